@@ -1,0 +1,150 @@
+using UnityEngine;
+
+public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehaviour
+{
+    public static void DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(object state) {
+        // Find the global enemy manifest instance if it is not cached yet
+        if(!DFEA26_e41a5a10ca932acb069e86740f534880efce30e7) DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
+        // Initialize the games enemy manifest
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(state);
+    }
+    // Spawn an enemy, use default HP
+    public static void DFEA26_870d469c3678452ff98be6edea128a88e5e38302(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey) {
+        // Zero hp is passed as the default; the cast through float leaves it unchanged.
+        int hp = 0;
+        DFEA26_870d469c3678452ff98be6edea128a88e5e38302(id, position, rotation, state, connectionId, isWaveEnemy, songInstance, isBoss, hasKey, (int)((float)hp));
+        DFEA26_28a7d130a0d36bc22543ad55639bc4628e7d5c32 = 54f;
+    }
+    // Spawn an enemy with a given number of hp defined by the hp argument
+    public static void DFEA26_870d469c3678452ff98be6edea128a88e5e38302(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey, int hp) {
+        SpawnEnemy(id, position, rotation, state, connectionId, isWaveEnemy, songInstance, isBoss, hasKey, hp);
+        DFEA26_5566290b41a026acfa2e4a20d2d88eabc228e7fd = DFEA26_013ff7c0654611c2cc9cb1009ebe2a606f6ba982 + DFEA26_7457a13d872a1ac11d3d4a354bbdd1f4b084cc37;
+    }
+    // Spawn an enemy
+    private static void SpawnEnemy(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey, int hp) {
+        float tempA = 101.25F;
+        float tempB = 107.5F;
+        bool active = true;
+        float tempC = -23.25F;
+        float tempD = 173.25F;
+        float tempE = 36.75F;
+        float tempF = -9.25F;
+
+        // For ids accepted by this check, any state other than the one compared here is replaced
+        // with the state that gives an up-count of one.
+        if (DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id) && state != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f()) state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+
+        // The initial up-count depends on the enemy state
+        int upCount = 0;
+        if (state == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f()) upCount = 1;
+        if (state == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f()) upCount = 3;
+        // Doubling applies after the state is chosen, so such ids get 2 or 6 instead of 1 or 3;
+        // any other state stays at zero.
+        if (DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id)) upCount *= 2;
+        // Height is always forced to 0.3 regardless of the requested position; only x and z are
+        // kept.
+        position = new Vector3(position.x, 0.3F, position.z);
+        DFEA26_a87a3778333a7d13bb13a3a87cce04595507f172 = (int) tempA;
+        bool found = false;
+        int slot = -1;
+        // First pass takes the first slot whose in-use flag is clear; a free slot always wins over
+        // taking over an occupied one.
+        for(int i = 0; i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) if(!DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i]) {
+            slot = i;
+            found = true;
+            DFEA26_be82c8f45cb7c143d08f66bc41c882dbcf5d22ad = 121;
+            break;
+        }
+        if (!found) {
+            // When every slot is in use, wave enemies and ids accepted by the check on line 36 may
+            // take over the first slot not marked as a wave slot, so wave spawns never displace
+            // other wave enemies.
+            if (isWaveEnemy || DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id)) {
+                for(int i = 0; i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) {
+                    if(!DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i]){
+                        slot = i;
+                        found = true;
+                        DFEA26_cb2ea0030987b3bfa71656ca1ac49c1b743a9089 = (int) tempB;
+                        // An enemy placed by taking over a slot this way never carries a key, even
+                        // if one was requested.
+                        hasKey = false;
+                        DFEA26_67f8d8af93d931345a798668fb288d43609946f6 = DFEA26_dc81b7309c75283d7a2200d7abec64e97325f7b9 + DFEA26_d5bc491c911b1413b5703ec4ea2b18956956c5a1;
+                        break;
+                    }
+                }
+            }
+        }
+        // Last resort, only for spawns with a positive up-count: take over an in-use slot whose
+        // up-count is below one, with connection id zero and not a wave slot. If this also fails,
+        // nothing is spawned and the call returns silently.
+        if (!found && upCount > 0) {
+            for(int i = 0; i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) {
+                if(DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] == active
+                   && DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5[i] < 1
+                   && DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] == 0
+                   && !DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i]) {
+                    slot = i;
+                    found = true;
+                    DFEA26_38215f9e2d07d810d6f0d1ff22dfe6310dd20c6f = DFEA26_1faf42c740a41e210412cb93b2e0cbc3a4af094e - DFEA26_2c07168e444acfa9d69384269123b69c49ef15d7;
+                    break;
+                }
+            }
+        }
+        // found is compared with active, which is always true, so this runs only when a slot was
+        // chosen by one of the three searches.
+        if (found == active && slot > -1 ) {
+            int i = slot;
+            // The object is activated before its name, tag and transform are set, so these values
+            // are written onto a live object.
+            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].SetActive(true);
+            DFEA26_1faf42c740a41e210412cb93b2e0cbc3a4af094e = (int) tempC;
+            DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] = true;
+            DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b = (int) tempD;
+            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_77fdad3e2613dd428992bb3b9e18e8d17583973ff();
+            DFEA26_5566290b41a026acfa2e4a20d2d88eabc228e7fd = (int) tempE;
+            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf();
+            DFEA26_67f8d8af93d931345a798668fb288d43609946f6 = (int) tempF;
+            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].transform.position = position;
+            DFEA26_2b5068a8686bbb25121eaf14924e6d154ca5b169 = 28 + DFEA26_67f8d8af93d931345a798668fb288d43609946f6;
+            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].transform.rotation = rotation;
+            DFEA26_296dbe79ae73364bd32158e5a25058c3fdce963e = 142.75F;
+            DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1[i] = isBoss;
+            DFEA26_67f8d8af93d931345a798668fb288d43609946f6 = 2 - DFEA26_013ff7c0654611c2cc9cb1009ebe2a606f6ba982;
+            DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[i] = hp;
+            DFEA26_296dbe79ae73364bd32158e5a25058c3fdce963e = -2F;
+            DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[i] = hasKey;
+            DFEA26_2ccfe052e32f94a3645c7c0c3ff055e71d6d58cc = (int) (DFEA26_63c46f165a4ef5fa7e08d06ba4fac5923f2a4575 - DFEA26_56d22c8aab4d2d430faef627578fa66f319d6aba);
+            DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[i] = state;
+            DFEA26_7a691b7f4e42b6b9c58c57e56dd52130918a02e2 = 2.75F + DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b;
+            DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7[i] = id;
+            DFEA26_be82c8f45cb7c143d08f66bc41c882dbcf5d22ad = -31.75F;
+            DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] = connectionId;
+            DFEA26_b1df750054e2ddcaffb82f648aa87d71bdb03958 = 136.5F;
+            DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i] = isWaveEnemy;
+            DFEA26_b9dcb7acb1233b9a6ffece5296d9d5b81270fc86 = (int) (25.5F + DFEA26_28a7d130a0d36bc22543ad55639bc4628e7d5c32);
+
+            DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5[i] = upCount;
+            DFEA26_a87a3778333a7d13bb13a3a87cce04595507f172 = 19;
+            // The song timing is truncated to an int, so fractional song positions are lost; for
+            // example 12.9 is stored as 12.
+            DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b[i] = (int) songInstance;
+            DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b = (int) (DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b + DFEA26_56d22c8aab4d2d430faef627578fa66f319d6aba);
+            // Only positive connection ids are handed on; a plain networked enemy goes through
+            // this routine, while wave enemies use the two calls below instead. Bosses that are
+            // not wave enemies are never handed on.
+            if (connectionId > 0 && !isWaveEnemy && !isBoss) DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(connectionId, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), i);
+
+            if (connectionId > 0 && isWaveEnemy == active) {
+                // The order of these two calls is kept: the first sends the value 1, the second
+                // sends the slot index.
+                DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(connectionId, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_41f8ce7972316487a34f448d839c3897a53cb5b3f(), 1);
+                DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(connectionId, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), i);
+                DFEA26_b72bc6237f8d4cca1c445eee05d53a143b078177 = -37F;
+            }
+        }
+    }
+    public static void DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(int id, int connectionId) {
+        DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(id, connectionId);
+        DFEA26_05df644c6fe9d304c8d63bae11cfdbbd87a47359 = -60F;
+    }
+}

@@ -1,0 +1,180 @@
+using UnityEngine;
+using System;
+using UnityScript.Lang;
+
+[Serializable]
+public partial class  DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour {
+    
+    [System.Reflection.Obfuscation(Feature="encryptconstants",ApplyToMembers=true,Exclude=true)]
+    public  int   timesRanBeforeNextMPUpdate = 0;
+    
+    public  bool  cCall = false;
+    public  float  aRad = 1f;
+    public  float  vRad = 1f;
+    public  DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0  vBx = null;
+    public  ParticleEmitter  vEm;
+    public  Transform  animationTorso;
+    public  float  stuckTime = 0f;
+    
+    private  Vector3  movementVector;
+    /// <summary>
+    /// NonSerialized, so the inspector cannot override it and Awake always starts from this code
+    /// default of 3.
+    /// </summary>
+    [System.NonSerialized]
+    public  float  hidden_walkSpeed = 3f;
+    
+    private  float  protectedWalkSpeed = 3f;
+    [System.NonSerialized]
+    public  float  hidden_runSpeed = 5f;
+    
+    private  float  protectedRunSpeed = 3f;
+    
+    private  float  valueA;
+    
+    private  float  protectedValueA;
+    
+    private  float  valueB;
+    
+    private  float  protectedValueB;
+    
+    private  float  valueC;
+    
+    private  float  protectedValueC;
+    
+    private  float  valueD;
+    
+    private  float  protectedValueD;
+    [System.NonSerialized]
+    public  float  runEnergy = 34.8f;
+    [System.NonSerialized]
+    public  float  maxRunEnergy = 34.8f;
+    
+    private  float  gravity = 500f;
+    
+    public  float  torsoRotationSpeed = 10f;
+    
+    private  System.Object  stateObject;
+    
+    private  bool  stateFlag;
+    
+    public  Transform  playerDirectionObject;
+    
+    public  Transform  playerMathObject;
+    
+    private  GlobalPlayerManifest  globalManifest;
+    
+    private  GameObject  firstSoundObject;
+    
+    private  GameObject  secondSoundObject;
+    [System.NonSerialized]
+    public  DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631  animationComponent;
+    
+    private  DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163  controllerComponent;
+    
+    private  DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18  controllerData;
+    
+    public  Rigidbody  playerRigidBody;
+    
+    public  Collider  playerCollider;
+    [System.NonSerialized]
+    public  bool  runOn;
+    
+    private  int  playerNum;
+    
+    private  AudioSource  firstAudioSource;
+    
+    private  AudioSource  secondAudioSource;
+    
+    private  Vector3  offsetA = new Vector3(0f, 0.5f, 0f);
+    
+    private  Vector3  vectorA = Vector3.zero;
+    
+    private  Vector3  vectorB = Vector3.zero;
+    
+    private  Vector3  offsetB = new Vector3(0f, 0.5f, 0f);
+    
+    private  float  configValueA = 0.2f;
+    
+    private  float  configValueB = 6f;
+    
+    private  float  timerA;
+    
+    private  float  timerB;
+    
+    private  float  protectedZero;
+    [System.NonSerialized]
+    public  bool  isPlayerStunned = false;
+    
+    private  float  timerC;
+    [System.NonSerialized]
+    public  bool  isGrabbed = false;
+    [System.NonSerialized]
+    public  Vector3  DFEA26_8ce1a9c7da16ab8835823dbe4ef60378484d8f01;
+    [System.NonSerialized]
+    public  bool  isABandit = false;
+    
+    public  System.Object  banditRotationSpeed;
+    
+    private  bool  flagB;
+    
+    /// <summary>
+    /// This stores only the player number that later code works with.
+    /// </summary>
+    public virtual void DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704 (int  pNum, float  temp)
+    {
+        playerNum = pNum;
+    }
+    
+    public virtual void Awake ()
+    {
+        DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
+        protectedZero = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        // The protected copies must be taken from the plain field values before the reassignments
+        // below overwrite those fields. Swapping the order would build the copies from already
+        // converted values.
+        protectedWalkSpeed = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(hidden_walkSpeed);
+        protectedRunSpeed = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(hidden_runSpeed);
+        protectedValueA = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(valueA);
+        protectedValueB = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(valueB);
+        // From here on these fields hold the converted form, not the plain speeds. Code reading
+        // them directly gets the converted value.
+        hidden_walkSpeed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_walkSpeed);
+        hidden_runSpeed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_runSpeed);
+        valueA = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueA);
+        valueB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueB);
+        valueC = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueC);
+        valueD = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueD);
+        movementVector = new Vector3(0f, 0f, 0f);
+        self.DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
+        animationComponent = (DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631) GetComponent(typeof(DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631));
+        // transform.Find returns null when no child has that name, so a missing child makes this
+        // line throw and Awake stops before the later fields are set.
+        firstSoundObject = ((GameObject)(transform.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f())).gameObject);
+        firstAudioSource = (AudioSource) firstSoundObject.GetComponent(typeof(AudioSource));
+        // The same rule applies to the second sound child. Both children must exist under this
+        // transform.
+        secondSoundObject = ((GameObject)(transform.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf())).gameObject);
+        secondAudioSource = (AudioSource) secondSoundObject.GetComponent(typeof(AudioSource));
+        globalManifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
+        // Replaces the default of 6 with a value from settings. parseFloat needs the setting to
+        // hold a number.
+        configValueB = UnityBuiltins.parseFloat(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2e400b4e977a7aae47dfd8b29768c3a3cc65c590f()));
+        playerRigidBody = (Rigidbody) GetComponent(typeof(Rigidbody));
+        playerCollider = (Collider) GetComponent(typeof(Collider));
+        controllerComponent = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163) GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+        // This needs the controller component on the same GameObject. Without it, GetComponent
+        // yields null and this call throws.
+        controllerData = controllerComponent.DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8();
+    }
+    
+    /// <summary>
+    /// configValueA keeps its default of 0.2 until Start runs, so anything reading it during Awake
+    /// sees 0.2, not the settings value.
+    /// </summary>
+    public virtual void Start ()
+    {
+        // This is read in Start rather than Awake, one step later than configValueB.
+        configValueA = UnityBuiltins.parseFloat(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_489aaf0dff1a97227d228314960ecc9b514c0780f()));
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using UnityEngine;
+
+public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
+{
+    private static void DFEA26_77c5bcf3508dcb13b7cc510748c83b20322738ae(
+        object first,
+        object second,
+        object third,
+        object fourth,
+        object fifth)
+    {
+        float firstValue = -50f;
+        float secondValue = 22.5f;
+        float thirdValue = -11.5f;
+        float fourthValue = 95.25f;
+        // Casting float to int truncates toward zero: -50f gives -50 and 22.5f gives 22.
+        DFEA26_6c717af96eb8a8ea7b5bdb71f25a7ddf9a65c213 = (int)firstValue;
+        DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b = (int)secondValue;
+
+        if (DFEA26_dd22867384ccf87a602aecd838a4960c02c2a6cc == DFEA26_6a785328cb031154746c56028b50dfb57de81a70)
+        {
+            DFEA26_91c0af2c7e311c061739beca22976afde3f5448a = -49;
+            DFEA26_1365e53f69d5d74e027a990750563ec9dfb41699 = (int)(12 - DFEA26_fa7560afbd2c9ed4357936c9678ff9a3789e8683);
+            // -11.5f truncates to -11, not -12.
+            DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b = (int)thirdValue;
+        }
+
+        DFEA26_ba9f1e288916378d80436c5fdec46b1052e30605 = (int)(DFEA26_6c717af96eb8a8ea7b5bdb71f25a7ddf9a65c213 + DFEA26_f4ef545f05ae10471565c2953d80600077e67b38);
+
+        if (DFEA26_fa7560afbd2c9ed4357936c9678ff9a3789e8683 == DFEA26_1365e53f69d5d74e027a990750563ec9dfb41699)
+            DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b = (int)fourthValue;
+
+        DFEA26_a46bd8674fb214cd24e5e6942df9912a32dcc156 = 57 - DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b;
+        DFEA26_876d8e8f2a694daf88e867c1592149188cb14446 = (int)(DFEA26_dd22867384ccf87a602aecd838a4960c02c2a6cc - DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b);
+        // This reads the value assigned on line 27 when that branch ran, so the order of these
+        // steps changes the result.
+        DFEA26_1365e53f69d5d74e027a990750563ec9dfb41699 = 33 + DFEA26_1365e53f69d5d74e027a990750563ec9dfb41699;
+
+        if (!(DFEA26_876d8e8f2a694daf88e867c1592149188cb14446 > 90.5f))
+            DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e =
+                DFEA26_5d0563f9ac8edf6e4d7d2b87c7c6421fa89c327a + DFEA26_a2e8e1e96260191a2a08e4ff39a632f253ca5dd6;
+
+        DFEA26_f4ef545f05ae10471565c2953d80600077e67b38 = 10;
+        DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e = DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81 + DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81;
+    }
+
+    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    {
+        // A comma always gives false, even where double.TryParse would read it as a group or
+        // decimal separator, so "1,000" and "1,5" are rejected. Any other text is parsed with the
+        // current culture. A null argument throws at IndexOf rather than returning false.
+        return @string.IndexOf(",") > -1 ? false : double.TryParse(@string, out _);
+    }
+
+    private static void DFEA26_686c0709c65ea9e4aedb5418893b5d69d6ef831b(
+        object first,
+        object second,
+        object third,
+        object fourth,
+        object fifth)
+    {
+        float firstValue = 75f;
+        float secondValue = 28.25f;
+        DFEA26_5d0563f9ac8edf6e4d7d2b87c7c6421fa89c327a = (int)(DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 - DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81);
+        DFEA26_f1d423a63ec87a11daca697c2258abd07885ebe7 = (int)(27.25f - DFEA26_5460573b1919bd20968471c62c7cf291069cd5f2);
+        DFEA26_a2e8e1e96260191a2a08e4ff39a632f253ca5dd6 = 67.25f;
+        DFEA26_ba9f1e288916378d80436c5fdec46b1052e30605 = (int)firstValue;
+        DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 = -45;
+        DFEA26_9aac40aab5bf9b12a6c4140b37e3f1d3e1d3ea9a = DFEA26_fa7560afbd2c9ed4357936c9678ff9a3789e8683 - DFEA26_d2363f250f46d568c34b6062b93cb0a5fd288301;
+        DFEA26_5d0563f9ac8edf6e4d7d2b87c7c6421fa89c327a = (int)secondValue;
+        // -18.5f replaces the -45 set on line 66, so only this last value survives the call.
+        DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 = -18.5f;
+    }
+
+    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    {
+        object text = @string;
+        // Strings go straight to parsing. Any other value is first coerced to a string by the Boo
+        // runtime.
+        if (!(@string is string))
+            text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
+        // This overload makes no comma check, so the result rests on double.TryParse alone.
+        return double.TryParse((string)text, out _);
+    }
+
+    public virtual void Main()
+    {
+        DFEA26_91c0af2c7e311c061739beca22976afde3f5448a = DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 - DFEA26_8ae7b0caff861cd61627c031c444e203e3264e52;
+    }
+}

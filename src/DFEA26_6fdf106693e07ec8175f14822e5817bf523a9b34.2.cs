@@ -1,0 +1,46 @@
+using UnityEngine;
+
+public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehaviour
+{
+    private static void DFEA26_745983725204096198ac494c6ed9967b55b8d15e()
+    {
+        // Only the first slot of each array is read here.
+        int index = 0;
+        if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[index] && DFEA26_3f2f32019af75329330d0208485c70e11ed99273 != Vector3.zero && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index] != null)
+        {
+            Rigidbody body = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[index].GetComponent<Rigidbody>();
+            // Every axis must lie strictly inside -0.01 to 0.01, so a value of exactly 0.01 fails
+            // the check.
+            if (DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].x < 0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].z < 0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].y < 0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].x > -0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].z > -0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].y > -0.01f)
+            {
+                float distanceX;
+                float distanceZ;
+                float distance;
+                // The body's velocity must fall in the same open band on all three axes before any
+                // distance is counted.
+                if (body.velocity.x < 0.01f)
+                    if (body.velocity.z < 0.01f)
+                        if (body.velocity.y < 0.01f)
+                            if (body.velocity.x > -0.01f)
+                                if (body.velocity.z > -0.01f)
+                                    if (body.velocity.y > -0.01f)
+                                    {
+                                        // Height is ignored; only the x and z offsets from the
+                                        // reference point are measured.
+                                        distanceX = Mathf.Abs(body.position.x - DFEA26_3f2f32019af75329330d0208485c70e11ed99273.x);
+                                        distanceZ = Mathf.Abs(body.position.z - DFEA26_3f2f32019af75329330d0208485c70e11ed99273.z);
+                                        distance = distanceX;
+                                        if (distanceZ > distance)
+                                            distance = distanceZ;
+                                        if (distanceX > 0 && distanceZ > 0)
+                                            distance /= 0.7f;
+                                        // The stored total goes through one call, gets the
+                                        // distance added, and goes through the other call before
+                                        // being written back.
+                                        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_7537c835303154a7d76a9679bab20aa800e27b30) + distance);
+                                        DFEA26_1a8893e1f3362279026f5d3aa60dea77af8e9cc2 = DFEA26_835bc8b75020ac8aaa734f489a348c572a76b6a7 - DFEA26_521d3197c4c99452be046ffd9e7ca8582a6e7e5a;
+                                    }
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+
+[Serializable]
+public partial class DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f : UnityEngine.MonoBehaviour
+{
+    [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", Exclude = true, ApplyToMembers = true)]
+    public bool cCall;
+
+    /// <summary>
+    /// The default of 1 only applies to newly added components; values saved in a scene or prefab
+    /// take precedence once Unity deserializes them.
+    /// </summary>
+    public float aRad = 1f;
+
+    public float vRad = 1f;
+
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+
+    /// <summary>
+    /// ParticleEmitter belongs to Unity's legacy particle system, so this field needs an engine
+    /// version that still provides it.
+    /// </summary>
+    public UnityEngine.ParticleEmitter vEm;
+
+    public UnityEngine.Transform animationTorso;
+
+    private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+
+    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+
+    private int DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;
+
+    private int DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1;
+}

@@ -1,0 +1,32 @@
+using System;
+[Serializable()]
+public class DFEA26_909723c04f88d313440ea2f100166038031720a8 : UnityEngine.MonoBehaviour {
+    [NonSerialized()]
+    public static object player;
+    [NonSerialized()]
+    public static UnityScript.Lang.Array levelObjects = new UnityScript.Lang.Array();
+    public static void LevelNear(UnityEngine.GameObject go) {
+        DFEA26_909723c04f88d313440ea2f100166038031720a8.levelObjects.Push(go);
+    }
+    /// <summary>
+    /// Each call toggles every registered object by its horizontal distance from the player; y is
+    /// ignored, so height never matters.
+    /// </summary>
+    public static void CheckDistance() {
+        // The player is looked up again only when the cached reference is missing or destroyed.
+        if (!(player as UnityEngine.Object)) player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        UnityEngine.Transform playerTransform = player is UnityEngine.Component ? ((UnityEngine.Component)player).transform : ((UnityEngine.GameObject)player).transform;
+        System.Int32 i;
+        for (i = 0; i < DFEA26_909723c04f88d313440ea2f100166038031720a8.levelObjects.length; i++) {
+            UnityEngine.GameObject levelObject = (UnityEngine.GameObject)DFEA26_909723c04f88d313440ea2f100166038031720a8.levelObjects[i];
+            var d = UnityEngine.Mathf.Abs((playerTransform.position.x - levelObject.transform.position.x));
+            var distZ = UnityEngine.Mathf.Abs((playerTransform.position.z - levelObject.transform.position.z));
+            if (levelObject.activeSelf) {
+                // A gap over 15 on either axis switches the object off; an object 10 away in x and
+                // 16 in z is switched off.
+                if (d > 15 || distZ > 15) levelObject.SetActiveRecursively(false);
+            }
+            else if (d <= 15 && distZ <= 15) levelObject.SetActiveRecursively(true);
+        }
+    }
+}

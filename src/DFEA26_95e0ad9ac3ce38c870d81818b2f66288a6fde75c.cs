@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
+{
+	private static float DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70 = 17.5F;
+	private static int DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df = 65;
+	private static int DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 = 2;
+	private static int DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = 3;
+	private static int DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a = 25;
+	private static float DFEA26_3842104baf730690d4f6f11e9864678c314c6083 = 6.75f;
+	private static float DFEA26_4c1d0148bff1666efb8f1a9c747255245c5bdaa0 = 69f;
+	private static int DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d = 53;
+	private static int DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = 81;
+	private static int DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834 = 42;
+	private static float DFEA26_0828cf20e86bf726b7faa23395912dba11749887 = 11.25f;
+	private static float DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 15.25f;
+	private static int DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = 72;
+	private static int DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb = 43;
+	private static int DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = 5;
+	private static int DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = 73;
+	private static float DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = 76f;
+	private static int DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = 77;
+	private static int DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = 33;
+	private static float DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f = 76.75f;
+	private static int DFEA26_377f64a16d62873881720942874163581c95a6f1 = 90;
+	private static float DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 84.25f;
+	private static float DFEA26_c1e838572f63600db27b68f3de0a90403986de99 = 86.25f;
+	private static float DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 75.25f;
+	private static int DFEA26_79b518ca45826bd24500882d48fbfe952f37a849 = 93;
+	private static float DFEA26_8960f8f38b81031c7403607c5e6f772b08dad075 = 81.5f;
+	private static float DFEA26_475e03191dd604fcedd56796a18efe4f27273262 = 83.5f;
+	private static float DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 = 52.75f;
+	private static float DFEA26_57065eda875d26135d943860393f1546597aef49 = 52f;
+	private static float DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = 45.25f;
+	private static float DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = 91.25f;
+	private static float DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 63.5f;
+	private static float DFEA26_8126847c93aa04f59987968808771867393d153b = 67.25f;
+	private static float DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 15.5f;
+	private static float DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = 52.5f;
+	private static float DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = 82f;
+	private static int DFEA26_56c9f254a6291f22c78e3131936736026c3d60d4 = 77;
+	private static float DFEA26_326e4debf142befae072a5ced06dce2aec730e53 = 82f;
+	private static int DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a = 58;
+	private static int DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41 = 61;
+	private static float DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = 43.5f;
+	private static int DFEA26_2bed1a4556bc8d9417bcb674175658f4bd911efa = 75;
+	private static int DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d = 13;
+	private static int DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b = 82;
+	private static float DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175 = 22.25f;
+	/// <summary>
+	/// A static cache shared by every instance and scene, keyed by string. Adding a key that is
+	/// already present with Add throws, while the indexer overwrites it.
+	/// </summary>
+	public static Dictionary<string, GUIStyle> DFEA26_54ed296f01d8e6674a60c56e4fbcedda72f3a443 = new Dictionary<string, GUIStyle>();
+
+
+	public static float DFEA26_04aeffc715b6330a589f08ed1ee184fb127bce9b = 100f; // z
+
+	/// <summary>
+	/// Reference screen size. Its aspect ratio is 1680 / 1050 = 1.6.
+	/// </summary>
+	public static Vector2 DFEA26_3db809da10187e014a90c44e658c18fb64406fe0 = new Vector2(1680f, 1050f);
+
+
+	/// <summary>
+	/// Position offsets keyed by name. Reading an absent key with the indexer throws
+	/// KeyNotFoundException, so use TryGetValue or ContainsKey.
+	/// </summary>
+	public static Dictionary<string, Vector3> DFEA26_7cf4de1e2ff26ece0bdb4af2d0201c6ff452f21e = new Dictionary<string, Vector3>();
+
+	public static string DFEA26_43bb15079fe411ef59d22e59e1587fbfc953390b = string.Empty; // info log
+	public static string DFEA26_624fb216e240ba67d4fee1737cf02fcbe74f610c = string.Empty;
+
+	/// <summary>
+	/// Each scale factor starts at 1, so multiplying a size by it leaves the size unchanged until
+	/// the factor is set.
+	/// </summary>
+	public static float DFEA26_686f9836654cdffb3bc4eb32afa4791e511042e4 = 1f;
+	public static float DFEA26_fd77f3470ad77610d8c95bec00bc54606a326a15 = 1f;
+	public static float DFEA26_60481378244711afca0021689717891cb8c2a8a9 = 1f;
+	public static float DFEA26_73fa8850321942a3764aee2a74bb040733600bd4 = 1f;
+	public static float DFEA26_2b4015e5301098471270e8ad6dee76ec73593e70 = 1f;
+	public static float DFEA26_f357572f0c790c9c7429d0c350c81e14e9598ecf = 1f;
+	public static float DFEA26_4e7088b3bd984e0829cd0d8805ba1615c46b1397 = 1f;
+	public static float DFEA26_c4f68b225df2a405eb7aefddfd1313840b09d0ec = 1f;
+	public static float DFEA26_332025338f00016242c7929b4d2afa7287ea4650 = 1f;
+	public static float DFEA26_6ab3be305b19f32f23090563944fd05de9d3671b = 1f;
+	public static float DFEA26_1c50f264afa3f974aee4260428e3e77d73cb2bba = 1f;
+	public static float DFEA26_b4d69b305f4964e46877cbe75d762d6e281ae2a7 = 1f;
+	public static float DFEA26_540560721cdedde829b853b755e529fbb3f5033f = 1f;
+	public static float DFEA26_1b60d86398080a45f8f21ca8f7d3e13900cea468 = 1f;
+	public static float DFEA26_91641d8af3f66ccc87eaec3b607af5d33378535c = 1f;
+	public static float DFEA26_2fc9ec7b5e106cad946b91b1268311b6ff499af8 = 1f;
+	public static float DFEA26_98976a9bd77fbfb43cf4d4f706674a99d075518d = 1f;
+	public static float DFEA26_d6223528f351012829322351fef599c8249dee45 = 1f;
+	public static float DFEA26_03002c9bef94ad6a896442879b2a2bd5cbca74b5 = 1f;
+	public static float DFEA26_8fed1d49781fc843ee5a37e89631c75296b1de6f = 1f;
+	public static float DFEA26_46ed3d061af9495ba2b2636f3937abce719a178e = 1f;
+	public static float DFEA26_3f91cbbfe42f111e3cf816f58cec306162acdb9d = 1f;
+	public static float DFEA26_7f7cbc09eee48ace6f63a22dd4c75e5ab18b8e41 = 1f;
+	public static float DFEA26_36dda5012bfb048feb81b964e7042b40aab8a376 = 1f;
+	public static float DFEA26_75089666c23a166ec6800a95d0a92bf2a67a7af7 = 1f;
+	public static float DFEA26_14688709836ca599d320db1c62913676f923f04c = 1f;
+	public static float DFEA26_a215ee32caa82b995eabfe19f17e3d194cb1c64c = 1f;
+	/// <summary>
+	/// Static field initialisers run in textual order within this file when the type is first used,
+	/// so this call happens during type initialisation. Across partial files of the class, that
+	/// order is not defined.
+	/// </summary>
+	public static string DFEA26_ceb481c88668f121fbee7d877fbfb41751143e5f = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
+	public static string DFEA26_91d41af25341e4120fbf3e390e1336c2a8963ac1 = string.Empty;
+	public static string DFEA26_3dade9bcd76578878ac28607573948bc83943df7 = string.Empty;
+	public static string DFEA26_2e9e9b72cae4e8fd069836d2318471bce9daf2ed = string.Empty;
+	public static string DFEA26_70269608c79095ce01f7ffcf30f8f142e570972c = string.Empty;
+	public static string DFEA26_69c24c5f3028dff1976d9be0ebec41f44355028a = string.Empty;
+	public static string DFEA26_73b16fe61782324b4b51eb17f61d099c898ca68a = string.Empty;
+	public static string DFEA26_c0d802cfabf8a06666d640ab6db173f21997d47a = string.Empty;
+	public static string DFEA26_3b32a2457ca012c49a3e4b66d479e814cdc9bab2 = string.Empty;
+	public static string DFEA26_7091053770e01c4a37aafe97807ee00c785621f1 = string.Empty;
+	public static string DFEA26_3c882572bb959e61719275ee3cdb721aae043beb = string.Empty;
+	public static string DFEA26_b024883a96f8c310b2a89511e6ff1d0aad376641 = string.Empty;
+	public static string DFEA26_1a648f979c87ffac79366e6596b4ba657d6293f6 = string.Empty;
+	public static string DFEA26_1dbe77f83852f4acef86b6d4643cc10eea043fc6 = string.Empty;
+	public static string DFEA26_19985574774394a6a03f1874b862f0d51c0f73ec = string.Empty;
+	public static string DFEA26_f3940ade5d430d2736f6a760a3b67c63c668c9cd = string.Empty;
+	public static string DFEA26_12e5a110a56c6a288745668d63a9d32bd8d6a1d3 = string.Empty;
+	public static string DFEA26_ef1c93da48a4a109bd060de3bdadff9dc35e05c2 = string.Empty;
+	public static string DFEA26_6eabce91c8dcafdf6c48b110c96de569c547dd2a = string.Empty;
+	public static string DFEA26_afa5a4b63f9b09cc212a50a37ebf6d247eb4e264 = string.Empty;
+	public static string DFEA26_dcc6644ceaba72573576d91a272010ff2e9b9fba = string.Empty;
+	public static string DFEA26_9e1f1420d2e6881c8b1051ca83cd55484af05e2f = string.Empty;
+	public static string DFEA26_1b4798e495a93ac00d0eed0c1e732563d784d40a = string.Empty;
+	public static string DFEA26_ffc3dd0b1ef831aa6c24d103057bdbff47dc1aad = string.Empty;
+	public static string DFEA26_29e22e41aa862726d49114ecdad1b6ee250c6bd7 = string.Empty;
+	public static string DFEA26_45f72c7d1b82c790e169360b71e51604ce33b9bf = string.Empty;
+	public static string DFEA26_f1d32e3b41235fed3e2aaf300171afdc888a9d36 = string.Empty;
+	public static string DFEA26_a41e2bfcdd3d69347fc95738782a07eb938d3790 = string.Empty;
+	public static string DFEA26_5c45ff580100bd80b448afd1fb1a74dcec8d0181 = string.Empty;
+	public static string DFEA26_6a9558d2fd881db56620d07bc856c6bf167434d1 = string.Empty;
+	public static string DFEA26_7265c83828b910153c827d9fa780062ae00eae61 = string.Empty;
+	public static string DFEA26_7eed96029761e7b2319f87b36129ce3f816bb6b6 = string.Empty;
+	public static string DFEA26_c7a1cb1f28ccf07db834002d9cb2248da659168a = string.Empty;
+
+
+
+
+
+	/// <summary>
+	/// Three names paired by index with the three colours on the next line; keep both arrays the
+	/// same length.
+	/// </summary>
+	public static string[] DFEA26_a014f289a51237345aecd94604e7b1e47346e4de = new string[3];
+	public static Color[] DFEA26_137ebcc5222ea7a412732d05e1c0cad326e9a605 = new Color[3];
+	/// <summary>
+	/// Sized 30, the same as the UnityScript arrays and the string and float arrays further down.
+	/// </summary>
+	public static string[] DFEA26_731e3ded9e6c188dffa5783f069d432b148175e4 = new string[30];
+
+
+
+	public static string DFEA26_8f0f0a9c8bc3a444360b71b0dabb06619dedb0ac = string.Empty;
+
+	public static bool DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b = true;
+	public static bool DFEA26_34b105fe04132e34fe826fdd89db4e38aebf5f1c = true;
+
+	public static int DFEA26_2f7cba800d2e355a1234dcacf79878df778672f3 = 60;
+
+	/// <summary>
+	/// Each component is written as a percentage over 100f, so 70/100f gives 0.7. The f suffix
+	/// makes this float division; 70/100 would be integer division and give 0.
+	/// </summary>
+	public static Color Colour_grey70 = new Color(70/100f, 70/100f, 70/100f, 100/100f);
+	public static Color Colour_red100 = new Color(100/100f, 0/100f, 0/100f, 100/100f);
+	public static Color Colour_grey50 = new Color(50/100f, 50/100f, 50/100f, 100/100f);
+	public static Color Colour_white100 = new Color(100/100f, 100/100f, 100/100f, 100/100f);
+	public static Color Colour_grey15 = new Color(15/100f, 15/100f, 15/100f, 100/100f);
+	public static Color Colour_white100alpha70 = new Color(100/100f, 100/100f, 100/100f, 70/100f);
+	/// <summary>
+	/// Alpha is 0 here, while the other palette entries above use 1, so tinting with this colour
+	/// gives fully transparent output.
+	/// </summary>
+	public static Color Colour_black = new Color(0/100f, 0/100f, 0/100f, 0/100f);
+	public static Color Colour_yellow100 = new Color(100/100f, 100/100f, 0/100f, 100/100f);
+
+	/// <summary>
+	/// The three-argument Color constructor sets alpha to 1, so these status colours are always
+	/// opaque.
+	/// </summary>
+	public static Color Colour_status_green = new Color(7/100f, 100/100f, 0/100f); // lime-ish
+	public static Color Colour_status_blue = new Color(16/100f, 50/100f, 100/100f); // periwinkle
+	public static Color Colour_status_cyan = new Color(0/100f, 100/100f, 100/100f); // cyan
+	public static Color Colour_status_yellow = new Color(100/100f, 80/100f, 0/100f); // dandelion
+    public static Color Colour_status_brightorange = new Color(100/100f, 60/100f, 0/100f); // brightorange
+    /// <summary>
+    /// A fractional percentage works the same way: 28.2f/100f is 0.282.
+    /// </summary>
+    public static Color Colour_status_orange = new Color(100/100f, 28.2f/100f, 0/100f); // safetyorange
+	/// <summary>
+	/// This entry and the next are written directly in the 0 to 1 range, not as percentages over
+	/// 100f.
+	/// </summary>
+	public static Color Colour_status_red = new Color(0.823f, 0.012f, 0); // strawberry-ish red
+	public static Color Colour_status_gold = new Color(0.96f, 0.82f, 0.35f);
+
+	//----------------
+
+			public static float DFEA26_1cf21c45240737558a000016f9fece15a8b4b10e = 1;
+			public static string DFEA26_9c958d2812443272b23e6c122833ef801cb263a0 = string.Empty;
+
+			public static string DFEA26_c24eb70908bb8cfaba21c823d29a169ed6ea3fff = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_08b6010ea19c2fd886d0a8fd63d35e0f759a6f0ef();
+			/// <summary>
+			/// Numeric values here are held as strings, so they need parsing before any arithmetic.
+			/// </summary>
+			public static string DFEA26_d5692fad21a4e0bd2437682e2992515ae6150383 = "0"; 
+			public static string DFEA26_09539666e0d39c97e0650560d9866f5257da1c21 = string.Empty;
+			public static string DFEA26_114bb4ffa644b4265eb83240c914c30decc65d4f = "0"; 
+		
+		
+			public static string DFEA26_f2ed49cfcc6f405932d55dd042e747477b7a8f3d = string.Empty;
+			public static string DFEA26_377110890fa497f404add88389f72f9eee47ca11 = string.Empty;
+
+			public static string DFEA26_19aa849b2d62b7f3254c8a77cd1673acc6fe05e8 = string.Empty;
+
+			public static string DFEA26_23bf413609e565b9be2029dca5e09e745a22d52b = string.Empty;
+
+	public static bool DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 = true;
+	
+	public static int DFEA26_b4ca0126996a4b593bd0090a5490c34093940ce3 = 100;
+	public static int DFEA26_7437431033d5d476e07857f7eb1b76bfbcf336ee = 100;
+	public static int DFEA26_f593e7b351b8a1ef22f23f0aaa001c5190e9d143 = 100;
+	public static int DFEA26_7aee2d37fb7080248d51ec0a99d8220c0e423424 = 100;
+
+	public static string DFEA26_911aed442568982218773dca1ad2b6e1c9f3b6e8 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f();
+	public static float DFEA26_c4ac12d300b5f1f4a0e94633e1f661a01aff6494 = 100f;
+	public static string DFEA26_efe4a3344cd097ddb00299a7df868ec154817041 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f();
+	public static int DFEA26_76dfabbf814b689afe7221a649a894cfb7d88525 = 100;
+	public static int DFEA26_9cd77dbba63bbb2912d9cfdfd181d47a597f89b1 = 100;
+	public static string DFEA26_267d34d335b6beddfda0c44cb4dce6a9a5358df0 = "0";
+	public static int DFEA26_85593471c2a2958faaf36f98cefc8d882637d755 = 100;
+	public static string DFEA26_026b74c5222a1fb5c96e92f80d13f24c1180eb6b = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f();
+	public static int DFEA26_31a67e350267a50a23f86b8fc81acea522bc4a6f = 1;
+
+	public static Dictionary<string, Texture2D> DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951 = new Dictionary<string, Texture2D>();
+
+	/// <summary>
+	/// 1 is fully opaque and 0 fully transparent.
+	/// </summary>
+	public static float DFEA26_775a81322a7a28600897d87f927365d116e7ac80 = 1f; // main alpha controls
+
+	/// <summary>
+	/// 0.3 lets 70% of what lies behind the menu background show through.
+	/// </summary>
+	public static float DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d = .3f; // menu bg alpha
+
+	public static bool DFEA26_73b8fb87dca26be7ecf18a11ba716a92c9a9f56c = true; // for Mask Tutorial
+
+	/// <summary>
+	/// A zero-sized texture created during static initialisation.
+	/// </summary>
+	public static Texture2D DFEA26_fc59c169c2a417fc9774c2a65f83818977854963 = new Texture2D(0,0);
+	/// <summary>
+	/// These level lists read as parallel columns, where index i in each list describes the same
+	/// level. Keep them in the same order and the same length when adding or removing entries.
+	/// </summary>
+	public static List<int> DFEA26_7b05f88922980e4fbfc5f6ec417069426eaddd9f = new List<int>();// spreadsheet Level ID
+	public static List<string> DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf = new List<string>();// spreadsheet Level Name
+	public static List<Color> DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd = new List<Color>();// spreadsheet Level Colour
+	public static List<float> DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb = new List<float>();// spreadsheet Level Price
+	public static List<string> DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1 = new List<string>();// spreadsheet level attributes
+	/// <summary>
+	/// One flag per level, indexed the same way as the lists above.
+	/// </summary>
+	public static List<bool> DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d = new List<bool>();// lets us quickly determine if a level has been loaded yet.
+	public static Vector2 DFEA26_2adeb823600126fe97abb722378264f4eecfa6a0 = Vector2.zero;
+	
+	public static string DFEA26_3f6720563c5731cf254d2d122bb2a44cbc1664e7 = string.Empty;
+	public static string DFEA26_cd5370f88dacfccfca7b5500713afe667537c2fb = string.Empty;
+	public static string DFEA26_159ad15422d52b9c74e35985f9879e408f67af51 = string.Empty;
+
+	/// <summary>
+	/// UnityScript arrays created with 30 slots, matching the other 30-entry arrays.
+	/// </summary>
+	public static UnityScript.Lang.Array DFEA26_3fbb850337de27698e03150996db8591c38ceee4 = new UnityScript.Lang.Array( 30 );
+	public static UnityScript.Lang.Array DFEA26_e9e72c13f6ac104838600c8a962f4068c63055f0 = new UnityScript.Lang.Array( 30 );
+	public static UnityScript.Lang.Array DFEA26_66d3c6bb176d04c6d3a786be5d13849475cdcebd = new UnityScript.Lang.Array( 30 );
+	
+	public static string[] DFEA26_06b333a99764286afaaee9a96863dd2409739246 = new string[30];
+	public static string[] DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94 = new string[30];
+	public static float[] DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76 = new float[30];
+
+	public static List<GameObject> DFEA26_28f90007c79afaa9269c77274b35ad56adf0e1c2 = new List<GameObject>();
+	public static List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> DFEA26_9c4f1504700821d120eeb261c444a6885b8c1a80 = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+
+	public static string DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty; // ColourString
+	public static string DFEA26_42e36f135cb7cafe2f165ee09992ab0ee1282626 = string.Empty; // LevelName
+	public static string DFEA26_72be8246e4272668feadf9d2c4573db40fcb19f2 = string.Empty; // LevelID
+	public static string DFEA26_9bede73ee75bccc1cb6b308fe10e34fd6f5f8c2b = string.Empty; // ColourHex.
+	/// <summary>
+	/// Because entries are separated by single spaces, a level name that itself contains a space
+	/// splits into extra entries.
+	/// </summary>
+	public static string DFEA26_f47ed54970139df115a0b2a3e4c9672d650707f1 = string.Empty; // string of player SelectedLevelNames split with space delimiter
+	/// <summary>
+	/// This holds the ids in the same space-separated form, so position n here is expected to match
+	/// position n in the names string above.
+	/// </summary>
+	public static string DFEA26_3e6cb0bd9e38d4a0f4973224c5f5a4d9bf60dd95 = string.Empty; // string of player SelectedLevelIDs split with space delimiter
+	
+	    
+	    
+	    
+	    
+	    private static float DFEA26_ff806c04585efe086134aff6ef4056ed7cc2009c = 100f; // BogBananaBunch_pontoon_y_adjust 
+	    private static string DFEA26_1bce6f6fb7bd829bc3417f1b4b068efb74267bb8 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f(); // BogBananaBunch_pontoon_x_adjust
+	    private static float DFEA26_86d01945d812ab1a9e8153d945e5f6d456cfe739 = 100f; // BogBananaBunch_pontoon_z  
+	    private static string DFEA26_7b8d64bd5e47e576f84cde91a65c607ec5870ec2 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f(); // bog_fishing_scoreboard_x_adjust
+	    private static string DFEA26_35e413a909c99d86b840716e8f5ddcbec958c826 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f(); // bog_banana_bunch_return_arrow_x_adjust
+	    private static string DFEA26_11f20bc4f1aee031a58034feff90dd9d1aab4f48 = "0"; // bog_canopy_pole_adjust
+	    private static string DFEA26_809eaa83fa61dac4d772555fba1cbdf5425e63dc = "0"; // bog_move_deck_chair_adjust
+	    private static string DFEA26_2efa29b7de81da73f333dbd9a5db759d8c65f69c = "0"; // bog_table_adjust
+	    private static float DFEA26_8c70398d1727debd516eb5acb2c0336a0003998d = 100f; // feeding_sequence_x_adjust
+	    private static string DFEA26_a57006c3475fe0cdfe09f2e228b109ed39555f3c = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f(); // feeding_sequence_y_adjust
+	    private static float DFEA26_5df26b68039d6da002cba3d5fb86223f8b08673e = 100f; // feeding_sequence_z_adjust
+	    private static string DFEA26_e539b8790550a5cbdcfcdfb965e83e516afe3aee = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f(); // Bunnies_appear_y_adjust
+	    private static string DFEA26_82f3f0d17489aa74536f875d8bb826df8e8e79ec = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_970f48b1987479e52b6c6725d109f35d1245c1c6f(); // Ropes_Vert_in_Silo_y_adjust
+	    // mine reward things
+	    // FlagReward
+	    private static Color32[] DFEA26_4c470bfd531d894720f9cfaacc5cdd6be0bed583 = new Color32[]{new Color32(20, 45, 95, 255), new Color32(25, 95, 20, 255), new Color32(95, 95, 20, 255), new Color32(145, 85, 20, 255), new Color32(130, 15, 15, 255), new Color32(45, 5, 5, 255), new Color32(0, 0, 0, 255), new Color32(130, 130, 130, 255)};
+	    /// <summary>
+	    /// This array has ten entries against the eight colours in the preceding reward colour
+	    /// array, and the last two entries come from the same call. Indices 8 and 9 therefore have
+	    /// no colour at the same position.
+	    /// </summary>
+	    private static string[] DFEA26_0cdf2c2304cf54cf532b1ab05a4ad3fe3d09427b= new string[]{DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05987c32fe9baf841ebdf53dca4fa4a3bf97da04f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ebbb9fc902d01db861e154c1defd3f74f1da867cf(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ddc8537cffeefd3b1818f1b1a0f33577094cab54f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d979d868b225f77fcbb58d8b13457c1e9a165f78f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_62ef88b63f3b9ad945da3e1f92c87f93c3ce27e7f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2340af07d03879ba8332a5478c6c3af4a63096ef(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7f476f63db7bdc158edeba837ec2cd870967598ef(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_61511801ea9b8920a296dc4be90c20c5d556b91ef(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_518b00d8b9bc1ee944ee0b08b7ebe3d8fbca8ca3f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_518b00d8b9bc1ee944ee0b08b7ebe3d8fbca8ca3f()};
+   // ChestOpenStyle_Alt
+   private static Color32 DFEA26_05ab8b7215ad3ea20a3f78aeef7b520ae5408c33 = new Color32(60,30,90,255);
+   /// <summary>
+   /// Color32 components are bytes from 0 to 255, so 255 here is full alpha.
+   /// </summary>
+   private static Color32 DFEA26_9ddb90d2feaffa6674603bdffa8e2753f03407b9 = new Color32(65,35,5,255);
+   /// <summary>
+   /// A 25 x 25 RGBA32 texture without mipmaps holds 625 pixels of 4 bytes each, 2500 bytes in all.
+   /// </summary>
+   private static Texture2D DFEA26_107752b80d651e007b4c4cbd857e4ef4c616c25f = new Texture2D(25,25, TextureFormat.RGBA32, false);
+}

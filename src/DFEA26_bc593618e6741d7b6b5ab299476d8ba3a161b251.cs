@@ -1,0 +1,253 @@
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[System.Serializable]
+public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
+{
+	[System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
+	public bool cCall;
+	public float aRad = 1f;
+	public float vRad = 1f;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ParticleEmitter vEm;
+	public Transform animationTorso;
+	public Renderer[] additionalObjectsToFade;
+	public List<Rigidbody> bones = new List<Rigidbody>();
+	public GameObject body;
+	public Renderer bodyRenderer;
+	[System.NonSerialized]
+	public bool slowDeath;
+	[System.NonSerialized]
+	public string lootId = string.Empty;
+	[System.NonSerialized]
+	public bool lootClaimed;
+	public float boneMassMulti = 5f;
+	public bool ragdollIsProp;
+	public object enemyLootMarker;
+	object haltComponent;
+	Material fadeMaterial;
+	public virtual void FreezeBones()
+	{
+		for (int i = 0; i < bones.Count; i++)
+			if ((bool)(Object)bones[i])
+			{
+				bones[i].mass = (float)9999;
+				bones[i].useGravity = false;
+			}
+	}
+	public virtual void Awake()
+	{
+		for (int i = 0; i < bones.Count; i++)
+			if ((bool)(Object)bones[i])
+			{
+				// Bone masses are scaled once here, so scaling again would compound. FreezeBones
+				// later overrides the mass to 9999.
+				bones[i].mass = (bones[i].mass * boneMassMulti);
+				((Component)bones[i]).gameObject.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45814e0f199e8fa255b4136c1ef9cb2ce1662118f();
+			}
+		haltComponent = (DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76)((Component)this).GetComponent(typeof(DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76));
+		bodyRenderer = body.GetComponent<Renderer>();
+		if (ragdollIsProp)
+		{
+			((Component)this).gameObject.AddComponent(typeof(DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4));
+		}
+	}
+	public virtual IEnumerator Start()
+	{
+		Material bodyMaterial = bodyRenderer.material;
+		Color startColor = bodyMaterial.color;
+		startColor.a = 1f;
+		bodyMaterial.color = startColor;
+		for (int i = 0; i < bones.Count; i++)
+			if ((bool)(Object)bones[i])
+			{
+				((Collider)bones[i].GetComponent(typeof(Collider))).isTrigger = false;
+				bones[i].isKinematic = false;
+				bones[i].useGravity = true;
+			}
+		// The settle delay is 3.5 seconds when the global flag or slowDeath is set, and 1.5
+		// seconds otherwise.
+		if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowDeath)
+			yield return new WaitForSeconds(3.5f);
+		else
+			yield return new WaitForSeconds(1.5f);
+		// After the delay the bones become kinematic triggers, which stops further simulation of
+		// the pose.
+		for (int i = 0; i < bones.Count; i++)
+			if ((bool)(Object)bones[i])
+			{
+				((Collider)bones[i].GetComponent(typeof(Collider))).isTrigger = true;
+				bones[i].isKinematic = true;
+				bones[i].useGravity = false;
+			}
+		// Only a corpse with a loot id becomes searchable; an empty id takes the fade-out branch
+		// instead.
+		if (lootId.Length > 0)
+		{
+			// The search box is spawned at floor height under the first bone, then parented and
+			// moved to this object's position, so the first bone must exist.
+			GameObject searchBox = (GameObject)Instantiate((Object)DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox, new Vector3(bones[0].transform.position.x, 0, bones[0].transform.position.z), Quaternion.identity);
+			DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 search = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)searchBox.GetComponent(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+			searchBox.transform.localScale = new Vector3(2f, 1f, 4f);
+			searchBox.transform.parent = transform;
+			searchBox.transform.position = transform.position;
+			search.DFEA26_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones[0].transform;
+			search.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(true, gameObject, lootId);
+			search.exemptFromChecks = true;
+			bodyMaterial.color = new Color(1f, 0.84f, 0, 1f);
+			if ((Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null)
+			{
+				enemyLootMarker = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_419a9df9d23c3991c10b34306e15349220eea05f();
+				UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[]
+				{
+					true
+				}, typeof(MonoBehaviour));
+				// The marker follows the third bone, so a looted ragdoll needs at least three
+				// entries in bones.
+				UnityRuntimeServices.Invoke(enemyLootMarker, "DFEA26_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab", new object[]
+				{
+					bones[2].transform,
+					gameObject.GetComponent("DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251")
+				}, typeof(MonoBehaviour));
+			}
+			// An existing halt component is reused with the bone list; one is added only when none
+			// exists and the id differs from the value returned here.
+			if (!RuntimeServices.EqualityOperator(haltComponent, null))
+			{
+				RuntimeServices.SetProperty(haltComponent, "rigidbodiesToHalt", bones);
+			}
+			else if (lootId != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907ef())
+			{
+				DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76 halt = gameObject.AddComponent<DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
+				bones[0].gameObject.AddComponent<DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
+				halt.rigidbodiesToHalt = bones;
+			}
+		}
+		else
+		{
+			// The same condition adds a further 3 seconds before fading, so the total wait is 6.5
+			// seconds.
+			if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowDeath)
+				yield return new WaitForSeconds((float)3);
+			if (!ragdollIsProp)
+				StartCoroutine_Auto(FadeOut());
+		}
+	}
+	public virtual IEnumerator FadeOut()
+	{
+		float alpha = 1f;
+		Color color = ((Renderer)((Component)body).GetComponent(typeof(Renderer))).material.color;
+		color.a = alpha;
+		((Renderer)((Component)body).GetComponent(typeof(Renderer))).material.color = color;
+		while (true)
+		{
+			yield return null;
+			float fadeStep = (Time.deltaTime / 3f);
+			// The slow fade takes 3 seconds; the fast fade drops alpha by 2 per second, so it
+			// takes about half a second.
+			if (!DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc && !slowDeath)
+			{
+				fadeStep = (Time.deltaTime * 2f);
+			}
+			alpha -= fadeStep;
+			// The fade material is made once, on the first step, by copying the body material's
+			// properties onto a new material built from the shared shader source.
+			if (!(Object)fadeMaterial)
+			{
+				fadeMaterial = new Material(GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c);
+				fadeMaterial.CopyPropertiesFromMaterial(bodyRenderer.material);
+				bodyRenderer.material = fadeMaterial;
+			}
+			Color fadeColor = bodyRenderer.material.color;
+			fadeColor.a = alpha;
+			bodyRenderer.material.color = fadeColor;
+			// The object is destroyed once alpha goes below zero, not when it reaches zero.
+			if (!(alpha >= 0))
+			{
+				Destroy((Object)((Component)this).gameObject);
+				break;
+			}
+		}
+	}
+	public virtual void SetLootId(object value)
+	{
+		object id = value;
+		if (!(value is string))
+			id = RuntimeServices.Coerce(id, typeof(string));
+		lootId = (string)id;
+	}
+	/// <summary>
+	/// Reading .material creates an instance per renderer, and this destroys that instance so it is
+	/// not leaked.
+	/// </summary>
+	public virtual void OnDestroy()
+	{
+		if ((bool)(Object)bodyRenderer)
+		{
+			Material material = bodyRenderer.material;
+			if ((bool)(Object)material)
+				Destroy(material);
+		}
+	}
+	public virtual void Main()
+	{
+	}
+	public virtual void ApplyForce(Vector3 force, float multiplier)
+	{
+		int extraHits = 2;
+		bones[0].AddForce(force * multiplier);
+		for (int hit = 1; hit <= extraHits; hit++)
+		{
+			// Rand may return a float, and it is truncated to an index between 0 and Count - 1.
+			// Missing bones are skipped, but the first bone is always pushed.
+			float boneIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (bones.Count - 1));
+			if ((bool)(Object)bones[(int)boneIndex])
+				bones[(int)boneIndex].AddForce(force * multiplier);
+		}
+	}
+	public virtual void ApplyDoubleForce(Vector3 force)
+	{
+		int extraHits = 2;
+		bones[0].AddForce(force * 2);
+		for (int hit = 1; hit <= extraHits; hit++)
+		{
+			float boneIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (bones.Count - 1));
+			if ((bool)(Object)bones[(int)boneIndex])
+				bones[(int)boneIndex].AddForce(force * 2);
+		}
+	}
+	public virtual void ReleaseLoot()
+	{
+		// lootClaimed makes each corpse decrement the shared count at most once.
+		if (!lootClaimed)
+		{
+			lootClaimed = true;
+			// A count of zero or a missing entry tests false, so only a positive count is
+			// decremented, and the floor at zero guards the stored value.
+			if (RuntimeServices.ToBool(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId]))
+			{
+				DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId] = (System.Convert.ToInt32(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId]) - 1);
+				if (System.Convert.ToInt32(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId]) < 0)
+					DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId] = 0;
+			}
+		}
+	}
+	/// <summary>
+	/// The marker is released before the optional 3 second wait, so it disappears at once even when
+	/// the fade is delayed.
+	/// </summary>
+	public virtual IEnumerator ClearLootAndFade()
+	{
+		if (!RuntimeServices.EqualityOperator(enemyLootMarker, null))
+		{
+			UnityRuntimeServices.Invoke(enemyLootMarker, "DFEA26_ffe19276acd197b8ab01f105bcd2c583d96a8768", new object[0], typeof(MonoBehaviour));
+			enemyLootMarker = null;
+		}
+		if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowDeath)
+			yield return new WaitForSeconds((float)3);
+		StartCoroutine(FadeOut());
+	}
+}

@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehaviour
+{
+	public virtual void StartExplosion(object temp, object extra)
+	{
+		StartCoroutine(ExplodeRoutine(temp, extra));
+	}
+
+	/// <summary>
+	/// The temp parameter is overwritten with this explosion's number, so the value passed in is
+	/// never read.
+	/// </summary>
+	private IEnumerator ExplodeRoutine(object temp, object extra)
+	{
+		doHitTimes = 0;
+		DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+		DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b.radius = explosionRange;
+		explodeNum++;
+		// Remembers which trigger this run belongs to; a later StartExplosion bumps explodeNum,
+		// and this run then quits after its delay.
+		temp = explodeNum;
+		yield return new WaitForSeconds(explosionDelayTime);
+		if (!RuntimeServices.EqualityOperator(temp, explodeNum))
+		{
+			yield break;
+		}
+		DFEA26_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+		if (audioComponent)
+		{
+			audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			// Pitch is 0.8 plus a tenth of Rand(0, 4), e.g. a roll of 2 gives 1.0.
+			audioComponent.pitch = 0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+			audioComponent.Play();
+		}
+		// Opens a collection window of three FixedUpdate steps for OnTriggerStay to fill the
+		// target list.
+		doHitTimes = 3;
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void OnTriggerStay(Collider other)
+	{
+		CollectTarget(other);
+	}
+
+	private void CollectTarget(Collider other)
+	{
+		// Outside the window, contacts are ignored.
+		if (doHitTimes == 0)
+		{
+			return;
+		}
+		if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !other.isTrigger)
+		{
+			if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+			{
+				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+			}
+		}
+		else if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger)
+		{
+			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+			// A bandit blast never adds targets that carry this component.
+			if (isABandit && target.gameObject.GetComponent(typeof(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)))
+			{
+				return;
+			}
+			// Bandit blasts skip the player-versus-player check; the Contains test keeps each
+			// object listed once.
+			if ((isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum)) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+			{
+				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+			}
+		}
+	}
+
+	public virtual void FixedUpdate()
+	{
+		UpdateHitTimes();
+	}
+
+	public virtual void UpdateHitTimes()
+	{
+		if (doHitTimes > 0)
+		{
+			doHitTimes--;
+			// When the window closes, the hit coroutine runs once on the gathered list.
+			if (doHitTimes <= 0)
+			{
+				doHitTimes = 0;
+				StartCoroutine_Auto(DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1());
+			}
+		}
+	}
+
+	public virtual void Awake()
+	{
+		audioComponent = GetComponent<AudioSource>();
+		DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b = GetComponent<SphereCollider>();
+		DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = GetComponent<Detonator>();
+	}
+}

@@ -1,0 +1,162 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+{
+    [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+    public bool wDbg;
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public GameObject lookNozzle;
+    public bool attackFollowsPlayer;
+    public float attackFollowSpeed = 1f;
+    public bool attackWhileMoving;
+    public bool isFrostbiteSiren;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    private int attackState;
+    private int attackStep;
+    private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 controller;
+    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+    private ParticleEmitter vomitEmitter;
+    private float attackRadius = 1f;
+    /// <summary>
+    /// Because of NonSerialized, Unity neither saves nor shows this public field. Every instance
+    /// starts at 1 no matter what is set in a scene or prefab, and only a script at runtime can
+    /// change it.
+    /// </summary>
+    [NonSerialized]
+    public float theVomitRadius = 1f;
+    private Transform cachedTransform;
+    private bool isAttacking;
+    private int attackIndex;
+    private bool isScreaming;
+    private int screamIndex;
+    private float screamTimer;
+    private int attackRoll;
+    private int screamRoll;
+    private float nextAttackTime;
+    private string currentAnimation = string.Empty;
+    private int animationIndex;
+    private string animationSuffix = "a";
+    private int stateCode01;
+    private int stateCode02;
+    private int stateCode03;
+    private int stateCode04;
+    private int stateCode05;
+    private int stateCode06;
+    private int stateCode07;
+    private int stateCode08;
+    private int stateCode09;
+    private int stateCode10;
+    private int stateCode11;
+    private int stateCode12;
+    private int stateCode13;
+    private int stateCode14;
+    private int stateCode15;
+    private int stateCode16;
+    private int stateCode17;
+    private int stateCode18;
+    /// <summary>
+    /// Not serialized, so every instance starts with 30. Values typed into the inspector are not
+    /// kept.
+    /// </summary>
+    [NonSerialized]
+    public int screamRatio = 30;
+    [NonSerialized]
+    public float screamRate;
+    [NonSerialized]
+    public float attackRateMulti = 1f;
+    public float attAnimWait;
+    /// <summary>
+    /// Typed as object, so members reached through it are bound at runtime. A wrong type only fails
+    /// when the code runs, not when it compiles.
+    /// </summary>
+    private object attackTarget;
+    [NonSerialized]
+    public GameObject targetPlayer;
+    /// <summary>
+    /// Starts at -1, a value no index of zero or more can equal, so the first attack never counts
+    /// as a repeat of the last one.
+    /// </summary>
+    private int lastAttackIndex = -1;
+    /// <summary>
+    /// Starts at 1 with fadeDirection 0, so a new instance begins fully shown and not fading.
+    /// </summary>
+    private float fadeAlpha = 1f;
+    private int fadeDirection;
+    private bool canAttack = true;
+    private bool isFading;
+    /// <summary>
+    /// None of these runtime values are saved with the scene or prefab. Each starts at the type
+    /// default, 0 or false, on every load.
+    /// </summary>
+    [NonSerialized]
+    public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+    [NonSerialized]
+    public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+    [NonSerialized]
+    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    [NonSerialized]
+    public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+    private float timerA;
+    private float timerB;
+    private float timerC;
+    private float timerD;
+    private float timerE;
+    [NonSerialized]
+    public bool DFEA26_669efd5cc637f2e7cb6f2383892e041264dc2094;
+    [NonSerialized]
+    public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
+    [NonSerialized]
+    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    [NonSerialized]
+    public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
+    [NonSerialized]
+    public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9;
+    [NonSerialized]
+    public bool DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1;
+    [NonSerialized]
+    public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
+    [NonSerialized]
+    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
+    [NonSerialized]
+    public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
+    [NonSerialized]
+    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+    [NonSerialized]
+    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+    /// <summary>
+    /// Typed as object like attackTarget, so use of it is late-bound.
+    /// </summary>
+    [NonSerialized]
+    public object mainPlayer;
+    [NonSerialized]
+    public Animation animationMesh;
+    /// <summary>
+    /// This one has no NonSerialized, so it is saved and its inspector value overrides the default
+    /// of 1.
+    /// </summary>
+    public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
+    private float maxDistance = 10f;
+    private float distanceToTarget;
+    /// <summary>
+    /// A field initializer runs when the component object is constructed, before Awake or Start.
+    /// </summary>
+    private string instanceKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+    private bool initialized;
+    private int frameCounter;
+    private bool isDead;
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 healthComp;
+    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 aiComp;
+    private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 pathComp;
+    private Rigidbody body;
+}

@@ -1,0 +1,94 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Enemy : MonoBehaviour
+{
+	public Animation enemyAnimationMesh;
+
+	private Rigidbody rigidbodyComponent;
+
+	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 movement;
+
+	private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 boxProvider;
+
+	private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f controller;
+
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 state;
+
+	private DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 effects;
+
+	private DFEA26_4a1235a16583221940c010916be700a5bf17c281 extras;
+
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 box;
+
+	private Collider colliderComponent;
+
+	public virtual Animation GetAnimation()
+	{
+		return enemyAnimationMesh;
+	}
+
+	public virtual Rigidbody GetRigidbody()
+	{
+		return rigidbodyComponent;
+	}
+
+	public virtual DFEA26_691fae3234a772cc84addbce07dc33943c804958 GetMovement()
+	{
+		return movement;
+	}
+
+	public virtual DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 GetBoxProvider()
+	{
+		return boxProvider;
+	}
+
+	public virtual DFEA26_010e10534a83a53423bfc440a185aa5731373c0f GetController()
+	{
+		return controller;
+	}
+
+	public virtual DFEA26_70e7810173927cca4b28112355754a621d182903 GetState()
+	{
+		return state;
+	}
+
+	public virtual DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 GetEffects()
+	{
+		return effects;
+	}
+
+	public virtual DFEA26_4a1235a16583221940c010916be700a5bf17c281 GetExtras()
+	{
+		return extras;
+	}
+
+	public virtual DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetBox()
+	{
+		return box;
+	}
+
+	public virtual Collider GetCollider()
+	{
+		return colliderComponent;
+	}
+
+	private void Awake()
+	{
+		rigidbodyComponent = ((Component)this).GetComponent<Rigidbody>();
+		movement = ((Component)this).GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		boxProvider = ((Component)this).GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		controller = ((Component)this).GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
+		state = ((Component)this).GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		effects = ((Component)this).GetComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+		extras = ((Component)this).GetComponent<DFEA26_4a1235a16583221940c010916be700a5bf17c281>();
+		colliderComponent = ((Component)this).GetComponent<Collider>();
+		// box is filled only when a box provider exists; otherwise GetBox returns null. It is read
+		// once, so later changes in the provider are not reflected.
+		if ((UnityEngine.Object)boxProvider != (UnityEngine.Object)null)
+		{
+			box = boxProvider.DFEA26_ca5e82659d5e00afe89dca3173b0b98ee3418ce2();
+		}
+	}
+}

@@ -1,0 +1,146 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class EnemyAttack : MonoBehaviour
+{
+    [System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+    public bool wDbg;
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public VomitCollider vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public GameObject lookNozzle;
+    public bool attackFollowsPlayer;
+    public float attackFollowSpeed = 1f;
+    public bool attackWhileMoving;
+    public bool isFrostbiteSiren;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+    private int attackCounter;
+    private int screamCounter;
+    private EnemyStats enemyStats;
+    private VomitCollider vomitCollider;
+    private ParticleEmitter vomitEmitter;
+    private float vomitScale = 1f;
+    /// <summary>
+    /// NonSerialized public fields are neither saved nor shown in the Inspector, so each instance
+    /// starts from these initializers and must be set from code.
+    /// </summary>
+    [System.NonSerialized]
+    public float theVomitRadius = 1f;
+    private Transform targetTransform;
+    private bool isAttacking;
+    private int attackIndex;
+    private bool isScreaming;
+    private int animationLayer;
+    private float attackTimer;
+    private int idleAnimId;
+    private int walkAnimId;
+    private float screamTimer;
+    /// <summary>
+    /// Empty rather than null, so string comparisons against it work before the first animation
+    /// plays.
+    /// </summary>
+    private string currentAnimation = string.Empty;
+    private int currentAnimationIndex;
+    private string animationPrefix = "a";
+    private int runAnimId;
+    private int attackAnimId;
+    private int attack2AnimId;
+    private int vomitAnimId;
+    private int screamAnimId;
+    private int hitAnimId;
+    private int deathAnimId;
+    private int death2AnimId;
+    private int jumpAnimId;
+    private int fallAnimId;
+    private int landAnimId;
+    private int turnLeftAnimId;
+    private int turnRightAnimId;
+    private int stunAnimId;
+    private int knockbackAnimId;
+    private int eatAnimId;
+    private int spawnAnimId;
+    private int tauntAnimId;
+    [System.NonSerialized]
+    public int screamRatio = 30;
+    [System.NonSerialized]
+    public float screamRate;
+    [System.NonSerialized]
+    public float attackRateMulti = 1f;
+    public float attAnimWait;
+    private object cachedTarget;
+    [System.NonSerialized]
+    public GameObject targetPlayer;
+    /// <summary>
+    /// Starts at -1, which is below any valid array index, until a player is picked.
+    /// </summary>
+    private int targetPlayerId = -1;
+    /// <summary>
+    /// Starts at 1, so a newly created enemy is fully opaque until a fade begins.
+    /// </summary>
+    private float fadeAlpha = 1f;
+    private int fadeDirection;
+    /// <summary>
+    /// True by default, so an enemy can attack as soon as it has a target.
+    /// </summary>
+    private bool canAttack = true;
+    private bool hasTarget;
+    [System.NonSerialized]
+    public float attackRange;
+    [System.NonSerialized]
+    public float attackDamage;
+    [System.NonSerialized]
+    public float attackCooldown;
+    [System.NonSerialized]
+    public float screamCooldown;
+    private float lastAttackTime;
+    private float lastScreamTime;
+    private float nextAttackTime;
+    private float nextScreamTime;
+    private float lookTimer;
+    [System.NonSerialized]
+    public bool isDead;
+    [System.NonSerialized]
+    public bool isStunned;
+    [System.NonSerialized]
+    public bool isFrozen;
+    [System.NonSerialized]
+    public bool isBurning;
+    [System.NonSerialized]
+    public bool isFalling;
+    [System.NonSerialized]
+    public bool isEating;
+    [System.NonSerialized]
+    public bool isVomiting;
+    [System.NonSerialized]
+    public bool isSpawning;
+    [System.NonSerialized]
+    public bool isTaunting;
+    [System.NonSerialized]
+    public bool isKnockedBack;
+    [System.NonSerialized]
+    public bool isHidden;
+    [System.NonSerialized]
+    public object mainPlayer;
+    [System.NonSerialized]
+    public Animation animationMesh;
+    public float animationSpeed = 1f;
+    private float lookSpeed = 10f;
+    private float lookAngle;
+    /// <summary>
+    /// Field initializers run whenever Unity constructs the component, including during
+    /// deserialization, so every instance gets its own id before Awake.
+    /// </summary>
+    private string instanceId = IdGenerator.NewId();
+    private bool initialized;
+    private int ownerId;
+    private bool isLocal;
+    private EnemyHealth health;
+    private EnemyMovement movementComp;
+    private EnemySounds sounds;
+    private EnemyAnimator enemyAnimator;
+    private Rigidbody body;
+}

@@ -1,0 +1,206 @@
+using UnityEngine;
+using System.Reflection;
+
+[System.Serializable]
+public partial class EnemyLocomotion : MonoBehaviour
+{
+	[Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+	public bool cCall;
+	public float aRad = 1f;
+	public float vRad = 1f;
+	public Waypoints vBx;
+
+	public ParticleEmitter vEm;
+
+	public Transform animationTorso;
+
+	private int counterA;
+	private int counterB;
+	private int counterC;
+
+	private int counterD;
+	public int xxxhtml11;
+	public int xxxhtml12;
+	public int xxxhtml13;
+	public int xxxhtml14;
+
+	public float turnMulti = 1f;
+	private EnemyComponents enemyComponents;
+	private Transform meshTransform;
+	private Rigidbody meshRigidbody;
+	private GameObject neutralTarget;
+	private Transform neutralTransform;
+
+	private int blindNum;
+
+	public GameObject mathObject;
+	private GameObject neutralTargetLabel;
+	[System.NonSerialized]
+	public GameObject target;
+	private bool hasTarget = false;
+	[System.NonSerialized]
+	public GameObject targetPlayer;
+	[System.NonSerialized]
+	public int prevSpike = -1;
+	[System.NonSerialized]
+	public string prevDir = "";
+	private object firstRandomCombatSeek;
+	[System.NonSerialized]
+	public Animation animationMesh;
+	public GameObject lookNozzle;
+	private int touchCount = 1;
+	private bool visThis = false;
+	private EnemyModel exLModel;
+	private float smoothBlendAnim;
+	[System.NonSerialized]
+	public int deathType;
+	[System.NonSerialized]
+	public string state = EnemyState.Idle();
+	private string powerAttack = "";
+	private bool walkForward = false;
+	private SFSMultiplayer sfsMulti;
+	[System.NonSerialized]
+	public float walkSpeed = 4f;
+	[System.NonSerialized]
+	public float turnSpeed = 1f;
+	public bool transitionToARun = false;
+	private float transitionCooldown = 0f;
+	public float runTransitionSpeedRate = 1f;
+	public float crossFadeSpeed = 0.3f;
+	public float baseSlowWalkSpeed = 0.4f;
+	public float baseSlowWalk2Speed = 0.4f;
+	public float baseFastWalkSpeed = 1.8f;
+	public float baseRunSpeed = 6f;
+
+	[System.NonSerialized]
+	public bool weenus = false;
+
+	[System.NonSerialized]
+	public float hidden_walkSpeed = 1.0f;
+	[System.NonSerialized]
+	public float hidden_walkRifleSpeed = 2.0f;
+	[System.NonSerialized]
+	public float hidden_runSpeed = 3.0f;
+	[System.NonSerialized]
+	public float hidden_runRifleSpeed = 1f;
+	[System.NonSerialized]
+	public float fastWalk = 2f;
+	[System.NonSerialized]
+	public float runSpeed = 3f;
+	private float lookEmSpeedHax;
+	private float matchLookSpeed = 0f;
+	private int searchDelayHax;
+	[System.NonSerialized]
+	public int combatPos;
+	[System.NonSerialized]
+	public Vector3 neutralTargetPos = new Vector3(-10000, -10000, -10000);
+	private Vector3 neutralHideAtPos = new Vector3(0, 0, 0);
+	private float stuckTime = 0f;
+	private float stuckCheck = 0f;
+
+	private float jumpPower = 1f;
+	private float jumpTimer;
+	private bool jumping = false;
+	private Quaternion targetRotation = Quaternion.identity;
+	private bool positioning = true;
+	private string targetWaypoint = "";
+
+	[System.NonSerialized]
+	public int deactivationMatch = 0;
+	[System.NonSerialized]
+	public float cryoSpeedMulti = 1f;
+	public bool flying = false;
+	private bool showMarkers = true;
+	public bool zigZagWhileMoving = false;
+	public float zigzagMagnitude = 1.1f;
+	public float zigzagSpeed = 0.3f;
+	private Vector3 targetForwardInterpolateTarget = Vector3.zero;
+	private Vector3 targetForwardInterpolate = Vector3.zero;
+	private float zigzag = 0f;
+	private float zigmulti = 0f;
+	public bool useArcMovement = false;
+	private float asyncTimer = 0.5f;
+	private int arcDirection = 1;
+	private bool noResetCombat = false;
+	[System.NonSerialized]
+	public int enemyCheckCount = 0;
+	[System.NonSerialized]
+	public bool refreshMultiAnim = false;
+	private GameObject mainPlayer;
+
+	/// <summary>
+	/// Sets SetupMonitor.status to 0 before calling Setup, so a status still at 0 afterwards means
+	/// Setup never reached its first line, and only that case is reported.
+	/// </summary>
+	public virtual void Initialize()
+	{
+		SetupMonitor.status = 0;
+		Setup();
+		if (SetupMonitor.status == 0)
+		{
+			SetupMonitor.Report(EnemyState.Default(), 1);
+		}
+	}
+
+	private void Setup()
+	{
+		// Marks setup as entered; Initialize treats any value other than 0 as having started.
+		SetupMonitor.status = 1;
+		if (!mainPlayer) mainPlayer = CameraTools.instance.cached_player0;
+		// Puts the neutral target position back at the far-off value the field starts with, so no
+		// position from an earlier use carries over.
+		neutralTargetPos = new Vector3(-10000, -10000, -10000);
+		enemyComponents.update().cacheComponents();
+		target = null;
+		hasTarget = false;
+		targetPlayer = null;
+		prevSpike = -1;
+		prevDir = "";
+		visThis = false;
+		state = EnemyState.Idle();
+		weenus = false;
+		powerAttack = "";
+		walkForward = false;
+		searchDelayHax = 0;
+		combatPos = 0;
+		stuckTime = 0f;
+		jumpPower = 1f;
+		jumpTimer = 0f;
+		jumping = false;
+		targetRotation = Quaternion.identity;
+
+		// The neutral target is dropped at a random offset on the horizontal plane around the
+		// enemy, with y unchanged. With a range of -5 to 5 on each axis, it lands inside a 10 by
+		// 10 square centred on the enemy.
+		neutralTargetLabel.transform.position = transform.position + new Vector3(RandGen.Rand(-5, 5), 0, RandGen.Rand(-5, 5));
+		// The neutral target is assigned after the reset above cleared target, so every setup ends
+		// with a target in place.
+		target = neutralTargetLabel;
+		// Caches the label's transform so later code can reach it without going through target.
+		neutralTransform = target.transform;
+		positioning = true;
+		targetWaypoint = "";
+		noResetCombat = false;
+		enemyCheckCount = 0;
+		refreshMultiAnim = false;
+		showMarkers = true;
+		// Both routines are started fresh on every setup, so calling Setup more than once runs
+		// extra copies alongside any that are still going.
+		StartCoroutine_Auto(Hide());
+		StartCoroutine_Auto(FullAnim());
+		finishSetup();
+
+		// Range(0, 2) on ints excludes the upper bound and returns 0 or 1, giving an even chance
+		// of turning clockwise or counterclockwise in arc movement.
+		if (UnityEngine.Random.Range(0, 2) == 0)
+		{
+			arcDirection = -1;
+		}
+		else
+		{
+			arcDirection = 1;
+		}
+	}
+
+	public virtual bool NoResetCombat() => noResetCombat;
+}

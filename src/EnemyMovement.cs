@@ -1,0 +1,294 @@
+using UnityEngine;
+
+public partial class EnemyMovement : MonoBehaviour
+{
+
+    /// <summary>
+    /// The playback rate uses the same formula as the footstep timing, so the legs and the step
+    /// sounds stay matched.
+    /// </summary>
+    public virtual void UpdateFastWalkAnimationSpeed(float speedFactor)
+    {
+        // The indexer gives no state when the mesh lacks this clip. The Unity object truth test
+        // skips the update in that case.
+        if (animationMesh[EnemyStrings.FastWalkAnimation()])
+            animationMesh[EnemyStrings.FastWalkAnimation()].speed =
+                (ObscuredValue.Decode (fastWalk) / (baseFastWalkSpeed)) * GetSpeedMultiplier() * speedFactor;
+    }
+
+    public virtual void UpdateRunAnimationSpeed(float speedFactor)
+    {
+        if (animationMesh[EnemyStrings.RunAnimation()])
+            animationMesh[EnemyStrings.RunAnimation()].speed =
+                (ObscuredValue.Decode (hidden_runSpeed) / (baseRunSpeed)) * GetSpeedMultiplier() * speedFactor;
+
+    }
+
+    public virtual void UpdateFootstepTimes(float speedFactor)
+    {
+
+        // The slow walk clip is read without a presence check, unlike the clips below, so it must
+        // exist on every enemy.
+        enemyComponents.GetFootsteps().slowWalkFootstepTime = CalculateFootstepTime (
+            animationMesh[EnemyStrings.SlowWalkAnimation ()].length,
+            ObscuredValue.Decode(hidden_walkSpeed),
+            baseSlowWalkSpeed,
+            GetSpeedMultiplier(),
+            speedFactor
+        );
+        junkFloatF = junkFloatE + junkFloatE;
+
+        // Each optional clip updates its footstep time only when the clip exists. Otherwise the
+        // previous value is kept.
+        if (animationMesh[EnemyStrings.SlowWalk2Animation()])
+            enemyComponents.GetFootsteps().slowWalk2FootstepTime = CalculateFootstepTime (
+                animationMesh[EnemyStrings.SlowWalk2Animation()].length,
+                ObscuredValue.Decode(hidden_walkSpeed),
+                baseSlowWalk2Speed,
+                GetSpeedMultiplier(),
+                speedFactor
+            );
+
+        if (animationMesh[EnemyStrings.FastWalkAnimation()])
+            enemyComponents.GetFootsteps().fastWalkFootstepTime = CalculateFootstepTime (
+                animationMesh[EnemyStrings.FastWalkAnimation()].length,
+                ObscuredValue.Decode(fastWalk),
+                baseFastWalkSpeed,
+                GetSpeedMultiplier(),
+                speedFactor
+            );
+
+        if (animationMesh[EnemyStrings.RunAnimation()])
+            enemyComponents.GetFootsteps().runFootstepTime = CalculateFootstepTime (
+                animationMesh[EnemyStrings.RunAnimation()].length,
+                ObscuredValue.Decode(hidden_runSpeed),
+                baseRunSpeed,
+                GetSpeedMultiplier(),
+                speedFactor
+            );
+
+    }
+
+    /// <summary>
+    /// The footstep interval is half the clip's playing time, so two steps fall in each loop of the
+    /// clip. The playback rate is (speed / baseSpeed) * speedMultiplier * speedFactor. For example,
+    /// a 1.2 s clip with speed 2, baseSpeed 1, multiplier 1 and factor 1 plays at rate 2, so one
+    /// loop takes 0.6 s and the footstep time is 0.3 s. A zero speed or speedFactor divides by zero
+    /// and gives an infinite time.
+    /// </summary>
+    public virtual float CalculateFootstepTime(float clipLength, float speed, float baseSpeed, float speedMultiplier, float speedFactor)
+        => (clipLength / ((speed / (baseSpeed) * speedMultiplier) * speedFactor)) * 0.5f;
+
+    /// <summary>
+    /// All setup runs in Awake, so the cached references and speeds exist before any Start or
+    /// Update code reads them.
+    /// </summary>
+    public virtual void Awake()
+    {
+        EnemyMovement self = this;
+        self.Initialize();
+        junkFloatC = 63.75f;
+    }
+
+    void Initialize()
+    {
+        EnemyMovement self = this;
+        enemyComponents = GetComponent<EnemyComponents>();
+        junkIntB = 1;
+        cachedRigidbody = GetComponent<Rigidbody>();
+        junkIntJ = 41;
+        cachedTransform = transform;
+        junkFloatH = 72.5f;
+        cachedGameObject = gameObject;
+        junkFloatA = junkFloatG - junkIntJ;
+        multiplayer = GameGlobals.instance.cached_sfsMultiplayer;
+        junkFloatD = 157.25f;
+        mainPlayer = GameGlobals.instance.cached_player0;
+        junkIntK = (int) (97 - junkFloatM);
+        // Find returns null when no child has this name, and reading gameObject then throws. Every
+        // enemy prefab needs this child.
+        lookNozzle = transform.Find(EnemyStrings.LookNozzleName()).gameObject;
+        junkIntJ = (int) (junkFloatE - junkFloatM);
+        // The cast truncates the random float to an integer.
+        randomSide = (int) RandomHelper.Rand(0, 2);
+        junkFloatK = 66.75f - junkFloatF;
+        // An existing target object is reused, and a new one is created only when none is
+        // assigned. Either way it is moved below.
+        if (targetObject == null)
+        {
+            targetObject = new GameObject();
+            targetObject.name = EnemyStrings.TargetName();
+        }
+        // The wander target starts at a random offset on X and Z around the enemy and keeps the
+        // enemy's height.
+        targetObject.transform.position = transform.position + new Vector3(RandomHelper.Rand(-5, 5), 0, RandomHelper.Rand(-5, 5));
+        target = targetObject;
+        junkIntK = 160;
+        targetTransform = targetObject.transform;
+        junkIntE = (int) (23.25f - junkFloatC);
+        enemyManifest = GameGlobals.instance.cached_globalEnemyManifest;
+        junkIntK = (int) (16.25f - junkIntE);
+        // The cast and field access throw if the enemy has no EnemyAnimationSource.
+        animationMesh = ((EnemyAnimationSource) gameObject.GetComponent(typeof(EnemyAnimationSource))).animationMesh;
+        junkFloatE = 73.25f - junkFloatM;
+        // Speeds are kept only in encoded form, and every reader decodes them. The values rise
+        // from idle 0 through walk 1, fast walk 2 and run 3 to sprint 4. Each walk type time is
+        // taken from the same plain value that is encoded next to it.
+        hidden_walkSpeed = ObscuredValue.Encode(1f);
+        junkFloatF = 35.75f - junkIntJ;
+        walkTime = self.GetWalkTypeTime(1f);
+        junkIntA = -44;
+        fastWalk = ObscuredValue.Encode(2f);
+        junkIntH = 81;
+        fastWalkTime = self.GetWalkTypeTime(2f);
+        junkFloatI = 18 + junkIntC;
+        hidden_runSpeed = ObscuredValue.Encode(3f);
+        junkFloatI = junkIntB - junkIntL;
+        runTime = self.GetWalkTypeTime(3f);
+        junkFloatC = 62.25f;
+        sprintSpeed = ObscuredValue.Encode(4f);
+        junkFloatM = 28.25f + junkIntI;
+        sprintTime = self.GetWalkTypeTime(4f);
+        junkFloatG = 46;
+        idleSpeed = ObscuredValue.Encode(0f);
+        junkIntK = -1;
+        idleTime = self.GetWalkTypeTime(0f);
+        junkIntC = (int) (5 - junkFloatH);
+    }
+
+    private static void MixJunkValuesD(object unused1, object unused2, object unused3, object unused4, object unused5)
+    {
+        junkIntJ = (int) (junkIntE + junkFloatI);
+        junkFloatN = 38.5f;
+        junkFloatF = 31;
+        junkFloatA = -5.25f;
+        junkFloatH = junkIntA - junkIntK;
+        junkIntH = (int) (15 + 0.25f + junkIntG);
+        if (!(junkFloatC <= junkIntA))
+            junkFloatH = 86 + junkIntH;
+        junkFloatJ = 90 + 1.25f + junkFloatB;
+        junkIntB = (int) (junkFloatA - junkFloatE);
+        junkIntD = 47;
+
+    }
+
+    private static void MixJunkValuesE(object unused1, object unused2, object unused3, object unused4, object unused5)
+    {
+        if (!(junkIntC <= 24.5f))
+        {
+            junkFloatA = -22;
+            junkFloatF = 58 - junkIntA;
+
+        }
+        junkIntA = (int) (junkFloatJ - junkIntD);
+        junkIntG = junkIntD + junkIntG;
+        junkFloatI = 40.25f;
+        if (junkFloatI == junkFloatH)
+            junkFloatL = 37 + 90;
+        junkFloatL = 57;
+        junkFloatC = 57 + 0.5f;
+        junkIntG = 175;
+        if (!(junkFloatJ <= junkFloatF))
+        {
+            junkIntH = (int) (junkFloatM - junkIntD);
+            junkIntB = 34 - junkIntH;
+            junkFloatA = 91.75f;
+
+        }
+    }
+
+    private static void MixJunkValuesC(object unused1, object unused2, object unused3, object unused4, object unused5)
+    {
+        if (!(junkIntD < 76.75f))
+        {
+            junkIntH = (int) (junkIntL + junkFloatM);
+            junkFloatH = junkFloatK - junkIntL;
+
+        }
+        junkFloatI = junkFloatE - junkFloatN;
+        junkIntA = -29;
+        if (junkIntI <= junkIntG)
+        {
+            junkIntI = 5;
+            junkFloatE = -5;
+
+        }
+    }
+
+    private static void MixJunkValuesB(object unused1, object unused2, object unused3, object unused4, object unused5)
+    {
+        junkFloatJ = junkIntC - junkFloatG;
+        junkIntF = 38;
+        if (!(junkFloatG <= junkFloatF))
+        {
+            junkIntG = 104;
+            junkFloatA = 98.5f + 0.0f;
+            junkFloatM = -29;
+
+        }
+        junkFloatA = 7.5f;
+        junkIntG = (int) (94 - junkFloatN);
+
+    }
+
+    static void MixJunkValuesA(object unused1, object unused2, object unused3, object unused4, object unused5)
+    {
+        if (junkFloatA == junkIntA)
+        {
+            junkIntA = 64;
+            junkIntB = 62;
+
+        }
+        if (junkFloatB < 43)
+            junkFloatC = 120f;
+        if (!(junkIntC < junkFloatD))
+            junkFloatE = 57.5f;
+        junkFloatF = junkFloatA + 47;
+        if (junkFloatB != 4f)
+        {
+            junkIntD = -18;
+            junkFloatA = 116;
+
+        }
+        junkFloatG = junkFloatC - junkFloatH;
+        if (junkFloatI != junkIntE)
+        {
+            junkIntF = -53;
+            junkFloatJ = 62 + 0.0f + junkIntC;
+
+        }
+        junkIntB = 53;
+        if (!(junkFloatF < 59))
+            junkFloatD = 95 + 0 + junkFloatK;
+        if (!(junkFloatL < 94.75f))
+        {
+            junkIntA = (int) (junkIntB + junkFloatM);
+            junkFloatD = 7 + junkIntG;
+
+        }
+    }
+
+    private static void MixJunkValuesF(object unused1, object unused2, object unused3, object unused4, object unused5)
+    {
+        junkFloatE = 128 + 0.75f;
+        junkIntJ = (int) (36 + junkFloatD);
+        junkFloatD = 44 + 0 + junkFloatJ;
+        if (!(junkFloatI <= 72))
+            junkIntA = 131;
+        junkIntD = junkIntL + junkIntG;
+        if (!(junkFloatB >= 47.5f))
+            junkIntE = (int) (14 + 0.25f - junkFloatH);
+        junkIntD = 80 + junkIntC;
+        junkIntE = junkIntB - junkIntC;
+        junkFloatI = 31 - junkFloatF;
+        junkFloatD = 60 + 2;
+        if (!(junkFloatC <= junkFloatN))
+        {
+            junkIntA = 0;
+            junkIntA = 86;
+            junkFloatG = 12.25f;
+
+        }
+    }
+
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class EnemySpawn
+{
+	public string 	enemySpawnPoolName;
+	public EnemyPoolEntry[] enemiesInPool;
+
+	/// <summary>
+	/// Sets a readable default so new entries in the editor list are distinguishable.
+	/// </summary>
+	public EnemySpawn()
+	{
+		enemySpawnPoolName = "new spawn pool";
+	}
+}

@@ -1,0 +1,128 @@
+using UnityEngine;
+using System.Collections;
+
+public partial class ExplosionScript : MonoBehaviour
+{
+
+	public virtual void StartExplosion(object temp, object distance)
+	{
+		ExplosionScript self = this;
+		StartCoroutine(self.StartDeactivateTimer(temp, distance));
+	}
+
+	private System.Collections.IEnumerator StartDeactivateTimer(object temp, object distance)
+	{
+		this.doHitTimes = 0;
+		this.hitList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		this.myCollider.radius = this.explosionRange;
+		this.explodeNum++;
+		// Assigning the parameter keeps the count local to this coroutine; the caller's argument
+		// is not used.
+		temp = this.explodeNum;
+		yield return new UnityEngine.WaitForSeconds(this.explosionDelayTime);
+		// Only the latest call fires: a newer StartExplosion during the delay bumps explodeNum, so
+		// this older coroutine's saved count no longer matches and it does nothing.
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)this.explodeNum))
+		{
+			this.autoDetonator.Explode();
+			if (this.audioComponent)
+			{
+				this.audioComponent.volume = SoundManager.GetVolume(this.transform.position);
+				// Rand(0, 4) scaled by 0.1 gives pitches starting at 0.8 in steps of 0.1.
+				this.audioComponent.pitch = 0.8f + RandomManager.Rand(0, 4) * 0.1f;
+				this.audioComponent.Play();
+			}
+			// Targets are gathered for three physics steps: FixedUpdate counts this down and
+			// OnTriggerStay adds hits while it is above zero.
+			this.doHitTimes = 3;
+		}
+	}
+
+	private void CheckDamageTarget(UnityEngine.Collider other)
+	{
+		// Contacts outside the collection window are ignored, so nothing is gathered before the
+		// blast shows.
+		if (this.doHitTimes == 0)
+		{
+			return;
+		}
+		if (other.CompareTag(TagManager.GetEnemyTag()) && !other.isTrigger)
+		{
+			if (!this.hitList.Contains(other.gameObject))
+			{
+				this.hitList.Add(other.gameObject);
+			}
+		}
+		else if (other.CompareTag(TagManager.GetPlayerTag()) && !other.isTrigger)
+		{
+			Character character = (Character)other.gameObject.GetComponent(typeof(Character));
+			// A bandit's explosion skips other bandits; any other explosion hits a player only if
+			// GameFunction.Check passes.
+			if (this.isABandit && (bool)character.gameObject.GetComponent(typeof(BanditScript)))
+			{
+				return;
+			}
+			if (!this.isABandit && !GameFunction.Check(character, this.pvpStatus, this.playerNum))
+			{
+				return;
+			}
+			if (!this.hitList.Contains(other.gameObject))
+			{
+				this.hitList.Add(other.gameObject);
+			}
+		}
+	}
+
+	public virtual void FixedUpdate()
+	{
+		this.ManageTimer();
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void OnTriggerStay(UnityEngine.Collider other)
+	{
+		ExplosionScript self = this;
+		self.CheckDamageTarget(other);
+	}
+
+	public virtual void ManageTimer()
+	{
+		ExplosionScript self = this;
+		if (this.doHitTimes > 0)
+		{
+			this.doHitTimes--;
+			if (this.doHitTimes <= 0)
+			{
+				this.doHitTimes = 0;
+				StartCoroutine_Auto(self.ConductDestroyCoroutine());
+			}
+		}
+	}
+
+	public virtual void Awake()
+	{
+		this.audioComponent = (UnityEngine.AudioSource)this.GetComponent(typeof(UnityEngine.AudioSource));
+		this.myCollider = (UnityEngine.SphereCollider)this.GetComponent(typeof(UnityEngine.SphereCollider));
+		this.autoDetonator = (Detonator)this.GetComponent(typeof(Detonator));
+	}
+
+	public static void Srand(int seed)
+	{
+		ExplosionScript.seed = seed;
+		// Takes the table length off the seed until it is below it, at most 1000 times.
+		for (int i = 1; i <= 1000; i++)
+		{
+			if (ExplosionScript.seed >= UnityScript.Lang.Extensions.get_length((System.Array)ExplosionScript.sinTable))
+			{
+				ExplosionScript.seed -= ((System.Array)ExplosionScript.sinTable).Length;
+			}
+			else
+			{
+				break;
+			}
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class MagazineScript : MonoBehaviour {
+	
+	public Renderer dyeParentRenderer;
+	
+	private Material dye0;
+	private Light magLight;
+	
+	void Awake () {
+		magLight = ((Light)(((Component)this).GetComponent(typeof( Light ))));
+		// Reading material here gives this renderer its own material instance.
+		dye0 = dyeParentRenderer.material;
+	}
+	void Start () {
+		// Runs after every Awake, reading the dye colour property at that moment.
+		magLight.color = dyeParentRenderer.material.GetColor(DyeColorUpdateX.GetDyeColorProperty());
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[System.Serializable]
+public class PersistentGameObject : MonoBehaviour {
+	
+	public virtual void Awake(){
+		// This passes its own object to the shared helper as soon as it wakes.
+		DFEA26_909723c04f88d313440ea2f100166038031720a8.DFEA26_639c97fcd8651b4b9fcc1d6616ccc0994555777a(gameObject);
+	}	
+	public virtual void Main(){}						
+}

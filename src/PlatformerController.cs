@@ -1,0 +1,80 @@
+using System.Collections;
+using UnityEngine;
+
+public partial class PlatformerController : MonoBehaviour {
+    public virtual void Awake() {
+        if (wDbg) {
+            if (this.gameObject.name == StringTable.firstDebugName())
+                playerNum = 97;
+            else if (this.gameObject.name == StringTable.secondDebugName())
+                playerNum = 98;
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.debugSkinPath();
+        }
+        if (!wDbg) {
+            // The global manager is looked up as a child of this transform, and the audio source
+            // is read from it.
+            DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(StringTable.globalManagerName()).gameObject;
+            DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
+            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalManager.instance.cached_globalPlayerManifest;
+            DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GlobalManager.instance.cached_sfsMultiplayer;
+            awakeStats();
+        }
+        // The collider is only cached when pSB is assigned.
+        if (pSB) DFEA26_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227 = pSB.GetComponent<Collider>();
+        DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = gameObject.GetComponent<playerTap>();
+        DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570 = gameObject.GetComponent<playerWalk>();
+        DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = gameObject.GetComponent<soundFXmanager>();
+        DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = gameObject.GetComponent<playerAim>();
+        DFEA26_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<playerJump>();
+        DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = gameObject.GetComponent<playerBall>();
+        DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = gameObject.GetComponent<playerSpeed>();
+        DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<playerRun>();
+        DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3 = gameObject.GetComponent<Rigidbody>();
+        playerCollider = gameObject.GetComponent<Collider>();
+        // Multiplies the mass already set on the Rigidbody, so each extra call to Awake would
+        // compound it; a mass of 2 becomes 10.
+        DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.mass = DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.mass * 5;
+    }
+    public virtual IEnumerator retrieveStats() {
+        while (true) {
+            yield return new WaitForSeconds(.2f);
+            // Runs every 0.2 seconds for as long as the object lives; a streak below 1, including
+            // a value that parses to 0, clears the streak and the perfect flag.
+            if (UnityScript.Lang.UnityBuiltins.parseInt(streakSource.Get(StringTable.streakKey())) < 1) {
+                GameStats.trueStreak[0] = 0;
+                GameStats.strikePerfect[0] = false;
+            }
+            else {
+                // The streak is looked up from the parsed place and unboxed as a 64-bit integer,
+                // so streakForPlace must return a boxed long.
+                GameStats.trueStreak[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(GameStats.streakForPlace(UnityScript.Lang.UnityBuiltins.parseInt(placeSource.Get(StringTable.placeKey()))));
+                GameStats.strikePerfect[0] = true;
+            }
+        }
+    }
+    public virtual void renderPlayer(object num, object temp) {
+        playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(num);
+        // Player 0 is the host: it gets the host skin and is the only player that starts the
+        // streak polling.
+        if (playerNum == 0) {
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.hostSkinPath();
+            StartCoroutine(retrieveStats());
+        }
+        else if (GameStats.characterNames[playerNum].Length != 0) {
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.concat(StringTable.characterSkinPrefix(), GameStats.characterNames[playerNum].ToString(), "_");
+        }
+        else {
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.concat(StringTable.playerSkinPrefix(), playerNum.ToString(), StringTable.playerSkinSuffix());
+        }
+        getSkinLoader().loadSkin(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+    }
+    public virtual void setGender(object temp) {
+        object value = temp;
+        // Non-string values are coerced to a string before the cast.
+        if (!(temp is string)) value = Boo.Lang.Runtime.RuntimeServices.Coerce(value, typeof(string));
+        gender = (string)value;
+    }
+    public virtual void FixedUpdate() {
+        movePlayer();
+    }
+}

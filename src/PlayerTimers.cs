@@ -1,0 +1,140 @@
+using System.Collections;
+
+using Boo.Lang.Runtime;
+
+using UnityEngine;
+
+using UnityScript.Lang;
+
+using Object = UnityEngine.Object;
+
+public partial class PlayerTimers : MonoBehaviour
+{
+    public virtual IEnumerator TickLoop(object temp, object arg)
+    {
+        while (true)
+        {
+            yield return new WaitForSeconds(0.1F);
+            if (GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            {
+                GameState.ProcessTick();
+            }
+
+            // The pending flag is cleared every 0.1 s, even when the tick was skipped because the
+            // player is not in game, not ready or blocked.
+            GameState.isTickPending = false;
+        }
+    }
+
+    public virtual IEnumerator HungerLoop(object temp, object arg)
+    {
+        while (true)
+        {
+            yield return new WaitForSeconds((float)120);
+            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            {
+                // Food drops by one every 120 s. If that takes it below zero, the penalty is
+                // applied and food is clamped to 0 before it is stored, so the stored value never
+                // goes negative.
+                int food = UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.FoodKey())) - 1;
+                if (food < 0)
+                {
+                    GameState.ApplyPenalty(1, true, 0, 0, string.Empty);
+                    food = 0;
+                }
+
+                SecurePrefs.SetValue(PrefKeys.FoodKey(), (object)food);
+                PlayerManager.OnFoodChanged();
+                if ((Object)UIManager.instance != (Object)null)
+                {
+                    UIManager.instance.playerStatusBarsUI.RefreshStatus();
+                }
+            }
+        }
+    }
+
+    public virtual IEnumerator RegenerationLoop(object temp, object arg)
+    {
+        while (true)
+        {
+            // A zero or negative speed is treated as not yet loaded: the loop waits 0.2 s, then
+            // reads it from settings, using the premium value when premium is on.
+            if (!(mpSpeed > 0))
+            {
+                yield return new WaitForSeconds(0.2F);
+                mpSpeed = UnityBuiltins.parseFloat(SettingsStore.GetValue(PrefKeys.RegenSpeedKey()));
+                if (GameSettings.isPremium)
+                    mpSpeed = UnityBuiltins.parseFloat(SettingsStore.GetValue(PrefKeys.PremiumRegenSpeedKey()));
+            }
+            else
+            {
+                // Once loaded, the speed is the number of seconds between regeneration steps, so
+                // 1.5 means one step every 1.5 s.
+                yield return new WaitForSeconds(mpSpeed);
+            }
+
+            if (!GameSettings.regenerationDisabled)
+                GameState.Regenerate();
+            // Rand(1, 5) == 1 decides whether a world event is tried on this step, after
+            // regeneration has run.
+            if (RandomUtil.Rand(1, 5) == 1)
+                WorldEvents.TryTrigger();
+        }
+    }
+
+    public virtual IEnumerator BoostsLoop(object temp, object arg)
+    {
+        while (true)
+        {
+            yield return new WaitForSeconds((float)5);
+            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            {
+                if ((Object)UIManager.instance != (Object)null)
+                {
+                    UIManager.instance.playerBoostsUI.RefreshBoosts();
+                    UIManager.instance.playerCharacterInfoUI.RefreshCharacter();
+                }
+
+                PlayerManager.UpdateBoosts();
+            }
+        }
+    }
+
+    public virtual IEnumerator StatsLoop(object temp, object arg)
+    {
+        while (true)
+        {
+            yield return new WaitForSeconds(0.3F);
+            // Unlike the other loops, this one still runs while the player is blocked.
+            if (GameState.isInGame == 1 && GameState.isCharacterReady == 1)
+            {
+                PlayerManager.UpdateStats();
+                if ((Object)UIManager.instance != (Object)null)
+                {
+                    UIManager.instance.playerCharacterInfoUI.RefreshHealth();
+                    UIManager.instance.playerCharacterInfoUI.RefreshEnergy();
+                }
+            }
+        }
+    }
+
+    public virtual IEnumerator ConnectionLoop(object temp, object arg)
+    {
+        while (true)
+        {
+            yield return new WaitForSeconds((float)5);
+            // If the stored account name differs from the session's account while that session is
+            // connected and has a live smartFox object, the session is dropped.
+            if (!RuntimeServices.EqualityOperator((object)SettingsStore.GetValue(PrefKeys.AccountNameKey()), (object)UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)true) && RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "smartFox"), (object)null))
+                UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[0], typeof(MonoBehaviour));
+            // Reconnect only in online mode with no login or connection attempt in progress, so an
+            // attempt already running is not duplicated.
+            if (GameState.isInGame == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)false) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), (object)false) && GameState.isLoggingIn == 0 && !PlayerManager.singlePlayerOn)
+            {
+                if (GameSettings.autoReconnectDisabled)
+                    continue;
+                ConnectionManager.Reconnect();
+            }
+        }
+    }
+}

@@ -1,0 +1,326 @@
+using System.Collections;
+using UnityEngine;
+using UnityScript.Lang;
+
+[System.Serializable]
+public partial class SirenAttackAI : MonoBehaviour
+{
+	private IEnumerator meleeAttack()
+	{
+		string previousState = null;
+		float attackTime = 0f;
+		if (enemyStats && enemyStats.isStunned)
+		{
+			if (animationMesh[AttackStrings.StunnedAnim()])
+			{
+				animationMesh.Play(AttackStrings.StunnedAnim());
+			}
+			yield break;
+		}
+		if (SecureValue.Get(comboCount) == 0 && enemyStats && enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.ComboKey()))
+		{
+			comboCount = SecureValue.Set(UnityBuiltins.parseInt(enemyStats.eUniqueAttributes[AttackStrings.ComboKey()]));
+		}
+		if (attackLock || !(SecureValue.Get(damage) > 0))
+		{
+			yield break;
+		}
+		attackLock = true;
+		if (!hasAttacked)
+		{
+			// The first attack is delayed a quarter second; the target is re-checked afterwards
+			// because it may have changed meanwhile.
+			yield return new WaitForSeconds(0.25f);
+		}
+		if (targetPlayer != null && targetName != SecureValue.Set(targetPlayer.name))
+		{
+			// The lock must be released on this early exit, or no later attack could start.
+			attackLock = false;
+			yield break;
+		}
+		hasAttacked = true;
+		if (!wDbg && enemyBody && enemyBody.GetOwner().GetAttackCue())
+		{
+			enemyBody.GetOwner().GetAttackCue().Play();
+		}
+		isAttacking = true;
+		string anim = string.Empty;
+		if (!wDbg && (animationMesh[AttackAnims.centerAttack] || animationMesh[AttackAnims.rightAttack] || animationMesh[AttackAnims.leftAttack]))
+		{
+			// The last of 100 rolls decides: each present, usable animation overrides earlier
+			// picks with one-in-three odds. anim can stay empty if every roll fails.
+			for (int tries = 1; tries <= 100; tries++)
+			{
+				if (animationMesh[AttackAnims.centerAttack] && RandomUtil.Rand(1, 3) == 1)
+				{
+					anim = AttackAnims.centerAttack;
+				}
+				// An arm with damage recorded is not used for its side attack.
+				if (animationMesh[AttackAnims.leftAttack] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				{
+					anim = AttackAnims.leftAttack;
+				}
+				if (animationMesh[AttackAnims.rightAttack] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				{
+					anim = AttackAnims.rightAttack;
+				}
+			}
+		}
+		if (SecureValue.Get(comboCount) > 0)
+		{
+			// Combo cycles left, right, center, then left again for higher steps; it wraps to 0
+			// once it reaches comboCount.
+			comboIndex = SecureValue.Get(comboIndex) + 1;
+			int step = comboIndex;
+			switch (step)
+			{
+			case 1:
+				anim = AttackAnims.leftAttack;
+				break;
+			case 2:
+				anim = AttackAnims.rightAttack;
+				break;
+			case 3:
+				anim = AttackAnims.centerAttack;
+				break;
+			default:
+				anim = AttackAnims.leftAttack;
+				break;
+			}
+			if (comboIndex >= SecureValue.Get(comboCount))
+			{
+				comboIndex = 0;
+			}
+			comboIndex = SecureValue.Set(comboIndex);
+		}
+		float visibility = 1f;
+		if (enemyBody)
+		{
+			visibility = enemyBody.fadeAlpha;
+		}
+		if (!wDbg)
+		{
+			attackInterrupt = 0;
+			if (movementComp)
+			{
+				movementComp.SetMoving(false, 0);
+			}
+			// Saved so the state can be restored after a moving attack.
+			previousState = movementComp.state;
+			if (attackWhileMoving && movementComp)
+			{
+				movementComp.SetMoving(true, 0);
+				movementComp.state = AttackStrings.AttackState();
+			}
+			if (enemyStats && enemyStats.isStunned)
+			{
+				anim = AttackStrings.StunnedAnim();
+				if (animationMesh[AttackStrings.StunnedAnim()])
+				{
+					animationMesh.Play(AttackStrings.StunnedAnim());
+				}
+			}
+			animationMesh.CrossFade(anim);
+			// Clamped to at least 0.5; values below, including NaN, become 0.5.
+			if (!(attackSpeedScale >= 0.5f))
+			{
+				attackSpeedScale = 0.5f;
+			}
+			AnimationState state = animationMesh[anim];
+			// Default strike lands at mid-animation; e.g. length 1.2 at speed 1 gives 0.625 s.
+			// Frostbite waits a full length.
+			attackTime = state.length / 2 / state.speed + 0.025f;
+			if (isFrostbiteSiren)
+			{
+				attackTime = state.length / state.speed + 0.025f;
+			}
+			if (attackSpeedScale != 1f)
+			{
+				// When a speed scale is set, the wait shrinks as speed rises: speed 1.5 gives
+				// factor 0.5, and speed 2 or above gives zero, leaving only the 0.025 s margin.
+				float speedFactor = Mathf.Max(0f, 1 - (state.speed - 1));
+				attackTime = state.length * speedFactor + 0.025f;
+			}
+			if (isFrostbiteSiren)
+			{
+				// Frostbite timing splits attackTime into 0.15 (pin check), 0.22 (strike) and then
+				// 0.3, 0.03 and 0.24 (follow-up hits); the hit branch then waits 0.04, which
+				// totals 0.98 of attackTime.
+				yield return new WaitForSeconds(attackTime * 0.15f);
+				if (targetPlayer && targetName == SecureValue.Set(targetPlayer.name) && !attackCancelled && canHit && attackInterrupt == 0 && gameObject.activeSelf && !(visibility < 1f))
+				{
+					float wallReach = 9999f;
+					float playerReach = 9999f;
+					if (lookNozzle && targetPlayer)
+					{
+						Vector3 nozzlePos = lookNozzle.transform.position;
+						// Reach is a Manhattan distance on x and z; the z term uses this enemy's
+						// position, not the player's.
+						playerReach = Mathf.Abs(targetPlayer.transform.position.x - nozzlePos.x) + Mathf.Abs(transform.position.z - nozzlePos.z);
+						Vector3 forward = lookNozzle.transform.TransformDirection(Vector3.forward);
+						RaycastHit wallHit;
+						// Inverted mask: the ray tests every layer except those bits, so a wall
+						// counts only if it is not on them.
+						int wallMask = ~1793024;
+						if (Physics.Raycast(nozzlePos, forward, out wallHit, attackRange * 1.5f, wallMask) && !wallHit.collider.isTrigger && !wallHit.collider.CompareTag(AttackStrings.IgnoreTagA()) && !wallHit.collider.CompareTag(AttackStrings.IgnoreTagB()))
+						{
+							wallReach = Mathf.Abs(wallHit.point.x - nozzlePos.x) + Mathf.Abs(wallHit.point.z - nozzlePos.z);
+						}
+					}
+					// The player must be closer than the first solid, untagged wall along the
+					// facing ray and within 2.5 times attackRange.
+					if (!(wallReach <= playerReach) && !(playerReach >= attackRange * 2.5f) && targetPlayer)
+					{
+						PlayerTarget pinned = targetPlayer.GetComponent<PlayerTarget>();
+						if (pinned)
+						{
+							Rigidbody pinnedBody = pinned.GetBody();
+							if (pinned.playerNum == 0 && pinnedBody)
+							{
+								pinned.GetStatus().isGrabbed = true;
+								// Both bodies are made very heavy so neither can push the other
+								// while pinned; selfBody mass is reset to defaultMass after the
+								// attack.
+								pinnedBody.mass = 99999f;
+								grabbedPlayer = pinned;
+								if (selfBody)
+								{
+									selfBody.mass = 99999f;
+								}
+							}
+						}
+					}
+				}
+			}
+			if (isFrostbiteSiren)
+			{
+				yield return new WaitForSeconds(attackTime * 0.22f);
+			}
+			else
+			{
+				yield return new WaitForSeconds(attackTime);
+			}
+		}
+		bool hitLanded = false;
+		if (targetPlayer && targetName == SecureValue.Set(targetPlayer.name) && !attackCancelled && canHit && attackInterrupt == 0 && gameObject.activeSelf && !(visibility < 1f))
+		{
+			float wallDistance = 9999f;
+			float playerDistance = 9999f;
+			if (lookNozzle && targetPlayer)
+			{
+				Vector3 origin = lookNozzle.transform.position;
+				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - origin.x) + Mathf.Abs(transform.position.z - origin.z);
+				Vector3 direction = lookNozzle.transform.TransformDirection(Vector3.forward);
+				RaycastHit hit;
+				int layerMask = ~1793024;
+				if (Physics.Raycast(origin, direction, out hit, attackRange * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(AttackStrings.IgnoreTagA()) && !hit.collider.CompareTag(AttackStrings.IgnoreTagB()))
+				{
+					wallDistance = Mathf.Abs(hit.point.x - origin.x) + Mathf.Abs(hit.point.z - origin.z);
+				}
+			}
+			if (!(wallDistance <= playerDistance) && !(playerDistance >= attackRange * 2.5f))
+			{
+				PlayerTarget player = targetPlayer.GetComponent<PlayerTarget>();
+				if (player.playerNum == 0)
+				{
+					// Damage is added to the running total at most once per realtime instant; a
+					// stored time equal to or ahead of now skips it.
+					if (!(SecureValue.Get(SecureValue.lastHitTime) >= Time.realtimeSinceStartup))
+					{
+						SecureValue.lastHitTime = SecureValue.Set(Time.realtimeSinceStartup);
+						SecureValue.totalDamage = SecureValue.Set(SecureValue.Get(SecureValue.totalDamage) + SecureValue.Get(damage));
+					}
+					if (enemyStats)
+					{
+						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.SlowKey()))
+						{
+							player.GetStatus().ApplySlow(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
+						}
+						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.FreezeKey()))
+						{
+							// Presence of the freeze key alone is checked; the amount and time
+							// keys are read directly and must also exist.
+							player.GetStatus().ApplyFreeze(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
+							player.GetStatus().ApplyFreezeTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
+							player.GetHud().UpdateHealth(player.GetStatus().GetHealth());
+							player.GetHud().UpdateStamina(player.GetStatus().GetStamina());
+						}
+					}
+					if (!(SecureValue.Get(poisonDamage) <= 0))
+					{
+						player.GetStatus().ApplyPoison(SecureValue.Get(poisonDamage), 0f);
+						player.GetStatus().ApplyPoisonTime(SecureValue.Get(poisonTime), 1f);
+						player.GetHud().UpdateHealth(player.GetStatus().GetHealth());
+						player.GetHud().UpdateStamina(player.GetStatus().GetStamina());
+					}
+				}
+				bool pierce = false;
+				if (enemyStats && enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.PierceKey()))
+				{
+					pierce = true;
+				}
+				player.TakeDamage(SecureValue.Get(damage), 1, true, 0, -1, pierce);
+				if (isFrostbiteSiren)
+				{
+					hitLanded = true;
+					float[] followUpDelays = new float[] { 0.3f, 0.03f, 0.24f };
+					foreach (float delay in followUpDelays)
+					{
+						yield return new WaitForSeconds(attackTime * delay);
+						// Each follow-up hit re-checks target identity, canHit, active state and
+						// full visibility, because the enemy may have changed during the wait.
+						if (targetName == SecureValue.Set(targetPlayer.name) && canHit && gameObject.activeSelf && !(visibility < 1f))
+						{
+							player.TakeDamage(SecureValue.Get(damage), 1, true, 0, -1, false);
+						}
+					}
+				}
+			}
+		}
+		OnAttackFinished();
+		if (selfBody && enemyBody)
+		{
+			selfBody.mass = enemyBody.defaultMass;
+		}
+		if (grabHold)
+		{
+			grabHold.Release();
+			anim = AttackStrings.ReleaseAnim();
+			animationMesh.CrossFade(anim);
+		}
+		if (grabHold)
+		{
+			yield return new WaitForSeconds(0.5f - attAnimWait);
+		}
+		else if (wDbg)
+		{
+			yield return new WaitForSeconds(1f);
+		}
+		else if (!isFrostbiteSiren)
+		{
+			yield return new WaitForSeconds(animationMesh[anim].length / 2 + 0.1f);
+		}
+		else if (hitLanded)
+		{
+			yield return new WaitForSeconds(attackTime * 0.04f + 0.1f);
+		}
+		else
+		{
+			yield return new WaitForSeconds(attackTime * 0.57f + 0.1f);
+		}
+		// Two extra frames pass before movement resumes.
+		yield return null;
+		yield return null;
+		if (movementComp)
+		{
+			movementComp.SetMoving(true, 0);
+		}
+		if (attackWhileMoving && movementComp)
+		{
+			movementComp.state = previousState;
+		}
+		isAttacking = false;
+		// Cleared last so a new attack cannot begin until movement is restored.
+		attackLock = false;
+	}
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections;
+using UnityEngine;
+using UnityScript.Lang;
+using SmartFoxClientAPI.Data;
+
+[Serializable]
+public partial class SmartFoxHandler : MonoBehaviour {
+
+	private void OnPlayerUpdate(string message, User user, CallbackDataHolder callbackData) {
+		string userName = user.GetName();
+		if (playerVarKeys.Count < 1) InitVarKeys();
+		// Kicked and ignored players are dropped before any validation or state change.
+		if (GameUtils.IndexOfItem(kickedPlayers, userName) > -1) return;
+		if (ignoredPlayers.Contains(userName)) return;
+
+		int index;
+		Quaternion rotation = default(Quaternion);
+		float posX = 0f;
+		float posZ = 0f;
+
+		// A failed integrity check kicks the sender permanently for this session and announces it.
+		if (CallbackValidator.IsTampered(callbackData.callbackCheckString, callbackData.callbackHash)) {
+			kickedPlayers.Push(userName);
+			index = GameUtils.IndexOfItem(playerNames, userName);
+			if (index > 0) RemovePlayer(index, false);
+			SystemMessage(GameStrings.CheatMessage() + userName);
+		} else {
+			enemyStates.BeginUpdate();
+			string[] playerData = callbackData.callbackPlayerArray;
+			if (playerData != null && !string.IsNullOrEmpty(playerData[0]) && playerData[0].Length > 0) {
+				Hashtable values = new Hashtable();
+				for (int g = 0; g < playerVarKeys.Count; g++) {
+					// Keys beyond the sent array are left out of the table instead of failing.
+					if (g < playerData.Length) {
+						if (playerVarKeys[g] == GameStrings.SkinKey() || playerVarKeys[g] == GameStrings.GuildKey() || playerVarKeys[g] == GameStrings.TitleKey() || playerVarKeys[g] == GameStrings.NameKey() || playerVarKeys[g] == GameStrings.ChatKey()) {
+							values[playerVarKeys[g]] = playerData[g];
+						} else {
+							int value = 0;
+							// Any non-numeric value in a numeric field disconnects and kicks the
+							// sender, and the update is dropped.
+							if (!int.TryParse(playerData[g], out value)) {
+								int instanceIndex = GameUtils.IndexOfItem(instanceNames, userName);
+								if (instanceIndex > -1) {
+									connectionManager.RemoveFromInstanceList(user.GetId());
+									RemovePlayer(instanceIndex, false);
+								}
+								DisconnectPlayer(userName);
+								kickedPlayers.Push(userName);
+								return;
+							}
+							values[playerVarKeys[g]] = value;
+						}
+					}
+				}
+				// The name comes from the connection, so it replaces any name in the sent data.
+				values[GameStrings.NameKey()] = userName;
+				values[GameStrings.MessageNumKey()] = UnityBuiltins.parseInt(callbackData.callbackMessageNum);
+				values[GameStrings.FlagKey()] = 0;
+				// The flag is 1 only when the raw message contains the marker.
+				if (message.IndexOf(GameStrings.FlagMarker()) > -1) {
+					values[GameStrings.FlagKey()] = 1;
+				}
+				ApplyPlayerUpdate(values, user.GetId());
+			}
+
+			string[] enemyData = callbackData.callbackEnemyArray;
+			if (enemyData != null && !levelLoader.isLoading && gameSettings.multiplayerMode == 1 && !string.IsNullOrEmpty(enemyData[0]) && enemyData[0].Length != 0) {
+				int enemyId = 0;
+				// Integer division runs before RoundToInt, so a trailing partial record is
+				// dropped; 23 entries with 7 keys give 3 enemies. No more than 35 enemies are read
+				// from one message.
+				int count = Mathf.RoundToInt(enemyData.Length / enemyVarKeys.Count);
+				if (count > 35) count = 35;
+				for (int x = 0; x < count; x++) {
+					for (int g = 0; g < enemyVarKeys.Count; g++) {
+						// Records are laid out back to back: field g of enemy x sits at x *
+						// keyCount + g.
+						index = x * enemyVarKeys.Count + g;
+						if (enemyData[index] != null && enemyData[index].Length > 0) {
+							if (enemyVarKeys[g] == GameStrings.EnemyIdKey()) {
+								enemyId = UnityBuiltins.parseInt(enemyData[index]);
+								if (enemyId < 1) {
+									// These breaks leave only the field loop, so the owner fields
+									// below are still written for the current enemyId.
+									break;
+								}
+								enemyStates.SetValue(enemyId, GameStrings.LastSeenKey(), Time.realtimeSinceStartup);
+								// When the enemy is active and already owned by a user with a
+								// higher id than the sender, the sender's remaining fields for
+								// this enemy are not applied.
+								if (enemyStates.GetValue(enemyId, GameStrings.ActiveKey()) == 1 && user.GetId() < enemyStates.GetValue(enemyId, GameStrings.OwnerIdKey()) && enemyStates.GetValue(enemyId, GameStrings.OwnerIdKey()) > 0) {
+									break;
+								}
+							}
+							if (enemyVarKeys[g] == GameStrings.EnemyNameKey() || enemyVarKeys[g] == GameStrings.EnemyTagKey()) {
+								enemyStates.SetValue(enemyId, enemyVarKeys[g], enemyData[index]);
+								enemyStates.SetChecksum(enemyId, enemyVarKeys[g], enemyStates.Checksum(enemyData[index]));
+							} else {
+								int number = UnityBuiltins.parseInt(enemyData[index]);
+								enemyStates.SetValue(enemyId, enemyVarKeys[g], number);
+								enemyStates.SetChecksum(enemyId, enemyVarKeys[g], enemyStates.Checksum(number));
+							}
+						}
+					}
+					enemyStates.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
+					enemyStates.SetValue(enemyId, GameStrings.OwnerIdKey(), user.GetId());
+					// Breaks in this and the next branches leave the whole enemy loop, so later
+					// records in the message are not processed.
+					if (enemyStates.GetPreviousValue(enemyId, GameStrings.ActiveKey()) > -1) {
+						if (!enemyStates.GetObject(enemyId, GameStrings.ObjectKey()) || enemyStates.GetPreviousValue(enemyId, GameStrings.ActiveKey()) == 0 || enemyStates.GetObject(enemyId, GameStrings.ObjectKey()) && enemyStates.GetValue(enemyId, GameStrings.OwnerIdKey()) > connectionManager.mainUserObj.GetId()) {
+							enemyStates.Remove(enemyId);
+							enemyStates.Commit();
+							break;
+						}
+						if (enemyStates.GetValue(enemyId, GameStrings.HealthKey()) > 0 && enemyStates.GetValue(enemyId, GameStrings.HealthKey()) < enemyStates.GetPreviousValue(enemyId, GameStrings.HealthKey())) {
+							// Damage is averaged against the previous health: 40 reported after 60
+							// stores 50 as the previous value.
+							enemyStates.SetPreviousValue(enemyId, GameStrings.HealthKey(), Mathf.RoundToInt((UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.HealthKey())) + UnityBuiltins.parseFloat(enemyStates.GetPreviousValue(enemyId, GameStrings.HealthKey()))) / 2f));
+						}
+						enemyStates.ApplyUpdate(enemyId);
+						enemyStates.Commit();
+						break;
+					}
+					if (enemyStates.GetValue(enemyId, GameStrings.ActiveKey()) == 0 && enemyStates.GetPendingObject(enemyId, GameStrings.ObjectKey()) && enemyStates.GetValue(enemyId, GameStrings.HealthKey()) > 0) {
+						enemyStates.SetValue(enemyId, GameStrings.ActiveKey(), 1);
+						enemyStates.Activate(enemyId);
+						enemyStates.Commit();
+						break;
+					}
+					bool spawned = false;
+					if (enemyStates.GetValue(enemyId, GameStrings.DeadKey()) != 1 && enemyStates.GetObject(enemyId, GameStrings.ObjectKey()) == null && enemyStates.GetPendingObject(enemyId, GameStrings.ObjectKey()) == null && enemyStates.GetValue(enemyId, GameStrings.StateKey()) == -1 && enemyStates.GetPreviousValue(enemyId, GameStrings.StateKey()) == -1 && enemyStates.GetValue(enemyId, GameStrings.HealthKey()) > 0 && GameUtils.IndexOfItem(enemyStates.spawningIds, enemyId) == -1) {
+						if (enemyStates.HasPrefab(enemyStates.GetValue(enemyId, GameStrings.TypeKey()))) {
+							enemyStates.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
+							rotation = Quaternion.identity;
+							if (!mainPlayer) mainPlayer = PlayerCache.instance.cached_player0;
+							// Positions arrive in tenths of a unit: 153 becomes 15.3.
+							posX = UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.PosXKey())) * 0.1f;
+							posZ = UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.PosZKey())) * 0.1f;
+							enemyStates.MarkUpdated(enemyId);
+							if (mainPlayer) {
+								Vector3 playerPos = mainPlayer.transform.position;
+								int maxSpawned = 30;
+								// Only enemies within 25 units on x and 20 on z of the local
+								// player are queued. Past 30 spawned, only important types are
+								// queued.
+								if (!(Mathf.Abs(playerPos.x - posX) >= 25f) && !(Mathf.Abs(playerPos.z - posZ) >= 20f)) {
+									if (enemyStates.spawnedCount < maxSpawned || enemyStates.IsImportantType(enemyStates.GetPreviousValue(enemyId, GameStrings.TypeKey()))) {
+										spawned = true;
+										enemyStates.QueueSpawn(enemyStates.GetValue(enemyId, GameStrings.TypeKey()), new Vector3(posX, 0f, posZ), rotation, enemyStates.GetString(enemyId, GameStrings.EnemyNameKey()), enemyId, true);
+									}
+								}
+							}
+						}
+						// Enemies not queued are spawned directly. The same prefab check
+						// guarantees posX and posZ were set for this enemy above.
+						if (!spawned && enemyStates.HasPrefab(enemyStates.GetValue(enemyId, GameStrings.TypeKey()))) {
+							enemyStates.Spawn(enemyStates.GetValue(enemyId, GameStrings.TypeKey()), new Vector3(posX, 0f, posZ), rotation, enemyStates.GetString(enemyId, GameStrings.EnemyNameKey()), enemyId, true, 0f, false, false);
+						}
+					}
+				}
+			}
+			enemyStates.Commit();
+		}
+	}
+} // Class end

@@ -1,0 +1,295 @@
+using UnityEngine;
+
+using System.Collections.Generic;
+
+[System.Serializable]
+public partial class WeaponController : MonoBehaviour
+{
+
+#pragma warning disable 0219, 0414, 169
+	
+	[System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+	public bool wDbg = false;
+
+	public bool cCall; //Announce Sniper Calls
+
+	/// <summary>
+	/// Public and not marked NonSerialized, so Unity serializes this and a value saved on the
+	/// prefab or scene replaces the initializer of 1; the initializer only takes effect for a newly
+	/// added component.
+	/// </summary>
+	public float aRad = 1;
+	public float vRad  = 1; // Armor Damage Radius / Vehicle Pen Radius
+	public VehicleBox vBx; //Vehicle Box
+
+	public ParticleEmitter vEm; //If gun is a Vehicle Weapon its reference is here
+
+	public Transform animationTorso;
+
+	/// <summary>
+	/// Field initializers run when Unity constructs the component, before Awake, and construction
+	/// can happen off the main thread, so a call placed here must not touch the Unity API.
+	/// </summary>
+	string gender = EncodedStrings.Gender();
+
+	//Movement
+	MovementComponent movementComponent;
+
+	/// <summary>
+	/// NonSerialized keeps public runtime state out of Unity serialization and the Inspector, so
+	/// each instance starts from the initializers written here rather than from saved values.
+	/// </summary>
+	[System.NonSerialized]
+	public MagazineCounter numberOfMags1;
+	[System.NonSerialized]
+	public MagazineCounter numberOfMags2;
+	SoundAppend sAppend;
+	ReloadType sReloadType;
+
+	[System.NonSerialized]
+	public string[] weaponCode = new string[4]; //In-file codes that represent which weapons are on the player, 1 is the weaponManager weapon,2 and 3 are Equipped secondary, 4 is grenades
+	[System.NonSerialized]
+	public string[] weaponName = new string[4]; //File names the weapon number contain
+	[System.NonSerialized]
+	public int[] weaponCount = new int[4]; //Number of weapons held per number
+	[System.NonSerialized]
+	public string[] weaponAttachedModels = new string[4]; //Attached models per number equipped
+	[System.NonSerialized]
+	public int[] magazines = new int[4]; //Number of magazines held
+//Decisions for which weapon satchel
+	int[] magsInWeapon = new int[4];
+	int[] zoomDecisions = new int[4]; //Zoom levels used per weapon
+
+	//Weapon Toggles (Final and unchangeable rates and stats)
+	bool aiming;
+	string reloadCode = string.Empty;
+	string varidaniumUsed = string.Empty;
+	string wepType = string.Empty;
+	string modelCode = string.Empty;
+	float animSpeed  = 1;
+	float reloadSpeed  = 1;
+	string weaponNameString = EncodedStrings.WeaponNone();
+//Firing Code
+	[System.NonSerialized]
+	public int shotsLeft  = 1; //Number of remaining shock damage shots from hit (prevents multi hits)
+	[System.NonSerialized]
+	public bool isFiring = false;
+	bool setDelay = false;
+	float m4ADS  = 0;
+	float AKADS  = 0;
+	float m16ADS  = 0;
+	float sRLerpB  = 0;
+	float cLerpB  = 0;
+	bool isAdsAccurate;
+//Weapon Specific stats (DXXX - D  namespace hierarchy, O - Object, N - Namespace, V - Variable, X - Any activator)
+	string wDOV = string.Empty;
+	string wDNV = string.Empty;
+	string wOHV = string.Empty;
+	string wONV = string.Empty;
+
+	[System.NonSerialized]
+	public string wGunCode  = string.Empty; //All gun types
+	[System.NonSerialized]
+	public string wGunType  = string.Empty; //Stored gun type category
+	[System.NonSerialized]
+	public int wGunStrReqDifference  = 0; //Stored difference between player str and required str
+	int strReq;
+	[System.NonSerialized]
+	public int wGunProfReqDifference  = 0; //Stored difference between player prof and required prof
+	int profReq;
+	string wDGFSV = string.Empty;
+	float burstTime; //Time between burst shots 
+	float timeBetweenRounds; //Used by code that makes rate of fire for weapons that call seperate shot for burst fire (or auto fire)
+	float m4LErpB; //Barrel heat puffs
+	float AKLErpB = 0.1f;
+	float m16LErpB = 1;
+	float pistLErpB;
+	[System.NonSerialized]
+	public float wTurnSpeedPenalty  = 0; //Referring to values from the weapon aim file to set variables
+	[System.NonSerialized]
+	public float wMovementPenalty  = 0;
+	string wMag = string.Empty;
+//Damage Specific stats
+	[System.NonSerialized]
+	public int wArenaCritical  = -1; //-1 = ignore
+	[System.NonSerialized]
+	public int wArenaAimLock  = -1;
+	[System.NonSerialized]
+	public float wShotTime  = 1;
+	[System.NonSerialized]
+	public int wShotsFired  = 1; //Number of shots that actually hit the enemy
+	int shotsModifier = 0;
+	[System.NonSerialized]
+	public int wShotSize  = 20;
+	float grenadeRange  = 1;
+	int shotCounter;
+	float shotTimer;
+	[System.NonSerialized]
+	public float wTurnSpeedMulti  = 1;
+	float lowLevelComp  = 1;
+	[System.NonSerialized]
+	public int wMeleeWeapon  = 1;
+	[System.NonSerialized]
+	public int wChainsaw = 0;
+	[System.NonSerialized]
+	public int wExplosive = 0;
+	int wBarrels; //Limit on barrel heat, amount of barrels
+	[System.NonSerialized]
+	public int wFlamethrower = 0;
+	float wLaserVision  = 1;
+	int laserLev;
+	int pntLaser;
+	float wBarrelMaxTemp;
+	float regen  = 1;
+	int hitCounter;
+
+	float wDB;
+	float wCDB;
+	float wDxB;
+	/// <summary>
+	/// One running total per slot; long leaves room past int.MaxValue (2,147,483,647) before a
+	/// total wraps negative.
+	/// </summary>
+	long[] damageDone  = {0, 0, 0, 0};
+	[System.NonSerialized]
+	public float weaponHitAmount  = 1;
+	[System.NonSerialized]
+	public int currentWeaponHitCount  = 0;
+	/// <summary>
+	/// Starts empty; a collider added twice appears twice, unlike the HashSet below.
+	/// </summary>
+	List<Collider> stuckThings = new List<Collider>();
+	[System.NonSerialized]
+	public bool hitRegistered;
+//Alt-Fire Stats
+	[System.NonSerialized]
+	public int wHasAltFire  = 0;
+	[System.NonSerialized]
+	public Dictionary<string, string> wAltFireAttributes = new Dictionary<string, string>();
+	string weaponAltFireName = string.Empty;
+	[System.NonSerialized]
+	public bool wAltFireOnWeapon1;
+	[System.NonSerialized]
+	public bool wAltFireOnWeapon2;
+	[System.NonSerialized]
+	public bool wAltFireOnWeapon3;
+	float altFireToRemove = 0;
+
+	//Unique Satchel Stats (attachments, weapon-specific things)
+	[System.NonSerialized]
+	public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
+	[System.NonSerialized]
+	public string wElementalType = string.Empty;
+	[System.NonSerialized]
+	public float wElementalDuration;
+	[System.NonSerialized]
+	public float wElementalAmount  = 0;
+	string wMDV = string.Empty;
+	string[] wMDN;
+	int wMDI  = -1;
+	/// <summary>
+	/// Starts as an empty array rather than null, so Length and loops work before it is filled;
+	/// wMDN has no initializer and stays null until assigned.
+	/// </summary>
+	float[] wMDF = new float[0];
+	[System.NonSerialized]
+	public string wSelectiveFireType = string.Empty;
+	[System.NonSerialized]
+	public float wSelectiveFireDuration;
+	[System.NonSerialized]
+	public float wSelectiveFireAmount;
+	[System.NonSerialized]
+	public string wSelectiveFireSplit = string.Empty;
+
+	//Railgun Specific
+	float wDWCTB;
+	bool wDWDenetrationActive  = false;
+	int wDWRMod  = 0; //Railgun modifier
+	bool wDWIsDenetrator  = false;
+	[System.NonSerialized]
+	public float wTeslaChainDelay  = 0.1f;
+	[System.NonSerialized]
+	public float wTeslaChainRange  = 4;
+	[System.NonSerialized]
+	public float wTeslaChainForceMulti  = 1;
+	[System.NonSerialized]
+	public float wDamageFalloffAmount  = -1;
+	[System.NonSerialized]
+	public float wDamageFalloffStartRange  = 5;
+	[System.NonSerialized]
+	public float wDamageFalloffSteepness  = 1;
+
+	//Reload Cooldown
+	float reloadCooldown  = 0;
+	bool reloadLock  = false;
+	[System.NonSerialized]
+	public bool weaponIsReloading  = false;
+
+	//SWF Variables
+	float ammoAmount  = 0;
+	int ammoIterator  = 0;
+	[System.NonSerialized]
+	public int fAccuracy  = 0;
+	[System.NonSerialized]
+	public int memberID = 0;
+	[System.NonSerialized]
+	public string wDFCSV;
+
+	//Particles and Prefabs
+	public GameObject gNozz;
+	public GameObject bMB; //Muzzle particles for non-player firing
+	BulletImpact bI0;
+	BulletImpact bI1;
+	public GameObject sMB; //The particle (flame basically) coming from the barrel to play at the start of a firing bout.
+	[System.NonSerialized]
+	public bool shootReady;
+	ShotFlash shotFlash;
+//Object Prefabs
+	GameObject[] bullet = new GameObject[4];
+	BulletConstructor[] bIConstr = new BulletConstructor[4];
+	BulletConstructor grenadeConstructor;
+	GameObject quickGrenade;
+//Tracer Related
+	Dictionary<string, Color> viewWeaponTracerColours = new Dictionary<string, Color>();
+	Dictionary<string, Color> aiWeaponTracerColours = new Dictionary<string, Color>();
+	Transform playerDirectionObject;
+	GameObject rotObject;
+	[System.NonSerialized]
+	public Animation animationMesh;
+	float recoilAmount  = 0;
+//Team Info
+	[System.NonSerialized]
+	public int playerNum;
+	string wODSV = EncodedStrings.TeamVariable();
+	[System.NonSerialized]
+	public GlobalPlayerManifest globalManifest;
+	/// <summary>
+	/// Holds '\0' until assigned.
+	/// </summary>
+	char teamTrue;
+	int spawnState  = 0;
+//Object References
+	GameObject myTeam;
+	GameObject mySquad;
+	int squadNumber;
+	GameObject mainManager;
+	Animator animationHold;
+	AudioSource audioSource;
+	[System.NonSerialized]
+	public AudioSource gNozzAudioSource;
+	AudioLowPassFilter aFi;
+	[System.NonSerialized]
+	public GameObject[] magDisplayGOs;
+	bool nadeReady;
+	[System.NonSerialized]
+	public int pvpStatus  = 0;
+	bool isLosing  = false;
+	string pollControlBranch  = string.Empty;
+	string foundPollPath  = string.Empty;
+	/// <summary>
+	/// A HashSet ignores duplicate adds, so adding the same object twice leaves a single entry.
+	/// </summary>
+	HashSet<GameObject> pvpBaseWhiteList = new HashSet<GameObject>();
+
+#pragma warning restore 0219, 0414, 169
+}

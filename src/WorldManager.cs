@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+[Serializable]
+public partial class WorldManager : MonoBehaviour
+{
+    [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+    public DFEA26_47cedf5c086501edfec90a38616ff350cd27f71e seasonalMaterialEdits;
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public AudioClip arenaAmbient;
+    public AudioClip rainAmbient;
+    public AudioClip dayAmbient;
+    public AudioClip fogAmbient;
+    public AudioClip nightAmbient;
+    public AudioClip interiorAmbient;
+    public AudioClip interiorRainAmbient;
+    public string[] interiorsComplete;
+    public Material[] carpetFloorMaterials;
+    public Material[] tileFloorMaterials;
+    public Material[] woodenFloorMaterials;
+    public Material[] concreteFloorMaterials;
+    public Material[] paintedWallMaterials;
+    public Material[] wallpaperWallMaterials;
+    public Material[] brickWallMaterials;
+    public Material[] woodenWallMaterials;
+    public Material[] sofaMaterials;
+    public Material[] armchairMaterials;
+    public Material[] doorMaterials;
+    public Material[] kitchenMaterials;
+    public Material[] shopMaterials;
+    public Material[] largeWindowMaterials;
+    public Material[] smallWindowMaterials;
+    public Material[] bedMaterials;
+    public Material[] sinkMaterials;
+    public Material[] bathMaterials;
+    public Material[] largeWindow1Materials;
+    public Material[] smallWindow1Materials;
+    public Material[] largeWindow2Materials;
+    public Material[] smallWindow2Materials;
+    public Material[] largeWindow3Materials;
+    public Material[] smallWindow3Materials;
+    /// <summary>
+    /// Starts empty, so the first ambient choice never matches the current one.
+    /// </summary>
+    private string currentAmbientName = string.Empty;
+    /// <summary>
+    /// Fields marked NonSerialized are not saved with the scene or prefab, so they start at their
+    /// defaults each time it loads.
+    /// </summary>
+    [NonSerialized]
+    public float timeValue;
+    [NonSerialized]
+    public float weatherValue;
+    /// <summary>
+    /// True only until first cleared, which marks the first update.
+    /// </summary>
+    private bool isFirstFrame = true;
+    public bool madeMinimapTexture;
+    [NonSerialized]
+    public int interiorIndex;
+    [NonSerialized]
+    public List<GameObject> spawnedObjects = new List<GameObject>();
+    [NonSerialized]
+    public List<GameObject> hiddenObjects = new List<GameObject>();
+    private int[] materialIndices;
+    /// <summary>
+    /// Returns immediately and the move runs as a coroutine over later frames, so callers must not
+    /// rely on the player being at the new position when this call returns. The arguments are
+    /// untyped and are passed on unchanged.
+    /// </summary>
+    public virtual void TeleportPlayer(object fade, object x, object z, object angle, object option)
+    {
+        WorldManager self = this;
+        StartCoroutine_Auto(self.DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(fade, x, z, angle, option));
+    }
+}
