@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 [System.Serializable]
 //keeps the attached object inside the x/z bounds and halts the listed rigidbodies on start
-public class CarController : MonoBehaviour
+public partial class CarController : MonoBehaviour
 {
 	float minX = 14.0f;
 	float maxX = 186.0f;

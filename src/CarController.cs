@@ -1,6 +1,5 @@
 using UnityEngine;
-[System.Serializable]
-public class CarController : UnityEngine.MonoBehaviour
+public partial class CarController : UnityEngine.MonoBehaviour
 {
    private float moveDistance;
    public float carSpeed;
@@ -10,9 +9,6 @@ public class CarController : UnityEngine.MonoBehaviour
    {
 this.carSpeed = 5.0f;
 this.carRotationSpeed = 100.0f;
-   }
-   void Update()
-   {
    }
    void LateUpdate()
    {

@@ -1,5 +1,5 @@
 [System.Serializable]
-public class DFEA26_93c157902ee7d3c1fa6b299299fd9e9cac9a8197 : UnityEngine.MonoBehaviour
+public partial class DFEA26_93c157902ee7d3c1fa6b299299fd9e9cac9a8197 : UnityEngine.MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall;

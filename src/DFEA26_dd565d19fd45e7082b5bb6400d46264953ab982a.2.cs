@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore {
 	public override SirenState GetState() => vBx;
 	

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using Boo.Lang;
 
-public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBehaviour
+public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
     private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
     {

@@ -5,8 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 using UnityEngine.UI;
-[Serializable]
-public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBehaviour
+public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
     /// <summary>
     /// Generator behind the attack coroutine. Each GetEnumerator call returns a fresh enumerator

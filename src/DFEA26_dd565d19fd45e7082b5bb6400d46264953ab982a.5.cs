@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBehaviour
+public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
     internal sealed partial class jo : GenericGenerator<WaitForSeconds>
     {

@@ -3,7 +3,7 @@ using System.Reflection;
 using System;
 
 [System.Serializable]
-public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : UnityEngine.MonoBehaviour
+public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	

@@ -264,8 +264,4 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             counterM = counterG + counterD;
         }
     }
-    public override float DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(float num)
-    {
-        return ComputeValue(num);
-    }
 }

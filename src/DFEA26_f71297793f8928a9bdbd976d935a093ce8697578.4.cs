@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Security.Cryptography;
 
-[System.Serializable]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
 	/// <summary>
 	/// Every accessor below follows the same pattern. A public static cache field starts as

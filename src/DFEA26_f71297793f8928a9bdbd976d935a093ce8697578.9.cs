@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
 
     /// <summary>

@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Bounds are inclusive on every side; for minx 0, maxx 10, miny 0, maxy 5, the point (10, 5)

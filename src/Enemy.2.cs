@@ -1,8 +1,7 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-public class Enemy : MonoBehaviour
+public partial class Enemy : MonoBehaviour
 {
 	public Animation enemyAnimationMesh;
 

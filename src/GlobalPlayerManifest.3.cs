@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Linq;
 
-[System.Serializable()]
 public partial class GlobalPlayerManifest : MonoBehaviour {
     public string GetColourFromStringName(string name) {
         if(string.IsNullOrEmpty(name)) {

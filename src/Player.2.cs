@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class Player : MonoBehaviour
+public partial class Player
 {
 	
 	public virtual void Refresh(float value, float temp)

@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class PlayerController : UnityEngine.MonoBehaviour {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall;

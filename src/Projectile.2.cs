@@ -9,7 +9,7 @@ using UnityScript.Lang;
 /// and FixedUpdate deactivates the object on its first step while sourceWeapon is null.
 /// </summary>
 [Serializable]
-public class Projectile : MonoBehaviour
+public partial class Projectile : MonoBehaviour
 {
 	private Collider projectileCollider;
 
@@ -73,6 +73,7 @@ public class Projectile : MonoBehaviour
 	{
 		projectileCollider = base.gameObject.GetComponent<Collider>();
 		projectileRendererComponent = base.gameObject.GetComponentInChildren<ProjectileRenderer>();
+		projectileLight = GetComponent<Light>();
 	}
 
 	private void OnEnable()
@@ -80,6 +81,7 @@ public class Projectile : MonoBehaviour
 		projectileCollider.enabled = true;
 		sourceWeapon = null;
 		base.transform.localScale = projectileMinScale;
+		UpdateLightState(true);
 	}
 
 	private void FixedUpdate()

@@ -4,8 +4,7 @@ using System.Collections.Generic;
 /// Pooled projectile whose look is restyled per launch by CustomizeProjectile; only the light is
 /// toggled through UpdateLightState.
 /// </summary>
-[System.Serializable]
-public class Projectile : UnityEngine.MonoBehaviour {
+public partial class Projectile : UnityEngine.MonoBehaviour {
     private ProjectileManager projectileManager;
     public UnityEngine.Renderer[] projectileRenderers;
     public UnityEngine.Renderer[] projectileSmokeRenderers;
@@ -18,25 +17,6 @@ public class Projectile : UnityEngine.MonoBehaviour {
     public UnityEngine.Material sandSmokeMaterial;
     public UnityEngine.Color flameColor;
     public UnityEngine.Color frostColor;
-
-    /// <summary>
-    /// Requires a parent transform that carries a ProjectileManager. With no parent,
-    /// transform.parent is null and this throws.
-    /// </summary>
-    void Awake(){
-        projectileManager = gameObject.transform.parent.GetComponent<ProjectileManager>();
-        projectileLight = GetComponent<UnityEngine.Light>();
-        // The object starts inactive, so OnEnable runs each time it is activated later.
-        gameObject.SetActive(false);
-    }
-
-    /// <summary>
-    /// Every activation switches the light back on, even if it was turned off during an earlier
-    /// use.
-    /// </summary>
-    void OnEnable(){
-        UpdateLightState( true );
-    }
 
     public void UpdateLightState( bool isLightEnabled ){
         // The null check lets projectiles without a Light component work. The light is written

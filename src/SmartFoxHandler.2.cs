@@ -247,14 +247,5 @@ public partial class SmartFoxHandler : MonoBehaviour
     }
 #region Callback methods from SmartFoxServer
 
-
-    // Callback function handling the socket connection attempt's result
-    public virtual void HandleConnection (bool success, string error) 
-    {
-        // The connection result is forwarded unchanged. When success is false, error carries the
-        // reason reported by the server callback.
-        HandleConnectionResult(success, error);
-    }
-
 #endregion
 }

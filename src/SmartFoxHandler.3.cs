@@ -5,7 +5,7 @@ using SmartFoxClientAPI.Data;
 
 public partial class SmartFoxHandler : MonoBehaviour
 {
-	void HandleConnection(bool success, string error){
+	public virtual void HandleConnection(bool success, string error){
 		if (success){
 			SystemMessage(messages.connectionOkMessage());
 			smartFoxScript.smartFox.Login(messages.zoneName(), smartFoxScript.accountName, string.Empty);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
 public partial class SmartFoxHandler : MonoBehaviour
 {
     public virtual void InstanceClearPlayers(int pNum)

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityScript.Lang;
 using SmartFoxClientAPI.Data;
 
-[Serializable]
 public partial class SmartFoxHandler : MonoBehaviour {
 
 	private void OnPlayerUpdate(string message, User user, CallbackDataHolder callbackData) {
