@@ -1,0 +1,53 @@
+// Stand-in for the game engine's Component, Behaviour and MonoBehaviour: the link to the GameObject,
+// enabled state with OnEnable/OnDisable, coroutines (run by EngineLoop), print.
+using System;
+using System.Collections;
+
+namespace UnityEngine {
+    public class Component : Object {
+        internal GameObject go;
+        internal bool awoken, started;
+
+        public GameObject gameObject { get { return go; } }
+        public Transform transform { get { return go.transform; } }
+        public string tag { get { return go.tag; } set { go.tag = value; } }
+        public bool CompareTag(string tag) { return go.CompareTag(tag); }
+        public Component GetComponent(Type type) { return go.GetComponent(type); }
+        public T GetComponent<T>() { return go.GetComponent<T>(); }
+        public Component GetComponent(string type) { return go.GetComponent(type); }
+        public Component GetComponentInChildren(Type type) { return go.GetComponentInChildren(type); }
+        public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
+        public Component[] GetComponentsInChildren(Type type) { return go.GetComponentsInChildren(type); }
+        public Component[] GetComponentsInChildren(Type type, bool includeInactive) { return go.GetComponentsInChildren(type, includeInactive); }
+        public T[] GetComponentsInChildren<T>() { return go.GetComponentsInChildren<T>(); }
+        public T[] GetComponentsInChildren<T>(bool includeInactive) { return go.GetComponentsInChildren<T>(includeInactive); }
+        public void SendMessage(string methodName) { go.SendMessage(methodName); }
+        public void SendMessage(string methodName, object value) { go.SendMessage(methodName, value); }
+        public void SendMessage(string methodName, object value, SendMessageOptions options) { go.SendMessage(methodName, value, options); }
+        public void BroadcastMessage(string methodName, object parameter) { go.BroadcastMessage(methodName, parameter); }
+        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { go.BroadcastMessage(methodName, parameter, options); }
+    }
+
+    public class Behaviour : Component {
+        bool on = true;
+        public bool enabled {
+            get { return on; }
+            set {
+                if (on == value) return;
+                on = value;
+                if (!awoken || destroyed || !go.activeInHierarchy) return;
+                EngineLoop.Send(this, value ? "OnEnable" : "OnDisable");
+            }
+        }
+        public bool isActiveAndEnabled { get { return on && !destroyed && go.activeInHierarchy; } }
+    }
+
+    public class MonoBehaviour : Behaviour {
+        public Coroutine StartCoroutine(IEnumerator routine) { return EngineLoop.StartCoroutine(this, routine); }
+        public Coroutine StartCoroutine_Auto(IEnumerator routine) { return EngineLoop.StartCoroutine(this, routine); }
+        public void StopCoroutine(Coroutine routine) { if ((object)routine != null) routine.done = true; }
+        public void StopCoroutine(IEnumerator routine) { EngineLoop.StopCoroutines(this, routine); }
+        public void StopAllCoroutines() { EngineLoop.StopCoroutines(this); }
+        public static void print(object message) { Debug.Log(message); }
+    }
+}
