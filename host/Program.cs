@@ -1,4 +1,76 @@
-// The start: placeholder until the engine stand-in's frame loop lands.
+// The start: does what the engine does when it loads the game scene, and no more. It makes the
+// scene's start objects with the project's own start components, then runs the engine stand-in's
+// frame loop (UnityEngine.EngineLoop) and prints the log.
+//
+//   dotnet run --project host -- N     runs N frames (300 if not given), or until Application.Quit
+//
+// A start object is named as the code finds it: "Class.Accessor" is the hidden-string accessor the
+// code calls (its opaque key is the name), a plain word is the name itself. A component class that is
+// not in the build yet is skipped and named in the log; adding a start object is one line below.
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
 public static class HostProgram {
-    public static int Main(string[] args) { return 0; }
+    public const string Scene = "Game";
+    static readonly Assembly Code = Assembly.Load("Program");
+
+    // name, then the component classes of the object
+    static readonly string[][] StartObjects = {
+        new[] { "ObjectNames.MainCamera", "MainCamera" },
+        new[] { "ObjectNames.Sun" },
+        new[] { "GameMain", "GameMain" },
+        new[] { "GameStartup", "GameStartup" },
+        new[] { "GlobalObjectCache", "GlobalObjectCache" },
+        new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
+        new[] { "ObjectNames.SmartFox", "SFSMultiplayer" },
+        new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },
+        new[] { "ObjectNames.ServerObject", "DFServerObject" },
+        new[] { "ObjectNames.Hud", "HUD" },
+        new[] { "ObjectNames.MusicAI", "MusicAI" },
+        new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
+        new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
+        new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest" },
+        new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
+        new[] { "ObjectNames.Loading", "LoadingObject" },
+        new[] { "ObjectNames.MainLoop", "MainLoop" },
+    };
+
+    public static int Main(string[] args) {
+        int frames = args.Length > 0 && int.TryParse(args[0], out int n) ? n : 300;
+        EngineLoop.Levels[Scene] = BuildStart;
+        Application.LoadLevel(Scene);
+        int ran = EngineLoop.Run(frames);
+        Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : ""));
+        return 0;
+    }
+
+    // The game scene's start objects (a level builder: Awake/OnEnable come once all are made).
+    public static void BuildStart() {
+        foreach (string[] o in StartObjects) {
+            var g = new GameObject(Name(o[0]));
+            foreach (string c in o.Skip(1)) Add(g, c);
+        }
+        GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
+        camera.tag = "MainCamera";
+        camera.AddComponent<Camera>();
+        camera.AddComponent<AudioListener>();
+        camera.AddComponent<AudioSource>();
+        camera.AddComponent<NoiseEffect>();
+        GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
+    }
+
+    static string Name(string name) {
+        int dot = name.IndexOf('.');
+        if (dot < 0) return name;
+        MethodInfo accessor = Code.GetType(name.Substring(0, dot))?.GetMethod(name.Substring(dot + 1), BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
+        return accessor?.Invoke(null, null) as string ?? name;
+    }
+
+    static void Add(GameObject g, string component) {
+        Type t = Code.GetType(component);
+        if (t == null) Debug.Log("host: " + component + " is not in the build yet");
+        else g.AddComponent(t);
+    }
 }

@@ -13,7 +13,8 @@
 //   EngineLoop.SetKey / SetButton / SetAxis / SetMouseButton / MousePosition: input state
 //   EngineLoop.Platform           what Application.platform reports (WindowsPlayer unless set)
 //
-// A frame: Start (and Main) of new components, fixed steps (FixedUpdate, physics, triggers), Update,
+// A level's objects get Awake/OnEnable once the builder has made them all, as in a scene load.
+// A frame: level loads asked for before it, Start (and Main) of new components, fixed steps (FixedUpdate, physics, triggers), Update,
 // coroutines, LateUpdate, OnGUI, end of frame (WaitForEndOfFrame, level loads, destroys).
 using System;
 using System.Collections;
@@ -30,6 +31,7 @@ namespace UnityEngine {
         internal static readonly List<string> clicks = new List<string>();
         internal static readonly Dictionary<string, string> typed = new Dictionary<string, string>();
         internal static readonly object NoArgument = new object();
+        static List<Component> building;
 
         public static readonly Dictionary<string, Action> Levels = new Dictionary<string, Action>();
         public static readonly List<string> LoadedLevels = new List<string>();
@@ -42,7 +44,7 @@ namespace UnityEngine {
             foreach (GameObject g in objects.ToArray()) g.destroyed = true;
             objects.Clear(); destroyQueue.Clear(); coroutines.Clear(); pendingLevels.Clear();
             clicks.Clear(); typed.Clear(); Levels.Clear(); LoadedLevels.Clear(); Log.Clear(); Labels.Clear();
-            Quit = false; Platform = RuntimePlatform.WindowsPlayer;
+            Quit = false; Platform = RuntimePlatform.WindowsPlayer; building = null;
             Time.Reset(); Input.Reset(); PlayerPrefs.Reset(); Physics.Reset(); Application.Reset(); GUI.Reset();
         }
 
@@ -63,6 +65,7 @@ namespace UnityEngine {
 
         static void Frame() {
             Time.BeginFrame();
+            LoadLevels();
             RunStarts();
             while (Time.NextFixedStep()) {
                 CallAll("FixedUpdate");
@@ -101,8 +104,10 @@ namespace UnityEngine {
             }
         }
 
-        // Awake (once) then OnEnable, when a component is added to an active object or its object becomes active.
+        // Awake (once) then OnEnable, when a component is added to an active object or its object becomes active;
+        // while a level is built, after the whole level is there (as when the engine loads a scene).
         internal static void Activate(Component c) {
+            if (building != null) { if (!building.Contains(c)) building.Add(c); return; }
             if (!c.awoken) { c.awoken = true; Send(c, "Awake"); }
             if (c is Behaviour b && b.enabled && !c.destroyed && c.go.activeInHierarchy) Send(c, "OnEnable");
         }
@@ -207,7 +212,14 @@ namespace UnityEngine {
                     foreach (GameObject g in objects.ToArray())
                         if ((object)g.transform.parentT == null) Object.DestroyNow(g);
                 }
-                if (Levels.TryGetValue(name, out Action build)) build();
+                if (Levels.TryGetValue(name, out Action build)) {
+                    building = new List<Component>();
+                    try { build(); } finally {
+                        List<Component> built = building;
+                        building = null;
+                        foreach (Component c in built) if (!c.destroyed && c.go.activeInHierarchy) Activate(c);
+                    }
+                }
                 p.Value.finished = true;
                 SendToAll("OnLevelWasLoaded", Levels.Keys.ToList().IndexOf(name));
             }
