@@ -1,6 +1,6 @@
 // Stand-in for the game engine's Application, Time, Screen, Debug, PlayerPrefs and the settings classes.
-// The platform is the desktop player (EngineLoop.Platform); page calls (ExternalEval, ExternalCall,
-// OpenURL) are logged, there is no page; Quit stops the loop; level loads are recorded and done by
+// The platform is the desktop player (EngineLoop.Platform); page calls (ExternalEval, OpenURL) are
+// logged, there is no page; Quit stops the loop; level loads are recorded and done by
 // EngineLoop at the end of the frame. Caching.Authorize is a licence check: refused, always.
 using System;
 using System.Collections.Generic;
@@ -19,25 +19,21 @@ namespace UnityEngine {
         static readonly List<LogCallback> callbacks = new List<LogCallback>();
         internal static void Reset() { callbacks.Clear(); }
         internal static void Report(string message, string stackTrace, LogType type) {
-            foreach (LogCallback c in callbacks.ToArray()) c(message, stackTrace, type);
+            foreach (LogCallback c in callbacks.ToArray())
+                try { c(message, stackTrace, type); } catch (Exception e) { Console.WriteLine("log callback: " + e.Message); }
         }
-        public static void RegisterLogCallback(LogCallback handler) { callbacks.Clear(); if (handler != null) callbacks.Add(handler); }
-        public static void RegisterLogCallbackThreaded(LogCallback handler) { RegisterLogCallback(handler); }
+        public static void RegisterLogCallbackThreaded(LogCallback handler) { callbacks.Clear(); if (handler != null) callbacks.Add(handler); }
 
         public static RuntimePlatform platform { get { return EngineLoop.Platform; } }
         public static bool isEditor { get { return platform == RuntimePlatform.WindowsEditor || platform == RuntimePlatform.OSXEditor; } }
         public static bool isWebPlayer { get { return platform == RuntimePlatform.WindowsWebPlayer || platform == RuntimePlatform.OSXWebPlayer; } }
-        public static string absoluteURL { get { return "file://" + dataPath + "/Program.exe"; } }
-        public static string dataPath { get { return Path.Combine(Environment.CurrentDirectory, "Program_Data"); } }
+        public static string absoluteURL { get { return "file://" + Path.Combine(Environment.CurrentDirectory, "Program.exe"); } }
         public static string persistentDataPath { get { return PlayerPrefs.Folder(); } }
         public static string unityVersion { get { return "4.6.0f3"; } }
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
 
         public static void ExternalEval(string script) { Debug.Log("ExternalEval: " + script); }
-        public static void ExternalCall(string functionName, params object[] args) {
-            Debug.Log("ExternalCall: " + functionName + "(" + string.Join(", ", args) + ")");
-        }
         public static void OpenURL(string url) { Debug.Log("OpenURL: " + url); }
         public static void Quit() {
             if (EngineLoop.Quit) return;
@@ -49,8 +45,6 @@ namespace UnityEngine {
         public static bool isLoadingLevel { get { return EngineLoop.pendingLevels.Count > 0; } }
         public static void LoadLevel(string name) { EngineLoop.RequestLevel(name, false); }
         public static void LoadLevelAdditive(string name) { EngineLoop.RequestLevel(name, true); }
-        public static AsyncOperation LoadLevelAsync(string name) { return EngineLoop.RequestLevel(name, false); }
-        public static AsyncOperation LoadLevelAdditiveAsync(string name) { return EngineLoop.RequestLevel(name, true); }
     }
 
     // The clock advances by a fixed step each frame (0.02 s unless set), with one fixed step a frame.

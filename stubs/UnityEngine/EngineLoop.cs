@@ -46,6 +46,7 @@ namespace UnityEngine {
             clicks.Clear(); typed.Clear(); Levels.Clear(); LoadedLevels.Clear(); Log.Clear(); Labels.Clear();
             Quit = false; Platform = RuntimePlatform.WindowsPlayer; building = null;
             Time.Reset(); Input.Reset(); PlayerPrefs.Reset(); Physics.Reset(); Application.Reset(); GUI.Reset();
+            Screen.SetResolution(1024, 768, false);
         }
 
         public static void Click(string label) { clicks.Add(label); }
@@ -122,11 +123,12 @@ namespace UnityEngine {
                 object r = m.Invoke(c, m.GetParameters().Length == 0 ? null : new[] { arg });
                 if (r is IEnumerator e && c is MonoBehaviour mb) StartCoroutine(mb, e);
             } catch (TargetInvocationException e) { LogException(e.InnerException); }
+            catch (ArgumentException e) { LogException(e); }
             return true;
         }
-        static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
+        static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
         static MethodInfo Method(Type type, string name, int argc) {
-            string key = type.AssemblyQualifiedName + ":" + name + ":" + argc;
+            var key = (type, name, argc);
             if (methods.TryGetValue(key, out MethodInfo found)) return found;
             for (Type t = type; t != null && t != typeof(Object) && found == null; t = t.BaseType) {
                 MethodInfo[] ms = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
@@ -142,6 +144,11 @@ namespace UnityEngine {
                     if (!c.destroyed && Send(c, message, arg)) received = true;
             if (!received && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + message + " has no receiver!");
+        }
+        // The components of type T on active objects.
+        internal static IEnumerable<T> Active<T>() {
+            foreach (GameObject g in objects.ToArray())
+                if (g.activeInHierarchy) foreach (Component c in g.components.ToArray()) if (c is T t && !c.destroyed) yield return t;
         }
         // A message to every component of every live object (OnApplicationQuit, OnLevelWasLoaded).
         internal static void SendToAll(string message, object arg) {

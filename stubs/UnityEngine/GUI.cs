@@ -12,11 +12,8 @@ namespace UnityEngine {
     public class GUIContent {
         public string text = "";
         public Texture image;
-        public string tooltip = "";
-        public GUIContent() { }
         public GUIContent(string text) { this.text = text; }
         public GUIContent(Texture image) { this.image = image; }
-        public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
     }
     public class GUIStyleState {
         public Texture2D background { get; set; }
@@ -25,16 +22,14 @@ namespace UnityEngine {
     public class GUIStyle {
         public GUIStyle() { }
         public GUIStyle(GUIStyle other) {
-            alignment = other.alignment; font = other.font; richText = other.richText; fontSize = other.fontSize; wordWrap = other.wordWrap;
+            alignment = other.alignment; font = other.font; richText = other.richText;
             normal = new GUIStyleState { background = other.normal.background, textColor = other.normal.textColor };
         }
         public TextAnchor alignment { get; set; }
         public Font font { get; set; }
         public bool richText { get; set; }
-        public int fontSize { get; set; }
-        public bool wordWrap { get; set; }
         public GUIStyleState normal { get; set; } = new GUIStyleState();
-        float Size { get { return fontSize > 0 ? fontSize : 13; } }
+        const float Size = 13;
         // A fixed metric: each character half the font size wide, each line 1.5 font sizes high.
         public Vector2 CalcSize(GUIContent content) {
             string[] lines = (content.text ?? "").Split('\n');
@@ -64,12 +59,11 @@ namespace UnityEngine {
     public static class GUI {
         static string nextName;
         public static Color color { get; set; } = Color.white;
-        public static Color backgroundColor { get; set; } = Color.white;
         public static bool enabled { get; set; } = true;
         public static int depth { get; set; }
         public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
         public static GUISkin skin { get; set; } = new GUISkin();
-        internal static void Reset() { color = backgroundColor = Color.white; enabled = true; depth = 0; matrix = Matrix4x4.identity; skin = new GUISkin(); nextName = null; }
+        internal static void Reset() { color = Color.white; enabled = true; depth = 0; matrix = Matrix4x4.identity; skin = new GUISkin(); nextName = null; }
         internal static void BeginPass() {
             EngineLoop.Labels.Clear();
             Event.current = new Event { mousePosition = new Vector2(Input.mouse.x, Screen.height - Input.mouse.y) };

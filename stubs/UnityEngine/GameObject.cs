@@ -1,6 +1,6 @@
 // Stand-in for the game engine's GameObject: components (AddComponent calls Awake then OnEnable),
 // GetComponent(s)(InChildren) by type, generic or name, active state with OnEnable/OnDisable, tags,
-// layers, Find by name or "a/b" path, FindWithTag, CreatePrimitive, SendMessage/BroadcastMessage.
+// layers, Find by name or "a/b" path, FindGameObjectsWithTag, CreatePrimitive, SendMessage/BroadcastMessage.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -108,13 +108,10 @@ namespace UnityEngine {
 
         public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options) {
             EngineLoop.SendToObjects(new[] { this }, methodName, value, options);
         }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
         public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) {
             EngineLoop.SendToObjects(Tree().Where(g => g.activeInHierarchy).ToArray(), methodName, parameter, options);
         }
@@ -133,8 +130,6 @@ namespace UnityEngine {
             }
             return EngineLoop.objects.FirstOrDefault(g => g.objName == name && g.activeInHierarchy);
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-        public static GameObject FindGameObjectWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
         public static GameObject[] FindGameObjectsWithTag(string tag) {
             return EngineLoop.objects.Where(g => g.tagName == tag && g.activeInHierarchy).ToArray();
         }

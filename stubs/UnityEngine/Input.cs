@@ -1,7 +1,6 @@
 // Stand-in for the game engine's Input: state that the host or a test sets through EngineLoop
 // (keys, buttons, axes, mouse); GetKeyDown/GetButtonDown are true only in the frame the key went down.
 using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine {
     public enum KeyCode {
@@ -22,22 +21,16 @@ namespace UnityEngine {
             state[name] = down ? Time.frameCount + 1 : -(Time.frameCount + 1);
         }
         static bool IsDown(Dictionary<string, int> state, string name) { return state.TryGetValue(name, out int f) && f > 0; }
-        static bool Changed(Dictionary<string, int> state, string name, bool down) {
-            return state.TryGetValue(name, out int f) && f == (down ? Time.frameCount : -Time.frameCount);
-        }
+        static bool WentDown(Dictionary<string, int> state, string name) { return state.TryGetValue(name, out int f) && f == Time.frameCount; }
         static string Name(KeyCode key) { return key.ToString().ToLowerInvariant(); }
 
         public static bool eatKeyPressOnTextFieldFocus { get; set; } = true;
         public static Vector3 mousePosition { get { return mouse; } }
-        public static bool anyKey { get { return keys.Values.Any(f => f > 0) || buttons.Values.Any(f => f > 0); } }
         public static bool GetKey(KeyCode key) { return IsDown(keys, Name(key)); }
-        public static bool GetKeyDown(KeyCode key) { return Changed(keys, Name(key), true); }
-        public static bool GetKeyUp(KeyCode key) { return Changed(keys, Name(key), false); }
+        public static bool GetKeyDown(KeyCode key) { return WentDown(keys, Name(key)); }
         public static bool GetButton(string buttonName) { return IsDown(buttons, buttonName); }
-        public static bool GetButtonDown(string buttonName) { return Changed(buttons, buttonName, true); }
-        public static bool GetButtonUp(string buttonName) { return Changed(buttons, buttonName, false); }
+        public static bool GetButtonDown(string buttonName) { return WentDown(buttons, buttonName); }
         public static float GetAxis(string axisName) { return axes.TryGetValue(axisName, out float v) ? v : 0; }
         public static bool GetMouseButton(int button) { return IsDown(keys, "mouse " + button); }
-        public static bool GetMouseButtonDown(int button) { return Changed(keys, "mouse " + button, true); }
     }
 }

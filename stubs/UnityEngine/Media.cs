@@ -3,6 +3,7 @@
 // non-null state; Play/CrossFade/Blend mark the clip playing. No sound, pose or particle is made.
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine {
     public enum AudioVelocityUpdateMode { Auto, Fixed, Dynamic }
@@ -21,7 +22,8 @@ namespace UnityEngine {
         public float time { get; set; }
         public AudioVelocityUpdateMode velocityUpdateMode { get; set; }
         public bool isPlaying { get; private set; }
-        public readonly List<AudioClip> oneShots = new List<AudioClip>();
+        public List<AudioClip> oneShots = new List<AudioClip>();
+        internal override void Cloned() { oneShots = new List<AudioClip>(); }
         public void Play() { isPlaying = true; }
         public void Stop() { isPlaying = false; time = 0; }
         public void Pause() { isPlaying = false; }
@@ -31,9 +33,7 @@ namespace UnityEngine {
     public class AudioListener : Behaviour {
         public static float volume { get; set; } = 1;
     }
-    public class AudioLowPassFilter : Behaviour {
-        public float cutoffFrequency { get; set; } = 5000;
-    }
+    public class AudioLowPassFilter : Behaviour { }
 
     public class AnimationClip : Object {
         public float length { get; set; } = 1;
@@ -51,7 +51,10 @@ namespace UnityEngine {
         public void RemoveMixingTransform(Transform mix) { }
     }
     public class Animation : Behaviour, IEnumerable {
-        readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
+        Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
+        internal override void Cloned() {
+            states = states.ToDictionary(p => p.Key, p => new AnimationState { name = p.Key, clip = p.Value.clip, speed = p.Value.speed, layer = p.Value.layer });
+        }
         public AnimationClip clip { get; set; }
         public AnimationState this[string name] {
             get {
@@ -78,9 +81,9 @@ namespace UnityEngine {
         public IEnumerator GetEnumerator() { return new List<AnimationState>(states.Values).GetEnumerator(); }
     }
     public class Animator : Behaviour {
-        readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        Dictionary<string, object> values = new Dictionary<string, object>();
+        internal override void Cloned() { values = new Dictionary<string, object>(values); }
         public void SetBool(string name, bool value) { values[name] = value; }
-        public bool GetBool(string name) { return values.TryGetValue(name, out object v) && (bool)v; }
         public void SetFloat(string name, float value) { values[name] = value; }
     }
 

@@ -1,6 +1,6 @@
 // Stand-in for the game engine's base object: names, instance ids, Destroy at the end of the frame,
 // the "a destroyed object equals null" rule, Instantiate (clones a GameObject with its children and
-// components, remapping references inside the clone) and FindObjectOfType(s).
+// components, remapping references inside the clone) and FindObjectsOfType.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,7 +38,8 @@ namespace UnityEngine {
             GameObject g = obj as GameObject;
             if ((object)g != null) { g.DestroyTree(); return; }
             Component c = obj as Component;
-            if ((object)c == null || c is Transform) { obj.destroyed = true; return; }
+            if ((object)c == null) { obj.destroyed = true; return; }
+            if (c is Transform) { Debug.LogError("Destroying the transform component is not allowed."); return; }
             if (c is Behaviour b && b.enabled && c.go.activeInHierarchy && c.awoken) EngineLoop.Send(c, "OnDisable");
             if (c.awoken) EngineLoop.Send(c, "OnDestroy");
             EngineLoop.StopCoroutines(c);
@@ -46,8 +47,6 @@ namespace UnityEngine {
             c.destroyed = true;
         }
 
-        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-        public static Object FindObjectOfType(Type type) { return FindObjectsOfType(type).FirstOrDefault(); }
         public static T[] FindObjectsOfType<T>() where T : Object { return FindObjectsOfType(typeof(T)).Cast<T>().ToArray(); }
         public static Object[] FindObjectsOfType(Type type) {
             var found = new List<Object>();
@@ -64,29 +63,32 @@ namespace UnityEngine {
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object {
             return (T)Instantiate((Object)original, position, rotation);
         }
+        public static Object Instantiate(Object original) { return Clone(original, null); }
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) {
-            Object o = Instantiate(original);
-            Transform t = (o as GameObject)?.transform ?? (o as Component)?.transform;
-            if ((object)t != null) { t.position = position; t.rotation = rotation; }
-            return o;
+            return Clone(original, t => { t.position = position; t.rotation = rotation; });
         }
-        public static Object Instantiate(Object original) {
+        static Object Clone(Object original, Action<Transform> place) {
             if (Dead(original)) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject g = original as GameObject ?? (original as Component)?.go;
-            if ((object)g == null) {
-                Object copy = (Object)original.MemberwiseClone();
-                copy.instanceId = ++lastId;
-                copy.objName = original.objName + "(Clone)";
-                return copy;
-            }
+            if ((object)g == null) { Object copy = Copy(original); copy.objName = original.objName + "(Clone)"; return copy; }
             var map = new Dictionary<Object, Object>();
             GameObject clone = CloneTree(g, map);
             clone.objName = g.objName + "(Clone)";
-            foreach (var pair in map) if (pair.Key is Component && !(pair.Key is Transform)) CopyFields(pair.Key, pair.Value, map);
-            if (clone.activeSelf) { clone.activeSelf = false; clone.SetActive(true); }
+            foreach (var pair in map) if (pair.Key.GetType().Assembly != typeof(Object).Assembly) CopyFields(pair.Key, pair.Value, map);
+            place?.Invoke(clone.transform);
+            if (g.activeSelf) clone.SetActive(true);
             return map[original];
         }
+        // A copy of an engine object, with its own id and its own collections (see Cloned).
+        static Object Copy(Object o) {
+            Object c = (Object)o.MemberwiseClone();
+            c.instanceId = ++lastId;
+            c.Cloned();
+            return c;
+        }
+        internal virtual void Cloned() { }
 
+        // The clone of an object and its children, all inactive until Clone activates the root.
         static GameObject CloneTree(GameObject g, Dictionary<Object, Object> map) {
             var c = new GameObject(g.objName) { tagName = g.tagName, layer = g.layer };
             c.activeSelf = false;
@@ -96,8 +98,9 @@ namespace UnityEngine {
             foreach (Component comp in g.components) {
                 if (comp is Transform) continue;
                 Component n = comp.GetType().Assembly == typeof(Object).Assembly
-                    ? (Component)comp.MemberwiseClone() : (Component)Activator.CreateInstance(comp.GetType(), true);
-                n.instanceId = ++lastId; n.go = c; n.awoken = false; n.started = false;
+                    ? (Component)Copy(comp) : (Component)Activator.CreateInstance(comp.GetType(), true);
+                n.go = c; n.awoken = false; n.started = false;
+                if (comp is Behaviour b) ((Behaviour)n).on = b.on;
                 c.components.Add(n); map[comp] = n;
             }
             foreach (Transform child in o.children.ToArray()) {
@@ -105,20 +108,16 @@ namespace UnityEngine {
                 cc.activeSelf = child.go.activeSelf;
                 cc.transform.parentT = t; t.children.Add(cc.transform);
             }
-            c.activeSelf = g.activeSelf;
             return c;
         }
 
-        // Copies the fields that the engine would save with the object (public or [SerializeField], not
-        // [NonSerialized]) from a component to its clone; references into the cloned tree point into the clone.
+        // Copies the fields that the engine would save with a script (public or [SerializeField], not
+        // [NonSerialized]) to its clone; references into the cloned tree point into the clone.
         static void CopyFields(Object from, Object to, Dictionary<Object, Object> map) {
-            bool engine = from.GetType().Assembly == typeof(Object).Assembly;
-            for (Type t = from.GetType(); t != null && t != typeof(Object); t = t.BaseType)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
-                    if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0 || f.DeclaringType.Assembly == typeof(Object).Assembly && !engine) continue;
-                    if (!engine && !f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) continue;
-                    f.SetValue(to, Remap(f.GetValue(from), map));
-                }
+            for (Type t = from.GetType(); t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (!f.IsInitOnly && (f.Attributes & FieldAttributes.NotSerialized) == 0 && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)))
+                        f.SetValue(to, Remap(f.GetValue(from), map));
         }
         static object Remap(object v, Dictionary<Object, Object> map) {
             if (v is Object o) return (object)o != null && map.TryGetValue(o, out Object n) ? n : v;

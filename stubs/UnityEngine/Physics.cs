@@ -1,6 +1,6 @@
 // Stand-in for the game engine's physics: plain geometric tests against the colliders' world bounds
 // (Raycast, RaycastAll, Linecast, OverlapSphere, SphereCastAll), trigger and collision messages from
-// overlaps each fixed step, and rigidbodies that move by their velocity. There is no solver.
+// overlaps each fixed step, and rigidbodies that move by their velocity. There is no solver (and no gravity).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -56,7 +56,7 @@ namespace UnityEngine {
             transform.position += motion;
             velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero;
             Bounds b = bounds;
-            isGrounded = motion.y <= 0 && Physics.Raycast(b.center, Vector3.down, b.extents.y + 0.1f);
+            isGrounded = motion.y <= 0 && Physics.Raycast(b.center, -Vector3.up, b.extents.y + 0.1f);
             return isGrounded ? CollisionFlags.Below : CollisionFlags.None;
         }
     }
@@ -88,16 +88,10 @@ namespace UnityEngine {
         public Vector3 point { get; internal set; }
         public Vector3 normal { get; internal set; }
         public float distance { get; internal set; }
-        public Transform transform { get { return (object)collider == null ? null : collider.transform; } }
-        public Rigidbody rigidbody { get { return (object)collider == null ? null : collider.attachedRigidbody; } }
     }
 
     public class Collision {
         public Collider collider { get; internal set; }
-        public Vector3 relativeVelocity { get; internal set; }
-        public GameObject gameObject { get { return collider.gameObject; } }
-        public Transform transform { get { return collider.transform; } }
-        public Rigidbody rigidbody { get { return collider.attachedRigidbody; } }
     }
 
     public static class Physics {
@@ -107,9 +101,7 @@ namespace UnityEngine {
         internal static void Reset() { ignored.Clear(); triggers.Clear(); collisions.Clear(); }
 
         static IEnumerable<Collider> Colliders(int layerMask) {
-            foreach (GameObject g in EngineLoop.objects.ToArray())
-                if (g.activeInHierarchy && (layerMask & (1 << g.layer)) != 0)
-                    foreach (Component c in g.components) if (c is Collider k && k.enabled && !k.destroyed) yield return k;
+            return EngineLoop.Active<Collider>().Where(c => c.enabled && (layerMask & (1 << c.gameObject.layer)) != 0);
         }
 
         public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) {
@@ -157,8 +149,7 @@ namespace UnityEngine {
         // One fixed step: bodies move by their velocity; then trigger and collision messages from overlaps
         // (a trigger with another collider, or two solid colliders, where a body takes part).
         internal static void Step(float dt) {
-            foreach (Rigidbody r in Colliders(AllLayers).Select(c => c.attachedRigidbody).Where(r => (object)r != null && !r.isKinematic).Distinct())
-                r.transform.position += r.velocity * dt;
+            foreach (Rigidbody r in EngineLoop.Active<Rigidbody>()) if (!r.isKinematic) r.transform.position += r.velocity * dt;
             Collider[] all = Colliders(AllLayers).ToArray();
             var nowTriggers = new HashSet<(Collider, Collider)>();
             var nowCollisions = new HashSet<(Collider, Collider)>();
@@ -184,12 +175,7 @@ namespace UnityEngine {
             Tell(pair.Item2, pair.Item1, message, collision);
         }
         static void Tell(Collider self, Collider other, string message, bool collision) {
-            object arg = other;
-            if (collision) {
-                Vector3 v = ((object)other.attachedRigidbody == null ? Vector3.zero : other.attachedRigidbody.velocity)
-                          - ((object)self.attachedRigidbody == null ? Vector3.zero : self.attachedRigidbody.velocity);
-                arg = new Collision { collider = other, relativeVelocity = v };
-            }
+            object arg = collision ? new Collision { collider = other } : (object)other;
             var targets = new List<GameObject> { self.gameObject };
             Rigidbody body = self.attachedRigidbody;
             if ((object)body != null && body.gameObject != self.gameObject) targets.Add(body.gameObject);

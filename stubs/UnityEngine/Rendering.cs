@@ -19,7 +19,8 @@ namespace UnityEngine {
     }
 
     public class Material : Object {
-        readonly Dictionary<string, object> props = new Dictionary<string, object>();
+        Dictionary<string, object> props = new Dictionary<string, object>();
+        internal override void Cloned() { props = new Dictionary<string, object>(props); }
         public Material(Shader shader) { this.shader = shader; }
         public Material(Material source) { shader = source.shader; CopyPropertiesFromMaterial(source); }
         public Shader shader { get; set; }
@@ -36,13 +37,14 @@ namespace UnityEngine {
         public void SetTexture(string name, Texture value) { props[name] = value; }
         public Texture GetTexture(string name) { return Get<Texture>(name, null); }
         public void SetTextureScale(string name, Vector2 value) { props[name + "_ST"] = value; }
-        public Vector2 GetTextureScale(string name) { return Get(name + "_ST", Vector2.one); }
+        public Vector2 GetTextureScale(string name) { return Get(name + "_ST", new Vector2(1, 1)); }
         public void CopyPropertiesFromMaterial(Material mat) { foreach (var p in mat.props) props[p.Key] = p.Value; }
     }
 
     public class Renderer : Component {
         Material[] shared;
         bool instanced;
+        internal override void Cloned() { shared = (Material[])shared?.Clone(); instanced = false; }
         public bool enabled { get; set; } = true;
         public bool castShadows { get; set; } = true;
         public bool receiveShadows { get; set; } = true;
@@ -68,6 +70,7 @@ namespace UnityEngine {
     public class MeshRenderer : Renderer { }
     public class LineRenderer : Renderer {
         Vector3[] points = new Vector3[2];
+        internal override void Cloned() { base.Cloned(); points = (Vector3[])points.Clone(); }
         public bool useWorldSpace { get; set; } = true;
         public Color startColor { get; set; } = Color.white;
         public Color endColor { get; set; } = Color.white;
@@ -86,6 +89,7 @@ namespace UnityEngine {
     }
     public class Texture2D : Texture {
         Color[] pixels;
+        internal override void Cloned() { pixels = (Color[])pixels.Clone(); }
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
         public Texture2D(int width, int height, TextureFormat format, bool mipmap) { w = width; h = height; pixels = new Color[width * height]; mipmapCount = mipmap ? 1 : 0; }
         public int mipmapCount { get; }
@@ -164,7 +168,7 @@ namespace UnityEngine {
 
     public static class RenderSettings {
         public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f);
-        public static Color fogColor { get; set; } = Color.gray;
+        public static Color fogColor { get; set; } = new Color(0.5f, 0.5f, 0.5f);
         public static float fogDensity { get; set; } = 0.01f;
         public static FogMode fogMode { get; set; } = FogMode.ExponentialSquared;
         public static float fogStartDistance { get; set; }

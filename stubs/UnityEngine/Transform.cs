@@ -32,12 +32,7 @@ namespace UnityEngine {
         public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
         public Vector3 right { get { return rotation * Vector3.right; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
-        public Matrix4x4 localToWorldMatrix {
-            get {
-                Matrix4x4 m = Matrix4x4.TRS(localPos, localRot, localScl);
-                return (object)parentT == null ? m : parentT.localToWorldMatrix * m;
-            }
-        }
+        public Matrix4x4 localToWorldMatrix { get { return Matrix4x4.TRS(position, rotation, lossyScale); } }
 
         public Vector3 TransformPoint(Vector3 p) {
             Vector3 v = localRot * Vector3.Scale(localScl, p) + localPos;
@@ -48,7 +43,6 @@ namespace UnityEngine {
             return Divide(Quaternion.Inverse(localRot) * (p - localPos), localScl);
         }
         public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 TransformDirection(float x, float y, float z) { return TransformDirection(new Vector3(x, y, z)); }
         public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
         static Vector3 Divide(Vector3 a, Vector3 b) {
             return new Vector3(b.x == 0 ? 0 : a.x / b.x, b.y == 0 ? 0 : a.y / b.y, b.z == 0 ? 0 : a.z / b.z);
@@ -59,7 +53,6 @@ namespace UnityEngine {
             position += relativeTo == Space.Self ? TransformDirection(translation) : translation;
         }
         public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
-        public void Translate(float x, float y, float z, Space relativeTo) { Translate(new Vector3(x, y, z), relativeTo); }
         public void Rotate(Vector3 eulerAngles) { Rotate(eulerAngles, Space.Self); }
         public void Rotate(Vector3 eulerAngles, Space relativeTo) {
             Quaternion q = Quaternion.Euler(eulerAngles);
@@ -67,7 +60,6 @@ namespace UnityEngine {
             else rotation = q * rotation;
         }
         public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
-        public void Rotate(float x, float y, float z, Space relativeTo) { Rotate(new Vector3(x, y, z), relativeTo); }
         public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
         public void Rotate(Vector3 axis, float angle, Space relativeTo) {
             if (relativeTo == Space.Self) localRot = localRot * Quaternion.AngleAxis(angle, axis);
@@ -79,7 +71,6 @@ namespace UnityEngine {
             rotation = q * rotation;
         }
         public void LookAt(Transform target) { LookAt(target.position, Vector3.up); }
-        public void LookAt(Transform target, Vector3 worldUp) { LookAt(target.position, worldUp); }
         public void LookAt(Vector3 worldPosition) { LookAt(worldPosition, Vector3.up); }
         public void LookAt(Vector3 worldPosition, Vector3 worldUp) {
             Vector3 d = worldPosition - position;
@@ -103,11 +94,6 @@ namespace UnityEngine {
             parentT = p;
             if ((object)p != null) p.children.Add(this);
         }
-        public void DetachChildren() { foreach (Transform c in children.ToArray()) c.parent = null; }
-        public bool IsChildOf(Transform p) {
-            for (Transform t = this; (object)t != null; t = t.parentT) if (t == p) return true;
-            return false;
-        }
         // A child by name, or a path of names separated by '/'.
         public Transform Find(string name) {
             Transform t = this;
@@ -119,7 +105,6 @@ namespace UnityEngine {
             }
             return t;
         }
-        public Transform FindChild(string name) { return Find(name); }
         public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
     }
 }

@@ -45,7 +45,8 @@ namespace UnityEngine {
         public string error { get { return isDone ? failure : null; } }
         public byte[] bytes { get { return isDone ? data : new byte[0]; } }
         public string text { get { return Encoding.UTF8.GetString(bytes); } }
-        public AssetBundle assetBundle { get { return isDone && failure == null ? new AssetBundle() : null; } }
+        AssetBundle bundle;
+        public AssetBundle assetBundle { get { return isDone && failure == null ? bundle ?? (bundle = new AssetBundle()) : null; } }
         public ThreadPriority threadPriority { get; set; }
         public void LoadImageIntoTexture(Texture2D tex) { }
         public void Dispose() { }
@@ -64,7 +65,6 @@ namespace UnityEngine {
     public class AssetBundle : Object {
         public AssetBundleRequest LoadAsync(string name, Type type) { return new AssetBundleRequest { finished = true }; }
         public Object[] LoadAll() { return new Object[0]; }
-        public void Unload(bool unloadAllLoadedObjects) { destroyed = true; }
     }
     public class AssetBundleRequest : AsyncOperation {
         public Object asset { get; internal set; }
