@@ -21,6 +21,10 @@ namespace Boo.Lang.Runtime
                 return true;
             if (IsNumber(lhs) && IsNumber(rhs))
                 return (bool)Arithmetic("op_Equality", lhs, rhs);
+            // Text and a number, as in JavaScript: equal when the text reads as that number ("-1" == -1).
+            if ((lhs is string && IsNumber(rhs)) || (IsNumber(lhs) && rhs is string))
+                return double.TryParse(Text(lhs is string ? lhs : rhs), NumberStyles.Float, CultureInfo.InvariantCulture, out double number)
+                    && number == Convert.ToDouble(lhs is string ? rhs : lhs, CultureInfo.InvariantCulture);
             // A type's own == (the engine's makes a destroyed object equal null).
             MethodBase userOperator = FindOperator("op_Equality", lhs, rhs, out object[] args);
             if (userOperator != null)
