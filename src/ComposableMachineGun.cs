@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class ComposableMachineGun : MonoBehaviour
+public partial class ComposableMachineGun : WeaponController
 {
 	/// <summary>
 	/// Casts one ray from the nozzle along direction. A target hit ends there; a wall hit gets one

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController {
     /// <summary>
     /// Takes a pooled hit effect for the weapon's effect type, places it at the hit point, and
     /// turns its forward axis to the surface normal. It then tints the particles, light and
@@ -128,7 +128,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         }
         if (effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f() || effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9949292971d690c170550fcb420087c754ea0bff()) {
             GameObject lightningTracerObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.lightningTracerPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_3c0a21555db29f8cfbea35343e29883ea2caef7f);
-            DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e lightningTracer = (DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e)lightningTracerObject.GetComponent(typeof(DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e));
+            LaserBeamRenderer lightningTracer = (LaserBeamRenderer)lightningTracerObject.GetComponent(typeof(LaserBeamRenderer));
             // Position, width and colours are set before the tracer is started, so the pooled
             // object never starts with the settings from its last use.
             lightningTracerObject.transform.position = startPosTracer;
@@ -136,23 +136,23 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
             // The colours form a gradient from primary at the start of the line to secondary at
             // its end.
             lightningTracer.lineRenderer.SetColors(primaryColor, secondaryColor);
-            lightningTracer.DFEA26_3538169229ebc672377b8658a994e0c4a845eb15(startPosTracer, directionTracer, distanceTracer, lockTransform);
+            lightningTracer.ShowBeam(startPosTracer, directionTracer, distanceTracer, lockTransform);
         }
         else if (effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_475f15cf347e57859c18f5ac7cb6a3bb92b94efff()) {
             GameObject cryostormTracerObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
-            DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e cryostormTracer = (DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e)cryostormTracerObject.GetComponent(typeof(DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e));
+            LaserBeamRenderer cryostormTracer = (LaserBeamRenderer)cryostormTracerObject.GetComponent(typeof(LaserBeamRenderer));
             cryostormTracerObject.transform.position = startPosTracer;
             cryostormTracer.lineRenderer.SetWidth(tracerWidth, tracerWidth);
             cryostormTracer.lineRenderer.SetColors(primaryColor, secondaryColor);
-            cryostormTracer.DFEA26_3538169229ebc672377b8658a994e0c4a845eb15(startPosTracer, directionTracer, distanceTracer, lockTransform);
+            cryostormTracer.ShowBeam(startPosTracer, directionTracer, distanceTracer, lockTransform);
         }
         else if (effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d06216e82ec0a26567534fd6dfcb020964d6132f()) {
             GameObject laserTracerObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_dd946eda4e246e313a2991a34bf524974bd8068d);
-            DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e laserTracer = (DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e)laserTracerObject.GetComponent(typeof(DFEA26_5a6672d03a251b5e5a18880efcf137770c32d59e));
+            LaserBeamRenderer laserTracer = (LaserBeamRenderer)laserTracerObject.GetComponent(typeof(LaserBeamRenderer));
             laserTracerObject.transform.position = startPosTracer;
             laserTracer.lineRenderer.SetWidth(tracerWidth, tracerWidth);
             laserTracer.lineRenderer.SetColors(primaryColor, secondaryColor);
-            laserTracer.DFEA26_3538169229ebc672377b8658a994e0c4a845eb15(startPosTracer, directionTracer, distanceTracer, lockTransform);
+            laserTracer.ShowBeam(startPosTracer, directionTracer, distanceTracer, lockTransform);
         }
         else {
             // This effect type draws no tracer at all. Any other unmatched type falls through to

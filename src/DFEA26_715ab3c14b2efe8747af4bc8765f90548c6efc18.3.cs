@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System;
 using Boo.Lang.Runtime;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
-    float[] hitDamageMultipliers;
+    float[] hitDamageMultipliers = new float[0];
     GameObject rayOrigin;
-    HashSet<GameObject> hitObjectsThisShot;
+    HashSet<GameObject> hitObjectsThisShot = new HashSet<GameObject>();
     void PerformWeaponHit(object direction, object damage, object force, object hitSource, object crit, object range, object hitInfo, object layerMask, object hitEffect, object multiHit)
     {
         float valueA = 110.25f;

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
     /// <summary>
     /// Coroutine for one lightning shot. It casts from the muzzle first, then jumps between targets
@@ -59,9 +59,9 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 
         // The per-hit multiplier applies only while the hit count indexes inside the array.
         // Otherwise the unscaled damage is used.
-        if (((Array)DFEA26_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length > 0 && currentWeaponHitCount < ((Array)DFEA26_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length)
+        if (((System.Array)hitDamageMultipliers).Length > 0 && currentWeaponHitCount < ((System.Array)hitDamageMultipliers).Length)
         {
-            hitDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, DFEA26_4d225cfdc97d00d4fe678f45e9798e97be6a8fed[currentWeaponHitCount]));
+            hitDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, hitDamageMultipliers[currentWeaponHitCount]));
             DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = 3f - DFEA26_6c55343069169a6902e7940f052e898a610bd3d9;
         }
 
@@ -104,7 +104,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                 // The sphere's centre is raised by half its radius above the last struck point.
                 Collider[] nearby = Physics.OverlapSphere(chainOrigin + new Vector3(0, chainRange / 2, 0), chainRange, 135168);
                 DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875 = (int)(DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c + DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875);
-                if (RuntimeServices.op_Equality((Array)nearby, (Array)null))
+                if (RuntimeServices.op_Equality((System.Array)nearby, (System.Array)null))
                 {
                     chaining = false;
                     DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d = (int)noiseB;
@@ -113,10 +113,10 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                 {
                     // Candidates are tried in the comparer's order, and the first reachable one
                     // wins.
-                    Array.Sort<Collider>(nearby, new Comparison<Collider>(new DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.nx(firstHit).Invoke));
+                    System.Array.Sort<Collider>(nearby, new Comparison<Collider>(new DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.nx(firstHit).Invoke));
                     DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339 = (int)noiseC;
                     bool jumped = false;
-                    for (int index = 0; index < ((Array)nearby).Length && !jumped; index++)
+                    for (int index = 0; index < ((System.Array)nearby).Length && !jumped; index++)
                     {
                         GameObject candidate = nearby[index].transform.root.gameObject;
                         // Targets already struck are skipped so the chain never returns to them.
@@ -132,16 +132,16 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                             DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 = DFEA26_2dfde73c3da90f801bc0568a8ad44c13c3d47243 + DFEA26_0547bb664d298b5363771f57b1ab9867f23983fb;
                             // An empty result means this candidate is skipped and the next one is
                             // tried.
-                            if (RuntimeServices.op_Equality((Array)hits, (Array)null) || ((Array)hits).Length == 0)
+                            if (RuntimeServices.op_Equality((System.Array)hits, (System.Array)null) || ((System.Array)hits).Length == 0)
                             {
                                 continue;
                             }
 
-                            Array.Sort<RaycastHit>(hits, new Comparison<RaycastHit>(new DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.ny(firstHit).Invoke));
+                            System.Array.Sort<RaycastHit>(hits, new Comparison<RaycastHit>(new DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.ny(firstHit).Invoke));
                             DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875 = (int)noiseD;
                             RaycastHit hit = default(RaycastHit);
                             bool reachable = false;
-                            for (int hitIndex = 0; hitIndex < ((Array)hits).Length; hitIndex++)
+                            for (int hitIndex = 0; hitIndex < ((System.Array)hits).Length; hitIndex++)
                             {
                                 hit = hits[hitIndex];
                                 DFEA26_a4a727cbc4a1599f445715c2079dc15ed901e0e1 = (int)noiseE;
@@ -171,9 +171,9 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                                 continue;
                             }
 
-                            if (((Array)DFEA26_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length > 0 && currentWeaponHitCount < ((Array)DFEA26_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length)
+                            if (((System.Array)hitDamageMultipliers).Length > 0 && currentWeaponHitCount < ((System.Array)hitDamageMultipliers).Length)
                             {
-                                hitDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, DFEA26_4d225cfdc97d00d4fe678f45e9798e97be6a8fed[currentWeaponHitCount]));
+                                hitDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, hitDamageMultipliers[currentWeaponHitCount]));
                                 DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47 = 25.75f;
                             }
 
@@ -268,11 +268,11 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         nearby = Physics.OverlapSphere(closure.cme, searchRadius, 135168);
         // Colliders are checked in the comparer's order, which is built from the muzzle position,
         // and the first one that passes is chosen.
-        Array.Sort<Collider>(nearby, new Comparison<Collider>(new DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.nz(closure).Invoke));
+        System.Array.Sort<Collider>(nearby, new Comparison<Collider>(new DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.nz(closure).Invoke));
         DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1 = 112f;
         index = 0;
         targets = nearby;
-        for (count = ((Array)targets).Length; index < count; ++index)
+        for (count = ((System.Array)targets).Length; index < count; ++index)
         {
             if (targets[index] == null) continue;
             toTarget = default(Vector3);

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
     private void DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(
         object direction,

@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
 	/// <summary>
 	/// Fires one ray through everything in range, works through the hits from nearest to farthest,
@@ -27,7 +27,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 		// This comparer returns -1 when the first distance is larger, so sort leaves the farthest
 		// hit first. The reverse below then puts the nearest hit first, which the falloff relies
 		// on. Changing either step on its own processes hits farthest-first.
-		CompilerGenerated.pq wComparison = CompilerGenerated.pq.Adapt(new CompilerGenerated.po((RaycastHit firstElement,RaycastHit secondElement) => ((((firstElement).distance >= (secondElement).distance) ? (((firstElement).distance <= (secondElement).distance) ? 0 : -1) : 1))));
+		Comparison<RaycastHit> wComparison = (RaycastHit firstElement,RaycastHit secondElement) => ((((firstElement).distance >= (secondElement).distance) ? (((firstElement).distance <= (secondElement).distance) ? 0 : -1) : 1));
 		list.sort(wComparison);
 		DFEA26_c21d78646fca4f903dd6c76b2e012e7c962d5fbb = DFEA26_a3f621a237f66cf8312e2f710b781381ffb407aa + DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb;
 		var wArray = list.reverse();

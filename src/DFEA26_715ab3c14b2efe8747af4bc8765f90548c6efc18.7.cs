@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
     private static void DFEA26_73b5914a4ab96320dd9aa1e28af77633a0d0831b(object unused1, object unused2, object unused3, object unused4, object unused5)
     {

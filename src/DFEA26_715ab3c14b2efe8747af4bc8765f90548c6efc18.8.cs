@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
 	/// <summary>
 	/// Generator whose enumerator checks once per frame until the shared value equals 1, then acts
@@ -60,7 +60,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 					// 2.
 					return YieldDefault(2);
 				}
-				self.DFEA26_4c7f03ea25c641ec6709257a2b649a4d495e3c6a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+				self.DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 				DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2 = -7.25f;
 				// This only moves the state to 1 and its result is dropped. The coroutine ends
 				// here.

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [System.Serializable]
-public partial class InteractiveObject : MonoBehaviour
+public partial class InteractiveObject : WeaponController
 {
     public virtual void Start()
     {

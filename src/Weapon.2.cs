@@ -3,7 +3,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
-public partial class Weapon : MonoBehaviour
+public partial class Weapon : WeaponController
 {
 	internal sealed partial class FireRoutine : GenericGenerator<WaitForSeconds>
 	{

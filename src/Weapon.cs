@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class Weapon : MonoBehaviour
+public partial class Weapon : WeaponController
 {
 	private bool HitObjectTarget(RaycastHit hit, object direction, object damage, object crit, object force, object forceAmount, object bodyPart, object layerMask)
 	{

@@ -33,7 +33,7 @@ public partial class WeaponController : MonoBehaviour
 	string gender = EncodedStrings.Gender();
 
 	//Movement
-	MovementComponent movementComponent;
+	protected MovementComponent movementComponent;
 
 	/// <summary>
 	/// NonSerialized keeps public runtime state out of Unity serialization and the Inspector, so
@@ -141,7 +141,7 @@ public partial class WeaponController : MonoBehaviour
 	int pntLaser;
 	float wBarrelMaxTemp;
 	float regen  = 1;
-	int hitCounter;
+	protected int hitCounter;
 
 	float wDB;
 	float wCDB;
@@ -243,15 +243,15 @@ public partial class WeaponController : MonoBehaviour
 	public GameObject sMB; //The particle (flame basically) coming from the barrel to play at the start of a firing bout.
 	[System.NonSerialized]
 	public bool shootReady;
-	ShotFlash shotFlash;
+	protected ShotFlash shotFlash;
 //Object Prefabs
 	GameObject[] bullet = new GameObject[4];
 	BulletConstructor[] bIConstr = new BulletConstructor[4];
 	BulletConstructor grenadeConstructor;
 	GameObject quickGrenade;
 //Tracer Related
-	Dictionary<string, Color> viewWeaponTracerColours = new Dictionary<string, Color>();
-	Dictionary<string, Color> aiWeaponTracerColours = new Dictionary<string, Color>();
+	protected Dictionary<string, Color> viewWeaponTracerColours = new Dictionary<string, Color>();
+	protected Dictionary<string, Color> aiWeaponTracerColours = new Dictionary<string, Color>();
 	Transform playerDirectionObject;
 	GameObject rotObject;
 	[System.NonSerialized]
@@ -292,4 +292,28 @@ public partial class WeaponController : MonoBehaviour
 	HashSet<GameObject> pvpBaseWhiteList = new HashSet<GameObject>();
 
 #pragma warning restore 0219, 0414, 169
+
+	/// <summary>
+	/// A hit dealt by the weapon in a slot: on a player, and on an enemy.
+	/// </summary>
+	public virtual void DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int count, int slot)
+	{
+		hitRegistered = true;
+		hitCounter += count;
+	}
+
+	public virtual void DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(int count, int slot)
+	{
+		hitRegistered = true;
+		hitCounter += count;
+	}
+
+	public virtual void InitWeapon(int wnum, object temp)
+	{
+	}
+
+	public virtual System.Collections.IEnumerator Start()
+	{
+		yield break;
+	}
 }

@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class WeaponRL : MonoBehaviour
+public partial class WeaponRL : WeaponController
 {
     public void setFiringMode(object password, object temp)
     {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;using System;using Boo.Lang.Runtime;using UnityScript.Lang;using Random = UnityEngine.Random;using System.Collections;using System.ComponentModel;using Boo.Lang;using UnityEngine;using UnityEngine.Networking;using UnityEngine.UI;using System.Linq;
-public partial class Weapon_Shoot : MonoBehaviour
+public partial class Weapon_Shoot : WeaponController
 {
       /// <summary>
       /// Ends a reload. It picks and plays the reload sound, resets the reload and shot timers,

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Random = UnityEngine.Random;
 
-public partial class playerWeapons : MonoBehaviour
+public partial class playerWeapons : WeaponController
 {
     /// <summary>
     /// Coroutine for one trigger pull. Melee weapons wait out the swing animation before the hit
