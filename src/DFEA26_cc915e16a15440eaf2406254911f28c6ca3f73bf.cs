@@ -53,7 +53,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
 		{
 			if (gameObject.activeSelf == flag)
 			{
-				self.DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
+				self.ApplyScale();
 				self.DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
 			}
 			// Runs even when already inactive, so the zone stays off after expiry.
@@ -100,6 +100,6 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
 	public virtual void DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object pvp, object pNum, object arg9, object arg10, object chainsaw, object arg12, object wsel, object arg14, object arg15, object arg16)
 	{
 		DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf self = this;
-		self.DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(arg1, arg2, arg3, arg4, arg5, arg6, pvp, pNum, arg9, arg10, chainsaw, arg12, wsel, arg14, arg15, arg16);
+		self.Setup(arg1, arg2, arg3, arg4, arg5, arg6, pvp, pNum, arg9, arg10, chainsaw, arg12, wsel, arg14, arg15, arg16);
 	}
 }

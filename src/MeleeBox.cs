@@ -1,0 +1,25 @@
+using UnityEngine;
+
+/// <summary>
+/// The melee hit box that a weapon swings (its big and small boxes): the swing zone under the
+/// names the readable weapon scripts use.
+/// </summary>
+public class MeleeBox : DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf
+{
+	public string prefabName
+	{
+		get { return DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77; }
+		set { DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = value; }
+	}
+
+	public string equipId
+	{
+		get { return DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77; }
+		set { DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = value; }
+	}
+
+	public virtual void Swing(object damage, object force, object count, object grantExp, object firstFlag, object payload, object pvp, object pNum, object member, object secondValue, object chainsaw, object secondFlag, object wsel, object factor, object unusedValue, object thirdValue)
+	{
+		DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(damage, force, count, grantExp, firstFlag, payload, pvp, pNum, member, secondValue, chainsaw, secondFlag, wsel, factor, unusedValue, thirdValue);
+	}
+}
