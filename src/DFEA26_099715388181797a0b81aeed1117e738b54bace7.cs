@@ -558,7 +558,7 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour {
 			if(candidates[e] && candidates[e].activeSelf) {
 				// Bandits skip candidates that carry that component or that either per-index flag
 				// marks. Those flags are the same arrays TrackTarget later reads with targetIndex.
-				if(forBandit && (candidates[e].GetComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>() || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[e] || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[e])) continue;
+				if(forBandit && (candidates[e].GetComponent<masterBandit>() || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[e] || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[e])) continue;
 				GameObject candidate = candidates[e];
 				float distanceX = Mathf.Abs(candidate.transform.position.x-transform.position.x);
 				float distanceZ = Mathf.Abs(candidate.transform.position.z-transform.position.z);

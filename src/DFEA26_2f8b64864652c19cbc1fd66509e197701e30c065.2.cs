@@ -117,7 +117,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	}
 	
 	public 
-	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
+	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ExitTrigger obj)
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		// Each call starts a new, independent coroutine; repeated calls run side by side.
@@ -126,7 +126,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	}
 	
 	public 
-	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
+	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(StairTrigger obj)
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));

@@ -15,8 +15,8 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 			internal UnityEngine.Rigidbody body;
 			internal bool placed;
 			internal float offset;
-			internal System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits;
-			internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit;
+			internal System.Collections.Generic.List<ExitTrigger> exits;
+			internal ExitTrigger exit;
 			internal System.Collections.IEnumerator exitEnumerator;
 			internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances;
 			internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 entrance;
@@ -92,9 +92,9 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 							// not already one, so a list holding another type fails here rather
 							// than at the exit number test.
 							object current = exitEnumerator.Current;
-							if (!(current is DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83))
-								current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
-							exit = (DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)current;
+							if (!(current is ExitTrigger))
+								current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ExitTrigger));
+							exit = (ExitTrigger)current;
 							// The loop has no break: when several exits share the wanted number,
 							// each one places the player in turn and the last match in list order
 							// decides the final position.

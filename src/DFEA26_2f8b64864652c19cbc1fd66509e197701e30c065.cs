@@ -277,7 +277,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     }
 
     public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
-        DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 source,
+        ExitTrigger source,
         UnityEngine.GameObject player,
         float range)
     {
@@ -425,7 +425,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     }
 
     public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad source,
+        StairTrigger source,
         UnityEngine.GameObject player,
         float range)
     {

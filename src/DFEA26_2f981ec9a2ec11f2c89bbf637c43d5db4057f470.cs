@@ -213,7 +213,7 @@ public class DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470 : MonoBehaviour
 	{
 		// The blast is placed at height 1 above the landing point regardless of the bomb's own
 		// height.
-		DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_e8763233abe88fab1e7175b4d31f6bc9966e23f4 (new Vector3(bomb.transform.position.x, 1, bomb.transform.position.z), 0, 50, 2.5f, false, owner);
+		ParticleManager.SpawnBloodExplosion (new Vector3(bomb.transform.position.x, 1, bomb.transform.position.z), 0, 50, 2.5f, false, owner);
 	}
 	
 	public virtual void DFEA26_abb4300325c3f9fc8485f288df1786de2b92b93e ()

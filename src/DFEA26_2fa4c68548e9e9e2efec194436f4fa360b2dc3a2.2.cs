@@ -23,14 +23,14 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 		
 		GameObject[] zombieObjects;
 		DFEA26_691fae3234a772cc84addbce07dc33943c804958[] zombieFirstComponents;
-		DFEA26_010e10534a83a53423bfc440a185aa5731373c0f[] zombieSecondComponents;
+		EnemyLocomotion[] zombieSecondComponents;
 		DFEA26_70e7810173927cca4b28112355754a621d182903[] zombieThirdComponents;
 		// There is one pool of 20 clones per enemy prefab, stored at the prefab's index so an
 		// enemy can be found again by its prefab index and pool index.
 		for (int prefabIndex = 0; prefabIndex < DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.zombiePrefab.Length; prefabIndex++) {
 			zombieObjects = new GameObject[20];
 			zombieFirstComponents = new DFEA26_691fae3234a772cc84addbce07dc33943c804958[20];
-			zombieSecondComponents = new DFEA26_010e10534a83a53423bfc440a185aa5731373c0f[20];
+			zombieSecondComponents = new EnemyLocomotion[20];
 			zombieThirdComponents = new DFEA26_70e7810173927cca4b28112355754a621d182903[20];
 			for (int zombieIndex = 0; zombieIndex < zombieObjects.Length; zombieIndex++) {
 				// Each clone is parked far from the playable area so inactive copies never
@@ -39,7 +39,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 				// 20 clones here never reach the next block.
 				zombieObjects[zombieIndex] = Instantiate(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.zombiePrefab[prefabIndex], new Vector3(-10000f + prefabIndex*30*10 + zombieIndex*10, -10000f + prefabIndex*30*10 + zombieIndex*10, -10000f + prefabIndex*30*10 + zombieIndex*10), Quaternion.identity) as GameObject;
 				zombieFirstComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
-				zombieSecondComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
+				zombieSecondComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<EnemyLocomotion>();
 				zombieThirdComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
 				// The clone is deactivated only after its components are cached, so those lookups
 				// are done once here and not at spawn time.

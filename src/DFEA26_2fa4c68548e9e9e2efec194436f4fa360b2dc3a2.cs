@@ -43,7 +43,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 	[System.NonSerialized]
 	public static DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_ee5e850d8a77e479c51f3c2341bc876fb0b8bc95;
 	[System.NonSerialized]
-	public static DFEA26_010e10534a83a53423bfc440a185aa5731373c0f DFEA26_13ab22c4475b48825207e3b6801a71d8f968035e;
+	public static EnemyLocomotion DFEA26_13ab22c4475b48825207e3b6801a71d8f968035e;
 	[System.NonSerialized]
 	public static DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_68f10f74c8c3dbc50ae4beca841874209468a51a;
 	[System.NonSerialized]
@@ -148,7 +148,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
     [System.NonSerialized]
     public static GameObject[] DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2 = new GameObject[100];
     [System.NonSerialized]
-    public static DFEA26_010e10534a83a53423bfc440a185aa5731373c0f[] DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21 = new DFEA26_010e10534a83a53423bfc440a185aa5731373c0f[100];
+    public static EnemyLocomotion[] DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21 = new EnemyLocomotion[100];
     [System.NonSerialized]
     public static DFEA26_691fae3234a772cc84addbce07dc33943c804958[] DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc = new DFEA26_691fae3234a772cc84addbce07dc33943c804958[100];
     [System.NonSerialized]
@@ -281,7 +281,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<int, DFEA26_691fae3234a772cc84addbce07dc33943c804958[]> DFEA26_2b0fe58224fb722b387537dc4914b463e352fd5a = new System.Collections.Generic.Dictionary<int, DFEA26_691fae3234a772cc84addbce07dc33943c804958[]>(150);
     [System.NonSerialized]
-    public static System.Collections.Generic.Dictionary<int, DFEA26_010e10534a83a53423bfc440a185aa5731373c0f[]> DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28 = new System.Collections.Generic.Dictionary<int, DFEA26_010e10534a83a53423bfc440a185aa5731373c0f[]>(150);
+    public static System.Collections.Generic.Dictionary<int, EnemyLocomotion[]> DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28 = new System.Collections.Generic.Dictionary<int, EnemyLocomotion[]>(150);
     [System.NonSerialized]
     public static System.Collections.Generic.Dictionary<int, DFEA26_70e7810173927cca4b28112355754a621d182903[]> DFEA26_c53b5a0ffcf1ba40c5560bc448a8e424a0a40878 = new System.Collections.Generic.Dictionary<int, DFEA26_70e7810173927cca4b28112355754a621d182903[]>(150);
     [System.NonSerialized]

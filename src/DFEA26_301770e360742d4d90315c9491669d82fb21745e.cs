@@ -140,7 +140,7 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e : UnityEngi
     /// Private and not serialized, so none of these component references (122 to 125) can be set in
     /// the Inspector. They stay null until code assigns them.
     /// </summary>
-    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+    private EnemyLocomotion movementComp;
     private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
     private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
     private UnityEngine.Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;

@@ -85,7 +85,7 @@ public class DFEA26_3a7a7a4aa6347ea7a03c0f2ccfb7f95ecdc26539 : MonoBehaviour
         // onward and then on every disable.
         if ((!firstSeek)) {
             // Needs seekerVisualTransform set, because it is read here without a null check.
-            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_1061de7450556bf112704459bad89f5b07bb17a9((seekerVisualTransform.position + new Vector3(0, 0.5f, 0)), seekerVisualTransform.rotation, 0, true, 0.5f);
+            ParticleManager.EmitBlood((seekerVisualTransform.position + new Vector3(0, 0.5f, 0)), seekerVisualTransform.rotation, 0, true, 0.5f);
         }
         if ((firstSeek)) {
             firstSeek = false;

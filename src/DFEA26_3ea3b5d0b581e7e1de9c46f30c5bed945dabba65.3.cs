@@ -80,7 +80,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 						owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 						// Movement is halted before previousState is read. That read dereferences
 						// movementComp with no null check, so a monster without one throws here.
-						if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+						if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 						// Saved so the closing step can restore the state that was swapped out for
 						// attackWhileMoving.
 						previousState = owner.movementComp.state;
@@ -88,7 +88,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 						// different state, so the monster keeps moving while it sprays.
 						if (owner.attackWhileMoving && owner.movementComp)
 						{
-							owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+							owner.movementComp.SetMovementEnabled(true, 0);
 							owner.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
 						}
 						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -182,7 +182,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 						// Restored before movement is re-enabled, so the saved state is in effect
 						// when movement resumes.
 						if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
-						if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+						if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
 						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
 						// Cleared last, so a new attack cannot start until the emitter is off and
 						// movement is back.
@@ -298,7 +298,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 						// The first explosion comes 0.15 seconds into the scream, followed by four
 						// more pulses. That makes five damage calls in all when the damage is
 						// above zero.
-						if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+						if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
 						// Reset here rather than in the constructor, because only the Frostbite
 						// path reaches the pulses.
 						pulseIndex = 0;
@@ -319,7 +319,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_a4a5a3fac44c534b972c5cd03c46d3f810a19135 = 76;
 						// Unlike the spray attack, no movement state is saved here, so only the
 						// pause is undone.
-						if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+						if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
 						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
 						owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
 						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c = (int) scratchE;
@@ -334,7 +334,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 			private bool StartScream()
 			{
-				if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+				if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 				owner.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 				if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
 				owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
@@ -361,7 +361,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 				// and the summon follows the last wait.
 				if (pulseIndex < 4)
 				{
-					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_89a80ce019ad732b3b69c6cea70aba269e7b371d(owner.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
 					return Yield(5, new WaitForSeconds(pulseDelay));
 				}
 				return Summon();

@@ -272,7 +272,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 statsComponent;
 
-	private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+	private EnemyLocomotion movementComp;
 
 	private DFEA26_70e7810173927cca4b28112355754a621d182903 aiComponent;
 

@@ -186,7 +186,7 @@ public partial class DFEA26_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBehav
     private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2 = false;
 
     private DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
-    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+    private EnemyLocomotion movementComp;
     private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
     private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
     /// <summary>

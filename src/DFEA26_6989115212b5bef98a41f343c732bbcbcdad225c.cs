@@ -50,7 +50,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
 	public GameObject mFL;
 	public GameObject fFL;
 	AudioSource audioSource;
-	DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a componentA;
+	masterBandit componentA;
 	DFEA26_099715388181797a0b81aeed1117e738b54bace7 componentB;
 	DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 componentC;
 	DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 componentD;

@@ -80,7 +80,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		public Transform					ragdollBody; //body that contains our ragdollin ins
 		public Animation					animationMesh;
 		private DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1	radialBarEnemyHp;
-		[System.NonSerialized] public DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+		[System.NonSerialized] public EnemyLocomotion movementComp;
 		private DFEA26_691fae3234a772cc84addbce07dc33943c804958	healthScript;
 		private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65	onDestroyScript;
 		private DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088		enemyComponents;

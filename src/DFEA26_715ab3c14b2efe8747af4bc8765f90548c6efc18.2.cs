@@ -160,7 +160,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
             if (effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_df55ac76bb7b05af0c9402dfce4fae02a1f2feadf()) return;
             // The default tracer is drawn through a separate helper and is tagged with this
             // weapon's player number.
-            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, startPosTracer, directionTracer, distanceTracer, primaryColor, secondaryColor);
+            ParticleManager.ShowTracer(playerNum, startPosTracer, directionTracer, distanceTracer, primaryColor, secondaryColor);
         }
     }
 }

@@ -115,7 +115,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                 {
                     // Shows the hit feedback at the hit point's screen position, using this hit's
                     // share of damage and the crit value.
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(
+                    ParticleManager.ShowDamageNumber(
                         playerNum,
                         DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
                         hitDamage,
@@ -208,7 +208,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                                             "gameObject"
                                         ),
                                         "GetComponent",
-                                        new object[1] { typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f) },
+                                        new object[1] { typeof(EnemyLocomotion) },
                                         typeof(MonoBehaviour)
                                     ),
                                     "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"
@@ -270,7 +270,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                                             "gameObject"
                                         ),
                                         "GetComponent",
-                                        new object[1] { typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f) },
+                                        new object[1] { typeof(EnemyLocomotion) },
                                         typeof(MonoBehaviour)
                                     ),
                                     "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"
@@ -340,7 +340,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                         && playerNum == 0
                     )
                     {
-                        DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(
+                        ParticleManager.ShowDamageNumber(
                             playerNum,
                             DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
                             hitDamage,
@@ -436,7 +436,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                 {
                     // A hit on anything with neither tag draws a tracer along the full range from
                     // the muzzle. This happens for each such hit, not once per shot.
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(
+                    ParticleManager.ShowTracer(
                         playerNum,
                         DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position,
                         (Vector3)direction,

@@ -57,7 +57,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			}
 			if(RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "CompareTag", new object[]{ DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df() }, typeof(MonoBehaviour))))
 			{
-				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
+				ParticleManager.ShowDamageNumber(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
 				DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 74;
 				// The crit counter only goes up for playerNum 0, and only when crit is exactly 1.
 				if(RuntimeServices.EqualityOperator(crit, 1) && (playerNum == 0))
@@ -74,7 +74,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 					DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 179.25f;
 					if(playerNum == 0)
 					{
-						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
+						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
 					}
 					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 				}
@@ -84,7 +84,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 					DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 11.25f;
 					if(playerNum == 0)
 					{
-						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
+						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
 					}
 					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 				}
@@ -103,7 +103,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 				DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = 73.5f;
 				if(RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(wPlayer, "isABandit")) && (playerNum == 0))
 				{
-					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
+					ParticleManager.ShowDamageNumber(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
 					DFEA26_e201c092efe718d6f1e1bb05ffcb8ea5e2a29f45 = (int)(y);
 				}
 				// The check below only runs when the shooter is not a bandit. A bandit shooter
@@ -156,7 +156,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			{
 				// This runs for every hit that carries neither tag, so one shot can reach this
 				// call more than once. A shot that hits nothing never reaches it.
-				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, x.DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, ((Vector3)(direction)), RuntimeServices.UnboxSingle(range), x.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), x.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ParticleManager.ShowTracer(playerNum, x.DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, ((Vector3)(direction)), RuntimeServices.UnboxSingle(range), x.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), x.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1());
 				DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(42.25f - DFEA26_c90c7419b12319afe845f00c571f89542d24485a);
 			}
 		}

@@ -11,12 +11,12 @@ public class DFEA26_7fec0a90994940e58230b1dcd33c6289da958746
     /// Static fields are never serialized anyway; the attribute only makes that explicit.
     /// </summary>
     [System.NonSerialized]
-    private static readonly System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> firstRegistry =
-        new System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+    private static readonly System.Collections.Generic.List<ExitTrigger> firstRegistry =
+        new System.Collections.Generic.List<ExitTrigger>();
 
     [System.NonSerialized]
-    private static readonly System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> secondRegistry =
-        new System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad>();
+    private static readonly System.Collections.Generic.List<StairTrigger> secondRegistry =
+        new System.Collections.Generic.List<StairTrigger>();
 
     [System.NonSerialized]
     private static readonly System.Collections.Generic.List<DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e> thirdRegistry =
@@ -26,27 +26,27 @@ public class DFEA26_7fec0a90994940e58230b1dcd33c6289da958746
     /// Returns the live list, not a copy, so callers can add or remove entries directly and see
     /// changes made elsewhere.
     /// </summary>
-    public static System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad>
+    public static System.Collections.Generic.List<StairTrigger>
         DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79() => secondRegistry;
 
     /// <summary>
     /// Returns the same list as the method above.
     /// </summary>
-    public static System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad>
+    public static System.Collections.Generic.List<StairTrigger>
         DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7() => secondRegistry;
 
-    public static System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>
+    public static System.Collections.Generic.List<ExitTrigger>
         DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762() => firstRegistry;
 
     public static void DFEA26_6faf57eae416ad1158b89a24e41b3e6313fc1c96(
-        DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 item)
+        ExitTrigger item)
     {
         // Duplicates are kept; adding an item twice stores two entries.
         firstRegistry.Add(item);
     }
 
     public static void DFEA26_de0a9700f0150a96a02b8f33b12c21e7f235f8f1(
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad item)
+        StairTrigger item)
     {
         secondRegistry.Add(item);
     }
@@ -58,14 +58,14 @@ public class DFEA26_7fec0a90994940e58230b1dcd33c6289da958746
     }
 
     public static void DFEA26_2f26cb79a216186a07129bee3d4498ede54b43fc(
-        DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 item)
+        ExitTrigger item)
     {
         // Removes only the first matching entry and does nothing if the item is absent.
         firstRegistry.Remove(item);
     }
 
     public static void DFEA26_19ca5c9b5ab7ee35feb65ce794b4b05a51592de5(
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad item)
+        StairTrigger item)
     {
         secondRegistry.Remove(item);
     }

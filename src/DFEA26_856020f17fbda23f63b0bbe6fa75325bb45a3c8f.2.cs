@@ -45,7 +45,7 @@ public partial class DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f : UnityEngi
 		// handlers fail when they use it.
 		DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72=(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)this.transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
 		DFEA26_5ce4b9f8237295d4bebdd59f98c92c62aee26a5e=(float)(DFEA26_40e85e0ab5ac9a9329b333634c81daafc59ed8be+DFEA26_81990dddb8978e5ab59114f2c52af700cfdfde5d);
-		DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5=(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f)this.transform.parent.gameObject.GetComponent(typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f));
+		DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5=(EnemyLocomotion)this.transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
 		DFEA26_6f5c355b3ee6c5b50653a581c00039ece3d55e29=(float)(116.25f);
 	}
 	

@@ -26,7 +26,7 @@ public partial class DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f : UnityEngi
 
     private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 
-    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+    private EnemyLocomotion DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
 
     private int DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;
 

@@ -76,7 +76,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	/// heading. The overloads that follow differ only in the spawn object's type and share this
 	/// body, so a change to one should be made in all.
 	/// </summary>
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range)
 	{
 		// Rand(1, 1000) - 500 is then multiplied by range / 1000, which gives a sideways offset of
 		// about plus or minus half the range. For example, with range 20 a roll of 750 gives 250 *
@@ -127,7 +127,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		}
 	}
 
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairTrigger obj, GameObject player, float range)
 	{
 		float num = UnityBuiltins.parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000f));
 		Vector3 vector = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(num, 0f, 0f));

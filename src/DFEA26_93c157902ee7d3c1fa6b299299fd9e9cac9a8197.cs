@@ -16,7 +16,7 @@ public partial class DFEA26_93c157902ee7d3c1fa6b299299fd9e9cac9a8197 : UnityEngi
     /// on each load.
     /// </summary>
     DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
-    DFEA26_010e10534a83a53423bfc440a185aa5731373c0f target;
+    EnemyLocomotion target;
     int stateIndex;
     int counter;
 }

@@ -188,7 +188,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngi
                         hitType = 1;
                         DFEA26_b04b63a3fe6f84dea9533db776cb155d5d135e15 = (int)(DFEA26_d1274446dabc3b2b8fa76bd600401a82fdc780f7 - DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365);
                     }
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, hitType);
+                    ParticleManager.ShowDamageNumber(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, hitType);
                     DFEA26_1cd53d7158b1d644d35e3045ae5c212571cfa24a = DFEA26_54493fa29770a3bace54a30d518cec0ee2cdf4ab - DFEA26_a0d59788b54cecc080ae594c2ef43376126accb7;
                 }
                 // Runs only when a non-zero player hits player 0 and the stored timestamp is not
@@ -259,7 +259,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngi
                         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = -33.75f;
                         if (playerNum == 0)
                         {
-                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[current].GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[current].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
                             DFEA26_41c50ff46500de29dd724796f7c95ec81c84e66c = DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7 + DFEA26_fd9ef5b6ad821b1bceffa538211f1ebc534092a5;
                         }
                         // Weapon wear is applied at most once per swing, and only if the first

@@ -25,15 +25,15 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
         // call tries again right away.
         if (!((bool) ((UnityEngine.Object) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[(int)0]))) return;
         UnityEngine.Vector3 playerPosition = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[(int)0].transform.position;
-        System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> firstList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad firstItem;
+        System.Collections.Generic.List<StairTrigger> firstList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
+        StairTrigger firstItem;
         UnityEngine.Vector3 position;
         float distance;
         System.Collections.IEnumerator firstEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(firstList);
         while (firstEnumerator.MoveNext()) {
             object firstCurrent = firstEnumerator.Current;
-            if (!(firstCurrent is DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad)) firstCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(firstCurrent, typeof(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad));
-            firstItem = (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad)firstCurrent;
+            if (!(firstCurrent is StairTrigger)) firstCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(firstCurrent, typeof(StairTrigger));
+            firstItem = (StairTrigger)firstCurrent;
             position = firstItem.transform.position;
             UnityScript.Lang.UnityRuntimeServices.Update(firstEnumerator, firstItem);
             // Distance is measured Manhattan-style on the ground plane and ignores height. For
@@ -56,13 +56,13 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
                 DFEA26_cec24db38c33844c8b92fee7b54e77710c7ae7f8 = (float)165.75F;
             }
         }
-        System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> secondList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad secondItem;
+        System.Collections.Generic.List<StairTrigger> secondList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
+        StairTrigger secondItem;
         System.Collections.IEnumerator secondEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(secondList);
         while (secondEnumerator.MoveNext()) {
             object secondCurrent = secondEnumerator.Current;
-            if (!(secondCurrent is DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad)) secondCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(secondCurrent, typeof(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad));
-            secondItem = (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad)secondCurrent;
+            if (!(secondCurrent is StairTrigger)) secondCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(secondCurrent, typeof(StairTrigger));
+            secondItem = (StairTrigger)secondCurrent;
             position = secondItem.transform.position;
             UnityScript.Lang.UnityRuntimeServices.Update(secondEnumerator, secondItem);
             distance = UnityEngine.Mathf.Abs(position.x - playerPosition.x) + UnityEngine.Mathf.Abs(position.z - playerPosition.z);
@@ -78,13 +78,13 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
                 DFEA26_6ec638fea0394b31e9965ecfd35631f1c6ebbd60 = (float)-16.75F;
             }
         }
-        System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
-        DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit;
+        System.Collections.Generic.List<ExitTrigger> exits = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+        ExitTrigger exit;
         System.Collections.IEnumerator exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
         while (exitEnumerator.MoveNext()) {
             object exitCurrent = exitEnumerator.Current;
-            if (!(exitCurrent is DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)) exitCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(exitCurrent, typeof(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
-            exit = (DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)exitCurrent;
+            if (!(exitCurrent is ExitTrigger)) exitCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(exitCurrent, typeof(ExitTrigger));
+            exit = (ExitTrigger)exitCurrent;
             // An exit is considered only when the call on its isBarricaded does not return 1.
             // Other exits never compete for nearest.
             if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) != 1) {
@@ -159,7 +159,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
         // Slots that are null or destroyed are skipped. Slots whose object lacks the exit
         // component are skipped at the next check.
         for (int index = 0; index < UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e); index += 1) if ((bool) ((UnityEngine.Object) DFEA26_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[(int)index])) {
-            DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit = (DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83) ((object) DFEA26_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[(int)index].GetComponent(typeof(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)));
+            ExitTrigger exit = (ExitTrigger) ((object) DFEA26_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[(int)index].GetComponent(typeof(ExitTrigger)));
             if ((bool) ((UnityEngine.Object) exit)) {
                 // The lookup key joins three location parts, each converted by the same call, and
                 // the exit number, all separated by "_". This key must be built the same way
@@ -171,15 +171,15 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
                 if (!(count == null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", count, 0))) {
                     // Both calls take a second argument of 0. The barricaded branch pairs true
                     // with 1000, and the cleared branch pairs false with 0.
-                    exit.DFEA26_ffae728e7bf733e24df508b3a65ccf35da2a8ee8((object)true, (object)0);
+                    exit.SetBarricade((object)true, (object)0);
                     DFEA26_5ffcbfd92b8538fb17757831cb80ad6136bd3cfe = (float)-44.75F;
-                    exit.DFEA26_04dd7d593eea655ecb7bfa565fc96eaef685ebdd((object)1000, (object)0);
+                    exit.SetHealth((object)1000, (object)0);
                     DFEA26_3e6554924c1d9a19eadd57d3159ba2202fff66a8 = (float)15.5F;
                 }
                  else {
-                    exit.DFEA26_ffae728e7bf733e24df508b3a65ccf35da2a8ee8((object)false, (object)0);
+                    exit.SetBarricade((object)false, (object)0);
                     DFEA26_d134491eb1645f5a9a8f8d5f7d52ef6852af7919 = (int)((float)97.75F - DFEA26_d134491eb1645f5a9a8f8d5f7d52ef6852af7919);
-                    exit.DFEA26_04dd7d593eea655ecb7bfa565fc96eaef685ebdd((object)0, (object)0);
+                    exit.SetHealth((object)0, (object)0);
                     DFEA26_6f11f33464c60f520b17abf3641f43af2d328f48 = (float)94.5F;
                 }
             }

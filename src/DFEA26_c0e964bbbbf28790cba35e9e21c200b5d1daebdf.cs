@@ -182,7 +182,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
     public static int DFEA26_89f5935f3ea55f273f2fc7fd80c3999faa21294c;
 
     [NonSerializedAttribute]
-    public static DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 DFEA26_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
+    public static ExitTrigger DFEA26_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
 
     [NonSerializedAttribute]
     public static int DFEA26_703af94f0a56caca523c904ce15de4a7ade02218;

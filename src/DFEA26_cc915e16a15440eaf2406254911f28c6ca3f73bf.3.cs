@@ -115,7 +115,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                         bonus = 1;
                         DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 51;
                     }
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1f, bonus);
+                    ParticleManager.ShowDamageNumber(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1f, bonus);
                     DFEA26_b5d26aceeb118d00d09a34fa5b9ec951a41521e9 = (int)(filler2);
                 }
                 // This applies only when the local player (0) is hit by another player. A stored
@@ -193,7 +193,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                         DFEA26_897cdaf57452c9bf83efd7c4a16443dcbb29f72a = 70f;
                         if (playerNum == 0)
                         {
-                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[targetNumber].GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[targetNumber].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
                             DFEA26_500f7008d8cbd5f0f482a983e56eff2501f6a8df = DFEA26_a066db13b94c19b46205d3e455b833b5ee916855 - DFEA26_7cdaec19afcbcabac93d6c57975deae3c99b2433;
                         }
                         // Weapon feedback fires at most once per swing, and only when target 0

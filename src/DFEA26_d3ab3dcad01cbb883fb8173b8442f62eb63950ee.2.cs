@@ -11,10 +11,10 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
     private static void LoadStairByNumber(int stairNum) {
         // Only active objects of this type in the loaded scenes are searched. If none has this
         // stair number, nothing happens.
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad[] found = (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad[])Object.FindObjectsOfType(typeof (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad));
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad stair;
+        StairTrigger[] found = (StairTrigger[])Object.FindObjectsOfType(typeof (StairTrigger));
+        StairTrigger stair;
         int index = 0;
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad[] stairs = found;
+        StairTrigger[] stairs = found;
         for (int count = stairs.Length; index < count; index++) {
             stair = stairs[index];
             if (stair.stairNum == stairNum) {

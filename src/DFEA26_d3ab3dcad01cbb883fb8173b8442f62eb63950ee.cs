@@ -62,7 +62,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
     public static int DFEA26_e205ae0344f5cb5146c217e38f277946de7a4caf;
     public static int DFEA26_ada3eed716aee8e79e31c82f95339cf873438c7f;
     public static int DFEA26_89f5935f3ea55f273f2fc7fd80c3999faa21294c;
-    public static DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 DFEA26_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
+    public static ExitTrigger DFEA26_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6;
     public static int DFEA26_703af94f0a56caca523c904ce15de4a7ade02218;
     public static float DFEA26_4095150955649ec586f94405fd2a25d0d8724d26;
     public static float DFEA26_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df;

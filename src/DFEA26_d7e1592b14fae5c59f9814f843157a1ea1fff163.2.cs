@@ -31,7 +31,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
             if (!wDbg) {
                 // The effect is spawned 1.5 units above the character's pivot, using its current
                 // rotation.
-                DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, effectId, effectFlag);
+                ParticleManager.EmitBlood(transform.position + new Vector3(0, 1.5f, 0), transform.rotation, effectId, effectFlag);
                 DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457 = 110.25f;
             }
             // The cry needs both the flag and an audio source. Without a source, the death still

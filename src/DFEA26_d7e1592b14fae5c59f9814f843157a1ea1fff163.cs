@@ -47,7 +47,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     public GameObject mFL;
     public GameObject fFL;
     AudioSource audioSource;
-    DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a linkedScript1;
+    masterBandit linkedScript1;
     DFEA26_099715388181797a0b81aeed1117e738b54bace7 linkedScript2;
     DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 linkedScript3;
     DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 linkedScript4;

@@ -93,7 +93,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                 {
                     // Movement is switched off here and only switched back on in Recover, so every
                     // path from here must reach Recover.
-                    bqo.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                    bqo.movementComp.SetMovementEnabled(false, 0);
                 }
                 bqo.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
                 if (bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51())
@@ -126,7 +126,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                 // fixed here.
                 if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
                 {
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_89a80ce019ad732b3b69c6cea70aba269e7b371d(bqo.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ParticleManager.SpawnScreamExplosion(bqo.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                 }
             }
 
@@ -172,7 +172,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                 DFEA26_9c15c8f10b0bdb1bfd62a178928dd1bea14f92f8 = DFEA26_f3ec088826b3294a36bea7ccd67eb6f06f1c0efe + DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7;
                 if (bqo.movementComp)
                 {
-                    bqo.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    bqo.movementComp.SetMovementEnabled(true, 0);
                 }
                 // Clearing the screaming flag here is what lets the next scream pass the guard in
                 // Begin.

@@ -240,7 +240,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 								{
 									ctu.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctw.explosionDamage * 5 * ctd * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
 									DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_370916ba4b2a73e06f7202983d88f702353a30f1 = 58.5f + DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_55958c909c25218590818ca24c0720747289baae;
-									DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(ctw.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.forward * (-1), 0);
+									ParticleManager.ShowDamageNumber(ctw.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.forward * (-1), 0);
 									DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_ea38a1ad7dba69a74994c7bd1e9940c3bbb629e9 = (int)(69f + DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_856a378d368e0f0c21abc22beca775aab20d42ef);
 								}
 								else

@@ -70,7 +70,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 		{
 			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
 			// A bandit blast never adds targets that carry this component.
-			if (isABandit && target.gameObject.GetComponent(typeof(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)))
+			if (isABandit && target.gameObject.GetComponent(typeof(masterBandit)))
 			{
 				return;
 			}

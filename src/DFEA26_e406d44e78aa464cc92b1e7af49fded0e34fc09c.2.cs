@@ -241,7 +241,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehav
 								// number also pops up at their screen position.
 								this.brl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosion.explosionDamage * 5f * this.bqu * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
 								DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad = 84.25f;
-								DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(explosion.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.forward * -1f, 0);
+								ParticleManager.ShowDamageNumber(explosion.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.forward * -1f, 0);
 								DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_1f58baea7fcd49dfc3ece9370aa27ba1c2aa804b = 112.5f;
 							}
 							else

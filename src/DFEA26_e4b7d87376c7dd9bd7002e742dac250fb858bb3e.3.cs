@@ -96,12 +96,12 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 // Movement is stopped before its state is saved, so previousState is read after
                 // the stop call. The read itself is not guarded by the null check above.
-                if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
                 previousState = owner.movementComp.state;
                 // With attackWhileMoving, movement is turned straight back on under a different
                 // state. Recover restores previousState only under the same condition.
                 if (owner.attackWhileMoving && owner.movementComp) {
-                    owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    owner.movementComp.SetMovementEnabled(true, 0);
                     owner.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                 }
                 owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -197,7 +197,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 DFEA26_85c90d638bf57df9b341482240cf3bc27227dc5b = -71;
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
                 // Movement is resumed even when attackWhileMoving already re-enabled it in Begin.
-                if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
                 owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
                 owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = DFEA26_dba0462f00423019f278a870db0a422d9a68ad28 - DFEA26_4a6b4b6f35e055ad3b3b971ed6027cee0878cd49;

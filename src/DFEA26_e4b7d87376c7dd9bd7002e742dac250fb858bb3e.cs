@@ -155,7 +155,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private int frameCounter;
     private bool isDead;
     private DFEA26_691fae3234a772cc84addbce07dc33943c804958 healthComp;
-    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
+    private EnemyLocomotion movementComp;
     private DFEA26_70e7810173927cca4b28112355754a621d182903 aiComp;
     private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 pathComp;
     private Rigidbody body;

@@ -180,7 +180,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 										if ( bub.isABandit )
 										{
 											bub.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bud.explosionDamage*5*btk*buc,0,false,bud.memberID,bud.playerNum,false);
-											DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bud.playerNum,DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.forward*-1,0);
+											ParticleManager.ShowDamageNumber(bud.playerNum,DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.forward*-1,0);
 										}
 										else
 										{

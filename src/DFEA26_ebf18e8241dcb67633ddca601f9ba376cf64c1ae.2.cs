@@ -22,12 +22,12 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
         // no screen fade is in progress; a fadeAlpha below 1 skips the attack entirely.
         if (!nowAttacking && mode == expected && stunCheck == expected && gameObject.activeSelf && !(num < 1.0f)) {
             attackTimer = 0;
-            if (movementComp) movementComp.SetMovement(false, 0);
+            if (movementComp) movementComp.SetMovementEnabled(false, 0);
             // The state is saved here so it can be restored after the attack when attacking while
             // moving overrode it.
             string stateBefore = movementComp.state;
             if (attackWhileMoving && movementComp) {
-                movementComp.SetMovement(true, 0);
+                movementComp.SetMovementEnabled(true, 0);
                 movementComp.state = StateNames.AttackMovementState();
             }
             isBusy = true;
@@ -94,7 +94,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             theVomitParticle.emit = false;
             counterF = (int)tempC;
             if (attackWhileMoving && movementComp) movementComp.state = stateBefore;
-            if (movementComp) movementComp.SetMovement(true, 0);
+            if (movementComp) movementComp.SetMovementEnabled(true, 0);
             isBusy = false;
             nowAttacking = false;
             counterF = (int)tempD;
@@ -170,7 +170,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 yield return new WaitForSeconds(2.0f);
                 counterD = (int)tempC;
             }
-            if (movementComp) movementComp.SetMovement(false, 0);
+            if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(enemyManager.tauntCloseAnimation);
             if (gameManager.GetAudioManager().GetEnemyAudio()) gameManager.GetAudioManager().GetEnemyAudio().PlayTauntSound();
             counterL++;
@@ -211,7 +211,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             // animation plays out before movement resumes.
             yield return new WaitForSeconds(animationMesh[enemyManager.tauntCloseAnimation].length * 0.3f);
             counterI = (int)(valueE - valueM);
-            if (movementComp) movementComp.SetMovement(true, 0);
+            if (movementComp) movementComp.SetMovementEnabled(true, 0);
             isBusy = false;
             nowAttacking = false;
             valueG = counterG + valueL;

@@ -241,14 +241,14 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 // This value must be zero for a grab or hit to count later. It is cleared here at
                 // the start of every swing.
                 bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-                if ((bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                if ((bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.SetMovementEnabled(false, 0);
                 // The movement state is saved here, before the attack changes it. EndAttack writes
                 // it back only when attackWhileMoving is set, the same condition that changes it
                 // here.
                 buo = bvg.movementComp.state;
                 if (bvg.attackWhileMoving && (bool)((UnityEngine.Object)bvg.movementComp))
                 {
-                    bvg.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    bvg.movementComp.SetMovementEnabled(true, 0);
                     bvg.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                 }
                 // The special clip overrides the chosen attack clip whenever the flag is set on
@@ -543,7 +543,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_39febaed99d6e19f1f410cfe519942fa3a158a37 = -74;
                 // Movement is always switched back on. The saved state is restored only under the
                 // same attackWhileMoving condition that changed it.
-                if ((bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                if ((bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.SetMovementEnabled(true, 0);
                 if (bvg.attackWhileMoving && (bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.state = buo;
                 bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
                 global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 = (int)(12 - global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c);

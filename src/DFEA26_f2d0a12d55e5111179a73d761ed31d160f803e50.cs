@@ -48,7 +48,7 @@ public partial class DFEA26_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBehav
     public GameObject mFL;
     public GameObject fFL;
     private AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-    private DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
+    private masterBandit DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
     private DFEA26_099715388181797a0b81aeed1117e738b54bace7 DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
     private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4;
     private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f;

@@ -47,9 +47,9 @@ public partial class @DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 
 			internal float delay;
 
-			internal System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits;
+			internal System.Collections.Generic.List<ExitTrigger> exits;
 
-			internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit;
+			internal ExitTrigger exit;
 
 			internal IEnumerator exitEnumerator;
 
@@ -129,11 +129,11 @@ public partial class @DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 						{
 							PlacementEnumerator state = this;
 							object item = exitEnumerator.Current;
-							if (!(item is DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83))
+							if (!(item is ExitTrigger))
 							{
-								item = RuntimeServices.Coerce(item, typeof(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
+								item = RuntimeServices.Coerce(item, typeof(ExitTrigger));
 							}
-							state.exit = (DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)item;
+							state.exit = (ExitTrigger)item;
 							// Matching exits are placed with a delay of 1.
 							if (exit.exitNum == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
 							{

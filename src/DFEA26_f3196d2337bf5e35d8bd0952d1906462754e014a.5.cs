@@ -17,11 +17,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     [Serializable]
     internal sealed class ap : GenericGenerator<Coroutine>
     {
-        internal DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad item;
+        internal StairTrigger item;
 
         internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-        public ap(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+        public ap(StairTrigger obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
         {
             item = obj;
             self = self_;
@@ -45,11 +45,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             /// </summary>
             internal GameObject player;
 
-            internal DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad item;
+            internal StairTrigger item;
 
             internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-            public Enumerator(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+            public Enumerator(StairTrigger obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
             {
                 item = obj;
                 self = self_;
@@ -179,11 +179,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     [Serializable]
     internal sealed class au : GenericGenerator<Coroutine>
     {
-        internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 item;
+        internal ExitTrigger item;
 
         internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-        public au(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+        public au(ExitTrigger obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
         {
             item = obj;
             self = self_;
@@ -199,11 +199,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         {
             internal GameObject player;
 
-            internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 item;
+            internal ExitTrigger item;
 
             internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-            public Enumerator(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+            public Enumerator(ExitTrigger obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
             {
                 item = obj;
                 self = self_;

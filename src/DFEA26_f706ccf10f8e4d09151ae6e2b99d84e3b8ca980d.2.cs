@@ -42,7 +42,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         this.DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
         this.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = this.DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 - this.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26;
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
+    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range)
     {
         // Rand(1, 1000) - 500 gives -499..499, scaled by range/1000, so the offset stays just
         // inside half the range either side; with range 10 it spans -4.99 to 4.99. A range of zero
@@ -61,7 +61,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
         this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairTrigger obj, GameObject player, float range)
     {
         float xOff = parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (parseFloat(range) / 1000));
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));

@@ -13,9 +13,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
   [System.Serializable]
   internal sealed class TargetRoutineA : GenericGenerator<Coroutine>
   {
-    internal DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad target;
+    internal StairTrigger target;
     internal DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner;
-    public TargetRoutineA(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+    public TargetRoutineA(StairTrigger obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
     {
       target = obj;
       owner = self_;
@@ -32,9 +32,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     internal sealed class Enumerator : GenericGeneratorEnumerator<Coroutine>, IEnumerator
     {
       internal GameObject player;
-      internal DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad target;
+      internal StairTrigger target;
       internal DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner;
-      public Enumerator(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+      public Enumerator(StairTrigger obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
       {
         target = obj;
         owner = self_;
@@ -146,9 +146,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
   [System.Serializable]
   internal sealed class TargetRoutineC : GenericGenerator<Coroutine>
   {
-    internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
+    internal ExitTrigger target;
     internal DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner;
-    public TargetRoutineC(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+    public TargetRoutineC(ExitTrigger obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
     {
       target = obj;
       owner = self_;
@@ -161,9 +161,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     internal sealed class Enumerator : GenericGeneratorEnumerator<Coroutine>, IEnumerator
     {
       internal GameObject player;
-      internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
+      internal ExitTrigger target;
       internal DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d owner;
-      public Enumerator(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
+      public Enumerator(ExitTrigger obj, DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self_)
       {
         target = obj;
         owner = self_;

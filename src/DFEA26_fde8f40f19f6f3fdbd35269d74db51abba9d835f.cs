@@ -60,7 +60,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                 // Movement is always stopped first. With attackWhileMoving it is re-enabled at
                 // once under a different state, and the saved state is put back near the end.
                 if ((bool) ((UnityEngine.Object)self.movementComp))
-                    self.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                    self.movementComp.SetMovementEnabled(false, 0);
 
                 // The movement state is captured before it is overwritten. It is put back only
                 // under the same attackWhileMoving condition, so both checks must stay in step.
@@ -69,7 +69,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                     previousState = self.movementComp.state;
                 if (self.attackWhileMoving && (bool) ((UnityEngine.Object)self.movementComp))
                 {
-                    self.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    self.movementComp.SetMovementEnabled(true, 0);
                     self.movementComp.state =
                         DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                 }
@@ -233,7 +233,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                     self.movementComp.state = previousState;
 
                 if ((bool) ((UnityEngine.Object)self.movementComp))
-                    self.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    self.movementComp.SetMovementEnabled(true, 0);
 
                 // Both flags are cleared only on this path. If the coroutine is stopped during a
                 // wait, they stay set and later attacks keep being skipped.
@@ -337,7 +337,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                 }
 
                 if ((bool) ((UnityEngine.Object)self.movementComp))
-                    self.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                    self.movementComp.SetMovementEnabled(false, 0);
 
                 self.animationMesh.CrossFade(
                     DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
@@ -377,7 +377,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                     // computed damage is 0 or less, and its radius is 4.
                     if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
                             self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
-                        DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_89a80ce019ad732b3b69c6cea70aba269e7b371d(
+                        ParticleManager.SpawnScreamExplosion(
                             self.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                                 .DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
                                     self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
@@ -389,7 +389,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                     {
                         if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
                                 self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
-                            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_89a80ce019ad732b3b69c6cea70aba269e7b371d(
+                            ParticleManager.SpawnScreamExplosion(
                                 self.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
                                     .DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
                                         self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
@@ -457,7 +457,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                     (int) endValue;
 
                 if ((bool) ((UnityEngine.Object)self.movementComp))
-                    self.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    self.movementComp.SetMovementEnabled(true, 0);
 
                 // As in the spit attack, the running flags are cleared only when the routine
                 // reaches this point, so stopping it early leaves the enemy unable to attack.

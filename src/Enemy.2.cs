@@ -11,7 +11,7 @@ public partial class Enemy : MonoBehaviour
 
 	private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 boxProvider;
 
-	private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f controller;
+	private EnemyLocomotion controller;
 
 	private DFEA26_70e7810173927cca4b28112355754a621d182903 state;
 
@@ -43,7 +43,7 @@ public partial class Enemy : MonoBehaviour
 		return boxProvider;
 	}
 
-	public virtual DFEA26_010e10534a83a53423bfc440a185aa5731373c0f GetController()
+	public virtual EnemyLocomotion GetController()
 	{
 		return controller;
 	}
@@ -78,7 +78,7 @@ public partial class Enemy : MonoBehaviour
 		rigidbodyComponent = ((Component)this).GetComponent<Rigidbody>();
 		movement = ((Component)this).GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
 		boxProvider = ((Component)this).GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-		controller = ((Component)this).GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
+		controller = ((Component)this).GetComponent<EnemyLocomotion>();
 		state = ((Component)this).GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
 		effects = ((Component)this).GetComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
 		extras = ((Component)this).GetComponent<DFEA26_4a1235a16583221940c010916be700a5bf17c281>();

@@ -203,4 +203,22 @@ public partial class EnemyLocomotion : MonoBehaviour
 	}
 
 	public virtual bool NoResetCombat() => noResetCombat;
+
+	/// <summary>
+	/// The enemy's number, read by name through the runtime as well as directly.
+	/// </summary>
+	[System.NonSerialized]
+	public int DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2;
+
+	[System.NonSerialized]
+	public bool movementEnabled = true;
+
+	/// <summary>
+	/// Attacks stop the enemy with false and let it walk again with true; the second argument is
+	/// passed as 0 by every caller.
+	/// </summary>
+	public virtual void SetMovementEnabled(bool enabled, int mode)
+	{
+		movementEnabled = enabled;
+	}
 }

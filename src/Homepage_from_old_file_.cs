@@ -145,7 +145,7 @@ using UnityEngine.SceneManagement;
 		    
 		    internal	DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 firstComponent;
 		    
-		    internal	DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a secondComponent;
+		    internal	masterBandit secondComponent;
 		    
 		    internal	DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 thirdComponent;
 		    

@@ -407,7 +407,7 @@ public class ParticleManager : MonoBehaviour
 	/// Spawns a fresh explosion 2 units above the given position. position must support + with
 	/// Vector3, since the addition goes through the runtime operator.
 	/// </summary>
-	public static void SpawnBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, EnemyHandler enemyHandler)
+	public static void SpawnBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodExplosion");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -427,7 +427,7 @@ public class ParticleManager : MonoBehaviour
 	/// <summary>
 	/// Same as SpawnBloodExplosion, but uses the winter prefab.
 	/// </summary>
-	public static void SpawnWinterBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, EnemyHandler enemyHandler)
+	public static void SpawnWinterBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -448,7 +448,7 @@ public class ParticleManager : MonoBehaviour
 	/// Same setup as SpawnBloodExplosion, using the scream prefab. That prefab must also carry
 	/// Detonator and BloodExplosion components.
 	/// </summary>
-	public static void SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, EnemyHandler enemyHandler)
+	public static void SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));

@@ -30,9 +30,9 @@ public partial class PlayerTravelScript : MonoBehaviour
         float height = 0;
         if (TravelState.exitNum > 0)
         {
-            List<Exit> exits = ExitRegistry.GetExits();
+            List<ExitTrigger> exits = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
             // No break here, so if several exits share the number the last match wins.
-            foreach (Exit exit in exits)
+            foreach (ExitTrigger exit in exits)
             {
                 if (exit.exitNum == TravelState.exitNum)
                 {

@@ -19,7 +19,7 @@ public class SmokeMuzzle : MonoBehaviour
         if (!smokeRenderer.material.shader.isSupported)
         {
             smokeRenderer.material.shader = Shader.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b49e98f04c825d4ee4b7ea3eb0008b52d127b48f());
-            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_f4632f14159e9c451135ef3c551e254b3948613e = 0;
+            EffectSettings.smokeSetting = 0;
         }
     }
 

@@ -68,7 +68,7 @@ public partial class handleKeys : MonoBehaviour {
 		}
 		
 		var barList = npcSpawn.barricadesListing();
-		foreach (barricades barAspect in barList) {
+		foreach (ExitTrigger barAspect in barList) {
 			// Only barricades not set to barricaded count as targets.
 			if (Crypto.toInt(barAspect.isBarricaded) != 1) {
 				loc = barAspect.transform.position;
@@ -174,7 +174,7 @@ public partial class handleKeys : MonoBehaviour {
 		
 		for (int n = 0; n < barricadesList.Length; n++) {
 			if (barricadesList[n]) {
-				barricades barricade = barricadesList[n].GetComponent<barricades>();
+				ExitTrigger barricade = barricadesList[n].GetComponent<ExitTrigger>();
 				if (barricade) {
 					// The log key joins the encoded save parts with the barricade's exit number,
 					// using "_" between them.
@@ -183,14 +183,14 @@ public partial class handleKeys : MonoBehaviour {
 					// Barricades with no entry in the log keep their current state and health.
 					if (value != null) {
 						if (System.Convert.ToDouble(value) > 0) {
-							barricade.setState(true, 0);
+							barricade.SetBarricade(true, 0);
 							transformCount = bounceHeight - shiftStuff;
-							barricade.changeHealth(1000, 0);
+							barricade.SetHealth(1000, 0);
 							door = (int)yIndex;
 						} else {
-							barricade.setState(false, 0);
+							barricade.SetBarricade(false, 0);
 							jumpLevel = 21 - secY;
-							barricade.changeHealth(0, 0);
+							barricade.SetHealth(0, 0);
 							wallZ = otherPlex - heightY;
 						}
 					}
