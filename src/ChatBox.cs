@@ -122,14 +122,14 @@ public class ChatBox : MonoBehaviour
         if (newMessageIsFromTyping)
         {
             newText2.text = newText;
-            newText2.color = DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.Colour_yellow100;
+            newText2.color = HUDManager.instance.Colour_yellow100;
             sfsMultiplayerScript.ChatMessage(newText);
             chatBoxInputField.text = string.Empty;
         }
         else
         {
             newText2.text = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(),sentByName, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(),newText);
-            newText2.color = DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.Colour_white100;
+            newText2.color = HUDManager.instance.Colour_white100;
             // Both branches send the raw text to the server, not the formatted line.
             sfsMultiplayerScript.ChatMessage(newText);
             chatBoxInputField.text = string.Empty;

@@ -145,7 +145,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 				}
 				else
 				{
-					DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_fbe843457cf6ed04b9ab1b8948c0d1fd142bfbac();
+					SecurePrefs.ClearCurrentSlot();
 					DFEA26_4973f1c2cb426265cdd4746bd92043936e2b6d55 = -18.25f;
 					Application.LoadLevel(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_942e153694d30f632b681a9a3e6aa540af1cfbfdf());
 					DFEA26_ca0cab8e9e61645f43257daf59bcc528a8c62ea0 = -27;

@@ -255,15 +255,15 @@ using UnityScript.Lang;
                         DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_f5eef452d1b8b2f2a999f912f44bf425a5254464(false);
                     spawnX = 0;
                     spawnZ = 0;
-                    DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
+                    SecurePrefs.VerifyHash();
                     DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c = 128.75F;
                     // The saved position is used only when the caller passed 0 for both x and z,
                     // both saved values match the stored integers, and no pending data was found
                     // in Begin. In every other case the caller's x and z are used as given.
-                    if(RuntimeServices.EqualityOperator(xArg, 0) && RuntimeServices.EqualityOperator(zArg, 0) && DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f())) && DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())) && !hasPendingData)
+                    if(RuntimeServices.EqualityOperator(xArg, 0) && RuntimeServices.EqualityOperator(zArg, 0) && SecurePrefs.GetInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f())) && SecurePrefs.GetInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())) && !hasPendingData)
                     {
-                        spawnX = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_a377e83bc6674fd1f2ac5f60ee35dc2b39b853dc(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a996d883b5262c60e74a2f0d683c65fb3707ec70f(), false);
-                        spawnZ = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_a377e83bc6674fd1f2ac5f60ee35dc2b39b853dc(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f(), false);
+                        spawnX = SecurePrefs.GetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a996d883b5262c60e74a2f0d683c65fb3707ec70f(), false);
+                        spawnZ = SecurePrefs.GetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f(), false);
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_0588ce27ca4b8bb31eb697ef4c8f919bdcd89a75 = ((int) (50.25F + DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_828b8350d0dce90ea4ae09cca216f7972ad9c8c6));
                     }
                     else

@@ -107,7 +107,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     {
                         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
                         DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = DFEA26_0828cf20e86bf726b7faa23395912dba11749887 - DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41;
-                        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afe383e7bab93c4fd73bab34af5ee8382d086488f(), "0", true);
+                        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afe383e7bab93c4fd73bab34af5ee8382d086488f(), "0", true);
                         DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 37.5f + DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70;
                         DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                         DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df = (int)(21 - DFEA26_c1e838572f63600db27b68f3de0a90403986de99);

@@ -36,7 +36,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 			{
 				// Unity's object-to-bool conversion is false for both null and destroyed objects,
 				// so labels are drawn only while that instance is absent or destroyed.
-				if(!DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance)
+				if(!HUDManager.instance)
 				{	
 					DFEA26_de2f371c9d036f43b49d1a66f2ec2b9c8c5ffa69();
 					DFEA26_0828cf20e86bf726b7faa23395912dba11749887 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_0828cf20e86bf726b7faa23395912dba11749887;

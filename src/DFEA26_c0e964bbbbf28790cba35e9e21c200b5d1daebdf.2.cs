@@ -7,18 +7,18 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
         // Blanks the loaded entries in place rather than dropping the array, so its length stays
         // as it was after the last load.
         for (int index = 0; index < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; index++) DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[index] = string.Empty;
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5f41f6484281b5f286c7b646d0fcb11cc5e6e33ef(), string.Empty, true);
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), 0, true);
+        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5f41f6484281b5f286c7b646d0fcb11cc5e6e33ef(), string.Empty, true);
+        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), 0, true);
     }
     public static void DFEA26_0652978065f6478a24315ca9faeeeac1fb628e5e() {
         DFEA26_ff926fd8937ca6c80f5e6ae096af6cb3f000defe();
     }
     private static void DFEA26_ff926fd8937ca6c80f5e6ae096af6cb3f000defe() {
-        int savedCount = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), true);
+        int savedCount = SecurePrefs.GetInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), true);
         // A stored count of zero or less leaves the current count unchanged, so a reset never
         // lowers it here.
         if (savedCount > 0) DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396 = savedCount;
-        string savedList = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_98130993034e785e4a578ee013618f596b85d8d5(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5f41f6484281b5f286c7b646d0fcb11cc5e6e33ef(), true);
+        string savedList = SecurePrefs.GetString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5f41f6484281b5f286c7b646d0fcb11cc5e6e33ef(), true);
         // Split runs only on a non-empty list that differs from the comparison value, so that
         // value is never parsed as an item.
         if (savedList != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf() && savedList.Length > 0) {

@@ -336,7 +336,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
         string joined = string.Join(",", keys);
         // The saved list goes under the key returned by the lookup on the first argument. The
         // third argument is passed as true.
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7b9863ab389ff67b922c6a7c711d1700ec257c2cf(), joined, (bool)true);
+        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7b9863ab389ff67b922c6a7c711d1700ec257c2cf(), joined, (bool)true);
         DFEA26_ad942a9a3133105d351bb0a3ed7418ca1461afa6 = (float)54F;
     }
 }

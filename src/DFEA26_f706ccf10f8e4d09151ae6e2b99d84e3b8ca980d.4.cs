@@ -221,15 +221,15 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                 }
                 posX = 0;
                 posZ = 0;
-                DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_67045ef1f9fca8b7dc621a1af619ac5aacd51b61();
+                SecurePrefs.VerifyHash();
                 DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5;
                 // The saved spot is used only when both given coordinates are 0, both stored
                 // values match their parsed stored counterparts, and nothing is pending. In every
                 // other case the given x and z are used as they are.
-                if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, 0)) && ((DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()))) && (DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())))) && (!pending))
+                if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, 0)) && ((SecurePrefs.GetInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()))) && (SecurePrefs.GetInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())))) && (!pending))
                 {
-                    posX = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_a377e83bc6674fd1f2ac5f60ee35dc2b39b853dc(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a996d883b5262c60e74a2f0d683c65fb3707ec70f(), false);
-                    posZ = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_a377e83bc6674fd1f2ac5f60ee35dc2b39b853dc(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f(), false);
+                    posX = SecurePrefs.GetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a996d883b5262c60e74a2f0d683c65fb3707ec70f(), false);
+                    posZ = SecurePrefs.GetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f(), false);
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = 16;
                 }
                 else

@@ -13,11 +13,11 @@ public partial class SmartFoxHandler : MonoBehaviour
     /// </summary>
     public virtual void SaveGameName(string gameName)
     {
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9502438725e93a69ab2aef566f849bcacc2226a0f(), gameName, true);
+        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9502438725e93a69ab2aef566f849bcacc2226a0f(), gameName, true);
         DFEA26_24be03575b7c64fe1e1914f8f26442d7db4aac86 = 22 + DFEA26_adf821e336e1d600d6ab61aef3a05c9e191e0493;
         // DateTime.Now gives local time, and its text form depends on the culture. Any code that
         // reads this back must parse it with the same settings.
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607f(), System.DateTime.Now.ToString(), true);
+        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607f(), System.DateTime.Now.ToString(), true);
         DFEA26_666ef17dd16a0712630f63268c3fa58ec8ed3303 = (int)(DFEA26_e3fce55c84afed7db538352d04304205d0559724 + DFEA26_30eb2891af1ed67b4ecbaf73158df6e074233b93);
     }
     public virtual void SaveFollowName(string followName)
@@ -27,7 +27,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (followName.Length > 0) SystemMessage(RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef(), followName)); else SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b3fcb96779737eb0bd4b07a691e456dd84b49768f());
         // The name is stored even when it is empty, so following nobody overwrites the previous
         // value.
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c80827b6e92c5d5a8e5295c919cd3cffbd238e15f(), followName, true);
+        SecurePrefs.Set(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c80827b6e92c5d5a8e5295c919cd3cffbd238e15f(), followName, true);
         DFEA26_129d2b2542158d54a23ee85608b8b8cc62fc24b5 = (int)(DFEA26_e3fce55c84afed7db538352d04304205d0559724 + DFEA26_30eb2891af1ed67b4ecbaf73158df6e074233b93);
     }
     /// <summary>
