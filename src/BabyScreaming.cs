@@ -5,14 +5,14 @@ public partial class BabyScreaming : MonoBehaviour
 {
     private void TryScream()
     {
-        if (targetPlayer != null && targetIndex > -1 && targetIndex < PlayerStates.isCaught.Length)
+        if (targetPlayer != null && targetIndex > -1 && targetIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
         {
             // The && binds tighter than ||, so the very first scream is forced unless
             // skipFirstScream is set; otherwise the chance is one in screamRatio.
             if (RandomHelper.Rand(1, screamRatio) == 1 || screamCounter == 0 && !skipFirstScream)
             {
                 if (!isStunned && hasValidTarget && targetPlayer != null && targetPlayer.activeSelf &&
-                    !PlayerStates.isHidden[targetIndex] && !isDead)
+                    !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex] && !isDead)
                 {
                     StartCoroutine_Auto(Scream());
                 }
@@ -25,7 +25,7 @@ public partial class BabyScreaming : MonoBehaviour
         if (targetPlayer != null)
         {
             // A head scaled to 0.01 or less blocks vomiting.
-            if (!(bodyRig.HeadBone.localScale.x <= 0.01f) && targetIndex > -1 && targetIndex < PlayerStates.isCaught.Length)
+            if (!(bodyRig.HeadBone.localScale.x <= 0.01f) && targetIndex > -1 && targetIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
             {
                 // Player index 0 additionally needs the vomit item and no tutorial mode before any
                 // vomit check runs.
@@ -39,7 +39,7 @@ public partial class BabyScreaming : MonoBehaviour
                 if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Inventory.GetAmount(vomitItemKey) <= 0) &&
                     !(vomitCooldown > 0) && vomitEffect != null && vomitSpawnPoint != null && canVomit &&
                     !isStunned && hasValidTarget && targetPlayer.activeSelf && targetPlayer != null &&
-                    !PlayerStates.isHidden[targetIndex] && !PlayerStates.isCaught[targetIndex] && !isDead)
+                    !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex] && !isDead)
                 {
                     // Vomit only starts when the target is within theVomitRadius.
                     if (!IsTargetBeyond((object)theVomitRadius))
@@ -90,10 +90,10 @@ public partial class BabyScreaming : MonoBehaviour
                 }
                 // hasValidTarget is set after TryScream and TryVomit run, so both act on the value
                 // from the previous tick; on the first tick it holds whatever it started with.
-                if (targetPlayer != null && targetIndex > -1 && targetIndex < PlayerStates.isCaught.Length)
+                if (targetPlayer != null && targetIndex > -1 && targetIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
                 {
-                    if (targetPlayer != null && targetPlayer.activeSelf && !PlayerStates.isHidden[targetIndex] &&
-                        !PlayerStates.isCaught[targetIndex] && isAwake && !inScream)
+                    if (targetPlayer != null && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex] &&
+                        !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex] && isAwake && !inScream)
                     {
                         hasValidTarget = true;
                     }

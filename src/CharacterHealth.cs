@@ -74,8 +74,8 @@ public partial class CharacterHealth : MonoBehaviour {
         // recompute it later and compare.
         deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(Vault.Read(Keys.DeathCode()))));
         isDead = true;
-        PlayerRegistry.dead[playerNum] = true;
-        PlayerRegistry.deathCodes[playerNum] = RuntimeServices.UnboxInt64(PlayerRegistry.Encode(UnityScript.Lang.UnityBuiltins.parseInt(Vault.Read(Keys.DeathCode()))));
+        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(Vault.Read(Keys.DeathCode()))));
         // Player zero is the local player and gets the death screen; only numbers 1 to 19 are
         // reported over the network.
         if (playerNum == 0) {

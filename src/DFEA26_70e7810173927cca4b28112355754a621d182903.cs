@@ -83,7 +83,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		[System.NonSerialized] public EnemyLocomotion movementComp;
 		private DFEA26_691fae3234a772cc84addbce07dc33943c804958	healthScript;
 		private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65	onDestroyScript;
-		private DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088		enemyComponents;
+		private Enemy		enemyComponents;
 		private Vector3 ragdollForce = new Vector3 (0, 0, 0);		//Built in Ragdoll Force, probably old
 		/// <summary>
 		/// This is set by a static call at field initialization, before any setup runs for this

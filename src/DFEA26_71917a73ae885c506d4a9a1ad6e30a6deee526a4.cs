@@ -29,8 +29,8 @@ public class DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4 : MonoBehaviour
 			// through another.
 			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 		}
-		DFEA26_70e7810173927cca4b28112355754a621d182903 receiver = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_0f599880bde3ef3775159fcc5311322f66bd6fd5();
-		EnemyLocomotion info = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_d5ea179a8790a33ddcac3a425aa73a8bb76839d8();
+		DFEA26_70e7810173927cca4b28112355754a621d182903 receiver = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetState();
+		EnemyLocomotion info = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetController();
 		receiver.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), damageType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);
 		// Only player index 0 triggers this call with the target's info.
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))

@@ -4,7 +4,7 @@ using UnityEngine;
 public class DFEA26_a10039ce1cde00afcb2fa0bda88a51c545035854 : MonoBehaviour {
     public Renderer cloakerRenderer;
     private Material cloakMaterial;
-    private DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 owner;
+    private Enemy owner;
     private float targetAlpha = 0.01f;
     private float checkTimer = 0.5f;
     private Transform target;
@@ -14,8 +14,8 @@ public class DFEA26_a10039ce1cde00afcb2fa0bda88a51c545035854 : MonoBehaviour {
         // Reading .material gives this renderer its own material instance, so other renderers
         // sharing it are not faded.
         cloakMaterial = cloakerRenderer.material;
-        owner = GetComponent<DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
-        if (owner.DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().targetPlayer != null) target = owner.DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().targetPlayer.transform;
+        owner = GetComponent<Enemy>();
+        if (owner.GetBoxProvider().targetPlayer != null) target = owner.GetBoxProvider().targetPlayer.transform;
     }
 
     private void Update() {
@@ -25,8 +25,8 @@ public class DFEA26_a10039ce1cde00afcb2fa0bda88a51c545035854 : MonoBehaviour {
         // runs every frame.
         if (!(checkTimer > 0)) {
             UpdateTargetAlpha();
-            if (owner.DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().targetPlayer) {
-                target = owner.DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().targetPlayer.transform;
+            if (owner.GetBoxProvider().targetPlayer) {
+                target = owner.GetBoxProvider().targetPlayer.transform;
             }
             checkTimer = 0.5f;
         }

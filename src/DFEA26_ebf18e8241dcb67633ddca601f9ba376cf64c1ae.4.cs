@@ -164,7 +164,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 // This flag is set once the enemy has really begun a swing. From then on the 0.25
                 // s first-attack delay is skipped.
                 bvg.DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
+                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
                 bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                 global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)(global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c - global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_c57a75db09c667a4c8e105d3ac28fd824fd02e6a);
                 // buk holds the name of the attack clip. It starts empty and stays empty if none

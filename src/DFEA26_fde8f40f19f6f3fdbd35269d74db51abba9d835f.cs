@@ -96,10 +96,10 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
 
                 if ((bool) ((UnityEngine.Object)
                         self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
-                            .DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()))
+                            .GetEffects()))
                 {
                     self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
-                        .DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6
+                        .GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6
                         ();
                 }
 
@@ -344,10 +344,10 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
 
                 if ((bool) ((UnityEngine.Object)
                         self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
-                            .DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()))
+                            .GetEffects()))
                 {
                     self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
-                        .DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d
+                        .GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d
                         ();
                 }
 

@@ -80,7 +80,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 }
                 expSrc.clip = (AudioClip)deathClip;
                 expSrc.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                expSrc.volume = AudioManager.VolumeAt(owner.transform.position);
+                expSrc.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
                 expSrc.Play();
 
                 // The female rig is the default. Any gender other than the male value keeps it.
@@ -127,7 +127,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     }
                     expSrc.clip = (AudioClip)lootClip;
                     expSrc.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                    expSrc.volume = AudioManager.VolumeAt(owner.transform.position);
+                    expSrc.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
                     expSrc.Play();
                 }
 
@@ -185,8 +185,8 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // number rather than counting on from memory.
                 owner.deathCount = RuntimeServices.UnboxInt32(owner.Increment(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
                 owner.isDead = true;
-                PlayerRegistry.playerDead[owner.playerNum] = true;
-                PlayerRegistry.deathCounts[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerRegistry.Increment(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
 
                 // For player 0 the round ends after 3 seconds, then after another 1.5 seconds the
                 // danger level goes back to 0.

@@ -138,7 +138,7 @@ public partial class EnemyAttack : MonoBehaviour
     private bool initialized;
     private int ownerId;
     private bool isLocal;
-    private EnemyHealth health;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 health;
     private EnemyMovement movementComp;
     private EnemySounds sounds;
     private EnemyAnimator enemyAnimator;

@@ -93,7 +93,7 @@ public partial class EnemyMovement : MonoBehaviour
     void Initialize()
     {
         EnemyMovement self = this;
-        enemyComponents = GetComponent<EnemyComponents>();
+        enemyComponents = GetComponent<Enemy>();
         junkIntB = 1;
         cachedRigidbody = GetComponent<Rigidbody>();
         junkIntJ = 41;

@@ -20,7 +20,7 @@ public class EnemySpawnController : MonoBehaviour
     [System.NonSerializedAttribute]
     public EnemyArmour armourComponent;
     [System.NonSerializedAttribute]
-    public EnemyComponents enemyComponents;
+    public Enemy enemyComponents;
     Shader shaderMain;
     Shader shaderDetail;
     Shader shaderTrans;
@@ -41,7 +41,7 @@ public class EnemySpawnController : MonoBehaviour
     [System.NonSerializedAttribute]
     public Renderer mainBody;
     
-    public virtual EnemyComponents GetEnemyComponents() { return enemyComponents; }
+    public virtual Enemy GetEnemyComponents() { return enemyComponents; }
     
     public virtual void Activate()
     {
@@ -74,7 +74,7 @@ public class EnemySpawnController : MonoBehaviour
         shaderMain = GlobalPlayerManifest.mainShader;
         shaderDetail = GlobalPlayerManifest.detailShader;
         shaderTrans = GlobalPlayerManifest.transparentShader;
-        enemyComponents = GetComponent<EnemyComponents>();
+        enemyComponents = GetComponent<Enemy>();
         mainBody = gameObject.GetComponent<EnemyDamage>().renderBody.GetComponent<Renderer>();
         // If the material has no shader, or one without the transparent tag, it is swapped for the
         // transparent one and its alpha is zeroed so the body starts invisible.
@@ -158,7 +158,7 @@ public class EnemySpawnController : MonoBehaviour
         if (!armourComponent && GetComponent<EnemyArmour>() != null)
             armourComponent = GetComponent<EnemyArmour>();
         if (!enemyComponents)
-            enemyComponents = GetComponent<EnemyComponents>();
+            enemyComponents = GetComponent<Enemy>();
         // Table keys are looked up in lower case, so the enemy type is matched without regard to
         // case.
         string enemyKey = enemyType.ToLower();

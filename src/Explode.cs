@@ -116,7 +116,7 @@ public partial class Explode : MonoBehaviour {
                 if (maxDamStamp > GameStats.damageTimeStamp - 0.1f && maxDamStamp < GameStats.damageTimeStamp + 0.1f)
                     isMaxDamage = true;
 
-                EnemyHealth enemy = (EnemyHealth)target.GetComponent(typeof(EnemyHealth));
+                DFEA26_70e7810173927cca4b28112355754a621d182903 enemy = (DFEA26_70e7810173927cca4b28112355754a621d182903)target.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
                 string elementalType = wElementalType;
                 if (elementalType == StringTable.CryoElement())
                 {
@@ -145,11 +145,11 @@ public partial class Explode : MonoBehaviour {
                 float damage = explosionDamage;
                 damage *= 5;
                 damage *= damageScale;
-                enemy.TakeDamage(damage, knockback, (float)grantExp, 0, false, 1, 1f, isMaxDamage, false, StringTable.ExplosionHitType(), wElementalDuration, wElementalAmount, wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), 0f);
+                enemy.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, knockback, (float)grantExp, 0, false, 1, 1f, isMaxDamage, false, StringTable.ExplosionHitType(), wElementalDuration, wElementalAmount, wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), 0f);
             }
             else
             {
-                PlayerHealth player = (PlayerHealth)target.GetComponent(typeof(PlayerHealth));
+                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)target.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
                 // The friendly total is only added to when player 0 is hit by another player and
                 // the stored time has passed.
                 if (player.playerNum == 0 && playerNum != 0 && GameStats.Decode(GameStats.lastFriendlyHitTime) < Time.realtimeSinceStartup)
@@ -162,18 +162,18 @@ public partial class Explode : MonoBehaviour {
                 {
                     if (player.isABandit)
                     {
-                        player.TakeDamage(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
+                        player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
                         DamagePopup.Show(playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
                     }
                     else
                     {
                         // Players who are not bandits take a fixed fifth of the damage, with no
                         // target-count scaling.
-                        player.TakeDamage(explosionDamage / 5 * playerDamageScale, 0, false, memberID, playerNum, false);
+                        player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage / 5 * playerDamageScale, 0, false, memberID, playerNum, false);
                     }
                 }
                 if (playerNum == 0)
-                    PlayerStats.RegisterFriendlyHit(player.playerNum);
+                    DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
             }
         }
         yield return null;

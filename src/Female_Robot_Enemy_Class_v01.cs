@@ -121,9 +121,9 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 	private void UpdateAttack ()
 	{
 
-		if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerRegistry.isDown.Length &&
+		if (targetPlayer != null && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length &&
 			fadeAlpha >= 1f && fadeDirection == 0 && targetPlayer.activeSelf &&
-			!PlayerRegistry.isDown[playerIndex] && !PlayerRegistry.isHidden[playerIndex]) {
+			!DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex]) {
 
 			if (targetNameHash == ValueCodec.Encode(targetPlayer.name) && !isAttacking && canAttack && !isStunned) {
 

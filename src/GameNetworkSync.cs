@@ -65,11 +65,11 @@ float fillerM = 23.75f;
 						highestDamage = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageByPlayer[attackerKey]);
 						UnityRuntimeServices.Update(attackers, attackerKey);
 						string attackerId = string.Empty;
-						if ((UnityEngine.Object)PlayerRegistry.playerObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))])
+						if ((UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))])
 						{
 							// Attacker ids are sent with a "P" prefix so they can be told apart
 							// from unit target keys.
-							attackerId = "P" + PlayerRegistry.playerInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))].networkId;
+							attackerId = "P" + DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))].networkId;
 							UnityRuntimeServices.Update(attackers, attackerKey);
 						}
 						targetId = attackerId;

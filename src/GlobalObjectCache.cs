@@ -31,7 +31,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public Rigidbody cached_player0Rigidbody;
     [NonSerialized]
-    public PlayerHandler cached_player0Handler;
+    public DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 cached_player0Handler;
     //Misc
     [NonSerialized]
     public DistChecker cached_distanceChecker;
@@ -131,7 +131,7 @@ public class GlobalObjectCache : MonoBehaviour
             {
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider = cached_player0.GetComponent<Collider>();
-                cached_player0Handler = cached_player0.GetComponent<PlayerHandler>();
+                cached_player0Handler = cached_player0.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             }
         }
 

@@ -60,7 +60,7 @@ public partial class HitZone : MonoBehaviour {
                     hitIndex++;
                     if (hitIndex > 4) hitIndex = 0;
                     if ((bool)other.gameObject && other.gameObject.activeSelf) {
-                        PlayerHealth health = (PlayerHealth)other.gameObject.GetComponent(typeof(PlayerHealth));
+                        DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 health = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
                         // Only player 0 updates the session stats, and only if the stored last-hit
                         // time is earlier than now, so at most one record is kept per moment of
                         // real time.
@@ -68,7 +68,7 @@ public partial class HitZone : MonoBehaviour {
                             SessionStats.lastDamageTime = SessionStats.Encode(Time.realtimeSinceStartup);
                             SessionStats.damageTaken = SessionStats.Encode(SessionStats.Decode(SessionStats.damageTaken) + damage);
                         }
-                        health.TakeDamage(damage, 1, false, 0, -1, false);
+                        health.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, false, 0, -1, false);
                     }
                 }
             }

@@ -388,7 +388,7 @@ public class ParticleManager : MonoBehaviour
 		// defaults. Keep this order in mind before moving any assignment.
 		explosion.Explode((object)0, (object)0);
 		explosion.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
-		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(WeaponStats), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
+		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
 		object elementName = elementalType;
 		if (!(elementalType is string)) elementName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementName, typeof(string));
 		explosion.wElementalType = (string)elementName;

@@ -94,7 +94,7 @@ public class PhotonConnectToServer : MonoBehaviour
 			// time, so it keeps showing the value as it counts down.
 			if(!isLeaving && myPlayerStatus.showCombatCountdown == 1)
 			{
-				GameManager.SendMessageProc(Recorder.Combine(Recorder.CombatTagMessageStart(), combatTagImmunityTimer.ToString(Recorder.TimerFormat()), Recorder.CombatTagMessageEnd()), 1.35f);
+				GameManager.ShowMessage(Recorder.Combine(Recorder.CombatTagMessageStart(), combatTagImmunityTimer.ToString(Recorder.TimerFormat()), Recorder.CombatTagMessageEnd()), 1.35f);
 			}
 			
 			combatTagImmunityTimer -= Time.deltaTime;

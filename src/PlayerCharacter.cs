@@ -50,12 +50,12 @@ public partial class PlayerCharacter : MonoBehaviour {
 	private AudioSource audioSource;
 	private PlayerMotor motor;
 	private PlayerInventory inventory;
-	private PlayerHealth health;
+	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 health;
 	private PlayerAnimation playerAnimation;
 	private PlayerEquipment equipment;
 	private PlayerChat chat;
 	private PlayerStats stats;
-	private PlayerCamera playerCamera;
+	private DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 playerCamera;
 	private Rigidbody body;
 	private Collider playerCollider;
 	private Dictionary<string, string> properties;

@@ -15,7 +15,7 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds(0.1F);
-            if (GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
                 GameState.ProcessTick();
             }
@@ -31,7 +31,7 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds((float)120);
-            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
                 // Food drops by one every 120 s. If that takes it below zero, the penalty is
                 // applied and food is clamped to 0 before it is stored, so the stored value never
@@ -39,7 +39,7 @@ public partial class PlayerTimers : MonoBehaviour
                 int food = UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.FoodKey())) - 1;
                 if (food < 0)
                 {
-                    GameState.ApplyPenalty(1, true, 0, 0, string.Empty);
+                    DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(1, true, 0, 0, string.Empty);
                     food = 0;
                 }
 
@@ -87,7 +87,7 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds((float)5);
-            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
                 if ((Object)UIManager.instance != (Object)null)
                 {
@@ -106,7 +106,7 @@ public partial class PlayerTimers : MonoBehaviour
         {
             yield return new WaitForSeconds(0.3F);
             // Unlike the other loops, this one still runs while the player is blocked.
-            if (GameState.isInGame == 1 && GameState.isCharacterReady == 1)
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1)
             {
                 PlayerManager.UpdateStats();
                 if ((Object)UIManager.instance != (Object)null)
@@ -129,7 +129,7 @@ public partial class PlayerTimers : MonoBehaviour
                 UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[0], typeof(MonoBehaviour));
             // Reconnect only in online mode with no login or connection attempt in progress, so an
             // attempt already running is not duplicated.
-            if (GameState.isInGame == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)false) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), (object)false) && GameState.isLoggingIn == 0 && !PlayerManager.singlePlayerOn)
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)false) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), (object)false) && GameState.isLoggingIn == 0 && !PlayerManager.singlePlayerOn)
             {
                 if (GameSettings.autoReconnectDisabled)
                     continue;

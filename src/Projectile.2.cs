@@ -156,21 +156,21 @@ public partial class Projectile : MonoBehaviour
 		proximityCheckTimer -= Time.deltaTime;
 		if (proximityCheckTimer <= 0f)
 		{
-			for (int i = 0; i < PlayerRegistry.playerObjects.Length; i++)
+			for (int i = 0; i < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
 			{
-				if ((UnityEngine.Object)PlayerRegistry.playerObjects[i] == (UnityEngine.Object)null)
+				if ((UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] == (UnityEngine.Object)null)
 				{
 					continue;
 				}
-				if (!PlayerRegistry.playerObjects[i].activeSelf)
+				if (!DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf)
 				{
 					continue;
 				}
 				// Players within one unit on x and z, with height ignored, get the same handling
 				// as a trigger contact, which catches overlaps the trigger may miss.
-				if (!(PlayerRegistry.playerObjects[i].transform.position.x > base.transform.position.x + 1f) && !(PlayerRegistry.playerObjects[i].transform.position.x < base.transform.position.x - 1f) && !(PlayerRegistry.playerObjects[i].transform.position.z > base.transform.position.z + 1f) && !(PlayerRegistry.playerObjects[i].transform.position.z < base.transform.position.z - 1f))
+				if (!(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x > base.transform.position.x + 1f) && !(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x < base.transform.position.x - 1f) && !(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z > base.transform.position.z + 1f) && !(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z < base.transform.position.z - 1f))
 				{
-					Collider component = PlayerRegistry.playerObjects[i].GetComponent<Collider>();
+					Collider component = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Collider>();
 					if ((bool)(UnityEngine.Object)component)
 					{
 						OnTriggerStay(component);
@@ -348,7 +348,7 @@ public partial class Projectile : MonoBehaviour
 		{
 			hitDamage = 0f;
 			EnemyEntry enemyEntry = null;
-			EnemyHealth enemyHealth = null;
+			DFEA26_70e7810173927cca4b28112355754a621d182903 enemyHealth = null;
 			EnemyInfo enemyInfo = null;
 			// A hitbox child is redirected to its enemy's main collider, so the name recorded is
 			// the enemy's own and a second hitbox on the same enemy is not counted again.
@@ -374,7 +374,7 @@ public partial class Projectile : MonoBehaviour
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 				StatsTracker.RecordEnemyHit(enemyInfo.enemyType);
 			}
-			enemyHealth.TakeDamage(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, ProtectedValues.Decode(sourceWeapon.wElementalType), ProtectedValues.Decode(sourceWeapon.wElementalDuration), ProtectedValues.Decode(sourceWeapon.wElementalAmount), uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, ProtectedValues.Decode(sourceWeapon.wElementalType), ProtectedValues.Decode(sourceWeapon.wElementalDuration), ProtectedValues.Decode(sourceWeapon.wElementalAmount), uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
 			if (hitCount >= projectileHitCap)
 			{
@@ -401,7 +401,7 @@ public partial class Projectile : MonoBehaviour
 		{
 			return;
 		}
-		if (!shooter.isABandit && !PlayerRegistry.CanAttack(target, shooter.pvpStatus, shooter.playerNum))
+		if (!shooter.isABandit && !PvpRules.CanDamage(target, shooter.pvpStatus, shooter.playerNum))
 		{
 			return;
 		}
@@ -445,7 +445,7 @@ public partial class Projectile : MonoBehaviour
 	/// Only the cryo type also sets a speed multiplier; the other listed types set just the active
 	/// flag and duration, and any other type changes nothing.
 	/// </summary>
-	private void ApplyElementalEffect(EnemyHealth enemyHealth)
+	private void ApplyElementalEffect(DFEA26_70e7810173927cca4b28112355754a621d182903 enemyHealth)
 	{
 		string elementalType = ProtectedValues.Decode(sourceWeapon.wElementalType);
 		if (elementalType == GameStrings.CryoElement())

@@ -7,7 +7,7 @@ public class ReliableCivilianAudio : MonoBehaviour
 {
     private GlobalPlayerManifest globalPlayerManifest;
 
-    private EnemyComponents enemyComponents;
+    private Enemy enemyComponents;
 
     public GameObject footstepSoundGO;
 
@@ -62,7 +62,7 @@ public class ReliableCivilianAudio : MonoBehaviour
 
     private void CacheComponents()
     {
-        enemyComponents = GetComponent<EnemyComponents>();
+        enemyComponents = GetComponent<Enemy>();
         footstepSource = footstepSoundGO.GetComponent<AudioSource>();
         voiceSource = voiceSoundGO.GetComponent<AudioSource>();
     }

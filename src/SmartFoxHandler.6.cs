@@ -14,8 +14,8 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 value = Convert.ToInt32(parameters[TextKeys.IntegrityFlagKey()]);
                 if (value > 0 && DebugSettings.logEnabled)
                 {
-                    GameState.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.IntegrityFlagKey()].ToString())] = Util.Rand(1, 9999);
-                    GameState.SaveBarricadeLog();
+                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.IntegrityFlagKey()].ToString())] = Util.Rand(1, 9999);
+                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
                     GameState.FlushBarricadeLog();
                     parameters[TextKeys.IntegrityFlagKey()] = 0;
                 }
@@ -25,8 +25,8 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 value = Convert.ToInt32(parameters[TextKeys.TimingFlagKey()]);
                 if (value > 0 && DebugSettings.logEnabled)
                 {
-                    GameState.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.TimingFlagKey()].ToString())] = 0;
-                    GameState.SaveBarricadeLog();
+                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.TimingFlagKey()].ToString())] = 0;
+                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
                     GameState.FlushBarricadeLog();
                     parameters[TextKeys.TimingFlagKey()] = 0;
                 }

@@ -15,7 +15,7 @@ public partial class TargetHealth : MonoBehaviour {
 		voice.Stop();
 		voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 		voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-		voice.volume = SoundManager.VolumeAt(transform.position);
+		voice.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 		voice.Play();
 
 		Transform body = CharacterModels().mainFemale;
@@ -39,7 +39,7 @@ public partial class TargetHealth : MonoBehaviour {
 			voice.Stop();
 			voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 			voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-			voice.volume = SoundManager.VolumeAt(transform.position);
+			voice.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 			voice.Play();
 		}
 
@@ -73,8 +73,8 @@ public partial class TargetHealth : MonoBehaviour {
 		// it later.
 		killCountChecksum = System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
 		killCountStored = true;
-		PlayerStats.deadPlayers[playerNum] = true;
-		PlayerStats.killChecksums[playerNum] = System.Convert.ToInt64(PlayerStats.Checksum(UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = System.Convert.ToInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
 
 		// Player 0 is handled locally; players 1 to 19 are reported to the server, and any other
 		// number does neither.

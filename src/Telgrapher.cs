@@ -42,8 +42,8 @@ public partial class Telgrapher : MonoBehaviour
         scratch26 = 36;
         // Attacks need the fade fully finished (alpha at 1, direction 0) and a live, active,
         // non-incapacitated target whose id is within the registry arrays.
-        if (targetPlayer != null && targetPlayerId > -1 && targetPlayerId < PlayerRegistry.isDead.Length && !(fadeAlpha < 1f) && fadeDirection == 0
-            && targetPlayer.activeSelf && targetPlayer != null && !PlayerRegistry.isDead[targetPlayerId] && !PlayerRegistry.isIncapacitated[targetPlayerId])
+        if (targetPlayer != null && targetPlayerId > -1 && targetPlayerId < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0
+            && targetPlayer.activeSelf && targetPlayer != null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerId] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerId])
         {
             // The stored key must equal the save string kept under the target's name.
             if (targetPlayerKey == SaveData.GetString(targetPlayer.name) && !isStunned && canAttack == c && !isDying)
@@ -107,13 +107,13 @@ public partial class Telgrapher : MonoBehaviour
         Telgrapher a = this;
         screamCheckCounter = (screamCheckCounter + 1);
         scratch11 = (int)(scratch13 + scratch14);
-        if (targetPlayer && targetPlayerId > -1 && targetPlayerId < PlayerRegistry.isDead.Length)
+        if (targetPlayer && targetPlayerId > -1 && targetPlayerId < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
         {
             // && binds tighter than ||, so the random roll alone is enough, and screamLocked only
             // gates the first scream (screamCount 0).
             if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamLocked)
             {
-                if (!isStunned && canAttack == b && targetPlayer && targetPlayer.activeSelf && !PlayerRegistry.isIncapacitated[targetPlayerId] && !isDying)
+                if (!isStunned && canAttack == b && targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerId] && !isDying)
                 {
                     screamGuardCounter = 0;
                     scratch15 = scratch12 - scratch16;
@@ -137,7 +137,7 @@ public partial class Telgrapher : MonoBehaviour
         if (targetPlayer)
         {
             // A head scaled to 0.01 or below blocks vomiting.
-            if (!(skeleton.HeadBone.localScale.x <= 0.01f) && targetPlayerId > -1 && targetPlayerId < PlayerRegistry.isDead.Length)
+            if (!(skeleton.HeadBone.localScale.x <= 0.01f) && targetPlayerId > -1 && targetPlayerId < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
             {
                 if (targetPlayerId == 0)
                 {
@@ -148,7 +148,7 @@ public partial class Telgrapher : MonoBehaviour
                         return;
                     }
                 }
-                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown > 0) && vomitEffect && vomitAudio && canVomit && !isStunned && canAttack == c && targetPlayer.activeSelf && targetPlayer && !PlayerRegistry.isIncapacitated[targetPlayerId] && !PlayerRegistry.isDead[targetPlayerId] && !isDying)
+                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown > 0) && vomitEffect && vomitAudio && canVomit && !isStunned && canAttack == c && targetPlayer.activeSelf && targetPlayer && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerId] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerId] && !isDying)
                 {
                     vomitGuardCounter = 0;
                     scratch21 = (int)(38.75f - scratch7);

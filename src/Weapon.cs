@@ -50,7 +50,7 @@ public partial class Weapon : MonoBehaviour
 		// Otherwise they are looked up on the collider's own object.
 		if ((bool)((UnityEngine.Object)((Component)hit.collider).transform.parent))
 		{
-			((EnemyHealth)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyHealth))).ApplyDamage(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((DFEA26_70e7810173927cca4b28112355754a621d182903)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
 				HitStatistics.RecordEnemyHit(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
@@ -59,7 +59,7 @@ public partial class Weapon : MonoBehaviour
 		}
 		else
 		{
-			((EnemyHealth)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyHealth))).ApplyDamage(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((DFEA26_70e7810173927cca4b28112355754a621d182903)((Component)hit.collider).gameObject.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
 				HitStatistics.RecordEnemyHit(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);

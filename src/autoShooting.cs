@@ -68,9 +68,9 @@ public partial class autoShooting : MonoBehaviour
 							// The range stays 0 when there is no current enemy, or when the flag
 							// is set.
 							age = 0;
-							if ((bool)(Object)agf.enemyComponents.DFEA26_0f599880bde3ef3775159fcc5311322f66bd6fd5() && !agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
+							if ((bool)(Object)agf.enemyComponents.GetState() && !agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
 							{
-								age = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(agf.enemyComponents.DFEA26_0f599880bde3ef3775159fcc5311322f66bd6fd5().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+								age = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(agf.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = -69.25f;
 							}
 							// Fire from the tracked transform's position and rotation, passing agb
@@ -79,9 +79,9 @@ public partial class autoShooting : MonoBehaviour
 							autoShooting.DFEA26_501ef087d6a715042b08f0accb4c63c9ca868c57 = 52f;
 							DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
 							autoShooting.DFEA26_b69ca5decd5fbb7095fd4ae19eb526beb5d06241 = autoShooting.DFEA26_5dae80cfd1ef1001dc78627161d30ad482826204 + autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f;
-							agf.enemyComponents.DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e();
+							agf.enemyComponents.GetEffects().DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e();
 							autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f = -19;
-							DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(agf.enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f());
+							DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(agf.enemyComponents.GetMovement());
 							autoShooting.DFEA26_a70c305c06cd21522292dd193e4a4a2b0566317b = 25;
 						}
 					}

@@ -13,7 +13,7 @@ public class masterBandit : MonoBehaviour
     #region Components
 
     private BanditStateMachine banditStateMachine;
-    private Character banditCharacter;
+    private DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c banditCharacter;
     private weaponManager banditWeaponManager;
     private banditSync banditSync;
     private barScript banditHPBar;
@@ -56,7 +56,7 @@ public class masterBandit : MonoBehaviour
     void Awake()
     {
         banditStateMachine = gameObject.GetComponent<BanditStateMachine>();
-        banditCharacter = gameObject.GetComponent<Character>();
+        banditCharacter = gameObject.GetComponent<DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c>();
         banditWeaponManager = gameObject.GetComponent<weaponManager>();
         banditSync = gameObject.GetComponent<banditSync>();
         banditHPBar = gameObject.GetComponent<barScript>();

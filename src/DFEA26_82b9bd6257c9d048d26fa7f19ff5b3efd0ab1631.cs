@@ -1,0 +1,39 @@
+using UnityEngine;
+
+/// <summary>
+/// The player's animation-side view of its facing: the heading it was given, the side of the
+/// last turn, and the direction object it follows.
+/// </summary>
+[System.Serializable]
+public class DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour
+{
+	/// <summary>
+	/// Whole-degree yaw set when the player is placed.
+	/// </summary>
+	[System.NonSerialized]
+	public int heading;
+
+	/// <summary>
+	/// 1 for a turn towards a larger angle, -1 otherwise.
+	/// </summary>
+	[System.NonSerialized]
+	public int turnDirection;
+
+	[System.NonSerialized]
+	public Transform directionObject;
+
+	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+	{
+		heading = angle;
+	}
+
+	public virtual void DFEA26_3570b9ff04943c22527eacc46c07302765eb6267(int direction)
+	{
+		turnDirection = direction;
+	}
+
+	public virtual void DFEA26_c1b7f1f3709cf2d88c3b51dbb5720eef44306456(Transform direction)
+	{
+		directionObject = direction;
+	}
+}

@@ -1,0 +1,148 @@
+using UnityEngine;
+
+/// <summary>
+/// Session flags that the input, exit, timer and network scripts read and write. 1 means on for
+/// the int flags. Where the hashed global state (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e)
+/// holds the same value, its callers read it there.
+/// </summary>
+[System.Serializable]
+public class GameState
+{
+	public static int gameStarted;
+
+	public static int gameMode;
+
+	public static int gameOver;
+
+	public static int playerCount;
+
+	public static int isOnlineMode;
+
+	public static int isLoggingIn;
+
+	public static int authorityMode;
+
+	/// <summary>
+	/// 1 while a respawn, recall or quit countdown runs; input that would start another waits.
+	/// </summary>
+	public static int countdownActive;
+
+	public static int isPaused;
+
+	public static int paused;
+
+	public static int playerSpawned;
+
+	public static int playerDead;
+
+	public static bool menuKeyHeld;
+
+	public static bool travelKeyHeld;
+
+	public static bool restKeyHeld;
+
+	public static bool isFiring;
+
+	/// <summary>
+	/// An exit trigger claims the player only while this is not 0.
+	/// </summary>
+	public static int exitUnlocked = 1;
+
+	/// <summary>
+	/// Number of the exit the player stands in, 0 when none; the trigger that claimed it is kept
+	/// beside it.
+	/// </summary>
+	public static int currentExit;
+
+	public static ExitTrigger currentExitTrigger;
+
+	public static float playerX;
+
+	public static float playerZ;
+
+	/// <summary>
+	/// Seconds left of a stun and of a knockback; movement input is ignored while either runs.
+	/// </summary>
+	public static float stunTime;
+
+	public static float knockbackTime;
+
+	public static bool isTickPending;
+
+	public static bool isRushLimited;
+
+	public static bool alertMode;
+
+	public static int paintMode;
+
+	public static int ragdollMode;
+
+	public static bool SuppressObjectSync;
+
+	public static bool SpecialEncounterActive;
+
+	public static bool SpecialEncounterSeen;
+
+	public static int LandmarkOneX;
+
+	public static int LandmarkOneY;
+
+	public static int LandmarkTwoX;
+
+	public static int LandmarkTwoY;
+
+	public static int LandmarkThreeX;
+
+	public static int LandmarkThreeY;
+
+	public static int LandmarkFourX;
+
+	public static int LandmarkFourY;
+
+	public static void UpdatePlayerPosition(float x, float z)
+	{
+		playerX = x;
+		playerZ = z;
+	}
+
+	/// <summary>
+	/// Runs once per physics step of the player's movement and counts the stun and knockback down
+	/// to 0.
+	/// </summary>
+	public static void OnFixedStep()
+	{
+		stunTime = Mathf.Max(0f, stunTime - Time.fixedDeltaTime);
+		knockbackTime = Mathf.Max(0f, knockbackTime - Time.fixedDeltaTime);
+	}
+
+	/// <summary>
+	/// Ends the respawn countdown: the player is alive again.
+	/// </summary>
+	public static void Respawn()
+	{
+		playerDead = 0;
+	}
+
+	/// <summary>
+	/// Called every 0.1 s while the character is in play; the state kept here needs nothing per
+	/// tick.
+	/// </summary>
+	public static void ProcessTick()
+	{
+	}
+
+	/// <summary>
+	/// Called at each regeneration step; the state kept here has nothing to regenerate.
+	/// </summary>
+	public static void Regenerate()
+	{
+	}
+
+	/// <summary>
+	/// Writes the preferences to disk after the barricade log was saved into them.
+	/// </summary>
+	public static void FlushBarricadeLog()
+	{
+		PlayerPrefs.Save();
+	}
+}

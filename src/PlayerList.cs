@@ -1,0 +1,26 @@
+using UnityEngine;
+
+/// <summary>
+/// Which player slots are in play, and the state text of each. The player objects themselves
+/// are kept in DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.
+/// </summary>
+[System.Serializable]
+public class PlayerList
+{
+	public static bool[] isActive = new bool[99];
+
+	/// <summary>
+	/// A player with a state (for example one that is leaving) is left out of item pickups.
+	/// </summary>
+	public static string[] states = new string[99];
+
+	/// <summary>
+	/// Marks as active every slot whose player object exists and is active in the scene.
+	/// </summary>
+	public static void Refresh()
+	{
+		GameObject[] objects = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+		for (int i = 0; i < isActive.Length; i++)
+			isActive[i] = i < objects.Length && (bool)objects[i] && objects[i].activeSelf;
+	}
+}
