@@ -4,6 +4,12 @@ using UnityEngine;
 
 public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
 {
+    [System.NonSerialized]
+    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    [System.NonSerialized]
+    public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+    [System.NonSerialized]
+    public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
     public virtual void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
     {
         // Throws if temp is not a boxed int.

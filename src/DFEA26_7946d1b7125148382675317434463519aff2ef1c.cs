@@ -9,6 +9,8 @@ using Boo.Lang;
 
 public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized]
+    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
     /// <summary>
     /// Caches the trigger sphere and the Detonator; ExplodeRoutine uses both without a null check,
     /// so this object needs both components.

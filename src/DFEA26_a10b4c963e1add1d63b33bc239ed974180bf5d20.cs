@@ -1,6 +1,12 @@
 [System.Serializable()]
 public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized]
+    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    [System.NonSerialized]
+    public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+    [System.NonSerialized]
+    public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
     private static void DFEA26_e1a4bdf1849b7ec09ad1d5a4f14b0cd05089c06c(object DFEA26_b2f3cf980e44066f72375ab38075e1eab2e63a73, object DFEA26_0210dcb03384262680f89d65f58e1c261a910ec4, object DFEA26_dfc2690fa5209434f643a4fe8f7380fad827b67b, object DFEA26_7a79e39975fa0fada2be815cd24b93aca8ced149, object DFEA26_1f3d4cdeedbb476d3cf130649f8f52d6e8e4f4b9)
     {
         float lowValue = -49.25f;

@@ -6,6 +6,12 @@ using UnityEngine.UI;
 
 public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehaviour
 {
+	[System.NonSerialized]
+	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	[System.NonSerialized]
+	public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+	[System.NonSerialized]
+	public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
 	public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
 	{
 		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;

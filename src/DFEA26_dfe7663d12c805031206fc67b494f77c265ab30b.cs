@@ -7,6 +7,8 @@ using UnityEngine.UI;
 
 public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehaviour
 {
+	[System.NonSerialized]
+	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	public virtual void StartExplosion(object temp, object extra)
 	{
 		StartCoroutine(ExplodeRoutine(temp, extra));

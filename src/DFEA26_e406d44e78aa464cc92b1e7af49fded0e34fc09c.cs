@@ -2,6 +2,8 @@ using System;
 
 public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized]
+    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
     private static void AdjustA(
         object arg1,
         object arg2,

@@ -2,6 +2,8 @@
 
 [global::System.Serializable]
 public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : global::UnityEngine.MonoBehaviour {
+	[System.NonSerialized]
+	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
 
 	[global::System.Serializable]
 	internal sealed partial class ke : global::Boo.Lang.GenericGenerator<global::UnityEngine.WaitForSeconds> 

@@ -97,8 +97,8 @@ public class GameManager
 	/// </summary>
 	public static void ShowMessage(string text, float seconds)
 	{
-		DerpFirstPersonController display = (DerpFirstPersonController)Object.FindObjectOfType(typeof(DerpFirstPersonController));
-		if (display != null)
-			display.ShowMessage(text, seconds);
+		Object[] displays = Object.FindObjectsOfType(typeof(DerpFirstPersonController));
+		if (displays.Length > 0)
+			((DerpFirstPersonController)displays[0]).ShowMessage(text, seconds);
 	}
 }

@@ -25,7 +25,7 @@ public partial class WorldLoader : MonoBehaviour
 		// The cell's terrain scene loads only outdoors; dungeon, house and interior loads skip it.
 		if (!WorldData.LoadedDungeon && !WorldData.LoadedHouse && !WorldData.LoadedInterior)
 		{
-			Application.LoadLevelAdditive(WorldData.globalExtNames[x, y]);
+			Application.LoadLevelAdditive(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y]);
 		}
 		if (WorldData.LoadedHouse)
 		{
@@ -65,7 +65,7 @@ public partial class WorldLoader : MonoBehaviour
 			{
 				for (int ty = 0; ty <= 1; ty++)
 				{
-					string text = WorldData.globalExtBlockNames[x, y, tx, ty];
+					string text = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
 					if (blocksLeft > 0 && ScriptUtils.IndexOf(usedNames, text) == -1)
 					{
 						usedNames.Push(text);
@@ -131,13 +131,13 @@ public partial class WorldLoader : MonoBehaviour
 							// When a neighbouring quadrant repeats this name, the block is placed
 							// at the first quadrant's spot and turned about the cell pivot with a
 							// fixed angle instead of a random one.
-							if (WorldData.globalExtBlockNames[x, y, 1, 0] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 0;
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 							}
-							if (WorldData.globalExtBlockNames[x, y, 0, 1] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 270;
@@ -149,13 +149,13 @@ public partial class WorldLoader : MonoBehaviour
 							position = new Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							pivot = new Vector3(136.7946f, 0f, 136.0201f);
-							if (WorldData.globalExtBlockNames[x, y, 0, 0] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 0;
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 							}
-							if (WorldData.globalExtBlockNames[x, y, 1, 1] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -167,13 +167,13 @@ public partial class WorldLoader : MonoBehaviour
 							position = new Vector3(-24.5f + origin.x, 0.03f, -50.63365f + origin.z);
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							pivot = new Vector3(64.8486f, 0f, 63.9866f);
-							if (WorldData.globalExtBlockNames[x, y, 0, 0] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 								angle = 90;
 							}
-							if (WorldData.globalExtBlockNames[x, y, 1, 1] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -186,13 +186,13 @@ public partial class WorldLoader : MonoBehaviour
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							angle = 180;
 							pivot = new Vector3(136.7946f, 0f, 63.9866f);
-							if (WorldData.globalExtBlockNames[x, y, 1, 0] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 								angle = 180;
 							}
-							if (WorldData.globalExtBlockNames[x, y, 0, 1] == text)
+							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -236,7 +236,7 @@ public partial class WorldLoader : MonoBehaviour
 		{
 			// Only the first object Find returns under this name receives the cell's stored
 			// rotation.
-			GameObject.Find("DaggerfallTerrain").transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, WorldData.globalExtRotations[x, y]);
+			GameObject.Find("DaggerfallTerrain").transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
 		}
 		// Both road pieces go under one parent so CombineChildren can merge them; a missing piece
 		// is skipped.
@@ -252,7 +252,7 @@ public partial class WorldLoader : MonoBehaviour
 		temp.AddComponent(typeof(CombineChildren));
 		temp.name = "ExteriorRoads";
 		ExteriorSetup.Apply();
-		SceneCache.Refresh();
+		GlobalObjectCache.instance.CacheObjects();
 		madeMinimapTexture = false;
 		ResetMinimap();
 		// Population runs to completion before the final load step, and the exterior state is

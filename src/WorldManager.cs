@@ -6,7 +6,7 @@ using UnityEngine;
 public partial class WorldManager : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public DFEA26_47cedf5c086501edfec90a38616ff350cd27f71e seasonalMaterialEdits;
+    public SeasonalMaterialEdits seasonalMaterialEdits;
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;

@@ -1,0 +1,55 @@
+using UnityEngine;
+
+/// <summary>
+/// Moves and turns the player: input directions are walked at walkSpeed, and a stunned player
+/// does not move.
+/// </summary>
+[System.Serializable]
+public class PlayerMotor : MonoBehaviour
+{
+	public float walkSpeed = 2.3f;
+
+	[System.NonSerialized]
+	public bool isPlayerStunned;
+
+	[System.NonSerialized]
+	public bool crouching;
+
+	public virtual void SetCrouch(int crouch)
+	{
+		crouching = crouch != 0;
+	}
+
+	/// <summary>
+	/// Called once per physics step with the input axes on x and z; the second argument is 0
+	/// from every caller.
+	/// </summary>
+	public virtual void Move(Vector3 direction, int mode)
+	{
+		if (isPlayerStunned)
+			return;
+		Vector3 step = direction * walkSpeed * Time.fixedDeltaTime;
+		Rigidbody body = GetComponent<Rigidbody>();
+		if ((bool)body)
+			body.MovePosition(body.position + step);
+		else
+			transform.position += step;
+	}
+
+	/// <summary>
+	/// Turns about the vertical axis to face the point; a turn time of 0 or less turns at once,
+	/// otherwise the turn is spread over that many seconds.
+	/// </summary>
+	public virtual void LookAt(Vector3 target, float turnTime)
+	{
+		Vector3 flat = target - transform.position;
+		flat.y = 0;
+		if (flat == Vector3.zero)
+			return;
+		Quaternion facing = Quaternion.LookRotation(flat);
+		if (turnTime <= 0)
+			transform.rotation = facing;
+		else
+			transform.rotation = Quaternion.Slerp(transform.rotation, facing, Time.deltaTime / turnTime);
+	}
+}
