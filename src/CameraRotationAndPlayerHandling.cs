@@ -44,7 +44,7 @@ public partial class CameraRotationAndPlayerHandling : MonoBehaviour {
         {
             if (!enemyArray[i])
                 continue;
-            ControllerAI cai = (ControllerAI)(enemyControllerArray[i]);
+            EnemyLocomotion cai = (EnemyLocomotion)(enemyControllerArray[i]);
             
             // Enemies that are already alerted are skipped. So are destroyed enemies, so neither
             // is retargeted or reset.
@@ -324,5 +324,49 @@ public partial class CameraRotationAndPlayerHandling : MonoBehaviour {
         }
         if (maxYRange == 77.5f) HUD_Y -= distThreshold;
         if (myOtherTime != 30.5f) down_deg_y = -66f;
+    }
+
+    // The handled players and enemies: 100 enemy slots, the numbered player slots, and the remote
+    // players by number.
+    public static GameObject[] enemyArray = new GameObject[100];
+    public static object[] enemyControllerArray = new object[100];
+    public static int[] amnumbers = new int[100];
+    public static bool[] cstatus = new bool[100];
+    public static bool[] cdeadcheck = new bool[100];
+    public static GameObject[] anumbers = new GameObject[100];
+    public static System.Collections.Generic.Dictionary<int, GameObject> remotePlayers = new System.Collections.Generic.Dictionary<int, GameObject>();
+    private static float thetaSet, minYRange, mouseSpeedFactor, mouse_PosX, mouse_PosY, showValueY, r, maxYRange, down_deg_y, distx, rangeInc, alertOffset, alert_deg_x, alertDegZ, alert_r, alert_x;
+    private static int minimumYRange, downMouse, distThreshold, myOtherTime, newOription, mouseDirection, tick, mouseHeldY, alert_deg_y, rangeTotal, HUD_Y, lastReleased, stepDelta, noVar, cameraHandle;
+
+    private static void unregisterPlayer(object mpnum)
+    {
+        remotePlayers.Remove(UnityScript.Lang.UnityBuiltins.parseInt(mpnum));
+    }
+
+    /// <summary>
+    /// Frees the numbered slots that hold this player number.
+    /// </summary>
+    private static void removeAMnumber(object mpnum)
+    {
+        for (int i = 0; i < amnumbers.Length; i++)
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)amnumbers[i], mpnum))
+                amnumbers[i] = -1;
+    }
+
+    /// <summary>
+    /// Takes the remote player's object out of whatever holds it and forgets it.
+    /// </summary>
+    private static void detachPlayer(object mpnum)
+    {
+        int num = UnityScript.Lang.UnityBuiltins.parseInt(mpnum);
+        GameObject remote;
+        if (remotePlayers.TryGetValue(num, out remote) && remote)
+            remote.transform.parent = null;
+        remotePlayers.Remove(num);
+    }
+
+    private static void clearPlayers()
+    {
+        remotePlayers.Clear();
     }
 }

@@ -171,4 +171,40 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e : MonoBehav
             DFEA26_08e8dbc2b6b841a2e86af3d485a4427e64542c2c = ((int) (DFEA26_1131b31961a8526f91319ffeeb1405842c710688 + DFEA26_cd5f7f5472555ed25fb4139dbbef518e9fed82b5));
         }
     }
+
+    /// <summary>
+    /// The check value of a protected value: the value plus four times the shared key.
+    /// </summary>
+    public virtual float DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(float value) {
+        return value + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
+    }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_08ac3aa9c5ce54eb29a6255cb892488a61ad33f2;
+    private static float DFEA26_08e8dbc2b6b841a2e86af3d485a4427e64542c2c;
+    private static float DFEA26_0aa9fde39c40c9b20f2dc3baa3a461fc869add8c;
+    private static float DFEA26_1131b31961a8526f91319ffeeb1405842c710688;
+    private static float DFEA26_26e577d948389eba8f35b9a8d39b89dfa7178fba;
+    private static float DFEA26_3d0a08d89517e09202a1cba20aaae3b11052afc1;
+    private static float DFEA26_43d4ebcd3ea6f4aa7e79086d9c1c9ccaaaae2a14;
+    private static float DFEA26_4dacd64d807e64da01b021c31d35f3f7d055aafb;
+    private static float DFEA26_4f9a84f75fb46a3a31185bfedeb4d8da5b68eabe;
+    private static float DFEA26_4faf72ac9eafb6d4d4fd22752d496fed260f54ec;
+    private static float DFEA26_5700dcd4ded0c363fc8673cf51981a5cd3ed5c06;
+    private static float DFEA26_5b6b0f3e3b45af204b42fceb3ad599ba92e7cf78;
+    private static float DFEA26_62ab9857c97936be4bfb321e90e0d1cf44aff908;
+    private static float DFEA26_6da54ea4ba84d66244d52d8b24dd0de4e15dca65;
+    private static float DFEA26_74aebeae88445085cb77ca64aaa5e87ff02bd621;
+    private static float DFEA26_78455e19eac7f3aacd5ab51b7d64b527e1f8f029;
+    private static float DFEA26_7d4bebbee90b8681de031fc4acd78787a2b95b4b;
+    private static float DFEA26_9613a33320eaeb36924e13390afbd237f47345a3;
+    private static float DFEA26_b02d71b60956bc92ce705115ce040745bd28e462;
+    private static float DFEA26_b3c786d11a56599e3ca665571d219c10b24d0761;
+    private static float DFEA26_c98fd792fd3ba0d18cf9adfc3e51e6cff792b1f6;
+    private static float DFEA26_cd5f7f5472555ed25fb4139dbbef518e9fed82b5;
+    private static float DFEA26_e2d0eed7fd72639e300c57dc4c42b68c63596c48;
+    private static float DFEA26_e7c64a20125adc4f28397d2094d2fd9d8a5d9853;
+    private static float DFEA26_f69bea45c1135275bcbf998c2113e26fb620db0d;
+    private static float DFEA26_ffa67f162d41f0dfabbce45829c7c290e07d1873;
+    private static float DFEA26_ffb89fffb790e80054b8e8f5dfce751527312fd4;
 }

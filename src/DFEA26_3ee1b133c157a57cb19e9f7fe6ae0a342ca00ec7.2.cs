@@ -56,7 +56,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
     /// <summary>
     /// Forwards to SetRunning.
     /// </summary>
-    public override void DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(int running) {
+    public virtual void DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(int running) {
         float fieldValue = 111f;
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
         self.SetRunning(running);
@@ -103,7 +103,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         }
     }
 
-    public override void DFEA26_6425cc5c6a7c703b8e8b7e110a9a86dbe89a6c47(
+    public virtual void DFEA26_6425cc5c6a7c703b8e8b7e110a9a86dbe89a6c47(
         float energy,
         float temp) {
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
@@ -122,13 +122,13 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         DFEA26_f2011e55c700ae25a6ad73bf8b161c9adbe96799 = 85 + DFEA26_5e056544711cfc3a7ea1e25f33e36b04fb3f80d0;
     }
 
-    public override void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(
+    public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(
         int angle) {
         DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(angle);
         DFEA26_7dc1c15b9007071452b2c11616eb6f60af3993c6 = 11;
     }
 
-    public override void DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(
+    public virtual void DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(
         int angle) {
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
         // The angle is already an int, so parsing keeps its value.
@@ -149,11 +149,61 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         DFEA26_df9698ac1b8a20af669afac52bf9dba8ced62ed4 = 33 - DFEA26_9efde5621c2e129a640d0652dc1743a1e06787c7;
     }
 
-    public override void DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(
+    public virtual void DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(
         float value,
         float temp) {
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
         self.DFEA26_ac8408a9aff1375525dc6e5484e0571e091919f6(value, temp);
         DFEA26_81f26686885f3cebe51cf46eb62564b6844d7d26 = -57;
     }
+
+    /// <summary>
+    /// The check value of a speed: the value plus four times the shared key, as the camera
+    /// detector keys its values.
+    /// </summary>
+    public virtual float DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(float value) {
+        return value + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
+    }
+
+    /// <summary>
+    /// Starts the movement timers afresh.
+    /// </summary>
+    private void DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed() {
+        timerA = 0f;
+        timerB = 0f;
+        timerC = 0f;
+        stuckTime = 0f;
+    }
+
+    /// <summary>
+    /// Sets the stamina left, beside SetMaxRunEnergy which sets its cap.
+    /// </summary>
+    private void DFEA26_ac8408a9aff1375525dc6e5484e0571e091919f6(float value, float temp) {
+        runEnergy = value;
+    }
+
+    // The weapon whose turn multiplier and penalty slow the turn.
+    private WeaponController DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f;
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_0d6aa9edcb4f145af380b268a3ab643fc866c565;
+    private static float DFEA26_2005cb02dc88f3cab31a6d3adec2a399e13bf85f;
+    private static float DFEA26_36e558cf5e5acb6dc4b62eb38456cc19d9c1aac2;
+    private static float DFEA26_4942bf5329ff1b699a0044c9f4e533befc05d560;
+    private static float DFEA26_49ab79bcf6485b546893b4ca378cb66537b84af7;
+    private static float DFEA26_5e056544711cfc3a7ea1e25f33e36b04fb3f80d0;
+    private static float DFEA26_7dc1c15b9007071452b2c11616eb6f60af3993c6;
+    private static float DFEA26_8096c88080802817721c069bdfd3cc5ab96a1efc;
+    private static float DFEA26_81f26686885f3cebe51cf46eb62564b6844d7d26;
+    private static float DFEA26_9472d643f23f1fa9accb03670b33fa905d5609de;
+    private static float DFEA26_9efde5621c2e129a640d0652dc1743a1e06787c7;
+    private static float DFEA26_aafe46ed0e7825c81bb196e0b67fe23f448def9f;
+    private static float DFEA26_aeff8f08246412c46873513cd16d6e98b36c818f;
+    private static float DFEA26_b6730944a1c4f48cdde6d26724f1c6fae643747f;
+    private static float DFEA26_bfe82a032aa324b46515b91e338ddae665fb5067;
+    private static float DFEA26_c22df2102d2ed2f89557ee9adc2f75216a974736;
+    private static float DFEA26_db14f45b4bac2879672ca3488a2df4121843022e;
+    private static float DFEA26_dc71d06c749d81070356341a49b2251411999adb;
+    private static float DFEA26_df9698ac1b8a20af669afac52bf9dba8ced62ed4;
+    private static float DFEA26_f2011e55c700ae25a6ad73bf8b161c9adbe96799;
 }

@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class EquipmentMenuNavigation : MonoBehaviour {
+	public static bool equipmentMenuDisplayed;
+
 	/// <summary>
 	/// Only sets the flag; nothing here clears it once the button is released.
 	/// </summary>

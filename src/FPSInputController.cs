@@ -147,7 +147,7 @@ public class FPSInputController : MonoBehaviour {
 	}
 	
 	void HandleWeaponScroll (){
-		if(InputController.instance.weaponScrollOn&&Input.GetAxis(GameText.ScrollAxis())!=0){
+		if(GameSettings.instance.weaponScrollOn&&Input.GetAxis(GameText.ScrollAxis())!=0){
 			float sAxis=Input.GetAxis(GameText.ScrollAxis());
 			
 			// Scrolling up steps down and wraps from below 1 to 3; scrolling down steps up and
@@ -255,7 +255,7 @@ public class FPSInputController : MonoBehaviour {
 			}
 			if(Input.GetButton(GameText.InfoButton())&&!infoToggleHeld){
 				HUD.SetInfoHidden(hide);
-				if(UIManager.instance)UIManager.instance.playerCharacterInfoUI.SetHidden(hide);
+				if(HUDManager.instance)HUDManager.instance.playerCharacterInfoUI.SetHidden(hide);
 			}
 			if(Input.GetButton(GameText.InfoButton())){
 				infoToggleHeld=true;
@@ -392,7 +392,7 @@ public class FPSInputController : MonoBehaviour {
 			blocked=GameState.gameStarted==0;
 		}
 		if(!blocked){
-			blocked=UnityScript.Lang.UnityBuiltins.parseInt(GamePrefs.GetString(GameText.QuitPrefKey()))==1;
+			blocked=UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1;
 		}
 		if(!blocked){
 			blocked=RunData.finished[0];
@@ -511,7 +511,7 @@ public class FPSInputController : MonoBehaviour {
 	private IEnumerator QuitCountdown (){
 		// Every countdown refuses to start while another is running, while paused or after
 		// quitting; countdownActive is the one lock shared by all five countdowns.
-		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(GamePrefs.GetString(GameText.QuitPrefKey()))==1)yield break;
+		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1)yield break;
 		GameState.countdownActive=1;
 		countdownCancelled=false;
 		int i=5;
@@ -523,7 +523,7 @@ public class FPSInputController : MonoBehaviour {
 				countdownCancelled=false;
 				if(HUD.hasQuit){
 					HUD.hasQuit=false;
-					GamePrefs.SetValue(GameText.QuitPrefKey(), 0);
+					SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
 				}
 				GameState.countdownActive=0;
 				yield break;
@@ -536,15 +536,15 @@ public class FPSInputController : MonoBehaviour {
 		}
 		// countdownActive is left at 1 after quitting, so no other countdown can start afterwards.
 		GameState.countdownActive=1;
-		RunData.finishTimes[0]=System.Convert.ToInt64(RunData.Encode(UnityScript.Lang.UnityBuiltins.parseInt(StatsPrefs.GetString(GameText.PlayTimeKey()))));
+		RunData.finishTimes[0]=System.Convert.ToInt64(RunData.Encode(UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.PlayTimeKey()))));
 		RunData.finished[0]=true;
-		GamePrefs.SetValue(GameText.QuitPrefKey(), 1);
+		SecureValueStore.SetValue(GameText.QuitPrefKey(), 1);
 		HUD.hasQuit=true;
 		player=SceneCache.instance.cached_player0;
 		// The huge mass stops the player body from being pushed after quitting.
 		if(player)player.GetComponent<Rigidbody>().mass=99999f;
 		HUD.ShowMessage(GameText.QuitDoneMessage(), 3);
-		GamePrefs.SetValue(GameText.EndedKey(), 1);
+		SecureValueStore.SetValue(GameText.EndedKey(), 1);
 		GameEvents.Trigger(GameText.QuitEvent(), 0);
 	}
 	
@@ -554,7 +554,7 @@ public class FPSInputController : MonoBehaviour {
 	}
 	
 	private IEnumerator TravelCountdown (){
-		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(GamePrefs.GetString(GameText.QuitPrefKey()))==1)yield break;
+		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1)yield break;
 		GameState.countdownActive=1;
 		countdownCancelled=false;
 		int i=5;
@@ -582,7 +582,7 @@ public class FPSInputController : MonoBehaviour {
 	}
 	
 	private IEnumerator RestCountdown (){
-		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(GamePrefs.GetString(GameText.QuitPrefKey()))==1)yield break;
+		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1)yield break;
 		GameState.countdownActive=1;
 		countdownCancelled=false;
 		int i=5;
@@ -610,7 +610,7 @@ public class FPSInputController : MonoBehaviour {
 	}
 	
 	private IEnumerator RespawnCountdown (){
-		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(GamePrefs.GetString(GameText.QuitPrefKey()))==1)yield break;
+		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1)yield break;
 		GameState.countdownActive=1;
 		countdownCancelled=false;
 		int i=5;
@@ -638,7 +638,7 @@ public class FPSInputController : MonoBehaviour {
 	}
 	
 	private IEnumerator RecallCountdown (){
-		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(GamePrefs.GetString(GameText.QuitPrefKey()))==1)yield break;
+		if(GameState.countdownActive==1||GameState.isPaused==1||UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1)yield break;
 		GameState.countdownActive=1;
 		countdownCancelled=false;
 		int i=5;

@@ -7,6 +7,57 @@ using System.IO.Compression;
 
 public partial class Player : Entity
 {
+    public AudioSource footstepSource;
+    public Rigidbody playerRigidBody;
+    /// <summary>
+    /// The curve that Refresh reads its source value from.
+    /// </summary>
+    public AnimationCurve valueSource = new AnimationCurve();
+    [NonSerialized]
+    public static int isWalking;
+    [NonSerialized]
+    public float runEnergy = 34.8f;
+    [NonSerialized]
+    public float maxRunEnergy = 34.8f;
+    [NonSerialized]
+    public bool isPlayerStunned;
+    [NonSerialized]
+    public float hidden_health = 100f;
+    // The speeds and weight multipliers are held masked; GetWalkSpeed and GetRunSpeed unmask them.
+    [NonSerialized]
+    public float hidden_walkSpeed = ValueGuard.Mask(3f);
+    [NonSerialized]
+    public float hidden_runSpeed = ValueGuard.Mask(5f);
+    [NonSerialized]
+    public float inventory_sprintWeightMult = ValueGuard.Mask(0f);
+    [NonSerialized]
+    public float inventory_flashlightWeightMult = ValueGuard.Mask(0f);
+    private float stunTimeRemaining;
+    private float statA, statB, statC, statD, statE, statF, statG, statH, sourceValue, computedValue;
+    private GlobalPlayerManifest globalManifest;
+
+    /// <summary>
+    /// One frame of movement state: the stun wears off, and stamina comes back at 1.5 a second up
+    /// to its cap.
+    /// </summary>
+    void UpdateMovement()
+    {
+        UpdateStun();
+        runEnergy += Time.deltaTime * 1.5f;
+        if (runEnergy >= maxRunEnergy)
+            runEnergy = maxRunEnergy;
+    }
+
+    private float ComputeValue(float value)
+    {
+        return value;
+    }
+
+    public virtual void Awake()
+    {
+        globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
+    }
+
     public override void PlayFootstep(float volume)
     {
         footstepSource.volume = volume * SoundManager.GetVolumeAt(transform.position);
@@ -71,8 +122,8 @@ public partial class Player : Entity
     }
     public override void VerifySpeed(float speed, bool running)
     {
-        string upgrades = SavedData.GetString(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.UpgradesKey()));
-        int level = UnityScript.Lang.UnityBuiltins.parseInt(SavedData.GetString(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.LevelKey())));
+        string upgrades = SecureValueStore.GetValue(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.UpgradesKey()));
+        int level = UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.LevelKey())));
         if (upgrades.IndexOf(StringTable.BonusMarker(), 0) > -1)
         {
             // The two characters that start six places after the marker are read as bonus levels.
@@ -81,14 +132,14 @@ public partial class Player : Entity
         int effectiveLevel = level;
         // If stored stamina is below a quarter of the saved cap, rounded, the level counts at
         // half. For example, level 25 becomes RoundToInt(12.5), which is 12.
-        if (!(UnityScript.Lang.UnityBuiltins.parseFloat(ValueGuard.GetString(StringTable.StaminaKey())) >= UnityEngine.Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetString(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.StaminaCapKey()))) * 0.25f)))
+        if (!(UnityScript.Lang.UnityBuiltins.parseFloat(ValueGuard.GetString(StringTable.StaminaKey())) >= UnityEngine.Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.StaminaCapKey()))) * 0.25f)))
         {
             effectiveLevel = UnityEngine.Mathf.RoundToInt(UnityScript.Lang.UnityBuiltins.parseFloat(effectiveLevel) * 0.5f);
         }
         float speedModifier = ValueGuard.Mask(1f);
-        if (SavedData.GetString(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.SpeedModKey())).ToString() != StringTable.UnsetValue())
+        if (SecureValueStore.GetValue(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.SpeedModKey())).ToString() != StringTable.UnsetValue())
         {
-            speedModifier = ValueGuard.Mask(UnityScript.Lang.UnityBuiltins.parseFloat(SavedData.GetString(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.SpeedModKey()))));
+            speedModifier = ValueGuard.Mask(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(StringTable.Concat(StringTable.ProfilePrefix(), StringTable.SpeedModKey()))));
         }
 
         if (!running)

@@ -191,7 +191,7 @@ public partial class PlayerController : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static UnityEngine.GameObject mainPlayer;
     [System.NonSerialized]
-    public static LocalPlayerScript mainPlayerScript;
+    public static playerScript mainPlayerScript;
     [System.NonSerialized]
     public static bool flag20;
     [System.NonSerialized]
@@ -290,13 +290,13 @@ public partial class PlayerController : UnityEngine.MonoBehaviour {
         if (!checksEnabled) return;
         // If the stored text does not parse as an integer, the result of parseInt decides which
         // tier is chosen. Likewise, the level read below feeds straight into the maximum.
-        int current = UnityScript.Lang.UnityBuiltins.parseInt(SecureStorage.GetValue(KeyNames.CurrentValueKey()));
+        int current = UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(KeyNames.CurrentValueKey()));
         float multiplier;
         multiplier = default(float);
         // The maximum grows with the stored level. It is 50 plus the floor of level × 1.5, so
         // level 0 gives 50, level 3 gives 54 and level 10 gives 65. The current value is compared
         // against fixed fractions of this maximum.
-        float maximum = 50 + UnityEngine.Mathf.Floor(UnityScript.Lang.UnityBuiltins.parseInt(SecureStorage.GetValue(KeyNames.LevelKey())) * 1.5f);
+        float maximum = 50 + UnityEngine.Mathf.Floor(UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(KeyNames.LevelKey())) * 1.5f);
         // The multiplier tiers are checked from lowest to highest, so their order matters. With a
         // maximum of 50, a current value below 12.5 gives 0.6, below 25 gives 0.9, below 37.5
         // gives 1.2, and anything from 37.5 up gives 1.5. A current value above the maximum still

@@ -4,6 +4,46 @@ using System.Collections.Generic;
 [System.Serializable]
 public partial class PlayerController : MonoBehaviour {
 
+	public bool wDbg;
+	public GameObject pSB;
+	public GameObject sL;
+	public GameObject mFL;
+	public GameObject fFL;
+	public GameNetwork sM_GameNetwork;
+	public LobbyState sM_LobbyState;
+	public AnimStory sm_AnimStory;
+	[System.NonSerialized]
+	public int playerNum;
+	[System.NonSerialized]
+	public string playerName;
+	[System.NonSerialized]
+	public int pvpStatus;
+	[System.NonSerialized]
+	public bool lightsSuppressed;
+	private GameObject mModelGO;
+	private AudioSource mMS_Color_Shifter;
+	private GlobalPlayerManifest playerManifest;
+	private SFSMultiplayer myGame;
+	private Collider bColl;
+	private NewPlayerController sm_PlayerControls;
+	private NewStateTracker sm_PlayerStateTracker;
+	private NewMovementController NMC;
+	private HPCounter sM_HPCounter;
+	private PlayerAdjuster sm_PlayersManager;
+	private WeaponHandler sm_WeaponHandler;
+	private PlayerAudioHandler sm_AudioHandler;
+	private PlayerEffects sm_EffectsHandler;
+	private Rigidbody bRB;
+	private Collider playerCollider;
+	private Dictionary<string, string> weaponDict = new Dictionary<string, string>();
+
+	/// <summary>
+	/// Turns the player to face the given heading, in whole degrees about the vertical axis.
+	/// </summary>
+	public virtual void SetHeading(int angle) {
+		transform.eulerAngles = new Vector3(transform.eulerAngles.x, angle, transform.eulerAngles.z);
+	}
+
 	public virtual void Awake() {
 		if (wDbg) {
 			if (gameObject.name == Names.pOne_String())
@@ -60,11 +100,11 @@ public partial class PlayerController : MonoBehaviour {
 		weaponDict.Clear ();
 		
 		// A slot value of -1 leaves the weapon table empty, since it was cleared above.
-		int slot = Parsing.ToInt (SavedData.Read (Names.Combine (playerName, Names.slotKey_String ())));
+		int slot = UnityScript.Lang.UnityBuiltins.parseInt (SecureValueStore.GetValue (Names.Combine (playerName, Names.slotKey_String ())));
 		if (slot == -1)
 			return;
 
-		string itemList = SavedData.Read (Names.Combine (Names.loadoutKeyPrefix_String (), slot.ToString (), Names.loadoutKeySuffix_String ()));
+		string itemList = SecureValueStore.GetValue (Names.Combine (Names.loadoutKeyPrefix_String (), slot.ToString (), Names.loadoutKeySuffix_String ()));
 		
 		if (itemList != Names.empty_String ()) {
 			string[] primArr = itemList.Split(","[0]);

@@ -213,4 +213,29 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         self.DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
         DFEA26_fe297addbe4dc6a78a1718c6bf80c60dcf1b9894 = 136.5f;
     }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_00f5bfce686ce66e0d1399feb3c7695307560225;
+    private static float DFEA26_0a3298c5b66dfa8bd9729014d3c5cbf923797c63;
+    private static float DFEA26_0f9bbca456f014aaa016adf233910ac2f3659a5a;
+    private static float DFEA26_12fe6b1f68f9e583a10b5c42be8250fe1f026310;
+    private static float DFEA26_2c832834af95f6b4099767d0555b5a6f5096c56e;
+    private static float DFEA26_38857536cfa23f2e93735ba6c8434f092c79a747;
+    private static float DFEA26_3ba79d88fce3e0c8e3142318d26cf4bddd159d29;
+    private static float DFEA26_40bc0df3dfbdd5e9c50b25befd71b774a76844b6;
+    private static float DFEA26_441a20f0f539808ea146c788f69ea8a408121868;
+    private static float DFEA26_4be3b3d8db473d2453f28f6030fe013ff13a2526;
+    private static float DFEA26_4d62e1ffd07f829153bee2cfd57fd1dfe2276d85;
+    private static float DFEA26_55c77eac4787143774b0f681ea4b1b934314eaa8;
+    private static float DFEA26_63b2a9d95d448c293635ecdfba7e05b2b321b284;
+    private static float DFEA26_6a3ecf79b70709cfd13893fccc90a3b5d4bba906;
+    private static float DFEA26_6c26cdd921e3b967b0ce2cc1b93075d8b0e4a313;
+    private static float DFEA26_710153f6193803a5fb4b7e6e439467b6acd7e72d;
+    private static float DFEA26_776161763a8572277c881610be06d350d83ae5ef;
+    private static float DFEA26_8758e0a59db70c60775a2ad276fc4b9c020cf7be;
+    private static float DFEA26_b35138966706cfee178cce5458587fd7702d0ddf;
+    private static float DFEA26_ce46ec968fa56122af8d4ea6f1ab2bd67ccdfd2b;
+    private static float DFEA26_f9f92d1f221738e6825b15b1205c7c77bcea4c96;
+    private static float DFEA26_fb41711f05db72fa8ead1e3796384fcc65278dc4;
+    private static float DFEA26_fe297addbe4dc6a78a1718c6bf80c60dcf1b9894;
 }

@@ -4,6 +4,10 @@ using UnityEngine;
 
 public partial class PlayerMovement : MonoBehaviour
 {
+	/// <summary>
+	/// What the main player's body is doing (forwards, backwards, turning...), read by the camera.
+	/// </summary>
+	public static string state = string.Empty;
 	public virtual void LoadStoredSetting (){
 
 		// The setting is applied only when its key is in StoredSettings; otherwise the stored

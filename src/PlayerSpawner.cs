@@ -79,4 +79,14 @@ public partial class PlayerSpawner : UnityEngine.MonoBehaviour
 		PlayerSpawner spawner = (PlayerSpawner)this;
 		spawner.Initialize();
 	}
+
+	/// <summary>
+	/// Places the main player on one of the spawn tiles, picked at random.
+	/// </summary>
+	public virtual void Initialize()
+	{
+		SpawnTile[] tiles = UnityEngine.Object.FindObjectsOfType<SpawnTile>();
+		if (tiles.Length == 0) return;
+		PlacePlayerAt(tiles[RandomHelper.Rand(0, tiles.Length - 1)], GlobalObjectCache.instance.cached_player0, 0f);
+	}
 }

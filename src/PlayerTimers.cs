@@ -10,6 +10,11 @@ using Object = UnityEngine.Object;
 
 public partial class PlayerTimers : MonoBehaviour
 {
+    /// <summary>
+    /// Seconds between regeneration steps; 0 until it is read from the settings.
+    /// </summary>
+    private float mpSpeed;
+
     public virtual IEnumerator TickLoop(object temp, object arg)
     {
         while (true)
@@ -31,23 +36,23 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds((float)120);
-            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            if (UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
             {
                 // Food drops by one every 120 s. If that takes it below zero, the penalty is
                 // applied and food is clamped to 0 before it is stored, so the stored value never
                 // goes negative.
-                int food = UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.FoodKey())) - 1;
+                int food = UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.FoodKey())) - 1;
                 if (food < 0)
                 {
                     GameState.ApplyPenalty(1, true, 0, 0, string.Empty);
                     food = 0;
                 }
 
-                SecurePrefs.SetValue(PrefKeys.FoodKey(), (object)food);
+                SecureValueStore.SetValue(PrefKeys.FoodKey(), (object)food);
                 PlayerManager.OnFoodChanged();
-                if ((Object)UIManager.instance != (Object)null)
+                if ((Object)HUDManager.instance != (Object)null)
                 {
-                    UIManager.instance.playerStatusBarsUI.RefreshStatus();
+                    HUDManager.instance.playerStatusBarsUI.RefreshStatus();
                 }
             }
         }
@@ -87,12 +92,12 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds((float)5);
-            if (UnityBuiltins.parseInt(SecurePrefs.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
+            if (UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.ImmunityKey())) < 1 && GameState.isInGame == 1 && GameState.isCharacterReady == 1 && GameState.isBlocked == 0)
             {
-                if ((Object)UIManager.instance != (Object)null)
+                if ((Object)HUDManager.instance != (Object)null)
                 {
-                    UIManager.instance.playerBoostsUI.RefreshBoosts();
-                    UIManager.instance.playerCharacterInfoUI.RefreshCharacter();
+                    HUDManager.instance.playerBoostsUI.RefreshBoosts();
+                    HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
 
                 PlayerManager.UpdateBoosts();
@@ -109,10 +114,10 @@ public partial class PlayerTimers : MonoBehaviour
             if (GameState.isInGame == 1 && GameState.isCharacterReady == 1)
             {
                 PlayerManager.UpdateStats();
-                if ((Object)UIManager.instance != (Object)null)
+                if ((Object)HUDManager.instance != (Object)null)
                 {
-                    UIManager.instance.playerCharacterInfoUI.RefreshHealth();
-                    UIManager.instance.playerCharacterInfoUI.RefreshEnergy();
+                    HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
+                    HUDManager.instance.playerCharacterInfoUI.RefreshEnergy();
                 }
             }
         }

@@ -44,7 +44,7 @@ public partial class PlayerTravelScript : MonoBehaviour
         }
         else if (TravelState.entranceNum > 0)
         {
-            Entrance[] entrances = UnityEngine.Object.FindObjectsOfType<Entrance>();
+            DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances = UnityEngine.Object.FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
             for (int i = 0; i < entrances.Length; i++)
             {
                 if (entrances[i].entranceNum == TravelState.entranceNum && entrances[i].buildingID == TravelState.buildingID)
@@ -94,5 +94,14 @@ public partial class PlayerTravelScript : MonoBehaviour
         }
 
         body.position = player.transform.position;
+    }
+
+    /// <summary>
+    /// Puts the player on the target, height above it, facing the way the target faces.
+    /// </summary>
+    private void MovePlayerTo(Component target, GameObject player, float height)
+    {
+        player.transform.position = target.transform.position + new Vector3(0, height, 0);
+        player.transform.eulerAngles = new Vector3(0, target.transform.eulerAngles.y, 0);
     }
 }

@@ -24,13 +24,13 @@ public class clear_component : MonoBehaviour {
 		if (!hazardCollider) {
 			hazardCollider = gameObject.GetComponent<BoxCollider> ();
 		}
-		pushForce = UnityBuiltins.parseFloat (HazardSettings.GetValue (HazardKeys.Prefix () + hType + HazardKeys.Force ()));
-		animSpeed = UnityBuiltins.parseFloat (HazardSettings.GetValue (HazardKeys.Prefix () + hType + HazardKeys.AnimSpeed ()));
-		knockSpeed = UnityBuiltins.parseFloat (HazardSettings.GetValue (HazardKeys.Prefix () + hType + HazardKeys.KnockSpeed ()));
-		decoupleLevel = UnityBuiltins.parseFloat (HazardSettings.GetValue (HazardKeys.Prefix () + hType + HazardKeys.Decouple ()));
+		pushForce = UnityBuiltins.parseFloat (SecureValueStore.GetValue (HazardKeys.Prefix () + hType + HazardKeys.Force ()));
+		animSpeed = UnityBuiltins.parseFloat (SecureValueStore.GetValue (HazardKeys.Prefix () + hType + HazardKeys.AnimSpeed ()));
+		knockSpeed = UnityBuiltins.parseFloat (SecureValueStore.GetValue (HazardKeys.Prefix () + hType + HazardKeys.KnockSpeed ()));
+		decoupleLevel = UnityBuiltins.parseFloat (SecureValueStore.GetValue (HazardKeys.Prefix () + hType + HazardKeys.Decouple ()));
 		timer = 0;
-		clearDelay = UnityBuiltins.parseFloat (HazardSettings.GetValue (HazardKeys.Prefix () + hType + HazardKeys.Delay ()));
-		resetTimerOnEnter = UnityBuiltins.parseInt (HazardSettings.GetValue (HazardKeys.Prefix () + hType + HazardKeys.ResetTimer ()));
+		clearDelay = UnityBuiltins.parseFloat (SecureValueStore.GetValue (HazardKeys.Prefix () + hType + HazardKeys.Delay ()));
+		resetTimerOnEnter = UnityBuiltins.parseInt (SecureValueStore.GetValue (HazardKeys.Prefix () + hType + HazardKeys.ResetTimer ()));
 	}
 
 	public virtual void OnEnable() {}

@@ -264,7 +264,7 @@ public partial class handleKeys : MonoBehaviour {
 	/// </summary>
 	private static void nextSupply () {
 		float globalscope = 74.75f;
-		buildingEntrance[] entranceList = GameObject.FindObjectsOfType<buildingEntrance>();
+		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceList = GameObject.FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
 		object result;
 		
 		for (int y = 0; y < entranceList.Length; y++) {
@@ -329,5 +329,20 @@ public partial class handleKeys : MonoBehaviour {
 		atY = -17.75f;
 		jumpLevel = 36 - door;
 		zInc = 5f;
+	}
+
+	// The heading found by doTimer: the nearest target's position and facing.
+	public static float targetX, targetZ, targetAngle;
+	public static float timeSinceSortDown = -3f;
+	public static GameObject[] barricadesList = new GameObject[0];
+	public static System.Collections.Hashtable barricadeLog = new System.Collections.Hashtable();
+	private static float cover, sprung, weightX, transformCount, zInc, pos2, atY, wallY, trueup, secX, shift, supplies, riseY, yourfire, jumpLevel, heightHealth, shiftStuff, bounceHeight, weightOffset;
+	private static int heightY, door, leaveCount, armorType, firing, secY, pos, leap, SortXUp, autoFire, otherPlex, maxTop, nextshot, otherDead, baseHealth, sort, wallZ, reDupUp, jumpTarget, weight, supplyWeight;
+
+	/// <summary>
+	/// Runs the building-entrance half of the log on its own.
+	/// </summary>
+	private static void jumpShot () {
+		nextSupply();
 	}
 }

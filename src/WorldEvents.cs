@@ -1,0 +1,12 @@
+/// <summary>
+/// Random world events: each regeneration step may try one.
+/// </summary>
+public class WorldEvents
+{
+	public static int attempts;
+
+	public static void TryTrigger()
+	{
+		attempts++;
+	}
+}
