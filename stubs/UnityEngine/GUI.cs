@@ -85,8 +85,6 @@ namespace UnityEngine {
         public static void Label(Rect position, string text) { Drawn(new GUIContent(text)); }
         public static void Label(Rect position, GUIContent content) { Drawn(content); }
         public static void Label(Rect position, Texture image) { }
-        public static void Label(Rect position, string text, GUIStyle style) { Drawn(new GUIContent(text)); }
-        public static void Label(Rect position, GUIContent content, GUIStyle style) { Drawn(content); }
         public static void Box(Rect position, string text) { Drawn(new GUIContent(text)); }
         public static void Box(Rect position, GUIContent content) { Drawn(content); }
         public static void Box(Rect position, Texture image) { }
@@ -96,14 +94,9 @@ namespace UnityEngine {
         public static bool Button(Rect position, string text) { return Clicked(new GUIContent(text)); }
         public static bool Button(Rect position, GUIContent content) { return Clicked(content); }
         public static bool Button(Rect position, Texture image) { return Clicked(new GUIContent(image)); }
-        public static bool Button(Rect position, string text, GUIStyle style) { return Clicked(new GUIContent(text)); }
-        public static bool Button(Rect position, Texture image, GUIStyle style) { return Clicked(new GUIContent(image)); }
-        public static bool RepeatButton(Rect position, string text) { return Clicked(new GUIContent(text)); }
         public static bool RepeatButton(Rect position, Texture image) { return Clicked(new GUIContent(image)); }
         public static bool Toggle(Rect position, bool value, string text) { return Clicked(new GUIContent(text)) ? !value : value; }
-        public static string TextField(Rect position, string text) { return Typed(text); }
         public static string TextField(Rect position, string text, int maxLength) { string t = Typed(text); return t != null && t.Length > maxLength ? t.Substring(0, maxLength) : t; }
-        public static string TextField(Rect position, string text, GUIStyle style) { return Typed(text); }
         public static string PasswordField(Rect position, string password, char maskChar) { return Typed(password); }
         public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return value; }
         public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue) { return value; }
@@ -117,14 +110,11 @@ namespace UnityEngine {
         public static GUILayoutOption MaxWidth(float maxWidth) { return new GUILayoutOption(); }
         public static GUILayoutOption MaxHeight(float maxHeight) { return new GUILayoutOption(); }
         public static void BeginArea(Rect screenRect) { }
-        public static void BeginArea(Rect screenRect, GUIStyle style) { }
         public static void BeginArea(Rect screenRect, string text) { }
         public static void EndArea() { }
         public static void BeginHorizontal(params GUILayoutOption[] options) { }
-        public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { }
         public static void EndHorizontal() { }
         public static void BeginVertical(params GUILayoutOption[] options) { }
-        public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { }
         public static void EndVertical() { }
         public static Vector2 BeginScrollView(Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical,
             GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar, params GUILayoutOption[] options) { return scrollPosition; }
@@ -132,14 +122,8 @@ namespace UnityEngine {
         public static void FlexibleSpace() { }
         public static void Space(float pixels) { }
         public static void Label(string text, params GUILayoutOption[] options) { GUI.Drawn(new GUIContent(text)); }
-        public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { GUI.Drawn(new GUIContent(text)); }
-        public static void Label(GUIContent content, params GUILayoutOption[] options) { GUI.Drawn(content); }
-        public static void Label(Texture image, params GUILayoutOption[] options) { }
         public static bool Button(string text, params GUILayoutOption[] options) { return GUI.Clicked(new GUIContent(text)); }
-        public static bool Button(string text, GUIStyle style, params GUILayoutOption[] options) { return GUI.Clicked(new GUIContent(text)); }
         public static bool Toggle(bool value, string text, params GUILayoutOption[] options) { return GUI.Clicked(new GUIContent(text)) ? !value : value; }
-        public static string TextField(string text, params GUILayoutOption[] options) { return GUI.Typed(text); }
-        public static string TextField(string text, GUIStyle style, params GUILayoutOption[] options) { return GUI.Typed(text); }
         public static string TextField(string text, int maxLength, params GUILayoutOption[] options) {
             string t = GUI.Typed(text); return t != null && t.Length > maxLength ? t.Substring(0, maxLength) : t;
         }

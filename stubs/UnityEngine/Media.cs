@@ -28,7 +28,6 @@ namespace UnityEngine {
         public void Stop() { isPlaying = false; time = 0; }
         public void Pause() { isPlaying = false; }
         public void PlayOneShot(AudioClip clip) { oneShots.Add(clip); }
-        public void PlayOneShot(AudioClip clip, float volumeScale) { oneShots.Add(clip); }
     }
     public class AudioListener : Behaviour {
         public static float volume { get; set; } = 1;
@@ -64,7 +63,6 @@ namespace UnityEngine {
         }
         public void AddClip(AnimationClip clip, string newName) { this[newName].clip = clip; }
         public bool IsPlaying(string name) { return states.TryGetValue(name, out AnimationState s) && s.enabled; }
-        public bool Play() { return (object)clip != null && Play(clip.name); }
         public bool Play(string animation) {
             foreach (AnimationState s in states.Values) if (s.layer == this[animation].layer) s.enabled = false;
             this[animation].enabled = true; this[animation].weight = 1; this[animation].time = 0;
@@ -77,7 +75,6 @@ namespace UnityEngine {
             this[animation].weight = targetWeight;
             this[animation].enabled = targetWeight > 0;
         }
-        public void Stop() { foreach (AnimationState s in states.Values) s.enabled = false; }
         public IEnumerator GetEnumerator() { return new List<AnimationState>(states.Values).GetEnumerator(); }
     }
     public class Animator : Behaviour {
@@ -91,8 +88,6 @@ namespace UnityEngine {
         public bool enabled { get; set; } = true;
         public bool emit { get; set; } = true;
         public void ClearParticles() { }
-        public void Emit() { }
-        public void Emit(int count) { }
     }
     public class ParticleSystem : Component {
         public Color startColor { get; set; } = Color.white;
@@ -100,7 +95,6 @@ namespace UnityEngine {
         public bool isPlaying { get; private set; }
         public void Play() { isPlaying = true; }
         public void Stop() { isPlaying = false; }
-        public void Clear() { }
         public void Emit(int count) { }
         public bool IsAlive() { return isPlaying; }
     }
