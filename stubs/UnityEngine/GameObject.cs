@@ -31,7 +31,6 @@ namespace UnityEngine {
         public bool activeInHierarchy {
             get { Transform p = transform.parentT; return activeSelf && !destroyed && ((object)p == null || p.go.activeInHierarchy); }
         }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public string tag { get { return tagName; } set { tagName = value; } }
         public bool CompareTag(string tag) { return tagName == tag; }
 
