@@ -4,8 +4,6 @@ using UnityEngine;
 using SmartFoxClientAPI;
 using SmartFoxClientAPI.Data;
 using UnityEngine.UI;
-using SmartFoxClientAPI.Requests;
-using SmartFoxClientAPI.Util;
 using Boo.Lang.Runtime;
 
 using UnityScript.Lang;
