@@ -24,6 +24,8 @@ namespace SmartFoxClientAPI {
 
 		public Room GetActiveRoom() { return room; }
 
+		public List<Room> GetRoomList() { return server == null ? new List<Room>() : server.GetRoomList(); }
+
 		public void AddEventListener(string type, Action<Hashtable> listener) {
 			if (!listeners.ContainsKey(type)) listeners[type] = new List<Action<Hashtable>>();
 			listeners[type].Add(listener);
