@@ -44,7 +44,7 @@ public class GameMain : MonoBehaviour {
 	}
 
 	public virtual void Awake() {
-        UnityEngine.Application.RegisterLogCallbackThreaded(new UnityEngine.Application.LogCallback(LogHandler.HandleLog));
+        UnityEngine.Application.RegisterLogCallbackThreaded(new UnityEngine.Application.LogCallback(GameLogFile.HandleLog));
 		// Every later parse and format on this thread follows this culture, so number text read
 		// before this line may use a different decimal separator.
 		Thread.CurrentThread.CurrentCulture = new CultureInfo(GameConfig.GetCultureName());

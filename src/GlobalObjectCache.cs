@@ -158,9 +158,9 @@ public class GlobalObjectCache : MonoBehaviour
         // Shrinks the rush by one each frame while every condition holds. With a size of 20 and an
         // active count under 20, this takes eight frames to reach the floor of 12, unless the
         // cooldown or active count changes first.
-        if (cached_player0 != null && GameState.gameMode == 1 && RushManager.rushSize > 12 && PlayerStatus.cooldown <= 0 && RushManager.activeCount < 20)
+        if (cached_player0 != null && GameState.gameMode == 1 && UnitManager.rushSize > 12 && PlayerStatus.cooldown <= 0 && UnitManager.activeCount < 20)
         {
-            RushManager.ChangeRushSize(-1);
+            UnitManager.ChangeRushSize(-1);
         }
     }
 

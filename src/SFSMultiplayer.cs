@@ -32,6 +32,7 @@ public class SFSMultiplayer : MonoBehaviour {
 	public bool singlePlayerOn;
 	[NonSerialized]
 	public bool connectRequested;
+	public bool useUDP;
 	[NonSerialized]
 	public int instanceID;
 	[NonSerialized]

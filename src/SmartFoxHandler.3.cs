@@ -7,17 +7,17 @@ public partial class SmartFoxHandler : MonoBehaviour
 {
 	public virtual void HandleConnection(bool success, string error){
 		if (success){
-			SystemMessage(messages.connectionOkMessage());
-			smartFoxScript.smartFox.Login(messages.zoneName(), smartFoxScript.accountName, string.Empty);
+			SystemMessage(NetStrings.connectionOkMessage());
+			smartFoxScript.smartFox.Login(NetStrings.zoneName(), smartFoxScript.accountName, string.Empty);
 			// Resetting here means a later failure starts counting from zero against the current
 			// server.
 			connectionFailCount = 0;
 		}else{
 			ToggleMPButtons(false, true);
 			smartFoxScript.ClearInstanceList();
-			instanceManager.ConvertAllToLocal();
+			ConvertAllToLocal();
 			smartFoxScript.DisconnectFromMP();	// Remember to disconnect when done
-			SystemMessage(messages.connectionErrorMessage() + error);
+			SystemMessage(NetStrings.connectionErrorMessage() + error);
 			connectionFailCount++;
 			// The counter was just incremented from a non-negative value, so this branch runs on
 			// every failure and each failed connection moves to the next server.
@@ -37,9 +37,9 @@ public partial class SmartFoxHandler : MonoBehaviour
 	void HandleLogin(bool success, string name, string error){
 		if (success){
 			smartFoxScript.isLoggedIn = true;
-			SystemMessage(messages.loginOkMessage());
+			SystemMessage(NetStrings.loginOkMessage());
 		}else{
-			SystemMessage(messages.loginErrorMessage() + error);
+			SystemMessage(NetStrings.loginErrorMessage() + error);
 			smartFoxScript.DisconnectFromMP();	// Remember to disconnect when done
 		}
 	}
@@ -47,7 +47,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	void HandleLogout(){
 		ToggleMPButtons(false, true);
 		smartFoxScript.ClearInstanceList();
-		instanceManager.ConvertAllToLocal();
+		ConvertAllToLocal();
 		smartFoxScript.ClearInstanceList();
 		smartFoxScript.DisconnectFromMP();	// Remember to disconnect when done
 	}
@@ -55,17 +55,17 @@ public partial class SmartFoxHandler : MonoBehaviour
 	void HandleConnectionLost(){
 		ToggleMPButtons(false, true);
 		smartFoxScript.ClearInstanceList();
-		instanceManager.ConvertAllToLocal();
+		ConvertAllToLocal();
 		smartFoxScript.DisconnectFromMP();
 		// Single player takes precedence; the protocol-specific message is only shown when still
 		// marked connected.
 		if(smartFoxScript.singlePlayerOn){
-			SystemMessage(messages.connLostReturnLobbyMessage());
+			SystemMessage(NetStrings.connLostReturnLobbyMessage());
 		}else if(smartFoxScript.isConnected){
-			if(mpSettings.useUDP){
-				SystemMessage(messages.connLostUDPMessage());
+			if(smartFoxScript.useUDP){
+				SystemMessage(NetStrings.connLostUDPMessage());
 			}else{
-				SystemMessage(messages.connLostTCPMessage());
+				SystemMessage(NetStrings.connLostTCPMessage());
 			}
 		}
 	}
@@ -95,23 +95,23 @@ public partial class SmartFoxHandler : MonoBehaviour
 			!playerNameIndex.ContainsKey(sender.GetName()))
 			return;
 		// Do not process the message if the sender is in the ignore list
-		string[] ignoredNames = settingsStore.GetValue(messages.ignoreListKey()).Split(',');
+		string[] ignoredNames = SettingsStore.GetValue(NetStrings.ignoreListKey()).Split(',');
 		for(int i=0; i<ignoredNames.Length; i++){
 			if(ignoredNames[i].Equals(sender.GetName()))
 				return;
 		}
 		Hashtable responseParams = new Hashtable();
-		responseParams.Add(messages.chatUserNameKey(), sender.GetName());
-		responseParams.Add(messages.chatMessageKey(), message);
-		responseParams.Add(messages.chatMessageColor(), Color.white);
+		responseParams.Add(NetStrings.chatUserNameKey(), sender.GetName());
+		responseParams.Add(NetStrings.chatMessageKey(), message);
+		responseParams.Add(NetStrings.chatMessageColor(), Color.white);
 		AddChatText(responseParams);
 	}
     //-------------------------------------------------------------------------------
 	void HandleAdminMessage(string message){
 		Hashtable responseParams = new Hashtable();
-		responseParams.Add(messages.chatUserNameKey(), messages.adminUserName());
-		responseParams.Add(messages.chatMessageKey(), message);
-		responseParams.Add(messages.chatMessageColor(), Color.yellow);
+		responseParams.Add(NetStrings.chatUserNameKey(), NetStrings.adminUserName());
+		responseParams.Add(NetStrings.chatMessageKey(), message);
+		responseParams.Add(NetStrings.chatMessageColor(), Color.yellow);
 		AddChatText(responseParams);
 	}
 }

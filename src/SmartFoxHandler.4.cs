@@ -60,7 +60,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
     public virtual void ConvertAllToLocal ( )
     {
-        gameScript.ConvertAllToLocal();
+        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ConvertAllToLocal();
     }
 
     private void HandleRoomVariablesUpdateHandler ( Hashtable room , int userId )

@@ -54,7 +54,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 int leavingSlot = Util.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
                 if (leavingSlot > -1)
                 {
-                    ApplyPlayerData(leavingSlot, parameters);
+                    SetPlayerData(leavingSlot, parameters);
                     InstanceManager.RemoveFromInstanceList(userId);
                     SetPlayerActive(leavingSlot, false);
                     if (suppressLeaveMessage[leavingSlot] == true) suppressLeaveMessage[leavingSlot] = false;
@@ -109,6 +109,6 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 PlayerFactory.Spawn(slot, Convert.ToInt32(parameters[TextKeys.VehicleIdKey()]), parameters[TextKeys.VehicleModelKey()].ToString(), true);
             }
         }
-        ApplyPlayerData(slot, parameters);
+        SetPlayerData(slot, parameters);
     }
 }

@@ -60,7 +60,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 				if (message.IndexOf(GameStrings.FlagMarker()) > -1) {
 					values[GameStrings.FlagKey()] = 1;
 				}
-				ApplyPlayerUpdate(values, user.GetId());
+				ProcessUserVariables(values, user.GetId());
 			}
 
 			string[] enemyData = callbackData.callbackEnemyArray;

@@ -151,6 +151,16 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public int fightOwnProgressFillId;
 	[NonSerialized]
 	public int fightOtherPlayerProgressFillId;
+	[NonSerialized]
+	public SFSMultiplayer smartFoxScript;
+	[NonSerialized]
+	public SFSMultiplayer mySFS;
+	[NonSerialized]
+	public int serverIndex;
+	[NonSerialized]
+	public int connectionFailCount;
+	[NonSerialized]
+	public int syncSequence;
 	List<String> tFramP = new List<String>();
 	List<String> aEnA = new List<String>();
 	int stepCounter;
@@ -174,5 +184,76 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public virtual void StartConnectionRoutine() {
 		SmartFoxHandler handler = this;
 		StartCoroutine(handler.ConnectionRoutine());
+	}
+
+	/// <summary>Takes the multiplayer session from the object cache, whose Awake has run.</summary>
+	public virtual void Setup() {
+		smartFoxScript = mySFS = sfsManager = GlobalObjectCache.instance.cached_sfsMultiplayer;
+	}
+
+	/// <summary>
+	/// Once the game asked for a connection, a lost or failed one is tried again every 5 seconds (with the
+	/// next server after a failure), unless the player went single player.
+	/// </summary>
+	public virtual System.Collections.IEnumerator ConnectionRoutine() {
+		while (true) {
+			yield return new WaitForSeconds(5f);
+			if (smartFoxScript.connectRequested && !smartFoxScript.singlePlayerOn && !smartFoxScript.isConnected) Main.ConnectToServer();
+		}
+	}
+
+	/// <summary>
+	/// While in a room, the local player's profile goes out as user variables once a second, with a rising
+	/// sequence number, so the other users fill their slot for this player from it (ProcessUserVariables).
+	/// </summary>
+	public virtual System.Collections.IEnumerator SyncRoutine() {
+		while (true) {
+			yield return new WaitForSeconds(1f);
+			if (!smartFoxScript.isInRoom || smartFoxScript.smartFox == null) continue;
+			System.Collections.Hashtable variables = new System.Collections.Hashtable();
+			Vector3 position = mainPlayer ? mainPlayer.transform.position : Vector3.zero;
+			variables[TextKeys.PlayerNameKey()] = smartFoxScript.accountName;
+			variables[TextKeys.SequenceKey()] = ++syncSequence;
+			variables[PlayerDataKeys.DbId()] = Main.userId;
+			variables[PlayerDataKeys.PositionX()] = Mathf.RoundToInt(position.x * 10f);
+			variables[PlayerDataKeys.PositionY()] = Mathf.RoundToInt(position.z * 10f);
+			foreach (string key in new string[] { PlayerDataKeys.Body(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Extra14() }) if (!variables.ContainsKey(key)) variables[key] = string.Empty;
+			foreach (string key in new string[] { TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra15() }) if (!variables.ContainsKey(key)) variables[key] = 0;
+			smartFoxScript.smartFox.SetUserVariables(variables);
+		}
+	}
+
+	public virtual void SendPacket(System.Collections.Hashtable data, bool leave) {
+		SendPlayerUpdate(data, leave);
+	}
+
+	void HandleJoinRoom(SmartFoxClientAPI.Data.Room room) {
+		SystemMessage(room.GetName());
+	}
+
+	void HandleRoomLeft(int roomId) {
+		smartFoxScript.ClearInstanceList();
+	}
+
+	void HandleJoinRoomError(string error) {
+		SystemMessage(error);
+	}
+
+	void HandleCreateRoomError(string error) {
+		SystemMessage(error);
+	}
+
+	void HandleModeratorMessage(string message, SmartFoxClientAPI.Data.User sender) {
+		HandleAdminMessage(message);
+	}
+
+	/// <summary>Another user's variables changed: they fill that user's player slot.</summary>
+	void HandleUserVariablesUpdate(SmartFoxClientAPI.Data.User sender) {
+		if (sender.GetName() == smartFoxScript.accountName) return;
+		ProcessUserVariables(sender.GetVariables(), sender.GetId());
+	}
+
+	void HandleObjectReceived(SmartFoxClientAPI.Data.User sender, string message, CallbackDataHolder callbackData) {
+		OnPlayerUpdate(message, sender, callbackData);
 	}
 }

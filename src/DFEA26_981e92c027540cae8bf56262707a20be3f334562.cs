@@ -1,0 +1,26 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// A back-end message waiting in DFEA26_80e9f7…'s queue: a request to a back-end address, sent through
+/// the server bridge; done once the reply or the error came back.
+/// </summary>
+[Serializable]
+public class DFEA26_981e92c027540cae8bf56262707a20be3f334562 {
+	public string url;
+	public WWWForm form;
+	[NonSerialized]
+	public WWW reply;
+	bool done;
+
+	public virtual IEnumerator Send() {
+		reply = form == null ? new WWW(url) : new WWW(url, form);
+		yield return reply;
+		done = true;
+	}
+
+	public virtual bool DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898() {
+		return done;
+	}
+}
