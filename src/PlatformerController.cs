@@ -2,6 +2,25 @@ using System.Collections;
 using UnityEngine;
 
 public partial class PlatformerController : MonoBehaviour {
+    public bool wDbg;
+    public GameObject pSB;
+    [System.NonSerialized]
+    public int playerNum;
+    [System.NonSerialized]
+    public string gender;
+    private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
+    private Collider DFEA26_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227;
+    private playerTap DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f;
+    private playerWalk DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
+    private soundFXmanager DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
+    private playerAim DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4;
+    private playerJump DFEA26_1daf979c275bea05048b5224c383ef8ca8088372;
+    private playerBall DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79;
+    private playerSpeed DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
+    private playerRun DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
+    private Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
+    private Collider playerCollider;
+
     public virtual void Awake() {
         if (wDbg) {
             if (this.gameObject.name == StringTable.firstDebugName())

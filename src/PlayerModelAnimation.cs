@@ -78,7 +78,7 @@ public class PlayerModelAnimation : MonoBehaviour
 
 	private int moveDirection;
 
-	private PlayerSounds playerSounds;
+	private Player playerSounds;
 
 	private PlayerCharacter playerCharacter;
 
@@ -182,7 +182,7 @@ public class PlayerModelAnimation : MonoBehaviour
 		animationMesh = animationMeshMale;
 		animationTorso = animationTorsoMale;
 		targetRotation = Quaternion.identity;
-		playerSounds = ((Component)this).gameObject.GetComponent<PlayerSounds>();
+		playerSounds = ((Component)this).gameObject.GetComponent<Player>();
 		playerCharacter = ((Component)this).gameObject.GetComponent<PlayerCharacter>();
 		playerSounds = playerCharacter.GetSounds();
 	}

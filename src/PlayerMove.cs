@@ -5,6 +5,15 @@ using System.Collections;
 
 public partial class PlayerMove : UnityEngine.MonoBehaviour
 {
+    public bool wDbg;
+    [System.NonSerialized]
+    public int playerNum;
+    [System.NonSerialized]
+    public string gender;
+    // The player's skin path, chosen in Init by player number.
+    private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
+    public UnityEngine.Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
+
     /// <summary>
     /// Runs for the life of the component, waking every 0.2 seconds. It stops only when the
     /// coroutine is stopped or this object is disabled or destroyed.
