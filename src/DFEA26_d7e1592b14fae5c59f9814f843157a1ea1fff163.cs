@@ -58,6 +58,9 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     Rigidbody playerBody;
     Collider playerCollider;
     Dictionary<string, string> primaryValues;
+    GameObject DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
+    AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+    object DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
     Dictionary<string, string> secondaryValues;
     [System.NonSerialized]
     public int ownerId;
