@@ -33,6 +33,8 @@ public class DFEA26_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 	private Enemy components;
 
+	private Vector3 lastPosition;
+
 	/// <summary>
 	/// The enemy's component container on the same object, found on first use.
 	/// </summary>
@@ -41,5 +43,16 @@ public class DFEA26_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 		if (!(bool)components)
 			components = GetComponent<Enemy>();
 		return components;
+	}
+
+	/// <summary>
+	/// True when the enemy has moved since the previous call.
+	/// </summary>
+	public virtual bool IsMoving()
+	{
+		Vector3 position = transform.position;
+		bool moved = position != lastPosition;
+		lastPosition = position;
+		return moved;
 	}
 }

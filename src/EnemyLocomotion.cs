@@ -215,10 +215,10 @@ public partial class EnemyLocomotion : MonoBehaviour
 
 	/// <summary>
 	/// Attacks stop the enemy with false and let it walk again with true; the second argument is
-	/// passed as 0 by every caller.
+	/// passed as 0 by every caller. Both may come boxed.
 	/// </summary>
-	public virtual void SetMovementEnabled(bool enabled, int mode)
+	public virtual void SetMovementEnabled(object enabled, object mode)
 	{
-		movementEnabled = enabled;
+		movementEnabled = Boo.Lang.Runtime.RuntimeServices.ToBool(enabled);
 	}
 }
