@@ -9,6 +9,8 @@ using Boo.Lang;
 
 public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized]
+    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
     /// <summary>
     /// Caches the trigger sphere and the Detonator; ExplodeRoutine uses both without a null check,
     /// so this object needs both components.
@@ -163,10 +165,10 @@ public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : UnityEngi
                         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
                     }
                     // Extra values are applied only when the looked-up value is above zero.
-                    if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                    if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                     {
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
                         DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
                         player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                         DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;

@@ -96,12 +96,12 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 // Movement is stopped before its state is saved, so previousState is read after
                 // the stop call. The read itself is not guarded by the null check above.
-                if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
                 previousState = owner.movementComp.state;
                 // With attackWhileMoving, movement is turned straight back on under a different
                 // state. Recover restores previousState only under the same condition.
                 if (owner.attackWhileMoving && owner.movementComp) {
-                    owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                    owner.movementComp.SetMovementEnabled(true, 0);
                     owner.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                 }
                 owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
@@ -113,7 +113,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 // CrossFade is only called when the mesh has that clip. CheckAndHit repeats the
                 // check to choose its wait.
                 if (owner.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
                 ((Component)owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e).gameObject.SetActive(true);
                 DFEA26_69d0a364e680d60b1c301a6b43e9a5fb231cc2bb = (int)_counter;
                 owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
@@ -197,7 +197,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 DFEA26_85c90d638bf57df9b341482240cf3bc27227dc5b = -71;
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
                 // Movement is resumed even when attackWhileMoving already re-enabled it in Begin.
-                if (owner.movementComp) owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
                 owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
                 owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = DFEA26_dba0462f00423019f278a870db0a422d9a68ad28 - DFEA26_4a6b4b6f35e055ad3b3b971ed6027cee0878cd49;

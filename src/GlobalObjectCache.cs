@@ -31,7 +31,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public Rigidbody cached_player0Rigidbody;
     [NonSerialized]
-    public PlayerHandler cached_player0Handler;
+    public DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 cached_player0Handler;
     //Misc
     [NonSerialized]
     public DistChecker cached_distanceChecker;
@@ -131,7 +131,7 @@ public class GlobalObjectCache : MonoBehaviour
             {
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider = cached_player0.GetComponent<Collider>();
-                cached_player0Handler = cached_player0.GetComponent<PlayerHandler>();
+                cached_player0Handler = cached_player0.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             }
         }
 
@@ -158,9 +158,9 @@ public class GlobalObjectCache : MonoBehaviour
         // Shrinks the rush by one each frame while every condition holds. With a size of 20 and an
         // active count under 20, this takes eight frames to reach the floor of 12, unless the
         // cooldown or active count changes first.
-        if (cached_player0 != null && GameState.gameMode == 1 && RushManager.rushSize > 12 && PlayerStatus.cooldown <= 0 && RushManager.activeCount < 20)
+        if (cached_player0 != null && GameState.gameMode == 1 && UnitManager.rushSize > 12 && PlayerStatus.cooldown <= 0 && UnitManager.activeCount < 20)
         {
-            RushManager.ChangeRushSize(-1);
+            UnitManager.ChangeRushSize(-1);
         }
     }
 
