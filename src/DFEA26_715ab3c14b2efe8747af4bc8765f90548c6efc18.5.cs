@@ -5,7 +5,7 @@ using UnityScript.Lang;
 
 public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
-    private void DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(
+    protected void DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(
         object direction,
         object damage,
         object force,

@@ -45,7 +45,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
     /// Builds the targeting mask. Bits are set or cleared in num, and the value returned is its
     /// bitwise complement, so every bit left set in num ends up cleared in the result.
     /// </summary>
-    private int DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(object pvpStatus, object elementType,
+    protected int DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(object pvpStatus, object elementType,
         object overrideMask)
     {
         // Starting bit set, before the element, duel and outlaw rules adjust it.
@@ -280,7 +280,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
     /// Knockback force vector. Direction is scaled by the level factor, the force multiplier, 800,
     /// a physics-timestep correction and the weapon's knockback and attribute factors.
     /// </summary>
-    private Vector3 DFEA26_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(int shotType, float level, Vector3 direction,
+    protected Vector3 DFEA26_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(int shotType, float level, Vector3 direction,
         int forceMultiplier, string weaponName)
     {
         // Shot type 1 starts from a factor of 2; every other type starts from 1.
@@ -365,7 +365,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
     /// 0.15)), so a reduction of 0.15 leaves the value unchanged. Example: reduction 0.35 on 100
     /// gives 80.
     /// </summary>
-    private float DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(float value)
+    protected float DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(float value)
     {
         // With no reduction attribute the reduction is 0, which makes the multiplier 1.15, so an
         // absent attribute raises the value by 15%. A reduction above 1.15 makes the result

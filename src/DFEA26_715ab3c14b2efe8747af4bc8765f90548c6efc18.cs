@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController {
-    private System.Collections.IEnumerator FireWeapon(
+    protected System.Collections.IEnumerator FireWeapon(
         object direction,
         object damage,
         object force,

@@ -59,10 +59,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngi
 	int DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d;
 	bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
 	float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
-	// The targets met so far (true: a player) and the zone's resting scale and position.
-	List<GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
-	List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
-	Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+	// The zone's resting position.
 	Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
 
 	// The seeded-random table and its cursor.

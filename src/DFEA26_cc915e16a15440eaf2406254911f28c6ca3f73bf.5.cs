@@ -78,12 +78,8 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
 	bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
 	float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
 	float DFEA26_1c7536da9710d1be828e5fd9dbb709409ad9251d = 1f;
-	// Physics steps left before the swing lands, the targets met so far (true: a player) and the
-	// zone's resting scale and position.
+	// Physics steps left before the swing lands and the zone's resting position.
 	int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
-	List<GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
-	List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
-	Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
 	Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
 
 	static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];

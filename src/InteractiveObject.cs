@@ -196,7 +196,7 @@ public partial class InteractiveObject : WeaponController
         // The chainsaw loop is set up only when the clip differs from the default chainsaw clip.
         // This keeps repeated StartFiring calls from restarting the sound while it is already
         // assigned.
-        if(WeaponInfo.EquippedCount(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.PathToAudioClip(StringTable.ChainsawSoundPath()))
+        if(WeaponInfo.EquippedCount(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.ChainsawSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_AudioDelay = -7;
@@ -204,12 +204,12 @@ public partial class InteractiveObject : WeaponController
             LOOK_SwingOffset = (int)(-48.75f);
             gNozzAudioSource.pitch = 1f;
             LOOK_SoundCounter = (int)(LOOK_FireCounter + LOOK_ReachOffset);
-            gNozzAudioSource.clip = globalManifest.PathToAudioClip(StringTable.ChainsawSoundPath());
+            gNozzAudioSource.clip = globalManifest.GetAudioClip(StringTable.ChainsawSoundPath());
             LOOK_PitchOffset = LOOK_RangeExtension - LOOK_ArmLimit;
             // A per-weapon chainsaw sound entry replaces the default clip before playback starts.
             if(wUniqueAttributes.ContainsKey(StringTable.ChainsawSoundKey()))
             {
-                gNozzAudioSource.clip = globalManifest.PathToAudioClip(wUniqueAttributes[StringTable.ChainsawSoundKey()]);
+                gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[StringTable.ChainsawSoundKey()]);
                 LOOK_BlendWeight = LOOK_ToLength - LOOK_ToLength;
             }
             // Stop comes before Play so the new clip starts from its beginning.
@@ -222,7 +222,7 @@ public partial class InteractiveObject : WeaponController
         }
         // This block follows the chainsaw block. If both tools are equipped, the flamethrower clip
         // and its volume of 1.5 are applied last and win.
-        if(WeaponInfo.EquippedCount(wFlamethrower)!=0 && gNozzAudioSource.clip!=globalManifest.PathToAudioClip(StringTable.FlamethrowerSoundPath()))
+        if(WeaponInfo.EquippedCount(wFlamethrower)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.FlamethrowerSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_ReachOffset = 0;
@@ -230,7 +230,7 @@ public partial class InteractiveObject : WeaponController
             LOOK_FadeTime = LOOK_FireCounter - LOOK_FadeOffset;
             gNozzAudioSource.pitch = 1f;
             LOOK_PitchBase = 68f;
-            gNozzAudioSource.clip = globalManifest.PathToAudioClip(StringTable.FlamethrowerSoundPath());
+            gNozzAudioSource.clip = globalManifest.GetAudioClip(StringTable.FlamethrowerSoundPath());
             LOOK_PitchOffset = 36f;
             gNozzAudioSource.Stop();
             LOOK_SoundOffset = (int)(LOOK_AudioDelay - LOOK_SoundOffset);

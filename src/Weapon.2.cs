@@ -3,7 +3,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
-public partial class Weapon : WeaponController
+public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
 	internal sealed partial class FireRoutine : GenericGenerator<WaitForSeconds>
 	{
@@ -337,7 +337,7 @@ public partial class Weapon : WeaponController
 						this.clusterCount = SecureData.Read(this.self_.wShotsFired);
 						if (this.clusterCount <= 1)
 						{
-							Grenade.Spawn(this.landPoint, this.fuseTime, this.damage, this.shooter, this.blastSize, this.self_.playerNum, this.self_.memberID, this.self_.pvpStatus, SecureData.sessionId, this.self_.teamId, this.self_.currentSlot, this.self_, this.self_.owner.isABandit, SecureData.Read(this.self_.wElementalType), SecureData.Read(this.self_.wElementalAmount), SecureData.Read(this.self_.wElementalDuration), this.self_.wUniqueAttributes, false, Vector3.zero, 1f);
+							ParticleManager.SpawnGrenadeExplosion(this.landPoint, this.fuseTime, this.damage, this.shooter, this.blastSize, this.self_.playerNum, this.self_.memberID, this.self_.pvpStatus, SecureData.sessionId, this.self_.teamId, this.self_.currentSlot, this.self_, this.self_.owner.isABandit, SecureData.Read(this.self_.wElementalType), SecureData.Read(this.self_.wElementalAmount), SecureData.Read(this.self_.wElementalDuration), this.self_.wUniqueAttributes, false, Vector3.zero, 1f);
 						}
 						else
 						{
@@ -349,7 +349,7 @@ public partial class Weapon : WeaponController
 							{
 								this.clusterAngle = this.clusterStep * this.clusterIndex * 0.017453292f;
 								this.clusterPoint = new Vector3(this.landPoint.x + this.clusterRadius * Mathf.Cos(this.clusterAngle), 1f, this.landPoint.z + this.clusterRadius * Mathf.Sin(this.clusterAngle));
-								Grenade.Spawn(this.clusterPoint, this.fuseTime, this.damage, this.shooter, this.blastSize, this.self_.playerNum, this.self_.memberID, this.self_.pvpStatus, SecureData.sessionId, this.self_.teamId, this.self_.currentSlot, this.self_, this.self_.owner.isABandit, SecureData.Read(this.self_.wElementalType), SecureData.Read(this.self_.wElementalAmount), SecureData.Read(this.self_.wElementalDuration), this.self_.wUniqueAttributes, false, Vector3.zero, 1f);
+								ParticleManager.SpawnGrenadeExplosion(this.clusterPoint, this.fuseTime, this.damage, this.shooter, this.blastSize, this.self_.playerNum, this.self_.memberID, this.self_.pvpStatus, SecureData.sessionId, this.self_.teamId, this.self_.currentSlot, this.self_, this.self_.owner.isABandit, SecureData.Read(this.self_.wElementalType), SecureData.Read(this.self_.wElementalAmount), SecureData.Read(this.self_.wElementalDuration), this.self_.wUniqueAttributes, false, Vector3.zero, 1f);
 							}
 						}
 					}
@@ -373,9 +373,9 @@ public partial class Weapon : WeaponController
 				{
 					// The clip is swapped only when it differs, so pitch is re-rolled only on the
 					// change and not on every shot.
-					if (SecureData.Read(this.self_.shotMode) == 1 && this.self_.gNozzAudioSource.clip != this.self_.globalManifest.GetClip(StringTable.ShotModeClipName()))
+					if (SecureData.Read(this.self_.shotMode) == 1 && this.self_.gNozzAudioSource.clip != this.self_.globalManifest.GetAudioClip(StringTable.ShotModeClipName()))
 					{
-						this.self_.gNozzAudioSource.clip = this.self_.globalManifest.GetClip(StringTable.ShotModeClipName());
+						this.self_.gNozzAudioSource.clip = this.self_.globalManifest.GetAudioClip(StringTable.ShotModeClipName());
 						this.self_.gNozzAudioSource.pitch = UnityEngine.Random.Range(0.9f, 1.1f);
 					}
 					if (SecureData.Read(this.self_.wFlamethrower) != 1)

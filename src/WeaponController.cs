@@ -143,8 +143,8 @@ public partial class WeaponController : MonoBehaviour
 	float regen  = 1;
 	protected int hitCounter;
 
-	float wDB;
-	float wCDB;
+	protected float wDB;
+	protected float wCDB;
 	float wDxB;
 	/// <summary>
 	/// One running total per slot; long leaves room past int.MaxValue (2,147,483,647) before a
@@ -306,6 +306,19 @@ public partial class WeaponController : MonoBehaviour
 	{
 		hitRegistered = true;
 		hitCounter += count;
+	}
+
+	/// <summary>
+	/// The fire button: pressed, and let go.
+	/// </summary>
+	public virtual void StartFiring(object action, int temp)
+	{
+		isFiring = true;
+	}
+
+	public virtual void StopFiring(object action, int temp)
+	{
+		isFiring = false;
 	}
 
 	public virtual void InitWeapon(int wnum, object temp)

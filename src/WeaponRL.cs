@@ -18,17 +18,17 @@ public partial class WeaponRL : WeaponController
         // The clip comparison stops a caller that sets the mode every tick from restarting the
         // chainsaw loop. When GunSound2 replaces the clip, the comparison never matches, so that
         // sound restarts on every call.
-        if (weaponMgr.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.load("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
+        if (weaponMgr.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
             gNozzAudioSource.pitch = 1.0f;
             gNozzAudioSource.volume = attenuateNozzSound(0.55f);
-            gNozzAudioSource.clip = globalManifest.load("Props/Weapons/RL/RunLM3ChainsawRevEnd");
+            gNozzAudioSource.clip = globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd");
 
             if (wUniqueAttributes.ContainsKey("GunSound2"))
             {
-                gNozzAudioSource.clip = globalManifest.load(wUniqueAttributes["GunSound2"]);
+                gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes["GunSound2"]);
             }
 
             // Stop before Play makes the newly assigned clip start from its beginning.
@@ -38,13 +38,13 @@ public partial class WeaponRL : WeaponController
 
         // This runs after the chainsaw branch, so when both weapons are held the flamethrower clip
         // ends up playing.
-        if (weaponMgr.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.load("Props/Weapons/RL/RunLM3FlamethrowerStart"))
+        if (weaponMgr.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3FlamethrowerStart"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
             gNozzAudioSource.pitch = 1.0f;
             gNozzAudioSource.volume = attenuateNozzSound(0.45f);
-            gNozzAudioSource.clip = globalManifest.load("Props/Weapons/RL/RunLM3FlamethrowerStart");
+            gNozzAudioSource.clip = globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3FlamethrowerStart");
             gNozzAudioSource.Stop();
             gNozzAudioSource.Play();
         }

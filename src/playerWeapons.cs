@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Random = UnityEngine.Random;
 
-public partial class playerWeapons : WeaponController
+public partial class playerWeapons : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
     /// <summary>
     /// Coroutine for one trigger pull. Melee weapons wait out the swing animation before the hit
@@ -98,7 +98,7 @@ public partial class playerWeapons : WeaponController
         // or more, that cap applies; otherwise the cap is 80.
         var combinedaccuracy = ValueGuard.Read(wCritical);
 
-        if (ValueGuard.Read(wArenaCritical) > -1 && StateController.arenaStatus)
+        if (ValueGuard.Read(wArenaCritical) > -1 && ArenaState.isArenaMatch)
         {
             if (combinedaccuracy > ValueGuard.Read(wArenaCritical))
                 combinedaccuracy = ValueGuard.Read(wArenaCritical);
@@ -274,9 +274,9 @@ public partial class playerWeapons : WeaponController
         // Only player 0 clears the pending listener count and label.
         if (playerNum == 0)
         {
-            ListenerState.pendingCount = RuntimeServices.UnboxInt32(ListenerState.Box(String.Empty));
+            HudState.idleCount = RuntimeServices.UnboxInt32(HudState.Wrap(String.Empty));
             auxHotel = auxQuebec - auxRomeo;
-            ListenerState.pendingLabel = ValueGuard.Write(String.Empty);
+            HudState.idleTime = ValueGuard.Write(String.Empty);
             auxQuebec = auxHotel + auxDelta;
         }
 
@@ -306,18 +306,18 @@ public partial class playerWeapons : WeaponController
             // Other melee weapons play the nozzle sound.
             if (ValueGuard.Read(wChainsaw) != 0)
             {
-                if (Sounds.loopFade[playerNum] < 10f)
+                if (CameraShake.shakeAmount[playerNum] < 10f)
                 {
-                    Sounds.loopVolume[playerNum] =
-                        RuntimeServices.UnboxSingle(Sounds.Box(10f));
+                    CameraShake.shakeStart[playerNum] =
+                        RuntimeServices.UnboxSingle(CameraShake.Wrap(10f));
                     auxCharlie = (auxBlue + auxHotel);
-                    Sounds.loopFade[playerNum] = 10f;
+                    CameraShake.shakeAmount[playerNum] = 10f;
                     auxFrost = (int) padG;
                 }
 
-                if (GameRandom.Rand(1, 5) == 1 && Sounds.damageLine[playerNum].Length == 0)
+                if (GameRandom.Rand(1, 5) == 1 && CameraShake.shakeQueue[playerNum].Length == 0)
                 {
-                    VoiceLines.PlayAttackLine(gameObject, attackLines, playerNum);
+                    ShellEjector.Eject(gameObject, attackLines, playerNum);
                     auxEcho = (int) (auxSierra - auxYankee);
                 }
 
@@ -328,7 +328,7 @@ public partial class playerWeapons : WeaponController
             {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                 auxYankee = (auxGolf + auxRomeo);
-                gNozzAudioSource.volume = VolumeForDistance(ListenerState.DistanceFactor(gameObject.transform.position));
+                gNozzAudioSource.volume = VolumeForDistance(HudState.ListenerDistance(gameObject.transform.position));
                 auxKilo = (99 + auxNovember);
                 gNozzAudioSource.Play();
                 auxEmber = -0.25f;
@@ -430,24 +430,24 @@ public partial class playerWeapons : WeaponController
             {
                 gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                 auxPapa = 65;
-                gNozzAudioSource.volume = VolumeForDistance(ListenerState.DistanceFactor(gameObject.transform.position));
+                gNozzAudioSource.volume = VolumeForDistance(HudState.ListenerDistance(gameObject.transform.position));
                 auxNovember = -77f;
                 gNozzAudioSource.Play();
                 auxPapa =
                     (int) (auxFoxtrot - auxAlpha);
 
                 // Explosives raise the loop level to at least 15, never lower it.
-                if (Sounds.loopFade[playerNum] < 15f)
+                if (CameraShake.shakeAmount[playerNum] < 15f)
                 {
-                    Sounds.loopVolume[playerNum] = RuntimeServices.UnboxSingle(Sounds.Box(15f));
+                    CameraShake.shakeStart[playerNum] = RuntimeServices.UnboxSingle(CameraShake.Wrap(15f));
                     auxUniform = (45 - auxSierra);
-                    Sounds.loopFade[playerNum] = 15f;
+                    CameraShake.shakeAmount[playerNum] = 15f;
                     auxDelta = 19;
                 }
 
-                if (Sounds.damageLine[playerNum].Length == 0)
+                if (CameraShake.shakeQueue[playerNum].Length == 0)
                 {
-                    VoiceLines.PlayAttackLine(gameObject, attackLines, playerNum);
+                    ShellEjector.Eject(gameObject, attackLines, playerNum);
                     auxEmber = 25 - auxHotel;
                 }
 
@@ -593,7 +593,7 @@ public partial class playerWeapons : WeaponController
                     // spread evenly on a ring around it.
                     if (shotsF <= 1)
                     {
-                        ExplosionSpawner.Spawn(fromPos, radius, dmg, tempplayernum, projSize, playerNum,
+                        ParticleManager.SpawnGrenadeExplosion(fromPos, radius, dmg, tempplayernum, projSize, playerNum,
                             memberID, pvpStatus,
                             ValueGuard.projectileTag, projectileSettings, wID,
                             this, ownerBot.isABandit,
@@ -626,7 +626,7 @@ public partial class playerWeapons : WeaponController
 
 
 
-                            ExplosionSpawner.Spawn(newPos, radius, dmg, tempplayernum, projSize, playerNum,
+                            ParticleManager.SpawnGrenadeExplosion(newPos, radius, dmg, tempplayernum, projSize, playerNum,
                                 memberID, pvpStatus,
                                 ValueGuard.projectileTag, projectileSettings, wID,
                                 this, ownerBot.isABandit,
@@ -678,9 +678,9 @@ public partial class playerWeapons : WeaponController
             {
                 // The clip is only reassigned when it differs, so a sound already playing is not
                 // reset. Each switch draws a pitch between 0.9 and 1.1.
-                if (ValueGuard.Read(wShotMode) == 1 && gNozzAudioSource.clip != globalManifest.GetClip(Strings.AltShotSound()))
+                if (ValueGuard.Read(wShotMode) == 1 && gNozzAudioSource.clip != globalManifest.GetAudioClip(Strings.AltShotSound()))
                 {
-                    gNozzAudioSource.clip = globalManifest.GetClip(Strings.AltShotSound());
+                    gNozzAudioSource.clip = globalManifest.GetAudioClip(Strings.AltShotSound());
 
                     auxUniform =
                         auxPapa - auxXray;
@@ -695,7 +695,7 @@ public partial class playerWeapons : WeaponController
                 {
                     gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                     auxXray = 145f;
-                    gNozzAudioSource.volume = VolumeForDistance(ListenerState.DistanceFactor(gameObject.transform.position));
+                    gNozzAudioSource.volume = VolumeForDistance(HudState.ListenerDistance(gameObject.transform.position));
                     auxEcho = (int) (3.25f - auxBlue);
                     gNozzAudioSource.Play();
                     auxCoral = (int) (47f - auxJuliett);
@@ -718,27 +718,27 @@ public partial class playerWeapons : WeaponController
 
                 // The loop level only rises, never drops, so a quieter weapon does not cut a
                 // louder loop short.
-                if (Sounds.loopFade[playerNum] < delay)
+                if (CameraShake.shakeAmount[playerNum] < delay)
                 {
-                    Sounds.loopVolume[playerNum] = RuntimeServices.UnboxSingle(Sounds.Box(delay));
+                    CameraShake.shakeStart[playerNum] = RuntimeServices.UnboxSingle(CameraShake.Wrap(delay));
                     auxEcho = 136;
-                    Sounds.loopFade[playerNum] = delay;
+                    CameraShake.shakeAmount[playerNum] = delay;
                     auxFoxtrot += auxQuebec;
                 }
 
                 // This check covers the whole if/else below. No attack line plays while a damage
                 // line is active. Shot mode 1 uses 1 chance in 10; other modes use 1 in 5, or
                 // always play for multi-shot volleys.
-                if (Sounds.damageLine[playerNum].Length == 0)
+                if (CameraShake.shakeQueue[playerNum].Length == 0)
 
                     if (ValueGuard.Read(wShotMode) == 1)
                     {
                         if (GameRandom.Rand(1, 10) == 1)
-                            VoiceLines.PlayAttackLine(gameObject, attackLines, playerNum);
+                            ShellEjector.Eject(gameObject, attackLines, playerNum);
                     }
                     else if (GameRandom.Rand(1, 5) == 1 || ValueGuard.Read(wShotsFired) > 1)
                     {
-                        VoiceLines.PlayAttackLine(gameObject, attackLines, playerNum);
+                        ShellEjector.Eject(gameObject, attackLines, playerNum);
                         auxPapa = (int) (auxFoxtrot + auxGolf);
                     }
 

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+/// <summary>
+/// The local player's idle count and time, which a shot resets, and the listener's distance to a
+/// sound.
+/// </summary>
+public class HudState : MonoBehaviour
+{
+	public static int idleCount;
+	public static string idleTime = string.Empty;
+
+	public static float ListenerDistance(Vector3 position)
+	{
+		return DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(position);
+	}
+
+	public static object Wrap(string value)
+	{
+		return value == string.Empty ? 0 : UnityScript.Lang.UnityBuiltins.parseInt(value);
+	}
+}

@@ -1,0 +1,273 @@
+using System.Collections;
+using Boo.Lang;
+using UnityEngine;
+
+public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
+{
+	internal sealed partial class FireRoutine : GenericGenerator<WaitForSeconds>
+	{
+		internal Weapon self_;
+
+		public FireRoutine(Weapon self)
+		{
+			self_ = self;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new FireEnumerator(self_);
+		}
+
+		internal sealed partial class FireEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			internal Weapon self_;
+			internal int animChoice;
+			internal float animFadeTime;
+			internal int critical;
+			internal float critChance;
+			internal bool canCrit;
+			internal float critStep;
+			internal int critSlots;
+			internal int normalSlots;
+			internal int totalSlots;
+			internal long shotSlot;
+			internal float parentYaw;
+			internal Quaternion nozzleRotation;
+			internal Vector3 nozzleEuler;
+			internal float spreadAngle;
+			internal float aimYaw;
+			internal Vector3 shotDirection;
+			internal int damageMultiplier;
+			internal int critLevel;
+			internal float damageScale;
+			internal float shotFactor;
+			internal string gunType;
+			internal Vector3 shotData;
+			internal float reach;
+			internal bool hitSound;
+			internal float damage;
+			internal int shooter;
+			internal int swingSlot;
+			internal string swingEquipId;
+			internal bool sameWeapon;
+			internal MeleeBox heavyBox;
+			internal MeleeBox lightBox;
+			internal float mouseX;
+			internal float mouseY;
+			internal Vector3 screenPoint;
+			internal Vector3 worldPoint;
+			internal Vector3 aimPoint;
+			internal float maxThrow;
+			internal Vector3 throwOffset;
+			internal Vector3 landPoint;
+			internal Vector3 aiAimPoint;
+			internal float aiMaxThrow;
+			internal Vector3 aiThrowOffset;
+			internal Vector3 aiLandPoint;
+			internal bool specialElement;
+			internal float fuseTime;
+			internal float blastSize;
+			internal float clusterRadius;
+			internal int clusterCount;
+			internal float clusterStep;
+			internal int clusterIndex;
+			internal float clusterAngle;
+			internal Vector3 clusterPoint;
+			internal float pelletAngle;
+			internal float resetYaw;
+			internal Quaternion resetRotation;
+			internal Vector3 resetEuler;
+			internal float fireRate;
+			internal float shake;
+			internal int barrelNext;
+			internal int pelletIndex;
+			internal float pelletYaw;
+			internal Quaternion pelletRotation;
+			internal Vector3 pelletEuler;
+
+			public FireEnumerator(Weapon self)
+			{
+				self_ = self;
+			}
+		}
+	}
+
+	// The weapon in hand: its owner, whether AI drives it, the equipped item, its level, perks and
+	// the hit marker its hits show.
+	[System.NonSerialized]
+	public PlayerCharacter owner;
+	[System.NonSerialized]
+	public PlayerCharacter ownerCharacter;
+	[System.NonSerialized]
+	public bool isAiControlled;
+	[System.NonSerialized]
+	public bool ownerTeam;
+	[System.NonSerialized]
+	public object teamId;
+	[System.NonSerialized]
+	public string equipId = string.Empty;
+	[System.NonSerialized]
+	public int weaponLevel;
+	[System.NonSerialized]
+	public string perks = string.Empty;
+	[System.NonSerialized]
+	public string[] slotPerks = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
+	[System.NonSerialized]
+	public int hitMarkerType;
+	// Damage, crits, elements and melee reach and cost.
+	[System.NonSerialized]
+	public float wBonusDamage;
+	[System.NonSerialized]
+	public int wElementalOnly;
+	[System.NonSerialized]
+	public float critRating;
+	[System.NonSerialized]
+	public float critPower;
+	[System.NonSerialized]
+	public long[] shotCounters = new long[4];
+	[System.NonSerialized]
+	public float knockback = 1f;
+	[System.NonSerialized]
+	public float meleeReach = -1f;
+	[System.NonSerialized]
+	public float meleeEnergyCost;
+	[System.NonSerialized]
+	public float energyCostScale = 1f;
+	// Firing: the swing clips, the hand that fires next, the shot clock, the barrels in turn, the
+	// shell to eject, the aiming cursor and the melee boxes.
+	public string fireAnimA = string.Empty;
+	public string fireAnimB = string.Empty;
+	public float fireAnimATime;
+	public float fireAnimBTime;
+	[System.NonSerialized]
+	public bool altHand;
+	[System.NonSerialized]
+	public float fireTime;
+	[System.NonSerialized]
+	public float nextShotTime;
+	[System.NonSerialized]
+	public string barrelSet = string.Empty;
+	[System.NonSerialized]
+	public int barrelIndex = -1;
+	public GameObject[] barrels = new GameObject[0];
+	public object shellType;
+	[System.NonSerialized]
+	public FPSInputController virtualCursor;
+	MeleeBox bigMeleeBox;
+	MeleeBox smallMeleeBox;
+
+	// The hashed weapon's slot, shot mode, spread and burst flag under this script's names.
+	public int currentSlot
+	{
+		get { return DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9; }
+		set { DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; }
+	}
+
+	public int shotMode
+	{
+		get { return DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e; }
+		set { DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = value; }
+	}
+
+	public int spread
+	{
+		get { return DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2; }
+		set { DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = value; }
+	}
+
+	public bool isBursting
+	{
+		get { return DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6; }
+		set { DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = value; }
+	}
+
+	/// <summary>
+	/// A trigger pull runs one firing routine: a swing, a throw or a volley.
+	/// </summary>
+	public override void StartFiring(object action, int temp)
+	{
+		base.StartFiring(action, temp);
+		StartCoroutine(new FireRoutine(this).GetEnumerator());
+	}
+
+	float Wrap(float value)
+	{
+		return value;
+	}
+
+	GameObject GetMuzzle()
+	{
+		return DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2();
+	}
+
+	void PlayFireEffect()
+	{
+		DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536();
+	}
+
+	float VolumeForDistance(float distance)
+	{
+		return DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(distance);
+	}
+
+	void OnFired()
+	{
+		DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+	}
+
+	/// <summary>
+	/// A shot takes one round from the slot's magazine.
+	/// </summary>
+	void RefreshSlot(int slot)
+	{
+		DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1);
+	}
+
+	float GetDamageScale(float level)
+	{
+		return level;
+	}
+
+	Vector3 BuildShotData(int shots, float damageScale, Vector3 direction, int critLevel, string gunType)
+	{
+		return DFEA26_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(shots, damageScale, direction, critLevel, gunType);
+	}
+
+	bool GetHitSound(AudioSource source)
+	{
+		return source != null && source.isPlaying;
+	}
+
+	int GetFlameColor(int pvp, string elementalType, bool team)
+	{
+		return DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(pvp, elementalType, team);
+	}
+
+	/// <summary>
+	/// A flame reaches everything within its range along the direction.
+	/// </summary>
+	void FireFlame(Vector3 direction, float damage, int shooter, float range, int layerMask)
+	{
+		DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(direction, damage, Vector3.zero, shooter, 0, range, 1f, layerMask);
+	}
+
+	void FireShot(Vector3 direction, float damage, Vector3 shotData, int shooter, int critical, float range, float shotFactor, bool extraPellet)
+	{
+		DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, damage, shotData, shooter, critical, range, shotFactor, extraPellet);
+	}
+
+	IEnumerator BurstFire(Vector3 direction, float damage, Vector3 shotData, int shooter, int critical, float range, float shotFactor)
+	{
+		return FireWeapon(direction, damage, shotData, shooter, critical, range, shotFactor);
+	}
+
+	void RegisterEnemyHit(int count, int marker)
+	{
+		DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(count, marker);
+	}
+
+	void RegisterPlayerHit(int count, int marker)
+	{
+		DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(count, marker);
+	}
+}
