@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class Fire_Beam_Spot : MonoBehaviour {
-	private FireCont firecont;
+	private WeaponController firecont;
 	//Firing?
 	public bool isFiring = false;
 	//Top spin rate
@@ -13,7 +13,7 @@ public class Fire_Beam_Spot : MonoBehaviour {
 	
 	void Awake (){
 		//Find the firing controller on the root object
-		firecont = transform.root.GetComponent(typeof(FireCont)) as FireCont;
+		firecont = transform.root.GetComponent(typeof(WeaponController)) as WeaponController;
 	}
 
 	void Update () {

@@ -16,7 +16,7 @@ public class PenetrationMarkFade : MonoBehaviour
         // Only alpha changes and the material's RGB is kept. Awake runs first, so markMaterial is
         // already set here.
         markMaterial.SetColor(SharedData.GetTintColorForAutoritation(), new Color(markMaterial.color.r, markMaterial.color.g,
-            markMaterial.color.b, BorderController.instance.particleTransparency));
+            markMaterial.color.b, GameSettings.instance.particleTransparency));
     }
 
 }
