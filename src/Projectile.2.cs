@@ -9,7 +9,7 @@ using UnityScript.Lang;
 /// and FixedUpdate deactivates the object on its first step while sourceWeapon is null.
 /// </summary>
 [Serializable]
-public partial class Projectile : MonoBehaviour
+public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
 	private Collider projectileCollider;
 
@@ -347,7 +347,7 @@ public partial class Projectile : MonoBehaviour
 		if (other.CompareTag(GameStrings.EnemyTag()))
 		{
 			hitDamage = 0f;
-			EnemyEntry enemyEntry = null;
+			EnemyRegistration enemyEntry = null;
 			DFEA26_70e7810173927cca4b28112355754a621d182903 enemyHealth = null;
 			EnemyInfo enemyInfo = null;
 			// A hitbox child is redirected to its enemy's main collider, so the name recorded is
@@ -372,9 +372,9 @@ public partial class Projectile : MonoBehaviour
 			if (ownerPlayerNum == 0)
 			{
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
-				StatsTracker.RecordEnemyHit(enemyInfo.enemyType);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(enemyInfo.enemyType);
 			}
-			enemyHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, ProtectedValues.Decode(sourceWeapon.wElementalType), ProtectedValues.Decode(sourceWeapon.wElementalDuration), ProtectedValues.Decode(sourceWeapon.wElementalAmount), uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount), uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
 			if (hitCount >= projectileHitCap)
 			{
@@ -418,10 +418,10 @@ public partial class Projectile : MonoBehaviour
 		playerDamage *= damageMultiplier;
 		// Host damage from other players is added to a running total only when the stored time is
 		// not ahead of the current real time.
-		if (target.playerNum == 0 && ownerPlayerNum != 0 && !(ProtectedValues.Decode(ProtectedValues.lastHostDamageTime) >= Time.realtimeSinceStartup))
+		if (target.playerNum == 0 && ownerPlayerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 		{
-			ProtectedValues.lastHostDamageTime = ProtectedValues.Encode(Time.realtimeSinceStartup);
-			ProtectedValues.hostDamageTaken = ProtectedValues.Encode(ProtectedValues.Decode(ProtectedValues.hostDamageTaken) + UnityBuiltins.parseFloat(playerDamage));
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(playerDamage));
 		}
 		target.TakeDamage(UnityBuiltins.parseFloat(playerDamage), 0, true, memberId, ownerPlayerNum, false);
 		if (ownerPlayerNum == 0)
@@ -436,7 +436,7 @@ public partial class Projectile : MonoBehaviour
 				}
 				DamageNumberSpawner.Spawn(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
 			}
-			StatsTracker.RecordPlayerHit(target.playerNum);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
 			sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 		}
 	}
@@ -447,27 +447,27 @@ public partial class Projectile : MonoBehaviour
 	/// </summary>
 	private void ApplyElementalEffect(DFEA26_70e7810173927cca4b28112355754a621d182903 enemyHealth)
 	{
-		string elementalType = ProtectedValues.Decode(sourceWeapon.wElementalType);
+		string elementalType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType);
 		if (elementalType == GameStrings.CryoElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = ProtectedValues.Decode(sourceWeapon.wElementalDuration);
-			enemyHealth.movementComp.cryoSpeedMulti = ProtectedValues.Decode(sourceWeapon.wElementalAmount);
+			enemyHealth.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
+			enemyHealth.movementComp.cryoSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount);
 		}
 		else if (elementalType == GameStrings.SecondElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = ProtectedValues.Decode(sourceWeapon.wElementalDuration);
+			enemyHealth.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
 		}
 		else if (elementalType == GameStrings.ThirdElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = ProtectedValues.Decode(sourceWeapon.wElementalDuration);
+			enemyHealth.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
 		}
 		else if (elementalType == GameStrings.FourthElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = ProtectedValues.Decode(sourceWeapon.wElementalDuration);
+			enemyHealth.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Projectile : MonoBehaviour
+public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
 	void FireExplosive(float damage, int PrimordialItemCheck)
         {
@@ -43,13 +43,13 @@ public partial class Projectile : MonoBehaviour
 			target = transform.position + offset;
 			target.y = 1;
             }
-		ExplosiveShot.Spawn(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, ValueHelper.defaultOption, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
+		ParticleManager.SpawnGrenadeExplosion(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, SecureData.sessionId, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
 		for(int shot = 2; shot <= wShotsFired; shot++)
             {
 			// Spread range is about -fAccuracy to 6×fAccuracy, times 0.12; each extra shot
 			// scatters from the previous one, not the first.
 			target = new Vector3(target.x + (RandomHelper.Rand(0, fAccuracy * 7) - fAccuracy) * 0.12f, 1, target.z + (RandomHelper.Rand(0, fAccuracy * 7) - fAccuracy) * 0.12f);
-			ExplosiveShot.Spawn(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, ValueHelper.defaultOption, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
+			ParticleManager.SpawnGrenadeExplosion(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, SecureData.sessionId, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
             }
         }
 	

@@ -95,7 +95,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	// The weapon in hand: its owner, whether AI drives it, the equipped item, its level, perks and
 	// the hit marker its hits show.
 	[System.NonSerialized]
-	public PlayerCharacter owner;
+	public Player owner;
 	[System.NonSerialized]
 	public PlayerCharacter ownerCharacter;
 	[System.NonSerialized]
@@ -155,9 +155,20 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	public FPSInputController virtualCursor;
 	MeleeBox bigMeleeBox;
 	MeleeBox smallMeleeBox;
+	// The imbuements applied to the weapon and the one its projectiles take their look from.
+	[System.NonSerialized]
+	public string[] appliedImbuements = new string[] { string.Empty };
+	[System.NonSerialized]
+	public int handlerImbuementIndex;
 
 	// The hashed weapon's slot, shot mode, spread and burst flag under this script's names.
 	public int currentSlot
+	{
+		get { return DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9; }
+		set { DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; }
+	}
+
+	public int weaponId
 	{
 		get { return DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9; }
 		set { DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; }
@@ -264,6 +275,14 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	void RegisterEnemyHit(int count, int marker)
 	{
 		DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(count, marker);
+	}
+
+	/// <summary>
+	/// Hits that the weapon's projectiles land.
+	/// </summary>
+	public void RegisterHits(int count, int slot)
+	{
+		DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(count, slot);
 	}
 
 	void RegisterPlayerHit(int count, int marker)
