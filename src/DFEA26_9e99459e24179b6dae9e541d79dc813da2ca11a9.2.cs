@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Strings = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 
 public partial class DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9
 {
@@ -15,54 +14,54 @@ public partial class DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9
         // use the result without a null check.
         if (string.IsNullOrEmpty(tStr))
         {
-            return Strings.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
         }
         // This comparison also appears again further down, together with a second input. Because
         // this earlier branch is checked first, that input always takes this branch, and the later
         // one is reached only for the other value. Both return the same string.
-        if (tStr == Strings.DFEA26_8869a1a76b22e07a700b6cbd980b0e8d40256949f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8869a1a76b22e07a700b6cbd980b0e8d40256949f())
         {
-            return Strings.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf();
         }
-        if (tStr == Strings.DFEA26_13f5dec5f8e45fa937421562e5a443384198e7f1f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13f5dec5f8e45fa937421562e5a443384198e7f1f())
         {
-            return Strings.DFEA26_9bf3766bf60e6fbb40a0feb5902aecb1c6ac92c1f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9bf3766bf60e6fbb40a0feb5902aecb1c6ac92c1f();
         }
-        if (tStr == Strings.DFEA26_d61e9618f635968cdbdff4272bdcaa56aca18403f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d61e9618f635968cdbdff4272bdcaa56aca18403f())
         {
-            return Strings.DFEA26_4bea3a64a6e0d956a170ac0bda2b52078e391b6cf();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4bea3a64a6e0d956a170ac0bda2b52078e391b6cf();
         }
-        if (tStr == Strings.DFEA26_3ec809010c95bcaf00922e0bcdec9612babcb9c2f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3ec809010c95bcaf00922e0bcdec9612babcb9c2f())
         {
-            return Strings.DFEA26_e5845f037d0a2df3884a2b01f224b2aa12719e20f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e5845f037d0a2df3884a2b01f224b2aa12719e20f();
         }
         // Two different inputs share one replacement, so the mapping is many-to-one and cannot be
         // reversed.
-        if (tStr == Strings.DFEA26_b564e0a704b4b24d4d7051147610e4623b5a1f48f()
-            || tStr == Strings.DFEA26_33ca3c6bb16aaeb484738f079e02ee533b814fc3f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b564e0a704b4b24d4d7051147610e4623b5a1f48f()
+            || tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_33ca3c6bb16aaeb484738f079e02ee533b814fc3f())
         {
-            return Strings.DFEA26_7a45969e405afabaec2d226c50731bce0d2225e7f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a45969e405afabaec2d226c50731bce0d2225e7f();
         }
-        if (tStr == Strings.DFEA26_8869a1a76b22e07a700b6cbd980b0e8d40256949f()
-            || tStr == Strings.DFEA26_fdf97e4585392e1537a22cdcfcc5fa578bfa12ddf())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8869a1a76b22e07a700b6cbd980b0e8d40256949f()
+            || tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdf97e4585392e1537a22cdcfcc5fa578bfa12ddf())
         {
-            return Strings.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf();
         }
-        if (tStr == Strings.DFEA26_ca3aadd59cb79c495174154039d14fb3ac70c0a1f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ca3aadd59cb79c495174154039d14fb3ac70c0a1f())
         {
-            return Strings.DFEA26_b912086d4cd7e09af173781d66c82112b64b0d60f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b912086d4cd7e09af173781d66c82112b64b0d60f();
         }
-        if (tStr == Strings.DFEA26_f39cc7c43356278edf97b5dc99d057cceb600415f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f39cc7c43356278edf97b5dc99d057cceb600415f())
         {
-            return Strings.DFEA26_2db06c23e47c5262d93ce97c8e73d5ca0091c7c8f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2db06c23e47c5262d93ce97c8e73d5ca0091c7c8f();
         }
-        if (tStr == Strings.DFEA26_79780935028717a2be990925ff711d70ef1bd9adf())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_79780935028717a2be990925ff711d70ef1bd9adf())
         {
-            return Strings.DFEA26_6768b51bfc6bebe04fccff99d7c922f7d90709d5f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6768b51bfc6bebe04fccff99d7c922f7d90709d5f();
         }
-        if (tStr == Strings.DFEA26_ad3d0d4e3dce52764e1557b9f0a020031e0919e2f())
+        if (tStr == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ad3d0d4e3dce52764e1557b9f0a020031e0919e2f())
         {
-            return Strings.DFEA26_849d5e0d9f025113d2e801db40cd73dbf1eaf1d5f();
+            return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_849d5e0d9f025113d2e801db40cd73dbf1eaf1d5f();
         }
         return tStr.ToLower();
     }
@@ -128,7 +127,7 @@ public partial class DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9
             {
                 // A wrong field count is the only failure that writes to the log. Parse exceptions
                 // return null without logging.
-                Debug.Log(Strings.DFEA26_f765201bf850b0b1b540ab48c8d33303761e749cf());
+                Debug.Log(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f765201bf850b0b1b540ab48c8d33303761e749cf());
                 result = null;
             }
         }

@@ -3,6 +3,33 @@ using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff = string.Empty;
+    public static string DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 = string.Empty;
+    public static string DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d = string.Empty;
+    public static string DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 = string.Empty;
+    public static string DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c = string.Empty;
+    public static string DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 = string.Empty;
+    public static string DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 = string.Empty;
+    public static string DFEA26_3c75209a814c7309231062509125a90814aa066e = string.Empty;
+    public static string DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 = string.Empty;
+    public static string DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f = string.Empty;
+    public static string DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 = string.Empty;
+    public static string DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 = string.Empty;
+    public static string DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 = string.Empty;
+    public static string DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 = string.Empty;
+    public static string DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 = string.Empty;
+    public static string DFEA26_4611161266140528d0f8c194bc60f19baaff60ff = string.Empty;
+    public static string DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 = string.Empty;
+    public static string DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 = string.Empty;
+    public static string DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 = string.Empty;
+    public static string DFEA26_15f5f60a6604303af936292862e5174ced7f663c = string.Empty;
+    public static string DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb = string.Empty;
+    public static string DFEA26_11b93dde69371c9c827113350750e2924b5d2556 = string.Empty;
+    public static string DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 = string.Empty;
+    public static string DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e = string.Empty;
+    public static string DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd = string.Empty;
+    public static string DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 = string.Empty;
+    public static string DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 = string.Empty;
     /// <summary>
     /// Builds its text on first request and caches it in the matching static field. The method name
     /// is that field's name plus a trailing f, so renaming one without the other breaks the

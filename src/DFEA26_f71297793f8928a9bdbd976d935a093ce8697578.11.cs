@@ -2,6 +2,33 @@ using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour 
 {
+	public static string DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd = string.Empty;
+	public static string DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2 = string.Empty;
+	public static string DFEA26_354a8c41d366279fbab3489bf3347c9376df9114 = string.Empty;
+	public static string DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0 = string.Empty;
+	public static string DFEA26_b44c4750907cf08e145482f54833daead329a544 = string.Empty;
+	public static string DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e = string.Empty;
+	public static string DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b = string.Empty;
+	public static string DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00 = string.Empty;
+	public static string DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730 = string.Empty;
+	public static string DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906 = string.Empty;
+	public static string DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0 = string.Empty;
+	public static string DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750 = string.Empty;
+	public static string DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae = string.Empty;
+	public static string DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95 = string.Empty;
+	public static string DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735 = string.Empty;
+	public static string DFEA26_86960550678d22b78be74cfb703d950d0f730be0 = string.Empty;
+	public static string DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647 = string.Empty;
+	public static string DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8 = string.Empty;
+	public static string DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad = string.Empty;
+	public static string DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4 = string.Empty;
+	public static string DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99 = string.Empty;
+	public static string DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735 = string.Empty;
+	public static string DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f = string.Empty;
+	public static string DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03 = string.Empty;
+	public static string DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918 = string.Empty;
+	public static string DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe = string.Empty;
+	public static string DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4 = string.Empty;
 	/// <summary>
 	/// Returns the kept value if one exists. Otherwise it builds the value from one table fragment,
 	/// keeps it, and returns it. The field is shared by every caller because it is static.

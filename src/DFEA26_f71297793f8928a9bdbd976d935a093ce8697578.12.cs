@@ -2,6 +2,32 @@ using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca = string.Empty;
+    public static string DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 = string.Empty;
+    public static string DFEA26_f47447762e216e098be4089daf8091a84d80cf09 = string.Empty;
+    public static string DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb = string.Empty;
+    public static string DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 = string.Empty;
+    public static string DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 = string.Empty;
+    public static string DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 = string.Empty;
+    public static string DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 = string.Empty;
+    public static string DFEA26_fc9a35db5357f393f3a60511219984f740007372 = string.Empty;
+    public static string DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a = string.Empty;
+    public static string DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df = string.Empty;
+    public static string DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d = string.Empty;
+    public static string DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 = string.Empty;
+    public static string DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 = string.Empty;
+    public static string DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 = string.Empty;
+    public static string DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e = string.Empty;
+    public static string DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 = string.Empty;
+    public static string DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 = string.Empty;
+    public static string DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb = string.Empty;
+    public static string DFEA26_0344b049e439859153ca175640bb162e2263ec72 = string.Empty;
+    public static string DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a = string.Empty;
+    public static string DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 = string.Empty;
+    public static string DFEA26_e5afe397d55bae180af255c5456cff4d1838233d = string.Empty;
+    public static string DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 = string.Empty;
+    public static string DFEA26_32d8f3372e706337399846f313d39a292ef811d1 = string.Empty;
+    public static string DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 = string.Empty;
     /// <summary>
     /// Returns the value kept in its backing field and builds it only if the field still equals
     /// string.Empty. Every method below follows the same pattern, each with its own backing field

@@ -4,6 +4,32 @@ using UnityEngine;
 using UnityScript.Lang;
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f = string.Empty;
+    public static string DFEA26_32b39fa0172b0505059064b2dab172f751f683ed = string.Empty;
+    public static string DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 = string.Empty;
+    public static string DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 = string.Empty;
+    public static string DFEA26_883aae7806f801e207514681578d4f0458e7c674 = string.Empty;
+    public static string DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f = string.Empty;
+    public static string DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d = string.Empty;
+    public static string DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd = string.Empty;
+    public static string DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf = string.Empty;
+    public static string DFEA26_285c68f50f40d754693723c0d279322d8f495051 = string.Empty;
+    public static string DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee = string.Empty;
+    public static string DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 = string.Empty;
+    public static string DFEA26_3b39349d71be4b0500176cce2307396041ef2380 = string.Empty;
+    public static string DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a = string.Empty;
+    public static string DFEA26_1ccffc222392c78836649e557d088c6e05df0fde = string.Empty;
+    public static string DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 = string.Empty;
+    public static string DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c = string.Empty;
+    public static string DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 = string.Empty;
+    public static string DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 = string.Empty;
+    public static string DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 = string.Empty;
+    public static string DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 = string.Empty;
+    public static string DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 = string.Empty;
+    public static string DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd = string.Empty;
+    public static string DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf = string.Empty;
+    public static string DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 = string.Empty;
+    public static string DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 = string.Empty;
     /// <summary>
     /// Returns the cached text, building it on the first call by joining table entries in the
     /// listed order. The field itself is the cache, and an empty value means "not built yet".

@@ -3,6 +3,34 @@ using UnityEngine;
 // ReSharper disable once CheckNamespace
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578:MonoBehaviour
 {
+	public static string DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d = string.Empty;
+	public static string DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 = string.Empty;
+	public static string DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f = string.Empty;
+	public static string DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 = string.Empty;
+	public static string DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d = string.Empty;
+	public static string DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 = string.Empty;
+	public static string DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e = string.Empty;
+	public static string DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c = string.Empty;
+	public static string DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 = string.Empty;
+	public static string DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 = string.Empty;
+	public static string DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 = string.Empty;
+	public static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 = string.Empty;
+	public static string DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 = string.Empty;
+	public static string DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 = string.Empty;
+	public static string DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef = string.Empty;
+	public static string DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 = string.Empty;
+	public static string DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 = string.Empty;
+	public static string DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 = string.Empty;
+	public static string DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 = string.Empty;
+	public static string DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 = string.Empty;
+	public static string DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 = string.Empty;
+	public static string DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd = string.Empty;
+	public static string DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 = string.Empty;
+	public static string DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 = string.Empty;
+	public static string DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 = string.Empty;
+	public static string DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 = string.Empty;
+	public static string DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 = string.Empty;
+	public static string DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 = string.Empty;
 	/// <summary>
 	/// Each accessor here follows one pattern: return the cached field if it already holds text,
 	/// otherwise build the value from fragment-table pieces, store it, and return it. The field is

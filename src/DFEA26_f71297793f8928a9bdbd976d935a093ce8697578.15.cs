@@ -3,6 +3,33 @@ using System;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 = string.Empty;
+    public static string DFEA26_d73b95d3f6645675e9859274ef900755672df55b = string.Empty;
+    public static string DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c = string.Empty;
+    public static string DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 = string.Empty;
+    public static string DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 = string.Empty;
+    public static string DFEA26_05b14351a757a53d2c80543c789249bb29b79082 = string.Empty;
+    public static string DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc = string.Empty;
+    public static string DFEA26_468403ce4bf52272d4cde121078efd8376153d72 = string.Empty;
+    public static string DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb = string.Empty;
+    public static string DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 = string.Empty;
+    public static string DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 = string.Empty;
+    public static string DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 = string.Empty;
+    public static string DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 = string.Empty;
+    public static string DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f = string.Empty;
+    public static string DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 = string.Empty;
+    public static string DFEA26_b340f4a29a041a5c082adcf696069988061a2301 = string.Empty;
+    public static string DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 = string.Empty;
+    public static string DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb = string.Empty;
+    public static string DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf = string.Empty;
+    public static string DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 = string.Empty;
+    public static string DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 = string.Empty;
+    public static string DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 = string.Empty;
+    public static string DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 = string.Empty;
+    public static string DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f = string.Empty;
+    public static string DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 = string.Empty;
+    public static string DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 = string.Empty;
+    public static string DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef = string.Empty;
     /// <summary>
     /// Each accessor below follows one pattern: the method name is its cache field's name with a
     /// trailing "f". It builds the value once from the shared table and then returns the stored

@@ -2,6 +2,33 @@ using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632 = string.Empty;
+    public static string DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53 = string.Empty;
+    public static string DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3 = string.Empty;
+    public static string DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464 = string.Empty;
+    public static string DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c = string.Empty;
+    public static string DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6 = string.Empty;
+    public static string DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461 = string.Empty;
+    public static string DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062 = string.Empty;
+    public static string DFEA26_65f9d297c5babffd7c468a0a981133825e90d241 = string.Empty;
+    public static string DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0 = string.Empty;
+    public static string DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda = string.Empty;
+    public static string DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9 = string.Empty;
+    public static string DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f = string.Empty;
+    public static string DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84 = string.Empty;
+    public static string DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89 = string.Empty;
+    public static string DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b = string.Empty;
+    public static string DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193 = string.Empty;
+    public static string DFEA26_b8be156967fcb47bfe42b46914deb17a84309953 = string.Empty;
+    public static string DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9 = string.Empty;
+    public static string DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644 = string.Empty;
+    public static string DFEA26_6c12330861862cfdce09368c52f71f2385679765 = string.Empty;
+    public static string DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8 = string.Empty;
+    public static string DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0 = string.Empty;
+    public static string DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332 = string.Empty;
+    public static string DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496 = string.Empty;
+    public static string DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa = string.Empty;
+    public static string DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953 = string.Empty;
     /// <summary>
     /// Returns one message joined from six table fragments, in the listed order. The message is
     /// built on the first call and kept in the field of the same name without the trailing f.

@@ -3,6 +3,33 @@ using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_8932d21f8de2b42f82c48f3d69c068efae4d868b = string.Empty;
+    public static string DFEA26_b5d958dab4248144c00add69b168e6f75beb28df = string.Empty;
+    public static string DFEA26_f6f55eb910d4f289a2587fd99946126ae9dea181 = string.Empty;
+    public static string DFEA26_2958ed071469df0bf3ba6f4ee61427b78af05197 = string.Empty;
+    public static string DFEA26_b28536eceb7b4cdef9fdcde6980c6352b268d96b = string.Empty;
+    public static string DFEA26_b9e81dd12a07a348e104226a99aab452dc2ce538 = string.Empty;
+    public static string DFEA26_d1d7620ad970eff7c68f96942f1019e38d990797 = string.Empty;
+    public static string DFEA26_19533a4be7fd4bdf61194a9f9639d0f5923400d9 = string.Empty;
+    public static string DFEA26_c2fd9905b4f28e27d7905c74c995ddba56c95b24 = string.Empty;
+    public static string DFEA26_d38ed285c1f5696d688235fa724f0e1f2e85b427 = string.Empty;
+    public static string DFEA26_5b5b7b8b4b891df66bcb55fc2f3dd5a50c49af1d = string.Empty;
+    public static string DFEA26_f8415e0a8b93c1aba6426a92313dc375c2737a39 = string.Empty;
+    public static string DFEA26_95af6a206023f2624271828482a996dafb4e2ee6 = string.Empty;
+    public static string DFEA26_b996d3d86535f7cd897426a20312dd73a406321d = string.Empty;
+    public static string DFEA26_f99104cf1e04d714f4c9c7fd6252ec522840eea8 = string.Empty;
+    public static string DFEA26_ef7cc9397e29e51a54fea9cc9a1b1b017e60d1ff = string.Empty;
+    public static string DFEA26_fd9315d4e4aa4c64e43415f7de27d19bb373ae4c = string.Empty;
+    public static string DFEA26_691fc8485a79473cc071d95d7a0e7423e5d1fa5b = string.Empty;
+    public static string DFEA26_90fe247758c0229708522114b6dfeb8888117c2f = string.Empty;
+    public static string DFEA26_d9c12e3f13e2a79219f57faba3a77d486c49b3e2 = string.Empty;
+    public static string DFEA26_85e4fc45179e29112b32dd82f7c774cd44183f71 = string.Empty;
+    public static string DFEA26_f66a41fbce3d4bf96631a3983091d469a134edcd = string.Empty;
+    public static string DFEA26_5b74a2c6a4265c299de7d849c139c27d6970c3b4 = string.Empty;
+    public static string DFEA26_37afdb8b22b64b4b6684b4542fc15b770f5a3491 = string.Empty;
+    public static string DFEA26_58b27ec6fce4281046b6a49315b806b674eb7080 = string.Empty;
+    public static string DFEA26_848879d800134eadb1c908757c9cf61ed6f667b2 = string.Empty;
+    public static string DFEA26_14ff0271fa8a5ceb3eeb3dbbd896fa2015af787f = string.Empty;
     /// <summary>
     /// Returns a text constant put together from nine entries of the shared fragment table, in the
     /// order listed.

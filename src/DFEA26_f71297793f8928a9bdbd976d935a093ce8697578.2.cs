@@ -3,6 +3,35 @@ using UnityEngine;
 [System.Serializable]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+	public static string DFEA26_82f29efd6eb4ce0a614e14a042b3ef0a8bbae970 = string.Empty;
+	public static string DFEA26_4effca11563304ec7e7308e328fbe72e88c85266 = string.Empty;
+	public static string DFEA26_a760e53991b49be372eb4e5e49fb9a74eb301220 = string.Empty;
+	public static string DFEA26_0b126dfcdedbf9e803df433e580a26f47855bdcf = string.Empty;
+	public static string DFEA26_cd937dd74584adda7d459afcee316d08ca400dfb = string.Empty;
+	public static string DFEA26_6a4bdd69be4364c030f9377c26fcd19c3bfa526a = string.Empty;
+	public static string DFEA26_e43ffd60b7e05277bfe64ca2bbe248e8b99a15a4 = string.Empty;
+	public static string DFEA26_a80083cfe620f624df1c1c9a4434880e7272a5c4 = string.Empty;
+	public static string DFEA26_e0415be97d4bd38f961be926dc42933dd033470d = string.Empty;
+	public static string DFEA26_addb81d7aa170756b6184c0304388876d9089956 = string.Empty;
+	public static string DFEA26_bbde2033bee498cb55246abf6f973dc9dfba5a57 = string.Empty;
+	public static string DFEA26_eea8f7881fd0bc5dd83f4337802ed6d00690dc18 = string.Empty;
+	public static string DFEA26_ae7945258f598af44dd2fa1b6142c7c203378c82 = string.Empty;
+	public static string DFEA26_ab8f53047b69f8369241dfc9f7e90463744d47ba = string.Empty;
+	public static string DFEA26_7eb1584f071f7235e2fd760ace7b27c27ef6b91b = string.Empty;
+	public static string DFEA26_605c16299b4ab59e055847b446f775e130ba1ac8 = string.Empty;
+	public static string DFEA26_ee94c72199ed6ddf3ec4f178d0056a589525153d = string.Empty;
+	public static string DFEA26_a7c81673d478e39e12681238c6654c82fdead5b8 = string.Empty;
+	public static string DFEA26_e75d3ad6e8050772f89392a4ec57ef1bf89ee24e = string.Empty;
+	public static string DFEA26_1767f128b49e1c82be7b118ac0581aaccd2a6b34 = string.Empty;
+	public static string DFEA26_90d8c5d88087d98b0de0476442133e8b79024ebd = string.Empty;
+	public static string DFEA26_00d917f7961db01d2a85a808e3890362e7b5ce93 = string.Empty;
+	public static string DFEA26_c0b8d5111c186f708dcee7a34917e67a253b930e = string.Empty;
+	public static string DFEA26_e28afbf5bd1a234640446f602a98344c6575583b = string.Empty;
+	public static string DFEA26_a55ddf2229f361adaf7aef16e1ea362603064229 = string.Empty;
+	public static string DFEA26_cf6ab7bd845d8910940e0e9913ec9edc60714b91 = string.Empty;
+	public static string DFEA26_a8efe476217482a1fa2304b2e4cfa07296a16e74 = string.Empty;
+	public static string DFEA26_9452a30aadace697259afc3cc5a175975aac32fe = string.Empty;
+	public static string DFEA26_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23 = string.Empty;
 	/// <summary>
 	/// Returns the cached value once it has been built. On the first call it assembles the value
 	/// from eleven entries of the shared table, stores it, then returns it. Every method in this

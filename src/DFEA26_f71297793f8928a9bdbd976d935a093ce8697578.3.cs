@@ -6,6 +6,34 @@ using UnityEngine.SceneManagement;
 using System.Security.Cryptography;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
+	public static string DFEA26_583745bd57e57f68f18af67f0017020e367535b0 = string.Empty;
+	public static string DFEA26_76644b9f47be257fe2eb0d02ebe78e6cb64350f9 = string.Empty;
+	public static string DFEA26_7061f1e59333aba35c625b2e36196f900914a532 = string.Empty;
+	public static string DFEA26_7a5b8541fdf4f600dadd9d94ba8c0eb069f75a38 = string.Empty;
+	public static string DFEA26_20808a8c10cf9164cb0b369fd245e85e3570dc68 = string.Empty;
+	public static string DFEA26_366accfcd278a575f616cdfb450ed0efdedac2a8 = string.Empty;
+	public static string DFEA26_4981363a5f9d0730e5667670bd47a1968479ee63 = string.Empty;
+	public static string DFEA26_9b421cf9c3c95f91d5013a972f5ad9dec1011b0f = string.Empty;
+	public static string DFEA26_7f2b7194881cc0ce0a66aed1395ef9cae126f325 = string.Empty;
+	public static string DFEA26_e22312264620d6fd6dd68ccd26cb6f59c5b025d9 = string.Empty;
+	public static string DFEA26_bd80c2bec0ca26a38318d1cea1434361ca951fd6 = string.Empty;
+	public static string DFEA26_6fdf6f0922ef1fa353d30f7fcf0b30560a4121b4 = string.Empty;
+	public static string DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606 = string.Empty;
+	public static string DFEA26_2fcd9d936aa7fbf9e2be3cbc118ea69fe10e5509 = string.Empty;
+	public static string DFEA26_40d43af0a3eb0f06bcdd4b6f8ed2b2eba9b3f9ae = string.Empty;
+	public static string DFEA26_96167d70f15a92539faec9ab46ed2e20d0200840 = string.Empty;
+	public static string DFEA26_ba147b0389a0d895762bf48955dabc647a81dc01 = string.Empty;
+	public static string DFEA26_a2ffa8f1ea49eb1a521766e80e3dfc8f97581db7 = string.Empty;
+	public static string DFEA26_1e5921c65d75dc4b8ca371e44442eea198e2346d = string.Empty;
+	public static string DFEA26_a3fb602858a173d5d2758fb3254be6aab25ec181 = string.Empty;
+	public static string DFEA26_5c5086c7e729c3fda876684225a9bd874ddbca2f = string.Empty;
+	public static string DFEA26_43643343bdcd9a3d84d6a13391a8983b0e3b7c12 = string.Empty;
+	public static string DFEA26_83ad04f2606af051a18040b427ee8749fd9ee62a = string.Empty;
+	public static string DFEA26_55d2968a2f6a16c4c009d0151c2659485826612a = string.Empty;
+	public static string DFEA26_0934e3fd7f17e57de2eac1fe0407efa50410c9a2 = string.Empty;
+	public static string DFEA26_1c26b06ba9d689ca7d4381d46d919833797ef7da = string.Empty;
+	public static string DFEA26_2d5bef051b006dabc77c37be3c3e1ba670b93c09 = string.Empty;
+	public static string DFEA26_79e32b97c0e1834edd5be4e3b262d72d49cf9ede = string.Empty;
 	/// <summary>
 	/// The cached field counts as unset only while it equals string.Empty. If the joined fragments
 	/// come out empty, the value is rebuilt on every call. If the field is null, null !=

@@ -3,6 +3,34 @@ using UnityEngine;
 #pragma warning disable 219, 414
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_cd6fff9caa7a8d079a6481d733b264c6e6e0f337 = string.Empty;
+    public static string DFEA26_c64a19198f5a6e8b12a137ec1f70796c0cd69b03 = string.Empty;
+    public static string DFEA26_8b80b6bfc403f4abde770a65838680574f71efd6 = string.Empty;
+    public static string DFEA26_824ff014ff6e40df8aceac3055ca9b6c34c807ee = string.Empty;
+    public static string DFEA26_aa7dddccc9e66b2eb6cff9a9499cf1036001979c = string.Empty;
+    public static string DFEA26_4da71e3e80c3bab1b44f331f0f20216a2cb2ae7b = string.Empty;
+    public static string DFEA26_e82ba29798a99ddd8c30cb22b0ee30f25117dd9b = string.Empty;
+    public static string DFEA26_f3ac849359047e134b62772d6676cc3510a0754f = string.Empty;
+    public static string DFEA26_83e8fe7b72e5fd7679dbcf0693a2da550012177e = string.Empty;
+    public static string DFEA26_403c79e859e1c188b32cc339ffdc9c446f74eee8 = string.Empty;
+    public static string DFEA26_b819c0e855764769aea9ae668dc1149ac227cde1 = string.Empty;
+    public static string DFEA26_bfb5ac59a524d0e4789a0c142402de83c50839c0 = string.Empty;
+    public static string DFEA26_af361c66b7f68cbf41c293cd2c51ed3ef3b49feb = string.Empty;
+    public static string DFEA26_1f64a2cdef1de3fa06b01113ef4e309cc992aa41 = string.Empty;
+    public static string DFEA26_f6efbe79707b0ff3a62db750df8bcd7dc4123c7c = string.Empty;
+    public static string DFEA26_ba307c658ec9739161745565c077d3a7e0a5b170 = string.Empty;
+    public static string DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821 = string.Empty;
+    public static string DFEA26_4a9359dd4734af0a9232b7d60eadf580a4f6da17 = string.Empty;
+    public static string DFEA26_dbd820938cd92adfc0e04eeec2250b41446dbfe1 = string.Empty;
+    public static string DFEA26_19e173c5f9062334c8bec218c98395068bb93078 = string.Empty;
+    public static string DFEA26_796979bcf46b390ee45e114c8afe397aa933728e = string.Empty;
+    public static string DFEA26_a41e8b0f2a913620f7090a025c82fd9a27764399 = string.Empty;
+    public static string DFEA26_e0b29cdf7b17ba1243f13080e7d6ca0759a3e381 = string.Empty;
+    public static string DFEA26_08ee8b1c48d1d2cce818705665a830be66698257 = string.Empty;
+    public static string DFEA26_930831d15c4d37f67cdb005c891db8d4fe1d4b55 = string.Empty;
+    public static string DFEA26_68301950a9c1e3352666bd0bd4935717d543f110 = string.Empty;
+    public static string DFEA26_4462e5693777d3a4d0bae7063509e9f0d86819f7 = string.Empty;
+    public static string DFEA26_37d0b152ebc0a7a026aa12ff0ab1027383773ce4 = string.Empty;
     /// <summary>
     /// Each accessor in this class follows one pattern. A static backing field whose name is the
     /// method name without its trailing "f" holds the result. string.Empty in that field means "not

@@ -2,6 +2,33 @@ using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_3d47a4e3dd912e5a2ae6b476b8f4de181a2e4c66 = string.Empty;
+    public static string DFEA26_6cdc1f2d9676031453ae67c81ce507965b267764 = string.Empty;
+    public static string DFEA26_884b011d06809ca55251138840305dd9eb4edc13 = string.Empty;
+    public static string DFEA26_f4366f4cfc42272d5a5dfdbcc11473f2c2581479 = string.Empty;
+    public static string DFEA26_01a5b190be6312ff410edf34255b8f2c864bb953 = string.Empty;
+    public static string DFEA26_584a7264ebd343f15c2cedee50b8f2df0eaaaada = string.Empty;
+    public static string DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7a = string.Empty;
+    public static string DFEA26_1d9ad77acfac5a51022142f38ad23b2b7efed3d9 = string.Empty;
+    public static string DFEA26_4c8823e6f6d35ccf1c181c6394c49041a0638982 = string.Empty;
+    public static string DFEA26_679059fe8d87cc9aeb874fcf1870e483841d2fdc = string.Empty;
+    public static string DFEA26_d7fd6b670fc75d3ad36a9308f0f6f1d4dda5d7c1 = string.Empty;
+    public static string DFEA26_9c28586a58bef4f8528f4e761e1d3f65f23f8f22 = string.Empty;
+    public static string DFEA26_ae5c66747ea97d10ce4a6eb3889a44a86d6cd32b = string.Empty;
+    public static string DFEA26_4938a93ca46dca54fef0f69ef630c68f39ae0141 = string.Empty;
+    public static string DFEA26_b49d52d0def19e6d1a14109de0994b5d80c6f5d0 = string.Empty;
+    public static string DFEA26_ab4818992aeb0768578d3c266537acd56f406ad8 = string.Empty;
+    public static string DFEA26_c575f6ed292bb1cdd41ce6cfb871e9d6c7f5aead = string.Empty;
+    public static string DFEA26_c8d931c26a486e3fa20e8e364ad7bbe9c693a960 = string.Empty;
+    public static string DFEA26_027e6eaa8ea0536fcbd74305557cbe31d24a4ec5 = string.Empty;
+    public static string DFEA26_a0c2f24935ac1de5387299fdc12d932b6b503f59 = string.Empty;
+    public static string DFEA26_983f2c29e1b1ca7087e2d64501111f3703919b12 = string.Empty;
+    public static string DFEA26_6a392d81c98ba95c1272e3f4fcf6fd370d7b2349 = string.Empty;
+    public static string DFEA26_ed9bd4af0d24f66db04c1d8c8218a6622ac34a59 = string.Empty;
+    public static string DFEA26_558fbef59a0edeeb1cf85492872475c1b457f251 = string.Empty;
+    public static string DFEA26_f8d312187ad32ea51f29c98b88a6a3dc0cd81de1 = string.Empty;
+    public static string DFEA26_2237d3d41a26d7b05d5efb03a16857b3a28a3bd3 = string.Empty;
+    public static string DFEA26_45f79bcd0c367f3910ec7c848c335d237762ab05 = string.Empty;
     /// <summary>
     /// Builds one text from seven pieces of the shared piece table on the first call, then returns
     /// the kept copy. The indices are fixed and their order sets the order of the pieces in the

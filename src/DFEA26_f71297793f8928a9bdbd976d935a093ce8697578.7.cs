@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using BestHTTP;
+using System.Linq;
 using UnityEngine.UI;
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
@@ -125,12 +125,13 @@ public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehav
     public static string DFEA26_30a143c8e885764ccc4f72d952258be350b7367a = string.Empty;
 
     /// <summary>
-    /// Shared fragment table read by every getter. Indexes used below go as high as 34628, so the
-    /// array needs at least 34629 entries. It is never assigned in this class, so it must be set
-    /// from elsewhere before the first getter runs.
+    /// Shared fragment table read by every getter, here and in the other pieces of this class.
+    /// Indexes used go as high as 34933. The text is hidden: fragment i holds the opaque
+    /// placeholder {i}, set when the class is first used, so each getter returns the same key on
+    /// every call.
     /// </summary>
     [NonSerialized]
-    public static string[] DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42;
+    public static string[] DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 = Enumerable.Range(0, 34934).Select(i => "{" + i + "}").ToArray();
 
     /// <summary>
     /// Returns the cached value, building it on the first call. The fragment order matters because

@@ -2,6 +2,34 @@ using System;
 using UnityEngine;
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
+    public static string DFEA26_a443590a601e564ec98892d312de75ccb6b31b79 = string.Empty;
+    public static string DFEA26_fab9d0b89da73eb64a3d243aa4bdf70622070bc1 = string.Empty;
+    public static string DFEA26_02a11c09aa87027c2425307ee4f8c718932af9a1 = string.Empty;
+    public static string DFEA26_e1e1b1dad2178da540da0335c845b895a1e6f665 = string.Empty;
+    public static string DFEA26_efdca6709645d9cbcd6893e8b8d8abf6c0074f34 = string.Empty;
+    public static string DFEA26_35d149a46710a9d0e545a702df5fc3a16361b119 = string.Empty;
+    public static string DFEA26_b829bf7a4f3460b15b7dcedea30b0fd548737fa7 = string.Empty;
+    public static string DFEA26_c95c0bda7e54f2a62ff1e1501bb551cb9bf79bea = string.Empty;
+    public static string DFEA26_be8690e2f5ce0887c0088bae69057742336e0836 = string.Empty;
+    public static string DFEA26_ee9d749051ed3398db0a9443a31914a09ebd7780 = string.Empty;
+    public static string DFEA26_2a85084dea75343d0a9ef328df751e5d3d62edc8 = string.Empty;
+    public static string DFEA26_729751f9a9a1524f79da81ec70cbd6b8b94ccee8 = string.Empty;
+    public static string DFEA26_c880622c94c33034fda52ca5e2579453a76fd4a7 = string.Empty;
+    public static string DFEA26_8306c18e61eb2d4cdbd42ba28d41b3e696917bc7 = string.Empty;
+    public static string DFEA26_c5aaad7311059d0b9cb4c124a37a0a0df459f8d5 = string.Empty;
+    public static string DFEA26_a249a7f9106b95b4d161f6c271c20d57458fb10c = string.Empty;
+    public static string DFEA26_31cc66c58949dcb87db447df184f85cb08435df4 = string.Empty;
+    public static string DFEA26_8f580dba4cc15f2e59db06d51d6b3ad96b7a4c34 = string.Empty;
+    public static string DFEA26_43e8215e2fe7ea4003ffae150aca758791127c38 = string.Empty;
+    public static string DFEA26_f2d93ac7deb8333213c5cdf41a454217f9b11704 = string.Empty;
+    public static string DFEA26_0c1d0daa26fbdd5ab03a75aa2d2b4e1d2a6a5f73 = string.Empty;
+    public static string DFEA26_9434375117e796b64dabe5ab7cc518408900c00e = string.Empty;
+    public static string DFEA26_b7422012d49a6dcdadc0b090bbbe8ca320fc057f = string.Empty;
+    public static string DFEA26_b64005b63d7940099d5268daf3903a5e94f991f2 = string.Empty;
+    public static string DFEA26_c1a0ec9847721638c6d35e56a3582dd61bf116ab = string.Empty;
+    public static string DFEA26_9da4fba5f1dc3d6299d624e9a6d194f6e3fe5186 = string.Empty;
+    public static string DFEA26_fcf02f93274df7d8fd7c848318cc6db04306d4d6 = string.Empty;
+    public static string DFEA26_194f16d4069152b4dea458b2b07b71af930f5da0 = string.Empty;
     /// <summary>
     /// Returns the cached text once it is non-empty; otherwise it joins seven fragments from the
     /// shared table, stores the result in the cache and returns it. Later calls skip the join.

@@ -1,6 +1,35 @@
 using UnityEngine;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
+    public static string DFEA26_48e0e3b145dbbae6e99be193ff6a2e0fd15d42b0 = string.Empty;
+    public static string DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0 = string.Empty;
+    public static string DFEA26_5188e6f9ae355d72134edf47452d38f3315bb3cd = string.Empty;
+    public static string DFEA26_a50b29e1fd467aaa72131316e1b8ebcad8a03d90 = string.Empty;
+    public static string DFEA26_d87e0d096c55f36b85eb4ac3b3fe6fbf0d71511c = string.Empty;
+    public static string DFEA26_13bcc60f7958d7af4e41f94bae1d0d3c1a11dd1d = string.Empty;
+    public static string DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0 = string.Empty;
+    public static string DFEA26_8def572d79e538d877dd1308e3e2c981da2d0e7e = string.Empty;
+    public static string DFEA26_fc05e2793c333d2b12027e841ddb5ad357d357c6 = string.Empty;
+    public static string DFEA26_c9b9080dc6f7fb3673075a8a4878188c8c3129a0 = string.Empty;
+    public static string DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607 = string.Empty;
+    public static string DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6 = string.Empty;
+    public static string DFEA26_0b1da6402af65de586f68e521a7a21184f7d46f1 = string.Empty;
+    public static string DFEA26_35da00ea00582dbce55f91f5c602c9f2084b1cc2 = string.Empty;
+    public static string DFEA26_5cb8816f3ff318b5ab82e27c931a4ede9cace398 = string.Empty;
+    public static string DFEA26_f8936ae28eb83ece9c825cd0f41d67181cb86e57 = string.Empty;
+    public static string DFEA26_dd68f300bdf4279249dd494b33c518c0f72c07ed = string.Empty;
+    public static string DFEA26_afc4254cff466fd5d59aa6bfb043fc3323032e50 = string.Empty;
+    public static string DFEA26_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480 = string.Empty;
+    public static string DFEA26_118affa8ec0ff9367aef395d98a9c377c81b6446 = string.Empty;
+    public static string DFEA26_9d6193ffcbaf7ffb602809bbad0975b3b82fa857 = string.Empty;
+    public static string DFEA26_160c1b5818703a3c9d19de98672cab5ba914d5c2 = string.Empty;
+    public static string DFEA26_fa41296a67a86abb80883a14973b06644e0f2aeb = string.Empty;
+    public static string DFEA26_37ab50d539a9104610ae4116e26fb754e48591cc = string.Empty;
+    public static string DFEA26_93303fa9a98521b1362f97cfa2eb7e2a051f0884 = string.Empty;
+    public static string DFEA26_0348c5b69e1869dd9bc569f52d4cdb61537cd137 = string.Empty;
+    public static string DFEA26_95a125fbcab9113c7a7015ff32bac5c5465fce24 = string.Empty;
+    public static string DFEA26_130bf34cc7ba7561aa7fea48a111f6383f0e2b10 = string.Empty;
+    public static string DFEA26_7780d7a3acbf5dcddaf8231eb9da712afecd4267 = string.Empty;
 
     /// <summary>
     /// Each accessor builds its value on first call and keeps it in its own static field, so every

@@ -1,5 +1,29 @@
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour
 {
+	public static string DFEA26_c74479098a85bd4d5a6357da4c90e1e37432e4f6 = string.Empty;
+	public static string DFEA26_fc6883f5a1cbff26ffcade74a49072617671b42a = string.Empty;
+	public static string DFEA26_185ee374bd5e6fa76022060477f590a6dbb565b3 = string.Empty;
+	public static string DFEA26_d8ae283d57d81188bbf30560d4f8ba43b8d08d84 = string.Empty;
+	public static string DFEA26_51cda7390492476e692b4b08c13082b79fe627ed = string.Empty;
+	public static string DFEA26_cb0199db877079ce2e9c0500b9537757718dce21 = string.Empty;
+	public static string DFEA26_6d0e757f565fa4e81d23607d7ae894279e683328 = string.Empty;
+	public static string DFEA26_6aa8248a00068a9a215ef32b54dd16e65c6737fa = string.Empty;
+	public static string DFEA26_6b8a21f3e1acd299cfa5a5a7adfb9d119b14d1a4 = string.Empty;
+	public static string DFEA26_11307c4ca93fd96ea2eafc349f5f6b78cd382e98 = string.Empty;
+	public static string DFEA26_fab3768d29e61bcb980a6fa2186e172b900832e7 = string.Empty;
+	public static string DFEA26_b53b0a1357e73d4974e7dc25392165c229ad8e5f = string.Empty;
+	public static string DFEA26_ec81740c5628a65083ae4a9c1a43866b9512701d = string.Empty;
+	public static string DFEA26_a8dcaf19b783f8c285a77842462d4a78c0069df6 = string.Empty;
+	public static string DFEA26_2089370cc9cf6520d4e0b024c56ae8d6b8bf4858 = string.Empty;
+	public static string DFEA26_287b8b1c9608a59c40263804186428166fc0d2f8 = string.Empty;
+	public static string DFEA26_7dca09fd3ab812960e97d2366350538a70043dc7 = string.Empty;
+	public static string DFEA26_bc3434543ded0be55286e03709e245de26035eda = string.Empty;
+	public static string DFEA26_22185bdb13eff1b2112eee4543f64b767dba139f = string.Empty;
+	public static string DFEA26_1b49e67329a091439703832c2b86aa4a3050ca2d = string.Empty;
+	public static string DFEA26_ecadae7c04bb50a55bb3894c75b7b0f31315e59c = string.Empty;
+	public static string DFEA26_9514791efc51e9c9677f87dd1f15b762f88a9072 = string.Empty;
+	public static string DFEA26_b5a42829a1ba239bfd60be4f9379ed08414f82ae = string.Empty;
+	public static string DFEA26_b93219051d7d4e26fea930393ec1926dafc2f223 = string.Empty;
 	#region Metodos
 	/// <summary>
 	/// Returns a fixed value built from 25 fragments of the shared table, joined in the order

@@ -1,5 +1,4 @@
 using UnityEngine;
-using StringTable = Strings.StringTable;
 [System.Serializable]
 public class EdgeGroundDetector : MonoBehaviour{
     [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]

@@ -1,7 +1,37 @@
+using System.Linq;
 using UnityEngine;
 
 public partial class GameController : MonoBehaviour
 {
+	// The fragment table: its text is hidden, so fragment i holds the opaque placeholder {i}.
+	public static string[] stringTable = Enumerable.Range(0, 34949).Select(i => "{" + i + "}").ToArray();
+	public static string text50_01 = string.Empty;
+	public static string text50_02 = string.Empty;
+	public static string text50_03 = string.Empty;
+	public static string text50_04 = string.Empty;
+	public static string text50_05 = string.Empty;
+	public static string text50_06 = string.Empty;
+	public static string text50_07 = string.Empty;
+	public static string text50_08 = string.Empty;
+	public static string text50_09 = string.Empty;
+	public static string text50_10 = string.Empty;
+	public static string text50_11 = string.Empty;
+	public static string text50_12 = string.Empty;
+	public static string text50_13 = string.Empty;
+	public static string text50_14 = string.Empty;
+	public static string text50_15 = string.Empty;
+	public static string text50_16 = string.Empty;
+	public static string text50_17 = string.Empty;
+	public static string text50_18 = string.Empty;
+	public static string text50_19 = string.Empty;
+	public static string text50_20 = string.Empty;
+	public static string text50_21 = string.Empty;
+	public static string text50_22 = string.Empty;
+	public static string text50_23 = string.Empty;
+	public static string text50_24 = string.Empty;
+	public static string text50_25 = string.Empty;
+	public static string text50_26 = string.Empty;
+	public static string text50_27 = string.Empty;
 
 	/// <summary>
 	/// Returns the cached value, building it on first use by joining twelve table pieces in the

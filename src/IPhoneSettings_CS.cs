@@ -1,7 +1,39 @@
+using System.Linq;
 using UnityEngine;
 
 public partial class IPhoneSettings_CS : MonoBehaviour
 {
+	// The fragment table: its text is hidden, so fragment i holds the opaque placeholder {i}.
+	public static string[] IPhoneSettings_UJS23423SJS = Enumerable.Range(0, 34936).Select(i => "{" + i + "}").ToArray();
+	public static string IPhoneSettings_CS_1_CALC = string.Empty;
+	public static string IPhoneSettings_CS_2_CALC = string.Empty;
+	public static string IPhoneSettings_CS_5_CALC = string.Empty;
+	public static string IPhoneSettings_CS_7_CALC = string.Empty;
+	public static string IPhoneSettings_CS_10_CALC = string.Empty;
+	public static string IPhoneSettings_CS_12_CALC = string.Empty;
+	public static string IPhoneSettings_CS_13_CALC = string.Empty;
+	public static string IPhoneSettings_CS_16_CALC = string.Empty;
+	public static string IPhoneSettings_CS_17_CALC = string.Empty;
+	public static string IPhoneSettings_CS_18_CALC = string.Empty;
+	public static string IPhoneSettings_CS_19_CALC = string.Empty;
+	public static string IPhoneSettings_CS_20_CALC = string.Empty;
+	public static string IPhoneSettings_CS_21_CALC = string.Empty;
+	public static string IPhoneSettings_CS_22_CALC = string.Empty;
+	public static string IPhoneSettings_CS_23_CALC = string.Empty;
+	public static string IPhoneSettings_CS_24_CALC = string.Empty;
+	public static string IPhoneSettings_CS_25_CALC = string.Empty;
+	public static string IPhoneSettings_CS_26_CALC = string.Empty;
+	public static string IPhoneSettings_CS_27_CALC = string.Empty;
+	public static string IPhoneSettings_CS_28_CALC = string.Empty;
+	public static string IPhoneSettings_CS_29_CALC = string.Empty;
+	public static string IPhoneSettings_CS_30_CALC = string.Empty;
+	public static string IPhoneSettings_CS_31_CALC = string.Empty;
+	public static string IPhoneSettings_CS_32_CALC = string.Empty;
+	public static string IPhoneSettings_CS_33_CALC = string.Empty;
+	public static string IPhoneSettings_CS_34_CALC = string.Empty;
+	public static string IPhoneSettings_CS_35_CALC = string.Empty;
+	public static string IPhoneSettings_CS_36_CALC = string.Empty;
+	public static string IPhoneSettings_CS_37_CALC = string.Empty;
 	/// <summary>
 	/// Builds this line once from six table pieces and returns the cached copy from then on.
 	/// Changes to the shared table after the first call are not picked up.

@@ -1,7 +1,32 @@
 using UnityEngine;
 
-[System.Serializable]
-public partial class MainMenu : MonoBehaviour {
+public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour {
+	public static string DFEA26_3645e565a8cb3c57cf0b86e04ca7f0d1e6cb5941 = string.Empty;
+	public static string DFEA26_da3f9308eff30ea4fc51b09cf3899a9c07d5d5fa = string.Empty;
+	public static string DFEA26_9cce07bf2dd103544beefd05c9d6054fb90de4d3 = string.Empty;
+	public static string DFEA26_96c791b6a54d82f775ec8abc242601d07cada1aa = string.Empty;
+	public static string DFEA26_d077bd967a15ac398bbb582d3807b341d07dcf71 = string.Empty;
+	public static string DFEA26_f608528dc4ac75ca6060a3a24312a368d5a55035 = string.Empty;
+	public static string DFEA26_79d0e7b7faaf65af5ea0da3628a1f23d43d7ec0c = string.Empty;
+	public static string DFEA26_f857afb46c0308ebb20e82d9bcc03cb298eaebe4 = string.Empty;
+	public static string DFEA26_5ae08778372c80b3319033df3ee5b347fe3727a1 = string.Empty;
+	public static string DFEA26_3799b06b1a24844a49a4fe5eb23549d08320ea90 = string.Empty;
+	public static string DFEA26_f1adfbbdfe26fa6723c8e940e85d1a2f8db42c0c = string.Empty;
+	public static string DFEA26_f235b2d77613a81a19ec438697e54d5b56c7cb2d = string.Empty;
+	public static string DFEA26_8afa0814089b02b05f3b5295f499ba928bb2bd10 = string.Empty;
+	public static string DFEA26_17e2a2658b3d9def0fa14b82362079f4e79ddf51 = string.Empty;
+	public static string DFEA26_a1deca2281b2825368d81a839c82da4a3be02f75 = string.Empty;
+	public static string DFEA26_eb3fc11b3d8a8c149def0f0940fde165e354ad07 = string.Empty;
+	public static string DFEA26_bd9238d061b7e983dc0f4946fb89c9dae0549b90 = string.Empty;
+	public static string DFEA26_d03441cbf7e885e3f7627aaea128c2a2aef1c5b6 = string.Empty;
+	public static string DFEA26_a89dd8cae2d8890e1d47c0f1755d397bdbcd36ea = string.Empty;
+	public static string DFEA26_dc85575e4f94ff8cc3bd8ddd9196a2f9c8aca41a = string.Empty;
+	public static string DFEA26_88965cbeaba9640fb64d906fe5894892250e0298 = string.Empty;
+	public static string DFEA26_45d66d2bd8d6f8010c0fc6d3f87786700a94963e = string.Empty;
+	public static string DFEA26_1c3e0b6735f9948f4470d32d8a81f2030aabed2f = string.Empty;
+	public static string DFEA26_bfd288dca5da285df02d79bc637c1fdb12eb4942 = string.Empty;
+	public static string DFEA26_2dbb54cf414f7ebe460629553bb7908a9f1799fc = string.Empty;
+	public static string DFEA26_3005ce1d897cd7ea1bbe58e65514ceda1defe05e = string.Empty;
 
 	/// <summary>
 	/// The field of the same name without the trailing "f" caches this result. Only a non-empty

@@ -58,11 +58,11 @@ public partial class MapOverlayGUI : MonoBehaviour
             DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = -41.5f;
             // CalcSize must get the same composed string that is drawn next, or the label will not
             // be centred over the frame.
-            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(Problem.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MapHandler.instance.areaTypeText, Problem.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), MapHandler.instance.areaCoordinateText)));
+            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MapHandler.instance.areaTypeText, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), MapHandler.instance.areaCoordinateText)));
             // Centres the label on the frame's midpoint: frame left + (size + 20) / 2 - labelWidth
             // / 2. Its top sits at 0.55 of the size above the screen centre, inside the 20-pixel
             // band above the map.
-            GUI.Label(new Rect(Screen.width / 2f - MapHandler.instance.minimapSize / 2f - 10 + (MapHandler.instance.minimapSize + 20) / 2 - calculatedLabelSize.x / 2, Screen.height / 2f - MapHandler.instance.minimapSize * 0.55f, calculatedLabelSize.x, 20), Problem.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MapHandler.instance.areaTypeText, Problem.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), MapHandler.instance.areaCoordinateText));
+            GUI.Label(new Rect(Screen.width / 2f - MapHandler.instance.minimapSize / 2f - 10 + (MapHandler.instance.minimapSize + 20) / 2 - calculatedLabelSize.x / 2, Screen.height / 2f - MapHandler.instance.minimapSize * 0.55f, calculatedLabelSize.x, 20), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MapHandler.instance.areaTypeText, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), MapHandler.instance.areaCoordinateText));
             GUI.skin = mainSkin;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(70.5f + DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460);
             // IMGUI measures y from the top but Camera.pixelRect measures from the bottom. In the
@@ -87,7 +87,7 @@ public partial class MapOverlayGUI : MonoBehaviour
                 // and 205 below on short ones, so it stays under the frame of each height.
                 if (Screen.height > 650)
                 {
-                    if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), Problem.DFEA26_9852a148813367eade9b429a9ba84c6ce32532dbf()) && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
+                    if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9852a148813367eade9b429a9ba84c6ce32532dbf()) && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
                     {
                         MapHandler.instance.DFEA26_1439bff763225155b3036cd4ff7207ffce4a391a();
                         DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = (int)(DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de - DFEA26_8126847c93aa04f59987968808771867393d153b);
@@ -95,7 +95,7 @@ public partial class MapOverlayGUI : MonoBehaviour
                         DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = 59.5f - DFEA26_377f64a16d62873881720942874163581c95a6f1;
                     }
                 }
-                else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), Problem.DFEA26_9852a148813367eade9b429a9ba84c6ce32532dbf()) && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
+                else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9852a148813367eade9b429a9ba84c6ce32532dbf()) && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
                 {
                     MapHandler.instance.DFEA26_1439bff763225155b3036cd4ff7207ffce4a391a();
                     DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)(DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 - DFEA26_326e4debf142befae072a5ced06dce2aec730e53);
@@ -190,24 +190,24 @@ public partial class MapOverlayGUI : MonoBehaviour
         string worldTimeText = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221;
         // String equality is exact and case-sensitive. A world value that differs in case or
         // whitespace falls through to the null icon.
-        if (worldTimeText == Problem.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf())
+        if (worldTimeText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf())
         {
             // Icons come from GameController.instance.cached_hud, which must be set before this
             // runs or the lookup throws.
             DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.morningDayTimeIcon;
             DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70 = 31.5f;
         }
-        else if (worldTimeText == Problem.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf())
+        else if (worldTimeText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf())
         {
             DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.afternoonDayTimeIcon;
             DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = -48.25f;
         }
-        else if (worldTimeText == Problem.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
+        else if (worldTimeText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
         {
             DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.eveningDayTimeIcon;
             DFEA26_57065eda875d26135d943860393f1546597aef49 = -2.5f;
         }
-        else if (worldTimeText == Problem.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f())
+        else if (worldTimeText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f())
         {
             DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.nightDayTimeIcon;
             DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (int)nightValue;
@@ -221,37 +221,37 @@ public partial class MapOverlayGUI : MonoBehaviour
         // The weather branches are mutually exclusive, and the first match wins. Adding a new
         // weather type needs both a branch here and an icon on cached_hud, otherwise its icon
         // shows as nothing.
-        if (weatherText == Problem.DFEA26_9ada047aa7500b030a0973337c4d5535407a56f0f())
+        if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ada047aa7500b030a0973337c4d5535407a56f0f())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.fogWeatherIcon;
             DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 - DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d;
         }
-        else if (weatherText == Problem.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f())
+        else if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.rainWeatherIcon;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = 88;
         }
-        else if (weatherText == Problem.DFEA26_9fe6f1dc5878b3b2fa367168ec17391eace17541f())
+        else if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9fe6f1dc5878b3b2fa367168ec17391eace17541f())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.windyWeatherIcon;
             DFEA26_57065eda875d26135d943860393f1546597aef49 = 49.25f;
         }
-        else if (weatherText == Problem.DFEA26_3f8ad6dc0178bb144ebcb858a0810c0d7a79cd75f())
+        else if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3f8ad6dc0178bb144ebcb858a0810c0d7a79cd75f())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.heatwaveWeatherIcon;
             DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb = (int)heatwaveValue;
         }
-        else if (weatherText == Problem.DFEA26_dc49be2e6a81bdce4b201d5aed2c6b6fb364fc90f())
+        else if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dc49be2e6a81bdce4b201d5aed2c6b6fb364fc90f())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.thunderstormWeatherIcon;
             DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994;
         }
-        else if (weatherText == Problem.DFEA26_48d93be72ac85cc1a93aec050041874ea6d78837f())
+        else if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_48d93be72ac85cc1a93aec050041874ea6d78837f())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.snowWeatherIcon;
             DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 133;
         }
-        else if (weatherText == Problem.DFEA26_39a3c34d4585eb863063f6bbda9d63659e66f7ebf())
+        else if (weatherText == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39a3c34d4585eb863063f6bbda9d63659e66f7ebf())
         {
             DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.frenzyWeatherIcon;
             DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df + DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b;

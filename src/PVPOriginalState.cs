@@ -3,6 +3,7 @@ using UnityScript.Lang;
 using UnityEngine;
 [Serializable]
 public partial class PVPOriginalState : MonoBehaviour {
+	public int pvpStatus;
 	/// <summary>
 	/// Upper-cases only the first character and keeps the rest as given, e.g. "attack" gives
 	/// "Attack". Throws on an empty or null word, since Substring(0,1) needs at least one

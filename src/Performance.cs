@@ -6,6 +6,20 @@ using UnityScript.Lang;
 
 public partial class Performance
 {
+	// Layout of the last label built: getLabel writes these as it goes.
+	public static float Xpitch, Ypitch, outHeadWidth, headPadding, markerOffset, markerX, markerY, accidentalX, occYStart, tieX, tieOffset, tieWidth, lineY, lineSpacing, chordOffset, stemOffset, stemHeight, stemY;
+	public static int occXStart, outHeadHeight, accidentalY, fingerX, fingerY, slurY, tieY, dotX, dotY, chordY, textY;
+
+	// The pitch names of the notation systems are hidden text that no file holds, so an event
+	// resolves to no pitch (-1) in any of them.
+	public static int getPitchValue(string eventIni) { return -1; }
+	public static int getPitchValueLatinBass(string eventIni) { return -1; }
+	public static int getPitchValueLatinSolfa(string eventIni) { return -1; }
+	public static int getPitchValueNumeric(string eventIni) { return -1; }
+	// The key of a part missing on the right of the event; getLabel asks for it only once a pitch
+	// is found.
+	public static string renderMissingRight(string eventIni) { return string.Empty; }
+
 	/// <summary>
 	/// Resolves the pitch and notation system of an event, then builds its label; the empty string
 	/// is returned when the label lookup yields the null marker. Also writes shared layout fields

@@ -1,7 +1,40 @@
+using System.Linq;
 using UnityEngine;
 
 public partial class ResourceMapDecrypt : UnityEngine.MonoBehaviour
 {
+	// The fragment table: its text is hidden, so fragment i holds the opaque placeholder {i}.
+	public static string[] mapPathFragments = Enumerable.Range(0, 34782).Select(i => "{" + i + "}").ToArray();
+	public static string mapPathAndFIles1 = string.Empty;
+	public static string mapPathAndFIles2 = string.Empty;
+	public static string mapPathAndFIles3 = string.Empty;
+	public static string mapPathAndFIles4 = string.Empty;
+	public static string mapPathAndFIles5 = string.Empty;
+	public static string mapPathAndFIles6 = string.Empty;
+	public static string mapPathAndFIles7 = string.Empty;
+	public static string mapPathAndFIles8 = string.Empty;
+	public static string mapPathAndFIles9 = string.Empty;
+	public static string mapPathAndFIles10 = string.Empty;
+	public static string mapPathAndFIles11 = string.Empty;
+	public static string mapPathAndFIles12 = string.Empty;
+	public static string mapPathAndFIles13 = string.Empty;
+	public static string mapPathAndFIles14 = string.Empty;
+	public static string mapPathAndFIles15 = string.Empty;
+	public static string mapPathAndFIles16 = string.Empty;
+	public static string mapPathAndFIles17 = string.Empty;
+	public static string mapPathAndFIles18 = string.Empty;
+	public static string mapPathAndFIles19 = string.Empty;
+	public static string mapPathAndFIles20 = string.Empty;
+	public static string mapPathAndFIles21 = string.Empty;
+	public static string mapPathAndFIles22 = string.Empty;
+	public static string mapPathAndFIles23 = string.Empty;
+	public static string mapPathAndFIles24 = string.Empty;
+	public static string mapPathAndFIles25 = string.Empty;
+	public static string mapPathAndFIles26 = string.Empty;
+	public static string mapPathAndFIles27 = string.Empty;
+	public static string mapPathAndFIles28 = string.Empty;
+	public static string mapPathAndFIles29 = string.Empty;
+	public static string mapPathAndFIles30 = string.Empty;
 	/// <summary>
 	/// Each method lazily builds its text once by concatenating pieces of mapPathFragments in the
 	/// listed order, caches it in its own mapPathAndFIles field and returns that field on later

@@ -16,18 +16,18 @@ public partial class StringPool : MonoBehaviour {
     /// building from Fragments. Setting it back to string.Empty forces a rebuild on the next call.
     /// </summary>
     [NonSerialized]
-    public static string Part88Text01, Part88Text02, Part88Text03, Part88Text04, Part88Text05, Part88Text06, Part88Text07, Part88Text08, Part88Text09, Part88Text10, Part88Text11, Part88Text12, Part88Text13, Part88Text14, Part88Text15, Part88Text16, Part88Text17, Part88Text18, Part88Text19, Part88Text20, Part88Text21, Part88Text22, Part88Text23, Part88Text24, Part88Text25, Part88Text26;
+    public static string Part88Text01 = string.Empty, Part88Text02 = string.Empty, Part88Text03 = string.Empty, Part88Text04 = string.Empty, Part88Text05 = string.Empty, Part88Text06 = string.Empty, Part88Text07 = string.Empty, Part88Text08 = string.Empty, Part88Text09 = string.Empty, Part88Text10 = string.Empty, Part88Text11 = string.Empty, Part88Text12 = string.Empty, Part88Text13 = string.Empty, Part88Text14 = string.Empty, Part88Text15 = string.Empty, Part88Text16 = string.Empty, Part88Text17 = string.Empty, Part88Text18 = string.Empty, Part88Text19 = string.Empty, Part88Text20 = string.Empty, Part88Text21 = string.Empty, Part88Text22 = string.Empty, Part88Text23 = string.Empty, Part88Text24 = string.Empty, Part88Text25 = string.Empty, Part88Text26 = string.Empty;
 
 
     /// <summary>
-    /// Shared table read by every getter. It must be assigned before any getter runs, or the first
-    /// build throws NullReferenceException. The largest index used here is 34738 (GetPart88Text15),
-    /// so the table needs at least 34739 entries or that getter throws IndexOutOfRangeException.
+    /// Shared table read by every getter. Its text is hidden: fragment i holds the opaque
+    /// placeholder {i}, set when the class is first used. The largest index used here is 34738
+    /// (GetPart88Text15), so the table has 34739 entries.
     /// Indices must stay stable once texts are cached, because a cached text is never rebuilt after
     /// the table changes.
     /// </summary>
     [NonSerialized]
-    public static string[] Fragments;
+    public static string[] Fragments = Enumerable.Range(0, 34739).Select(i => "{" + i + "}").ToArray();
 
     /// <summary>
     /// Each getter treats only string.Empty as "not built yet". Any other stored value, null
@@ -77,4 +77,9 @@ public partial class StringPool : MonoBehaviour {
     public static string GetPart88Text24 () { return Part88Text24 != string.Empty ? Part88Text24 : Part88Text24 = string.Join(string.Empty, new string []{Fragments[4919],Fragments[6818],Fragments[20658],Fragments[18373],Fragments[2245],Fragments[10923],Fragments[9289],Fragments[34680],Fragments[30350]});}
     public static string GetPart88Text25 () { return Part88Text25 != string.Empty ? Part88Text25 : Part88Text25 = string.Join(string.Empty, new string []{Fragments[19172],Fragments[20999],Fragments[31203],Fragments[22614],Fragments[7291],Fragments[20462],Fragments[15777],Fragments[8748],Fragments[3092],Fragments[32191],Fragments[13953],Fragments[4775]});}
     public static string GetPart88Text26 () { return Part88Text26 != string.Empty ? Part88Text26 : Part88Text26 = string.Join(string.Empty, new string []{Fragments[25231],Fragments[33551],Fragments[18994],Fragments[19418]});}
+
+    // Called elsewhere and missing here. The text is hidden, so it returns an opaque key made of
+    // its own name, cached like the getters above.
+    public static string FallbackShaderName_ = string.Empty;
+    public static string FallbackShaderName () { return FallbackShaderName_ != string.Empty ? FallbackShaderName_ : FallbackShaderName_ = "StringPool.FallbackShaderName";}
 }

@@ -1,5 +1,35 @@
 public partial class TextTable : UnityEngine.MonoBehaviour
 {
+    // The shared fragment table of DFEA26_f71297793f8928a9bdbd976d935a093ce8697578, read here under its own name.
+    public static string[] DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 { get { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42; } }
+    public static string DFEA26_0e12a72087254e6a6f11f54e0229818c8ba0b5e0 = string.Empty;
+    public static string DFEA26_4646305024628f7c65728e8a8e017eb556e03c01 = string.Empty;
+    public static string DFEA26_aa1ccc54a90129fec758d93f75c1e6d2af216778 = string.Empty;
+    public static string DFEA26_2deaaf477188215ae06f83d707aec260bf3f1b08 = string.Empty;
+    public static string DFEA26_fab7981057024f1a5f086bf20eece151d53bf221 = string.Empty;
+    public static string DFEA26_5b59bdc9f14bac1879eb430ff47d70496d82b75f = string.Empty;
+    public static string DFEA26_399c35f8604af1893189026d48e5e88cef160402 = string.Empty;
+    public static string DFEA26_fc12d33c251673969f834abed04e0762d57cf936 = string.Empty;
+    public static string DFEA26_13ff50999690720ebe00f007c7f5fc07ab092709 = string.Empty;
+    public static string DFEA26_df80fd090d2468caceb964250d379020579dc57f = string.Empty;
+    public static string DFEA26_5a32b19de7c941fb33ac311ac13d353ef231543c = string.Empty;
+    public static string DFEA26_3c85468a5077ce58552ef86994981b06b3c81d16 = string.Empty;
+    public static string DFEA26_8f2e81ef96acb97ed110908d8dcf2dc9499cd7d3 = string.Empty;
+    public static string DFEA26_aaffad5446f1d02f26f4231d5e7ac23a80782826 = string.Empty;
+    public static string DFEA26_0380e39e784ca21b67acb959cffb89dd7820b321 = string.Empty;
+    public static string DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3 = string.Empty;
+    public static string DFEA26_952a9a8719e7ebd99ece442f78a466e63fda5f8a = string.Empty;
+    public static string DFEA26_513f183cd631fc763a9dd632a3da6b18095ee1fd = string.Empty;
+    public static string DFEA26_a7a7480070bb56edaef0ff3c4dd35c83ded5f9ed = string.Empty;
+    public static string DFEA26_e5b04ba179daf82cd84cc3ddb4aa541d4e4aaf85 = string.Empty;
+    public static string DFEA26_fb8d685fd35214f24022afaf9b619acc61423de3 = string.Empty;
+    public static string DFEA26_fbfc29436353f5c6087e73daf884cf864c2a428a = string.Empty;
+    public static string DFEA26_2521e48b340fc6b4f50544a180e06bb83f1e10b6 = string.Empty;
+    public static string DFEA26_b54070d09b51e69d255d0416bc1ed01cbd54a4ac = string.Empty;
+    public static string DFEA26_2e34383014e994d44ba9cc0e68caefa3a658e702 = string.Empty;
+    public static string DFEA26_a42efa9fae99e455222dc20965861991d75cd210 = string.Empty;
+    public static string DFEA26_403c2155fc0e81e11b3a3fc3516fcf2c9b1637cb = string.Empty;
+    public static string DFEA26_401429e809f6339a0c776d8e5e15fbb1b1728be2 = string.Empty;
     /// <summary>
     /// Static accessor with a lazy cache: the first call whose cached field equals string.Empty
     /// builds the value, and later calls return the stored string without touching the table again.

@@ -1,0 +1,5 @@
+// Decoder of the code's own hidden constants. The text is hidden, so Decode hands its input back
+// unchanged.
+public class FirstStringDecoder {
+	public static string Decode(string encoded) { return encoded; }
+}

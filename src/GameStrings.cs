@@ -1,0 +1,359 @@
+// String-table alias: the text is hidden, so each accessor returns an opaque key made of its
+// own name, cached like the string table's own accessors.
+// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// A key builder joins its first argument, its own key and the rest of its arguments.
+public class GameStrings {
+	public static string AbortLabel_ = string.Empty;
+	public static string AbortLabel() { return (AbortLabel_ != string.Empty) ? AbortLabel_ : (AbortLabel_ = "GameStrings.AbortLabel"); }
+	public static string ActiveKey_ = string.Empty;
+	public static string ActiveKey() { return (ActiveKey_ != string.Empty) ? ActiveKey_ : (ActiveKey_ = "GameStrings.ActiveKey"); }
+	public static string AfkPrefKey_ = string.Empty;
+	public static string AfkPrefKey() { return (AfkPrefKey_ != string.Empty) ? AfkPrefKey_ : (AfkPrefKey_ = "GameStrings.AfkPrefKey"); }
+	public static string AfkTitle_ = string.Empty;
+	public static string AfkTitle() { return (AfkTitle_ != string.Empty) ? AfkTitle_ : (AfkTitle_ = "GameStrings.AfkTitle"); }
+	public static string AmmoKeyPrefix_ = string.Empty;
+	public static string AmmoKeyPrefix() { return (AmmoKeyPrefix_ != string.Empty) ? AmmoKeyPrefix_ : (AmmoKeyPrefix_ = "GameStrings.AmmoKeyPrefix"); }
+	public static string AmountKey_ = string.Empty;
+	public static string AmountKey() { return (AmountKey_ != string.Empty) ? AmountKey_ : (AmountKey_ = "GameStrings.AmountKey"); }
+	public static string ArmourCurrentKey_ = string.Empty;
+	public static string ArmourCurrentKey() { return (ArmourCurrentKey_ != string.Empty) ? ArmourCurrentKey_ : (ArmourCurrentKey_ = "GameStrings.ArmourCurrentKey"); }
+	public static string ArmourLabelEmpty_ = string.Empty;
+	public static string ArmourLabelEmpty() { return (ArmourLabelEmpty_ != string.Empty) ? ArmourLabelEmpty_ : (ArmourLabelEmpty_ = "GameStrings.ArmourLabelEmpty"); }
+	public static string ArmourLabelFull_ = string.Empty;
+	public static string ArmourLabelFull() { return (ArmourLabelFull_ != string.Empty) ? ArmourLabelFull_ : (ArmourLabelFull_ = "GameStrings.ArmourLabelFull"); }
+	public static string ArmourLabelLow_ = string.Empty;
+	public static string ArmourLabelLow() { return (ArmourLabelLow_ != string.Empty) ? ArmourLabelLow_ : (ArmourLabelLow_ = "GameStrings.ArmourLabelLow"); }
+	public static string ArmourLabelMedium_ = string.Empty;
+	public static string ArmourLabelMedium() { return (ArmourLabelMedium_ != string.Empty) ? ArmourLabelMedium_ : (ArmourLabelMedium_ = "GameStrings.ArmourLabelMedium"); }
+	public static string ArmourMaxKey_ = string.Empty;
+	public static string ArmourMaxKey() { return (ArmourMaxKey_ != string.Empty) ? ArmourMaxKey_ : (ArmourMaxKey_ = "GameStrings.ArmourMaxKey"); }
+	public static string AttackMovingState_ = string.Empty;
+	public static string AttackMovingState() { return (AttackMovingState_ != string.Empty) ? AttackMovingState_ : (AttackMovingState_ = "GameStrings.AttackMovingState"); }
+	public static string AutoBonusLabel_ = string.Empty;
+	public static string AutoBonusLabel() { return (AutoBonusLabel_ != string.Empty) ? AutoBonusLabel_ : (AutoBonusLabel_ = "GameStrings.AutoBonusLabel"); }
+	public static string BackpackLabelEmpty_ = string.Empty;
+	public static string BackpackLabelEmpty() { return (BackpackLabelEmpty_ != string.Empty) ? BackpackLabelEmpty_ : (BackpackLabelEmpty_ = "GameStrings.BackpackLabelEmpty"); }
+	public static string BackpackLabelFull_ = string.Empty;
+	public static string BackpackLabelFull() { return (BackpackLabelFull_ != string.Empty) ? BackpackLabelFull_ : (BackpackLabelFull_ = "GameStrings.BackpackLabelFull"); }
+	public static string BackpackLabelHigh_ = string.Empty;
+	public static string BackpackLabelHigh() { return (BackpackLabelHigh_ != string.Empty) ? BackpackLabelHigh_ : (BackpackLabelHigh_ = "GameStrings.BackpackLabelHigh"); }
+	public static string BackpackLabelLow_ = string.Empty;
+	public static string BackpackLabelLow() { return (BackpackLabelLow_ != string.Empty) ? BackpackLabelLow_ : (BackpackLabelLow_ = "GameStrings.BackpackLabelLow"); }
+	public static string BackpackLabelMedium_ = string.Empty;
+	public static string BackpackLabelMedium() { return (BackpackLabelMedium_ != string.Empty) ? BackpackLabelMedium_ : (BackpackLabelMedium_ = "GameStrings.BackpackLabelMedium"); }
+	public static string BioTag_ = string.Empty;
+	public static string BioTag() { return (BioTag_ != string.Empty) ? BioTag_ : (BioTag_ = "GameStrings.BioTag"); }
+	public static string BodyPartKey_ = string.Empty;
+	public static string BodyPartKey() { return (BodyPartKey_ != string.Empty) ? BodyPartKey_ : (BodyPartKey_ = "GameStrings.BodyPartKey"); }
+	public static string BonusSourceKey_ = string.Empty;
+	public static string BonusSourceKey() { return (BonusSourceKey_ != string.Empty) ? BonusSourceKey_ : (BonusSourceKey_ = "GameStrings.BonusSourceKey"); }
+	public static string BuildingTag_ = string.Empty;
+	public static string BuildingTag() { return (BuildingTag_ != string.Empty) ? BuildingTag_ : (BuildingTag_ = "GameStrings.BuildingTag"); }
+	public static string CancelButtonName_ = string.Empty;
+	public static string CancelButtonName() { return (CancelButtonName_ != string.Empty) ? CancelButtonName_ : (CancelButtonName_ = "GameStrings.CancelButtonName"); }
+	public static string ChatKey_ = string.Empty;
+	public static string ChatKey() { return (ChatKey_ != string.Empty) ? ChatKey_ : (ChatKey_ = "GameStrings.ChatKey"); }
+	public static string CheatMessage_ = string.Empty;
+	public static string CheatMessage() { return (CheatMessage_ != string.Empty) ? CheatMessage_ : (CheatMessage_ = "GameStrings.CheatMessage"); }
+	public static string Christmas2EventName_ = string.Empty;
+	public static string Christmas2EventName() { return (Christmas2EventName_ != string.Empty) ? Christmas2EventName_ : (Christmas2EventName_ = "GameStrings.Christmas2EventName"); }
+	public static string Christmas3EventName_ = string.Empty;
+	public static string Christmas3EventName() { return (Christmas3EventName_ != string.Empty) ? Christmas3EventName_ : (Christmas3EventName_ = "GameStrings.Christmas3EventName"); }
+	public static string ChristmasEventName_ = string.Empty;
+	public static string ChristmasEventName() { return (ChristmasEventName_ != string.Empty) ? ChristmasEventName_ : (ChristmasEventName_ = "GameStrings.ChristmasEventName"); }
+	public static string ClockFormat_ = string.Empty;
+	public static string ClockFormat() { return (ClockFormat_ != string.Empty) ? ClockFormat_ : (ClockFormat_ = "GameStrings.ClockFormat"); }
+	public static string ColorProperty_ = string.Empty;
+	public static string ColorProperty() { return (ColorProperty_ != string.Empty) ? ColorProperty_ : (ColorProperty_ = "GameStrings.ColorProperty"); }
+	public static string Combine(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string CombineCheckName_ = string.Empty;
+	public static string CombineCheckName() { return (CombineCheckName_ != string.Empty) ? CombineCheckName_ : (CombineCheckName_ = "GameStrings.CombineCheckName"); }
+	public static string CombinedRootName_ = string.Empty;
+	public static string CombinedRootName() { return (CombinedRootName_ != string.Empty) ? CombinedRootName_ : (CombinedRootName_ = "GameStrings.CombinedRootName"); }
+	public static string CombineSourceName_ = string.Empty;
+	public static string CombineSourceName() { return (CombineSourceName_ != string.Empty) ? CombineSourceName_ : (CombineSourceName_ = "GameStrings.CombineSourceName"); }
+	public static string Concat(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string CorpseSuffix_ = string.Empty;
+	public static string CorpseSuffix() { return (CorpseSuffix_ != string.Empty) ? CorpseSuffix_ : (CorpseSuffix_ = "GameStrings.CorpseSuffix"); }
+	public static string CritAttribute_ = string.Empty;
+	public static string CritAttribute() { return (CritAttribute_ != string.Empty) ? CritAttribute_ : (CritAttribute_ = "GameStrings.CritAttribute"); }
+	public static string CriticalKey_ = string.Empty;
+	public static string CriticalKey() { return (CriticalKey_ != string.Empty) ? CriticalKey_ : (CriticalKey_ = "GameStrings.CriticalKey"); }
+	public static string CryoElement_ = string.Empty;
+	public static string CryoElement() { return (CryoElement_ != string.Empty) ? CryoElement_ : (CryoElement_ = "GameStrings.CryoElement"); }
+	public static string DamageSourceKey_ = string.Empty;
+	public static string DamageSourceKey() { return (DamageSourceKey_ != string.Empty) ? DamageSourceKey_ : (DamageSourceKey_ = "GameStrings.DamageSourceKey"); }
+	public static string DamageSplitKey_ = string.Empty;
+	public static string DamageSplitKey() { return (DamageSplitKey_ != string.Empty) ? DamageSplitKey_ : (DamageSplitKey_ = "GameStrings.DamageSplitKey"); }
+	public static string DeadKey_ = string.Empty;
+	public static string DeadKey() { return (DeadKey_ != string.Empty) ? DeadKey_ : (DeadKey_ = "GameStrings.DeadKey"); }
+	public static string DeadState_ = string.Empty;
+	public static string DeadState() { return (DeadState_ != string.Empty) ? DeadState_ : (DeadState_ = "GameStrings.DeadState"); }
+	public static string DeathPass_ = string.Empty;
+	public static string DeathPass() { return (DeathPass_ != string.Empty) ? DeathPass_ : (DeathPass_ = "GameStrings.DeathPass"); }
+	public static string DeathSoundSuffix_ = string.Empty;
+	public static string DeathSoundSuffix() { return (DeathSoundSuffix_ != string.Empty) ? DeathSoundSuffix_ : (DeathSoundSuffix_ = "GameStrings.DeathSoundSuffix"); }
+	public static string DebuffAmountAttribute_ = string.Empty;
+	public static string DebuffAmountAttribute() { return (DebuffAmountAttribute_ != string.Empty) ? DebuffAmountAttribute_ : (DebuffAmountAttribute_ = "GameStrings.DebuffAmountAttribute"); }
+	public static string DebuffAttribute_ = string.Empty;
+	public static string DebuffAttribute() { return (DebuffAttribute_ != string.Empty) ? DebuffAttribute_ : (DebuffAttribute_ = "GameStrings.DebuffAttribute"); }
+	public static string DebuffDurationAttribute_ = string.Empty;
+	public static string DebuffDurationAttribute() { return (DebuffDurationAttribute_ != string.Empty) ? DebuffDurationAttribute_ : (DebuffDurationAttribute_ = "GameStrings.DebuffDurationAttribute"); }
+	public static string DefaultStatus_ = string.Empty;
+	public static string DefaultStatus() { return (DefaultStatus_ != string.Empty) ? DefaultStatus_ : (DefaultStatus_ = "GameStrings.DefaultStatus"); }
+	public static string DefaultStatusLabel_ = string.Empty;
+	public static string DefaultStatusLabel() { return (DefaultStatusLabel_ != string.Empty) ? DefaultStatusLabel_ : (DefaultStatusLabel_ = "GameStrings.DefaultStatusLabel"); }
+	public static string EasterEventName_ = string.Empty;
+	public static string EasterEventName() { return (EasterEventName_ != string.Empty) ? EasterEventName_ : (EasterEventName_ = "GameStrings.EasterEventName"); }
+	public static string EmptyAmmo_ = string.Empty;
+	public static string EmptyAmmo() { return (EmptyAmmo_ != string.Empty) ? EmptyAmmo_ : (EmptyAmmo_ = "GameStrings.EmptyAmmo"); }
+	public static string EmptyMarker_ = string.Empty;
+	public static string EmptyMarker() { return (EmptyMarker_ != string.Empty) ? EmptyMarker_ : (EmptyMarker_ = "GameStrings.EmptyMarker"); }
+	public static string EnemyHitboxName_ = string.Empty;
+	public static string EnemyHitboxName() { return (EnemyHitboxName_ != string.Empty) ? EnemyHitboxName_ : (EnemyHitboxName_ = "GameStrings.EnemyHitboxName"); }
+	public static string EnemyIdKey_ = string.Empty;
+	public static string EnemyIdKey() { return (EnemyIdKey_ != string.Empty) ? EnemyIdKey_ : (EnemyIdKey_ = "GameStrings.EnemyIdKey"); }
+	public static string EnemyNameKey_ = string.Empty;
+	public static string EnemyNameKey() { return (EnemyNameKey_ != string.Empty) ? EnemyNameKey_ : (EnemyNameKey_ = "GameStrings.EnemyNameKey"); }
+	public static string EnemyTag_ = string.Empty;
+	public static string EnemyTag() { return (EnemyTag_ != string.Empty) ? EnemyTag_ : (EnemyTag_ = "GameStrings.EnemyTag"); }
+	public static string EnemyTagKey_ = string.Empty;
+	public static string EnemyTagKey() { return (EnemyTagKey_ != string.Empty) ? EnemyTagKey_ : (EnemyTagKey_ = "GameStrings.EnemyTagKey"); }
+	public static string EquippedItemKey_ = string.Empty;
+	public static string EquippedItemKey() { return (EquippedItemKey_ != string.Empty) ? EquippedItemKey_ : (EquippedItemKey_ = "GameStrings.EquippedItemKey"); }
+	public static string EquippedItemValueKey_ = string.Empty;
+	public static string EquippedItemValueKey() { return (EquippedItemValueKey_ != string.Empty) ? EquippedItemValueKey_ : (EquippedItemValueKey_ = "GameStrings.EquippedItemValueKey"); }
+	public static string FallbackShaderName_ = string.Empty;
+	public static string FallbackShaderName() { return (FallbackShaderName_ != string.Empty) ? FallbackShaderName_ : (FallbackShaderName_ = "GameStrings.FallbackShaderName"); }
+	public static string FirstFixedBlock_ = string.Empty;
+	public static string FirstFixedBlock() { return (FirstFixedBlock_ != string.Empty) ? FirstFixedBlock_ : (FirstFixedBlock_ = "GameStrings.FirstFixedBlock"); }
+	public static string FlagKey_ = string.Empty;
+	public static string FlagKey() { return (FlagKey_ != string.Empty) ? FlagKey_ : (FlagKey_ = "GameStrings.FlagKey"); }
+	public static string FlagMarker_ = string.Empty;
+	public static string FlagMarker() { return (FlagMarker_ != string.Empty) ? FlagMarker_ : (FlagMarker_ = "GameStrings.FlagMarker"); }
+	public static string FlameDawnValue_ = string.Empty;
+	public static string FlameDawnValue() { return (FlameDawnValue_ != string.Empty) ? FlameDawnValue_ : (FlameDawnValue_ = "GameStrings.FlameDawnValue"); }
+	public static string FormatBundleUrl(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "GameStrings.FormatBundleUrl", b, c }); }
+	public static string FourthElement_ = string.Empty;
+	public static string FourthElement() { return (FourthElement_ != string.Empty) ? FourthElement_ : (FourthElement_ = "GameStrings.FourthElement"); }
+	public static string FourthFixedBlock_ = string.Empty;
+	public static string FourthFixedBlock() { return (FourthFixedBlock_ != string.Empty) ? FourthFixedBlock_ : (FourthFixedBlock_ = "GameStrings.FourthFixedBlock"); }
+	public static string FpsFormat_ = string.Empty;
+	public static string FpsFormat() { return (FpsFormat_ != string.Empty) ? FpsFormat_ : (FpsFormat_ = "GameStrings.FpsFormat"); }
+	public static string FpsLabel_ = string.Empty;
+	public static string FpsLabel() { return (FpsLabel_ != string.Empty) ? FpsLabel_ : (FpsLabel_ = "GameStrings.FpsLabel"); }
+	public static string FrostKey_ = string.Empty;
+	public static string FrostKey() { return (FrostKey_ != string.Empty) ? FrostKey_ : (FrostKey_ = "GameStrings.FrostKey"); }
+	public static string GetPlatformName_ = string.Empty;
+	public static string GetPlatformName() { return (GetPlatformName_ != string.Empty) ? GetPlatformName_ : (GetPlatformName_ = "GameStrings.GetPlatformName"); }
+	public static string GuildKey_ = string.Empty;
+	public static string GuildKey() { return (GuildKey_ != string.Empty) ? GuildKey_ : (GuildKey_ = "GameStrings.GuildKey"); }
+	public static string HalloweenEventName_ = string.Empty;
+	public static string HalloweenEventName() { return (HalloweenEventName_ != string.Empty) ? HalloweenEventName_ : (HalloweenEventName_ = "GameStrings.HalloweenEventName"); }
+	public static string HealthCurrentKey_ = string.Empty;
+	public static string HealthCurrentKey() { return (HealthCurrentKey_ != string.Empty) ? HealthCurrentKey_ : (HealthCurrentKey_ = "GameStrings.HealthCurrentKey"); }
+	public static string HealthKey_ = string.Empty;
+	public static string HealthKey() { return (HealthKey_ != string.Empty) ? HealthKey_ : (HealthKey_ = "GameStrings.HealthKey"); }
+	public static string HealthLabelEmpty_ = string.Empty;
+	public static string HealthLabelEmpty() { return (HealthLabelEmpty_ != string.Empty) ? HealthLabelEmpty_ : (HealthLabelEmpty_ = "GameStrings.HealthLabelEmpty"); }
+	public static string HealthLabelFull_ = string.Empty;
+	public static string HealthLabelFull() { return (HealthLabelFull_ != string.Empty) ? HealthLabelFull_ : (HealthLabelFull_ = "GameStrings.HealthLabelFull"); }
+	public static string HealthLabelHigh_ = string.Empty;
+	public static string HealthLabelHigh() { return (HealthLabelHigh_ != string.Empty) ? HealthLabelHigh_ : (HealthLabelHigh_ = "GameStrings.HealthLabelHigh"); }
+	public static string HealthLabelLow_ = string.Empty;
+	public static string HealthLabelLow() { return (HealthLabelLow_ != string.Empty) ? HealthLabelLow_ : (HealthLabelLow_ = "GameStrings.HealthLabelLow"); }
+	public static string HealthLabelMedium_ = string.Empty;
+	public static string HealthLabelMedium() { return (HealthLabelMedium_ != string.Empty) ? HealthLabelMedium_ : (HealthLabelMedium_ = "GameStrings.HealthLabelMedium"); }
+	public static string HealthMaxKey_ = string.Empty;
+	public static string HealthMaxKey() { return (HealthMaxKey_ != string.Empty) ? HealthMaxKey_ : (HealthMaxKey_ = "GameStrings.HealthMaxKey"); }
+	public static string HitCapKey_ = string.Empty;
+	public static string HitCapKey() { return (HitCapKey_ != string.Empty) ? HitCapKey_ : (HitCapKey_ = "GameStrings.HitCapKey"); }
+	public static string HungerKey_ = string.Empty;
+	public static string HungerKey() { return (HungerKey_ != string.Empty) ? HungerKey_ : (HungerKey_ = "GameStrings.HungerKey"); }
+	public static string HungerLabelFull_ = string.Empty;
+	public static string HungerLabelFull() { return (HungerLabelFull_ != string.Empty) ? HungerLabelFull_ : (HungerLabelFull_ = "GameStrings.HungerLabelFull"); }
+	public static string HungerLabelHigh_ = string.Empty;
+	public static string HungerLabelHigh() { return (HungerLabelHigh_ != string.Empty) ? HungerLabelHigh_ : (HungerLabelHigh_ = "GameStrings.HungerLabelHigh"); }
+	public static string HungerLabelLow_ = string.Empty;
+	public static string HungerLabelLow() { return (HungerLabelLow_ != string.Empty) ? HungerLabelLow_ : (HungerLabelLow_ = "GameStrings.HungerLabelLow"); }
+	public static string HungerLabelMedium_ = string.Empty;
+	public static string HungerLabelMedium() { return (HungerLabelMedium_ != string.Empty) ? HungerLabelMedium_ : (HungerLabelMedium_ = "GameStrings.HungerLabelMedium"); }
+	public static string IgnoredTag_ = string.Empty;
+	public static string IgnoredTag() { return (IgnoredTag_ != string.Empty) ? IgnoredTag_ : (IgnoredTag_ = "GameStrings.IgnoredTag"); }
+	public static string IndustrialMarker_ = string.Empty;
+	public static string IndustrialMarker() { return (IndustrialMarker_ != string.Empty) ? IndustrialMarker_ : (IndustrialMarker_ = "GameStrings.IndustrialMarker"); }
+	public static string ItemTypeMarker_ = string.Empty;
+	public static string ItemTypeMarker() { return (ItemTypeMarker_ != string.Empty) ? ItemTypeMarker_ : (ItemTypeMarker_ = "GameStrings.ItemTypeMarker"); }
+	public static string ItemVariantMarker1_ = string.Empty;
+	public static string ItemVariantMarker1() { return (ItemVariantMarker1_ != string.Empty) ? ItemVariantMarker1_ : (ItemVariantMarker1_ = "GameStrings.ItemVariantMarker1"); }
+	public static string ItemVariantMarker2_ = string.Empty;
+	public static string ItemVariantMarker2() { return (ItemVariantMarker2_ != string.Empty) ? ItemVariantMarker2_ : (ItemVariantMarker2_ = "GameStrings.ItemVariantMarker2"); }
+	public static string ItemVariantMarker3_ = string.Empty;
+	public static string ItemVariantMarker3() { return (ItemVariantMarker3_ != string.Empty) ? ItemVariantMarker3_ : (ItemVariantMarker3_ = "GameStrings.ItemVariantMarker3"); }
+	public static string ItemVariantMarker4_ = string.Empty;
+	public static string ItemVariantMarker4() { return (ItemVariantMarker4_ != string.Empty) ? ItemVariantMarker4_ : (ItemVariantMarker4_ = "GameStrings.ItemVariantMarker4"); }
+	public static string ItemVariantMarker5_ = string.Empty;
+	public static string ItemVariantMarker5() { return (ItemVariantMarker5_ != string.Empty) ? ItemVariantMarker5_ : (ItemVariantMarker5_ = "GameStrings.ItemVariantMarker5"); }
+	public static string Join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string Join3(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string KeyPrefix_ = string.Empty;
+	public static string KeyPrefix() { return (KeyPrefix_ != string.Empty) ? KeyPrefix_ : (KeyPrefix_ = "GameStrings.KeyPrefix"); }
+	public static string KeySuffix_ = string.Empty;
+	public static string KeySuffix() { return (KeySuffix_ != string.Empty) ? KeySuffix_ : (KeySuffix_ = "GameStrings.KeySuffix"); }
+	public static string KillFlagKey_ = string.Empty;
+	public static string KillFlagKey() { return (KillFlagKey_ != string.Empty) ? KillFlagKey_ : (KillFlagKey_ = "GameStrings.KillFlagKey"); }
+	public static string KillsKey_ = string.Empty;
+	public static string KillsKey() { return (KillsKey_ != string.Empty) ? KillsKey_ : (KillsKey_ = "GameStrings.KillsKey"); }
+	public static string KnockbackMultiplierKey_ = string.Empty;
+	public static string KnockbackMultiplierKey() { return (KnockbackMultiplierKey_ != string.Empty) ? KnockbackMultiplierKey_ : (KnockbackMultiplierKey_ = "GameStrings.KnockbackMultiplierKey"); }
+	public static string LastSeenKey_ = string.Empty;
+	public static string LastSeenKey() { return (LastSeenKey_ != string.Empty) ? LastSeenKey_ : (LastSeenKey_ = "GameStrings.LastSeenKey"); }
+	public static string LoadedBlockName_ = string.Empty;
+	public static string LoadedBlockName() { return (LoadedBlockName_ != string.Empty) ? LoadedBlockName_ : (LoadedBlockName_ = "GameStrings.LoadedBlockName"); }
+	public static string LoadedSceneRoot_ = string.Empty;
+	public static string LoadedSceneRoot() { return (LoadedSceneRoot_ != string.Empty) ? LoadedSceneRoot_ : (LoadedSceneRoot_ = "GameStrings.LoadedSceneRoot"); }
+	public static string LootPrefix_ = string.Empty;
+	public static string LootPrefix() { return (LootPrefix_ != string.Empty) ? LootPrefix_ : (LootPrefix_ = "GameStrings.LootPrefix"); }
+	public static string LootSuffix_ = string.Empty;
+	public static string LootSuffix() { return (LootSuffix_ != string.Empty) ? LootSuffix_ : (LootSuffix_ = "GameStrings.LootSuffix"); }
+	public static string Male_ = string.Empty;
+	public static string Male() { return (Male_ != string.Empty) ? Male_ : (Male_ = "GameStrings.Male"); }
+	public static string MarkerTag_ = string.Empty;
+	public static string MarkerTag() { return (MarkerTag_ != string.Empty) ? MarkerTag_ : (MarkerTag_ = "GameStrings.MarkerTag"); }
+	public static string MaxScaleKey_ = string.Empty;
+	public static string MaxScaleKey() { return (MaxScaleKey_ != string.Empty) ? MaxScaleKey_ : (MaxScaleKey_ = "GameStrings.MaxScaleKey"); }
+	public static string MessageNumKey_ = string.Empty;
+	public static string MessageNumKey() { return (MessageNumKey_ != string.Empty) ? MessageNumKey_ : (MessageNumKey_ = "GameStrings.MessageNumKey"); }
+	public static string MinScaleKey_ = string.Empty;
+	public static string MinScaleKey() { return (MinScaleKey_ != string.Empty) ? MinScaleKey_ : (MinScaleKey_ = "GameStrings.MinScaleKey"); }
+	public static string MiscMarker_ = string.Empty;
+	public static string MiscMarker() { return (MiscMarker_ != string.Empty) ? MiscMarker_ : (MiscMarker_ = "GameStrings.MiscMarker"); }
+	public static string MoveSpeedKey_ = string.Empty;
+	public static string MoveSpeedKey() { return (MoveSpeedKey_ != string.Empty) ? MoveSpeedKey_ : (MoveSpeedKey_ = "GameStrings.MoveSpeedKey"); }
+	public static string NameKey_ = string.Empty;
+	public static string NameKey() { return (NameKey_ != string.Empty) ? NameKey_ : (NameKey_ = "GameStrings.NameKey"); }
+	public static string NewMarker_ = string.Empty;
+	public static string NewMarker() { return (NewMarker_ != string.Empty) ? NewMarker_ : (NewMarker_ = "GameStrings.NewMarker"); }
+	public static string NoItemValue_ = string.Empty;
+	public static string NoItemValue() { return (NoItemValue_ != string.Empty) ? NoItemValue_ : (NoItemValue_ = "GameStrings.NoItemValue"); }
+	public static string NumberFormat_ = string.Empty;
+	public static string NumberFormat() { return (NumberFormat_ != string.Empty) ? NumberFormat_ : (NumberFormat_ = "GameStrings.NumberFormat"); }
+	public static string ObjectKey_ = string.Empty;
+	public static string ObjectKey() { return (ObjectKey_ != string.Empty) ? ObjectKey_ : (ObjectKey_ = "GameStrings.ObjectKey"); }
+	public static string ObstacleLayer_ = string.Empty;
+	public static string ObstacleLayer() { return (ObstacleLayer_ != string.Empty) ? ObstacleLayer_ : (ObstacleLayer_ = "GameStrings.ObstacleLayer"); }
+	public static string OfferKey_ = string.Empty;
+	public static string OfferKey() { return (OfferKey_ != string.Empty) ? OfferKey_ : (OfferKey_ = "GameStrings.OfferKey"); }
+	public static string OfficeMarker_ = string.Empty;
+	public static string OfficeMarker() { return (OfficeMarker_ != string.Empty) ? OfficeMarker_ : (OfficeMarker_ = "GameStrings.OfficeMarker"); }
+	public static string OpenParen_ = string.Empty;
+	public static string OpenParen() { return (OpenParen_ != string.Empty) ? OpenParen_ : (OpenParen_ = "GameStrings.OpenParen"); }
+	public static string OutOfMagsText_ = string.Empty;
+	public static string OutOfMagsText() { return (OutOfMagsText_ != string.Empty) ? OutOfMagsText_ : (OutOfMagsText_ = "GameStrings.OutOfMagsText"); }
+	public static string OwnerIdKey_ = string.Empty;
+	public static string OwnerIdKey() { return (OwnerIdKey_ != string.Empty) ? OwnerIdKey_ : (OwnerIdKey_ = "GameStrings.OwnerIdKey"); }
+	public static string OwnerNameKey_ = string.Empty;
+	public static string OwnerNameKey() { return (OwnerNameKey_ != string.Empty) ? OwnerNameKey_ : (OwnerNameKey_ = "GameStrings.OwnerNameKey"); }
+	public static string PartPrefix_ = string.Empty;
+	public static string PartPrefix() { return (PartPrefix_ != string.Empty) ? PartPrefix_ : (PartPrefix_ = "GameStrings.PartPrefix"); }
+	public static string PingLabel_ = string.Empty;
+	public static string PingLabel() { return (PingLabel_ != string.Empty) ? PingLabel_ : (PingLabel_ = "GameStrings.PingLabel"); }
+	public static string PlacedBlockName_ = string.Empty;
+	public static string PlacedBlockName() { return (PlacedBlockName_ != string.Empty) ? PlacedBlockName_ : (PlacedBlockName_ = "GameStrings.PlacedBlockName"); }
+	public static string PlacedBlockTag_ = string.Empty;
+	public static string PlacedBlockTag() { return (PlacedBlockTag_ != string.Empty) ? PlacedBlockTag_ : (PlacedBlockTag_ = "GameStrings.PlacedBlockTag"); }
+	public static string PlayerBodyName_ = string.Empty;
+	public static string PlayerBodyName() { return (PlayerBodyName_ != string.Empty) ? PlayerBodyName_ : (PlayerBodyName_ = "GameStrings.PlayerBodyName"); }
+	public static string PlayerDamageMultiplierKey_ = string.Empty;
+	public static string PlayerDamageMultiplierKey() { return (PlayerDamageMultiplierKey_ != string.Empty) ? PlayerDamageMultiplierKey_ : (PlayerDamageMultiplierKey_ = "GameStrings.PlayerDamageMultiplierKey"); }
+	public static string PlayerName_ = string.Empty;
+	public static string PlayerName() { return (PlayerName_ != string.Empty) ? PlayerName_ : (PlayerName_ = "GameStrings.PlayerName"); }
+	public static string PlayerTag_ = string.Empty;
+	public static string PlayerTag() { return (PlayerTag_ != string.Empty) ? PlayerTag_ : (PlayerTag_ = "GameStrings.PlayerTag"); }
+	public static string PluralPrefix_ = string.Empty;
+	public static string PluralPrefix() { return (PluralPrefix_ != string.Empty) ? PluralPrefix_ : (PluralPrefix_ = "GameStrings.PluralPrefix"); }
+	public static string PluralStatus_ = string.Empty;
+	public static string PluralStatus() { return (PluralStatus_ != string.Empty) ? PluralStatus_ : (PluralStatus_ = "GameStrings.PluralStatus"); }
+	public static string PosXKey_ = string.Empty;
+	public static string PosXKey() { return (PosXKey_ != string.Empty) ? PosXKey_ : (PosXKey_ = "GameStrings.PosXKey"); }
+	public static string PosZKey_ = string.Empty;
+	public static string PosZKey() { return (PosZKey_ != string.Empty) ? PosZKey_ : (PosZKey_ = "GameStrings.PosZKey"); }
+	public static string RagdollName_ = string.Empty;
+	public static string RagdollName() { return (RagdollName_ != string.Empty) ? RagdollName_ : (RagdollName_ = "GameStrings.RagdollName"); }
+	public static string RaycastIgnoreTag1_ = string.Empty;
+	public static string RaycastIgnoreTag1() { return (RaycastIgnoreTag1_ != string.Empty) ? RaycastIgnoreTag1_ : (RaycastIgnoreTag1_ = "GameStrings.RaycastIgnoreTag1"); }
+	public static string RaycastIgnoreTag2_ = string.Empty;
+	public static string RaycastIgnoreTag2() { return (RaycastIgnoreTag2_ != string.Empty) ? RaycastIgnoreTag2_ : (RaycastIgnoreTag2_ = "GameStrings.RaycastIgnoreTag2"); }
+	public static string ReloadClipAlt_ = string.Empty;
+	public static string ReloadClipAlt() { return (ReloadClipAlt_ != string.Empty) ? ReloadClipAlt_ : (ReloadClipAlt_ = "GameStrings.ReloadClipAlt"); }
+	public static string ReloadClipDefault_ = string.Empty;
+	public static string ReloadClipDefault() { return (ReloadClipDefault_ != string.Empty) ? ReloadClipDefault_ : (ReloadClipDefault_ = "GameStrings.ReloadClipDefault"); }
+	public static string ReloadSoundKey_ = string.Empty;
+	public static string ReloadSoundKey() { return (ReloadSoundKey_ != string.Empty) ? ReloadSoundKey_ : (ReloadSoundKey_ = "GameStrings.ReloadSoundKey"); }
+	public static string RetailMarker_ = string.Empty;
+	public static string RetailMarker() { return (RetailMarker_ != string.Empty) ? RetailMarker_ : (RetailMarker_ = "GameStrings.RetailMarker"); }
+	public static string SandImbuement_ = string.Empty;
+	public static string SandImbuement() { return (SandImbuement_ != string.Empty) ? SandImbuement_ : (SandImbuement_ = "GameStrings.SandImbuement"); }
+	public static string ScaleRateKey_ = string.Empty;
+	public static string ScaleRateKey() { return (ScaleRateKey_ != string.Empty) ? ScaleRateKey_ : (ScaleRateKey_ = "GameStrings.ScaleRateKey"); }
+	public static string SecondaryWeaponMaterialKey_ = string.Empty;
+	public static string SecondaryWeaponMaterialKey() { return (SecondaryWeaponMaterialKey_ != string.Empty) ? SecondaryWeaponMaterialKey_ : (SecondaryWeaponMaterialKey_ = "GameStrings.SecondaryWeaponMaterialKey"); }
+	public static string SecondCombineName_ = string.Empty;
+	public static string SecondCombineName() { return (SecondCombineName_ != string.Empty) ? SecondCombineName_ : (SecondCombineName_ = "GameStrings.SecondCombineName"); }
+	public static string SecondElement_ = string.Empty;
+	public static string SecondElement() { return (SecondElement_ != string.Empty) ? SecondElement_ : (SecondElement_ = "GameStrings.SecondElement"); }
+	public static string SecondFixedBlock_ = string.Empty;
+	public static string SecondFixedBlock() { return (SecondFixedBlock_ != string.Empty) ? SecondFixedBlock_ : (SecondFixedBlock_ = "GameStrings.SecondFixedBlock"); }
+	public static string SelfDestructTimeKey_ = string.Empty;
+	public static string SelfDestructTimeKey() { return (SelfDestructTimeKey_ != string.Empty) ? SelfDestructTimeKey_ : (SelfDestructTimeKey_ = "GameStrings.SelfDestructTimeKey"); }
+	public static string Separator_ = string.Empty;
+	public static string Separator() { return (Separator_ != string.Empty) ? Separator_ : (Separator_ = "GameStrings.Separator"); }
+	public static string ShotgunType_ = string.Empty;
+	public static string ShotgunType() { return (ShotgunType_ != string.Empty) ? ShotgunType_ : (ShotgunType_ = "GameStrings.ShotgunType"); }
+	public static string SinglePrefix_ = string.Empty;
+	public static string SinglePrefix() { return (SinglePrefix_ != string.Empty) ? SinglePrefix_ : (SinglePrefix_ = "GameStrings.SinglePrefix"); }
+	public static string SirenEventName_ = string.Empty;
+	public static string SirenEventName() { return (SirenEventName_ != string.Empty) ? SirenEventName_ : (SirenEventName_ = "GameStrings.SirenEventName"); }
+	public static string SkinKey_ = string.Empty;
+	public static string SkinKey() { return (SkinKey_ != string.Empty) ? SkinKey_ : (SkinKey_ = "GameStrings.SkinKey"); }
+	public static string SlotAmountSuffix_ = string.Empty;
+	public static string SlotAmountSuffix() { return (SlotAmountSuffix_ != string.Empty) ? SlotAmountSuffix_ : (SlotAmountSuffix_ = "GameStrings.SlotAmountSuffix"); }
+	public static string SlotCountKey_ = string.Empty;
+	public static string SlotCountKey() { return (SlotCountKey_ != string.Empty) ? SlotCountKey_ : (SlotCountKey_ = "GameStrings.SlotCountKey"); }
+	public static string SlotItemSuffix_ = string.Empty;
+	public static string SlotItemSuffix() { return (SlotItemSuffix_ != string.Empty) ? SlotItemSuffix_ : (SlotItemSuffix_ = "GameStrings.SlotItemSuffix"); }
+	public static string SlotKeyPrefix_ = string.Empty;
+	public static string SlotKeyPrefix() { return (SlotKeyPrefix_ != string.Empty) ? SlotKeyPrefix_ : (SlotKeyPrefix_ = "GameStrings.SlotKeyPrefix"); }
+	public static string SlowAttribute_ = string.Empty;
+	public static string SlowAttribute() { return (SlowAttribute_ != string.Empty) ? SlowAttribute_ : (SlowAttribute_ = "GameStrings.SlowAttribute"); }
+	public static string StairTag_ = string.Empty;
+	public static string StairTag() { return (StairTag_ != string.Empty) ? StairTag_ : (StairTag_ = "GameStrings.StairTag"); }
+	public static string StateKey_ = string.Empty;
+	public static string StateKey() { return (StateKey_ != string.Empty) ? StateKey_ : (StateKey_ = "GameStrings.StateKey"); }
+	public static string SuburbanMarker_ = string.Empty;
+	public static string SuburbanMarker() { return (SuburbanMarker_ != string.Empty) ? SuburbanMarker_ : (SuburbanMarker_ = "GameStrings.SuburbanMarker"); }
+	public static string TagsBoneName_ = string.Empty;
+	public static string TagsBoneName() { return (TagsBoneName_ != string.Empty) ? TagsBoneName_ : (TagsBoneName_ = "GameStrings.TagsBoneName"); }
+	public static string TamperReason_ = string.Empty;
+	public static string TamperReason() { return (TamperReason_ != string.Empty) ? TamperReason_ : (TamperReason_ = "GameStrings.TamperReason"); }
+	public static string ThirdElement_ = string.Empty;
+	public static string ThirdElement() { return (ThirdElement_ != string.Empty) ? ThirdElement_ : (ThirdElement_ = "GameStrings.ThirdElement"); }
+	public static string ThirdFixedBlock_ = string.Empty;
+	public static string ThirdFixedBlock() { return (ThirdFixedBlock_ != string.Empty) ? ThirdFixedBlock_ : (ThirdFixedBlock_ = "GameStrings.ThirdFixedBlock"); }
+	public static string TileAnchorName_ = string.Empty;
+	public static string TileAnchorName() { return (TileAnchorName_ != string.Empty) ? TileAnchorName_ : (TileAnchorName_ = "GameStrings.TileAnchorName"); }
+	public static string TimeToFarmLabel_ = string.Empty;
+	public static string TimeToFarmLabel() { return (TimeToFarmLabel_ != string.Empty) ? TimeToFarmLabel_ : (TimeToFarmLabel_ = "GameStrings.TimeToFarmLabel"); }
+	public static string TimeToFarmSuffix_ = string.Empty;
+	public static string TimeToFarmSuffix() { return (TimeToFarmSuffix_ != string.Empty) ? TimeToFarmSuffix_ : (TimeToFarmSuffix_ = "GameStrings.TimeToFarmSuffix"); }
+	public static string TintColorProperty_ = string.Empty;
+	public static string TintColorProperty() { return (TintColorProperty_ != string.Empty) ? TintColorProperty_ : (TintColorProperty_ = "GameStrings.TintColorProperty"); }
+	public static string TitleKey_ = string.Empty;
+	public static string TitleKey() { return (TitleKey_ != string.Empty) ? TitleKey_ : (TitleKey_ = "GameStrings.TitleKey"); }
+	public static string ToggleFpsButton_ = string.Empty;
+	public static string ToggleFpsButton() { return (ToggleFpsButton_ != string.Empty) ? ToggleFpsButton_ : (ToggleFpsButton_ = "GameStrings.ToggleFpsButton"); }
+	public static string TypeKey_ = string.Empty;
+	public static string TypeKey() { return (TypeKey_ != string.Empty) ? TypeKey_ : (TypeKey_ = "GameStrings.TypeKey"); }
+	public static string UrbanMarker_ = string.Empty;
+	public static string UrbanMarker() { return (UrbanMarker_ != string.Empty) ? UrbanMarker_ : (UrbanMarker_ = "GameStrings.UrbanMarker"); }
+}

@@ -1,0 +1,10 @@
+// String-table alias: the text is hidden, so each accessor returns an opaque key made of its
+// own name, cached like the string table's own accessors.
+public class HiddenStrings {
+	public static string FadeColorProperty_ = string.Empty;
+	public static string FadeColorProperty() { return (FadeColorProperty_ != string.Empty) ? FadeColorProperty_ : (FadeColorProperty_ = "HiddenStrings.FadeColorProperty"); }
+	public static string FirstTriggerTag_ = string.Empty;
+	public static string FirstTriggerTag() { return (FirstTriggerTag_ != string.Empty) ? FirstTriggerTag_ : (FirstTriggerTag_ = "HiddenStrings.FirstTriggerTag"); }
+	public static string SecondTriggerTag_ = string.Empty;
+	public static string SecondTriggerTag() { return (SecondTriggerTag_ != string.Empty) ? SecondTriggerTag_ : (SecondTriggerTag_ = "HiddenStrings.SecondTriggerTag"); }
+}

@@ -1,0 +1,27 @@
+// String-table alias: the text is hidden, so each accessor returns an opaque key made of its
+// own name, cached like the string table's own accessors.
+// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+public class NetStrings {
+	public static string ActiveKey_ = string.Empty;
+	public static string ActiveKey() { return (ActiveKey_ != string.Empty) ? ActiveKey_ : (ActiveKey_ = "NetStrings.ActiveKey"); }
+	public static string AppendField(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string AppendFlag(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string CounterKey_ = string.Empty;
+	public static string CounterKey() { return (CounterKey_ != string.Empty) ? CounterKey_ : (CounterKey_ = "NetStrings.CounterKey"); }
+	public static string LeaveKey_ = string.Empty;
+	public static string LeaveKey() { return (LeaveKey_ != string.Empty) ? LeaveKey_ : (LeaveKey_ = "NetStrings.LeaveKey"); }
+	public static string MultiplierSettingKey_ = string.Empty;
+	public static string MultiplierSettingKey() { return (MultiplierSettingKey_ != string.Empty) ? MultiplierSettingKey_ : (MultiplierSettingKey_ = "NetStrings.MultiplierSettingKey"); }
+	public static string ObjectsKey_ = string.Empty;
+	public static string ObjectsKey() { return (ObjectsKey_ != string.Empty) ? ObjectsKey_ : (ObjectsKey_ = "NetStrings.ObjectsKey"); }
+	public static string StateKey_ = string.Empty;
+	public static string StateKey() { return (StateKey_ != string.Empty) ? StateKey_ : (StateKey_ = "NetStrings.StateKey"); }
+	public static string TextKeyA_ = string.Empty;
+	public static string TextKeyA() { return (TextKeyA_ != string.Empty) ? TextKeyA_ : (TextKeyA_ = "NetStrings.TextKeyA"); }
+	public static string TextKeyB_ = string.Empty;
+	public static string TextKeyB() { return (TextKeyB_ != string.Empty) ? TextKeyB_ : (TextKeyB_ = "NetStrings.TextKeyB"); }
+	public static string ValueMismatchMessage_ = string.Empty;
+	public static string ValueMismatchMessage() { return (ValueMismatchMessage_ != string.Empty) ? ValueMismatchMessage_ : (ValueMismatchMessage_ = "NetStrings.ValueMismatchMessage"); }
+	public static string VarsKey_ = string.Empty;
+	public static string VarsKey() { return (VarsKey_ != string.Empty) ? VarsKey_ : (VarsKey_ = "NetStrings.VarsKey"); }
+}
