@@ -1,0 +1,70 @@
+// Part P12: the string table, its aliases and the text helpers. The text is hidden: a getter gives
+// an opaque key (fragment i of a table is "{i}"), the same on every call.
+using UnityEngine;
+using Xunit;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+
+public class HiddenStringsTests {
+    [Fact]
+    public void CallerGetsTheSameHiddenStringOnEveryCall() {
+        // A getter of the table joins its fragments 30107, 5449 and 21547.
+        Assert.Equal("{30107}{5449}{21547}", Table.DFEA26_0d88a554417a784b74f8dcd233a951eb639344d1f());
+        Assert.Same(Table.DFEA26_0d88a554417a784b74f8dcd233a951eb639344d1f(), Table.DFEA26_0d88a554417a784b74f8dcd233a951eb639344d1f());
+        // The piece that stood as MainMenu, called through the table as SE does.
+        Assert.Equal("{14707}{18944}{29332}{31482}", Table.DFEA26_3645e565a8cb3c57cf0b86e04ca7f0d1e6cb5941f());
+        // StringPool's caches start unfilled, so its getters build from its own table.
+        Assert.Equal("{7957}{15899}", StringPool.GetPart88Text06());
+        // An accessor that no file held returns the key made of its name.
+        Assert.Equal("GameStrings.PlayerTag", GameStrings.PlayerTag());
+        Assert.Same(GameStrings.PlayerTag(), GameStrings.PlayerTag());
+    }
+
+    [Fact]
+    public void ObjectTaggedByAHiddenStringIsFoundByTheSameAccessor() {
+        EngineLoop.Reset();
+        var weapon = new GameObject("weapon");
+        weapon.AddComponent<BoxCollider>().isTrigger = true;
+        weapon.AddComponent<Rigidbody>().isKinematic = true;
+        weapon.AddComponent<NoDecals>();
+        GameObject mark = Mark(Table.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f());
+        GameObject other = Mark("Untagged");
+        EngineLoop.Step(2);
+        Assert.True(mark == null);
+        Assert.False(other == null);
+    }
+
+    static GameObject Mark(string tag) {
+        var parent = new GameObject("mark");
+        var part = new GameObject("part");
+        part.transform.parent = parent.transform;
+        part.tag = tag;
+        part.AddComponent<BoxCollider>();
+        return parent;
+    }
+
+    [Fact]
+    public void ReadMeGivesItsTextAndRestoresAnEmptiedOne() {
+        string title = ReadMe.GetTitle();
+        Assert.StartsWith("<size=45>", title);
+        ReadMe.Title = string.Empty;
+        Assert.Equal(title, ReadMe.GetTitle());
+    }
+
+    [Fact]
+    public void PerformanceLabelIsTheCodeLabelOfTheEventsToken() {
+        string token = Globals.getToken(Globals._prefix(), null, "-1", Globals._label());
+        Assert.Equal(DefToken.getCodeLabel(token), Performance.getLabel("event"));
+    }
+
+    [Fact]
+    public void TextHelpersCapitalizeJoinAndConcat() {
+        Assert.Equal("Attack", DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Capitalize("attack"));
+        Assert.Equal("Attack", Reader_windows.Capitalize("attack"));
+        Assert.Equal("Attack", PVPOriginalState.FirstLetterUpper("attack"));
+        Assert.Equal("ab", DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new[] { "a", null, "b" }));
+        Assert.Equal("abcdef", DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("abcd", NonSpacedText.Concat4("a", "b", "c", "d"));
+        // An alias's Join goes to the join helpers.
+        Assert.Equal("1_2", Keys.Join("1", "_", "2"));
+    }
+}
