@@ -10,12 +10,13 @@ public partial class Performance
 	public static float Xpitch, Ypitch, outHeadWidth, headPadding, markerOffset, markerX, markerY, accidentalX, occYStart, tieX, tieOffset, tieWidth, lineY, lineSpacing, chordOffset, stemOffset, stemHeight, stemY;
 	public static int occXStart, outHeadHeight, accidentalY, fingerX, fingerY, slurY, tieY, dotX, dotY, chordY, textY;
 
-	// The pitch names of the notation systems are hidden text that no file holds, so an event
-	// resolves to no pitch (-1) in any of them.
+	// The pitch names of the lettered and Latin notation systems are hidden text that no file
+	// holds, so an event resolves to no pitch (-1) in them.
 	public static int getPitchValue(string eventIni) { return -1; }
 	public static int getPitchValueLatinBass(string eventIni) { return -1; }
 	public static int getPitchValueLatinSolfa(string eventIni) { return -1; }
-	public static int getPitchValueNumeric(string eventIni) { return -1; }
+	// In the numeric system the event starts with its pitch number.
+	public static int getPitchValueNumeric(string eventIni) { return eventIni.Length > 0 && char.IsDigit(eventIni[0]) ? UnityBuiltins.parseInt(eventIni) : -1; }
 	// The key of a part missing on the right of the event; getLabel asks for it only once a pitch
 	// is found.
 	public static string renderMissingRight(string eventIni) { return string.Empty; }

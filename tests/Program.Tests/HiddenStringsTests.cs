@@ -51,9 +51,17 @@ public class HiddenStringsTests {
     }
 
     [Fact]
-    public void PerformanceLabelIsTheCodeLabelOfTheEventsToken() {
-        string token = Globals.getToken(Globals._prefix(), null, "-1", Globals._label());
-        Assert.Equal(DefToken.getCodeLabel(token), Performance.getLabel("event"));
+    public void PerformanceLabelIsBuiltFromTheCodeLabelsOfTheEventsPitch() {
+        // No pitch: the code label of the event's token as it is.
+        Assert.Equal(Label(null, "-1", Globals._label()), Performance.getLabel("event"));
+        // Pitch 60 in the numeric system: its texture is the mark put around its label.
+        string texture = Label(Globals._number(), "60", Globals._t());
+        Assert.Equal(Globals._markOpen() + texture + ">" + Label(Globals._number(), "60", Globals._label()) + Globals._markClose(),
+            Performance.getLabel("60"));
+    }
+
+    static string Label(string notation, string pitch, string field) {
+        return DefToken.getCodeLabel(Globals.getToken(Globals._prefix(), notation, pitch, field));
     }
 
     [Fact]
