@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerManager : MonoBehaviour
 {
+    private DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+
     /// <summary>
     /// Returns true when either string is a prefix of the other, not only when pattern starts text.
     /// For example, "ab" against "abc" is true, and an empty text or empty pattern is always true.
