@@ -30,6 +30,9 @@ public class DFHUDWeaponScript : MonoBehaviour
 
     [System.NonSerialized]
     public int weaponIsMelee;
+
+    [System.NonSerialized]
+    public int reloadState;
     // Start is called before the first frame update
     void Start()
     {
@@ -53,6 +56,14 @@ public class DFHUDWeaponScript : MonoBehaviour
         totalWeaponAmmunitionCount = totalAmmo;
 
         weaponIsMelee = meleeWeapon;
+    }
+
+    /// <summary>
+    /// The weapon's magazine counts as its reload code hands them on.
+    /// </summary>
+    public void SetAmmo(object currentAmmo, object totalAmmo, object meleeWeapon)
+    {
+        OA_GetAmmoCount(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(currentAmmo), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(totalAmmo), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(meleeWeapon));
     }
 
     // Update is called once per frame

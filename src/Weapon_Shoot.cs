@@ -43,7 +43,7 @@ public partial class Weapon_Shoot : WeaponController
                         reloadAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[GameStrings.ReloadSoundKey()]);
                         filler1 = (int)(55.5f + filler5);
                   }
-                  reloadAudioSource.volume = SoundLevels.VolumeAt(transform.position);
+                  reloadAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                   filler2 = (int)(filler6 + filler5);
                   reloadAudioSource.Play();
                   filler5 = filler1 - filler7;
@@ -98,9 +98,9 @@ public partial class Weapon_Shoot : WeaponController
                         spareMags = 999;
                   }
                   ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)spareMags, (object)0);
-                  if (PlayerUIScript.instance != null)
+                  if (HUDManager.instance != null)
                   {
-                        PlayerUIScript.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), spareMags, 0);
+                        HUDManager.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), spareMags, 0);
                         filler15 = filler13 + filler16;
                   }
             }
@@ -193,9 +193,9 @@ public partial class Weapon_Shoot : WeaponController
                                     filler12 = -32.75f;
                                     ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)ammoAvailable, (object)0);
                                     filler30 = 48.75f - filler23;
-                                    if (PlayerUIScript.instance != null)
+                                    if (HUDManager.instance != null)
                                     {
-                                          PlayerUIScript.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), ammoAvailable, 0);
+                                          HUDManager.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), ammoAvailable, 0);
                                           filler11 = filler26 - filler14;
                                     }
                               }
@@ -208,9 +208,9 @@ public partial class Weapon_Shoot : WeaponController
                               // numbers. With infinite ammo it is the only update and shows 999.
                               ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)ammoAvailable, (object)0);
                               filler16 = 72f;
-                              if (PlayerUIScript.instance != null)
+                              if (HUDManager.instance != null)
                               {
-                                    PlayerUIScript.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), ammoAvailable, 0);
+                                    HUDManager.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), ammoAvailable, 0);
                                     filler32 = 64.75f + filler31;
                               }
                         }
