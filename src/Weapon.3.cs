@@ -195,7 +195,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	/// <summary>
 	/// A trigger pull runs one firing routine: a swing, a throw or a volley.
 	/// </summary>
-	public override void StartFiring(object action, int temp)
+	public override void StartFiring(object action, object temp)
 	{
 		base.StartFiring(action, temp);
 		StartCoroutine(new FireRoutine(this).GetEnumerator());

@@ -311,12 +311,12 @@ public partial class WeaponController : MonoBehaviour
 	/// <summary>
 	/// The fire button: pressed, and let go.
 	/// </summary>
-	public virtual void StartFiring(object action, int temp)
+	public virtual void StartFiring(object action, object temp)
 	{
 		isFiring = true;
 	}
 
-	public virtual void StopFiring(object action, int temp)
+	public virtual void StopFiring(object action, object temp)
 	{
 		isFiring = false;
 	}
