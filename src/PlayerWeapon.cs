@@ -44,20 +44,20 @@ public partial class PlayerWeapon
 		{
 			// The copy is written with the same value as adjustedRecoil each time, so both stay in
 			// step through the easing and both caps.
-			mouseLook.adjustedRecoilCopy[playerNum] = RuntimeServices.UnboxSingle(mouseLook.BoxValue(mouseLook.adjustedRecoil[playerNum] - 0.25f*Time.fixedDeltaTime));
+			Active.encryptedClipReloadTime[playerNum] = RuntimeServices.UnboxSingle(Active.encrypt(Active.clipReloadTimeForGoodPolyMonster3D[playerNum] - 0.25f*Time.fixedDeltaTime));
 			meleeDelay = 126;
 			//This reduces the total recoil
-			mouseLook.adjustedRecoil[playerNum] = mouseLook.adjustedRecoil[playerNum] - 0.25f*Time.fixedDeltaTime;
+			Active.clipReloadTimeForGoodPolyMonster3D[playerNum] = Active.clipReloadTimeForGoodPolyMonster3D[playerNum] - 0.25f*Time.fixedDeltaTime;
 			flashAlpha = 49f;
 			//Caps off when we reach 15 units of recoil, as that will be way too wild
-			if (mouseLook.adjustedRecoil[playerNum] > 15f) {
-				mouseLook.adjustedRecoilCopy[playerNum] = RuntimeServices.UnboxSingle(mouseLook.BoxValue(15f));
-				mouseLook.adjustedRecoil[playerNum] = 15f;
+			if (Active.clipReloadTimeForGoodPolyMonster3D[playerNum] > 15f) {
+				Active.encryptedClipReloadTime[playerNum] = RuntimeServices.UnboxSingle(Active.encrypt(15f));
+				Active.clipReloadTimeForGoodPolyMonster3D[playerNum] = 15f;
 			}
 			//Caps off when we reach 0 units of recoil, as that will be way too steady
-			if (mouseLook.adjustedRecoil[playerNum] < 0) {
-				mouseLook.adjustedRecoilCopy[playerNum] = RuntimeServices.UnboxSingle(mouseLook.BoxValue(0f));
-				mouseLook.adjustedRecoil[playerNum] = 0;
+			if (Active.clipReloadTimeForGoodPolyMonster3D[playerNum] < 0) {
+				Active.encryptedClipReloadTime[playerNum] = RuntimeServices.UnboxSingle(Active.encrypt(0f));
+				Active.clipReloadTimeForGoodPolyMonster3D[playerNum] = 0;
 			}
 		}
 
@@ -84,13 +84,13 @@ public partial class PlayerWeapon
 				// 0 keeps this from repeating.
 				animationMesh.Blend(wReloadAnim, 0, 0.15f);
 				muzzleCameraTransform = (int) (altCameraMode + zOffset);
-				if (playerModel.CheckCull())
+				if (PlayerRig.Current())
 				{
-					playerModel.CheckCull().TranslateBarrel(-90f);
-					playerModel.CheckCull().TranslateGrip(-90f);
+					PlayerRig.Current().SetAimPitch(-90f);
+					PlayerRig.Current().SetArmPitch(-90f);
 					flashDelay = (int) (13.25f + champher);
 					if (weaponNames[wIndex].IndexOf(WeaponTable.CurrentName(), 0) == 0)
-						playerModel.CheckCull().TranslateGrip(-80f);
+						PlayerRig.Current().SetArmPitch(-80f);
 				}
 			}
 		}

@@ -145,7 +145,7 @@ public partial class WeaponController : MonoBehaviour
 
 	protected float wDB;
 	protected float wCDB;
-	float wDxB;
+	protected float wDxB;
 	/// <summary>
 	/// One running total per slot; long leaves room past int.MaxValue (2,147,483,647) before a
 	/// total wraps negative.

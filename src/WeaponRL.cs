@@ -18,7 +18,7 @@ public partial class WeaponRL : WeaponController
         // The clip comparison stops a caller that sets the mode every tick from restarting the
         // chainsaw loop. When GunSound2 replaces the clip, the comparison never matches, so that
         // sound restarts on every call.
-        if (weaponMgr.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
@@ -38,7 +38,7 @@ public partial class WeaponRL : WeaponController
 
         // This runs after the chainsaw branch, so when both weapons are held the flamethrower clip
         // ends up playing.
-        if (weaponMgr.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3FlamethrowerStart"))
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3FlamethrowerStart"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
@@ -56,7 +56,7 @@ public partial class WeaponRL : WeaponController
 
     public void FixedUpdate()
     {
-        processWeaponUpdate();
+        processComputedGunChange();
     }
 
     void processComputedGunChange()
@@ -100,7 +100,7 @@ public partial class WeaponRL : WeaponController
             {
                 // The growth rate is (1 + attribute) / 2 times real time on top of the base rate.
                 // With attribute 1 it is twice real time.
-                clipAnimationTime += Time.unscaledDeltaTime + ((1 + UnityScript.Lang.UnityBuiltins.parseFloat(weaponMgr.GetAttribute(RNG.combine(wWeaponAttributes, this.state.wCurrentFiringMode)))) / 2) * Time.unscaledDeltaTime;
+                clipAnimationTime += Time.unscaledDeltaTime + ((1 + UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RNG.combine(wWeaponAttributes, wCurrentFiringMode)))) / 2) * Time.unscaledDeltaTime;
                 // Once past 0.15 the timer jumps to 8, so the easing out afterwards lasts about 8
                 // real seconds.
                 if ((clipAnimationTime >= 0.15f)) clipAnimationTime = 8;
@@ -109,7 +109,7 @@ public partial class WeaponRL : WeaponController
         else
         {
             // The fade-out is frozen while wInvActive is positive.
-            if ((clipAnimationTime > 0 && weaponMgr.Get(wInvActive) <= 0))
+            if ((clipAnimationTime > 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wInvActive) <= 0))
             {
                 clipAnimationTime -= Time.unscaledDeltaTime;
                 if ((clipAnimationTime <= 0))
@@ -117,19 +117,19 @@ public partial class WeaponRL : WeaponController
                     clipAnimationTime = 0;
                     animationMesh.Blend(clipFireAnimationNameForThirdPerson, 0.0f, 0.15f);
 
-                    if (weaponModelMeshRendererHolder.getWeaponModel() != null)
+                    if (PlayerRig.Current() != null)
                     {
-                        weaponModelMeshRendererHolder.getWeaponModel().setFadeX(-90);
-                        weaponModelMeshRendererHolder.getWeaponModel().setFadeY(-90);
+                        PlayerRig.Current().SetAimPitch(-90);
+                        PlayerRig.Current().SetArmPitch(-90);
 
                         // IndexOf("Unique") == 0 means the path starts with "Unique". ChainsawRev
                         // may appear anywhere in the path, and its X value overrides the -90 set
                         // above.
                         if ((weaponPrefabPath[currentAlternativeWeanponNum].IndexOf("Unique")) == 0)
-                            weaponModelMeshRendererHolder.getWeaponModel().setFadeY(-80);
+                            PlayerRig.Current().SetArmPitch(-80);
 
                         if ((weaponPrefabPath[currentAlternativeWeanponNum].IndexOf("ChainsawRev")) >= 0)
-                            weaponModelMeshRendererHolder.getWeaponModel().setFadeX(-103);
+                            PlayerRig.Current().SetAimPitch(-103);
                     }
                 }
             }
@@ -141,13 +141,13 @@ public partial class WeaponRL : WeaponController
             {
                 if ((facingLeft))
                 {
-                    gBoomerGameObject2.boomerHandLongitude = System.Convert.ToInt32(gBoomerGameObject2.encrypt(1));
-                    gBoomerGameObject2.boomerHandHorizonAngle = weaponMgr.checksum(1);
+                    gBoomerGameObject2.reloadAnimState = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(1));
+                    gBoomerGameObject2.reloadAnimStateValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
                 }
                 else
                 {
-                    gBoomerGameObject2.boomerHandLongitude = System.Convert.ToInt32(gBoomerGameObject2.encrypt(2));
-                    gBoomerGameObject2.boomerHandHorizonAngle = weaponMgr.checksum(2);
+                    gBoomerGameObject2.reloadAnimState = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(2));
+                    gBoomerGameObject2.reloadAnimStateValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2);
                 }
 
                 rocketThrowTime -= Time.unscaledDeltaTime;
@@ -157,25 +157,25 @@ public partial class WeaponRL : WeaponController
                     rocketThrowTime = 0;
                     // When the throw timer expires, the sync fields are reset with an empty
                     // string.
-                    gBoomerGameObject2.boomerSyncNum = System.Convert.ToInt32(gBoomerGameObject2.encrypt(string.Empty));
-                    gBoomerGameObject2.boomerSyncCheck = weaponMgr.checksum(string.Empty);
+                    gBoomerGameObject2.reloadWeapon = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(string.Empty));
+                    gBoomerGameObject2.reloadWeaponValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
                 }
             }
 
-            if ((isFiring == true && weaponMgr.Get(wInvActive) <= 0))
+            if ((isFiring == true && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wInvActive) <= 0))
             {
-                if (((weaponMgr.Get(wMeleeWeapon) > 0) || (weaponMgr.Get(wAlternativeWeapons).Length <= 0) || (weaponMgr.Get(wAlternativeWeaponIDs[currentAlternativeWeanponNum]) > 0)))
+                if (((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0) || (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAlternativeWeapons).Length <= 0) || (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAlternativeWeaponIDs[currentAlternativeWeanponNum]) > 0)))
                 {
                     // The second line overwrites the first. The result converts shot time from
                     // frames at 60 per second and pads it by 20%. For example, 30 frames gives 0.6
                     // s.
-                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(weaponMgr.Get(wShotTime)) / 60.0f;
-                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(weaponMgr.Get(wShotTime)) / 60.0f * 1.20f;
+                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)) / 60.0f;
+                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)) / 60.0f * 1.20f;
                 }
             }
 
-            gBoomerGameObject2.weaponNum = System.Convert.ToInt32(gBoomerGameObject2.encrypt(currentAlternativeWeanponNum));
-            gBoomerGameObject2.isInvert = weaponMgr.checksum(currentAlternativeWeanponNum);
+            gBoomerGameObject2.weaponKey = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(currentAlternativeWeanponNum));
+            gBoomerGameObject2.weaponKeyValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(currentAlternativeWeanponNum);
         }
     }
 }
