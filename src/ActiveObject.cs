@@ -99,7 +99,7 @@ public partial class ActiveObject : MonoBehaviour
             }
             if (directHitFlags[closestTarget])
             {
-                Unit closestUnit = hitTage[closestTarget].GetComponent<Unit>();
+                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 closestUnit = hitTage[closestTarget].GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
                 float strengthMod = 0.5f;
                 if (closestUnit.isABandit)
                 {
@@ -109,7 +109,7 @@ public partial class ActiveObject : MonoBehaviour
                         effectType = 1;
                     }
 
-                    gameStateMgr.PlaySound(playerNum, GameGlobals.instance.cached_mainCamera.WorldToScreenPoint(hitTage[closestTarget].transform.position), power * strengthMod, hitTage[closestTarget].transform.forward * -1, effectType);
+                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitTage[closestTarget].transform.position), power * strengthMod, hitTage[closestTarget].transform.forward * -1, effectType);
                 }
 
                 if (closestUnit.playerNum == 0 && playerNum != 0)
@@ -124,16 +124,16 @@ public partial class ActiveObject : MonoBehaviour
                     }
                 }
 
-                closestUnit.Hit(power * strengthMod, attackType, attackVariant, memberID, playerNum, false);
+                closestUnit.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(power * strengthMod, attackType, attackVariant, memberID, playerNum, false);
 
                 if (playerNum == 0)
                 {
-                    HitResponse.DontDelayAnimResp(closestUnit.playerNum);
+                    DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(closestUnit.playerNum);
                 }
 
                 if (pWeapon)
                 {
-                    pWeapon.UpdateWeaponUsage(1, wSelected);
+                    pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
                 }
             }
             else if (multipleTargets.Count > 0)
@@ -178,16 +178,16 @@ public partial class ActiveObject : MonoBehaviour
                         {
                             SecureStats.playerMeleeHits = SecureStats.Encode(SecureStats.Decode(SecureStats.playerMeleeHits) + 1);
                         }
-                        multipleTargets[i].GetComponent<HitReceiver>().Hit(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GameGlobals.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
+                        multipleTargets[i].GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
 
                         if (playerNum == 0)
                         {
-                            HitResponse.RegisterAiHit(multipleTargets[i].GetComponent<NetworkedAi>().aiNetworkID);
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(multipleTargets[i].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
                         }
 
                         if (pWeapon && i == 0)
                         {
-                            pWeapon.UpdateWeaponUsage(1, wSelected);
+                            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
                         }
                     }
                 }

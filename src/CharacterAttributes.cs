@@ -85,7 +85,7 @@ public partial class CharacterAttributes : MonoBehaviour
 			// below. The two lists must line up for these lookups to match.
 			if (sortedArray[index] == reverseSorting)
 			{
-				PartyMemberStats TargetScript = partyMembers[index].GetComponent<PartyMemberStats>();
+				DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 TargetScript = partyMembers[index].GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 				shockWaveCounter = 33;
 
 				// The single-target branch always applies half the damage. For example, 40 damage
@@ -102,31 +102,31 @@ public partial class CharacterAttributes : MonoBehaviour
 						maxAngleTemp = 61.5f;
 					}
 
-					aBlockTalk.DisplayBlockNoticeMessageForAllies(playerNum, CachedObject.instance.cached_mainCamera.WorldToScreenPoint(partyMembers[index].transform.position), damage * mult, partyMembers[index].transform.forward * -1, endorsement);
+					ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(partyMembers[index].transform.position), damage * mult, partyMembers[index].transform.forward * -1, endorsement);
 					blockMod = (int)animBlendTime;
 				}
 
 				// Block experience is granted only when the target is player 0 and the attacker is
 				// not player 0. It is also skipped while lastPlayerBlock is at or after the
 				// current real time.
-				if (TargetScript.playerNum == 0 && playerNum != 0 && !(MaintenanceActions.ReadRoundedValue(MaintenanceActions.lastPlayerBlock) >= Time.realtimeSinceStartup))
+				if (TargetScript.playerNum == 0 && playerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 				{
-					MaintenanceActions.lastPlayerBlock = MaintenanceActions.UniversalRoundingFunction(Time.realtimeSinceStartup);
+					DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 					noticeCounter = (int)noticeRange;
 					// Experience gain is half the raw damage. It is stored through the rounding
 					// helper and read back through its matching reader.
-					MaintenanceActions.blockEXPGain = MaintenanceActions.UniversalRoundingFunction(MaintenanceActions.ReadRoundedValue(MaintenanceActions.blockEXPGain) + UnityScript.Lang.UnityBuiltins.parseFloat(damage * 0.5f));
+					DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(damage * 0.5f));
 					maxAngleTemp = 36.0f;
 				}
 
-				TargetScript.TakeDmgConfirm(UnityScript.Lang.UnityBuiltins.parseFloat(damage * mult), modifierToPerformBlock, expTruelyAwarded, memberID, playerNum, false);
+				TargetScript.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(damage * mult), modifierToPerformBlock, expTruelyAwarded, memberID, playerNum, false);
 				rotationTemp = custSeed + angleCalcTemp;
 
 				if (playerNum == 0)
-					StaminaSystem.UseStamina(TargetScript.playerNum);
+					DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(TargetScript.playerNum);
 
 				if (pWeapon)
-					pWeapon.ApplyDmgConfirm(1, wSelected);
+					pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
 			}
 			else if (lifeList.Count > 0)
 			{
@@ -168,16 +168,16 @@ public partial class CharacterAttributes : MonoBehaviour
 						// modifierToPerformBlock reset to 0.
 						if (modifierToPerformBlock == 1 && playerNum == 0)
 						{
-							MaintenanceActions.allyBlockCount = MaintenanceActions.UniversalRoundingFunction(MaintenanceActions.ReadRoundedValue(MaintenanceActions.allyBlockCount) + 1);
+							DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 							rotationOffset = (int)(sortedArrayShort - levelOffset);
 						}
 
-						lifeList[j].GetComponent<DamageableStats>().TakeDmgConfirm(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, CachedObject.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
+						lifeList[j].GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
 						rotationTemp = (int)(expLevelTemp - guardBonus);
 
 						if (playerNum == 0)
 						{
-							StaminaSystem.UseAllyStamina(lifeList[j].GetComponent<PartyMemberInfo>().playerIndex);
+							DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(lifeList[j].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
 							expLevelTemp = (int)(28.0f - speedMod);
 						}
 
@@ -185,7 +185,7 @@ public partial class CharacterAttributes : MonoBehaviour
 						// if that ally was not skipped.
 						if (pWeapon && j == 0)
 						{
-							pWeapon.ApplyDmgConfirm(1, wSelected);
+							pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
 							sortedArrayShort = 63.75f;
 						}
 					}

@@ -11,7 +11,7 @@ public class DFHUDWeaponScript : MonoBehaviour
     public Text weaponAmmoCountText;
 
     [System.NonSerialized]
-    public DFPlayerWeaponScript playerWeaponScriptUI;
+    public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeaponScriptUI;
 
     [System.NonSerialized]
     public Texture2D weaponImage0;
@@ -79,9 +79,9 @@ public class DFHUDWeaponScript : MonoBehaviour
         // on the HUD is updated.
         if (!playerWeaponScriptUI)
         {
-            if (DFGameManager.instance.cached_player0)
+            if (GlobalObjectCache.instance.cached_player0)
             {
-                playerWeaponScriptUI = DFGameManager.instance.cached_player0.GetComponent<DFPlayerWeaponScript>();
+                playerWeaponScriptUI = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
             }
 
         }
@@ -110,7 +110,7 @@ public class DFHUDWeaponScript : MonoBehaviour
             {
                 // A new sprite is built from the matching texture every frame. A selection outside
                 // 0 to 3 leaves the current sprite in place.
-                switch (playerWeaponScriptUI.currentWeaponSelection)
+                switch (playerWeaponScriptUI.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
                 {
                     case 0:
                         weaponImage.sprite = Sprite.Create(weaponImage0, new Rect(0, 0, weaponImage0.width, weaponImage0.height), new Vector2(0, 0));
@@ -137,22 +137,22 @@ public class DFHUDWeaponScript : MonoBehaviour
                 {
 
                     // Slots with an empty name hide their text.
-                    if (playerWeaponScriptUI.weaponNamesArray[i].Length > 0)
+                    if (playerWeaponScriptUI.DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[i].Length > 0)
                     {
                         weaponNameTexts[i - 1].gameObject.SetActive(true);
-                        weaponNameTexts[i - 1].text = string.Concat(i.ToString(), " - ", playerWeaponScriptUI.weaponNamesArray[i]);
+                        weaponNameTexts[i - 1].text = string.Concat(i.ToString(), " - ", playerWeaponScriptUI.DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[i]);
                  
-                        weaponNameTexts[i - 1].color = DFColor.instance.Colour_white100;
+                        weaponNameTexts[i - 1].color = HUDManager.instance.Colour_white100;
 
                         // Red marks the selected slot. When the crosshair manager exists and its
                         // toggle is on, the crosshair colour replaces the red.
-                        if (i == playerWeaponScriptUI.currentWeaponSelection)
+                        if (i == playerWeaponScriptUI.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
                         {
-                            weaponNameTexts[i - 1].color = DFColor.instance.Colour_red100;
+                            weaponNameTexts[i - 1].color = HUDManager.instance.Colour_red100;
 
-                            if (DFCrosshairManager.instance != null && DFCrosshairManager.instance.weaponSelectionColorToggle == true)
+                            if (CrosshairMenu.instance != null && CrosshairMenu.instance.weaponSelectionColorToggle == true)
                             {
-                                weaponNameTexts[i - 1].color = DFCrosshairManager.instance.crosshairColor;
+                                weaponNameTexts[i - 1].color = CrosshairMenu.instance.crosshairColor;
                                
                             }
                         }

@@ -374,7 +374,7 @@ public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc1
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(enemyInfo.enemyType);
 			}
-			enemyHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount), uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
 			if (hitCount >= projectileHitCap)
 			{
@@ -434,7 +434,7 @@ public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc1
 				{
 					critical = 1;
 				}
-				DamageNumberSpawner.Spawn(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
+				ParticleManager.ShowDamageNumber(0, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
 			}
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
 			sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
