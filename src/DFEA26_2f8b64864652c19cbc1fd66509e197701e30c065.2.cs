@@ -5,14 +5,14 @@ using Boo.Lang.Runtime;
 [System.Serializable]
 public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
 {
-	public override  System.Collections.IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object groupA, object groupB, object context)
+	public virtual System.Collections.IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object groupA, object groupB, object context)
 	{
 		// Each call builds a fresh enumerator, so every started coroutine has its own state.
 		return new DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065.ga(x, y, cars, misc, groupA, groupB, this).GetEnumerator();
 	}
 	
 	public 
-	override void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
+	virtual void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		// Bounds must be computed before any count is scaled, since scaling reads these corners.
@@ -82,7 +82,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	}
 	
 	public 
-	override float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object count)
+	virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object count)
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		// The count arrives boxed and is unboxed to float before scaling.
@@ -117,7 +117,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	}
 	
 	public 
-	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ExitTrigger obj)
+	virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ExitTrigger obj)
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		// Each call starts a new, independent coroutine; repeated calls run side by side.
@@ -126,7 +126,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	}
 	
 	public 
-	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(StairTrigger obj)
+	virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(StairTrigger obj)
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
@@ -134,7 +134,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	}
 	
 	public 
-	override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
+	virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
 	{
 		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self = this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));

@@ -3,6 +3,31 @@ using System.Collections;
 
 public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
 {
+	private int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
+	public Material[] carpetFloorMaterials;
+	public Material[] tileFloorMaterials;
+	public Material[] woodenFloorMaterials;
+	public Material[] concreteFloorMaterials;
+	public Material[] paintedWallMaterials;
+	public Material[] wallpaperWallMaterials;
+	public Material[] brickWallMaterials;
+	public Material[] woodenWallMaterials;
+	public Material[] sofaMaterials;
+	public Material[] armchairMaterials;
+	public Material[] doorMaterials;
+	public Material[] kitchenMaterials;
+	public Material[] shopMaterials;
+	public Material[] largeWindowMaterials;
+	public Material[] smallWindowMaterials;
+	public Material[] bedMaterials;
+	public Material[] sinkMaterials;
+	public Material[] bathMaterials;
+	public Material[] largeWindow1Materials;
+	public Material[] smallWindow1Materials;
+	public Material[] largeWindow2Materials;
+	public Material[] smallWindow2Materials;
+	public Material[] largeWindow3Materials;
+	public Material[] smallWindow3Materials;
 	private static void DFEA26_fb293edc8f4b90c14ebe2390ee6104a9ee27e527(object first, object second, object third, object fourth, object fifth)
 	{
 		float offset = -19.75f;

@@ -1,5 +1,49 @@
 public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized] public static float DFEA26_022da75a6c846f08100e678bd34cd9962c8ce4d8;
+    [System.NonSerialized] public static float DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4;
+    [System.NonSerialized] public static float DFEA26_0a9d9d80e5276563e3b39d43e447253ba169b008;
+    [System.NonSerialized] public static float DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284;
+    [System.NonSerialized] public static float DFEA26_0b3bd864a3bf18a5d4e9e79b12243f52865baecf;
+    [System.NonSerialized] public static float DFEA26_0ecef461cde3a943c75427407beff8fe6817e904;
+    [System.NonSerialized] public static float DFEA26_17e25f363bd8d351c5c8a5b4da70cfe1f8e0caae;
+    [System.NonSerialized] public static float DFEA26_195600c304c1683781533a3605d308a41f8172ac;
+    [System.NonSerialized] public static float DFEA26_24aecfd07035c636e88b08536e36f991a16a2a65;
+    [System.NonSerialized] public static float DFEA26_25d3acedbac8fce7d49d85278044add4a3542ed6;
+    [System.NonSerialized] public static float DFEA26_28a2d51064ada69fbe6ea87819ea5e597987184e;
+    [System.NonSerialized] public static float DFEA26_28ac5ca741550dcf739d1d685f7872e35c28aefb;
+    [System.NonSerialized] public static float DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab;
+    [System.NonSerialized] public static float DFEA26_3279be2b3f5caec47ba303bc64669d6c5d2652d6;
+    [System.NonSerialized] public static float DFEA26_394d12aebaf72ec23ffd86f6ca09b68b27d65f7f;
+    [System.NonSerialized] public static float DFEA26_3965c1d228ea0a88ba3be87c4b5b1b9f27bc0b50;
+    [System.NonSerialized] public static float DFEA26_42a8a69bb47782c1b0b8a3975713f047b6e16f7c;
+    [System.NonSerialized] public static float DFEA26_468b412431cb6e1499f62507c232580b3e53a131;
+    [System.NonSerialized] public static float DFEA26_4fa28e0f8709b45980c1da729cd6f081efe21923;
+    [System.NonSerialized] public static float DFEA26_50f65040dcfe1c0b76532951aeff86f0e56028cb;
+    [System.NonSerialized] public static float DFEA26_575d6e2957a9b451f8307ed9f7e0ae43d74182a9;
+    [System.NonSerialized] public static float DFEA26_5b176b1f563a7e83ca5281790ee367d1a44d5775;
+    [System.NonSerialized] public static float DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687;
+    [System.NonSerialized] public static float DFEA26_679a5c8bc3948f79d4fdc53e62bb99dae5294cdf;
+    [System.NonSerialized] public static float DFEA26_6e358aa115218757b1fe174e134dd6ac49854fac;
+    [System.NonSerialized] public static float DFEA26_6f5668aeb2695b14c58613cb6fd23459cd69b6cf;
+    [System.NonSerialized] public static float DFEA26_7c5737ffee70ddf56bfdf1a3826b11ae5c21ec1f;
+    [System.NonSerialized] public static float DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264;
+    [System.NonSerialized] public static float DFEA26_8e1cc86a96ff0921f4d5f028f852508acea1e052;
+    [System.NonSerialized] public static float DFEA26_90444c55952f368de9dcd0be6a667a1068f765c8;
+    [System.NonSerialized] public static float DFEA26_9058ea41dfeccacde3e55f4658ff036bdca01fa8;
+    [System.NonSerialized] public static float DFEA26_97c4d8740d50706370949de8da46d5fc16ef196f;
+    [System.NonSerialized] public static float DFEA26_98850036bf833fae1c06634936068cd15ff6768a;
+    [System.NonSerialized] public static float DFEA26_aff3b3986e509c9559ddd9dfb458f5a7751e5f51;
+    [System.NonSerialized] public static float DFEA26_b318eee8ba612d2d2316889d19e9641271046f92;
+    [System.NonSerialized] public static float DFEA26_b494e673bbeed9d948195f7f9b9704d86f4b1001;
+    [System.NonSerialized] public static float DFEA26_b7fc7d765f5c1f614d9d3f31f7cd6f82e084c348;
+    [System.NonSerialized] public static float DFEA26_bd30e2eb13734f970658aa076d8509ee4caac6c0;
+    [System.NonSerialized] public static float DFEA26_d5460146a31b8b58041091b71b61c919f5ea99db;
+    [System.NonSerialized] public static float DFEA26_dbb5996b636855e5a43a90dc410108f92ce0758c;
+    [System.NonSerialized] public static float DFEA26_e3b65dfc8dba49ae05e04e7afb567db3b6e4ad9a;
+    [System.NonSerialized] public static float DFEA26_e41e8f2ee1b52d2cdeb4420aa138d19904f159ca;
+    [System.NonSerialized] public static float DFEA26_f8c09043e850d7d9040cbdbc166a737f9544cf28;
+    [System.NonSerialized] public static float DFEA26_fab0d4b344994ae8609a6e52676c6a3b65964667;
     private static void DFEA26_1c01fd5f735bf752f90e7bb51f49adae60049dac(
         object first,
         object second,
@@ -92,7 +136,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     /// Orders two objects by world x only, ascending. Objects with equal x compare as 0 whatever
     /// their y or z. A NaN x sorts before every number.
     /// </summary>
-    public override int DFEA26_18f626d606f54c9f20c3da1009d92c43a1869695(
+    public virtual int DFEA26_18f626d606f54c9f20c3da1009d92c43a1869695(
         UnityEngine.GameObject o1,
         UnityEngine.GameObject o2)
     {
@@ -138,7 +182,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     /// Places the player at position, turns it to angle degrees of yaw and resets its Rigidbody.
     /// The player must carry a Rigidbody, or the body assignments below throw.
     /// </summary>
-    public override void DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+    public virtual void DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
         UnityEngine.Vector3 position,
         UnityEngine.GameObject player,
         float range,
@@ -276,7 +320,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
         }
     }
 
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
         ExitTrigger source,
         UnityEngine.GameObject player,
         float range)
@@ -352,7 +396,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
         DFEA26_e3b65dfc8dba49ae05e04e7afb567db3b6e4ad9a = -8f;
     }
 
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
         DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e source,
         UnityEngine.GameObject player,
         float range)
@@ -424,7 +468,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
             DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284 + DFEA26_4fa28e0f8709b45980c1da729cd6f081efe21923;
     }
 
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
         StairTrigger source,
         UnityEngine.GameObject player,
         float range)
@@ -517,7 +561,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
             (int)(16.25f + DFEA26_679a5c8bc3948f79d4fdc53e62bb99dae5294cdf);
     }
 
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
         DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 source,
         UnityEngine.GameObject player,
         float range)
@@ -580,7 +624,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
             (int)value;
     }
 
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
         DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 source,
         UnityEngine.GameObject player,
         float range)
@@ -651,7 +695,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     /// The coroutine body lives in fy. This method builds it with argument and this instance, and
     /// returns its enumerator.
     /// </summary>
-    public override System.Collections.IEnumerator DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(
+    public virtual System.Collections.IEnumerator DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(
         object argument)
     {
         return new fy( argument, this ).GetEnumerator();

@@ -7,6 +7,40 @@ using UnityScript.Lang;
 [System.Serializable]
 public partial class BordelloAreaController : MonoBehaviour
 {
+    [System.NonSerialized] public static float scratch01;
+    [System.NonSerialized] public static float scratch02;
+    [System.NonSerialized] public static float scratch03;
+    [System.NonSerialized] public static float scratch04;
+    [System.NonSerialized] public static float scratch05;
+    [System.NonSerialized] public static float scratch06;
+    [System.NonSerialized] public static float scratch07;
+    [System.NonSerialized] public static float scratch08;
+    [System.NonSerialized] public static float scratch09;
+    [System.NonSerialized] public static float scratch10;
+    [System.NonSerialized] public static float scratch11;
+    [System.NonSerialized] public static float scratch12;
+    [System.NonSerialized] public static float scratch13;
+    [System.NonSerialized] public static float scratch14;
+    [System.NonSerialized] public static float scratch15;
+    [System.NonSerialized] public static float scratch16;
+    [System.NonSerialized] public static float scratch17;
+    [System.NonSerialized] public static float scratch18;
+    [System.NonSerialized] public static float scratch19;
+    [System.NonSerialized] public static float scratch20;
+    [System.NonSerialized] public static float scratch21;
+    [System.NonSerialized] public static float scratch22;
+    [System.NonSerialized] public static float scratch23;
+    [System.NonSerialized] public static float scratch24;
+    [System.NonSerialized] public static float scratch25;
+    [System.NonSerialized] public static float scratch26;
+    [System.NonSerialized] public static float scratch27;
+    [System.NonSerialized] public static float scratch28;
+    [System.NonSerialized] public static float scratch29;
+    [System.NonSerialized] public static float scratch30;
+    [System.NonSerialized] public static float scratch31;
+    [System.NonSerialized] public static float scratch32;
+    [System.NonSerialized] public static float scratch33;
+    [System.NonSerialized] public static float scratch34;
     /// <summary>
     /// Freezes the player's physics, sends its position, and then yields until the network
     /// acknowledgement flag equals 1. Callers must yield on this coroutine before placing the

@@ -1,4 +1,29 @@
 public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngine.MonoBehaviour {
+	private int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
+	public UnityEngine.Material[] carpetFloorMaterials;
+	public UnityEngine.Material[] tileFloorMaterials;
+	public UnityEngine.Material[] woodenFloorMaterials;
+	public UnityEngine.Material[] concreteFloorMaterials;
+	public UnityEngine.Material[] paintedWallMaterials;
+	public UnityEngine.Material[] wallpaperWallMaterials;
+	public UnityEngine.Material[] brickWallMaterials;
+	public UnityEngine.Material[] woodenWallMaterials;
+	public UnityEngine.Material[] sofaMaterials;
+	public UnityEngine.Material[] armchairMaterials;
+	public UnityEngine.Material[] doorMaterials;
+	public UnityEngine.Material[] kitchenMaterials;
+	public UnityEngine.Material[] shopMaterials;
+	public UnityEngine.Material[] largeWindowMaterials;
+	public UnityEngine.Material[] smallWindowMaterials;
+	public UnityEngine.Material[] bedMaterials;
+	public UnityEngine.Material[] sinkMaterials;
+	public UnityEngine.Material[] bathMaterials;
+	public UnityEngine.Material[] largeWindow1Materials;
+	public UnityEngine.Material[] smallWindow1Materials;
+	public UnityEngine.Material[] largeWindow2Materials;
+	public UnityEngine.Material[] smallWindow2Materials;
+	public UnityEngine.Material[] largeWindow3Materials;
+	public UnityEngine.Material[] smallWindow3Materials;
     /// <summary>
     /// Coroutine that holds a body in place until a game flag is set, then lets it fall. It first
     /// waits 1.5 seconds, then checks the flag once per frame, so there is at least one frame

@@ -4,6 +4,57 @@ using UnityEngine;
 
 public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
 {
+	public string[] interiorsComplete;
+    [System.NonSerialized] public static float DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
+    [System.NonSerialized] public static float DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0;
+    [System.NonSerialized] public static float DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45;
+    [System.NonSerialized] public static float DFEA26_1c8cbc208aa17e414d0621a00acd85fde3403f1a;
+    [System.NonSerialized] public static float DFEA26_1f40df9e6d57e9bd9d0938155259ede80fdb9e57;
+    [System.NonSerialized] public static float DFEA26_2eae9ea1cc458e700fb7c86137fc8bcf12b214af;
+    [System.NonSerialized] public static float DFEA26_310af647799d9efee0ddf326eddae77605647a4a;
+    [System.NonSerialized] public static float DFEA26_355fc6218214aeb74a413533bc0809ebde445372;
+    [System.NonSerialized] public static float DFEA26_481834fedc9ea6da4a2420e2740115860c9426ca;
+    [System.NonSerialized] public static float DFEA26_490280fff039e7632ef681800b94674daa9a80c5;
+    [System.NonSerialized] public static float DFEA26_4e5dd85896d8943957636047f369f4179d42ac35;
+    [System.NonSerialized] public static float DFEA26_5234bc31b2623ee4294baa6aef60f6c1cc31d272;
+    [System.NonSerialized] public static float DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43;
+    [System.NonSerialized] public static float DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b;
+    [System.NonSerialized] public static float DFEA26_6113d8825e11faa75a8aa0c9969487245cfa4f7f;
+    [System.NonSerialized] public static float DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa;
+    [System.NonSerialized] public static float DFEA26_6848e2998b9dd821673e04f61215c5e6aac858d0;
+    [System.NonSerialized] public static float DFEA26_7304c580b94a1e4a958c01526015b08da2932a2e;
+    [System.NonSerialized] public static float DFEA26_77064ff0aaa3f1219669ccb2cb47ddf31d4ccadf;
+    [System.NonSerialized] public static float DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15;
+    [System.NonSerialized] public static float DFEA26_7a64e9057fa59216b01c80acf2c0fde51f0b9094;
+    [System.NonSerialized] public static float DFEA26_83ae967a0b19093257d1454ad00d090c7e034364;
+    [System.NonSerialized] public static float DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57;
+    [System.NonSerialized] public static float DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b;
+    [System.NonSerialized] public static float DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e;
+    [System.NonSerialized] public static float DFEA26_a7cd73e61271c9945bd229631406b4e869118472;
+    [System.NonSerialized] public static float DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e;
+    [System.NonSerialized] public static float DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85;
+    [System.NonSerialized] public static float DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7;
+    [System.NonSerialized] public static float DFEA26_ac38fa283e60a77fd266d8c014ae00c94582f1ad;
+    [System.NonSerialized] public static float DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da;
+    [System.NonSerialized] public static float DFEA26_b06e12a056ec5ca8b16b66728541c1373adf11e6;
+    [System.NonSerialized] public static float DFEA26_b5a83e236d3f671f1e997afb17b07cc56e21f30c;
+    [System.NonSerialized] public static float DFEA26_bb79949b8951b05a8871cdf990dcddf19522bc2b;
+    [System.NonSerialized] public static float DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66;
+    [System.NonSerialized] public static float DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633;
+    [System.NonSerialized] public static float DFEA26_cc179c1d3ad024565e4c69ec227b1c67e52d2754;
+    [System.NonSerialized] public static float DFEA26_cf0970af2a8e468efb40c495a2059fb90f4edb25;
+    [System.NonSerialized] public static float DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81;
+    [System.NonSerialized] public static float DFEA26_e0d414ae30ed46e8ba09720d63dc5ba62a87d0f6;
+    [System.NonSerialized] public static float DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a;
+    [System.NonSerialized] public static float DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
+    [System.NonSerialized] public static float DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6;
+    [System.NonSerialized] public static float DFEA26_f684beb5ad3b746d59e055a8e6ae56bbaa3df195;
+    [System.NonSerialized] public static float DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763;
+    [System.NonSerialized] public static float DFEA26_f883b8896372af3499e03bef7e133791de6c355b;
+    [System.NonSerialized] public static float DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b;
+    [System.NonSerialized] public static float DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e;
+    [System.NonSerialized] public static float DFEA26_fd1f815e33317a113438a50f7d1909e880b388cf;
+    [System.NonSerialized] public static float DFEA26_fe5b6e7213215da8eec028a5da83b5aebae9c92c;
 	/// <summary>
 	/// Runs the interior setup once over every building and holder currently active in the scene.
 	/// </summary>
@@ -18,7 +69,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 	{
 		// Closes every building listed as inaccessible before the main pass. A building listed
 		// here can still be opened again by the loop below if it passes the open test.
-		DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[] holders = (DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[])(object)UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304));
+		InaccessibleBuildings[] holders = (InaccessibleBuildings[])(object)UnityEngine.Object.FindObjectsOfType(typeof(InaccessibleBuildings));
 		int i = 0;
 		for (int length = holders.Length; i < length; i++)
 		{
@@ -27,9 +78,9 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 			// then throws.
 			for (int j = 0; j < global::UnityScript.Lang.Extensions.get_length((global::System.Array)holders[i].inaccesibleBuildings); j++)
 				if ((bool)holders[i].inaccesibleBuildings[j])
-					((DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)holders[i].inaccesibleBuildings[j].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83))).DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+					((BuildingEntrances)holders[i].inaccesibleBuildings[j].GetComponent(typeof(BuildingEntrances))).Deactivate();
 		}
-		DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[] buildings = (DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[])(object)UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83));
+		BuildingEntrances[] buildings = (BuildingEntrances[])(object)UnityEngine.Object.FindObjectsOfType(typeof(BuildingEntrances));
 		int k = 0;
 		for (int length2 = buildings.Length; k < length2; k++)
 		{
@@ -61,9 +112,9 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 			// building is closed. && binds tighter than ||, so alwaysOpen alone is enough. A key
 			// of zero or below never opens through the completed list.
 			if (interiorComplete && !(positionKey <= 0f) && global::UnityScript.Lang.UnityBuiltins.parseInt(positionKey) % 2 == 1 || alwaysOpen)
-				buildings[k].DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(buildingName, positionKey, rotation);
+				buildings[k].SetupBuilding(buildingName, positionKey, rotation);
 			else
-				buildings[k].DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+				buildings[k].Deactivate();
 		}
 	}
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class FenlenorBuildingInterrior : MonoBehaviour {
+    public string[] interiorsComplete;
     public void Start() {
         FindIRBuildings();
     }
@@ -17,19 +18,19 @@ public partial class FenlenorBuildingInterrior : MonoBehaviour {
 
     void FindIRBuildings() {
         // Exteriors of blocked buildings are deleted before the scan below, which then reaches
-        // every FenlenorHideBuildingExterior again and decides each one afresh.
-        FenlenorTerrainData[] data = FindObjectsOfType(typeof(FenlenorTerrainData)) as FenlenorTerrainData[];
-        foreach (FenlenorTerrainData d in data) {
+        // every BuildingEntrances again and decides each one afresh.
+        InaccessibleBuildings[] data = FindObjectsOfType(typeof(InaccessibleBuildings)) as InaccessibleBuildings[];
+        foreach (InaccessibleBuildings d in data) {
             for (int x = 0; x < d.inaccesibleBuildings.Length; x++) {
                 // Skips empty or destroyed slots. A slot that holds an object without
-                // FenlenorHideBuildingExterior throws here.
+                // BuildingEntrances throws here.
                 if (d.inaccesibleBuildings[x])
-                    (d.inaccesibleBuildings[x].GetComponent(typeof(FenlenorHideBuildingExterior)) as FenlenorHideBuildingExterior)
-                        .DeleteExterior();
+                    (d.inaccesibleBuildings[x].GetComponent(typeof(BuildingEntrances)) as BuildingEntrances)
+                        .Deactivate();
             }
         }
-        FenlenorHideBuildingExterior[] iBuildings = FindObjectsOfType(typeof(FenlenorHideBuildingExterior)) as FenlenorHideBuildingExterior[];
-        foreach (FenlenorHideBuildingExterior b in iBuildings) {
+        BuildingEntrances[] iBuildings = FindObjectsOfType(typeof(BuildingEntrances)) as BuildingEntrances[];
+        foreach (BuildingEntrances b in iBuildings) {
             var go = b.gameObject;
 
             string name = go.name;
@@ -81,9 +82,19 @@ public partial class FenlenorBuildingInterrior : MonoBehaviour {
             // 8) with key 12008 is hidden while (12, 9) with key 12009 is built. A name in the
             // fixed list is always built, whatever its position.
             if ((isGenerated && hash > 0 && (int)hash % 2 == 1) || isHardcoded)
-                b.CreateExterior(name, hash, angle);
+                b.SetupBuilding(name, hash, angle);
             else
-                b.DeleteExterior();
+                b.Deactivate();
         }
+    }
+
+    /// <summary>
+    /// Loads the interior scene on top of the current one and waits until the load has finished.
+    /// </summary>
+    System.Collections.IEnumerator LoadInteriorRoutine(object x, object y, string interiorName, object spawnFloor) {
+        Application.LoadLevelAdditive(interiorName);
+        do {
+            yield return null;
+        } while (Application.isLoadingLevel);
     }
 }

@@ -2,6 +2,34 @@ using UnityEngine;
 
 public partial class ItemDropManager : MonoBehaviour
 {
+    [System.NonSerialized] public static float scratch01;
+    [System.NonSerialized] public static float scratch02;
+    [System.NonSerialized] public static float scratch03;
+    [System.NonSerialized] public static float scratch04;
+    [System.NonSerialized] public static float scratch05;
+    [System.NonSerialized] public static float scratch06;
+    [System.NonSerialized] public static float scratch07;
+    [System.NonSerialized] public static float scratch08;
+    [System.NonSerialized] public static float scratch09;
+    [System.NonSerialized] public static float scratch10;
+    [System.NonSerialized] public static float scratch11;
+    [System.NonSerialized] public static float scratch12;
+    [System.NonSerialized] public static float scratch13;
+    [System.NonSerialized] public static float scratch14;
+    [System.NonSerialized] public static float scratch15;
+    [System.NonSerialized] public static float scratch16;
+    [System.NonSerialized] public static float scratch17;
+    [System.NonSerialized] public static float scratch18;
+    [System.NonSerialized] public static float scratch19;
+    [System.NonSerialized] public static float scratch20;
+    [System.NonSerialized] public static float scratch21;
+    [System.NonSerialized] public static float scratch22;
+    [System.NonSerialized] public static float scratch23;
+    [System.NonSerialized] public static float scratch24;
+    [System.NonSerialized] public static float scratchF1;
+    [System.NonSerialized] public static float scratchF2;
+    [System.NonSerialized] public static float scratchF3;
+    [System.NonSerialized] public static float scratchF4;
     /// <summary>
     /// Handles only the slice from start up to end, with end clamped to the array length, so
     /// callers can spread the items over several frames.

@@ -3,6 +3,30 @@ using System.Collections;
 using Boo.Lang.Runtime;
 
 public partial class TexturesSwitcher : MonoBehaviour {
+	public Material[] carpetFloorMaterials;
+	public Material[] tileFloorMaterials;
+	public Material[] woodenFloorMaterials;
+	public Material[] concreteFloorMaterials;
+	public Material[] paintedWallMaterials;
+	public Material[] wallpaperWallMaterials;
+	public Material[] brickWallMaterials;
+	public Material[] woodenWallMaterials;
+	public Material[] sofaMaterials;
+	public Material[] armchairMaterials;
+	public Material[] doorMaterials;
+	public Material[] kitchenMaterials;
+	public Material[] shopMaterials;
+	public Material[] largeWindowMaterials;
+	public Material[] smallWindowMaterials;
+	public Material[] bedMaterials;
+	public Material[] sinkMaterials;
+	public Material[] bathMaterials;
+	public Material[] largeWindow1Materials;
+	public Material[] smallWindow1Materials;
+	public Material[] largeWindow2Materials;
+	public Material[] smallWindow2Materials;
+	public Material[] largeWindow3Materials;
+	public Material[] smallWindow3Materials;
 
 	private IEnumerator switchPersonWithRagdollOnLastDayEvent(GameObject personPrefab)
 	{

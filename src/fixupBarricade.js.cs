@@ -1,5 +1,29 @@
 [System.Serializable]
 public partial class fixupBarricade : UnityEngine.MonoBehaviour {
+    [System.NonSerialized] public static float scratch1;
+    [System.NonSerialized] public static float scratch10;
+    [System.NonSerialized] public static float scratch11;
+    [System.NonSerialized] public static float scratch12;
+    [System.NonSerialized] public static float scratch13;
+    [System.NonSerialized] public static float scratch14;
+    [System.NonSerialized] public static float scratch15;
+    [System.NonSerialized] public static float scratch16;
+    [System.NonSerialized] public static float scratch17;
+    [System.NonSerialized] public static float scratch18;
+    [System.NonSerialized] public static float scratch19;
+    [System.NonSerialized] public static float scratch2;
+    [System.NonSerialized] public static float scratch20;
+    [System.NonSerialized] public static float scratch21;
+    [System.NonSerialized] public static float scratch22;
+    [System.NonSerialized] public static float scratch23;
+    [System.NonSerialized] public static float scratch24;
+    [System.NonSerialized] public static float scratch3;
+    [System.NonSerialized] public static float scratch4;
+    [System.NonSerialized] public static float scratch5;
+    [System.NonSerialized] public static float scratch6;
+    [System.NonSerialized] public static float scratch7;
+    [System.NonSerialized] public static float scratch8;
+    [System.NonSerialized] public static float scratch9;
     private static void SaveBarricadeLog() {
         // Once the log grows past 10 keys, only keys containing the "KeyPartA_KeyPartB_" prefix
         // are kept and all other entries are dropped before saving.
