@@ -3,6 +3,7 @@ using System.Collections;
 
 public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
 {
+	public bool madeMinimapTexture;
 	private int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
 	public Material[] carpetFloorMaterials;
 	public Material[] tileFloorMaterials;
@@ -77,6 +78,49 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		// touching physics.
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
 		DFEA26_24aecfd07035c636e88b08536e36f991a16a2a65 = 87f;
+	}
+
+	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ExitTrigger obj)
+	{
+		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if ((bool)player)
+			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+	}
+
+	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(StairTrigger obj)
+	{
+		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if ((bool)player)
+			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+	}
+
+	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
+	{
+		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if ((bool)player)
+			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+	}
+
+	/// <summary>
+	/// Stops the player where it stands and makes its body kinematic, then waits a frame, so the
+	/// placement that follows starts from rest.
+	/// </summary>
+	private IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination)
+	{
+		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if ((bool)player)
+		{
+			Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
+			body.velocity = Vector3.zero;
+			body.isKinematic = true;
+		}
+		yield return null;
 	}
 
 	private static void DFEA26_0dac2702cbad279a4c136a366f17663f653bc829(object first, object second, object third, object fourth, object fifth)
@@ -252,23 +296,23 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		if ((bool)bedroom)
 		{
 			Component[] bedroomRenderers = bedroom.GetComponentsInChildren(typeof(Renderer));
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, bedMaterials, (object)2);
+			RandomizeMaterials(bedroomRenderers, bedMaterials, (object)2);
 			DFEA26_aff3b3986e509c9559ddd9dfb458f5a7751e5f51 = DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4 - DFEA26_3965c1d228ea0a88ba3be87c4b5b1b9f27bc0b50;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, sinkMaterials, (object)2);
+			RandomizeMaterials(bedroomRenderers, sinkMaterials, (object)2);
 			DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab = DFEA26_fab0d4b344994ae8609a6e52676c6a3b65964667 - DFEA26_e41e8f2ee1b52d2cdeb4420aa138d19904f159ca;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, bathMaterials, (object)2);
+			RandomizeMaterials(bedroomRenderers, bathMaterials, (object)2);
 			DFEA26_d5460146a31b8b58041091b71b61c919f5ea99db = 61.25f + DFEA26_28a2d51064ada69fbe6ea87819ea5e597987184e;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, largeWindow1Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, largeWindow1Materials, (object)2);
 			DFEA26_4fa28e0f8709b45980c1da729cd6f081efe21923 = 114.25f;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, smallWindow1Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, smallWindow1Materials, (object)2);
 			DFEA26_b318eee8ba612d2d2316889d19e9641271046f92 = 91f - DFEA26_42a8a69bb47782c1b0b8a3975713f047b6e16f7c;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, largeWindow2Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, largeWindow2Materials, (object)2);
 			DFEA26_0a9d9d80e5276563e3b39d43e447253ba169b008 = 41.75f;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, smallWindow2Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, smallWindow2Materials, (object)2);
 			DFEA26_195600c304c1683781533a3605d308a41f8172ac = 119.5f;
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, largeWindow3Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, largeWindow3Materials, (object)2);
 			DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 = (int)(87.5f - DFEA26_98850036bf833fae1c06634936068cd15ff6768a);
-			DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(bedroomRenderers, smallWindow3Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, smallWindow3Materials, (object)2);
 			DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4 = 39 - DFEA26_f8c09043e850d7d9040cbdbc166a737f9544cf28;
 		}
 	}

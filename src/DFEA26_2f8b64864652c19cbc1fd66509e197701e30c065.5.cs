@@ -9,8 +9,44 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 {
     internal sealed partial class TileLoadGenerator : Boo.Lang.GenericGenerator<UnityEngine.Coroutine>
     {
+        internal int tileX;
+        internal int tileY;
+        internal object baseSceneName;
+        internal object baseRotation;
+        internal DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 owner;
+
+        public TileLoadGenerator(int x, int y, object sceneName, object rotation, object context, DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+        {
+            tileX = x;
+            tileY = y;
+            baseSceneName = sceneName;
+            baseRotation = rotation;
+            owner = self_;
+        }
+
+        public override IEnumerator<UnityEngine.Coroutine> GetEnumerator()
+        {
+            return new TileLoadEnumerator(tileX, tileY, baseSceneName, baseRotation, owner);
+        }
+
         internal sealed partial class TileLoadEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator
         {
+            internal int tileX;
+            internal int tileY;
+            internal string baseSceneName;
+            internal object baseRotation;
+            // The tile coroutine runs its follow-up steps on the loading controller that started it.
+            internal DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 gameManager;
+
+            public TileLoadEnumerator(int x, int y, object sceneName, object rotation, DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
+            {
+                tileX = x;
+                tileY = y;
+                baseSceneName = sceneName is string ? (string)sceneName : (string)Boo.Lang.Runtime.RuntimeServices.Coerce(sceneName, typeof(string));
+                baseRotation = rotation;
+                gameManager = self_;
+            }
+
             [System.NonSerialized]
             private IEnumerator<UnityEngine.Coroutine> steps;
 
@@ -46,9 +82,9 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                 // baseRotation degrees around the vertical axis.
                 GameObject.Find(GameStrings.LoadedSceneRoot()).transform.RotateAround(new Vector3(100.6f, ((float) 0), 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(baseRotation));
 
-                if (!TileMap.skipGround)
+                if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
                 {
-                    Application.LoadLevelAdditive(TileMap.groundScenes[tileX, tileY]);
+                    Application.LoadLevelAdditive(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[tileX, tileY]);
                 }
                 // The wait runs even when the ground load was skipped, which costs at least one
                 // frame.
@@ -69,7 +105,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 
                 // Blocks are placed only for rows 0 to 39, and only when both blocks and ground
                 // are enabled, because placement depends on the ground's anchor.
-                if (tileY <= 39 && !TileMap.skipBlocks && !TileMap.skipGround)
+                if (tileY <= 39 && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
                 {
                     int blocksAllowed = 4;
                     UnityScript.Lang.Array placedBlocks = new UnityScript.Lang.Array();
@@ -77,12 +113,12 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                     {
                         for (int row = 0; row <= 1; row++)
                         {
-                            string blockName = TileMap.blockNames[tileX, tileY, column, row];
+                            string blockName = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, column, row];
                             // Skips a name already placed, so a block shared by several cells
                             // loads once. It is placed from the first cell that reaches it, in the
                             // order (0,0), (0,1), (1,0), (1,1). blocksAllowed is never decremented
                             // here, so only the duplicate test skips cells.
-                            if (blocksAllowed <= 0 || ScriptUtil.IndexOf(placedBlocks, blockName) != -1)
+                            if (blocksAllowed <= 0 || DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(placedBlocks, blockName) != -1)
                             {
                                 continue;
                             }
@@ -150,19 +186,19 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                 // RandomRange on ints excludes the upper bound here if it follows
                                 // Unity's int overload, giving 0, 90 or 180 degrees.
-                                angle = ScriptUtil.RandomRange(0, 3) * 90;
+                                angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 pivot = new Vector3(64.8486f, ((float) 0), 136.0201f);
                                 // A block that also fills the cell to its right or below spans two
                                 // cells. It is then placed from the tile origin and turned about
                                 // the tile centre rather than its own cell centre. When both
                                 // neighbours match, the later test wins.
-                                if (TileMap.blockNames[tileX, tileY, 1, 0] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     angle = 0;
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                 }
-                                if (TileMap.blockNames[tileX, tileY, 0, 1] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     angle = 270;
@@ -172,19 +208,19 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                             if (column == 1 && row == 0)
                             {
                                 position = new Vector3(47.61055f + anchor.x, 0.03f, 21.36634f + anchor.z);
-                                angle = ScriptUtil.RandomRange(0, 3) * 90;
+                                angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 pivot = new Vector3(136.7946f, ((float) 0), 136.0201f);
                                 // If the block equals its right-hand neighbour, it spans that pair
                                 // and is placed at the shared tile origin. If it also equals the
                                 // cell below, that later test wins, with the block turned 90
                                 // degrees instead of 0.
-                                if (TileMap.blockNames[tileX, tileY, 0, 0] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     angle = 0;
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                 }
-                                if (TileMap.blockNames[tileX, tileY, 1, 1] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
@@ -194,15 +230,15 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                             if (column == 0 && row == 1)
                             {
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, -50.63365f + anchor.z);
-                                angle = ScriptUtil.RandomRange(0, 3) * 90;
+                                angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 pivot = new Vector3(64.8486f, ((float) 0), 63.9866f);
-                                if (TileMap.blockNames[tileX, tileY, 0, 0] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                     angle = 90;
                                 }
-                                if (TileMap.blockNames[tileX, tileY, 1, 1] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
@@ -212,19 +248,19 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                             if (column == 1 && row == 1)
                             {
                                 position = new Vector3(47.61055f + anchor.x, 0.03f, -50.63494f + anchor.z);
-                                angle = ScriptUtil.RandomRange(0, 3) * 90;
+                                angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 // This fixed 180 overrides the random angle drawn just above, so a
                                 // lone bottom-right block always faces the same way. The random
                                 // call still advances the random sequence.
                                 angle = 180;
                                 pivot = new Vector3(136.7946f, ((float) 0), 63.9866f);
-                                if (TileMap.blockNames[tileX, tileY, 1, 0] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                     angle = 180;
                                 }
-                                if (TileMap.blockNames[tileX, tileY, 0, 1] == blockName)
+                                if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
@@ -237,7 +273,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                             if (blockSize == 4)
                             {
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
-                                angle = ScriptUtil.RandomRange(0, 3) * 90;
+                                angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
                                 pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                             }
 
@@ -270,7 +306,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                 // rotation only after all blocks are placed.
                 if (((bool) GameObject.Find(GameStrings.TileAnchorName())))
                 {
-                    GameObject.Find(GameStrings.TileAnchorName()).transform.RotateAround(new Vector3(100.6f, ((float) 0), 100.1f), Vector3.up, ((float) TileMap.tileRotations[tileX, tileY]));
+                    GameObject.Find(GameStrings.TileAnchorName()).transform.RotateAround(new Vector3(100.6f, ((float) 0), 100.1f), Vector3.up, ((float) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[tileX, tileY]));
                 }
                 // Both parts are reparented under one new object before CombineChildren is added,
                 // so that component sees them as its children.
@@ -281,17 +317,17 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                     GameObject.Find(GameStrings.SecondCombineName()).transform.parent = combined.transform;
                 combined.AddComponent(typeof(CombineChildren));
                 combined.name = GameStrings.CombinedRootName();
-                FirstLoadHook.Run();
-                SecondLoadHook.Run();
-                // Clearing the flag makes ShowMinimap redraw the texture for the new tile rather
-                // than reuse the old one.
+                DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+                // Clearing the flag makes the minimap texture be built again for the new tile
+                // rather than reused.
                 gameManager.madeMinimapTexture = false;
-                gameManager.ShowMinimap();
+                gameManager.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
                 // The tile preparation and finishing coroutines run in sequence. Zones load only
                 // after both have completed.
-                yield return gameManager.StartCoroutine_Auto(gameManager.PrepareTiles(tileX, tileY, true, true, true, false, 0));
-                yield return gameManager.StartCoroutine_Auto(gameManager.FinishTiles(false));
-                gameManager.LoadZonesFromTiles(tileX, tileY, true, true, false);
+                yield return gameManager.StartCoroutine_Auto(gameManager.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(tileX, tileY, true, true, true, false, 0));
+                yield return gameManager.StartCoroutine_Auto(gameManager.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
+                gameManager.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(tileX, tileY, true, true, false);
             }
         }
     }

@@ -94,7 +94,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     }
 
     /// <summary>
-    /// The coroutine body lives in fw. This method only builds it with the arguments and this
+    /// The coroutine body lives in TileLoadGenerator. This method only builds it with the arguments and this
     /// instance, and returns its enumerator.
     /// </summary>
     private System.Collections.IEnumerator DFEA26_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(
@@ -104,7 +104,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
         object fourth,
         object fifth)
     {
-        return new fw( x, y, third, fourth, fifth, this ).GetEnumerator();
+        return new TileLoadGenerator( x, y, third, fourth, fifth, this ).GetEnumerator();
     }
     private static void DFEA26_f75ad22aff71a66a06c944c8e9656937873f81a7(
         object first,
