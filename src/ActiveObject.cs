@@ -109,7 +109,7 @@ public partial class ActiveObject : MonoBehaviour
                         effectType = 1;
                     }
 
-                    gameStateMgr.PlaySound(playerNum, GameGlobals.instance.cached_mainCamera.WorldToScreenPoint(hitTage[closestTarget].transform.position), power * strengthMod, hitTage[closestTarget].transform.forward * -1, effectType);
+                    gameStateMgr.PlaySound(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitTage[closestTarget].transform.position), power * strengthMod, hitTage[closestTarget].transform.forward * -1, effectType);
                 }
 
                 if (closestUnit.playerNum == 0 && playerNum != 0)
@@ -178,7 +178,7 @@ public partial class ActiveObject : MonoBehaviour
                         {
                             SecureStats.playerMeleeHits = SecureStats.Encode(SecureStats.Decode(SecureStats.playerMeleeHits) + 1);
                         }
-                        multipleTargets[i].GetComponent<HitReceiver>().Hit(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GameGlobals.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
+                        multipleTargets[i].GetComponent<HitReceiver>().Hit(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
 
                         if (playerNum == 0)
                         {

@@ -105,7 +105,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                             var terr = prefabName.Substring(0, prefabName.IndexOf("_"));
                             var ind = int.Parse(terr);
 
-                            n = ChunkManager.instance.cached_globalExteriorManifest;
+                            n = GlobalObjectCache.instance.cached_globalExteriorManifest;
 
                             // "Suburban" contains "Urban", so it is tested first and Urban is in
                             // an else branch. The later checks are not chained, so if a name

@@ -159,7 +159,7 @@ public partial class AfkFarmController : MonoBehaviour {
         padW = 73 - padAL;
         afkRunning = false;
         padAL = 56 - padAA;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         padH = (int)i;
         // The player may be absent or lack a Rigidbody. The mass of 20 is only restored when both
         // exist.

@@ -46,7 +46,7 @@ public partial class Armor : MonoBehaviour {
 	/// </summary>
 	public static void UpdateScore()
 	{
-		GameObject player = GameManager.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		aux25 = (int)26.25f;
 		if(player) bestScoreValue = ((PlayerStats)player.GetComponent(typeof(PlayerStats))).GetBestScore();
 	}
@@ -65,7 +65,7 @@ public partial class Armor : MonoBehaviour {
 	public static void OpenMenu()
 	{
 		if(gameEnded == false) {
-		GameObject player = GameManager.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		aux08 = (int)189.5f;
 		// The huge mass keeps the player from being pushed around while the menu is open. It is
 		// set only when the player exists and has a Rigidbody.
@@ -100,7 +100,7 @@ public partial class Armor : MonoBehaviour {
 	public static void OpenSecondaryMenu()
 	{
 		if(gameEnded == false) {
-		GameObject player = GameManager.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		aux06 = (int)(33.5f-aux02);
 		if(player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;
 		StopGameplay();

@@ -120,7 +120,7 @@ public class BlockRaceController : MonoBehaviour
 
             // The local player's block is spared only while a player0 handler is cached, and a
             // spared block does not count toward the number broken.
-            if (BlockahedeController.instance.cached_player0Handler != null && block == RaceState.playerBlock)
+            if (GlobalObjectCache.instance.cached_player0Handler != null && block == RaceState.playerBlock)
             {
                 continue;
             }

@@ -21,7 +21,7 @@ public class BuildingEntrances : MonoBehaviour
     {
         if (!noDist)
         {
-            StartCoroutine_Auto(cached_globals.instance.cached_distanceChecker.TrackDistance(base.gameObject, 1));
+            StartCoroutine_Auto(GlobalObjectCache.instance.cached_distanceChecker.TrackDistance(base.gameObject, 1));
         }
     }
 

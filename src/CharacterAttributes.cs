@@ -102,7 +102,7 @@ public partial class CharacterAttributes : MonoBehaviour
 						maxAngleTemp = 61.5f;
 					}
 
-					aBlockTalk.DisplayBlockNoticeMessageForAllies(playerNum, CachedObject.instance.cached_mainCamera.WorldToScreenPoint(partyMembers[index].transform.position), damage * mult, partyMembers[index].transform.forward * -1, endorsement);
+					aBlockTalk.DisplayBlockNoticeMessageForAllies(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(partyMembers[index].transform.position), damage * mult, partyMembers[index].transform.forward * -1, endorsement);
 					blockMod = (int)animBlendTime;
 				}
 
@@ -172,7 +172,7 @@ public partial class CharacterAttributes : MonoBehaviour
 							rotationOffset = (int)(sortedArrayShort - levelOffset);
 						}
 
-						lifeList[j].GetComponent<DamageableStats>().TakeDmgConfirm(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, CachedObject.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
+						lifeList[j].GetComponent<DamageableStats>().TakeDmgConfirm(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
 						rotationTemp = (int)(expLevelTemp - guardBonus);
 
 						if (playerNum == 0)

@@ -84,7 +84,7 @@ public partial class CharacterHealth : MonoBehaviour {
             DeathScreen.Finish();
             yield return new WaitForSeconds(1.5f);
             SoundVolume.level = 0;
-        } else if (playerNum < 20 && playerNum > 0) NetworkManager.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
+        } else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
     }
     private void CheckIntegrity() {
         CharacterHealth self = this;

@@ -57,8 +57,8 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
         spawnCount = 0;
 
         _noduleWarpRoutine_noDelay = 89;
-        // Takes the player from GameCache, so GameCache.instance must exist before a reset.
-        mainPlayer = GameCache.instance.cached_player0;
+        // Takes the player from GlobalObjectCache, so its instance must exist before a reset.
+        mainPlayer = GlobalObjectCache.instance.cached_player0;
         _verticalOffset_Y = -33f;
         initCounter++;
         delayTime = _noduleWarpRoutine_noDelay - currentDelay;
@@ -98,7 +98,7 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
     public void Awake()
     {
         // Cached before SetupComponents so later steps can use the handler.
-        testNPCPlayerHandler = GameCache.instance.cached_testNPCPlayerHandler;
+        testNPCPlayerHandler = GlobalObjectCache.instance.cached_testNPCPlayerHandler;
 
         _coilBitesTal = (int)(30f - stuckCheckCount);
         vEmitter = vEm;

@@ -209,7 +209,7 @@ public partial class CityMaker : MonoBehaviour
                 // step, so placement in state 4 happens only after those waits.
                 CitizenControl.RemoveScriptsFromCitizens(0);
                 CityMaker.maxOfficeWorkers = 84 - CityMaker.minOfficeWorkers;
-                player = Transportation.instance.cached_player0;
+                player = GlobalObjectCache.instance.cached_player0;
                 savedPosition = player.transform.position;
                 // The negated test also catches NaN, so a saved height below 0.2 or not a number
                 // becomes 0.2; for example y = 0.05 is restored as 0.2.

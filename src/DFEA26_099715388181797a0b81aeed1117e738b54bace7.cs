@@ -209,7 +209,7 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour {
 			DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
 		}
 		if(!mainPlayer) {
-			mainPlayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+			mainPlayer = GlobalObjectCache.instance.cached_player0;
 		}
 		float goalX = wanderX;
 		float goalZ = wanderZ;
@@ -611,9 +611,9 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour {
 		}
 		// Sets the shared flag to true only when the target just chosen is the cached player0, and
 		// clears it otherwise.
-		if(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) {
+		if(GlobalObjectCache.instance.cached_player0) {
 			DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
-			if(target && target==DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
+			if(target && target==GlobalObjectCache.instance.cached_player0) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
 		}
 	}
 }

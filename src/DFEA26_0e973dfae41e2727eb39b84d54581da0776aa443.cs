@@ -80,7 +80,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 = (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18) GetComponent(typeof(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18));
 		DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0 = (DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697) GetComponent(typeof(DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697));
 		DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163) GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
-		MPScript = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+		MPScript = GlobalObjectCache.instance.cached_sfsHandler;
 		// Both objects referenced by the sibling component are destroyed here, so this avatar runs
 		// without them.
 		UnityEngine.Object.Destroy(DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.sL);

@@ -40,7 +40,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	{
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((Component)obj).transform));
 		DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 = DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687 + DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab;
-		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		// The Unity bool check also catches a player that was destroyed during the wait, not just
 		// a null reference.
 		if ((bool)player)

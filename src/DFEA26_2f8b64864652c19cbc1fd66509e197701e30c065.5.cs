@@ -100,7 +100,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                                 // then throws.
                                 string indexText = blockName.Substring(0, blockName.IndexOf("_"));
                                 int blockIndex = UnityScript.Lang.UnityBuiltins.parseInt(indexText);
-                                var manifest = ManifestCache.instance.cached_globalExteriorManifest;
+                                var manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
                                 if (blockName.IndexOf(GameStrings.SuburbanMarker()) > -1)
                                 {
                                     sceneName = manifest.suburbanBlocks[blockIndex];

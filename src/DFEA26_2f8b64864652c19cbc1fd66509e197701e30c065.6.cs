@@ -51,7 +51,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 				default:
 					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 					DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065.DFEA26_6f5668aeb2695b14c58613cb6fd23459cd69b6cf = 19 + DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065.DFEA26_b7fc7d765f5c1f614d9d3f31f7cd6f82e084c348;
-					player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+					player = GlobalObjectCache.instance.cached_player0;
 					savedPosition = player.transform.position;
 					// The saved height is clamped up to 0.2, so restoring it later never puts the
 					// player below that level.

@@ -15,7 +15,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 			DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot].SetActive (false);
 		}
 
-		var gem = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance;
+		var gem = GlobalObjectCache.instance;
 		// The manifest is taken from the global instance only when none has been assigned, so a
 		// manifest set beforehand is kept.
 		if (DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 == null)

@@ -4,7 +4,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 {
     public static void DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(object state) {
         // Find the global enemy manifest instance if it is not cached yet
-        if(!DFEA26_e41a5a10ca932acb069e86740f534880efce30e7) DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
+        if(!DFEA26_e41a5a10ca932acb069e86740f534880efce30e7) DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalEnemyManifest;
         // Initialize the games enemy manifest
         DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(state);
     }

@@ -156,7 +156,7 @@ public partial class  DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         // transform.
         secondSoundObject = ((GameObject)(transform.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf())).gameObject);
         secondAudioSource = (AudioSource) secondSoundObject.GetComponent(typeof(AudioSource));
-        globalManifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
+        globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
         // Replaces the default of 6 with a value from settings. parseFloat needs the setting to
         // hold a number.
         configValueB = UnityBuiltins.parseFloat(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2e400b4e977a7aae47dfd8b29768c3a3cc65c590f()));

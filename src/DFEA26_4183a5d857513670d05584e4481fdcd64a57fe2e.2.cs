@@ -36,11 +36,11 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngi
 		// reference is kept across calls.
 		if (!(bool) SFSObject)
 		{
-			SFSObject = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+			SFSObject = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		}
 		if (!(bool) DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021)
 		{
-			DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+			DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = GlobalObjectCache.instance.cached_sfsHandler;
 		}
 		// Stops here when this flag is false, after the references are filled but before the
 		// connection is read.

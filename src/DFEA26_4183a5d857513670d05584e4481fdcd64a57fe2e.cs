@@ -66,7 +66,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
     /// </summary>
     public static void DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3()
     {
-        GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         DFEA26_29567e8ea510730a544922db23192dc37cb4ec78 component = null;
         if ((bool)(Object)player) component = player.GetComponent<DFEA26_29567e8ea510730a544922db23192dc37cb4ec78>();
         if ((bool)(Object)component) component.DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3();

@@ -56,7 +56,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
 	{
 		float marker = 99f;
 		if (DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 || DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_c93d920c82e06c86802066214fec8e826de55ab7) { DFEA26_e100af63059d1baeb999f4b74b55d3abb31d033b(); return; }
-		if (!mainPlayer) mainPlayer=DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if (!mainPlayer) mainPlayer=GlobalObjectCache.instance.cached_player0;
 		if (mainPlayer && mainPlayer.activeSelf)
 		{
 			// Only x and z are compared, so height changes never count as movement; moving more

@@ -304,7 +304,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 		// This reads the shared instance. That instance must already be set when Start runs, or
 		// this throws NullReferenceException. The same instance is used again for every send
 		// below.
-		MPScript = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		MPScript = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		DFEA26_786a190068fc8e5e043fb84045b4edec1abe9210 = 11 + DFEA26_cc8ead11bba5d606711766608fb429550a63f1ec;
 		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_11bc5e92eb4e019a988ae49cc7181796e903158d();
 		DFEA26_2d8a93fff7432ae4b9875fc185cf19d4e9837f0b = 73.25f;
@@ -336,7 +336,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 				string[] loginParts = commandLineArgs[1].Split(" "[0]);
 				// The user id goes out first, before the token is split. A failure further down
 				// still leaves the id already sent.
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendUserID(loginParts[0]);
+				GlobalObjectCache.instance.cached_dfServerObject.SendUserID(loginParts[0]);
 				DFEA26_212e1590cefa628d3e6162a619a95ec088e85084 = 34;
 				// The second part is passed through this call with -5 before it is split. The
 				// session and password are cut from its result, not from the raw argument.
@@ -383,11 +383,11 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 				}
 				// Password and session are sent only after the option loop. StartGame comes last,
 				// so the server sees id, password and session before the game is started.
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendPassword(password);
+				GlobalObjectCache.instance.cached_dfServerObject.SendPassword(password);
 				DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642 = 138;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendSession(session);
+				GlobalObjectCache.instance.cached_dfServerObject.SendSession(session);
 				DFEA26_761b6a36d6bc3495dc8f66cca57c92b3d601810a = 33.75f + DFEA26_325127dda3690a1303d87906545632a519d19142;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.StartGame(string.Empty);
+				GlobalObjectCache.instance.cached_dfServerObject.StartGame(string.Empty);
 				DFEA26_be90b6277dff23e97a355ccb487da3f37d53cd33 = 65.25f;
 			}
 			else

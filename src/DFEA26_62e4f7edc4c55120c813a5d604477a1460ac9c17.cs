@@ -227,7 +227,7 @@ public class DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17 : UnityEngine.MonoB
         DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.nearClipPlane = 0.1f;
         // Disabled so it renders only on demand, not every frame.
         DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.enabled = false;
-        quad = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.textureQuad, new UnityEngine.Vector3(30000f, 30000f, 30000f), UnityEngine.Quaternion.identity);
+        quad = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(GlobalObjectCache.instance.cached_hud.textureQuad, new UnityEngine.Vector3(30000f, 30000f, 30000f), UnityEngine.Quaternion.identity);
         quad.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_03944db9a1779b0bcf7580e72c66c06ed281341cf();
         quad.transform.localScale = new UnityEngine.Vector3(1f, 1f, 1f);
         UnityEngine.Vector3 quadPosition = quad.transform.position;

@@ -492,7 +492,7 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
         {
             DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_42602f780d32e8882c181f570f252d56527da4a6(gameObject.transform.parent.position, searchType);
             UnityEngine.Object.Destroy(gameObject.transform.parent.gameObject);
-            if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 > 0 )  DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 - 1;
+            if (GlobalObjectCache.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 > 0 )  GlobalObjectCache.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = GlobalObjectCache.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 - 1;
         } 
         else UnityEngine.Object.Destroy(gameObject);
     }

@@ -57,7 +57,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			}
 			if(RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "CompareTag", new object[]{ DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df() }, typeof(MonoBehaviour))))
 			{
-				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
+				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
 				DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 74;
 				// The crit counter only goes up for playerNum 0, and only when crit is exactly 1.
 				if(RuntimeServices.EqualityOperator(crit, 1) && (playerNum == 0))
@@ -103,7 +103,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 				DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = 73.5f;
 				if(RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(wPlayer, "isABandit")) && (playerNum == 0))
 				{
-					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
+					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
 					DFEA26_e201c092efe718d6f1e1bb05ffcb8ea5e2a29f45 = (int)(y);
 				}
 				// The check below only runs when the shooter is not a bandit. A bandit shooter

@@ -21,7 +21,7 @@ public class DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4 : MonoBehaviour
 		}
 		// The popup is placed at the hit point projected to screen space through the cached main
 		// camera.
-		DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(playerIndex), DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)hitDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType));
+		DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(playerIndex), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)hitDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType));
 		// The counter only rises for damage type 1 dealt by player index 0.
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(damageType, 1) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))
 		{

@@ -114,15 +114,15 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 				DFEA26_975416ab6577a1dde190cad107d8c19a09deb618 = (int)fillerC;
 				// The bool cast uses Unity's object test, so an already destroyed player counts as
 				// absent.
-				if ((bool)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0)
+				if ((bool)GlobalObjectCache.instance.cached_player0)
 				{
-					UnityEngine.Object.Destroy(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0);
+					UnityEngine.Object.Destroy(GlobalObjectCache.instance.cached_player0);
 				}
 				// Only disconnects when a SmartFox client exists, so an error that arrives before
 				// connecting does not touch a null client.
-				if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null)
+				if (GlobalObjectCache.instance.cached_sfsMultiplayer.smartFox != null)
 				{
-					DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
+					GlobalObjectCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
 				}
 				if (errorAction == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_24e565e00f7c651c78c3b0ce7cb3ab3c4cf8cc39f())
 				{
@@ -167,8 +167,8 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 				else
 				{
 					bool serversChanged = false;
-					SFSMultiplayer cached_sfsMultiplayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-					SmartFoxHandler cached_sfsHandler = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+					SFSMultiplayer cached_sfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
+					SmartFoxHandler cached_sfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
 					// An empty value leaves the current IP list as it is. Only a non-empty value
 					// can replace it.
 					if (serverIpsValue.Length > 0)

@@ -76,15 +76,15 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		}
 		if (!sun)
 		{
-			sun = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+			sun = GlobalObjectCache.instance.cached_sun;
 		}
 		if (!RuntimeServices.ToBool(musicAI))
 		{
-			musicAI = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI;
+			musicAI = GlobalObjectCache.instance.cached_musicAI;
 		}
 		if (!RuntimeServices.ToBool(loadingObject))
 		{
-			loadingObject = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject;
+			loadingObject = GlobalObjectCache.instance.cached_loadingObject;
 		}
 		// startTransition is set to true straight away, so every call that gets past the early
 		// return starts a transition.
@@ -134,7 +134,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			Light[] lights = (Light[])UnityEngine.Object.FindObjectsOfType(typeof(Light));
 			for (int i = 0; i < lights.Length; i++)
 			{
-				if (lights[i] != DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight && lights[i].gameObject.transform.root.gameObject.tag != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() && lights[i].gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d796364b0b051070164ab9ce347606e49ca0ca01f() && lights[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a0d9c1bea61e44a1e6c2a24673f9574adb218bdaf() && lights[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fdf())
+				if (lights[i] != GlobalObjectCache.instance.cached_sunLight && lights[i].gameObject.transform.root.gameObject.tag != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() && lights[i].gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d796364b0b051070164ab9ce347606e49ca0ca01f() && lights[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a0d9c1bea61e44a1e6c2a24673f9574adb218bdaf() && lights[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fdf())
 				{
 					lights[i].enabled = false;
 				}
@@ -206,9 +206,9 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	/// </summary>
 	public static void ApplyAmbientLight()
 	{
-		if (!(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity <= 1f))
+		if (!(GlobalObjectCache.instance.cached_sunLight.intensity <= 1f))
 		{
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity = 1f;
+			GlobalObjectCache.instance.cached_sunLight.intensity = 1f;
 		}
 		if (!(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d <= 1.8f))
 		{
@@ -269,12 +269,12 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		isDaytime = false;
 		isNight = false;
 		// Shadow strength is reset first. Each interior branch below may drop it to 0.
-		DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0.8f;
+		GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0.8f;
 		if (timeOfDay == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf())
 		{
 			isDaytime = true;
 			isNight = false;
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+			GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
 			timeSunColor = new Color(1f, 0.79f, 0.1f, 1f);
 			timeSunIntensity = 0.9f;
 			// With this setting, daytime sun is reduced by 0.3 and floored at 0. For example, 0.9
@@ -299,7 +299,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				timeSunIntensity = 0f;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0f;
+				GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0f;
 				targetAmbientR = 0.1f;
 				targetAmbientR = 0.1f;
 				targetAmbientR = 0.1f;
@@ -309,7 +309,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		{
 			isDaytime = true;
 			isNight = false;
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+			GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
 			timeSunColor = new Color(1f, 1f, 0.7f, 1f);
 			timeSunIntensity = 0.9f;
 			if (DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
@@ -332,7 +332,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				timeSunIntensity = 0f;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0f;
+				GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0f;
 				ambientClip = (AudioClip)UnityRuntimeServices.GetProperty(loadingObject, "afternoonAmbient");
 				targetAmbientR = 0.15f;
 				targetAmbientR = 0.15f;
@@ -343,7 +343,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		{
 			isDaytime = true;
 			isNight = false;
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+			GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
 			timeSunColor = new Color(1f, 0.37f, 0f, 1f);
 			timeSunIntensity = 0.9f;
 			if (DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
@@ -366,7 +366,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				timeSunIntensity = 0f;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0f;
+				GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0f;
 				targetAmbientR = 0.1f;
 				targetAmbientR = 0.1f;
 				targetAmbientR = 0.1f;
@@ -543,11 +543,11 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		RenderSettings.fogColor = Color.Lerp(RenderSettings.fogColor, targetFogColor, fogSpeed);
 		// Intensity eases at twice the colour rate. For example, sunSpeed 0.002 gives t = 0.004,
 		// so intensity moves 0.4% of the remaining gap per call.
-		DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity = Mathf.Lerp(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity, targetSunIntensity, sunSpeed * 2f);
-		DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color = Color.Lerp(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color, targetSunColor, sunSpeed);
+		GlobalObjectCache.instance.cached_sunLight.intensity = Mathf.Lerp(GlobalObjectCache.instance.cached_sunLight.intensity, targetSunIntensity, sunSpeed * 2f);
+		GlobalObjectCache.instance.cached_sunLight.color = Color.Lerp(GlobalObjectCache.instance.cached_sunLight.color, targetSunColor, sunSpeed);
 		float angleLeft = Quaternion.Angle(sun.transform.rotation, sunRotation);
 		float fogColorLeft = Vector4.Distance(RenderSettings.fogColor, targetFogColor);
-		float sunColorLeft = Vector4.Distance(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color, targetSunColor);
+		float sunColorLeft = Vector4.Distance(GlobalObjectCache.instance.cached_sunLight.color, targetSunColor);
 		// The ambient offset eases toward the targets at the sun speed. ApplyAmbientLight reads it
 		// only when it is next called, so a finished transition does not update
 		// RenderSettings.ambientLight by itself.
@@ -557,7 +557,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		// The transition only ends when every channel is within 0.01 and the sun angle is within
 		// 0.5 degrees. If any value can never reach its target, isTransitioning stays true and
 		// this keeps lerping on every call.
-		if (!(Mathf.Abs(targetFogDensity - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(targetSunIntensity - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(targetAmbientR - ambientOffset.r) >= 0.01f) && !(Mathf.Abs(targetAmbientG - ambientOffset.g) >= 0.01f) && !(Mathf.Abs(targetAmbientB - ambientOffset.b) >= 0.01f) && !(fogColorLeft >= 0.01f) && !(sunColorLeft >= 0.01f) && !(angleLeft >= 0.5f))
+		if (!(Mathf.Abs(targetFogDensity - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(targetSunIntensity - GlobalObjectCache.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(targetAmbientR - ambientOffset.r) >= 0.01f) && !(Mathf.Abs(targetAmbientG - ambientOffset.g) >= 0.01f) && !(Mathf.Abs(targetAmbientB - ambientOffset.b) >= 0.01f) && !(fogColorLeft >= 0.01f) && !(sunColorLeft >= 0.01f) && !(angleLeft >= 0.5f))
 		{
 			isTransitioning = false;
 		}
@@ -576,7 +576,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		}
 		if (environment == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d058e40e20279e9cb42b40b48c47a6e0f216e383f())
 		{
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+			GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
 			timeSunIntensity = 0f;
 			if (currentTimeOfDay == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf() || currentTimeOfDay == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
 			{
@@ -622,7 +622,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			else if (environment == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4cf14e9d2fde4f5f4564c8cddb6b053bff8f7caaf())
 			{
 				// Keeps the current live red and blue of the sun light and forces green to 1.
-				timeSunColor = new Color(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color.r, 1f, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color.b, 1f);
+				timeSunColor = new Color(GlobalObjectCache.instance.cached_sunLight.color.r, 1f, GlobalObjectCache.instance.cached_sunLight.color.b, 1f);
 				float baseDensity = timeFogDensity;
 				timeFogDensity = baseDensity + 0.015f;
 				timeFogColor = new Color(0.3f, 0.25f, 0.2f, 0f);
@@ -665,13 +665,13 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 	/// </summary>
 	public static void PlayAmbientClip(AudioClip clip)
 	{
-		if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip != clip || !DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip)
+		if (GlobalObjectCache.instance.cached_mainCameraAudioSource.clip != clip || !GlobalObjectCache.instance.cached_mainCameraAudioSource.clip)
 		{
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.Stop();
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip = clip;
-			if ((bool)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip)
+			GlobalObjectCache.instance.cached_mainCameraAudioSource.Stop();
+			GlobalObjectCache.instance.cached_mainCameraAudioSource.clip = clip;
+			if ((bool)GlobalObjectCache.instance.cached_mainCameraAudioSource.clip)
 			{
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.Play();
+				GlobalObjectCache.instance.cached_mainCameraAudioSource.Play();
 			}
 		}
 	}

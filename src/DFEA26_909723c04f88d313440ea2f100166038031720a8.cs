@@ -14,7 +14,7 @@ public class DFEA26_909723c04f88d313440ea2f100166038031720a8 : UnityEngine.MonoB
     /// </summary>
     public static void CheckDistance() {
         // The player is looked up again only when the cached reference is missing or destroyed.
-        if (!(player as UnityEngine.Object)) player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        if (!(player as UnityEngine.Object)) player = GlobalObjectCache.instance.cached_player0;
         UnityEngine.Transform playerTransform = player is UnityEngine.Component ? ((UnityEngine.Component)player).transform : ((UnityEngine.GameObject)player).transform;
         System.Int32 i;
         for (i = 0; i < DFEA26_909723c04f88d313440ea2f100166038031720a8.levelObjects.length; i++) {

@@ -87,7 +87,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                             int blockIndex = UnityScript.Lang.UnityBuiltins.parseInt(indexText);
                             // Any block not in the fixed-name list must have an index within the
                             // matching manifest arrays, or the lookup throws.
-                            manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+                            manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
                             // The category tests are independent ifs, not an else chain after the
                             // urban test, so a name matching several markers takes the last
                             // match's scene and size.

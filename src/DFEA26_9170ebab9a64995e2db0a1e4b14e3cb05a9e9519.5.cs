@@ -188,7 +188,7 @@ using UnityScript.Lang;
                         owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
                     owner.DFEA26_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
                     DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 = ((int) offset);
-                    player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                    player = GlobalObjectCache.instance.cached_player0;
                     // The player is made kinematic before it is moved, so physics does not push or
                     // drop it while the scene changes underneath it.
                     if(((bool) player))
@@ -290,26 +290,26 @@ using UnityScript.Lang;
                     DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d = 30F;
                     // A Unity object reference converts to false once it is destroyed, so a
                     // destroyed cached player takes the else branch. It is not dereferenced.
-                    if(((bool) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0))
+                    if(((bool) GlobalObjectCache.instance.cached_player0))
                     {
                         DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                         // The transform and the rigidbody are both set to the same point, 0.1
                         // above the ground plane. This keeps physics from restoring the
                         // rigidbody's old position on the next step.
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position = new Vector3(spawnX, 0.1F, spawnZ);
+                        GlobalObjectCache.instance.cached_player0.transform.position = new Vector3(spawnX, 0.1F, spawnZ);
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_2356eded6b74d2c06814a85ee59d25c6c211cb86 = ((int) thirdValue);
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Rigidbody.position = new Vector3(spawnX, 0.1F, spawnZ);
+                        GlobalObjectCache.instance.cached_player0Rigidbody.position = new Vector3(spawnX, 0.1F, spawnZ);
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 28.5F + DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_d5df5fbd3e4ece6f647ab0b65647358f083cbcf3;
                         // The same heading is applied to both handlers so that they agree after
                         // the teleport. The angle is unboxed as an int, so fractional headings are
                         // truncated.
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angleArg));
+                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angleArg));
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae - DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318;
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angleArg));
+                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angleArg));
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740 = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f + DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532;
                         // The player is kept kinematic after placement. Physics stays off until
                         // later code re-enables it.
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Rigidbody.isKinematic = true;
+                        GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic = true;
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_04542772169cee754f18759709b7a3f56f7c2190 = 82;
                         DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(0);
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_987c3e4658a3d3f067a41ecf3399c58d7e518767 = 87;

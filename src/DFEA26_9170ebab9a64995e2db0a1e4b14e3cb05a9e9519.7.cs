@@ -207,7 +207,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 			{
 				bmy.DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
 				DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_dc509c549868e05fe12f25eec0573f172af8da9b = 63.75f + DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_716be4973e579882b55fcd7714ee1812598e43f3;
-				bld = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+				bld = GlobalObjectCache.instance.cached_globalExteriorManifest;
 				// ble = |bms| + |bmt - 20|, clamped to 30..70. For example, bms = 10 and bmt = 45
 				// give 10 + 25 = 35.
 				ble = Mathf.Abs(bms) + Mathf.Abs(bmt - 20);

@@ -35,10 +35,10 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     // Cleared first so a missing player handler leaves it null, and the restore
                     // step after the yield then skips the player object.
                     aox = null;
-                    if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler) {
-                        aox = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.sL;
+                    if (GlobalObjectCache.instance.cached_player0Handler) {
+                        aox = GlobalObjectCache.instance.cached_player0Handler.sL;
                     }
-                    aoy = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+                    aoy = GlobalObjectCache.instance.cached_sun;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_79b518ca45826bd24500882d48fbfe952f37a849 = 50 + DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a;
                     // Defaults to true so the restore after the yield leaves the player object
                     // active when no player object was found.
@@ -196,9 +196,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     // takes over the sun's culling mask, and the sun is turned off so it is not
                     // lit twice. The restore after the yield turns the sun back on under the same
                     // condition.
-                    if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
-                        ape.cullingMask = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.cullingMask;
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(false);
+                    if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && GlobalObjectCache.instance.cached_sunLight.gameObject.activeSelf) {
+                        ape.cullingMask = GlobalObjectCache.instance.cached_sunLight.cullingMask;
+                        GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(false);
                     }
                     // The current quality level is saved, and the render is forced to level 4 so
                     // that the shadow settings come from that level. Level 4 must exist in the
@@ -284,8 +284,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 }
                 // The sun is turned back on only when the condition holds and the sun is currently
                 // inactive. This matches the earlier step that turned it off.
-                if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+                if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !GlobalObjectCache.instance.cached_sunLight.gameObject.activeSelf) {
+                    GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
                 }
                 // The generator is marked finished with state 1, so the next call returns at the
                 // state check at the top.

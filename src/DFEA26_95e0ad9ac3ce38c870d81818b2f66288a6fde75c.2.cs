@@ -300,7 +300,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
     {
         if (!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
         {
-            GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             // The (bool) casts use Unity's object test, so a destroyed player or one without a
             // Rigidbody is skipped rather than throwing.
             if ((bool)player && (bool)player.GetComponent<Rigidbody>())

@@ -86,9 +86,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 					// This is a square range test on x and z only, not a radius. The camera's
 					// height is ignored, and an object 11 units off on both axes (about 15.6
 					// diagonally) still passes.
-					if(Mathf.Abs(Entity.transform.position.x-DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.x) < 12)
+					if(Mathf.Abs(Entity.transform.position.x-GlobalObjectCache.instance.cached_mainCamera.transform.position.x) < 12)
 					{
-						if(Mathf.Abs(Entity.transform.position.z-DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.z) < 12)
+						if(Mathf.Abs(Entity.transform.position.z-GlobalObjectCache.instance.cached_mainCamera.transform.position.z) < 12)
 						{
 							float heightOffset = 2.5f;
 							
@@ -99,7 +99,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 							// WorldToScreenPoint measures y up from the bottom of the screen,
 							// while GUI rects measure y down from the top. That is why the rects
 							// below use Screen.height - pos.y.
-							Vector3 pos = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(Entity.transform.position+new Vector3(0,heightOffset,0));
+							Vector3 pos = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(Entity.transform.position+new Vector3(0,heightOffset,0));
 							GUI.color = Color.white;
 							
 							DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)screenWidth;
@@ -151,14 +151,14 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                         // horizontally.
                         if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position.y > -3f)
                         {
-                            if (Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position.x - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.x) < 12)
+                            if (Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position.x - GlobalObjectCache.instance.cached_mainCamera.transform.position.x) < 12)
                             {
-                                if (Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position.z - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.z) < 12)
+                                if (Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position.z - GlobalObjectCache.instance.cached_mainCamera.transform.position.z) < 12)
                                 {
                                    // The label anchor is a fixed 3 units above the object's
                                    // position, with no parent-based offset as in the
                                    // unidentified-object pass.
-                                   Vector3 pos = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position + new Vector3(0, 3f, 0));
+                                   Vector3 pos = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count].transform.position + new Vector3(0, 3f, 0));
                                    // Green stays as the colour if the status value falls outside 0
                                    // to 4, because none of the checks below replaces it.
                                    GUI.color = Color.green;
@@ -195,7 +195,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                                         // passed in must have at least 20 entries.
                                         if (count < 20)
                                         {
-                                            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[count]) == 1)
+                                            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GlobalObjectCache.instance.cached_sfsHandler.DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[count]) == 1)
                                             {
 												GUI.color = Colour_white100;
                                                 DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = (int)(DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70 + DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175);

@@ -99,7 +99,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         // above 100 are clamped; a negative percent gives a negative width.
         GUI.DrawTexture(
             new Rect(position.x + 44, position.y + 16, percent * 1.09f, 4),
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.uiBarTexture
+            GlobalObjectCache.instance.uiBarTexture
         );
 
         DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 = 91;

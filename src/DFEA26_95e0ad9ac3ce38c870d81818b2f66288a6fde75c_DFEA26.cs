@@ -78,7 +78,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
         {
             DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
             DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = (DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a + DFEA26_2bed1a4556bc8d9417bcb674175658f4bd911efa);
-            UnityEngine.GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            UnityEngine.GameObject player = GlobalObjectCache.instance.cached_player0;
             DFEA26_475e03191dd604fcedd56796a18efe4f27273262 = (87 - DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3);
             // Both checks use Unity's bool conversion, so a missing or destroyed player or
             // Rigidbody skips the mass change instead of throwing.
@@ -202,7 +202,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
     {
         if (!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
         {
-            UnityEngine.GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            UnityEngine.GameObject player = GlobalObjectCache.instance.cached_player0;
             // The null checks work as in the other open routine, and so does the mass value, which
             // again is never reset here.
             if (((bool)player) && ((bool)player.GetComponent<UnityEngine.Rigidbody>()))

@@ -60,7 +60,7 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch16 = 84.75f;
         // The cached player can be missing or destroyed. Unity's bool conversion treats a
         // destroyed object as false.
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             // The cast assumes the cached player has a Rigidbody. Without one, the velocity write
@@ -130,7 +130,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // Resumes only after the teleport has finished, including the acknowledgement wait.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch18 = 61;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             // Alignment happens only after the teleport returns, while the body is still
@@ -159,7 +159,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch17 = (int)(scratch30 - scratch16);
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);
@@ -185,7 +185,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch25 = 59 + scratch19;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);
@@ -219,7 +219,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch01 = scratch28 + scratch33;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);
@@ -258,7 +258,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch15 = (int)(81.25f - scratch32);
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);

@@ -30,8 +30,8 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
 		bool connectedState = true;
 		// Both links are fetched from the shared instance only while unset, so later calls reuse
 		// the cached references.
-		if (!SFSObject) SFSObject = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-		if (!DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021) DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+		if (!SFSObject) SFSObject = GlobalObjectCache.instance.cached_sfsMultiplayer;
+		if (!DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021) DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = GlobalObjectCache.instance.cached_sfsHandler;
 		// Nothing runs past this point while this flag is false, even when both links are cached.
 		if (!DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d) return;
 		// The update only runs while the multiplayer connection reports connected.

@@ -39,7 +39,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
 	public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
 
 	public static void DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3() {
-		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		DFEA26_29567e8ea510730a544922db23192dc37cb4ec78 handler = null;
 		// The Unity object bool conversion also treats destroyed objects as absent, so a missing
 		// player or handler silently skips the call.

@@ -115,7 +115,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                         bonus = 1;
                         DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 51;
                     }
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1f, bonus);
+                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1f, bonus);
                     DFEA26_b5d26aceeb118d00d09a34fa5b9ec951a41521e9 = (int)(filler2);
                 }
                 // This applies only when the local player (0) is hit by another player. A stored
@@ -189,7 +189,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7 = (int)(filler4);
                         }
-                        ((DFEA26_70e7810173927cca4b28112355754a621d182903)targets[targetNumber].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((DFEA26_70e7810173927cca4b28112355754a621d182903)targets[targetNumber].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_897cdaf57452c9bf83efd7c4a16443dcbb29f72a = 70f;
                         if (playerNum == 0)
                         {

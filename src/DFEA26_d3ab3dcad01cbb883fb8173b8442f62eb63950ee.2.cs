@@ -20,8 +20,8 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
             if (stair.stairNum == stairNum) {
                 // The matched stair goes to the loading object before the main camera is
                 // refreshed.
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
+                GlobalObjectCache.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                 // The first match wins, so later stairs with a duplicate number are ignored.
                 break;
             }
@@ -39,8 +39,8 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
         for (int count = stairs.Length; index < count; index++) {
             stair = stairs[index];
             if (stair.stairNum == stairNum) {
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
+                GlobalObjectCache.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
                 break;
             }
         }

@@ -292,7 +292,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
                 if (owner.playerNum != 0)
                 {
                     if (owner.playerNum < 20 && owner.playerNum > 0)
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
+                        GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
                     YieldDefault(1);
                     return false;
                 }

@@ -179,7 +179,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 						
 						if (GlobalPlayerManifest.CheckForAlpha(visibleRenderers[i].material.shader) && GlobalPlayerManifest.CheckMobile() && GameSettings.detailMode == true)
 						{
-							DetailManager.instance.cached_addDetail.AddMaterial(visibleRenderers[i].material);
+							GlobalObjectCache.instance.cached_addDetail.AddMaterial(visibleRenderers[i].material);
 						}
 					}
 					

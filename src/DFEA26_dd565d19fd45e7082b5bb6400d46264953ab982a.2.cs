@@ -104,7 +104,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore
 		resetCount = 0;
 		filler03 = 74 - filler17;
 		// The player reference is fetched again on every reset rather than kept from before.
-		mainPlayer = GameManager.instance.cached_player0;
+		mainPlayer = GlobalObjectCache.instance.cached_player0;
 		filler30 = -23f;
 		integrityCounter++;
 		filler41 = filler04 + filler05;

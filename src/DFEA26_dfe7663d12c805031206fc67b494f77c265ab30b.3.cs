@@ -207,7 +207,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 							DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_6deefac0ec54af27f80d87003a223bc9fc5b47a3 = (int)scratchD;
 							if (ctj >= cte)
 								ctt = 0;
-							ctr.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctt, cto, ctp, 0, false, 1, 1f, ctq, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), ctw.wElementalDuration, ctw.wElementalAmount, ctw.wUniqueAttributes, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), 0);
+							ctr.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctt, cto, ctp, 0, false, 1, 1f, ctq, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), ctw.wElementalDuration, ctw.wElementalAmount, ctw.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), 0);
 							DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_d6b679961fd3c2cc8ba63e7aa2f1b8e3cc6c9bc9 = DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_8547e736dacf489999fb5f82488f04579764f7ca + DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_d6b679961fd3c2cc8ba63e7aa2f1b8e3cc6c9bc9;
 						}
 						else
@@ -240,7 +240,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 								{
 									ctu.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctw.explosionDamage * 5 * ctd * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
 									DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_370916ba4b2a73e06f7202983d88f702353a30f1 = 58.5f + DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_55958c909c25218590818ca24c0720747289baae;
-									DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(ctw.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.forward * (-1), 0);
+									DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(ctw.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.forward * (-1), 0);
 									DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_ea38a1ad7dba69a74994c7bd1e9940c3bbb629e9 = (int)(69f + DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b.DFEA26_856a378d368e0f0c21abc22beca775aab20d42ef);
 								}
 								else

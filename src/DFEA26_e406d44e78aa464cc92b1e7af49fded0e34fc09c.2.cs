@@ -209,7 +209,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehav
 						this.brk *= 5f;
 						this.brk *= this.bqu;
 						DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_c1f0ef2bbce2e97f3c418394028ccc8690e1c0f4 = -3.75f;
-						this.bri.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.brk, this.brf, (float)this.brg, 0, false, 1, 1f, this.brh, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), explosion.wElementalDuration, explosion.wElementalAmount, explosion.wUniqueAttributes, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), 0f);
+						this.bri.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.brk, this.brf, (float)this.brg, 0, false, 1, 1f, this.brh, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), explosion.wElementalDuration, explosion.wElementalAmount, explosion.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), 0f);
 						DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_cb9a86de7db3ca604fbdf88f99b64d3d93bce243 = (int)(23 + DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_8af89aecd96c05adc8f0f7cca3575a6080f91a3d);
 					}
 					else
@@ -241,7 +241,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehav
 								// number also pops up at their screen position.
 								this.brl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosion.explosionDamage * 5f * this.bqu * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
 								DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad = 84.25f;
-								DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(explosion.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.forward * -1f, 0);
+								DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(explosion.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.forward * -1f, 0);
 								DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_1f58baea7fcd49dfc3ece9370aa27ba1c2aa804b = 112.5f;
 							}
 							else

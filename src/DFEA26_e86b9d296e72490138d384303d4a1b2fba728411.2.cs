@@ -160,7 +160,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 									// on 2 targets gives 10 × 5 × 0.4 = 20 each.
 									bua *= 5;
 									bua *= btk;
-									bty.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bua,btv,btw,0,false,1,1f,btx,false,DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(),bud.wElementalDuration,bud.wElementalAmount,bud.wUniqueAttributes,DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),0);
+									bty.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bua,btv,btw,0,false,1,1f,btx,false,DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(),bud.wElementalDuration,bud.wElementalAmount,bud.wUniqueAttributes,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),0);
 								}
 								else
 								{
@@ -180,7 +180,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 										if ( bub.isABandit )
 										{
 											bub.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bud.explosionDamage*5*btk*buc,0,false,bud.memberID,bud.playerNum,false);
-											DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bud.playerNum,DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.forward*-1,0);
+											DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bud.playerNum,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.forward*-1,0);
 										}
 										else
 										{

@@ -197,7 +197,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
 	}
 	static void DFEA26_9cd26931889ada2e12e07c5662a63fb92629b472() 
 	{
-		var manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+		var manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
 		// Each manifest category is registered in the order listed. Because registration is keyed
 		// by name, an object that appears in a later category replaces an earlier object with the
 		// same name.

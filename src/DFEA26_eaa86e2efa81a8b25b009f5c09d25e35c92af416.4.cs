@@ -26,7 +26,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
         DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 = (int)(20f + DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3);
         // The cell's work is deferred until this routine, run on the main loop's cached coroutine
         // host, completes; everything after the yield runs only once it has finished.
-        DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a waitRoutine = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
+        DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a waitRoutine = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(GlobalObjectCache.instance.cached_mainLoop, DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
         yield return waitRoutine.coroutineObject;
         DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
         DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 75 - DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;
@@ -56,7 +56,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
         DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395 = DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a + DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc;
         DFEA26_5b378db54d8659491aef1534ca43d74a3e4cc50d = y;
         DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 15;
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.DFEA26_340fbbd8371c520b9ddf24ca2c350177e891d0d6(DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+        GlobalObjectCache.instance.cached_seasonalMaterialEdits.DFEA26_340fbbd8371c520b9ddf24ca2c350177e891d0d6(DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
         DFEA26_69dea493b44f88d6d5bf88ce1c38ac1cbe40e77a = (int)weightA;
         // Seed derived from the cell position plus a parsed string value, so the same cell with
         // the same string always produces the same random rotations. Example: x = 2, y = 20 gives
@@ -302,14 +302,14 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
 
             // Placement uses the clamped x and y, so out-of-range inputs land on the edge cell
             // instead of failing.
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(x, y, tileName, rotation);
+            GlobalObjectCache.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(x, y, tileName, rotation);
             DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1 = 74.5f + DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
         }
         else
         {
             // Object cells skip neighbour analysis entirely. They are placed with the same clamped
             // coordinates.
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(x, y, DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
+            GlobalObjectCache.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(x, y, DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
             DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a = (int)(DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 + DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1);
         }
     }

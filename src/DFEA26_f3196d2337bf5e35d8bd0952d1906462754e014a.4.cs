@@ -248,7 +248,7 @@ public partial class @DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 					@DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b = @DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 + @DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_5234bc31b2623ee4294baa6aef60f6c1cc31d272;
 					// The player is read from a cached instance. If that instance is missing, the
 					// steps below fail.
-					player = @DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.@instance.@cached_player0;
+					player = GlobalObjectCache.instance.cached_player0;
 					position = player.transform.position;
 					// The remembered height is clamped to at least 0.2. A player found below that
 					// is restored at 0.2, not at their lower height.

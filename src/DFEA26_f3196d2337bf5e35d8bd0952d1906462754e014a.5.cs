@@ -73,7 +73,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                     // not used.
                     case 2:
                         DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_490280fff039e7632ef681800b94674daa9a80c5 = 95.75f + DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_83ae967a0b19093257d1454ad00d090c7e034364;
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        player = GlobalObjectCache.instance.cached_player0;
                         // The implicit GameObject test is false both for null and for a destroyed
                         // object, so the item is applied only to a live player.
                         if (player)
@@ -153,7 +153,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                         }
                     case 2:
                         DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa = (int)(1.5f + DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57);
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        player = GlobalObjectCache.instance.cached_player0;
                         // A null or destroyed player skips the apply step only. The follow-up
                         // below still starts.
                         if (player)
@@ -222,7 +222,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                         }
                     case 2:
                         DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15 = -32f;
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        player = GlobalObjectCache.instance.cached_player0;
                         // The apply step happens only for a live player. The follow-up below
                         // starts regardless.
                         if (player)
@@ -290,7 +290,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                         }
                     case 2:
                         DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b = -0.5f;
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        player = GlobalObjectCache.instance.cached_player0;
                         // The implicit GameObject test also rejects a destroyed player, not just
                         // null.
                         if (player)
@@ -359,7 +359,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                         DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_b06e12a056ec5ca8b16b66728541c1373adf11e6 = 12f + DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_355fc6218214aeb74a413533bc0809ebde445372;
                         // This reads the player cached on the singleton instance at this moment,
                         // after the move has completed.
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        player = GlobalObjectCache.instance.cached_player0;
                         if (player)
                         {
                             self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(item, player, 1f);

@@ -161,7 +161,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                 // never enter the block above.
                 owner.DFEA26_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
                 DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6294989ef34ef78adc1d02e558674f45e843850d;
-                player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                player = GlobalObjectCache.instance.cached_player0;
                 // Making the body kinematic stops physics from moving the player while it is being
                 // relocated. A missing player is skipped here.
                 if (player != null)
@@ -254,24 +254,24 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                 DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 81;
                 // When the cached player exists, it is moved directly. Otherwise the position and
                 // angle are handed to another routine in the else branch.
-                if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0 != null)
+                if (GlobalObjectCache.instance.cached_player0 != null)
                 {
                     DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                     // Sets both the transform and the rigidbody position so the two agree. Setting
                     // only one could let the physics step snap the player back.
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position = new Vector3(posX, 0.1f, posZ);
+                    GlobalObjectCache.instance.cached_player0.transform.position = new Vector3(posX, 0.1f, posZ);
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = 156.5f;
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Rigidbody.position = new Vector3(posX, 0.1f, posZ);
+                    GlobalObjectCache.instance.cached_player0Rigidbody.position = new Vector3(posX, 0.1f, posZ);
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a;
                     // The same angle is applied to two handler parts. angle must unbox to an int
                     // or this throws.
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = (int) valueH;
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 97;
                     // The body is kept kinematic after the move, so physics stays off when this
                     // step ends.
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Rigidbody.isKinematic = true;
+                    GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic = true;
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f = 103f;
                     DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(0);
                     DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 = 97;

@@ -58,7 +58,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             // These counters are static, so every instance and every routine shares them. Routines
             // running at the same time overwrite each other's values, and the last writer wins.
             DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6294989ef34ef78adc1d02e558674f45e843850d = 61;
-            this.player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            this.player = GlobalObjectCache.instance.cached_player0;
             // Unity's bool conversion is false both for null and for a destroyed player. In either
             // case the interaction and its counter update are skipped.
             if (this.player)
@@ -123,7 +123,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             // The float difference is truncated toward zero. For example, 3.9 minus 1.2 is 2.7,
             // which stores 2.
             DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int)(DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701 - DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f);
-            this.player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
               owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
@@ -179,7 +179,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             // The result depends on whatever value the right-hand counter holds when this routine
             // resumes, not when it started.
             DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 59 + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b;
-            this.player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
               owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
@@ -238,7 +238,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             // This reads two shared counters at resume time. The one on the left is also written
             // by TargetRoutineA and TargetRoutineE.
             DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_fa1328938d23e634324de50c7f1e0599d871447e;
-            this.player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
               owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
@@ -296,7 +296,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             // counter is 1 the result is 80.25, which stores 80. If the counter is 81.75 the
             // result is -0.5, which stores 0.
             DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032 = (int)(81.25f - DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5);
-            this.player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
               owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);

@@ -106,7 +106,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                             // IndexOf return -1, and Substring(0, -1) throws.
                             string indexText = blockKey.Substring(0, blockKey.IndexOf("_"));
                             var blockIndex = UnityScript.Lang.UnityBuiltins.parseInt(indexText);
-                            manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+                            manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
                             // Only the first two category checks are chained with else. The later
                             // ones are separate ifs, so if a key holds more than one marker the
                             // last match sets the name and size. If no marker matches,

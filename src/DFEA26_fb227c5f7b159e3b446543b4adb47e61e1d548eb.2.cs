@@ -20,7 +20,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
     /// Forwards all five arguments unchanged to the cached loading object on the shared instance.
     /// </summary>
     public static void DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(object fade, object x, object z, object angle, object extra) {
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, extra);
+        GlobalObjectCache.instance.cached_loadingObject.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, extra);
     }
     public static void DFEA26_e57784809103d987d2a431605bb2772526ca41bb() {
         GrantRewardOnce();

@@ -34,9 +34,9 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
         // A false test covers both an unset reference and one Unity reports as destroyed, so
         // either case refetches the cached multiplayer session from the shared instance.
         if (!SFSObject)
-            SFSObject = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+            SFSObject = GlobalObjectCache.instance.cached_sfsMultiplayer;
         if (!DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021)
-            DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+            DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = GlobalObjectCache.instance.cached_sfsHandler;
         // This returns before the connection check, so while this flag is false the display is
         // never refreshed, even with a live session.
         if (!DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d)

@@ -368,7 +368,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
 			filler26 = (int)fillerJ;
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9();
+			GlobalObjectCache.instance.cached_addDetail.DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9();
 			filler06 = (int)fillerK;
 			DFEA26_5b44358a6328be364cb16637150e71cb710d95e5 = false;
 			filler10 = 66.25f;
@@ -450,9 +450,9 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		float fillerD = 131f;
 		// The light on the player handler is cached once. Its Light component is read only when
 		// the object exists.
-		if (!DFEA26_fb36901079f275097dcc21539cece07a09649cae && DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler)
+		if (!DFEA26_fb36901079f275097dcc21539cece07a09649cae && GlobalObjectCache.instance.cached_player0Handler)
 		{
-			DFEA26_fb36901079f275097dcc21539cece07a09649cae = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.sL;
+			DFEA26_fb36901079f275097dcc21539cece07a09649cae = GlobalObjectCache.instance.cached_player0Handler.sL;
 			filler30 = (int)fillerA;
 			if (DFEA26_fb36901079f275097dcc21539cece07a09649cae != null)
 			{
@@ -476,22 +476,22 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		// without shadows when they are off.
 		if (sun == null)
 		{
-			sun = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+			sun = GlobalObjectCache.instance.cached_sun;
 		}
 		if (sun != null)
 		{
 			if (DFEA26_5b44358a6328be364cb16637150e71cb710d95e5)
 			{
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadows = LightShadows.Hard;
+				GlobalObjectCache.instance.cached_sunLight.shadows = LightShadows.Hard;
 				filler03 = 96.5f;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel;
+				GlobalObjectCache.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel;
 				filler25 = (int)(33 + filler18);
 			}
 			else
 			{
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadows = LightShadows.None;
+				GlobalObjectCache.instance.cached_sunLight.shadows = LightShadows.None;
 				filler20 = (int)fillerC;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex;
+				GlobalObjectCache.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex;
 				filler05 = (int)fillerD;
 			}
 		}
@@ -511,7 +511,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 				int num = array2.Length;
 				while (i < num)
 				{
-					if (array2[i] != DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight && array2[i].gameObject.transform.root.gameObject.tag != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() && array2[i].gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d796364b0b051070164ab9ce347606e49ca0ca01f() && array2[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a0d9c1bea61e44a1e6c2a24673f9574adb218bdaf() && array2[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fdf())
+					if (array2[i] != GlobalObjectCache.instance.cached_sunLight && array2[i].gameObject.transform.root.gameObject.tag != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() && array2[i].gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d796364b0b051070164ab9ce347606e49ca0ca01f() && array2[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a0d9c1bea61e44a1e6c2a24673f9574adb218bdaf() && array2[i].gameObject.transform.root.gameObject.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fdf())
 					{
 						array2[i].enabled = false;
 					}
@@ -672,18 +672,18 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		float fillerA = 107.5f;
 		if (DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 == null)
 		{
-			DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.gameObject;
+			DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 = GlobalObjectCache.instance.cached_mainCamera.gameObject;
 		}
 		if (DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 != null)
 		{
 			if (DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.filmGrainOn)
 			{
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled = true;
+				GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 				filler26 = (int)fillerA;
 			}
 			else
 			{
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled = false;
+				GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = false;
 				filler29 = 90f;
 			}
 		}

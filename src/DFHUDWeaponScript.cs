@@ -68,9 +68,9 @@ public class DFHUDWeaponScript : MonoBehaviour
         // on the HUD is updated.
         if (!playerWeaponScriptUI)
         {
-            if (DFGameManager.instance.cached_player0)
+            if (GlobalObjectCache.instance.cached_player0)
             {
-                playerWeaponScriptUI = DFGameManager.instance.cached_player0.GetComponent<DFPlayerWeaponScript>();
+                playerWeaponScriptUI = GlobalObjectCache.instance.cached_player0.GetComponent<DFPlayerWeaponScript>();
             }
 
         }

@@ -199,7 +199,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // send nothing.
                 if (owner.playerNum < 20 && owner.playerNum > 0)
                 {
-                    NetworkManager.instance.cached_sfsHandler.SendPlayerDied(owner.playerNum, true);
+                    GlobalObjectCache.instance.cached_sfsHandler.SendPlayerDied(owner.playerNum, true);
                 }
                 YieldDefault(1);
                 return false;

@@ -147,7 +147,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 		bool flag = !this.isStarted;
 		if (flag)
 		{
-			GameObject hero = SceneCache.instance.cached_player0;
+			GameObject hero = GlobalObjectCache.instance.cached_player0;
 			bool flag2 = hero && hero.GetComponent<Rigidbody>();
 			if (flag2)
 			{
@@ -176,7 +176,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 			if (flag5)
 			{
 				this.backgroundTexture = new Texture2D(1, 1, TextureFormat.RGBA32, false);
-				SceneCache.instance.cached_hud.StartCoroutine(SceneCache.instance.cached_hud.LoadTexture(this.backgroundTexture, this.backgroundKey));
+				GlobalObjectCache.instance.cached_hud.StartCoroutine(GlobalObjectCache.instance.cached_hud.LoadTexture(this.backgroundTexture, this.backgroundKey));
 			}
 		}
 	}

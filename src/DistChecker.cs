@@ -84,11 +84,11 @@ public class DistChecker : MonoBehaviour
             // Checks run once a second, so an object can stay in the wrong state for up to a
             // second after the player crosses a range edge.
             yield return new WaitForSeconds(1);
-            // Until Quests.instance supplies the player, each tick only retries the lookup and
+            // Until GlobalObjectCache.instance supplies the player, each tick only retries the lookup and
             // nothing is switched.
             if (!targ)
             {
-                targ = Quests.instance.cached_player0;
+                targ = GlobalObjectCache.instance.cached_player0;
                 if (targ != null)
                     targTra = targ.transform;
             }

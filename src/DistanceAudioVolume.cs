@@ -40,9 +40,9 @@ distanceAudioSource.Play();
 }
 // A listener picked up here gets its volume on the next frame. The timer is not reset, so that
 // happens right away.
-if (!listenerPlayerTransform&&GameManager.instance.cached_player0.transform)
+if (!listenerPlayerTransform&&GlobalObjectCache.instance.cached_player0.transform)
 {
-listenerPlayerTransform=GameManager.instance.cached_player0.transform;
+listenerPlayerTransform=GlobalObjectCache.instance.cached_player0.transform;
 }
 else
 {

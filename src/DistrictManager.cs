@@ -14,7 +14,7 @@ public partial class DistrictManager: MonoBehaviour {
 		
 		districtMapObj = new GameObject();
 		districtMapObj.name = "DistrictMap";
-		HUD h = HUDManager.instance.cached_hud;
+		HUD h = GlobalObjectCache.instance.cached_hud;
 		Color32[] zoneColors = new Color32[]{
 			new Color32(20, 45, 95, 255),   //0: dark blue
 			new Color32(25, 95, 20, 255),   //1: dark green

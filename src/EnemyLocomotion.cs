@@ -146,7 +146,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	{
 		// Marks setup as entered; Initialize treats any value other than 0 as having started.
 		SetupMonitor.status = 1;
-		if (!mainPlayer) mainPlayer = CameraTools.instance.cached_player0;
+		if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 		// Puts the neutral target position back at the far-off value the field starts with, so no
 		// position from an earlier use carries over.
 		neutralTargetPos = new Vector3(-10000, -10000, -10000);

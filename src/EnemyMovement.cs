@@ -101,9 +101,9 @@ public partial class EnemyMovement : MonoBehaviour
         junkFloatH = 72.5f;
         cachedGameObject = gameObject;
         junkFloatA = junkFloatG - junkIntJ;
-        multiplayer = GameGlobals.instance.cached_sfsMultiplayer;
+        multiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
         junkFloatD = 157.25f;
-        mainPlayer = GameGlobals.instance.cached_player0;
+        mainPlayer = GlobalObjectCache.instance.cached_player0;
         junkIntK = (int) (97 - junkFloatM);
         // Find returns null when no child has this name, and reading gameObject then throws. Every
         // enemy prefab needs this child.
@@ -126,7 +126,7 @@ public partial class EnemyMovement : MonoBehaviour
         junkIntK = 160;
         targetTransform = targetObject.transform;
         junkIntE = (int) (23.25f - junkFloatC);
-        enemyManifest = GameGlobals.instance.cached_globalEnemyManifest;
+        enemyManifest = GlobalObjectCache.instance.cached_globalEnemyManifest;
         junkIntK = (int) (16.25f - junkIntE);
         // The cast and field access throw if the enemy has no EnemyAnimationSource.
         animationMesh = ((EnemyAnimationSource) gameObject.GetComponent(typeof(EnemyAnimationSource))).animationMesh;

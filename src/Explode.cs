@@ -145,7 +145,7 @@ public partial class Explode : MonoBehaviour {
                 float damage = explosionDamage;
                 damage *= 5;
                 damage *= damageScale;
-                enemy.TakeDamage(damage, knockback, (float)grantExp, 0, false, 1, 1f, isMaxDamage, false, StringTable.ExplosionHitType(), wElementalDuration, wElementalAmount, wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), 0f);
+                enemy.TakeDamage(damage, knockback, (float)grantExp, 0, false, 1, 1f, isMaxDamage, false, StringTable.ExplosionHitType(), wElementalDuration, wElementalAmount, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), 0f);
             }
             else
             {
@@ -163,7 +163,7 @@ public partial class Explode : MonoBehaviour {
                     if (player.isABandit)
                     {
                         player.TakeDamage(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
-                        DamagePopup.Show(playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
+                        DamagePopup.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
                     }
                     else
                     {

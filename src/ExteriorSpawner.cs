@@ -84,7 +84,7 @@ public partial class ExteriorSpawner : MonoBehaviour
             private void PrepareArea()
             {
                 spawner.OnSpawnStarted();
-                manifest = ManifestCache.instance.cached_globalExteriorManifest;
+                manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
                 // This is a distance from a point offset by 20 on Z, kept within 30..70. Example:
                 // areaX 10 and areaZ 50 give 10 + 30 = 40. areaX 60 and areaZ 70 give 110, which
                 // is clamped to 70.

@@ -39,8 +39,8 @@ public class FPSDisplay : MonoBehaviour
 		if (showFPS)
 		{
 			GUI.Label(new Rect(10f, 55f, 400f, 50f), GameStrings.Concat(GameStrings.FpsLabel(), fpsText));
-			GUI.color = PingColors.instance.ColorForPing(NetworkManager.instance.cached_sfsMultiplayer.ping);
-			GUI.Label(new Rect(110f, 55f, 400f, 50f), GameStrings.Concat(GameStrings.PingLabel(), NetworkManager.instance.cached_sfsMultiplayer.ping.ToString()));
+			GUI.color = PingColors.instance.ColorForPing(GlobalObjectCache.instance.cached_sfsMultiplayer.ping);
+			GUI.Label(new Rect(110f, 55f, 400f, 50f), GameStrings.Concat(GameStrings.PingLabel(), GlobalObjectCache.instance.cached_sfsMultiplayer.ping.ToString()));
 			GUI.color = Color.white;
 			GUI.Label(new Rect(210f, 55f, 400f, 50f), clockText);
 		}
@@ -95,7 +95,7 @@ public class FPSDisplay : MonoBehaviour
 			yield return new WaitForSeconds(3);
 			if (NetworkManager.instance != null)
 			{
-				SFSMultiplayer cached_sfsMultiplayer = NetworkManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer cached_sfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
 				if (cached_sfsMultiplayer != null)
 				{
 					try

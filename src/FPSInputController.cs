@@ -85,7 +85,7 @@ public class FPSInputController : MonoBehaviour {
 		playerStatsScript = GetComponent<PlayerStats>();
 		movementComponent = playerStatsScript.GetMotor();
 		weaponController = playerStatsScript.GetWeaponController();
-		player = SceneCache.instance.cached_player0;
+		player = GlobalObjectCache.instance.cached_player0;
 	}
 	
 	void Start (){
@@ -446,7 +446,7 @@ public class FPSInputController : MonoBehaviour {
 	
 	void LateUpdate (){
 		if(aimEnabled){
-			Ray ray = SceneCache.instance.cached_mainCamera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = GlobalObjectCache.instance.cached_mainCamera.ScreenPointToRay(Input.mousePosition);
 			float dist;
 			
 			// The cursor ray is hit against a horizontal plane at the player's height; the target
@@ -454,7 +454,7 @@ public class FPSInputController : MonoBehaviour {
 			// offset in z by tan(35 - camera pitch). At a pitch of 35 degrees that term is 0.
 			if (new Plane(Vector3.up, transform.position).Raycast(ray, out dist)){
 				Vector3 target = ray.GetPoint(dist);
-				float camRot=SceneCache.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
+				float camRot=GlobalObjectCache.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
 				float dotProd=Mathf.Tan(Mathf.Deg2Rad*(35-camRot));
 				float off=0.01f;
 				float incY=0.15f;
@@ -468,7 +468,7 @@ public class FPSInputController : MonoBehaviour {
 				// At a camera pitch of 75 degrees or more the plane target is replaced by a direct
 				// screen-to-world point one unit above the ground below the camera.
 				if(Camera.main.transform.rotation.eulerAngles.x>=75){
-					target =SceneCache.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, SceneCache.instance.cached_mainCamera.transform.position.y-1f));
+					target =GlobalObjectCache.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, GlobalObjectCache.instance.cached_mainCamera.transform.position.y-1f));
 				}
 				movementComponent.LookAt(target,0f);
 			}
@@ -484,7 +484,7 @@ public class FPSInputController : MonoBehaviour {
 		// Movement stops while dead or paused, but the axes keep their last values and act again
 		// on resume.
 		if(GameState.playerDead==1||GameState.isPaused==1)return;
-		if(!mainCamera)mainCamera=SceneCache.instance.cached_mainCamera;
+		if(!mainCamera)mainCamera=GlobalObjectCache.instance.cached_mainCamera;
 		GameState.OnFixedStep();
 		movementComponent.Move(new Vector3(xAxis,0,zAxis),0);
 	}
@@ -540,7 +540,7 @@ public class FPSInputController : MonoBehaviour {
 		RunData.finished[0]=true;
 		GamePrefs.SetValue(GameText.QuitPrefKey(), 1);
 		HUD.hasQuit=true;
-		player=SceneCache.instance.cached_player0;
+		player=GlobalObjectCache.instance.cached_player0;
 		// The huge mass stops the player body from being pushed after quitting.
 		if(player)player.GetComponent<Rigidbody>().mass=99999f;
 		HUD.ShowMessage(GameText.QuitDoneMessage(), 3);

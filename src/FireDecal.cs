@@ -93,10 +93,10 @@ public partial class FireDecal : Decal{
 		GameObject ourCandleToSummon = null;
 		
 		//Get the candle to summon
-		if(!MapLoader.instance.cached_globalExteriorManifest.prefabList.ContainsKey(objToSummon)){
+		if(!GlobalObjectCache.instance.cached_globalExteriorManifest.prefabList.ContainsKey(objToSummon)){
 			yield break;
 		}
-		ourCandleToSummon = MapLoader.instance.cached_globalExteriorManifest.prefabList[objToSummon];
+		ourCandleToSummon = GlobalObjectCache.instance.cached_globalExteriorManifest.prefabList[objToSummon];
 		
 		//Cache all the candles
 		for(int i = 1; i <= 700;i++){

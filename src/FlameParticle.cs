@@ -38,7 +38,7 @@ public class FlameParticle : MonoBehaviour
 
     private void Awake()
     {
-        mainCamera = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera;
+        mainCamera = GlobalObjectCache.instance.cached_mainCamera;
     }
 
     private void OnEnable()

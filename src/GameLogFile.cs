@@ -177,7 +177,7 @@ public class GameLogFile : MonoBehaviour
             {
                 // The player is notified on every error or exception, including repeats; only the
                 // file entry is deduplicated below.
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_837a20d59f662b45ab1a3afc95b5e0a4351e3000f());
+                GlobalObjectCache.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_837a20d59f662b45ab1a3afc95b5e0a4351e3000f());
                 if (loggedMessages.Contains(logString))
                 {
                     return;

@@ -32,10 +32,10 @@ float fillerM = 23.75f;
 				return;
 			}
 			if (!((UnityEngine.Object)SFSObject)) {
-				SFSObject = ObjectCache.instance.cached_sfsMultiplayer;
+				SFSObject = GlobalObjectCache.instance.cached_sfsMultiplayer;
 			}
 			if (!((UnityEngine.Object)sfsHandler)) {
-				sfsHandler = ObjectCache.instance.cached_sfsHandler;
+				sfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
 			}
 			// Returning here also skips the unit pruning and tracker reset below, so damage and
 			// target tallies keep growing until sending is enabled.
@@ -107,7 +107,7 @@ float fillerM = 23.75f;
 					targetHoldCounter = (int) RandomUtil.Rand(minTargetHold, maxTargetHold);
 					scratch05 = scratch06 - scratch07;
 					if (((UnityEngine.Object)playerController == (UnityEngine.Object)null)) {
-						playerController = (PlayerController) ObjectCache.instance.cached_player0.GetComponent(typeof(PlayerController));
+						playerController = (PlayerController) GlobalObjectCache.instance.cached_player0.GetComponent(typeof(PlayerController));
 					}
 					// In arena with aim lock on, the hold is cleared so the next tick with no
 					// fresh target can resend the last target again.
@@ -169,7 +169,7 @@ float fillerM = 23.75f;
 				}
 				packet[(object) NetKeys.KeySetting()] = (object) settingValue;
 				scratch17 = 72;
-				packet[(object) NetKeys.KeyPing()] = (object) ObjectCache.instance.cached_sfsMultiplayer.ping;
+				packet[(object) NetKeys.KeyPing()] = (object) GlobalObjectCache.instance.cached_sfsMultiplayer.ping;
 				scratch12 = (int) fillerG;
 				// The shot counter is read and then reset, so each packet carries only the shots
 				// fired since the previous send.

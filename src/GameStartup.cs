@@ -14,7 +14,7 @@ public class GameStartup : UnityEngine.MonoBehaviour {
             // still blocks.
             if (UnityEngine.Application.absoluteURL.IndexOf(ProtectedStrings.AllowedUrl1(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(ProtectedStrings.AllowedUrl2(), 0) != 0 && UnityEngine.Application.absoluteURL.IndexOf(ProtectedStrings.AllowedUrl3(), 0) != 0) blocked = true;
             if (blocked) {
-                SFSMultiplayer multiplayer = GameCache.instance.cached_sfsMultiplayer;
+                SFSMultiplayer multiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
                 // Either the multiplayer component or its connection may be null, so disconnect
                 // only when both exist.
                 if (multiplayer != null && multiplayer.smartFox != null) multiplayer.DisconnectFromMP();

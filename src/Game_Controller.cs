@@ -10,7 +10,7 @@ public partial class Game_Controller : UnityEngine.MonoBehaviour {
         // When no player is cached, this call only fills in the reference and spawns nothing. The
         // wave has to be started again to spawn.
         if (!(bool)mainPlayer) {
-            mainPlayer = Game_Manager.instance.cached_player0;
+            mainPlayer = GlobalObjectCache.instance.cached_player0;
             filler1 = filler2 + filler3;
         } else {
             if (instance.isSwitchingToNightmare && blackBoard.miniWinRounds <= 0 && instance.switchToMadnessNextRound <= 0 || (instance.useNightmare || instance.useHell || instance.addRandomBoss() || instance.pauseSourceModeTimer)) return;

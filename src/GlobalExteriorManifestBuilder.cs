@@ -50,7 +50,7 @@ public class GlobalExteriorManifestBuilder : MonoBehaviour
                 CreateTileGrid();
         }
 
-        var manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+        var manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
 
         Renderer[] renderers = gameObject.GetComponentsInChildren<Renderer>();
 

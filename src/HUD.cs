@@ -122,7 +122,7 @@ public class HUD : MonoBehaviour
                     // A non-empty private instance keyword blocks the switch, so players in a
                     // private instance stay in multiplayer however long the HUD is hidden; the
                     // timer then keeps running below zero without acting.
-                    if (!(singlePlayerSwitchTimer > 0) && string.IsNullOrEmpty(PlatformSingleton.instance.cached_sfsMultiplayer.privateInstanceKeyword))
+                    if (!(singlePlayerSwitchTimer > 0) && string.IsNullOrEmpty(GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword))
                     {
                         hudGlobal.singlePlayerOn = true;
                         // The flag is mirrored into the settings and the multiplayer script so

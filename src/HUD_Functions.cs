@@ -18,7 +18,7 @@ public partial class HUD_Functions : MonoBehaviour {
 			
 				// The anchor is 3 units above the unit's pivot. A unit behind the camera still
 				// gets a screen point, so this code does not hide it.
-				Vector3 global_screen_pos = Game_functions.instance.cached_mainCamera.WorldToScreenPoint(player_units[i].transform.position+new Vector3(0,3.0f,0));
+				Vector3 global_screen_pos = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(player_units[i].transform.position+new Vector3(0,3.0f,0));
 				float button_width = 500;
 				float button_height = 50;
 
@@ -187,13 +187,13 @@ public static void drawtext_in_world_space()
 
 			if(text_object && worldTexts[i].Length>0 && worldTextAlpha[i]>0 && text_object.activeSelf==Show_results_in_world_space_above_unit)
 			{
-				Vector3 camera_pos = Game_functions.instance.cached_mainCamera.transform.position;
+				Vector3 camera_pos = GlobalObjectCache.instance.cached_mainCamera.transform.position;
 
 				// Texts are drawn only when they are above -3 on y and within 12 units of the
 				// camera on both x and z, which keeps far labels off the screen.
 				if(text_object.transform.position.y>-3 && Mathf.Abs(text_object.transform.position.x-camera_pos.x)<12 && Mathf.Abs(text_object.transform.position.z-camera_pos.z)<12)
 				{
-					Vector3 global_screen_pos = Game_functions.instance.cached_mainCamera.WorldToScreenPoint(text_object.transform.position+new Vector3(0,3.0f,0));
+					Vector3 global_screen_pos = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(text_object.transform.position+new Vector3(0,3.0f,0));
 
 					// The alpha can go above 1, so it is capped here. For example, 1.4 is drawn as
 					// fully opaque.

@@ -8,7 +8,7 @@ public partial class ItemDropManager : MonoBehaviour
     /// </summary>
     private static void UpdateItems(int start, int end)
     {
-        if (!mainPlayer) mainPlayer = GameCache.instance.cached_player0;
+        if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
         if (PlayerState.isBusy) return;
 
         int nearbyPlayers = 0;
@@ -144,7 +144,7 @@ public partial class ItemDropManager : MonoBehaviour
             if (!(Mathf.Abs(itemPos.x - playerPos.x) >= range * 1.25f) && !(Mathf.Abs(itemPos.z - playerPos.z) > range))
             {
                 bool keepAway = false;
-                if (!sfsHandler) sfsHandler = GameCache.instance.cached_sfsHandler;
+                if (!sfsHandler) sfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
                 // Only fresh drops (id 0, not pulled on the previous update) are kept away. This
                 // applies when another player with an empty state is within 24 × 19 of the item,
                 // or when the local player is within 14 × 11 of it.

@@ -615,21 +615,21 @@ public partial class LevelSetup : MonoBehaviour
                         // The room name is the private instance name plus "X_Y". A positive Z is
                         // appended only when the horde is not skipped. After that, a keyword and
                         // the teleport-cheat "t" can be combined into the name.
-                        PartyManager.instance.cached_sfsMultiplayer.MPGameName = PartyManager.instance.cached_sfsMultiplayer.privateInstanceName + Prefs.GetString(Keys.GoToLevelX()) + "_" + Prefs.GetString(Keys.GoToLevelY());
+                        GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName = GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceName + Prefs.GetString(Keys.GoToLevelX()) + "_" + Prefs.GetString(Keys.GoToLevelY());
                         LevelSetup.mazeSizeTotal = (int)(90f - LevelSetup.lBehind);
                         if (UnityBuiltins.parseInt(Prefs.GetString(Keys.GoToLevelZ())) > 0 && !LevelFlags.skipHorde)
-                            PartyManager.instance.cached_sfsMultiplayer.MPGameName = PartyManager.instance.cached_sfsMultiplayer.privateInstanceName + Prefs.GetString(Keys.GoToLevelX()) + "_" + Prefs.GetString(Keys.GoToLevelY()) + "_" + Prefs.GetString(Keys.GoToLevelZ());
-                        if (!LevelFlags.skipHorde && !string.IsNullOrEmpty(PartyManager.instance.cached_sfsMultiplayer.privateInstanceKeyword))
-                            PartyManager.instance.cached_sfsMultiplayer.MPGameName = Keys.CombineName(PartyManager.instance.cached_sfsMultiplayer.privateInstanceKeyword, PartyManager.instance.cached_sfsMultiplayer.MPGameName);
+                            GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName = GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceName + Prefs.GetString(Keys.GoToLevelX()) + "_" + Prefs.GetString(Keys.GoToLevelY()) + "_" + Prefs.GetString(Keys.GoToLevelZ());
+                        if (!LevelFlags.skipHorde && !string.IsNullOrEmpty(GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword))
+                            GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName = Keys.CombineName(GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword, GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName);
                         if (Cheats.PartyTeleportCheat())
-                            PartyManager.instance.cached_sfsMultiplayer.MPGameName = Keys.CombineName(PartyManager.instance.cached_sfsMultiplayer.MPGameName, "t");
+                            GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName = Keys.CombineName(GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName, "t");
                         BarricadeManager.introPanelAppeared = 1;
                         LevelSetup.uX = LevelSetup.dLevel + LevelSetup.mazeSizeTotal;
                         LevelFlags.thoriumFivePercent = 1;
                         LevelSetup.mXDelta = 76;
                         AstronautScript.instance.ShutOffAmbientAudio();
                         LevelSetup.lBehind = 63.75f;
-                        if (BarricadeManager.fastRespawn == isTrue && !BlockEngine.singlePlayerOn && PartyManager.instance.cached_sfsMultiplayer.isConnected)
+                        if (BarricadeManager.fastRespawn == isTrue && !BlockEngine.singlePlayerOn && GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
                         {
                             owner.timer = Time.realtimeSinceStartup;
                             LevelSetup.rHeight = 23f - LevelSetup.cX;
@@ -637,7 +637,7 @@ public partial class LevelSetup : MonoBehaviour
                             LevelSetup.mStartY = 66 - LevelSetup.dTop;
                             // Fast respawn only happens in connected multiplayer and moves the
                             // player straight to another room.
-                            PartyManager.instance.cached_sfsMultiplayer.ChangeRoom(QuestData.GetString(Keys.HeirloomInt()).ToString(), MazeManager.lastChangeTo);
+                            GlobalObjectCache.instance.cached_sfsMultiplayer.ChangeRoom(QuestData.GetString(Keys.HeirloomInt()).ToString(), MazeManager.lastChangeTo);
                             LevelSetup.kOffset = (int)(LevelSetup.mazeLine - LevelSetup.mazeLine);
                             if (LevelFlags.tightRoomHordeDeath)
                             {
@@ -668,22 +668,22 @@ public partial class LevelSetup : MonoBehaviour
                     Prefs.SetString(Keys.CurrentDungeon(), 1);
                 else
                     Prefs.SetString(Keys.CurrentDungeon(), 0);
-                PartyManager.instance.cached_mainCameraComponent.UpdateCamera();
+                GlobalObjectCache.instance.cached_mainCameraComponent.UpdateCamera();
                 LevelSetup.uZ = LevelSetup.mBehind - LevelSetup.mazeLine;
                 // The horde starts here only when the rush size is positive and monsters are
                 // allowed to spawn.
                 if (RuntimeServices.ToBool(hordeEnabled) && HordeManager.rushSize > 0 && spawnMonsters == isTrue)
                     HordeManager.HordeStart(-1);
                 if (UserPrefs.EnableRealTimeShadows)
-                    PartyManager.instance.cached_addDetail.EnableBlockFinder();
-                else PartyManager.instance.cached_addDetail.DisableBlockFinder();
+                    GlobalObjectCache.instance.cached_addDetail.EnableBlockFinder();
+                else GlobalObjectCache.instance.cached_addDetail.DisableBlockFinder();
                 // The quality level is applied after shadow detail has been set.
                 QualitySettings.SetQualityLevel((int)UserPrefs.setQuality);
                 LevelSetup.mBehindExtra = LevelSetup.dLevel + LevelSetup.dDistance;
                 LevelFlags.AstronautSwitch();
                 LevelSetup.revealTimer = (int)finalRevealValue;
                 if (LevelFlags.naturalLevel > 0 || LevelFlags.gardenExtraArea > 0)
-                    PartyManager.instance.cached_mainCameraComponent.UpdateCameraReal();
+                    GlobalObjectCache.instance.cached_mainCameraComponent.UpdateCameraReal();
                 // Stage 12 runs 5 s later and finishes the sequence.
                 return Yield(12, new WaitForSeconds(5f));
             }

@@ -19,7 +19,7 @@ public partial class MPGameControl : MonoBehaviour {
     public static void OpenChat() {
         float seedB = -43.5f;
         chatOpen = 1; noise11 = (int)(36.25f-noise23);
-        GameObject player = GameCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         noise24=(int)(61f+noise25);
         // A mass of 99999 pins the player's body in place while typing; CloseChat restores 20.
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
@@ -46,7 +46,7 @@ public partial class MPGameControl : MonoBehaviour {
         // When the menu is open, the body stays pinned and the cursor free, since the menu still
         // needs them.
         if (!menuOpen) {
-            GameObject player = GameCache.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)20;
             LockCursor();
             noise02 = 132;
@@ -65,7 +65,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The PlayerMotor is looked up lazily; until one is found, the cursor stays visible and
         // cursorLocked is not set.
         if (!playerMotor) {
-            if (GameCache.instance.cached_player0) playerMotor = GameCache.instance.cached_player0.GetComponent<PlayerMotor>();
+            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<PlayerMotor>();
             if (playerMotor) playerFound=true;
         }
         if (playerFound) {
@@ -172,7 +172,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The guard makes repeated calls harmless: the first open's saved state is never
         // overwritten.
         if (!menuOpen) {
-            GameObject player = GameCache.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
             UnlockCursor();
             noise43=(int)(noise01+noise29);

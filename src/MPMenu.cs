@@ -221,12 +221,12 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				{
 					if (Options.instance.filmGrainOn)
 					{
-						GameCamera.instance.cached_mainCameraNoiseEffect.enabled = true;
+						GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 						MPMenu.toggle4Count = 85;
 					}
 					else
 					{
-						GameCamera.instance.cached_mainCameraNoiseEffect.enabled = false;
+						GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = false;
 						MPMenu.sizeRatioUsed = 36 + MPMenu.labelCustomScaleY;
 					}
 					Options.instance.SaveSetting(MPMenu.lang.grainStatus(), Options.instance.filmGrainOn);
@@ -570,17 +570,17 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				// low-percent or low-memory state, and not solo. It must also differ from the
 				// current keyword. Disconnecting afterwards makes the new game name take effect on
 				// the next connection.
-				if ((!SessionStatus.isDirtyFromSessionChange && !SessionStatus.lowPercent && !SessionStatus.isLowMem && (MPMenu.privateKeywordInput != GameCamera.instance.cached_sfsMultiplayer.privateInstanceKeyword) && !MPMenu.singlePlayerOn))
+				if ((!SessionStatus.isDirtyFromSessionChange && !SessionStatus.lowPercent && !SessionStatus.isLowMem && (MPMenu.privateKeywordInput != GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword) && !MPMenu.singlePlayerOn))
 				{
 					// The suffix must be taken before privateInstanceKeyword is overwritten,
 					// because it is cut off using the old keyword's length. For example, keyword
 					// "ab" and game name "abXYZ" leave "XYZ". This requires the game name to be at
 					// least as long as the current keyword, otherwise Substring throws.
-					string gameNameSuffix = GameCamera.instance.cached_sfsMultiplayer.MPGameName.Substring(GameCamera.instance.cached_sfsMultiplayer.privateInstanceKeyword.Length);
-					GameCamera.instance.cached_sfsMultiplayer.privateInstanceKeyword = MPMenu.privateKeywordInput;
-					GameCamera.instance.cached_sfsMultiplayer.MPGameName = MPMenu.lang.join(GameCamera.instance.cached_sfsMultiplayer.privateInstanceKeyword, gameNameSuffix);
+					string gameNameSuffix = GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName.Substring(GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword.Length);
+					GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword = MPMenu.privateKeywordInput;
+					GlobalObjectCache.instance.cached_sfsMultiplayer.MPGameName = MPMenu.lang.join(GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword, gameNameSuffix);
 					MPMenu.customScaleX = 39.5f;
-					MPMenu.options.SaveSetting(MPMenu.lang.preferredPlayerKeyword(), GameCamera.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+					MPMenu.options.SaveSetting(MPMenu.lang.preferredPlayerKeyword(), GlobalObjectCache.instance.cached_sfsMultiplayer.privateInstanceKeyword);
 					MPMenu.mapScreenMarginBoost = 50 + MPMenu.star2LocalPosX;
 					MPScript.DisconnectFromMP();
 					MPMenu.menuHeightBoost = 19.75f;

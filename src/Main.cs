@@ -57,8 +57,8 @@ public class Main
         // reports success without contacting the server.
         if (Application.platform != RuntimePlatform.OSXWebPlayer && Application.platform != RuntimePlatform.WindowsWebPlayer)
             return true;
-        SFSMultiplayer cSfsMultiplayer = CachedObjects.instance.cached_sfsMultiplayer;
-        SmartFoxHandler cSfsHandler = CachedObjects.instance.cached_sfsHandler;
+        SFSMultiplayer cSfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
+        SmartFoxHandler cSfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
         // Both the host and the policy port come from the same serverIndex, so serverIPs and
         // cdPorts must be kept in matching order and length; a shorter list throws here.
         var policyIP = cSfsMultiplayer.serverIPs[cSfsHandler.serverIndex];
@@ -113,7 +113,7 @@ public class Main
     
     public static void SendMPPorts(object temp) {
         if (mpPortsSet) return;
-        SFSMultiplayer cSfsMultiplayer = CachedObjects.instance.cached_sfsMultiplayer;
+        SFSMultiplayer cSfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
         // The page sends a comma-separated list, for example "9339,9340", which becomes one entry
         // per server; entries are not trimmed and are parsed later.
         cSfsMultiplayer.serverPorts = (string[])Boo.Lang.Runtime.RuntimeServices.Coerce(UnityRuntimeServices.Invoke(temp, "Split", new object[]{
@@ -123,7 +123,7 @@ public class Main
     
     public static void SendCDPorts(object temp) {
         if (cdPortsSet) return;
-        SFSMultiplayer cSfsMultiplayer = CachedObjects.instance.cached_sfsMultiplayer;
+        SFSMultiplayer cSfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
         cSfsMultiplayer.cdPorts = (string[])Boo.Lang.Runtime.RuntimeServices.Coerce(UnityRuntimeServices.Invoke(temp, "Split", new object[]{
                         ','}, typeof(MonoBehaviour)), typeof(string[]));
         cdPortsSet = true;
@@ -131,7 +131,7 @@ public class Main
     
     public static void SendMPServers(object temp) {
         if (mpServersSet) return;
-        SFSMultiplayer cSfsMultiplayer = CachedObjects.instance.cached_sfsMultiplayer;
+        SFSMultiplayer cSfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
         cSfsMultiplayer.serverIPs = (string[])Boo.Lang.Runtime.RuntimeServices.Coerce(UnityRuntimeServices.Invoke(temp, "Split", new object[]{
                                         ','}, typeof(MonoBehaviour)), typeof(string[]));
         mpServersSet = true;
@@ -145,8 +145,8 @@ public class Main
     }
     
     public static bool ConnectToServer() {
-        SFSMultiplayer cSfsMultiplayer = CachedObjects.instance.cached_sfsMultiplayer;
-        SmartFoxHandler cSfsHandler = CachedObjects.instance.cached_sfsHandler;
+        SFSMultiplayer cSfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
+        SmartFoxHandler cSfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
         string policyIP = cSfsMultiplayer.serverIPs[cSfsHandler.serverIndex];
         // policyPort is read from serverPorts but not used below; the policy prefetch uses cdPort,
         // and Connect takes only the index.

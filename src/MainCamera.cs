@@ -289,7 +289,7 @@ public class MainCamera : UnityEngine.MonoBehaviour {
     public virtual void LateUpdate() {
         // The player may not exist yet, so the target is looked up each frame until found.
         if (!target) {
-            UnityEngine.GameObject player = ObjectCache.instance.cached_player0;
+            UnityEngine.GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player) {
                 target = player.transform;
             }

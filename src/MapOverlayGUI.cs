@@ -192,24 +192,24 @@ public partial class MapOverlayGUI : MonoBehaviour
         // whitespace falls through to the null icon.
         if (worldTimeText == Problem.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf())
         {
-            // Icons come from GameController.instance.cached_hud, which must be set before this
+            // Icons come from GlobalObjectCache.instance.cached_hud, which must be set before this
             // runs or the lookup throws.
-            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.morningDayTimeIcon;
+            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GlobalObjectCache.instance.cached_hud.morningDayTimeIcon;
             DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70 = 31.5f;
         }
         else if (worldTimeText == Problem.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf())
         {
-            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.afternoonDayTimeIcon;
+            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GlobalObjectCache.instance.cached_hud.afternoonDayTimeIcon;
             DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = -48.25f;
         }
         else if (worldTimeText == Problem.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
         {
-            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.eveningDayTimeIcon;
+            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GlobalObjectCache.instance.cached_hud.eveningDayTimeIcon;
             DFEA26_57065eda875d26135d943860393f1546597aef49 = -2.5f;
         }
         else if (worldTimeText == Problem.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f())
         {
-            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GameController.instance.cached_hud.nightDayTimeIcon;
+            DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482 = GlobalObjectCache.instance.cached_hud.nightDayTimeIcon;
             DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (int)nightValue;
         }
         else
@@ -223,37 +223,37 @@ public partial class MapOverlayGUI : MonoBehaviour
         // shows as nothing.
         if (weatherText == Problem.DFEA26_9ada047aa7500b030a0973337c4d5535407a56f0f())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.fogWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.fogWeatherIcon;
             DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 - DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d;
         }
         else if (weatherText == Problem.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.rainWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.rainWeatherIcon;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = 88;
         }
         else if (weatherText == Problem.DFEA26_9fe6f1dc5878b3b2fa367168ec17391eace17541f())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.windyWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.windyWeatherIcon;
             DFEA26_57065eda875d26135d943860393f1546597aef49 = 49.25f;
         }
         else if (weatherText == Problem.DFEA26_3f8ad6dc0178bb144ebcb858a0810c0d7a79cd75f())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.heatwaveWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.heatwaveWeatherIcon;
             DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb = (int)heatwaveValue;
         }
         else if (weatherText == Problem.DFEA26_dc49be2e6a81bdce4b201d5aed2c6b6fb364fc90f())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.thunderstormWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.thunderstormWeatherIcon;
             DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994;
         }
         else if (weatherText == Problem.DFEA26_48d93be72ac85cc1a93aec050041874ea6d78837f())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.snowWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.snowWeatherIcon;
             DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 133;
         }
         else if (weatherText == Problem.DFEA26_39a3c34d4585eb863063f6bbda9d63659e66f7ebf())
         {
-            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GameController.instance.cached_hud.frenzyWeatherIcon;
+            DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409 = GlobalObjectCache.instance.cached_hud.frenzyWeatherIcon;
             DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df + DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b;
         }
         else

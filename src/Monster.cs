@@ -143,7 +143,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 			}
 			netSync.PlayerKilledEnemy(movementComp.uniqueID, flag3);
 			demonRoll = 28.25f;
-			CustomStoryHandler.instance.ReportCCKill(StoryProgressHandler.instance.cached_player0Handler.GetMainPlayerHandler().MyClassType());
+			CustomStoryHandler.instance.ReportCCKill(GlobalObjectCache.instance.cached_player0Handler.GetMainPlayerHandler().MyClassType());
 			dieTimer = 125.5f;
 		}
 		// Non-human enemies with a level above zero apply damage and two experience grants. Human

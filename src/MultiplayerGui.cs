@@ -41,7 +41,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 {
                     MPScript.privateInstanceName = pendingInstanceName;
                     noiseOmicron = (int)(noiseAlpha + noiseZeta);
-                    GameCache.instance.cached_sfsMultiplayer.JoinInstance(SavedValues.Get(GuiText.InstanceKey()).ToString(), PlayerSession.characterData);
+                    GlobalObjectCache.instance.cached_sfsMultiplayer.JoinInstance(SavedValues.Get(GuiText.InstanceKey()).ToString(), PlayerSession.characterData);
                     noisePi = 50f;
                 }
                 MPScript.SetInstanceFollow(followPlayerName);
@@ -170,7 +170,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
         float num = 27.25f;
         if (!disconnected)
         {
-            UnityEngine.GameObject cached_player = GameCache.instance.cached_player0;
+            UnityEngine.GameObject cached_player = GlobalObjectCache.instance.cached_player0;
             // The player is frozen by giving its Rigidbody a huge mass rather than removing it.
             // Both the object and its Rigidbody may be missing, so each is checked first.
             if (cached_player != null && cached_player.GetComponent<UnityEngine.Rigidbody>() != null)
@@ -276,7 +276,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
         float num = 16.75f;
         if (!disconnected)
         {
-            UnityEngine.GameObject cached_player = GameCache.instance.cached_player0;
+            UnityEngine.GameObject cached_player = GlobalObjectCache.instance.cached_player0;
             noiseUpsilon = 50.25f;
             if (cached_player != null && cached_player.GetComponent<UnityEngine.Rigidbody>() != null)
                 cached_player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;

@@ -436,7 +436,7 @@ public class MusicAI
 	public virtual void Update ()
         {
 		// Keeps this object, and the layer objects parented to it, on the camera.
-		transform.position = CameraManager.instance.cached_mainCamera.gameObject.transform.position;
+		transform.position = GlobalObjectCache.instance.cached_mainCamera.gameObject.transform.position;
 		
 		if (!GameOptions.musicEnabled || eventMusicIsPlaying)
         {

@@ -101,34 +101,34 @@ public class MusicPlayer : MonoBehaviour
         string name = eventName;
         if (name == GameStrings.SirenEventName())
         {
-            audioComponent.clip = GameManager.instance.cached_musicAI.sirenClip;
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.sirenClip;
         }
         else if (name == GameStrings.HalloweenEventName())
         {
-            audioComponent.clip = GameManager.instance.cached_musicAI.halloweenClip;
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.halloweenClip;
         }
         else if (name == GameStrings.ChristmasEventName())
         {
-            audioComponent.clip = GameManager.instance.cached_musicAI.christmasClip;
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.christmasClip;
         }
         else if (name == GameStrings.Christmas2EventName())
         {
-            audioComponent.clip = GameManager.instance.cached_musicAI.christmasClip2;
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.christmasClip2;
         }
         else if (name == GameStrings.Christmas3EventName())
         {
-            audioComponent.clip = GameManager.instance.cached_musicAI.christmasClip3;
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.christmasClip3;
         }
         else if (name == GameStrings.EasterEventName())
         {
-            audioComponent.clip = GameManager.instance.cached_musicAI.easterClip;
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.easterClip;
         }
         else
         {
             // Any unrecognised event name falls back to the first cached low clip.
-            audioComponent.clip = GameManager.instance.cached_musicAI.cachedLowClips[0];
+            audioComponent.clip = GlobalObjectCache.instance.cached_musicAI.cachedLowClips[0];
         }
-        GameManager.instance.cached_musicAI.eventMusicIsPlaying = true;
+        GlobalObjectCache.instance.cached_musicAI.eventMusicIsPlaying = true;
     }
 
     public virtual IEnumerator SetVolumeDelayed(object volume, object delay)
@@ -144,7 +144,7 @@ public class MusicPlayer : MonoBehaviour
         {
             audioComponent.volume = 0;
             audioComponent.Stop();
-            GameManager.instance.cached_musicAI.eventMusicIsPlaying = false;
+            GlobalObjectCache.instance.cached_musicAI.eventMusicIsPlaying = false;
         }
         else
         {
@@ -153,7 +153,7 @@ public class MusicPlayer : MonoBehaviour
             if ((bool)audioComponent.clip && !audioComponent.isPlaying && audioComponent.clip.isReadyToPlay && !(audioComponent.volume <= 0))
             {
                 audioComponent.Play();
-                GameManager.instance.cached_musicAI.eventMusicIsPlaying = true;
+                GlobalObjectCache.instance.cached_musicAI.eventMusicIsPlaying = true;
                 // When cloneTimeAudio is set, playback resumes from its time, so the clip
                 // continues from there rather than restarting at zero.
                 if (RuntimeServices.ToBool(cloneTimeAudio)) audioComponent.time = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(cloneTimeAudio, "time"));
@@ -174,7 +174,7 @@ public class MusicPlayer : MonoBehaviour
                 if (!(audioComponent.volume > 0))
                 {
                     audioComponent.Stop();
-                    GameManager.instance.cached_musicAI.eventMusicIsPlaying = false;
+                    GlobalObjectCache.instance.cached_musicAI.eventMusicIsPlaying = false;
                 }
             }
         }

@@ -48,7 +48,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 SendInteraction(pickupItemName, pickupCount, pickupSlot, pickupTarget);
                 throwDuration = (int)(9 + firstPersonCanSucceedTheDeviceCode);
 
-                OnFirstPersonDistractedGUI.instance.cached_mainCameraComponent.UpdateThrow();
+                GlobalObjectCache.instance.cached_mainCameraComponent.UpdateThrow();
                 offsetN = 11.25f + gasMaskHintDisplayRestTime;
             }
         }
@@ -106,7 +106,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                     dotXPos = (int)dotX;
                     SendInteraction(string.Empty, 0, 0, positionResetRestTime);
                     dotZPos = (int)dotY;
-                    OnFirstPersonDistractedGUI.instance.cached_mainCameraComponent.UpdateThrow();
+                    GlobalObjectCache.instance.cached_mainCameraComponent.UpdateThrow();
                     gunLength = (int)(deviceCodeTimer + rightRotation);
                 }
             }
@@ -120,7 +120,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
 
                 if (!playerInfo)
                 {
-                    playerInfo = OnFirstPersonDistractedGUI.instance.cached_player0;
+                    playerInfo = GlobalObjectCache.instance.cached_player0;
                 }
 
                 if (playerInfo)

@@ -84,7 +84,7 @@ public class ParticleManager : MonoBehaviour
 	public static int spareEffectIndex;
 
 	/// <summary>
-	/// Cached lazily from CacheManager on the first weather spawn that finds it unset, or after the
+	/// Cached lazily from GlobalObjectCache on the first weather spawn that finds it unset, or after the
 	/// old player object is destroyed.
 	/// </summary>
 	[System.NonSerialized]
@@ -109,7 +109,7 @@ public class ParticleManager : MonoBehaviour
 	public static void InitBloodEffects()
 	{
 		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(effectManifest))
-			effectManifest = CacheManager.instance.cached_globalEffectManifest;
+			effectManifest = GlobalObjectCache.instance.cached_globalEffectManifest;
 		bloodEmitters = new GameObject[30];
 		bloodDecal = new GameObject[50];
 		bloodEmitterComponents = new BloodEmitter[30];
@@ -206,7 +206,7 @@ public class ParticleManager : MonoBehaviour
 	public static void SpawnRainDrop()
 	{
 		if (weatherOn == 0 || !EffectSettings.weatherOn) return;
-		if (!(bool)(Object)mainPlayer) mainPlayer = CacheManager.instance.cached_player0;
+		if (!(bool)(Object)mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 		if (!(bool)(Object)mainPlayer) return;
 		float dropX = (mainPlayer.transform.position.x + RandomUtil.Rand(-9, 9));
 		float dropHeight = 12;
@@ -242,7 +242,7 @@ public class ParticleManager : MonoBehaviour
 	{
 		if (weatherOn == 0 || !EffectSettings.weatherOn) return;
 		if (!(bool)(Object)mainPlayer)
-			mainPlayer = CacheManager.instance.cached_player0;
+			mainPlayer = GlobalObjectCache.instance.cached_player0;
 		if (!(bool)(Object)mainPlayer) return;
 		float flakeX = (mainPlayer.transform.position.x + RandomUtil.Rand(-9, 9));
 		float flakeHeight = 8;

@@ -78,7 +78,7 @@ public class PhotonConnectToServer : MonoBehaviour
 			if(weaponsTimer <= 0)
 			{
 				myPlayerStatus.weaponsDecayStarted = 1;
-				ComponentCache.instance.cached_dfSecurityChecker.storeMyInfo(0, 0, 0);
+				GlobalObjectCache.instance.cached_dfSecurityChecker.storeMyInfo(0, 0, 0);
 				GameManager.WeaponsDecay();
 			}
 		}

@@ -15,8 +15,8 @@ public partial class PlatformerController : MonoBehaviour {
             // is read from it.
             DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(StringTable.globalManagerName()).gameObject;
             DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
-            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalManager.instance.cached_globalPlayerManifest;
-            DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GlobalManager.instance.cached_sfsMultiplayer;
+            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalPlayerManifest;
+            DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GlobalObjectCache.instance.cached_sfsMultiplayer;
             awakeStats();
         }
         // The collider is only cached when pSB is assigned.

@@ -20,9 +20,9 @@ public partial class PlayerController : MonoBehaviour {
 			
 			mMS_Color_Shifter = mModelGO.gameObject.GetComponent<AudioSource> ();
 
-			playerManifest = GameGlobals.instance.cached_globalPlayerManifest;
+			playerManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
 			
-			myGame = GameGlobals.instance.cached_sfsMultiplayer;
+			myGame = GlobalObjectCache.instance.cached_sfsMultiplayer;
 			
 			NewEnableAnimations ();
 		}

@@ -95,7 +95,7 @@ public partial class PlayerManager : MonoBehaviour
         Color color = renderer.material.color;
         color.a = alpha;
         renderer.material.color = color;
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(renderer.sharedMaterial);
+        GlobalObjectCache.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(renderer.sharedMaterial);
     }
 
     public virtual void OnDisable()

@@ -93,8 +93,8 @@ public partial class PlayerMovement : MonoBehaviour
 		Vector3 direction = targetRotation.normalized;
 		int ping = 0;
 		// Ping stays 0 when there is no cached multiplayer connection.
-		if(PhotonManager.instance.cached_sfsMultiplayer)
-			ping = PhotonManager.instance.cached_sfsMultiplayer.ping;
+		if(GlobalObjectCache.instance.cached_sfsMultiplayer)
+			ping = GlobalObjectCache.instance.cached_sfsMultiplayer.ping;
 
 		float totalTimePast = timePast/1000 + ping/1000;
 

@@ -11,7 +11,7 @@ public partial class PlayerTravelScript : MonoBehaviour
     /// </summary>
     public IEnumerator PlacePlayerAfterTravel(object forceSpawn)
     {
-        GameObject player = GameManager.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         Vector3 savedPosition = player.transform.position;
         // Clamps the fallback height to at least 0.2 so a returning player is never restored below
         // the floor.

@@ -47,8 +47,8 @@ public partial class PostAutomation : MonoBehaviour {
 		{
 			if(s.stairNum == stairNum)
 			{
-				SceneCache.instance.cached_loadingObject.FocusOn(s);
-				SceneCache.instance.cached_mainCameraComponent.SnapToTarget();
+				GlobalObjectCache.instance.cached_loadingObject.FocusOn(s);
+				GlobalObjectCache.instance.cached_mainCameraComponent.SnapToTarget();
 				break;
 			}
 		}
@@ -66,8 +66,8 @@ public partial class PostAutomation : MonoBehaviour {
 		{
 			if(l.stairNum == stairNum)
 			{
-				SceneCache.instance.cached_loadingObject.FocusOn(l);
-				SceneCache.instance.cached_mainCameraComponent.SnapToTarget();
+				GlobalObjectCache.instance.cached_loadingObject.FocusOn(l);
+				GlobalObjectCache.instance.cached_mainCameraComponent.SnapToTarget();
 				break;
 			}
 		}

@@ -374,7 +374,7 @@ public partial class Projectile : MonoBehaviour
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 				StatsTracker.RecordEnemyHit(enemyInfo.enemyType);
 			}
-			enemyHealth.TakeDamage(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, ProtectedValues.Decode(sourceWeapon.wElementalType), ProtectedValues.Decode(sourceWeapon.wElementalDuration), ProtectedValues.Decode(sourceWeapon.wElementalAmount), uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyHealth.TakeDamage(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, ProtectedValues.Decode(sourceWeapon.wElementalType), ProtectedValues.Decode(sourceWeapon.wElementalDuration), ProtectedValues.Decode(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
 			if (hitCount >= projectileHitCap)
 			{
@@ -434,7 +434,7 @@ public partial class Projectile : MonoBehaviour
 				{
 					critical = 1;
 				}
-				DamageNumberSpawner.Spawn(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
+				DamageNumberSpawner.Spawn(0, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
 			}
 			StatsTracker.RecordPlayerHit(target.playerNum);
 			sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);

@@ -26,8 +26,8 @@ public partial class Projectile : MonoBehaviour
 				mouseY = 0;
 			// Camera height as depth maps the screen point onto the ground plane under a top-down
 			// camera.
-			Vector3 screenPoint = new Vector3(mouseX, mouseY, GameManager.instance.cached_mainCamera.transform.position.y);
-			Vector3 worldPoint = GameManager.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
+			Vector3 screenPoint = new Vector3(mouseX, mouseY, GlobalObjectCache.instance.cached_mainCamera.transform.position.y);
+			Vector3 worldPoint = GlobalObjectCache.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
 			Vector3 aimPoint = new Vector3(worldPoint.x + (RandomHelper.Rand(0, fAccuracy * 2) - fAccuracy) * 0.125f, 1, worldPoint.z + (RandomHelper.Rand(0, fAccuracy * 2) - fAccuracy) * 0.125f);
 			Vector3 offset = aimPoint - transform.position;
 			// Clamping keeps the lob within 13 units of the shooter.

@@ -82,7 +82,7 @@ public class ReliableCivilianAudio : MonoBehaviour
         // manifest is fetched again from the cache in either case.
         if (!(bool)globalPlayerManifest)
         {
-            globalPlayerManifest = GlobalCache.instance.cached_globalPlayerManifest;
+            globalPlayerManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
         }
     }
 

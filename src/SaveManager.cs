@@ -36,9 +36,9 @@ public partial class SaveManager
         {
             SessionState.sessionId = GameSave.Get(SaveKeys.SessionIdKey());
 
-            if (UnityBuiltins.parseInt(GameSave.Get(SaveKeys.ContentVersionKey())) > GameMaster.instance.cached_loadingObject.contentVersion)
+            if (UnityBuiltins.parseInt(GameSave.Get(SaveKeys.ContentVersionKey())) > GlobalObjectCache.instance.cached_loadingObject.contentVersion)
             {
-                int newContent = GameMaster.instance.cached_loadingObject.CountNewContent();
+                int newContent = GlobalObjectCache.instance.cached_loadingObject.CountNewContent();
                 if (newContent > 0)
                 {
                     string text = SaveKeys.UpdateAvailableText();
@@ -48,23 +48,23 @@ public partial class SaveManager
                     message[SaveKeys.MessageTypeField()] = SaveKeys.MessageTypeNotice();
                     message[SaveKeys.MessageTextField()] = text;
                     message[SaveKeys.MessageColorField()] = Color.cyan;
-                    GameMaster.instance.cached_sfsHandler.ShowMessage(message);
+                    GlobalObjectCache.instance.cached_sfsHandler.ShowMessage(message);
                 }
             }
 
             // Progress is awarded only when the decoded secured progress is above the saved
             // progress. For example, secured 12, saved 10 and rewardPerStep 5 give 10 to the
             // wallet. The cast truncates any fraction.
-            if (GameMaster.instance.cached_loadingObject.trackProgress && !(SecureSave.Decode(GameMaster.instance.cached_loadingObject.securedProgress) <= UnityBuiltins.parseFloat(GameSave.Get(SaveKeys.ProgressKey()))))
+            if (GlobalObjectCache.instance.cached_loadingObject.trackProgress && !(SecureSave.Decode(GlobalObjectCache.instance.cached_loadingObject.securedProgress) <= UnityBuiltins.parseFloat(GameSave.Get(SaveKeys.ProgressKey()))))
             {
                 float savedProgress = UnityBuiltins.parseFloat(GameSave.Get(SaveKeys.ProgressKey()));
-                float difference = Mathf.Abs(SecureSave.Decode(GameMaster.instance.cached_loadingObject.securedProgress) - savedProgress);
-                int rewardPerStep = GameMaster.instance.cached_loadingObject.rewardPerStep;
+                float difference = Mathf.Abs(SecureSave.Decode(GlobalObjectCache.instance.cached_loadingObject.securedProgress) - savedProgress);
+                int rewardPerStep = GlobalObjectCache.instance.cached_loadingObject.rewardPerStep;
                 float reward = rewardPerStep * difference;
                 Wallet.Add((int)reward);
                 // Secured progress is lowered to the saved value, so the same difference is not
                 // paid again on a later load.
-                GameMaster.instance.cached_loadingObject.securedProgress = SecureSave.Encode(savedProgress);
+                GlobalObjectCache.instance.cached_loadingObject.securedProgress = SecureSave.Encode(savedProgress);
             }
         }
 
@@ -75,20 +75,20 @@ public partial class SaveManager
         {
             if (slot == -1 || slot == 0)
             {
-                GameMaster.instance.cached_sfsMultiplayer.DisconnectFromMP();
+                GlobalObjectCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
                 Application.LoadLevel(SaveKeys.MenuScene());
             }
             else
             {
                 GameSave.Put(prefix + SaveKeys.RestartFlag(), 0);
-                handler = GameMaster.instance.cached_sfsHandler;
+                handler = GlobalObjectCache.instance.cached_sfsHandler;
                 handler.RestartSlot(slot);
             }
         }
         else if (UnityBuiltins.parseInt(GameSave.Get(prefix + SaveKeys.SyncFlag())) == 1 && slot > 0)
         {
             GameSave.Put(prefix + SaveKeys.SyncFlag(), 0);
-            handler = GameMaster.instance.cached_sfsHandler;
+            handler = GlobalObjectCache.instance.cached_sfsHandler;
             handler.SyncSlot(slot);
         }
         else
@@ -371,7 +371,7 @@ public partial class SaveManager
             // later slot with the same name replaces the mapping.
             if (slot > 0 && slot < 20)
             {
-                SmartFoxHandler slotHandler = GameMaster.instance.cached_sfsHandler;
+                SmartFoxHandler slotHandler = GlobalObjectCache.instance.cached_sfsHandler;
                 SlotRegistry.Register(slot, slotListener);
                 slotHandler.slotNames[slot] = GameSave.Get(SaveKeys.Append(SaveKeys.Join(SaveKeys.SlotPrefix(), slot.ToString(), SaveKeys.SlotSuffix()), SaveKeys.NameSuffix()));
                 slotHandler.playerNameIndex[slotHandler.slotNames[slot]] = slot;

@@ -167,7 +167,7 @@ public class SecureValueStore : MonoBehaviour
 		() {
 		// This fails if the value for that key does not parse to 1, if the cached checker is gone,
 		// or if the named GameObject is not in the scene.
-		if ((UnityScript.Lang.UnityBuiltins.parseInt(GetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f())) != 1 || !(bool)(UnityEngine.Object) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker || !(bool)(UnityEngine.Object) GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df())))
+		if ((UnityScript.Lang.UnityBuiltins.parseInt(GetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f())) != 1 || !(bool)(UnityEngine.Object) GlobalObjectCache.instance.cached_securityChecker || !(bool)(UnityEngine.Object) GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df())))
 		{
 			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_26e28d895e05a1f32521c04c30f8aabed12f822af(), string.Empty);
 			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());

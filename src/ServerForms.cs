@@ -17,9 +17,9 @@ public partial class ServerForms {
 		keys.Add(FormKeys.TokenField());
 		data.Add(PlayerStore.Get(FormKeys.TokenPrefKey()).ToString());
 		// The game name is added only while a multiplayer session with a name is cached.
-		if (GameRoot.instance.cached_sfsMultiplayer != null && GameRoot.instance.cached_sfsMultiplayer.MPFullGameName != null) {
+		if (GlobalObjectCache.instance.cached_sfsMultiplayer != null && GlobalObjectCache.instance.cached_sfsMultiplayer.MPFullGameName != null) {
 			keys.Add(FormKeys.GameNameField());
-			data.Add(GameRoot.instance.cached_sfsMultiplayer.MPFullGameName);
+			data.Add(GlobalObjectCache.instance.cached_sfsMultiplayer.MPFullGameName);
 		}
 		// Both pending values are read before the check; the extra value is sent only alongside a
 		// non-empty pending value that differs from the empty marker.

@@ -228,7 +228,7 @@ public partial class SirenEnemy : MonoBehaviour
 		scratch08 = (int)third;
 		// Taken from the shared cache on every reset, so a player replaced since Awake is picked
 		// up here.
-		mainPlayer = GameCache.instance.cached_player0;
+		mainPlayer = GlobalObjectCache.instance.cached_player0;
 		scratch11 = (int)fourth;
 		resetStepCount++;
 		scratch35 = 125.25f;
@@ -292,7 +292,7 @@ public partial class SirenEnemy : MonoBehaviour
 		float first = 22.75f;
 		float second = -25.75f;
 		SirenEnemy self = this;
-		npcPlayerHandler = GameCache.instance.cached_testNPCPlayerHandler;
+		npcPlayerHandler = GlobalObjectCache.instance.cached_testNPCPlayerHandler;
 		scratch23 = (int)(scratch35 - scratch22);
 		// The serialized references are copied into working fields before Setup, which may rely on
 		// them.

@@ -68,9 +68,9 @@ public partial class SmartFoxHandler : MonoBehaviour
         // destroyed handler is looked up again too.
         if (!mySFS)
         {
-            // The lookup is lazy and repeats every frame until VRManagerGame has a cached instance
+            // The lookup is lazy and repeats every frame until GlobalObjectCache has a cached instance
             // to hand over.
-            mySFS = VRManagerGame.instance.cached_sfsMultiplayer;
+            mySFS = GlobalObjectCache.instance.cached_sfsMultiplayer;
         }
         // If the client is not ready, the queue is left untouched and its entries wait for a later
         // frame instead of being dropped.

@@ -50,7 +50,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // The effect is placed from the raw packet values scaled by 0.1 at a fixed
                     // height of 2, because the stored positions are not rescaled until later in
                     // this method.
-                    VisualsManager.ShowEffect(0, CameraCache.instance.cached_mainCamera.WorldToScreenPoint(new Vector3(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]) * 0.1f, 2f, Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]) * 0.1f)), effectValue, new Vector3(0, 0, 0), 1);
+                    VisualsManager.ShowEffect(0, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(new Vector3(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]) * 0.1f, 2f, Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]) * 0.1f)), effectValue, new Vector3(0, 0, 0), 1);
                 }
             }
         }

@@ -132,7 +132,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 						if (enemyStates.HasPrefab(enemyStates.GetValue(enemyId, GameStrings.TypeKey()))) {
 							enemyStates.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
 							rotation = Quaternion.identity;
-							if (!mainPlayer) mainPlayer = PlayerCache.instance.cached_player0;
+							if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 							// Positions arrive in tenths of a unit: 153 becomes 15.3.
 							posX = UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.PosXKey())) * 0.1f;
 							posZ = UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.PosZKey())) * 0.1f;

@@ -151,7 +151,7 @@ public class StatsTracker : MonoBehaviour
                 {
                     prefix = Strings.EnemyPrefix();
                 }
-                str = str + Strings.Join(prefix, GameData.instance.cached_globalEnemyManifest.enemyNames[enemyId], ":", count.ToString(), "^");
+                str = str + Strings.Join(prefix, GlobalObjectCache.instance.cached_globalEnemyManifest.enemyNames[enemyId], ":", count.ToString(), "^");
             }
         }
         foreach (string index in this.itemCounts.Keys)

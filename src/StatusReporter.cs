@@ -72,7 +72,7 @@ public class StatusReporter : MonoBehaviour
         // The y coordinate is always the literal 2, not the player's height; only x and z come
         // from the cached player's position. The count is read before being reset, so it reports
         // everything accumulated since the last report.
-        string message = MessagePrefix.PositionPrefix() + pendingCount + "^" + "(" + PlayerManager.instance.cached_player0.transform.position.x + "," + 2 + "," + PlayerManager.instance.cached_player0.transform.position.z + ")";
+        string message = MessagePrefix.PositionPrefix() + pendingCount + "^" + "(" + GlobalObjectCache.instance.cached_player0.transform.position.x + "," + 2 + "," + GlobalObjectCache.instance.cached_player0.transform.position.z + ")";
         // Resetting here makes each accumulated amount appear in exactly one position report.
         pendingCount = 0;
         return message;

@@ -85,7 +85,7 @@ public partial class TargetHealth : MonoBehaviour {
 			DeathScreen.HideHud();
 			yield return new WaitForSeconds(1.5f);
 			SoundManager.heartbeatLevel = 0;
-		} else if (playerNum < 20 && playerNum > 0) NetworkManager.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
+		} else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
 	}
 
 	private void VerifyKillCount() {

@@ -56,7 +56,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		stateCount = 0;
 		pad20 = (int)(93f - pad20);
 		// The main player always comes from the shared cache, independent of the current target.
-		mainPlayer = GameCache.instance.cached_player0;
+		mainPlayer = GlobalObjectCache.instance.cached_player0;
 		pad10 = 1.75f - pad21;
 		stepCounter++;
 		pad22 = pad08 - pad23;
@@ -103,7 +103,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 	public virtual void Awake()
 	{
 		NPCVomitAttack self = this;
-		testHandlerObject = GameCache.instance.cached_testNPCPlayerHandler;
+		testHandlerObject = GlobalObjectCache.instance.cached_testNPCPlayerHandler;
 		pad06 = 116.25f;
 		// Serialized inspector references are copied into the working fields before Initialize
 		// reads them.

@@ -166,7 +166,7 @@ public class UIManager : MonoBehaviour
 			// 0 - 0.025 + 0.5 = 20019.975.
 			buttonManager.cameraRendererHolder.transform.position = new Vector3(19980.5f + (WorldGeneration.mapTileX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldGeneration.mapTileY - 0.025f + 0.5f);
 
-			GameObject player0 = UserInterface_Controller.instance.cached_player0;
+			GameObject player0 = GlobalObjectCache.instance.cached_player0;
 
 			if (player0)
 			{
@@ -265,7 +265,7 @@ public class UIManager : MonoBehaviour
 
 					GUI.color = Color.black;
 
-					if (DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_dead[p]) > 0) {
+					if (DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_dead[p]) > 0) {
 						//skull for dead players
 						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.572f + i, 10, 13), buttonManager.hudSkull);
 
@@ -311,7 +311,7 @@ public class UIManager : MonoBehaviour
 
 					DrawText.drawBoarderedText(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, textSize.x, 40), text, Color.black, Color.white, 2);
 
-					long hp = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_HP[p]);
+					long hp = DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_HP[p]);
 
 					GUI.color = getHPcolour(hp);
 
@@ -336,8 +336,8 @@ public class UIManager : MonoBehaviour
 						DrawText.drawBoarderedText(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, nameSize.x, 40), ObjectMessages.cached_players[p].guild, Color.black, Color.white, 2.2f);
 					}
 
-					long shield = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_shield[p]);
-					long aura = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_aura[p]);
+					long shield = DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_shield[p]);
+					long aura = DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_aura[p]);
 
 					if (shield > 0 || aura > 0) {
 						i += 15;
@@ -348,11 +348,11 @@ public class UIManager : MonoBehaviour
 						// a bar.
 						if (shield > 0 && shield <= 100) {
 							GUI.color = buttonManager.Colour_status_red;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i - 5 + 20, shield, 5), UserInterface_Controller.instance.uiBarTexture);
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i - 5 + 20, shield, 5), GlobalObjectCache.instance.uiBarTexture);
 						}
 						if (aura > 0 && aura <= 100) {
 							GUI.color = Color.cyan;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i + 5 + 20, aura, 5), UserInterface_Controller.instance.uiBarTexture); //aura
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i + 5 + 20, aura, 5), GlobalObjectCache.instance.uiBarTexture); //aura
 						}
 						GUI.color = oldC;
 					}
@@ -388,7 +388,7 @@ public class UIManager : MonoBehaviour
 			GetServerLocalCoordinates();
 
 			if (enlargeMinimapAFKVersion) {
-				GameObject player0 = UserInterface_Controller.instance.cached_player0;
+				GameObject player0 = GlobalObjectCache.instance.cached_player0;
 
 				// A very large mass keeps the body from being moved by collisions while AFK.
 				if (player0)
@@ -693,7 +693,7 @@ public class UIManager : MonoBehaviour
 
 			buttonManager.cameraRendererHolder.transform.position = new Vector3(19980.5f + (WorldGeneration.mapTileX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldGeneration.mapTileY - 0.025f + 0.5f);
 
-			GameObject player0 = UserInterface_Controller.instance.cached_player0;
+			GameObject player0 = GlobalObjectCache.instance.cached_player0;
 
 			if (player0)
 			{

@@ -299,8 +299,8 @@ public partial class Weapon : MonoBehaviour
 						}
 						// Using the camera height as screen depth projects the cursor onto the
 						// ground plane for a top-down camera.
-						this.screenPoint = new Vector3(this.mouseX, this.mouseY, CameraRig.instance.cached_mainCamera.transform.position.y);
-						this.worldPoint = CameraRig.instance.cached_mainCamera.ScreenToWorldPoint(this.screenPoint);
+						this.screenPoint = new Vector3(this.mouseX, this.mouseY, GlobalObjectCache.instance.cached_mainCamera.transform.position.y);
+						this.worldPoint = GlobalObjectCache.instance.cached_mainCamera.ScreenToWorldPoint(this.screenPoint);
 						// Aim error is the same ±fAccuracy roll as gun spread, scaled by 0.125 to
 						// world units on each axis.
 						this.aimPoint = new Vector3(this.worldPoint.x + (RandomUtil.Rand(0, SecureData.Read(this.self_.fAccuracy) * 2) - SecureData.Read(this.self_.fAccuracy)) * 0.125f, 1f, this.worldPoint.z + (RandomUtil.Rand(0, SecureData.Read(this.self_.fAccuracy) * 2) - SecureData.Read(this.self_.fAccuracy)) * 0.125f);

@@ -12,7 +12,7 @@ public partial class Weapon : MonoBehaviour
 		// false is returned, so the shot does not count as a hit.
 		if (SecureValue.Decode(wElementalOnly) == 1 && SecureValue.Decode(wElementalType) != WeaponConstants.SpecialElementType())
 		{
-			DamageNumbers.Show(playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
+			DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
 			b = 0;
 		}
 		else
@@ -24,13 +24,13 @@ public partial class Weapon : MonoBehaviour
 				// The number shown is damage minus the elemental share (damage 100 with an
 				// elemental amount of 25 shows 75), while ReceiveHit still gets the full 100. The
 				// 25 goes to ApplyElementalDamage on the next line.
-				DamageNumbers.Show(playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Decode(wElementalAmount) / 100f))), (Vector3)direction, 2);
+				DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Decode(wElementalAmount) / 100f))), (Vector3)direction, 2);
 				a.ApplyElementalDamage(playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Decode(wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, SecureValue.Decode(wShotsFired), bodyPart, this, hit.point, wUniqueAttributes);
 			}
 			else
 			{
 				((HitTarget)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(HitTarget))).ReceiveHit(damage);
-				DamageNumbers.Show(playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
+				DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
 			}
 			b = 1;
 		}
@@ -50,7 +50,7 @@ public partial class Weapon : MonoBehaviour
 		// Otherwise they are looked up on the collider's own object.
 		if ((bool)((UnityEngine.Object)((Component)hit.collider).transform.parent))
 		{
-			((EnemyHealth)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyHealth))).ApplyDamage(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((EnemyHealth)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyHealth))).ApplyDamage(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
 				HitStatistics.RecordEnemyHit(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
@@ -59,7 +59,7 @@ public partial class Weapon : MonoBehaviour
 		}
 		else
 		{
-			((EnemyHealth)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyHealth))).ApplyDamage(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((EnemyHealth)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyHealth))).ApplyDamage(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
 				HitStatistics.RecordEnemyHit(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
@@ -106,7 +106,7 @@ public partial class Weapon : MonoBehaviour
 			{
 				e = 1;
 			}
-			DamageNumbers.Show(playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, c)), (Vector3)direction, RuntimeServices.UnboxInt32(e));
+			DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, c)), (Vector3)direction, RuntimeServices.UnboxInt32(e));
 		}
 		// A bandit shooter skips PvpRules and can always damage the target.
 		if (ownerCharacter.isABandit || PvpRules.CanDamage(b, pvpStatus, playerNum))

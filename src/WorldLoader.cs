@@ -81,7 +81,7 @@ public partial class WorldLoader : MonoBehaviour
 							// without an underscore Substring gets a length of -1 and throws.
 							string s = text.Substring(0, text.IndexOf("_"));
 							int index2 = UnityScript.Lang.UnityBuiltins.parseInt(s);
-							GlobalExteriorManifest exteriorManifest = StaticNames.instance.cached_globalExteriorManifest;
+							GlobalExteriorManifest exteriorManifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
 							if (text.IndexOf(StaticNames.suburbanTag) > -1)
 							{
 								assetName = exteriorManifest.suburbanBlocks[index2];

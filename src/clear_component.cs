@@ -55,9 +55,9 @@ public class clear_component : MonoBehaviour {
 		// While the player is inside an energy-transfer zone, the stored offset is reapplied every
 		// frame; TriggerOff zeroes it, which ends the carry.
 		if (hType == "energytransfer" && velOffMag != Vector3.zero) {
-			PlayerMovement movement = PortalControlManager.instance.cached_player0Handler.movement ();
+			PlayerMovement movement = GlobalObjectCache.instance.cached_player0Handler.movement ();
 			movement.displaceForce (velOffMag, 0);
-			PlayerHandler handler = PortalControlManager.instance.cached_player0Handler.plHandler ();
+			PlayerHandler handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 			movement.animationComponent.speedForAnims (1.5f);
 			// While knocked, player input is cleared each frame so only the carried offset moves
 			// the player.
@@ -73,7 +73,7 @@ public class clear_component : MonoBehaviour {
 			TriggerOn(other);
 
 			if (hType == "energytransfer") {
-				PlayerHandler handler = PortalControlManager.instance.cached_player0Handler.plHandler ();
+				PlayerHandler handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 				// Each axis gets a nudge in -0.4..0.4, so input (1, 0) yields an x offset between
 				// 0.6 and 1.4.
 				velOffRand = new Vector3 (UnityEngine.Random.Range (-0.4f, 0.4f), 0, UnityEngine.Random.Range (-0.4f, 0.4f));
@@ -132,19 +132,19 @@ public class clear_component : MonoBehaviour {
 				if (decoupleLevel >= 1f) {
 					decouple = true;
 				}
-				PortalControlManager.instance.cached_player0Handler.displaceForce (pushForce, 0, true, 0, -1, decouple); //hazard force
+				GlobalObjectCache.instance.cached_player0Handler.displaceForce (pushForce, 0, true, 0, -1, decouple); //hazard force
 			}
 			// A speed of exactly 1 means no change, so the speed, knock and position/rotation
 			// resync are skipped; zero or negative values are skipped too.
 			if (animSpeed > 0 && animSpeed != 1f) {
-				PortalControlManager.instance.cached_player0Handler.movement ().speedMultiplier (animSpeed, 0);
-				PortalControlManager.instance.cached_player0Handler.movement ().knockSpeedForPortal (knockSpeed, 0);
-				PortalControlManager.instance.cached_player0Handler.portalHandler ().syncPosition (PortalControlManager.instance.cached_player0Handler.movement ().getPosition ());
-				PortalControlManager.instance.cached_player0Handler.portalHandler ().syncRotation (PortalControlManager.instance.cached_player0Handler.movement ().getRotation ());
+				GlobalObjectCache.instance.cached_player0Handler.movement ().speedMultiplier (animSpeed, 0);
+				GlobalObjectCache.instance.cached_player0Handler.movement ().knockSpeedForPortal (knockSpeed, 0);
+				GlobalObjectCache.instance.cached_player0Handler.portalHandler ().syncPosition (GlobalObjectCache.instance.cached_player0Handler.movement ().getPosition ());
+				GlobalObjectCache.instance.cached_player0Handler.portalHandler ().syncRotation (GlobalObjectCache.instance.cached_player0Handler.movement ().getRotation ());
 			}
 			if (hType == "energytransfer") {
 				knocked = false;
-				PlayerHandler handler = PortalControlManager.instance.cached_player0Handler.plHandler ();
+				PlayerHandler handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 				velOffMag = new Vector3 (handler.xAxis, 0, handler.zAxis);
 				knocked = true;
 			}

@@ -24,7 +24,7 @@ public class emissionControl : MonoBehaviour {
 				BuildGrid();
 			}
 		}
-		GlobalExteriorManifest manifest = GameManager.instance.cached_globalExteriorManifest;
+		GlobalExteriorManifest manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
 		Component[] renderers = gameObject.GetComponentsInChildren(typeof(Renderer));
 		// Reparenting does not change the array from GetComponentsInChildren, so all renderers are
 		// visited.

@@ -193,20 +193,20 @@ public class masterBandit : MonoBehaviour
     {
         if (!GuiController.hideHud)
         {
-            Vector3 targetPost = InGame.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3, 0));
+            Vector3 targetPost = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3, 0));
 
             GUI.color = Color.black;
 
-            GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 32, 65, 6), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 32, 65, 6), GlobalObjectCache.instance.uiBarTexture);
 
             GUI.color = Color.red;
 
             // Bar width is the HP fraction times 62.5 px. For example, 9500/19000 gives 31 px.
-            GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 34, defense / banditStartingHP * 100 / 1.6f, 2), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 34, defense / banditStartingHP * 100 / 1.6f, 2), GlobalObjectCache.instance.uiBarTexture);
 
             GUI.color = Color.black;
 
-            GUI.DrawTexture(new Rect(targetPost.x + 27, Screen.height - targetPost.y + 32, 13, 6), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x + 27, Screen.height - targetPost.y + 32, 13, 6), GlobalObjectCache.instance.uiBarTexture);
 
             GUI.color = Color.red;
 
@@ -221,16 +221,16 @@ public class masterBandit : MonoBehaviour
             {
                 GUI.color = Color.green;
             }
-            GUI.DrawTexture(new Rect(targetPost.x + 29, Screen.height - targetPost.y + 34, 10, 2), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x + 29, Screen.height - targetPost.y + 34, 10, 2), GlobalObjectCache.instance.uiBarTexture);
 
             if (lootEligibityAFKThresholdTimer > 0)
             {
                 GUI.color = Color.black;
-                GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 39, 80, 5), InGame.instance.uiBarTexture);
+                GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 39, 80, 5), GlobalObjectCache.instance.uiBarTexture);
                 GUI.color = Color.white;
                 // Width is timer/20 * 78 px, so a full 20 s gives about 78 px inside the 80 px
                 // frame.
-                GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 41, lootEligibityAFKThresholdTimer / 20.0f * 100 / 1.2821f, 1), InGame.instance.uiBarTexture);
+                GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 41, lootEligibityAFKThresholdTimer / 20.0f * 100 / 1.2821f, 1), GlobalObjectCache.instance.uiBarTexture);
             }
         }
     }
@@ -241,9 +241,9 @@ public class masterBandit : MonoBehaviour
         // even when no player reports anything.
         float lowestHP = guiSync.globalFloatMultiplyUp(defense);
 
-        if (InGame.instance.cached_sfsMultiplayer.isConnected)
+        if (GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
         {
-            var sfsHandler = InGame.instance.cached_sfsHandler;
+            var sfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
             for (int i = 0; i < sfsHandler.playerBanditHP.Length; i++)
             {
                 if (sfsHandler.playerNames[i] != null && sfsHandler.playerNames[i].Length > 0 && sfsHandler.playerBanditHP != null && sfsHandler.playerBanditHP[i] != null && guiSync.globalFloatMultiplyUp(sfsHandler.playerBanditHP[i]) != string.Empty)
@@ -550,7 +550,7 @@ public class masterBandit : MonoBehaviour
         banditDamageTracker.totalParticipationPercentage = guiSync.globalFloatMultiplyDown(guiSync.globalFloatMultiplyUp(banditDamageTracker.totalDamageDealt) / banditDamageTracker.totalBanditHP * 100);
 
         // Hits within 1.5 s after loading finishes do not start the AFK timer.
-        if (Time.realtimeSinceStartup >= InGame.instance.cached_loadingObject.loadFinishedTime + 1.5f)
+        if (Time.realtimeSinceStartup >= GlobalObjectCache.instance.cached_loadingObject.loadFinishedTime + 1.5f)
         {
             if (guiSync.globalFloatMultiplyUp(killParticipationPercentage) >= individualLootEligibityAFKThreshold || guiSync.globalFloatMultiplyUp(banditDamageTracker.totalParticipationPercentage) >= banditDamageTracker.afkParticipationThreshold)
             {

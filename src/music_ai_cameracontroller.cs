@@ -38,7 +38,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		
 		if(!(bool)DFEA26_a204f469d15b07cf46925f3a7153d9e987b0b095)
 		{
-			DFEA26_a204f469d15b07cf46925f3a7153d9e987b0b095 = music_ai_camera.instance.cached_musicAIAudioListener;
+			DFEA26_a204f469d15b07cf46925f3a7153d9e987b0b095 = GlobalObjectCache.instance.cached_musicAIAudioListener;
 		}
 			
 		AudioListener.volume = Convert.ToSingle(vol);
@@ -78,12 +78,12 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		// the choice is saved.
 		if(music_ai_state.noiseEffectEnabled)
 		{
-			music_ai_camera.instance.cached_mainCameraNoiseEffect.enabled = true;
+			GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 			DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 - DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de;
 		}
 		else
 		{
-			music_ai_camera.instance.cached_mainCameraNoiseEffect.enabled = false;
+			GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = false;
 			DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = -6.5f;
 		}
 		
@@ -96,7 +96,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		// The flag set at the end makes Finish run once; later calls do nothing.
 		if(!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
 		{  
-			GameObject obj = music_ai_camera.instance.cached_player0;
+			GameObject obj = GlobalObjectCache.instance.cached_player0;
 			// Raising the mass makes the body effectively immovable by collisions without
 			// disabling physics.
 			if((bool)obj && (bool)obj.GetComponent<Rigidbody>())

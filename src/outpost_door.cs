@@ -29,9 +29,9 @@ public class outpost_door : MonoBehaviour
 
         gameState.NPCsBlockPath();
 
-        if (commonObjects.instance.cached_sfsMultiplayer.smartFox != null)
+        if (GlobalObjectCache.instance.cached_sfsMultiplayer.smartFox != null)
         {
-            commonObjects.instance.cached_sfsMultiplayer.DisconnectFromMP();
+            GlobalObjectCache.instance.cached_sfsMultiplayer.DisconnectFromMP();
         }
 
         player_options.HidePlayerOptions();

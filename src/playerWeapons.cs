@@ -507,8 +507,8 @@ public partial class playerWeapons : MonoBehaviour
 
                     // The screen point's depth is the camera's height, which lands on the y=0
                     // plane for a camera looking straight down.
-                    var mousePos = new Vector3(dx, dy, CameraController.instance.cached_mainCamera.transform.position.y);
-                    var sceneMousePos = CameraController.instance.cached_mainCamera.ScreenToWorldPoint(mousePos);
+                    var mousePos = new Vector3(dx, dy, GlobalObjectCache.instance.cached_mainCamera.transform.position.y);
+                    var sceneMousePos = GlobalObjectCache.instance.cached_mainCamera.ScreenToWorldPoint(mousePos);
 
                     // Each axis gets its own jitter of plus or minus fAccuracy * 0.125 world
                     // units. Example: fAccuracy 8 gives up to 1 unit either way.

@@ -98,7 +98,7 @@ public class player_marker_script : MonoBehaviour
 	private void MinimapSetup()
 	{
 		// Without a fog prefab on the HUD, no fog is made and no scaling is done.
-		if (HudManager.instance.fogOfWarObject == null)
+		if (GlobalObjectCache.instance.fogOfWarObject == null)
 		{
 			return;
 		}
@@ -108,7 +108,7 @@ public class player_marker_script : MonoBehaviour
 			// earlier ones, so being a bandit beats the neutral team, which beats observer
 			// revealed.
 			if (LocalPlayer.isBandit || GameSettings.gameMode == StringTable.ObserverMode()) {
-				fogOfWarObject = (GameObject) Instantiate(HudManager.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
+				fogOfWarObject = (GameObject) Instantiate(GlobalObjectCache.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
 				fogOfWarObject.transform.parent = transform;
 				fogOfWarObject.transform.position = new Vector3(transform.position.x + 1f, transform.position.y + 1f, transform.position.z + 1f);
 				Color fogColour = new Color((float)0, (float)0, (float)0, .95f);
@@ -179,12 +179,12 @@ public class player_marker_script : MonoBehaviour
 
 	private void SetMarkerTexture()
 	{
-		if (!HudManager.instance) {
+		if (!GlobalObjectCache.instance) {
 			Debug.Log(StringTable.HudMissingMessage());
 		} else if (banditScript && banditScript.isBandit) {
-			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), HudManager.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), GlobalObjectCache.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
 		} else {
-			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), HudManager.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), GlobalObjectCache.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
 		}
 	} // SetMarkerTexture
 

@@ -80,7 +80,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 		ClearEffects();
 		stateFlag5 = false;
 		stateFlag6 = false;
-		mainPlayer = ObjectCache.instance.cached_player0;
+		mainPlayer = GlobalObjectCache.instance.cached_player0;
 		stateFlag7 = false;
 		startTime = Time.realtimeSinceStartup;
 		// All three animations get the same speed.
@@ -91,7 +91,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 
 	public override void Awake ()
 	{
-		npcPlayerHandler = ObjectCache.instance.cached_testNPCPlayerHandler;
+		npcPlayerHandler = GlobalObjectCache.instance.cached_testNPCPlayerHandler;
 		cachedEmitter = vEm;
 		cachedBox = vBx;
 		cachedAnimationTorso = animationTorso;

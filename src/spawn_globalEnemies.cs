@@ -25,7 +25,7 @@ public partial class spawn_globalEnemies : MonoBehaviour {
 			// The manifest is fetched once and reused. On that first call this also sets
 			// bonusEffect0 to 38.5, replacing the golden-mode value written just above.
 			if(global_enemyManifest_cache == null){
-				global_enemyManifest_cache = gameManager.instance.cached_globalEnemyManifest;
+				global_enemyManifest_cache = GlobalObjectCache.instance.cached_globalEnemyManifest;
 				bonusEffect0 = 38.5f;
 			}
 

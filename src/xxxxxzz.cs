@@ -66,7 +66,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
             DFEA26_981e92c027540cae8bf56262707a20be3f334562 message = null;
             if (DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Count > 0) {
                 message = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Dequeue();
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(message);
+                GlobalObjectCache.instance.cached_dfServerObject.DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(message);
                 // Waits frame by frame until this message reports completion, so only one queued
                 // message is in flight at a time; a message that never completes stops the queue.
                 while (!message.DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898()) {
