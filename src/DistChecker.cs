@@ -17,7 +17,7 @@ public class DistChecker : MonoBehaviour
     private int objimgarrCount2;
     private GameObject targ;
     private Transform targTra;
-    public PlayerController2 vBx;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 

@@ -8,7 +8,7 @@ public partial class PlayerCharacter : MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public VoiceBox vBx;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 

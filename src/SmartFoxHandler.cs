@@ -16,7 +16,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
-	public CharacterBox vBx;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	/// <summary>

@@ -20,7 +20,7 @@ public partial class WeaponController : MonoBehaviour
 	/// </summary>
 	public float aRad = 1;
 	public float vRad  = 1; // Armor Damage Radius / Vehicle Pen Radius
-	public VehicleBox vBx; //Vehicle Box
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx; //Vehicle Box
 
 	public ParticleEmitter vEm; //If gun is a Vehicle Weapon its reference is here
 
