@@ -68,7 +68,7 @@ public partial class handleKeys : MonoBehaviour {
 		}
 		
 		var barList = npcSpawn.barricadesListing();
-		foreach (barricades barAspect in barList) {
+		foreach (ExitTrigger barAspect in barList) {
 			// Only barricades not set to barricaded count as targets.
 			if (Crypto.toInt(barAspect.isBarricaded) != 1) {
 				loc = barAspect.transform.position;
@@ -174,7 +174,7 @@ public partial class handleKeys : MonoBehaviour {
 		
 		for (int n = 0; n < barricadesList.Length; n++) {
 			if (barricadesList[n]) {
-				barricades barricade = barricadesList[n].GetComponent<barricades>();
+				ExitTrigger barricade = barricadesList[n].GetComponent<ExitTrigger>();
 				if (barricade) {
 					// The log key joins the encoded save parts with the barricade's exit number,
 					// using "_" between them.
@@ -183,14 +183,14 @@ public partial class handleKeys : MonoBehaviour {
 					// Barricades with no entry in the log keep their current state and health.
 					if (value != null) {
 						if (System.Convert.ToDouble(value) > 0) {
-							barricade.setState(true, 0);
+							barricade.SetBarricade(true, 0);
 							transformCount = bounceHeight - shiftStuff;
-							barricade.changeHealth(1000, 0);
+							barricade.SetHealth(1000, 0);
 							door = (int)yIndex;
 						} else {
-							barricade.setState(false, 0);
+							barricade.SetBarricade(false, 0);
 							jumpLevel = 21 - secY;
-							barricade.changeHealth(0, 0);
+							barricade.SetHealth(0, 0);
 							wallZ = otherPlex - heightY;
 						}
 					}
@@ -264,7 +264,7 @@ public partial class handleKeys : MonoBehaviour {
 	/// </summary>
 	private static void nextSupply () {
 		float globalscope = 74.75f;
-		buildingEntrance[] entranceList = GameObject.FindObjectsOfType<buildingEntrance>();
+		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceList = GameObject.FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
 		object result;
 		
 		for (int y = 0; y < entranceList.Length; y++) {
@@ -329,5 +329,20 @@ public partial class handleKeys : MonoBehaviour {
 		atY = -17.75f;
 		jumpLevel = 36 - door;
 		zInc = 5f;
+	}
+
+	// The heading found by doTimer: the nearest target's position and facing.
+	public static float targetX, targetZ, targetAngle;
+	public static float timeSinceSortDown = -3f;
+	public static GameObject[] barricadesList = new GameObject[0];
+	public static System.Collections.Hashtable barricadeLog = new System.Collections.Hashtable();
+	private static float cover, sprung, weightX, transformCount, zInc, pos2, atY, wallY, trueup, secX, shift, supplies, riseY, yourfire, jumpLevel, heightHealth, shiftStuff, bounceHeight, weightOffset;
+	private static int heightY, door, leaveCount, armorType, firing, secY, pos, leap, SortXUp, autoFire, otherPlex, maxTop, nextshot, otherDead, baseHealth, sort, wallZ, reDupUp, jumpTarget, weight, supplyWeight;
+
+	/// <summary>
+	/// Runs the building-entrance half of the log on its own.
+	/// </summary>
+	private static void jumpShot () {
+		nextSupply();
 	}
 }
