@@ -8,7 +8,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public Waypoints vBx;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
 	public ParticleEmitter vEm;
 
@@ -146,7 +146,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	{
 		// Marks setup as entered; Initialize treats any value other than 0 as having started.
 		SetupMonitor.status = 1;
-		if (!mainPlayer) mainPlayer = CameraTools.instance.cached_player0;
+		if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 		// Puts the neutral target position back at the far-off value the field starts with, so no
 		// position from an earlier use carries over.
 		neutralTargetPos = new Vector3(-10000, -10000, -10000);
