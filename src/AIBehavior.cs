@@ -28,7 +28,7 @@ public class AIBehavior : ScriptableObject
     /// <summary>
     /// Runs the step matching the unit's state; any other state value does nothing.
     /// </summary>
-    public virtual void Execute(AIUnit unit)
+    public virtual void Execute(EnemySpawnController unit)
     {
         System.Object currentState = unit.attackBehaviorState;
         if (object.Equals(currentState, StringTable.EnterState()))
@@ -41,15 +41,15 @@ public class AIBehavior : ScriptableObject
                     OnExit(unit);
     }
     
-    public virtual void OnEnter(AIUnit unit)
+    public virtual void OnEnter(EnemySpawnController unit)
     {
     }
     
-    public virtual void OnUpdate(AIUnit unit)
+    public virtual void OnUpdate(EnemySpawnController unit)
     {
     }
     
-    public virtual void OnExit(AIUnit unit)
+    public virtual void OnExit(EnemySpawnController unit)
     {
     }
 }

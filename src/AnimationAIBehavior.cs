@@ -8,10 +8,10 @@ using UnityEngine;
 [Serializable]
 public class AnimationAIBehavior : AIBehavior
 {
-    public override void OnEnter(AIUnit unit)
+    public override void OnEnter(EnemySpawnController unit)
     {
         if (unit.movementComponent)
-            unit.movementComponent.SetCanMove(false, 0);
+            unit.movementComponent.SetMoveEnabled(false, 0);
         // The clip is added and scaled only once per name, so re-entering never compounds the
         // speed multiplier.
         if (!unit.attackComponent.animationMesh[aiBehaviorName])
@@ -25,7 +25,7 @@ public class AnimationAIBehavior : AIBehavior
         unit.attackComponent.attackBehaviorState = StringTable.StateAfterEnter();
     }
     
-    public override void OnUpdate(AIUnit unit)
+    public override void OnUpdate(EnemySpawnController unit)
     {
         // Wait time divides by the multiplier because speed was multiplied; a 2 s clip at 2x plus
         // 0.5 s waits 1.5 s. A zero multiplier divides by zero.
@@ -43,11 +43,11 @@ public class AnimationAIBehavior : AIBehavior
         Debug.Log(StringTable.UpdateLogMessage());
     }
     
-    public override void OnExit(AIUnit unit)
+    public override void OnExit(EnemySpawnController unit)
     {
         // Movement is restored here, not when the countdown ends.
         if (unit.movementComponent)
-            unit.movementComponent.SetCanMove(true, 0);
+            unit.movementComponent.SetMoveEnabled(true, 0);
         Debug.Log(StringTable.ExitLogMessage());
         unit.attackComponent.attackBehaviorState = StringTable.StateAfterExit();
     }

@@ -38,7 +38,7 @@ public partial class BossController_FireWave : MonoBehaviour
                 !isAttacking)
             {
                 // This is cleared before the coroutine starts. If the attack is not launched,
-                // including when IsObstructed returns true, it stays 0 and FlowGuard trips.
+                // including when IsObstructed returns true, it stays 0 and IntegrityGuard trips.
                 vomitStartGuard = 0;
                 valueAC = (int) (valueAD - valueAE);
                 if (!IsObstructed(theVomitRadius))
@@ -48,7 +48,7 @@ public partial class BossController_FireWave : MonoBehaviour
 
                 if (vomitStartGuard < 1)
                 {
-                    FlowGuard.Trip();
+                    IntegrityGuard.Trip();
                 }
             }
         }
@@ -135,7 +135,7 @@ public partial class BossController_FireWave : MonoBehaviour
         // should already be 2 here. Less than 2 means the loop body was never entered.
         if (loopGuard < 2)
         {
-            FlowGuard.Trip();
+            IntegrityGuard.Trip();
         }
 
         startCounter++;
@@ -278,26 +278,26 @@ public partial class BossController_FireWave : MonoBehaviour
                 {
                     recoverGuard = 0;
                     valueC = (int) storedC;
-                    // Recover is expected to raise recoverGuard to 2 or more. Otherwise FlowGuard
+                    // Recover is expected to raise recoverGuard to 2 or more. Otherwise IntegrityGuard
                     // trips.
                     Recover();
                     valueJ = valueAB + valueR;
                     if (recoverGuard < 2)
                     {
-                        FlowGuard.Trip();
+                        IntegrityGuard.Trip();
                     }
                 }
 
                 if (StatStore.Get(vomitStatKey) > 0)
                 {
                     // TryVomitAttack bumps vomitCheckGuard at least twice on every path through
-                    // it. Fewer than 2 after the call trips FlowGuard.
+                    // it. Fewer than 2 after the call trips IntegrityGuard.
                     vomitCheckGuard = 0;
                     TryVomitAttack();
                     valueL = 18.25f;
                     if (vomitCheckGuard < 2)
                     {
-                        FlowGuard.Trip();
+                        IntegrityGuard.Trip();
                     }
                 }
 
@@ -348,7 +348,7 @@ public partial class BossController_FireWave : MonoBehaviour
             // Every branch above increments branchCount. A zero count means none of them ran.
             if (branchCount < 1)
             {
-                FlowGuard.Trip();
+                IntegrityGuard.Trip();
             }
         }
     }

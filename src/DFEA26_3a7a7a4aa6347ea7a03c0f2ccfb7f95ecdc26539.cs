@@ -12,7 +12,7 @@ public class DFEA26_3a7a7a4aa6347ea7a03c0f2ccfb7f95ecdc26539 : MonoBehaviour
     public float steerSearchRate     = 1f;
 
     float  timerForwardSteerSearch ;
-    DFEA26_8469f8320e1d89ae499027b322b3bb530fb2ad21 projectile     ;
+    Projectile projectile     ;
     Transform steerTarget        ;
     int           layerMask          ;
 
@@ -56,7 +56,7 @@ public class DFEA26_3a7a7a4aa6347ea7a03c0f2ccfb7f95ecdc26539 : MonoBehaviour
     {
         // Steering, searching and wall avoidance all dereference this component, so the object
         // must carry it.
-        projectile = (DFEA26_8469f8320e1d89ae499027b322b3bb530fb2ad21) this.GetComponent(typeof (DFEA26_8469f8320e1d89ae499027b322b3bb530fb2ad21));
+        projectile = (Projectile) this.GetComponent(typeof (Projectile));
         // Enemies are found on steerActorLayer plus layer 17; changing steerActorLayer after Awake
         // has no effect.
         layerMask = 1 << steerActorLayer | 1 << 17;

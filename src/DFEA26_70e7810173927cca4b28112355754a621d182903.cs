@@ -106,6 +106,10 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		[System.NonSerialized] public float  explodeDamage; //When ghosts die, we put this here before calling DamageTranslater under DFEA26_5e48ae898b5188dc812d8bf11aa390fde8fecc15 to run an explosion. When Player kills a ghost
 		[System.NonSerialized] public float  explodeDamageGhost; //When ghosts die, we put this here before calling DamageTranslater under DFEA26_5e48ae898b5188dc812d8bf11aa390fde8fecc15 to run an explosion. When Ghost kills a player, we don't have to get this number
 		[System.NonSerialized] public float  DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59							= 150; //Enemies also call this when healing from healer critter
+		[System.NonSerialized] public float maxHealth;
+		[System.NonSerialized] public float baseHealth;
+		[System.NonSerialized] public float maxHealthGhost;
+		[System.NonSerialized] public bool isStunned;
 		[System.NonSerialized] public float totalEnemyExp							= 100; //Up-to-date EXP amount of a ghost
 		/// <summary>
 		/// This is kept separate from totalEnemyExp so that the EXP value can be restored after a
@@ -239,7 +243,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 	/// registry with a boxed 1. Moving the reset after the setup call would make that report fire
 	/// every time.
 	/// </summary>
-	public override void DFEA26_99771e223d871844ec9a78c9f12c42b90725173e() {
+	public virtual void DFEA26_99771e223d871844ec9a78c9f12c42b90725173e() {
 		//Usual Starting Settings
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
 		DFEA26_a9377ac82bc7d9c5513282e152559b48bd9c64ab ();
@@ -259,6 +263,30 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 	/// so scratch01 = 10 + 51 = 61 and scratch23 = (int)146.75 = 146. Reordering the blocks changes
 	/// these results.
 	/// </summary>
+	/// <summary>
+	/// Usual starting settings: limbs whole and the death latches open. It counts itself in the
+	/// shared setup counter that the start check reads.
+	/// </summary>
+	private void DFEA26_a9377ac82bc7d9c5513282e152559b48bd9c64ab() {
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901++;
+		leftLegDamage = 0;
+		rightLegDamage = 0;
+		leftArmDamage = 0;
+		rightArmDamage = 0;
+		leftSideCrippled = false;
+		rightSideCrippled = false;
+		isStunned = false;
+		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = false;
+		DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05 = false;
+	}
+
+	/// <summary>
+	/// The check copy kept beside a protected stat: (value - ghostKey + 1) * 66.
+	/// </summary>
+	public virtual float MakeGhostValue(float value) {
+		return (value - ValueGuard.ghostKey + 1) * 66;
+	}
+
 	private static void ShuffleScratchValues(object arg0,	object arg1,	object arg2,	object arg3,	object arg4) {
 		float a = -60.75f;
 		float b = 146.75f;

@@ -44,7 +44,7 @@ public partial class DevilFishAgent : MonoBehaviour
 			// The explosion must not emit until an attack triggers it.
 			explosion.emit = false;
 		}
-		fadeComp = GetComponent<DevilFishGeneticDataStore>();
+		fadeComp = GetComponent<EnemySpawnController>();
 		noise10 = (int)num;
 		movementComp = GetComponent<DevilFishMovement>();
 		noise11 = (int)(62 + noise12);

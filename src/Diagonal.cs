@@ -44,13 +44,13 @@ public partial class Diagonal : MonoBehaviour
         // The trail starts off and is not emitting.
         if (this.trailEmitter)
             this.trailEmitter.emit = false;
-        fadeComp = GetComponent<FadeController>();
+        fadeComp = GetComponent<EnemySpawnController>();
         scratch06 = -27;
         movementComp = GetComponent<EnemyMovement>();
         scratch11 = 69f;
         animationHolder = GetComponent<EnemyAnimation>();
         scratch11 = 47f;
-        statsComp = GetComponent<EnemyStats>();
+        statsComp = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
         scratch03 = 152f;
         body = GetComponent<Rigidbody>();
         scratch12 = 56;
@@ -190,7 +190,7 @@ public partial class Diagonal : MonoBehaviour
         scratch13 = 77.5f + scratch20;
     }
 
-    public override void Update()
+    public virtual void Update()
     {
         Diagonal a = this;
         a.RefreshTarget();
@@ -288,7 +288,7 @@ public partial class Diagonal : MonoBehaviour
     /// Casts forward to one tenth beyond the given distance, so a distance of 1000 casts 1100
     /// units. distance is boxed, so it is multiplied through the runtime operator.
     /// </summary>
-    public override bool IsPathBlocked(object distance)
+    public virtual bool IsPathBlocked(object distance)
     {
         bool flag2 = false;
         RaycastHit hitInfo = new RaycastHit();

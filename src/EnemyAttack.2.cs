@@ -8,7 +8,7 @@ public partial class EnemyAttack : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public VomitCollider vBx;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject lookNozzle;
@@ -20,8 +20,8 @@ public partial class EnemyAttack : MonoBehaviour
     public GameObject snowScreamCurrent;
     private int attackCounter;
     private int screamCounter;
-    private EnemyStats enemyStats;
-    private VomitCollider vomitCollider;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyStats;
+    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitCollider;
     private ParticleEmitter vomitEmitter;
     private float vomitScale = 1f;
     /// <summary>
@@ -143,4 +143,107 @@ public partial class EnemyAttack : MonoBehaviour
     private EnemySounds sounds;
     private EnemyAnimator enemyAnimator;
     private Rigidbody body;
+    [System.NonSerialized]
+    public string attackBehaviorState = string.Empty;
+    [System.NonSerialized]
+    public bool isExecutingBehavior;
+    [System.NonSerialized]
+    public bool isBehaviorAnimationPlaying;
+    [System.NonSerialized]
+    public float attackDamageGhost;
+    [System.NonSerialized]
+    public float attackRangeGhost;
+    [System.NonSerialized]
+    public float attackSpeedRate = 1f;
+    [System.NonSerialized]
+    public float attackRadius;
+    [System.NonSerialized]
+    public float attackAngle;
+    [System.NonSerialized]
+    public bool isSpecialType;
+    [System.NonSerialized]
+    public bool isFading;
+    [System.NonSerialized]
+    public bool hasSpecialAttack;
+    [System.NonSerialized]
+    public string specialAttackType = string.Empty;
+    [System.NonSerialized]
+    public float specialAttackCooldown = 1f;
+    [System.NonSerialized]
+    public float specialAttackDuration;
+    [System.NonSerialized]
+    public float specialAttackSpeed;
+    [System.NonSerialized]
+    public float specialAttackDamage;
+    [System.NonSerialized]
+    public float specialAttackSize;
+    [System.NonSerialized]
+    public float specialAttackAnimDuration;
+    [System.NonSerialized]
+    public float specialAttackTimer;
+    [System.NonSerialized]
+    public float speedMultiplier = 1f;
+    [System.NonSerialized]
+    public float frostAmount;
+    [System.NonSerialized]
+    public float frostDuration;
+    private int comboLength;
+    private int comboStep;
+    private string targetKey = string.Empty;
+    private bool targetLocked;
+    private bool hasWarmedUp;
+    private bool inAttack;
+    private bool isDying;
+    private int interruptCount;
+    private int stepCount;
+    private float behaviorCountdownStart = -1f;
+    private Rigidbody playerBody;
+    private PlayerController grabbedPlayer;
+    private DFEA26_301770e360742d4d90315c9491669d82fb21745e grabHold;
+    private gameManager gameManager;
+    private static int noise01;
+    private static float noise02;
+    private static int noise03;
+    private static float noise05;
+    private static int noise06;
+    private static int noise07;
+    private static int noise08;
+    private static float noise09;
+    private static float noise10;
+    private static float noise11;
+    private static float noise12;
+    private static int noise13;
+    private static float noise14;
+    private static int noise15;
+    private static float noise16;
+    private static float noise17;
+    private static float noise18;
+    private static int noise19;
+    private static int noise20;
+    private static float noise21;
+    private static float noise22;
+    private static float noise23;
+    private static float noise24;
+    private static float noise25;
+    private static int noise26;
+    private static int noise27;
+    private static int noise28;
+    private static int noise29;
+    private static int noise30;
+    private static float noise31;
+    private static float noise32;
+    private static float noise33;
+    private static float noise34;
+    private static int noise35;
+    private static float noise36;
+    private static float noise37;
+    private static float noise38;
+    private static float noise39;
+    private static int noise40;
+    private static float noise41;
+    private static float noise42;
+    private static float noise43;
+    private static int noise44;
+    private static int noise45;
+    private static float noise46;
 }

@@ -49,7 +49,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		noise05 = -18.5f;
 		// Exits before isAttacking is set, so a run already in progress keeps ownership of the
 		// flag.
-		if( ( isAttacking || !( SecureValue.Decode(attackDamage) > 0 ) ) )
+		if( ( isAttacking || !( ValueGuard.Unmask(attackDamage) > 0 ) ) )
 		{
 			stepCount += 4;
 			yield break;
@@ -74,16 +74,16 @@ public partial class EnemyAttack : MonoBehaviour {
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;
-		if( !wDbg ) if( ( animationMesh[animNames.mainAttack] != null ) || ( animationMesh[animNames.rightAttack] != null ) || ( animationMesh[animNames.leftAttack] != null ) )
+		if( !wDbg ) if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) || ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) || ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) )
 		{
 			// Each of the 100 rounds may override the pick, so the last accepted candidate wins.
 			// Arm attacks are eligible only while that arm's damage is 0. If no candidate is ever
 			// accepted, anim stays empty.
 			for(int i = 1; i <= 100; i++)
 			{
-				if( ( animationMesh[animNames.mainAttack] != null ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = animNames.mainAttack;
-				if( ( animationMesh[animNames.leftAttack] != null ) && ( enemyStats.leftArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = animNames.leftAttack;
-				if( ( animationMesh[animNames.rightAttack] != null ) && ( enemyStats.rightArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = animNames.rightAttack;
+				if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+				if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) && ( enemyStats.leftArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) && ( enemyStats.rightArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 			}
 		}
 		// comboStep is stored encoded between calls. It is decoded, advanced and re-encoded at the
@@ -96,22 +96,22 @@ public partial class EnemyAttack : MonoBehaviour {
 			int step = comboStep;
 			if( step == 1 )
 			{
-				anim = animNames.leftAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				noise05 = noise14 + noise15;
 			}
 			else if( step == 2 )
 			{
-				anim = animNames.rightAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 				noise16 = 88;
 			}
 			else if( step == 3 )
 			{
-				anim = animNames.mainAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 				noise17 = -51;
 			}
 			else
 			{
-				anim = animNames.leftAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				noise15 = (int)(noise18 - noise19);
 			}
 			if( comboStep >= SecureValue.Decode(comboLength) )
@@ -283,7 +283,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							SecureValue.nextDamageTime = SecureValue.Encode(Time.realtimeSinceStartup);
 							noise26 = (noise07 - noise26);
-							SecureValue.damageDealt = SecureValue.Encode( (SecureValue.Decode(SecureValue.damageDealt) + SecureValue.Decode(attackDamage)) );
+							SecureValue.damageDealt = SecureValue.Encode( (SecureValue.Decode(SecureValue.damageDealt) + ValueGuard.Unmask(attackDamage)) );
 							noise36 = 45.25f;
 						}
 						if( enemyStats.eUniqueAttributes.ContainsKey(StringTable.SlowKey()) )
@@ -304,7 +304,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					}
 					flowCount++;
 					noise39 = 78.5f;
-					hitPlayer.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
+					hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 					noise23 = (noise39 - noise31);
 					// The frost variant lands three more hits at 0.3, 0.03 and 0.24 of attackTime.
 					// Each one re-checks the target, the lock, whether the object is active and
@@ -318,7 +318,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							hitPlayer.damageCheck = 0;
 							noise40 = (int)(22 - noise41);
-							hitPlayer.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise35 = (int)(noise20 - noise23);
 						}
 						yield return new WaitForSeconds(attackTime * 0.03f);
@@ -327,7 +327,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							hitPlayer.damageCheck = 0;
 							noise37 = (noise06 + noise06);
-							hitPlayer.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise21 = (noise41 + noise08);
 						}
 						yield return new WaitForSeconds(attackTime * 0.24f);
@@ -336,7 +336,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							hitPlayer.damageCheck = 0;
 							noise20 = -5;
-							hitPlayer.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise42 = (55f + noise41);
 						}
 					}
@@ -367,7 +367,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		if( ( ( playerBody != null ) && ( gameManager != null ) ) ) playerBody.mass = gameManager.defaultPlayerMass;
 		if( grabHold != null )
 		{
-			grabHold.Release();
+			grabHold.ReleaseGrabbed();
 			noise20 = (int)decoyR;
 			anim = StringTable.ReleaseAnim();
 			noise44 = (int)(81f + noise43);
@@ -409,5 +409,64 @@ public partial class EnemyAttack : MonoBehaviour {
 		if( flowCount < 3 ) TamperGuard.Report();
 		stepCount++;
 		noise15 = (int)decoyU;
+	}
+
+	public virtual void Awake() {
+		enemyStats = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		movementComp = GetComponent<EnemyMovement>();
+		body = GetComponent<Rigidbody>();
+		gameManager = (gameManager)FindObjectOfType(typeof(gameManager));
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if( source ) animationMesh = source.animationMesh;
+	}
+
+	/// <summary>
+	/// Attacks the player that the movement side is tracking once it is inside attack range and
+	/// the cooldown since the last attack has passed.
+	/// </summary>
+	public virtual void Update() {
+		if( movementComp ) targetPlayer = movementComp.targetPlayer;
+		if( !targetPlayer || isAttacking || !canAttack || isStunned || Time.time < nextAttackTime ) return;
+		if( Vector3.Distance(targetPlayer.transform.position, transform.position) > attackRange ) return;
+		targetKey = SecureValue.Encode(targetPlayer.name);
+		targetLocked = true;
+		StartCoroutine(AttackRoutine());
+	}
+
+	private void FinishAttack() {
+		attackCounter++;
+		lastAttackTime = Time.time;
+		nextAttackTime = lastAttackTime + attackCooldown / attackRateMulti;
+	}
+
+	/// <summary>
+	/// True once the given time has passed since the first call of this countdown; the next call
+	/// starts a new countdown.
+	/// </summary>
+	public virtual bool CheckIfAttackBehaviorCountdownElasped(float duration) {
+		if( behaviorCountdownStart < 0 ) behaviorCountdownStart = Time.time;
+		if( Time.time - behaviorCountdownStart < duration ) return false;
+		behaviorCountdownStart = -1f;
+		return true;
+	}
+
+	/// <summary>
+	/// A stun interrupts an attack under way, so its hit does not land.
+	/// </summary>
+	public virtual void SetStunned(bool stunned, int unused) {
+		isStunned = stunned;
+		if( stunned && isAttacking ) interruptCount++;
+	}
+
+	public virtual void SetAttackRadius(float radius) {
+		attackRadius = radius;
+	}
+
+	public virtual void SetAttackAngle(float angle) {
+		attackAngle = angle;
+	}
+
+	public virtual float MakeGhostValue(float value) {
+		return (value - ValueGuard.ghostKey + 1) * 66;
 	}
 }

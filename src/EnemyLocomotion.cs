@@ -8,7 +8,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public Waypoints vBx;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
 	public ParticleEmitter vEm;
 
@@ -25,7 +25,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public int xxxhtml14;
 
 	public float turnMulti = 1f;
-	private EnemyComponents enemyComponents;
+	protected EnemyComponents enemyComponents;
 	private Transform meshTransform;
 	private Rigidbody meshRigidbody;
 	private GameObject neutralTarget;
@@ -37,7 +37,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	private GameObject neutralTargetLabel;
 	[System.NonSerialized]
 	public GameObject target;
-	private bool hasTarget = false;
+	protected bool hasTarget = false;
 	[System.NonSerialized]
 	public GameObject targetPlayer;
 	[System.NonSerialized]
@@ -95,13 +95,13 @@ public partial class EnemyLocomotion : MonoBehaviour
 	[System.NonSerialized]
 	public Vector3 neutralTargetPos = new Vector3(-10000, -10000, -10000);
 	private Vector3 neutralHideAtPos = new Vector3(0, 0, 0);
-	private float stuckTime = 0f;
+	protected float stuckTime = 0f;
 	private float stuckCheck = 0f;
 
 	private float jumpPower = 1f;
 	private float jumpTimer;
 	private bool jumping = false;
-	private Quaternion targetRotation = Quaternion.identity;
+	protected Quaternion targetRotation = Quaternion.identity;
 	private bool positioning = true;
 	private string targetWaypoint = "";
 
@@ -120,13 +120,13 @@ public partial class EnemyLocomotion : MonoBehaviour
 	private float zigmulti = 0f;
 	public bool useArcMovement = false;
 	private float asyncTimer = 0.5f;
-	private int arcDirection = 1;
+	protected int arcDirection = 1;
 	private bool noResetCombat = false;
 	[System.NonSerialized]
 	public int enemyCheckCount = 0;
 	[System.NonSerialized]
 	public bool refreshMultiAnim = false;
-	private GameObject mainPlayer;
+	protected GameObject mainPlayer;
 
 	/// <summary>
 	/// Sets SetupMonitor.status to 0 before calling Setup, so a status still at 0 afterwards means
@@ -172,7 +172,8 @@ public partial class EnemyLocomotion : MonoBehaviour
 		// The neutral target is dropped at a random offset on the horizontal plane around the
 		// enemy, with y unchanged. With a range of -5 to 5 on each axis, it lands inside a 10 by
 		// 10 square centred on the enemy.
-		neutralTargetLabel.transform.position = transform.position + new Vector3(RandGen.Rand(-5, 5), 0, RandGen.Rand(-5, 5));
+		if (!neutralTargetLabel) neutralTargetLabel = new GameObject();
+		neutralTargetLabel.transform.position = transform.position + new Vector3(RandomHelper.Rand(-5, 5), 0, RandomHelper.Rand(-5, 5));
 		// The neutral target is assigned after the reset above cleared target, so every setup ends
 		// with a target in place.
 		target = neutralTargetLabel;
@@ -203,4 +204,33 @@ public partial class EnemyLocomotion : MonoBehaviour
 	}
 
 	public virtual bool NoResetCombat() => noResetCombat;
+
+	/// <summary>
+	/// Once setup has placed the neutral target, its marker is parked out of sight unless markers
+	/// are shown.
+	/// </summary>
+	private System.Collections.IEnumerator Hide()
+	{
+		yield return null;
+		if (!showMarkers && neutralTargetLabel)
+			neutralTargetLabel.transform.position = neutralHideAtPos;
+	}
+
+	/// <summary>
+	/// Blends the animation weight up to full over a few frames after setup.
+	/// </summary>
+	private System.Collections.IEnumerator FullAnim()
+	{
+		smoothBlendAnim = 0f;
+		while (smoothBlendAnim < 1f)
+		{
+			smoothBlendAnim = Mathf.Min(1f, smoothBlendAnim + Time.deltaTime * 4f);
+			yield return null;
+		}
+	}
+
+	private void finishSetup()
+	{
+		positioning = false;
+	}
 }

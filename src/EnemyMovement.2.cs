@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class EnemyMovement : MonoBehaviour
+public partial class EnemyMovement : enctype
 {
 	/// <summary>
 	/// Runs one movement step. While disabled it only sets stepCounter. Otherwise it picks speed
@@ -61,7 +61,7 @@ public partial class EnemyMovement : MonoBehaviour
 					aux15 = (int)(aux14 + aux2);
 					if (state == StateNames.Walk())
 					{
-						speed = Utils.Reveal(hidden_walkSpeed) * GetSpeedMultiplier();
+						speed = ValueGuard.Unmask(hidden_walkSpeed) * GetSpeedMultiplier();
 						if (!animationMesh[StateNames.WalkAlt()])
 						{
 							walkVariant = 0;
@@ -89,14 +89,14 @@ public partial class EnemyMovement : MonoBehaviour
 						{
 							currentRunSpeed = 0;
 							aux7 = (int)n2;
-							speed = Utils.Reveal(hidden_chaseSpeed) * GetSpeedMultiplier();
+							speed = ValueGuard.Unmask(jogSpeed) * GetSpeedMultiplier();
 							aux14 = (int)n3;
 							state = StateNames.RunUp();
 							aux14 = aux23 + aux13;
 						}
 						// This line also runs after a switch to RunUp, so speed is the chase speed
 						// until the RunUp block below overwrites it.
-						speed = Utils.Reveal(hidden_chaseSpeed) * GetSpeedMultiplier();
+						speed = ValueGuard.Unmask(jogSpeed) * GetSpeedMultiplier();
 						aux15 = (int)(aux18 - aux11);
 						if (animationMesh[StateNames.Jog()])
 						{
@@ -119,9 +119,9 @@ public partial class EnemyMovement : MonoBehaviour
 						aux5 = (int)(aux19 - aux7);
 						// The check compares the multiplied speed, so a multiplier above 1 reaches
 						// Run sooner and one below 1 reaches it later.
-						if (speed >= Utils.Reveal(hidden_runSpeed))
+						if (speed >= ValueGuard.Unmask(hidden_runSpeed))
 						{
-							speed = Utils.Reveal(hidden_runSpeed) * GetSpeedMultiplier();
+							speed = ValueGuard.Unmask(hidden_runSpeed) * GetSpeedMultiplier();
 							aux20 = 52 + aux3;
 							currentRunSpeed = 0;
 							aux11 = (int)(aux14 - aux21);
@@ -153,7 +153,7 @@ public partial class EnemyMovement : MonoBehaviour
 						// for this step.
 						if (animationMesh[StateNames.Run()])
 						{
-							speed = Utils.Reveal(hidden_runSpeed) * GetSpeedMultiplier();
+							speed = ValueGuard.Unmask(hidden_runSpeed) * GetSpeedMultiplier();
 							aux17 = (int)n5;
 							if (!animationMesh.IsPlaying(StateNames.Run()))
 							{

@@ -1,7 +1,194 @@
 using UnityEngine;
 
-public partial class EnemyMovement : MonoBehaviour
+public partial class EnemyMovement : enctype
 {
+    [System.NonSerialized]
+    public float jogSpeed;
+    [System.NonSerialized]
+    public float walkSpeedGhost;
+    [System.NonSerialized]
+    public float jogSpeedGhost;
+    [System.NonSerialized]
+    public float runSpeedGhost;
+    [System.NonSerialized]
+    public float turnSpeedGhost;
+    [System.NonSerialized]
+    public bool isSpecialType;
+    [System.NonSerialized]
+    public bool recentlyThrown;
+    [System.NonSerialized]
+    public bool isStunned;
+    [System.NonSerialized]
+    public int enemyId;
+    [System.NonSerialized]
+    public int enemyType;
+    [System.NonSerialized]
+    public float sizeScale = 1f;
+    [System.NonSerialized]
+    public Vector3 lookAtPoint;
+    [System.NonSerialized]
+    public GameObject homeTarget;
+    public bool holdPosition;
+    public float arcStrength = 0.5f;
+    private bool canMove = true;
+    private bool isDisabled;
+    private bool isWalking;
+    private float currentRunSpeed;
+    private float movingTime;
+    private float stuckThreshold;
+    private int unstuckCount;
+    private int walkVariant;
+    private int stepCounter;
+    private Vector3 lastPosition;
+    private string sampleKey = string.Empty;
+    private Rigidbody body;
+    private Transform cachedTransform;
+    private GameObject cachedGameObject;
+    private SFSMultiplayer multiplayer;
+    private int randomSide;
+    private GameObject targetObject;
+    private Transform targetTransform;
+    private GlobalEnemyManifest enemyManifest;
+    private float idleSpeed;
+    private float sprintSpeed;
+    private float idleTime;
+    private float walkTime;
+    private float fastWalkTime;
+    private float runTime;
+    private float sprintTime;
+    private static int aux1;
+    private static float aux2;
+    private static float aux3;
+    private static int aux4;
+    private static int aux5;
+    private static float aux6;
+    private static int aux7;
+    private static int aux8;
+    private static float aux9;
+    private static int aux10;
+    private static int aux11;
+    private static float aux12;
+    private static int aux13;
+    private static int aux14;
+    private static int aux15;
+    private static float aux16;
+    private static int aux17;
+    private static float aux18;
+    private static float aux19;
+    private static float aux20;
+    private static float aux21;
+    private static float aux22;
+    private static int aux23;
+    private static int aux24;
+    private static int aux25;
+    private static float aux26;
+    private static float junkFloatA;
+    private static float junkFloatB;
+    private static float junkFloatC;
+    private static float junkFloatD;
+    private static float junkFloatE;
+    private static float junkFloatF;
+    private static float junkFloatG;
+    private static float junkFloatH;
+    private static float junkFloatI;
+    private static float junkFloatJ;
+    private static float junkFloatK;
+    private static float junkFloatL;
+    private static float junkFloatM;
+    private static float junkFloatN;
+    private static int junkIntA;
+    private static int junkIntB;
+    private static int junkIntC;
+    private static int junkIntD;
+    private static int junkIntE;
+    private static int junkIntF;
+    private static int junkIntG;
+    private static int junkIntH;
+    private static int junkIntI;
+    private static int junkIntJ;
+    private static int junkIntK;
+    private static int junkIntL;
+
+
+    /// <summary>
+    /// The physics step heads for the current target: the look point follows the target, and the
+    /// time spent walking feeds the stuck check.
+    /// </summary>
+    public virtual void FixedUpdate()
+    {
+        if (target)
+            lookAtPoint = target.transform.position;
+        movingTime = isWalking ? movingTime + Time.deltaTime : 0f;
+        MoveTowardsTarget();
+    }
+
+    /// <summary>
+    /// Cryo slows every gait by the same factor.
+    /// </summary>
+    public virtual float GetSpeedMultiplier() => cryoSpeedMulti;
+
+    /// <summary>
+    /// Seconds to cover one unit at the given gait speed; standing still takes no time.
+    /// </summary>
+    public virtual float GetWalkTypeTime(float speed) => speed > 0 ? 1f / speed : 0f;
+
+    /// <summary>
+    /// The target counts as reached inside the enemy's own radius on both x and z.
+    /// </summary>
+    public virtual bool HasReachedTarget()
+    {
+        if (!target)
+            return false;
+        Vector3 offset = target.transform.position - transform.position;
+        return Mathf.Abs(offset.x) <= aRad && Mathf.Abs(offset.z) <= aRad;
+    }
+
+    public virtual void StopMovement(int unused1, int unused2)
+    {
+        if (body)
+            body.velocity = Vector3.zero;
+        currentRunSpeed = 0;
+        movingTime = 0;
+        stuckTime = 0;
+    }
+
+    public virtual void SetMoveEnabled(bool enabled, int unused)
+    {
+        canMove = enabled;
+    }
+
+    public virtual void SetStunned(bool stunned, int unused)
+    {
+        isStunned = stunned;
+        canMove = !stunned;
+    }
+
+    public virtual void SetSizeScale(float scale, float unused)
+    {
+        sizeScale = scale;
+        if (animationMesh)
+            animationMesh.transform.localScale = new Vector3(scale, scale, scale);
+    }
+
+    public virtual void SetColliderScale(float scale, float unused)
+    {
+        transform.localScale = new Vector3(scale, scale, scale);
+    }
+
+    /// <summary>
+    /// Brings the gait clips and footstep times in line with the current speeds and multiplier.
+    /// </summary>
+    public virtual void RefreshSpeeds()
+    {
+        UpdateFastWalkAnimationSpeed(1f);
+        UpdateRunAnimationSpeed(1f);
+        UpdateFootstepTimes(1f);
+    }
+
+    public virtual void UpdateSpeed()
+    {
+        RefreshSpeeds();
+    }
 
     /// <summary>
     /// The playback rate uses the same formula as the footstep timing, so the legs and the step
@@ -13,14 +200,14 @@ public partial class EnemyMovement : MonoBehaviour
         // skips the update in that case.
         if (animationMesh[EnemyStrings.FastWalkAnimation()])
             animationMesh[EnemyStrings.FastWalkAnimation()].speed =
-                (ObscuredValue.Decode (fastWalk) / (baseFastWalkSpeed)) * GetSpeedMultiplier() * speedFactor;
+                (ValueGuard.Unmask (fastWalk) / (baseFastWalkSpeed)) * GetSpeedMultiplier() * speedFactor;
     }
 
     public virtual void UpdateRunAnimationSpeed(float speedFactor)
     {
         if (animationMesh[EnemyStrings.RunAnimation()])
             animationMesh[EnemyStrings.RunAnimation()].speed =
-                (ObscuredValue.Decode (hidden_runSpeed) / (baseRunSpeed)) * GetSpeedMultiplier() * speedFactor;
+                (ValueGuard.Unmask (hidden_runSpeed) / (baseRunSpeed)) * GetSpeedMultiplier() * speedFactor;
 
     }
 
@@ -31,7 +218,7 @@ public partial class EnemyMovement : MonoBehaviour
         // exist on every enemy.
         enemyComponents.GetFootsteps().slowWalkFootstepTime = CalculateFootstepTime (
             animationMesh[EnemyStrings.SlowWalkAnimation ()].length,
-            ObscuredValue.Decode(hidden_walkSpeed),
+            ValueGuard.Unmask(hidden_walkSpeed),
             baseSlowWalkSpeed,
             GetSpeedMultiplier(),
             speedFactor
@@ -43,7 +230,7 @@ public partial class EnemyMovement : MonoBehaviour
         if (animationMesh[EnemyStrings.SlowWalk2Animation()])
             enemyComponents.GetFootsteps().slowWalk2FootstepTime = CalculateFootstepTime (
                 animationMesh[EnemyStrings.SlowWalk2Animation()].length,
-                ObscuredValue.Decode(hidden_walkSpeed),
+                ValueGuard.Unmask(hidden_walkSpeed),
                 baseSlowWalk2Speed,
                 GetSpeedMultiplier(),
                 speedFactor
@@ -52,7 +239,7 @@ public partial class EnemyMovement : MonoBehaviour
         if (animationMesh[EnemyStrings.FastWalkAnimation()])
             enemyComponents.GetFootsteps().fastWalkFootstepTime = CalculateFootstepTime (
                 animationMesh[EnemyStrings.FastWalkAnimation()].length,
-                ObscuredValue.Decode(fastWalk),
+                ValueGuard.Unmask(fastWalk),
                 baseFastWalkSpeed,
                 GetSpeedMultiplier(),
                 speedFactor
@@ -61,7 +248,7 @@ public partial class EnemyMovement : MonoBehaviour
         if (animationMesh[EnemyStrings.RunAnimation()])
             enemyComponents.GetFootsteps().runFootstepTime = CalculateFootstepTime (
                 animationMesh[EnemyStrings.RunAnimation()].length,
-                ObscuredValue.Decode(hidden_runSpeed),
+                ValueGuard.Unmask(hidden_runSpeed),
                 baseRunSpeed,
                 GetSpeedMultiplier(),
                 speedFactor
@@ -95,7 +282,7 @@ public partial class EnemyMovement : MonoBehaviour
         EnemyMovement self = this;
         enemyComponents = GetComponent<EnemyComponents>();
         junkIntB = 1;
-        cachedRigidbody = GetComponent<Rigidbody>();
+        body = GetComponent<Rigidbody>();
         junkIntJ = 41;
         cachedTransform = transform;
         junkFloatH = 72.5f;
@@ -128,29 +315,29 @@ public partial class EnemyMovement : MonoBehaviour
         junkIntE = (int) (23.25f - junkFloatC);
         enemyManifest = GameGlobals.instance.cached_globalEnemyManifest;
         junkIntK = (int) (16.25f - junkIntE);
-        // The cast and field access throw if the enemy has no EnemyAnimationSource.
-        animationMesh = ((EnemyAnimationSource) gameObject.GetComponent(typeof(EnemyAnimationSource))).animationMesh;
+        // The cast and field access throw if the enemy has no EnemyAnimation.
+        animationMesh = ((EnemyAnimation) gameObject.GetComponent(typeof(EnemyAnimation))).animationMesh;
         junkFloatE = 73.25f - junkFloatM;
         // Speeds are kept only in encoded form, and every reader decodes them. The values rise
         // from idle 0 through walk 1, fast walk 2 and run 3 to sprint 4. Each walk type time is
         // taken from the same plain value that is encoded next to it.
-        hidden_walkSpeed = ObscuredValue.Encode(1f);
+        hidden_walkSpeed = ValueGuard.Protect(1f);
         junkFloatF = 35.75f - junkIntJ;
         walkTime = self.GetWalkTypeTime(1f);
         junkIntA = -44;
-        fastWalk = ObscuredValue.Encode(2f);
+        fastWalk = ValueGuard.Protect(2f);
         junkIntH = 81;
         fastWalkTime = self.GetWalkTypeTime(2f);
         junkFloatI = 18 + junkIntC;
-        hidden_runSpeed = ObscuredValue.Encode(3f);
+        hidden_runSpeed = ValueGuard.Protect(3f);
         junkFloatI = junkIntB - junkIntL;
         runTime = self.GetWalkTypeTime(3f);
         junkFloatC = 62.25f;
-        sprintSpeed = ObscuredValue.Encode(4f);
+        sprintSpeed = ValueGuard.Protect(4f);
         junkFloatM = 28.25f + junkIntI;
         sprintTime = self.GetWalkTypeTime(4f);
         junkFloatG = 46;
-        idleSpeed = ObscuredValue.Encode(0f);
+        idleSpeed = ValueGuard.Protect(0f);
         junkIntK = -1;
         idleTime = self.GetWalkTypeTime(0f);
         junkIntC = (int) (5 - junkFloatH);

@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class EnemySpawn
 {
 	public string 	enemySpawnPoolName;
-	public EnemyPoolEntry[] enemiesInPool;
+	public EnemySpawnEntry[] enemiesInPool;
 
 	/// <summary>
 	/// Sets a readable default so new entries in the editor list are distinguishable.

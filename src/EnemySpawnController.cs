@@ -8,7 +8,7 @@ public class EnemySpawnController : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public VisionBox vBx;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [System.NonSerializedAttribute]
@@ -16,9 +16,9 @@ public class EnemySpawnController : MonoBehaviour
     [System.NonSerializedAttribute]
     public EnemyMovement movementComponent;
     [System.NonSerializedAttribute]
-    public EnemyDamage damageComponent;
+    public DFEA26_70e7810173927cca4b28112355754a621d182903 damageComponent;
     [System.NonSerializedAttribute]
-    public EnemyArmour armourComponent;
+    public RiotShieldGameObjectDamageHandler armourComponent;
     [System.NonSerializedAttribute]
     public EnemyComponents enemyComponents;
     Shader shaderMain;
@@ -42,6 +42,14 @@ public class EnemySpawnController : MonoBehaviour
     public Renderer mainBody;
     
     public virtual EnemyComponents GetEnemyComponents() { return enemyComponents; }
+
+    /// <summary>
+    /// The step of the attack state machine, kept by the attack component.
+    /// </summary>
+    public virtual string attackBehaviorState
+    {
+        get { return attackComponent.attackBehaviorState; }
+    }
     
     public virtual void Activate()
     {
@@ -57,7 +65,7 @@ public class EnemySpawnController : MonoBehaviour
         {
             // Lights are turned off at low quality or when dynamic lights are disabled, and turned
             // back on otherwise, so each spawn follows the current settings.
-            if (QualityOptions.IsLowQuality() || LightingOptions.dynamicLights == 0)
+            if (QualityOptions.IsLowQuality() || GameOptions.dynamicLights == 0)
                 ((Light)lightComponent).enabled = false;
             else
                 (lightComponent as Light).enabled = true;
@@ -75,7 +83,7 @@ public class EnemySpawnController : MonoBehaviour
         shaderDetail = GlobalPlayerManifest.detailShader;
         shaderTrans = GlobalPlayerManifest.transparentShader;
         enemyComponents = GetComponent<EnemyComponents>();
-        mainBody = gameObject.GetComponent<EnemyDamage>().renderBody.GetComponent<Renderer>();
+        mainBody = gameObject.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
         // If the material has no shader, or one without the transparent tag, it is swapped for the
         // transparent one and its alpha is zeroed so the body starts invisible.
         if ((((Object)mainBody.material.shader) == ((Object)null)) || (!((Object)mainBody.material.shader).name.Contains(EnemyStrings.TransparentShaderTag())))
@@ -154,9 +162,9 @@ public class EnemySpawnController : MonoBehaviour
         if (!movementComponent)
             movementComponent = GetComponent<EnemyMovement>();
         if (!damageComponent)
-            damageComponent = GetComponent<EnemyDamage>();
-        if (!armourComponent && GetComponent<EnemyArmour>() != null)
-            armourComponent = GetComponent<EnemyArmour>();
+            damageComponent = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        if (!armourComponent && GetComponent<RiotShieldGameObjectDamageHandler>() != null)
+            armourComponent = GetComponent<RiotShieldGameObjectDamageHandler>();
         if (!enemyComponents)
             enemyComponents = GetComponent<EnemyComponents>();
         // Table keys are looked up in lower case, so the enemy type is matched without regard to
@@ -321,7 +329,7 @@ public class EnemySpawnController : MonoBehaviour
         // The renderer is looked up again if it is missing, so a fade can start even when
         // InitComponents has not run.
         if ((((Object)mainBody) == ((Object)null)))
-            mainBody = (Renderer)((EnemyDamage)gameObject.GetComponent(typeof(EnemyDamage))).renderBody.GetComponent(typeof(Renderer));
+            mainBody = (Renderer)((DFEA26_70e7810173927cca4b28112355754a621d182903)gameObject.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).renderBody.GetComponent(typeof(Renderer));
         // The same transparency check as at init. Here the cached transparent shader is used, and
         // alpha is zeroed to match fadeAlpha.
         if ((((Object)mainBody.material.shader) == ((Object)null)) || (!((Object)mainBody.material.shader).name.Contains(EnemyStrings.TransparentShaderTag())))

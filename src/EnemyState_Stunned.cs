@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public partial class EnemyState_Stunned
+public partial class EnemyState_Stunned : MonoBehaviour
 {
-	public override void Update()
+	public virtual void Update()
 	{
 		float maxBloodTimer = -48f;
 		float waterPoolDepth = -91.5f;
@@ -87,7 +87,7 @@ public partial class EnemyState_Stunned
 		}
 	}
 
-	public override void UpdateStatus ()
+	public virtual void UpdateStatus ()
 	{
 		bool setBool = true;
 		float iceFlashDefault = 81.75f;

@@ -19,9 +19,9 @@ public class FlyingEnemyHover : MonoBehaviour
 
 	private object startHeight;
 
-	private EnemyController enemyController;
+	private EnemyLocomotion enemyController;
 
-	private EnemyMotor enemyMotor;
+	private EnemyMovement enemyMotor;
 
 	public FlyingEnemyHover()
 	{
@@ -33,8 +33,8 @@ public class FlyingEnemyHover : MonoBehaviour
 	private void Awake()
 	{
 		// This object must have a parent, or this throws.
-		enemyController = (EnemyController)base.transform.parent.GetComponent(typeof(EnemyController));
-		enemyMotor = (EnemyMotor)base.transform.parent.GetComponent(typeof(EnemyMotor));
+		enemyController = (EnemyLocomotion)base.transform.parent.GetComponent(typeof(EnemyLocomotion));
+		enemyMotor = (EnemyMovement)base.transform.parent.GetComponent(typeof(EnemyMovement));
 	}
 
 	private void Start()
@@ -75,7 +75,7 @@ public class FlyingEnemyHover : MonoBehaviour
 		// Mathf.PingPong(Time.time, 1) runs 0→1→0 over two seconds, so y swings between
 		// startHeight+minFlightHeight and startHeight+maxFlightHeight. It is set directly, so y
 		// can jump when hovering resumes.
-		position.y = Runtime.RuntimeServices.UnboxSingle(Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", startHeight, (object)Mathf.Lerp(minFlightHeight, maxFlightHeight, Mathf.PingPong(Time.time, 1f))));
+		position.y = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", startHeight, (object)Mathf.Lerp(minFlightHeight, maxFlightHeight, Mathf.PingPong(Time.time, 1f))));
 		base.transform.position = position;
 	}
 }

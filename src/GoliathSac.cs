@@ -9,9 +9,9 @@ public class GoliathSac : MonoBehaviour {
 	private Vector3 sac2OriginalLocalScale;
 
     private GoliathLeaperState goliathLeaperState;
-    private GoliathLeaperGraphics goliathLeaperGraphics;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 goliathLeaperGraphics;
     private SpiderBullBehavior spiderBullBehavior;
-	private GoliathSpiderAI goliathSpiderAI;
+	private EnemyLocomotion goliathSpiderAI;
 	private object baseSlowWalkSpeed;
 	private void Awake() {
 		// The sizes captured here are the growth targets. Awake must run before ResetState zeroes
@@ -19,9 +19,9 @@ public class GoliathSac : MonoBehaviour {
 		sac1OriginalLocalScale = goliathLeaperSac1.localScale;
 		sac2OriginalLocalScale = goliathLeaperSac2.localScale; 
 		goliathLeaperState = this.GetComponent<GoliathLeaperState>();
-        goliathLeaperGraphics = (GoliathLeaperGraphics) this.GetComponent(typeof(GoliathLeaperGraphics));
+        goliathLeaperGraphics = (DFEA26_70e7810173927cca4b28112355754a621d182903) this.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
         spiderBullBehavior = (SpiderBullBehavior) this.GetComponent(typeof(SpiderBullBehavior));
-        goliathSpiderAI = (GoliathSpiderAI) this.GetComponent(typeof(GoliathSpiderAI));
+        goliathSpiderAI = (EnemyLocomotion) this.GetComponent(typeof(EnemyLocomotion));
         var rigidbodyMass = GetComponent<Rigidbody>().mass;
         baseSlowWalkSpeed = goliathSpiderAI.baseSlowWalkSpeed;
 	}

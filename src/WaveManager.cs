@@ -130,7 +130,7 @@ public partial class WaveManager : MonoBehaviour
                     standing++;
                     // The first barricade whose state does not map to 1 stops the pass, and
                     // nothing is cleared, restored or saved while any barricade is down.
-                    if (BarricadeUtil.ToState(barricades[i].GetComponent<Barricade>().isBarricaded) != 1)
+                    if (BarricadeUtil.ToState(barricades[i].GetComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>().isBarricaded) != 1)
                     {
                         waveCompleted = false;
                         pad20 = pad22 + pad14;

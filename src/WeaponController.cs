@@ -283,6 +283,8 @@ public partial class WeaponController : MonoBehaviour
 	bool nadeReady;
 	[System.NonSerialized]
 	public int pvpStatus  = 0;
+	[System.NonSerialized]
+	public bool grenadeArmed;
 	bool isLosing  = false;
 	string pollControlBranch  = string.Empty;
 	string foundPollPath  = string.Empty;

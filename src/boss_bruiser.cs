@@ -15,14 +15,14 @@ public partial class boss_bruiser : MonoBehaviour
 		}
 		if (isHalloweenMother && halloweenMotherScript == null)
 		{
-			halloweenMotherScript = GetComponent<HalloweenMotherScript>();
+			halloweenMotherScript = GetComponent<DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470>();
 		}
 		guardedLimit = ValueGuard.Encode(1000f);
 		guardedLimitCopy = GuardValue(1000f);
 		guardedCooldownGate = ValueGuard.Encode(0f);
 		guardedCooldownGateCopy = GuardValue(0f);
 		if (attackEmitter) attackEmitter.emit = false;
-		fadeComp = GetComponent<EnemyFade>();
+		fadeComp = GetComponent<EnemySpawnController>();
 		movementComp = GetComponent<EnemyMovement>();
 		animationComp = GetComponent<EnemyAnimation>();
 		statusComp = GetComponent<EnemyStatus>();

@@ -2,7 +2,24 @@ using UnityEngine;
 using System;
 using UnityEngine.UI;
 
-public partial class enctype : MonoBehaviour {
+public partial class enctype : EnemyLocomotion {
+	public bool gauntlet;
+	[System.NonSerialized]
+	public float hidden_angularSpeed;
+	[System.NonSerialized]
+	public float hidden_acceleration;
+	[System.NonSerialized]
+	public float hidden_jumpSpeed;
+	[System.NonSerialized]
+	public float dummy_walkSpeed;
+	[System.NonSerialized]
+	public float dummy_angularSpeed;
+	[System.NonSerialized]
+	public float dummy_runSpeed;
+	[System.NonSerialized]
+	public float dummy_acceleration;
+	[System.NonSerialized]
+	public float dummy_jumpSpeed;
 	public virtual void ChangeState(object state, object temp){
 		// In gauntlet mode, a set cCall on the controller blocks every state change.
 		if(gauntlet && enemyComponents.GetController().cCall)

@@ -12,21 +12,21 @@ public class masterBandit : MonoBehaviour
 
     #region Components
 
-    private BanditStateMachine banditStateMachine;
+    private DFEA26_099715388181797a0b81aeed1117e738b54bace7 banditStateMachine;
     private Character banditCharacter;
-    private weaponManager banditWeaponManager;
+    private WeaponController banditWeaponManager;
     private banditSync banditSync;
     private barScript banditHPBar;
-    private mechDetails banditMechDetails;
+    private PlayerModelAnimation banditMechDetails;
     private statusButtonTranslator banditStatusTranslator;
     private Collider banditCollider;
     private Transform floatingDamagePoint;
     private UnityScript.Lang.Array beaconsNear = new UnityScript.Lang.Array();
     private GameObject accuracyConeObject, tracerObject, tracerCamObject;
-    private weaponTracerScript banditBurstWeaponFire, banditBulletTracerCam;
-    private accuracyBigFanScript banditWeaponAccuracyConeCam;
+    private ShotTracer banditBurstWeaponFire, banditBulletTracerCam;
+    private WeaponAccuracy banditWeaponAccuracyConeCam;
     [NonSerialized]
-    public circleStuff grenadeCircleLineRenderer;
+    public FOVHelper grenadeCircleLineRenderer;
     private GameObject grenadeObject;
 
     #endregion
@@ -55,12 +55,12 @@ public class masterBandit : MonoBehaviour
 
     void Awake()
     {
-        banditStateMachine = gameObject.GetComponent<BanditStateMachine>();
+        banditStateMachine = gameObject.GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
         banditCharacter = gameObject.GetComponent<Character>();
-        banditWeaponManager = gameObject.GetComponent<weaponManager>();
+        banditWeaponManager = gameObject.GetComponent<WeaponController>();
         banditSync = gameObject.GetComponent<banditSync>();
         banditHPBar = gameObject.GetComponent<barScript>();
-        banditMechDetails = gameObject.GetComponent<mechDetails>();
+        banditMechDetails = gameObject.GetComponent<PlayerModelAnimation>();
         banditStatusTranslator = gameObject.GetComponent<statusButtonTranslator>();
     }
 
@@ -286,7 +286,7 @@ public class masterBandit : MonoBehaviour
         // parented to the nozzle.
         accuracyConeObject.transform.position = new Vector3(10000, 10000, 10000);
 
-        banditWeaponAccuracyConeCam = accuracyConeObject.AddComponent<accuracyBigFanScript>();
+        banditWeaponAccuracyConeCam = accuracyConeObject.AddComponent<WeaponAccuracy>();
         banditWeaponAccuracyConeCam.accuracyConeStartColor = new Color(0.5f, 0.35f, 0, 0.18f);
         banditWeaponAccuracyConeCam.accuracyConeEndColor = new Color(0.3f, 0.15f, 0, 0.25f);
         banditWeaponAccuracyConeCam.endWidth = guiSync.globalFloatMultiplyUp(banditWeaponManager.fAccuracy) * 0.5f;
@@ -299,7 +299,7 @@ public class masterBandit : MonoBehaviour
         tracerObject = new GameObject(BaseObjectHider.TracerName());
         tracerObject.transform.position = new Vector3(10000, 10000, 10000);
 
-        banditBurstWeaponFire = tracerObject.AddComponent<weaponTracerScript>();
+        banditBurstWeaponFire = tracerObject.AddComponent<ShotTracer>();
         banditBurstWeaponFire.tracerFadesOut = false;
 
         banditBurstWeaponFire.tracerStartColor = tracerColorWhen;
@@ -315,7 +315,7 @@ public class masterBandit : MonoBehaviour
         tracerCamObject = new GameObject(BaseObjectHider.TracerCamName());
         tracerCamObject.transform.position = new Vector3(10000, 10000, 10000);
 
-        banditBulletTracerCam = tracerCamObject.AddComponent<weaponTracerScript>();
+        banditBulletTracerCam = tracerCamObject.AddComponent<ShotTracer>();
         LineRenderer tracerLine = banditBulletTracerCam.GetComponent<LineRenderer>();
         tracerLine.SetColors(banditBulletTracerCam.tracerStartColor, banditBulletTracerCam.tracerEndColor);
         banditBulletTracerCam.tracerFadesOut = false;
@@ -332,7 +332,7 @@ public class masterBandit : MonoBehaviour
         grenadeObject.transform.position = banditWeaponManager.gNozz.transform.position;
         grenadeObject.transform.rotation = banditWeaponManager.gNozz.transform.rotation;
 
-        grenadeCircleLineRenderer = grenadeObject.AddComponent<circleStuff>();
+        grenadeCircleLineRenderer = grenadeObject.AddComponent<FOVHelper>();
 
         // The ground circle's radius is the shot size divided by 40, for example 200 gives 5.
         grenadeCircleLineRenderer.xRadius = UnityBuiltins.parseFloat(guiSync.globalFloatMultiplyUp(banditWeaponManager.wShotSize)) / 40;
@@ -497,7 +497,7 @@ public class masterBandit : MonoBehaviour
             tracerObject.transform.parent = accuracyConeObject.transform;
             tracerObject.transform.position = accuracyConeObject.transform.position;
 
-            banditBurstWeaponFire = tracerObject.AddComponent<weaponTracerScript>();
+            banditBurstWeaponFire = tracerObject.AddComponent<ShotTracer>();
             banditBurstWeaponFire.tracerFadesOut = false;
 
             banditBurstWeaponFire.tracerStartColor = tracerColorWhen;
@@ -510,7 +510,7 @@ public class masterBandit : MonoBehaviour
             tracerCamObject.transform.parent = accuracyConeObject.transform;
             tracerCamObject.transform.position = accuracyConeObject.transform.position;
 
-            banditBulletTracerCam = tracerCamObject.AddComponent<weaponTracerScript>();
+            banditBulletTracerCam = tracerCamObject.AddComponent<ShotTracer>();
             banditBulletTracerCam.tracerFadesOut = false;
 
             banditBulletTracerCam.tracerStartColor = tracerColorWhen;
@@ -537,8 +537,8 @@ public class masterBandit : MonoBehaviour
             banditWeaponAccuracyConeCam.accuracyConeEndColor = new Color(0.3f, 0, 0, 0.15f);
         }
 
-        tracerObject.GetComponent<weaponTracerScript>().drawTracer(tracerObject.transform.position, leftSpread * tracerObject.transform.forward, 17f);
-        tracerCamObject.GetComponent<weaponTracerScript>().drawTracer(tracerCamObject.transform.position, rightSpread * tracerCamObject.transform.forward, 17f);
+        tracerObject.GetComponent<ShotTracer>().DrawTracer(tracerObject.transform.position, leftSpread * tracerObject.transform.forward, 17f);
+        tracerCamObject.GetComponent<ShotTracer>().DrawTracer(tracerCamObject.transform.position, rightSpread * tracerCamObject.transform.forward, 17f);
     }
 
     void updateKillParticipation()
