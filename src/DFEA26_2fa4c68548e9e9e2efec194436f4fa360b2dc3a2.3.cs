@@ -7,6 +7,8 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
         if(!DFEA26_e41a5a10ca932acb069e86740f534880efce30e7) DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
         // Initialize the games enemy manifest
         DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(state);
+        // The pools are built once, from the manifest just set up.
+        if (!DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[0]) DFEA26_1768ffe36559548ed6833dd21c2cd6d7b5128f99();
     }
     // Spawn an enemy, use default HP
     public static void DFEA26_870d469c3678452ff98be6edea128a88e5e38302(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey) {
@@ -146,5 +148,38 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
     public static void DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(int id, int connectionId) {
         DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(id, connectionId);
         DFEA26_05df644c6fe9d304c8d63bae11cfdbbd87a47359 = -60F;
+    }
+
+    /// <summary>
+    /// Writes one field of an entry in the object table shared with the server. Ids written here
+    /// are listed with the table's ids.
+    /// </summary>
+    public static void DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(int id, string key, object value) {
+        System.Collections.Hashtable entry = DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[id] as System.Collections.Hashtable;
+        if (entry == null) {
+            entry = new System.Collections.Hashtable();
+            DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[id] = entry;
+        }
+        entry[key] = value;
+        DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9[id] = id;
+    }
+    /// <summary>
+    /// Hands a value on to an entry of the shared object table, the same way as a field write.
+    /// </summary>
+    public static void DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(int id, string key, object value) {
+        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, key, value);
+    }
+    /// <summary>
+    /// Takes back every enemy in the slots from first up to end (not included): the objects are
+    /// switched off and the slots freed.
+    /// </summary>
+    private static void DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(int first, int end) {
+        for (int i = Mathf.Max(first, 0); i < end && i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) {
+            if (DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i]) DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].SetActive(false);
+            DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] = false;
+            DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i] = false;
+            DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5[i] = 0;
+            DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] = 0;
+        }
     }
 }

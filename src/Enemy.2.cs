@@ -13,7 +13,7 @@ public partial class Enemy : MonoBehaviour
 
 	private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f controller;
 
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 state;
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 stateComponent;
 
 	private DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 effects;
 
@@ -50,7 +50,7 @@ public partial class Enemy : MonoBehaviour
 
 	public virtual DFEA26_70e7810173927cca4b28112355754a621d182903 GetState()
 	{
-		return state;
+		return stateComponent;
 	}
 
 	public virtual DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 GetEffects()
@@ -79,7 +79,7 @@ public partial class Enemy : MonoBehaviour
 		movement = ((Component)this).GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
 		boxProvider = ((Component)this).GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
 		controller = ((Component)this).GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
-		state = ((Component)this).GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		stateComponent = ((Component)this).GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
 		effects = ((Component)this).GetComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
 		extras = ((Component)this).GetComponent<DFEA26_4a1235a16583221940c010916be700a5bf17c281>();
 		colliderComponent = ((Component)this).GetComponent<Collider>();

@@ -3,6 +3,61 @@ using System.Collections;
 
 [System.Serializable]
 public partial class Enemy : MonoBehaviour{
+	[System.NonSerialized] public string state = string.Empty;
+	[System.NonSerialized] public string restState = string.Empty;
+	public bool sniperMode;
+	[System.NonSerialized] public int desertedCounter;
+	[System.NonSerialized] public bool lastHit;
+	[System.NonSerialized] public Vector3 lastPlayerPosition;
+	[System.NonSerialized] public float hidden_walkSpeed;
+	[System.NonSerialized] public float hidden_runSpeed;
+	public float aimRotationSpeed;
+	public float blindFireChance;
+	public float searchRadiusInSneakingMode;
+	public float FOVSpeed;
+	public float FOVFOV;
+	[System.NonSerialized] public float unalerted;
+	[System.NonSerialized] public float disabled;
+	[System.NonSerialized] public float isLookingAt;
+	private GameObject mainPlayer;
+	private Transform cachedTransform;
+	private EnemyComponents enemyComponents;
+	private EnemyComponents mainPlayerComponents;
+	private static float fillerAngle;
+	private static int fillerBase;
+	private static float fillerBias;
+	private static int fillerCount;
+	private static float fillerDelta;
+	private static int fillerDepth;
+	private static int fillerHeight;
+	private static int fillerIndex;
+	private static int fillerLevel;
+	private static float fillerLimit;
+	private static float fillerMargin;
+	private static float fillerOffset;
+	private static float fillerOrigin;
+	private static int fillerPhase;
+	private static float fillerRange;
+	private static float fillerRate;
+	private static float fillerScale;
+	private static int fillerShift;
+	private static float fillerSlot;
+	private static float fillerSpeed;
+	private static int fillerStep;
+	private static float fillerTicks;
+	private static int fillerTimer;
+	private static int fillerValue;
+	private static float fillerWeight;
+	private static int fillerWidth;
+
+	/// <summary>
+	/// The timed refresh picks up the main player again, so an enemy that woke before the player
+	/// existed finds it later.
+	/// </summary>
+	private void TimedRefresh() {
+		if (!mainPlayer) mainPlayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if (!cachedTransform) cachedTransform = transform;
+	}
 	private static void NoiseStepOne(object first, object second, object third, object fourth, object fifth) {
 		fillerCount = 0;
 		fillerOffset = -17.5f;

@@ -415,7 +415,8 @@ public partial class EnemyAttack : MonoBehaviour {
 		enemyStats = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
 		movementComp = GetComponent<EnemyMovement>();
 		body = GetComponent<Rigidbody>();
-		gameManager = (gameManager)FindObjectOfType(typeof(gameManager));
+		gameManager[] managers = FindObjectsOfType<gameManager>();
+		if( managers.Length > 0 ) gameManager = managers[0];
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if( source ) animationMesh = source.animationMesh;
 	}

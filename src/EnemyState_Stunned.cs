@@ -2,6 +2,152 @@ using UnityEngine;
 
 public partial class EnemyState_Stunned : MonoBehaviour
 {
+	public Texture2D bloodTexture;
+	public Texture2D alternateTextureUsed;
+	public Texture2D alternateTextureBlood;
+	public GameObject stunnedCircleVis;
+	public float maxHealth = 100f;
+	public float healthRegen = 1f;
+	public float healthTickInterval = 1f;
+	[System.NonSerialized] public KnockbackEvent knockbackEvent = new KnockbackEvent();
+	[System.NonSerialized] public bool stunned;
+	[System.NonSerialized] public bool stunActive;
+	[System.NonSerialized] public bool stunEnding;
+	[System.NonSerialized] public float stunEndTimer;
+	[System.NonSerialized] public bool receivingKnockback;
+	[System.NonSerialized] public bool bloodApplied;
+	[System.NonSerialized] public bool elementalEffectActive;
+	[System.NonSerialized] public float elementalDurationTimer;
+	[System.NonSerialized] public float elementalBossSlowMulti = 1f;
+	[System.NonSerialized] public float elementalRegularSlowMulti = 1f;
+	[System.NonSerialized] public float healthTickTimer;
+	[System.NonSerialized] public int encodedHealth;
+	[System.NonSerialized] public float healthHash;
+	[System.NonSerialized] public int encodedRespawnTimer;
+	[System.NonSerialized] public float respawnTimerHash;
+	[System.NonSerialized] public string lastKnownMovementState = string.Empty;
+	[System.NonSerialized] public GameObject targetBeforeStun;
+	[System.NonSerialized] public Material bodyMaterial;
+	[System.NonSerialized] public Color originalColor;
+	private Animation animationMesh;
+	private EnemyMovement movementComp;
+	private EnemyAttack attackComp;
+	private static float aggroMinimum;
+	private static int angularVelocityLimit;
+	private static float attackRadiusOffset;
+	private static float barrelRollDelay;
+	private static int bloodHeightPos;
+	private static float bloodPoolMinimumHeight;
+	private static float bloodSplatterTimer;
+	private static float blurAmount;
+	private static float burnParticlesTimer;
+	private static float cameraShakeAmount;
+	private static int chasePoseIndex;
+	private static float comsLogLevel;
+	private static float createBloodPoolTimer;
+	private static float defensiveValue;
+	private static float dynamicAudioLevel;
+	private static float ecosystemLevel;
+	private static float elementalDurationOffset;
+	private static float elementalStayFrames;
+	private static int eyeAngleOffset;
+	private static int facingOffset;
+	private static float fadeDelay;
+	private static float frostParticlesHeight;
+	private static float healingCounter;
+	private static int iceFlashIntensity;
+	private static int lastSightingFrames;
+	private static int layerBlendOffset;
+	private static int maxWhisperAmount;
+	private static float physicsDelayTimer;
+	private static float sameStateMinStay;
+	private static float shakeFadeIntensity;
+	private static float shakeMultiplier;
+	private static float soundFadeDuration;
+	private static float spawnDamageOffset;
+	private static float stateFlushValue;
+	private static int stunMeterRotation;
+	private static float timeLapseShake;
+	private static int waterPoolLevel;
+	private static float whisperIndex;
+	private static float yStretchFrequency;
+
+	public virtual void Awake()
+	{
+		movementComp = GetComponent<EnemyMovement>();
+		attackComp = GetComponent<EnemyAttack>();
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if (source)
+			animationMesh = source.animationMesh;
+		Renderer body = gameObject.GetComponentInChildren<Renderer>();
+		if (body)
+		{
+			bodyMaterial = body.material;
+			originalColor = bodyMaterial.color;
+		}
+		encodedHealth = ValueGuard.Encode(maxHealth);
+		healthHash = HashValue(maxHealth);
+		encodedRespawnTimer = ValueGuard.Encode(0f);
+		respawnTimerHash = HashValue(0f);
+	}
+
+	/// <summary>
+	/// Stunning keeps the movement state and target to come back to, and stops movement and
+	/// attacks; the end of a stun is run by UpdateStatus, which calls this again with false.
+	/// </summary>
+	public virtual void SetStunned(bool on, int unused)
+	{
+		stunned = on;
+		stunEnding = false;
+		if (!on)
+			return;
+		stunActive = true;
+		healthTickTimer = healthTickInterval;
+		lastKnownMovementState = movementComp.state;
+		targetBeforeStun = movementComp.target;
+		movementComp.SetStunned(true, 0);
+		attackComp.SetStunned(true, 0);
+	}
+
+	/// <summary>
+	/// The check copy stored beside a health value; the same value always gives the same copy.
+	/// </summary>
+	public virtual float HashValue(float value)
+	{
+		return (value + 17.5f) * 131f;
+	}
+
+	/// <summary>
+	/// Brings the check copy back in line with the health held now.
+	/// </summary>
+	public virtual void ValidateHealth()
+	{
+		healthHash = HashValue(ValueGuard.Decode(encodedHealth));
+	}
+
+	private void RemoveIceEffect()
+	{
+		if (bodyMaterial)
+			bodyMaterial.color = originalColor;
+		movementComp.cryoSpeedMulti = 1f;
+		movementComp.UpdateSpeed();
+	}
+
+	/// <summary>
+	/// The enemy comes back with full health and no effects on it; a zero position keeps it where
+	/// it is.
+	/// </summary>
+	public virtual void Respawn(Vector3 position, int unused1, int unused2)
+	{
+		if (position != Vector3.zero)
+			transform.position = position;
+		encodedHealth = ValueGuard.Encode(maxHealth);
+		healthHash = HashValue(maxHealth);
+		bloodApplied = false;
+		elementalEffectActive = false;
+		if (bodyMaterial)
+			bodyMaterial.color = originalColor;
+	}
 	public virtual void Update()
 	{
 		float maxBloodTimer = -48f;
@@ -342,7 +488,7 @@ public partial class EnemyState_Stunned : MonoBehaviour
 
 		// Bosses and regular enemies get separate slow multipliers; UpdateSpeed must follow so the
 		// new multiplier takes effect.
-		if(EnemyRecords.IsBoss(movementComp.enemyType))
+		if(EnemyInfo.IsBoss(movementComp.enemyType))
 		{
 			movementComp.cryoSpeedMulti = elementalBossSlowMulti;
 

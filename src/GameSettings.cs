@@ -6,6 +6,9 @@ public class GameSettings : MonoBehaviour
 {
     [System.NonSerialized]
     public static GameSettings instance = null;
+    public static bool barricadesEnabled = true;
+    public static bool isLocked;
+    public static string mode = string.Empty;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

@@ -1,6 +1,85 @@
 [System.Serializable]
 public partial class Game_Controller : UnityEngine.MonoBehaviour {
-    private static void startNewWave(int waveNumber) {
+    public static Game_Controller instance;
+    public static int master_level = 1;
+    public static int rushSize;
+    public static int maxRushSize = 150;
+    public static int numberEnemiesOnScene;
+    public static bool checkpoint;
+    public static UnityEngine.GameObject mainPlayer;
+    public static UnityEngine.GameObject[] enemyObjects = new UnityEngine.GameObject[100];
+    public static EnemyAI[] enemyAIs = new EnemyAI[100];
+    public static EnemySpawnController[] enemyLerps = new EnemySpawnController[100];
+    // The pooled tables are the spawner's own: the objects it hands out, their states, which are
+    // in use, and the bosses, which a radius clear keeps.
+    private static UnityEngine.GameObject[] pooledObjects = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
+    private static string[] pooledStates = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436;
+    private static bool[] pooledActive = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205;
+    private static bool[] pooledKeepAlive = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1;
+    [System.NonSerialized] public int switchToMadnessNextRound;
+    [System.NonSerialized] public bool isSwitchingToNightmare;
+    [System.NonSerialized] public bool useNightmare;
+    [System.NonSerialized] public bool useHell;
+    [System.NonSerialized] public bool pauseSourceModeTimer;
+    [System.NonSerialized] public bool startNextRound;
+    [System.NonSerialized] public bool hellModePortalOpen_FORD;
+    [System.NonSerialized] public bool nightmarePortalOpen_FORD;
+    [System.NonSerialized] public bool increaseRandomWaveCount;
+    [System.NonSerialized] public bool randomIslands;
+    [System.NonSerialized] public bool randomBossPending;
+    private static float filler1;
+    private static int filler2;
+    private static float filler3;
+    private static float filler4;
+    private static float filler5;
+    private static int filler6;
+    private static float filler7;
+    private static float filler8;
+    private static float filler9;
+    private static float filler10;
+    private static float filler11;
+    private static int filler12;
+    private static int filler13;
+    private static int filler14;
+    private static float filler15;
+    private static int filler16;
+    private static float filler17;
+    private static int filler18;
+    private static float filler19;
+    private static float filler20;
+    private static int filler21;
+    private static int filler22;
+    private static int filler23;
+    private static float filler24;
+    private static float filler25;
+    private static float filler26;
+    private static float filler27;
+    private static float filler28;
+    private static int filler29;
+    private static float filler30;
+    private static float filler31;
+
+    public virtual void Awake() {
+        instance = this;
+    }
+
+    /// <summary>
+    /// Whether this round brings a random boss instead of a wave.
+    /// </summary>
+    public virtual bool addRandomBoss() {
+        return randomBossPending;
+    }
+
+    private static void fadeOutEnemy(EnemySpawnController fader) {
+        if (fader) fader.fadeDirection = -1;
+    }
+
+    private static void resetWaveState() {
+        rushSize = 0;
+        numberEnemiesOnScene = 0;
+        checkpoint = false;
+    }
+    public static void startNewWave(int waveNumber) {
         var seedValue = 134.25f;
         var t = true;
         // In mini-win rounds, a wave is only started when waveNumber equals round((master_level +
@@ -91,8 +170,8 @@ public partial class Game_Controller : UnityEngine.MonoBehaviour {
                     // never reaches spawnEnemy.
                     spawnRot = UnityEngine.Quaternion.AngleAxis(RandomUtil.Rand(1, 360),UnityEngine.Vector3.up);
                     filler14 = (int)(34.75f + filler1);
-                    var enemyType = pickEnemyToSpawn();
-                    spawnEnemy(enemyType, spawnPos, spawnRot, spawnEngine.cache_allive(), 0, false, (float) 0, false, true);
+                    var enemyType = spawn_globalEnemies.pickGlobalEnemy();
+                    DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(enemyType, spawnPos, spawnRot, spawnEngine.cache_allive(), 0, false, (float) 0, false, true);
                     filler4 = (int) (filler2 + filler15);
                 }
             }
@@ -158,7 +237,7 @@ public partial class Game_Controller : UnityEngine.MonoBehaviour {
         if (blackBoard.miniWinRounds <= 0 && !instance.startNextRound) {
             var num = 0;
             EnemyAI ai;
-            LerpToFull lerpToFull;
+            EnemySpawnController lerpToFull;
             // Only the first 100 enemy slots are scanned, and empty slots are skipped.
             for (; num < 100; num++) if ((bool)enemyObjects[num]) {
                 ai = enemyAIs[num];

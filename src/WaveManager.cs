@@ -5,6 +5,87 @@ using UnityEngine;
 [Serializable]
 public partial class WaveManager : MonoBehaviour
 {
+    public static GameObject[] barricades = new GameObject[0];
+    public static Dictionary<string, int> barricadeLog = new Dictionary<string, int>();
+    public static Dictionary<int, float> barricadeDamage = new Dictionary<int, float>();
+    public static float barricadeMaxHealth = 1000f;
+    public static int pendingEvents;
+    public static int levelPhase = 1;
+    public static int roundState = 1;
+    public static int activeEnemies;
+    public static int queuedEnemies;
+    public static int pendingSpawns;
+    public static Highlightable ignoredHighlight;
+    private static bool objectsRestored;
+    private static bool slotsCleared;
+    private static bool waveCompleted;
+    private static int pad01;
+    private static int pad02;
+    private static float pad03;
+    private static int pad04;
+    private static float pad05;
+    private static float pad06;
+    private static int pad07;
+    private static int pad08;
+    private static float pad09;
+    private static int pad10;
+    private static float pad11;
+    private static float pad12;
+    private static float pad13;
+    private static int pad14;
+    private static float pad15;
+    private static float pad16;
+    private static float pad17;
+    private static int pad18;
+    private static float pad19;
+    private static float pad20;
+    private static float pad21;
+    private static float pad22;
+
+    /// <summary>
+    /// A barricade takes the damage; once its damage reaches the barricade's health it is down.
+    /// </summary>
+    private static void ApplyDamage(float amount, bool critical, int id, int playerNum, string source)
+    {
+        if (id < 0 || id >= barricades.Length || !barricades[id])
+            return;
+        DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 barricade = barricades[id].GetComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        if (!barricade || !barricade.isBarricaded)
+            return;
+        float taken;
+        barricadeDamage.TryGetValue(id, out taken);
+        taken += amount;
+        barricadeDamage[id] = taken;
+        if (taken >= barricadeMaxHealth)
+        {
+            barricade.isBarricaded = false;
+            barricadeDamage.Remove(id);
+        }
+    }
+
+    /// <summary>
+    /// Damage reported by another player lands on the same barricade as local damage.
+    /// </summary>
+    private static void ApplyDamageDynamic(float amount, bool critical, int id, int playerNum, string source)
+    {
+        ApplyDamage(amount, critical, id, playerNum, source);
+    }
+
+    private static void ClearWave()
+    {
+        activeEnemies = 0;
+        queuedEnemies = 0;
+        pendingSpawns = 0;
+        barricadeDamage.Clear();
+    }
+
+    /// <summary>
+    /// Saves the barricade log in the form that LoadBarricadeLog reads back: names joined by commas.
+    /// </summary>
+    private static void SaveProgress()
+    {
+        SaveData.SetString(Strings.BarricadeLogKey(), string.Join(",", new List<string>(barricadeLog.Keys).ToArray()), false);
+    }
     private static void Pad1(object p1, object p2, object p3, object p4, object p5)
     {
         if (pad01 > 4)

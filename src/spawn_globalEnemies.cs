@@ -1,13 +1,45 @@
 using UnityEngine;
+using rng = JsRandomRange;
+using gameSession = GameSettings;
 
 public partial class spawn_globalEnemies : MonoBehaviour {
+
+	public static DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1 global_enemyManifest_cache;
+	public static float powerProgression;
+	public static int rushSize;
+	public static int timedEventEnemy = -1;
+	public static int timedEventOdds = 100;
+	private static float bonusBase;
+	private static float bonusBaseMax;
+	private static float bonusEffect0;
+	private static float bonusEffect1;
+	private static float bonusEffect2;
+	private static float bonusEffect3;
+	private static float bonusEffect4;
+	private static float bonusEffect5;
+	private static int bonusEffect6;
+	private static float bonusEffect7;
+	private static float bonusEffect8;
+	private static int bonusEffect9;
+	private static int bonusEffect10;
+	private static float bonusEffect11;
+	private static float bonusEffect12;
+	private static int bonusEffect13;
+	private static int bonusEffect14;
+	private static float bonusEffect15;
+	private static int bonusEffect16;
+	private static float bonusEffect17;
+	private static int bonusIndex;
+	private static float bonusOffset;
+	private static int powerIndex;
+
 
 	/// <summary>
 	/// Each stage below may overwrite target, so the last stage whose roll succeeds decides the
 	/// result. Moving a block changes which spawns take priority. Besides picking a creature, the
 	/// method writes the shared bonus and power fields as a side effect.
 	/// </summary>
-	private static int pickGlobalEnemy(){
+	public static int pickGlobalEnemy(){
 
 			var bonusInt = 16.75f; var bonusMin = -34.75f; var bonusMax = 57f; var bonusChanceMin = 17.25f;
 
