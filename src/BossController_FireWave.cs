@@ -3,6 +3,139 @@ using UnityEngine;
 
 public partial class BossController_FireWave : MonoBehaviour
 {
+    public Transform mouth;
+    public GameObject vomitPrefab;
+    public DFEA26_70e7810173927cca4b28112355754a621d182903 rig;
+    public bool canVomit = true;
+    public bool hasSpecialAttack;
+    public float specialAttackCooldown = 5f;
+    public float attackSpeed = 1f;
+    public float theVomitRadius = 1f;
+    public float vomitDuration = 1.5f;
+    public int vomitCooldownTicks = 10;
+    public string vomitStatKey = string.Empty;
+    [System.NonSerialized] public GameObject targetPlayer;
+    [System.NonSerialized] public int playerNumberForTargetingAttack = -1;
+    [System.NonSerialized] public float fadeAlpha = 1f;
+    [System.NonSerialized] public int fadeDirection;
+    [System.NonSerialized] public bool isAggressive = true;
+    [System.NonSerialized] public bool isStunned;
+    [System.NonSerialized] public bool shouldRecover;
+    [System.NonSerialized] public bool isAttacking;
+    [System.NonSerialized] public float specialAttackTimer;
+    [System.NonSerialized] public int specialAttackCount;
+    [System.NonSerialized] public int cooldownFrames;
+    [System.NonSerialized] public string currentState = string.Empty;
+    private bool attackSuppressed;
+    private bool isTargetLocked;
+    private bool hasTicked;
+    private float lastTickTime;
+    private int loopGuard;
+    private int recoverGuard;
+    private int vomitCheckGuard;
+    private int vomitStartGuard;
+    private int startCounter;
+    private int suppressCounter;
+    private gameManager gameManager;
+    private static int valueA;
+    private static float valueAA;
+    private static int valueAB;
+    private static int valueAC;
+    private static float valueAD;
+    private static float valueAE;
+    private static float valueAF;
+    private static int valueAG;
+    private static int valueAH;
+    private static int valueB;
+    private static int valueC;
+    private static float valueD;
+    private static float valueE;
+    private static float valueF;
+    private static float valueG;
+    private static float valueH;
+    private static float valueI;
+    private static float valueJ;
+    private static float valueK;
+    private static float valueL;
+    private static float valueM;
+    private static float valueN;
+    private static int valueO;
+    private static float valueP;
+    private static float valueQ;
+    private static float valueR;
+    private static int valueS;
+    private static float valueT;
+    private static float valueU;
+    private static int valueV;
+    private static float valueW;
+    private static float valueX;
+    private static float valueY;
+    private static int valueZ;
+
+    public virtual void Awake()
+    {
+        gameManager[] managers = FindObjectsOfType<gameManager>();
+        if (managers.Length > 0) gameManager = managers[0];
+        if (!rig) rig = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+    }
+
+    /// <summary>
+    /// One tick of the attack loop: the vomit cooldown and the special attack timer run down.
+    /// </summary>
+    private void Tick()
+    {
+        if (cooldownFrames > 0) cooldownFrames--;
+        if (specialAttackTimer > 0) specialAttackTimer -= 0.35f / attackSpeed;
+        hasTicked = true;
+    }
+
+    /// <summary>
+    /// The boss comes out of a stun; each half of the recovery counts in recoverGuard.
+    /// </summary>
+    private void Recover()
+    {
+        recoverGuard++;
+        isStunned = false;
+        shouldRecover = false;
+        recoverGuard++;
+    }
+
+    /// <summary>
+    /// True when a wall stands between the mouth and a point the given distance ahead.
+    /// </summary>
+    private bool IsObstructed(float distance)
+    {
+        RaycastHit hit;
+        Transform origin = mouth ? mouth : transform;
+        return Physics.Raycast(origin.position, origin.forward, out hit, distance) && !hit.collider.isTrigger && hit.collider.gameObject != targetPlayer;
+    }
+
+    /// <summary>
+    /// Vomits at the target: the spray comes out of the mouth for the vomit duration, and the
+    /// next vomit waits out the cooldown.
+    /// </summary>
+    private IEnumerator VomitAttack()
+    {
+        vomitStartGuard++;
+        isAttacking = true;
+        GameObject spray = (GameObject)Instantiate(vomitPrefab, mouth.position, mouth.rotation);
+        spray.transform.parent = mouth;
+        yield return new WaitForSeconds(vomitDuration);
+        Destroy(spray);
+        cooldownFrames = vomitCooldownTicks;
+        isAttacking = false;
+    }
+
+    /// <summary>
+    /// The fire wave: a wave of spray sent out along the ground toward the target.
+    /// </summary>
+    private void PerformSpecialAttack()
+    {
+        specialAttackCount++;
+        Vector3 toTarget = targetPlayer.transform.position - transform.position;
+        toTarget.y = 0;
+        if (vomitPrefab) Instantiate(vomitPrefab, transform.position, toTarget == Vector3.zero ? transform.rotation : Quaternion.LookRotation(toTarget));
+    }
     private void TryVomitAttack()
     {
         bool expectedLock = true;

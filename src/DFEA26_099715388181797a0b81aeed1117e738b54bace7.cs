@@ -22,6 +22,8 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour {
 	[System.NonSerialized]
 	public DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0;
 	[System.NonSerialized]
+	public int scriptID;
+	[System.NonSerialized]
 	public int playerNum;
 	[System.NonSerialized]
 	public int DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
@@ -615,5 +617,12 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour {
 			DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
 			if(target && target==DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
 		}
+	}
+
+	/// <summary>
+	/// The name shown for this character, for example in the status row when a bandit dies.
+	/// </summary>
+	public virtual string getDisplayName() {
+		return gameObject.name;
 	}
 }

@@ -6,6 +6,130 @@ using UnityScript.Lang;
 
 public partial class DevilFishAgent : MonoBehaviour
 {
+	public bool wDbg;
+	public ParticleEmitter explosion;
+	public GameObject defaultTarget;
+	public float attackDistance = 3f;
+	public float attackDamage = 10f;
+	public float attackRateMulti = 1f;
+	public bool attackFollowsPlayer;
+	public float attackFollowSpeed = 1f;
+	[System.NonSerialized] public GameObject targetPlayer;
+	[System.NonSerialized] public int targetIndex = -1;
+	[System.NonSerialized] public GameObject lookNozzle;
+	[System.NonSerialized] public bool aggressive = true;
+	[System.NonSerialized] public bool isDisabled;
+	[System.NonSerialized] public bool attackEnabled = true;
+	[System.NonSerialized] public string targetKey = string.Empty;
+	[System.NonSerialized] public float fadeAlpha = 1f;
+	[System.NonSerialized] public int fadeDirection;
+	private bool attackPending;
+	private bool attackQueued;
+	private bool attackInProgress;
+	private float attackCooldown;
+	private int protectedLimit;
+	private int protectedValue;
+	private float maskedLimit;
+	private float maskedValue;
+	private float heartbeatTime;
+	private int initStepCounter;
+	private int setupStepCounter;
+	private int updateStepCounter;
+	private int attackStepCounter;
+	private Animation animationMesh;
+	private EnemyMovement movementComp;
+	private EnemyAnimation rootComponent;
+	private EnemySpawnController fadeComp;
+	private DevilFishColliderProcessor colliderProcessor;
+	private Rigidbody rigidBody;
+	private static float noise1;
+	private static float noise2;
+	private static float noise3;
+	private static float noise4;
+	private static int noise5;
+	private static float noise6;
+	private static int noise7;
+	private static float noise8;
+	private static float noise9;
+	private static int noise10;
+	private static int noise11;
+	private static float noise12;
+	private static int noise13;
+	private static int noise14;
+	private static float noise15;
+	private static int noise16;
+	private static float noise17;
+	private static int noise18;
+	private static float noise19;
+	private static int noise20;
+	private static int noise21;
+	private static int noise22;
+	private static float noise23;
+	private static float noise24;
+
+	public virtual void Start()
+	{
+		InitAgent();
+	}
+
+	/// <summary>
+	/// The physics loop keeps the heartbeat that Update checks.
+	/// </summary>
+	public virtual void FixedUpdate()
+	{
+		heartbeatTime = Time.realtimeSinceStartup;
+	}
+
+	/// <summary>
+	/// Attacks start enabled, with nothing pending and no cooldown; both halves count in
+	/// setupStepCounter.
+	/// </summary>
+	private void InitAttackState()
+	{
+		setupStepCounter++;
+		heartbeatTime = Time.realtimeSinceStartup;
+		attackEnabled = true;
+		attackPending = false;
+		attackInProgress = false;
+		attackCooldown = 0f;
+		setupStepCounter++;
+	}
+
+	/// <summary>
+	/// The check copy kept beside a protected value: (value - ghostKey + 1) * 66.
+	/// </summary>
+	private float MaskValue(float value)
+	{
+		return (value - ValueGuard.ghostKey + 1) * 66;
+	}
+
+	/// <summary>
+	/// One bite: plays the attack clip, then hurts the target if it is still within reach, and
+	/// waits out the cooldown.
+	/// </summary>
+	private System.Collections.IEnumerator AttackRoutine()
+	{
+		attackStepCounter++;
+		attackPending = true;
+		attackInProgress = true;
+		if (explosion) explosion.emit = true;
+		float clipLength = 1f;
+		if (animationMesh && animationMesh[AnimationNames.Clip1])
+		{
+			animationMesh.CrossFade(AnimationNames.Clip1);
+			clipLength = animationMesh[AnimationNames.Clip1].length / attackRateMulti;
+		}
+		yield return new WaitForSeconds(clipLength);
+		if (explosion) explosion.emit = false;
+		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackDistance)
+		{
+			PlayerController hitPlayer = targetPlayer.GetComponent<PlayerController>();
+			if (hitPlayer) hitPlayer.TakeDamage(attackDamage, 1, true, 0, -1, false);
+		}
+		attackInProgress = false;
+		attackCooldown = 1f;
+		attackPending = false;
+	}
 	private void InitAgent()
 	{
 		float num = 160f;
@@ -31,11 +155,11 @@ public partial class DevilFishAgent : MonoBehaviour
 		noise3 = 128.25f;
 		// The limit is kept both encoded and masked. Both forms start at 1000, and the value
 		// itself starts at 0.
-		protectedLimit = ValueCipher.Encode(1000f);
+		protectedLimit = ValueGuard.Encode(1000f);
 		noise4 = noise5 + noise1;
 		maskedLimit = self.MaskValue(1000f);
 		noise6 = 49.75f - noise7;
-		protectedValue = ValueCipher.Encode(0f);
+		protectedValue = ValueGuard.Encode(0f);
 		noise8 = 91f;
 		maskedValue = self.MaskValue(0f);
 		noise9 = 107.75f;
@@ -46,9 +170,9 @@ public partial class DevilFishAgent : MonoBehaviour
 		}
 		fadeComp = GetComponent<EnemySpawnController>();
 		noise10 = (int)num;
-		movementComp = GetComponent<DevilFishMovement>();
+		movementComp = GetComponent<EnemyMovement>();
 		noise11 = (int)(62 + noise12);
-		rootComponent = GetComponent<DevilFish>();
+		rootComponent = GetComponent<EnemyAnimation>();
 		noise13 = (int)(18f - noise14);
 		colliderProcessor = GetComponent<DevilFishColliderProcessor>();
 		noise1 = noise15 - noise3;
@@ -152,7 +276,7 @@ public partial class DevilFishAgent : MonoBehaviour
 			// target every frame.
 			targetPlayer = movementComp.targetPlayer;
 			noise5 = (int)(noise1 - noise6);
-			targetIndex = movementComp.targetIndex;
+			targetIndex = movementComp.playerIndex;
 			noise17 = 1.25f;
 			lookNozzle = movementComp.lookNozzle;
 			noise2 = 89.75f;
@@ -202,7 +326,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		noise24 = -32f;
 		// The cooldown only counts down while the decoded protected value is above zero. It stops
 		// at or just below zero rather than going further negative.
-		if (!(ValueCipher.Decode(protectedValue) <= 0) && !(attackCooldown <= 0))
+		if (!(ValueGuard.Decode(protectedValue) <= 0) && !(attackCooldown <= 0))
 		{
 			attackCooldown -= Time.deltaTime;
 			noise22 += noise22;
@@ -266,7 +390,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		{
 			// Attacks only when the stored targetKey matches the encoded name of the current
 			// target, no attack is pending, attacks are enabled and the agent is not disabled.
-			if (targetKey == ValueCipher.Encode(((UnityEngine.Object)targetPlayer).name) && !attackPending && attackEnabled == flag && !isDisabled)
+			if (targetKey == SecureValue.Encode(((UnityEngine.Object)targetPlayer).name) && !attackPending && attackEnabled == flag && !isDisabled)
 			{
 				attackStepCounter = 0;
 				noise2 = 9 + noise19;

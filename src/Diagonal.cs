@@ -3,6 +3,130 @@ using UnityEngine;
 
 public partial class Diagonal : MonoBehaviour
 {
+    public bool wDbg;
+    public ParticleEmitter trailEmitter;
+    public GameObject defaultTarget;
+    public float attackRange = 3f;
+    public float attackDamage = 10f;
+    public float attackRateMulti = 1f;
+    public bool attackFollowsPlayer;
+    public float attackFollowSpeed = 1f;
+    [System.NonSerialized] public GameObject targetPlayer;
+    [System.NonSerialized] public int playerIndex = -1;
+    [System.NonSerialized] public GameObject lookNozzle;
+    [System.NonSerialized] public bool canAttack = true;
+    [System.NonSerialized] public bool isStunned;
+    [System.NonSerialized] public bool isAttacking;
+    [System.NonSerialized] public bool attackActive;
+    [System.NonSerialized] public bool strictMode = true;
+    [System.NonSerialized] public int encodedTargetName;
+    [System.NonSerialized] public float fadeAlpha = 1f;
+    [System.NonSerialized] public int fadeDirection;
+    private int encodedRange;
+    private float checkedRange;
+    private int encodedCooldownFlag;
+    private float checkedCooldownFlag;
+    private float cooldownTimer;
+    private float startTime;
+    private bool resetFlag;
+    private int initStepCount;
+    private int initCheckCount;
+    private int updateStepCount;
+    private int attackCheckCount;
+    private Animation animationMesh;
+    private EnemyAnimation animationHolder;
+    private EnemyMovement movementComp;
+    private EnemySpawnController fadeComp;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 statsComp;
+    private Rigidbody body;
+    private static float scratch01;
+    private static int scratch02;
+    private static float scratch03;
+    private static float scratch04;
+    private static float scratch05;
+    private static float scratch06;
+    private static float scratch07;
+    private static int scratch08;
+    private static float scratch09;
+    private static float scratch10;
+    private static float scratch11;
+    private static int scratch12;
+    private static float scratch13;
+    private static int scratch14;
+    private static int scratch15;
+    private static float scratch16;
+    private static int scratch17;
+    private static float scratch18;
+    private static float scratch19;
+    private static int scratch20;
+    private static int scratch21;
+    private static int scratch22;
+    private static float scratch23;
+    private static float scratch24;
+    private static float scratch25;
+
+    public virtual void Start()
+    {
+        Initialize();
+    }
+
+    /// <summary>
+    /// The physics loop keeps the time that Update checks against.
+    /// </summary>
+    public virtual void FixedUpdate()
+    {
+        startTime = Time.realtimeSinceStartup;
+    }
+
+    /// <summary>
+    /// Attacks start allowed with no cooldown running; both halves count in initCheckCount.
+    /// </summary>
+    private void InitializeExtras()
+    {
+        ++initCheckCount;
+        startTime = Time.realtimeSinceStartup;
+        canAttack = true;
+        isAttacking = false;
+        attackActive = false;
+        cooldownTimer = 0f;
+        ++initCheckCount;
+    }
+
+    /// <summary>
+    /// The check copy kept beside a protected value: (value - ghostKey + 1) * 66.
+    /// </summary>
+    private float EncodeValue(float value)
+    {
+        return (value - ValueGuard.ghostKey + 1) * 66;
+    }
+
+    /// <summary>
+    /// One strike: the trail burns while the attack clip plays, then the target is hurt if it is
+    /// still within reach, and the next strike waits a second.
+    /// </summary>
+    private System.Collections.IEnumerator AttackRoutine()
+    {
+        ++attackCheckCount;
+        isAttacking = true;
+        attackActive = true;
+        if (trailEmitter) trailEmitter.emit = true;
+        float clipLength = 1f;
+        if (animationMesh && animationMesh[AnimationNames.Attack1] != null)
+        {
+            animationMesh.CrossFade(AnimationNames.Attack1);
+            clipLength = animationMesh[AnimationNames.Attack1].length / attackRateMulti;
+        }
+        yield return new WaitForSeconds(clipLength);
+        if (trailEmitter) trailEmitter.emit = false;
+        if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
+        {
+            PlayerController hitPlayer = targetPlayer.GetComponent<PlayerController>();
+            if (hitPlayer) hitPlayer.TakeDamage(attackDamage, 1, true, 0, -1, false);
+        }
+        attackActive = false;
+        cooldownTimer = 1f;
+        isAttacking = false;
+    }
     /// <summary>
     /// Runs the setup steps in order. initStepCount is raised four times along the way.
     /// </summary>

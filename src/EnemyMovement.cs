@@ -19,6 +19,8 @@ public partial class EnemyMovement : enctype
     [System.NonSerialized]
     public bool isStunned;
     [System.NonSerialized]
+    public int playerIndex = -1;
+    [System.NonSerialized]
     public int enemyId;
     [System.NonSerialized]
     public int enemyType;

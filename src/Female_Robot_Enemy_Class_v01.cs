@@ -2,6 +2,90 @@ using UnityEngine;
 
 public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 {
+	public bool wDbg;
+	public ParticleEmitter flameEmitter;
+	public GameObject playerReference;
+	public float attackRange = 3f;
+	public float attackDamage = 10f;
+	public float attackRateMulti = 1f;
+	public bool attackFollowsPlayer;
+	public float attackFollowSpeed = 1f;
+	[System.NonSerialized] public GameObject targetPlayer;
+	[System.NonSerialized] public int playerIndex = -1;
+	[System.NonSerialized] public GameObject lookNozzle;
+	[System.NonSerialized] public bool canAttack = true;
+	[System.NonSerialized] public bool isStunned;
+	[System.NonSerialized] public bool isAttacking;
+	[System.NonSerialized] public bool isAttackActive;
+	[System.NonSerialized] public bool isStandardMode = true;
+	[System.NonSerialized] public string targetNameHash = string.Empty;
+	[System.NonSerialized] public float fadeAlpha = 1f;
+	[System.NonSerialized] public int fadeDirection;
+	private bool pendingAttack;
+	private float attackCooldown;
+	private float encodedMaxTime;
+	private float localMaxTime;
+	private float encodedElapsed;
+	private float localElapsed;
+	private Animation animationMesh;
+	private EnemyAnimation animationComp;
+	private EnemyMovement movementComp;
+	private EnemyAttack attackComp;
+	private EnemySpawnController aiDebugger;
+	private Rigidbody rigidbodyComponent;
+
+	public virtual void Start()
+	{
+		SetupEnemy();
+	}
+
+	/// <summary>
+	/// Attacks start allowed, with no cooldown and no attack under way.
+	/// </summary>
+	private void FinishSetup()
+	{
+		canAttack = true;
+		isAttacking = false;
+		isAttackActive = false;
+		pendingAttack = false;
+		attackCooldown = 0f;
+	}
+
+	/// <summary>
+	/// The check copy kept beside a protected value: (value - ghostKey + 1) * 66.
+	/// </summary>
+	private float EncodeLocal(float value)
+	{
+		return (value - ValueGuard.ghostKey + 1) * 66;
+	}
+
+	/// <summary>
+	/// One flame burst: the strike clip plays with the flames on, then the target is burned if it
+	/// is still within reach, and the next burst waits a second.
+	/// </summary>
+	private System.Collections.IEnumerator AttackRoutine()
+	{
+		isAttacking = true;
+		isAttackActive = true;
+		pendingAttack = true;
+		if (flameEmitter) flameEmitter.emit = true;
+		float clipLength = 1f;
+		if (animationMesh && animationMesh[AnimationNames.strike])
+		{
+			animationMesh.CrossFade(AnimationNames.strike);
+			clipLength = animationMesh[AnimationNames.strike].length / attackRateMulti;
+		}
+		yield return new WaitForSeconds(clipLength);
+		if (flameEmitter) flameEmitter.emit = false;
+		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
+		{
+			PlayerController hitPlayer = targetPlayer.GetComponent<PlayerController>();
+			if (hitPlayer) hitPlayer.TakeDamage(attackDamage, 1, true, 0, -1, false);
+		}
+		isAttackActive = false;
+		attackCooldown = 1f;
+		isAttacking = false;
+	}
 
 	private void SetupEnemy ()
 	{
@@ -25,7 +109,7 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 
 		/*** Get components ***/
 
-		aiDebugger = GetComponent<EnemyDebugger>();
+		aiDebugger = GetComponent<EnemySpawnController>();
 
 		movementComp = GetComponent<EnemyMovement>();
 

@@ -9,6 +9,8 @@ public class GameSettings : MonoBehaviour
     public static bool barricadesEnabled = true;
     public static bool isLocked;
     public static string mode = string.Empty;
+    public static int ValidationMode = 1;
+    public static int modeIndex = 1;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

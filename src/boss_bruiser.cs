@@ -2,6 +2,101 @@ using UnityEngine;
 
 public partial class boss_bruiser : MonoBehaviour
 {
+	public bool wDbg;
+	public ParticleEmitter attackEmitter;
+	public GameObject initialTarget;
+	public bool isHalloweenMother;
+	public bool hasSpecialAttack;
+	public float attackRange = 3f;
+	public float attackDamage = 10f;
+	public float attackRateMulti = 1f;
+	public bool attackFollowsPlayer;
+	public float attackFollowSpeed = 1f;
+	[System.NonSerialized] public GameObject targetPlayer;
+	[System.NonSerialized] public int targetPlayerIndex = -1;
+	[System.NonSerialized] public GameObject lookNozzle;
+	[System.NonSerialized] public bool canAttack = true;
+	[System.NonSerialized] public bool attackBlocked;
+	[System.NonSerialized] public bool isAttacking;
+	[System.NonSerialized] public bool attackActive;
+	[System.NonSerialized] public bool isAuthority = true;
+	[System.NonSerialized] public int targetNameKey;
+	[System.NonSerialized] public float fadeAlpha = 1f;
+	[System.NonSerialized] public int fadeDirection;
+	[System.NonSerialized] public float specialAttackTimer;
+	private float attackCooldown;
+	private object attackHandle;
+	private int guardedLimit;
+	private float guardedLimitCopy;
+	private int guardedCooldownGate;
+	private float guardedCooldownGateCopy;
+	private Animation animationMesh;
+	private EnemyAnimation animationComp;
+	private EnemyMovement movementComp;
+	private EnemySpawnController fadeComp;
+	private EnemyStatus statusComp;
+	private DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470 halloweenMotherScript;
+	private Rigidbody body;
+
+	public virtual void Start()
+	{
+		Initialize();
+	}
+
+	/// <summary>
+	/// Attacks start allowed, with no cooldown and no attack under way.
+	/// </summary>
+	private void InitializeAttack()
+	{
+		canAttack = true;
+		attackBlocked = false;
+		isAttacking = false;
+		attackActive = false;
+		attackHandle = null;
+		attackCooldown = 0f;
+	}
+
+	/// <summary>
+	/// The check copy kept beside a protected value: (value - ghostKey + 1) * 66.
+	/// </summary>
+	private float GuardValue(float value)
+	{
+		return (value - ValueGuard.ghostKey + 1) * 66;
+	}
+
+	private bool IsAttackRunning(object handle)
+	{
+		return handle != null && isAttacking;
+	}
+
+	/// <summary>
+	/// One blow: the attack clip plays with the emitter on, then the target is hurt if it is still
+	/// within reach, and the next blow waits a second.
+	/// </summary>
+	private System.Collections.IEnumerator AttackRoutine()
+	{
+		attackHandle = this;
+		isAttacking = true;
+		attackActive = true;
+		if (attackEmitter) attackEmitter.emit = true;
+		float clipLength = 1f;
+		if (animationMesh && animationMesh[AnimationNames.AttackA])
+		{
+			animationMesh.CrossFade(AnimationNames.AttackA);
+			clipLength = animationMesh[AnimationNames.AttackA].length / attackRateMulti;
+		}
+		yield return new WaitForSeconds(clipLength);
+		if (attackEmitter) attackEmitter.emit = false;
+		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
+		{
+			PlayerController hitPlayer = targetPlayer.GetComponent<PlayerController>();
+			if (hitPlayer) hitPlayer.TakeDamage(attackDamage, 1, true, 0, -1, false);
+		}
+		attackActive = false;
+		attackCooldown = 1f;
+		isAttacking = false;
+		attackHandle = null;
+	}
 	private void Initialize()
 	{
 		if (attackEmitter)
@@ -69,7 +164,7 @@ public partial class boss_bruiser : MonoBehaviour
 		if (movementComp)
 		{
 			targetPlayer = movementComp.targetPlayer;
-			targetPlayerIndex = movementComp.targetPlayerIndex;
+			targetPlayerIndex = movementComp.playerIndex;
 			lookNozzle = movementComp.lookNozzle;
 		}
 		if (fadeComp)

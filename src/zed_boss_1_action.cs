@@ -1,8 +1,141 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class zed_boss_1_action : MonoBehaviour
+public partial class zed_boss_1_action : DFEA26_70e7810173927cca4b28112355754a621d182903
 {
+	public Rigidbody zedRigidbody;
+	public GameObject zedBall;
+	public Collider headTrigger;
+	public Collider neckCollider;
+	public Collider upperTorsoCollider;
+	public Collider leftArmCollider;
+	public Collider rightArmCollider;
+	public Collider leftThighCollider;
+	public Collider rightThighCollider;
+	public Collider lowerLeftLegCollider;
+	public Collider lowerRightLegCollider;
+	public Collider upperLeftLegCollider;
+	public Material chargeAirAttackObject;
+	public Texture chargeAerialAttackTexture;
+	public Color chargeAerialAttackAuraColor = Color.white;
+	public float missleShieldDamage;
+	public float missleShieldDurability;
+	[System.NonSerialized] public float bossMissleShieldStartDurability;
+	[System.NonSerialized] public bool missleShield;
+	[System.NonSerialized] public bool firstHit;
+	[System.NonSerialized] public bool wait;
+	[System.NonSerialized] public bool won;
+	[System.NonSerialized] public bool spear;
+	[System.NonSerialized] public bool nonAggressive;
+	[System.NonSerialized] public int zstate;
+	[System.NonSerialized] public float aggroRange = 20f;
+	[System.NonSerialized] public Vector3 attackBoltForce;
+	[System.NonSerialized] public float attackBoltForce2;
+	[System.NonSerialized] public UnityScript.Lang.Array headArmor4 = new UnityScript.Lang.Array();
+	[System.NonSerialized] public zed_boss_1_action originalMassHolder;
+	[System.NonSerialized] public float originalMass;
+	private Vector3 torsoBoneOriginalScale;
+	private Vector3 LthighBoneOriginalScale;
+	private Vector3 RthighBoneOriginalScale;
+	private Vector3 LlegBoneOriginalScale;
+	private Vector3 RlegBoneOriginalScale;
+	private Vector3 LshoulderBoneOriginalScale;
+	private Vector3 RshoulderBoneOriginalScale;
+	private Vector3 HeadBoneOriginalScale;
+	private static float absorbForce;
+	private static float aggroTimer;
+	private static int armor;
+	private static float armorPenalty;
+	private static int bossHealthBarDamage;
+	private static float bridgeAttackPercent;
+	private static int chargeSpenRateCounter;
+	private static int headArmor;
+	private static int headArmor2;
+	private static int headArmorBreakPercent;
+	private static float headArmorBreakStaggerCounter;
+	private static float headArmorBreakStaggerTimer;
+	private static int headDamage;
+	private static int headDamageFactor;
+	private static float headDmgMassive;
+	private static float headDmgMelee;
+	private static float headDmgSpear;
+	private static int headSpawnForce;
+	private static int headSpawnPercent;
+	private static int headSpawnRate;
+	private static float headTriggerHit;
+	private static float healFrequency;
+	private static float health;
+	private static int healthBonus;
+	private static int minusHealth;
+	private static float ninjutsuFlashpercent;
+	private static float onScene;
+	private static int range;
+	private static float restartTimer;
+	private static float shieldAttackPercent;
+	private static int shieldCooldown;
+	private static int shieldHealth;
+	private static float shieldPulseCounter;
+	private static int shieldSpawnRate;
+	private static int spawnRandomItemPat;
+	private static int spawnRandomItemPatTimer;
+	private static float spawnRandomItemPercent;
+	private static float staggerBuildup;
+	private static float startHealth;
+	private static float teleportForce;
+	private static float teleportTimer;
+	private static float walkSpeed;
+	private static float zedMaxHealth;
+
+	/// <summary>
+	/// The boss keeps its starting mass and bone sizes, so a reset can bring them back.
+	/// </summary>
+	public virtual void Awake()
+	{
+		originalMassHolder = this;
+		if (zedRigidbody) originalMass = zedRigidbody.mass;
+		if (torsoBone) torsoBoneOriginalScale = torsoBone.localScale;
+		if (LThighBone) LthighBoneOriginalScale = LThighBone.localScale;
+		if (RThighBone) RthighBoneOriginalScale = RThighBone.localScale;
+		if (LLegBone) LlegBoneOriginalScale = LLegBone.localScale;
+		if (RLegBone) RlegBoneOriginalScale = RLegBone.localScale;
+		if (LShoulderBone) LshoulderBoneOriginalScale = LShoulderBone.localScale;
+		if (RShoulderBone) RshoulderBoneOriginalScale = RShoulderBone.localScale;
+		if (HeadBone) HeadBoneOriginalScale = HeadBone.localScale;
+	}
+
+	/// <summary>
+	/// A random amount from 0 up to the given maximum.
+	/// </summary>
+	private float randomRange(float max)
+	{
+		return Random.Range(0f, max);
+	}
+
+	/// <summary>
+	/// After a reset the boss leaves players alone until it is hit again.
+	/// </summary>
+	private void setNonAggressiveModeOnZeds()
+	{
+		nonAggressive = true;
+		firstHit = false;
+	}
+
+	/// <summary>
+	/// The bolts the boss throws fly the way it faces, pushed by its absorbed force.
+	/// </summary>
+	private void attackBoltForceChange()
+	{
+		attackBoltForce = transform.forward * absorbForce;
+	}
+
+	/// <summary>
+	/// Once hit, the boss notices players from twice as far.
+	/// </summary>
+	private void aggroRangeChange()
+	{
+		aggroRange = firstHit ? 40f : 20f;
+		if (firstHit) nonAggressive = false;
+	}
 	private void resetBoss()
 	{
 		float startRange = 83f;
