@@ -182,4 +182,42 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
             DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] = 0;
         }
     }
+    private static object ReadTableField(int id, string key) {
+        System.Collections.Hashtable entry = DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[id] as System.Collections.Hashtable;
+        return entry == null ? null : entry[key];
+    }
+    /// <summary>
+    /// Reads a field of a shared-table entry as text; a field never written reads as empty.
+    /// </summary>
+    public static string DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(int id, string key) {
+        object value = ReadTableField(id, key);
+        return value == null ? string.Empty : value.ToString();
+    }
+    /// <summary>
+    /// Reads a field of a shared-table entry as the scene object it holds, or null.
+    /// </summary>
+    public static GameObject DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(int id, string key) {
+        return ReadTableField(id, key) as GameObject;
+    }
+    public static GameObject DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(int id, string key) {
+        return DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(id, key);
+    }
+    /// <summary>
+    /// Reads a field of a shared-table entry as a number; a field never written reads as 0.
+    /// </summary>
+    public static float DFEA26_dab15417d7a05f9c7d9eec886963b7f83c155ca7(int id, string key) {
+        object value = ReadTableField(id, key);
+        return value == null || value is Object ? 0f : System.Convert.ToSingle(value);
+    }
+    public static float DFEA26_cad6909d671d89737ba6ead15671f00af3a9b8d0(int id, string key) {
+        return DFEA26_dab15417d7a05f9c7d9eec886963b7f83c155ca7(id, key);
+    }
+    /// <summary>
+    /// Drops an entry from the shared table.
+    /// </summary>
+    public static void DFEA26_02348d454bad03e11d42e1ef463c8154dbef0fb8(object id) {
+        int key = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
+        DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4.Remove(key);
+        DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Remove(key);
+    }
 }

@@ -8,7 +8,7 @@ public class GoliathSac : MonoBehaviour {
 	private Vector3 sac1OriginalLocalScale;
 	private Vector3 sac2OriginalLocalScale;
 
-    private GoliathLeaperState goliathLeaperState;
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 goliathLeaperState;
     private DFEA26_70e7810173927cca4b28112355754a621d182903 goliathLeaperGraphics;
     private SpiderBullBehavior spiderBullBehavior;
 	private EnemyLocomotion goliathSpiderAI;
@@ -18,7 +18,7 @@ public class GoliathSac : MonoBehaviour {
 		// the sacs, or the targets would be zero.
 		sac1OriginalLocalScale = goliathLeaperSac1.localScale;
 		sac2OriginalLocalScale = goliathLeaperSac2.localScale; 
-		goliathLeaperState = this.GetComponent<GoliathLeaperState>();
+		goliathLeaperState = this.GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
         goliathLeaperGraphics = (DFEA26_70e7810173927cca4b28112355754a621d182903) this.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
         spiderBullBehavior = (SpiderBullBehavior) this.GetComponent(typeof(SpiderBullBehavior));
         goliathSpiderAI = (EnemyLocomotion) this.GetComponent(typeof(EnemyLocomotion));
@@ -40,7 +40,7 @@ public class GoliathSac : MonoBehaviour {
 		
 		// The explosion is centred on sac 1's world x and z with y fixed at 1. Shrinking the scale
 		// first does not move this point.
-		MonsterHitCollider.ExplodeMonsters(new Vector3(goliathLeaperSac1.position.x, 1,goliathLeaperSac1.position.z), 0, DamageScaler.Scale(goliathLeaperGraphics.explodeDamage), 3.5f, false, goliathLeaperState);
+		ParticleManager.SpawnBloodExplosion(new Vector3(goliathLeaperSac1.position.x, 1,goliathLeaperSac1.position.z), 0, DifficultyScaler.ScaleDamage(goliathLeaperGraphics.explodeDamage), 3.5f, false, goliathLeaperState);
 	}
 	
 	/// <summary>
