@@ -7,6 +7,8 @@ using UnityEngine.UI;
 [Serializable]
 public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehaviour
 {
+    [NonSerialized]
+    public static bool @is;
     /// <summary>
     /// All of these statics are shared by every instance and live for the whole app domain, not per
     /// scene. They keep their values across scene loads until something resets them.

@@ -7,6 +7,8 @@ using UnityScript.Lang;
 
 public partial class EnemyAI : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized]
+    public bool isExempt;
     /// <summary>
     /// Runs once per fixed tick. It only does real work every syncInterval ticks. A remote copy
     /// adopts the networked state, target and position. The owning copy publishes its own values

@@ -59,4 +59,24 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         }
         return shader;
     }
+
+    public static Shader mainShader;
+    public static Shader detailShader;
+    public static Shader transparentShader;
+
+    /// <summary>
+    /// The transparent shader for a body that fades: the same pick as the unlit transparent one.
+    /// </summary>
+    public static Shader GetTransparentShader(Material material)
+    {
+        return DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(material);
+    }
+
+    /// <summary>
+    /// The shader a faded-in body goes back to: the main shader when one is set, else its own.
+    /// </summary>
+    public static Shader GetOpaqueShader(Material material)
+    {
+        return mainShader ? mainShader : material.shader;
+    }
 }
