@@ -107,6 +107,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		[System.NonSerialized] public float  explodeDamageGhost; //When ghosts die, we put this here before calling DamageTranslater under DFEA26_5e48ae898b5188dc812d8bf11aa390fde8fecc15 to run an explosion. When Ghost kills a player, we don't have to get this number
 		[System.NonSerialized] public float  DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59							= 150; //Enemies also call this when healing from healer critter
 		[System.NonSerialized] public float maxHealth;
+		[System.NonSerialized] public float currentHealth;
 		[System.NonSerialized] public float baseHealth;
 		[System.NonSerialized] public float maxHealthGhost;
 		[System.NonSerialized] public bool isStunned;

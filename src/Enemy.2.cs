@@ -23,6 +23,65 @@ public partial class Enemy : MonoBehaviour
 
 	private Collider colliderComponent;
 
+	private EnemySpawnController fader;
+
+	private ReliableCivilianAudio footsteps;
+
+	[System.NonSerialized]
+	public int primarySlot;
+
+	[System.NonSerialized]
+	public int secondarySlot;
+
+	public virtual EnemySpawnController GetFader()
+	{
+		return fader;
+	}
+
+	public virtual ReliableCivilianAudio GetFootsteps()
+	{
+		return footsteps;
+	}
+
+	/// <summary>
+	/// The enemy's health lives on its state component.
+	/// </summary>
+	public virtual DFEA26_70e7810173927cca4b28112355754a621d182903 GetHealth()
+	{
+		return stateComponent;
+	}
+
+	public virtual GameObject GetRoot()
+	{
+		return gameObject;
+	}
+
+	public virtual int GetPrimarySlot()
+	{
+		return primarySlot;
+	}
+
+	public virtual int GetSecondarySlot()
+	{
+		return secondarySlot;
+	}
+
+	/// <summary>
+	/// Hands back this container so the caller can refresh what it caches.
+	/// </summary>
+	public virtual Enemy update()
+	{
+		return this;
+	}
+
+	/// <summary>
+	/// Looks every component up again, for an enemy whose parts changed since it woke.
+	/// </summary>
+	public virtual void cacheComponents()
+	{
+		Awake();
+	}
+
 	public virtual Animation GetAnimation()
 	{
 		return enemyAnimationMesh;
@@ -83,6 +142,8 @@ public partial class Enemy : MonoBehaviour
 		effects = ((Component)this).GetComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
 		extras = ((Component)this).GetComponent<DFEA26_4a1235a16583221940c010916be700a5bf17c281>();
 		colliderComponent = ((Component)this).GetComponent<Collider>();
+		fader = ((Component)this).GetComponent<EnemySpawnController>();
+		footsteps = ((Component)this).GetComponent<ReliableCivilianAudio>();
 		// box is filled only when a box provider exists; otherwise GetBox returns null. It is read
 		// once, so later changes in the provider are not reflected.
 		if ((UnityEngine.Object)boxProvider != (UnityEngine.Object)null)

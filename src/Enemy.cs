@@ -21,8 +21,8 @@ public partial class Enemy : MonoBehaviour{
 	[System.NonSerialized] public float isLookingAt;
 	private GameObject mainPlayer;
 	private Transform cachedTransform;
-	private EnemyComponents enemyComponents;
-	private EnemyComponents mainPlayerComponents;
+	private Enemy enemyComponents;
+	private Enemy mainPlayerComponents;
 	private static float fillerAngle;
 	private static int fillerBase;
 	private static float fillerBias;

@@ -25,7 +25,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public int xxxhtml14;
 
 	public float turnMulti = 1f;
-	protected EnemyComponents enemyComponents;
+	protected Enemy enemyComponents;
 	private Transform meshTransform;
 	private Rigidbody meshRigidbody;
 	private GameObject neutralTarget;

@@ -282,7 +282,7 @@ public partial class EnemyMovement : enctype
     void Initialize()
     {
         EnemyMovement self = this;
-        enemyComponents = GetComponent<EnemyComponents>();
+        enemyComponents = GetComponent<Enemy>();
         junkIntB = 1;
         body = GetComponent<Rigidbody>();
         junkIntJ = 41;

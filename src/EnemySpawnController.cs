@@ -20,7 +20,7 @@ public class EnemySpawnController : MonoBehaviour
     [System.NonSerializedAttribute]
     public RiotShieldGameObjectDamageHandler armourComponent;
     [System.NonSerializedAttribute]
-    public EnemyComponents enemyComponents;
+    public Enemy enemyComponents;
     Shader shaderMain;
     Shader shaderDetail;
     Shader shaderTrans;
@@ -41,7 +41,7 @@ public class EnemySpawnController : MonoBehaviour
     [System.NonSerializedAttribute]
     public Renderer mainBody;
     
-    public virtual EnemyComponents GetEnemyComponents() { return enemyComponents; }
+    public virtual Enemy GetEnemyComponents() { return enemyComponents; }
 
     /// <summary>
     /// The step of the attack state machine, kept by the attack component.
@@ -82,7 +82,7 @@ public class EnemySpawnController : MonoBehaviour
         shaderMain = GlobalPlayerManifest.mainShader;
         shaderDetail = GlobalPlayerManifest.detailShader;
         shaderTrans = GlobalPlayerManifest.transparentShader;
-        enemyComponents = GetComponent<EnemyComponents>();
+        enemyComponents = GetComponent<Enemy>();
         mainBody = gameObject.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
         // If the material has no shader, or one without the transparent tag, it is swapped for the
         // transparent one and its alpha is zeroed so the body starts invisible.
@@ -166,7 +166,7 @@ public class EnemySpawnController : MonoBehaviour
         if (!armourComponent && GetComponent<RiotShieldGameObjectDamageHandler>() != null)
             armourComponent = GetComponent<RiotShieldGameObjectDamageHandler>();
         if (!enemyComponents)
-            enemyComponents = GetComponent<EnemyComponents>();
+            enemyComponents = GetComponent<Enemy>();
         // Table keys are looked up in lower case, so the enemy type is matched without regard to
         // case.
         string enemyKey = enemyType.ToLower();
