@@ -74,6 +74,9 @@ public class EnemySpawnController : MonoBehaviour
     
     public virtual void Awake()
     {
+        attackComponent = GetComponent<EnemyAttack>();
+        movementComponent = GetComponent<EnemyMovement>();
+        damageComponent = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
         InitComponents();
     }
     
