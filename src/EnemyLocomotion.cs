@@ -142,6 +142,18 @@ public partial class EnemyLocomotion : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// Puts the enemy's movement to rest before its body goes back to the pool: no target, and
+	/// no routine left running.
+	/// </summary>
+	public virtual void Deactivate()
+	{
+		StopAllCoroutines();
+		target = null;
+		targetPlayer = null;
+		hasTarget = false;
+	}
+
 	private void Setup()
 	{
 		// Marks setup as entered; Initialize treats any value other than 0 as having started.
