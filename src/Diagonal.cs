@@ -19,7 +19,7 @@ public partial class Diagonal : MonoBehaviour
     [System.NonSerialized] public bool isAttacking;
     [System.NonSerialized] public bool attackActive;
     [System.NonSerialized] public bool strictMode = true;
-    [System.NonSerialized] public int encodedTargetName;
+    [System.NonSerialized] public string encodedTargetName = string.Empty;
     [System.NonSerialized] public float fadeAlpha = 1f;
     [System.NonSerialized] public int fadeDirection;
     private int encodedRange;

@@ -6,7 +6,7 @@ using UnityEngine;
 public partial class WaveManager : MonoBehaviour
 {
     public static GameObject[] barricades = new GameObject[0];
-    public static Dictionary<string, int> barricadeLog = new Dictionary<string, int>();
+    public static Dictionary<string, float> barricadeLog = new Dictionary<string, float>();
     public static Dictionary<int, float> barricadeDamage = new Dictionary<int, float>();
     public static float barricadeMaxHealth = 1000f;
     public static int pendingEvents;

@@ -20,7 +20,7 @@ public partial class boss_bruiser : MonoBehaviour
 	[System.NonSerialized] public bool isAttacking;
 	[System.NonSerialized] public bool attackActive;
 	[System.NonSerialized] public bool isAuthority = true;
-	[System.NonSerialized] public int targetNameKey;
+	[System.NonSerialized] public string targetNameKey = string.Empty;
 	[System.NonSerialized] public float fadeAlpha = 1f;
 	[System.NonSerialized] public int fadeDirection;
 	[System.NonSerialized] public float specialAttackTimer;
