@@ -66,7 +66,8 @@ namespace UnityEngine {
         public bool IsPlaying(string name) { return states.TryGetValue(name, out AnimationState s) && s.enabled; }
         public bool Play() { return (object)clip != null && Play(clip.name); }
         public bool Play(string animation) {
-            foreach (AnimationState s in states.Values) if (s.layer == this[animation].layer) s.enabled = false;
+            int layer = this[animation].layer;
+            foreach (AnimationState s in states.Values) if (s.layer == layer) s.enabled = false;
             this[animation].enabled = true; this[animation].weight = 1; this[animation].time = 0;
             return true;
         }
