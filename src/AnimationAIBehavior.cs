@@ -11,7 +11,7 @@ public class AnimationAIBehavior : AIBehavior
     public override void OnEnter(EnemySpawnController unit)
     {
         if (unit.movementComponent)
-            unit.movementComponent.SetMoveEnabled(false, 0);
+            unit.movementComponent.SetMovementEnabled(false, 0);
         // The clip is added and scaled only once per name, so re-entering never compounds the
         // speed multiplier.
         if (!unit.attackComponent.animationMesh[aiBehaviorName])
@@ -47,7 +47,7 @@ public class AnimationAIBehavior : AIBehavior
     {
         // Movement is restored here, not when the countdown ends.
         if (unit.movementComponent)
-            unit.movementComponent.SetMoveEnabled(true, 0);
+            unit.movementComponent.SetMovementEnabled(true, 0);
         Debug.Log(StringTable.ExitLogMessage());
         unit.attackComponent.attackBehaviorState = StringTable.StateAfterExit();
     }

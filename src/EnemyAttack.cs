@@ -135,11 +135,11 @@ public partial class EnemyAttack : MonoBehaviour {
 			interruptCount = 0;
 			// The previous movement state is saved here and restored after the attack when
 			// attackWhileMoving is set.
-			if( movementComp != null ) movementComp.SetMoveEnabled(false, 0);
+			if( movementComp != null ) movementComp.SetMovementEnabled(false, 0);
 			if( movementComp != null ) savedState = movementComp.state;
 			if( ( attackWhileMoving && ( movementComp != null ) ) )
 			{
-				movementComp.SetMoveEnabled(true, 0);
+				movementComp.SetMovementEnabled(true, 0);
 				movementComp.state = StringTable.AttackState();
 			}
 			if( enemyStats && enemyStats.isStunned )
@@ -400,7 +400,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		noise14 = 101.75f;
 		yield return null;
 		noise07 = (noise44 + noise20);
-		if( movementComp != null ) movementComp.SetMoveEnabled(true, 0);
+		if( movementComp != null ) movementComp.SetMovementEnabled(true, 0);
 		if( ( attackWhileMoving && ( movementComp != null ) ) ) movementComp.state = savedState;
 		inAttack = false;
 		noise03 = (int)decoyS;

@@ -154,9 +154,10 @@ public partial class EnemyMovement : enctype
         stuckTime = 0;
     }
 
-    public virtual void SetMoveEnabled(bool enabled, int unused)
+    public override void SetMovementEnabled(object enabled, object mode)
     {
-        canMove = enabled;
+        base.SetMovementEnabled(enabled, mode);
+        canMove = movementEnabled;
     }
 
     public virtual void SetStunned(bool stunned, int unused)
