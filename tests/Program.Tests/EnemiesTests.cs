@@ -1,0 +1,456 @@
+// Part P7: enemy core, bosses and spawning. Each test builds its objects as the start and the code
+// do, steps the engine stand-in's frames and checks what the job leaves behind.
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using Spawns = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using Manifest = DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1;
+using GorePiece = DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a;
+using EnemyStats = DFEA26_70e7810173927cca4b28112355754a621d182903;
+using Barricade = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
+
+public class EnemiesTests {
+    // The scene's enemy manifest with blank gore pieces; its Start builds the pools.
+    static Manifest StartEnemyPools() {
+        EngineLoop.Reset();
+        var manifest = new GameObject("enemy manifest").AddComponent<Manifest>();
+        manifest.goreArm = GorePrefab();
+        manifest.goreLeg = GorePrefab();
+        manifest.goreTorso = GorePrefab();
+        manifest.goreHead = GorePrefab();
+        Spawns.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = manifest;
+        spawn_globalEnemies.global_enemyManifest_cache = manifest;
+        EngineLoop.Step(1);
+        Spawns.DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+        return manifest;
+    }
+
+    static GameObject GorePrefab() {
+        var piece = new GameObject("gore");
+        piece.AddComponent<GorePiece>();
+        return piece;
+    }
+
+    // The scene's object cache, which the enemy parts read the player and manifests from.
+    static void SceneCache() {
+        var cache = new GameObject("cache");
+        cache.SetActive(false);
+        GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+    }
+
+    static List<int> SlotsInUse() {
+        var slots = new List<int>();
+        for (int i = 0; i < Spawns.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205.Length; i++)
+            if (Spawns.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i]) slots.Add(i);
+        return slots;
+    }
+
+    [Fact]
+    public void EnemySpawnsFromThePoolAtItsPositionWithStateAndHp() {
+        StartEnemyPools();
+        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(7, new Vector3(5, 9, 8), Quaternion.identity, "hunting", 0, false, 12.9f, false, true, 40);
+
+        int slot = Assert.Single(SlotsInUse());
+        GameObject enemy = Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot];
+        Assert.True(enemy.activeSelf);
+        Assert.Equal(new Vector3(5, 0.3f, 8), enemy.transform.position);
+        Assert.Equal(Table.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), enemy.tag);
+        Assert.Equal("hunting", Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[slot]);
+        Assert.Equal(40, Spawns.DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[slot]);
+        Assert.Equal(7, Spawns.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7[slot]);
+        Assert.Equal(12, Spawns.DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b[slot]);
+        Assert.True(Spawns.DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[slot]);
+
+        // A gore piece comes from its pool switched on, and the next request gets another one.
+        string arm = Table.DFEA26_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f();
+        GorePiece first = Spawns.DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(arm);
+        GorePiece second = Spawns.DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(arm);
+        Assert.True(first.gameObject.activeSelf);
+        Assert.NotSame(first, second);
+    }
+
+    [Fact]
+    public void FullPoolLetsAWaveEnemyTakeOverANonWaveSlotWithoutItsKey() {
+        StartEnemyPools();
+        int size = Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length;
+        for (int i = 0; i < size; i++)
+            Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(1, Vector3.zero, Quaternion.identity, "idle", 0, i > 0, 0, false, false);
+        // Every slot is taken; slot 0 is the only one not held by a wave enemy.
+        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(2, new Vector3(3, 0, 3), Quaternion.identity, "idle", 0, true, 0, false, true);
+        Assert.Equal(2, Spawns.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7[0]);
+        Assert.False(Spawns.DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[0]);
+        // A plain spawn finds no slot it may take and spawns nothing.
+        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(3, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
+        Assert.DoesNotContain(3, Spawns.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7);
+    }
+
+    [Fact]
+    public void TypeCodesFollowTheRangeRuleWithTheListedExceptions() {
+        Assert.False(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(34, true));
+        Assert.True(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(58, true));
+        Assert.False(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(59, true));
+        Assert.True(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(60, true));
+        Assert.True(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(72, true));
+        Assert.False(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(110, true));
+    }
+
+    [Fact]
+    public void WaveSpawnsAwayFromThePlayerAndARadiusClearFadesThem() {
+        StartEnemyPools();
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(100, 0, 100);
+        var controller = new GameObject("game controller").AddComponent<Game_Controller>();
+        Game_Controller.mainPlayer = player;
+        Game_Controller.master_level = 4;
+        Game_Controller.rushSize = 0;
+
+        Game_Controller.startNewWave(0);
+
+        List<int> spawned = SlotsInUse();
+        Assert.Equal(17, spawned.Count);
+        Assert.Equal(17, Game_Controller.rushSize);
+        foreach (int slot in spawned) {
+            Vector3 p = Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot].transform.position;
+            Assert.True(Mathf.Abs(p.x - 100) > 18 || Mathf.Abs(p.z - 100) > 18);
+            Assert.Equal(spawnEngine.cache_allive(), Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[slot]);
+        }
+
+        // A boss is kept; every other live enemy fades out of the scene.
+        Spawns.DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1[spawned[0]] = true;
+        Game_Controller.Check_immediate_radius_fromPlayer(player, 10f, 0);
+        Assert.Equal(spawnEngine.cache_allive(), Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[spawned[0]]);
+        Assert.Equal(spawnEngine.cache_fading(), Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[spawned[1]]);
+        Assert.False(Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[spawned[1]].activeSelf);
+    }
+
+    [Fact]
+    public void BarricadesTakeDamageAndTheWaveHoldsOnlyWhileAllStand() {
+        EngineLoop.Reset();
+        var barricade = new GameObject("barricade").AddComponent<Barricade>();
+        barricade.isBarricaded = true;
+        WaveManager.barricades = new[] { barricade.gameObject };
+        WaveManager.barricadeDamage.Clear();
+        var slot = new GameObject("spawn slot");
+        Spawner.slotObjects[0] = slot;
+        Spawner.slotActive[0] = true;
+        Spawner.rushSize = 5;
+
+        WaveManager.ReceiveDamage(600, false, 0, 0, "zombie");
+        Assert.True(barricade.isBarricaded);
+        WaveManager.ReceiveDamageRemote(500, false, 0, 1, "zombie");
+        Assert.False(barricade.isBarricaded);
+
+        // A barricade is down, so nothing of the wave is cleared.
+        WaveManager.CheckWave();
+        Assert.Equal(5, Spawner.rushSize);
+        Assert.True(slot.activeSelf);
+
+        barricade.isBarricaded = true;
+        WaveManager.CheckWave();
+        Assert.Equal(0, Spawner.rushSize);
+        Assert.False(slot.activeSelf);
+        Assert.False(Spawner.slotActive[0]);
+    }
+
+    [Fact]
+    public void DamageToAMissingBarricadeIsIgnored() {
+        EngineLoop.Reset();
+        WaveManager.barricades = new GameObject[] { null };
+        WaveManager.barricadeDamage.Clear();
+        WaveManager.ReceiveDamage(5000, false, 0, 0, "zombie");
+        WaveManager.ReceiveDamage(5000, false, 3, 0, "zombie");
+        Assert.Empty(WaveManager.barricadeDamage);
+    }
+
+    // An enemy as its prefab carries it: body, animation, the component container, the fader and
+    // footsteps, and the look nozzle child the movement code finds by name.
+    static GameObject EnemyBody(Vector3 position) {
+        SceneCache();
+        var enemy = new GameObject("enemy");
+        enemy.transform.position = position;
+        enemy.AddComponent<Rigidbody>();
+        enemy.AddComponent<EnemyAnimation>().animationMesh = enemy.AddComponent<Animation>();
+        var nozzle = new GameObject(EnemyStrings.LookNozzleName());
+        nozzle.transform.parent = enemy.transform;
+        var body = new GameObject("body");
+        body.transform.parent = enemy.transform;
+        body.AddComponent<MeshRenderer>();
+        enemy.AddComponent<EnemyStats>().renderBody = body;
+        enemy.AddComponent<EnemyAttack>();
+        enemy.AddComponent<EnemySpawnController>();
+        enemy.AddComponent<ReliableCivilianAudio>();
+        enemy.AddComponent<Enemy>();
+        enemy.GetComponent<EnemySpawnController>().fadeDirection = 0;
+        return enemy;
+    }
+
+    // The movement part with the turning helper its prefab gives it.
+    static EnemyMovement Movement(GameObject enemy) {
+        var movement = enemy.AddComponent<EnemyMovement>();
+        movement.mathObject = new GameObject("math");
+        return movement;
+    }
+
+    [Fact]
+    public void EnemyWalksToItsTargetWithTheWalkClipAndMatchingFootsteps() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = Movement(enemy);
+        var target = new GameObject("target");
+        target.transform.position = new Vector3(0, 0, 10);
+        movement.target = target;
+        movement.state = StateNames.Walk();
+
+        EngineLoop.Step(50);
+
+        float z = enemy.transform.position.z;
+        Assert.InRange(z, 0.5f, 9.5f);
+        Assert.True(movement.animationMesh.IsPlaying(StateNames.WalkBasic()));
+        EngineLoop.Step(500);
+        Assert.True(movement.HasReachedTarget());
+        Assert.True(movement.animationMesh.IsPlaying(StateNames.Walk()));
+
+        // A 1.2 s clip walked at speed 1 against a base of 0.4 plays at 2.5 times, so a step falls
+        // every 0.24 s; cryo at half speed doubles it.
+        movement.animationMesh.AddClip(new AnimationClip { length = 1.2f }, EnemyStrings.SlowWalkAnimation());
+        movement.RefreshSpeeds();
+        var footsteps = enemy.GetComponent<ReliableCivilianAudio>();
+        Assert.Equal(0.24f, footsteps.slowWalkFootstepTime, 3);
+        movement.cryoSpeedMulti = 0.5f;
+        movement.UpdateSpeed();
+        Assert.Equal(0.48f, footsteps.slowWalkFootstepTime, 3);
+    }
+
+    [Fact]
+    public void RunUpBuildsSpeedUntilTheRunSpeedIsReached() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = Movement(enemy);
+        var target = new GameObject("target");
+        target.transform.position = new Vector3(0, 0, 500);
+        movement.target = target;
+        movement.runTransitionSpeedRate = 50f;
+        movement.state = StateNames.RunUp();
+        EngineLoop.Step(2);
+        Assert.Equal(StateNames.RunUp(), movement.state);
+        EngineLoop.Step(5);
+        Assert.Equal(StateNames.Run(), movement.state);
+    }
+
+    [Fact]
+    public void StunEndsBringingBackTargetAndMovementState() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = Movement(enemy);
+        var stun = enemy.AddComponent<EnemyState_Stunned>();
+        var chased = new GameObject("chased");
+        EngineLoop.Step(1);
+        movement.target = chased;
+        movement.state = StateNames.Chase();
+
+        stun.SetStunned(true, 0);
+        Assert.True(movement.isStunned);
+        movement.target = null;
+        movement.state = StateNames.Walk();
+        stun.stunEnding = true;
+        stun.stunEndTimer = 0;
+        EngineLoop.Step(5);
+        Assert.True(stun.stunActive);
+        EngineLoop.Step(20);
+
+        Assert.False(stun.stunActive);
+        Assert.False(stun.stunned);
+        Assert.Same(chased, movement.target);
+        Assert.Equal(StateNames.Chase(), movement.state);
+        Assert.False(movement.isStunned);
+    }
+
+    [Fact]
+    public void IceSlowsTheEnemyUntilItsTimeRunsOut() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = Movement(enemy);
+        var stun = enemy.AddComponent<EnemyState_Stunned>();
+        EngineLoop.Step(1);
+        stun.elementalRegularSlowMulti = 0.4f;
+        stun.elementalEffectActive = true;
+        stun.elementalDurationTimer = 0.1f;
+        EngineLoop.Step(2);
+        Assert.Equal(0.4f, movement.cryoSpeedMulti);
+        EngineLoop.Step(5);
+        Assert.False(stun.elementalEffectActive);
+        Assert.Equal(1f, movement.cryoSpeedMulti);
+    }
+
+    [Fact]
+    public void AttackBehaviorStepsThroughEnterUpdateAndExit() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = Movement(enemy);
+        var attack = enemy.GetComponent<EnemyAttack>();
+        var unit = enemy.GetComponent<EnemySpawnController>();
+        unit.movementComponent = movement;
+        unit.fadeDirection = 0;
+        EngineLoop.Step(1);
+        var behavior = new AnimationAIBehavior();
+        behavior.aiBehaviorName = "swipe";
+        behavior.aiBehaviorAnimation = new AnimationClip { length = 0.2f };
+
+        attack.attackBehaviorState = StringTable.EnterState();
+        behavior.Execute(unit);
+        Assert.Equal(StringTable.StateAfterEnter(), attack.attackBehaviorState);
+        Assert.False(Moves(movement));
+
+        attack.attackBehaviorState = StringTable.UpdateState();
+        behavior.Execute(unit);
+        Assert.True(attack.isExecutingBehavior);
+        Assert.True(attack.animationMesh.IsPlaying("swipe"));
+        EngineLoop.Step(15);
+        behavior.Execute(unit);
+        Assert.Equal(StringTable.StateAfterUpdate(), attack.attackBehaviorState);
+        Assert.False(attack.isExecutingBehavior);
+
+        attack.attackBehaviorState = StringTable.ExitState();
+        behavior.Execute(unit);
+        Assert.Equal(StringTable.StateAfterExit(), attack.attackBehaviorState);
+        Assert.True(Moves(movement));
+    }
+
+    // Whether the movement side lets the enemy walk: a walk step moves it toward a far target.
+    static bool Moves(EnemyMovement movement) {
+        var target = new GameObject("far");
+        target.transform.position = movement.transform.position + new Vector3(0, 0, 50);
+        movement.target = target;
+        movement.state = StateNames.Walk();
+        Vector3 before = movement.transform.position;
+        EngineLoop.Step(3);
+        return movement.transform.position != before;
+    }
+
+    [Fact]
+    public void EnemyIsRegisteredWhileItLives() {
+        EngineLoop.Reset();
+        new GameObject("enemy registry").AddComponent<EnemyRegistry>();
+        var enemy = new GameObject("registered enemy");
+        enemy.AddComponent<EnemyRegistration>();
+        int id = enemy.GetInstanceID();
+        Assert.True(EnemyRegistry.enemiesByInstanceId.ContainsKey(id));
+        Object.Destroy(enemy);
+        EngineLoop.Step(1);
+        Assert.False(EnemyRegistry.enemiesByInstanceId.ContainsKey(id));
+    }
+
+    [Fact]
+    public void DroneHidesItsPartEveryFrameOnceEnabled() {
+        EngineLoop.Reset();
+        var part = new GameObject("drone part");
+        var drone = part.AddComponent<Drone>();
+        EngineLoop.Step(1);
+        Assert.Equal(Vector3.one, part.transform.localScale);
+        drone.SetEnabled(true);
+        EngineLoop.Step(1);
+        Assert.Equal(new Vector3(0.01f, 0.01f, 0.01f), part.transform.localScale);
+    }
+
+    [Fact]
+    public void EnemyContainerHandsOutTheEnemysParts() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        Enemy container = enemy.GetComponent<Enemy>();
+        Assert.Same(enemy.GetComponent<EnemyStats>(), container.GetHealth());
+        Assert.Same(enemy.GetComponent<EnemySpawnController>(), container.GetFader());
+        Assert.Same(enemy, container.GetRoot());
+        container.SetHitResult(true, null);
+        Assert.True(container.lastHit);
+    }
+
+    [Fact]
+    public void FireWaveBossVomitsAtItsLockedTargetAndWaitsOutTheCooldown() {
+        EngineLoop.Reset();
+        PlayerPrefs.SetInt(StatKeys.Primary, 1);
+        PlayerPrefs.SetInt("boss vomit", 1);
+        var boss = new GameObject("boss");
+        boss.AddComponent<EnemyStats>().HeadBone = new GameObject("head").transform;
+        var controller = boss.AddComponent<BossController_FireWave>();
+        controller.mouth = new GameObject("mouth").transform;
+        controller.vomitPrefab = new GameObject("vomit");
+        controller.vomitStatKey = "boss vomit";
+        controller.vomitDuration = 0.2f;
+        var player = new GameObject("player");
+        controller.targetPlayer = player;
+        controller.playerNumberForTargetingAttack = 1;
+        EngineLoop.Step(1);
+
+        controller.StartAttackLoop();
+        // The first tick takes the lock; the next one vomits.
+        EngineLoop.Step(40);
+        Assert.Equal(1, controller.mouth.childCount);
+        Assert.True(controller.isAttacking);
+        EngineLoop.Step(20);
+        Assert.False(controller.isAttacking);
+        Assert.Equal(0, controller.mouth.childCount);
+    }
+
+    [Fact]
+    public void SlitherLeapsOntoItsTargetThenLeeches() {
+        EngineLoop.Reset();
+        var slither = new GameObject("slither").AddComponent<Slither>();
+        slither.slitherBones = new Transform[0];
+        var target = new GameObject("target").transform;
+        target.position = new Vector3(4, 0, 0);
+        EngineLoop.Step(1);
+        slither.StartLeap(target);
+        EngineLoop.Step(100);
+        Assert.Equal(SlitherState.Leech, slither.slitherState);
+    }
+
+    [Fact]
+    public void PumpkinMotherThrowsAWaveOfBombsEveryInterval() {
+        EngineLoop.Reset();
+        var mother = new GameObject("mother").AddComponent<DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470>();
+        mother.pumpkinBombPrefab = new GameObject("bomb");
+        mother.pumpkinBombSpawnPoint = new GameObject("spawn").transform;
+        EngineLoop.Step(1);
+        EngineLoop.Step(110);
+        int thrown = 0;
+        foreach (GameObject o in Object.FindObjectsOfType<GameObject>())
+            if (o.name.StartsWith("bomb") && o.transform.position != Vector3.zero && o.transform.position.y < 500) thrown++;
+        Assert.Equal(4, thrown);
+    }
+
+    [Fact]
+    public void GoliathSacsRegrowAfterTheyBurst() {
+        EngineLoop.Reset();
+        var goliath = new GameObject("goliath");
+        goliath.SetActive(false);
+        goliath.AddComponent<Rigidbody>();
+        goliath.AddComponent<EnemyStats>();
+        goliath.AddComponent<EnemyLocomotion>();
+        var sacs = goliath.AddComponent<GoliathSac>();
+        sacs.goliathLeaperSac1 = new GameObject("sac1").transform;
+        sacs.goliathLeaperSac2 = new GameObject("sac2").transform;
+        goliath.SetActive(true);
+        sacs.ResetState();
+        Assert.False(sacs.volatileExplosionReady);
+        EngineLoop.Step(10);
+        Assert.True(sacs.volatileExplosionReady);
+        Assert.True(sacs.goliathLeaperSac2.localScale.x >= 1f);
+    }
+
+    [Fact]
+    public void FlyingEnemyDropsToAttackHeightNearItsTarget() {
+        EngineLoop.Reset();
+        var body = new GameObject("flyer");
+        var movement = body.AddComponent<EnemyLocomotion>();
+        var wings = new GameObject("wings");
+        wings.transform.parent = body.transform;
+        wings.transform.position = new Vector3(0, 8, 0);
+        wings.AddComponent<FlyingEnemyHover>();
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(1, 0, 0);
+        movement.targetPlayer = player;
+        EngineLoop.Step(300);
+        Assert.Equal(3.5f, wings.transform.position.y, 1);
+    }
+}
