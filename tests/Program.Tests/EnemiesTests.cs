@@ -163,11 +163,13 @@ public class EnemiesTests {
         Assert.Empty(WaveManager.barricadeDamage);
     }
 
-    // An enemy as its prefab carries it: body, animation, the component container, the fader and
-    // footsteps, and the look nozzle child the movement code finds by name.
+    // An enemy as its prefab carries it: body, animation, the component container, fader,
+    // footsteps, attack and movement (with the turning helper), and the look nozzle child the
+    // movement code finds by name. Like a prefab, its parts wake once all are on it.
     static GameObject EnemyBody(Vector3 position) {
         SceneCache();
         var enemy = new GameObject("enemy");
+        enemy.SetActive(false);
         enemy.transform.position = position;
         enemy.AddComponent<Rigidbody>();
         enemy.AddComponent<EnemyAnimation>().animationMesh = enemy.AddComponent<Animation>();
@@ -177,26 +179,20 @@ public class EnemiesTests {
         body.transform.parent = enemy.transform;
         body.AddComponent<MeshRenderer>();
         enemy.AddComponent<EnemyStats>().renderBody = body;
-        enemy.AddComponent<EnemyAttack>();
-        enemy.AddComponent<EnemySpawnController>();
+        enemy.AddComponent<EnemyAttack>().lookNozzle = nozzle;
+        enemy.AddComponent<EnemyMovement>().mathObject = new GameObject("math");
+        enemy.AddComponent<EnemySpawnController>().fadeDirection = 0;
         enemy.AddComponent<ReliableCivilianAudio>();
         enemy.AddComponent<Enemy>();
-        enemy.GetComponent<EnemySpawnController>().fadeDirection = 0;
+        enemy.SetActive(true);
         return enemy;
-    }
-
-    // The movement part with the turning helper its prefab gives it.
-    static EnemyMovement Movement(GameObject enemy) {
-        var movement = enemy.AddComponent<EnemyMovement>();
-        movement.mathObject = new GameObject("math");
-        return movement;
     }
 
     [Fact]
     public void EnemyWalksToItsTargetWithTheWalkClipAndMatchingFootsteps() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
-        var movement = Movement(enemy);
+        var movement = enemy.GetComponent<EnemyMovement>();
         var target = new GameObject("target");
         target.transform.position = new Vector3(0, 0, 10);
         movement.target = target;
@@ -226,7 +222,7 @@ public class EnemiesTests {
     public void RunUpBuildsSpeedUntilTheRunSpeedIsReached() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
-        var movement = Movement(enemy);
+        var movement = enemy.GetComponent<EnemyMovement>();
         var target = new GameObject("target");
         target.transform.position = new Vector3(0, 0, 500);
         movement.target = target;
@@ -242,7 +238,7 @@ public class EnemiesTests {
     public void StunEndsBringingBackTargetAndMovementState() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
-        var movement = Movement(enemy);
+        var movement = enemy.GetComponent<EnemyMovement>();
         var stun = enemy.AddComponent<EnemyState_Stunned>();
         var chased = new GameObject("chased");
         EngineLoop.Step(1);
@@ -270,7 +266,7 @@ public class EnemiesTests {
     public void IceSlowsTheEnemyUntilItsTimeRunsOut() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
-        var movement = Movement(enemy);
+        var movement = enemy.GetComponent<EnemyMovement>();
         var stun = enemy.AddComponent<EnemyState_Stunned>();
         EngineLoop.Step(1);
         stun.elementalRegularSlowMulti = 0.4f;
@@ -284,14 +280,32 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void EnemyStrikesThePlayerItTracksOnceInReach() {
+        EngineLoop.Reset();
+        new GameObject("game manager").AddComponent<gameManager>();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = enemy.GetComponent<EnemyMovement>();
+        var attack = enemy.GetComponent<EnemyAttack>();
+        attack.attackDamage = ValueGuard.Protect(12f);
+        attack.attackRange = 2f;
+        var player = new GameObject("player");
+        player.AddComponent<PlayerController>();
+        player.transform.position = new Vector3(0, 0, 1);
+        float dealt = SecureValue.Decode(SecureValue.damageDealt);
+        movement.targetPlayer = player;
+
+        EngineLoop.Step(60);
+
+        Assert.Equal(dealt + 12f, SecureValue.Decode(SecureValue.damageDealt));
+    }
+
+    [Fact]
     public void AttackBehaviorStepsThroughEnterUpdateAndExit() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
-        var movement = Movement(enemy);
+        var movement = enemy.GetComponent<EnemyMovement>();
         var attack = enemy.GetComponent<EnemyAttack>();
         var unit = enemy.GetComponent<EnemySpawnController>();
-        unit.movementComponent = movement;
-        unit.fadeDirection = 0;
         EngineLoop.Step(1);
         var behavior = new AnimationAIBehavior();
         behavior.aiBehaviorName = "swipe";
