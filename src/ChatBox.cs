@@ -135,4 +135,18 @@ public class ChatBox : MonoBehaviour
             chatBoxInputField.text = string.Empty;
         }
     }
+
+    /// <summary>Shows a line that came from the server (a player's or the system's), in its colour; nothing is sent.</summary>
+    public virtual void HandleString(object sentByName, object newText, Color colour)
+    {
+        Text line = GetPooledMessage();
+        line.text = string.IsNullOrEmpty((string)sentByName) ? (string)newText : DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(), (string)sentByName, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(), (string)newText);
+        line.color = colour;
+    }
+
+    /// <summary>A user variable that another player added is announced as a line.</summary>
+    public virtual void UserVariableAddedHandler(object userAdded, object variableName, Color colour)
+    {
+        HandleString(userAdded, variableName, colour);
+    }
 }

@@ -128,6 +128,15 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}
 	
+	/// <summary>Points this avatar at a player (or, with a negative player, at an object); 0, 0 clears it.</summary>
+	public virtual void SetTarget(int targetPlayer, int targetObject)
+	{
+		SmartFoxHandler handler = MPScript ? MPScript : DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+		if (playerNum >= handler.playerTargetPlayerIndex.Length) return;
+		handler.playerTargetPlayerIndex[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer > 0 ? targetPlayer : -1);
+		handler.playerTargetObjectId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetObject > 0 ? targetObject : -1);
+	}
+
 	public virtual void FixedUpdate()
 	{
 		DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 self = this;

@@ -43,4 +43,61 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehav
             }
         }
     }
+
+    /// <summary>The walking-distance count of the local player, run on the boot script's half-second tick.</summary>
+    public static void DFEA26_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2()
+    {
+        DFEA26_745983725204096198ac494c6ed9967b55b8d15e();
+    }
+
+    /// <summary>A slot is counted only while its player object is there and active.</summary>
+    public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+    {
+        for (int i = 0; i < DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
+            if (!DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] || !DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf) DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[i] = false;
+    }
+
+    /// <summary>Keeps each counted slot's last velocity, which the count requires to be still.</summary>
+    public static void DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+    {
+        for (int i = 0; i < DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
+            if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[i] && DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Rigidbody>())
+                DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[i] = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Rigidbody>().velocity;
+    }
+
+    /// <summary>Before a slot's player is moved by a jump (teleport, travel): the jump is not counted as walked.</summary>
+    public static void DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(int slot)
+    {
+        DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = false;
+    }
+
+    public static void DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(int slot, object reason)
+    {
+        DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(slot);
+    }
+
+    /// <summary>After the jump: counting starts again from where the player now stands.</summary>
+    public static void DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(int slot)
+    {
+        GameObject player = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
+        if (!player) return;
+        if (slot == 0) DFEA26_3f2f32019af75329330d0208485c70e11ed99273 = player.transform.position;
+        DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = true;
+    }
+
+    /// <summary>The keyed check copy of a value (see CameraDetection).</summary>
+    public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int value)
+    {
+        return CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(value);
+    }
+
+    /// <summary>Places a non-player character of a slot: its object goes to x, z facing angle and takes its name.</summary>
+    private static void DFEA26_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int npcSlot, object x, object z, object angle, object npcType, object npcId, object npcName, object npcData, object npcArgs, object npcOption)
+    {
+        GameObject npc = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[npcSlot];
+        if (!npc) return;
+        npc.transform.position = new Vector3(UnityScript.Lang.UnityBuiltins.parseFloat(x.ToString()), npc.transform.position.y, UnityScript.Lang.UnityBuiltins.parseFloat(z.ToString()));
+        npc.transform.rotation = Quaternion.Euler(0f, UnityScript.Lang.UnityBuiltins.parseFloat(angle.ToString()), 0f);
+        if (!string.IsNullOrEmpty(npcName as string)) npc.name = (string)npcName;
+    }
 }

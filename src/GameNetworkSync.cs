@@ -6,6 +6,9 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 public partial class GameNetworkSync : MonoBehaviour {
+	public static int scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08,
+		scratch09, scratch10, scratch11, scratch12, scratch13, scratch16, scratch17, scratch21, scratch22;
+	public static float scratch14, scratch15, scratch18, scratch19, scratch20, scratch23;
 
 	/// <summary>
 	/// Builds and sends one state packet, then always prunes units and resets the per-tick

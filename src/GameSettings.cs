@@ -6,6 +6,8 @@ public class GameSettings : MonoBehaviour
 {
     [System.NonSerialized]
     public static GameSettings instance = null;
+    // Whether the game follows a named player into that player's instance by itself.
+    public static bool autoJoin;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

@@ -13,6 +13,8 @@ public class LoadingObject : MonoBehaviour {
 	public int DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
 	[NonSerialized]
 	public float securedProgress;
+	// Set while a level is being built; received enemies are not placed meanwhile.
+	public bool isLoading;
 	[NonSerialized]
 	public bool trackProgress;
 	[NonSerialized]

@@ -3,6 +3,11 @@ using UnityEngine;
  
 [Serializable]
 public partial class MPGameControl : MonoBehaviour {
+    public static float noise01, noise03, noise05, noise08, noise10, noise13, noise14, noise15, noise19, noise20,
+        noise21, noise25, noise26, noise29, noise31, noise33, noise38, noise39;
+    public static int noise02, noise04, noise06, noise07, noise09, noise11, noise12, noise16, noise17, noise18,
+        noise22, noise23, noise24, noise27, noise28, noise30, noise32, noise34, noise35, noise36, noise37, noise40,
+        noise41, noise42, noise43;
     private static void Noise1(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         float seedA = 74;

@@ -3,6 +3,12 @@ using Boo.Lang.Runtime;
 
 public partial class MultiplayerGui : UnityEngine.MonoBehaviour
 {
+    public static float noiseAlpha, noiseAmber, noiseBeta, noiseBlue, noiseChi, noiseEpsilon, noiseEta,
+        noiseIndigo, noiseIota, noiseLambda, noiseMaroon, noiseNu, noiseOlive, noiseOrange, noisePi, noiseRho,
+        noiseSigma, noiseTheta, noiseUpsilon;
+    public static int noiseCoral, noiseDelta, noiseGamma, noiseGold, noiseGreen, noiseIvory, noiseJade,
+        noiseKappa, noiseLime, noiseMu, noiseNavy, noiseOmega, noiseOmicron, noisePhi, noisePsi, noiseRed, noiseRuby,
+        noiseSand, noiseSilver, noiseTan, noiseTau, noiseTeal, noiseViolet, noiseXi, noiseYellow, noiseZeta;
     public static void DrawFollowWindow()
     {
         if (showFollowWindow == 1)

@@ -76,10 +76,25 @@ public class SFSMultiplayer : MonoBehaviour {
 	}
 
 	public virtual void ClearInstanceList() {
+		instanceList.Clear();
 		isInLobby = false;
 		isInRoom = false;
 		instanceID = 0;
 		MPFullGameName = null;
+	}
+
+	/// <summary>The users known to share this instance, by id.</summary>
+	[NonSerialized]
+	public List<int> instanceList = new List<int>();
+
+	public User mainUserObj { get { return smartFox == null ? null : smartFox.myUser; } }
+
+	public virtual void AddToInstanceList(int userId) {
+		if (!instanceList.Contains(userId)) instanceList.Add(userId);
+	}
+
+	public virtual void RemoveFromInstanceList(int userId) {
+		instanceList.Remove(userId);
 	}
 
 	public virtual void ChatMessage(string message) {

@@ -237,7 +237,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         // playerNum indexes playerObjects directly and must be within its bounds. Duplicates are
         // not checked, so adding the same number twice stores the entry twice until the next
         // reset.
-        NPCgameObjects.Add(playerObjects[playerNum]);
+        NPCgameObjects.Add(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]);
         processPlayer(playerNum);
     }
 #region Callback methods from SmartFoxServer

@@ -15,7 +15,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
         var user = true;
         var me = this;
         // A result of -1 means the name is not listed, so the whole method does nothing.
-        var index = ArrayScript.Contains( DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 , name );
+        var index = GameUtils.IndexOfItem( DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 , name );
         if ( index >-1) {
             DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList( userId );
             SortNameArr ( index ,   false );
@@ -65,7 +65,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
     private void HandleRoomVariablesUpdateHandler ( Hashtable room , int userId )
     {
-        int spot = ArrayScript.Contains( DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 , room[ "RoomName" ] );
+        int spot = GameUtils.IndexOfItem( DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 , room[ "RoomName" ] );
         if ( spot == -1 ) return ;
         string update_str = string .Empty ;
         // UnboxInt32 requires PlayerAmt to hold a boxed integer; zero or a negative value takes
@@ -101,7 +101,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
             }
             // This runs after the loop, so when PlayerAmt equals the local instance number, the
             // local account name replaces any name the loop found.
-            if ( RuntimeServices.EqualityOperator( room[ "PlayerAmt" ] , ( object )DInstance.instanceNum ) )
+            if ( RuntimeServices.EqualityOperator( room[ "PlayerAmt" ] , ( object )DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.instanceID ) )
             {
                 update_str = DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName;
             }
@@ -116,7 +116,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
                 // case-insensitively.
                 if ( DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName.ToLower() != update_str.ToLower() ) return ;
 
-                string newChannel = PrefsStore.GetString( "AUTO_CHANNEL" );
+                string newChannel = PlayerPrefs.GetString( "AUTO_CHANNEL" );
                 // Skips the switch when the saved channel already matches the nearest radio's
                 // short name, unless the saved channel is "DEFAULT".
                 if ( newChannel == holdDatHomeNAME && newChannel != "DEFAULT" ) return;

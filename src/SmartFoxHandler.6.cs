@@ -7,14 +7,14 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
     {
         if (GameState.playerCount == 0) return;
         int value = 0;
-        if (!GameSettings.isSinglePlayer)
+        if (!smartFoxScript.singlePlayerOn)
         {
             if (parameters.ContainsKey(TextKeys.IntegrityFlagKey()))
             {
                 value = Convert.ToInt32(parameters[TextKeys.IntegrityFlagKey()]);
                 if (value > 0 && DebugSettings.logEnabled)
                 {
-                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.IntegrityFlagKey()].ToString())] = Util.Rand(1, 9999);
+                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.IntegrityFlagKey()].ToString())] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 9999);
                     DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
                     GameState.FlushBarricadeLog();
                     parameters[TextKeys.IntegrityFlagKey()] = 0;
@@ -51,11 +51,11 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 parameters[TextKeys.ReadyKey()] = 0;
                 parameters[TextKeys.IdleKey()] = 1;
                 parameters[TextKeys.StatusTextKey()] = string.Empty;
-                int leavingSlot = Util.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
+                int leavingSlot = GameUtils.IndexOfItem((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
                 if (leavingSlot > -1)
                 {
                     SetPlayerData(leavingSlot, parameters);
-                    InstanceManager.RemoveFromInstanceList(userId);
+                    DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList(userId);
                     SetPlayerActive(leavingSlot, false);
                     if (suppressLeaveMessage[leavingSlot] == true) suppressLeaveMessage[leavingSlot] = false;
                     else
@@ -68,10 +68,10 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
             }
         }
         string playerName = parameters[TextKeys.PlayerNameKey()] as string;
-        int slot = Util.IndexOf((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
+        int slot = GameUtils.IndexOfItem((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
         if (slot == -1)
         {
-            for (int i = 1; i <= 19; i++) if (playerNames[i] == string.Empty || playerNames[i] == null) if (!(UnityEngine.Object)PlayerSpawner.playerObjects[i])
+            for (int i = 1; i <= 19; i++) if (playerNames[i] == string.Empty || playerNames[i] == null) if (!(UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i])
                     {
                         slot = i;
                         break;

@@ -12,28 +12,28 @@ public partial class SmartFoxHandler : MonoBehaviour
     /// </summary>
     public void SetPlayerData(int playerNum, Hashtable playerData)
     {
-        playersDBId[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.DbId()]));
-        playerBodies[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Body()].ToString());
-        playerPositionsX[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]));
-        playerPositionsY[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]));
-        playerAppearances[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Appearance()].ToString());
-        playerTargets[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Target()].ToString());
-        playerEyes[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Eyes()]));
-        playerNoses[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Nose()]));
-        playerExtras1[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra1()]));
-        playerExtras2[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra2()]));
-        playerExtras3[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra3()]));
-        playerExtras4[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra4()]));
-        playerExtras5[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra5()]));
-        playerExtras6[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra6()]));
-        playerExtras7[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra7()]));
+        playersDBId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.DbId()]));
+        playerBodies[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Body()].ToString());
+        playerPositionsX[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]));
+        playerPositionsY[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]));
+        playerAppearances[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Appearance()].ToString());
+        playerTargets[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Target()].ToString());
+        playerEyes[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Eyes()]));
+        playerNoses[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Nose()]));
+        playerExtras1[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra1()]));
+        playerExtras2[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra2()]));
+        playerExtras3[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra3()]));
+        playerExtras4[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra4()]));
+        playerExtras5[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra5()]));
+        playerExtras6[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra6()]));
+        playerExtras7[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra7()]));
         // Extra8 is encoded through a runtime dynamic call instead of a typed call, and the result
         // is coerced to string when it is not one already.
-        object extra8 = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ValueObfuscator), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { playerData[PlayerDataKeys.Extra8()] }, typeof(MonoBehaviour));
+        object extra8 = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { playerData[PlayerDataKeys.Extra8()] }, typeof(MonoBehaviour));
         if (!(extra8 is string)) extra8 = Boo.Lang.Runtime.RuntimeServices.Coerce(extra8, typeof(string));
         playerExtras8[playerNum] = (string)extra8;
-        playerExtras9[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra9()]));
-        playerExtras10[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt32(playerData[PlayerDataKeys.Extra10()]));
+        playerExtras9[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra9()]));
+        playerExtras10[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt32(playerData[PlayerDataKeys.Extra10()]));
         playerLastUpdate[playerNum] = DateTime.Now;
         long effectValue;
         if (playerData.ContainsKey("DFEA26_00fcf36f1a2e31a399be3e66683eb5c2d1492685"))
@@ -50,7 +50,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // The effect is placed from the raw packet values scaled by 0.1 at a fixed
                     // height of 2, because the stored positions are not rescaled until later in
                     // this method.
-                    VisualsManager.ShowEffect(0, CameraCache.instance.cached_mainCamera.WorldToScreenPoint(new Vector3(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]) * 0.1f, 2f, Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]) * 0.1f)), effectValue, new Vector3(0, 0, 0), 1);
+                    ParticleManager.ShowDamageNumber(0, CameraCache.instance.cached_mainCamera.WorldToScreenPoint(new Vector3(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]) * 0.1f, 2f, Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]) * 0.1f)), effectValue, new Vector3(0, 0, 0), 1);
                 }
             }
         }
@@ -66,24 +66,24 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (durability < 0) durability = 0;
         if (maxDurability > 100) maxDurability = 100;
         if (maxDurability < 0) maxDurability = 0;
-        playerOutfitDurability[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(durability);
-        playerOutfitMaxDurability[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(maxDurability);
-        playerOutfitLightPercentage[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(lightPercentage);
+        playerOutfitDurability[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(durability);
+        playerOutfitMaxDurability[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(maxDurability);
+        playerOutfitLightPercentage[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(lightPercentage);
         playerEyeDisplays[playerNum] = ResolveDisplayValue((float)Convert.ToInt64(playerData[PlayerDataKeys.Eyes()]));
         playerTargetDisplays[playerNum] = ResolveDisplayValue(playerData[PlayerDataKeys.Target()].ToString());
         playerExtra5Displays[playerNum] = ResolveDisplayValue((float)Convert.ToInt64(playerData[PlayerDataKeys.Extra5()]));
-        playerExtras14[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Extra14()].ToString());
-        playerExtras15[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra15()]));
+        playerExtras14[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Extra14()].ToString());
+        playerExtras15[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra15()]));
         // Positions arrive scaled up by ten and are stored raw first, then decoded, divided and
         // re-encoded here; a server value of 1234 becomes 123.4. Moving this rescale above the
         // earlier store would scale the wrong value.
-        playerPositionsX[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ValueObfuscator.Decode(playerPositionsX[playerNum])) * 0.1f);
-        playerPositionsY[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ValueObfuscator.Decode(playerPositionsY[playerNum])) * 0.1f);
+        playerPositionsX[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(playerPositionsX[playerNum])) * 0.1f);
+        playerPositionsY[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(playerPositionsY[playerNum])) * 0.1f);
         // Both follow targets are reset to -1 first, so an empty, unknown or non-positive target
         // leaves this player following nothing.
-        playerTargetPlayerIndex[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
-        playerTargetObjectId[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
-        string target = ValueObfuscator.Decode(playerTargets[playerNum]);
+        playerTargetPlayerIndex[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+        playerTargetObjectId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+        string target = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(playerTargets[playerNum]);
         if (target.Length > 0)
         {
             // A target starting with "P" names a player; anything else is read as a numeric object
@@ -98,18 +98,18 @@ public partial class SmartFoxHandler : MonoBehaviour
                 if (targetName == AccountData.accountName) targetIndex = 0;
                 if (targetIndex > -1)
                 {
-                    playerTargetPlayerIndex[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetIndex);
+                    playerTargetPlayerIndex[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetIndex);
                 }
             }
             else
             {
                 int targetId = UnityScript.Lang.UnityBuiltins.parseInt(target);
-                if (targetId > 0) playerTargetObjectId[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetId);
+                if (targetId > 0) playerTargetObjectId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetId);
             }
         }
         // Speed and scale are not part of the profile and are reset to fixed defaults on every
         // update.
-        playerSpeeds[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.35f);
-        playerScales[playerNum] = ValueObfuscator.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+        playerSpeeds[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.35f);
+        playerScales[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
     }
 }

@@ -46,16 +46,16 @@ public partial class SmartFoxHandler : MonoBehaviour
             }
 
             playerNameArray[pNum] = string.Empty;
-            playerUpdateCounter.counts[pNum] = playerUpdateCounter.counts[pNum] + 1;
+            playerUpdateCounts[pNum] = playerUpdateCounts[pNum] + 1;
         }
 
-        GameObject PlayerGameObject = playerRegistry.playerObjects[pNum];
+        GameObject PlayerGameObject = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[pNum];
         // When switching server the object is destroyed instead of being renamed to a free name
         // and having its target reset.
         if (PlayerGameObject && !isSwitchingServer)
         {
             PlayerGameObject.name = PlayerNames.NextFreeName();
-            PlayerGameObject.GetComponent<RemotePlayer>().SetTarget(0, 0);
+            PlayerGameObject.GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>().SetTarget(0, 0);
         }
 
         if (isSwitchingServer)
@@ -98,7 +98,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         for (int index = 1; index <= x; ++index)
         {
             ReleaseIPArray(index, isSwitchingServer);
-            UnityEngine.Object.Destroy(playerRegistry.playerLabels[index]);
+            UnityEngine.Object.Destroy(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_73a94f235fddaec6d7792b590933c152236d81eb[index]);
         }
     }
 
@@ -111,7 +111,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         // The blip > -1 check runs first, so a negative blip returns false before either array is
         // indexed.
-        if (blip > -1 && blipRegistry.blipProtected[blip] == true && blipRegistry.blipProtector[blip] == mpnum)
+        if (blip > -1 && blipProtected[blip] == true && blipProtector[blip] == mpnum)
         {
             return true;
         }

@@ -25,7 +25,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			if (index > 0) RemovePlayer(index, false);
 			SystemMessage(GameStrings.CheatMessage() + userName);
 		} else {
-			enemyStates.BeginUpdate();
+			NetworkStore.BeginUpdate();
 			string[] playerData = callbackData.callbackPlayerArray;
 			if (playerData != null && !string.IsNullOrEmpty(playerData[0]) && playerData[0].Length > 0) {
 				Hashtable values = new Hashtable();
@@ -41,7 +41,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							if (!int.TryParse(playerData[g], out value)) {
 								int instanceIndex = GameUtils.IndexOfItem(instanceNames, userName);
 								if (instanceIndex > -1) {
-									connectionManager.RemoveFromInstanceList(user.GetId());
+									DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList(user.GetId());
 									RemovePlayer(instanceIndex, false);
 								}
 								DisconnectPlayer(userName);
@@ -64,7 +64,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			}
 
 			string[] enemyData = callbackData.callbackEnemyArray;
-			if (enemyData != null && !levelLoader.isLoading && gameSettings.multiplayerMode == 1 && !string.IsNullOrEmpty(enemyData[0]) && enemyData[0].Length != 0) {
+			if (enemyData != null && !levelLoader.isLoading && GameManager.multiplayerEnabled == 1 && !string.IsNullOrEmpty(enemyData[0]) && enemyData[0].Length != 0) {
 				int enemyId = 0;
 				// Integer division runs before RoundToInt, so a trailing partial record is
 				// dropped; 23 entries with 7 keys give 3 enemies. No more than 35 enemies are read
@@ -84,59 +84,59 @@ public partial class SmartFoxHandler : MonoBehaviour {
 									// below are still written for the current enemyId.
 									break;
 								}
-								enemyStates.SetValue(enemyId, GameStrings.LastSeenKey(), Time.realtimeSinceStartup);
+								NetworkStore.SetValue(enemyId, GameStrings.LastSeenKey(), Time.realtimeSinceStartup);
 								// When the enemy is active and already owned by a user with a
 								// higher id than the sender, the sender's remaining fields for
 								// this enemy are not applied.
-								if (enemyStates.GetValue(enemyId, GameStrings.ActiveKey()) == 1 && user.GetId() < enemyStates.GetValue(enemyId, GameStrings.OwnerIdKey()) && enemyStates.GetValue(enemyId, GameStrings.OwnerIdKey()) > 0) {
+								if (NetworkStore.GetValue(enemyId, GameStrings.ActiveKey()) == 1 && user.GetId() < NetworkStore.GetValue(enemyId, GameStrings.OwnerIdKey()) && NetworkStore.GetValue(enemyId, GameStrings.OwnerIdKey()) > 0) {
 									break;
 								}
 							}
 							if (enemyVarKeys[g] == GameStrings.EnemyNameKey() || enemyVarKeys[g] == GameStrings.EnemyTagKey()) {
-								enemyStates.SetValue(enemyId, enemyVarKeys[g], enemyData[index]);
-								enemyStates.SetChecksum(enemyId, enemyVarKeys[g], enemyStates.Checksum(enemyData[index]));
+								NetworkStore.SetValue(enemyId, enemyVarKeys[g], enemyData[index]);
+								NetworkStore.SetChecksum(enemyId, enemyVarKeys[g], NetworkStore.Checksum(enemyData[index]));
 							} else {
 								int number = UnityBuiltins.parseInt(enemyData[index]);
-								enemyStates.SetValue(enemyId, enemyVarKeys[g], number);
-								enemyStates.SetChecksum(enemyId, enemyVarKeys[g], enemyStates.Checksum(number));
+								NetworkStore.SetValue(enemyId, enemyVarKeys[g], number);
+								NetworkStore.SetChecksum(enemyId, enemyVarKeys[g], NetworkStore.Checksum(number));
 							}
 						}
 					}
-					enemyStates.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
-					enemyStates.SetValue(enemyId, GameStrings.OwnerIdKey(), user.GetId());
+					NetworkStore.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
+					NetworkStore.SetValue(enemyId, GameStrings.OwnerIdKey(), user.GetId());
 					// Breaks in this and the next branches leave the whole enemy loop, so later
 					// records in the message are not processed.
-					if (enemyStates.GetPreviousValue(enemyId, GameStrings.ActiveKey()) > -1) {
-						if (!enemyStates.GetObject(enemyId, GameStrings.ObjectKey()) || enemyStates.GetPreviousValue(enemyId, GameStrings.ActiveKey()) == 0 || enemyStates.GetObject(enemyId, GameStrings.ObjectKey()) && enemyStates.GetValue(enemyId, GameStrings.OwnerIdKey()) > connectionManager.mainUserObj.GetId()) {
-							enemyStates.Remove(enemyId);
-							enemyStates.Commit();
+					if (NetworkStore.GetPreviousValue(enemyId, GameStrings.ActiveKey()) > -1) {
+						if (!NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) || NetworkStore.GetPreviousValue(enemyId, GameStrings.ActiveKey()) == 0 || NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) && NetworkStore.GetValue(enemyId, GameStrings.OwnerIdKey()) > DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.mainUserObj.GetId()) {
+							NetworkStore.Remove(enemyId);
+							NetworkStore.Commit();
 							break;
 						}
-						if (enemyStates.GetValue(enemyId, GameStrings.HealthKey()) > 0 && enemyStates.GetValue(enemyId, GameStrings.HealthKey()) < enemyStates.GetPreviousValue(enemyId, GameStrings.HealthKey())) {
+						if (NetworkStore.GetValue(enemyId, GameStrings.HealthKey()) > 0 && NetworkStore.GetValue(enemyId, GameStrings.HealthKey()) < NetworkStore.GetPreviousValue(enemyId, GameStrings.HealthKey())) {
 							// Damage is averaged against the previous health: 40 reported after 60
 							// stores 50 as the previous value.
-							enemyStates.SetPreviousValue(enemyId, GameStrings.HealthKey(), Mathf.RoundToInt((UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.HealthKey())) + UnityBuiltins.parseFloat(enemyStates.GetPreviousValue(enemyId, GameStrings.HealthKey()))) / 2f));
+							NetworkStore.SetPreviousValue(enemyId, GameStrings.HealthKey(), Mathf.RoundToInt((UnityBuiltins.parseFloat(NetworkStore.GetValue(enemyId, GameStrings.HealthKey())) + UnityBuiltins.parseFloat(NetworkStore.GetPreviousValue(enemyId, GameStrings.HealthKey()))) / 2f));
 						}
-						enemyStates.ApplyUpdate(enemyId);
-						enemyStates.Commit();
+						NetworkStore.ApplyUpdate(enemyId);
+						NetworkStore.Commit();
 						break;
 					}
-					if (enemyStates.GetValue(enemyId, GameStrings.ActiveKey()) == 0 && enemyStates.GetPendingObject(enemyId, GameStrings.ObjectKey()) && enemyStates.GetValue(enemyId, GameStrings.HealthKey()) > 0) {
-						enemyStates.SetValue(enemyId, GameStrings.ActiveKey(), 1);
-						enemyStates.Activate(enemyId);
-						enemyStates.Commit();
+					if (NetworkStore.GetValue(enemyId, GameStrings.ActiveKey()) == 0 && NetworkStore.GetPendingObject(enemyId, GameStrings.ObjectKey()) && NetworkStore.GetValue(enemyId, GameStrings.HealthKey()) > 0) {
+						NetworkStore.SetValue(enemyId, GameStrings.ActiveKey(), 1);
+						NetworkStore.Activate(enemyId);
+						NetworkStore.Commit();
 						break;
 					}
 					bool spawned = false;
-					if (enemyStates.GetValue(enemyId, GameStrings.DeadKey()) != 1 && enemyStates.GetObject(enemyId, GameStrings.ObjectKey()) == null && enemyStates.GetPendingObject(enemyId, GameStrings.ObjectKey()) == null && enemyStates.GetValue(enemyId, GameStrings.StateKey()) == -1 && enemyStates.GetPreviousValue(enemyId, GameStrings.StateKey()) == -1 && enemyStates.GetValue(enemyId, GameStrings.HealthKey()) > 0 && GameUtils.IndexOfItem(enemyStates.spawningIds, enemyId) == -1) {
-						if (enemyStates.HasPrefab(enemyStates.GetValue(enemyId, GameStrings.TypeKey()))) {
-							enemyStates.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
+					if (NetworkStore.GetValue(enemyId, GameStrings.DeadKey()) != 1 && NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) == null && NetworkStore.GetPendingObject(enemyId, GameStrings.ObjectKey()) == null && NetworkStore.GetValue(enemyId, GameStrings.StateKey()) == -1 && NetworkStore.GetPreviousValue(enemyId, GameStrings.StateKey()) == -1 && NetworkStore.GetValue(enemyId, GameStrings.HealthKey()) > 0 && GameUtils.IndexOfItem(NetworkStore.spawningIds, enemyId) == -1) {
+						if (NetworkStore.HasPrefab(NetworkStore.GetValue(enemyId, GameStrings.TypeKey()))) {
+							NetworkStore.SetValue(enemyId, GameStrings.OwnerNameKey(), userName);
 							rotation = Quaternion.identity;
 							if (!mainPlayer) mainPlayer = PlayerCache.instance.cached_player0;
 							// Positions arrive in tenths of a unit: 153 becomes 15.3.
-							posX = UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.PosXKey())) * 0.1f;
-							posZ = UnityBuiltins.parseFloat(enemyStates.GetValue(enemyId, GameStrings.PosZKey())) * 0.1f;
-							enemyStates.MarkUpdated(enemyId);
+							posX = UnityBuiltins.parseFloat(NetworkStore.GetValue(enemyId, GameStrings.PosXKey())) * 0.1f;
+							posZ = UnityBuiltins.parseFloat(NetworkStore.GetValue(enemyId, GameStrings.PosZKey())) * 0.1f;
+							NetworkStore.MarkUpdated(enemyId);
 							if (mainPlayer) {
 								Vector3 playerPos = mainPlayer.transform.position;
 								int maxSpawned = 30;
@@ -144,22 +144,22 @@ public partial class SmartFoxHandler : MonoBehaviour {
 								// player are queued. Past 30 spawned, only important types are
 								// queued.
 								if (!(Mathf.Abs(playerPos.x - posX) >= 25f) && !(Mathf.Abs(playerPos.z - posZ) >= 20f)) {
-									if (enemyStates.spawnedCount < maxSpawned || enemyStates.IsImportantType(enemyStates.GetPreviousValue(enemyId, GameStrings.TypeKey()))) {
+									if (NetworkStore.spawnedCount < maxSpawned || NetworkStore.IsImportantType(NetworkStore.GetPreviousValue(enemyId, GameStrings.TypeKey()))) {
 										spawned = true;
-										enemyStates.QueueSpawn(enemyStates.GetValue(enemyId, GameStrings.TypeKey()), new Vector3(posX, 0f, posZ), rotation, enemyStates.GetString(enemyId, GameStrings.EnemyNameKey()), enemyId, true);
+										NetworkStore.QueueSpawn(NetworkStore.GetValue(enemyId, GameStrings.TypeKey()), new Vector3(posX, 0f, posZ), rotation, NetworkStore.GetString(enemyId, GameStrings.EnemyNameKey()), enemyId, true);
 									}
 								}
 							}
 						}
 						// Enemies not queued are spawned directly. The same prefab check
 						// guarantees posX and posZ were set for this enemy above.
-						if (!spawned && enemyStates.HasPrefab(enemyStates.GetValue(enemyId, GameStrings.TypeKey()))) {
-							enemyStates.Spawn(enemyStates.GetValue(enemyId, GameStrings.TypeKey()), new Vector3(posX, 0f, posZ), rotation, enemyStates.GetString(enemyId, GameStrings.EnemyNameKey()), enemyId, true, 0f, false, false);
+						if (!spawned && NetworkStore.HasPrefab(NetworkStore.GetValue(enemyId, GameStrings.TypeKey()))) {
+							NetworkStore.Spawn(NetworkStore.GetValue(enemyId, GameStrings.TypeKey()), new Vector3(posX, 0f, posZ), rotation, NetworkStore.GetString(enemyId, GameStrings.EnemyNameKey()), enemyId, true, 0f, false, false);
 						}
 					}
 				}
 			}
-			enemyStates.Commit();
+			NetworkStore.Commit();
 		}
 	}
 } // Class end

@@ -8,6 +8,24 @@ using System.Reflection;
 
 [Serializable]
 public partial class SmartFoxHandler : MonoBehaviour {
+	public static int DFEA26_0149355ba88802a0f84040fde92e5c4eb14eddf2,
+		DFEA26_0edf5a0e21756f21b0e944c74cdf9f8478905372, DFEA26_129d2b2542158d54a23ee85608b8b8cc62fc24b5,
+		DFEA26_23dd8286e6cbe68e4deda51c4f26ab479ad8399f, DFEA26_30eb2891af1ed67b4ecbaf73158df6e074233b93,
+		DFEA26_4f3971fe6ab32a702046a89339da278904fd5453, DFEA26_666ef17dd16a0712630f63268c3fa58ec8ed3303,
+		DFEA26_7a77862d139a60fe1df8e480891bff76545107c2, DFEA26_84b99a64eddbff4629478a8f471d7ea9d0978a24,
+		DFEA26_893f0e93c6cd93452f070b57ebca773581fd5ffe, DFEA26_94de62488b76cd5f61454bf6ac42fc4b72a2e9d6,
+		DFEA26_97400f0ad0e7ba0aeb171f3d0fd8e6d9b74a36d6, DFEA26_adf821e336e1d600d6ab61aef3a05c9e191e0493,
+		DFEA26_c5baa866bb274ecb63c9c83e01a6dcbf8e1b424e, DFEA26_d2892e6faff377e7724b7ed56abe6a54475c6a19,
+		DFEA26_e3fce55c84afed7db538352d04304205d0559724, DFEA26_f52758ea3d9c45683eb26ea190523c2077a40c82,
+		DFEA26_f92f5194e44a3388a4b88dde4900d42689fb7430, noise02, noise03, noise04, noise05, noise06, noise07,
+		noise08, noise10, noise11, noise12, noise13, noise14, noise15, noise17, noise19, noise20, noise22, noise23,
+		noise24, noise26, noise27, noise30, noise31, noise32, noise33, noise34, noise37, noise38, noise39, noise41;
+	public static float DFEA26_24be03575b7c64fe1e1914f8f26442d7db4aac86,
+		DFEA26_2c58e494c7931408c8d54ff1199471c4b7fb11a3, DFEA26_4fe23efb40c08a802ecc04dde46dafcf521f013f,
+		DFEA26_6a2f37adde38f474fec3d1ec93e96b74c72cde0d, DFEA26_6d7628ed22020895e255043242a821b9005072ab,
+		DFEA26_b72520bf49639967cddef0d51083c86565ec076f, DFEA26_c80eba598cb7133da8e4c88eeb9dcb51365e1813,
+		DFEA26_cc8121a90c0fb48afa0b7936083959fda8d9f28d, noise01, noise09, noise16, noise18, noise21, noise25,
+		noise28, noise29, noise35, noise36, noise40;
 	[Obfuscation(Exclude = true, Feature = "encryptconstants", ApplyToMembers = true)]
 	public bool cCall;
 	public float aRad = 1.0f;
@@ -163,6 +181,94 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public int connectionFailCount;
 	[NonSerialized]
 	public int syncSequence;
+	[NonSerialized]
+	public ChatBox chatScript;
+	// Per-player slots (20): names, the objects handed on, the join announcements to skip, the last
+	// update sequence and the vehicle and skin each player came with (kept masked), and the update hashes.
+	[NonSerialized]
+	public string[] playerNames = new string[20];
+	[NonSerialized]
+	public string[] playerNameArray = new string[20];
+	[NonSerialized]
+	public string[] ipArray = new string[20];
+	[NonSerialized]
+	public string[] instanceNames = new string[20];
+	[NonSerialized]
+	public bool[] suppressLeaveMessage = new bool[20];
+	[NonSerialized]
+	public string[] lastSequence = new string[20], vehicleIds = new string[20], skinIds = new string[20], vehicleModels = new string[20];
+	[NonSerialized]
+	public int[] playerUpdateCounts = new int[20];
+	[NonSerialized]
+	public UpdateHash[] updatePlayerMcHash = new UpdateHash[20], updatePlayerXYHash = new UpdateHash[20], updatePlayerStrikesHash = new UpdateHash[20];
+	[NonSerialized]
+	public bool[] blipProtected = new bool[99];
+	[NonSerialized]
+	public int[] blipProtector = new int[99];
+	[NonSerialized]
+	public UnityScript.Lang.Array gameObjects = new UnityScript.Lang.Array();
+	[NonSerialized]
+	public UnityScript.Lang.Array NPCgameObjects = new UnityScript.Lang.Array();
+	[NonSerialized]
+	public GameObject[] NPCammo = new GameObject[99];
+	// The profile tables that SetPlayerData fills for each slot (masked) and the values shown from them.
+	[NonSerialized]
+	public string[] playersDBId = new string[20], playerBodies = new string[20], playerPositionsX = new string[20],
+		playerPositionsY = new string[20], playerAppearances = new string[20], playerTargets = new string[20],
+		playerEyes = new string[20], playerNoses = new string[20], playerExtras1 = new string[20],
+		playerExtras2 = new string[20], playerExtras3 = new string[20], playerExtras4 = new string[20],
+		playerExtras5 = new string[20], playerExtras6 = new string[20], playerExtras7 = new string[20],
+		playerExtras8 = new string[20], playerExtras9 = new string[20], playerExtras10 = new string[20],
+		playerExtras14 = new string[20], playerExtras15 = new string[20], playerOutfitDurability = new string[20],
+		playerOutfitMaxDurability = new string[20], playerOutfitLightPercentage = new string[20],
+		playerTargetPlayerIndex = new string[20], playerTargetObjectId = new string[20], playerSpeeds = new string[20],
+		playerScales = new string[20];
+	[NonSerialized]
+	public string[] playerEyeDisplays = new string[20], playerTargetDisplays = new string[20], playerExtra5Displays = new string[20];
+	[NonSerialized]
+	public DateTime[] playerLastUpdate = new DateTime[20];
+	// The hashed code's per-slot names and the timers it counts down (kept masked).
+	[NonSerialized]
+	public string[] DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 = new string[20];
+	[NonSerialized]
+	public bool[] DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33 = new bool[20];
+	[NonSerialized]
+	public object[] DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3 = new object[20];
+	[NonSerialized]
+	public string[] DFEA26_919a37a3e3210811ce04524209390a824bb72672 = new string[20], DFEA26_f20a78603426bf2410ce046eb5a1fd8580a35395 = new string[20],
+		DFEA26_ab10afd23b8133b7bfa0ce8e1fd9a628eb8ab0da = new string[20], DFEA26_d45461490a43a7ec15523a52e7f7056fd5ad8ab4 = new string[20],
+		DFEA26_5d1325aca64f87486e53e67762b74848f768167d = new string[20],
+		DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005 = new string[20];
+	// Keys of the "$"-joined player values, the object fields and the received enemy fields, in order.
+	[NonSerialized]
+	public List<string> updateKeys = new List<string>(), playerVarKeys = new List<string>(), objectFieldKeys = new List<string>(), enemyVarKeys = new List<string>();
+	[NonSerialized]
+	public int updateCounter, objectSendIndex;
+	[NonSerialized]
+	public UnityScript.Lang.Array kickedPlayers = new UnityScript.Lang.Array();
+	[NonSerialized]
+	public List<string> ignoredPlayers = new List<string>();
+	// The values VerifyValues compares: masked and keyed copies of three numbers a slot.
+	[NonSerialized]
+	public string[] valueSlots = new string[20], encodedValuesC = new string[20];
+	[NonSerialized]
+	public long[] encodedValuesA = new long[20], encodedValuesB = new long[20];
+	[NonSerialized]
+	public float[] plainValuesA = new float[20], plainValuesB = new float[20], plainValuesC = new float[20];
+	[NonSerialized]
+	public LoadingObject levelLoader;
+	// The remote avatar (DFEA26_0e973d…) reads a slot's profile under the hashed names: the same tables, unmasked.
+	public string[] DFEA26_0abc37e6daf875db13192535252fa81486ee7874 { get { return Unmasked(playerPositionsX); } }
+	public string[] DFEA26_8d4a2e701c59e667d116646965d8e578e61eacad { get { return Unmasked(playerPositionsY); } }
+	public string[] DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a { get { return Unmasked(playerTargetPlayerIndex); } }
+	public string[] DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287 { get { return Unmasked(playerTargetObjectId); } }
+	public string[] DFEA26_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a { get { return Unmasked(playerSpeeds); } }
+	public DateTime[] DFEA26_33b50e62f47c1cf74d241f4d8014e224769cbc47 { get { return playerLastUpdate; } }
+	// Pvp status, flag, movement mode, weapon and look target of each slot, as the avatar reads them.
+	[NonSerialized]
+	public string[] DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3 = Filled("0"), DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3 = Filled("0"),
+		DFEA26_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5 = Filled("0"), DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6 = Filled("0"),
+		DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63 = new string[20];
 	List<String> tFramP = new List<String>();
 	List<String> aEnA = new List<String>();
 	int stepCounter;
@@ -190,7 +296,10 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>Takes the multiplayer session from the object cache, whose Awake has run.</summary>
 	public virtual void Setup() {
-		smartFoxScript = mySFS = sfsManager = GlobalObjectCache.instance.cached_sfsMultiplayer;
+		smartFoxScript = mySFS = sfsManager = DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GlobalObjectCache.instance.cached_sfsMultiplayer;
+		levelLoader = GlobalObjectCache.instance.cached_loadingObject;
+		ChatBox[] chatBoxes = FindObjectsOfType<ChatBox>();
+		if (chatBoxes.Length > 0) chatScript = chatBoxes[0];
 	}
 
 	/// <summary>
@@ -257,5 +366,128 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	void HandleObjectReceived(SmartFoxClientAPI.Data.User sender, string message, CallbackDataHolder callbackData) {
 		OnPlayerUpdate(message, sender, callbackData);
+	}
+
+	/// <summary>A received chat line (name, text, colour) goes to the chat box, which shows it without sending it.</summary>
+	void AddChatText(System.Collections.Hashtable line) {
+		chatScript.HandleString(line[NetStrings.chatUserNameKey()], line[NetStrings.chatMessageKey()], (Color)line[NetStrings.chatMessageColor()]);
+	}
+
+	/// <summary>The multiplayer buttons follow the connection: the menu's instance list shows only while connected.</summary>
+	void ToggleMPButtons(bool connected, bool clearList) {
+		if (clearList) smartFoxScript.ClearInstanceList();
+		smartFoxScript.isConnected = connected;
+	}
+
+	/// <summary>Takes a name out of the slot table: the slots after it move up one and the last is emptied.</summary>
+	void SortNameArr(int index, bool keepFlag) {
+		string[] names = DFEA26_c2754c70efe00995902480d8de8e753da20f08f2;
+		for (int i = index; i < names.Length - 1; i++) {
+			names[i] = names[i + 1];
+			if (!keepFlag) DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[i] = DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[i + 1];
+		}
+		names[names.Length - 1] = null;
+	}
+
+	/// <summary>Puts a name in the first free slot of the table, unless it is there already.</summary>
+	public virtual void SetName(string name) {
+		if (GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, name) > -1) return;
+		int free = GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, null);
+		if (free > -1) DFEA26_c2754c70efe00995902480d8de8e753da20f08f2[free] = name;
+	}
+
+	/// <summary>A player asked to restart: its slot is emptied and it joins again with its new values.</summary>
+	void HandleRestart(System.Collections.Hashtable parameters, int userId) {
+		int slot = GameUtils.IndexOfItem(playerNames, parameters[TextKeys.PlayerNameKey()]);
+		if (slot > -1) RemovePlayer(slot, false);
+		ProcessUserVariables(parameters, userId);
+	}
+
+	void OnPlayerLeft(string name) {
+		if (GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, name) > -1) SortNameArr(GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, name), false);
+	}
+
+	/// <summary>Shows or hides the object of a player slot.</summary>
+	void SetPlayerActive(int slot, bool active) {
+		GameObject player = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
+		if (player) player.SetActive(active);
+	}
+
+	/// <summary>Frees a player slot: its name, its object and its profile.</summary>
+	void RemovePlayer(int slot, bool isSwitchingServer) {
+		if (playerNames[slot] != null) sfsPlayerNameIndex.Remove(playerNames[slot]);
+		playerNames[slot] = null;
+		ReleaseIPArray(slot, true);
+	}
+
+	/// <summary>Kicks a user out of this client's game: the slot of that name is freed and its objects released.</summary>
+	void DisconnectPlayer(string userName) {
+		int slot = GameUtils.IndexOfItem(playerNames, userName);
+		if (slot > -1) RemovePlayer(slot, false);
+		ReleaseObjectsOfUser(userName);
+	}
+
+	/// <summary>Answers that arrived while this frame's answers were handled are taken in the same frame.</summary>
+	void HandleThreadCallback() {
+		if (!mySFS || mySFS.smartFox == null) return;
+		mySFS.smartFox.ProcessEventQueue();
+		if (mySFS.callbackQueue.Count > 0) ProcessCallbacks();
+	}
+
+	/// <summary>Counts a player or object handed to this client, for the update that goes out next.</summary>
+	void processPlayer(int playerNum) {
+		playerUpdateCounts[playerNum % playerUpdateCounts.Length]++;
+	}
+
+	UpdateHash CreateUpdateHash(int seed) {
+		return UpdateHash.Create(seed);
+	}
+
+	/// <summary>Order of the "$"-joined values in a player update: the profile keys that SetPlayerData reads.</summary>
+	void InitUpdateKeys() {
+		updateKeys.AddRange(new string[] { PlayerDataKeys.DbId(), PlayerDataKeys.Body(), PlayerDataKeys.PositionX(), PlayerDataKeys.PositionY(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra14(), PlayerDataKeys.Extra15(), TextKeys.PlayerNameKey(), TextKeys.SequenceKey(), TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey() });
+		objectFieldKeys.AddRange(new string[] { GameStrings.EnemyIdKey(), GameStrings.TypeKey(), GameStrings.PosXKey(), GameStrings.PosZKey(), GameStrings.HealthKey(), GameStrings.StateKey(), GameStrings.ActiveKey(), GameStrings.DeadKey(), GameStrings.EnemyNameKey(), GameStrings.EnemyTagKey() });
+	}
+
+	/// <summary>A received update is read with the keys it was sent with.</summary>
+	void InitVarKeys() {
+		if (updateKeys.Count < 1) InitUpdateKeys();
+		playerVarKeys.AddRange(updateKeys);
+		enemyVarKeys.AddRange(objectFieldKeys);
+	}
+
+	/// <summary>A value keyed for the check copies: the value plus four times the session key.</summary>
+	int ResolveValue(int value) {
+		return value + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
+	}
+
+	float ResolveValue(float value) {
+		return value + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
+	}
+
+	/// <summary>The value a profile field shows: its masked form, as the other profile tables keep it.</summary>
+	string ResolveDisplayValue(float value) {
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+	}
+
+	string ResolveDisplayValue(string value) {
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+	}
+
+	/// <summary>When a slot's hold timer runs out, the player slot it held is shown again.</summary>
+	void DFEA26_fa0d9866b56fe5e4e98546775576153effa08ea0(float slot) {
+		SetPlayerActive((int)slot, true);
+	}
+
+	static string[] Unmasked(string[] masked) {
+		string[] values = new string[masked.Length];
+		for (int i = 0; i < masked.Length; i++) values[i] = masked[i] == null ? "-1" : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(masked[i]);
+		return values;
+	}
+
+	static string[] Filled(string value) {
+		string[] values = new string[20];
+		for (int i = 0; i < values.Length; i++) values[i] = value;
+		return values;
 	}
 }

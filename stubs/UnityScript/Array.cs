@@ -57,6 +57,16 @@ namespace UnityScript.Lang
             return items.Count;
         }
 
+        public void Add(object value)
+        {
+            items.Add(value);
+        }
+
+        public void Clear()
+        {
+            items.Clear();
+        }
+
         public string Join(string separator)
         {
             return string.Join(separator, items.Select(item => Convert.ToString(item, CultureInfo.InvariantCulture)));

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// A radio in the world that plays an instance's channel. instances holds the radio of each instance slot,
+/// instanceByMinDist the one nearest the player; ChangeRoom makes a slot's radio the one that plays.
+/// </summary>
+public class TwitchRadio : MonoBehaviour {
+	public string radioLink = string.Empty;
+	public string shortToString = string.Empty;
+	public static TwitchRadio[] instances = new TwitchRadio[20];
+	public static TwitchRadio[] instanceByMinDist = new TwitchRadio[20];
+	public static int playingSlot = -1;
+
+	public static void ChangeRoom(int slot) {
+		playingSlot = slot;
+	}
+}
