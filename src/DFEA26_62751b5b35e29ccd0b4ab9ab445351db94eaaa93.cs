@@ -5,6 +5,11 @@ using UnityScript.Lang;
 
 public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehaviour
 {
+	[NonSerialized]
+	public SFSMultiplayer MPScript;
+	// The graphics setting the launcher asked for, when its argument carries that option.
+	[NonSerialized]
+	public string startupGDSetting;
 	public static float DFEA26_07a34d2f18945d18420263dab8d7262e2bbec122,
 		DFEA26_212e1590cefa628d3e6162a619a95ec088e85084, DFEA26_2d8a93fff7432ae4b9875fc185cf19d4e9837f0b,
 		DFEA26_325127dda3690a1303d87906545632a519d19142, DFEA26_3fc79155ab8c58684b3696200c7a8415d05b852a,

@@ -29,7 +29,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 		}
 		else
 		{
-			KeyValuePair<List<string>, List<string>> mainDictionary = DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae(Encoding.UTF8.GetString(www.bytes));
+			KeyValuePair<List<string>, List<string>> mainDictionary = ServerForms.ParseQuery(Encoding.UTF8.GetString(www.bytes));
 			string responseHash = string.Empty;
 			string responseId = string.Empty;
 			string errorAction = string.Empty;
@@ -157,7 +157,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 			{
 				// The hash is recomputed over the query string built above. Changing how that
 				// string is built, or the pair order, breaks the match with the server's hash.
-				if (responseHash != DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(queryString, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf())) || responseId.Length == 0)
+				if (responseHash != DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(queryString, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf())) || responseId.Length == 0)
 				{
 					DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f(), string.Empty);
 					DFEA26_c68e143b9acb439ca972735ebd08ef9787b2d18d = 12f;
@@ -287,7 +287,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 	{
 		// Overload for UnityScript arrays. It only forwards to the array-based builder, so the
 		// keys and values must line up by index.
-		return DFEA26_2543369c79373bb33bdd9dd89e3e277c64b8f7e8(url, keyValuePairKeys, keyValuePairValues);
+		return ServerForms.BuildLegacyForm(url, keyValuePairKeys, keyValuePairValues);
 	}
 
 	private static void DFEA26_79b67c8cfeb8771a71156fa4204446c363c15377(object b_a, object b_b, object b_c, object b_d, object b_e)
@@ -312,7 +312,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 	{
 		// Overload for string lists. It only forwards to the list-based builder, with the same
 		// index pairing of keys and values.
-		return DFEA26_bc1858aab86af47739e0f9e3b805b9e54ea6ff52(url, keyValuePairKeys, keyValuePairValues);
+		return ServerForms.BuildForm(url, keyValuePairKeys, keyValuePairValues);
 	}
 
 	private static void DFEA26_a190865f758bc3ee91b7e422e46af2ea094ad593(object b_a, object b_b, object b_c, object b_d, object b_e)

@@ -312,4 +312,80 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
             DFEA26_ca0cab8e9e61645f43257daf59bcc528a8c62ea0 = (int)(DFEA26_cea045c82e48ce270f59784eecb2bd661f995737 + DFEA26_5b609cf9e7ae5aa719a0a6e6f043c049d92fc2c8);
         }
     }
+
+    /// <summary>
+    /// Queues a signed back-end request: the action's address under the files base the page gave, the
+    /// values as numbered fields. The boot script's queue sends it; a reply that passes the check has its
+    /// values handed on.
+    /// </summary>
+    private static DFEA26_981e92c027540cae8bf56262707a20be3f334562 Request(string action, params object[] values)
+    {
+        System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+        System.Collections.Generic.List<string> data = new System.Collections.Generic.List<string>();
+        for (int index = 0; index < values.Length; index++)
+        {
+            names.Add(index.ToString());
+            data.Add(values[index] == null ? string.Empty : values[index].ToString());
+        }
+        DFEA26_981e92c027540cae8bf56262707a20be3f334562 message = new DFEA26_981e92c027540cae8bf56262707a20be3f334562();
+        message.url = Main.filesUrl + action;
+        message.form = DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(message.url, names, data);
+        message.callback = reply => DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(reply), 0);
+        DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);
+        return message;
+    }
+
+    // The back-end requests of the game; each is named by its own entry point.
+    public static object DFEA26_4810693981e067765f669be4e5809e0d6315b727(object action, int count)
+    {
+        return Request(action.ToString(), count);
+    }
+
+    public static void DFEA26_f5eef452d1b8b2f2a999f912f44bf425a5254464(bool final)
+    {
+        Request("DFEA26_f5eef452d1b8b2f2a999f912f44bf425a5254464", final ? 1 : 0);
+    }
+
+    public static void DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4(int first, int second, object value, bool flagA, bool flagB)
+    {
+        Request("DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4", first, second, value, flagA ? 1 : 0, flagB ? 1 : 0);
+    }
+
+    public static void DFEA26_2511a669861fe99328d1b9b26f252377216475f1(object key, bool flag)
+    {
+        Request("DFEA26_2511a669861fe99328d1b9b26f252377216475f1", key, flag ? 1 : 0);
+    }
+
+    public static void DFEA26_6358ea9a9a0530a94fac562266036b6a1a4cd50d(UnityEngine.Component searched)
+    {
+        Request("DFEA26_6358ea9a9a0530a94fac562266036b6a1a4cd50d", searched.name, searched.transform.position.x, searched.transform.position.z);
+    }
+
+    public static void DFEA26_b8115c800c49245a82ab75efcd54a708584ef9ab(object action, object count)
+    {
+        Request(action.ToString(), count);
+    }
+
+    /// <summary>A checked reply's values, by the code the request was answered with: they are stored as a batch.</summary>
+    private static void DFEA26_f7712485cea0b3758a69d052965f08796db46c71(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> pair, int code)
+    {
+        if (pair.Key == null || code < 0) return;
+        DFEA26_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(pair);
+    }
+
+    // What a reply's error action asks for, after the player was removed and the connection closed.
+    private static void DFEA26_8fd004aee78c61973279ee59a5dad497f77fe327()
+    {
+        UnityEngine.Application.Quit();
+    }
+
+    private static void DFEA26_f40ecffaf00c14305040d64c59cd3cb98ee68fc8()
+    {
+        Main.ConnectToServer();
+    }
+
+    private static void DFEA26_8cb2c4a38bc5fb6eb5bc84765f4c6f1bf9561a46()
+    {
+        UnityEngine.Application.LoadLevel(UnityEngine.Application.loadedLevelName);
+    }
 }

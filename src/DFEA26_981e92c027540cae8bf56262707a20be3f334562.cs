@@ -12,12 +12,15 @@ public class DFEA26_981e92c027540cae8bf56262707a20be3f334562 {
 	public WWWForm form;
 	[NonSerialized]
 	public WWW reply;
+	[NonSerialized]
+	public Action<WWW> callback;
 	bool done;
 
 	public virtual IEnumerator Send() {
 		reply = form == null ? new WWW(url) : new WWW(url, form);
 		yield return reply;
 		done = true;
+		if (callback != null) callback(reply);
 	}
 
 	public virtual bool DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898() {

@@ -7,7 +7,7 @@ public partial class ServerForms {
 	/// <summary>
 	/// The url parameter is not used here.
 	/// </summary>
-	private static WWWForm BuildForm(string url, List<string> names, List<string> values) {
+	public static WWWForm BuildForm(string url, List<string> names, List<string> values) {
 		List<string> keys = new List<string>();
 		List<string> data = new List<string>();
 		keys.Add(FormKeys.TimeField());
@@ -63,7 +63,7 @@ public partial class ServerForms {
 	/// Same layout as BuildForm but without the token and game name fields; names and values are
 	/// read dynamically through their length and index.
 	/// </summary>
-	private static WWWForm BuildLegacyForm(string url, object names, object values) {
+	public static WWWForm BuildLegacyForm(string url, object names, object values) {
 		UnityScript.Lang.Array keys = new UnityScript.Lang.Array();
 		UnityScript.Lang.Array data = new UnityScript.Lang.Array();
 		keys.Push(FormKeys.TimeField());
@@ -130,5 +130,16 @@ public partial class ServerForms {
 
 	public static void Send(object target, KeyValuePair<List<string>, List<string>> fields, object callback) {
 		Dispatch(target, fields, callback);
+	}
+
+	/// <summary>Posts the fields as a plain form to the address; the reply is handed to the callback when it came back.</summary>
+	private static void Dispatch(object target, KeyValuePair<List<string>, List<string>> fields, object callback) {
+		WWWForm form = new WWWForm();
+		for (int index = 0; index < fields.Key.Count; index++) form.AddField(fields.Key[index], fields.Value[index]);
+		DFEA26_981e92c027540cae8bf56262707a20be3f334562 message = new DFEA26_981e92c027540cae8bf56262707a20be3f334562();
+		message.url = target.ToString();
+		message.form = form;
+		message.callback = callback as Action<WWW>;
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);
 	}
 }
