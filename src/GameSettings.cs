@@ -11,6 +11,8 @@ public class GameSettings : MonoBehaviour
     public static string mode = string.Empty;
     public static int ValidationMode = 1;
     public static int modeIndex = 1;
+    // Whether the game follows a named player into that player's instance by itself.
+    public static bool autoJoin;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]
