@@ -153,9 +153,9 @@ public partial class AfkFarmController : MonoBehaviour {
         padU = (int)(padN + padAE);
         CrosshairMenu.instance.crosshairMenuOpen = false;
         padAK = 3 + padAK;
-        MinimapController.instance.enlargedMinimap = false;
+        UIManager.instance.enlargedMinimap = false;
         padAG = padW - padX;
-        MinimapController.instance.enlargeMinimapAFKVersion = false;
+        UIManager.instance.enlargeMinimapAFKVersion = false;
         padW = 73 - padAL;
         afkRunning = false;
         padAL = 56 - padAA;
@@ -253,5 +253,101 @@ public partial class AfkFarmController : MonoBehaviour {
             padQ = 57f + padAP;
         }
         if(checkStep>3)checkStep=0;
+    }
+
+	// ---- Fields of this class that no file held. ----
+	public static bool afkBusy;
+	public static int afkDialogState;
+	public static string afkHelpText = string.Empty;
+	public static int afkInputLock;
+	public static int afkPromptPending;
+	public static bool afkRunning;
+	public static int afkStat01;
+	public static int afkStat02;
+	public static int afkStat03;
+	public static int afkStat04;
+	public static int afkStat05;
+	public static int afkStat06;
+	public static int afkStat07;
+	public static int afkStat08;
+	public static int afkStat09;
+	public static int afkStat10;
+	public static int afkStat11;
+	public static int afkStat12;
+	public static int afkStat13;
+	public static int afkStat14;
+	public static int afkStat15;
+	public static float autoBonusHours;
+	public static int checkStep;
+	public static float checkTimer;
+	public static float farmTimeRemaining;
+	public static string offerCode = string.Empty;
+	public static bool offerHasFlag;
+	public static string offerKind = string.Empty;
+	public static string offerStatus = string.Empty;
+	public static string offerText = string.Empty;
+	public static int padA;
+	public static int padAA;
+	public static int padAB;
+	public static int padAC;
+	public static int padAD;
+	public static int padAE;
+	public static float padAF;
+	public static float padAG;
+	public static int padAH;
+	public static int padAI;
+	public static float padAJ;
+	public static int padAK;
+	public static int padAL;
+	public static float padAM;
+	public static int padAN;
+	public static int padAO;
+	public static int padAP;
+	public static float padB;
+	public static int padC;
+	public static int padD;
+	public static int padE;
+	public static float padF;
+	public static float padG;
+	public static int padH;
+	public static float padI;
+	public static int padJ;
+	public static int padK;
+	public static int padL;
+	public static float padM;
+	public static int padN;
+	public static float padO;
+	public static int padP;
+	public static float padQ;
+	public static int padR;
+	public static float padS;
+	public static int padT;
+	public static int padU;
+	public static int padV;
+	public static float padW;
+	public static float padX;
+	public static float padY;
+	public static int padZ;
+
+    /// <summary>
+    /// Reads the stored offer again and shows it as the dialog's text.
+    /// </summary>
+    public static void RefreshStatus() {
+        BuildOfferText();
+        afkHelpText = offerText;
+    }
+
+    /// <summary>
+    /// The overlay's waiting steps advance.
+    /// </summary>
+    public static void UpdateAfkOverlay() {
+        TickCheckTimer();
+    }
+
+    /// <summary>
+    /// The HUD leaves AFK mode with the farm.
+    /// </summary>
+    public static void OnAfkStopped() {
+        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.afkMode = false;
     }
 }

@@ -212,4 +212,85 @@ public partial class Armor : MonoBehaviour {
 		if(!GameFlags.restricted) DrawAdditionalControls();
 		}
 	}
+
+	// ---- Fields of this class that no file held. ----
+	public static int aux01;
+	public static int aux02;
+	public static float aux03;
+	public static int aux04;
+	public static int aux05;
+	public static int aux06;
+	public static int aux07;
+	public static int aux08;
+	public static int aux09;
+	public static float aux10;
+	public static int aux11;
+	public static int aux12;
+	public static int aux13;
+	public static int aux14;
+	public static int aux15;
+	public static float aux16;
+	public static int aux17;
+	public static float aux18;
+	public static int aux19;
+	public static int aux20;
+	public static float aux21;
+	public static float aux22;
+	public static float aux23;
+	public static float aux24;
+	public static int aux25;
+	public static float aux26;
+	public static int aux27;
+	public static float aux28;
+	public static int aux29;
+	public static int aux30;
+	public static int aux31;
+	public static int aux32;
+	public static int aux33;
+	public static float aux34;
+	public static int aux35;
+	public static int aux36;
+	public static float aux37;
+	public static float aux38;
+	public static float aux39;
+	public static int aux40;
+	public static float aux41;
+	public static float aux42;
+	public static int aux43;
+	public static int aux44;
+	public static int aux45;
+	public static int bestScoreValue;
+	public static bool button4Pressed;
+	public static bool button6Pressed;
+	public static bool button7Pressed;
+	public static int buttonLock;
+	public static int escapeLock;
+	public static bool gameEnded;
+	public static int meleeValue;
+	public static int menuState;
+	public static string scoreDifferenceText = string.Empty;
+	public static string scoreText = string.Empty;
+	public static int scoreValue;
+	public static int secondaryMenuState;
+
+	public static void PlayButtonSound()
+	{
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+	}
+
+	/// <summary>
+	/// The level is over, so play pauses under the end menu.
+	/// </summary>
+	public static void StopGameplay()
+	{
+		PauseState.IsPaused = true;
+	}
+
+	// The end menu's second, third, fourth and sixth buttons and its extra controls are named only
+	// in hidden text, and no file says what they do; they act on nothing here.
+	public static void SecondButtonAction() { }
+	public static void ThirdButtonAction() { }
+	public static void FourthButtonAction() { }
+	public static void SixthButtonAction() { }
+	public static void DrawAdditionalControls() { }
 }

@@ -52,7 +52,7 @@ public class AttributeStatusBar : MonoBehaviour {
     public virtual Color GetStatusColour(float status) {
         // A value of zero or below is coloured red, so a rounded difference of 0 appears as a
         // reduction.
-        return status <= 0 ? UIPresets.instance.Colour_status_red : UIPresets.instance.Colour_status_green;
+        return status <= 0 ? HUDManager.instance.Colour_status_red : HUDManager.instance.Colour_status_green;
     }
     public virtual string GetStatusSymbol(float status) {
         // Uses the same threshold as GetStatusColour, so the sign text and the colour always

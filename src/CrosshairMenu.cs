@@ -259,6 +259,15 @@ public class CrosshairMenu : MonoBehaviour
 			sizeValue = int.Parse(removeSpecialCharacters(size));
 		}
 	}
+	/// <summary>
+	/// Puts the edited colour and size on the crosshair.
+	/// </summary>
+	public void Apply()
+	{
+		crosshairColor = new Color32((byte)redValue, (byte)greenValue, (byte)blueValue, (byte)alphaValue);
+		crosshairSize = sizeValue;
+	}
+
 	public void saveMenuSCripts()
 	{
 		string playerKey = Profiles.Get(Loc.profileKey()).ToString();

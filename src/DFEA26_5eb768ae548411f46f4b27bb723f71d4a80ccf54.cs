@@ -170,7 +170,7 @@ public class DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54 : MonoBehaviour {
 		if (GUI.color != color) GUI.color = color;
 		// screenPosition.y counts up from the bottom, so it is flipped here to the top-down y that
 		// GUI rectangles use.
-		DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(screenPosition.x, Screen.height - screenPosition.y, 100, 30), damageText, outlineColor, color, 2.2f);
+		meshBanner.DrawOutline(new Rect(screenPosition.x, Screen.height - screenPosition.y, 100, 30), damageText, outlineColor, color, 2.2f);
 	}
 
 	public virtual void Update() {

@@ -260,7 +260,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 if (DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance != null) {
                     DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.minimapRenderTexture = (object)DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829 as RenderTexture;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_3842104baf730690d4f6f11e9864678c314c6083 + DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f);
-                    DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.DFEA26_49e94d744b126c5a045bfec18f691cc6fa504080(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+                    DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.ChangedMap(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 122.75f;
                 }
                 // The map surface shows the readable copy at full white tint, so the texture

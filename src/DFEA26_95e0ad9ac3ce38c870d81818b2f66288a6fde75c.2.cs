@@ -78,7 +78,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 }
                 // The count is drawn with a black and white outline of width 2, below the box and
                 // moved down by the extra row height.
-                DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100), countText, Color.black, Color.white, 2);
+                meshBanner.DrawOutline(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100), countText, Color.black, Color.white, 2);
                 DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = 97.25f;
                 // The colour is reset so the buttons below are not tinted yellow or red.
                 GUI.color = Color.white;

@@ -73,7 +73,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	{
         float screenWidth = 15.25f;
 		
-		GUIStyle fontStyle = DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3463b114c5bc6df948b84aad40063d2088616749f());
+		GUIStyle fontStyle = Set_GUI_Style_to_label(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3463b114c5bc6df948b84aad40063d2088616749f());
 		// The original tint is saved here and restored after the loop, so later GUI drawing is not
 		// left with the last label's colour.
 		Color tempColour = GUI.color;
@@ -105,7 +105,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 							DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)screenWidth;
 							// The 500-wide rect starts 250 left of the projected point to centre
 							// the text on it. With pos.x = 640 the rect spans 390 to 890.
-							DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), "?", Color.black, Color.white, 4f, fontStyle);
+							meshBanner.DrawOutline( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), "?", Color.black, Color.white, 4f, fontStyle);
 							
 							DFEA26_326e4debf142befae072a5ced06dce2aec730e53 = 119f;
 						}
@@ -132,7 +132,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         bool trueValue = true;	
 		float screenWidth = 120.0f;
         float screenHeight = 20.25f;
-        GUIStyle fontStyle = DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e03c79b12bfa29dc3b55e21e18dc836661e0037ff());
+        GUIStyle fontStyle = Set_GUI_Style_to_label(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e03c79b12bfa29dc3b55e21e18dc836661e0037ff());
 		Color tempColour = GUI.color;
 
         // Slots 1 through 29 are visited and slot 0 never is. Every array indexed by count here
@@ -188,7 +188,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 										if(currentHealth == 2) GUI.color = Colour_status_orange; 
 										if(currentHealth == 3) GUI.color = Colour_status_red; 
 										if(currentHealth == 4) GUI.color = Colour_status_gold;
-										DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Color.black, Color.white, 2f, fontStyle);
+										meshBanner.DrawOutline( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Color.black, Color.white, 2f, fontStyle);
 										
                                         DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = 83.75f;
                                         // The skull check reaches only slots 1 to 19. The array
@@ -227,7 +227,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 											
                                             // The tag sits 15 px below the name, using the same
                                             // centred 500-wide rect.
-                                            DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(pos.x - 250f, Screen.height - pos.y + 15f, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f, fontStyle);	
+                                            meshBanner.DrawOutline(new Rect(pos.x - 250f, Screen.height - pos.y + 15f, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f, fontStyle);	
                                             DFEA26_57065eda875d26135d943860393f1546597aef49 = DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 + DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b;	
 										}
 									}

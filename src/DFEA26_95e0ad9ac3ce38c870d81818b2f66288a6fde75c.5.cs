@@ -85,7 +85,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         GUI.color = tint;
         DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 = 99;
 
-        DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(
+        meshBanner.DrawOutline(
             new Rect(position.x + 44, position.y - 5, 400, 50),
             title, Color.black, Color.white, 2
         );
@@ -109,7 +109,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 
         // Text and format pieces are passed alternately to one formatting call that builds the
         // line under the bar.
-        DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(
+        meshBanner.DrawOutline(
             new Rect(position.x + 44, position.y + 23, 120, 20),
             DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_01d24f0260981d4ab3585bfe45886242be427b19(firstText,
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bd656517bb982b5015af0732334aa26303bb71a4f(), secondText,

@@ -25,7 +25,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
             // The main marker is 0.201 above the map surface, so it draws on top of the map and is
             // never hidden inside it.
             DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0 = (GameObject)GameObject.Instantiate(mapMarkerPrefab, new Vector3(9999, 10000 + 0.201f, 9999), Quaternion.identity);
-            DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<DFEA26_545a941496beb03f567550884e57db077ee82e8f>();
+            DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<player_marker_script>();
             DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = 107.5f;
         }
         DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd = new GameObject();
@@ -38,11 +38,11 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 19 + 12;
         DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf = DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
         DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 13.75f + DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0;
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<DFEA26_71e8627d2b09674873fc9354248ffd87a65df0ed>();
+        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<MinimapController>();
         DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)cameraSeed;
         // The follow component is given the main marker as its target, so the camera tracks that
         // marker over the map.
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<DFEA26_71e8627d2b09674873fc9354248ffd87a65df0ed>().target = DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<MinimapController>().target = DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0;
 
         DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 = DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d - DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70;
         // The camera sits at (10000, 10005, 10000), 5 units above the map surface at (9900, 10000,
@@ -114,8 +114,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         // camera's 10-unit clip range. The small random offset gives overlapping markers slightly
         // different heights.
         GameObject marker = (GameObject)GameObject.Instantiate(markerPrefab, new Vector3(9999, System.Convert.ToSingle(10000.1f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 900) * 0.0001f), 9999), Quaternion.identity);
-        marker.AddComponent<DFEA26_545a941496beb03f567550884e57db077ee82e8f>();
-        marker.GetComponent<DFEA26_545a941496beb03f567550884e57db077ee82e8f>().DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(pNum);
+        marker.AddComponent<player_marker_script>();
+        marker.GetComponent<player_marker_script>().Init(pNum);
         DFEA26_3842104baf730690d4f6f11e9864678c314c6083 = DFEA26_326e4debf142befae072a5ced06dce2aec730e53 - DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834;
         // The marker is stored only after it has been created and given its player number, so the
         // check at the top of the method sees it on the next call.

@@ -24,7 +24,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 			float value11 = 141.5f;
 			// Every term must hold, or nothing is moved and GUI state stays as it was. The
 			// enlarged map is excluded, so this pass only serves the small corner map.
-			if (DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance && DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled && !hideHud && DFEA26_d7e59d503257f4a8d7a6876987687dea4fd9074e == 0 && DFEA26_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && !DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
+			if (UIManager.instance && UIManager.instance.mapSnippetToggled && !hideHud && DFEA26_d7e59d503257f4a8d7a6876987687dea4fd9074e == 0 && DFEA26_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 0 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1 && !UIManager.instance.enlargedMinimap && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 			{
 				// Start from opaque white, so a tint left over from earlier GUI code cannot carry
 				// into the marker labels.
@@ -42,7 +42,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 				// 200 on 1920x1080, the rect is (1700, 860, 200, 200). The rect is set before any
 				// WorldToScreenPoint call below, so projections use this viewport, not last
 				// frame's.
-				DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect(Screen.width - (DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize + 20f), Screen.height - (DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize + 20f), DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize, DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize);
+				DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect(Screen.width - (UIManager.instance.previousMinimapSize + 20f), Screen.height - (UIManager.instance.previousMinimapSize + 20f), UIManager.instance.previousMinimapSize, UIManager.instance.previousMinimapSize);
 				DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = -57.25f;
 				int panelRight = panelLeft + 600;
 				DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = -40;

@@ -344,4 +344,451 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
    /// A 25 x 25 RGBA32 texture without mipmaps holds 625 pixels of 4 bytes each, 2500 bytes in all.
    /// </summary>
    private static Texture2D DFEA26_107752b80d651e007b4c4cbd857e4ef4c616c25f = new Texture2D(25,25, TextureFormat.RGBA32, false);
+
+	// ---- Members that the HUD pieces and the HUD component use and that no file held. ----
+
+	// Handed over by HUD.Awake from the HUD object's fields.
+	public static Font arialFont;
+	public static Font hudFont;
+	public static Font miniFont;
+	public static Texture hudCrosshair;
+	public static GUISkin mainSkin;
+	public static GUISkin hudSkin;
+	public static Texture2D hudFood;
+	public static Texture2D hudHealth;
+	public static Texture2D hudBackpack;
+	public static Texture2D hudBag;
+	public static Texture2D hudBagHighlighted;
+	public static Texture2D hudSkull;
+	/// <summary>
+	/// The icon of the equipped tool, whose durability bar shows while it is set.
+	/// </summary>
+	public static Texture2D toolIcon;
+	public static Texture2D fogScreenOverlay;
+	public static Texture2D instructionsImage;
+	public static GameObject mapMarkerPrefab;
+	public static GameObject mapMarkerCirclePrefab;
+	public static GameObject mapMPMarkerPrefab;
+	public static GameObject mapPrefab;
+
+	public static bool hideHud;
+	public static bool singlePlayerOn;
+	/// <summary>
+	/// The multiplayer session, taken from the object cache when the HUD starts.
+	/// </summary>
+	public static SFSMultiplayer MPScript;
+	public static int screenCenterX;
+	public static int screenCenterY;
+	public static int ipadScreenState;
+	public static int ipadPartInfo;
+	public static int CHAT_ON;
+	public static bool showMap;
+	public static int bigMapState;
+	public static int planMenuState;
+	public static GameObject BigMapTextureQuad;
+	public static Camera bigMapCamera;
+	public static bool giveAiOrdersDisabled = true;
+
+	// The message list at the bottom right (draw_hud_messages): newest last, with the time each
+	// was added, its colour and an error line of the same index.
+	public static System.Collections.Generic.List<string> hudMessages = new System.Collections.Generic.List<string>();
+	public static System.Collections.Generic.List<float> messageTime = new System.Collections.Generic.List<float>();
+	public static System.Collections.Generic.List<Color> messageColor = new System.Collections.Generic.List<Color>();
+	public static System.Collections.Generic.List<bool> hudMessageRichText = new System.Collections.Generic.List<bool>();
+	public static System.Collections.Generic.List<string> hudOuterror = new System.Collections.Generic.List<string>();
+	public static System.Collections.Generic.List<int> hudOuterrorColor = new System.Collections.Generic.List<int>();
+	public static float[] hudMessageTimeStamp = new float[30];
+	public static int showMessageHistory;
+	public static string[] worldTexts = new string[30];
+	public static float[] worldTextAlpha = new float[30];
+
+	// The AFK and minimap-snippet state that UIManager reads and sets.
+	public static bool afkMode;
+	public static int forkeepsning;
+	public static int playerDead;
+	public static int chatIsActive;
+	public static string player_guild = string.Empty;
+	public static GameObject cameraRendererHolder;
+	public static GameObject minimapCamera;
+	public static GameObject miniMapGO;
+	public static Camera minimapRenderer;
+
+	// The prompt line (DFEA26_612f73b4…) and how long it still shows.
+	public static string promptText = string.Empty;
+	public static float promptTime;
+
+	/// <summary>
+	/// Set-up once the HUD object has handed over its fonts, skins and prefabs.
+	/// </summary>
+	public static void Start()
+	{
+		if (GlobalObjectCache.instance) MPScript = GlobalObjectCache.instance.cached_sfsMultiplayer;
+		for (int i = 0; i < worldTexts.Length; i++) worldTexts[i] = string.Empty;
+	}
+
+	public static void InitGiveAiOrders()
+	{
+	}
+
+	/// <summary>
+	/// Adds a line to the message list; colour 1 is yellow, 2 red, 3 green and any other white.
+	/// </summary>
+	public static void addChatMessage(string text, int colour)
+	{
+		hudMessages.Add(text);
+		messageTime.Add(Time.realtimeSinceStartup);
+		messageColor.Add(colour == 1 ? Color.yellow : colour == 2 ? Color.red : colour == 3 ? Colour_status_green : Color.white);
+		hudMessageRichText.Add(true);
+		hudOuterror.Add(string.Empty);
+		hudOuterrorColor.Add(0);
+	}
+
+	/// <summary>
+	/// Keeps the 30 newest messages.
+	/// </summary>
+	public static void checkForMessageRemove()
+	{
+		while (hudMessages.Count > hudMessageTimeStamp.Length)
+		{
+			hudMessages.RemoveAt(0);
+			messageTime.RemoveAt(0);
+			messageColor.RemoveAt(0);
+			hudMessageRichText.RemoveAt(0);
+			hudOuterror.RemoveAt(0);
+			hudOuterrorColor.RemoveAt(0);
+		}
+	}
+
+	/// <summary>
+	/// The label style of that name, made from the skin's label style the first time it is asked
+	/// for and kept in the style cache.
+	/// </summary>
+	public static GUIStyle Set_GUI_Style_to_label(string name)
+	{
+		GUIStyle style;
+		if (!DFEA26_54ed296f01d8e6674a60c56e4fbcedda72f3a443.TryGetValue(name, out style))
+		{
+			style = new GUIStyle(GUI.skin.label);
+			DFEA26_54ed296f01d8e6674a60c56e4fbcedda72f3a443[name] = style;
+		}
+		return style;
+	}
+
+	/// <summary>
+	/// Shows a prompt line above the bottom of the screen for the given seconds.
+	/// </summary>
+	public static void DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string text, float seconds)
+	{
+		promptText = text;
+		promptTime = seconds;
+	}
+
+	static void DrawPrompt()
+	{
+		if (promptTime <= 0 || promptText.Length == 0) return;
+		promptTime -= Time.deltaTime;
+		TextAnchor alignment = GUI.skin.label.alignment;
+		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
+		meshBanner.DrawOutline(new Rect(0, Screen.height - 130, Screen.width, 50), promptText, Color.black, Color.white, 2);
+		GUI.skin.label.alignment = alignment;
+	}
+
+	/// <summary>
+	/// The click of a HUD button, played on the main camera.
+	/// </summary>
+	public static void DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2()
+	{
+		if (GlobalObjectCache.instance && GlobalObjectCache.instance.cached_mainCameraAudioSource) GlobalObjectCache.instance.cached_mainCameraAudioSource.Play();
+	}
+
+	/// <summary>
+	/// Dialogs need the mouse, so the cursor is shown while one is open.
+	/// </summary>
+	static void DFEA26_d2acfef21a06646b36cec5fdd13d9c3a4b657eec()
+	{
+		Screen.showCursor = true;
+	}
+
+	/// <summary>
+	/// Opens the inventory that the bag button asked for.
+	/// </summary>
+	public static void DFEA26_719fffbcd55eb806cd95b4f6da43697087dbc03f()
+	{
+		DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba = 0;
+		DFEA26_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
+	}
+
+	/// <summary>
+	/// The one-time set-up builds the minimap.
+	/// </summary>
+	static void DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6()
+	{
+		CreateMinimap();
+	}
+
+	/// <summary>
+	/// The label passes for world texts and for the player's units.
+	/// </summary>
+	static void DFEA26_256bf2dc8d54001e97a772ad8f4036b26e83a099()
+	{
+		drawtext_in_world_space();
+	}
+
+	static void DFEA26_f4637be0616cad886fa7f391c33a1284005a0f5d()
+	{
+		floatingspritehud();
+	}
+
+	/// <summary>
+	/// The time of day or weather changed: the minimap icons follow.
+	/// </summary>
+	public static void DFEA26_dec7cd67e97b7ea4dca6a31950d100976dba1c39()
+	{
+		UpdateTimeAndWeatherIcons();
+	}
+
+	/// <summary>
+	/// The level changed, so the map is photographed again: the snapshot coroutine runs on the HUD
+	/// object.
+	/// </summary>
+	public static void DFEA26_2824301d40c44b614fcad21bd70d04d68830a893()
+	{
+		GlobalObjectCache.instance.cached_hud.StartCoroutine(new ff().GetEnumerator());
+	}
+
+	/// <summary>
+	/// Draws a label with the style, or the skin's label style when there is none.
+	/// </summary>
+	public static void DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(Rect rect, string text, GUIStyle style)
+	{
+		if (style == null) GUI.Label(rect, text);
+		else GUI.Label(rect, text, style);
+	}
+
+	/// <summary>
+	/// The AFK screen over the enlarged minimap is the AFK farm dialog.
+	/// </summary>
+	public static void drawAfkScreen()
+	{
+		AfkFarmController.DrawAfkDialog();
+	}
+
+	public static void rover_toggle_into_backpack()
+	{
+	}
+
+	// ---- What the HUD component draws each OnGUI pass. ----
+
+	/// <summary>
+	/// The HUD's screens and dialogs, its world labels, the status lines, the message list and the
+	/// prompt line.
+	/// </summary>
+	public static void DrawHud()
+	{
+		if (hideHud) return;
+		DFEA26_08dda4974e03f136b79f6d8d570f1703678f4dd5();
+		DFEA26_a9485726b602363c3c07d856a15fd6834a1da71c(10f, 180f, false);
+		DFEA26_dff7df88cfa1ddb42ded53f8065d02fc2488542c();
+		DFEA26_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
+		DFEA26_87100eddfb453744548bf677950c01b5fe427172();
+		DFEA26_1924204ed9e71fa738802ce0ee42403e9ae9923e();
+		draw_hud_messages();
+		DrawPrompt();
+	}
+
+	/// <summary>
+	/// The health, food, equipment and backpack bars.
+	/// </summary>
+	public static void DrawHealth()
+	{
+		if (!hideHud) DrawPlayerActivePlayerDisplay();
+	}
+
+	/// <summary>
+	/// The player's text lines and condition.
+	/// </summary>
+	public static void DrawPlayerText()
+	{
+		if (!hideHud) DrawPlayerHUD();
+	}
+
+	/// <summary>
+	/// The minimap frame with the area name and coordinates.
+	/// </summary>
+	public static void DrawLocationLabel()
+	{
+		DrawMinimap();
+	}
+
+	// The game keeps no hunger circle, experience, stamina, warmth, compass, ammunition, weapon
+	// panel or big map of its own, so these HUD passes have nothing to draw: hunger is a bar of
+	// DrawHealth, the map is the minimap.
+	public static void DrawHunger() { }
+	public static void DrawXP() { }
+	public static void DrawDirectionCompass() { }
+	public static void DrawStamina() { }
+	public static void DrawWarmth() { }
+	public static void drawHint() { }
+	public static void DrawHealthStaminaWarmthCircles() { }
+	public static void DrawNumbersAroundCircle() { }
+	public static void DrawItemSwitcherRect() { }
+	public static void DrawPainScreenBorder() { }
+	public static void DrawRifleAmmo() { }
+	public static void DrawAmmoText() { }
+	public static void DrawWeaponInfo() { }
+	public static void DrawBloodyScreenBorder(Texture texture) { }
+	public static void DrawHudBackground() { }
+	public static void DrawBarBackGround(Texture2D texture) { }
+	public static void DrawCircleHealth(Texture texture) { }
+	public static void DrawHealthBarText() { }
+	public static void DrawCircleStamina(Texture texture) { }
+	public static void DrawCircleWarmth(Texture texture) { }
+	public static void DrawBar(Texture2D texture) { }
+	public static void DrawStaminaBar(Texture2D texture) { }
+	public static void DrawWarmthBar(Texture2D texture) { }
+	public static void enablePlanScene() { }
+	public static void enableBigMapScene() { }
+	public static void enableBigMapSceneLite() { }
+
+	// ---- Hashed state of the HUD pieces that no file held. ----
+	// The item-use dialog (DFEA26_dff7df…): shown while 1, the choice latch, the remaining count,
+	// the stack size, the icon and its shape, the extra row and the bag request.
+	public static int DFEA26_ec452cffe210c3934ae51b178b327bdab7be53aa;
+	public static int DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a;
+	public static int DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0;
+	public static int DFEA26_d3bbe7aef474286771f033a01f5b37389246bdbb;
+	public static int DFEA26_b028e6fe639e577a657ac450b3015653e802df41;
+	public static int DFEA26_e8b9e0f8a31ab1bdd4a134f0ae4b971248d5b9f3;
+	public static Texture2D DFEA26_d557b04b3c90b871baba0dd16e8c32328434110f = new Texture2D(1, 1);
+	public static bool DFEA26_aaa0a33e55ddf3a23643d506992d74dc0c490179;
+	public static bool DFEA26_2f8fc40fe4ba370a9e8dcdc224260697f843c309;
+	public static int DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba;
+	// The one-time set-up's guard and the flag it raises.
+	public static bool DFEA26_469ac1119d18b0f04add46da7613162ad34acc98;
+	public static int DFEA26_95c319363cc1866d2269dcad1574df999c1af276;
+	// The notices of the other piece: popup blocked, notice, waiting.
+	public static int DFEA26_626bf32b726b3cdf5aa37117535f628b707e2ca2;
+	public static int DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002;
+	public static int DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a;
+	// The status lines' top and indent.
+	public static float DFEA26_1e534338a1d43d51bc82aefc780761ab6c83cefe;
+	public static float DFEA26_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
+	public static int DFEA26_ac9b3d518d2e496e0688753ce06cc001969a7f14;
+	// The minimap: map, its material and snapshot textures, the camera object and camera, the
+	// player marker.
+	public static GameObject DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f;
+	public static GameObject DFEA26_01de3e35d3ba59368fb630d19d0b2f555bc6a635;
+	public static Material DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05;
+	public static RenderTexture DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+	public static Texture2D DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
+	public static GameObject DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd;
+	public static Camera DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
+	public static GameObject DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0;
+	public static bool DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f;
+	public static Texture2D DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482;
+	public static Texture2D DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409;
+	public static Texture2D DFEA26_628b2b5277d5ac30e7b2ad1891df7cb45d700233;
+	// The map snippet: its camera, the centre object, the markers and their targets.
+	public static Camera DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
+	public static GameObject DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103;
+	public static GameObject DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444;
+	public static GameObject DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4;
+	public static GameObject DFEA26_2ddb0799f1c262575401311c21f529811d482ead;
+	public static GameObject DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9;
+	public static GameObject DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd;
+	public static GameObject DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665;
+	public static GameObject DFEA26_8e0e4b3d219262e2c8b9de18f674183c2a7abe37;
+	public static GameObject DFEA26_40df845dc5a9085bb6c0604c5b921024de8d63eb;
+	public static float DFEA26_905d64ff31ced6e95c45dd5d15b8c95835839c41, DFEA26_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
+	public static float DFEA26_ff9306c7fb9666ab90534f2094e7f1236a38070d, DFEA26_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
+	public static float DFEA26_53cfa6b7b66a3218bbe2d5bc79dc3bb37d7539e8, DFEA26_94f79cc777cd376fb87ec73278ab10046f7e91d2;
+	public static float DFEA26_fd3da6e9121422c39d7fa826585e4d54dadcb741, DFEA26_a9a59290348c5b4dab87ae421934547e839d1d96;
+	public static float DFEA26_af96808b4d56fe05e8e6341ac26cadf8e7468725, DFEA26_9ea891c6e9ca4e703e90942b85a63f1f958b2267;
+	public static float DFEA26_1dbecfc784dc329380663ec2b3da74cdbf21113e, DFEA26_a42dd5074aae1b15942ad227670575a26294fdad;
+	public static float DFEA26_b945d655dee2e09d319f373bfb0aa0c6f234e1f2, DFEA26_433414c6f986e356238d842a8bf124c59837c6b6;
+	public static float DFEA26_79d9a4d9b937bdddf0f8393e810c034a195a2d42, DFEA26_254515275d9b4d14b1b8ff17cd174324ceb7d82c;
+	public static int DFEA26_d7e59d503257f4a8d7a6876987687dea4fd9074e;
+	public static int DFEA26_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef;
+	// Outlined labels draw their outline while this is set.
+	public static bool DFEA26_c4d0485a68789de76a7869278992055b1b335524 = true;
+	// Read by the level loaders: the minimap texture is made again, the time of the last notice
+	// and the settings flag.
+	public static bool DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9;
+	public static float DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5;
+	public static int DFEA26_43fe1b82c96e17915cbcada2d01585c6cff70d9e;
+
+	// ---- Members the HUD pieces read and that no file held. ----
+	// The status bar panel (DrawPlayerActivePlayerDisplay): values, texts and layout offsets.
+	public static int barAnchorX;
+	public static int barLengthDelta;
+	public static int barLimitX;
+	public static int barMarginX;
+	public static int barOffsetY;
+	public static float currentLabelOffset;
+	public static int longBarOffsetX;
+	public static int nameLabelOffsetX;
+	public static int namePlateOffsetX;
+	public static int negativeCurrentLabelOffset;
+	public static int playerNameOffsetY;
+	public static float positionDisplayY;
+	public static int retDungeonFloor;
+	public static int scaledCameraY;
+	public static int tempCartOffsetY;
+	public static int temperatureModifier;
+	public static int backgroundTextureIndex;
+	public static int foodIconSize;
+	public static int foodBarHeight;
+	public static int backpackIconSize;
+	public static int backpackBarHeight;
+	public static int barEndX;
+	public static int barEndPadding;
+	public static int barExtraX;
+	public static int barStepX;
+	public static float barGlowWidth;
+	public static float cameraOffsetY;
+	public static float healthBarPadding;
+	public static float highlightWidth;
+	public static float labelOffsetX;
+	public static float labelOffsetY;
+	public static float measureCanvasX;
+	public static float playerHealthBarLength;
+	public static float playerHealthIndicatorWidth;
+	public static float playerNameOffsetX2;
+	public static float shortBarIndicatorWidth;
+	public static float tempCameraY;
+	public static float barRightEdge;
+	public static float barSpacingX;
+	public static float barSpacingY;
+	public static float barTopY;
+	public static float cameraMinY;
+	public static float cameraShakeOffset;
+	public static float floorOffset;
+	public static float healthBarEndX;
+	public static float healthBarMinWidth;
+	public static float labelIndent;
+	public static float labelSpacing;
+	public static float nameLabelPadding;
+	public static float healthIconSize;
+	public static float healthBarHeight;
+	public static float durabilityIconSize;
+	public static float durabilityBarHeight;
+	public static float playerHealthBarValue;
+	public static float foodBarValue;
+	public static float durabilityValue;
+	public static float backpackValue;
+	public static string healthBarWidth = string.Empty;
+	public static string healthBarFill = string.Empty;
+	public static string healthBarBackground = string.Empty;
+	public static string foodBarWidth = string.Empty;
+	public static string foodBarFill = string.Empty;
+	public static string foodBarBackground = string.Empty;
+	public static string durabilityBarWidth = string.Empty;
+	public static string durabilityBarFill = string.Empty;
+	public static string durabilityBarBackground = string.Empty;
+	public static string backpackBarWidth = string.Empty;
+	public static string backpackBarFill = string.Empty;
+	public static string backpackBarBackground = string.Empty;
+	public static string hudTextLine1 = string.Empty;
+	public static string hudTextLine2 = string.Empty;
+	public static string hudTextLine3 = string.Empty;
 }

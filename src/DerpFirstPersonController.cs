@@ -10,7 +10,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	/// </summary>
 	public void DrawScreenOverlay()
 	{
-		if (WeatherState.current == GameIds.Fog() || PlayerState.isBlinded)
+		if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c == GameIds.Fog() || PlayerState.isBlinded)
 		{
 			bool flag = PlayerState.isOverlayHidden;
 			if (!flag)
@@ -24,12 +24,12 @@ public partial class DerpFirstPersonController : MonoBehaviour
 					num = 4f;
 				}
 				Color color = new Color(0f, 0f, 0f, 0.95f);
-				bool flag3 = WeatherState.current == GameIds.Fog();
+				bool flag3 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c == GameIds.Fog();
 				if (flag3)
 				{
 					color = new Color(0.8f, 0.8f, 0.8f, 0.4f / num);
 				}
-				bool flag4 = WeatherState.current == GameIds.Fog() && PlayerState.isDusty;
+				bool flag4 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c == GameIds.Fog() && PlayerState.isDusty;
 				if (flag4)
 				{
 					color = new Color(0.4f, 0.25f, 0.05f, 0.4f / num);
@@ -133,7 +133,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 			black.a = num;
 			Color black2 = Color.black;
 			black2.a = num;
-			this.textDrawer.DrawShadowedLabel(new Rect(0f, (float)(Screen.height - 80), (float)Screen.width, 50f), this.messageText, black, black2, 2f);
+			meshBanner.DrawOutline(new Rect(0f, (float)(Screen.height - 80), (float)Screen.width, 50f), this.messageText, black, black2, 2f);
 			Color color2 = GUI.color;
 			color2.a = 1f;
 			GUI.color = color2;
@@ -165,10 +165,10 @@ public partial class DerpFirstPersonController : MonoBehaviour
 			this.exitRequested = 0;
 			this.SpawnObjects();
 			this.Hide();
-			bool flag4 = PlayerUI.instance != null;
+			bool flag4 = HUDManager.instance != null;
 			if (flag4)
 			{
-				PlayerUI.instance.playerStatusBarsUI.Hide();
+				HUDManager.instance.playerStatusBarsUI.Hide();
 			}
 			this.backgroundTexture = new Texture2D(1, 1, TextureFormat.RGBA32, false);
 			// On a cache miss a blank 1x1 texture is filled asynchronously by the HUD coroutine.
@@ -176,7 +176,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 			if (flag5)
 			{
 				this.backgroundTexture = new Texture2D(1, 1, TextureFormat.RGBA32, false);
-				SceneCache.instance.cached_hud.StartCoroutine(SceneCache.instance.cached_hud.LoadTexture(this.backgroundTexture, this.backgroundKey));
+				SceneCache.instance.cached_hud.StartCoroutine(SceneCache.instance.cached_hud.LoadCustomAvatar(this.backgroundTexture, this.backgroundKey));
 			}
 		}
 	}
@@ -184,5 +184,79 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	public void RequestExit()
 	{
 		this.exitRequested = 1;
+	}
+	public Texture2D overlayTexture;
+	public Texture2D fadeTexture;
+	public float overlayIntensity = 1f;
+	public string backgroundKey = string.Empty;
+	[System.NonSerialized]
+	public Texture2D backgroundTexture;
+	[System.NonSerialized]
+	public System.Collections.Generic.Dictionary<string, Texture2D> textureCache = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951;
+	[System.NonSerialized]
+	public PlayerMotor playerMotor;
+	[System.NonSerialized]
+	public InputBlocker inputBlocker = new InputBlocker();
+	[System.NonSerialized]
+	public float fadeAlpha;
+	[System.NonSerialized]
+	public int fadeDirection;
+	[System.NonSerialized]
+	public float messageTimer;
+	[System.NonSerialized]
+	public string messageText = string.Empty;
+	[System.NonSerialized]
+	public bool isStarted;
+	[System.NonSerialized]
+	public int gameState;
+	[System.NonSerialized]
+	public int exitRequested;
+	[System.NonSerialized]
+	public int pauseMode;
+	[System.NonSerialized]
+	public int dialogMode;
+	[System.NonSerialized]
+	public Color Colour_white100 = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_white100;
+
+	public void Awake()
+	{
+		playerMotor = (PlayerMotor)GetComponent(typeof(PlayerMotor));
+	}
+
+	/// <summary>
+	/// The overlay, the message and the fade are drawn each GUI pass.
+	/// </summary>
+	public void OnGUI()
+	{
+		DrawScreenOverlay();
+		DrawMessage();
+		DrawFade(fadeTexture);
+	}
+
+	/// <summary>
+	/// A new round starts from the first state, with no message or fade left over.
+	/// </summary>
+	public void ResetGame()
+	{
+		gameState = 0;
+		messageTimer = 0f;
+		fadeAlpha = 0f;
+		fadeDirection = 0;
+	}
+
+	/// <summary>
+	/// The mini-game's objects are its children, shown when it starts.
+	/// </summary>
+	public void SpawnObjects()
+	{
+		foreach (Transform child in transform) child.gameObject.SetActive(true);
+	}
+
+	/// <summary>
+	/// The mini-game covers the screen, so the HUD is hidden while it runs.
+	/// </summary>
+	public void Hide()
+	{
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = true;
 	}
 }

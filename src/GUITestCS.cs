@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class GUITestCS : MonoBehaviour
+public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
     private static void SetBasicGUIConfig(object first, object second, object third, object fourth, object fifth)
     {
@@ -22,16 +22,16 @@ public partial class GUITestCS : MonoBehaviour
         // leak into other OnGUI drawing.
         var gameHUDPanelFound = GUI.color;
         GUI.color = Colour_white100;
-        TextOutline.Draw(new Rect(10f, 110f, 100f, 50f), hudTextLine2, Color.black, Color.white, 2f);
+        meshBanner.DrawOutline(new Rect(10f, 110f, 100f, 50f), hudTextLine2, Color.black, Color.white, 2f);
         positionDisplayY = (int)(95.75f + retDungeonFloor);
         // Only a value of exactly 100 tints line 1 yellow. Any other value leaves it white from
         // the line above.
         if (backgroundTextureIndex == 100) GUI.color = Colour_yellow100;
-        TextOutline.Draw(new Rect(10f, 85f, 300f, 50f), hudTextLine1, Color.black, Color.white, 2f);
+        meshBanner.DrawOutline(new Rect(10f, 85f, 300f, 50f), hudTextLine1, Color.black, Color.white, 2f);
         tempCameraY = 44.75f;
         GUI.color = Colour_status_yellow;
         barOffsetY = (int)(94 + barSpacingY);
-        TextOutline.Draw(new Rect(10f, 130f, 100f, 50f), hudTextLine3, Color.black, Color.white, 2f);
+        meshBanner.DrawOutline(new Rect(10f, 130f, 100f, 50f), hudTextLine3, Color.black, Color.white, 2f);
         labelOffsetX = playerHealthBarLength - healthBarPadding;
         GUI.color = Colour_white100;
         scaledCameraY = (int)(cameraOffsetY - cameraShakeOffset);
@@ -75,7 +75,7 @@ public partial class GUITestCS : MonoBehaviour
 
         // The text and colour drawn here are whatever the checks above settled on. With no stage 1
         // to 3 and no threat, it stays the normal text in green.
-        TextOutline.Draw(new Rect(10f, 155f, 400f, 50f), reference, Color.black, Color.white, 2f);
+        meshBanner.DrawOutline(new Rect(10f, 155f, 400f, 50f), reference, Color.black, Color.white, 2f);
         cameraOffsetY = 25.25f;
         GUI.color = gameHUDPanelFound;
         measureCanvasX = 50 - barMarginX;
@@ -107,7 +107,7 @@ public partial class GUITestCS : MonoBehaviour
         var manaBarValueOffset = -25.75f;
         var originalPlayerHealthIndicatorWidth = 25.75f;
         // The colour is restored at the end of the method. Every bar reads GUI.color for its tint,
-        // so it has to be set before each DrawStatusBar call.
+        // so it has to be set before each DrawStatusPanel call.
         var gameHUDPanel = GUI.color;
         var barThemeConfigDataType = HudStrings.GetHealthGoodText();
         positionDisplayY = (int)(playerNameOffsetX2 + namePlateOffsetX);
@@ -147,7 +147,7 @@ public partial class GUITestCS : MonoBehaviour
             playerNameOffsetY = (int)(19 - cameraShakeOffset);
         }
 
-        DrawStatusBar(new Vector2(5f, 10f), hudHealth, new Vector2(1f, 1f), GUI.color,
+        DrawStatusPanel(new Vector2(5f, 10f), hudHealth, new Vector2(1f, 1f), GUI.color,
             barThemeConfigDataType,
             (int)healthIconSize, healthBarWidth, (int)healthBarHeight, healthBarFill,
             playerHealthBarValue, healthBarBackground);
@@ -182,7 +182,7 @@ public partial class GUITestCS : MonoBehaviour
             cameraOffsetY = nameLabelOffsetX + barMarginX;
         }
 
-        DrawStatusBar(new Vector2(178f, 10f), hudFood, new Vector2(1f, 1f), GUI.color,
+        DrawStatusPanel(new Vector2(178f, 10f), hudFood, new Vector2(1f, 1f), GUI.color,
             barThemeConfigDataType,
             foodIconSize, foodBarWidth, foodBarHeight, foodBarFill, foodBarValue, foodBarBackground);
         playerHealthIndicatorWidth = temperatureModifier - floorOffset;
@@ -224,7 +224,7 @@ public partial class GUITestCS : MonoBehaviour
             // normal scale.
             if (toolIcon.width > 1)
             {
-                DrawStatusBar(new Vector2(350f, 10f), toolIcon, new Vector2(1.3f, 1.3f), GUI.color,
+                DrawStatusPanel(new Vector2(350f, 10f), toolIcon, new Vector2(1.3f, 1.3f), GUI.color,
                     barThemeConfigDataType,
                     (int)durabilityIconSize, durabilityBarWidth, (int)durabilityBarHeight, durabilityBarFill,
                     durabilityValue, durabilityBarBackground);
@@ -232,7 +232,7 @@ public partial class GUITestCS : MonoBehaviour
             }
             else
             {
-                DrawStatusBar(new Vector2(350f, 10f), toolIcon, new Vector2(1f, 1f), GUI.color,
+                DrawStatusPanel(new Vector2(350f, 10f), toolIcon, new Vector2(1f, 1f), GUI.color,
                     barThemeConfigDataType,
                     (int)durabilityIconSize, durabilityBarWidth, (int)durabilityBarHeight, durabilityBarFill,
                     durabilityValue, durabilityBarBackground);
@@ -242,7 +242,7 @@ public partial class GUITestCS : MonoBehaviour
 
         // The backpack bar is drawn only when the InventoryHUD instance exists and its count
         // display is on.
-        if (InventoryHUD.instance && InventoryHUD.instance.inventoryCountHUDOn)
+        if (GameSettings.instance && GameSettings.instance.inventoryCountHUDOn)
         {
             barThemeConfigDataType = HudStrings.GetBackpackGoodText();
             negativeCurrentLabelOffset = (int)tempBarOffsetX;
@@ -289,9 +289,9 @@ public partial class GUITestCS : MonoBehaviour
                 // than 850, or narrower than 850 with an enlarged minimap. A width of exactly 850
                 // matches neither side, so the bar wraps to (178, 65). The minimap instance is
                 // only read when the width is under 850.
-                if (Screen.width < 850 && MinimapController.instance.enlargedMinimap || Screen.width > 850)
+                if (Screen.width < 850 && UIManager.instance.enlargedMinimap || Screen.width > 850)
                 {
-                    DrawStatusBar(new Vector2(522f, 10f), hudBackpack, new Vector2(1f, 1f), GUI.color,
+                    DrawStatusPanel(new Vector2(522f, 10f), hudBackpack, new Vector2(1f, 1f), GUI.color,
                         barThemeConfigDataType,
                         backpackIconSize, backpackBarWidth, backpackBarHeight, backpackBarFill,
                         backpackValue, backpackBarBackground);
@@ -299,7 +299,7 @@ public partial class GUITestCS : MonoBehaviour
                 }
                 else
                 {
-                    DrawStatusBar(new Vector2(178f, 65f), hudBackpack, new Vector2(1f, 1f), GUI.color,
+                    DrawStatusPanel(new Vector2(178f, 65f), hudBackpack, new Vector2(1f, 1f), GUI.color,
                         barThemeConfigDataType,
                         backpackIconSize, backpackBarWidth, backpackBarHeight, backpackBarFill,
                         backpackValue, backpackBarBackground);
@@ -309,7 +309,7 @@ public partial class GUITestCS : MonoBehaviour
             else
             {
                 // With no equipment bar, the backpack bar takes its free slot at x 350.
-                DrawStatusBar(new Vector2(350f, 10f), hudBackpack, new Vector2(1f, 1f), GUI.color,
+                DrawStatusPanel(new Vector2(350f, 10f), hudBackpack, new Vector2(1f, 1f), GUI.color,
                     barThemeConfigDataType,
                     backpackIconSize, backpackBarWidth, backpackBarHeight, backpackBarFill,
                     backpackValue, backpackBarBackground);

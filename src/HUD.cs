@@ -1,4 +1,5 @@
 using UnityEngine;
+using hudGlobal = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 [System.Serializable]
 public class HUD : MonoBehaviour
@@ -229,10 +230,45 @@ public class HUD : MonoBehaviour
             object texture = avatarTexture;
             if (!(texture is Texture2D)) texture = Boo.Lang.Runtime.RuntimeServices.Coerce(texture, typeof(Texture2D));
             www.LoadImageIntoTexture((Texture2D)texture);
-            System.Collections.Generic.Dictionary<string, Texture2D> avatars = hudGlobal.cachedCustomAvatars;
+            System.Collections.Generic.Dictionary<string, Texture2D> avatars = hudGlobal.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951;
             // The key overwrites any earlier entry, so a repeated name replaces the cached
             // texture.
             avatars[(string)avatarKey] = (Texture2D)texture;
+        }
+    }
+    // The game state, session and server values the HUD reads, and where it keeps the mode chosen.
+    static class gameGlobal
+    {
+        public static int gameState { get { return GameManager.gameState; } }
+        public static int planSceneState;
+    }
+
+    static class serverConfig
+    {
+        public static string avatarServerUrl { get { return DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45; } }
+        public static string gameVersion { get { return DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2; } }
+    }
+
+    static class serverUtils
+    {
+        public static string GetSessionToken() { return Main.session; }
+        public static int GetPlayerId() { return Main.userId; }
+        public static string GetDeviceId()
+        {
+            Object[] mains = Object.FindObjectsOfType(typeof(GameMain));
+            return mains.Length > 0 ? ((GameMain)mains[0]).GetDeviceId() : string.Empty;
+        }
+        public static string BuildAvatarUrl(string serverUrl, string sessionToken, string avatarName, string deviceId, string version)
+        {
+            return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(serverUrl, sessionToken, avatarName, deviceId, version);
+        }
+    }
+
+    static class playerDataStore
+    {
+        public static void SaveSinglePlayerMode(int playerId, bool singlePlayer)
+        {
+            PlayerPrefs.SetInt("HUD.SinglePlayerMode." + playerId, singlePlayer ? 1 : 0);
         }
     }
 }

@@ -14,17 +14,17 @@ public class HUDManager : MonoBehaviour {
 	public static HUDManager instance;
 
 	[System.NonSerialized]
-	public DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5 playerStatusBarsUI;
+	public InGameUI playerStatusBarsUI;
 	[System.NonSerialized]
 	public DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3 playerCharacterInfoUI;
 	[System.NonSerialized]
-	public DFEA26_cf592ff2fce63c35548a7a6ed3bce4289478274a playerBoostsUI;
+	public AttributeStatusBar playerBoostsUI;
 	[System.NonSerialized]
 	public DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c playerWeaponUI;
 	[System.NonSerialized]
-	public DFEA26_c59c12de0b3c563fda19eb7e3701a38cc6ea7e54 playerMinimapUI;
+	public MiniMap playerMinimapUI;
 	[System.NonSerialized]
-	public DFEA26_b4481da59e0635de53a908900c49ade40ee5cd52 playerChatUI;
+	public ChatBox playerChatUI;
 	public bool displayHUD;
 	
 	public Color Colour_grey70;
@@ -81,12 +81,12 @@ void Awake () {
 			Destroy(gameObject);}
 		// Each panel is looked up on this same object, and a field stays null when that component
 		// is absent.
-		playerStatusBarsUI=(DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5)GetComponent(typeof(DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5));
-		playerBoostsUI=(DFEA26_cf592ff2fce63c35548a7a6ed3bce4289478274a)GetComponent(typeof(DFEA26_cf592ff2fce63c35548a7a6ed3bce4289478274a));											 
+		playerStatusBarsUI=(InGameUI)GetComponent(typeof(InGameUI));
+		playerBoostsUI=(AttributeStatusBar)GetComponent(typeof(AttributeStatusBar));											 
 		playerCharacterInfoUI=(DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3)GetComponent(typeof(DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3));
 		playerWeaponUI=(DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c)GetComponent(typeof(DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c));	
-		playerMinimapUI=(DFEA26_c59c12de0b3c563fda19eb7e3701a38cc6ea7e54)GetComponent(typeof(DFEA26_c59c12de0b3c563fda19eb7e3701a38cc6ea7e54));
-		playerChatUI=(DFEA26_b4481da59e0635de53a908900c49ade40ee5cd52)GetComponent(typeof(DFEA26_b4481da59e0635de53a908900c49ade40ee5cd52));
+		playerMinimapUI=(MiniMap)GetComponent(typeof(MiniMap));
+		playerChatUI=(ChatBox)GetComponent(typeof(ChatBox));
 	}
 	
 	public virtual void SetDisplayHUD(bool display) {

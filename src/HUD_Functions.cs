@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class HUD_Functions : MonoBehaviour {
+public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
 
 
 	public static void floatingspritehud(){
@@ -122,10 +122,10 @@ public static void draw_hud_messages()
 					// bottom edge).
 					if(showMessageHistory==1)
 					{
-						Custom_Outline_Shadow.DrawOutline(new Rect(Screen.width-240-10,Screen.height-35-activityTotalHeight, 240, activityHeight), hudMessages[i], Color.black, Color.white,2,labelStyle);
+						meshBanner.DrawOutline(new Rect(Screen.width-240-10,Screen.height-35-activityTotalHeight, 240, activityHeight), hudMessages[i], Color.black, Color.white,2,labelStyle);
 					}
 					else
-						Custom_Outline_Shadow.DrawOutline(new Rect(Screen.width-240-10, Screen.height-10-activityTotalHeight, 240, activityHeight), hudMessages[i], Color.black, Color.white,2,labelStyle);
+						meshBanner.DrawOutline(new Rect(Screen.width-240-10, Screen.height-10-activityTotalHeight, 240, activityHeight), hudMessages[i], Color.black, Color.white,2,labelStyle);
 
 					GUI.color = Color.white;
 						
@@ -154,10 +154,10 @@ public static void draw_hud_messages()
 								
 					if(showMessageHistory==1)
 					{
-						Custom_Outline_Shadow.DrawOutline(new Rect(Screen.width-240-10,Screen.height-35-activityTotalHeight, 240, activityHeight), hudOuterror[i], Color.black, Color.white,2,labelStyle);
+						meshBanner.DrawOutline(new Rect(Screen.width-240-10,Screen.height-35-activityTotalHeight, 240, activityHeight), hudOuterror[i], Color.black, Color.white,2,labelStyle);
 					}
 					else
-						Custom_Outline_Shadow.DrawOutline(new Rect(Screen.width-240-10, Screen.height-10-activityTotalHeight, 240, activityHeight), hudOuterror[i], Color.black, Color.white,2,labelStyle);
+						meshBanner.DrawOutline(new Rect(Screen.width-240-10, Screen.height-10-activityTotalHeight, 240, activityHeight), hudOuterror[i], Color.black, Color.white,2,labelStyle);
 
 					GUI.color = Color.white;
 				}
@@ -214,7 +214,7 @@ public static void drawtext_in_world_space()
 					Color text_colour = Color.black;
 					text_colour.a = alpha;
 
-					Custom_Outline_Shadow.DrawOutline(new Rect(global_screen_pos.x-75, Screen.height-global_screen_pos.y+35, 150, 200), worldTexts[i], outline_colour, text_colour,2,labelStyle);
+					meshBanner.DrawOutline(new Rect(global_screen_pos.x-75, Screen.height-global_screen_pos.y+35, 150, 200), worldTexts[i], outline_colour, text_colour,2,labelStyle);
 				}
 			}
 		}

@@ -7,10 +7,10 @@ using UnityEngine.UI;
 /// </summary>
 [System.Serializable]
 public class InGameUI : UnityEngine.MonoBehaviour {
-    public StatusBarUI healthStatusUIPrefab;
-    public StatusBarUI hungerStatusUIPrefab;
-    public StatusBarUI armourStatusUIPrefab;
-    public StatusBarUI backpackStatusUIPrefab;
+    public StatusBar healthStatusUIPrefab;
+    public StatusBar hungerStatusUIPrefab;
+    public StatusBar armourStatusUIPrefab;
+    public StatusBar backpackStatusUIPrefab;
     [System.NonSerialized]
     public float healthCurrentValue = 100f;
     [System.NonSerialized]
@@ -38,6 +38,10 @@ public class InGameUI : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public float backpackPercentageValue = 100f;
 
+    public void Hide() {
+        gameObject.SetActive(false);
+    }
+
     private void Start() {
         armourIconTexture = new Texture2D(1, 1);
     }
@@ -58,8 +62,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
                         : GameStrings.HealthLabelFull();
 
     public void UpdateHealthStatus() {
-        healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(PlayerStatsStore.GetValue(GameStrings.HealthCurrentKey()));
-        healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(PlayerStatsStore.GetValue(GameStrings.HealthMaxKey()));
+        healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthCurrentKey()));
+        healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthMaxKey()));
         // parseInt truncates, so 37 of 120 gives 30.83, which is shown as 30.
         healthPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(healthCurrentValue / healthMaxValue * 100f);
 
@@ -69,7 +73,7 @@ public class InGameUI : UnityEngine.MonoBehaviour {
         if (!(healthPercentageValue >= 1f || healthCurrentValue <= 0)) {
             healthPercentageValue = 1f;
         }
-        healthStatusUIPrefab.SetStatus(GetHealthLabel(healthPercentageValue), healthCurrentValue, healthMaxValue, healthPercentageValue, StatusColors.instance.GetColor(healthPercentageValue));
+        healthStatusUIPrefab.UpdateStatusBar(GetHealthLabel(healthPercentageValue), healthCurrentValue, healthMaxValue, healthPercentageValue, HUDManager.instance.GetStatusColour(healthPercentageValue));
     }
 
     /// <summary>
@@ -88,13 +92,13 @@ public class InGameUI : UnityEngine.MonoBehaviour {
     public void UpdateHungerStatus() {
         // Hunger is stored directly as a percentage, so the maximum passed to the bar is fixed at
         // 100.
-        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(PlayerStatsStore.GetValue(GameStrings.HungerKey()));
+        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HungerKey()));
         hungerPercentageValue = hungerCurrentValue;
-        hungerStatusUIPrefab.SetStatus(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, StatusColors.instance.GetColor(hungerPercentageValue));
+        hungerStatusUIPrefab.UpdateStatusBar(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, HUDManager.instance.GetStatusColour(hungerPercentageValue));
     }
 
     public void UpdateArmourStatus() {
-        float armourMax = UnityScript.Lang.UnityBuiltins.parseFloat(InventoryStore.GetValue(GameStrings.ArmourMaxKey()));
+        float armourMax = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.ArmourMaxKey()));
 
         // A maximum of 0 or less means no armour is worn. The bar is then hidden and its
         // percentage is set to -1.
@@ -104,17 +108,17 @@ public class InGameUI : UnityEngine.MonoBehaviour {
                 armourStatusUIPrefab.gameObject.SetActive(true);
             }
 
-            armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(PlayerStatsStore.GetValue(GameStrings.ArmourCurrentKey()));
+            armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.ArmourCurrentKey()));
             armourMaxValue = armourMax;
             armourPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(armourCurrentValue / armourMaxValue * 100f);
             // The sprite covers the whole texture created in Start, so Start must have run before
             // this method.
-            armourStatusUIPrefab.statusBarIcon.sprite = SpriteFactory.Create(armourIconTexture, new Rect(0, 0, armourIconTexture.width, armourIconTexture.height), new Vector2(0,0));
-            armourStatusUIPrefab.SetStatus(GetArmourLabel(armourPercentageValue), 
+            armourStatusUIPrefab.statusBarIcon.sprite = Sprite.Create(armourIconTexture, new Rect(0, 0, armourIconTexture.width, armourIconTexture.height), new Vector2(0,0));
+            armourStatusUIPrefab.UpdateStatusBar(GetArmourLabel(armourPercentageValue), 
                 armourCurrentValue, 
                 armourMaxValue,
                 armourPercentageValue,
-                StatusColors.instance.GetColor(armourPercentageValue)
+                HUDManager.instance.GetStatusColour(armourPercentageValue)
             );
         } else {
             armourPercentageValue = -1;
@@ -138,11 +142,11 @@ public class InGameUI : UnityEngine.MonoBehaviour {
 
     public void UpdateBackpackStatus() {
         CalculateBackpackValues();
-        backpackStatusUIPrefab.SetStatus(GetBackpackLabel(backpackPercentageValue),
+        backpackStatusUIPrefab.UpdateStatusBar(GetBackpackLabel(backpackPercentageValue),
             backpackCurrentValue,
             backpackMaxValue,
             backpackPercentageValue,
-            StatusColors.instance.GetColor(backpackPercentageValue)
+            HUDManager.instance.GetStatusColour(backpackPercentageValue)
         );
     }
 
@@ -161,8 +165,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
         int usable = 1;
         int emptySlots = 0;
         string slotItem = string.Empty;
-        string equippedItem = InventoryStore.GetValue(GameStrings.EquippedItemKey());
-        int remaining = UnityScript.Lang.UnityBuiltins.parseInt(InventoryStore.GetValue(GameStrings.EquippedItemValueKey()));
+        string equippedItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.EquippedItemKey());
+        int remaining = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.EquippedItemValueKey()));
         if (equippedItem == GameStrings.NoItemValue()) {
             usable = 0;
         }
@@ -186,9 +190,9 @@ public class InGameUI : UnityEngine.MonoBehaviour {
             if (equippedItem.IndexOf(GameStrings.ItemVariantMarker5()) > -1) {
                 capacity = 1000;
             }
-            for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(InventoryStore.GetValue(GameStrings.SlotCountKey())); slot++) {
-                slotItem = InventoryStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
-                int slotAmount = UnityScript.Lang.UnityBuiltins.parseInt(InventoryStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotAmountSuffix()));
+            for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey())); slot++) {
+                slotItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
+                int slotAmount = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotAmountSuffix()));
                 // Each slot of the equipped item that is below capacity reduces the stored
                 // remainder by its shortfall. With capacity 400 and a slot holding 150, 250 is
                 // subtracted.
@@ -202,8 +206,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
         }
         // Slots are numbered from 1 up to the stored slot count. The count is re-read from the
         // store on every pass of the loop.
-        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(InventoryStore.GetValue(GameStrings.SlotCountKey())); slot++) {
-            slotItem = InventoryStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
+        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey())); slot++) {
+            slotItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
             // A slot counts as empty when its item string is empty or compares equal to -1 under
             // Boo equality.
             if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(slotItem, -1)) {
@@ -211,7 +215,7 @@ public class InGameUI : UnityEngine.MonoBehaviour {
             }
         }
         backpackCurrentValue = emptySlots;
-        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(InventoryStore.GetValue(GameStrings.SlotCountKey()));
+        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey()));
         // The backpack percentage is the share of empty slots, not filled ones. For example, 3
         // empty of 12 gives 25, which reads Low.
         backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(emptySlots) / backpackMaxValue * 100f;
@@ -224,14 +228,14 @@ public class InGameUI : UnityEngine.MonoBehaviour {
     public void CalculateBackpackValues() {
         int emptySlots = 0;
         string slotItem = string.Empty;
-        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(InventoryStore.GetValue(GameStrings.SlotCountKey())); slot++) {
-            slotItem = InventoryStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
+        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey())); slot++) {
+            slotItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
             if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(slotItem, -1)) {
                 emptySlots++;
             }
         }
         backpackCurrentValue = emptySlots;
-        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(InventoryStore.GetValue(GameStrings.SlotCountKey()));
+        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey()));
         // This value is not truncated, so fractions such as 75.5 can reach the default backpack
         // label.
         backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(emptySlots) / backpackMaxValue * 100f;

@@ -2,7 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class MPMenu : UnityEngine.MonoBehaviour
+public partial class MPMenu : DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 {
 	/// <summary>
 	/// Draws the in-game options menu with immediate-mode GUI, so it runs every GUI event and draws
@@ -159,7 +159,7 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				// Top→4→3→2→1→0, and 0 wraps back to the top level. difficultyText is not changed
 				// inside these blocks, so exactly one of the following ifs matches per click.
 				// Clicks are ignored while showbutton is non-zero.
-				if (MPMenu.CycleSetting(rowSize, MPMenu.lang.difficultyLabel(), difficultyText) && (MPMenu.showbutton == 0))
+				if (MPMenu.DFEA26_c48910f069abb43f98f55d41502a8c2b3e0f4573(rowSize, MPMenu.lang.difficultyLabel(), difficultyText) && (MPMenu.showbutton == 0))
 				{
 					if ((difficultyText == MPMenu.lang.difficultyLevel0()))
 					{
@@ -207,19 +207,19 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 					}
 				}
 				oldHideBackpack = MPMenu.hideBackpack;
-				MPMenu.hideBackpack = MPMenu.ToggleSetting(rowSize, MPMenu.lang.backpackOn(), MPMenu.hideBackpack);
+				MPMenu.hideBackpack = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.backpackOn(), MPMenu.hideBackpack);
 				if ((oldHideBackpack != MPMenu.hideBackpack))
 				{
 					MPMenu.SetHideBackpack(MPMenu.hideBackpack);
 					MPMenu.updatedMarginBoost = (int)offset5;
 				}
-				oldFilmGrain = Options.instance.filmGrainOn;
+				oldFilmGrain = GameSettings.instance.filmGrainOn;
 				// The noise effect is switched immediately as well as saved, so the change is
 				// visible without reopening the camera.
-				Options.instance.filmGrainOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.grainOn(), Options.instance.filmGrainOn);
-				if ((oldFilmGrain != Options.instance.filmGrainOn))
+				GameSettings.instance.filmGrainOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.grainOn(), GameSettings.instance.filmGrainOn);
+				if ((oldFilmGrain != GameSettings.instance.filmGrainOn))
 				{
-					if (Options.instance.filmGrainOn)
+					if (GameSettings.instance.filmGrainOn)
 					{
 						GameCamera.instance.cached_mainCameraNoiseEffect.enabled = true;
 						MPMenu.toggle4Count = 85;
@@ -229,19 +229,19 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 						GameCamera.instance.cached_mainCameraNoiseEffect.enabled = false;
 						MPMenu.sizeRatioUsed = 36 + MPMenu.labelCustomScaleY;
 					}
-					Options.instance.SaveSetting(MPMenu.lang.grainStatus(), Options.instance.filmGrainOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.grainStatus(), GameSettings.instance.filmGrainOn);
 					MPMenu.toggleButtonScaleX = (int)(6.5f - MPMenu.projectWeaponLabelCustomScaleX);
 				}
 				oldSkipProp = MPMenu.skipProp;
 				// The skip value is limited to 0.05 to 1.8 and applied only when it changes.
-				MPMenu.skipProp = MPMenu.SliderSetting(rowSize, MPMenu.lang.skipProp(), MPMenu.skipProp, 0.05f, 1.8f);
+				MPMenu.skipProp = MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.skipProp(), MPMenu.skipProp, 0.05f, 1.8f);
 				if ((oldSkipProp != MPMenu.skipProp))
 				{
 					MPMenu.SetSkipProp(MPMenu.skipProp);
 					MPMenu.iconOffsetX = (int)offset6;
 				}
 				oldShakeCam = MPMenu.shakeCam;
-				MPMenu.shakeCam = MPMenu.ToggleSetting(rowSize, MPMenu.lang.shakeOn(), MPMenu.shakeCam);
+				MPMenu.shakeCam = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.shakeOn(), MPMenu.shakeCam);
 				if ((oldShakeCam != MPMenu.shakeCam))
 				{
 					MPMenu.SetShakeCam(MPMenu.shakeCam);
@@ -252,7 +252,7 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				if (!MPMenu.shakeCam)
 				{
 					oldShakeAmp = MPMenu.shakeAmp;
-					MPMenu.shakeAmp = UnityBuiltins.parseInt(MPMenu.SliderSetting(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.shakeAmpStatus(), (object)MPMenu.shakeAmp), MPMenu.lang.valueSuffix()), MPMenu.shakeAmp, 30f, 240f));
+					MPMenu.shakeAmp = UnityBuiltins.parseInt(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.shakeAmpStatus(), (object)MPMenu.shakeAmp), MPMenu.lang.valueSuffix()), MPMenu.shakeAmp, 30f, 240f));
 					if ((oldShakeAmp != MPMenu.shakeAmp))
 					{
 						MPMenu.SetShakeAmp(MPMenu.shakeAmp);
@@ -262,13 +262,13 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				// The slider runs from 1 to the number of logical processors. The core count is
 				// applied and stored whenever it differs from what CpuCores currently has set, not
 				// only when the slider moved.
-				Options.instance.cpuAffinity = UnityBuiltins.parseInt(MPMenu.SliderSetting(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.affinityStatus(), (object)Options.instance.cpuAffinity), MPMenu.lang.valueSuffix()), Options.instance.cpuAffinity, 1f, (float)UnityEngine.SystemInfo.processorCount));
+				GameSettings.instance.cpuAffinity = UnityBuiltins.parseInt(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.affinityStatus(), (object)GameSettings.instance.cpuAffinity), MPMenu.lang.valueSuffix()), GameSettings.instance.cpuAffinity, 1f, (float)UnityEngine.SystemInfo.processorCount));
 				MPMenu.menuHeightBoost = 9.5f + MPMenu.petDrawerPosX;
-				if ((Options.instance.cpuAffinity != CpuCores.coresThatAreSet))
+				if ((GameSettings.instance.cpuAffinity != GameManager.coresThatAreSet))
 				{
-					CpuCores.SetMaxCPUCores(Options.instance.cpuAffinity);
+					GameManager.SetMaxCPUCores(GameSettings.instance.cpuAffinity);
 					MPMenu.mapScreenScale = MPMenu.projectWeaponLabelCustomScaleX + MPMenu.projMisslebaseY;
-					UnityEngine.PlayerPrefs.SetInt(MPMenu.lang.maxCpuAffinity(), Options.instance.cpuAffinity);
+					UnityEngine.PlayerPrefs.SetInt(MPMenu.lang.maxCpuAffinity(), GameSettings.instance.cpuAffinity);
 					MPMenu.mapPaddingX = MPMenu.mapPaddingY - MPMenu.toggleButtonScaleX;
 				}
 				oldColor = UnityEngine.GUI.color;
@@ -318,12 +318,12 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 					MPMenu.boxOffsetY = 54 + MPMenu.startingX;
 				}
 				oldSinglePlayer = MPMenu.singlePlayerOn;
-				MPMenu.singlePlayerOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.soloGame(), MPMenu.singlePlayerOn);
+				MPMenu.singlePlayerOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.soloGame(), MPMenu.singlePlayerOn);
 				if ((oldSinglePlayer != MPMenu.singlePlayerOn))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.soloStatus(), MPMenu.singlePlayerOn);
 					MPMenu.labelCustomScaleY = (int)(MPMenu.labelCustomScaleX - MPMenu.star2LocalPosX);
-					Utilities.instance.singlePlayerIsOn = MPMenu.singlePlayerOn;
+					MultiplayerSettings.instance.singlePlayerIsOn = MPMenu.singlePlayerOn;
 					MPMenu.menuHeight = 89 - MPMenu.projMisslebaseX;
 					// Turning solo off records the real time of the switch. realtimeSinceStartup
 					// keeps counting while the game is paused.
@@ -335,7 +335,7 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				UnityEngine.GUI.enabled = wasEnabled;
 				MPMenu.iconOffsetX = (int)offset9;
 				oldTempNV = MPMenu.tempNV;
-				MPMenu.tempNV = MPMenu.ToggleSetting(rowSize, MPMenu.lang.tempNVText(), MPMenu.tempNV);
+				MPMenu.tempNV = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.tempNVText(), MPMenu.tempNV);
 				if ((oldTempNV != MPMenu.tempNV))
 				{
 					MPMenu.SetTempNV(MPMenu.tempNV);
@@ -348,11 +348,11 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 					UnityEngine.GUI.enabled = true;
 					MPMenu.labelPosX = (int)(MPMenu.projMisslebaseY - MPMenu.labelSpacing);
 				}
-				oldWeaponScroll = Options.instance.weaponScrollOn;
-				Options.instance.weaponScrollOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.weaponBar(), Options.instance.weaponScrollOn);
-				if ((oldWeaponScroll != Options.instance.weaponScrollOn))
+				oldWeaponScroll = GameSettings.instance.weaponScrollOn;
+				GameSettings.instance.weaponScrollOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.weaponBar(), GameSettings.instance.weaponScrollOn);
+				if ((oldWeaponScroll != GameSettings.instance.weaponScrollOn))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.weaponBarStatus(), Options.instance.weaponScrollOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.weaponBarStatus(), GameSettings.instance.weaponScrollOn);
 					MPMenu.toggle4Count = (int)offset10;
 				}
 				UnityEngine.GUI.enabled = wasEnabled;
@@ -366,19 +366,19 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				UnityEngine.GUILayout.Space(5f);
 				MPMenu.labelCustomScaleY = (int)(28.25f + MPMenu.labelCustomScaleY);
 				oldShowCrosshair = MPMenu.showCrosshair;
-				MPMenu.showCrosshair = MPMenu.ToggleSetting(rowSize, MPMenu.lang.showCrosshair(), MPMenu.showCrosshair);
+				MPMenu.showCrosshair = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.showCrosshair(), MPMenu.showCrosshair);
 				if ((oldShowCrosshair != MPMenu.showCrosshair))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.crosshairStatus(), MPMenu.showCrosshair);
 				}
 				oldOnlyInFPS = MPMenu.crosshairOnlyInFPS;
-				MPMenu.crosshairOnlyInFPS = MPMenu.ToggleSetting(rowSize, MPMenu.lang.crosshairFPSOnly(), MPMenu.crosshairOnlyInFPS);
+				MPMenu.crosshairOnlyInFPS = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.crosshairFPSOnly(), MPMenu.crosshairOnlyInFPS);
 				if ((oldOnlyInFPS != MPMenu.crosshairOnlyInFPS))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.crosshairOnlyInFPS(), MPMenu.crosshairOnlyInFPS);
 				}
 				oldConsumables = MPMenu.consumablesOn;
-				MPMenu.consumablesOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.consumablesEnabled(), MPMenu.consumablesOn);
+				MPMenu.consumablesOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.consumablesEnabled(), MPMenu.consumablesOn);
 				if ((oldConsumables != MPMenu.consumablesOn))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.consumablesStatLabel(), MPMenu.consumablesOn);
@@ -394,7 +394,7 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				// straight after, so other text fields in the skin keep their font.
 				oldFont = UnityEngine.GUI.skin.textField.font;
 				UnityEngine.GUI.skin.textField.font = MPMenu.arialFont;
-				MPMenu.privateKeywordInput = MPMenu.TextSetting(rowSize, MPMenu.lang.privateInstance(), MPMenu.privateKeywordInput, 3);
+				MPMenu.privateKeywordInput = MPMenu.DFEA26_05fd27cab041105d0fc8341faebcd40cd1693e0f(rowSize, MPMenu.lang.privateInstance(), MPMenu.privateKeywordInput, 3);
 				MPMenu.projMisslebaseY = 70.25f;
 				UnityEngine.GUI.skin.textField.font = oldFont;
 				MPMenu.mapScreenMarginBoost = -38f;
@@ -419,7 +419,7 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				// The volume is compared against the live AudioListener volume rather than the
 				// previous slider value. The value passed on is rounded to two decimals, so 0.456
 				// becomes 0.46.
-				MPMenu.volume = MPMenu.SliderSetting(rowSize, MPMenu.lang.audioVolume(), MPMenu.volume, 0, 1f);
+				MPMenu.volume = MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.audioVolume(), MPMenu.volume, 0, 1f);
 				MPMenu.buttonSpacing = (int)offset12;
 				if ((MPMenu.volume != UnityEngine.AudioListener.volume))
 				{
@@ -427,7 +427,7 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 					MPMenu.petDrawerPosX = (int)(36 - MPMenu.mapScreenScale);
 				}
 				oldMuteInactive = MPMenu.muteInactive;
-				MPMenu.muteInactive = MPMenu.ToggleSetting(rowSize, MPMenu.lang.muteInactive(), MPMenu.muteInactive);
+				MPMenu.muteInactive = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.muteInactive(), MPMenu.muteInactive);
 				if ((oldMuteInactive != MPMenu.muteInactive))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.muteInactiveStatus(), MPMenu.muteInactive);
@@ -444,73 +444,73 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				UnityEngine.GUI.color = MPMenu.Colour_white100;
 				MPMenu.displayTextureY = (int)(MPMenu.mapScreenMarginBoost + MPMenu.projWeaponCustomScaleY);
 				oldHideHud = MPMenu.hideHud;
-				MPMenu.hideHud = MPMenu.ToggleSetting(rowSize, MPMenu.lang.hideHud(), MPMenu.hideHud);
+				MPMenu.hideHud = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.hideHud(), MPMenu.hideHud);
 				if ((oldHideHud != MPMenu.hideHud))
 				{
 					MPMenu.SetHideHud(MPMenu.hideHud);
 					MPMenu.buttonSpacing = (int)offset14;
 				}
-				oldMinimapAlpha = CombatHUD.instance.minimapTransparencyValue;
+				oldMinimapAlpha = UIManager.instance.minimapTransparencyValue;
 				// The minimap transparency slider is limited to 0.42 to 0.7.
-				CombatHUD.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(MPMenu.SliderSetting(rowSize, MPMenu.lang.minimapAlpha(), CombatHUD.instance.minimapTransparencyValue, 0.42f, 0.7f));
-				if ((oldMinimapAlpha != CombatHUD.instance.minimapTransparencyValue))
+				UIManager.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.minimapAlpha(), UIManager.instance.minimapTransparencyValue, 0.42f, 0.7f));
+				if ((oldMinimapAlpha != UIManager.instance.minimapTransparencyValue))
 				{
-					CombatHUD.instance.SetMinimapTransparency(CombatHUD.instance.minimapTransparencyValue);
+					UIManager.instance.setMinimapTransparency(UIManager.instance.minimapTransparencyValue);
 					MPMenu.startingX = (int)offset15;
 				}
 				// Particle transparency is written straight to PlayerPrefs, not through
 				// SaveSetting like the neighbouring options.
-				oldParticleAlpha = Options.instance.particleTransparency;
-				Options.instance.particleTransparency = UnityBuiltins.parseFloat(MPMenu.SliderSetting(rowSize, MPMenu.lang.particleAlpha(), Options.instance.particleTransparency, 0, 1f));
-				if ((oldParticleAlpha != Options.instance.particleTransparency))
+				oldParticleAlpha = GameSettings.instance.particleTransparency;
+				GameSettings.instance.particleTransparency = UnityBuiltins.parseFloat(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.particleAlpha(), GameSettings.instance.particleTransparency, 0, 1f));
+				if ((oldParticleAlpha != GameSettings.instance.particleTransparency))
 				{
-					UnityEngine.PlayerPrefs.SetFloat(MPMenu.lang.particleAlphaStatus(), Options.instance.particleTransparency);
+					UnityEngine.PlayerPrefs.SetFloat(MPMenu.lang.particleAlphaStatus(), GameSettings.instance.particleTransparency);
 					MPMenu.startingY = (int)offset16;
 				}
-				oldBossHealthBars = Options.instance.bossHealthBarsOn;
-				Options.instance.bossHealthBarsOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.bossHealthBars(), Options.instance.bossHealthBarsOn);
-				if ((oldBossHealthBars != Options.instance.bossHealthBarsOn))
+				oldBossHealthBars = GameSettings.instance.bossHealthBarsOn;
+				GameSettings.instance.bossHealthBarsOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.bossHealthBars(), GameSettings.instance.bossHealthBarsOn);
+				if ((oldBossHealthBars != GameSettings.instance.bossHealthBarsOn))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.bossHealthBarStatus(), Options.instance.bossHealthBarsOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.bossHealthBarStatus(), GameSettings.instance.bossHealthBarsOn);
 					MPMenu.mapPaddingX = MPMenu.projMisslebaseY + MPMenu.sliderOffset;
 				}
-				oldDamageNumbers = Options.instance.damageNumbersOn;
-				Options.instance.damageNumbersOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.damageNumbersOn(), Options.instance.damageNumbersOn);
-				if ((oldDamageNumbers != Options.instance.damageNumbersOn))
+				oldDamageNumbers = GameSettings.instance.damageNumbersOn;
+				GameSettings.instance.damageNumbersOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.damageNumbersOn(), GameSettings.instance.damageNumbersOn);
+				if ((oldDamageNumbers != GameSettings.instance.damageNumbersOn))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.damageNumberStatus(), Options.instance.damageNumbersOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.damageNumberStatus(), GameSettings.instance.damageNumbersOn);
 					MPMenu.star2LocalPosX = -27;
 				}
-				oldTracers = Options.instance.tracersOn;
-				Options.instance.tracersOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.tracersOn(), Options.instance.tracersOn);
-				if ((oldTracers != Options.instance.tracersOn))
+				oldTracers = GameSettings.instance.tracersOn;
+				GameSettings.instance.tracersOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.tracersOn(), GameSettings.instance.tracersOn);
+				if ((oldTracers != GameSettings.instance.tracersOn))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.tracersStatus(), Options.instance.tracersOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.tracersStatus(), GameSettings.instance.tracersOn);
 					MPMenu.labelCustomScaleX = 54.75f;
 				}
-				oldProgressBars = Options.instance.progressBarsOn;
-				Options.instance.progressBarsOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.progressBarsOn(), Options.instance.progressBarsOn);
-				if ((oldProgressBars != Options.instance.progressBarsOn))
+				oldProgressBars = GameSettings.instance.progressBarsOn;
+				GameSettings.instance.progressBarsOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.progressBarsOn(), GameSettings.instance.progressBarsOn);
+				if ((oldProgressBars != GameSettings.instance.progressBarsOn))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.progressBarsStatus(), Options.instance.progressBarsOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.progressBarsStatus(), GameSettings.instance.progressBarsOn);
 					MPMenu.petDrawerPosX = (MPMenu.labelPosX - MPMenu.buttonSpacing);
 				}
-				oldInventoryCount = Options.instance.inventoryCountHUDOn;
-				Options.instance.inventoryCountHUDOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.inventoryCountHUDOn(), Options.instance.inventoryCountHUDOn);
-				if ((oldInventoryCount != Options.instance.inventoryCountHUDOn))
+				oldInventoryCount = GameSettings.instance.inventoryCountHUDOn;
+				GameSettings.instance.inventoryCountHUDOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.inventoryCountHUDOn(), GameSettings.instance.inventoryCountHUDOn);
+				if ((oldInventoryCount != GameSettings.instance.inventoryCountHUDOn))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.inventoryCountHUDStatus(), Options.instance.inventoryCountHUDOn);
+					GameSettings.instance.SaveBool(MPMenu.lang.inventoryCountHUDStatus(), GameSettings.instance.inventoryCountHUDOn);
 					MPMenu.displayTextureY = (int)offset17;
 				}
-				oldBoostsInHUD = Options.instance.displayBoostsInHUD;
-				Options.instance.displayBoostsInHUD = MPMenu.ToggleSetting(rowSize, MPMenu.lang.boostsDisplayInHUD(), Options.instance.displayBoostsInHUD);
-				if ((oldBoostsInHUD != Options.instance.displayBoostsInHUD))
+				oldBoostsInHUD = GameSettings.instance.displayBoostsInHUD;
+				GameSettings.instance.displayBoostsInHUD = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.boostsDisplayInHUD(), GameSettings.instance.displayBoostsInHUD);
+				if ((oldBoostsInHUD != GameSettings.instance.displayBoostsInHUD))
 				{
-					Options.instance.SaveSetting(MPMenu.lang.displayBoostsInHUDStatus(), Options.instance.displayBoostsInHUD);
+					GameSettings.instance.SaveBool(MPMenu.lang.displayBoostsInHUDStatus(), GameSettings.instance.displayBoostsInHUD);
 					MPMenu.projectWeaponLabelCustomScaleX = (int)offset18;
 				}
 				oldExtraOption = MPMenu.extraOptionOn;
-				MPMenu.extraOptionOn = MPMenu.ToggleSetting(rowSize, MPMenu.lang.extraOption(), MPMenu.extraOptionOn);
+				MPMenu.extraOptionOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.extraOption(), MPMenu.extraOptionOn);
 				if ((oldExtraOption != MPMenu.extraOptionOn))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.extraOptionStatus(), MPMenu.extraOptionOn);
@@ -518,18 +518,18 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				}
 				// Opening the crosshair editor closes this menu first, so only one of the two
 				// menus is drawn at a time.
-				if (MPMenu.ButtonSetting(rowSize, MPMenu.lang.editCrosshair()))
+				if (MPMenu.DFEA26_1f543dcebacec633b7b59960a430d7f06146d02c(rowSize, MPMenu.lang.editCrosshair()))
 				{
 					MPMenu.inGameMenuOpen = 0;
 					MPMenu.petDrawerPosX = -14;
-					CrosshairEditor.instance.crosshairMenuOpen = true;
+					CrosshairMenu.instance.crosshairMenuOpen = true;
 					MPMenu.menuStartY = (int)offset19;
 				}
 				// The windows option button exists only in the Windows player and the Windows
 				// editor.
 				if (((UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsPlayer) || (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsEditor)))
 				{
-					if (MPMenu.ButtonSetting(rowSize, MPMenu.lang.windowsToggle()))
+					if (MPMenu.DFEA26_1f543dcebacec633b7b59960a430d7f06146d02c(rowSize, MPMenu.lang.windowsToggle()))
 					{
 						WindowsOptions.Toggle();
 					}
@@ -562,9 +562,9 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 			{
 				// Both Apply and Escape/F1 apply and save crosshair edits before closing, so edits
 				// made in the editor are kept either way.
-				CrosshairEditor.instance.Apply();
+				CrosshairMenu.instance.Apply();
 				MPMenu.menuHeightBoost = 5 + MPMenu.calcDifBoost;
-				CrosshairEditor.instance.Save();
+				CrosshairMenu.instance.saveMenuSCripts();
 				MPMenu.star2LocalPosX = MPMenu.boxOffsetY + MPMenu.projMisslebaseX;
 				// The keyword is only switched when the field was editable: no dirty session, no
 				// low-percent or low-memory state, and not solo. It must also differ from the
@@ -632,9 +632,9 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 			{
 				if (!MenuKeyState.menuToggled && (MPMenu.escapeLock == 0))
 				{
-					CrosshairEditor.instance.Apply();
+					CrosshairMenu.instance.Apply();
 					MPMenu.calcDifBoost = (int)offset23;
-					CrosshairEditor.instance.Save();
+					CrosshairMenu.instance.saveMenuSCripts();
 					MPMenu.projMisslebaseY = 50;
 					if (MPMenu.fade)
 					{
@@ -676,5 +676,279 @@ public partial class MPMenu : UnityEngine.MonoBehaviour
 				MPMenu.marginOfLabel = 52.25f;
 			}
 		}
+	}
+
+	// ---- Members of the options menu that no file held. ----
+	public static int buttonSpacing;
+	public static float calcDifBoost;
+	public static int displayTextureY;
+	public static int escapeLock;
+	public static int iconOffsetX;
+	public static int inGameMenuOpen;
+	public static int labelCustomScaleY;
+	public static int labelPosX;
+	public static int labelPosY;
+	public static int mapPaddingY;
+	public static int menuStartY;
+	public static int petDrawerPosX;
+	public static int projWeaponCustomScaleY;
+	public static int projectWeaponLabelCustomScaleX;
+	public static float repeated;
+	public static int showbutton;
+	public static int sizeRatioUsed;
+	public static float startingX;
+	public static int startingY;
+	public static int toggle4Count;
+	public static int toggleButtonScaleX;
+	public static int updatedMarginBoost;
+	public static int shakeAmp;
+	public static float boxOffsetX;
+	public static float boxOffsetY;
+	public static float customScaleX;
+	public static float iconOffsetY;
+	public static float labelCustomScaleX;
+	public static float mapCenterXUnrounded;
+	public static float mapCenterYUnrounded;
+	public static float mapPaddingX;
+	public static float mapScreenMarginBoost;
+	public static float marginOfLabel;
+	public static float menuHeight;
+	public static float menuHeightBoost;
+	public static float petDrawerPosY;
+	public static float projMisslebaseX;
+	public static float projMisslebaseY;
+	public static float skipProp;
+	public static float star2LocalPosX;
+	public static float calcDif;
+	public static float customScaleY;
+	public static float headerOffset;
+	public static float labelSpacing;
+	public static float mapScreenScale;
+	public static float marginOfLabelBoost;
+	public static float scrollOffset;
+	public static float sizeMapScreen;
+	public static float sliderOffset;
+	public static float sliderWidthBoost;
+	public static float singlePlayerToggled;
+	public static bool fade;
+	public static bool shakeCam;
+	public static bool consumablesOn;
+	public static bool crosshairOnlyInFPS;
+	public static bool extraOptionOn;
+	public static bool hideBackpack;
+	public static bool muteInactive;
+	public static bool showCrosshair;
+	public static bool tempNV;
+	public static float volume = 1f;
+	public static string privateKeywordInput = string.Empty;
+	public static UnityEngine.Vector2 scrollViewVector;
+	/// <summary>
+	/// How far the closing fade has gone, 1 when it starts and 0 when the game shows again.
+	/// </summary>
+	public static float fadeAlpha;
+
+	public static void CloseMenu()
+	{
+		inGameMenuOpen = 0;
+	}
+
+	public static void Resume()
+	{
+		PauseState.IsPaused = false;
+	}
+
+	public static void ResumeWithFade()
+	{
+		fadeAlpha = 1f;
+		Resume();
+	}
+
+	/// <summary>
+	/// The screen fades from black over half a second; the fade ends when it is clear.
+	/// </summary>
+	public static void DrawFade()
+	{
+		fadeAlpha -= UnityEngine.Time.deltaTime * 2f;
+		if (fadeAlpha <= 0f)
+		{
+			fadeAlpha = 0f;
+			fade = false;
+			return;
+		}
+		UnityEngine.Color previous = UnityEngine.GUI.color;
+		UnityEngine.GUI.color = new UnityEngine.Color(0f, 0f, 0f, fadeAlpha);
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, UnityEngine.Screen.width, UnityEngine.Screen.height), DFEA26_fc59c169c2a417fc9774c2a65f83818977854963);
+		UnityEngine.GUI.color = previous;
+	}
+
+	/// <summary>
+	/// The keyword field starts from the session's current private instance keyword, so Apply only
+	/// switches instance when the player typed another one.
+	/// </summary>
+	public static void CheckSession()
+	{
+		if (MPScript != null && privateKeywordInput.Length == 0) privateKeywordInput = MPScript.privateInstanceKeyword;
+	}
+
+	public static void SetHideBackpack(bool hide) { options.SaveSetting(lang.backpackOn(), hide); }
+	public static void SetHideHud(bool hide) { hideHud = hide; options.SaveSetting(lang.hideHud(), hide); }
+	public static void SetShakeCam(bool shake) { options.SaveSetting(lang.shakeOn(), shake); }
+	public static void SetShakeAmp(int amplitude) { UnityEngine.PlayerPrefs.SetInt(lang.shakeAmpStatus(), amplitude); }
+	public static void SetSkipProp(float skip) { UnityEngine.PlayerPrefs.SetFloat(lang.skipProp(), skip); }
+	public static void SetTempNV(bool on) { options.SaveSetting(lang.tempNVText(), on); }
+
+	public static void SetVolume(double value)
+	{
+		UnityEngine.AudioListener.volume = (float)value;
+		UnityEngine.PlayerPrefs.SetFloat(lang.audioVolume(), (float)value);
+	}
+
+	/// <summary>
+	/// Saves a menu setting: on/off settings as 1 or 0, any other value as text.
+	/// </summary>
+	public static class options
+	{
+		public static void SaveSetting(string key, object value)
+		{
+			if (value is bool) UnityEngine.PlayerPrefs.SetInt(key, (bool)value ? 1 : 0);
+			else UnityEngine.PlayerPrefs.SetString(key, value + "");
+		}
+	}
+
+	// String-table alias: the menu's texts and keys are hidden, so each accessor returns an opaque
+	// key made of its own name, cached like the string table's own accessors.
+	public static class lang
+	{
+		public static string join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+		public static string Apply_ = string.Empty;
+		public static string Apply() { return (Apply_ != string.Empty) ? Apply_ : (Apply_ = "MPMenu.lang.Apply"); }
+		public static string affinityStatus_ = string.Empty;
+		public static string affinityStatus() { return (affinityStatus_ != string.Empty) ? affinityStatus_ : (affinityStatus_ = "MPMenu.lang.affinityStatus"); }
+		public static string audioSet_ = string.Empty;
+		public static string audioSet() { return (audioSet_ != string.Empty) ? audioSet_ : (audioSet_ = "MPMenu.lang.audioSet"); }
+		public static string audioVolume_ = string.Empty;
+		public static string audioVolume() { return (audioVolume_ != string.Empty) ? audioVolume_ : (audioVolume_ = "MPMenu.lang.audioVolume"); }
+		public static string backpackOn_ = string.Empty;
+		public static string backpackOn() { return (backpackOn_ != string.Empty) ? backpackOn_ : (backpackOn_ = "MPMenu.lang.backpackOn"); }
+		public static string boostsDisplayInHUD_ = string.Empty;
+		public static string boostsDisplayInHUD() { return (boostsDisplayInHUD_ != string.Empty) ? boostsDisplayInHUD_ : (boostsDisplayInHUD_ = "MPMenu.lang.boostsDisplayInHUD"); }
+		public static string bossHealthBarStatus_ = string.Empty;
+		public static string bossHealthBarStatus() { return (bossHealthBarStatus_ != string.Empty) ? bossHealthBarStatus_ : (bossHealthBarStatus_ = "MPMenu.lang.bossHealthBarStatus"); }
+		public static string bossHealthBars_ = string.Empty;
+		public static string bossHealthBars() { return (bossHealthBars_ != string.Empty) ? bossHealthBars_ : (bossHealthBars_ = "MPMenu.lang.bossHealthBars"); }
+		public static string consumablesEnabled_ = string.Empty;
+		public static string consumablesEnabled() { return (consumablesEnabled_ != string.Empty) ? consumablesEnabled_ : (consumablesEnabled_ = "MPMenu.lang.consumablesEnabled"); }
+		public static string consumablesStatLabel_ = string.Empty;
+		public static string consumablesStatLabel() { return (consumablesStatLabel_ != string.Empty) ? consumablesStatLabel_ : (consumablesStatLabel_ = "MPMenu.lang.consumablesStatLabel"); }
+		public static string crosshairFPSOnly_ = string.Empty;
+		public static string crosshairFPSOnly() { return (crosshairFPSOnly_ != string.Empty) ? crosshairFPSOnly_ : (crosshairFPSOnly_ = "MPMenu.lang.crosshairFPSOnly"); }
+		public static string crosshairOnlyInFPS_ = string.Empty;
+		public static string crosshairOnlyInFPS() { return (crosshairOnlyInFPS_ != string.Empty) ? crosshairOnlyInFPS_ : (crosshairOnlyInFPS_ = "MPMenu.lang.crosshairOnlyInFPS"); }
+		public static string crosshairStatus_ = string.Empty;
+		public static string crosshairStatus() { return (crosshairStatus_ != string.Empty) ? crosshairStatus_ : (crosshairStatus_ = "MPMenu.lang.crosshairStatus"); }
+		public static string damageNumberStatus_ = string.Empty;
+		public static string damageNumberStatus() { return (damageNumberStatus_ != string.Empty) ? damageNumberStatus_ : (damageNumberStatus_ = "MPMenu.lang.damageNumberStatus"); }
+		public static string damageNumbersOn_ = string.Empty;
+		public static string damageNumbersOn() { return (damageNumbersOn_ != string.Empty) ? damageNumbersOn_ : (damageNumbersOn_ = "MPMenu.lang.damageNumbersOn"); }
+		public static string difficultyLabel_ = string.Empty;
+		public static string difficultyLabel() { return (difficultyLabel_ != string.Empty) ? difficultyLabel_ : (difficultyLabel_ = "MPMenu.lang.difficultyLabel"); }
+		public static string difficultyLevel0_ = string.Empty;
+		public static string difficultyLevel0() { return (difficultyLevel0_ != string.Empty) ? difficultyLevel0_ : (difficultyLevel0_ = "MPMenu.lang.difficultyLevel0"); }
+		public static string difficultyLevel1_ = string.Empty;
+		public static string difficultyLevel1() { return (difficultyLevel1_ != string.Empty) ? difficultyLevel1_ : (difficultyLevel1_ = "MPMenu.lang.difficultyLevel1"); }
+		public static string difficultyLevel2_ = string.Empty;
+		public static string difficultyLevel2() { return (difficultyLevel2_ != string.Empty) ? difficultyLevel2_ : (difficultyLevel2_ = "MPMenu.lang.difficultyLevel2"); }
+		public static string difficultyLevel3_ = string.Empty;
+		public static string difficultyLevel3() { return (difficultyLevel3_ != string.Empty) ? difficultyLevel3_ : (difficultyLevel3_ = "MPMenu.lang.difficultyLevel3"); }
+		public static string difficultyLevel4_ = string.Empty;
+		public static string difficultyLevel4() { return (difficultyLevel4_ != string.Empty) ? difficultyLevel4_ : (difficultyLevel4_ = "MPMenu.lang.difficultyLevel4"); }
+		public static string difficultyLevelTop_ = string.Empty;
+		public static string difficultyLevelTop() { return (difficultyLevelTop_ != string.Empty) ? difficultyLevelTop_ : (difficultyLevelTop_ = "MPMenu.lang.difficultyLevelTop"); }
+		public static string displayBoostsInHUDStatus_ = string.Empty;
+		public static string displayBoostsInHUDStatus() { return (displayBoostsInHUDStatus_ != string.Empty) ? displayBoostsInHUDStatus_ : (displayBoostsInHUDStatus_ = "MPMenu.lang.displayBoostsInHUDStatus"); }
+		public static string editCrosshair_ = string.Empty;
+		public static string editCrosshair() { return (editCrosshair_ != string.Empty) ? editCrosshair_ : (editCrosshair_ = "MPMenu.lang.editCrosshair"); }
+		public static string extraOption_ = string.Empty;
+		public static string extraOption() { return (extraOption_ != string.Empty) ? extraOption_ : (extraOption_ = "MPMenu.lang.extraOption"); }
+		public static string extraOptionStatus_ = string.Empty;
+		public static string extraOptionStatus() { return (extraOptionStatus_ != string.Empty) ? extraOptionStatus_ : (extraOptionStatus_ = "MPMenu.lang.extraOptionStatus"); }
+		public static string gameplaySet_ = string.Empty;
+		public static string gameplaySet() { return (gameplaySet_ != string.Empty) ? gameplaySet_ : (gameplaySet_ = "MPMenu.lang.gameplaySet"); }
+		public static string grainOn_ = string.Empty;
+		public static string grainOn() { return (grainOn_ != string.Empty) ? grainOn_ : (grainOn_ = "MPMenu.lang.grainOn"); }
+		public static string grainStatus_ = string.Empty;
+		public static string grainStatus() { return (grainStatus_ != string.Empty) ? grainStatus_ : (grainStatus_ = "MPMenu.lang.grainStatus"); }
+		public static string hideHud_ = string.Empty;
+		public static string hideHud() { return (hideHud_ != string.Empty) ? hideHud_ : (hideHud_ = "MPMenu.lang.hideHud"); }
+		public static string instanceKeyword_ = string.Empty;
+		public static string instanceKeyword() { return (instanceKeyword_ != string.Empty) ? instanceKeyword_ : (instanceKeyword_ = "MPMenu.lang.instanceKeyword"); }
+		public static string inventoryCountHUDOn_ = string.Empty;
+		public static string inventoryCountHUDOn() { return (inventoryCountHUDOn_ != string.Empty) ? inventoryCountHUDOn_ : (inventoryCountHUDOn_ = "MPMenu.lang.inventoryCountHUDOn"); }
+		public static string inventoryCountHUDStatus_ = string.Empty;
+		public static string inventoryCountHUDStatus() { return (inventoryCountHUDStatus_ != string.Empty) ? inventoryCountHUDStatus_ : (inventoryCountHUDStatus_ = "MPMenu.lang.inventoryCountHUDStatus"); }
+		public static string lowMem_ = string.Empty;
+		public static string lowMem() { return (lowMem_ != string.Empty) ? lowMem_ : (lowMem_ = "MPMenu.lang.lowMem"); }
+		public static string maxCpuAffinity_ = string.Empty;
+		public static string maxCpuAffinity() { return (maxCpuAffinity_ != string.Empty) ? maxCpuAffinity_ : (maxCpuAffinity_ = "MPMenu.lang.maxCpuAffinity"); }
+		public static string menuName_ = string.Empty;
+		public static string menuName() { return (menuName_ != string.Empty) ? menuName_ : (menuName_ = "MPMenu.lang.menuName"); }
+		public static string minimapAlpha_ = string.Empty;
+		public static string minimapAlpha() { return (minimapAlpha_ != string.Empty) ? minimapAlpha_ : (minimapAlpha_ = "MPMenu.lang.minimapAlpha"); }
+		public static string multiplayerSet_ = string.Empty;
+		public static string multiplayerSet() { return (multiplayerSet_ != string.Empty) ? multiplayerSet_ : (multiplayerSet_ = "MPMenu.lang.multiplayerSet"); }
+		public static string muteInactive_ = string.Empty;
+		public static string muteInactive() { return (muteInactive_ != string.Empty) ? muteInactive_ : (muteInactive_ = "MPMenu.lang.muteInactive"); }
+		public static string muteInactiveStatus_ = string.Empty;
+		public static string muteInactiveStatus() { return (muteInactiveStatus_ != string.Empty) ? muteInactiveStatus_ : (muteInactiveStatus_ = "MPMenu.lang.muteInactiveStatus"); }
+		public static string otherSet_ = string.Empty;
+		public static string otherSet() { return (otherSet_ != string.Empty) ? otherSet_ : (otherSet_ = "MPMenu.lang.otherSet"); }
+		public static string particleAlpha_ = string.Empty;
+		public static string particleAlpha() { return (particleAlpha_ != string.Empty) ? particleAlpha_ : (particleAlpha_ = "MPMenu.lang.particleAlpha"); }
+		public static string particleAlphaStatus_ = string.Empty;
+		public static string particleAlphaStatus() { return (particleAlphaStatus_ != string.Empty) ? particleAlphaStatus_ : (particleAlphaStatus_ = "MPMenu.lang.particleAlphaStatus"); }
+		public static string preferredPlayerKeyword_ = string.Empty;
+		public static string preferredPlayerKeyword() { return (preferredPlayerKeyword_ != string.Empty) ? preferredPlayerKeyword_ : (preferredPlayerKeyword_ = "MPMenu.lang.preferredPlayerKeyword"); }
+		public static string privateInstance_ = string.Empty;
+		public static string privateInstance() { return (privateInstance_ != string.Empty) ? privateInstance_ : (privateInstance_ = "MPMenu.lang.privateInstance"); }
+		public static string progressBarsOn_ = string.Empty;
+		public static string progressBarsOn() { return (progressBarsOn_ != string.Empty) ? progressBarsOn_ : (progressBarsOn_ = "MPMenu.lang.progressBarsOn"); }
+		public static string progressBarsStatus_ = string.Empty;
+		public static string progressBarsStatus() { return (progressBarsStatus_ != string.Empty) ? progressBarsStatus_ : (progressBarsStatus_ = "MPMenu.lang.progressBarsStatus"); }
+		public static string shakeAmpStatus_ = string.Empty;
+		public static string shakeAmpStatus() { return (shakeAmpStatus_ != string.Empty) ? shakeAmpStatus_ : (shakeAmpStatus_ = "MPMenu.lang.shakeAmpStatus"); }
+		public static string shakeOn_ = string.Empty;
+		public static string shakeOn() { return (shakeOn_ != string.Empty) ? shakeOn_ : (shakeOn_ = "MPMenu.lang.shakeOn"); }
+		public static string showCrosshair_ = string.Empty;
+		public static string showCrosshair() { return (showCrosshair_ != string.Empty) ? showCrosshair_ : (showCrosshair_ = "MPMenu.lang.showCrosshair"); }
+		public static string skipProp_ = string.Empty;
+		public static string skipProp() { return (skipProp_ != string.Empty) ? skipProp_ : (skipProp_ = "MPMenu.lang.skipProp"); }
+		public static string soOption_ = string.Empty;
+		public static string soOption() { return (soOption_ != string.Empty) ? soOption_ : (soOption_ = "MPMenu.lang.soOption"); }
+		public static string soloGame_ = string.Empty;
+		public static string soloGame() { return (soloGame_ != string.Empty) ? soloGame_ : (soloGame_ = "MPMenu.lang.soloGame"); }
+		public static string soloStatus_ = string.Empty;
+		public static string soloStatus() { return (soloStatus_ != string.Empty) ? soloStatus_ : (soloStatus_ = "MPMenu.lang.soloStatus"); }
+		public static string spOption_ = string.Empty;
+		public static string spOption() { return (spOption_ != string.Empty) ? spOption_ : (spOption_ = "MPMenu.lang.spOption"); }
+		public static string spStatus_ = string.Empty;
+		public static string spStatus() { return (spStatus_ != string.Empty) ? spStatus_ : (spStatus_ = "MPMenu.lang.spStatus"); }
+		public static string statusSet_ = string.Empty;
+		public static string statusSet() { return (statusSet_ != string.Empty) ? statusSet_ : (statusSet_ = "MPMenu.lang.statusSet"); }
+		public static string tempNVText_ = string.Empty;
+		public static string tempNVText() { return (tempNVText_ != string.Empty) ? tempNVText_ : (tempNVText_ = "MPMenu.lang.tempNVText"); }
+		public static string tracersOn_ = string.Empty;
+		public static string tracersOn() { return (tracersOn_ != string.Empty) ? tracersOn_ : (tracersOn_ = "MPMenu.lang.tracersOn"); }
+		public static string tracersStatus_ = string.Empty;
+		public static string tracersStatus() { return (tracersStatus_ != string.Empty) ? tracersStatus_ : (tracersStatus_ = "MPMenu.lang.tracersStatus"); }
+		public static string valueSuffix_ = string.Empty;
+		public static string valueSuffix() { return (valueSuffix_ != string.Empty) ? valueSuffix_ : (valueSuffix_ = "MPMenu.lang.valueSuffix"); }
+		public static string visualSet_ = string.Empty;
+		public static string visualSet() { return (visualSet_ != string.Empty) ? visualSet_ : (visualSet_ = "MPMenu.lang.visualSet"); }
+		public static string weaponBar_ = string.Empty;
+		public static string weaponBar() { return (weaponBar_ != string.Empty) ? weaponBar_ : (weaponBar_ = "MPMenu.lang.weaponBar"); }
+		public static string weaponBarStatus_ = string.Empty;
+		public static string weaponBarStatus() { return (weaponBarStatus_ != string.Empty) ? weaponBarStatus_ : (weaponBarStatus_ = "MPMenu.lang.weaponBarStatus"); }
+		public static string windowsToggle_ = string.Empty;
+		public static string windowsToggle() { return (windowsToggle_ != string.Empty) ? windowsToggle_ : (windowsToggle_ = "MPMenu.lang.windowsToggle"); }
 	}
 }

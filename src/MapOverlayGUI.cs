@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class MapOverlayGUI : MonoBehaviour
+public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
     /// <summary>
     /// Draws the minimap frame, labels and camera viewport each IMGUI pass, either enlarged in the
@@ -30,24 +30,24 @@ public partial class MapOverlayGUI : MonoBehaviour
         // The enlarged and corner branches test the same flag with opposite sense, so at most one
         // runs per pass. With no MapHandler instance neither runs and only the colour and depth at
         // the end are applied.
-        if (MapHandler.instance != null && MapHandler.instance.enlargedMinimap)
+        if (UIManager.instance != null && UIManager.instance.enlargedMinimap)
         {
             GUI.color = Color.white;
             DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = (int)enlargedValue;
             // The taller frame (70 extra pixels instead of 30) leaves room for the close button,
             // which is placed lower on screens taller than 650 pixels. That threshold must match
             // the one used for the button further down.
-            if (MapHandler.instance.enlargeMinimapAFKVersion && Screen.height > 650)
+            if (UIManager.instance.enlargeMinimapAFKVersion && Screen.height > 650)
             {
                 // Frame is the minimap square padded by 10 on each side and 20 above, centred on
                 // the screen. For example, with minimapSize 400 on a 1920x1080 screen, x = 960 -
                 // 200 - 10 = 750 and y = 540 - 200 - 20 = 320.
-                GUI.Box(new Rect(Screen.width / 2f - MapHandler.instance.minimapSize / 2f - 10, Screen.height / 2f - MapHandler.instance.minimapSize / 2f - 20, MapHandler.instance.minimapSize + 20, MapHandler.instance.minimapSize + 70), string.Empty);
+                GUI.Box(new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f - 10, Screen.height / 2f - UIManager.instance.minimapSize / 2f - 20, UIManager.instance.minimapSize + 20, UIManager.instance.minimapSize + 70), string.Empty);
                 DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)(77.5f + DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1);
             }
             else
             {
-                GUI.Box(new Rect(Screen.width / 2f - MapHandler.instance.minimapSize / 2f - 10, Screen.height / 2f - MapHandler.instance.minimapSize / 2f - 20, MapHandler.instance.minimapSize + 20, MapHandler.instance.minimapSize + 30), string.Empty);
+                GUI.Box(new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f - 10, Screen.height / 2f - UIManager.instance.minimapSize / 2f - 20, UIManager.instance.minimapSize + 20, UIManager.instance.minimapSize + 30), string.Empty);
                 DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = (int)smallBoxValue;
             }
             // The label is measured with hudSkin, and mainSkin is restored straight after.
@@ -58,27 +58,27 @@ public partial class MapOverlayGUI : MonoBehaviour
             DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = -41.5f;
             // CalcSize must get the same composed string that is drawn next, or the label will not
             // be centred over the frame.
-            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(Problem.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MapHandler.instance.areaTypeText, Problem.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), MapHandler.instance.areaCoordinateText)));
+            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(Problem.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(UIManager.instance.areaTypeText, Problem.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), UIManager.instance.areaCoordinateText)));
             // Centres the label on the frame's midpoint: frame left + (size + 20) / 2 - labelWidth
             // / 2. Its top sits at 0.55 of the size above the screen centre, inside the 20-pixel
             // band above the map.
-            GUI.Label(new Rect(Screen.width / 2f - MapHandler.instance.minimapSize / 2f - 10 + (MapHandler.instance.minimapSize + 20) / 2 - calculatedLabelSize.x / 2, Screen.height / 2f - MapHandler.instance.minimapSize * 0.55f, calculatedLabelSize.x, 20), Problem.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MapHandler.instance.areaTypeText, Problem.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), MapHandler.instance.areaCoordinateText));
+            GUI.Label(new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f - 10 + (UIManager.instance.minimapSize + 20) / 2 - calculatedLabelSize.x / 2, Screen.height / 2f - UIManager.instance.minimapSize * 0.55f, calculatedLabelSize.x, 20), Problem.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(UIManager.instance.areaTypeText, Problem.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), UIManager.instance.areaCoordinateText));
             GUI.skin = mainSkin;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(70.5f + DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460);
             // IMGUI measures y from the top but Camera.pixelRect measures from the bottom. In the
             // centred case both give the same value, so the viewport lines up with the frame.
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width / 2f - MapHandler.instance.minimapSize / 2f, Screen.height / 2f - MapHandler.instance.minimapSize / 2f, MapHandler.instance.minimapSize, MapHandler.instance.minimapSize);
+            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f, Screen.height / 2f - UIManager.instance.minimapSize / 2f, UIManager.instance.minimapSize, UIManager.instance.minimapSize);
             DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b = (int)cameraValue;
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = MapHandler.instance.minimapOrthagraphicSize;
+            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)orthoValue;
-            if (MapHandler.instance.enlargeMinimapAFKVersion)
+            if (UIManager.instance.enlargeMinimapAFKVersion)
             {
                 // Escape or F1 closes the enlarged view. Input.GetKey is true on every frame the
                 // key is held, so the close path can run on more than one pass.
                 if (Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1))
                     if (DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0)
                 {
-                    MapHandler.instance.DFEA26_1439bff763225155b3036cd4ff7207ffce4a391a();
+                    UIManager.instance.toggleMinimap();
                     DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 57 - DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d;
                     DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                     DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 66;
@@ -89,7 +89,7 @@ public partial class MapOverlayGUI : MonoBehaviour
                 {
                     if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 255, 100, 40), Problem.DFEA26_9852a148813367eade9b429a9ba84c6ce32532dbf()) && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
                     {
-                        MapHandler.instance.DFEA26_1439bff763225155b3036cd4ff7207ffce4a391a();
+                        UIManager.instance.toggleMinimap();
                         DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = (int)(DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de - DFEA26_8126847c93aa04f59987968808771867393d153b);
                         DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                         DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = 59.5f - DFEA26_377f64a16d62873881720942874163581c95a6f1;
@@ -97,7 +97,7 @@ public partial class MapOverlayGUI : MonoBehaviour
                 }
                 else if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 + 205, 100, 40), Problem.DFEA26_9852a148813367eade9b429a9ba84c6ce32532dbf()) && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
                 {
-                    MapHandler.instance.DFEA26_1439bff763225155b3036cd4ff7207ffce4a391a();
+                    UIManager.instance.toggleMinimap();
                     DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)(DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 - DFEA26_326e4debf142befae072a5ced06dce2aec730e53);
                     DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                     DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = (int)(85 - DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e);
@@ -111,12 +111,12 @@ public partial class MapOverlayGUI : MonoBehaviour
         // In the corner layout the frame and labels use previousMinimapSize while a map snippet is
         // toggled, but the camera viewport below still uses minimapSize. That way the frame can
         // keep its old footprint.
-        if (MapHandler.instance != null && !MapHandler.instance.enlargedMinimap)
+        if (UIManager.instance != null && !UIManager.instance.enlargedMinimap)
         {
-            float currentsize = MapHandler.instance.minimapSize;
-            if (MapHandler.instance.mapSnippetToggled)
+            float currentsize = UIManager.instance.minimapSize;
+            if (UIManager.instance.mapSnippetToggled)
             {
-                currentsize = MapHandler.instance.previousMinimapSize;
+                currentsize = UIManager.instance.previousMinimapSize;
                 DFEA26_c1e838572f63600db27b68f3de0a90403986de99 = 64 - DFEA26_71277f2718432973ad26e41bd870b77be91a1c73;
             }
             GUI.color = Color.white;
@@ -128,20 +128,20 @@ public partial class MapOverlayGUI : MonoBehaviour
             DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d = (int)cornerBoxValue;
             GUI.skin.label.alignment = TextAnchor.MiddleCenter;
             DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df = (int)(22.25f + DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7);
-            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(MapHandler.instance.areaTypeText));
+            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(UIManager.instance.areaTypeText));
             // Area type is centred in the top strip of the frame, and the coordinates at y =
             // currentsize + 20 in the bottom strip. Both are 15 pixels high.
-            GUI.Label(new Rect(Screen.width - (currentsize + 30) + (currentsize + 20) / 2 - calculatedLabelSize.x / 2, 6, calculatedLabelSize.x, 15), MapHandler.instance.areaTypeText);
-            calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(MapHandler.instance.areaCoordinateText));
+            GUI.Label(new Rect(Screen.width - (currentsize + 30) + (currentsize + 20) / 2 - calculatedLabelSize.x / 2, 6, calculatedLabelSize.x, 15), UIManager.instance.areaTypeText);
+            calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(UIManager.instance.areaCoordinateText));
             DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)labelValue;
-            GUI.Label(new Rect(Screen.width - (currentsize + 30) + (currentsize + 20) / 2 - calculatedLabelSize.x / 2, currentsize + 20, calculatedLabelSize.x, 15), MapHandler.instance.areaCoordinateText);
+            GUI.Label(new Rect(Screen.width - (currentsize + 30) + (currentsize + 20) / 2 - calculatedLabelSize.x / 2, currentsize + 20, calculatedLabelSize.x, 15), UIManager.instance.areaCoordinateText);
             DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 41 + DFEA26_8960f8f38b81031c7403607c5e6f772b08dad075;
             // Because pixelRect is bottom-origin, Screen.height - size - 21 places the viewport 21
             // pixels below the screen top. This lines it up inside the IMGUI frame that starts at
             // y = 6.
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width - MapHandler.instance.minimapSize - 21, Screen.height - MapHandler.instance.minimapSize - 21, MapHandler.instance.minimapSize, MapHandler.instance.minimapSize);
+            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width - UIManager.instance.minimapSize - 21, Screen.height - UIManager.instance.minimapSize - 21, UIManager.instance.minimapSize, UIManager.instance.minimapSize);
             DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = 21 + DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d;
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = MapHandler.instance.minimapOrthagraphicSize;
+            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
             DFEA26_57065eda875d26135d943860393f1546597aef49 = 127f;
             GUI.skin.label.alignment = TextAnchor.UpperLeft;
             DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834 = 172;

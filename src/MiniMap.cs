@@ -9,7 +9,7 @@ public class MiniMap : MonoBehaviour
 {
     public RawImage minimapImage;
     public RenderTexture minimapRenderTexture;
-    FollowTarget followTarget;
+    MinimapController followTarget;
     public GameObject minimapPrefab;
     public GameObject minimapMarkerPrefab;
     GameObject minimapMarkerGO;
@@ -29,7 +29,7 @@ public class MiniMap : MonoBehaviour
     public void ChangedMap (RenderTexture r)
     {
         followTarget.target = minimapMarkerGO;
-        minimapCamera.orthographicSize = AppManager.instance.minimapOrthagraphicSize;
+        minimapCamera.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
         // Depth decides draw order between cameras; this value puts the map camera after any
         // camera with a lower depth.
         minimapCamera.depth = 99999999999999;
@@ -38,7 +38,7 @@ public class MiniMap : MonoBehaviour
     public void SetupMinimap ()
     {
         minimapCameraGO = new GameObject ();
-        minimapCameraGO.name = Str.Name.mapCamera;
+        minimapCameraGO.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7984c775c83c9bc83ebad9070da977bb054b5a86f();
         minimapCamera = minimapCameraGO.AddComponent<Camera> ();
 
         // Placed far from the origin, 5 units above the marker area; with farClipPlane 10 it sees
@@ -48,7 +48,7 @@ public class MiniMap : MonoBehaviour
         minimapCameraGO.transform.rotation = Quaternion.Euler ((new Vector3 (90, minimapCameraGO.transform.rotation.eulerAngles.y, minimapCameraGO.transform.rotation.eulerAngles.z)));
         minimapCamera.orthographic = true;
         minimapCamera.orthographicSize = 30;
-        minimapCamera.backgroundColor = Col.instance.Colour_black;
+        minimapCamera.backgroundColor = HUDManager.instance.Colour_black;
         minimapCamera.clearFlags = CameraClearFlags.SolidColor;
         minimapCamera.farClipPlane = 10;
         minimapCamera.targetTexture = minimapRenderTexture;
@@ -62,10 +62,10 @@ public class MiniMap : MonoBehaviour
         if (minimapMarkerPrefab) {
             minimapMarkerGO = (GameObject)Instantiate (minimapMarkerPrefab, new Vector3 (9999, 10000.201f, 9999), Quaternion.identity);
             // Without a marker prefab minimapMarkerGO stays null and the camera has no target.
-            minimapMarkerGO.AddComponent<EveryFrame> ();
+            minimapMarkerGO.AddComponent<player_marker_script> ();
         }
 
-        followTarget = minimapCameraGO.AddComponent<FollowTarget> ();
+        followTarget = minimapCameraGO.AddComponent<MinimapController> ();
 
         followTarget.target = minimapMarkerGO;
     }

@@ -28,7 +28,7 @@ public class MinimapController : MonoBehaviour {
 	        myCamera.clearFlags = CameraClearFlags.Depth;
 	        var targetX = target.transform.position.x;
 	        var positionX = transform.position;
-	        if(MinimapView.instance != null && !MinimapView.instance.enlargedMinimap) {
+	        if(UIManager.instance != null && !UIManager.instance.enlargedMinimap) {
 	            positionX.x = targetX;
 	        } else {
 	            positionX.x = 10000;
@@ -36,7 +36,7 @@ public class MinimapController : MonoBehaviour {
 	        transform.position = positionX;
 	        var targetZ = target.transform.position.z;
 	        var positionZ = transform.position;
-	        if(MinimapView.instance != null && !MinimapView.instance.enlargedMinimap) {
+	        if(UIManager.instance != null && !UIManager.instance.enlargedMinimap) {
 	            positionZ.z = targetZ;
 	        } else {
 	            positionZ.z = 10000;

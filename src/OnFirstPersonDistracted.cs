@@ -1,6 +1,7 @@
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
+using apiEvidenceGetOption = JsRandomRange;
 
 public partial class OnFirstPersonDistracted : MonoBehaviour
 {
@@ -36,7 +37,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
         {
             text = getOnFirstPersonDistractedGUI.allInputDown();
 
-            ClientManager.SendScreenPos(text, 1.35f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 1.35f);
             accelerated = -30.5f;
 
             if (Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction()) && ClientManager.boolOfAllWindowVisible == 0 && !bIsThrow)
@@ -94,7 +95,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                     barricadeHintOffset = -33f;
                 }
             }
-            ClientManager.SendScreenPos(text2, 1.35f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text2, 1.35f);
             sectionHeight = 96.5f;
             // Exit is refused while a repair is in progress, meaning once the repair timer has
             // passed 0.01 seconds.
@@ -143,7 +144,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 {
                     // Breaking takes 5 seconds. For example, 2.5 seconds held shows 2.5 / 5 * 100
                     // = 50%.
-                    ClientManager.SendScreenPos(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.aidingShowTime(), (exitNumAndTimer / 5 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.aidingShowTime(), (exitNumAndTimer / 5 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
                     exitSailableTimer = last_exitNumAndTimer - sandbagTimer;
                     // The loop sound starts only on the first frame of a break, while the timer is
                     // still exactly zero.
@@ -167,16 +168,16 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                         lightLevel = 94.5f;
                         bIsDestroyAll = true;
                         angle = -25.5f;
-                        objectBarricade.SetBarricadeState(false, 0);
+                        objectBarricade.SetBarricade(false, 0);
                         repairLampRestTime = 94 - deviceCodeTimer;
-                        objectBarricade.SetBarricadeHealth(0, 0);
+                        objectBarricade.SetHealth(0, 0);
                         hurtFrameRestTime = (int)(spottingRestTime - accelerated);
                         if (objectBarricade.barricadeSoundComp)
                         {
                             objectBarricade.barricadeSoundComp.PlayFinish();
                         }
 
-                        ClientManager.SendScreenPos(getOnFirstPersonDistractedGUI.DetectThrow(), 1.35f);
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.DetectThrow(), 1.35f);
 
                         panelXPos = (int)flashbackDotX;
                         // The log key is three door features and the exit number joined by "_". A
@@ -193,7 +194,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 {
                     // Repairing takes 10 seconds. For example, 4 seconds held shows 4 / 10 * 100 =
                     // 40%.
-                    ClientManager.SendScreenPos(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.repairShowTime(), (HeadHeightOffset / 10 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.repairShowTime(), (HeadHeightOffset / 10 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
                     deviceReturnAngle = 91 - lightLevel;
                     // The loop sound starts only when the repair timer is exactly zero, meaning on
                     // the first frame of the repair.
@@ -217,9 +218,9 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                         gunLength = (int)(flashback - dotXPos);
                         bIsDestroyAll = true;
                         rightRotation = showRTX - lastShowGasMask;
-                        objectBarricade.SetBarricadeState(true, 0);
+                        objectBarricade.SetBarricade(true, 0);
                         deviceLampColorTimer = (int)flashbackDotAlpha;
-                        objectBarricade.SetBarricadeHealth(1000, 0);
+                        objectBarricade.SetHealth(1000, 0);
                         showGunTime = gasMaskHintDisplayRestTime + hurtFrameRestTime;
                         if (objectBarricade.barricadeSoundComp)
                         {
@@ -232,7 +233,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                         detourRestTime = rightRotation - deviceLampColorTimer;
                         BuildingManager.IfBarricadedPermitExitBuilding(false);
                         offsetN = 28.5f - lightLevel;
-                        ClientManager.SendScreenPos(getOnFirstPersonDistractedGUI.repairedText(), 1.35f);
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.repairedText(), 1.35f);
 
                         hurtFrameRestTime = 15 + repairFixdRestTime;
                         // A repaired barricade is logged with a random value from 1 to 9999, so it
@@ -275,7 +276,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
 
         if (licensePrice > 0 && firstPersonLookAtRestTime == 0 && !ClientManager.allWindowInputsDisabled && playerReady == 1 && triggering == 1)
         {
-            ClientManager.SendScreenPos(getOnFirstPersonDistractedGUI.gasMaskHint(), 1.35f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.gasMaskHint(), 1.35f);
             if (Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction()) && ClientManager.boolOfAllWindowVisible == 0 && !bIsThrow)
             {
                 bIsThrow = true;
@@ -292,7 +293,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
 
         if (BridgeValue > 0 && firstPersonLookAtRestTime == 0 && !ClientManager.allWindowInputsDisabled && playerReady == 1 && triggering == 1)
         {
-            ClientManager.SendScreenPos(getOnFirstPersonDistractedGUI.FirstPersonVelocity(), 1.35f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.FirstPersonVelocity(), 1.35f);
             if (Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction()) && ClientManager.boolOfAllWindowVisible == 0 && !bIsThrow)
             {
                 bIsThrow = true;
@@ -308,5 +309,129 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
         }
         // Re-arms every one-shot action only after the action button is released.
         if (!Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction())) bIsThrow = false;
+    }
+
+	// ---- Fields of this class that no file held. ----
+	public static float BridgeValue;
+	public static float HeadHeightOffset;
+	public static float accelerated;
+	public static float angle;
+	public static bool bIsDestroyAll;
+	public static bool bIsRepairing;
+	public static bool bIsThrow;
+	public static float barricadeHintOffset;
+	public static int bodyCoeffTwo;
+	public static int detourRestTime;
+	public static int deviceCodeTimer;
+	public static int deviceLampColorEndTimer;
+	public static int deviceLampColorTimer;
+	public static float deviceReturnAngle;
+	public static int displayGrenadeTime;
+	public static int dotXPos;
+	public static int dotZPos;
+	public static float exitNumAndTimer;
+	public static int exitSailableTimer;
+	public static int firstPersonCanSucceedTheDeviceCode;
+	public static int firstPersonLookAtRestTime;
+	public static float flashback;
+	public static int gasMaskHintDisplayRestTime;
+	public static int gunLength;
+	public static int highlightRestTime;
+	public static int hurtFrameRestTime;
+	public static bool isInteractionLocked;
+	public static int lastShowGasMask;
+	public static float last_HeadHeightOffset;
+	public static int last_exitNumAndTimer;
+	public static float licensePrice;
+	public static float lightLevel;
+	public static float offsetN;
+	public static int panelXPos;
+	public static int pickupCount;
+	public static string pickupItemName = string.Empty;
+	public static int pickupSlot;
+	public static float pickupTarget;
+	public static int playerReady;
+	public static float positionResetRestTime;
+	public static int repairFixdRestTime;
+	public static float repairLampRestTime;
+	public static float repairStickRestTime;
+	public static float returnAngle;
+	public static int rightRotation;
+	public static int sandbagTimer;
+	public static float sectionHeight;
+	public static int showGunTime;
+	public static int showMaskHeight;
+	public static int showRTX;
+	public static int spottingRestTime;
+	public static int throwDuration;
+	public static int triggering;
+	public static int yLastDistance;
+
+    public static ExitTrigger objectBarricade;
+    public static ObjectPolicyInformationNetworkSynchronization objectPolicy;
+    public static GameObject playerInfo;
+    /// <summary>
+    /// Barricade states by door features and exit number: 0 broken, any other value repaired.
+    /// </summary>
+    public static System.Collections.Generic.Dictionary<string, float> barricadeLog = new System.Collections.Generic.Dictionary<string, float>();
+    public static System.Collections.Generic.List<float> dotDisplayRestTime = new System.Collections.Generic.List<float>();
+
+    /// <summary>
+    /// The pickup or exit the player chose is taken, so its prompt goes.
+    /// </summary>
+    static void SendInteraction(string itemName, int count, int slot, float target)
+    {
+        pickupItemName = string.Empty;
+        positionResetRestTime = 0;
+    }
+
+    // No file holds the server side of barricades, hints, the gas mask or bridges; these hand
+    // nothing on.
+    static void SendBarricadeState(bool barricaded, int first, int second, bool broadcast) { }
+    static void RefreshHints() { }
+    static void killGasMask(float item) { }
+    static void ApplyBridgeEffect(float value) { }
+
+    // String-table alias: the prompts, buttons and keys are hidden, so each accessor returns an
+    // opaque key made of its own name; the joins put their parts together.
+    static class getOnFirstPersonDistractedGUI
+    {
+        public static string DetectPriority(string p0, string p1, string p2, string p3, string p4, string p5, string p6) { return string.Concat(new string[] { p0, p1, p2, p3, p4, p5, p6 }); }
+        public static string DetectThrow_ = string.Empty;
+        public static string DetectThrow() { return (DetectThrow_ != string.Empty) ? DetectThrow_ : (DetectThrow_ = "OnFirstPersonDistracted.DetectThrow"); }
+        public static string FirstPersonAction_ = string.Empty;
+        public static string FirstPersonAction() { return (FirstPersonAction_ != string.Empty) ? FirstPersonAction_ : (FirstPersonAction_ = "OnFirstPersonDistracted.FirstPersonAction"); }
+        public static string FirstPersonLegacy_ = string.Empty;
+        public static string FirstPersonLegacy() { return (FirstPersonLegacy_ != string.Empty) ? FirstPersonLegacy_ : (FirstPersonLegacy_ = "OnFirstPersonDistracted.FirstPersonLegacy"); }
+        public static string FirstPersonVelocity_ = string.Empty;
+        public static string FirstPersonVelocity() { return (FirstPersonVelocity_ != string.Empty) ? FirstPersonVelocity_ : (FirstPersonVelocity_ = "OnFirstPersonDistracted.FirstPersonVelocity"); }
+        public static string Search_ = string.Empty;
+        public static string Search() { return (Search_ != string.Empty) ? Search_ : (Search_ = "OnFirstPersonDistracted.Search"); }
+        public static string Tags_ = string.Empty;
+        public static string Tags() { return (Tags_ != string.Empty) ? Tags_ : (Tags_ = "OnFirstPersonDistracted.Tags"); }
+        public static string TriggerUI_ = string.Empty;
+        public static string TriggerUI() { return (TriggerUI_ != string.Empty) ? TriggerUI_ : (TriggerUI_ = "OnFirstPersonDistracted.TriggerUI"); }
+        public static string WriteMangage(string p0, string p1) { return string.Concat(new string[] { p0, p1 }); }
+        public static string aidingShowTime_ = string.Empty;
+        public static string aidingShowTime() { return (aidingShowTime_ != string.Empty) ? aidingShowTime_ : (aidingShowTime_ = "OnFirstPersonDistracted.aidingShowTime"); }
+        public static string allInputDown_ = string.Empty;
+        public static string allInputDown() { return (allInputDown_ != string.Empty) ? allInputDown_ : (allInputDown_ = "OnFirstPersonDistracted.allInputDown"); }
+        public static string edgesResult_ = string.Empty;
+        public static string edgesResult() { return (edgesResult_ != string.Empty) ? edgesResult_ : (edgesResult_ = "OnFirstPersonDistracted.edgesResult"); }
+        public static string enumGasMask_ = string.Empty;
+        public static string enumGasMask() { return (enumGasMask_ != string.Empty) ? enumGasMask_ : (enumGasMask_ = "OnFirstPersonDistracted.enumGasMask"); }
+        public static string forceToFix_ = string.Empty;
+        public static string forceToFix() { return (forceToFix_ != string.Empty) ? forceToFix_ : (forceToFix_ = "OnFirstPersonDistracted.forceToFix"); }
+        public static string gasMaskHint_ = string.Empty;
+        public static string gasMaskHint() { return (gasMaskHint_ != string.Empty) ? gasMaskHint_ : (gasMaskHint_ = "OnFirstPersonDistracted.gasMaskHint"); }
+        public static string getListOfEvidences(string p0, string p1, string p2) { return string.Concat(new string[] { p0, p1, p2 }); }
+        public static string percentFormat_ = string.Empty;
+        public static string percentFormat() { return (percentFormat_ != string.Empty) ? percentFormat_ : (percentFormat_ = "OnFirstPersonDistracted.percentFormat"); }
+        public static string repairShowTime_ = string.Empty;
+        public static string repairShowTime() { return (repairShowTime_ != string.Empty) ? repairShowTime_ : (repairShowTime_ = "OnFirstPersonDistracted.repairShowTime"); }
+        public static string repairedText_ = string.Empty;
+        public static string repairedText() { return (repairedText_ != string.Empty) ? repairedText_ : (repairedText_ = "OnFirstPersonDistracted.repairedText"); }
+        public static string timerOnUIFlag_ = string.Empty;
+        public static string timerOnUIFlag() { return (timerOnUIFlag_ != string.Empty) ? timerOnUIFlag_ : (timerOnUIFlag_ = "OnFirstPersonDistracted.timerOnUIFlag"); }
     }
 }

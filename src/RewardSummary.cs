@@ -264,4 +264,91 @@ public partial class RewardSummary : MonoBehaviour
 		Refresh();
 		filler18 = 25f;
 	}
+
+	// ---- Fields of this class that no file held. ----
+	public static float bonusFactor;
+	public static float filler01;
+	public static float filler02;
+	public static int filler03;
+	public static int filler04;
+	public static int filler05;
+	public static float filler06;
+	public static float filler07;
+	public static float filler08;
+	public static float filler09;
+	public static float filler10;
+	public static int filler11;
+	public static float filler12;
+	public static int filler13;
+	public static float filler14;
+	public static float filler15;
+	public static int filler16;
+	public static int filler17;
+	public static float filler18;
+	public static int filler19;
+	public static int filler20;
+	public static int filler21;
+	public static int filler22;
+	public static float filler23;
+	public static int filler24;
+	public static int filler25;
+	public static int filler26;
+	public static int filler27;
+	public static int filler28;
+	public static int filler29;
+	public static int filler30;
+	public static int filler31;
+	public static int filler32;
+	public static int filler33;
+	public static float filler34;
+	public static int filler35;
+	public static int filler36;
+	public static int filler37;
+	public static float filler38;
+	public static int filler39;
+	public static int filler40;
+	public static int filler41;
+	public static float filler42;
+	public static float loadedStat1;
+	public static float loadedStat10;
+	public static float loadedStat11;
+	public static float loadedStat12;
+	public static float loadedStat13;
+	public static float loadedStat14;
+	public static float loadedStat15;
+	public static float loadedStat16;
+	public static float loadedStat17;
+	public static int loadedStat18;
+	public static float loadedStat19;
+	public static float loadedStat2;
+	public static float loadedStat20;
+	public static float loadedStat21;
+	public static float loadedStat22;
+	public static float loadedStat23;
+	public static float loadedStat24;
+	public static float loadedStat25;
+	public static float loadedStat26;
+	public static float loadedStat27;
+	public static float loadedStat28;
+	public static float loadedStat3;
+	public static float loadedStat4;
+	public static float loadedStat5;
+	public static float loadedStat6;
+	public static float loadedStat7;
+	public static float loadedStat8;
+	public static float loadedStat9;
+	public static int progressPercent;
+	public static string selectedEntry = string.Empty;
+	public static string statusText = string.Empty;
+	public static string thresholdText = string.Empty;
+	public static string tierMessage = string.Empty;
+	public static string totalText = string.Empty;
+	public static string upgradeFlag = string.Empty;
+
+	/// <summary>
+	/// The summary's texts are read from this class's fields; there is no other view to update.
+	/// </summary>
+	public static void Refresh()
+	{
+	}
 }

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System;
+using buttonManager = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 [Serializable]
 public class UIManager : MonoBehaviour
@@ -74,7 +75,7 @@ public class UIManager : MonoBehaviour
 
 	void Start()
 	{
-		buttonManager.minimapMaterial.SetFloat("_MapAlpha", getMapAlpha(minimapTransparencyValue));
+		buttonManager.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat("_MapAlpha", getMapAlpha(minimapTransparencyValue));
 
 		minimapOrthagraphicSize = 32f;
 		minimapSize = 200;
@@ -217,7 +218,7 @@ public class UIManager : MonoBehaviour
 
 				GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 
-				DrawText.drawBoarderedText(new Rect(0, (Screen.height - 20), Screen.width, 20), LocalisationSystem.minimapFooterText, Color.black, Color.white, 2);
+				meshBanner.DrawOutline(new Rect(0, (Screen.height - 20), Screen.width, 20), LocalisationSystem.minimapFooterText, Color.black, Color.white, 2);
 
 				GUI.skin.label.alignment = TextAnchor.UpperLeft;
 
@@ -309,13 +310,13 @@ public class UIManager : MonoBehaviour
 					string text = ObjectMessages.cached_players[p].playerName.ToString();
 					Vector2 textSize = GUI.skin.label.CalcSize(new GUIContent(text));
 
-					DrawText.drawBoarderedText(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, textSize.x, 40), text, Color.black, Color.white, 2);
+					meshBanner.DrawOutline(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, textSize.x, 40), text, Color.black, Color.white, 2);
 
 					long hp = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_HP[p]);
 
 					GUI.color = getHPcolour(hp);
 
-					DrawText.drawBoarderedText(
+					meshBanner.DrawOutline(
 						new Rect(Screen.width / 2 + minimapSize * 0.56f + textSize.x + 5, Screen.height / 2 - minimapSize * 0.6f + i, 200, 40),
 						hp.ToString() + LocalisationSystem.hpSuffix,
 						Color.black,
@@ -333,7 +334,7 @@ public class UIManager : MonoBehaviour
 						}
 						Vector2 nameSize = GUI.skin.label.CalcSize(new GUIContent(ObjectMessages.cached_players[p].guild.ToString()));
 
-						DrawText.drawBoarderedText(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, nameSize.x, 40), ObjectMessages.cached_players[p].guild, Color.black, Color.white, 2.2f);
+						meshBanner.DrawOutline(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, nameSize.x, 40), ObjectMessages.cached_players[p].guild, Color.black, Color.white, 2.2f);
 					}
 
 					long shield = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_shield[p]);
@@ -753,7 +754,7 @@ public class UIManager : MonoBehaviour
 
 	public void setMinimapTransparency(float value)
 	{
-		buttonManager.minimapMaterial.SetFloat("_MapAlpha", getMapAlpha(value));
+		buttonManager.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat("_MapAlpha", getMapAlpha(value));
 
 		// Saved under the same key that Awake reads, so the setting carries over to later
 		// sessions.

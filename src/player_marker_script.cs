@@ -152,9 +152,9 @@ public class player_marker_script : MonoBehaviour
 			}
 		}
 
-		if (fogOfWarObject != null && !MinimapController.instance.enlargedMinimap) {
+		if (fogOfWarObject != null && !UIManager.instance.enlargedMinimap) {
 			fogOfWarObject.transform.localScale = fogScale;
-		} else if (fogOfWarObject != null && MinimapController.instance.enlargedMinimap) {
+		} else if (fogOfWarObject != null && UIManager.instance.enlargedMinimap) {
 			// On the enlarged minimap, only a hidden local player gets the bandit scale. Both
 			// enlarged scales are currently 375.
 			if (LocalPlayer.isHidden) {

@@ -85,6 +85,7 @@ namespace UnityEngine {
         public static void Label(Rect position, string text) { Drawn(new GUIContent(text)); }
         public static void Label(Rect position, GUIContent content) { Drawn(content); }
         public static void Label(Rect position, Texture image) { }
+        public static void Label(Rect position, string text, GUIStyle style) { Drawn(new GUIContent(text)); }
         public static void Box(Rect position, string text) { Drawn(new GUIContent(text)); }
         public static void Box(Rect position, GUIContent content) { Drawn(content); }
         public static void Box(Rect position, Texture image) { }

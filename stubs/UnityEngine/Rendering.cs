@@ -109,6 +109,7 @@ namespace UnityEngine {
         public RenderTexture(int width, int height, int depth) { w = width; h = height; }
         public static RenderTexture active { get; set; }
         public bool Create() { return true; }
+        public bool isPowerOfTwo { get; set; }
     }
     public class Sprite : Object {
         public Texture2D texture { get; private set; }

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// Input locks by the name of what holds them (1 locked, 0 free); input is blocked while any lock
+/// is held.
+/// </summary>
+public class InputBlocker
+{
+	public Dictionary<string, int> states = new Dictionary<string, int>();
+
+	public virtual void SetState(string key, int state)
+	{
+		states[key] = state;
+	}
+
+	public virtual bool IsBlocked()
+	{
+		foreach (int state in states.Values)
+			if (state != 0) return true;
+		return false;
+	}
+}

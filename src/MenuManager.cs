@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// The open menu page (the crosshair editor goes back to page 1) and the dimmed backdrop drawn
+/// behind menu pages.
+/// </summary>
+public class MenuManager
+{
+	public static int menuIndex;
+	static Texture2D backdrop = new Texture2D(1, 1);
+
+	/// <summary>
+	/// Dims the screen with the menu background alpha.
+	/// </summary>
+	public static void drawMenuOverlay()
+	{
+		Color previous = GUI.color;
+		GUI.color = new Color(0f, 0f, 0f, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d);
+		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), backdrop);
+		GUI.color = previous;
+	}
+}
