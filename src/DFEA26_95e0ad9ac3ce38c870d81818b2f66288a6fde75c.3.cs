@@ -36,7 +36,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 			{
 				// Unity's object-to-bool conversion is false for both null and destroyed objects,
 				// so labels are drawn only while that instance is absent or destroyed.
-				if(!DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance)
+				if(!HUDManager.instance)
 				{	
 					DFEA26_de2f371c9d036f43b49d1a66f2ec2b9c8c5ffa69();
 					DFEA26_0828cf20e86bf726b7faa23395912dba11749887 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_0828cf20e86bf726b7faa23395912dba11749887;
@@ -141,7 +141,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         {
             if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[count])
             {
-                if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0)
+                if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].playerName.Length > 0)
                 {
                     // This skips slots whose object is inactive. The previous check already
                     // skipped empty names.
@@ -188,7 +188,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 										if(currentHealth == 2) GUI.color = Colour_status_orange; 
 										if(currentHealth == 3) GUI.color = Colour_status_red; 
 										if(currentHealth == 4) GUI.color = Colour_status_gold;
-										meshBanner.DrawOutline( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Color.black, Color.white, 2f, fontStyle);
+										meshBanner.DrawOutline( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].playerName, Color.black, Color.white, 2f, fontStyle);
 										
                                         DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = 83.75f;
                                         // The skull check reaches only slots 1 to 19. The array

@@ -10,7 +10,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	/// </summary>
 	public void DrawScreenOverlay()
 	{
-		if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c == GameIds.Fog() || PlayerState.isBlinded)
+		if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == GameIds.Fog() || PlayerState.isBlinded)
 		{
 			bool flag = PlayerState.isOverlayHidden;
 			if (!flag)
@@ -24,12 +24,12 @@ public partial class DerpFirstPersonController : MonoBehaviour
 					num = 4f;
 				}
 				Color color = new Color(0f, 0f, 0f, 0.95f);
-				bool flag3 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c == GameIds.Fog();
+				bool flag3 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == GameIds.Fog();
 				if (flag3)
 				{
 					color = new Color(0.8f, 0.8f, 0.8f, 0.4f / num);
 				}
-				bool flag4 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c == GameIds.Fog() && PlayerState.isDusty;
+				bool flag4 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == GameIds.Fog() && PlayerState.isDusty;
 				if (flag4)
 				{
 					color = new Color(0.4f, 0.25f, 0.05f, 0.4f / num);

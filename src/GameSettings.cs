@@ -6,6 +6,12 @@ public class GameSettings : MonoBehaviour
 {
     [System.NonSerialized]
     public static GameSettings instance = null;
+    /// <summary>
+    /// The game mode of the session (observers see the map under fog), and whether the HUD warns of
+    /// enemies nearby.
+    /// </summary>
+    public static string gameMode = string.Empty;
+    public static bool dangerWarningsEnabled = true;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

@@ -20,6 +20,12 @@ public partial class PlatformerController : MonoBehaviour {
     private playerRun DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
     private Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
     private Collider playerCollider;
+    // The global manager child and its audio source, and the cached player manifest and
+    // multiplayer session, all set in Awake.
+    private GameObject DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
+    private AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+    private GlobalPlayerManifest DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+    private SFSMultiplayer DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
 
     public virtual void Awake() {
         if (wDbg) {

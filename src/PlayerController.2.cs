@@ -191,7 +191,7 @@ public partial class PlayerController : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static UnityEngine.GameObject mainPlayer;
     [System.NonSerialized]
-    public static playerScript mainPlayerScript;
+    public static PlayerScript mainPlayerScript;
     [System.NonSerialized]
     public static bool flag20;
     [System.NonSerialized]

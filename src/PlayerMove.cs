@@ -13,6 +13,8 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
     // The player's skin path, chosen in Init by player number.
     private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
     public UnityEngine.Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
+    // The multiplayer session that receives the player's position.
+    private object DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
 
     /// <summary>
     /// Runs for the life of the component, waking every 0.2 seconds. It stops only when the

@@ -14,6 +14,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public float vRad = 1.0f;
 	public CharacterBox vBx;
 	public ParticleEmitter vEm;
+	[System.NonSerialized]
+	public SFSMultiplayer DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
 	public Transform animationTorso;
 	/// <summary>
 	/// NonSerialized fields are left out of Unity serialization, so they start from these
