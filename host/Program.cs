@@ -59,6 +59,24 @@ public static class HostProgram {
         camera.AddComponent<AudioSource>();
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
+        Type hud = Code.GetType("HUD");
+        if (hud != null) Placeholders(GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud));
+    }
+
+    // A component's textures, fonts, skins and prefabs that only the scene would fill get blank
+    // placeholders (a prefab is a bare object with a renderer).
+    static void Placeholders(Component c) {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.GetValue(c) != null) continue;
+            if (f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) f.SetValue(c, new Texture2D(1, 1) { name = f.Name });
+            else if (f.FieldType == typeof(Font)) f.SetValue(c, new Font());
+            else if (f.FieldType == typeof(GUISkin)) f.SetValue(c, new GUISkin());
+            else if (f.FieldType == typeof(GameObject)) {
+                var prefab = new GameObject(f.Name);
+                prefab.AddComponent<MeshRenderer>();
+                f.SetValue(c, prefab);
+            }
+        }
     }
 
     static string Name(string name) {

@@ -418,12 +418,14 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	public static float promptTime;
 
 	/// <summary>
-	/// Set-up once the HUD object has handed over its fonts, skins and prefabs.
+	/// Set-up once the HUD object has handed over its fonts, skins and prefabs: the minimap is built
+	/// from the map prefabs.
 	/// </summary>
 	public static void Start()
 	{
 		if (GlobalObjectCache.instance) MPScript = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		for (int i = 0; i < worldTexts.Length; i++) worldTexts[i] = string.Empty;
+		CreateMinimap();
 	}
 
 	public static void InitGiveAiOrders()
@@ -519,11 +521,11 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	}
 
 	/// <summary>
-	/// The one-time set-up builds the minimap.
+	/// The one-time set-up builds the minimap unless the HUD already did.
 	/// </summary>
 	static void DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6()
 	{
-		CreateMinimap();
+		if (!DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd) CreateMinimap();
 	}
 
 	/// <summary>
@@ -580,8 +582,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	// ---- What the HUD component draws each OnGUI pass. ----
 
 	/// <summary>
-	/// The HUD's screens and dialogs, its world labels, the status lines, the message list and the
-	/// prompt line.
+	/// The HUD's screens and dialogs (the options and end menus among them), its world labels, the
+	/// status lines, the message list and the prompt line.
 	/// </summary>
 	public static void DrawHud()
 	{
@@ -592,6 +594,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		DFEA26_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
 		DFEA26_87100eddfb453744548bf677950c01b5fe427172();
 		DFEA26_1924204ed9e71fa738802ce0ee42403e9ae9923e();
+		MPMenu.DrawOptionsMenu();
+		Armor.DrawMenu();
 		draw_hud_messages();
 		DrawPrompt();
 	}

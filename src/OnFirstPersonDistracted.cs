@@ -367,6 +367,14 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
 	public static int triggering;
 	public static int yLastDistance;
 
+    /// <summary>
+    /// The prompts and their actions are handled once per frame.
+    /// </summary>
+    void Update()
+    {
+        UpdateInteractions();
+    }
+
     public static ExitTrigger objectBarricade;
     public static ObjectPolicyInformationNetworkSynchronization objectPolicy;
     public static GameObject playerInfo;
