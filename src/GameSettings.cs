@@ -13,6 +13,12 @@ public class GameSettings : MonoBehaviour
     public static int modeIndex = 1;
     // Whether the game follows a named player into that player's instance by itself.
     public static bool autoJoin;
+    /// <summary>
+    /// The game mode of the session (observers see the map under fog), and whether the HUD warns of
+    /// enemies nearby.
+    /// </summary>
+    public static string gameMode = string.Empty;
+    public static bool dangerWarningsEnabled = true;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

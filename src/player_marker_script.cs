@@ -8,7 +8,7 @@ using UnityScript.Lang;
 public class player_marker_script : MonoBehaviour
 {
 	public GameObject mainPlayer;
-	public playerScript mainPlayerScript;
+	public PlayerScript mainPlayerScript;
 	public int playerNum;
 	public int currentColor;
 	private GameObject fogOfWarObject;
@@ -48,7 +48,7 @@ public class player_marker_script : MonoBehaviour
 		}
 		// Slot 0 never looks up a player script, so it gets no colour sync.
 		if (mainPlayer && !mainPlayerScript && playerNum > 0) {
-			mainPlayerScript = (playerScript)mainPlayer.GetComponent(typeof(playerScript));
+			mainPlayerScript = (PlayerScript)mainPlayer.GetComponent(typeof(PlayerScript));
 		}
 		if (mainPlayer) {
 			// The marker copies the player's X and Z plus a fixed offset. For example, a player at
@@ -152,9 +152,9 @@ public class player_marker_script : MonoBehaviour
 			}
 		}
 
-		if (fogOfWarObject != null && !MinimapController.instance.enlargedMinimap) {
+		if (fogOfWarObject != null && !UIManager.instance.enlargedMinimap) {
 			fogOfWarObject.transform.localScale = fogScale;
-		} else if (fogOfWarObject != null && MinimapController.instance.enlargedMinimap) {
+		} else if (fogOfWarObject != null && UIManager.instance.enlargedMinimap) {
 			// On the enlarged minimap, only a hidden local player gets the bandit scale. Both
 			// enlarged scales are currently 375.
 			if (LocalPlayer.isHidden) {
