@@ -9,7 +9,7 @@ public class FPSInputController : MonoBehaviour {
 	public float aRad=1;
 	public float vRad=1;
 
-	public ValueBox vBx;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	
 	public ParticleEmitter vEm;
 	public Transform animationTorso;

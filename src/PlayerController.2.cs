@@ -3,7 +3,7 @@ public partial class PlayerController : UnityEngine.MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
-    public VisibilityBox vBx;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     [System.NonSerialized]

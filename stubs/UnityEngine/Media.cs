@@ -34,6 +34,10 @@ namespace UnityEngine {
     }
     public class AudioLowPassFilter : Behaviour { }
 
+    // A curve made by `new AnimationCurve()` has no keys (they are set in the editor) and evaluates to 0.
+    public class AnimationCurve {
+        public float Evaluate(float time) { return 0f; }
+    }
     public class AnimationClip : Object {
         public float length { get; set; } = 1;
     }
