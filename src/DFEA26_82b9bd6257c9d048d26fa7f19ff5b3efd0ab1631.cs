@@ -36,4 +36,51 @@ public class DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour
 	{
 		directionObject = direction;
 	}
+
+	// The movement code's animation settings: clip speeds for walking and running, the clip
+	// playing, the walking state, the direction of the run and of forward motion, and an overall
+	// animation speed.
+	[System.NonSerialized]
+	public float walkSpeed, runSpeed, animSpeed = 1f;
+	[System.NonSerialized]
+	public string currentAnim;
+	[System.NonSerialized]
+	public int walkingState;
+	[System.NonSerialized]
+	public Vector3 runDirection, forward;
+
+	public virtual void setWalkSpeed(float speed)
+	{
+		walkSpeed = speed;
+	}
+
+	public virtual void setRunSpeed(float speed)
+	{
+		runSpeed = speed;
+	}
+
+	public virtual void setCurrentAnim(string anim)
+	{
+		currentAnim = anim;
+	}
+
+	public virtual void ChangeWalkingState(int state)
+	{
+		walkingState = state;
+	}
+
+	public virtual void rotateRun(Vector3 direction)
+	{
+		runDirection = direction;
+	}
+
+	public virtual void SetForwardParam(Vector3 direction)
+	{
+		forward = direction;
+	}
+
+	public virtual void speedForAnims(float speed)
+	{
+		animSpeed = speed;
+	}
 }
