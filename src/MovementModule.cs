@@ -1,8 +1,7 @@
 using UnityEngine;
 using System;
 
-[Serializable]
-public partial class MovementModule: MonoBehaviour
+public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7: MonoBehaviour
 {
 	/// <summary>
 	/// Moves the character one step along moveDirection; temp is not read here, and time of 0 falls
@@ -47,7 +46,7 @@ public partial class MovementModule: MonoBehaviour
 				{
 					if (!energyDepleteEffect.isPlaying)
 					{
-						energyDepleteEffect.volume = SFXController.CalcVolume(this.transform.position);
+						energyDepleteEffect.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
 						energyDepleteEffect.Play();
 					}
 					runEnergy = 0.0012f;
@@ -199,13 +198,79 @@ public partial class MovementModule: MonoBehaviour
 	#region mod_Turn
 	public void mod_Turn (float angle, float temp)
 	{
-		mod_TurnDegrees (angle, temp, 0f);
+		RotateToAngle (angle, temp, 0f);
 	}
 	#endregion
 	#region mod_Turn
 	public void mod_Turn (float angle, float temp, float time)
 	{
-		mod_TurnDegrees (angle, temp, time);
+		RotateToAngle (angle, temp, time);
 	}
 	#endregion
+
+	// The hashed names under which the enemy and network code move, turn and aim this body.
+	public virtual void DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b (Vector3 moveDirection, float temp, float time)
+	{
+		Move (moveDirection, temp, time);
+	}
+
+	public virtual void DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16 (float angle, float temp)
+	{
+		mod_Turn (angle, temp);
+	}
+
+	public virtual void DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b (Vector3 targetPosition, float temp)
+	{
+		mod_Update (targetPosition, temp);
+	}
+
+	public virtual void DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b (Vector3 targetPosition, float temp, float time)
+	{
+		mod_Update (targetPosition, temp, time);
+	}
+
+	public virtual void DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b (Vector3 targetPosition, float temp, float time, float speed)
+	{
+		mod_Update (targetPosition, temp, time, speed);
+	}
+
+	/// <summary>
+	/// The walk speed, unmasked from the form Awake keeps it in.
+	/// </summary>
+	float GetWalkSpeed ()
+	{
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed);
+	}
+
+	float GetRunSpeed ()
+	{
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed);
+	}
+
+	/// <summary>
+	/// True when a solid collider other than this body's own lies within radius of the point.
+	/// </summary>
+	bool CheckForObstaclesZ (Vector3 point, float radius)
+	{
+		foreach (Collider hit in Physics.OverlapSphere(point, radius))
+			if (hit != playerCollider && !hit.isTrigger)
+				return true;
+		return false;
+	}
+
+	bool CheckForObstaclesX (Vector3 point, float radius)
+	{
+		return CheckForObstaclesZ (point, radius);
+	}
+
+	// The sound played when sprinting empties the energy; set in the scene.
+	public AudioSource energyDepleteEffect;
+	// Where the previous step aimed to put the body, zero when it did not move.
+	private Vector3 lastPosition;
+	[NonSerialized]
+	public Vector3 movementTarget;
+	private WssManager wssManager = new WssManager();
+	private HudController hudController = new HudController();
+	private FloorChecker floorChecker = new FloorChecker();
+	private SequenceRecordKeeper sequenceRecordKeeper = new SequenceRecordKeeper();
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 // This script handles player movement and actions controls. It uses a this component's Rigidbody to move for solid control.
 
-public partial class PlayerMovement : MonoBehaviour
+public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour
 {
 	/// <summary>
 	/// What the main player's body is doing (forwards, backwards, turning...), read by the camera.
@@ -12,9 +12,9 @@ public partial class PlayerMovement : MonoBehaviour
 
 		// The setting is applied only when its key is in StoredSettings; otherwise the stored
 		// value is left unchanged.
-		if (StoredSettings.IndexOf(TextStore.Get(CharacterSettings.GetSettingKey())) > -1) {
-			int index = StoredSettings.IndexOf(TextStore.Get(CharacterSettings.GetSettingKey()));
-			DFEA26_977702d6540dc51ab282fb4ad682956272995f1f = FloatGuard.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(TextStore.Get(CharacterSettings.Concat(CharacterSettings.GetSettingPrefix(), index.ToString(), CharacterSettings.GetSettingSuffix()))));
+		if (StoredSettings.IndexOf(SecureValueStore.GetValue(CharacterSettings.GetSettingKey())) > -1) {
+			int index = StoredSettings.IndexOf(SecureValueStore.GetValue(CharacterSettings.GetSettingKey()));
+			DFEA26_977702d6540dc51ab282fb4ad682956272995f1f = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(CharacterSettings.Concat(CharacterSettings.GetSettingPrefix(), index.ToString(), CharacterSettings.GetSettingSuffix()))));
 		}
 	}
 
@@ -37,20 +37,20 @@ public partial class PlayerMovement : MonoBehaviour
 		#region execute knockbacks 
 
 		/// if overbalance countdown is set, decrease the countdown
-		if (DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.playerNum == 0)
+		if (playerNum == 0)
 		{
 			// Each countdown drops by the frame time while positive. Once it runs out and the
 			// stored value is still non-zero, it is reset to zero a single time.
-			if (FloatGuard.Decode(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) > 0){
-				SetCollisionTime(FloatGuard.Decode(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0.0f);
-			} else if (DFEA26_db4b357fdba51589b6a254986a57e83e5889387e != FloatGuard.Encode(0.0f)) {
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) > 0){
+				SetCollisionTime(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0.0f);
+			} else if (DFEA26_db4b357fdba51589b6a254986a57e83e5889387e != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.0f)) {
 				ApplyCollision(0.0f, 0.0f);
 				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = true;
 			}
 			
-			if (FloatGuard.Decode(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) > 0){
-				SetKnockBackTime(FloatGuard.Decode(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0.0f);
-			} else if (DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 != FloatGuard.Encode(0.0f)) {
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) > 0){
+				SetKnockBackTime(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0.0f);
+			} else if (DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.0f)) {
 				ApplyKnockBack(0.0f, 0.0f);
 				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = true;
 			}
@@ -59,8 +59,8 @@ public partial class PlayerMovement : MonoBehaviour
 			// speeds are then refreshed once and the flag is cleared, so this does not repeat
 			// every frame.
 			if (DFEA26_6c9d976a4869be61a2001546438c85f9e380141e) {
-				DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.GetAnimationComponent().setWalkSpeed(GetWalTime());
-				DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.GetAnimationComponent().setRunSpeed(GetRunTime());
+				animationComponent.setWalkSpeed(GetWalkSpeed());
+				animationComponent.setRunSpeed(GetRunSpeed());
 				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = false;
 			}
 		#endregion
@@ -71,13 +71,13 @@ public partial class PlayerMovement : MonoBehaviour
 	public virtual void 	PlayerMoveTo (Vector3 targetPosition, float temp){
 
 		// Without a time argument, the move uses a time of 0.
-		MovePlayer(targetPosition, temp, 0);
+		UpdateMovement(targetPosition, temp, 0, 0);
 	}
 
 
 	public virtual void 	PlayerMoveTo (Vector3 targetPosition, float temp, float time){
 		
-		MovePlayer(targetPosition, temp, time);
+		UpdateMovement(targetPosition, temp, time, 0);
 	}
 
 
@@ -105,10 +105,10 @@ public partial class PlayerMovement : MonoBehaviour
 		// The step speed and animation follow runOn, so the walk and run animations stay matched
 		// to the movement speed.
 		if (!runOn) {
-			sp = GetWalTime();
+			sp = GetWalkSpeed();
 		    animationComponent.setCurrentAnim(CharacterSettings.GetWal());
 		} else {
-			sp= GetRunTime();
+			sp= GetRunSpeed();
 			animationComponent.setCurrentAnim(CharacterSettings.GetRun());
 		}
 		
@@ -134,4 +134,52 @@ public partial class PlayerMovement : MonoBehaviour
 	animationComponent.rotateRun(direction);  
 	}
 
+	/// <summary>
+	/// Ends a sprint that the energy can no longer carry, as a new request to run would be refused.
+	/// </summary>
+	void EnergyLevelCheck (){
+		if (runOn) SetRunning(1);
+	}
+
+	// The countdowns of a collision and of a knockback, and the size of each, kept masked.
+	void SetCollisionTime (float time, float temp){
+		DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(time);
+	}
+
+	void ApplyCollision (float value, float temp){
+		DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+	}
+
+	void SetKnockBackTime (float time, float temp){
+		DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(time);
+	}
+
+	void ApplyKnockBack (float value, float temp){
+		DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+	}
+
+	/// <summary>
+	/// Moves the body by the offset over this frame, as a carrying zone does while the player is in it.
+	/// </summary>
+	public virtual void displaceForce (Vector3 offset, float temp){
+		playerRigidBody.MovePosition(playerRigidBody.position + offset * Time.deltaTime);
+	}
+
+	public virtual void DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827 (Vector3 targetRotation, float targetX, float targetZ, int timePast){
+		PlayerMoveToPreview(targetRotation, targetX, targetZ, timePast);
+	}
+
+	private float DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+	private float DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+	private float DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+	private float DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+	// Set when a countdown ends, so the animation speeds are refreshed once.
+	private bool DFEA26_6c9d976a4869be61a2001546438c85f9e380141e;
+	// The stored setting, masked.
+	private float DFEA26_977702d6540dc51ab282fb4ad682956272995f1f;
+	// The last position sent by the network, the body's position before the step towards it, and
+	// how far off a step may end before the body snaps to the sent position.
+	private Vector3 DFEA26_157ed9143d9d94f62f88cdd88c8d9e557c668a49;
+	private Vector3 DFEA26_7f2ac0523317635dad8f2f1c9d32019a9cfb2430;
+	public float DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553;
 }

@@ -55,7 +55,7 @@ public class clear_component : MonoBehaviour {
 		// While the player is inside an energy-transfer zone, the stored offset is reapplied every
 		// frame; TriggerOff zeroes it, which ends the carry.
 		if (hType == "energytransfer" && velOffMag != Vector3.zero) {
-			PlayerMovement movement = PortalControlManager.instance.cached_player0Handler.movement ();
+			DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = PortalControlManager.instance.cached_player0Handler.movement ();
 			movement.displaceForce (velOffMag, 0);
 			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = PortalControlManager.instance.cached_player0Handler.plHandler ();
 			movement.animationComponent.speedForAnims (1.5f);
