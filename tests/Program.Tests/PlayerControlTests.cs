@@ -58,4 +58,26 @@ public class PlayerControlTests
 		EquipmentMenuNavigation.CheckMenuButton();
 		Assert.True(EquipmentMenuNavigation.equipmentMenuDisplayed);
 	}
+
+	[Fact]
+	public void WheelZoomStopsFifteenBehindAndRightDragOrbitsThePlayer()
+	{
+		GameObject player = new GameObject("player");
+		GameObject camera = new GameObject("camera");
+		DFEA26_a4870071296d51d79ea985a9832e75400c0ed6c2 follow = camera.AddComponent<DFEA26_a4870071296d51d79ea985a9832e75400c0ed6c2>();
+		follow.player = player.transform;
+		EngineLoop.SetAxis(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), -1);
+		EngineLoop.Step(300);
+		Assert.Equal(-15f, camera.transform.position.z, 2);
+		Assert.Equal(0f, camera.transform.position.y, 2);
+
+		EngineLoop.SetAxis(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), 0);
+		EngineLoop.SetMouseButton(1, true);
+		EngineLoop.SetAxis(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ad1bafc8b2024fbe829a7a78147a6315f19499df(), 18);
+		EngineLoop.Step(1);
+		EngineLoop.SetMouseButton(1, false);
+		EngineLoop.Step(300);
+		Assert.Equal(-15f, camera.transform.position.x, 2);
+		Assert.Equal(0f, camera.transform.position.z, 2);
+	}
 }
