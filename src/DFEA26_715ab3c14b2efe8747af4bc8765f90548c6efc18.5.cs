@@ -117,7 +117,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
                     // share of damage and the crit value.
                     ParticleManager.ShowDamageNumber(
                         playerNum,
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
+                        GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
                         hitDamage,
                         (Vector3)direction,
                         RuntimeServices.UnboxInt32(crit)
@@ -342,7 +342,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
                     {
                         ParticleManager.ShowDamageNumber(
                             playerNum,
-                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
+                            GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
                             hitDamage,
                             (Vector3)direction,
                             RuntimeServices.UnboxInt32(crit)

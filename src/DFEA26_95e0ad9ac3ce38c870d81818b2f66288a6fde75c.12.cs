@@ -35,10 +35,10 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     // Cleared first so a missing player handler leaves it null, and the restore
                     // step after the yield then skips the player object.
                     aox = null;
-                    if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler) {
-                        aox = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.sL;
+                    if (GlobalObjectCache.instance.cached_player0Handler) {
+                        aox = GlobalObjectCache.instance.cached_player0Handler.sL;
                     }
-                    aoy = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+                    aoy = GlobalObjectCache.instance.cached_sun;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_79b518ca45826bd24500882d48fbfe952f37a849 = 50 + DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a;
                     // Defaults to true so the restore after the yield leaves the player object
                     // active when no player object was found.
@@ -196,9 +196,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     // takes over the sun's culling mask, and the sun is turned off so it is not
                     // lit twice. The restore after the yield turns the sun back on under the same
                     // condition.
-                    if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
-                        ape.cullingMask = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.cullingMask;
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(false);
+                    if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.IsSunUp() && GlobalObjectCache.instance.cached_sunLight.gameObject.activeSelf) {
+                        ape.cullingMask = GlobalObjectCache.instance.cached_sunLight.cullingMask;
+                        GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(false);
                     }
                     // The current quality level is saved, and the render is forced to level 4 so
                     // that the shadow settings come from that level. Level 4 must exist in the
@@ -260,7 +260,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 if (HUDManager.instance != null) {
                     HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829 as RenderTexture;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_3842104baf730690d4f6f11e9864678c314c6083 + DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f);
-                    HUDManager.instance.playerMinimapUI.DFEA26_49e94d744b126c5a045bfec18f691cc6fa504080(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+                    HUDManager.instance.playerMinimapUI.ChangedMap(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 122.75f;
                 }
                 // The map surface shows the readable copy at full white tint, so the texture
@@ -284,8 +284,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 }
                 // The sun is turned back on only when the condition holds and the sun is currently
                 // inactive. This matches the earlier step that turned it off.
-                if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf) {
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+                if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.IsSunUp() && !GlobalObjectCache.instance.cached_sunLight.gameObject.activeSelf) {
+                    GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
                 }
                 // The generator is marked finished with state 1, so the next call returns at the
                 // state check at the top.

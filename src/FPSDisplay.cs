@@ -39,8 +39,8 @@ public class FPSDisplay : MonoBehaviour
 		if (showFPS)
 		{
 			GUI.Label(new Rect(10f, 55f, 400f, 50f), GameStrings.Concat(GameStrings.FpsLabel(), fpsText));
-			GUI.color = PingColors.instance.ColorForPing(NetworkManager.instance.cached_sfsMultiplayer.ping);
-			GUI.Label(new Rect(110f, 55f, 400f, 50f), GameStrings.Concat(GameStrings.PingLabel(), NetworkManager.instance.cached_sfsMultiplayer.ping.ToString()));
+			GUI.color = PingColors.instance.ColorForPing(GlobalObjectCache.instance.cached_sfsMultiplayer.ping);
+			GUI.Label(new Rect(110f, 55f, 400f, 50f), GameStrings.Concat(GameStrings.PingLabel(), GlobalObjectCache.instance.cached_sfsMultiplayer.ping.ToString()));
 			GUI.color = Color.white;
 			GUI.Label(new Rect(210f, 55f, 400f, 50f), clockText);
 		}
@@ -68,7 +68,7 @@ public class FPSDisplay : MonoBehaviour
 				// frameCount is at least 1 here because it was incremented just above, so the
 				// division is never by zero.
 				fpsText = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, (frameRateSum / (float)frameCount).ToString(GameStrings.FpsFormat()));
-				FrameRateStats.Report(frameRateSum / (float)frameCount, updateInterval);
+				DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(frameRateSum / (float)frameCount, updateInterval);
 				timeLeft = updateInterval;
 				frameRateSum = 0f;
 				frameCount = 0;
@@ -95,7 +95,7 @@ public class FPSDisplay : MonoBehaviour
 			yield return new WaitForSeconds(3);
 			if (NetworkManager.instance != null)
 			{
-				SFSMultiplayer cached_sfsMultiplayer = NetworkManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer cached_sfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
 				if (cached_sfsMultiplayer != null)
 				{
 					try

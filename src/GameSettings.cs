@@ -6,6 +6,19 @@ public class GameSettings : MonoBehaviour
 {
     [System.NonSerialized]
     public static GameSettings instance = null;
+    public static bool barricadesEnabled = true;
+    public static bool isLocked;
+    public static string mode = string.Empty;
+    public static int ValidationMode = 1;
+    public static int modeIndex = 1;
+    // Whether the game follows a named player into that player's instance by itself.
+    public static bool autoJoin;
+    /// <summary>
+    /// The game mode of the session (observers see the map under fog), and whether the HUD warns of
+    /// enemies nearby.
+    /// </summary>
+    public static string gameMode = string.Empty;
+    public static bool dangerWarningsEnabled = true;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

@@ -12,6 +12,15 @@ public class PlayerMotor : MonoBehaviour
 	[System.NonSerialized]
 	public bool isPlayerStunned;
 
+	/// <summary>
+	/// 0 while a mini-game holds the player still; fadeCompleted is 1 once its closing fade is done.
+	/// </summary>
+	[System.NonSerialized]
+	public int movementEnabled = 1;
+
+	[System.NonSerialized]
+	public int fadeCompleted;
+
 	[System.NonSerialized]
 	public bool crouching;
 
@@ -26,7 +35,7 @@ public class PlayerMotor : MonoBehaviour
 	/// </summary>
 	public virtual void Move(Vector3 direction, int mode)
 	{
-		if (isPlayerStunned)
+		if (isPlayerStunned || movementEnabled == 0)
 			return;
 		Vector3 step = direction * walkSpeed * Time.fixedDeltaTime;
 		Rigidbody body = GetComponent<Rigidbody>();

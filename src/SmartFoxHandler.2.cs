@@ -63,9 +63,9 @@ public partial class SmartFoxHandler : MonoBehaviour
         // destroyed handler is looked up again too.
         if (!mySFS)
         {
-            // The lookup is lazy and repeats every frame until VRManagerGame has a cached instance
+            // The lookup is lazy and repeats every frame until GlobalObjectCache has a cached instance
             // to hand over.
-            mySFS = VRManagerGame.instance.cached_sfsMultiplayer;
+            mySFS = GlobalObjectCache.instance.cached_sfsMultiplayer;
         }
         // If the client is not ready, the queue is left untouched and its entries wait for a later
         // frame instead of being dropped.
@@ -237,7 +237,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         // playerNum indexes playerObjects directly and must be within its bounds. Duplicates are
         // not checked, so adding the same number twice stores the entry twice until the next
         // reset.
-        NPCgameObjects.Add(playerObjects[playerNum]);
+        NPCgameObjects.Add(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]);
         processPlayer(playerNum);
     }
 #region Callback methods from SmartFoxServer

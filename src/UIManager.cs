@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System;
+using buttonManager = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 [Serializable]
 public class UIManager : MonoBehaviour
@@ -74,7 +75,7 @@ public class UIManager : MonoBehaviour
 
 	void Start()
 	{
-		buttonManager.minimapMaterial.SetFloat("_MapAlpha", getMapAlpha(minimapTransparencyValue));
+		buttonManager.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat("_MapAlpha", getMapAlpha(minimapTransparencyValue));
 
 		minimapOrthagraphicSize = 32f;
 		minimapSize = 200;
@@ -166,7 +167,7 @@ public class UIManager : MonoBehaviour
 			// 0 - 0.025 + 0.5 = 20019.975.
 			buttonManager.cameraRendererHolder.transform.position = new Vector3(19980.5f + (WorldGeneration.mapTileX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldGeneration.mapTileY - 0.025f + 0.5f);
 
-			GameObject player0 = UserInterface_Controller.instance.cached_player0;
+			GameObject player0 = GlobalObjectCache.instance.cached_player0;
 
 			if (player0)
 			{
@@ -217,7 +218,7 @@ public class UIManager : MonoBehaviour
 
 				GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 
-				DrawText.drawBoarderedText(new Rect(0, (Screen.height - 20), Screen.width, 20), LocalisationSystem.minimapFooterText, Color.black, Color.white, 2);
+				meshBanner.DrawOutline(new Rect(0, (Screen.height - 20), Screen.width, 20), LocalisationSystem.minimapFooterText, Color.black, Color.white, 2);
 
 				GUI.skin.label.alignment = TextAnchor.UpperLeft;
 
@@ -265,7 +266,7 @@ public class UIManager : MonoBehaviour
 
 					GUI.color = Color.black;
 
-					if (DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_dead[p]) > 0) {
+					if (DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_dead[p]) > 0) {
 						//skull for dead players
 						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.572f + i, 10, 13), buttonManager.hudSkull);
 
@@ -309,13 +310,13 @@ public class UIManager : MonoBehaviour
 					string text = ObjectMessages.cached_players[p].playerName.ToString();
 					Vector2 textSize = GUI.skin.label.CalcSize(new GUIContent(text));
 
-					DrawText.drawBoarderedText(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, textSize.x, 40), text, Color.black, Color.white, 2);
+					meshBanner.DrawOutline(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, textSize.x, 40), text, Color.black, Color.white, 2);
 
-					long hp = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_HP[p]);
+					long hp = DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_HP[p]);
 
 					GUI.color = getHPcolour(hp);
 
-					DrawText.drawBoarderedText(
+					meshBanner.DrawOutline(
 						new Rect(Screen.width / 2 + minimapSize * 0.56f + textSize.x + 5, Screen.height / 2 - minimapSize * 0.6f + i, 200, 40),
 						hp.ToString() + LocalisationSystem.hpSuffix,
 						Color.black,
@@ -333,11 +334,11 @@ public class UIManager : MonoBehaviour
 						}
 						Vector2 nameSize = GUI.skin.label.CalcSize(new GUIContent(ObjectMessages.cached_players[p].guild.ToString()));
 
-						DrawText.drawBoarderedText(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, nameSize.x, 40), ObjectMessages.cached_players[p].guild, Color.black, Color.white, 2.2f);
+						meshBanner.DrawOutline(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i, nameSize.x, 40), ObjectMessages.cached_players[p].guild, Color.black, Color.white, 2.2f);
 					}
 
-					long shield = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_shield[p]);
-					long aura = DataHelper.toLong(UserInterface_Controller.instance.cached_sfsHandler.cached_aura[p]);
+					long shield = DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_shield[p]);
+					long aura = DataHelper.toLong(GlobalObjectCache.instance.cached_sfsHandler.cached_aura[p]);
 
 					if (shield > 0 || aura > 0) {
 						i += 15;
@@ -348,11 +349,11 @@ public class UIManager : MonoBehaviour
 						// a bar.
 						if (shield > 0 && shield <= 100) {
 							GUI.color = buttonManager.Colour_status_red;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i - 5 + 20, shield, 5), UserInterface_Controller.instance.uiBarTexture);
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i - 5 + 20, shield, 5), GlobalObjectCache.instance.uiBarTexture);
 						}
 						if (aura > 0 && aura <= 100) {
 							GUI.color = Color.cyan;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i + 5 + 20, aura, 5), UserInterface_Controller.instance.uiBarTexture); //aura
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + i + 5 + 20, aura, 5), GlobalObjectCache.instance.uiBarTexture); //aura
 						}
 						GUI.color = oldC;
 					}
@@ -388,7 +389,7 @@ public class UIManager : MonoBehaviour
 			GetServerLocalCoordinates();
 
 			if (enlargeMinimapAFKVersion) {
-				GameObject player0 = UserInterface_Controller.instance.cached_player0;
+				GameObject player0 = GlobalObjectCache.instance.cached_player0;
 
 				// A very large mass keeps the body from being moved by collisions while AFK.
 				if (player0)
@@ -693,7 +694,7 @@ public class UIManager : MonoBehaviour
 
 			buttonManager.cameraRendererHolder.transform.position = new Vector3(19980.5f + (WorldGeneration.mapTileX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + -WorldGeneration.mapTileY - 0.025f + 0.5f);
 
-			GameObject player0 = UserInterface_Controller.instance.cached_player0;
+			GameObject player0 = GlobalObjectCache.instance.cached_player0;
 
 			if (player0)
 			{
@@ -753,7 +754,7 @@ public class UIManager : MonoBehaviour
 
 	public void setMinimapTransparency(float value)
 	{
-		buttonManager.minimapMaterial.SetFloat("_MapAlpha", getMapAlpha(value));
+		buttonManager.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat("_MapAlpha", getMapAlpha(value));
 
 		// Saved under the same key that Awake reads, so the setting carries over to later
 		// sessions.

@@ -12,21 +12,21 @@ public class masterBandit : MonoBehaviour
 
     #region Components
 
-    private BanditStateMachine banditStateMachine;
+    private DFEA26_099715388181797a0b81aeed1117e738b54bace7 banditStateMachine;
     private DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c banditCharacter;
-    private weaponManager banditWeaponManager;
+    private WeaponController banditWeaponManager;
     private banditSync banditSync;
     private barScript banditHPBar;
-    private mechDetails banditMechDetails;
+    private PlayerModelAnimation banditMechDetails;
     private statusButtonTranslator banditStatusTranslator;
     private Collider banditCollider;
     private Transform floatingDamagePoint;
     private UnityScript.Lang.Array beaconsNear = new UnityScript.Lang.Array();
     private GameObject accuracyConeObject, tracerObject, tracerCamObject;
-    private weaponTracerScript banditBurstWeaponFire, banditBulletTracerCam;
-    private accuracyBigFanScript banditWeaponAccuracyConeCam;
+    private ShotTracer banditBurstWeaponFire, banditBulletTracerCam;
+    private WeaponAccuracy banditWeaponAccuracyConeCam;
     [NonSerialized]
-    public circleStuff grenadeCircleLineRenderer;
+    public FOVHelper grenadeCircleLineRenderer;
     private GameObject grenadeObject;
 
     #endregion
@@ -55,12 +55,12 @@ public class masterBandit : MonoBehaviour
 
     void Awake()
     {
-        banditStateMachine = gameObject.GetComponent<BanditStateMachine>();
+        banditStateMachine = gameObject.GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
         banditCharacter = gameObject.GetComponent<DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c>();
-        banditWeaponManager = gameObject.GetComponent<weaponManager>();
+        banditWeaponManager = gameObject.GetComponent<WeaponController>();
         banditSync = gameObject.GetComponent<banditSync>();
         banditHPBar = gameObject.GetComponent<barScript>();
-        banditMechDetails = gameObject.GetComponent<mechDetails>();
+        banditMechDetails = gameObject.GetComponent<PlayerModelAnimation>();
         banditStatusTranslator = gameObject.GetComponent<statusButtonTranslator>();
     }
 
@@ -193,20 +193,20 @@ public class masterBandit : MonoBehaviour
     {
         if (!GuiController.hideHud)
         {
-            Vector3 targetPost = InGame.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3, 0));
+            Vector3 targetPost = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3, 0));
 
             GUI.color = Color.black;
 
-            GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 32, 65, 6), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 32, 65, 6), GlobalObjectCache.instance.uiBarTexture);
 
             GUI.color = Color.red;
 
             // Bar width is the HP fraction times 62.5 px. For example, 9500/19000 gives 31 px.
-            GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 34, defense / banditStartingHP * 100 / 1.6f, 2), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 34, defense / banditStartingHP * 100 / 1.6f, 2), GlobalObjectCache.instance.uiBarTexture);
 
             GUI.color = Color.black;
 
-            GUI.DrawTexture(new Rect(targetPost.x + 27, Screen.height - targetPost.y + 32, 13, 6), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x + 27, Screen.height - targetPost.y + 32, 13, 6), GlobalObjectCache.instance.uiBarTexture);
 
             GUI.color = Color.red;
 
@@ -221,16 +221,16 @@ public class masterBandit : MonoBehaviour
             {
                 GUI.color = Color.green;
             }
-            GUI.DrawTexture(new Rect(targetPost.x + 29, Screen.height - targetPost.y + 34, 10, 2), InGame.instance.uiBarTexture);
+            GUI.DrawTexture(new Rect(targetPost.x + 29, Screen.height - targetPost.y + 34, 10, 2), GlobalObjectCache.instance.uiBarTexture);
 
             if (lootEligibityAFKThresholdTimer > 0)
             {
                 GUI.color = Color.black;
-                GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 39, 80, 5), InGame.instance.uiBarTexture);
+                GUI.DrawTexture(new Rect(targetPost.x - 40, Screen.height - targetPost.y + 39, 80, 5), GlobalObjectCache.instance.uiBarTexture);
                 GUI.color = Color.white;
                 // Width is timer/20 * 78 px, so a full 20 s gives about 78 px inside the 80 px
                 // frame.
-                GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 41, lootEligibityAFKThresholdTimer / 20.0f * 100 / 1.2821f, 1), InGame.instance.uiBarTexture);
+                GUI.DrawTexture(new Rect(targetPost.x - 39, Screen.height - targetPost.y + 41, lootEligibityAFKThresholdTimer / 20.0f * 100 / 1.2821f, 1), GlobalObjectCache.instance.uiBarTexture);
             }
         }
     }
@@ -241,9 +241,9 @@ public class masterBandit : MonoBehaviour
         // even when no player reports anything.
         float lowestHP = guiSync.globalFloatMultiplyUp(defense);
 
-        if (InGame.instance.cached_sfsMultiplayer.isConnected)
+        if (GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
         {
-            var sfsHandler = InGame.instance.cached_sfsHandler;
+            var sfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
             for (int i = 0; i < sfsHandler.playerBanditHP.Length; i++)
             {
                 if (sfsHandler.playerNames[i] != null && sfsHandler.playerNames[i].Length > 0 && sfsHandler.playerBanditHP != null && sfsHandler.playerBanditHP[i] != null && guiSync.globalFloatMultiplyUp(sfsHandler.playerBanditHP[i]) != string.Empty)
@@ -286,7 +286,7 @@ public class masterBandit : MonoBehaviour
         // parented to the nozzle.
         accuracyConeObject.transform.position = new Vector3(10000, 10000, 10000);
 
-        banditWeaponAccuracyConeCam = accuracyConeObject.AddComponent<accuracyBigFanScript>();
+        banditWeaponAccuracyConeCam = accuracyConeObject.AddComponent<WeaponAccuracy>();
         banditWeaponAccuracyConeCam.accuracyConeStartColor = new Color(0.5f, 0.35f, 0, 0.18f);
         banditWeaponAccuracyConeCam.accuracyConeEndColor = new Color(0.3f, 0.15f, 0, 0.25f);
         banditWeaponAccuracyConeCam.endWidth = guiSync.globalFloatMultiplyUp(banditWeaponManager.fAccuracy) * 0.5f;
@@ -299,7 +299,7 @@ public class masterBandit : MonoBehaviour
         tracerObject = new GameObject(BaseObjectHider.TracerName());
         tracerObject.transform.position = new Vector3(10000, 10000, 10000);
 
-        banditBurstWeaponFire = tracerObject.AddComponent<weaponTracerScript>();
+        banditBurstWeaponFire = tracerObject.AddComponent<ShotTracer>();
         banditBurstWeaponFire.tracerFadesOut = false;
 
         banditBurstWeaponFire.tracerStartColor = tracerColorWhen;
@@ -315,7 +315,7 @@ public class masterBandit : MonoBehaviour
         tracerCamObject = new GameObject(BaseObjectHider.TracerCamName());
         tracerCamObject.transform.position = new Vector3(10000, 10000, 10000);
 
-        banditBulletTracerCam = tracerCamObject.AddComponent<weaponTracerScript>();
+        banditBulletTracerCam = tracerCamObject.AddComponent<ShotTracer>();
         LineRenderer tracerLine = banditBulletTracerCam.GetComponent<LineRenderer>();
         tracerLine.SetColors(banditBulletTracerCam.tracerStartColor, banditBulletTracerCam.tracerEndColor);
         banditBulletTracerCam.tracerFadesOut = false;
@@ -332,7 +332,7 @@ public class masterBandit : MonoBehaviour
         grenadeObject.transform.position = banditWeaponManager.gNozz.transform.position;
         grenadeObject.transform.rotation = banditWeaponManager.gNozz.transform.rotation;
 
-        grenadeCircleLineRenderer = grenadeObject.AddComponent<circleStuff>();
+        grenadeCircleLineRenderer = grenadeObject.AddComponent<FOVHelper>();
 
         // The ground circle's radius is the shot size divided by 40, for example 200 gives 5.
         grenadeCircleLineRenderer.xRadius = UnityBuiltins.parseFloat(guiSync.globalFloatMultiplyUp(banditWeaponManager.wShotSize)) / 40;
@@ -497,7 +497,7 @@ public class masterBandit : MonoBehaviour
             tracerObject.transform.parent = accuracyConeObject.transform;
             tracerObject.transform.position = accuracyConeObject.transform.position;
 
-            banditBurstWeaponFire = tracerObject.AddComponent<weaponTracerScript>();
+            banditBurstWeaponFire = tracerObject.AddComponent<ShotTracer>();
             banditBurstWeaponFire.tracerFadesOut = false;
 
             banditBurstWeaponFire.tracerStartColor = tracerColorWhen;
@@ -510,7 +510,7 @@ public class masterBandit : MonoBehaviour
             tracerCamObject.transform.parent = accuracyConeObject.transform;
             tracerCamObject.transform.position = accuracyConeObject.transform.position;
 
-            banditBulletTracerCam = tracerCamObject.AddComponent<weaponTracerScript>();
+            banditBulletTracerCam = tracerCamObject.AddComponent<ShotTracer>();
             banditBulletTracerCam.tracerFadesOut = false;
 
             banditBulletTracerCam.tracerStartColor = tracerColorWhen;
@@ -537,8 +537,8 @@ public class masterBandit : MonoBehaviour
             banditWeaponAccuracyConeCam.accuracyConeEndColor = new Color(0.3f, 0, 0, 0.15f);
         }
 
-        tracerObject.GetComponent<weaponTracerScript>().drawTracer(tracerObject.transform.position, leftSpread * tracerObject.transform.forward, 17f);
-        tracerCamObject.GetComponent<weaponTracerScript>().drawTracer(tracerCamObject.transform.position, rightSpread * tracerCamObject.transform.forward, 17f);
+        tracerObject.GetComponent<ShotTracer>().DrawTracer(tracerObject.transform.position, leftSpread * tracerObject.transform.forward, 17f);
+        tracerCamObject.GetComponent<ShotTracer>().DrawTracer(tracerCamObject.transform.position, rightSpread * tracerCamObject.transform.forward, 17f);
     }
 
     void updateKillParticipation()
@@ -550,7 +550,7 @@ public class masterBandit : MonoBehaviour
         banditDamageTracker.totalParticipationPercentage = guiSync.globalFloatMultiplyDown(guiSync.globalFloatMultiplyUp(banditDamageTracker.totalDamageDealt) / banditDamageTracker.totalBanditHP * 100);
 
         // Hits within 1.5 s after loading finishes do not start the AFK timer.
-        if (Time.realtimeSinceStartup >= InGame.instance.cached_loadingObject.loadFinishedTime + 1.5f)
+        if (Time.realtimeSinceStartup >= GlobalObjectCache.instance.cached_loadingObject.loadFinishedTime + 1.5f)
         {
             if (guiSync.globalFloatMultiplyUp(killParticipationPercentage) >= individualLootEligibityAFKThreshold || guiSync.globalFloatMultiplyUp(banditDamageTracker.totalParticipationPercentage) >= banditDamageTracker.afkParticipationThreshold)
             {

@@ -34,6 +34,10 @@ namespace UnityEngine {
     }
     public class AudioLowPassFilter : Behaviour { }
 
+    // A curve made by `new AnimationCurve()` has no keys (they are set in the editor) and evaluates to 0.
+    public class AnimationCurve {
+        public float Evaluate(float time) { return 0f; }
+    }
     public class AnimationClip : Object {
         public float length { get; set; } = 1;
     }
@@ -64,7 +68,8 @@ namespace UnityEngine {
         public void AddClip(AnimationClip clip, string newName) { this[newName].clip = clip; }
         public bool IsPlaying(string name) { return states.TryGetValue(name, out AnimationState s) && s.enabled; }
         public bool Play(string animation) {
-            foreach (AnimationState s in states.Values) if (s.layer == this[animation].layer) s.enabled = false;
+            int layer = this[animation].layer;
+            foreach (AnimationState s in states.Values) if (s.layer == layer) s.enabled = false;
             this[animation].enabled = true; this[animation].weight = 1; this[animation].time = 0;
             return true;
         }
