@@ -73,6 +73,7 @@ namespace UnityEngine {
             this[animation].enabled = true; this[animation].weight = 1; this[animation].time = 0;
             return true;
         }
+        public void Stop(string name) { if (states.TryGetValue(name, out AnimationState s)) s.enabled = false; }
         public void CrossFade(string animation) { Play(animation); }
         public void CrossFade(string animation, float fadeLength) { Play(animation); }
         public void Blend(string animation, float targetWeight) { Blend(animation, targetWeight, 0.3f); }
