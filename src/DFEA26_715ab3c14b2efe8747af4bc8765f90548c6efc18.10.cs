@@ -187,7 +187,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = hit.collider.gameObject.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 			if (!player || hit.collider.gameObject == gameObject) return false;
 			if (!DFEA26_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
-			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage) * 0.5f, crit, true, memberID, playerNum);
+			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			return true;
 		}

@@ -416,13 +416,14 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
                     UnityRuntimeServices.Invoke(
                         target,
                         "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e",
-                        new object[5]
+                        new object[6]
                         {
                             UnityBuiltins.parseFloat(hitDamage) * damageScale,
                             crit,
                             true,
                             memberID,
-                            playerNum
+                            playerNum,
+                            false
                         },
                         typeof(MonoBehaviour)
                     );

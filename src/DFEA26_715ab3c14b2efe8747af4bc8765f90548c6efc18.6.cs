@@ -147,7 +147,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 				}
 				// The damage sent here must match what was added to the accumulator above:
 				// adjustedAmount multiplied by wFriendlyFireMod.
-				UnityRuntimeServices.Invoke(wPlayer, "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{ (UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod), crit, true, memberID, playerNum }, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(wPlayer, "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{ (UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod), crit, true, memberID, playerNum, false }, typeof(MonoBehaviour));
 				DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 25.25f;
 				DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 				DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f = 11 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
