@@ -1,7 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public partial class CameraDetection : MonoBehaviour
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
 	private static void VerifyIntegrity()
 	{
@@ -91,5 +90,5 @@ public partial class CameraDetection : MonoBehaviour
 	}
 	[Boo.Lang.DuckTypedAttribute]
 	public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(bool flag)
-		=> !flag ? ApplyKey((object)(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())) * 3)) : ApplyKey((object)UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())));
+		=> !flag ? ApplyKey((object)(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())) * 3)) : ApplyKey((object)UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())));
 }

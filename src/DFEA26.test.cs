@@ -392,4 +392,17 @@ public class SecurePrefs {
         DeleteSlotKey(AC, SaveKeys.Key30());
         DeleteSlotKey(AC, SaveKeys.Key28());
     }
+
+    public static string GetString(string key) {
+        return GetString(key, false);
+    }
+
+    // Values kept in memory are held in the shared masked form.
+    public static int Wrap(int value) {
+        return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(value);
+    }
+
+    public static string Wrap(string value) {
+        return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+    }
 }

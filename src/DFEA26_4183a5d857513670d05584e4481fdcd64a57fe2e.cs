@@ -19,10 +19,10 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
             result = 0;
         else
         {
-            int current = UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+            int current = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
             // Maximum is 50 plus 1.5 times the second stat, floored. For example, a stat of 20
             // gives 80.
-            float maximum = 50 + Mathf.Floor(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bc7018b1a1dfbdbc93159b521fff19ae3678567bf())) * 1.5f);
+            float maximum = 50 + Mathf.Floor(UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bc7018b1a1dfbdbc93159b521fff19ae3678567bf())) * 1.5f);
             float factor = 1.5f;
             // The checks run from highest to lowest threshold, and each later match overwrites the
             // factor. The lowest bracket reached therefore wins, so this order must be kept.

@@ -4,6 +4,7 @@ using Boo.Lang.Runtime;
 using RuntimeServices = Boo.Lang.Runtime.RuntimeServices;
 
 using UnityEngine;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBehaviour
 {
@@ -100,4 +101,5 @@ public partial class DFEA26_552704fe799ae19f204e4b28b7a09cc0298af3c2 : MonoBehav
 		float num = 66.5f;
 		DFEA26_1afb7a68112f71d774ec1afad6c9e02c266b0f86 = (int)num;
 	}
+	private static float DFEA26_1afb7a68112f71d774ec1afad6c9e02c266b0f86, DFEA26_1e0b00e322a8ff8a7dd9b9d548043de6924f6145, DFEA26_24c21275dbc74b689f2ac4338f61c7b4328ebd0d;
 }

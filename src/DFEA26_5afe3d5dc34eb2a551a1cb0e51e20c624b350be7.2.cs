@@ -79,4 +79,19 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
 		// timestamp means the character has never moved, so the flag stays set.
 		if (Time.realtimeSinceStartup-DFEA26_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32>180 && DFEA26_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32>0) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4a3c619a53189b3523cbf0c459359742946912ab=false;
 	}
+	// Idle-box anchor and timer for DisablePlayersAfterDistance.
+	[NonSerialized]
+	private static float DFEA26_32afbb7d03f779b96dce263b90f935ed133d735b;
+	[NonSerialized]
+	private static float DFEA26_4b81b5ff0755deab737ff916fcdb554bfde6a4c3;
+	[NonSerialized]
+	private static float DFEA26_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32;
+	[NonSerialized]
+	private static float DFEA26_0a822df18536b6a15aca5773314584a2233e5e97, DFEA26_15ff8cf5c199a71539665a8dfef7f708ff2b63cf, DFEA26_2618017166e0a50a3bcf85b9d206c77178b599d7, DFEA26_4bf8eca07409aa047be78ae44b8531734c724c28, DFEA26_594e92a5a75ef8d4b3171895261337182eb9458c, DFEA26_6a9cfc8954d0af4cee28896f0860bf27f3333557, DFEA26_903c0fbe8c676cf667168605661dc7b50c38bae6, DFEA26_9c57a1d61af4feb652a7f23fb5b353ccc8c0fc72, DFEA26_b56f66fca5f3e0e424c2192525e432d7449e5304, DFEA26_c85a457946454153dc5accb45ccaa83941509f26, DFEA26_efccb1f7fbc8636a8c318e2dd29e815c3875d622, DFEA26_fe4b8cbacd20f04601948da00ab2806721b066a3;
+	[NonSerialized]
+	private static StringBuilder DFEA26_4ec654757535603772bac509e2edf9bf7b30cecc = new StringBuilder();
+	// The idle check under the name that the periodic checks call.
+	public static void DFEA26_eb388371333ba0d08ba655642ecc3eaf97ca2819() { DisablePlayers(); }
+	// While paused or away from the map the idle timer starts over.
+	private static void DFEA26_e100af63059d1baeb999f4b74b55d3abb31d033b() { DFEA26_7a5d58d0ecf6b809a74d3c902a50dfc98a0edb32 = 0f; }
 }

@@ -169,7 +169,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
         {
             // The multiplier is drawn on the first numeric write, because it stays 1 until then.
             // Later writes reuse it, so every scaled number in this session shares one factor.
-            if (valueMultiplier == 1) valueMultiplier = (int) (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b).Rand(2, 999);
+            if (valueMultiplier == 1) valueMultiplier = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
             // Adding 1 before scaling keeps a zero from being stored as zero. For example, value 5
             // with multiplier 10 is stored as 60. The long multiply can overflow for values near
             // long.MaxValue.
@@ -196,7 +196,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
 
         public static void SetValue(string key, float value)
         {
-            if (valueMultiplier == 1) valueMultiplier = (int) (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b).Rand(2, 999);
+            if (valueMultiplier == 1) valueMultiplier = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
             // The float is widened into a double product so the scaled value keeps more precision
             // than a float would. For example, 2.5 with multiplier 4 is stored as 14.
             double scaled = (value + 1) * valueMultiplier;
@@ -229,7 +229,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
             // A string that passes this check is treated as a number and scaled like the numeric
             // overloads, so GetValue can read it back the same way. Any other string is encoded
             // instead. This overload uses the multiplier as it stands and never draws one itself.
-            if ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b).DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
+            if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
             {
                 var scaled = System.Convert.ToDouble(value) + 1;
                 scaled *= valueMultiplier;
@@ -312,7 +312,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
         {
             string stored = null;
             if (!(loadedValues).TryGetValue(key, out stored)) return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
-            if ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b).DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(stored))
+            if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(stored))
             {
                 // This reverses the write side, since (v + 1) * m read back as (s - m) / m gives
                 // v. For example, stored 60 with multiplier 10 gives (60 - 10) / 10 = 5. The
@@ -352,4 +352,94 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
             DFEA26_79ffd06db40108b0b45a7aa4cc0d116b0e543858();
             noiseFloat5 = noiseFloat1 - noiseFloat5;
         }
+
+        // In-memory masking: numbers are kept as (v + 1) * multiplier, strings shifted by a fixed
+        // offset. The multiplier is drawn once per session.
+        [NonSerialized]
+        public static int DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+        [NonSerialized]
+        private static int DFEA26_484597b54c174602d108b7e9242c0f058c06eff2 = 7;
+        [NonSerialized]
+        private static int DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = -7;
+        // Masked combat stats and report values shared by the weapon and enemy scripts.
+        [NonSerialized]
+        public static float DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728;
+        [NonSerialized]
+        public static float DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad;
+        [NonSerialized]
+        public static int DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413;
+        [NonSerialized]
+        public static float DFEA26_7537c835303154a7d76a9679bab20aa800e27b30;
+        [NonSerialized]
+        public static float DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28;
+        [NonSerialized]
+        public static float DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2;
+        [NonSerialized]
+        public static int DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
+        [NonSerialized]
+        public static int DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8;
+        [NonSerialized]
+        public static string DFEA26_593afc813a5786b19d8a95df8382f8aeb6b84d71 = string.Empty;
+
+
+        public static int DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(int value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }
+        public static long DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(long value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }
+        public static float DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(float value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }
+        public static bool DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bool value) { return value; }
+        public static string DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string value) { return Shift(value, DFEA26_484597b54c174602d108b7e9242c0f058c06eff2); }
+        public static int DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(int value) { return value / DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1; }
+        public static long DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(long value) { return value / DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1; }
+        public static float DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(float value) { return value / DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1; }
+        public static bool DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bool value) { return value; }
+        public static string DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(string value) { return Shift(value, -DFEA26_484597b54c174602d108b7e9242c0f058c06eff2); }
+
+        // The char-shift of the login argument and the server lists, and the digest that signs a report.
+        public static string DFEA26_f826a0092563102e86507dcff6b821e3682d0089(string value, int offset) { return Shift(value, offset); }
+        private static string Shift(string value, int offset)
+        {
+            char[] chars = value.ToCharArray();
+            for (int i = 0; i < chars.Length; i++) chars[i] = (char) (chars[i] + offset);
+            return new string(chars);
+        }
+        public static string DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(string value) { return DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(value); }
+
+        // The store under its hashed names: read, set and commit, stage, commit.
+        public static string DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(object key) { return GetValue(key.ToString()); }
+        public static void DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(string key, object value)
+        {
+            DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value, null);
+            Commit();
+        }
+        public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, object value) { DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value, null); }
+        public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, object value, object extra)
+        {
+            if (value is int || value is long) SetValue(key, System.Convert.ToInt64(value));
+            else if (value is float || value is double) SetValue(key, System.Convert.ToSingle(value));
+            else SetValue(key, value.ToString());
+        }
+        public static void DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a() { Commit(); }
+        private static void DFEA26_79ffd06db40108b0b45a7aa4cc0d116b0e543858()
+        {
+            foreach (KeyValuePair<string, string> entry in pendingValues) loadedValues[entry.Key] = entry.Value;
+            pendingValues.Clear();
+        }
+
+        // Puts the masked combat stats at their masked zero before use and after a death.
+        public static void DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca()
+        {
+            DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        }
+
+        // The same masking under the readable names that the masked-value classes call.
+        public static int Encode(int value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
+        public static long Encode(long value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
+        public static float Encode(float value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
+        public static bool Encode(bool value) { return value; }
+        public static int Decode(int value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
+        public static float Decode(float value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
+        public static bool Decode(bool value) { return value; }
+        public static void ClearPendingValues() { pendingValues.Clear(); }
     }

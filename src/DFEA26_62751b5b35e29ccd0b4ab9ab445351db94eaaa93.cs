@@ -277,7 +277,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 		DFEA26_78e6f1c2e32850b93ae994d71776115c49dc45c9 = 23 - DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd;
 		// This registration uses a value from the settings source and a field of another type. It
 		// happens before the session fields on the next lines are set.
-		DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0e4c2af1d2192f14cb52430edabe253f504a8655f(), DFEA26_f8fa045d65f9b87b0ac43676c3ab7b68a49e43e3.DFEA26_14bdeaee13d49237ac55cc749860febec4c0798c);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0e4c2af1d2192f14cb52430edabe253f504a8655f(), DFEA26_f8fa045d65f9b87b0ac43676c3ab7b68a49e43e3.DFEA26_14bdeaee13d49237ac55cc749860febec4c0798c);
 		DFEA26_be90b6277dff23e97a355ccb487da3f37d53cd33 = 57 - DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd;
 		// The default value is set here. The launch-argument loop may overwrite it later when its
 		// marker is present.

@@ -119,10 +119,10 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
 
     public virtual bool IsVerified() {
         string
-            expectedCode = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+            expectedCode = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f()
             ),
-            expectedKey = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+            expectedKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a7aaecc1927b5180597f2777ab0b880b4ebc879ff()
             );
         return ( secondCode == expectedCode && keyValue == expectedKey );
@@ -202,7 +202,7 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
                 speed = 1;
             // The parsed multiplier scales speed unless it equals -1, which means speed stays at
             // 1. For example, a multiplier of 2 fills the default 3-second search in 1.5 seconds.
-            float multiplier = UnityBuiltins.parseFloat(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_58034720309de0824d620dd76ac311a5dc224620f()));
+            float multiplier = UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_58034720309de0824d620dd76ac311a5dc224620f()));
             if (multiplier != -1)  speed *= multiplier;
             searchProgress += (Time.deltaTime * speed);
             // Progress is clamped to searchDuration, so the prompt never shows more than 100%.

@@ -31,7 +31,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
         float stateValue = 108.25f;
         // The dynamic call returns object, so the result is unboxed to Int32; a call result that
         // is not a boxed int fails here and the handler is never reached.
-        DFEA26_f7712485cea0b3758a69d052965f08796db46c71(pair, Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{value}, typeof(UnityEngine.MonoBehaviour))));
+        ApplySaveData(pair, Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{value}, typeof(UnityEngine.MonoBehaviour))));
         // Runs only after the handler returns, so the handler still sees the earlier state value;
         // 108.25 truncates toward zero to 108.
         DFEA26_5b609cf9e7ae5aa719a0a6e6f043c049d92fc2c8 = (int)stateValue;

@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Object = System.Object;
 using Random = UnityEngine.Random;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 #pragma warning disable 414, 219, 168
 

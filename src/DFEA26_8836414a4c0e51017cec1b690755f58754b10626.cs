@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_8836414a4c0e51017cec1b690755f58754b10626 : MonoBehaviour
 {

@@ -301,13 +301,13 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngi
 					DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777) result = 0;
 		
 		else {
-			var eventName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+			var eventName = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
 						DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 
 			// The stored count is parsed as an int. Only the gap between it and the running total
 			// is activated, so a target of 5 with 3 already counted activates 2.
 			var targetCount = UnityScript.Lang.UnityBuiltins.parseInt(
-						DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+						DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
 						DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 			int spawned = 0;
 			

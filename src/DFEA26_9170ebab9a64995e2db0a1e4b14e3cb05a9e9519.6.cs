@@ -320,7 +320,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngi
 						}
 						// targetCount may be larger than the pool; the activation loop below stops
 						// once the candidates run out.
-						targetCount = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+						targetCount = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 						spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 						prefab = null;
 						if (!GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(prefabKey))
@@ -424,7 +424,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngi
 						// Boxes left in the reserve list from an earlier run are destroyed and the
 						// counter is reset before anything new is spawned, so pools from different
 						// runs do not pile up.
-						prefabKey = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+						prefabKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 						self_.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
 						if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
 						{

@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System.Linq;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 [Serializable]
 public partial class DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBehaviour {

@@ -20,6 +20,7 @@ using UnityScript.Lang;
 
 
 using System.Runtime.CompilerServices;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 
 

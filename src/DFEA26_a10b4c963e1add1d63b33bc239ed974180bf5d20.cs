@@ -1,3 +1,4 @@
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 [System.Serializable()]
 public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngine.MonoBehaviour
 {

@@ -1,6 +1,6 @@
 using Boo.Lang.Runtime;
 
-public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngine.MonoBehaviour
+public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e
 {
 	public static void Initialize()
 	{

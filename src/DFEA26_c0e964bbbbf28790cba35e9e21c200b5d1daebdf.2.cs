@@ -1,4 +1,4 @@
-public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngine.MonoBehaviour {
+public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e {
     /// <summary>
     /// Clears the table and writes an empty list and a zero count back to storage.
     /// </summary>
@@ -29,6 +29,6 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
         }
     }
     public static void DFEA26_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce() {
-        DFEA26_43cc4c9b031ad0dbe6c4aa06af89d9ffad3a6adb();
+        DFEA26_8d8637193f439bd3f038a20b4b2ffd58ca1053df();
     }
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehaviour {
+public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e {
 	/// <summary>
 	/// This passes the on/off setting on, keyed by the string read from the settings call. The work
 	/// is done in the private helper.
@@ -11,7 +11,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
 }
 	private static void DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6 (bool flag) {
 	// The key is produced by two nested calls, and the flag is stored or applied under that key.
-	DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1 (DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f ()), flag);
+	DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1 (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f ()), flag);
 		DFEA26_30c869889c30820f054123bd17c2c9e263269f50 = DFEA26_7828072f967fc7c22bdf7381638b12af8237ac27 + DFEA26_8db376b6bcae824c04d3f838456b552004810f4f;
 }
 	private static void DFEA26_502b1d4e6a28ba0750299cec94f6738f3f230441 (object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -147,7 +147,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 		else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", z, 13))) {
 			// This z-below-13 exit can be refused. When the flag is set and the parsed value is
 			// below 75, a message is shown for 1.35 seconds instead, and no area change is made.
-			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt (DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f ())) < 75) {
+			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f ())) < 75) {
 				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875 (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07d21b862191596d9948380a5777a606dab78e25f (), 1.35f);
 				DFEA26_275a13bd67027af5702f559e3b0733df6410b49b = 60;
 			}

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehaviour {
+public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e {
 	/// <summary>
 	/// Awards amount scaled by a level-based multiplier and returns the scaled points; returns 0
 	/// and changes nothing when the enabling flag is false.
@@ -9,7 +9,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
 		float offset = 20.75f;
 		int result;
 		if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) result = 0; else {
-			int level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+			int level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
 			float multiplier = 1.5f;
 			// Thresholds are checked in rising strictness so the last match wins: level 80 gives
 			// 1.5, 60 gives 1.2, 30 gives 0.9, 10 gives 0.6.

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngine.MonoBehaviour
+public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e
 {
     /// <summary>
     /// Both radii start at 1. The serialized values set in the inspector replace these after
@@ -610,7 +610,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : UnityEngi
         }
         // The level comes from parsing a string fetched through two other calls, so the branch
         // chosen below depends entirely on that string.
-        int level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+        int level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
         float multiplier;
         multiplier = default(float);
         // The bands are [..25), [25,50), [50,75) and [75,..). A level of exactly 25, 50 or 75

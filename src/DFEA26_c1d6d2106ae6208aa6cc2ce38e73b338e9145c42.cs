@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_c1d6d2106ae6208aa6cc2ce38e73b338e9145c42 : MonoBehaviour
 {

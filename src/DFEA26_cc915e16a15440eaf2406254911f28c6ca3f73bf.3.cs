@@ -4,6 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 [Serializable]
 public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehaviour
 {

@@ -4,7 +4,7 @@ using Component = UnityEngine.Component;
 using Object = UnityEngine.Object;
 using String = System.String;
 
-public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour {
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour {
     public static void DFEA26_b065f178a42dc3675c3637ce7b43ed540601d957(int stairNum) {
         LoadStairByNumber(stairNum);
     }

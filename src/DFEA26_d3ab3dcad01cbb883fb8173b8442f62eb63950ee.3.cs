@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using UnityEngine.UI;
 using Boo.Lang;
 
-public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEngine.MonoBehaviour
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour
 {
     public static void DFEA26_de845e0db4c3bd60e558e46f49792920313155cd()
     {
@@ -172,7 +172,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEngi
     {
         // Forwards the enabled flag under a key built from a descriptive value, so the receiver
         // stores or applies it under that name.
-        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f())), (System.Boolean)(enabled));
+        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f())), (System.Boolean)(enabled));
         DFEA26_4ac4c6614cc7a62689b96e2cd72721c6abd26a11 = (System.Int32)(22);
     }
     private static void DFEA26_ef4d567848c864c97caaea06293a4101348547cb(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
@@ -213,7 +213,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEngi
     /// </summary>
     public static void DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(System.Object x, System.Object z)
     {
-        DFEA26_e6a1933b91496342d127d8b9837636e5ec624dbe(x, z);
+        HandleMapEdge(x, z);
         DFEA26_85b06ea053aaeeea50b77f8d687297c663dcb40b = (System.Single)(-82);
     }
     private static void DFEA26_9146161507c165aef16674d86f402ee39f9fc432(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
 	private static void HandleMapEdge(object x, object z)
 	{
@@ -78,7 +78,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
 			// On the south edge, if the flag is set and the parsed value is under 75, the special
 			// event starts instead of a move to the next area. The player is not repositioned in
 			// that case.
-			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75)
+			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75)
 			{
 				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
 				DFEA26_da299bb467a05cb09345381b02dad9e7647b5a09 = (int)(92.25f + DFEA26_d0710e11c57c5e8412eb50cc800b5819aae0a59e);

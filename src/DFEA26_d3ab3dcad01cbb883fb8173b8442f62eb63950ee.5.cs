@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Boo.Lang;
 
-public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     /// <summary>
     /// None of the five parameters is read; the method works only on static fields of the class.

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 [System.Serializable]
-public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
     public bool cCall;
@@ -111,7 +111,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
     /// Both radii default to 1 when the component is created. Values set on the component
     /// afterwards replace these defaults.
     /// </summary>
-    public DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee()
+    public DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e()
     {
         aRad = 1f;
         vRad = 1f;
@@ -216,7 +216,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
         // The level arrives as a string and goes through parseInt, so text that does not parse as
         // a number yields whatever parseInt returns for it, and the lowest band below then
         // applies.
-        var level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+        var level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
         float multiplier;
         // Level bands are half-open: 0–24 gives 0.6, 25–49 gives 0.9, 50–74 gives 1.2, and 75 or
         // above gives 1.5. A boundary level such as 25 falls into the higher band. A negative

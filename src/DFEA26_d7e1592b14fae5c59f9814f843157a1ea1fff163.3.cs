@@ -277,7 +277,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
                 // The death time is parsed from a string and run through a conversion; the owner
                 // keeps it as an int while the shared per-player table below keeps the same
                 // derivation as a long.
-                owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
                 DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = 45.25f;
                 owner.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
                 DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
@@ -285,7 +285,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
                 // must lie within both tables.
                 DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
                 DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163.DFEA26_9584f166590ba061318500089e553af62fc23507 = (int)fillerD;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
                 DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 2.75f;
                 // A nonzero playerNum ends the coroutine here; the server notice is sent only for
                 // numbers 1 to 19, so a negative or larger number finishes without it.

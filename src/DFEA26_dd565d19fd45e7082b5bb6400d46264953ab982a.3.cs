@@ -4,6 +4,7 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using Boo.Lang;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {

@@ -3,6 +3,7 @@ using UnityScript.Lang;
 using UI = UnityEngine.UI;
 using Boo.Lang.Runtime;
 using Boo.Lang;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehaviour
 {

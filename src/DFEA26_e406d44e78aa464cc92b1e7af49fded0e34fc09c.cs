@@ -1,4 +1,5 @@
 using System;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngine.MonoBehaviour
 {

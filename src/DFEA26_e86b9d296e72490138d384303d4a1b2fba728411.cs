@@ -1,3 +1,4 @@
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 #pragma warning disable 1591
 
 [global::System.Serializable]

@@ -245,7 +245,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     }
    }
    private bool ClearBoxes() {
-    this.exteriorKey = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+    this.exteriorKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
     // This counter is reset here and rises by one per activated box. It ends equal to the number
     // activated.
     this.self.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
@@ -271,7 +271,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777) {
      return false;
     }
-    this.targetCount = UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+    this.targetCount = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
     this.spawned = new List<GameObject>();
     this.prefab = null;
     // An exterior key with no prefab in the manifest also ends the run with no boxes spawned.

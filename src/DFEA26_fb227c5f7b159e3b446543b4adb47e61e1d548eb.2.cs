@@ -1,4 +1,4 @@
-public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngine.MonoBehaviour {
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Bounds are inclusive on every side; for minx 0, maxx 10, miny 0, maxy 5, the point (10, 5)
     /// counts as inside and (11, 5) does not. If minx is greater than maxx, no point is inside.
@@ -50,7 +50,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         // Sets the same flag GrantRewardOnce checks, so opening the page this way also stops that
         // method from granting the reward later in this session.
         DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-        string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ea213867ec2aaad340ae94b6c8da8a1a4ab57e5ef())), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df());
+        string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ea213867ec2aaad340ae94b6c8da8a1a4ab57e5ef())), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df());
         // The joined value is passed through the same transform as the suffix on the next line
         // before it goes into the URL.
         encodedValue = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(encodedValue);
@@ -81,7 +81,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_324f700e29fa8a694180db9db46efd8caa029d57 = 1;
         DFEA26_1d5659234e112d1782b1d04d653cecff035d2039 = false;
         DFEA26_c1ff792206d526538d49b0e6caa04a5ca8d375cf = true;
-        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4(0, 0, DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_508be7164e6a93a6347bab29ec7d37236c7ea965f()), true, true);
+        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4(0, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_508be7164e6a93a6347bab29ec7d37236c7ea965f()), true, true);
     }
     public static void DFEA26_c72a4c9085b4b5035c9223da5b53e06f6da42111() {
         DFEA26_73646d7bfe486d81eb0bcdde4b5e4f5396e72b92();

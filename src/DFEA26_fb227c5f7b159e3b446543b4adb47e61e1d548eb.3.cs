@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehaviour {
+public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e {
 
     public static void Initialize ()
     {

@@ -1,4 +1,4 @@
-public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngine.MonoBehaviour {
+public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e {
     public static void DFEA26_37266217b1b848f92c53b67597f8d889642383d3() {
         // FindObjectsOfType returns only active objects in loaded scenes, so disabled agents never
         // count toward the limits. An empty scene yields an empty array and a count of 0.
@@ -81,7 +81,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
     private static void ApplyIdle(bool idle) {
         // The target is looked up on every call, so a change to the looked-up key takes effect on
         // the next idle change.
-        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f()), idle);
+        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f()), idle);
         // Every call adds 18, so the field grows with the number of idle changes and is never
         // reset in this class.
         DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e = 18f + DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e;
@@ -169,7 +169,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
             // spawned. The other component is called with 1.35 instead. parseInt follows
             // UnityScript rules, so a string it cannot parse yields its fallback rather than
             // throwing.
-            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75) {
+            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75) {
                 DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), (object)1.35f);
                 DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b = -26;
             } else {

@@ -1,6 +1,6 @@
 using System;
 [Serializable]
-public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngine.MonoBehaviour
+public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e
 {
     /// <summary>
     /// The fields declared static here belong to the type, not to any one component instance. Every
@@ -417,7 +417,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) return;
         // int.Parse throws on an empty or non-numeric string. The exception leaves the method
         // before the comparison, so nothing is reported for that call.
-        int level = int.Parse(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+        int level = int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
         float factor = 0;
         // The level tiers are: below 25 gives 0.6, 25 to 49 gives 0.9, 50 to 74 gives 1.2, and 75
         // or above gives 1.5. The bounds are checked in rising order, so each else-branch may rely

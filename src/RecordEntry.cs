@@ -19,4 +19,20 @@ public class RecordEntry
         SecondValue = secondValue;
         ThirdValue = thirdValue;
     }
+
+    // The rank the entry was loaded with (-1 when it had none), the rank it holds now, and its
+    // tags, each written as "_tag_" and joined by commas.
+    public int originalRank = -1;
+    public int dynamicRank;
+    public string tags = string.Empty;
+    // The entry's score while it is saved in first place; 0 otherwise.
+    public int firstPlaceScore;
+
+    public int Original_rank() { return originalRank; }
+    public int DynamicRank() { return dynamicRank; }
+    public void SetRank_Dynamic(int rank) { dynamicRank = rank; }
+    public string Tags() { return tags; }
+    public void SetTags(string value) { tags = value; }
+    public void SetFirstPlaceScoreValue() { if (dynamicRank == 1) firstPlaceScore = FirstValue; }
+    public void ResetPlayerInfoValues() { firstPlaceScore = 0; }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class SaveManager
+public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 {
     private static void ApplySaveData(KeyValuePair<List<string>, List<string>> data, int slot)
     {
@@ -23,9 +23,9 @@ public partial class SaveManager
             // Keys with the shared prefix go under the shared root, not the slot prefix, with
             // their first 5 characters removed.
             if (SaveKeys.StartsWith(data.Key[entry], SaveKeys.SharedPrefix()))
-                GameSave.Set(ComposeKey(SaveKeys.SharedRoot(), data.Key[entry].Substring(5)), data.Value[entry], 0);
+                GameSave.Set(DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(SaveKeys.SharedRoot(), data.Key[entry].Substring(5)), data.Value[entry], 0);
             else
-                GameSave.Set(ComposeKey(prefix, data.Key[entry]), data.Value[entry], 0);
+                GameSave.Set(DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(prefix, data.Key[entry]), data.Value[entry], 0);
         }
         // Everything is flushed before any flag is read, so the checks below only see the values
         // just written.
@@ -381,5 +381,33 @@ public partial class SaveManager
             // Any session still open on the main slot ends only after the reset and recount above.
             if (slot < 1 && RunStats.hasSession) RunStats.EndSession();
         }
+    }
+
+    // Shows the version error of a refused load.
+    public static DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee notifier;
+    // Handed to the slot registry with each applied slot.
+    public static object slotListener;
+    // A reset asked for before the save arrived; consumed by the main-slot load.
+    public static int pendingReset;
+    // The remote device id is compared once a session.
+    private static bool deviceChecked;
+
+    // A feature flag of the save is on when everything is unlocked.
+    private static void SetFeature(string key, bool unlocked)
+    {
+        SecureSave.Set(key, unlocked ? 1 : 0);
+    }
+
+    // The level, item and skill tables and the interface that shows them are held by other parts;
+    // nothing in these files says what a reset of them clears.
+    private static void ResetLevels(bool clearAll) { }
+    private static void ResetItems(bool clearAll) { }
+    private static void ResetSkills(bool clearAll) { }
+    private static void RefreshUi(bool full) { }
+
+    // An empty name stays in the current scene.
+    private static void LoadScene(string sceneName, int mode)
+    {
+        if (sceneName.Length > 0) Application.LoadLevel(sceneName);
     }
 }

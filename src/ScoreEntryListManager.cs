@@ -119,4 +119,38 @@ public partial class ScoreEntryListManager : MonoBehaviour
     {
         ResetPlayerList(hash);
     }
+
+    // The entries by rank key, the keys in ranking order, and the entries as the list shows them.
+    public static System.Collections.Generic.Dictionary<int, RecordEntry> m_existPlayerRankArray = new System.Collections.Generic.Dictionary<int, RecordEntry>();
+    public static System.Collections.Generic.List<int> playerRankList = new System.Collections.Generic.List<int>();
+    public static System.Collections.Generic.List<RecordEntry> scorePanelList = new System.Collections.Generic.List<RecordEntry>();
+    // The saved rank of the current player, a hidden key held as the opaque key of its name.
+    public static string currentRankKey = "ScoreEntryListManager.currentRankKey";
+    // Keeps the shown order when a sort is not by higher score.
+    public static bool keepOrder;
+    // Set while the list eases toward the current player's entry.
+    public static bool scaling;
+    private static StringBuilder jsonBuilder;
+
+    // The shown list follows the dynamic ranks, lowest first.
+    static void SortArray()
+    {
+        scorePanelList.Sort((a, b) => a.DynamicRank().CompareTo(b.DynamicRank()));
+    }
+
+    static void StartScaling()
+    {
+        scaling = true;
+    }
+
+    // Every entry goes back to its original rank and loses its tags.
+    static void ResetPlayerList(object hash)
+    {
+        foreach (RecordEntry entry in scorePanelList)
+        {
+            entry.SetRank_Dynamic(entry.Original_rank());
+            entry.SetTags(string.Empty);
+        }
+        if (RuntimeServices.ToBool(hash)) SaveScoreList(hash);
+    }
 }

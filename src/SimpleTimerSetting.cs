@@ -179,4 +179,30 @@ public partial class SimpleTimerSetting : MonoBehaviour
     {
         return EncodeValue(value);
     }
+
+    // The masking multipliers, drawn on first use; the second one shifts characters.
+    private static int valueMultiplier = 1;
+    private static int secondaryMultiplier = 1;
+    // Consecutive mismatches of each episode, masked; episodes run from 1 to 4.
+    private static int[] suspicionCounts = { Encode(0), Encode(0), Encode(0), Encode(0), Encode(0) };
+    private static float stateA, stateB, stateC, stateD, stateE, stateF, stateG, stateH, stateI, stateJ, stateK, stateL, stateM, stateN, stateO, stateP, stateQ;
+
+    public static int Decode(int value)
+    {
+        return value / valueMultiplier - 1;
+    }
+
+    private static string EncodeValue(string value)
+    {
+        if (secondaryMultiplier == 1) secondaryMultiplier = (int)RandomSource.Rand(2, 8);
+        char[] chars = value.ToCharArray();
+        for (int i = 0; i < chars.Length; i++) chars[i] = (char)(chars[i] + secondaryMultiplier);
+        return new string(chars);
+    }
+
+    // The episode checkpoints are kept in the secure store.
+    private static string ReadStored(string key)
+    {
+        return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
+    }
 }

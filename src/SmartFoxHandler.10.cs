@@ -210,10 +210,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// outranks A (1).
 		if (num > 0)
 		{
-			ErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
 			noise01 = 4f;
 			// The error with the failing category is logged before the fatal mismatch is raised.
-			ErrorHandler.Fatal(NetStrings.ValueMismatchMessage());
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(NetStrings.ValueMismatchMessage());
 			noise26 = (int)(noise24 - noise37);
 		}
 	}

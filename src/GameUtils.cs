@@ -1,0 +1,32 @@
+using UnityEngine;
+
+/// <summary>
+/// The shared random and array helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b, a loot roll and a pose copy.
+/// </summary>
+public class GameUtils : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+{
+    public static int RandomInt(int min, int max) { return DFEA26_02ed064849749a994024ccc458232c0a7a68319b(min, max); }
+
+    public static int IndexOfItem(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
+
+    /// <summary>
+    /// A draw from 1 to max that succeeds at or below the loot chance.
+    /// </summary>
+    public static bool Roll(int max, LootSettings loot) { return Rand(1, max) <= LootSettings.lootChance; }
+
+    /// <summary>
+    /// Gives every bone under target the local position and rotation of the bone of the same name
+    /// under source.
+    /// </summary>
+    public static void CopyPose(Transform source, Transform target)
+    {
+        foreach (Transform bone in source)
+        {
+            Transform copy = target.Find(bone.name);
+            if (copy == null) continue;
+            copy.localPosition = bone.localPosition;
+            copy.localRotation = bone.localRotation;
+            CopyPose(bone, copy);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// The hex digest of save data, the same digest the request and reply hashes use.
+/// </summary>
+public class SaveHasher
+{
+    public static string Hash(string text)
+    {
+        return DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(text);
+    }
+}

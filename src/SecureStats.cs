@@ -1,0 +1,16 @@
+/// <summary>
+/// Masked player stats, on the shared masking and store of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7. A
+/// batch of stat values is staged after BeginUpdate and committed by Save.
+/// </summary>
+public class SecureStats : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+{
+    public static float lastPlayerHurtTime = Encode(0f);
+    public static float playerDamageTaken = Encode(0f);
+    public static float playerMeleeHits = Encode(0f);
+    public static float topSpeed = Encode(0f);
+
+    public static string GetString(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+    public static void SetValue(string key, object value) { DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value); }
+    public static void BeginUpdate() { ClearPendingValues(); }
+    public static void Save() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
+}
