@@ -132,10 +132,10 @@ public partial class ScoreEntryListManager : MonoBehaviour
     public static bool scaling;
     private static StringBuilder jsonBuilder;
 
-    // The shown list follows the dynamic ranks, lowest first.
+    // The shown list follows the dynamic ranks, lowest first; equal ranks keep their order.
     static void SortArray()
     {
-        scorePanelList.Sort((a, b) => a.DynamicRank().CompareTo(b.DynamicRank()));
+        scorePanelList = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(scorePanelList, entry => entry.DynamicRank()));
     }
 
     static void StartScaling()

@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using UnityEngine;
+using Xunit;
+
+// Part P13 and the shared hubs: masked store, slot saves, replayable random, records, checks.
+public class HubsTests
+{
+	static readonly string Missing = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
+
+	public HubsTests()
+	{
+		EngineLoop.Reset();
+	}
+
+	[Fact]
+	public void StoredValuesAreMaskedAndReadBackOnlyAfterTheCommit()
+	{
+		// The boot script registers its defaults this way; they are staged until the commit.
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("level", 12);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("rate", 0.25f);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("name", "Ann");
+		Assert.Equal(Missing, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("level"));
+
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+
+		Assert.Equal("12", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue("level"));
+		Assert.Equal("0.25", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue("rate"));
+		Assert.Equal("Ann", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("name"));
+		// A report is written straight through.
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("report", "90_120");
+		Assert.Equal("90_120", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue("report"));
+	}
+
+	[Fact]
+	public void MaskedValuesDifferFromThePlainOnesAndDecodeBack()
+	{
+		int maskedInt = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		float maskedFloat = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2.5f);
+		string maskedText = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d("player");
+
+		Assert.NotEqual(0, maskedInt);
+		Assert.NotEqual("player", maskedText);
+		Assert.Equal(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(maskedInt));
+		Assert.Equal(2.5f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(maskedFloat), 3);
+		Assert.Equal("player", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(maskedText));
+		// A masked counter advances by decoding, adding and masking again, as the weapon scripts do.
+		int counter = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(maskedInt) + 1);
+		Assert.Equal(1, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(counter));
+	}
+
+	[Fact]
+	public void SlotSavesKeepTheirValuesAndAChangedSlotIsReset()
+	{
+		SecurePrefs.OpenSlot("A");
+		Assert.True(SecurePrefs.Set(SaveKeys.Key02(), 5, true));
+		Assert.Equal(5, SecurePrefs.GetInt(SaveKeys.Key02(), true));
+
+		// A value changed behind the store's back no longer matches the slot hash.
+		PlayerPrefs.SetInt(SecurePrefs.GetCachedKey(SaveKeys.Combine("A", "$"), SaveKeys.Key02()), 500);
+
+		Assert.Equal(-1, SecurePrefs.GetInt(SaveKeys.Key02(), true));
+		Assert.Equal(1, SecurePrefs.GetInt(SaveKeys.InitializedKey(), true));
+	}
+
+	[Fact]
+	public void WritesFailWithoutAnOpenSlotOrUnderTheWriteLock()
+	{
+		Assert.False(SecurePrefs.Set(SaveKeys.Key02(), 5, false));
+		SecurePrefs.OpenSlot("B");
+		SecurePrefs.WriteLock = 1;
+		try
+		{
+			Assert.False(SecurePrefs.Set(SaveKeys.Key02(), 5, false));
+		}
+		finally
+		{
+			SecurePrefs.WriteLock = 0;
+		}
+		Assert.Equal(-1, SecurePrefs.GetInt(SaveKeys.Key02(), false));
+	}
+
+	[Fact]
+	public void ASeedReplaysTheSameDrawsInEveryCopyOfTheTableRandom()
+	{
+		JsRandomRange.SetSeed(7);
+		int[] first = { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) };
+
+		DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(7);
+		int[] again = { DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100) };
+
+		Assert.Equal(first, again);
+		Assert.All(first, value => Assert.InRange(value, 1, 100));
+	}
+
+	[Fact]
+	public void ASeedPastTheTableEndWrapsToTheSamePlace()
+	{
+		int length = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+		JsRandomRange.SetSeed(5);
+		int near = JsRandomRange.Range(0, 9999);
+		JsRandomRange.SetSeed(5 + 3 * length);
+		Assert.Equal(near, JsRandomRange.Range(0, 9999));
+	}
+
+	[Fact]
+	public void AChangedValueNoLongerMatchesItsHash()
+	{
+		string hash = SimpleTimerSetting.Hash("score=10");
+
+		Assert.False(SimpleTimerSetting.LoadData("score=10", hash));
+		Assert.True(SimpleTimerSetting.LoadData("score=99", hash));
+		// The request and reply digests are lowercase hex, 32 characters for the first one.
+		Assert.Equal("900150983cd24fb0d6963f7d28e17f72", DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26("abc"));
+		Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0("abc"));
+	}
+
+	[Fact]
+	public void AssembliesLoadedAfterStartAreLoggedUntilIgnored()
+	{
+		RichTextProcessor scanner = new GameObject("scanner").AddComponent<RichTextProcessor>();
+		EngineLoop.Step(1);
+		scanner.CheckAssemblies();
+		Assert.Equal(string.Empty, Encoding.UTF8.GetString(Convert.FromBase64String(scanner.GetUnknownAssembliesLog())));
+
+		System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName("LateProbe"), System.Reflection.Emit.AssemblyBuilderAccess.Run);
+		scanner.CheckAssemblies();
+
+		string log = Encoding.UTF8.GetString(Convert.FromBase64String(scanner.GetUnknownAssembliesLog()));
+		Assert.Contains(log.Split('^'), name => name.StartsWith("LateProbe"));
+
+		scanner.IgnoreUnknownAssemblies();
+		Assert.Equal(string.Empty, Encoding.UTF8.GetString(Convert.FromBase64String(scanner.GetUnknownAssembliesLog())));
+	}
+
+	[Fact]
+	public void ScoresMoveDownBehindANewRecordAndOnlyRankedOrTaggedOnesAreSaved()
+	{
+		SecurePrefs.OpenSlot("S");
+		ScoreEntryListManager.m_existPlayerRankArray.Clear();
+		ScoreEntryListManager.playerRankList.Clear();
+		ScoreEntryListManager.scorePanelList.Clear();
+		RecordEntry best = new RecordEntry("best", 300, 0, 0) { originalRank = 1, dynamicRank = 1 };
+		RecordEntry second = new RecordEntry("second", 200, 0, 0) { originalRank = 2, dynamicRank = 2 };
+		RecordEntry unranked = new RecordEntry("unranked", 10, 0, 0);
+		int key = 0;
+		foreach (RecordEntry entry in new[] { second, best, unranked })
+		{
+			ScoreEntryListManager.m_existPlayerRankArray[key] = entry;
+			ScoreEntryListManager.playerRankList.Add(key++);
+			ScoreEntryListManager.scorePanelList.Add(entry);
+		}
+
+		// A new first place: the entry that held rank 1 and every unranked one move down one.
+		ScoreEntryListManager.SortScoresInArray(1, true);
+		ScoreEntryListManager.SaveScoreList(false);
+
+		Assert.Equal(new[] { unranked, second, best }, ScoreEntryListManager.scorePanelList);
+		Assert.Equal(2, best.DynamicRank());
+		string saved = SecurePrefs.GetString(StringTable.ScoreListKey(), false);
+		Assert.Contains("\"Name\":\"best\"", saved);
+		Assert.Contains("\"Name\":\"unranked\"", saved);
+		Assert.StartsWith("[", saved);
+		Assert.EndsWith("]", saved);
+	}
+
+	[Fact]
+	public void OnlyTheFirstItemOfEachTypeFiresInATick()
+	{
+		new GameObject("limiter").AddComponent<TypeLimiter>();
+		CountingItem first = NewItem("door");
+		CountingItem second = NewItem("door");
+		CountingItem other = NewItem("light");
+
+		EngineLoop.Step(2);
+
+		Assert.True(first.fired > 0);
+		Assert.Equal(0, second.fired);
+		Assert.Equal(first.fired, other.fired);
+	}
+
+	static CountingItem NewItem(string type)
+	{
+		GameObject item = new GameObject(type);
+		item.SetActive(false);
+		CountingItem counting = item.AddComponent<CountingItem>();
+		counting.hType = type;
+		item.SetActive(true);
+		return counting;
+	}
+
+	public class CountingItem : LimitedItem
+	{
+		public int fired;
+
+		public override void Trigger()
+		{
+			fired++;
+		}
+	}
+}
