@@ -156,6 +156,13 @@ public class SecurePrefs {
     /// <summary>
     /// Returns null when no slot is open. A key that was never set reads as an empty string.
     /// </summary>
+    /// <summary>
+    /// Reads with the slot hash checked.
+    /// </summary>
+    public static string GetString(string key) {
+        return GetString(key, true);
+    }
+
     public static string GetString(string key, bool hash) {
         string slot = currentSlot;
         if (slot == SaveKeys.Empty()) return null;
@@ -391,10 +398,6 @@ public class SecurePrefs {
         }
         DeleteSlotKey(AC, SaveKeys.Key30());
         DeleteSlotKey(AC, SaveKeys.Key28());
-    }
-
-    public static string GetString(string key) {
-        return GetString(key, false);
     }
 
     // Values kept in memory are held in the shared masked form.

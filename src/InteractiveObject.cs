@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [System.Serializable]
-public partial class InteractiveObject : MonoBehaviour
+public partial class InteractiveObject : WeaponController
 {
     public virtual void Start()
     {
@@ -126,7 +126,7 @@ public partial class InteractiveObject : MonoBehaviour
     /// <summary>
     /// StartFiring only forwards to StartFiringGuts, where the key check happens.
     /// </summary>
-    public virtual void StartFiring(object password, object temp)
+    public override void StartFiring(object password, object temp)
     {
         InteractiveObject thisScript = this;
         thisScript.StartFiringGuts(password, temp);
@@ -196,7 +196,7 @@ public partial class InteractiveObject : MonoBehaviour
         // The chainsaw loop is set up only when the clip differs from the default chainsaw clip.
         // This keeps repeated StartFiring calls from restarting the sound while it is already
         // assigned.
-        if(WeaponInfo.EquippedCount(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.PathToAudioClip(StringTable.ChainsawSoundPath()))
+        if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.ChainsawSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_AudioDelay = -7;
@@ -204,12 +204,12 @@ public partial class InteractiveObject : MonoBehaviour
             LOOK_SwingOffset = (int)(-48.75f);
             gNozzAudioSource.pitch = 1f;
             LOOK_SoundCounter = (int)(LOOK_FireCounter + LOOK_ReachOffset);
-            gNozzAudioSource.clip = globalManifest.PathToAudioClip(StringTable.ChainsawSoundPath());
+            gNozzAudioSource.clip = globalManifest.GetAudioClip(StringTable.ChainsawSoundPath());
             LOOK_PitchOffset = LOOK_RangeExtension - LOOK_ArmLimit;
             // A per-weapon chainsaw sound entry replaces the default clip before playback starts.
             if(wUniqueAttributes.ContainsKey(StringTable.ChainsawSoundKey()))
             {
-                gNozzAudioSource.clip = globalManifest.PathToAudioClip(wUniqueAttributes[StringTable.ChainsawSoundKey()]);
+                gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[StringTable.ChainsawSoundKey()]);
                 LOOK_BlendWeight = LOOK_ToLength - LOOK_ToLength;
             }
             // Stop comes before Play so the new clip starts from its beginning.
@@ -222,7 +222,7 @@ public partial class InteractiveObject : MonoBehaviour
         }
         // This block follows the chainsaw block. If both tools are equipped, the flamethrower clip
         // and its volume of 1.5 are applied last and win.
-        if(WeaponInfo.EquippedCount(wFlamethrower)!=0 && gNozzAudioSource.clip!=globalManifest.PathToAudioClip(StringTable.FlamethrowerSoundPath()))
+        if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.FlamethrowerSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_ReachOffset = 0;
@@ -230,7 +230,7 @@ public partial class InteractiveObject : MonoBehaviour
             LOOK_FadeTime = LOOK_FireCounter - LOOK_FadeOffset;
             gNozzAudioSource.pitch = 1f;
             LOOK_PitchBase = 68f;
-            gNozzAudioSource.clip = globalManifest.PathToAudioClip(StringTable.FlamethrowerSoundPath());
+            gNozzAudioSource.clip = globalManifest.GetAudioClip(StringTable.FlamethrowerSoundPath());
             LOOK_PitchOffset = 36f;
             gNozzAudioSource.Stop();
             LOOK_SoundOffset = (int)(LOOK_AudioDelay - LOOK_SoundOffset);
@@ -242,7 +242,7 @@ public partial class InteractiveObject : MonoBehaviour
         // Crossfade time is 0.15 s scaled by (1 - speed/2), with speed parsed from the weapon's
         // speed entry. Speed 0 gives 0.15 s, speed 1 gives 0.075 s, and speed 2 gives 0, an
         // instant cut.
-        animationMesh.CrossFade(currentPose, 0.15f*(1-UnityBuiltins.parseFloat(WeaponInfo.LookupValue(StringTable.Join(currentWeaponKey, StringTable.SpeedKeySuffix())))/2));
+        animationMesh.CrossFade(currentPose, 0.15f*(1-UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Join(currentWeaponKey, StringTable.SpeedKeySuffix())))/2));
         LOOK_ArmAngle = -64;
     }
     
