@@ -361,15 +361,16 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
         private static int DFEA26_484597b54c174602d108b7e9242c0f058c06eff2 = 7;
         [NonSerialized]
         private static int DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = -7;
-        // Masked combat stats and report values shared by the weapon and enemy scripts.
+        // Masked combat stats and report values shared by the weapon and enemy scripts: the time of
+        // the last damage to the local player and its total, its crit count and distance travelled.
         [NonSerialized]
-        public static float DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728;
+        public static float DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         [NonSerialized]
-        public static float DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad;
+        public static float DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         [NonSerialized]
-        public static int DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413;
+        public static int DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         [NonSerialized]
-        public static float DFEA26_7537c835303154a7d76a9679bab20aa800e27b30;
+        public static float DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         [NonSerialized]
         public static float DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28;
         [NonSerialized]
@@ -380,6 +381,9 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
         public static int DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8;
         [NonSerialized]
         public static string DFEA26_593afc813a5786b19d8a95df8382f8aeb6b84d71 = string.Empty;
+        // The step counter that the enemy set-up clears, checks and sets (also ValueGuard.integrityFlag).
+        [NonSerialized]
+        public static int DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901;
 
 
         public static int DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(int value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }

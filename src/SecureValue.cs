@@ -1,16 +1,16 @@
 /// <summary>
-/// Masked combat values of the enemy and weapon scripts, on the shared masking of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.
-/// The tracked stats start at the masked zero.
+/// Masked combat values of the enemy and weapon scripts, on the shared masking of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+/// the damage stats are its shared ones under the names these scripts use.
 /// </summary>
 public class SecureValue : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
 {
-    public static float nextDamageTime = Encode(0f);
-    public static float damageDealt = Encode(0f);
-    public static float lastHitTime = Encode(0f);
-    public static float totalDamage = Encode(0f);
-    public static int critHitCount = Encode(0);
-    public static float lastPlayerHitTime = Encode(0f);
-    public static float playerDamageTaken = Encode(0f);
+    public static float nextDamageTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
+    public static float lastHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
+    public static float lastPlayerHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
+    public static float damageDealt { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
+    public static float totalDamage { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
+    public static float playerDamageTaken { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
+    public static int critHitCount { get { return DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413; } set { DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = value; } }
 
     public static new string Encode(string value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
     public static new string Decode(string value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
