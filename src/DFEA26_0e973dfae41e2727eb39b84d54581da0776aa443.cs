@@ -26,6 +26,9 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 	public DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0;
 	[NonSerialized]
 	public int playerNum;
+	// The name this player is known by on the network.
+	[NonSerialized]
+	public string networkId;
 	[NonSerialized]
 	public int DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
 	[NonSerialized]

@@ -177,7 +177,7 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : UnityEngi
     {
         // Throws NullReferenceException if the singleton instance or its cached handler has not
         // been set when this runs, so it must only be called after that instance exists.
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_c753508776e0967b0b4d73cb9388850e7ee948b7(true, false);
+        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.InstanceClearPlayers(true, false);
         DFEA26_5a06053314d18071dc25ca683730432f94f0ac4a = DFEA26_37b1b81763d590c950044beb32ef1aedf55eb3c1 - DFEA26_db196a193947e043c53bdcfa76f6061c23e76233;
         return;
     }

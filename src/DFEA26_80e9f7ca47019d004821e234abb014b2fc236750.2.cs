@@ -227,8 +227,8 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 					// several lists still causes only one reset and disconnect.
 					if (serversChanged)
 					{
-						// The handler's field is set back to 0 whenever the server lists change.
-						cached_sfsHandler.DFEA26_9e4ff60c4a9a0f56e3d48560ab8bc0473c037a23 = 0;
+						// The handler starts again from the first server whenever the server lists change.
+						cached_sfsHandler.serverIndex = 0;
 						DFEA26_2e40d60c1454eab6b3906b20d3f52a1e8a5aa4ef = DFEA26_fd3f7ba2ef4e5bf73213031ecdd7cf7879ed4794 + DFEA26_271b9aa8de04f0f09ba4bf761cf3c4b0c3e7e0f9;
 						// Only disconnects in multiplayer with a live client. The new lists take
 						// effect on the next connect. In single player they are stored without

@@ -366,12 +366,6 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
         Request(action.ToString(), count);
     }
 
-    /// <summary>A checked reply's values, by the code the request was answered with: they are stored as a batch.</summary>
-    private static void DFEA26_f7712485cea0b3758a69d052965f08796db46c71(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> pair, int code)
-    {
-        if (pair.Key == null || code < 0) return;
-        DFEA26_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(pair);
-    }
 
     // What a reply's error action asks for, after the player was removed and the connection closed.
     private static void DFEA26_8fd004aee78c61973279ee59a5dad497f77fe327()
@@ -386,6 +380,6 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 
     private static void DFEA26_8cb2c4a38bc5fb6eb5bc84765f4c6f1bf9561a46()
     {
-        UnityEngine.Application.LoadLevel(UnityEngine.Application.loadedLevelName);
+        MultiplayerGui.OnDisconnected();
     }
 }

@@ -9,6 +9,29 @@ public partial class GameNetworkSync : MonoBehaviour {
 	public static int scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08,
 		scratch09, scratch10, scratch11, scratch12, scratch13, scratch16, scratch17, scratch21, scratch22;
 	public static float scratch14, scratch15, scratch18, scratch19, scratch20, scratch23;
+	// The local player's state as the packet reports it, kept masked, and what goes into the next packet.
+	public static string encodedPlayerId = string.Empty, encodedLastTarget = string.Empty;
+	public static int encodedHealth, encodedDamage, encodedWeapon, encodedKills, encodedDeaths, encodedLevel, encodedActionValue;
+	public static float encodedPositionX, encodedPositionY;
+	public static bool skipSendFlag;
+	public static bool sendingEnabled = true;
+	public static int suppressUpdates, trackAttackedTargets = 1, targetHoldCounter, minTargetHold = -1, maxTargetHold = -1;
+	public static int playerIdChecksum, targetChecksum, resetChecksum;
+	// Damage dealt to this player by each attacker, and by this player to each target, since the last packet.
+	public static Hashtable damageByPlayer = new Hashtable(), attackedTargets = new Hashtable();
+	public static Hashtable packet = new Hashtable();
+	public static UnityScript.Lang.Array removalList = new UnityScript.Lang.Array();
+	public static SFSMultiplayer SFSObject;
+	public static SmartFoxHandler sfsHandler;
+	public static PlayerController playerController;
+
+	/// <summary>The local player's state goes out once a second while the game runs.</summary>
+	public virtual IEnumerator Start() {
+		while (true) {
+			yield return new WaitForSeconds(1f);
+			SendState(false, 0, 0, false);
+		}
+	}
 
 	/// <summary>
 	/// Builds and sends one state packet, then always prunes units and resets the per-tick
@@ -45,11 +68,11 @@ float fillerM = 23.75f;
 			if (!sendingEnabled) {
 				return;
 			}
-			if (SFSObject.isConnected == expectedState && SFSObject.isInRoom == expectedState && SFSObject.isInLobby == false && gameStarted == 1 && SFSObject.instanceID > 0 && playerSpawned == 1) {
+			if (SFSObject.isConnected == expectedState && SFSObject.isInRoom == expectedState && SFSObject.isInLobby == false && GameState.gameStarted == 1 && SFSObject.instanceID > 0 && GameState.playerSpawned == 1) {
 				// The player id and its checksum are computed once and cached; an empty encoded id
 				// is the signal to recompute.
 				if (encodedPlayerId.Length < 1) {
-					playerIdChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeChecksum(SavedPrefs.GetString(NetKeys.PrefPlayerId())));
+					playerIdChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(SavedPrefs.GetString(NetKeys.PrefPlayerId())));
 					encodedPlayerId = SecureValue.Encode(SavedPrefs.GetString(NetKeys.PrefPlayerId()));
 				}
 				int hiddenFlag = 0;
@@ -81,7 +104,7 @@ float fillerM = 23.75f;
 				}
 				// Outside arena, a unit this player hit harder than any attacker replaces the
 				// attacker as target, because the same highestDamage threshold is carried over.
-				if (GameMode.isArena == false && trackAttackedTargets == 1) {
+				if (ArenaState.isArenaMatch == false && trackAttackedTargets == 1) {
 					System.Collections.IEnumerator targets = UnityRuntimeServices.GetEnumerator(attackedTargets.Keys);
 					while (targets.MoveNext()) {
 						object targetKey = targets.Current;
@@ -114,11 +137,11 @@ float fillerM = 23.75f;
 					}
 					// In arena with aim lock on, the hold is cleared so the next tick with no
 					// fresh target can resend the last target again.
-					if (SecureValue.Decode(playerController.wArenaAimLock) == 1 && GameMode.isArena) {
+					if (SecureValue.Decode(playerController.wArenaAimLock) == 1 && ArenaState.isArenaMatch) {
 						targetHoldCounter = 0;
 					}
 				}
-				targetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeChecksum(targetId));
+				targetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(targetId));
 				scratch04 = scratch08 - scratch05;
 				encodedLastTarget = SecureValue.Encode(targetId);
 				scratch07 = (int) (scratch01 - scratch19);
@@ -180,7 +203,7 @@ float fillerM = 23.75f;
 				scratch18 = 50.25f + scratch01;
 				ShotStats.shotsFired = SecureValue.Encode(0);
 				scratch19 = 48f;
-				if (GameMode.isArena == false) {
+				if (ArenaState.isArenaMatch == false) {
 					packet[(object) NetKeys.KeyArenaScore()] = (object) ArenaState.teamScore;
 					packet[(object) NetKeys.KeyArenaRound()] = (object) ArenaState.round;
 					scratch20 = scratch15 - scratch10;
@@ -233,7 +256,7 @@ float fillerM = 23.75f;
 				sfsHandler.SendPacket(packet, Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isFinal));
 				scratch09 = (int) fillerK;
 			}
-			((System.Collections.CollectionBase) removalList).Clear();
+			removalList.Clear();
 			scratch14 = 70 + scratch17;
 			System.Collections.IEnumerator unitKeys = UnityRuntimeServices.GetEnumerator(UnitManager.units.Keys);
 			while (unitKeys.MoveNext()) {
@@ -270,7 +293,7 @@ float fillerM = 23.75f;
 			scratch13 = 167;
 			damageByPlayer.Clear();
 			scratch06 = 74 - scratch10;
-			resetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeChecksum(0));
+			resetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
 			scratch23 = 76.25f;
 			encodedDamage = SecureValue.Encode(0);
 			scratch22 = (int) fillerM;

@@ -3,6 +3,16 @@ using UnityEngine;
  
 [Serializable]
 public partial class MPGameControl : MonoBehaviour {
+    // Chat and menu state: the chat box (1 open), the line being typed, the cursor, and the follow and
+    // instance names saved when the menu opened.
+    public static int chatOpen;
+    public static string chatText = string.Empty;
+    public static bool cursorLocked, menuOpen, playerFound;
+    public static int menuState;
+    public static PlayerMotor playerMotor;
+    public static Font arialFont;
+    public static string savedInstanceFollow, savedInstanceName;
+    static SFSMultiplayer MPScript { get { return GameCache.instance.cached_sfsMultiplayer; } }
     public static float noise01, noise03, noise05, noise08, noise10, noise13, noise14, noise15, noise19, noise20,
         noise21, noise25, noise26, noise29, noise31, noise33, noise38, noise39;
     public static int noise02, noise04, noise06, noise07, noise09, noise11, noise12, noise16, noise17, noise18,
@@ -145,7 +155,7 @@ public partial class MPGameControl : MonoBehaviour {
             // Return sends the text only when it is non-empty and no ChatManager player chat UI is
             // present; CloseChat runs on every Return press, so an empty Enter just closes the
             // box.
-            if (chatText.Length<1) GUI.enabled=false; if (Input.GetKeyDown(KeyCode.Return)) { if (chatText.Length>0) if (!ChatManager.instance||!ChatManager.instance.playerChatUI) MPScript.ChatMessage(chatText);CloseChat();noise30=(int)seedI;}
+            if (chatText.Length<1) GUI.enabled=false; if (Input.GetKeyDown(KeyCode.Return)) { if (chatText.Length>0) if (!HUDManager.instance||!HUDManager.instance.playerChatUI) MPScript.ChatMessage(chatText);CloseChat();noise30=(int)seedI;}
             GUI.enabled=true; noise38=11+noise08;
             GUI.skin.textField.richText = previousRichText;
             noise22=-14;
@@ -158,7 +168,7 @@ public partial class MPGameControl : MonoBehaviour {
             if ((Input.GetKey(KeyCode.Tab)||Input.GetKey(KeyCode.Backslash)||Input.GetKey(KeyCode.BackQuote)||Input.GetKey(KeyCode.Return)) && !InputLatch.toggleKeyHeld) {CloseChat();noise30=28;InputLatch.toggleKeyHeld=true; noise39=151.75f;} else {if (!Input.GetKey(KeyCode.Tab)&&!Input.GetKey(KeyCode.Backslash)&&!Input.GetKey(KeyCode.BackQuote)&&!Input.GetKey(KeyCode.Return)){InputLatch.toggleKeyHeld = false; noise23=42;}}
             // A click outside the 260x30 box sends the pending text before closing, unlike Escape,
             // which drops it; the rect must match the GUI.Box drawn above.
-            if (Event.current.type == EventType.MouseDown) if (!new Rect(Screen.width-260,Screen.height-38,260,30).Contains(Event.current.mousePosition)) {CloseChat();noise41=(int)(86.5f-noise23); if (chatText.Length>0) if (!ChatManager.instance||!ChatManager.instance.playerChatUI) MPScript.ChatMessage(chatText);}
+            if (Event.current.type == EventType.MouseDown) if (!new Rect(Screen.width-260,Screen.height-38,260,30).Contains(Event.current.mousePosition)) {CloseChat();noise41=(int)(86.5f-noise23); if (chatText.Length>0) if (!HUDManager.instance||!HUDManager.instance.playerChatUI) MPScript.ChatMessage(chatText);}
             GUI.depth = 1; noise19=64.75f; GUI.skin.font=previousFont; noise06=109; GUI.skin.textField.font=previousFieldFont;
             noise34=(int)seedS;
         }
@@ -183,7 +193,7 @@ public partial class MPGameControl : MonoBehaviour {
             noise43=(int)(noise01+noise29);
             // The menu state key is stored unless skipPrefSave is set; the follow setting and
             // instance name are kept so they can be restored after the menu closes.
-            if (!SessionFlags.skipPrefSave) PrefStore.Set(StringTable.MenuStateKey(), 1);
+            if (!SessionFlags.skipPrefSave) PlayerPrefs.SetInt(StringTable.MenuStateKey(), 1);
             menuOpen=true; menuState=1; noise01=-83; savedInstanceFollow=MPScript.MPInstanceFollow; noise23=(int)(4-noise21); savedInstanceName=MPScript.privateInstanceName; noise03=noise32-noise04;
         }
     }

@@ -3,6 +3,26 @@ using Boo.Lang.Runtime;
 
 public partial class MultiplayerGui : UnityEngine.MonoBehaviour
 {
+    // Which windows show (1 shown), the dialog that has the keyboard (0 none), and what they hold.
+    public static int showFollowWindow, showLoginWindow, showDisconnectWindow, dialogState;
+    public static bool disconnected;
+    public static string followPlayerName = string.Empty, pendingInstanceName = string.Empty;
+    public static string loginName = string.Empty, loginPassword = string.Empty, disconnectMessage = string.Empty;
+    static SFSMultiplayer MPScript { get { return GameCache.instance.cached_sfsMultiplayer; } }
+
+    public static void CloseFollowWindow()
+    {
+        showFollowWindow = 0;
+        followPlayerName = string.Empty;
+    }
+
+    public static void CloseAllWindows()
+    {
+        CloseFollowWindow();
+        showLoginWindow = 0;
+        showDisconnectWindow = 0;
+        dialogState = 0;
+    }
     public static float noiseAlpha, noiseAmber, noiseBeta, noiseBlue, noiseChi, noiseEpsilon, noiseEta,
         noiseIndigo, noiseIota, noiseLambda, noiseMaroon, noiseNu, noiseOlive, noiseOrange, noisePi, noiseRho,
         noiseSigma, noiseTheta, noiseUpsilon;
@@ -30,7 +50,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
             // Compared case-insensitively: typing your own account name disables the Follow button
             // below, so a player cannot follow themselves. An empty saved name matches an empty
             // field the same way.
-            if (followPlayerName.ToLower() == SavedValues.Get(GuiText.AccountNameKey()).ToLower())
+            if (followPlayerName.ToLower() == SettingsStore.GetValue(GuiText.AccountNameKey()).ToLower())
             {
                 UnityEngine.GUI.enabled = false;
                 noiseMu = (int)(noiseNu - noiseXi);
@@ -47,7 +67,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 {
                     MPScript.privateInstanceName = pendingInstanceName;
                     noiseOmicron = (int)(noiseAlpha + noiseZeta);
-                    GameCache.instance.cached_sfsMultiplayer.JoinInstance(SavedValues.Get(GuiText.InstanceKey()).ToString(), PlayerSession.characterData);
+                    GameCache.instance.cached_sfsMultiplayer.JoinInstance(SettingsStore.GetValue(GuiText.InstanceKey()).ToString(), PlayerSession.characterData);
                     noisePi = 50f;
                 }
                 MPScript.SetInstanceFollow(followPlayerName);
@@ -88,7 +108,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 KeyLatch.f2Down = false;
                 noiseOmicron = (int)(61f - noiseOrange);
             }
-            if (!HudSettings.hidden)
+            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
                 DrawStatusBar();
         }
     }
@@ -114,7 +134,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
         noiseGreen = 95;
         // Drawn as a full-width strip 20 pixels high along the bottom edge, e.g. y = 1060 on a
         // 1080-high screen.
-        OutlinedLabel.Draw(new UnityEngine.Rect(0, UnityEngine.Screen.height - 20, UnityEngine.Screen.width, 20), GuiText.StatusBarText(), UnityEngine.Color.black, UnityEngine.Color.white, 2f);
+        meshBanner.DrawOutline(new UnityEngine.Rect(0, UnityEngine.Screen.height - 20, UnityEngine.Screen.width, 20), GuiText.StatusBarText(), UnityEngine.Color.black, UnityEngine.Color.white, 2f);
         noiseIota = 64.25f - noiseAmber;
         UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.UpperLeft;
         noisePhi = 25 - noiseMu;
@@ -185,7 +205,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
             // showing.
             CloseAllWindows();
             noiseTau = (int)(noiseEpsilon + noiseBlue);
-            if (!HudSettings.hidden)
+            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
                 MessageBox.Show(GuiText.DisconnectedText(), 1);
             // Set after the notice is shown and before the login state is reset. A second call
             // returns at once.
@@ -241,12 +261,26 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
             // 200-character limit as the name field.
             loginPassword = UnityEngine.GUI.PasswordField(new UnityEngine.Rect(num3 + 30f, num4 + 85f, 240f, 20f), loginPassword, 'È');
             noiseZeta = -48;
+            // Log in again: the window closes and the game connects once more, as the account that typed its name.
             if (UnityEngine.GUI.Button(new UnityEngine.Rect(num3 + 100f, num4 + 120f, 100f, 40f), GuiText.LoginButton()))
-            { }
+            {
+                CloseAllWindows();
+                disconnected = false;
+                if (loginName.Length > 0) MPScript.accountName = loginName;
+                MPScript.singlePlayerOn = false;
+                Main.ConnectToServer();
+            }
+            // Play on alone.
             if (UnityEngine.GUI.Button(new UnityEngine.Rect(num3 + 75f, num4 + 180f, 150f, 20f), GuiText.LoginOptionA()))
-            { }
+            {
+                CloseAllWindows();
+                MPScript.singlePlayerOn = true;
+            }
+            // Leave the game.
             if (UnityEngine.GUI.Button(new UnityEngine.Rect(num3 + 75f, num4 + 210f, 150f, 20f), GuiText.LoginOptionB()))
-            { }
+            {
+                UnityEngine.Application.Quit();
+            }
         }
     }
 
@@ -288,7 +322,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 cached_player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;
             CloseAllWindows();
             noiseNu = -40;
-            if (!HudSettings.hidden)
+            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
                 MessageBox.Show(GuiText.DisconnectedText(), 1);
             disconnected = true;
             object obj = message;

@@ -21,6 +21,10 @@ public class PhotonConnectToServer : MonoBehaviour
 	//Combat Tag Immunity Timer
 	[System.NonSerialized]
 	public float combatTagImmunityTimer;
+	// Whether weapons decay began this session, whether the combat countdown is shown (1), and the current map's type.
+	public int weaponsDecayStarted;
+	public int showCombatCountdown = 1;
+	public int currentMapType;
 
 	//Timer before the weapons decay call runs once
 	[System.NonSerialized]
@@ -66,7 +70,7 @@ public class PhotonConnectToServer : MonoBehaviour
 	public virtual void Update()
 	{
 		//if not authenticated, don't run update
-		if (!myVars.authenticated) return;
+		if (!GlobalObjectCache.instance.cached_sfsMultiplayer.isLoggedIn) return;
 
 		//Weapons Decay
 		if(weaponsTimerReady())
@@ -77,7 +81,7 @@ public class PhotonConnectToServer : MonoBehaviour
 			// the save and decay calls run once per session.
 			if(weaponsTimer <= 0)
 			{
-				myPlayerStatus.weaponsDecayStarted = 1;
+				weaponsDecayStarted = 1;
 				ComponentCache.instance.cached_dfSecurityChecker.storeMyInfo(0, 0, 0);
 				GameManager.WeaponsDecay();
 			}
@@ -92,7 +96,7 @@ public class PhotonConnectToServer : MonoBehaviour
 		{
 			// The message is resent every frame while immunity lasts, with a 1.35 second display
 			// time, so it keeps showing the value as it counts down.
-			if(!isLeaving && myPlayerStatus.showCombatCountdown == 1)
+			if(!isLeaving && showCombatCountdown == 1)
 			{
 				GameManager.ShowMessage(Recorder.Combine(Recorder.CombatTagMessageStart(), combatTagImmunityTimer.ToString(Recorder.TimerFormat()), Recorder.CombatTagMessageEnd()), 1.35f);
 			}
@@ -123,7 +127,7 @@ public class PhotonConnectToServer : MonoBehaviour
 	
 	public virtual bool weaponsTimerReady()
 	{
-		return GameManager.multiplayerEnabled == 1 && myPlayerStatus.weaponsDecayStarted == 0;
+		return GameManager.multiplayerEnabled == 1 && weaponsDecayStarted == 0;
 	}
 	
 	public virtual bool isInCombatTimerReady()
@@ -253,7 +257,7 @@ public class PhotonConnectToServer : MonoBehaviour
 	public virtual void FindTargetStructureSafetyWall()
 	{
 		// Only on map type 3
-		if (myMapInfo.GetMapType(myPlayerStatus.currentMap) == 3) {
+		if (currentMapType == 3) {
 		
 			// Find all objects with the safety wall tag
 			GameObject[] objects = (GameObject[])UnityEngine.Object.FindObjectsOfType(typeof(GameObject));

@@ -23,6 +23,7 @@ public static class PlayerFactory {
 		player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 		DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 remote = player.AddComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
 		remote.DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, null);
+		remote.networkId = player.name;
 		remote.DFEA26_578caca1c8788c3a1e31e8391c0f3d641259eb9e();
 		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;
 		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;

@@ -32,7 +32,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 				for (int g = 0; g < playerVarKeys.Count; g++) {
 					// Keys beyond the sent array are left out of the table instead of failing.
 					if (g < playerData.Length) {
-						if (playerVarKeys[g] == GameStrings.SkinKey() || playerVarKeys[g] == GameStrings.GuildKey() || playerVarKeys[g] == GameStrings.TitleKey() || playerVarKeys[g] == GameStrings.NameKey() || playerVarKeys[g] == GameStrings.ChatKey()) {
+						if (playerVarKeys[g] == PlayerDataKeys.Body() || playerVarKeys[g] == PlayerDataKeys.Appearance() || playerVarKeys[g] == PlayerDataKeys.Target() || playerVarKeys[g] == TextKeys.PlayerNameKey() || playerVarKeys[g] == PlayerDataKeys.Extra14()) {
 							values[playerVarKeys[g]] = playerData[g];
 						} else {
 							int value = 0;
@@ -53,8 +53,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 					}
 				}
 				// The name comes from the connection, so it replaces any name in the sent data.
-				values[GameStrings.NameKey()] = userName;
-				values[GameStrings.MessageNumKey()] = UnityBuiltins.parseInt(callbackData.callbackMessageNum);
+				values[TextKeys.PlayerNameKey()] = userName;
+				values[TextKeys.SequenceKey()] = UnityBuiltins.parseInt(callbackData.callbackMessageNum);
 				values[GameStrings.FlagKey()] = 0;
 				// The flag is 1 only when the raw message contains the marker.
 				if (message.IndexOf(GameStrings.FlagMarker()) > -1) {

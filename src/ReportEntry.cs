@@ -1,0 +1,5 @@
+/// <summary>One named entry of the status report.</summary>
+public class ReportEntry {
+	public string name;
+	public int count;
+}
