@@ -7,6 +7,40 @@ using UnityScript.Lang;
 [System.Serializable]
 public partial class BordelloAreaController : MonoBehaviour
 {
+    [System.NonSerialized] public static float scratch01;
+    [System.NonSerialized] public static float scratch02;
+    [System.NonSerialized] public static float scratch03;
+    [System.NonSerialized] public static float scratch04;
+    [System.NonSerialized] public static float scratch05;
+    [System.NonSerialized] public static float scratch06;
+    [System.NonSerialized] public static float scratch07;
+    [System.NonSerialized] public static float scratch08;
+    [System.NonSerialized] public static float scratch09;
+    [System.NonSerialized] public static float scratch10;
+    [System.NonSerialized] public static float scratch11;
+    [System.NonSerialized] public static float scratch12;
+    [System.NonSerialized] public static float scratch13;
+    [System.NonSerialized] public static float scratch14;
+    [System.NonSerialized] public static float scratch15;
+    [System.NonSerialized] public static float scratch16;
+    [System.NonSerialized] public static float scratch17;
+    [System.NonSerialized] public static float scratch18;
+    [System.NonSerialized] public static float scratch19;
+    [System.NonSerialized] public static float scratch20;
+    [System.NonSerialized] public static float scratch21;
+    [System.NonSerialized] public static float scratch22;
+    [System.NonSerialized] public static float scratch23;
+    [System.NonSerialized] public static float scratch24;
+    [System.NonSerialized] public static float scratch25;
+    [System.NonSerialized] public static float scratch26;
+    [System.NonSerialized] public static float scratch27;
+    [System.NonSerialized] public static float scratch28;
+    [System.NonSerialized] public static float scratch29;
+    [System.NonSerialized] public static float scratch30;
+    [System.NonSerialized] public static float scratch31;
+    [System.NonSerialized] public static float scratch32;
+    [System.NonSerialized] public static float scratch33;
+    [System.NonSerialized] public static float scratch34;
     /// <summary>
     /// Freezes the player's physics, sends its position, and then yields until the network
     /// acknowledgement flag equals 1. Callers must yield on this coroutine before placing the
@@ -60,7 +94,7 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch16 = 84.75f;
         // The cached player can be missing or destroyed. Unity's bool conversion treats a
         // destroyed object as false.
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             // The cast assumes the cached player has a Rigidbody. Without one, the velocity write
@@ -130,7 +164,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // Resumes only after the teleport has finished, including the acknowledgement wait.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch18 = 61;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             // Alignment happens only after the teleport returns, while the body is still
@@ -159,7 +193,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch17 = (int)(scratch30 - scratch16);
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);
@@ -185,7 +219,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch25 = 59 + scratch19;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);
@@ -219,7 +253,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch01 = scratch28 + scratch33;
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);
@@ -258,7 +292,7 @@ public partial class BordelloAreaController : MonoBehaviour
         // release.
         yield return StartCoroutine_Auto(TeleportPlayer(((Component)obj).transform));
         scratch15 = (int)(81.25f - scratch32);
-        GameObject player = PlayerCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         if ((bool)player)
         {
             AlignPlayerWith(obj, player, 1f);

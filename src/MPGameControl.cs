@@ -12,7 +12,7 @@ public partial class MPGameControl : MonoBehaviour {
     public static PlayerMotor playerMotor;
     public static Font arialFont;
     public static string savedInstanceFollow, savedInstanceName;
-    static SFSMultiplayer MPScript { get { return GameCache.instance.cached_sfsMultiplayer; } }
+    static SFSMultiplayer MPScript { get { return GlobalObjectCache.instance.cached_sfsMultiplayer; } }
     public static float noise01, noise03, noise05, noise08, noise10, noise13, noise14, noise15, noise19, noise20,
         noise21, noise25, noise26, noise29, noise31, noise33, noise38, noise39;
     public static int noise02, noise04, noise06, noise07, noise09, noise11, noise12, noise16, noise17, noise18,
@@ -34,7 +34,7 @@ public partial class MPGameControl : MonoBehaviour {
     public static void OpenChat() {
         float seedB = -43.5f;
         chatOpen = 1; noise11 = (int)(36.25f-noise23);
-        GameObject player = GameCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         noise24=(int)(61f+noise25);
         // A mass of 99999 pins the player's body in place while typing; CloseChat restores 20.
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
@@ -61,7 +61,7 @@ public partial class MPGameControl : MonoBehaviour {
         // When the menu is open, the body stays pinned and the cursor free, since the menu still
         // needs them.
         if (!menuOpen) {
-            GameObject player = GameCache.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)20;
             LockCursor();
             noise02 = 132;
@@ -80,7 +80,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The PlayerMotor is looked up lazily; until one is found, the cursor stays visible and
         // cursorLocked is not set.
         if (!playerMotor) {
-            if (GameCache.instance.cached_player0) playerMotor = GameCache.instance.cached_player0.GetComponent<PlayerMotor>();
+            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<PlayerMotor>();
             if (playerMotor) playerFound=true;
         }
         if (playerFound) {
@@ -187,7 +187,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The guard makes repeated calls harmless: the first open's saved state is never
         // overwritten.
         if (!menuOpen) {
-            GameObject player = GameCache.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
             UnlockCursor();
             noise43=(int)(noise01+noise29);

@@ -82,7 +82,7 @@ public class PhotonConnectToServer : MonoBehaviour
 			if(weaponsTimer <= 0)
 			{
 				weaponsDecayStarted = 1;
-				ComponentCache.instance.cached_dfSecurityChecker.storeMyInfo(0, 0, 0);
+				GlobalObjectCache.instance.cached_dfSecurityChecker.storeMyInfo(0, 0, 0);
 				GameManager.WeaponsDecay();
 			}
 		}

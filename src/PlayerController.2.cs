@@ -3,7 +3,7 @@ public partial class PlayerController : UnityEngine.MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
-    public VisibilityBox vBx;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     [System.NonSerialized]
@@ -191,7 +191,7 @@ public partial class PlayerController : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static UnityEngine.GameObject mainPlayer;
     [System.NonSerialized]
-    public static playerScript mainPlayerScript;
+    public static PlayerScript mainPlayerScript;
     [System.NonSerialized]
     public static bool flag20;
     [System.NonSerialized]

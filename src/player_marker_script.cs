@@ -8,7 +8,7 @@ using UnityScript.Lang;
 public class player_marker_script : MonoBehaviour
 {
 	public GameObject mainPlayer;
-	public playerScript mainPlayerScript;
+	public PlayerScript mainPlayerScript;
 	public int playerNum;
 	public int currentColor;
 	private GameObject fogOfWarObject;
@@ -48,7 +48,7 @@ public class player_marker_script : MonoBehaviour
 		}
 		// Slot 0 never looks up a player script, so it gets no colour sync.
 		if (mainPlayer && !mainPlayerScript && playerNum > 0) {
-			mainPlayerScript = (playerScript)mainPlayer.GetComponent(typeof(playerScript));
+			mainPlayerScript = (PlayerScript)mainPlayer.GetComponent(typeof(PlayerScript));
 		}
 		if (mainPlayer) {
 			// The marker copies the player's X and Z plus a fixed offset. For example, a player at
@@ -98,7 +98,7 @@ public class player_marker_script : MonoBehaviour
 	private void MinimapSetup()
 	{
 		// Without a fog prefab on the HUD, no fog is made and no scaling is done.
-		if (HudManager.instance.fogOfWarObject == null)
+		if (GlobalObjectCache.instance.fogOfWarObject == null)
 		{
 			return;
 		}
@@ -108,7 +108,7 @@ public class player_marker_script : MonoBehaviour
 			// earlier ones, so being a bandit beats the neutral team, which beats observer
 			// revealed.
 			if (LocalPlayer.isBandit || GameSettings.gameMode == StringTable.ObserverMode()) {
-				fogOfWarObject = (GameObject) Instantiate(HudManager.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
+				fogOfWarObject = (GameObject) Instantiate(GlobalObjectCache.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
 				fogOfWarObject.transform.parent = transform;
 				fogOfWarObject.transform.position = new Vector3(transform.position.x + 1f, transform.position.y + 1f, transform.position.z + 1f);
 				Color fogColour = new Color((float)0, (float)0, (float)0, .95f);
@@ -152,9 +152,9 @@ public class player_marker_script : MonoBehaviour
 			}
 		}
 
-		if (fogOfWarObject != null && !MinimapController.instance.enlargedMinimap) {
+		if (fogOfWarObject != null && !UIManager.instance.enlargedMinimap) {
 			fogOfWarObject.transform.localScale = fogScale;
-		} else if (fogOfWarObject != null && MinimapController.instance.enlargedMinimap) {
+		} else if (fogOfWarObject != null && UIManager.instance.enlargedMinimap) {
 			// On the enlarged minimap, only a hidden local player gets the bandit scale. Both
 			// enlarged scales are currently 375.
 			if (LocalPlayer.isHidden) {
@@ -179,12 +179,12 @@ public class player_marker_script : MonoBehaviour
 
 	private void SetMarkerTexture()
 	{
-		if (!HudManager.instance) {
+		if (!GlobalObjectCache.instance) {
 			Debug.Log(StringTable.HudMissingMessage());
 		} else if (banditScript && banditScript.isBandit) {
-			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), HudManager.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), GlobalObjectCache.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
 		} else {
-			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), HudManager.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new System.Object[] {StringTable.MainTextureName(), GlobalObjectCache.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
 		}
 	} // SetMarkerTexture
 
