@@ -85,10 +85,10 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehav
         DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = true;
     }
 
-    /// <summary>The keyed check copy of a value (see CameraDetection).</summary>
+    /// <summary>The keyed check copy of a value (see DFEA26_4183a5…).</summary>
     public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int value)
     {
-        return CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(value);
+        return DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(value);
     }
 
     /// <summary>Places a non-player character of a slot: its object goes to x, z facing angle and takes its name.</summary>

@@ -72,7 +72,7 @@ float fillerM = 23.75f;
 				// The player id and its checksum are computed once and cached; an empty encoded id
 				// is the signal to recompute.
 				if (encodedPlayerId.Length < 1) {
-					playerIdChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(SavedPrefs.GetString(NetKeys.PrefPlayerId())));
+					playerIdChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(SavedPrefs.GetString(NetKeys.PrefPlayerId())));
 					encodedPlayerId = SecureValue.Encode(SavedPrefs.GetString(NetKeys.PrefPlayerId()));
 				}
 				int hiddenFlag = 0;
@@ -141,7 +141,7 @@ float fillerM = 23.75f;
 						targetHoldCounter = 0;
 					}
 				}
-				targetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(targetId));
+				targetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(targetId));
 				scratch04 = scratch08 - scratch05;
 				encodedLastTarget = SecureValue.Encode(targetId);
 				scratch07 = (int) (scratch01 - scratch19);
@@ -293,7 +293,7 @@ float fillerM = 23.75f;
 			scratch13 = 167;
 			damageByPlayer.Clear();
 			scratch06 = 74 - scratch10;
-			resetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(CameraDetection.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
+			resetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
 			scratch23 = 76.25f;
 			encodedDamage = SecureValue.Encode(0);
 			scratch22 = (int) fillerM;

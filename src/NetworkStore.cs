@@ -14,7 +14,7 @@ public class NetworkStore {
 	static Dictionary<int, GameObject> objects = new Dictionary<int, GameObject>();
 	static Dictionary<int, GameObject> pending = new Dictionary<int, GameObject>();
 	static List<int> changed = new List<int>();
-	public static List<int> spawningIds = new List<int>();
+	public static UnityScript.Lang.Array spawningIds = new UnityScript.Lang.Array();
 	public static int spawnedCount;
 
 	static Dictionary<string, object> Row(Dictionary<int, Dictionary<string, object>> table, int id) {
@@ -95,9 +95,7 @@ public class NetworkStore {
 	public static bool HasPrefab(int type) { return type > -1 && GlobalObjectCache.instance.cached_globalEnemyManifest && type < GlobalObjectCache.instance.cached_globalEnemyManifest.enemyNames.Length; }
 	public static bool IsImportantType(int type) { return type == 0; }
 	public static void QueueSpawn(int type, Vector3 position, Quaternion rotation, string name, int id, bool remote) {
-		spawningIds.Add(id);
 		Spawn(type, position, rotation, name, id, remote, 0f, false, false);
-		spawningIds.Remove(id);
 	}
 	/// <summary>Places a copy of a remote enemy; it waits, inactive, until its owner reports it active.</summary>
 	public static void Spawn(int type, Vector3 position, Quaternion rotation, string name, int id, bool remote, float delay, bool boss, bool silent) {

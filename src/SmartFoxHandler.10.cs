@@ -318,6 +318,6 @@ public partial class SmartFoxHandler : MonoBehaviour
 	{
 		// False resolves three times the configured multiplier and true resolves the multiplier
 		// itself.
-		return (!@bool) ? ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())) * 3) : ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())));
+		return (!@bool) ? ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())) * 3) : ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())));
 	}
 }

@@ -196,7 +196,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	[NonSerialized]
 	public bool[] suppressLeaveMessage = new bool[20];
 	[NonSerialized]
-	public string[] lastSequence = new string[20], vehicleIds = new string[20], skinIds = new string[20], vehicleModels = new string[20];
+	public long[] lastSequence = new long[20], vehicleIds = new long[20], skinIds = new long[20], vehicleModels = new long[20];
 	[NonSerialized]
 	public int[] playerUpdateCounts = new int[20];
 	[NonSerialized]
@@ -213,18 +213,19 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public GameObject[] NPCammo = new GameObject[99];
 	// The profile tables that SetPlayerData fills for each slot (masked) and the values shown from them.
 	[NonSerialized]
-	public string[] playersDBId = new string[20], playerBodies = new string[20], playerPositionsX = new string[20],
-		playerPositionsY = new string[20], playerAppearances = new string[20], playerTargets = new string[20],
-		playerEyes = new string[20], playerNoses = new string[20], playerExtras1 = new string[20],
-		playerExtras2 = new string[20], playerExtras3 = new string[20], playerExtras4 = new string[20],
-		playerExtras5 = new string[20], playerExtras6 = new string[20], playerExtras7 = new string[20],
-		playerExtras8 = new string[20], playerExtras9 = new string[20], playerExtras10 = new string[20],
-		playerExtras14 = new string[20], playerExtras15 = new string[20], playerOutfitDurability = new string[20],
-		playerOutfitMaxDurability = new string[20], playerOutfitLightPercentage = new string[20],
-		playerTargetPlayerIndex = new string[20], playerTargetObjectId = new string[20], playerSpeeds = new string[20],
-		playerScales = new string[20];
+	public long[] playersDBId = new long[20], playerEyes = new long[20], playerNoses = new long[20], playerExtras1 = new long[20],
+		playerExtras2 = new long[20], playerExtras3 = new long[20], playerExtras4 = new long[20], playerExtras5 = new long[20],
+		playerExtras6 = new long[20], playerExtras7 = new long[20], playerExtras9 = new long[20], playerExtras15 = new long[20],
+		playerOutfitDurability = new long[20], playerOutfitMaxDurability = new long[20];
 	[NonSerialized]
-	public string[] playerEyeDisplays = new string[20], playerTargetDisplays = new string[20], playerExtra5Displays = new string[20];
+	public string[] playerBodies = new string[20], playerAppearances = new string[20], playerTargets = new string[20],
+		playerExtras8 = new string[20], playerExtras14 = new string[20], playerTargetDisplays = new string[20];
+	[NonSerialized]
+	public float[] playerPositionsX = new float[20], playerPositionsY = new float[20], playerSpeeds = new float[20],
+		playerScales = new float[20], playerEyeDisplays = new float[20], playerExtra5Displays = new float[20];
+	[NonSerialized]
+	public int[] playerExtras10 = new int[20], playerOutfitLightPercentage = new int[20], playerTargetPlayerIndex = new int[20],
+		playerTargetObjectId = new int[20];
 	[NonSerialized]
 	public DateTime[] playerLastUpdate = new DateTime[20];
 	// The hashed code's per-slot names and the timers it counts down (kept masked).
@@ -235,10 +236,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	[NonSerialized]
 	public object[] DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3 = new object[20];
 	[NonSerialized]
-	public string[] DFEA26_919a37a3e3210811ce04524209390a824bb72672 = new string[20], DFEA26_f20a78603426bf2410ce046eb5a1fd8580a35395 = new string[20],
-		DFEA26_ab10afd23b8133b7bfa0ce8e1fd9a628eb8ab0da = new string[20], DFEA26_d45461490a43a7ec15523a52e7f7056fd5ad8ab4 = new string[20],
-		DFEA26_5d1325aca64f87486e53e67762b74848f768167d = new string[20],
-		DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005 = new string[20];
+	public string[] DFEA26_f20a78603426bf2410ce046eb5a1fd8580a35395 = new string[20];
+	[NonSerialized]
+	public float[] DFEA26_919a37a3e3210811ce04524209390a824bb72672 = new float[20], DFEA26_ab10afd23b8133b7bfa0ce8e1fd9a628eb8ab0da = new float[20],
+		DFEA26_d45461490a43a7ec15523a52e7f7056fd5ad8ab4 = new float[20], DFEA26_5d1325aca64f87486e53e67762b74848f768167d = new float[20],
+		DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005 = new float[20];
 	// Keys of the "$"-joined player values, the object fields and the received enemy fields, in order.
 	[NonSerialized]
 	public List<string> updateKeys = new List<string>(), playerVarKeys = new List<string>(), objectFieldKeys = new List<string>(), enemyVarKeys = new List<string>();
@@ -258,11 +260,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	[NonSerialized]
 	public LoadingObject levelLoader;
 	// The remote avatar (DFEA26_0e973d…) reads a slot's profile under the hashed names: the same tables, unmasked.
-	public string[] DFEA26_0abc37e6daf875db13192535252fa81486ee7874 { get { return Unmasked(playerPositionsX); } }
-	public string[] DFEA26_8d4a2e701c59e667d116646965d8e578e61eacad { get { return Unmasked(playerPositionsY); } }
-	public string[] DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a { get { return Unmasked(playerTargetPlayerIndex); } }
-	public string[] DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287 { get { return Unmasked(playerTargetObjectId); } }
-	public string[] DFEA26_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a { get { return Unmasked(playerSpeeds); } }
+	public float[] DFEA26_0abc37e6daf875db13192535252fa81486ee7874 { get { return Unmasked(playerPositionsX); } }
+	public float[] DFEA26_8d4a2e701c59e667d116646965d8e578e61eacad { get { return Unmasked(playerPositionsY); } }
+	public int[] DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a { get { return Unmasked(playerTargetPlayerIndex); } }
+	public int[] DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287 { get { return Unmasked(playerTargetObjectId); } }
+	public float[] DFEA26_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a { get { return Unmasked(playerSpeeds); } }
 	public DateTime[] DFEA26_33b50e62f47c1cf74d241f4d8014e224769cbc47 { get { return playerLastUpdate; } }
 	// Pvp status, flag, movement mode, weapon and look target of each slot, as the avatar reads them.
 	[NonSerialized]
@@ -466,7 +468,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	/// <summary>The value a profile field shows: its masked form, as the other profile tables keep it.</summary>
-	string ResolveDisplayValue(float value) {
+	float ResolveDisplayValue(float value) {
 		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
@@ -479,9 +481,15 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		SetPlayerActive((int)slot, true);
 	}
 
-	static string[] Unmasked(string[] masked) {
-		string[] values = new string[masked.Length];
-		for (int i = 0; i < masked.Length; i++) values[i] = masked[i] == null ? "-1" : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(masked[i]);
+	static float[] Unmasked(float[] masked) {
+		float[] values = new float[masked.Length];
+		for (int i = 0; i < masked.Length; i++) values[i] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(masked[i]);
+		return values;
+	}
+
+	static int[] Unmasked(int[] masked) {
+		int[] values = new int[masked.Length];
+		for (int i = 0; i < masked.Length; i++) values[i] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(masked[i]);
 		return values;
 	}
 
