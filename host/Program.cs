@@ -1,19 +1,30 @@
 // The start: does what the engine does when it loads the game scene, and no more. It makes the
-// scene's start objects with the project's own start components, then runs the engine stand-in's
-// frame loop (UnityEngine.EngineLoop) and prints the log.
+// scene's start objects with the project's own start components, plays the hosting page's Main.Send*
+// calls, then runs the engine stand-in's frame loop (UnityEngine.EngineLoop) and prints the log.
 //
-//   dotnet run --project host -- N     runs N frames (300 if not given), or until Application.Quit
+//   dotnet run --project host -- USERID TOKEN [FRAMES]   logs in as the launcher would, runs FRAMES frames
+//   dotnet run --project host -- [FRAMES]                 starts with no launcher login (the game quits)
+//
+// The launcher hands the game one argument, read from the process's own command line by the boot script:
+// the URL-escaped "USERID TOKEN". The host starts itself again with that argument (HOST_FRAMES carries the
+// frame count). The game servers come from the setting PROGRAM_SERVER (host:port, this machine by default),
+// where the SmartFox stand-in listens; the page's files address points at this machine too.
 //
 // A start object is named as the code finds it: "Class.Accessor" is the hidden-string accessor the
 // code calls (its opaque key is the name), a plain word is the name itself. A component class that is
 // not in the build yet is skipped and named in the log; adding a start object is one line below.
 using System;
+using Process = System.Diagnostics.Process;
+using ProcessStartInfo = System.Diagnostics.ProcessStartInfo;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.UI;
 
 public static class HostProgram {
     public const string Scene = "Game";
+    const string FramesSetting = "HOST_FRAMES";
     static readonly Assembly Code = Assembly.Load("Program");
 
     // name, then the component classes of the object
@@ -27,6 +38,9 @@ public static class HostProgram {
         new[] { "ObjectNames.SmartFox", "SFSMultiplayer" },
         new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },
         new[] { "ObjectNames.ServerObject", "DFServerObject" },
+        new[] { "Strings.StarterObjectName", "GameStarter" },
+        new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
+        new[] { "ObjectNames.AddDetail", "AddDetail" },
         new[] { "ObjectNames.Hud", "HUD" },
         new[] { "ObjectNames.MusicAI", "MusicAI" },
         new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
@@ -38,12 +52,48 @@ public static class HostProgram {
     };
 
     public static int Main(string[] args) {
-        int frames = args.Length > 0 && int.TryParse(args[0], out int n) ? n : 300;
-        EngineLoop.Levels[Scene] = BuildStart;
+        string frames = Environment.GetEnvironmentVariable(FramesSetting);
+        if (frames == null) return Launch(args);
+        return RunGame(int.TryParse(frames, out int n) ? n : 300);
+    }
+
+    /// <summary>Starts the game process as the launcher does: with the login argument, or with none.</summary>
+    static int Launch(string[] args) {
+        bool login = args.Length >= 2;
+        string frames = args.Length == 1 || args.Length > 2 ? args[args.Length - 1] : "300";
+        var start = new ProcessStartInfo(Environment.ProcessPath) { UseShellExecute = false };
+        if (Path.GetFileNameWithoutExtension(Environment.ProcessPath) == "dotnet") start.ArgumentList.Add(typeof(HostProgram).Assembly.Location);
+        if (login) start.ArgumentList.Add(LauncherArgument(args[0], args[1]));
+        start.Environment[FramesSetting] = frames;
+        using (Process game = Process.Start(start)) {
+            game.WaitForExit();
+            return game.ExitCode;
+        }
+    }
+
+    /// <summary>The launcher's argument: user id and token, space-separated, URL-escaped.</summary>
+    public static string LauncherArgument(string userId, string token) {
+        return Uri.EscapeDataString(userId + " " + token);
+    }
+
+    static int RunGame(int frames) {
+        string[] server = (Environment.GetEnvironmentVariable("PROGRAM_SERVER") ?? "127.0.0.1:9339").Split(':');
+        SmartFoxStandIn.GameServer.Listen(server[0], int.Parse(server[1])).AddRoom("Lobby", 20);
+        EngineLoop.Levels[Scene] = () => { BuildStart(); PlayPage(server[0], server[1]); };
         Application.LoadLevel(Scene);
         int ran = EngineLoop.Run(frames);
         Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : ""));
         return 0;
+    }
+
+    /// <summary>The hosting page's calls into the game once it is loaded: servers, ports and the files address.</summary>
+    public static void PlayPage(string host, string port) {
+        Type main = Code.GetType("Main");
+        if (main == null) { Debug.Log("host: Main is not in the build yet"); return; }
+        Invoke(main, "SendMPServers", host);
+        Invoke(main, "SendMPPorts", port);
+        Invoke(main, "SendCDPorts", port);
+        Invoke(main, "SendFilesUrl", "http://" + host + ":9/");
     }
 
     // The game scene's start objects (a level builder: Awake/OnEnable come once all are made).
@@ -59,24 +109,29 @@ public static class HostProgram {
         camera.AddComponent<AudioSource>();
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
-        Type hud = Code.GetType("HUD");
-        if (hud != null) Placeholders(GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud));
+        BuildChatBox();
     }
 
-    // A component's textures, fonts, skins and prefabs that only the scene would fill get blank
-    // placeholders (a prefab is a bare object with a renderer).
-    static void Placeholders(Component c) {
-        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-            if (f.GetValue(c) != null) continue;
-            if (f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) f.SetValue(c, new Texture2D(1, 1) { name = f.Name });
-            else if (f.FieldType == typeof(Font)) f.SetValue(c, new Font());
-            else if (f.FieldType == typeof(GUISkin)) f.SetValue(c, new GUISkin());
-            else if (f.FieldType == typeof(GameObject)) {
-                var prefab = new GameObject(f.Name);
-                prefab.AddComponent<MeshRenderer>();
-                f.SetValue(c, prefab);
-            }
-        }
+    /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>
+    static void BuildChatBox() {
+        Type chatBox = Code.GetType("ChatBox");
+        if (chatBox == null) { Debug.Log("host: ChatBox is not in the build yet"); return; }
+        var box = new GameObject("ChatBox");
+        var line = new GameObject("ChatLine");
+        line.AddComponent<Text>();
+        line.SetActive(false);
+        Component chat = box.AddComponent(chatBox);
+        chatBox.GetField("messagePrefab").SetValue(chat, line);
+        chatBox.GetField("chatBoxBackground").SetValue(chat, new GameObject("ChatBackground"));
+        chatBox.GetField("chatBoxInputField").SetValue(chat, new GameObject("ChatField").AddComponent<InputField>());
+        chatBox.GetField("chatBoxScrollbar").SetValue(chat, new GameObject("ChatScrollbar").AddComponent<Scrollbar>());
+        chatBox.GetField("chatBoxMessageHolder").SetValue(chat, box.transform);
+        chatBox.GetField("messageObjectPool").SetValue(chat, Activator.CreateInstance(chatBox.GetField("messageObjectPool").FieldType));
+        chatBox.GetField("sfsMultiplayerScript").SetValue(chat, GameObject.Find(Name("ObjectNames.SmartFox")).GetComponent(Code.GetType("SFSMultiplayer")));
+    }
+
+    static void Invoke(Type type, string method, object argument) {
+        type.GetMethod(method, BindingFlags.Public | BindingFlags.Static).Invoke(null, new[] { argument });
     }
 
     static string Name(string name) {
