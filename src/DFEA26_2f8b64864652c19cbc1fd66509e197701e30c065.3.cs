@@ -83,7 +83,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ExitTrigger obj)
 	{
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
@@ -92,7 +92,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(StairTrigger obj)
 	{
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
@@ -101,7 +101,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
 	{
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
@@ -113,7 +113,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	/// </summary>
 	private IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination)
 	{
-		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 		{
 			Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
