@@ -86,4 +86,9 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngi
     public static void DFEA26_c72a4c9085b4b5035c9223da5b53e06f6da42111() {
         DFEA26_73646d7bfe486d81eb0bcdde4b5e4f5396e72b92();
     }
+    /// <summary>Shows the share prompt: the share link can be opened until the prompt is closed.</summary>
+    private static void DFEA26_73646d7bfe486d81eb0bcdde4b5e4f5396e72b92() {
+        DFEA26_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+        DFEA26_c1ff792206d526538d49b0e6caa04a5ca8d375cf = false;
+    }
 }
