@@ -62,7 +62,4 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngi
 	// The zone's resting position.
 	Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
 
-	// The seeded-random table and its cursor.
-	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
-	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
 }
