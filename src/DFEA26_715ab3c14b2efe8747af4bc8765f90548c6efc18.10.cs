@@ -40,6 +40,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 	public static float DFEA26_fd27c0b7cdcbe60021c2658df5b945c2e541fade;
 
 	// Slot state: the selected slot (0 to 3), and per slot the weapon names, kinds and loaded ammo.
+	// Values the code reads through the secure value store are kept masked.
 	[NonSerialized]
 	public int DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9;
 	[NonSerialized]
@@ -49,16 +50,16 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 	[NonSerialized]
 	public string[] DFEA26_d3427f7e4be59d573751fa5fa803466d5a81141e = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[NonSerialized]
-	public int[] DFEA26_4bef1d19013c08043050efae6384aa8d183eea13 = new int[4];
+	public int[] DFEA26_4bef1d19013c08043050efae6384aa8d183eea13 = new int[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0) };
 	[NonSerialized]
-	public int DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e;
+	public int DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	// Shot mode (-1 shows the muzzle flash), spread in degrees, knockback (-1: none set).
 	[NonSerialized]
-	public int DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = -1;
+	public int DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1);
 	[NonSerialized]
-	public int DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2;
+	public int DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[NonSerialized]
-	public float DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa = -1;
+	public float DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1f);
 	// Burst: running flag, shot counter and state.
 	[NonSerialized]
 	public bool DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6;

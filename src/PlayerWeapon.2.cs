@@ -42,7 +42,7 @@ public partial class PlayerWeapon : WeaponController
 	[System.NonSerialized]
 	public string[] weaponNames = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized]
-	public int[] wGrenadeCounts = new int[4];
+	public int[] wGrenadeCounts = new int[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0) };
 	[System.NonSerialized]
 	public string wFireRateKey = string.Empty;
 	// Firing and reloading: the second trigger, the bolt timer, the shoot animation and reload
@@ -52,20 +52,20 @@ public partial class PlayerWeapon : WeaponController
 	[System.NonSerialized]
 	public float boltTime;
 	[System.NonSerialized]
-	public int wShootAnim;
+	public int wShootAnim = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	public string wReloadAnim = string.Empty;
 	[System.NonSerialized]
 	public float reload;
 	[System.NonSerialized]
 	public bool secondaryReload;
 	[System.NonSerialized]
-	public float meleeCooldown;
+	public float meleeCooldown = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
 	public object meleeCooldownCopy;
 	[System.NonSerialized]
-	public float wReload;
+	public float wReload = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float wRunCost;
+	public float wRunCost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	// The state it sends to the others and the model whose fade shows it may fire.
 	public WeaponSyncState player;
 	public DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 fhud;

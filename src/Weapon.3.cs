@@ -107,32 +107,33 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	[System.NonSerialized]
 	public string equipId = string.Empty;
 	[System.NonSerialized]
-	public int weaponLevel;
+	public int weaponLevel = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[System.NonSerialized]
 	public string perks = string.Empty;
 	[System.NonSerialized]
 	public string[] slotPerks = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized]
 	public int hitMarkerType;
-	// Damage, crits, elements and melee reach and cost.
+	// Damage, crits, elements and melee reach and cost (values read through the secure value store
+	// are kept masked).
 	[System.NonSerialized]
-	public float wBonusDamage;
+	public float wBonusDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public int wElementalOnly;
+	public int wElementalOnly = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[System.NonSerialized]
-	public float critRating;
+	public float critRating = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float critPower;
+	public float critPower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public long[] shotCounters = new long[4];
+	public long[] shotCounters = new long[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L) };
 	[System.NonSerialized]
-	public float knockback = 1f;
+	public float knockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	[System.NonSerialized]
-	public float meleeReach = -1f;
+	public float meleeReach = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1f);
 	[System.NonSerialized]
-	public float meleeEnergyCost;
+	public float meleeEnergyCost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float energyCostScale = 1f;
+	public float energyCostScale = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	// Firing: the swing clips, the hand that fires next, the shot clock, the barrels in turn, the
 	// shell to eject, the aiming cursor and the melee boxes.
 	public string fireAnimA = string.Empty;
@@ -142,13 +143,13 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	[System.NonSerialized]
 	public bool altHand;
 	[System.NonSerialized]
-	public float fireTime;
+	public float fireTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
 	public float nextShotTime;
 	[System.NonSerialized]
 	public string barrelSet = string.Empty;
 	[System.NonSerialized]
-	public int barrelIndex = -1;
+	public int barrelIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1);
 	public GameObject[] barrels = new GameObject[0];
 	public object shellType;
 	[System.NonSerialized]

@@ -21,12 +21,12 @@ public partial class WeaponRL : WeaponController
 	[System.NonSerialized]
 	public string wAlternativeWeapons = string.Empty;
 	[System.NonSerialized]
-	public int[] wAlternativeWeaponIDs = new int[4];
+	public int[] wAlternativeWeaponIDs = new int[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0) };
 	[System.NonSerialized]
 	public int currentAlternativeWeanponNum;
 	public string[] weaponPrefabPath = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized]
-	public int wInvActive;
+	public int wInvActive = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	// The holder's facing, its weapon switcher and the state it sends to the others.
 	[System.NonSerialized]
 	public bool facingLeft;

@@ -43,7 +43,7 @@ public partial class Weapon_Shoot : WeaponController
 	[System.NonSerialized]
 	public bool reloadBlocked;
 	[System.NonSerialized]
-	public int wReloadMode;
+	public int wReloadMode = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	public AudioSource reloadAudioSource;
 	[System.NonSerialized]
 	public float wReloadTimer;
@@ -54,19 +54,19 @@ public partial class Weapon_Shoot : WeaponController
 	[System.NonSerialized]
 	public float wCurrentShotTime;
 	// Magazines: the slot, its ammo type, the magazines each slot holds (with their checked copy),
-	// the most it takes, infinite ammo, and the counter that shows them.
+	// the most it takes, infinite ammo, and the counter that shows them (kept masked).
 	[System.NonSerialized]
 	public int weaponSlot;
 	[System.NonSerialized]
 	public string wAmmoType = string.Empty;
 	[System.NonSerialized]
-	public int[] magCount = new int[4];
+	public int[] magCount = new int[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0) };
 	[System.NonSerialized]
 	public float[] magCountSecure = new float[4];
 	[System.NonSerialized]
-	public int wMaxMags;
+	public int wMaxMags = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[System.NonSerialized]
-	public int wInfiniteAmmo;
+	public int wInfiniteAmmo = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	public DFHUDWeaponScript ammoCounter;
 
 	float ToSecureNumber(float value)

@@ -37,7 +37,7 @@ public partial class playerWeapons : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6e
 	static int auxTango;
 
 	// The weapon in hand: whose it is, its prefab and the prefabs of the slots, damage, crits,
-	// energy and the shot clock.
+	// energy and the shot clock (values read through the secure value store are kept masked).
 	[System.NonSerialized]
 	public bool isPlayerWeapon;
 	[System.NonSerialized]
@@ -49,32 +49,32 @@ public partial class playerWeapons : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6e
 	[System.NonSerialized]
 	public string[] prefabs = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[System.NonSerialized]
-	public float wDamage;
+	public float wDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float wCritical;
+	public float wCritical = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float wCritLevel;
+	public float wCritLevel = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float wArenaDamage = -1;
+	public float wArenaDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1f);
 	[System.NonSerialized]
-	public float wEnergyCost;
+	public float wEnergyCost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float energyMultiplier = 1;
+	public float energyMultiplier = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	[System.NonSerialized]
 	public string wEnergyHolder = string.Empty;
 	[System.NonSerialized]
-	public int energyHolderIndex = -1;
+	public long energyHolderIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1L);
 	public GameObject[] energyHolders = new GameObject[0];
 	[System.NonSerialized]
 	public bool elementalData;
 	[System.NonSerialized]
-	public float activation = 1;
+	public float activation = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	[System.NonSerialized]
 	public object projectileSettings;
 	[System.NonSerialized]
-	public long[] shotCounts = new long[4];
+	public long[] shotCounts = new long[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0L) };
 	[System.NonSerialized]
-	public float accumulatedShotTime;
+	public float accumulatedShotTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
 	public float accumulatedShotTimeBox;
 	// Swing clips and times, the voice lines, the aiming cursor and the melee boxes.

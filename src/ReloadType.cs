@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The kind of reload a weapon has; the weapon script only declares it.
+/// </summary>
+public class ReloadType : MonoBehaviour
+{
+}
