@@ -27,8 +27,8 @@ public partial class DevilFishAgent : MonoBehaviour
 	private bool attackQueued;
 	private bool attackInProgress;
 	private float attackCooldown;
-	private int protectedLimit;
-	private int protectedValue;
+	private float protectedLimit;
+	private float protectedValue;
 	private float maskedLimit;
 	private float maskedValue;
 	private float heartbeatTime;

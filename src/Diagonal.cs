@@ -22,9 +22,9 @@ public partial class Diagonal : MonoBehaviour
     [System.NonSerialized] public string encodedTargetName = string.Empty;
     [System.NonSerialized] public float fadeAlpha = 1f;
     [System.NonSerialized] public int fadeDirection;
-    private int encodedRange;
+    private float encodedRange;
     private float checkedRange;
-    private int encodedCooldownFlag;
+    private float encodedCooldownFlag;
     private float checkedCooldownFlag;
     private float cooldownTimer;
     private float startTime;

@@ -21,9 +21,9 @@ public partial class EnemyState_Stunned : MonoBehaviour
 	[System.NonSerialized] public float elementalBossSlowMulti = 1f;
 	[System.NonSerialized] public float elementalRegularSlowMulti = 1f;
 	[System.NonSerialized] public float healthTickTimer;
-	[System.NonSerialized] public int encodedHealth;
+	[System.NonSerialized] public float encodedHealth;
 	[System.NonSerialized] public float healthHash;
-	[System.NonSerialized] public int encodedRespawnTimer;
+	[System.NonSerialized] public float encodedRespawnTimer;
 	[System.NonSerialized] public float respawnTimerHash;
 	[System.NonSerialized] public string lastKnownMovementState = string.Empty;
 	[System.NonSerialized] public GameObject targetBeforeStun;

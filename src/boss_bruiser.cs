@@ -26,9 +26,9 @@ public partial class boss_bruiser : MonoBehaviour
 	[System.NonSerialized] public float specialAttackTimer;
 	private float attackCooldown;
 	private object attackHandle;
-	private int guardedLimit;
+	private float guardedLimit;
 	private float guardedLimitCopy;
-	private int guardedCooldownGate;
+	private float guardedCooldownGate;
 	private float guardedCooldownGateCopy;
 	private Animation animationMesh;
 	private EnemyAnimation animationComp;
