@@ -55,7 +55,7 @@ public partial class Enemy : MonoBehaviour{
 	/// existed finds it later.
 	/// </summary>
 	private void TimedRefresh() {
-		if (!mainPlayer) mainPlayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 		if (!cachedTransform) cachedTransform = transform;
 	}
 	private static void NoiseStepOne(object first, object second, object third, object fourth, object fifth) {
