@@ -131,7 +131,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 	/// <summary>Points this avatar at a player (or, with a negative player, at an object); 0, 0 clears it.</summary>
 	public virtual void SetTarget(int targetPlayer, int targetObject)
 	{
-		SmartFoxHandler handler = MPScript ? MPScript : DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+		SmartFoxHandler handler = MPScript ? MPScript : GlobalObjectCache.instance.cached_sfsHandler;
 		if (playerNum >= handler.playerTargetPlayerIndex.Length) return;
 		handler.playerTargetPlayerIndex[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer > 0 ? targetPlayer : -1);
 		handler.playerTargetObjectId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetObject > 0 ? targetObject : -1);
@@ -223,7 +223,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 			{
 				blocking = true;
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
-				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
 				DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.DFEA26_9ba381d67bd881268b8bbf1c174b6ed1682b897e(0, 0);
 			}
 			else if (System.Convert.ToInt32(MPScript.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && blocking == flagSet)

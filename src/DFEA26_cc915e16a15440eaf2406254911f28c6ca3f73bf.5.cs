@@ -83,7 +83,4 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
 	Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
 
 	static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
-	// The seeded-random table and its cursor.
-	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
-	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
 }
