@@ -219,6 +219,20 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void LocomotionSetupPutsANeutralTargetNearTheIdleEnemy() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(new Vector3(20, 0, 20));
+        EnemyLocomotion locomotion = enemy.GetComponent<EnemyMovement>();
+        locomotion.state = StateNames.Run();
+        locomotion.Initialize();
+        Assert.Equal(EnemyState.Idle(), locomotion.state);
+        Vector3 offset = locomotion.target.transform.position - enemy.transform.position;
+        Assert.InRange(offset.x, -5f, 5f);
+        Assert.InRange(offset.z, -5f, 5f);
+        Assert.Equal(1, SetupMonitor.status);
+    }
+
+    [Fact]
     public void RunUpBuildsSpeedUntilTheRunSpeedIsReached() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
