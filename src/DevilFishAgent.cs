@@ -73,11 +73,14 @@ public partial class DevilFishAgent : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The physics loop keeps the heartbeat that Update checks.
+	/// The physics loop keeps the heartbeat that Update checks, and the attack lock: the lock is
+	/// taken on the first player tracked and let go when none is tracked.
 	/// </summary>
 	public virtual void FixedUpdate()
 	{
 		heartbeatTime = Time.realtimeSinceStartup;
+		if (!targetPlayer) targetKey = string.Empty;
+		else if (targetKey == string.Empty) targetKey = SecureValue.Encode(targetPlayer.name);
 	}
 
 	/// <summary>

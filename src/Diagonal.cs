@@ -71,11 +71,14 @@ public partial class Diagonal : MonoBehaviour
     }
 
     /// <summary>
-    /// The physics loop keeps the time that Update checks against.
+    /// The physics loop keeps the time that Update checks against, and the attack lock: the lock
+    /// is taken on the first player tracked and let go when none is tracked.
     /// </summary>
     public virtual void FixedUpdate()
     {
         startTime = Time.realtimeSinceStartup;
+        if (!targetPlayer) encodedTargetName = string.Empty;
+        else if (encodedTargetName == string.Empty) encodedTargetName = ValueGuard.Encode(targetPlayer.name);
     }
 
     /// <summary>

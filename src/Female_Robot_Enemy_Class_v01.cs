@@ -40,6 +40,15 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The attack lock is taken on the first player tracked and let go when none is tracked.
+	/// </summary>
+	public virtual void FixedUpdate()
+	{
+		if (!targetPlayer) targetNameHash = string.Empty;
+		else if (targetNameHash == string.Empty) targetNameHash = ValueCodec.Encode(targetPlayer.name);
+	}
+
+	/// <summary>
 	/// Attacks start allowed, with no cooldown and no attack under way.
 	/// </summary>
 	private void FinishSetup()

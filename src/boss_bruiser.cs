@@ -44,6 +44,15 @@ public partial class boss_bruiser : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The attack lock is taken on the first player tracked and let go when none is tracked.
+	/// </summary>
+	public virtual void FixedUpdate()
+	{
+		if (!targetPlayer) targetNameKey = string.Empty;
+		else if (targetNameKey == string.Empty) targetNameKey = ValueGuard.Encode(targetPlayer.name);
+	}
+
+	/// <summary>
 	/// Attacks start allowed, with no cooldown and no attack under way.
 	/// </summary>
 	private void InitializeAttack()
