@@ -9,6 +9,8 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
     public bool isExempt;
+    [System.NonSerialized]
+    public string state = string.Empty;
     /// <summary>
     /// Runs once per fixed tick. It only does real work every syncInterval ticks. A remote copy
     /// adopts the networked state, target and position. The owning copy publishes its own values

@@ -187,6 +187,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	// update sequence and the vehicle and skin each player came with (kept masked), and the update hashes.
 	[NonSerialized]
 	public string[] playerNames = new string[20];
+	[System.NonSerialized]
+	public string[] playerBanditHP = new string[20];
 	[NonSerialized]
 	public string[] playerNameArray = new string[20];
 	[NonSerialized]
