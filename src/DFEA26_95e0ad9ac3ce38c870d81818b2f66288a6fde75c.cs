@@ -413,6 +413,10 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	public static GameObject miniMapGO;
 	public static Camera minimapRenderer;
 
+	// The screen fade of a travel: how dark the screen is and where it is going.
+	public static float screenFade;
+	public static float screenFadeTarget;
+
 	// The prompt line (DFEA26_612f73b4…) and how long it still shows.
 	public static string promptText = string.Empty;
 	public static float promptTime;
@@ -493,6 +497,48 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 		meshBanner.DrawOutline(new Rect(0, Screen.height - 130, Screen.width, 50), promptText, Color.black, Color.white, 2);
 		GUI.skin.label.alignment = alignment;
+	}
+
+	/// <summary>
+	/// A travel with a fade darkens the screen first; once the player is placed it clears again.
+	/// </summary>
+	public static void DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b()
+	{
+		screenFadeTarget = 1f;
+	}
+
+	public static void DFEA26_da6430f2b28313e56f83a44dc221f7168bbe6ba5()
+	{
+		screenFadeTarget = 0f;
+	}
+
+	public static void DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b()
+	{
+		screenFadeTarget = 0f;
+	}
+
+	/// <summary>
+	/// The fade moves toward its target over half a second and covers the screen in black.
+	/// </summary>
+	static void DrawScreenFade()
+	{
+		screenFade = Mathf.MoveTowards(screenFade, screenFadeTarget, Time.deltaTime * 2f);
+		if (screenFade <= 0f) return;
+		Color previous = GUI.color;
+		GUI.color = new Color(0f, 0f, 0f, screenFade);
+		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), DFEA26_fc59c169c2a417fc9774c2a65f83818977854963);
+		GUI.color = previous;
+	}
+
+	/// <summary>
+	/// A player says a line: it is kept for that player for 5 seconds and shows in the message list.
+	/// The player's timer runs on below zero, so a speaker waits until it is under -2 to speak again.
+	/// </summary>
+	public static void DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(int playerNum, string line)
+	{
+		DFEA26_06b333a99764286afaaee9a96863dd2409739246[playerNum] = line;
+		DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] = 5f;
+		addChatMessage(line, 0);
 	}
 
 	/// <summary>
@@ -587,6 +633,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	/// </summary>
 	public static void DrawHud()
 	{
+		for (int i = 0; i < DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76.Length; i++) DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] -= Time.deltaTime;
 		if (hideHud) return;
 		DFEA26_08dda4974e03f136b79f6d8d570f1703678f4dd5();
 		DFEA26_a9485726b602363c3c07d856a15fd6834a1da71c(10f, 180f, false);
@@ -598,6 +645,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		Armor.DrawMenu();
 		draw_hud_messages();
 		DrawPrompt();
+		DrawScreenFade();
 	}
 
 	/// <summary>
