@@ -6,6 +6,9 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 public partial class GameNetworkSync : MonoBehaviour {
+	public static int scratch01, scratch02, scratch03, scratch04, scratch05, scratch06, scratch07, scratch08,
+		scratch09, scratch10, scratch11, scratch12, scratch13, scratch16, scratch17, scratch21, scratch22;
+	public static float scratch14, scratch15, scratch18, scratch19, scratch20, scratch23;
 
 	/// <summary>
 	/// Builds and sends one state packet, then always prunes units and resets the per-tick
@@ -32,10 +35,10 @@ float fillerM = 23.75f;
 				return;
 			}
 			if (!((UnityEngine.Object)SFSObject)) {
-				SFSObject = ObjectCache.instance.cached_sfsMultiplayer;
+				SFSObject = GlobalObjectCache.instance.cached_sfsMultiplayer;
 			}
 			if (!((UnityEngine.Object)sfsHandler)) {
-				sfsHandler = ObjectCache.instance.cached_sfsHandler;
+				sfsHandler = GlobalObjectCache.instance.cached_sfsHandler;
 			}
 			// Returning here also skips the unit pruning and tracker reset below, so damage and
 			// target tallies keep growing until sending is enabled.
@@ -107,7 +110,7 @@ float fillerM = 23.75f;
 					targetHoldCounter = (int) RandomUtil.Rand(minTargetHold, maxTargetHold);
 					scratch05 = scratch06 - scratch07;
 					if (((UnityEngine.Object)playerController == (UnityEngine.Object)null)) {
-						playerController = (PlayerController) ObjectCache.instance.cached_player0.GetComponent(typeof(PlayerController));
+						playerController = (PlayerController) GlobalObjectCache.instance.cached_player0.GetComponent(typeof(PlayerController));
 					}
 					// In arena with aim lock on, the hold is cleared so the next tick with no
 					// fresh target can resend the last target again.
@@ -169,7 +172,7 @@ float fillerM = 23.75f;
 				}
 				packet[(object) NetKeys.KeySetting()] = (object) settingValue;
 				scratch17 = 72;
-				packet[(object) NetKeys.KeyPing()] = (object) ObjectCache.instance.cached_sfsMultiplayer.ping;
+				packet[(object) NetKeys.KeyPing()] = (object) GlobalObjectCache.instance.cached_sfsMultiplayer.ping;
 				scratch12 = (int) fillerG;
 				// The shot counter is read and then reset, so each packet carries only the shots
 				// fired since the previous send.

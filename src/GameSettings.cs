@@ -12,6 +12,13 @@ public class GameSettings : MonoBehaviour
     /// </summary>
     public static string gameMode = string.Empty;
     public static bool dangerWarningsEnabled = true;
+    public static bool barricadesEnabled = true;
+    public static bool isLocked;
+    public static string mode = string.Empty;
+    public static int ValidationMode = 1;
+    public static int modeIndex = 1;
+    // Whether the game follows a named player into that player's instance by itself.
+    public static bool autoJoin;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

@@ -3,6 +3,11 @@ using UnityEngine;
  
 [Serializable]
 public partial class MPGameControl : MonoBehaviour {
+    public static float noise01, noise03, noise05, noise08, noise10, noise13, noise14, noise15, noise19, noise20,
+        noise21, noise25, noise26, noise29, noise31, noise33, noise38, noise39;
+    public static int noise02, noise04, noise06, noise07, noise09, noise11, noise12, noise16, noise17, noise18,
+        noise22, noise23, noise24, noise27, noise28, noise30, noise32, noise34, noise35, noise36, noise37, noise40,
+        noise41, noise42, noise43;
     private static void Noise1(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
         float seedA = 74;
@@ -19,7 +24,7 @@ public partial class MPGameControl : MonoBehaviour {
     public static void OpenChat() {
         float seedB = -43.5f;
         chatOpen = 1; noise11 = (int)(36.25f-noise23);
-        GameObject player = GameCache.instance.cached_player0;
+        GameObject player = GlobalObjectCache.instance.cached_player0;
         noise24=(int)(61f+noise25);
         // A mass of 99999 pins the player's body in place while typing; CloseChat restores 20.
         if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
@@ -46,7 +51,7 @@ public partial class MPGameControl : MonoBehaviour {
         // When the menu is open, the body stays pinned and the cursor free, since the menu still
         // needs them.
         if (!menuOpen) {
-            GameObject player = GameCache.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)20;
             LockCursor();
             noise02 = 132;
@@ -65,7 +70,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The PlayerMotor is looked up lazily; until one is found, the cursor stays visible and
         // cursorLocked is not set.
         if (!playerMotor) {
-            if (GameCache.instance.cached_player0) playerMotor = GameCache.instance.cached_player0.GetComponent<PlayerMotor>();
+            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<PlayerMotor>();
             if (playerMotor) playerFound=true;
         }
         if (playerFound) {
@@ -172,7 +177,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The guard makes repeated calls harmless: the first open's saved state is never
         // overwritten.
         if (!menuOpen) {
-            GameObject player = GameCache.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = (float)99999;
             UnlockCursor();
             noise43=(int)(noise01+noise29);

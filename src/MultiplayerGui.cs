@@ -3,6 +3,12 @@ using Boo.Lang.Runtime;
 
 public partial class MultiplayerGui : UnityEngine.MonoBehaviour
 {
+    public static float noiseAlpha, noiseAmber, noiseBeta, noiseBlue, noiseChi, noiseEpsilon, noiseEta,
+        noiseIndigo, noiseIota, noiseLambda, noiseMaroon, noiseNu, noiseOlive, noiseOrange, noisePi, noiseRho,
+        noiseSigma, noiseTheta, noiseUpsilon;
+    public static int noiseCoral, noiseDelta, noiseGamma, noiseGold, noiseGreen, noiseIvory, noiseJade,
+        noiseKappa, noiseLime, noiseMu, noiseNavy, noiseOmega, noiseOmicron, noisePhi, noisePsi, noiseRed, noiseRuby,
+        noiseSand, noiseSilver, noiseTan, noiseTau, noiseTeal, noiseViolet, noiseXi, noiseYellow, noiseZeta;
     public static void DrawFollowWindow()
     {
         if (showFollowWindow == 1)
@@ -41,7 +47,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 {
                     MPScript.privateInstanceName = pendingInstanceName;
                     noiseOmicron = (int)(noiseAlpha + noiseZeta);
-                    GameCache.instance.cached_sfsMultiplayer.JoinInstance(SavedValues.Get(GuiText.InstanceKey()).ToString(), PlayerSession.characterData);
+                    GlobalObjectCache.instance.cached_sfsMultiplayer.JoinInstance(SavedValues.Get(GuiText.InstanceKey()).ToString(), PlayerSession.characterData);
                     noisePi = 50f;
                 }
                 MPScript.SetInstanceFollow(followPlayerName);
@@ -170,7 +176,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
         float num = 27.25f;
         if (!disconnected)
         {
-            UnityEngine.GameObject cached_player = GameCache.instance.cached_player0;
+            UnityEngine.GameObject cached_player = GlobalObjectCache.instance.cached_player0;
             // The player is frozen by giving its Rigidbody a huge mass rather than removing it.
             // Both the object and its Rigidbody may be missing, so each is checked first.
             if (cached_player != null && cached_player.GetComponent<UnityEngine.Rigidbody>() != null)
@@ -276,7 +282,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
         float num = 16.75f;
         if (!disconnected)
         {
-            UnityEngine.GameObject cached_player = GameCache.instance.cached_player0;
+            UnityEngine.GameObject cached_player = GlobalObjectCache.instance.cached_player0;
             noiseUpsilon = 50.25f;
             if (cached_player != null && cached_player.GetComponent<UnityEngine.Rigidbody>() != null)
                 cached_player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;

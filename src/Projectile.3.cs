@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Projectile : MonoBehaviour
+public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
 	void FireExplosive(float damage, int PrimordialItemCheck)
         {
@@ -26,8 +26,8 @@ public partial class Projectile : MonoBehaviour
 				mouseY = 0;
 			// Camera height as depth maps the screen point onto the ground plane under a top-down
 			// camera.
-			Vector3 screenPoint = new Vector3(mouseX, mouseY, GameManager.instance.cached_mainCamera.transform.position.y);
-			Vector3 worldPoint = GameManager.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
+			Vector3 screenPoint = new Vector3(mouseX, mouseY, GlobalObjectCache.instance.cached_mainCamera.transform.position.y);
+			Vector3 worldPoint = GlobalObjectCache.instance.cached_mainCamera.ScreenToWorldPoint(screenPoint);
 			Vector3 aimPoint = new Vector3(worldPoint.x + (RandomHelper.Rand(0, fAccuracy * 2) - fAccuracy) * 0.125f, 1, worldPoint.z + (RandomHelper.Rand(0, fAccuracy * 2) - fAccuracy) * 0.125f);
 			Vector3 offset = aimPoint - transform.position;
 			// Clamping keeps the lob within 13 units of the shooter.
@@ -43,13 +43,13 @@ public partial class Projectile : MonoBehaviour
 			target = transform.position + offset;
 			target.y = 1;
             }
-		ExplosiveShot.Spawn(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, ValueHelper.defaultOption, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
+		ParticleManager.SpawnGrenadeExplosion(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, SecureData.sessionId, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
 		for(int shot = 2; shot <= wShotsFired; shot++)
             {
 			// Spread range is about -fAccuracy to 6×fAccuracy, times 0.12; each extra shot
 			// scatters from the previous one, not the first.
 			target = new Vector3(target.x + (RandomHelper.Rand(0, fAccuracy * 7) - fAccuracy) * 0.12f, 1, target.z + (RandomHelper.Rand(0, fAccuracy * 7) - fAccuracy) * 0.12f);
-			ExplosiveShot.Spawn(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, ValueHelper.defaultOption, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
+			ParticleManager.SpawnGrenadeExplosion(target, (float)wExplosive / 60f, damage, PrimordialItemCheck, (float)wShotSize / 40f, playerNum, memberID, pvpStatus, SecureData.sessionId, isItem, weaponLevel, this, playerInfo.isABandit, wElementalType, wElementalAmount, wElementalDuration, wUniqueAttributes, false, Vector3.zero, 1f);
             }
         }
 	
