@@ -1,6 +1,13 @@
 // Part P10: UI, HUD, menus and minimap.
 using UnityEngine;
 using Xunit;
+#if P10_HUD_IN_BUILD
+using System.Linq;
+using System.Net;
+using System.Threading;
+using UnityEngine.UI;
+using D95 = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+#endif
 
 public class UiTests {
     public UiTests() {
@@ -25,4 +32,218 @@ public class UiTests {
         EngineLoop.Step(60);
         Assert.Equal(0f, group.alpha);
     }
+
+#if P10_HUD_IN_BUILD
+    // These jobs run through the HUD and the object cache, which enter the build only with the
+    // last parts; define P10_HUD_IN_BUILD in the test project once they do.
+
+    static void StartScene() {
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+    }
+
+    [Fact]
+    public void HudDrawsTheTextLinesPromptAndMessagesEachPass() {
+        StartScene();
+        D95.hudTextLine1 = "line one";
+        D95.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875("press E", 1f);
+        D95.addChatMessage("hello", 1);
+        EngineLoop.Step(1);
+        Assert.Contains("line one", EngineLoop.Labels);
+        Assert.Contains("press E", EngineLoop.Labels);
+        Assert.Contains("hello", EngineLoop.Labels);
+        // The prompt shows for its time only.
+        EngineLoop.Step(60);
+        Assert.DoesNotContain("press E", EngineLoop.Labels);
+        D95.hideHud = true;
+        EngineLoop.Step(1);
+        D95.hideHud = false;
+        Assert.DoesNotContain("line one", EngineLoop.Labels);
+    }
+
+    [Fact]
+    public void OutlinedTextIsDrawnWithFourOutlineCopiesUnlessOutlinesAreOff() {
+        meshBanner.DrawOutline(new Rect(0, 0, 100, 20), "banner", Color.black, Color.white, 2f);
+        Assert.Equal(5, EngineLoop.Labels.Count(l => l == "banner"));
+        D95.DFEA26_c4d0485a68789de76a7869278992055b1b335524 = false;
+        EngineLoop.Labels.Clear();
+        meshBanner.DrawOutline(new Rect(0, 0, 100, 20), "banner", Color.black, Color.white, 2f);
+        D95.DFEA26_c4d0485a68789de76a7869278992055b1b335524 = true;
+        Assert.Single(EngineLoop.Labels);
+    }
+
+    [Fact]
+    public void CustomAvatarComesFromTheWebAndIsCachedUnlessTheServerFails() {
+        StartScene();
+        var server = new HttpListener();
+        int port = 20000 + System.Environment.ProcessId % 20000;
+        server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        server.Start();
+        server.BeginGetContext(r => { var c = server.EndGetContext(r); c.Response.OutputStream.Write(new byte[] { 1, 2, 3 }); c.Response.Close(); }, null);
+        HUD hud = GlobalObjectCache.instance.cached_hud;
+        var avatar = new Texture2D(1, 1);
+        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:" + port + "/";
+        hud.StartCoroutine(hud.LoadCustomAvatar(avatar, "avatar"));
+        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:1/";
+        hud.StartCoroutine(hud.LoadCustomAvatar(new Texture2D(1, 1), "unreachable"));
+        for (int i = 0; i < 300; i++) { Thread.Sleep(10); EngineLoop.Step(1); }
+        server.Stop();
+        Assert.Same(avatar, D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951["avatar"]);
+        Assert.False(D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("unreachable"));
+    }
+
+    [Fact]
+    public void MapSnapshotIsRenderedOntoTheMinimapAndTheTemporaryCameraGoes() {
+        StartScene();
+        int cameras = Object.FindObjectsOfType(typeof(Camera)).Length;
+        D95.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+        EngineLoop.Step(2);
+        Texture2D snapshot = D95.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
+        Assert.NotNull(snapshot);
+        Assert.Same(snapshot, D95.DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture);
+        Assert.Equal(cameras, Object.FindObjectsOfType(typeof(Camera)).Length);
+    }
+
+    [Fact]
+    public void MinimapFollowsItsMarkerEnlargesAndKeepsItsTransparency() {
+        StartScene();
+        UIManager ui = new GameObject("ui").AddComponent<UIManager>();
+        Camera map = D95.DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
+        EngineLoop.Step(2);
+        Assert.True(map.orthographic);
+        Assert.Equal(D95.DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0.transform.position.x, map.transform.position.x);
+        ui.toggleMinimap();
+        EngineLoop.Step(2);
+        // Enlarged on a 1024 x 768 screen: 450 pixels in the centre, the camera parked over the map.
+        Assert.Equal(new Rect(287, 159, 450, 450), map.pixelRect);
+        Assert.Equal(10000f, map.transform.position.x);
+        ui.setMinimapTransparency(0.5f);
+        Assert.Equal(0.5f, PlayerPrefs.GetFloat("unitymod.minimapTransparency"));
+        Assert.Equal(0.5f, D95.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.GetFloat("_MapAlpha"));
+        // A dead player cannot toggle the map.
+        D95.playerDead = 1;
+        ui.toggleMinimap();
+        D95.playerDead = 0;
+        Assert.True(ui.enlargedMinimap);
+    }
+
+    static StatusBar Bar(Transform parent) {
+        var bar = new GameObject("bar").AddComponent<StatusBar>();
+        bar.transform.parent = parent;
+        bar.statusBarIcon = bar.gameObject.AddComponent<Image>();
+        bar.statusBarImage = new GameObject("fill").AddComponent<Image>();
+        bar.statusBarStateText = new GameObject("state").AddComponent<Text>();
+        bar.statusBarValueText = new GameObject("value").AddComponent<Text>();
+        return bar;
+    }
+
+    [Fact]
+    public void StatusBarsShowTheStoredHealthAndHideArmourThatIsNotWorn() {
+        new GameObject("hud manager").AddComponent<HUDManager>();
+        InGameUI ui = new GameObject("status bars").AddComponent<InGameUI>();
+        ui.healthStatusUIPrefab = Bar(ui.transform);
+        ui.armourStatusUIPrefab = Bar(ui.transform);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthCurrentKey(), "37");
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthMaxKey(), "120");
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.ArmourMaxKey(), "0");
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Commit();
+        EngineLoop.Step(1);
+        ui.UpdateHealthStatus();
+        ui.UpdateArmourStatus();
+        Assert.Equal("37/120 (30.00%)", ui.healthStatusUIPrefab.statusBarValueText.text);
+        Assert.Equal(0.3f, ui.healthStatusUIPrefab.statusBarImage.fillAmount, 3);
+        Assert.Equal(HUDManager.instance.Colour_status_orange, ui.healthStatusUIPrefab.statusBarImage.color);
+        Assert.False(ui.armourStatusUIPrefab.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void OptionsMenuAppliesSavesTheCrosshairAndCloses() {
+        StartScene();
+        new GameObject("settings").AddComponent<GameSettings>();
+        new GameObject("ui").AddComponent<UIManager>();
+        CrosshairMenu crosshair = new GameObject("crosshair").AddComponent<CrosshairMenu>();
+        crosshair.crosshairImages = new Texture2D[0];
+        EngineLoop.Step(1);
+        MPMenu.inGameMenuOpen = 1;
+        EngineLoop.Click(MPMenu.lang.editCrosshair());
+        EngineLoop.Step(1);
+        Assert.True(crosshair.crosshairMenuOpen);
+        EngineLoop.Click(MPMenu.lang.Apply());
+        EngineLoop.Step(1);
+        Assert.Equal(0, MPMenu.inGameMenuOpen);
+        string profile = Profiles.Get(Loc.profileKey()).ToString();
+        Assert.True(PlayerPrefs.HasKey(Loc.combine("$", profile, "$", Loc.redKey())));
+    }
+
+    [Fact]
+    public void DamageNumberRisesThenFadesAndHides() {
+        var number = new GameObject("damage").AddComponent<DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54>();
+        number.damageValue = 12;
+        number.screenPosition = new Vector3(400, 300, 0);
+        number.damageDirection = new Vector3(0, 0, 1);
+        number.Setup(0);
+        EngineLoop.Step(10);
+        Assert.True(number.screenPosition.y > 300);
+        EngineLoop.Step(100);
+        Assert.False(number.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void FpsAndPingShowUntilTheirButtonHidesThem() {
+        StartScene();
+        new GameObject("fps").AddComponent<FPSDisplay>();
+        EngineLoop.Step(30);
+        Assert.Contains(EngineLoop.Labels, l => l.StartsWith(GameStrings.PingLabel()));
+        EngineLoop.SetButton(GameStrings.ToggleFpsButton(), true);
+        EngineLoop.Step(1);
+        EngineLoop.SetButton(GameStrings.ToggleFpsButton(), false);
+        EngineLoop.Step(1);
+        Assert.DoesNotContain(EngineLoop.Labels, l => l.StartsWith(GameStrings.PingLabel()));
+    }
+
+    [Fact]
+    public void MessageShowsThenFadesAndTheMiniGameHidesTheHud() {
+        DerpFirstPersonController game = new GameObject("mini game").AddComponent<DerpFirstPersonController>();
+        game.ShowMessage("go", 1);
+        EngineLoop.Step(1);
+        Assert.Contains("go", EngineLoop.Labels);
+        EngineLoop.Step(110);
+        Assert.DoesNotContain("go", EngineLoop.Labels);
+        game.StartGame();
+        Assert.True(D95.hideHud);
+        D95.hideHud = false;
+        game.RequestExit();
+        Assert.Equal(1, game.exitRequested);
+    }
+
+    [Fact]
+    public void AfkAbortStopsTheFarmAndClosesTheAfkMap() {
+        StartScene();
+        new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
+        UIManager ui = new GameObject("ui").AddComponent<UIManager>();
+        EngineLoop.Step(1);
+        ui.enlargeMinimapAFKVersion = true;
+        ui.toggleMinimap();
+        D95.afkMode = true;
+        AfkFarmController.afkDialogState = 1;
+        EngineLoop.Click(GameStrings.AbortLabel());
+        EngineLoop.Step(1);
+        Assert.False(ui.enlargedMinimap);
+        Assert.False(ui.enlargeMinimapAFKVersion);
+        Assert.Equal(0, AfkFarmController.afkDialogState);
+        Assert.False(D95.afkMode);
+    }
+
+    [Fact]
+    public void EndMenuOpensOnceAndIsDrawnByTheHud() {
+        StartScene();
+        Armor.OpenMenu();
+        Armor.OpenSecondaryMenu();
+        EngineLoop.Step(1);
+        Assert.Contains(MenuStrings.MenuTitle(), EngineLoop.Labels);
+        Assert.True(PauseState.IsPaused);
+        Assert.Equal(0, Armor.secondaryMenuState);
+    }
+#endif
 }
