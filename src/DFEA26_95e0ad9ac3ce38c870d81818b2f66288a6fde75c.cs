@@ -374,9 +374,12 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	public static bool hideHud;
 	public static bool singlePlayerOn;
 	/// <summary>
-	/// The multiplayer session, taken from the object cache when the HUD starts.
+	/// The multiplayer session, as the object cache holds it.
 	/// </summary>
-	public static SFSMultiplayer MPScript;
+	public static SFSMultiplayer MPScript
+	{
+		get { return GlobalObjectCache.instance ? GlobalObjectCache.instance.cached_sfsMultiplayer : null; }
+	}
 	public static int screenCenterX;
 	public static int screenCenterY;
 	public static int ipadScreenState;
@@ -427,7 +430,6 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	/// </summary>
 	public static void Start()
 	{
-		if (GlobalObjectCache.instance) MPScript = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		for (int i = 0; i < worldTexts.Length; i++) worldTexts[i] = string.Empty;
 		CreateMinimap();
 	}
