@@ -162,6 +162,7 @@ public partial class  DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         configValueB = UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2e400b4e977a7aae47dfd8b29768c3a3cc65c590f()));
         playerRigidBody = (Rigidbody) GetComponent(typeof(Rigidbody));
         playerCollider = (Collider) GetComponent(typeof(Collider));
+        DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = (WeaponController) GetComponent(typeof(WeaponController));
         controllerComponent = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163) GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
         // This needs the controller component on the same GameObject. Without it, GetComponent
         // yields null and this call throws.
