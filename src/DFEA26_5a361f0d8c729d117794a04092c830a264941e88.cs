@@ -88,4 +88,32 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
     {
         DFEA26_91c0af2c7e311c061739beca22976afde3f5448a = DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 - DFEA26_8ae7b0caff861cd61627c031c444e203e3264e52;
     }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_1365e53f69d5d74e027a990750563ec9dfb41699;
+    private static float DFEA26_1538dde537161f4cdd30b58527212150b6f96fc7;
+    private static float DFEA26_1d6f68a8be6280ef9227434008169612af2ab4d2;
+    private static float DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e;
+    private static float DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81;
+    private static float DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
+    private static float DFEA26_5460573b1919bd20968471c62c7cf291069cd5f2;
+    private static float DFEA26_5d0563f9ac8edf6e4d7d2b87c7c6421fa89c327a;
+    private static float DFEA26_6a785328cb031154746c56028b50dfb57de81a70;
+    private static float DFEA26_6c717af96eb8a8ea7b5bdb71f25a7ddf9a65c213;
+    private static float DFEA26_6e0de7d5ac49ce016570b08a5f8cc29584ad20a7;
+    private static float DFEA26_876d8e8f2a694daf88e867c1592149188cb14446;
+    private static float DFEA26_8ae7b0caff861cd61627c031c444e203e3264e52;
+    private static float DFEA26_91c0af2c7e311c061739beca22976afde3f5448a;
+    private static float DFEA26_9aac40aab5bf9b12a6c4140b37e3f1d3e1d3ea9a;
+    private static float DFEA26_a2e8e1e96260191a2a08e4ff39a632f253ca5dd6;
+    private static float DFEA26_a46bd8674fb214cd24e5e6942df9912a32dcc156;
+    private static float DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230;
+    private static float DFEA26_ba9f1e288916378d80436c5fdec46b1052e30605;
+    private static float DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b;
+    private static float DFEA26_ce5e9a46ad75734230654e61b378b28b5709f25a;
+    private static float DFEA26_d2363f250f46d568c34b6062b93cb0a5fd288301;
+    private static float DFEA26_dd22867384ccf87a602aecd838a4960c02c2a6cc;
+    private static float DFEA26_f1d423a63ec87a11daca697c2258abd07885ebe7;
+    private static float DFEA26_f4ef545f05ae10471565c2953d80600077e67b38;
+    private static float DFEA26_fa7560afbd2c9ed4357936c9678ff9a3789e8683;
 }

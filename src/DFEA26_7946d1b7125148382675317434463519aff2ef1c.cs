@@ -192,4 +192,53 @@ public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : UnityEngi
         global::UnityEngine.Object.Destroy(((global::UnityEngine.Component)this).gameObject);
         DFEA26_227faae42fa1396d3f841133d4f283380e478f08 = 42 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
     }
+
+    // The blast: its damage, range and delay, set by whoever spawns it; the enemy it came from;
+    // the optional range ring; the trigger sphere and Detonator taken in Awake; the trigger count
+    // and the hit-gathering steps left.
+    [System.NonSerialized]
+    public float explosionDamage;
+    [System.NonSerialized]
+    public float explosionRange;
+    [System.NonSerialized]
+    public float explosionDelayTime;
+    [System.NonSerialized]
+    public bool explosionDamagesInfected;
+    [System.NonSerialized]
+    public DFEA26_691fae3234a772cc84addbce07dc33943c804958 explosionEnemyHandlerComponent;
+    public FOVHelper circleLineRendererBloodExplode;
+    SphereCollider DFEA26_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
+    Detonator DFEA26_ff908d4621a678ecdcae27045971de51c42a2661;
+    int explodeNum;
+    int doHitTimes;
+
+    /// <summary>
+    /// True when the target has left the blast: it lies farther than range from the centre.
+    /// </summary>
+    bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range, Transform target)
+    {
+        return Vector3.Distance(transform.position, target.position) > range;
+    }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_0159f6b2f45edda243d06a2f055e63440d207eaa;
+    private static float DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89;
+    private static float DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e;
+    private static float DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
+    private static float DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b;
+    private static float DFEA26_227faae42fa1396d3f841133d4f283380e478f08;
+    private static float DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9;
+    private static float DFEA26_751ccd69c3883f2471f29bd10f4ace4bf9fc62f9;
+    private static float DFEA26_9b252aa2a0fc53ca731bcdf0c08fb5cad6f10d4f;
+    private static float DFEA26_a71adcb20ef6aacafa838c0d60c34689226a0a75;
+    private static float DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
+    private static float DFEA26_bcfeccd6f43217b4497af9b7f165f0e151eeb5db;
+    private static float DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3;
+    private static float DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6;
+    private static float DFEA26_dda21bfb1212e3acdcef9db173f51806972ba6e3;
+    private static float DFEA26_e323cf20331b4482eefcd09b4cab064a693ee99a;
+    private static float DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3;
+    private static float DFEA26_e84131abc247c646253ad2046fcabce40027f45f;
+    private static float DFEA26_ecc3353222e724b5035d632f2075735fc6ae0642;
+    private static float DFEA26_fdb96715e8468046a6583a9a2da07dc5dff22576;
 }

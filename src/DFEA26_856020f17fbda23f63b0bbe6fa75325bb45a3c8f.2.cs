@@ -159,4 +159,37 @@ public partial class DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f : UnityEngi
 		}
 		return result;
 	}
+
+	// The seeded draws' table and cursor.
+	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
+	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+
+	// Values that only the obfuscator's filler lines write and read.
+	private static float DFEA26_076dd3275c5056d26e0a053d37d5a1c524696b8c;
+	private static float DFEA26_0bb8141d811bc030ceae848b012c8416d24b2923;
+	private static float DFEA26_14304f12ab4bc3817d08397f062de9b7a471609d;
+	private static float DFEA26_14bf82315ea85539d3481515f8e7b7c1b4da1a05;
+	private static float DFEA26_1a7d908aa631a70c03f083325bb1a3a609e10185;
+	private static float DFEA26_1b5dd06b02519b8be92301ceb06e1fd3abc12967;
+	private static float DFEA26_40e85e0ab5ac9a9329b333634c81daafc59ed8be;
+	private static float DFEA26_46330e61eec8e6c0436d344d121e0ce776049965;
+	private static float DFEA26_52572ac8a8ebe8c2071357585d9b4be9540b6f56;
+	private static float DFEA26_5a23a3a9bbdd879f19885e60ef45433ef6e3ce9b;
+	private static float DFEA26_5ce4b9f8237295d4bebdd59f98c92c62aee26a5e;
+	private static float DFEA26_650219c516b30a65215c08d89a4d284bac5eb5be;
+	private static float DFEA26_6d94e8a9b4faca545c9beb7c837d7106a57efec4;
+	private static float DFEA26_6f5c355b3ee6c5b50653a581c00039ece3d55e29;
+	private static float DFEA26_81990dddb8978e5ab59114f2c52af700cfdfde5d;
+	private static float DFEA26_873f8f9038a5031db814fd733b11482eed0c40f3;
+	private static float DFEA26_8d95a7d7de3a071d528dd0b03914a0133ffed002;
+	private static float DFEA26_95f1b9e07689aa0464094b3a871d95c8e2b6fbb2;
+	private static float DFEA26_9663e8b9d6ee711c6da46947872c860ca4d08a0f;
+	private static float DFEA26_97bccb50711a4fdc707f8feaf440673f8d6d8c3a;
+	private static float DFEA26_bd294ed9e44a7134e1feca5dfe51298bd90b4794;
+	private static float DFEA26_c05539da9fb799bc0edcd5ccec3c06be8364315f;
+	private static float DFEA26_c2e567424ed6d0fdb0573882e6ac67654f7f3713;
+	private static float DFEA26_c74c3bd24df212c41d06814c4c5b0238f0eabad0;
+	private static float DFEA26_d14aedebe64f42493df713eed08c220a99c29178;
+	private static float DFEA26_e8ead066dbb05aa8fde91520a028ab6b345873e0;
+	private static float DFEA26_f392ed599764fcb628cf3b3c42f6bc7c8b1f5b75;
 }

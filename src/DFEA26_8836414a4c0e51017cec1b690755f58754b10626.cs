@@ -375,4 +375,65 @@ public partial class DFEA26_8836414a4c0e51017cec1b690755f58754b10626 : MonoBehav
     {
         DFEA26_30ab6d5cc2626de266e7cf7a5e00d6aab5747bf5 = (int) -24f;
     }
+
+    // The parent's attack component and movement, taken in Awake.
+    DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    // Wounding is on between the start and stop calls, with this damage; the last five
+    // characters hit, and the slot the next one goes in.
+    bool DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd;
+    float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    GameObject[] DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c = new GameObject[5];
+    int DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea;
+
+    // The seeded draws' table and cursor.
+    static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
+    static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_09d224b9dead2b71978178edf82f9ca618e5ed7e;
+    private static float DFEA26_0cfeecb4d1ff66cfc80db200e4c43607f9f6b9bd;
+    private static float DFEA26_0e284d52045312c5da1b1fb85ba884616168eec7;
+    private static float DFEA26_193ce66d146eb57abfcfce65bf7037b0a7d015c7;
+    private static float DFEA26_25fe93cdfbebac4029fb0582a819a6758ee3d80c;
+    private static float DFEA26_2de28a263ba849bbff4c91533f98474f4645f762;
+    private static float DFEA26_2e9e70a36681d243d038c3596b14e7640caaf9c8;
+    private static float DFEA26_30ab6d5cc2626de266e7cf7a5e00d6aab5747bf5;
+    private static float DFEA26_3533af901aa85173d42bff95f66b8f194b7b14ec;
+    private static float DFEA26_3dea1781d7981975749a2353848d5b9e41555c88;
+    private static float DFEA26_3e3c0eccae2f770b4d0d992cd4786b6bc553b30c;
+    private static float DFEA26_4398ae3008cbb3e69af1803d063ffd41576e5dc1;
+    private static float DFEA26_44fbfb71ca0fdd780cd3d5e2c40654bd79be4bdd;
+    private static float DFEA26_45e1639bccfdc910da07d95bb6d220a252b976dc;
+    private static float DFEA26_46756ba1b6e51edbb7396cdd030e6d490fd32a04;
+    private static float DFEA26_51edf0dadf05c9a99904f8a9871e077bea2d15cc;
+    private static float DFEA26_52339897f39b7792a05c0d5665bf491e4f238a0b;
+    private static float DFEA26_5d303373bdb55196d9ba76d00cda5900df05bd70;
+    private static float DFEA26_5e00a6038ba3379a8c54f821d8fbdc9ceb2347c4;
+    private static float DFEA26_60dd9c4dc633fef414e18d57360d83d0e41771fe;
+    private static float DFEA26_616ccf371b194a9bff6793cbd1f2a67aab661710;
+    private static float DFEA26_62d809ddfdfb83c9d9062d1ac66f101aef41f8bf;
+    private static float DFEA26_6e1a2a97897a512a28d00a37983e2979f01b02e2;
+    private static float DFEA26_7b07eb1be511a9846df6c7cc93a8d1d8bdbb0717;
+    private static float DFEA26_7c1e91cb341f838b7587145345f2c29253182ba1;
+    private static float DFEA26_8f82d6960918db1b86a01448b917280fa25cac4e;
+    private static float DFEA26_94bcb4e61c6878c65d505544812bebc7d7505028;
+    private static float DFEA26_94f1d889c7e121a6461bb9e0d03509912954b5df;
+    private static float DFEA26_a2d534396ea110f1c3133f8441bd15efd7622523;
+    private static float DFEA26_b19c3d3e892e0134f9c24cacd7e34c1285f4746c;
+    private static float DFEA26_b5fef283a1b1449fa408e1a4dde7197af7a73aac;
+    private static float DFEA26_b69ac897b7fadb85f9c5c3c6ee42b3dea237906a;
+    private static float DFEA26_b8b4a71113deeb951c4d922959959cb9f7711a41;
+    private static float DFEA26_ba744a46033cb5a67fb39c0c404211e463f89641;
+    private static float DFEA26_bc0540f7329af8baee47b69fbb043463dbef692e;
+    private static float DFEA26_bece91869643794da225f9974b85ccffd72a43ae;
+    private static float DFEA26_c4054eec042baa21eb739607c4b1e5f9fe454d55;
+    private static float DFEA26_c5f02617dec979591216d3decaaa149f42d4b226;
+    private static float DFEA26_c773a50fc1519b143b6fdf9c2842e25040a97134;
+    private static float DFEA26_c87137d34b81fe9036cd2773e8216aeaef6fab4b;
+    private static float DFEA26_d0d8edc93471db5206c53622eb4cca4909994c8b;
+    private static float DFEA26_e1ffac94fd0c2d9c5d13daa1b31f5ea4855a6d1f;
+    private static float DFEA26_e3fa3fa0f56c3daee31df6e75e9db1dda4cd6895;
+    private static float DFEA26_ef6dde52c40c483a65464d2526de95e1beac0a88;
+    private static float DFEA26_f5b78cd6ae901caedc764e516eae903a878bcbb6;
+    private static float DFEA26_fc334752a4b02f6494cf76bc16e7b704b9f2abcb;
 }

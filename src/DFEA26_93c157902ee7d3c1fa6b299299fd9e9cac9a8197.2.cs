@@ -63,4 +63,10 @@ public partial class DFEA26_93c157902ee7d3c1fa6b299299fd9e9cac9a8197 : UnityEngi
     {
         DFEA26_aac127742306693fb85b0f745fc26b58bc025110 = 35 + DFEA26_7019cfbc48221b7a55007e605e70fb9de7001f2b;
     }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_16122273e737e2eeba46027d663a3473f5ae9d9d;
+    private static float DFEA26_1d4a79a522df34338bcf5b5783e77190085c01f1;
+    private static float DFEA26_7019cfbc48221b7a55007e605e70fb9de7001f2b;
+    private static float DFEA26_aac127742306693fb85b0f745fc26b58bc025110;
 }

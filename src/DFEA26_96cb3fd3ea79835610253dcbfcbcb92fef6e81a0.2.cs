@@ -75,4 +75,8 @@ public partial class DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBehav
         float initialValue = 24.75f;
         DFEA26_1da83a3325732cec61f60940112628ffefce8a62 = (int)initialValue;
     }
+
+    // The seeded draws' table and cursor.
+    static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
+    static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
 }

@@ -224,4 +224,54 @@ public partial class DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBehav
             DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = 53 - DFEA26_4cab55c9ef967bb512301f934010727d23350df8;
         }
     }
+
+    // The parent's attack component and movement, taken in Awake.
+    DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    EnemyLocomotion DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+    // Wounding is on between the start and stop calls, with this damage; the last five
+    // characters hit, and the slot the next one goes in.
+    bool DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd;
+    float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    GameObject[] DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c = new GameObject[5];
+    int DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea;
+    // The buffer of the seven-part join.
+    static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_0183233a711cd6fae5a1d3a9eb81c13d3f99d01d;
+    private static float DFEA26_0b6f89057399ebbb105d6c55871a4023e6cecda1;
+    private static float DFEA26_0bda39558b3413d8035d3512d682c0622ff87907;
+    private static float DFEA26_1da83a3325732cec61f60940112628ffefce8a62;
+    private static float DFEA26_24701ed13eb012dddeb405b1ca7876e71c21adec;
+    private static float DFEA26_3d3e2deb21071bc4bbe02f0a22ae0b4b887b7d06;
+    private static float DFEA26_4cab55c9ef967bb512301f934010727d23350df8;
+    private static float DFEA26_4d1262b37f97931515e9ca65eed5835c10133f98;
+    private static float DFEA26_57bc4210977e2c8b6c33188d93a9a7498a0eb8d1;
+    private static float DFEA26_57e6d1b096fb927b612ffd11244b558d7c3a1732;
+    private static float DFEA26_5908a36187f62606f65b97a82f471ea15d007136;
+    private static float DFEA26_5f0e67ffabe8df5c84d826653a5f9367de12880c;
+    private static float DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855;
+    private static float DFEA26_7def8279060397b914108bf8ce88b0d2f5322194;
+    private static float DFEA26_7f82129a25606b702b486d761e2b282db5509a31;
+    private static float DFEA26_801104d97320738ad9890ab88f9d79c0432e86fd;
+    private static float DFEA26_882b98c33937e585882ec48a6d1e56f91b8e8fb6;
+    private static float DFEA26_9242de486e80b2b7a71622da5549f98e8120315d;
+    private static float DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81;
+    private static float DFEA26_98d15e874a3a261536c0e89471facb7b4380274b;
+    private static float DFEA26_b19830ed6b95391adfa4aee745cac151d5d56686;
+    private static float DFEA26_b425f1aaca8efcc24711d2e05699bca2090e8113;
+    private static float DFEA26_ba38ccc8f7c7d4610d9bb55df0b86eedf130beae;
+    private static float DFEA26_c22ddb747d88ae45cbe56542f8385c70afe1e9b9;
+    private static float DFEA26_c543a196c31ea9d747792eee46508ff4e7e01e3e;
+    private static float DFEA26_cd660156ef3d233ddab1b4a0abf8a7b29067b994;
+    private static float DFEA26_ce70a55d4d2dc88ed5f272b93f7c897361207d0a;
+    private static float DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13;
+    private static float DFEA26_dbf59029ba24103487a2149afed0064b7832f404;
+    private static float DFEA26_dc98bc6842ab7118dd821ca590a7e200169d086f;
+    private static float DFEA26_ddbd6ae92f99978f8d74b8cdff6a2328ed49a8d2;
+    private static float DFEA26_f1fada931afbd7fdda564365262f7918e12538f8;
+    private static float DFEA26_f567b17b3ad08c852a197cad6faec2d89fb58d04;
+    private static float DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903;
+    private static float DFEA26_f917958ba2b0b8b81dc8168de61a837c8b9cc47f;
+    private static float DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;
 }

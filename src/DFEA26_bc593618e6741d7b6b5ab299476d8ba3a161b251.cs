@@ -139,9 +139,9 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 	public virtual IEnumerator FadeOut()
 	{
 		float alpha = 1f;
-		Color color = ((Renderer)((Component)body).GetComponent(typeof(Renderer))).material.color;
+		Color color = ((Renderer)body.GetComponent(typeof(Renderer))).material.color;
 		color.a = alpha;
-		((Renderer)((Component)body).GetComponent(typeof(Renderer))).material.color = color;
+		((Renderer)body.GetComponent(typeof(Renderer))).material.color = color;
 		while (true)
 		{
 			yield return null;

@@ -156,4 +156,36 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
         // calls.
         DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 + DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3);
     }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_019bb79ba7a32da40cda5901ae5580e3275d08d6;
+    private static float DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef;
+    private static float DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
+    private static float DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e;
+    private static float DFEA26_2d6fd13e22597da714c019ce704611dd5be422a2;
+    private static float DFEA26_3559fa385345df0451a274580235508feadda2f4;
+    private static float DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457;
+    private static float DFEA26_3f323802a0e0642874faea101b21894a8af1940f;
+    private static float DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0;
+    private static float DFEA26_4ec56488010720e5e84dba8b416af3f64aa3d928;
+    private static float DFEA26_5f19620ff100d480d4e4e6a9a5f306a0cadc1764;
+    private static float DFEA26_5f8d5ba35dfc2b9ceb07cb0ab3d8f3d385ca147b;
+    private static float DFEA26_614e1e64a6e329182a8767284b89bd0216ba98bb;
+    private static float DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11;
+    private static float DFEA26_709eee521f97d62771206ba8930e18a1c027951d;
+    private static float DFEA26_7c779c74175ec0668480494cd43999a26f1cc786;
+    private static float DFEA26_88606be7993b46d09f6ab289367645fe55633e25;
+    private static float DFEA26_9584f166590ba061318500089e553af62fc23507;
+    private static float DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5;
+    private static float DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
+    private static float DFEA26_a859be6af123f7792ea97536dc18d37ee79453d3;
+    private static float DFEA26_b1452348ba46ea74d97ba167ac79acbe553da47f;
+    private static float DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3;
+    private static float DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701;
+    private static float DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+    private static float DFEA26_da68b6db32d8693bb8d903f03833259587e5a757;
+    private static float DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1;
+    private static float DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8;
+    private static float DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53;
+    private static float DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99;
 }

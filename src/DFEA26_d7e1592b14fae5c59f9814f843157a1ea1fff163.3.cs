@@ -209,7 +209,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
                         // The ragdoll script may be absent from the prefab, so it is null-checked
                         // before loot is attached.
                         if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, killTracker) && null != (UnityEngine.Object)ragdollScript)
-                            ragdollScript.DFEA26_c136f9b9930dc7da2b8c64de1660349d8e26d369(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff()));
+                            ragdollScript.SetLootId(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff()));
                     }
 
                     audioSource = ((Component)ragdoll).gameObject.AddComponent<AudioSource>();
@@ -260,7 +260,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
                         // into world space, so the ragdoll is thrown along the barrel.
                         hitDirection = attackerWeapon.gNozz.transform.TransformDirection(new Vector3((float)0, (float)0, (float)1));
                         if (null != (UnityEngine.Object)ragdollScript)
-                            ragdollScript.DFEA26_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(hitDirection, 26000f);
+                            ragdollScript.ApplyForce(hitDirection, 26000f);
                     }
                 }
 

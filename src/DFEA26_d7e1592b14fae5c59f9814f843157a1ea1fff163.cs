@@ -90,4 +90,88 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
         primaryValues = new Dictionary<string, string>();
         secondaryValues = new Dictionary<string, string>();
     }
+
+    // Set when the death sequence has run, with the death time's check value beside it.
+    [System.NonSerialized]
+    public bool DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e;
+    [System.NonSerialized]
+    public int DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33;
+
+    /// <summary>
+    /// A hit on this character: the kill handling, with the amount, effect and attacker.
+    /// </summary>
+    public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float amount, int kind, bool flag, int id, int pn, bool extra)
+    {
+        DFEA26_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(amount, kind, flag, id, pn, extra);
+    }
+
+    // The character's own components, looked up once on first use.
+    public virtual masterBandit DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()
+    {
+        if (!linkedScript1) linkedScript1 = GetComponent<masterBandit>();
+        return linkedScript1;
+    }
+
+    public virtual DFEA26_099715388181797a0b81aeed1117e738b54bace7 DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86()
+    {
+        if (!linkedScript2) linkedScript2 = GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
+        return linkedScript2;
+    }
+
+    public virtual DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()
+    {
+        if (!linkedScript3) linkedScript3 = GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+        return linkedScript3;
+    }
+
+    public virtual DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()
+    {
+        return DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
+    }
+
+    public virtual DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02()
+    {
+        if (!linkedScript4) linkedScript4 = GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        return linkedScript4;
+    }
+
+    public virtual DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8()
+    {
+        if (!linkedScript5) linkedScript5 = GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
+        return linkedScript5;
+    }
+
+    public virtual PlayerModelAnimation DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
+    {
+        return GetComponent<PlayerModelAnimation>();
+    }
+
+    public virtual Rigidbody DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8()
+    {
+        if (!playerBody) playerBody = GetComponent<Rigidbody>();
+        return playerBody;
+    }
+
+    public virtual Collider DFEA26_de1545667bf3da03389e6b4cc78359f70f153083()
+    {
+        if (!playerCollider) playerCollider = GetComponent<Collider>();
+        return playerCollider;
+    }
+
+    /// <summary>
+    /// The check value of a count: the shared factor times the count, plus 5.
+    /// </summary>
+    [Boo.Lang.DuckTyped]
+    public virtual object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(object value)
+    {
+        return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
+    }
+
+    /// <summary>
+    /// Runs the death sequence, when given the pass it checks.
+    /// </summary>
+    public virtual void Die(object pass)
+    {
+        StartCoroutine_Auto(new op(pass, this).GetEnumerator());
+    }
 }

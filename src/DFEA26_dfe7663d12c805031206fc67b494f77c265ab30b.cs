@@ -110,4 +110,105 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 		DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b = GetComponent<SphereCollider>();
 		DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = GetComponent<Detonator>();
 	}
+
+	// The blast as its thrower set it: damage, range, delay, knockback, elemental effect, weapon
+	// attributes, the weapon and slot it came from, the player and member who threw it, whether
+	// experience is granted, and the max-damage time stamp.
+	[System.NonSerialized]
+	public float explosionDamage;
+	[System.NonSerialized]
+	public float explosionRange;
+	[System.NonSerialized]
+	public float explosionDelayTime;
+	[System.NonSerialized]
+	public bool explodeAltFire;
+	[System.NonSerialized]
+	public Vector3 explodeDirection;
+	[System.NonSerialized]
+	public float gKnockbackMulti;
+	[System.NonSerialized]
+	public string wElementalType = string.Empty;
+	[System.NonSerialized]
+	public float wElementalAmount;
+	[System.NonSerialized]
+	public float wElementalDuration;
+	[System.NonSerialized]
+	public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
+	[System.NonSerialized]
+	public WeaponController pWeapon;
+	[System.NonSerialized]
+	public int wSelected;
+	[System.NonSerialized]
+	public int playerNum;
+	[System.NonSerialized]
+	public int memberID;
+	[System.NonSerialized]
+	public int pvpStatus;
+	[System.NonSerialized]
+	public bool isABandit;
+	[System.NonSerialized]
+	public int willGrantExp;
+	[System.NonSerialized]
+	public float maxDamStamp;
+	// The trigger count, the hit-gathering steps left, and the components taken in Awake.
+	int explodeNum;
+	[System.NonSerialized]
+	public int doHitTimes;
+	AudioSource audioComponent;
+	SphereCollider DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;
+	Detonator DFEA26_ff908d4621a678ecdcae27045971de51c42a2661;
+
+	/// <summary>
+	/// The hit coroutine over the gathered targets.
+	/// </summary>
+	public virtual IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
+	{
+		return new ou(this).GetEnumerator();
+	}
+
+	[Serializable]
+	internal sealed partial class ou : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		internal DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b ctx;
+
+		public ou(DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b self_)
+		{
+			ctx = self_;
+		}
+
+		public override IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new ov(ctx);
+		}
+
+		[Serializable]
+		internal sealed partial class ov : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		{
+			internal float ctd;
+			internal int cte;
+			internal int ctf;
+			internal string[] ctg;
+			internal string cth;
+			internal int cti;
+			internal int ctj;
+			internal Vector3 ctk;
+			internal float ctl;
+			internal float ctm;
+			internal float ctn;
+			internal Vector3 cto;
+			internal int ctp;
+			internal bool ctq;
+			internal DFEA26_70e7810173927cca4b28112355754a621d182903 ctr;
+			internal string cts;
+			internal float ctt;
+			internal DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ctu;
+			internal float ctv;
+			internal DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b ctw;
+
+			public ov(DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b self_)
+			{
+				ctw = self_;
+			}
+		}
+	}
 }

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityScript.Lang;
 
-public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehaviour
+public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b
 {
 	internal sealed partial class js : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{

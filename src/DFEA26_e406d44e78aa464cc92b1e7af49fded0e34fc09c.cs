@@ -1,9 +1,7 @@
 using System;
 
-public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngine.MonoBehaviour
+public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b
 {
-    [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
     private static void AdjustA(
         object arg1,
         object arg2,
@@ -300,4 +298,59 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngi
             }
         }
     }
+
+    // The seeded draws' table and cursor.
+    static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
+    static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+
+    /// <summary>
+    /// The hit coroutine of this blast.
+    /// </summary>
+    public override System.Collections.IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
+    {
+        return new js(this).GetEnumerator();
+    }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_19306e14b1f32e932fcadaf7b35436784783261f;
+    private static float DFEA26_1f58baea7fcd49dfc3ece9370aa27ba1c2aa804b;
+    private static float DFEA26_1fecd00f45b4427e4095383ec99c69ebb811879b;
+    private static float DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad;
+    private static float DFEA26_3449fa19c14a193c0731a510b793f88bfbbea702;
+    private static float DFEA26_3d2edeccedcac20abac574c6a501a59dfe4686a4;
+    private static float DFEA26_4154b3f3ca1881681ae0136831a557b6f837050e;
+    private static float DFEA26_43057d8fe10220665e091b2632e341247d552429;
+    private static float DFEA26_4e7266638c9cbf93ba140bbd4473743ab9109493;
+    private static float DFEA26_5d60024998e3e98ebe19339546a14aacda7795aa;
+    private static float DFEA26_5fa8551d301085c12ce55349b92496617e329e59;
+    private static float DFEA26_62afdd32e49117168a0fea30bf8d69f8889d374c;
+    private static float DFEA26_6582bae6fe5ab2a4776c01ac1a1ddd6e7741cd91;
+    private static float DFEA26_65c1a2388fb31280a3e2763ce1f3386d3a8fb1e5;
+    private static float DFEA26_705ba7b0a201ea00633e281e08eb9e3fa3e4f86d;
+    private static float DFEA26_7d25578a633f860922cd31283c144256c6d8e606;
+    private static float DFEA26_7f1b3984ebf0a1e5eb38efecf3906e478a4cdc54;
+    private static float DFEA26_82547561b7c97a9d9defa7aab58f0153a8309237;
+    private static float DFEA26_89e926cb5bea12e391e6e59dc7b8cd66415ea474;
+    private static float DFEA26_8af89aecd96c05adc8f0f7cca3575a6080f91a3d;
+    private static float DFEA26_8b66e06dd6d90adc48e48557fd9343d056df72fb;
+    private static float DFEA26_8fdb662f7211b19a68b6015659f0040734db90db;
+    private static float DFEA26_9270dccc2d1a41018075f3ec11ba8e78372b8781;
+    private static float DFEA26_93eebce8eca8948cc31ab7aaa1d2ccb08fc00526;
+    private static float DFEA26_976c551b9a3d52a4c75bdb6e34c096cfec371092;
+    private static float DFEA26_a56a481d6f68f6580427dbb4d195a8f3c2c9ff77;
+    private static float DFEA26_a8ae444493002b6f873308118aed4a8ee5f59ddc;
+    private static float DFEA26_ab101987b10fc2f462a5bc68a25c7ae43de1bb4d;
+    private static float DFEA26_ae1f4e046f581653d0621740c034c7f2e41a6a82;
+    private static float DFEA26_b05ac91e23805008984b2bc23b90b6f4feb08dd4;
+    private static float DFEA26_be0b2ecefffb9c5ec80588f4515045ee23439113;
+    private static float DFEA26_c1f0ef2bbce2e97f3c418394028ccc8690e1c0f4;
+    private static float DFEA26_c5cd6510e262ab771e4676d80001c5403ca6c261;
+    private static float DFEA26_cb9a86de7db3ca604fbdf88f99b64d3d93bce243;
+    private static float DFEA26_cc414bd5d7a080f9bbb22def74671fe3888d3107;
+    private static float DFEA26_d45ac36e0c4a34af4185a14029eb318412e118e7;
+    private static float DFEA26_daaec6f9d5a7a421caa4ef7058bcb6ff217c917c;
+    private static float DFEA26_dc1da6706f7eb2f33a1b4bab91417e31578e7a7c;
+    private static float DFEA26_e9bb15bf99459aa44782f05bafadedc8b1237b72;
+    private static float DFEA26_eb467de9a9554a9c6a3a27081d7243df68ddc91b;
+    private static float DFEA26_fc4dd2f7a99709d671e290a00a0453327741d28f;
 }

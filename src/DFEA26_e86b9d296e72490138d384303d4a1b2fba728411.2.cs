@@ -10,7 +10,7 @@ using Hashtable = System.Collections.Hashtable;
 using Object = UnityEngine.Object;
 using YieldInstruction = UnityEngine.YieldInstruction;
 
-public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehaviour
+public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b
 {
 	internal sealed partial class ke:
 		GenericGenerator<WaitForSeconds>

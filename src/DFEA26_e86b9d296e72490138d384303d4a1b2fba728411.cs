@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 
 [global::System.Serializable]
-public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : global::UnityEngine.MonoBehaviour {
-	[System.NonSerialized]
-	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b {
 
 	[global::System.Serializable]
 	internal sealed partial class ke : global::Boo.Lang.GenericGenerator<global::UnityEngine.WaitForSeconds> 
@@ -21,29 +19,29 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : global::U
 		[global::System.Serializable]
 		internal sealed partial class kf : global::Boo.Lang.GenericGeneratorEnumerator<global::UnityEngine.WaitForSeconds>, global::System.Collections.IEnumerator {
 			
-			internal float delay;
-			internal int index;
-			internal int count;
-			internal global::System.String[] parts;
-			internal global::System.String part;
-			internal int first;
-			internal int second;
-			internal global::UnityEngine.Vector3 position;
-			internal float valueA;
-			internal float valueB;
-			internal float valueC;
-			internal global::UnityEngine.Vector3 offset;
-			internal int number;
-			internal bool flag;
-			internal DFEA26_70e7810173927cca4b28112355754a621d182903 item;
-			internal global::System.String name;
-			internal float amount;
-			internal DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target;
-			internal float time;
-			internal DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 owner;
+			internal float btk;
+			internal int btl;
+			internal int btm;
+			internal global::System.String[] btn;
+			internal global::System.String bto;
+			internal int btp;
+			internal int btq;
+			internal global::UnityEngine.Vector3 btr;
+			internal float bts;
+			internal float btt;
+			internal float btu;
+			internal global::UnityEngine.Vector3 btv;
+			internal int btw;
+			internal bool btx;
+			internal DFEA26_70e7810173927cca4b28112355754a621d182903 bty;
+			internal global::System.String btz;
+			internal float bua;
+			internal DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 bub;
+			internal float buc;
+			internal DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 bud;
 			
 			public kf(DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 self_) {
-				owner = self_;
+				bud = self_;
 			}
 		}
 	}
@@ -134,5 +132,22 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : global::U
 	public virtual void Main() {
 		DFEA26_2b08a73f6cd24c23cc0fbbf238dbd8a38e1af6ec = (int)(((int) (DFEA26_c2e52c88ac7af2a63711fe756cbc99b62992059b - DFEA26_384893110f18cbaffaa2d6c05c4b5e18dfea29c3)));
 	}
+
+	// The seeded draws' table and cursor.
+	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
+	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+
+	/// <summary>
+	/// The hit coroutine of this blast.
+	/// </summary>
+	public override global::System.Collections.IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1() {
+		return new ke(this).GetEnumerator();
+	}
+
+	// Values that only the obfuscator's filler lines write and read.
+	private static float DFEA26_2b08a73f6cd24c23cc0fbbf238dbd8a38e1af6ec;
+	private static float DFEA26_384893110f18cbaffaa2d6c05c4b5e18dfea29c3;
+	private static float DFEA26_8470db8c164a5fde22d719667576f7275a1bb612;
+	private static float DFEA26_c2e52c88ac7af2a63711fe756cbc99b62992059b;
 }
 #pragma warning restore 1591

@@ -10,6 +10,16 @@ public partial class DeathExplodeScript2 : MonoBehaviour
 {
     internal sealed partial class BlowUpCoroutineGenerator : GenericGenerator<WaitForSeconds>
     {
+        internal object aqj;
+
+        internal DeathExplodeScript2 aqk;
+
+        public BlowUpCoroutineGenerator(object pass, DeathExplodeScript2 self_)
+        {
+            aqj = pass;
+            aqk = self_;
+        }
+
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
             return new Enumerator(aqj, aqk);
@@ -24,11 +34,11 @@ public partial class DeathExplodeScript2 : MonoBehaviour
 
             internal Transform clone;
 
-            internal GibScript gibScript;
+            internal DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 gibScript;
 
-            internal PlayerInventoryScript wPI;
+            internal masterBandit wPI;
 
-            internal PlayerManager LevelManager;
+            internal WeaponController LevelManager;
 
             internal Vector3 gibVelocity;
 
@@ -54,11 +64,11 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        GameFlow.EndRound();
-                        GameFlow.ShowResults();
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
                         return Yield(3, new WaitForSeconds(1.5f));
                     case 3:
-                        AudioManager.dangerLevel = 0;
+                        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
                         YieldDefault(1);
                         return false;
                 }
@@ -101,7 +111,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     gibInstance = RuntimeServices.Coerce(gibInstance, typeof(Transform));
                 }
                 clone = (Transform)gibInstance;
-                gibScript = clone.GetComponent<GibScript>();
+                gibScript = clone.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
 
                 if (owner.GetPlayerInventory())
                 {
@@ -109,11 +119,11 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     // Loot needs enough kill participation or a winning loot roll, and then also
                     // passes the separate CanReceiveLoot check. Both protected values are read
                     // through SecureValue rather than used directly.
-                    if (SecureValue.Read(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || SecureValue.Read(LootSettings.lootRoll) >= LootSettings.lootChance)
+                    if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
                     {
-                        if (GibUtility.CanReceiveLoot(999, wPI) && gibScript)
+                        if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, wPI) && gibScript)
                         {
-                            gibScript.SpawnLoot(StringTable.Concat(StringTable.LootPrefix(), StringTable.LootSuffix()));
+                            gibScript.SetLootId(StringTable.Concat(StringTable.LootPrefix(), StringTable.LootSuffix()));
                         }
                     }
                     // The pieces get their own AudioSource playing the same death clip, at a
@@ -133,7 +143,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
 
                 // The pose is copied onto the pieces before the rig is hidden, so the pieces start
                 // exactly where the body was.
-                GibUtility.CopyPose(targetTransform, clone);
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(targetTransform, clone);
                 targetTransform.gameObject.SetActive(false);
                 // Destroying the Rigidbody and collider leaves the dead character with no physics,
                 // so only the pieces react from here on. The body was made kinematic at the start,
@@ -146,10 +156,10 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // and the current slot holds ammo.
                 if (!owner.isABandit && owner.lastHitByPlayerGO != null)
                 {
-                    LevelManager = owner.lastHitByPlayerGO.GetComponent<PlayerManager>();
-                    if (LevelManager != null && LevelManager.gNozz != null && GameSettings.goreEnabled
-                        && SecureValue.Read(LevelManager.wGunType) == StringTable.BlastGunType()
-                        && SecureValue.Read(LevelManager.wShotTime) >= 50f
+                    LevelManager = owner.lastHitByPlayerGO.GetComponent<WeaponController>();
+                    if (LevelManager != null && LevelManager.gNozz != null && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
+                        && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wGunType) == StringTable.BlastGunType()
+                        && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wShotTime) >= 50f
                         && LevelManager.ammoTypes != null
                         && LevelManager.ammoTypes[LevelManager.currentSlot] != StringTable.NoAmmoType())
                     {
@@ -158,26 +168,26 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                         gibVelocity = LevelManager.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
                         if (gibScript)
                         {
-                            gibScript.AddBlastForce(gibVelocity, 26000f);
+                            gibScript.ApplyForce(gibVelocity, 26000f);
                         }
                     }
                 }
 
                 if (owner.GetEquipmentSlot1())
                 {
-                    owner.GetEquipmentSlot1().SetState(StringTable.DeathState());
+                    owner.GetEquipmentSlot1().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
                 }
                 if (owner.GetEquipmentSlot2())
                 {
-                    owner.GetEquipmentSlot2().SetState(StringTable.DeathState());
+                    owner.GetEquipmentSlot2().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
                 }
                 if (owner.GetEquipmentSlot3())
                 {
-                    owner.GetEquipmentSlot3().SetState(StringTable.DeathState());
+                    owner.GetEquipmentSlot3().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
                 }
                 if (owner.GetEquipmentSlot4())
                 {
-                    owner.GetEquipmentSlot4().SetState(StringTable.DeathState());
+                    owner.GetEquipmentSlot4().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
                 }
 
                 // Both death counters are rebuilt from the saved score value plus one, not from
@@ -205,5 +215,50 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 return false;
             }
         }
+    }
+
+    // The sound object and the library that gives clips and prefabs by name, set on the
+    // character; who it is and who hit it last; whether it died, and its death count.
+    public GameObject audioObject;
+    [NonSerialized]
+    public object resourceLoader;
+    [NonSerialized]
+    public string gender = string.Empty;
+    [NonSerialized]
+    public int playerNum;
+    [NonSerialized]
+    public bool isABandit;
+    [NonSerialized]
+    public GameObject lastHitByPlayerGO;
+    [NonSerialized]
+    public bool isDead;
+    [NonSerialized]
+    public int deathCount;
+
+    /// <summary>
+    /// Blows the character up, when given the pass the sequence checks.
+    /// </summary>
+    public virtual void BlowUp(object pass)
+    {
+        StartCoroutine_Auto(new BlowUpCoroutineGenerator(pass, this).GetEnumerator());
+    }
+
+    // The character's own components.
+    internal Rigidbody GetRigidbody() { return GetComponent<Rigidbody>(); }
+    internal Collider GetColliderComponent() { return GetComponent<Collider>(); }
+    internal PlayerModelAnimation GetRig() { return GetComponent<PlayerModelAnimation>(); }
+    internal masterBandit GetPlayerInventory() { return GetComponent<masterBandit>(); }
+    internal DFEA26_099715388181797a0b81aeed1117e738b54bace7 GetEquipmentSlot1() { return GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>(); }
+    internal DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetEquipmentSlot2() { return GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); }
+    internal DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 GetEquipmentSlot3() { return GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(); }
+    internal DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 GetEquipmentSlot4() { return GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>(); }
+
+    /// <summary>
+    /// The check value of a count: the shared factor times the count, plus 5.
+    /// </summary>
+    [DuckTyped]
+    internal object Increment(object value)
+    {
+        return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
     }
 }

@@ -2,7 +2,7 @@ using System.Collections;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class Explode : MonoBehaviour {
+public partial class ExplosionScript : MonoBehaviour {
 
     IEnumerator Explosion()
     {
@@ -65,7 +65,7 @@ public partial class Explode : MonoBehaviour {
             int weaponHits = hitObjects.Count;
             if (weaponHits > maxTargets)
                 weaponHits = maxTargets;
-            pWeapon.RegisterExplosionHits(weaponHits, wSelected);
+            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(weaponHits, wSelected);
         }
         for (int i = 0; i < hitObjects.Count; i++)
         {

@@ -88,7 +88,7 @@ public partial class ExplorationShield : MonoBehaviour {
 			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 otherPS = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
 				
 				//Bandits don't hit other bandits
-				if(isABandit && otherPS.gameObject.GetComponent(typeof(IAmABandit))) {return;}
+				if(isABandit && otherPS.gameObject.GetComponent(typeof(masterBandit))) {return;}
 				
 				//Otherwise bandits hit anyone, and others only hit unfriendly players
 				if (isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(otherPS, pvpStatus, playerNum)) {
@@ -113,4 +113,21 @@ public partial class ExplorationShield : MonoBehaviour {
 	public static void RandomizeExplosion() {
 	}
 	
+
+	// The player who set it off, and the versus-mode level it hits players by.
+	[System.NonSerialized]
+	public int playerNum;
+	[System.NonSerialized]
+	public int pvpStatus;
+
+	/// <summary>
+	/// Ends the blast once the hit window has closed: the effect plays out for three seconds
+	/// before the object is destroyed.
+	/// </summary>
+	private IEnumerator EndExplosion() {
+		yield return null;
+		yield return new WaitForSeconds(3f);
+		doHitTimes = 0;
+		Destroy(gameObject);
+	}
 }

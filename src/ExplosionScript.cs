@@ -13,7 +13,7 @@ public partial class ExplosionScript : MonoBehaviour
 	private System.Collections.IEnumerator StartDeactivateTimer(object temp, object distance)
 	{
 		this.doHitTimes = 0;
-		this.hitList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		this.hitObjects = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		this.myCollider.radius = this.explosionRange;
 		this.explodeNum++;
 		// Assigning the parameter keeps the count local to this coroutine; the caller's argument
@@ -29,7 +29,7 @@ public partial class ExplosionScript : MonoBehaviour
 			{
 				this.audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
 				// Rand(0, 4) scaled by 0.1 gives pitches starting at 0.8 in steps of 0.1.
-				this.audioComponent.pitch = 0.8f + RandomManager.Rand(0, 4) * 0.1f;
+				this.audioComponent.pitch = 0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
 				this.audioComponent.Play();
 			}
 			// Targets are gathered for three physics steps: FixedUpdate counts this down and
@@ -48,9 +48,9 @@ public partial class ExplosionScript : MonoBehaviour
 		}
 		if (other.CompareTag(TagManager.GetEnemyTag()) && !other.isTrigger)
 		{
-			if (!this.hitList.Contains(other.gameObject))
+			if (!this.hitObjects.Contains(other.gameObject))
 			{
-				this.hitList.Add(other.gameObject);
+				this.hitObjects.Add(other.gameObject);
 			}
 		}
 		else if (other.CompareTag(TagManager.GetPlayerTag()) && !other.isTrigger)
@@ -58,17 +58,17 @@ public partial class ExplosionScript : MonoBehaviour
 			DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c character = (DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c)other.gameObject.GetComponent(typeof(DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c));
 			// A bandit's explosion skips other bandits; any other explosion hits a player only if
 			// GameFunction.Check passes.
-			if (this.isABandit && (bool)character.gameObject.GetComponent(typeof(BanditScript)))
+			if (this.isABandit && (bool)character.gameObject.GetComponent(typeof(masterBandit)))
 			{
 				return;
 			}
-			if (!this.isABandit && !GameFunction.Check(character, this.pvpStatus, this.playerNum))
+			if (!this.isABandit && !PvpRules.CanDamage(character, this.pvpStatus, this.playerNum))
 			{
 				return;
 			}
-			if (!this.hitList.Contains(other.gameObject))
+			if (!this.hitObjects.Contains(other.gameObject))
 			{
-				this.hitList.Add(other.gameObject);
+				this.hitObjects.Add(other.gameObject);
 			}
 		}
 	}
@@ -97,7 +97,7 @@ public partial class ExplosionScript : MonoBehaviour
 			if (this.doHitTimes <= 0)
 			{
 				this.doHitTimes = 0;
-				StartCoroutine_Auto(self.ConductDestroyCoroutine());
+				StartCoroutine_Auto(self.Explosion());
 			}
 		}
 	}
@@ -125,4 +125,52 @@ public partial class ExplosionScript : MonoBehaviour
 			}
 		}
 	}
+
+	// The blast as its thrower set it: damage, range, delay, knockback, elemental effect, weapon
+	// attributes, the weapon and slot it came from, the player and member who threw it, whether
+	// experience is granted, and the max-damage time stamp.
+	[System.NonSerialized]
+	public float explosionDamage;
+	public float explosionRange;
+	public float explosionDelayTime;
+	[System.NonSerialized]
+	public bool explodeAltFire;
+	[System.NonSerialized]
+	public UnityEngine.Vector3 explodeDirection;
+	[System.NonSerialized]
+	public float gKnockbackMulti;
+	[System.NonSerialized]
+	public string wElementalType = string.Empty;
+	[System.NonSerialized]
+	public float wElementalAmount;
+	[System.NonSerialized]
+	public float wElementalDuration;
+	[System.NonSerialized]
+	public System.Collections.Generic.Dictionary<string, string> wUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
+	[System.NonSerialized]
+	public WeaponController pWeapon;
+	[System.NonSerialized]
+	public int wSelected;
+	[System.NonSerialized]
+	public int playerNum;
+	[System.NonSerialized]
+	public int memberID;
+	[System.NonSerialized]
+	public int pvpStatus;
+	public bool isABandit;
+	[System.NonSerialized]
+	public int willGrantExp;
+	[System.NonSerialized]
+	public float maxDamStamp;
+	// The targets gathered in the hit window, the window's steps left, the trigger count, and the
+	// components taken in Awake.
+	System.Collections.Generic.List<UnityEngine.GameObject> hitObjects = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	int doHitTimes;
+	int explodeNum;
+	UnityEngine.AudioSource audioComponent;
+	UnityEngine.SphereCollider myCollider;
+	Detonator autoDetonator;
+	// The seeded draws' table and cursor.
+	static int[] sinTable = new int[0];
+	static int seed;
 }

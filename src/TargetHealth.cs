@@ -24,15 +24,15 @@ public partial class TargetHealth : MonoBehaviour {
 		}
 		Object corpsePrefab = (Object)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ GameStrings.Join(gender, GameStrings.CorpseSuffix()) }, typeof(MonoBehaviour));
 		Transform dead = (Transform)Instantiate(corpsePrefab, body.position, body.rotation);
-		DeadBody deadBody = dead.GetComponent<DeadBody>();
+		DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 deadBody = dead.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
 
 		if (GetLootSettings()) {
-			LootSettings loot = GetLootSettings();
+			masterBandit loot = GetLootSettings();
 			// Loot is possible if this kill's participation meets the individual threshold, or
 			// group participation is at or above the group threshold.
-			if (SafeValue.Get(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
-				|| !(SafeValue.Get(LootRules.groupParticipation) < LootRules.groupThreshold)) {
-				if (GameUtils.Roll(999, loot) && deadBody) deadBody.SpawnLoot(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
+				|| !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
+				if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
 			}
 			// The corpse gets its own death sound, but only when loot settings exist.
 			voice = dead.gameObject.AddComponent<AudioSource>();
@@ -45,7 +45,7 @@ public partial class TargetHealth : MonoBehaviour {
 
 		// The pose is copied before the live model is hidden, so the corpse starts in the same
 		// pose.
-		GameUtils.CopyPose(body, dead);
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(body, dead);
 		body.gameObject.SetActive(false);
 		Destroy(CachedRigidbody());
 		Destroy(CachedCollider());
@@ -54,20 +54,20 @@ public partial class TargetHealth : MonoBehaviour {
 			WeaponController weapons = lastHitByPlayerGO.GetComponent<WeaponController>();
 			// The corpse is pushed only on a shotgun kill with shot time of at least 50 and ammo
 			// in the current slot, along the muzzle's forward axis.
-			if (weapons != null && weapons.gNozz != null && GameSettings.ragdollForces
-				&& SafeValue.Get(weapons.wGunType) == GameStrings.ShotgunType()
-				&& !(SafeValue.Get(weapons.wShotTime) < 50f)
+			if (weapons != null && weapons.gNozz != null && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
+				&& DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wGunType) == GameStrings.ShotgunType()
+				&& !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wShotTime) < 50f)
 				&& weapons.ammoTypes != null
 				&& weapons.ammoTypes[weapons.currentSlot] != GameStrings.EmptyAmmo()) {
 				Vector3 pushDirection = weapons.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
-				if (deadBody) deadBody.Push(pushDirection, 26000f);
+				if (deadBody) deadBody.ApplyForce(pushDirection, 26000f);
 			}
 		}
 
-		if (GetMovement()) GetMovement().SetState(GameStrings.DeadState());
-		if (GetAiming()) GetAiming().SetState(GameStrings.DeadState());
-		if (GetWeapon()) GetWeapon().SetState(GameStrings.DeadState());
-		if (GetAnimationState()) GetAnimationState().SetState(GameStrings.DeadState());
+		if (GetMovement()) GetMovement().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
+		if (GetAiming()) GetAiming().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
+		if (GetWeapon()) GetWeapon().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
+		if (GetAnimationState()) GetAnimationState().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
 
 		// Records the checksum of the saved kill count at death; VerifyKillCount compares against
 		// it later.
@@ -81,10 +81,10 @@ public partial class TargetHealth : MonoBehaviour {
 		if (playerNum == 0) {
 			// Waits 3 seconds before the death screen and 1.5 more before resetting the heartbeat.
 			yield return new WaitForSeconds(3);
-			DeathScreen.Show();
-			DeathScreen.HideHud();
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
 			yield return new WaitForSeconds(1.5f);
-			SoundManager.heartbeatLevel = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
 		} else if (playerNum < 20 && playerNum > 0) NetworkManager.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
 	}
 
@@ -93,8 +93,42 @@ public partial class TargetHealth : MonoBehaviour {
 		// No check runs until a checksum has been stored at death.
 		if (killCountStored && killCountChecksum != System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))))) mismatch = 1;
 		if (mismatch > 0) {
-			ErrorLog.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 " + mismatch, string.Empty);
-			ErrorLog.Quit(GameStrings.TamperReason());
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 " + mismatch, string.Empty);
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(GameStrings.TamperReason());
 		}
+	}
+
+	// The sound object and the library that gives clips and prefabs by name, set on the
+	// character; who it is and who hit it last; the kill count's check value once it died.
+	public GameObject soundObject;
+	[System.NonSerialized]
+	public object assets;
+	[System.NonSerialized]
+	public string gender = string.Empty;
+	[System.NonSerialized]
+	public int playerNum;
+	[System.NonSerialized]
+	public bool isABandit;
+	[System.NonSerialized]
+	public GameObject lastHitByPlayerGO;
+	bool killCountStored;
+	int killCountChecksum;
+
+	// The character's own components.
+	private Rigidbody CachedRigidbody() { return GetComponent<Rigidbody>(); }
+	private Collider CachedCollider() { return GetComponent<Collider>(); }
+	private PlayerModelAnimation CharacterModels() { return GetComponent<PlayerModelAnimation>(); }
+	private masterBandit GetLootSettings() { return GetComponent<masterBandit>(); }
+	private DFEA26_099715388181797a0b81aeed1117e738b54bace7 GetMovement() { return GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>(); }
+	private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetAiming() { return GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); }
+	private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 GetWeapon() { return GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(); }
+	private DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 GetAnimationState() { return GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>(); }
+
+	/// <summary>
+	/// The check value of a count: the shared factor times the count, plus 5.
+	/// </summary>
+	[Boo.Lang.DuckTyped]
+	private object Checksum(object value) {
+		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
 	}
 }
