@@ -5,6 +5,28 @@ using UnityScript.Lang;
 
 public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehaviour
 {
+	[NonSerialized]
+	public SFSMultiplayer MPScript;
+	// The graphics setting the launcher asked for, when its argument carries that option.
+	[NonSerialized]
+	public string startupGDSetting;
+	public static float DFEA26_07a34d2f18945d18420263dab8d7262e2bbec122,
+		DFEA26_212e1590cefa628d3e6162a619a95ec088e85084, DFEA26_2d8a93fff7432ae4b9875fc185cf19d4e9837f0b,
+		DFEA26_325127dda3690a1303d87906545632a519d19142, DFEA26_3fc79155ab8c58684b3696200c7a8415d05b852a,
+		DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642, DFEA26_761b6a36d6bc3495dc8f66cca57c92b3d601810a,
+		DFEA26_8012007ac63116764f06f5a1d468554c899e0c0c, DFEA26_85ae2a80ce3f1a7cfd6405c14d166495cd8f8b35,
+		DFEA26_b0dfbea7915e0d41ec2e8a1aae237a0ea35e4b2b, DFEA26_baba3fcd0b28a0e6d14dd9d774a5423a44024033,
+		DFEA26_be90b6277dff23e97a355ccb487da3f37d53cd33, DFEA26_d9651ed023924461bdc49085d4ed3207a0ab4f68;
+	public static int DFEA26_1546a6d660aa99321ef4e3cb33a5bbee437d1955,
+		DFEA26_2bca40fcaf1d15c28d1ec361f00768f89bdbc4eb, DFEA26_30a532fce57fc88ef97d8d94b9880ca5aa7f8c85,
+		DFEA26_3222770208a1b5a7c45acc2619f5c7fa6f808be6, DFEA26_46ad61acc70cdc40aea1eaedd27269b896299265,
+		DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2, DFEA26_50f9201e9dc656356ffc27d1a3524dd316a1da79,
+		DFEA26_5c2e42ee982731af4cc8a6c4c27ed5d749907218, DFEA26_786a190068fc8e5e043fb84045b4edec1abe9210,
+		DFEA26_78e6f1c2e32850b93ae994d71776115c49dc45c9, DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd,
+		DFEA26_b4a584943451c280f8f8231c36aee35f20c3e111, DFEA26_bb5edc7896308dffac701c8e7681b4e5897dad8c,
+		DFEA26_bbbe4a13285b90fd2601ee48c8d4d0ee905629fd, DFEA26_ca39510810a5f7c6369a1d0f270d9577d0158216,
+		DFEA26_cc8ead11bba5d606711766608fb429550a63f1ec, DFEA26_def24e5aa251d20efa6f197e6c23645388707d66,
+		DFEA26_e2a0ab323bad9ad2abfafda294f9fb1bada35ae7;
 	public virtual void Start()
 	{
 		float valueA = 26.25f;
@@ -304,7 +326,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 		// This reads the shared instance. That instance must already be set when Start runs, or
 		// this throws NullReferenceException. The same instance is used again for every send
 		// below.
-		MPScript = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+		MPScript = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		DFEA26_786a190068fc8e5e043fb84045b4edec1abe9210 = 11 + DFEA26_cc8ead11bba5d606711766608fb429550a63f1ec;
 		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_11bc5e92eb4e019a988ae49cc7181796e903158d();
 		DFEA26_2d8a93fff7432ae4b9875fc185cf19d4e9837f0b = 73.25f;
@@ -336,7 +358,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 				string[] loginParts = commandLineArgs[1].Split(" "[0]);
 				// The user id goes out first, before the token is split. A failure further down
 				// still leaves the id already sent.
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendUserID(loginParts[0]);
+				GlobalObjectCache.instance.cached_dfServerObject.SendUserID(loginParts[0]);
 				DFEA26_212e1590cefa628d3e6162a619a95ec088e85084 = 34;
 				// The second part is passed through this call with -5 before it is split. The
 				// session and password are cut from its result, not from the raw argument.
@@ -383,11 +405,11 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 				}
 				// Password and session are sent only after the option loop. StartGame comes last,
 				// so the server sees id, password and session before the game is started.
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendPassword(password);
+				GlobalObjectCache.instance.cached_dfServerObject.SendPassword(password);
 				DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642 = 138;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendSession(session);
+				GlobalObjectCache.instance.cached_dfServerObject.SendSession(session);
 				DFEA26_761b6a36d6bc3495dc8f66cca57c92b3d601810a = 33.75f + DFEA26_325127dda3690a1303d87906545632a519d19142;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.StartGame(string.Empty);
+				GlobalObjectCache.instance.cached_dfServerObject.StartGame(string.Empty);
 				DFEA26_be90b6277dff23e97a355ccb487da3f37d53cd33 = 65.25f;
 			}
 			else

@@ -3,9 +3,9 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
-    private void DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(
+    protected void DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(
         object direction,
         object damage,
         object force,
@@ -117,7 +117,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                     // share of damage and the crit value.
                     ParticleManager.ShowDamageNumber(
                         playerNum,
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
+                        GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
                         hitDamage,
                         (Vector3)direction,
                         RuntimeServices.UnboxInt32(crit)
@@ -342,7 +342,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                     {
                         ParticleManager.ShowDamageNumber(
                             playerNum,
-                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
+                            GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")),
                             hitDamage,
                             (Vector3)direction,
                             RuntimeServices.UnboxInt32(crit)

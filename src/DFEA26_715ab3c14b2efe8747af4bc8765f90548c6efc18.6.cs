@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponController
 {
 	/// <summary>
 	/// Fires one ray through everything in range, works through the hits from nearest to farthest,
@@ -27,7 +27,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 		// This comparer returns -1 when the first distance is larger, so sort leaves the farthest
 		// hit first. The reverse below then puts the nearest hit first, which the falloff relies
 		// on. Changing either step on its own processes hits farthest-first.
-		CompilerGenerated.pq wComparison = CompilerGenerated.pq.Adapt(new CompilerGenerated.po((RaycastHit firstElement,RaycastHit secondElement) => ((((firstElement).distance >= (secondElement).distance) ? (((firstElement).distance <= (secondElement).distance) ? 0 : -1) : 1))));
+		Comparison<RaycastHit> wComparison = (RaycastHit firstElement,RaycastHit secondElement) => ((((firstElement).distance >= (secondElement).distance) ? (((firstElement).distance <= (secondElement).distance) ? 0 : -1) : 1));
 		list.sort(wComparison);
 		DFEA26_c21d78646fca4f903dd6c76b2e012e7c962d5fbb = DFEA26_a3f621a237f66cf8312e2f710b781381ffb407aa + DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb;
 		var wArray = list.reverse();
@@ -57,7 +57,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			}
 			if(RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "CompareTag", new object[]{ DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df() }, typeof(MonoBehaviour))))
 			{
-				ParticleManager.ShowDamageNumber(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
+				ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
 				DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 74;
 				// The crit counter only goes up for playerNum 0, and only when crit is exactly 1.
 				if(RuntimeServices.EqualityOperator(crit, 1) && (playerNum == 0))
@@ -103,7 +103,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 				DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = 73.5f;
 				if(RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(wPlayer, "isABandit")) && (playerNum == 0))
 				{
-					ParticleManager.ShowDamageNumber(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
+					ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(((Vector3)(UnityRuntimeServices.GetProperty(wArray[i], "point")))), adjustedAmount, ((Vector3)(direction)), RuntimeServices.UnboxInt32(crit));
 					DFEA26_e201c092efe718d6f1e1bb05ffcb8ea5e2a29f45 = (int)(y);
 				}
 				// The check below only runs when the shooter is not a bandit. A bandit shooter

@@ -78,7 +78,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 }
                 // The count is drawn with a black and white outline of width 2, below the box and
                 // moved down by the extra row height.
-                DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100), countText, Color.black, Color.white, 2);
+                meshBanner.DrawOutline(new Rect(Screen.width / 2 - 130, Screen.height / 2 + 100 + extraHeight, 260, 100), countText, Color.black, Color.white, 2);
                 DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = 97.25f;
                 // The colour is reset so the buttons below are not tinted yellow or red.
                 GUI.color = Color.white;
@@ -300,7 +300,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
     {
         if (!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
         {
-            GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            GameObject player = GlobalObjectCache.instance.cached_player0;
             // The (bool) casts use Unity's object test, so a destroyed player or one without a
             // Rigidbody is skipped rather than throwing.
             if ((bool)player && (bool)player.GetComponent<Rigidbody>())
