@@ -104,4 +104,74 @@ public partial class ColliderModRangeScript : MonoBehaviour
         if (!RuntimeServices.EqualityOperator(multiplier, -1)) damageMultiplier = RuntimeServices.UnboxSingle(multiplier);
         else damageMultiplier = 1f;
     }
+
+    // The swing as the weapon set it: damage, push direction and power, attack kind, critical
+    // flag, experience grant, stun, chainsaw level, piercing, multiplier, the attacker and the
+    // player, member, versus-mode level and weapon slot it came from.
+    [System.NonSerialized]
+    public float damage;
+    [System.NonSerialized]
+    public Vector3 hitDirection;
+    [System.NonSerialized]
+    public float knockbackPower;
+    [System.NonSerialized]
+    public int attackType;
+    [System.NonSerialized]
+    public bool isCritical;
+    [System.NonSerialized]
+    public int willGrantExp;
+    [System.NonSerialized]
+    public float stunDuration;
+    [System.NonSerialized]
+    public int chainsawLevel;
+    [System.NonSerialized]
+    public bool piercing;
+    [System.NonSerialized]
+    public float damageMultiplier = 1f;
+    [System.NonSerialized]
+    public object attacker;
+    [System.NonSerialized]
+    public int playerNum;
+    [System.NonSerialized]
+    public int memberID;
+    [System.NonSerialized]
+    public int pvpStatus;
+    [System.NonSerialized]
+    public int wSelected;
+    // The bodies recorded while open, which of them are players, the steps left open, and the
+    // scale and position the hitbox woke with.
+    System.Collections.Generic.List<GameObject> hitObjects = new System.Collections.Generic.List<GameObject>();
+    System.Collections.Generic.List<bool> hitIsPlayer = new System.Collections.Generic.List<bool>();
+    int framesLeft;
+    Vector3 originalScale;
+    Vector3 originalPosition;
+
+    private void RestoreTransform()
+    {
+        transform.localScale = originalScale;
+        transform.localPosition = originalPosition;
+    }
+
+    /// <summary>
+    /// Hands the swing to each body recorded while open and still there: players take half the
+    /// damage, enemies the damage with the push, stun and experience grant.
+    /// </summary>
+    private void ApplyHits()
+    {
+        for (int i = 0; i < hitObjects.Count; i++)
+        {
+            GameObject target = hitObjects[i];
+            if (!target || !target.activeSelf) continue;
+            if (hitIsPlayer[i])
+            {
+                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
+                if (playerNum == 0) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
+            }
+            else
+            {
+                target.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, hitDirection, (float)willGrantExp, attackType, isCritical, 1, stunDuration, true, true, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), knockbackPower);
+            }
+        }
+    }
 }

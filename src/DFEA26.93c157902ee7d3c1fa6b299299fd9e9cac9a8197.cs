@@ -25,8 +25,8 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
     public virtual void Awake()
     {
         gameObject.layer = 10;
-        randomizeSeedNew = (Seed_RandomizeSeednew) transform.parent.gameObject.GetComponent(typeof(Seed_RandomizeSeednew));
-        dropInView = (Seed_DoesDropInView) transform.parent.gameObject.GetComponent(typeof(Seed_DoesDropInView));
+        randomizeSeedNew = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65) transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
+        dropInView = (EnemyLocomotion) transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
     }
 
     public virtual void OnTriggerEnter(Collider c)
@@ -35,7 +35,7 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
         // tagged as the player are ignored.
         if (((Component) c).CompareTag(Tags.player()) && !c.isTrigger && ((Component) c).gameObject == dropInView.targetPlayer)
         {
-            randomizeSeedNew.iDoAnyCoolNubianCaps = true;
+            randomizeSeedNew.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
         }
     }
 
@@ -44,8 +44,8 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
         if (((Component) c).CompareTag(Tags.player()) && !c.isTrigger && ((Component) c).gameObject == dropInView.targetPlayer)
         {
             // Exit clears both flags, while enter sets only the first.
-            randomizeSeedNew.iDoAnyCoolNubianCaps = false;
-            randomizeSeedNew.iMustPostADayLaterForPost = false;
+            randomizeSeedNew.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
+            randomizeSeedNew.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
         }
     }
 
@@ -96,4 +96,12 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
                 return i;
         return -1;
     }
+
+    // The attack component and movement on the parent, taken in Awake; the buffer of the
+    // seven-part join; the seeded draws' table and cursor.
+    DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 randomizeSeedNew;
+    EnemyLocomotion dropInView;
+    static string[] seed = new string[7];
+    static int[] randomNumbers = new int[0];
+    static int seedIndex;
 }

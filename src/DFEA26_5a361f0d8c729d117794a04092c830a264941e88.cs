@@ -89,13 +89,110 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
         DFEA26_91c0af2c7e311c061739beca22976afde3f5448a = DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 - DFEA26_8ae7b0caff861cd61627c031c444e203e3264e52;
     }
 
+    // The swing as the weapon set it: damage, push direction and power, attack kind, critical
+    // flag, experience grant, stun, chainsaw level, piercing, multiplier, the attacker and the
+    // player, member, versus-mode level and weapon slot it came from.
+    [System.NonSerialized]
+    public float damage;
+    [System.NonSerialized]
+    public Vector3 hitDirection;
+    [System.NonSerialized]
+    public float knockbackPower;
+    [System.NonSerialized]
+    public int attackType;
+    [System.NonSerialized]
+    public bool isCritical;
+    [System.NonSerialized]
+    public int willGrantExp;
+    [System.NonSerialized]
+    public float stunDuration;
+    [System.NonSerialized]
+    public int chainsawLevel;
+    [System.NonSerialized]
+    public bool piercing;
+    [System.NonSerialized]
+    public float damageMultiplier = 1f;
+    [System.NonSerialized]
+    public object attacker;
+    [System.NonSerialized]
+    public int playerNum;
+    [System.NonSerialized]
+    public int memberID;
+    [System.NonSerialized]
+    public int pvpStatus;
+    [System.NonSerialized]
+    public int wSelected;
+    // The resting local position, and the physics steps the hitbox stays open.
+    protected Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+    protected int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
+
+    /// <summary>
+    /// Opens the hitbox for three physics steps with a new swing. A swing still open is resolved
+    /// with its own hits first.
+    /// </summary>
+    protected virtual void DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(object damageValue, object direction, object type, object grantExp, object critical, object source, object pvp, object pNum, object member, object stun, object chainsaw, object pierce, object wsel, object multiplier, object extra, object power)
+    {
+        if (gameObject.activeSelf) DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+        DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
+        memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(member);
+        playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum);
+        pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pvp);
+        isCritical = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(critical);
+        damage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damageValue);
+        hitDirection = (Vector3)direction;
+        attackType = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(type);
+        willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(grantExp);
+        DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 = 3;
+        attacker = source;
+        stunDuration = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(stun);
+        DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<GameObject>();
+        DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+        chainsawLevel = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
+        piercing = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(pierce);
+        gameObject.SetActive(true);
+        wSelected = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wsel);
+        knockbackPower = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(power);
+        damageMultiplier = Boo.Lang.Runtime.RuntimeServices.EqualityOperator(multiplier, -1) ? 1f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(multiplier);
+    }
+
+    /// <summary>
+    /// Puts the hitbox back to the scale and position it woke with.
+    /// </summary>
+    protected virtual void DFEA26_174a743420aa4ae8b544bfb17838487ce0967039()
+    {
+        transform.localScale = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+        transform.localPosition = DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+    }
+
+    /// <summary>
+    /// Hands the swing to each body recorded while open and still there: characters take half the
+    /// damage, enemies the damage with the push, stun and experience grant.
+    /// </summary>
+    protected virtual void DFEA26_9f8c908a423a98c262fee91659b19885f89179ea()
+    {
+        for (int i = 0; i < DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+        {
+            GameObject target = DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i];
+            if (!target || !target.activeSelf) continue;
+            if (DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[i])
+            {
+                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
+                if (playerNum == 0) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
+            }
+            else
+            {
+                target.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, hitDirection, (float)willGrantExp, attackType, isCritical, 1, stunDuration, true, true, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), knockbackPower);
+            }
+        }
+    }
+
     // Values that only the obfuscator's filler lines write and read.
     private static float DFEA26_1365e53f69d5d74e027a990750563ec9dfb41699;
     private static float DFEA26_1538dde537161f4cdd30b58527212150b6f96fc7;
     private static float DFEA26_1d6f68a8be6280ef9227434008169612af2ab4d2;
     private static float DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e;
     private static float DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81;
-    private static float DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
     private static float DFEA26_5460573b1919bd20968471c62c7cf291069cd5f2;
     private static float DFEA26_5d0563f9ac8edf6e4d7d2b87c7c6421fa89c327a;
     private static float DFEA26_6a785328cb031154746c56028b50dfb57de81a70;

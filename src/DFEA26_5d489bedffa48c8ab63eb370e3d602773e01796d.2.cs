@@ -2,10 +2,10 @@ using UnityEngine;
 using System;
 using System.Runtime.CompilerServices;
 
-public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEngine.MonoBehaviour {
+public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d : DFEA26_5a361f0d8c729d117794a04092c830a264941e88 {
 	[Boo.Lang.DuckTyped()]
 	public static object GetValueForKey(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
-		int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+		int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
 		// The cast boxes -1 as an int so both branches of the conditional share the object type.
 		return index != -1 ? values[index] : (object)(-1);
 	}
@@ -72,7 +72,6 @@ public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEngi
 	private static float DFEA26_3cbe63811075d639d94dd841dbbb8f0f78d37b65;
 	private static float DFEA26_450bcc9da4dde6180b28ca9de4181f397360da01;
 	private static float DFEA26_4dcd46d38f4fe62259b0ad9259abf40d43711d1a;
-	private static float DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
 	private static float DFEA26_53e9a23635431a64d84d41a4a9c2e6dbd4519c1f;
 	private static float DFEA26_627dc41e87c6755805dd89d4f0e1b6f422b2ef4a;
 	private static float DFEA26_62f86b49f55b2f7b6f558b5b10b9b0c345509b88;

@@ -5,12 +5,6 @@ using UnityEngine;
 /// and disables the cone once its timer has run out.
 /// </summary>
 public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d {
-    [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-    [System.NonSerialized]
-    public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
-    [System.NonSerialized]
-    public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
 
     public override void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp) {
         pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);

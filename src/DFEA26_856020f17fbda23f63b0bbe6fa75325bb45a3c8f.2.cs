@@ -164,6 +164,9 @@ public partial class DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f : UnityEngi
 	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
 	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
 
+	// The buffer of the seven-part join.
+	static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+
 	// Values that only the obfuscator's filler lines write and read.
 	private static float DFEA26_076dd3275c5056d26e0a053d37d5a1c524696b8c;
 	private static float DFEA26_0bb8141d811bc030ceae848b012c8416d24b2923;

@@ -9,7 +9,7 @@ public partial class DFEA26_93c157902ee7d3c1fa6b299299fd9e9cac9a8197 : UnityEngi
     {
         // A result of -1 means the key is absent; the index is used on values, so both arrays must
         // pair up by position.
-        int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
         // A missing key returns -1 boxed, so callers can't tell it apart from a stored value of
         // -1.
         return index != -1 ? (object) values[index] : (object) (-1);

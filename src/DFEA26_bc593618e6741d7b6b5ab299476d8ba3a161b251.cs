@@ -48,7 +48,7 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 				bones[i].mass = (bones[i].mass * boneMassMulti);
 				((Component)bones[i]).gameObject.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45814e0f199e8fa255b4136c1ef9cb2ce1662118f();
 			}
-		haltComponent = (DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76)((Component)this).GetComponent(typeof(DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76));
+		haltComponent = (CarController)((Component)this).GetComponent(typeof(CarController));
 		bodyRenderer = body.GetComponent<Renderer>();
 		if (ragdollIsProp)
 		{
@@ -121,8 +121,8 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			}
 			else if (lootId != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907ef())
 			{
-				DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76 halt = gameObject.AddComponent<DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
-				bones[0].gameObject.AddComponent<DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
+				CarController halt = gameObject.AddComponent<CarController>();
+				bones[0].gameObject.AddComponent<CarController>();
 				halt.rigidbodiesToHalt = bones;
 			}
 		}

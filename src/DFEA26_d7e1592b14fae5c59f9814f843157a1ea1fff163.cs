@@ -174,4 +174,12 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     {
         StartCoroutine_Auto(new op(pass, this).GetEnumerator());
     }
+
+    /// <summary>
+    /// Turns this component on or off (the pair of public calls above hands it false and true).
+    /// </summary>
+    public virtual void DFEA26_5246bda0072e8722d61c679aaeb467401571600c(bool on)
+    {
+        enabled = on;
+    }
 }

@@ -209,7 +209,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // send nothing.
                 if (owner.playerNum < 20 && owner.playerNum > 0)
                 {
-                    GlobalObjectCache.instance.cached_sfsHandler.SendPlayerDied(owner.playerNum, true);
+                    GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
                 }
                 YieldDefault(1);
                 return false;

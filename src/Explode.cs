@@ -163,7 +163,7 @@ public partial class ExplosionScript : MonoBehaviour {
                     if (player.isABandit)
                     {
                         player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
-                        DamagePopup.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
+                        ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
                     }
                     else
                     {

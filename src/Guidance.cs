@@ -108,4 +108,15 @@ public partial class Guidance : MonoBehaviour
 		Object.Destroy((UnityEngine.Object)this.gameObject);
 	}
 
+	// The blast's damage, range and delay; the bodies gathered in the hit window with their
+	// flags, the window's steps left, and the trigger count; the seeded draws' table and cursor.
+	public float explosionDamage;
+	public float explosionRange;
+	public float explosionDelayTime;
+	UnityScript.Lang.Array hitObjects = new UnityScript.Lang.Array();
+	UnityScript.Lang.Array hitFlags = new UnityScript.Lang.Array();
+	int doHitTimes;
+	int explodeNum;
+	static int[] makeIDWord = new int[0];
+	static int idIndex;
 }

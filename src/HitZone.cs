@@ -17,8 +17,8 @@ public partial class HitZone : MonoBehaviour {
     public virtual void Awake() {
         // The zone is placed on layer 10 when it wakes.
         gameObject.layer = 10;
-        owner = (HitboxOwner)transform.parent.gameObject.GetComponent(typeof(HitboxOwner));
-        controller = (HitboxController)transform.parent.gameObject.GetComponent(typeof(HitboxController));
+        owner = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
+        controller = (EnemyLocomotion)transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
     }
     public virtual void ResetHits() {
         counter = 0;
@@ -74,7 +74,19 @@ public partial class HitZone : MonoBehaviour {
             }
             // This is set for every non-trigger player contact, even while inactive or when the
             // body was already hit.
-            owner.playerTouched = true;
+            owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
         }
     }
+
+    // The attack component and movement on the parent, taken in Awake; whether the zone wounds,
+    // with what damage; the last five bodies hit and the slot for the next; the buffer of the
+    // seven-part join.
+    DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
+    EnemyLocomotion controller;
+    bool isActive;
+    float damage;
+    GameObject[] hitObjects = new GameObject[5];
+    int hitIndex;
+    int counter;
+    static string[] joinBuffer = new string[7];
 }
