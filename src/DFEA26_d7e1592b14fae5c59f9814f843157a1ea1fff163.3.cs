@@ -53,7 +53,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
         return double.TryParse((string)text, out parsed);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         DFEA26_3f323802a0e0642874faea101b21894a8af1940f = -2;
     }
