@@ -389,6 +389,20 @@ public partial class DFEA26_8836414a4c0e51017cec1b690755f58754b10626 : MonoBehav
     static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
     static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
 
+    /// <summary>
+    /// The ring sits on layer 10 and reports to the attack component on its parent.
+    /// </summary>
+    public virtual void Awake()
+    {
+        gameObject.layer = 10;
+        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
+    }
+
+    public virtual void OnTriggerStay(Collider other)
+    {
+        DFEA26_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(other);
+    }
+
     // Values that only the obfuscator's filler lines write and read.
     private static float DFEA26_09d224b9dead2b71978178edf82f9ca618e5ed7e;
     private static float DFEA26_0cfeecb4d1ff66cfc80db200e4c43607f9f6b9bd;

@@ -182,4 +182,21 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     {
         enabled = on;
     }
+
+    // The movement axes that hazards read and clear.
+    [System.NonSerialized]
+    public float xAxis;
+    [System.NonSerialized]
+    public float zAxis;
+
+    // The player's handler is this component; its movement is the movement component above.
+    public virtual DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 plHandler()
+    {
+        return this;
+    }
+
+    public virtual DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement()
+    {
+        return DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
+    }
 }
