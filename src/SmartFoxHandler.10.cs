@@ -210,10 +210,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// outranks A (1).
 		if (num > 0)
 		{
-			ErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
 			noise01 = 4f;
 			// The error with the failing category is logged before the fatal mismatch is raised.
-			ErrorHandler.Fatal(NetStrings.ValueMismatchMessage());
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(NetStrings.ValueMismatchMessage());
 			noise26 = (int)(noise24 - noise37);
 		}
 	}
@@ -318,6 +318,6 @@ public partial class SmartFoxHandler : MonoBehaviour
 	{
 		// False resolves three times the configured multiplier and true resolves the multiplier
 		// itself.
-		return (!@bool) ? ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())) * 3) : ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())));
+		return (!@bool) ? ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())) * 3) : ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())));
 	}
 }
