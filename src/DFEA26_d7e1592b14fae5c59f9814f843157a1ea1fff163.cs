@@ -199,4 +199,18 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     {
         return DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
     }
+
+    /// <summary>
+    /// Outside debug, the voice child, its audio source and the library that gives clips and
+    /// prefabs by name are taken as the character wakes.
+    /// </summary>
+    public virtual void Awake()
+    {
+        if (!wDbg)
+        {
+            DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(StringTable.globalManagerName()).gameObject;
+            DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalPlayerManifest;
+        }
+    }
 }
