@@ -2,7 +2,7 @@ using System.Collections;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class Explode : MonoBehaviour {
+public partial class ExplosionScript : MonoBehaviour {
 
     IEnumerator Explosion()
     {
@@ -65,7 +65,7 @@ public partial class Explode : MonoBehaviour {
             int weaponHits = hitObjects.Count;
             if (weaponHits > maxTargets)
                 weaponHits = maxTargets;
-            pWeapon.RegisterExplosionHits(weaponHits, wSelected);
+            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(weaponHits, wSelected);
         }
         for (int i = 0; i < hitObjects.Count; i++)
         {
@@ -163,7 +163,7 @@ public partial class Explode : MonoBehaviour {
                     if (player.isABandit)
                     {
                         player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
-                        DamagePopup.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
+                        ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
                     }
                     else
                     {
