@@ -4,8 +4,34 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 
 [System.Serializable]
-public partial class CityMaker : MonoBehaviour
+public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
+    public static float baseHQWorkers;
+    public static float chnce;
+    public static float clustered;
+    public static float diffMax;
+    public static float durat;
+    public static float endtime;
+    public static float maxHQWorkers;
+    public static float maxOfficeWorkers;
+    public static float maxResidentWorkers;
+    public static float maxRetailWorkers;
+    public static float maxShopWorkers;
+    public static float maxandvariedmin;
+    public static float minHQWorkers;
+    public static float minOfficeWorkers;
+    public static float minResidentWorkers;
+    public static float minRetailWorkers;
+    public static float minShopWorkers;
+    public static float numOfficeEmployees;
+    public static float numShopEmployees;
+    public static float randomCity;
+    public static float thrucity;
+    public static float tmpClust;
+    public static float variance;
+    public static float variedMax;
+    public static float variedMin;
+    public static float variedShift;
     /// <summary>
     /// Generator for the placement routine. Each enumeration starts a fresh state machine, so one
     /// instance can be run again from the beginning.
@@ -32,20 +58,20 @@ public partial class CityMaker : MonoBehaviour
             internal Rigidbody body;
             internal bool placed;
             internal float offset;
-            internal List<ExitManifest> exits;
-            internal ExitManifest exit;
+            internal List<ExitTrigger> exits;
+            internal ExitTrigger exit;
             internal System.Collections.IEnumerator exitIterator;
-            internal TriggerManifest[] triggers;
-            internal TriggerManifest trigger;
-            internal VirtualStoreManifest[] stores;
+            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] triggers;
+            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 trigger;
+            internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] stores;
             internal float chosenIndex;
             internal int storeIndex;
-            internal VirtualStoreManifest store;
+            internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 store;
             internal int triggerIndex;
-            internal TriggerManifest[] triggerArray;
+            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] triggerArray;
             internal int triggerCount;
             internal int storeArrayIndex;
-            internal VirtualStoreManifest[] storeArray;
+            internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] storeArray;
             internal int storeCount;
             internal object forceStore;
             internal CityMaker owner;
@@ -81,24 +107,24 @@ public partial class CityMaker : MonoBehaviour
                     offset = 0;
                     // A nonzero exit path takes precedence; the building entrance is tried only
                     // when path is zero or below.
-                    if (LevelEntry.path > 0)
+                    if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_919fd792283665101e9385cc384fb8b6560e4219 > 0)
                     {
-                        exits = LevelFormation.GetExitList();
+                        exits = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
                         exitIterator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
                         while (exitIterator.MoveNext())
                         {
                             object current = exitIterator.Current;
-                            if (!(current is ExitManifest))
+                            if (!(current is ExitTrigger))
                             {
-                                current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ExitManifest));
+                                current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(ExitTrigger));
                             }
-                            exit = (ExitManifest)current;
+                            exit = (ExitTrigger)current;
                             // The loop does not break, so if several exits share the number, each
                             // one teleports the player and the last match wins.
-                            if (exit.exitNum == LevelEntry.path)
+                            if (exit.exitNum == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
                             {
                                 offset = 1f;
-                                owner.TeleportPlayerScriptAndTaxi(exit, player, offset);
+                                owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, offset);
                                 // Writes the element back through the UnityScript iterator helper
                                 // after the teleport call.
                                 UnityScript.Lang.UnityRuntimeServices.Update(exitIterator, exit);
@@ -108,9 +134,9 @@ public partial class CityMaker : MonoBehaviour
                             }
                         }
                     }
-                    else if (LevelEntry.insid > 0)
+                    else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
                     {
-                        triggers = (TriggerManifest[])FindObjectsOfType(typeof(TriggerManifest));
+                        triggers = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[])FindObjectsOfType(typeof(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
                         triggerIndex = 0;
                         triggerArray = triggers;
                         triggerCount = triggerArray.Length;
@@ -118,10 +144,10 @@ public partial class CityMaker : MonoBehaviour
                         {
                             // Both the entrance number and the building ID must match; the loop
                             // also has no break, so the last match wins.
-                            if (triggerArray[triggerIndex].entranceNum == LevelEntry.insid && triggerArray[triggerIndex].buildingID == LevelEntry.districtID)
+                            if (triggerArray[triggerIndex].entranceNum == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && triggerArray[triggerIndex].buildingID == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_88733e92e5c4743768dea4fe69caac00203a3ccd)
                             {
                                 offset = 1f;
-                                owner.TeleportPlayerScriptAndTaxi(triggerArray[triggerIndex], player, offset);
+                                owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(triggerArray[triggerIndex], player, offset);
                                 CityMaker.numShopEmployees = 63.75f;
                                 placed = true;
                                 CityMaker.chnce = 10 + CityMaker.variedMin;
@@ -130,11 +156,11 @@ public partial class CityMaker : MonoBehaviour
                     }
                     // The store branch runs when the direction flag is set or forceStore is
                     // truthy, and only if neither an exit nor an entrance placed the player.
-                    if (CityDirection.rightToLeft == true || Boo.Lang.Runtime.RuntimeServices.ToBool(forceStore))
+                    if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == true || Boo.Lang.Runtime.RuntimeServices.ToBool(forceStore))
                     {
                         if (!placed)
                         {
-                            stores = (VirtualStoreManifest[])FindObjectsOfType(typeof(VirtualStoreManifest));
+                            stores = (DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[])FindObjectsOfType(typeof(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863));
                             // The index is a float compared with the integer counter below. With
                             // no stores the loop body never runs and placed stays false.
                             chosenIndex = CityRandom.Rand(0, stores.Length - 1);
@@ -152,13 +178,13 @@ public partial class CityMaker : MonoBehaviour
                                     // Stores use a larger offset of 6, reduced to 0.5 when the
                                     // entry is decorative.
                                     offset = 6f;
-                                    if (LevelEntry.decorative)
+                                    if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
                                     {
                                         offset = 0.5f;
                                     }
                                     placed = true;
                                     CityMaker.maxOfficeWorkers = 35.25f;
-                                    owner.TeleportPlayerScriptAndTaxi(storeArray[storeArrayIndex], player, offset);
+                                    owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(storeArray[storeArrayIndex], player, offset);
                                     CityMaker.maxHQWorkers = 16f;
                                     break;
                                 }
@@ -167,14 +193,14 @@ public partial class CityMaker : MonoBehaviour
                     }
                     // Citizen scripts are removed before the fallback move and restored
                     // afterwards, the same bracket used around the parking step.
-                    CitizenControl.RemoveScriptsFromCitizens(0);
+                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                     // residentWorkers is 5, so this stores 5.
                     CityMaker.maxResidentWorkers = (int)residentWorkers;
                     if (!placed)
                     {
                         // Fallback spot. (Rand(1, 1000) - 500) lies in -499..500, times 0.006
                         // gives about -2.994..3.0, so z falls between roughly 25.0 and 31.0.
-                        if (CityDirection.rightToLeft == true)
+                        if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == true)
                         {
                             player.transform.position = new Vector3(22, 0.5f, 28f + (CityRandom.Rand(1, 1000) - 500) * 0.006f);
                             CityMaker.chnce = 63f + CityMaker.durat;
@@ -182,7 +208,7 @@ public partial class CityMaker : MonoBehaviour
                             CityMaker.thrucity = 75f;
                             // Clearing the flag makes the random street spot one-shot; later runs
                             // with nothing matched return to the saved position.
-                            CityDirection.rightToLeft = false;
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
                             CityMaker.variedShift = -50.5f;
                         }
                         else
@@ -197,7 +223,7 @@ public partial class CityMaker : MonoBehaviour
                     // it.
                     body.position = player.transform.position;
                     CityMaker.diffMax = 8 - CityMaker.chnce;
-                    CitizenControl.RestoreScriptsToCitizens(0);
+                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                     CityMaker.maxandvariedmin = 85 + CityMaker.numOfficeEmployees;
                     // The yield result is discarded and false is returned, so enumeration ends
                     // here; state 1 also returns false.
@@ -207,7 +233,7 @@ public partial class CityMaker : MonoBehaviour
                 // First call (state 0): remember where the player stands, park the player far
                 // above the city at (50, 999, 50), then yield. States 2 and 3 each wait one more
                 // step, so placement in state 4 happens only after those waits.
-                CitizenControl.RemoveScriptsFromCitizens(0);
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                 CityMaker.maxOfficeWorkers = 84 - CityMaker.minOfficeWorkers;
                 player = GlobalObjectCache.instance.cached_player0;
                 savedPosition = player.transform.position;
@@ -226,7 +252,7 @@ public partial class CityMaker : MonoBehaviour
                 body.position = player.transform.position;
                 // The cast drops the fraction: 78.75 becomes 78.
                 CityMaker.numOfficeEmployees = (int)officeEmployees;
-                CitizenControl.RestoreScriptsToCitizens(0);
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                 CityMaker.maxRetailWorkers = 114;
                 return YieldDefault(2);
             }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehaviour
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject
 {
     /// <summary>
     /// Coroutine that builds one map tile: loads the base scene, turns it, adds up to four block

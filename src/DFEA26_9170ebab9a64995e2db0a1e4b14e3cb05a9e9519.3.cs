@@ -1,4 +1,4 @@
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngine.MonoBehaviour {
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject {
 	
 	private System.Collections.IEnumerator DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(
 			object x,

@@ -2,7 +2,7 @@ using System.Collections;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehaviour
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject
 {
 	/// <summary>
 	/// Places the player at a given spot and heading and restarts its physics from rest. Both

@@ -6,7 +6,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-    public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehaviour
+    public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject
     {
         /// <summary>
         /// Replaces materials on some renderers. Renderers are looked up late-bound through
@@ -31,7 +31,7 @@ using UnityScript.Lang;
                 }
         }
         
-        public override void Main()
+        public virtual void Main()
         {
         }
         

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngine.MonoBehaviour
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject
 {
 	/// <summary>
 	/// Generator that loads a level additively, places markers, sets up the level root and then

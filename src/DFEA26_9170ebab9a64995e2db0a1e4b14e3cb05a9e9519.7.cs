@@ -5,12 +5,96 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehaviour
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject
 {
 	internal sealed partial class ii : GenericGenerator<WaitForSeconds>
 	{
+		internal int bms;
+		internal int bmt;
+		internal object bmu;
+		internal object bmv;
+		internal object bmw;
+		internal object bmx;
+		internal DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 bmy;
+
+		public ii(int x, int y, object cars, object misc, object bodies, object interior, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+		{
+			bms = x;
+			bmt = y;
+			bmu = cars;
+			bmv = misc;
+			bmw = bodies;
+			bmx = interior;
+			bmy = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+		{
+			return new ij(bms, bmt, bmu, bmv, bmw, bmx, bmy);
+		}
+
 		internal sealed partial class ij : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
+			internal GlobalExteriorManifest bld;
+			internal int ble;
+			internal float blf;
+			internal float blg;
+			internal int blh;
+			internal float bli;
+			internal float blj;
+			internal float blk;
+			internal float bll;
+			internal float blm;
+			internal string[] bln;
+			internal string[] blo;
+			internal string[] blp;
+			internal string[] blq;
+			internal string[] blr;
+			internal int bls;
+			internal bool blt;
+			internal string[] blu;
+			internal int blv;
+			internal bool blw;
+			internal int blx;
+			internal int bly;
+			internal int blz;
+			internal string bma;
+			internal string bmb;
+			internal GameObject bmc;
+			internal int bmd;
+			internal string bme;
+			internal GameObject bmf;
+			internal GameObject bmg;
+			internal int bmh;
+			internal int bmi;
+			internal int bmj;
+			internal int bmk;
+			internal int bml;
+			internal string bmm;
+			internal int bmn;
+			internal UnityScript.Lang.Array bmo;
+			internal int bmp;
+			internal GameObject bmq;
+			internal int bmr;
+			internal int bms;
+			internal int bmt;
+			internal object bmu;
+			internal object bmv;
+			internal object bmw;
+			internal object bmx;
+			internal DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 bmy;
+
+			public ij(int x, int y, object cars, object misc, object bodies, object interior, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+			{
+				bms = x;
+				bmt = y;
+				bmu = cars;
+				bmv = misc;
+				bmw = bodies;
+				bmx = interior;
+				bmy = self_;
+			}
+
 			/// <summary>
 			/// Each case number is a resume point. A helper that returns Yield or YieldDefault with
 			/// a state number makes the next MoveNext continue from that case. Renumbering a case

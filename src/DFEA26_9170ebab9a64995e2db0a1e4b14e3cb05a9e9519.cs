@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehaviour {
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject {
 	[System.Reflection.Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
 	public SeasonalMaterialEdits seasonalMaterialEdits;
 	public bool cCall;
@@ -44,7 +44,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	public Material[] smallWindow2Materials;
 	public Material[] largeWindow3Materials;
 	public Material[] smallWindow3Materials;
-	string DFEA26_41611b4bfca47eeef36e824088ca23c1a369a834 = string.Empty;
+	public string DFEA26_41611b4bfca47eeef36e824088ca23c1a369a834 = string.Empty;
 	[System.NonSerialized]
 	public float DFEA26_1425ec771a0e952518514a0df969da0db2cab175;
 	[System.NonSerialized]
@@ -52,7 +52,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	/// <summary>
 	/// Starts as true for every new instance.
 	/// </summary>
-	bool DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = true;
+	public bool DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = true;
 	public bool madeMinimapTexture;
 	[System.NonSerialized]
 	public int DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
@@ -64,7 +64,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	public System.Collections.Generic.List<GameObject> DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new System.Collections.Generic.List<GameObject> ();
 	[System.NonSerialized]
 	public System.Collections.Generic.List<GameObject> DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467 = new System.Collections.Generic.List<GameObject> ();
-	int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
+	public int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
 	/// <summary>
 	/// Changes only static fields, so its effects are shared by every instance. Each step reads
 	/// fields that earlier steps may have changed, so reordering the blocks changes the results.
@@ -235,5 +235,45 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		DFEA26_39e340d81e8cce7063501ba5f463585ba203a60f = (int)num3;
 		// Mixes int and float, so the result stays fractional: -7 - 19.75 = -26.75.
 		DFEA26_f77ddd0cb939cc7634247c502bc74e5652919d12 = DFEA26_7208b935c78ab9a65b4fb78b364c495ac9e81a85 - DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690;
+	}
+	/// <summary>
+	/// Builds the map tile that the cell loader chose for grid cell x, y, turned by rotation.
+	/// </summary>
+	public virtual void DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03 (object x, object y, object tileName, object rotation)
+	{
+		StartCoroutine_Auto (DFEA26_6185e2049d54592bf52506509f754c774f9e9c71 (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (y), (string)Boo.Lang.Runtime.RuntimeServices.Coerce (tileName, typeof(string)), rotation));
+	}
+	/// <summary>
+	/// Loads the map level that the cell loader chose for grid cell x, y.
+	/// </summary>
+	public virtual void DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e (object x, object y, object levelName, object rotation)
+	{
+		StartCoroutine_Auto (DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa (x, y, (string)Boo.Lang.Runtime.RuntimeServices.Coerce (levelName, typeof(string)), rotation));
+	}
+	/// <summary>
+	/// The fade-and-place coroutine (its steps are the generator hu).
+	/// </summary>
+	public virtual System.Collections.IEnumerator DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403 (object fade, object x, object z, object angle, object option)
+	{
+		return new hu (fade, x, z, angle, option, this).GetEnumerator ();
+	}
+	// The world manager's other pieces sit beside it on the loading object under their own hashed
+	// names: interiors and the cell's follow-up under DFEA26_f3196d…, the map bounds, area scaling,
+	// stair travel and player placement under DFEA26_2f8b64….
+	public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 () { GetComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a> ().DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 (); }
+	public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921 (object x, object y, object first, object second, object third) { GetComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a> ().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921 (x, y, first, second, third); }
+	public virtual void DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c () { GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632 (); }
+	public virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (object count) { return GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (count); }
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (StairTrigger stair) { GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (stair); }
+	internal sealed class ig : Boo.Lang.GenericGenerator<object>
+	{
+		readonly object randomSpawn;
+		readonly DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 owner;
+		public ig (object randomSpawn, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_) { this.randomSpawn = randomSpawn; owner = self_; }
+		public override System.Collections.Generic.IEnumerator<object> GetEnumerator ()
+		{
+			System.Collections.IEnumerator placement = owner.GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f (randomSpawn);
+			while (placement.MoveNext ()) yield return placement.Current;
+		}
 	}
 }

@@ -31,7 +31,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
 		found = UnityEngine.GameObject.Find( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f() );
 		if( found )
 			UnityEngine.Object.Destroy ( found );
-		GlobalObjectCache.instance.cached_distanceChecker.DFEA26_89d468bab6643c6ef9457e4b9c2c7587e01ead8f();
+		GlobalObjectCache.instance.cached_distanceChecker.Destroy();
 		DFEA26_d4c846ba652422c47dcc79040741326ad047fa3d = (int)( 75.75f + DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc );
 		DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2[] components = UnityEngine.Object.FindObjectsOfType( typeof(DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2) ) as DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2[];
 		for( int k = 0; k < components.Length; k++ ) {

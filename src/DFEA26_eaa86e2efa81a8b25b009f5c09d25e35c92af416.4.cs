@@ -26,7 +26,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
         DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 = (int)(20f + DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3);
         // The cell's work is deferred until this routine, run on the main loop's cached coroutine
         // host, completes; everything after the yield runs only once it has finished.
-        DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a waitRoutine = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(GlobalObjectCache.instance.cached_mainLoop, DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
+        CoroutineRunner waitRoutine = new CoroutineRunner(GlobalObjectCache.instance.cached_mainLoop, DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
         yield return waitRoutine.coroutineObject;
         DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
         DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 75 - DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;

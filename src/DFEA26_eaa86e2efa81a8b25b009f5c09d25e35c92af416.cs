@@ -73,6 +73,31 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
     [NonSerialized] public static bool DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d;
     [NonSerialized] public static bool DFEA26_402ac5918fd56a167b9a448f72771b972b877777;
     [NonSerialized] public static bool DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e;
+    [System.NonSerialized] public static float DFEA26_00a49220e312a655f06e0445f963ddeaa5d0740b;
+    [System.NonSerialized] public static float DFEA26_03fdc145d575ea078ed73b6eb5835e67ee737532;
+    [System.NonSerialized] public static int DFEA26_08fc3e47def9cf67c44ad585839b7179b4f591bf;
+    [System.NonSerialized] public static int DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1;
+    [System.NonSerialized] public static float DFEA26_3ef0aa8d26575b154bbbc104f22615600e126796;
+    [System.NonSerialized] public static float DFEA26_3f4c318d9efe19ab34481c1244ebf72131326de7;
+    [System.NonSerialized] public static int DFEA26_4675da7007bfe786d2c6c0a0200eac46a5411350;
+    [System.NonSerialized] public static float DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a;
+    [System.NonSerialized] public static float DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1;
+    [System.NonSerialized] public static int DFEA26_4fbac9f943292d625b961023cebca533a05a6bee;
+    [System.NonSerialized] public static int DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
+    [System.NonSerialized] public static float DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;
+    [System.NonSerialized] public static int DFEA26_69dea493b44f88d6d5bf88ce1c38ac1cbe40e77a;
+    [System.NonSerialized] public static float DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395;
+    [System.NonSerialized] public static int DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a;
+    [System.NonSerialized] public static float DFEA26_73626c3f16d556ae23bda63d32298cfdd99098d7;
+    [System.NonSerialized] public static float DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2;
+    [System.NonSerialized] public static float DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4;
+    [System.NonSerialized] public static float DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a;
+    [System.NonSerialized] public static float DFEA26_bd0e6bc60feb37d369a45556c8742d0cd09820d9;
+    [System.NonSerialized] public static int DFEA26_c8719578eca6f6e083b75f81fc5972281995483b;
+    [System.NonSerialized] public static float DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc;
+    [System.NonSerialized] public static int DFEA26_d4c846ba652422c47dcc79040741326ad047fa3d;
+    [System.NonSerialized] public static float DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3;
+    [System.NonSerialized] public static float DFEA26_f7b15db028c47dc4c2a4d822cddf561652354904;
     [System.Reflection.Obfuscation(Feature = "encryptconstants", Exclude = true, ApplyToMembers = true)]
     [NonSerialized] public static int DFEA26_bdf14eed8b9737d96dc3b93153c7ac6da1593bcd = 59;
     [NonSerialized] public static int DFEA26_0525966c65619a24eb4677e1d28aab92fd3935cb = 55;
@@ -143,5 +168,58 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
         // 3). Integers up to 16,777,216 in magnitude are exact in a float, so the round trip loses
         // nothing within that range.
         return new Vector2(xPos - 1000 + 1, yPos - 1000 + 20);
+    }
+    /// <summary>
+    /// Places a copy of obj on the map, turned to a random heading: at a random point inside the
+    /// map bounds, or within offsetZ of (offsetX, offsetY) when an anchor is given. A placement
+    /// check on a child removes the copy if it lands on something solid (a vehicle when source is
+    /// 1); a placement object counts in DFEA26_0cf13a1c… until then.
+    /// </summary>
+    static GameObject DFEA26_35e8ea0436b59f4e15908a75f8f71ee807d14915(GameObject obj, object source, object isPlacementObject, float offsetX, float offsetY, float offsetZ)
+    {
+        Vector3 position = new Vector3(UnityEngine.Random.Range(DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, DFEA26_55b9297a763b64e9470d495aab1e97ef44752941), 0f, UnityEngine.Random.Range(DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488));
+        if (offsetZ > 0)
+            position = new Vector3(offsetX + UnityEngine.Random.Range(-offsetZ, offsetZ), 0f, offsetY + UnityEngine.Random.Range(-offsetZ, offsetZ));
+        GameObject copy = (GameObject)UnityEngine.Object.Instantiate(obj, position, Quaternion.Euler(0f, UnityEngine.Random.Range(0f, 360f), 0f));
+        GameObject check = new GameObject();
+        check.transform.parent = copy.transform;
+        check.transform.localPosition = Vector3.zero;
+        check.AddComponent<BoxCollider>().isTrigger = true;
+        check.AddComponent<Rigidbody>().isKinematic = true;
+        PlacementCollisionCheck placement = check.AddComponent<PlacementCollisionCheck>();
+        placement.isPlacementObject = Boo.Lang.Runtime.RuntimeServices.ToBool(isPlacementObject);
+        placement.Activate();
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(source, 1))
+            placement.MarkAsVehicle();
+        if (placement.isPlacementObject)
+            DFEA26_0cf13a1c++;
+        return copy;
+    }
+    /// <summary>
+    /// Spawns the drivable vehicle of a level entry at the anchor. The vehicle table it reads is in
+    /// no file, so no vehicle is spawned and the entry counts as not placed.
+    /// </summary>
+    static GameObject DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor)
+    {
+        return null;
+    }
+    /// <summary>
+    /// Sets the cell flags and object level for the cell at x, y before the cell is chosen. The
+    /// tables it reads are in no file, so every cell keeps the plain tile flags.
+    /// </summary>
+    static void DFEA26_ca2a354a097e1c9572c69be6d8f7530c62eec819(int x, int y)
+    {
+    }
+    /// <summary>
+    /// Readies the pool and the listed positions for the block layout; their contents are in no
+    /// file, so the layout draws from the pool as it stands.
+    /// </summary>
+    static void DFEA26_d497dd911cb2d6a6b048c26c6815c7abb527ce2a()
+    {
+    }
+    // The random map layout (its readable copy is MapGenerator).
+    static void DFEA26_6637574e5a4d51869d44f7c4144a02c335d47fb8()
+    {
+        MapGenerator.GenerateMap();
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using static UnityScript.Lang.UnityBuiltins;
 
-public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
     /// <summary>
     /// Places the player at position facing angle and restarts its physics. The range argument is
@@ -13,34 +13,34 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         float firstValue = -7.25f;
         float secondValue = 112f;
         float thirdValue = 3.5f;
-        this.DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
-        this.DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a = parseInt(firstValue);
+        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a = parseInt(firstValue);
         // The transform is moved before the rigidbody is read, so the rigidbody copy taken below
         // matches the new spot.
         player.transform.position = position;
-        this.DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 = parseInt(secondValue);
+        DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 = parseInt(secondValue);
         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
         // The angle is truncated by parseInt before both components receive it, so fractional
         // degrees are dropped.
         player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(parseInt(angle));
-        this.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = 35.5f;
+        DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = 35.5f;
         player.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(parseInt(angle));
-        this.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = this.DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa - this.DFEA26_79f669dab71c182a9c372c0319f1d264cd428381;
+        DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa - DFEA26_79f669dab71c182a9c372c0319f1d264cd428381;
         Rigidbody rigidbody = (Rigidbody)player.GetComponent(typeof(Rigidbody));
-        this.DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = -10.5f;
+        DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = -10.5f;
         // Setting rigidbody.position as well keeps the physics body from pulling the car back to
         // its old place on the next physics step.
         rigidbody.position = player.transform.position;
-        this.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = parseInt(thirdValue);
+        DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = parseInt(thirdValue);
         // The body must be non-kinematic before velocity is assigned, or the zero velocity would
         // not apply to a simulated body.
         rigidbody.isKinematic = false;
-        this.DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 = parseInt(this.DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a - this.DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0);
+        DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 = parseInt(DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a - DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0);
         // Clears leftover motion so the car does not carry speed from before the move.
         rigidbody.velocity = new Vector3(0, 0, 0);
-        this.DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = this.DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 - this.DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab;
-        this.DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
-        this.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = this.DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 - this.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26;
+        DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 - DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab;
+        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 - DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26;
     }
     public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range)
     {
@@ -80,7 +80,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         float xOff = parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (parseFloat(range) / 1000));
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
         this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
-        this.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = parseInt(resetValue);
+        DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = parseInt(resetValue);
     }
     /// <summary>
     /// Coroutine: sends OnBounce to each child, one child per frame, then builds and hands over a
@@ -89,7 +89,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     public override System.Collections.IEnumerator DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(object data)
     {
         {
-            print((("bouncing to " + this) + " with spawnOnly ") + (this.DFEA26_994975547bb189cc6d42a3b5322b70f94e2d44b4));
+            print((("bouncing to " + this) + " with spawnOnly ") + (data));
         }
         {
             int childIndex = 0;
@@ -145,6 +145,6 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         self.DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
-        this.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = parseInt(35.75f + this.DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0);
+        DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = parseInt(35.75f + DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0);
     }
 }

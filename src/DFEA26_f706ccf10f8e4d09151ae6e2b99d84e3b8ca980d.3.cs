@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
     /// <summary>
     /// Coroutine: waits a fixed 1.5 seconds, then polls every frame until the shared state value
@@ -53,7 +53,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// Entry point for the material pass; skipRooms is read as a UnityScript truth value, so null
     /// or false means rooms are processed.
     /// </summary>
-    public override void DFEA26_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms)
+    public virtual void DFEA26_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms)
     {
         float value1 = 111.5f;
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
@@ -225,7 +225,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// <summary>
     /// Convenience form that always builds a fresh permutation instead of reusing one.
     /// </summary>
-    public override void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats)
+    public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats)
     {
         DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
         DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 31;
@@ -261,7 +261,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int)value4;
     }
 
-    public override void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats, object reuseShuffle)
+    public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats, object reuseShuffle)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         self.DFEA26_e1184e50de067eef08863a7f56080452058a8629(renderers, mats, reuseShuffle);
@@ -384,7 +384,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 1f;
     }
 
-    public override void DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(
+    public virtual void DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(
         object renderers,
         Material[] mats,
         object chance)

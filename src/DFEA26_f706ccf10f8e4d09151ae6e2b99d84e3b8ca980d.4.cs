@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
     /// <summary>
     /// Comparer that orders objects by world X position, left to right. A null counts as smaller

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour {
+public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 {
  /// <summary>
  /// This generator loads a map scene at a grid position (x, y) with an optional rotation. It places
  /// the landmarks, rebuilds the minimap and terrain, and sets frame timing.

@@ -1,7 +1,42 @@
 using UnityEngine;
 
-public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
+public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
+    [System.NonSerialized] public static float DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab;
+    [System.NonSerialized] public static int DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c;
+    [System.NonSerialized] public static float DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa;
+    [System.NonSerialized] public static float DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a;
+    [System.NonSerialized] public static float DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e;
+    [System.NonSerialized] public static int DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b;
+    [System.NonSerialized] public static float DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037;
+    [System.NonSerialized] public static float DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0;
+    [System.NonSerialized] public static int DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e;
+    [System.NonSerialized] public static float DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a;
+    [System.NonSerialized] public static float DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701;
+    [System.NonSerialized] public static float DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39;
+    [System.NonSerialized] public static float DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7;
+    [System.NonSerialized] public static int DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5;
+    [System.NonSerialized] public static int DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c;
+    [System.NonSerialized] public static float DFEA26_6294989ef34ef78adc1d02e558674f45e843850d;
+    [System.NonSerialized] public static float DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb;
+    [System.NonSerialized] public static float DFEA26_79f669dab71c182a9c372c0319f1d264cd428381;
+    [System.NonSerialized] public static float DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b;
+    [System.NonSerialized] public static int DFEA26_89e6f42e4094a89387e4f376022256de615b5d59;
+    [System.NonSerialized] public static float DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed;
+    [System.NonSerialized] public static int DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958;
+    [System.NonSerialized] public static float DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
+    [System.NonSerialized] public static float DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032;
+    [System.NonSerialized] public static float DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7;
+    [System.NonSerialized] public static int DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2;
+    [System.NonSerialized] public static float DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369;
+    [System.NonSerialized] public static float DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0;
+    [System.NonSerialized] public static float DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f;
+    [System.NonSerialized] public static int DFEA26_e902fad6e33a5bf923e4b1e000b56a2660f303fa;
+    [System.NonSerialized] public static float DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26;
+    [System.NonSerialized] public static float DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d;
+    [System.NonSerialized] public static float DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f;
+    [System.NonSerialized] public static int DFEA26_fa1328938d23e634324de50c7f1e0599d871447e;
+    [System.NonSerialized] public static float DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7;
     /// <summary>
     /// Coroutine that builds one map tile at grid cell (x, y): loads the base scene, turns it,
     /// places up to four block scenes, merges meshes and runs the follow-up loading steps.
