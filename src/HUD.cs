@@ -28,6 +28,7 @@ public class HUD : MonoBehaviour
     public GUISkin hudSkin;
     public GameObject textureQuad;
     public GameObject bigMapQuad;
+    public Material backgroundMaterial;
     public Material InnerPlan2Double;
     public Material InnerPlan2Single1Double;
     public Material InnerPlan4Single;
