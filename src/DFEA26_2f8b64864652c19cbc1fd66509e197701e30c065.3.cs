@@ -111,7 +111,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	/// Stops the player where it stands and makes its body kinematic, then waits a frame, so the
 	/// placement that follows starts from rest.
 	/// </summary>
-	private IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination)
+	internal IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination)
 	{
 		GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 		if ((bool)player)

@@ -323,11 +323,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 						targetCount = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 						spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 						prefab = null;
-						if (!GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(prefabKey))
+						if (!GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(prefabKey))
 						{
 							return false;
 						}
-						prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[prefabKey];
+						prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes[prefabKey];
 						DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_c897a3e00bb7fb27ffbeea92b84ce3ba40c63a28 = 144F;
 						spawnIndex = 1;
 						// Exactly 700 instances are made, counting from 1 to 700 inclusive.

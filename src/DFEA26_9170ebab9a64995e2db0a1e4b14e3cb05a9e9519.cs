@@ -258,13 +258,30 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 		return new hu (fade, x, z, angle, option, this).GetEnumerator ();
 	}
 	// The world manager's other pieces sit beside it on the loading object under their own hashed
-	// names: interiors and the cell's follow-up under DFEA26_f3196d…, the map bounds, area scaling,
-	// stair travel and player placement under DFEA26_2f8b64….
+	// names: interiors under DFEA26_f3196d…, the map bounds, area scaling,
+	// stair travel, the player's freeze and placement under DFEA26_2f8b64….
 	public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 () { GetComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a> ().DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 (); }
-	public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921 (object x, object y, object first, object second, object third) { GetComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a> ().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921 (x, y, first, second, third); }
 	public virtual void DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c () { GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632 (); }
 	public virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (object count) { return GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (count); }
+	public virtual System.Collections.IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa (Transform destination) { return GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa (destination); }
 	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (StairTrigger stair) { GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (stair); }
+	/// <summary>
+	/// Starts the cell's follow-up steps (the generator ic) once a tile or map level is in place.
+	/// </summary>
+	public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921 (object x, object y, object first, object second, object third)
+	{
+		StartCoroutine_Auto (new ic (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (y), first, second, third, this).GetEnumerator ());
+	}
+	internal sealed partial class ic
+	{
+		// The follow-up's steps are in no file (nor are those of DFEA26_f3196d…'s twin, ah), so
+		// it ends at once.
+		internal sealed class ie : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		{
+			public ie (int x, int y, object firstOption, object secondOption, object thirdOption, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_) { }
+			public override bool MoveNext () { return false; }
+		}
+	}
 	internal sealed class ig : Boo.Lang.GenericGenerator<object>
 	{
 		readonly object randomSpawn;

@@ -192,14 +192,14 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(source, 1))
             placement.MarkAsVehicle();
         if (placement.isPlacementObject)
-            DFEA26_0cf13a1c++;
+            DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa++;
         return copy;
     }
     /// <summary>
     /// Spawns the drivable vehicle of a level entry at the anchor. The vehicle table it reads is in
     /// no file, so no vehicle is spawned and the entry counts as not placed.
     /// </summary>
-    static GameObject DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor)
+    public static GameObject DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor)
     {
         return null;
     }

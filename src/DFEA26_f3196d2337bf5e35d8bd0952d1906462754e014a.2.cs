@@ -41,8 +41,8 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
 		UnityEngine.GameObject prefab = null;
 		// Stops without building anything when the catalogue has no entry for this exterior, so a
 		// missing key never throws; the pool cleared above stays empty.
-		if (!GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorId)) yield break;
-		prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorId];
+		if (!GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(exteriorId)) yield break;
+		prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes[exteriorId];
 		DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e = (int)midValue;
 		int i = 1;
 		while (i <= 700)

@@ -275,10 +275,10 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
     this.spawned = new List<GameObject>();
     this.prefab = null;
     // An exterior key with no prefab in the manifest also ends the run with no boxes spawned.
-    if (!GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(this.exteriorKey)) {
+    if (!GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(this.exteriorKey)) {
      return false;
     }
-    this.prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[this.exteriorKey];
+    this.prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes[this.exteriorKey];
     DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b = 39.75f;
     // Always instantiates 700 inactive-candidate copies of the prefab in one frame. The random
     // subset is taken from these.

@@ -23,7 +23,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
     [System.NonSerialized] public static float DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b;
     [System.NonSerialized] public static int DFEA26_89e6f42e4094a89387e4f376022256de615b5d59;
     [System.NonSerialized] public static float DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed;
-    [System.NonSerialized] public static int DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958;
+    [System.NonSerialized] public static float DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958;
     [System.NonSerialized] public static float DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
     [System.NonSerialized] public static float DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032;
     [System.NonSerialized] public static float DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7;
@@ -390,5 +390,20 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
         DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) (DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 + DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa);
         DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e - DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e;
+    }
+    /// <summary>
+    /// The last bounce record handed over.
+    /// </summary>
+    [System.NonSerialized] public DFEA26_DA8BF797BA5CFDD3E17B8EBE5A19C3B96C24E38E bounceRecord;
+    void DFEA26_c54ca1e54a611ef6596b6d332d3c9572f2e5f335(DFEA26_DA8BF797BA5CFDD3E17B8EBE5A19C3B96C24E38E record)
+    {
+        bounceRecord = record;
+    }
+    /// <summary>
+    /// Hands a cell's team cars to the cars list; with no team tables in the files there are none
+    /// to add.
+    /// </summary>
+    void copyOfficialTeamActionNew(object team, object misc, object cars, int side, int start, int count)
+    {
     }
 }

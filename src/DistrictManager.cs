@@ -3,6 +3,19 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class DistrictManager: MonoBehaviour {
+	static bool districtMapBuilt;
+	static GameObject districtMapObj;
+	// Cul-de-sac cells as "x_y" in the offset grid form; none are listed in the files.
+	public static string[] culDeSacs = new string[0];
+	static Dictionary<string, Vector3> blockCenters = new Dictionary<string, Vector3>();
+	public static GameObject mapMarkerPrefab;
+	public static GameObject compassCamObj;
+	public static Camera compassCam;
+	public static GameObject rotatingCompassMarker1stPass;
+	public static GameObject missionPointer, nasty, fortPastor, precinct13, doggsStockade, secronom, ashwoods, groundZero;
+	public static float xPosCompass, zPosCompass;
+	public static float nastyAimX, nastyAimZ, fortPastorAimX, fortPastorAimZ, precinct13AimX, precinct13AimZ, doggsStockadeAimX, doggsStockadeAimZ;
+	public static float secronomAimX, secronomAimZ, ashwoodsAimX, ashwoodsAimZ, groundZeroAimX, groundZeroAimZ;
 	
 	public static void initialize() {
 		// The guard keeps a second call from adding duplicate block centres and a second set of
@@ -408,7 +421,7 @@ public partial class DistrictManager: MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// The prefab must carry a DistMissionArrow component; the pointer keeps the prefab's x and z
+	/// The prefab must carry a FaceAimPoint component; the pointer keeps the prefab's x and z
 	/// and only aims at the given point.
 	/// </summary>
 	private static GameObject createMapPointer(Object prefab, float tileY, float aimX, float aimZ) {
@@ -416,7 +429,7 @@ public partial class DistrictManager: MonoBehaviour {
 		Vector3 setVect = pointer.transform.position;
 		setVect.y = tileY + 0.007f;   //MOVE ARROWS UP A TOUCH SO IN FRONT OF MAP TILE
 		pointer.transform.position = setVect;
-		DistMissionArrow arrow = pointer.GetComponent<DistMissionArrow>();
+		FaceAimPoint arrow = pointer.GetComponent<FaceAimPoint>();
 		arrow.aimX = aimX;
 		arrow.aimZ = aimZ;
 		return pointer;

@@ -63,7 +63,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public DFSecurityChecker cached_dfSecurityChecker;
     [NonSerialized]
-    public LoadingObject cached_loadingObject;
+    public DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 cached_loadingObject;
     [NonSerialized]
     public HUD cached_hud;
     [NonSerialized]
@@ -191,7 +191,7 @@ public class GlobalObjectCache : MonoBehaviour
         cached_dfServerObject = cached_dfServerObjectGO.GetComponent<DFServerObject>();
         cached_securityChecker = GameObject.Find(ObjectNames.SecurityChecker());
         cached_dfSecurityChecker = cached_securityChecker.GetComponent<DFSecurityChecker>();
-        cached_loadingObject = GameObject.Find(ObjectNames.Loading()).GetComponent<LoadingObject>();
+        cached_loadingObject = GameObject.Find(ObjectNames.Loading()).GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>();
         cached_hud = GameObject.Find(ObjectNames.Hud()).GetComponent<HUD>();
         cached_musicAI = GameObject.Find(ObjectNames.MusicAI()).GetComponent<MusicAI>();
         // The AudioListener is read from the MusicAI's own GameObject, not from the camera.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class WorldLoader : MonoBehaviour
+public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
 	/// <summary>
 	/// Coroutine that builds one exterior cell; rotation arrives boxed and is unboxed as a float
@@ -71,7 +71,7 @@ public partial class WorldLoader : MonoBehaviour
 						usedNames.Push(text);
 						int index = 0;
 						string assetName = null;
-						if (text == StaticNames.specialBlock1 || text == StaticNames.specialBlock2 || text == StaticNames.specialBlock3 || text == StaticNames.specialBlock4)
+						if (text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df() || text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_43285bd53460ac346d3264a0fb0b935f5d7eec29f() || text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a5093cf2585f8db989bda9c32616c333d06a3b5f() || text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f())
 						{
 							assetName = text;
 						}
@@ -82,39 +82,39 @@ public partial class WorldLoader : MonoBehaviour
 							string s = text.Substring(0, text.IndexOf("_"));
 							int index2 = UnityScript.Lang.UnityBuiltins.parseInt(s);
 							GlobalExteriorManifest exteriorManifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
-							if (text.IndexOf(StaticNames.suburbanTag) > -1)
+							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9d998ef1e574d308014b45fac6d14f25144e6d51f()) > -1)
 							{
 								assetName = exteriorManifest.suburbanBlocks[index2];
 								index = exteriorManifest.suburbanBlocksSize[index2];
 							}
-							else if (text.IndexOf(StaticNames.urbanTag) > -1)
+							else if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d257820b97ad2001378ea5ac1639a6342bd28dff()) > -1)
 							{
 								assetName = exteriorManifest.urbanBlocks[index2];
 								index = exteriorManifest.urbanBlocksSize[index2];
 							}
 							// These checks are not chained with else, so when a name holds several
 							// tags the last matching one sets assetName and index.
-							if (text.IndexOf(StaticNames.miscTag) > -1)
+							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_79e5cf2d0c4e97a406ae9bcc575ad307c23f1e3cf()) > -1)
 							{
 								assetName = exteriorManifest.miscBlocks[index2];
 								index = exteriorManifest.miscBlocksSize[index2];
 							}
-							if (text.IndexOf(StaticNames.newTag) > -1)
+							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6f9e62234927037316073900c851230af50f6697f()) > -1)
 							{
 								assetName = exteriorManifest.newBlocks[index2];
 								index = exteriorManifest.newBlocksSize[index2];
 							}
-							if (text.IndexOf(StaticNames.industrialTag) > -1)
+							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b383a8e71e0cf7f91e33002375e85122ec1437caf()) > -1)
 							{
 								assetName = exteriorManifest.industrialBlocks[index2];
 								index = exteriorManifest.industrialBlocksSize[index2];
 							}
-							if (text.IndexOf(StaticNames.officeTag) > -1)
+							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fae7c94755b0023d0c23472ded1ca8b3b2cf5f01f()) > -1)
 							{
 								assetName = exteriorManifest.officeBlocks[index2];
 								index = exteriorManifest.officeBlocksSize[index2];
 							}
-							if (text.IndexOf(StaticNames.retailTag) > -1)
+							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_456a756d72252942ff6aa0ef09a97d212b65fd39f()) > -1)
 							{
 								assetName = exteriorManifest.retailBlocks[index2];
 								index = exteriorManifest.retailBlocksSize[index2];
@@ -251,14 +251,14 @@ public partial class WorldLoader : MonoBehaviour
 		}
 		temp.AddComponent(typeof(CombineChildren));
 		temp.name = "ExteriorRoads";
-		ExteriorSetup.Apply();
+		DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		GlobalObjectCache.instance.CacheObjects();
 		madeMinimapTexture = false;
-		ResetMinimap();
+		DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
 		// Population runs to completion before the final load step, and the exterior state is
 		// updated only after both.
-		yield return StartCoroutine_Auto(PopulateExterior(x, y, true, true, true, false, 0));
-		yield return StartCoroutine_Auto(FinishExteriorLoad(false));
-		UpdateExteriorState(x, y, true, true, false);
+		yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, true, true, true, false, 0));
+		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
+		DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
 	}
 }

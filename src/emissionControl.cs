@@ -43,7 +43,7 @@ public class emissionControl : MonoBehaviour {
 			if (cellZ > 20) cellZ = 20;
 			if (cellX < 0) cellX = 0;
 			if (cellZ < 0) cellZ = 0;
-			GameObject cell = GridCells.cells[(int)cellX, (int)cellZ];
+			GameObject cell = GlobalExteriorManifestBuilder.tileGrid[(int)cellX, (int)cellZ];
 			if (cell) {
 				child.transform.parent = cell.transform;
 			}
@@ -59,10 +59,10 @@ public class emissionControl : MonoBehaviour {
 				cell.name = GridNames.RootName() + x + "_" + z;
 				cell.transform.parent = gridRoot.transform;
 				cell.transform.position = new Vector3((float)(x * 20 + 8), 0.0f, (float)(z * 20 + 8));
-				GridCell gridCell = (GridCell)cell.AddComponent(typeof(GridCell));
+				DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 gridCell = (DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4)cell.AddComponent(typeof(DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4));
 				gridCell.isBig = 1;
 				cell.AddComponent(typeof(CombineChildrenDelay));
-				GridCells.cells[x, z] = cell;
+				GlobalExteriorManifestBuilder.tileGrid[x, z] = cell;
 			}
 		}
 	}
