@@ -33,7 +33,8 @@ public static class HostProgram {
         new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
         new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
-        new[] { "ObjectNames.Loading", "LoadingObject" },
+        // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
+        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
     };
 

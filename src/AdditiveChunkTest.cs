@@ -1,8 +1,15 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class AdditiveChunkTest : MonoBehaviour
+public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
 {
+    // The section's anchor object and the four road pieces, which name their scenes directly.
+    public string selected;
+    public string singleRoad;
+    public string twoWays;
+    public string fourWays;
+    public string cornerWay;
+    float blockCounter, blockOffset, blockScale, columnIndex, cornerCount, districtIndex, districtScale, edgeOffset, edgeWidth, frameBudget, gridOrigin, gridSpacing, laneCount, layoutBase, layoutValue, loadCounter, loadOffset, loadPhase, minimapScale, parkingOffset, parkingScale, placedCount, placementDelay, positionFlag, roadOffset, roadSegments, roadWidth, rotationCount, rotationHint, rotationSteps, rowIndex, spawnBase, spawnHeight, streetIndex, terrainMarker, tileCounter, tileIndex, tileMargin, tileScale, tileShift, tileStep, waitTicks;
     /// <summary>
     /// Coroutine that loads one map section at grid cell (x, y), rotates it by degrees, fills its
     /// four quarters with block scenes, then groups props, redraws the minimap and streams terrain.
@@ -32,9 +39,9 @@ public partial class AdditiveChunkTest : MonoBehaviour
 
 
         // The internal chunk scene is only loaded when internal chunks are not in use.
-        if (WorldChunks.useInternalChunks == false)
+        if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
         {
-            Application.LoadLevelAdditive(WorldChunks.internalChunkNames[x, y] );
+            Application.LoadLevelAdditive(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
             loadCounter = 167;
         }
 
@@ -62,7 +69,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
 
         // Quarter filling only runs for rows 0 to 39, in full detail, and when internal chunks are
         // off.
-        if (y <= 39 && WorldChunks.lowDetail == false && WorldChunks.useInternalChunks == false)
+        if (y <= 39 && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b == false && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
         {
 
             int numRotates = 4;
@@ -82,7 +89,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
 
 
 
-                    string prefabName = WorldChunks.internalHighDefChunkNames[x, y, curChunkX, curChunkY];
+                    string prefabName = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, curChunkX, curChunkY];
                     if (numRotates > 0 && GameUtils.IndexOf(used, prefabName) == -1)
                     {
 
@@ -171,7 +178,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                             tempRotPos = new Vector3(64.8486f, 0, 136.0201f);
                             rotationSteps = 61;
 
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 1, 0] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
                             {
 
 
@@ -183,7 +190,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                                 positionFlag = (int)(spawnHeight - spawnBase);
                             }
 
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 0, 1] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 rotationHint = 45f;
@@ -202,7 +209,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                             tempRotPos = new Vector3(136.7946f, 0, 136.0201f);
                             rowIndex = 169;
 
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 0, 0] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 edgeWidth = 61.25f - edgeOffset;
@@ -212,7 +219,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                                 rotationHint = 43;
                             }
 
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 1, 1] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 
@@ -235,7 +242,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
 
 
                             
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 0, 0] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 edgeOffset = gridOrigin - gridSpacing;
@@ -244,7 +251,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                                 tempPerch = 90;
                                 loadOffset = 86.5f - districtScale;
                             }
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 1, 1] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 loadCounter = (int)(86 + blockOffset);
@@ -267,7 +274,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                             tempRotPos = new Vector3(136.7946f, 0, 63.9866f);
                             layoutValue += rotationCount;
 
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 1, 0] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 tileCounter = (int)(62 + waitTicks);
@@ -276,7 +283,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
                                 tempPerch = 180;
                                 roadSegments = 113;
                             }
-                            if (WorldChunks.internalHighDefChunkNames[x, y, 0, 1] == prefabName)
+                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 tileScale = 30 - gridSpacing;
@@ -345,7 +352,7 @@ public partial class AdditiveChunkTest : MonoBehaviour
         // blocks turn with it.
         if (GameObject.Find(selected))
         {
-            GameObject.Find(selected).transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, (float)WorldChunks.chunkRotations[x, y]);
+            GameObject.Find(selected).transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, (float)DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
             rotationCount = 133;
         }
 
@@ -366,23 +373,23 @@ public partial class AdditiveChunkTest : MonoBehaviour
       
         blockCounter = 72;
         // Collection runs after the batch of additive loads and before the minimap render.
-        MemoryCleaner.Collect();
+        DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
         placementDelay = frameBudget - blockCounter;
-        minimap.RenderMinimap();
+        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
 
         blockCounter = 114;
         madeMinimapTexture = false;
         positionFlag = (int)(27 - minimapScale);
-        ChangeTimeOfDay();
+        DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
         positionFlag = -9;
         // Terrain loading is awaited before unloading, so the old terrain is only released once
         // the new terrain is in place.
-        yield return StartCoroutine(LoadTerrain(x,y, true, true, true, false, 0));
+        yield return StartCoroutine(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x,y, true, true, true, false, 0));
         terrainMarker = 74;
-        yield return StartCoroutine(UnloadTerrain(false));
+        yield return StartCoroutine(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
 
         frameBudget = (int)(gridSpacing - spawnHeight);
-        Load(x, y, true, true, false);
+        DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
         streetIndex = 49 + districtIndex;
     }
 }

@@ -9,6 +9,16 @@ public partial class ExteriorSpawner : MonoBehaviour
     {
         internal sealed partial class SpawnRoutineEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
+            internal DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 spawner;
+            internal GlobalExteriorManifest manifest;
+            internal int areaX, areaZ, sinisterMeter, weightedIn, loopIndex, attempt, spawnCounterSnapshot, extraVehicles, vehicleSettings, staticObjectCount, objectsToSpawn;
+            internal int savedSeed, bigRocksAmount, bigHazardsAmount, cabinRoll, numCabins, vehicleRoll, amount;
+            internal float scenePosX, scenePosZ, objectSpawnPosX, objectSpawnPosZ, objectSpawnRotation, lastVehiclePosX, lastVehiclePosZ;
+            internal string[] vehicleTypes, vehicleVariants, vehicleConditions, vehicleOptionsA, vehicleOptionsB, staticObjectKeys;
+            internal string selectedOptionA, selectedOptionB, staticObjectKey, forestType;
+            internal bool anchorToFirstVehicle, placeNearVehicle;
+            internal object spawnVehicles, spawnMisc, spawnMiscInterior, spawnBodies;
+            internal GameObject spawnedVehicle, spawnedStaticObject, spawnedScenery, lastSpawned;
             public override bool MoveNext()
             {
                 // State 1 marks the routine as finished, so further calls do nothing and report no
@@ -83,7 +93,7 @@ public partial class ExteriorSpawner : MonoBehaviour
 
             private void PrepareArea()
             {
-                spawner.OnSpawnStarted();
+                spawner.DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
                 manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
                 // This is a distance from a point offset by 20 on Z, kept within 30..70. Example:
                 // areaX 10 and areaZ 50 give 10 + 30 = 40. areaX 60 and areaZ 70 give 110, which
@@ -351,7 +361,7 @@ public partial class ExteriorSpawner : MonoBehaviour
                 if (cabinRoll >= 90) numCabins = 6;
                 SeededRandom.SetSeed(savedSeed);
                 SpawnMany(manifest.ashwoodsCabins, numCabins, 0);
-                spawner.OnCabinsSpawned();
+                spawner.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
                 return YieldDefault(6);
             }
 
@@ -530,7 +540,7 @@ public partial class ExteriorSpawner : MonoBehaviour
                 {
                     if (!RuntimeServices.ToBool(enabled)) return false;
                     amount = baseAmount + sinisterMeter * 5;
-                    amount = (int)spawner.ScaleSpawnAmount(amount);
+                    amount = (int)spawner.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(amount);
                     loopIndex = 1;
                 }
                 while (loopIndex <= amount)
