@@ -383,7 +383,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 							boxComponent.eventBox = true;
 							boxComponent.exemptFromChecks = true;
 							DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = 70.5F;
-							boxComponent.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+							boxComponent.Register();
 							DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc + DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917;
 							self_.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(candidates[pick]);
 							DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318 = 29.5F;

@@ -94,7 +94,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
 			DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e = (int)(51.5f + DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e);
 			// The flags are set before this call so the call sees the copy as an event box that is
 			// exempt from checks.
-			box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+			box.Register();
 			DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e = (int)(90f + DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa);
 			DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
 			DFEA26_cc179c1d3ad024565e4c69ec227b1c67e52d2754 = 57 - DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e;

@@ -321,7 +321,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
      this.box.eventBox = true;
      this.box.exemptFromChecks = true;
      DFEA26_6294989ef34ef78adc1d02e558674f45e843850d = DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 + DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
-     this.box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+     this.box.Register();
      DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = -30f;
      this.self.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(this.candidates[this.pick]);
      DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = 101;
