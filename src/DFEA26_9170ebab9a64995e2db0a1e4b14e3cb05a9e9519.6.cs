@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 
-public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngine.MonoBehaviour
+public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject
 {
 	/// <summary>
 	/// Generator that loads a level additively, places markers, sets up the level root and then
@@ -323,11 +323,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngi
 						targetCount = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 						spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 						prefab = null;
-						if (!GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(prefabKey))
+						if (!GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(prefabKey))
 						{
 							return false;
 						}
-						prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[prefabKey];
+						prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes[prefabKey];
 						DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_c897a3e00bb7fb27ffbeea92b84ce3ba40c63a28 = 144F;
 						spawnIndex = 1;
 						// Exactly 700 instances are made, counting from 1 to 700 inclusive.
@@ -383,7 +383,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEngi
 							boxComponent.eventBox = true;
 							boxComponent.exemptFromChecks = true;
 							DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = 70.5F;
-							boxComponent.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+							boxComponent.Register();
 							DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc + DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917;
 							self_.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(candidates[pick]);
 							DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318 = 29.5F;
