@@ -48,6 +48,22 @@ public class DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	public GameObject lootMarkerPrefab;
 	public GameObject lootMarkerPoolHolder;
 
+	public List<GameObject> damageNumberPool = new List<GameObject>();
+	public GameObject damageNumberPrefab;
+	public GameObject damageNumberPoolHolder;
+
+	public List<GameObject> tracerPool = new List<GameObject>();
+	public GameObject tracerPrefab;
+	public GameObject tracerPoolHolder;
+
+	public List<GameObject> crossbowBoltPool = new List<GameObject>();
+	public GameObject crossbowBoltPrefab;
+	public GameObject crossbowBoltPoolHolder;
+
+	public List<GameObject> crossbowBoltFlamingPool = new List<GameObject>();
+	public GameObject crossbowBoltFlamingPrefab;
+	public GameObject crossbowBoltFlamingPoolHolder;
+
 	public virtual void Awake()
 	{
 		instance = this;
@@ -79,5 +95,23 @@ public class DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour
 	{
 		GameObject marker = DFEA26_9327aa8533876a70240ade82d1446782a4380417(lootMarkerPool, lootMarkerPrefab, lootMarkerPoolHolder);
 		return (bool)marker ? marker.GetComponent<DFEA26_4d54f2105518abb280228d1566d218b6ecf7c41f>() : null;
+	}
+
+	/// <summary>
+	/// A damage number from its pool, which the caller activates, places and sets up.
+	/// </summary>
+	public virtual DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54 GetDamageNumber()
+	{
+		GameObject number = DFEA26_9327aa8533876a70240ade82d1446782a4380417(damageNumberPool, damageNumberPrefab, damageNumberPoolHolder);
+		return (bool)number ? number.GetComponent<DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54>() : null;
+	}
+
+	/// <summary>
+	/// A shot tracer from its pool, which the caller activates and draws.
+	/// </summary>
+	public virtual ShotTracer GetTracer()
+	{
+		GameObject tracer = DFEA26_9327aa8533876a70240ade82d1446782a4380417(tracerPool, tracerPrefab, tracerPoolHolder);
+		return (bool)tracer ? tracer.GetComponent<ShotTracer>() : null;
 	}
 }
