@@ -19,6 +19,11 @@ public class GameSettings : MonoBehaviour
     /// </summary>
     public static string gameMode = string.Empty;
     public static bool dangerWarningsEnabled = true;
+    /// <summary>
+    /// The map and the scene the music picks its tracks for.
+    /// </summary>
+    public static string mapName = string.Empty;
+    public static string sceneName = string.Empty;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]
