@@ -4,6 +4,14 @@ using UnityEngine;
 public partial class GlobalPlayerManifest : MonoBehaviour
 {
     /// <summary>
+    /// The two shaders whose support the graphics tier watcher checks before it keeps its feature on.
+    /// </summary>
+    [System.NonSerialized]
+    public static Shader DFEA26_92b112195004298426dbedc40ab6eaf4f2209e3d;
+    [System.NonSerialized]
+    public static Shader DFEA26_05ffe20b67722c18c64b334ad740fe27fffc6623;
+
+    /// <summary>
     /// Picks a shader with no alternate mode: the material's own shader if a marker matches,
     /// otherwise the dye or plain unlit transparent shader.
     /// </summary>
