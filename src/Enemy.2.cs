@@ -38,6 +38,14 @@ public partial class Enemy : MonoBehaviour
 		return fader;
 	}
 
+	/// <summary>
+	/// Who the enemy is (its gender among others) is kept by its spawn controller.
+	/// </summary>
+	public virtual EnemySpawnController GetIdentity()
+	{
+		return fader;
+	}
+
 	public virtual ReliableCivilianAudio GetFootsteps()
 	{
 		return footsteps;
