@@ -523,7 +523,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	/// <summary>
 	/// The one-time set-up builds the minimap unless the HUD already did.
 	/// </summary>
-	static void DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6()
+	public static void DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6()
 	{
 		if (!DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd) CreateMinimap();
 	}
