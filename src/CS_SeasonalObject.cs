@@ -8,7 +8,7 @@ public class CS_SeasonalObject : MonoBehaviour
 
 	public virtual void OnEnable ()
 	{
-		var currentSeason = SceneAccess.GetSeason(Scene.GetInstance());
+		var currentSeason = SecurePrefs.GetString(StringTable.SeasonPrefKey());
 		// Any mismatch, including an empty season string, deactivates the object.
 		if (seasonToToggleOnFor != currentSeason)
 		{

@@ -37,12 +37,12 @@ public class DFEA26_0b9282e2e8c61818f7c6e2e37306b29f24fd95ab : MonoBehaviour
     {
         tempWindowModelRenderer = this.gameObject.GetComponent<Renderer>();
 
-        if (this.windowLastTimeCycle != DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_69e56beaf13ae878c02940e429c3e9764b1863c4)
+        if (this.windowLastTimeCycle != DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.interiorTimeOfDay)
         {
             this.lerpingWindowSettings = true;
         }
 
-        String current = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_69e56beaf13ae878c02940e429c3e9764b1863c4;
+        String current = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.interiorTimeOfDay;
 
         if (current == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf())
         {
@@ -152,7 +152,7 @@ public class DFEA26_0b9282e2e8c61818f7c6e2e37306b29f24fd95ab : MonoBehaviour
                 !(Mathf.Abs(this.windowLightIntensity - this.windowLight.intensity) >= 0.001f) &&
                 !(distanceColor >= 0.001f) && !(distanceColor2 >= 0.001f))
             {
-                this.windowLastTimeCycle = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_69e56beaf13ae878c02940e429c3e9764b1863c4;
+                this.windowLastTimeCycle = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.interiorTimeOfDay;
 
                 this.lerpingWindowSettings = false;
             }

@@ -153,7 +153,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		lastEnvironment = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
 		// The musicAI method is called by name through the UnityScript runtime. If the method is
 		// renamed, this call will fail at runtime rather than at compile time.
-		UnityScript.Lang.UnityRuntimeServices.Invoke(musicAI, "DFEA26_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[0], typeof(MonoBehaviour));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(musicAI, "StartMusic", new object[0], typeof(MonoBehaviour));
 		PlayAmbientClip(ambientClip);
 	}
 

@@ -521,7 +521,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 			// The QualityLevel value is cast to its index in the engine's quality list.
 			QualitySettings.SetQualityLevel((int)DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e);
 			filler17 = 37 - filler24;
-			DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_5a26beb9771ee288af1f6813ebcda95999d6ee61(DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221, DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+			DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.SetConditions(DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentTimeOfDay, DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.appliedWeather, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
 			filler18 = -69;
 		}
 		else
@@ -531,7 +531,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 			RenderSettings.ambientLight = new Color(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
 			if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
 			{
-				RenderSettings.ambientLight += DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301;
+				RenderSettings.ambientLight += DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.ambientOffset;
 			}
 		}
 	}
@@ -676,7 +676,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		}
 		if (DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 != null)
 		{
-			if (DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.filmGrainOn)
+			if (GameSettings.instance.filmGrainOn)
 			{
 				GlobalObjectCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 				filler26 = (int)fillerA;

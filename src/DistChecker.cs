@@ -117,12 +117,12 @@ public class DistChecker : MonoBehaviour
                         {
                             objimgarr[ct].SetActive(true);
                             // Lights are set only when an object turns on, so a change to
-                            // LightSettings.lightLevel reaches objects already active only after
+                            // DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 reaches objects already active only after
                             // they leave range and come back.
                             Light[] lights = objimgarr[ct].GetComponentsInChildren<Light>();
                             foreach (Light light in lights)
                             {
-                                if (LightSettings.lightLevel > 1)
+                                if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1)
                                     light.enabled = true;
                                 else
                                     light.enabled = false;
@@ -133,7 +133,7 @@ public class DistChecker : MonoBehaviour
                 }
                 int ct2 = 0;
                 // Far list uses a wider box, 98 by 86, and also keeps its lights off while
-                // ShaderQuality.isEv() returns true.
+                // PerformanceMode.IsEnabled() returns true.
                 while (ct2 <= objimgarrCount2 - 1)
                 {
                     if (objimgarr2[ct2] != null)
@@ -154,7 +154,7 @@ public class DistChecker : MonoBehaviour
                             Light[] lights2 = objimgarr2[ct2].GetComponentsInChildren<Light>();
                             foreach (Light light2 in lights2)
                             {
-                                if (ShaderQuality.isEv() || LightSettings.lightLevel <= 1)
+                                if (PerformanceMode.IsEnabled() || DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 <= 1)
                                     light2.enabled = false;
                                 else
                                     light2.enabled = true;

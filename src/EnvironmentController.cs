@@ -131,4 +131,24 @@ public partial class EnvironmentController : MonoBehaviour
         var a = this;
         StartCoroutine(a.LoadLocationRoutine(fade, x, z, angle, variant));
     }
+
+    /// <summary>
+    /// Freezes the player, waits a frame, then places it 0.1 above the ground at x, z facing angle
+    /// and hands it back to physics.
+    /// </summary>
+    System.Collections.IEnumerator LoadLocationRoutine(object fade, object x, object z, object angle, object variant)
+    {
+        GameObject player = GlobalObjectCache.instance.cached_player0;
+        if (player)
+            ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = true;
+        yield return null;
+        if (!player)
+            yield break;
+        player.transform.position = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x), 0.1f, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z));
+        player.transform.eulerAngles = new Vector3(0, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(angle), 0);
+        Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
+        body.position = player.transform.position;
+        body.velocity = Vector3.zero;
+        body.isKinematic = false;
+    }
 }

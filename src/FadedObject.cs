@@ -63,6 +63,17 @@ public partial class FadedObject : MonoBehaviour
     /// <summary>
     /// Empty: calling it leaves every table and slot as it already is.
     /// </summary>
+    /// <summary>
+    /// The text stored under key in the first text map that holds it, or an empty string.
+    /// </summary>
+    private static string FindEntry(string key, string section)
+    {
+        string value;
+        foreach (Dictionary<string, string> map in new[] { TextMapA, TextMapB, TextMapC, TextMapD, TextMapE, TextMapF, TextMapG })
+            if (key != null && map.TryGetValue(key, out value)) return value;
+        return string.Empty;
+    }
+
     public static void Initialize()
     {
     }

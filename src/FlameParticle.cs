@@ -50,7 +50,7 @@ public class FlameParticle : MonoBehaviour
         for (int aa = 0; aa < this.flameParticleRenderer.Length; aa++) {
             // The renderer state is set again on every enable, so a transparency setting change
             // applies the next time the particle is reused.
-            if (DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.particleTransparency > 0) {
+            if (GameSettings.instance.particleTransparency > 0) {
                 if (this.flameParticleRenderer[aa].enabled == false) {
                     this.flameParticleRenderer[aa].enabled = true;
                 }

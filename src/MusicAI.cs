@@ -15,9 +15,9 @@ public class MusicAI
 	private GameObject midObject;
 	private GameObject highObject;
 
-	private MusicFader lowFader;
-	private MusicFader midFader;
-	private MusicFader highFader;
+	private AudioFader lowFader;
+	private AudioFader midFader;
+	private AudioFader highFader;
 
 	public string[] lowTracks;
 	public string[] midTracks;
@@ -126,24 +126,24 @@ public class MusicAI
 			}
 			
 			if (midObject && midFader)
-				StartCoroutine_Auto (midFader.FadeTo (0f, 2f));
+				StartCoroutine_Auto (midFader.SetTargetVolume (0f, 2f));
 			
 			if (highObject && highFader)
-				StartCoroutine_Auto (highFader.FadeTo (0f, 2f));
+				StartCoroutine_Auto (highFader.SetTargetVolume (0f, 2f));
 			
 			// At intensity 0 there is a random chance that the low layer fades out too, leaving
 			// silence until the next change.
 			if (RandomUtil.Rand (1, 4) == 1)
             {
 				if (changed)
-					StartCoroutine_Auto (lowFader.FadeTo (0f, 2f));
+					StartCoroutine_Auto (lowFader.SetTargetVolume (0f, 2f));
 			}
 		}
 		
 		if (currentIntensity == 1)
         {
 			if (lowObject && lowFader)
-				StartCoroutine_Auto (lowFader.FadeTo (0f, 2f));
+				StartCoroutine_Auto (lowFader.SetTargetVolume (0f, 2f));
 			
 			if (midObject && midFader)
             {
@@ -157,16 +157,16 @@ public class MusicAI
 			}
 			
 			if (highObject && highFader)
-				StartCoroutine_Auto (highFader.FadeTo (0f, 2f));
+				StartCoroutine_Auto (highFader.SetTargetVolume (0f, 2f));
 		}
 		
 		if (currentIntensity == 2)
         {
 			if (lowObject && lowFader)
-				StartCoroutine_Auto (lowFader.FadeTo (0f, 2f));
+				StartCoroutine_Auto (lowFader.SetTargetVolume (0f, 2f));
 			
 			if (midObject && midFader)
-				StartCoroutine_Auto (midFader.FadeTo (0f, 2f));
+				StartCoroutine_Auto (midFader.SetTargetVolume (0f, 2f));
 			
 			if (highObject && highFader)
             {
@@ -685,7 +685,7 @@ public class MusicAI
 		
 		lowObject.GetComponent<AudioSource> ().clip = currentLowClip;
 		
-		lowFader = lowObject.GetComponent<MusicFader> ();
+		lowFader = lowObject.GetComponent<AudioFader> ();
 		
 		lowFader.init = true;
 		
@@ -695,7 +695,7 @@ public class MusicAI
 		
 		midObject.GetComponent<AudioSource> ().clip = currentMidClip;
 		
-		midFader = midObject.GetComponent<MusicFader> ();
+		midFader = midObject.GetComponent<AudioFader> ();
 		
 		midFader.init = true;
 		
@@ -705,7 +705,7 @@ public class MusicAI
 		
 		highObject.GetComponent<AudioSource> ().clip = currentHighClip;
 		
-		highFader = highObject.GetComponent<MusicFader> ();
+		highFader = highObject.GetComponent<AudioFader> ();
 		
 		highFader.init = true;
 		

@@ -140,7 +140,7 @@ public class MusicPlayer : MonoBehaviour
 
     public virtual void Update()
     {
-        if (!GameSettings.musicEnabled)
+        if (!GameOptions.musicEnabled)
         {
             audioComponent.volume = 0;
             audioComponent.Stop();

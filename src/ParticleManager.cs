@@ -72,7 +72,7 @@ public class ParticleManager : MonoBehaviour
 	public static GameObject[] snowFlakes;
 
 	[System.NonSerialized]
-	public static SnowFlake[] snowFlakeComponents;
+	public static SnowParticlePlane[] snowFlakeComponents;
 
 	[System.NonSerialized]
 	public static int snowFlakeIndex;
@@ -185,7 +185,7 @@ public class ParticleManager : MonoBehaviour
 	public static void InitSnow()
 	{
 		snowFlakes = new GameObject[200];
-		snowFlakeComponents = new SnowFlake[200];
+		snowFlakeComponents = new SnowParticlePlane[200];
 		for (int i = 0; i < UnityScript.Lang.Extensions.get_length((System.Array)snowFlakes); i++)
 		{
 			object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "snowWeather");
@@ -193,7 +193,7 @@ public class ParticleManager : MonoBehaviour
 			object instance = UnityEngine.Object.Instantiate((UnityEngine.Object)prefab, new Vector3(0, -100000, 0), Quaternion.identity);
 			if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 			snowFlakes[i] = (UnityEngine.GameObject)instance;
-			snowFlakeComponents[i] = (SnowFlake)(object)(snowFlakes[i]).GetComponent(typeof(SnowFlake));
+			snowFlakeComponents[i] = (SnowParticlePlane)(object)(snowFlakes[i]).GetComponent(typeof(SnowParticlePlane));
 			snowFlakes[i].SetActive(false);
 		}
 	}
@@ -214,7 +214,7 @@ public class ParticleManager : MonoBehaviour
 		Vector3 dropPosition = new Vector3(dropX, dropHeight, (playerPosition.z + RandomUtil.Rand(-9, 9)));
 		// Toxic weather draws from the toxic pool and every other weather draws from the normal
 		// pool. Both pools advance the same rainDropIndex.
-		if (WeatherManager.currentWeather == StringTable.ToxicRainWeather())
+		if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == StringTable.ToxicRainWeather())
 		{
 			toxicRainDrop[rainDropIndex].transform.position = dropPosition;
 			toxicRainDropComponents[rainDropIndex].SetActive(true);
@@ -238,7 +238,7 @@ public class ParticleManager : MonoBehaviour
 	/// Same placement as rain, but at a fixed world height of 8, using its own index into the
 	/// 200-flake pool.
 	/// </summary>
-	public static void SpawnSnowFlake()
+	public static void SpawnSnowParticlePlane()
 	{
 		if (weatherOn == 0 || !EffectSettings.weatherOn) return;
 		if (!(bool)(Object)mainPlayer)
@@ -368,7 +368,7 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		GrenadeExplosion explosion = (GrenadeExplosion)(object)explosionObject.GetComponent(typeof(GrenadeExplosion));
+		ExplosionScript explosion = (ExplosionScript)(object)explosionObject.GetComponent(typeof(ExplosionScript));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(grantExp);
@@ -381,12 +381,12 @@ public class ParticleManager : MonoBehaviour
 		explosion.maxDamStamp = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(maxDamStamp);
 		explosion.wSelected = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(wSelected);
 		object weapon = pWeapon;
-		if (!(pWeapon is PlayerWeapon)) weapon = Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(PlayerWeapon));
-		explosion.pWeapon = (PlayerWeapon)weapon;
+		if (!(pWeapon is WeaponController)) weapon = Boo.Lang.Runtime.RuntimeServices.Coerce(weapon, typeof(WeaponController));
+		explosion.pWeapon = (WeaponController)weapon;
 		// Explode is called before isABandit, knockback, elemental values and attributes are
 		// assigned, so anything Explode reads synchronously from those fields still holds prefab
 		// defaults. Keep this order in mind before moving any assignment.
-		explosion.Explode((object)0, (object)0);
+		explosion.StartExplosion((object)0, (object)0);
 		explosion.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
 		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
 		object elementName = elementalType;
@@ -415,13 +415,13 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		BloodExplosion explosion = (BloodExplosion)(object)explosionObject.GetComponent(typeof(BloodExplosion));
+		DFEA26_7946d1b7125148382675317434463519aff2ef1c explosion = (DFEA26_7946d1b7125148382675317434463519aff2ef1c)(object)explosionObject.GetComponent(typeof(DFEA26_7946d1b7125148382675317434463519aff2ef1c));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.Explode((object)0, (object)0);
+		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
 	}
 
 	/// <summary>
@@ -435,13 +435,13 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		BloodExplosion explosion = (BloodExplosion)(object)explosionObject.GetComponent(typeof(BloodExplosion));
+		DFEA26_7946d1b7125148382675317434463519aff2ef1c explosion = (DFEA26_7946d1b7125148382675317434463519aff2ef1c)(object)explosionObject.GetComponent(typeof(DFEA26_7946d1b7125148382675317434463519aff2ef1c));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.Explode((object)0, (object)0);
+		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
 	}
 
 	/// <summary>
@@ -456,13 +456,13 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		BloodExplosion explosion = (BloodExplosion)(object)explosionObject.GetComponent(typeof(BloodExplosion));
+		DFEA26_7946d1b7125148382675317434463519aff2ef1c explosion = (DFEA26_7946d1b7125148382675317434463519aff2ef1c)(object)explosionObject.GetComponent(typeof(DFEA26_7946d1b7125148382675317434463519aff2ef1c));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.Explode((object)0, (object)0);
+		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
 	}
 
 	/// <summary>
@@ -628,7 +628,7 @@ public class ParticleManager : MonoBehaviour
 	/// The position is passed to Instantiate and then set again. The second assignment has no
 	/// further effect on placement.
 	/// </summary>
-	public static SmokeSystem SpawnSmokeSystem(Transform origin)
+	public static SmokeMuzzle SpawnSmokeSystem(Transform origin)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "smokeSystemPrefab");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -637,7 +637,7 @@ public class ParticleManager : MonoBehaviour
 		UnityEngine.GameObject smoke = (UnityEngine.GameObject)instance;
 		UnityEngine.Transform smokeTransform = smoke.transform;
 		smokeTransform.position = origin.position;
-		return smoke.GetComponent<SmokeSystem>();
+		return smoke.GetComponent<SmokeMuzzle>();
 	}
 
 	public static GameObject SpawnBloodSmoke(Transform origin)
@@ -673,16 +673,16 @@ public class ParticleManager : MonoBehaviour
 	/// </summary>
 	public static void ShowDamageNumber(int ownerIndex, Vector3 screenPosition, float damage, Vector3 direction, int numberType)
 	{
-		if (ownerIndex == 0 && (Object)OptionsManager.instance != (Object)null && (Object)PoolManager.instance != (Object)null && OptionsManager.instance.damageNumbersOn)
+		if (ownerIndex == 0 && (Object)GameSettings.instance != (Object)null && (Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (Object)null && GameSettings.instance.damageNumbersOn)
 		{
-			DamageNumber damageNumber = PoolManager.instance.GetDamageNumber();
+			DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54 damageNumber = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetDamageNumber();
 			if ((Object)damageNumber != (Object)null)
 			{
 				((Component)damageNumber).gameObject.SetActive(true);
 				damageNumber.screenPosition = screenPosition;
 				damageNumber.damageValue = damage;
 				damageNumber.damageDirection = direction;
-				damageNumber.Show((object)numberType);
+				damageNumber.Setup((object)numberType);
 			}
 		}
 	}
@@ -701,13 +701,13 @@ public class ParticleManager : MonoBehaviour
 	/// </summary>
 	public static void ShowTracer(int shooterIndex, Vector3 startPosition, Vector3 endPosition, float tracerSpeed, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
 	{
-		if (shooterIndex == 0 && (Object)PoolManager.instance != (Object)null && (Object)OptionsManager.instance != (Object)null && OptionsManager.instance.tracersOn)
+		if (shooterIndex == 0 && (Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (Object)null && (Object)GameSettings.instance != (Object)null && GameSettings.instance.tracersOn)
 		{
-			Tracer tracer = PoolManager.instance.GetTracer();
+			ShotTracer tracer = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetTracer();
 			if ((Object)tracer != (Object)null)
 			{
 				((Component)tracer).gameObject.SetActive(true);
-				tracer.Fire((object)startPosition, (object)endPosition, (object)tracerSpeed, (object)tracerStartColor, (object)tracerEndColor, (object)lockedOrigin);
+				tracer.DrawTracer((object)startPosition, (object)endPosition, (object)tracerSpeed, (object)tracerStartColor, (object)tracerEndColor, (object)lockedOrigin);
 			}
 		}
 	}
@@ -719,19 +719,19 @@ public class ParticleManager : MonoBehaviour
 	/// </summary>
 	public static void SpawnCrossbowBolt(System.Object hitType, System.Object hitCollider, System.Object hitPoint, System.Object hitDirection, System.Object ammoName)
 	{
-		if ((Object)PoolManager.instance != (Object)null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[] { StringTable.BoltIgnoreTag() }, typeof(MonoBehaviour))))
+		if ((Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (Object)null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[] { StringTable.BoltIgnoreTag() }, typeof(MonoBehaviour))))
 		{
 			// A regular bolt is always taken from the pool first. If ammoName starts with the
 			// flaming prefix, a flaming bolt is taken as well and replaces it, leaving the regular
 			// bolt unused.
-			GameObject bolt = PoolManager.instance.GetPooledObject(PoolManager.instance.crossbowBoltPool, PoolManager.instance.crossbowBoltPrefab, PoolManager.instance.crossbowBoltPoolHolder);
+			GameObject bolt = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPoolHolder);
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(ammoName, "IndexOf", new object[] { StringTable.FlamingAmmoPrefix(), 0 }, typeof(MonoBehaviour)), 0))
-				bolt = PoolManager.instance.GetPooledObject(PoolManager.instance.crossbowBoltFlamingPool, PoolManager.instance.crossbowBoltFlamingPrefab, PoolManager.instance.crossbowBoltFlamingPoolHolder);
+				bolt = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPoolHolder);
 			if ((Object)bolt != (Object)null)
 			{
 				bolt.gameObject.SetActive(true);
 				// Each reuse resets the bolt's lifetime to 5 seconds.
-				Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent("DFEA26_5267658f504f88c8632a2b7b35c25f1278dbd2e0"), "totalLifetimeSeconds", 5f);
+				Boo.Lang.Runtime.RuntimeServices.SetProperty(bolt.gameObject.GetComponent(typeof(DebrisFading)), "totalLifetimeSeconds", 5f);
 				bool hitLimb = false;
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[] { StringTable.BoltLimbTag() }, typeof(MonoBehaviour))))
 					hitLimb = true;
@@ -773,7 +773,7 @@ public class ParticleManager : MonoBehaviour
 					// A body hit registers the bolt in the BoltHolder on the hit object's root,
 					// which must carry one. The bolt is then pinned at world height 1.8,
 					// overriding the computed y.
-					UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[] { typeof(BoltHolder) }, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[] { bolt }, typeof(MonoBehaviour));
+					UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[] { typeof(DFEA26_70e7810173927cca4b28112355754a621d182903) }, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[] { bolt }, typeof(MonoBehaviour));
 					bolt.transform.position = new Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
 				}
 			}

@@ -6,7 +6,7 @@ using System.Reflection;
 public partial class SeasonalCarpet : MonoBehaviour {
 
 	[System.Reflection.Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
-	public SeasonalEditor seasonalMaterialEdits;
+	public SeasonalMaterialEdits seasonalMaterialEdits;
 
 	public bool cCall = false;
 	public float aRad = 1;
@@ -291,5 +291,25 @@ public partial class SeasonalCarpet : MonoBehaviour {
 			// Truncation toward zero gives -56 from -56.5f.
 			q3b4 = (int) (u);
 		}
+	}
+
+	/// <summary>
+	/// Freezes the player, waits a frame, then places it 0.1 above the ground at x, z facing angle
+	/// and hands it back to physics.
+	/// </summary>
+	System.Collections.IEnumerator k7o57(object fade, object x, object z, object angle, object extra)
+	{
+		GameObject player = GlobalObjectCache.instance.cached_player0;
+		if (player)
+			((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = true;
+		yield return null;
+		if (!player)
+			yield break;
+		player.transform.position = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x), 0.1f, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z));
+		player.transform.eulerAngles = new Vector3(0, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(angle), 0);
+		Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
+		body.position = player.transform.position;
+		body.velocity = Vector3.zero;
+		body.isKinematic = false;
 	}
 }

@@ -26,7 +26,7 @@ public class SeasonalTextureSwitcher : MonoBehaviour
 			ApplyBiomeTextures ( useDefault );
 		else
 		{
-			string season = Preferences.GetString ( StringTable.SeasonPrefKey () );
+			string season = SecurePrefs.GetString ( StringTable.SeasonPrefKey () );
 			// Each texture array is read by the material's index, so every seasonal array must be
 			// at least as long as materials.
 			for ( int i = 0; i < materials.Length; i++ )

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// A cosmetic burst: ParticleManager makes a fresh one for each burst and calls Explode, which
+/// sets off its Detonator and removes the object after its lifetime.
+/// </summary>
+[System.Serializable]
+public class CosmeticExplosion : MonoBehaviour
+{
+	public float lifetime = 3f;
+
+	public virtual void Explode()
+	{
+		Detonator detonator = GetComponent<Detonator>();
+		if (detonator) detonator.Explode();
+		Destroy(gameObject, lifetime);
+	}
+}
