@@ -12,6 +12,14 @@ public class SeasonalTerrainTree : MonoBehaviour {
     private void OnEnable() {
         this.RefreshSeason();
     }
+    /// <summary>
+    /// Shows the texture listed for the current season, or the default one for a season not listed.
+    /// </summary>
     private void RefreshSeason() {
+        string season = SecurePrefs.GetString(StringTable.SeasonPrefKey());
+        UnityEngine.Texture2D texture = seasonalDefaultTexture;
+        for (int i = 0; i < seasonalTypes.Length; i++)
+            if (seasonalTypes[i] == season) texture = seasonalTextures[i];
+        seasonalRenderer.material.mainTexture = texture;
     }
 }
