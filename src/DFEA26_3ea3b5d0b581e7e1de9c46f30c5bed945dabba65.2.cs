@@ -9,6 +9,8 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 {
     internal sealed partial class eb : GenericGenerator<WaitForSeconds>
     {
+        internal DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ahg;
+
         public eb(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
         {
             ahg = self_;

@@ -32,7 +32,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	public bool isHalloweenMother;
 
-	private DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470 halloweenComponent;
+	private DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470 DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae;
 
 	public bool isFrostbiteSiren;
 
@@ -46,9 +46,9 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ownerComponent;
 
-	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
 
-	private ParticleEmitter vomitEmitter;
+	private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
 
 	/// <summary>
 	/// Private fields are not serialized by Unity, so this starts at 1 on every load, whatever vRad
@@ -103,9 +103,9 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	private int stateValue08;
 
-	private int stateValue09;
+	private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
 
-	private int stateValue10;
+	private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
 
 	private int stateValue11;
 
@@ -121,7 +121,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	private int stateValue17;
 
-	private int stateValue18;
+	private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
 
 	/// <summary>
 	/// This and the other NonSerialized defaults are never saved with the prefab and do not appear
@@ -147,7 +147,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	/// Starts at -1 instead of the default 0, so the initial value cannot be mistaken for an id of
 	/// zero.
 	/// </summary>
-	private int targetPlayerId = -1;
+	private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
 
 	private float fadeAlpha = 1f;
 
@@ -171,11 +171,11 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	private float stateTimer1;
 
-	private float stateTimer2;
+	private float DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
 
 	private float stateTimer3;
 
-	private float stateTimer4;
+	private float DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
 
 	private float stateTimer5;
 
@@ -254,29 +254,162 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	/// </summary>
 	public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
 
-	private float cooldownLimit = 10f;
+	private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
 
-	private float cooldownTimer;
+	private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
 
 	/// <summary>
 	/// Field initializers run when Unity constructs the component, before Awake and not necessarily
 	/// on the main thread, so this call runs then and not in a lifecycle method.
 	/// </summary>
-	private string cachedKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+	private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
 
-	private bool isInitialized;
+	private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
 
-	private int frameCounter;
+	private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
 
 	private bool isPaused;
 
-	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 statsComponent;
+	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
 
 	private EnemyLocomotion movementComp;
 
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 aiComponent;
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
 
 	private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 targetingComponent;
 
 	private Rigidbody cachedRigidbody;
+
+	[System.NonSerialized] public static float DFEA26_06dd5d426a082ad4b49259105c5fcd8edb09ee42;
+	[System.NonSerialized] public static float DFEA26_090e93c43efd3a1566cd0ab4d9eabfd7f3b95dd5;
+	[System.NonSerialized] public static float DFEA26_0d09f1a916b239466335f8f69de378e642546c09;
+	[System.NonSerialized] public static float DFEA26_0e0d75d0908bbff466ae0b89924313702e691563;
+	[System.NonSerialized] public static float DFEA26_0f08bc7f81c14721db9f7cd9d2d6130651cab279;
+	[System.NonSerialized] public static float DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871;
+	[System.NonSerialized] public static float DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64;
+	[System.NonSerialized] public static float DFEA26_1e05e0e1d854615c074ca23f7fc406249776ec12;
+	[System.NonSerialized] public static float DFEA26_2d48d122abaed7fc10b6f373bdc3431be313cb50;
+	[System.NonSerialized] public static float DFEA26_32dc62952e2c03bc1d659bb0e0ad692d1375d5b3;
+	[System.NonSerialized] public static float DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c;
+	[System.NonSerialized] public static float DFEA26_6fffd0b3f16c8f652c49c5f027e6d4243f484b68;
+	[System.NonSerialized] public static float DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163;
+	[System.NonSerialized] public static float DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4;
+	[System.NonSerialized] public static float DFEA26_8f9c9688bba7da90a9ff877a3b7802084cd6453f;
+	[System.NonSerialized] public static float DFEA26_989d90e32e2230b956b45cd76fb6603bcb6433c6;
+	[System.NonSerialized] public static float DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4;
+	[System.NonSerialized] public static float DFEA26_a4a5a3fac44c534b972c5cd03c46d3f810a19135;
+	[System.NonSerialized] public static float DFEA26_b004467c3702946fc1ff58f116c655bf9715298d;
+	[System.NonSerialized] public static float DFEA26_b262703e6e3c5bed77801054c101508cba44183c;
+	[System.NonSerialized] public static float DFEA26_baac22b665e8394e5e53d18896a5352ad86fedca;
+	[System.NonSerialized] public static float DFEA26_bd81dd1d9d85d166e1342edd7dd001a6f9d82e85;
+	[System.NonSerialized] public static float DFEA26_bf809c7e679b0b19a471cbe6c30d3d8c7f0f0140;
+	[System.NonSerialized] public static float DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74;
+	[System.NonSerialized] public static float DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01;
+	[System.NonSerialized] public static float DFEA26_cb5c30c506cb4cad12dd6ac481544baaa5b1fd1a;
+	[System.NonSerialized] public static float DFEA26_d1899183e85464075113e8924e84b7ace6357055;
+	[System.NonSerialized] public static float DFEA26_d44c5886ef1c900c32dc7f3a12eadbce1c5706aa;
+	[System.NonSerialized] public static float DFEA26_dca2d8e268885e5b1223f6f19e97a0f3518e6e8a;
+	[System.NonSerialized] public static float DFEA26_e6bd6b8b59586c18c2be37287b38efb36de97626;
+	[System.NonSerialized] public static float DFEA26_efe2aa079696ad7db84b98ac4da46949a858cd28;
+	[System.NonSerialized] public static float DFEA26_fa52f795e0a238eef53d0ff118b0cee154b003bf;
+
+	/// <summary>
+	/// Ends a spray early once the monster's state has set its DFEA26_5f9a7608 flag: the hit box
+	/// stops, the emitter stops, the attack lock is released, and movement goes back to the
+	/// target it had before. As in the frost twin DFEA26_dd565d19….
+	/// </summary>
+	private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+	{
+		if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+		{
+			DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+			DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+			if ((bool)animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+				animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+			DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+			movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+		}
+	}
+
+	/// <summary>
+	/// True when something solid stands within 1.1 times the range straight ahead: a collider that
+	/// is not a trigger, off the ignored layers, and not tagged as one of the two tags the sight
+	/// checks ignore. The acid shot is not fired then, and the hit box skips its contact.
+	/// </summary>
+	public virtual bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range)
+	{
+		RaycastHit hit;
+		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
+	}
+
+	/// <summary>
+	/// True when there is no target to move to, or it lies farther than the range from the nozzle
+	/// (measured |dx| + |dz|).
+	/// </summary>
+	public virtual bool DFEA26_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(float range)
+	{
+		if (!(bool)movementComp || !(bool)movementComp.target)
+			return true;
+		Vector3 target = movementComp.target.transform.position;
+		return Mathf.Abs(target.x - lookNozzle.transform.position.x) + Mathf.Abs(target.z - lookNozzle.transform.position.z) > range;
+	}
+
+	/// <summary>
+	/// The hit box that the enemy's component container hands out.
+	/// </summary>
+	public virtual DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
+	{
+		return vBx;
+	}
+
+	/// <summary>
+	/// The third masked value (checked against DFEA26_fc07e551…): the damage the hit box adds to
+	/// the player it wounds. Masked; the caller decodes it.
+	/// </summary>
+	public virtual float DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()
+	{
+		return DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+	}
+
+	/// <summary>
+	/// The fourth masked value (checked against DFEA26_90f51a6f…): how long that damage lasts.
+	/// </summary>
+	public virtual float DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()
+	{
+		return DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+	}
+
+	/// <summary>
+	/// Called first on every contact that the child zone forwards; no body of it survives in any
+	/// piece, so it does nothing here.
+	/// </summary>
+	private void DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a()
+	{
+	}
+
+	/// <summary>
+	/// A contact forwarded by the child zone: the target player touching it with a solid collider
+	/// and the player tag is recorded (masked name). As in DFEA26_dd565d19….
+	/// </summary>
+	public virtual void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
+	{
+		DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
+		if (!(bool)targetPlayer)
+			return;
+		if (!other.isTrigger && other.gameObject.name == targetPlayer.name && other.tag == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())
+		{
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
+			DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+		}
+	}
+
+	/// <summary>
+	/// The recorded player leaving the zone clears the record.
+	/// </summary>
+	public virtual void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
+	{
+		if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+	}
 }

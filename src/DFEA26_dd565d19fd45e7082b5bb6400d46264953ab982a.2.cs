@@ -1,29 +1,84 @@
 using UnityEngine;
 
 public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore {
-	public override SirenState GetState() => vBx;
+	private int integrityCounter;
+	private int innerIntegrityCounter;
+	private bool flagA;
+	private bool flagB;
+	private bool flagC;
+	private bool flagD;
+	private bool flagE;
+	private bool flagF;
+	private bool flagG;
+	private int encodedZeroA;
+	private int encodedZeroB;
+	private int resetCount;
+	private float resetTime;
+	private static float filler01;
+	private static float filler02;
+	private static float filler03;
+	private static float filler04;
+	private static float filler05;
+	private static float filler06;
+	private static float filler07;
+	private static float filler08;
+	private static float filler09;
+	private static float filler10;
+	private static float filler11;
+	private static float filler12;
+	private static float filler13;
+	private static float filler14;
+	private static float filler15;
+	private static float filler16;
+	private static float filler17;
+	private static float filler18;
+	private static float filler19;
+	private static float filler20;
+	private static float filler21;
+	private static float filler22;
+	private static float filler23;
+	private static float filler24;
+	private static float filler25;
+	private static float filler26;
+	private static float filler27;
+	private static float filler28;
+	private static float filler29;
+	private static float filler30;
+	private static float filler31;
+	private static float filler32;
+	private static float filler33;
+	private static float filler34;
+	private static float filler35;
+	private static float filler36;
+	private static float filler37;
+	private static float filler38;
+	private static float filler39;
+	private static float filler40;
+	private static float filler41;
+	public float animationSpeed = 1f;
+	public override DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetState() => vBx;
 	
 	public override void SetPrimaryValue(float value) {
 		DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a self = this;
 		// The encoded value and its check are written as a pair, so both setters must update both
 		// fields together.
-		primaryValueEncoded = ValueGuard.Encode(value);
+		DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 = ValueGuard.Encode(value);
 		filler09 = 38 - filler10;
-		primaryValueCheck = self.ComputeCheck(value);
+		DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a = self.DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(value);
 		filler11 = (int) (97f - filler12);
 	}
 	
 	public override void SetSecondaryValue(float value) {
 		DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a self = this;
-		secondaryValueEncoded = ValueGuard.Encode(value);
+		DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Encode(value);
 		filler18 = filler13 + filler14;
-		secondaryValueCheck = self.ComputeCheck(value);
+		DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 = self.DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(value);
 		filler19 = (int) (76 + filler20);
 	}
 	
-	public override float GetPrimaryValue() => ValueGuard.Decode(primaryValueEncoded);
+	public override float GetPrimaryValue() => ValueGuard.Decode(DFEA26_166f69f221761f884df67256be78cd8c76ca6f67);
 	
-	public override float GetSecondaryValue() => ValueGuard.Decode(secondaryValueEncoded);
+	public override float GetSecondaryValue() => ValueGuard.Decode(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
 	
 	public override void Reinitialize() {
 		float frostSeed = 93.75f;
@@ -69,14 +124,14 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore
 		integrityCounter++;
 		filler21 = filler36 - filler08;
 		
-		if (screamParticles) {
-			screamParticles.emit = false;
+		if (DFEA26_d376247830ec781d5fcc59fde63715118ec6704e) {
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 			filler36 = 2 + filler39;
-			screamParticles.gameObject.SetActive(false);
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(false);
 			filler23 = (int) seedA;
 		}
 		
-		if (linkedSiren) linkedSiren.Reinitialize();
+		if (DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
 		flagA = false;
 		filler14 = (int) (filler10 + filler40);
 		flagB = false;
@@ -85,7 +140,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore
 		filler35 = (int) seedB;
 		flagD = false;
 		filler39 = (int) seedC;
-		encodedInitialValue = ValueGuard.Encode(SirenKeys.InitialValue());
+		DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ValueGuard.Encode(SirenKeys.InitialValue());
 		filler16 = 55 - filler14;
 		encodedZeroA = ValueGuard.Encode(0);
 		filler32 = 10;
@@ -128,5 +183,17 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore
 		// innerIntegrityCounter is zeroed at the start of this method, so IE runs unless something
 		// raises it to at least 2 before this point.
 		if (innerIntegrityCounter < 2) IntegrityGuard.IE();
+	}
+
+	/// <summary>
+	/// The two steps of the reset between the cleared values and the refreshed player; each counts
+	/// itself, and the reset's check needs both to have run.
+	/// </summary>
+	private void ResetPartOne() {
+		innerIntegrityCounter++;
+	}
+	
+	private void ResetPartTwo() {
+		innerIntegrityCounter++;
 	}
 }

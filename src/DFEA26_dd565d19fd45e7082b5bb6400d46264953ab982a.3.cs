@@ -8,6 +8,53 @@ using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
 public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
+    [System.NonSerialized] public static float DFEA26_02821f02270b62acffec1604690d622b74db0770;
+    [System.NonSerialized] public static float DFEA26_04a459da239b4870cdd8f47035bf3a6e72860f5a;
+    [System.NonSerialized] public static float DFEA26_057cb7429b87dd91bf7974824d9a31e5487418dd;
+    [System.NonSerialized] public static float DFEA26_070b004d6c07bebeb1cdaebfce43b64c7b16718d;
+    [System.NonSerialized] public static float DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac;
+    [System.NonSerialized] public static float DFEA26_09b5858a184e90fd56e186e440db3fc6ab558a90;
+    [System.NonSerialized] public static float DFEA26_0fb5a9745b426e28fb77c0a127bc971cb9b5a6e9;
+    [System.NonSerialized] public static float DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941;
+    [System.NonSerialized] public static float DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b;
+    [System.NonSerialized] public static float DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7;
+    [System.NonSerialized] public static float DFEA26_1dd9cac1d5e423cb5f2e081ef7835982ccbab7d8;
+    [System.NonSerialized] public static float DFEA26_210f900c8d8a8b28b2f5b65d935d3b2d703b8a14;
+    [System.NonSerialized] public static float DFEA26_322fe558552b1c51f5aeba0d12e1f3726c389ec0;
+    [System.NonSerialized] public static float DFEA26_34193b0c185aa89c6e162fc31cab9c9e2fc0fa52;
+    [System.NonSerialized] public static float DFEA26_36007ea8a309e8374063458ac776763060f0e146;
+    [System.NonSerialized] public static float DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94;
+    [System.NonSerialized] public static float DFEA26_6a1af2765a16be2b79b5ed99a9256ca348e30b62;
+    [System.NonSerialized] public static float DFEA26_6b3428df446d63121cb6140be41b35819cd58bca;
+    [System.NonSerialized] public static float DFEA26_6d4784d931484da58832509aaf71fa349de10c4f;
+    [System.NonSerialized] public static float DFEA26_764dac26c98025c61fa30b44c5d5a78a21c7d936;
+    [System.NonSerialized] public static float DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40;
+    [System.NonSerialized] public static float DFEA26_8d7baf9c8cf1e1bc7eec1d35f4eb2aae66e33b56;
+    [System.NonSerialized] public static float DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404;
+    [System.NonSerialized] public static float DFEA26_95c239283a43da7d4b7e813710d32ee56db14fe7;
+    [System.NonSerialized] public static float DFEA26_979ac014daf2fbb739cc66caea2941a1898a6320;
+    [System.NonSerialized] public static float DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9;
+    [System.NonSerialized] public static float DFEA26_98e77fa35053dd0153ba84b4677fb7079d5afb59;
+    [System.NonSerialized] public static float DFEA26_9bcb4eae24890db2ec425b4c88265cd3832384e3;
+    [System.NonSerialized] public static float DFEA26_9c15c8f10b0bdb1bfd62a178928dd1bea14f92f8;
+    [System.NonSerialized] public static float DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952;
+    [System.NonSerialized] public static float DFEA26_aabf3a63b57062d16d149ae3a87fe6d5f4e2c33b;
+    [System.NonSerialized] public static float DFEA26_b3f5c1d23143f305330e7b38d2617baa6f0542c5;
+    [System.NonSerialized] public static float DFEA26_bb7c1fedda9da392e449ea25d395f8d99f594de9;
+    [System.NonSerialized] public static float DFEA26_c2172b71b86337bb1b3409c86654905f9d6924a1;
+    [System.NonSerialized] public static float DFEA26_c5f52a52410e6420382c986c819a254af28e4ece;
+    [System.NonSerialized] public static float DFEA26_c776079ccaaa15210389db9480eaba325cd037d8;
+    [System.NonSerialized] public static float DFEA26_ce024a674d8fb34b5a3ae6aaaf9e2416c71add81;
+    [System.NonSerialized] public static float DFEA26_d0dc4c14bd538f85650078813149144c25d5906e;
+    [System.NonSerialized] public static float DFEA26_d6c3b44ab4d3eca73b7e0d9946ca75ffffd884d0;
+    [System.NonSerialized] public static float DFEA26_d7628f8a20c42e4613aa79c883cac7c9f867cb7e;
+    [System.NonSerialized] public static float DFEA26_d7ee64dcc0757862c64482b38f2f847d992ece14;
+    [System.NonSerialized] public static float DFEA26_d9aacbe67574a6ae11fa21afddb2b6bc195c1263;
+    [System.NonSerialized] public static float DFEA26_dce347d1e25fa27d7b8a81fea46147abe573ecfe;
+    [System.NonSerialized] public static float DFEA26_e92b0f6d6f8e570c9a93e38b81dcc42432cf7311;
+    [System.NonSerialized] public static float DFEA26_effb659848df586bb925acdbcb8534f2bc4af2e3;
+    [System.NonSerialized] public static float DFEA26_f3ec088826b3294a36bea7ccd67eb6f06f1c0efe;
+    [System.NonSerialized] public static float DFEA26_fcf72f2af97a101ffcf09da84202c2cbb840114a;
     private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
     {
         float resetValue = -13f;
@@ -128,6 +175,14 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                 DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941 = (int)resetValue;
             }
         }
+    }
+
+    /// <summary>
+    /// Called first on every contact that the child zone forwards; no body of it survives in any
+    /// piece, so it does nothing here.
+    /// </summary>
+    private void DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a()
+    {
     }
 
     public virtual void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(UnityEngine.Collider other)

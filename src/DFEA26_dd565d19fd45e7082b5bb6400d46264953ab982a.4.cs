@@ -7,6 +7,29 @@ using UnityEngine;
 using UnityEngine.UI;
 public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
+    private static float animTime;
+    private static float findTargetDelay;
+    private static float firingDelay;
+    private static float firingTime;
+    private static float forwardTraceLength;
+    private static float gunScreenFXCloseDelay;
+    private static float gunScreenFXCloseTime;
+    private static float gunScreenFXCloseTweenTime;
+    private static float stepReloadTime;
+    private static float traceCheckInterval;
+    private static float traceCheckOffset;
+    private static float turretAnimTime;
+    private static float unPanTime;
+    private static float vomitDamageDuration;
+    private static float vomitDamageDurationReduction;
+    private static float vomitDamageFinish;
+    private static float vomitMarkerDuration;
+    private static float vomitOriginalRange;
+    private static float vomitRangeOffset;
+    private static float vomitRangeReduction;
+    private static float vomiterAngleOffset;
+    private static float vomiterOriginalAngle;
+    private static float vomiterOriginalDuration;
     /// <summary>
     /// Generator behind the attack coroutine. Each GetEnumerator call returns a fresh enumerator
     /// bound to the same owner, so restarting the routine begins again from the entry state.
@@ -48,9 +71,9 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                     case 2:
                     {
                         vomitDamageDuration = traceCheckInterval - traceCheckOffset;
-                        self.StartVomitCoolDown();
+                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
                         gunScreenFXCloseTweenTime = (int)(vomitOriginalRange - vomitRangeReduction);
-                        if (!self.attackImmediately && self.gameObject.activeSelf)
+                        if (!self.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && self.gameObject.activeSelf)
                         {
                             hitDistance = 9999f;
                             targetDistance = 9999f;
@@ -71,7 +94,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                                 // The cast reaches 1.5 times the vomit radius. A trigger, marker
                                 // or bio collider counts as no blocking hit, and hitDistance stays
                                 // at 9999.
-                                if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) == fn && !hit.collider.isTrigger && !hit.collider.CompareTag(GameStrings.MarkerTag()) && !hit.collider.CompareTag(GameStrings.BioTag()))
+                                if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) == fn && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                                 {
                                     hitDistance = Mathf.Abs(hit.point.x - self.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - self.lookNozzle.transform.position.z);
                                     forwardTraceLength = 41.25f - firingTime;
@@ -80,62 +103,62 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                             // The marker shows only if nothing blocks the path before the target
                             // and the target is within 2.5 radii. With radius 4, a target 9 away
                             // qualifies and one 10 away does not.
-                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.markerFader.ShowMaterial(MaterialUtil.GetMaterial(self.vomitingMarker), 0);
+                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                         }
-                        self.targetLockedFor += 1;
+                        self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         vomitDamageDuration = -46;
-                        if ((bool)self.animationMesh[TurretAnimations.attackAnimation])
+                        if ((bool)self.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
                         {
                             // The wait ends 0.35 s before the attack clip ends. Without the clip
                             // the wait is a flat 1 s instead.
-                            return Yield(3, new WaitForSeconds(self.animationMesh[TurretAnimations.attackAnimation].length - 0.35f));
+                            return Yield(3, new WaitForSeconds(self.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
                         }
                         return Yield(4, new WaitForSeconds(1f));
                     }
                     case 3:
                     case 4:
                     {
-                        self.StartVomitCoolDown();
+                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
                         gunScreenFXCloseDelay = (int)go;
-                        self.forwardTracePosition = self.turretOriginalForwardTracePosition;
+                        self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                         vomiterOriginalAngle = 79 + vomiterAngleOffset;
-                        self.markerFader.Hide(0, 0);
+                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
                         vomiterOriginalDuration = 130.25f;
-                        self.vomitNozzle.emit = false;
+                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
                         vomitOriginalRange = 68 + vomitRangeOffset;
                         // Restores the movement state saved at entry. This only has an effect when
                         // attack-while-moving replaced that state.
                         if (self.attackWhileMoving && (bool)self.movementComp) self.movementComp.state = previousState;
                         if ((bool)self.movementComp) self.movementComp.SetMovementEnabled(true, 0);
                         // Clearing these flags is what lets the next run pass the entry guard.
-                        self.isBusy = false;
-                        self.isTurretFiring = false;
+                        self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                        self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
                         findTargetDelay = 43f + firingTime;
                         FinishRun();
                         return false;
                     }
                     default:
                     {
-                        self.targetLockedFor += 1;
+                        self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         animTime = (int)(firingDelay + firingTime);
                         fadeAlpha = 1f;
-                        if ((bool)self.gunScreenFX)
+                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
                         {
-                            fadeAlpha = self.gunScreenFX.fadeAlpha;
+                            fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
                             gunScreenFXCloseTime = gunScreenFXCloseDelay - gunScreenFXCloseTweenTime;
                         }
                         // The run ends without firing if an attack is already running, if the
                         // turret is inactive, unusable or hidden, or if the screen effect has not
                         // fully faded in. fadeAlpha defaults to 1 when there is no screen effect,
                         // so only that effect can block the run.
-                        if (self.isTurretFiring || self.isActiveTurret != fn || self.isTurretUsableByPlayer != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                        if (self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
-                            self.targetLockedFor += 1;
+                            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                             findTargetDelay = 44.25f;
                             FinishRun();
                             return false;
                         }
-                        self.countdownTillLock = 0;
+                        self.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                         if ((bool)self.movementComp) self.movementComp.SetMovementEnabled(false, 0);
                         // The movement state must be saved before attack-while-moving overwrites
                         // it, because state 3/4 puts this saved value back.
@@ -143,21 +166,21 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                         if (self.attackWhileMoving && (bool)self.movementComp)
                         {
                             self.movementComp.SetMovementEnabled(true, 0);
-                            self.movementComp.state = GameStrings.AttackMovingState();
+                            self.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                         }
-                        self.isBusy = true;
+                        self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                         vomitDamageDuration = 85.5f - vomitDamageDurationReduction;
-                        self.isTurretFiring = true;
+                        self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
                         turretAnimTime = 32 + stepReloadTime;
-                        if ((bool)self.animationMesh[TurretAnimations.attackAnimation]) self.animationMesh.CrossFade(TurretAnimations.attackAnimation);
+                        if ((bool)self.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                         // gunScreenFX is used here without a presence check, unlike the fade test
                         // above.
-                        if ((bool)self.gunScreenFX.GetSoundPlayer().GetAttackSound()) self.gunScreenFX.GetSoundPlayer().GetAttackSound().Play();
-                        self.vomitNozzle.gameObject.SetActive(true);
+                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
                         vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
-                        self.vomitNozzle.emit = true;
+                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
                         vomitMarkerDuration = 90.5f + findTargetDelay;
-                        self.StartVomitCoolDown();
+                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
                         turretAnimTime = 27.75f + unPanTime;
                         // Spraying has started. The marker check in state 2 runs 0.9 s later.
                         return Yield(2, new WaitForSeconds(0.9f));
@@ -167,7 +190,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 
             private void FinishRun()
             {
-                self.targetLockedFor += 1;
+                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                 vomiterOriginalAngle = (int)(unPanTime + firingTime);
                 YieldDefault(1);
             }

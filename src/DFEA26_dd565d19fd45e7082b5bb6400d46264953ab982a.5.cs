@@ -10,8 +10,30 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 {
     internal sealed partial class jo : GenericGenerator<WaitForSeconds>
     {
+        internal DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a bqo;
+
+        public jo(DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a owner)
+        {
+            bqo = owner;
+        }
+
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new jp(bqo);
+        }
+
         internal sealed partial class jp : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
+            internal float bql;
+            internal float bqm;
+            internal int bqn;
+            internal DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a bqo;
+
+            public jp(DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a owner)
+            {
+                bqo = owner;
+            }
+
             /// <summary>
             /// Hand-written generator state machine: _state picks the resume point after each
             /// yield. 1 means finished, 2 follows the frost wind-up, 3 starts the scream, 4 and 5
