@@ -4,6 +4,84 @@ using UnityEngine;
 [Serializable]
 public partial class SirenEnemy : MonoBehaviour
 {
+	public bool cCall;
+	public float aRad = 1f;
+	public float vRad = 1f;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ParticleEmitter vEm;
+	public Transform animationTorso;
+	public bool isFrostbiteSiren;
+	public GameObject snowScreamStart;
+	public GameObject snowScreamCurrent;
+	public float animationSpeed = 1f;
+	[NonSerialized]
+	public float theVomitRadius = 1f;
+	[NonSerialized]
+	public int screamRatio = 30;
+	[NonSerialized]
+	public object mainPlayer;
+	[NonSerialized]
+	public Animation animationMesh;
+	private GameObject npcPlayerHandler;
+	private ParticleEmitter vomitEmitter;
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+	private Transform torsoAnimation;
+	private bool creatureCall;
+	private float attackRadius;
+	private float encodedHealth;
+	private float healthState;
+	private float encodedStartHealth;
+	private string encodedStartValue;
+	private int encodedCounterA;
+	private int encodedCounterB;
+	private bool stateFlag1;
+	private bool stateFlag2;
+	private bool stateFlag3;
+	private bool stateFlag4;
+	private bool stateFlag5;
+	private bool stateFlag6;
+	private bool stateFlag7;
+	private int phaseIndex;
+	private float startTime;
+	private int awakeStepCount;
+	private int resetStepCount;
+	private int innerStepCount;
+	private static float scratch01;
+	private static float scratch02;
+	private static float scratch03;
+	private static float scratch04;
+	private static float scratch05;
+	private static float scratch06;
+	private static float scratch07;
+	private static float scratch08;
+	private static float scratch09;
+	private static float scratch10;
+	private static float scratch11;
+	private static float scratch12;
+	private static float scratch13;
+	private static float scratch14;
+	private static float scratch15;
+	private static float scratch16;
+	private static float scratch17;
+	private static float scratch18;
+	private static float scratch19;
+	private static float scratch20;
+	private static float scratch21;
+	private static float scratch22;
+	private static float scratch23;
+	private static float scratch24;
+	private static float scratch25;
+	private static float scratch26;
+	private static float scratch27;
+	private static float scratch28;
+	private static float scratch29;
+	private static float scratch30;
+	private static float scratch31;
+	private static float scratch32;
+	private static float scratch33;
+	private static float scratch34;
+	private static float scratch35;
+
 	private static void PadState1(object unused1, object unused2, object unused3, object unused4, object unused5)
 	{
 		float first = 122.25f;
@@ -196,7 +274,7 @@ public partial class SirenEnemy : MonoBehaviour
 		}
 		if (vomitBox)
 		{
-			vomitBox.ResetState();
+			vomitBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
 		}
 		stateFlag1 = false;
 		scratch18 = scratch20 - scratch06;
@@ -334,5 +412,51 @@ public partial class SirenEnemy : MonoBehaviour
 		{
 			scratch01 = 78.5f - scratch24;
 		}
+	}
+
+	/// <summary>
+	/// The check value kept beside the masked health: (health - offset + 1) * 66, as the hashed
+	/// sirens compute it.
+	/// </summary>
+	private float EvaluateHealth(float health)
+	{
+		return (health - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+	}
+
+	/// <summary>
+	/// Puts the siren's parts in their first state in five counted steps; Awake reports a setup
+	/// that stopped short.
+	/// </summary>
+	private void Setup()
+	{
+		awakeStepCount++;
+		if (vomitEmitter)
+		{
+			vomitEmitter.emit = false;
+		}
+		awakeStepCount++;
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		awakeStepCount++;
+		if (source)
+		{
+			animationMesh = source.animationMesh;
+		}
+		awakeStepCount++;
+		phaseIndex = 0;
+		awakeStepCount++;
+	}
+
+	/// <summary>
+	/// The two reset steps between the cleared values and the refreshed player; each counts itself,
+	/// and the reset's check needs both to have run.
+	/// </summary>
+	private void ResetSubsystems()
+	{
+		innerStepCount++;
+	}
+
+	private void ResetPhase()
+	{
+		innerStepCount++;
 	}
 }

@@ -5,6 +5,46 @@ using UnityEngine.UI;
 [System.Serializable]
 public partial class rAssartStartSiren2 : HideMonoBehaviour
 {
+	public bool cCall;
+	public float aRad = 1f;
+	public float vRad = 1f;
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public ParticleEmitter vEm;
+	public Transform animationTorso;
+	public bool isFrostbiteSiren;
+	public GameObject snowScreamStart;
+	public GameObject snowScreamCurrent;
+	public float animationSpeed = 1f;
+	[System.NonSerialized]
+	public float theVomitRadius = 1f;
+	[System.NonSerialized]
+	public int screamRatio = 30;
+	[System.NonSerialized]
+	public object mainPlayer;
+	[System.NonSerialized]
+	public Animation animationMesh;
+	private GameObject npcPlayerHandler;
+	private ParticleEmitter cachedEmitter;
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 cachedBox;
+	private Transform cachedAnimationTorso;
+	private bool cachedCall;
+	private float cachedRadius;
+	private float encodedPrimaryValue;
+	private float primaryValueCheck;
+	private float encodedSecondaryValue;
+	private float secondaryValueCheck;
+	private string encodedInitialValue;
+	private int encodedValueA;
+	private int encodedValueB;
+	private bool stateFlag1;
+	private bool stateFlag2;
+	private bool stateFlag3;
+	private bool stateFlag4;
+	private bool stateFlag5;
+	private bool stateFlag6;
+	private bool stateFlag7;
+	private float startTime;
+
 	/// <summary>
 	/// Stores the value in encoded form together with a check value computed from the unencoded
 	/// value, so both must be set together.
@@ -68,7 +108,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 			cachedEmitter.gameObject.SetActive(false);
 		}
 		if (cachedBox)
-			cachedBox.Reinitialize();
+			cachedBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
 		stateFlag1 = false;
 		stateFlag2 = false;
 		stateFlag3 = false;
@@ -100,5 +140,36 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 		theVomitRadius = vRad;
 		Initialize();
 		startTime = Time.realtimeSinceStartup;
+	}
+
+	/// <summary>
+	/// The check value stored beside a masked value: (value - offset + 1) * 66, as the hashed
+	/// sirens compute it.
+	/// </summary>
+	float ComputeValueCheck (float value)
+	{
+		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+	}
+
+	/// <summary>
+	/// Takes the animation that the enemy's animation holder carries.
+	/// </summary>
+	void Initialize ()
+	{
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if (source)
+			animationMesh = source.animationMesh;
+	}
+
+	/// <summary>
+	/// The two reset steps between the cleared values and the refreshed player; no body of either
+	/// survives in any piece, so they do nothing here.
+	/// </summary>
+	void ClearBaseState ()
+	{
+	}
+
+	void ClearEffects ()
+	{
 	}
 }
