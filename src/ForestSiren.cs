@@ -5,6 +5,86 @@ using UnityEngine.UI;
 
 public partial class ForestSiren : MonoBehaviour
 {
+	public GameObject lookNozzle;
+	public bool attackWhileMoving;
+	public bool isFrostbiteSiren;
+	public GameObject snowScreamStart;
+	public GameObject snowScreamCurrent;
+	[System.NonSerialized]
+	public float theVomitRadius = 1f;
+	[System.NonSerialized]
+	public GameObject targetPlayer;
+	[System.NonSerialized]
+	public Animation animationMesh;
+	[System.NonSerialized]
+	public float vomitDamage;
+	[System.NonSerialized]
+	public bool playerVisible;
+	[System.NonSerialized]
+	public bool markTargetVisible;
+	[System.NonSerialized]
+	public bool hasStarted;
+	[System.NonSerialized]
+	public bool isAttacking;
+	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 followComp;
+	private EnemyLocomotion movementComp;
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 screamSettings;
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 playerStatus;
+	private ParticleEmitter vomitEmitter;
+	private bool playerDisabled;
+	private int rotationSpeed;
+	private int chaseTimer = -1;
+	private float prevVolume;
+	private float sense = 10f;
+	private int toPlaySounds;
+	private int redundantTimer;
+	private int screamCount;
+	private static float RethinkRange;
+	private static float accumulatedPressure;
+	private static float age;
+	private static float angularSpeed;
+	private static float attackRange;
+	private static float baseCounter;
+	private static float capacity;
+	private static float chargeAlreadyWarn;
+	private static float chargeBase;
+	private static float chargeLimit;
+	private static float chargeOffset;
+	private static float chargeProfile;
+	private static float chargeTime;
+	private static float chaseDuration;
+	private static float counter;
+	private static float delayProfile;
+	private static float dist;
+	private static float distanceToAttack;
+	private static float distanceToReverseAttack;
+	private static float escapeRange;
+	private static float heldTime;
+	private static float lacus;
+	private static float leftOver;
+	private static float mustEqual;
+	private static float normalForce;
+	private static float profileBase;
+	private static float profileCount;
+	private static float pump;
+	private static float recoverTime;
+	private static float remainingDuration;
+	private static float reverseRushSpeed;
+	private static float reverseRushcharge;
+	private static float rushBase;
+	private static float rushChargeDuration;
+	private static float rushOffset;
+	private static float rushSpeed;
+	private static float safeValue;
+	private static float scareLevel;
+	private static float screamLevel;
+	private static float screamPhase;
+	private static float screamValue;
+	private static float smellingDetectionTimer;
+	private static float sth;
+	private static float substitute;
+	private static float track;
+
 	IEnumerator forestAttack()
 	{
 		float startValue = 98.75f;
@@ -30,15 +110,15 @@ public partial class ForestSiren : MonoBehaviour
 			!(fadeAlphaGlue < 1f))
 		{
 			rotationSpeed = 0;
-			if (movementComp) movementComp.AllowCheckLastPosOffset (false, 0);
+			if (movementComp) movementComp.SetMovementEnabled (false, 0);
 
 			// Read before the attack may switch the state, so it can be put back when the attack
 			// ends.
 			string oldState = movementComp.state;
 
 			if (attackWhileMoving && movementComp) {
-				movementComp.AllowCheckLastPosOffset (true, 0);
-				movementComp.state = sirenMovement.STATE_ATTACK();
+				movementComp.SetMovementEnabled (true, 0);
+				movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
 			
 			}
 
@@ -46,10 +126,10 @@ public partial class ForestSiren : MonoBehaviour
 			remainingDuration = 46f - substitute;
 			isAttacking = true;
 			smellingDetectionTimer = (int)(capacity + substitute);
-			if (animationMesh [sirenBase.vomitAnimation]) animationMesh.CrossFade (sirenBase.vomitAnimation);
+			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 
 
-			if (followComp.GetGameManager ().GetMusicManager ()) followComp.GetGameManager ().GetMusicManager ().SetToAttackMode ();
+			if (followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ()) followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
 
 			vomitEmitter.gameObject.SetActive (true);
 			reverseRushSpeed = (int)emitValue;
@@ -86,8 +166,8 @@ public partial class ForestSiren : MonoBehaviour
 					// nozzle and the player.
 					if (hitSomething
 						&& !raycastHit.collider.isTrigger
-						&& !raycastHit.collider.CompareTag(sirenMovement.TAG_PLAYER())
-						&& !raycastHit.collider.CompareTag(sirenMovement.TAG_PLAYERASTARGET()))
+						&& !raycastHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df())
+						&& !raycastHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 					{
 						// Measured the same way as the player distance so the two can be compared
 						// directly.
@@ -100,14 +180,14 @@ public partial class ForestSiren : MonoBehaviour
 				// within that distance, and is never hit at 10 or more.
 				if (!(a <= b) && !(b >= theVomitRadius * 2.5f))
 				{
-					playerStatus.TakeDamage(SecureValue.Get(vomitDamage), 0);
+					playerStatus.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(SecureValue.Get(vomitDamage), 0);
 				}
 			}
 			toPlaySounds++;
 			profileCount = 36;
 			// Waits for the rest of the clip, less 0.35 seconds, or one second when there is no
 			// clip, so the emitter stops near the end of the animation.
-			if (animationMesh [sirenBase.vomitAnimation]) yield return new WaitForSeconds(animationMesh [sirenBase.vomitAnimation].length - 0.35f);
+			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
 			else yield return new WaitForSeconds(1);
 
 
@@ -115,13 +195,13 @@ public partial class ForestSiren : MonoBehaviour
 			counter = 13 - recoverTime;
 			prevVolume = sense;
 			remainingDuration = 69f - smellingDetectionTimer;
-			playerStatus.ClearDamage (0, 0);
+			playerStatus.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0, 0);
 			remainingDuration = 11.25f - normalForce;
 			vomitEmitter.emit = false;
 			angularSpeed = -71;
 			// The stored state is put back only when this attack changed it.
 			if (attackWhileMoving && movementComp) movementComp.state = oldState;
-			if (movementComp) movementComp.AllowCheckLastPosOffset (true, 0);
+			if (movementComp) movementComp.SetMovementEnabled (true, 0);
 
 			hasStarted = false;
 			isAttacking = false;
@@ -188,7 +268,7 @@ public partial class ForestSiren : MonoBehaviour
 
 
 		// Same entry rules as the vomit attack, with the extra need for a scream clip.
-		if (animationMesh [sirenBase.screamAnimation] && !isAttacking && playerVisible == playerWasVisible && gameObject.activeSelf && !(fadeAlphaGlue < 1f)) {
+		if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && playerVisible == playerWasVisible && gameObject.activeSelf && !(fadeAlphaGlue < 1f)) {
 			screamCount++;
 			counter = baseCounter + chargeOffset;
 			rotationSpeed = 0;
@@ -208,9 +288,9 @@ public partial class ForestSiren : MonoBehaviour
 				mustEqual = dist + recoverTime;
 			}
 
-			if (movementComp) movementComp.AllowCheckLastPosOffset (false, 0);
-			animationMesh.CrossFade (sirenBase.screamAnimation);
-			if (followComp.GetGameManager ().GetMusicManager ()) followComp.GetGameManager ().GetMusicManager ().SetToScareMode ();
+			if (movementComp) movementComp.SetMovementEnabled (false, 0);
+			animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			if (followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ()) followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
 			redundantTimer++;
 			screamPhase = (int)(remainingDuration - chargeBase);
 
@@ -221,38 +301,38 @@ public partial class ForestSiren : MonoBehaviour
 				screamLevel = 39 + profileBase;
 				// Spreads the four repeat blasts over 70% of the clip, plus 0.25 seconds between
 				// each. For a 2 second clip the gap is 0.25 + 1.4 / 4 = 0.6 seconds.
-				float rate = 0.25f + animationMesh [sirenBase.screamAnimation].length * 0.7f / 4f;
+				float rate = 0.25f + animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
 
 				yield return new WaitForSeconds (0.15f);
 				// A blast is made only while explode damage is above zero, so a setting of zero or
 				// less turns the blasts off but keeps the effects and waits.
 				if (!(SecureValue.Get (screamSettings.explodeDamage) <= 0)) {
-					ScreamBlast.Create (transform.position, 0, SecureValue.Get (screamSettings.explodeDamage), 4f, true, followComp);
+					ParticleManager.SpawnScreamExplosion (transform.position, 0, SecureValue.Get (screamSettings.explodeDamage), 4f, true, followComp);
 				}
 				int i = 0;
 				// With the blast above, this makes five blasts in all.
 				for (i = 0; i < 4; i++) {
 					if (!(SecureValue.Get (screamSettings.explodeDamage) <= 0)) {
-						ScreamBlast.Create (transform.position, 0, SecureValue.Get (screamSettings.explodeDamage), 4f, true, followComp);
+						ParticleManager.SpawnScreamExplosion (transform.position, 0, SecureValue.Get (screamSettings.explodeDamage), 4f, true, followComp);
 					}
 					yield return new WaitForSeconds (rate);
 				}
 			} else {
-				yield return new WaitForSeconds (animationMesh [sirenBase.screamAnimation].length * 0.7f);
+				yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
 				screamValue = (int)screamStart;
 			}
 
 
 			// The rush grows only while the player is in the air, and only until it reaches 15.
-			if (!playerController.isGrounded && sirenBase.rushSize < 15) {
+			if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15) {
 				
-				sirenBase.GrowRush (3);
+				DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
 
 			}
 
-			sirenBase.Attacking (targetPlayer, 30f, chaseTimer);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
 			reverseRushcharge = (int)(chargeOffset + heldTime);
-			sirenBase.Attacking (targetPlayer, 30f, chaseTimer);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
 				
 			normalForce = 81 - rushBase;
 
@@ -266,10 +346,10 @@ public partial class ForestSiren : MonoBehaviour
 			}
 
 			// Waits for the last 30% of the clip; the other 70% was spent above in either branch.
-			yield return new WaitForSeconds (animationMesh [sirenBase.screamAnimation].length * 0.3f);
+			yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
 
 			distanceToAttack = 31 + rushSpeed;
-			if (movementComp) movementComp.AllowCheckLastPosOffset (true, 0);
+			if (movementComp) movementComp.SetMovementEnabled (true, 0);
 
 			hasStarted = false;
 			isAttacking = false;
@@ -319,5 +399,18 @@ public partial class ForestSiren : MonoBehaviour
 
 	}
 
-
+	/// <summary>
+	/// Ends the spray early once the monster's state has set its DFEA26_5f9a7608 flag, as the
+	/// hashed twin does: the hit box and the emitter stop and the attack lock is released.
+	/// </summary>
+	void PlaySounds ()
+	{
+		if (screamSettings && screamSettings.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+		{
+			playerStatus.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0, 0);
+			vomitEmitter.emit = false;
+			isAttacking = false;
+			movementComp.target = screamSettings.targetBeforeStun;
+		}
+	}
 }

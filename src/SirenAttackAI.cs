@@ -5,6 +5,41 @@ using UnityScript.Lang;
 [System.Serializable]
 public partial class SirenAttackAI : MonoBehaviour
 {
+	public bool wDbg;
+	public GameObject lookNozzle;
+	public bool attackWhileMoving;
+	public bool isFrostbiteSiren;
+	public float attAnimWait;
+	[System.NonSerialized]
+	public float attackRange = 1f;
+	[System.NonSerialized]
+	public float attackSpeedScale = 1f;
+	[System.NonSerialized]
+	public GameObject targetPlayer;
+	[System.NonSerialized]
+	public Animation animationMesh;
+	[System.NonSerialized]
+	public bool canHit;
+	[System.NonSerialized]
+	public bool attackCancelled;
+	[System.NonSerialized]
+	public bool isAttacking;
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyStats;
+	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyBody;
+	private EnemyLocomotion movementComp;
+	private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 grabHold;
+	private Rigidbody selfBody;
+	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer;
+	private string targetName = string.Empty;
+	private float damage;
+	private float poisonDamage;
+	private float poisonTime;
+	private int comboCount;
+	private int comboIndex;
+	private int attackInterrupt;
+	private bool attackLock;
+	private bool hasAttacked;
+
 	private IEnumerator meleeAttack()
 	{
 		string previousState = null;
@@ -39,30 +74,30 @@ public partial class SirenAttackAI : MonoBehaviour
 			yield break;
 		}
 		hasAttacked = true;
-		if (!wDbg && enemyBody && enemyBody.GetOwner().GetAttackCue())
+		if (!wDbg && enemyBody && enemyBody.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
 		{
-			enemyBody.GetOwner().GetAttackCue().Play();
+			enemyBody.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
 		}
 		isAttacking = true;
 		string anim = string.Empty;
-		if (!wDbg && (animationMesh[AttackAnims.centerAttack] || animationMesh[AttackAnims.rightAttack] || animationMesh[AttackAnims.leftAttack]))
+		if (!wDbg && (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] || animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]))
 		{
 			// The last of 100 rolls decides: each present, usable animation overrides earlier
 			// picks with one-in-three odds. anim can stay empty if every roll fails.
 			for (int tries = 1; tries <= 100; tries++)
 			{
-				if (animationMesh[AttackAnims.centerAttack] && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = AttackAnims.centerAttack;
+					anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 				}
 				// An arm with damage recorded is not used for its side attack.
-				if (animationMesh[AttackAnims.leftAttack] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = AttackAnims.leftAttack;
+					anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				}
-				if (animationMesh[AttackAnims.rightAttack] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = AttackAnims.rightAttack;
+					anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 				}
 			}
 		}
@@ -75,16 +110,16 @@ public partial class SirenAttackAI : MonoBehaviour
 			switch (step)
 			{
 			case 1:
-				anim = AttackAnims.leftAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				break;
 			case 2:
-				anim = AttackAnims.rightAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 				break;
 			case 3:
-				anim = AttackAnims.centerAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 				break;
 			default:
-				anim = AttackAnims.leftAttack;
+				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				break;
 			}
 			if (comboIndex >= SecureValue.Get(comboCount))
@@ -103,13 +138,13 @@ public partial class SirenAttackAI : MonoBehaviour
 			attackInterrupt = 0;
 			if (movementComp)
 			{
-				movementComp.SetMoving(false, 0);
+				movementComp.SetMovementEnabled(false, 0);
 			}
 			// Saved so the state can be restored after a moving attack.
 			previousState = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
-				movementComp.SetMoving(true, 0);
+				movementComp.SetMovementEnabled(true, 0);
 				movementComp.state = AttackStrings.AttackState();
 			}
 			if (enemyStats && enemyStats.isStunned)
@@ -171,13 +206,13 @@ public partial class SirenAttackAI : MonoBehaviour
 					// facing ray and within 2.5 times attackRange.
 					if (!(wallReach <= playerReach) && !(playerReach >= attackRange * 2.5f) && targetPlayer)
 					{
-						PlayerTarget pinned = targetPlayer.GetComponent<PlayerTarget>();
+						DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 pinned = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 						if (pinned)
 						{
-							Rigidbody pinnedBody = pinned.GetBody();
+							Rigidbody pinnedBody = pinned.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
 							if (pinned.playerNum == 0 && pinnedBody)
 							{
-								pinned.GetStatus().isGrabbed = true;
+								pinned.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
 								// Both bodies are made very heavy so neither can push the other
 								// while pinned; selfBody mass is reset to defaultMass after the
 								// attack.
@@ -220,7 +255,7 @@ public partial class SirenAttackAI : MonoBehaviour
 			}
 			if (!(wallDistance <= playerDistance) && !(playerDistance >= attackRange * 2.5f))
 			{
-				PlayerTarget player = targetPlayer.GetComponent<PlayerTarget>();
+				DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 				if (player.playerNum == 0)
 				{
 					// Damage is added to the running total at most once per realtime instant; a
@@ -234,24 +269,24 @@ public partial class SirenAttackAI : MonoBehaviour
 					{
 						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.SlowKey()))
 						{
-							player.GetStatus().ApplySlow(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
 						}
 						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.FreezeKey()))
 						{
 							// Presence of the freeze key alone is checked; the amount and time
 							// keys are read directly and must also exist.
-							player.GetStatus().ApplyFreeze(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
-							player.GetStatus().ApplyFreezeTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
-							player.GetHud().UpdateHealth(player.GetStatus().GetHealth());
-							player.GetHud().UpdateStamina(player.GetStatus().GetStamina());
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ApplyFreeze(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ApplyFreezeTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
+							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 						}
 					}
 					if (!(SecureValue.Get(poisonDamage) <= 0))
 					{
-						player.GetStatus().ApplyPoison(SecureValue.Get(poisonDamage), 0f);
-						player.GetStatus().ApplyPoisonTime(SecureValue.Get(poisonTime), 1f);
-						player.GetHud().UpdateHealth(player.GetStatus().GetHealth());
-						player.GetHud().UpdateStamina(player.GetStatus().GetStamina());
+						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(SecureValue.Get(poisonDamage), 0f);
+						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(SecureValue.Get(poisonTime), 1f);
+						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 					}
 				}
 				bool pierce = false;
@@ -259,7 +294,7 @@ public partial class SirenAttackAI : MonoBehaviour
 				{
 					pierce = true;
 				}
-				player.TakeDamage(SecureValue.Get(damage), 1, true, 0, -1, pierce);
+				player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(SecureValue.Get(damage), 1, true, 0, -1, pierce);
 				if (isFrostbiteSiren)
 				{
 					hitLanded = true;
@@ -271,7 +306,7 @@ public partial class SirenAttackAI : MonoBehaviour
 						// full visibility, because the enemy may have changed during the wait.
 						if (targetName == SecureValue.Set(targetPlayer.name) && canHit && gameObject.activeSelf && !(visibility < 1f))
 						{
-							player.TakeDamage(SecureValue.Get(damage), 1, true, 0, -1, false);
+							player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(SecureValue.Get(damage), 1, true, 0, -1, false);
 						}
 					}
 				}
@@ -280,11 +315,11 @@ public partial class SirenAttackAI : MonoBehaviour
 		OnAttackFinished();
 		if (selfBody && enemyBody)
 		{
-			selfBody.mass = enemyBody.defaultMass;
+			selfBody.mass = enemyBody.DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
 		}
 		if (grabHold)
 		{
-			grabHold.Release();
+			grabHold.DFEA26_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
 			anim = AttackStrings.ReleaseAnim();
 			animationMesh.CrossFade(anim);
 		}
@@ -313,7 +348,7 @@ public partial class SirenAttackAI : MonoBehaviour
 		yield return null;
 		if (movementComp)
 		{
-			movementComp.SetMoving(true, 0);
+			movementComp.SetMovementEnabled(true, 0);
 		}
 		if (attackWhileMoving && movementComp)
 		{
@@ -322,5 +357,13 @@ public partial class SirenAttackAI : MonoBehaviour
 		isAttacking = false;
 		// Cleared last so a new attack cannot begin until movement is restored.
 		attackLock = false;
+	}
+
+	/// <summary>
+	/// Called once the swing has resolved; no body of it survives in any piece (the hashed twin's
+	/// call at the same point has none either), so it does nothing here.
+	/// </summary>
+	private void OnAttackFinished()
+	{
 	}
 }

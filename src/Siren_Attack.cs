@@ -2,6 +2,73 @@ using UnityEngine;
 using System.Collections;
 
 public partial class Siren_Attack : MonoBehaviour {
+	public GameObject lookNozzle;
+	public bool attackWhileMoving;
+	public bool isFrostbiteSiren;
+	public GameObject snowScreamStart;
+	public GameObject snowScreamCurrent;
+	[System.NonSerialized]
+	public float theVomitRadius = 1f;
+	[System.NonSerialized]
+	public GameObject targetPlayer;
+	[System.NonSerialized]
+	public Animation animationMesh;
+	[System.NonSerialized]
+	public float stunAnimation;
+	[System.NonSerialized]
+	public bool animThree;
+	[System.NonSerialized]
+	public bool animThreeAttack;
+	[System.NonSerialized]
+	public bool animationOnce;
+	[System.NonSerialized]
+	public bool killOnce;
+	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 fader;
+	private EnemyLocomotion movementComp;
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 smashDamage;
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 sirenAnimation;
+	private ParticleEmitter convTalkObject;
+	private bool stunned;
+	private int iHPcheck;
+	private int sirenDetection = -1;
+	private float talkTarget;
+	private float defaultTalkTarget = 10f;
+	private int killed;
+	private int sirenIndex;
+	private int sirenKilled;
+	private static float cHitmp;
+	private static float crCleared;
+	private static float cooldownValE;
+	private static float iChargemp;
+	private static float cLimit;
+	private static float cooldownValA;
+	private static float talkSeriesSize;
+	private static float theMaxTalking;
+	private static float mCooldown;
+	private static float talkCooldownTime;
+	private static float cooldownValB;
+	private static float cValCcp;
+	private static float cooldownValC;
+	private static float cooldownValD;
+	private static float cDividecp;
+	private static float talkLookCooldown;
+	private static float cRangecp;
+	private static float cooldownValF;
+	private static float cValACp;
+	private static float totalCount;
+	private static float cValBcp;
+	private static float cMultcp;
+	private static float cValEcp;
+	private static float cDropp;
+	private static float cAdiv;
+	private static float cDivec;
+	private static float cSubc;
+	private static float cBlowp;
+	private static float cValDcp;
+	private static float cBeginp;
+	private static float cCooldownValA;
+	private static float inclineSpeed;
+
 
 	/// <summary>
 	/// Plays the attack only when no other routine holds killOnce and the fader is fully opaque.
@@ -21,20 +88,20 @@ public partial class Siren_Attack : MonoBehaviour {
 		if (!killOnce && animThree == true && animThreeAttack == true && gameObject.activeSelf && crFade >= 1)
 		{
 			iHPcheck = 0;
-			if (movementComp) movementComp.Toggle (false,0);
+			if (movementComp) movementComp.SetMovementEnabled (false,0);
 			// Saves the movement state so it can be restored after the attack finishes.
 			string aTemp = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
-				movementComp.Toggle (true,0);
+				movementComp.SetMovementEnabled (true,0);
 				movementComp.state = SirenText.AttackState ();
 			}
 			animationOnce = true;
 			cooldownValE = 53;
 			killOnce = true;
 			iChargemp = (int)100.25f;
-			if (animationMesh [SID_Animation1.idleAttack]) animationMesh.CrossFade (SID_Animation1.idleAttack);
-			if (fader.player().viewController()) fader.player().viewController().Screech ();
+			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+			if (fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
 			convTalkObject.gameObject.SetActive (true);
 			cLimit = (int)(90.25f + cooldownValA);
 			convTalkObject.emit = true;
@@ -75,15 +142,15 @@ public partial class Siren_Attack : MonoBehaviour {
 				// Sight then counts as clear whenever the player is within 2.5 times the radius.
 				if (distanceBetweenPlayer > pDistance && pDistance < theVomitRadius * 2.5f)
 				{
-					sirenAnimation.PLAY (Numbers.ToInt (stunAnimation),0);
+					sirenAnimation.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f (SecureValue.Get (stunAnimation),0);
 				}
 			}
 			killed = killed + 1;
 			cRangecp = (int)-67f;
-			if (animationMesh [SID_Animation1.idleAttack])
+			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 			{
 				// Ends the wait 0.35 s before the attack clip would finish.
-				yield return new WaitForSeconds(animationMesh [SID_Animation1.idleAttack].length - 0.35f);
+				yield return new WaitForSeconds(animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
 			}else{
 				yield return new WaitForSeconds(1f);
 			}
@@ -91,12 +158,12 @@ public partial class Siren_Attack : MonoBehaviour {
 			cooldownValF = -36;
 			talkTarget = defaultTalkTarget;
 			cValACp = (int)129.5f;
-			sirenAnimation.STOP (0,0);
+			sirenAnimation.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0,0);
 			totalCount = 89f;
 			convTalkObject.emit = false;
 			cValBcp = (int)(cooldownValD + cMultcp);
 			if (attackWhileMoving && movementComp) movementComp.state = aTemp;
-			if (movementComp) movementComp.Toggle (true,0);
+			if (movementComp) movementComp.SetMovementEnabled (true,0);
 			animationOnce = false;
 			// Cleared after movement is restored, so a new routine cannot start before the
 			// previous one has restored movement.
@@ -122,7 +189,7 @@ public partial class Siren_Attack : MonoBehaviour {
 		}
 		sirenIndex = sirenIndex + 1;
 		talkSeriesSize = (int)43.5f;
-		if (animationMesh [SID_Animation1.terrorStart] && !killOnce && animThree == true && gameObject.activeSelf && cCountp >= 1)
+		if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !killOnce && animThree == true && gameObject.activeSelf && cCountp >= 1)
 		{
 			sirenKilled = sirenKilled + 1;
 			cAdiv = cDivec - cSubc;
@@ -143,9 +210,9 @@ public partial class Siren_Attack : MonoBehaviour {
 				yield return new WaitForSeconds (2f);
 				cValDcp = -58.5f;
 			}
-			if (movementComp) movementComp.Toggle (false,0);
-			animationMesh.CrossFade (SID_Animation1.terrorStart);
-			if (fader.player().viewController()) fader.player().viewController().TerrorScreech ();
+			if (movementComp) movementComp.SetMovementEnabled (false,0);
+			animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			if (fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
 			sirenIndex = sirenIndex + 1;
 			talkSeriesSize = (int)45.25f;
 			if (isFrostbiteSiren)
@@ -156,27 +223,27 @@ public partial class Siren_Attack : MonoBehaviour {
 				cooldownValC = cBeginp + cBlowp;
 				// Spaces the four looped blasts across 70% of the clip. For example, a 2 s clip
 				// gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-				float timeOfCoolDown = 0.25f + animationMesh [SID_Animation1.terrorStart].length * 0.7f / 4f;
+				float timeOfCoolDown = 0.25f + animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 				// One blast lands before the loop, so five blasts are dealt in total.
-				if (Numbers.ToInt (smashDamage.explodeDamage) > 0) Damager.BLAM (transform.position,0,Numbers.ToInt (smashDamage.explodeDamage),4f,true, fader);
+				if (SecureValue.Get (smashDamage.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion (transform.position,0,SecureValue.Get (smashDamage.explodeDamage),4f,true, fader);
 				int smash = 0;
 				while (smash < 4)
 				{
-					if (Numbers.ToInt (smashDamage.explodeDamage) > 0) Damager.BLAM (transform.position,0,Numbers.ToInt (smashDamage.explodeDamage),4f,true, fader);
+					if (SecureValue.Get (smashDamage.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion (transform.position,0,SecureValue.Get (smashDamage.explodeDamage),4f,true, fader);
 					yield return new WaitForSeconds(timeOfCoolDown);
 					smash++;
 				}
 			}else{
 				// Waits 70% of the clip. The remaining 30% is waited out after the rally.
-				yield return new WaitForSeconds (animationMesh [SID_Animation1.terrorStart].length * 0.7f);
+				yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
 				cCooldownValA = (int)63.5f;
 			}
 			// Grows the rush by 3 only while it is unlocked and below 15.
-			if (!SirenGlobals.rushLocked && SID_Animation1.rushSize < 15) SID_Animation1.GrowRush (3);
-			SID_Animation1.RUSH_THIS (targetPlayer,30f,sirenDetection);
+			if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15) DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
 			cValCcp = 137f;
-			SID_Animation1.RUSH_THIS (targetPlayer,30f,sirenDetection);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
 			cAdiv = 53;
 			if (isFrostbiteSiren)
 			{
@@ -187,9 +254,9 @@ public partial class Siren_Attack : MonoBehaviour {
 				snowScreamCurrent.SetActive(false);
 				inclineSpeed = 6;
 			}
-			yield return new WaitForSeconds (animationMesh [SID_Animation1.terrorStart].length * 0.3f);
+			yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
 			cLimit = (int)(69 - cValCcp);
-			if (movementComp) movementComp.Toggle (true,0);
+			if (movementComp) movementComp.SetMovementEnabled (true,0);
 			animationOnce = false;
 			killOnce = false;
 			cLimit = (int)32f;
@@ -197,5 +264,20 @@ public partial class Siren_Attack : MonoBehaviour {
 		sirenIndex = sirenIndex + 1;
 		cBlowp = -51f;
 		yield return null;
+	}
+
+	/// <summary>
+	/// Ends the spray early once the monster's state has set its DFEA26_5f9a7608 flag, as the
+	/// hashed twin does: the hit box and the emitter stop and the attack lock is released.
+	/// </summary>
+	void talkConv ()
+	{
+		if (smashDamage && smashDamage.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+		{
+			sirenAnimation.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0,0);
+			convTalkObject.emit = false;
+			killOnce = false;
+			movementComp.target = smashDamage.targetBeforeStun;
+		}
 	}
 }
