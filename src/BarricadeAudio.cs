@@ -61,6 +61,15 @@ public class BarricadeAudio : MonoBehaviour
         if (audioComponent.clip == sound_barricadeBuild && audioComponent.isPlaying) audioComponent.Stop();
     }
 
+    /// <summary>
+    /// Called each frame by the exit that holds the barricade: the volume follows the distance to
+    /// the listener, as for the other positional sounds.
+    /// </summary>
+    public virtual void UpdateSound()
+    {
+        audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+    }
+
     public virtual void Main()
     {
     }

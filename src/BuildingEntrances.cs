@@ -21,7 +21,7 @@ public class BuildingEntrances : MonoBehaviour
     {
         if (!noDist)
         {
-            StartCoroutine_Auto(GlobalObjectCache.instance.cached_distanceChecker.TrackDistance(base.gameObject, 1));
+            StartCoroutine_Auto(GlobalObjectCache.instance.cached_distanceChecker.AddMe(base.gameObject, 1));
         }
     }
 

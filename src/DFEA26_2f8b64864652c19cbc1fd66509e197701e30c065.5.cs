@@ -35,8 +35,8 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
             internal int tileY;
             internal string baseSceneName;
             internal object baseRotation;
-            // The tile coroutine runs its follow-up steps on the loading controller that started it.
-            internal DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 gameManager;
+            // The tile coroutine runs its follow-up steps on the world manager beside the loading controller.
+            internal DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 gameManager;
 
             public TileLoadEnumerator(int x, int y, object sceneName, object rotation, DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 self_)
             {
@@ -44,7 +44,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                 tileY = y;
                 baseSceneName = sceneName is string ? (string)sceneName : (string)Boo.Lang.Runtime.RuntimeServices.Coerce(sceneName, typeof(string));
                 baseRotation = rotation;
-                gameManager = self_;
+                gameManager = self_.GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>();
             }
 
             [System.NonSerialized]

@@ -428,7 +428,7 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
     /// The ragdoll call happens only the first time, because ragdollSearched is set just after.
     /// </summary>
     public virtual void BeginSearch() {
-        if ( searchType.Length > 0 && this.ragdollBody != null && this.ragdollSearched == false && this.ragdollBodyRagdollComp != null )  this.ragdollBodyRagdollComp.DFEA26_96b1d69f403d98b0d1eaef6fb23dc45a580ede57();
+        if ( searchType.Length > 0 && this.ragdollBody != null && this.ragdollSearched == false && this.ragdollBodyRagdollComp != null )  this.ragdollBodyRagdollComp.ReleaseLoot();
         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = this;
         ragdollSearched = true;
         SetSearchState(1);
@@ -467,7 +467,7 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
     }
 
     public virtual void Finish() {
-        if (searchType.Length > 0  && (bool)this.ragdollBody  && (bool)this.ragdollBodyRagdollComp ) this.ragdollBodyRagdollComp.StartCoroutine( this.ragdollBodyRagdollComp.DFEA26_8982caa74d8b30d5ef2d8cabae5d62c104a56545() );
+        if (searchType.Length > 0  && (bool)this.ragdollBody  && (bool)this.ragdollBodyRagdollComp ) this.ragdollBodyRagdollComp.StartCoroutine( this.ragdollBodyRagdollComp.ClearLootAndFade() );
         SetColor( this.gameObject.transform.parent , new Color( 0.588f, 0.588f, 0.588f ));
 
         if (hideTouchedObject && touchedObject != null)

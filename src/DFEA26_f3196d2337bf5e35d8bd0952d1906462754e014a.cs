@@ -5,6 +5,9 @@ using UnityEngine;
 public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
 {
 	public string[] interiorsComplete;
+	// The spare event-box copies kept for reuse and the boxes turned on, as on the world manager.
+	public System.Collections.Generic.List<GameObject> DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new System.Collections.Generic.List<GameObject>();
+	public System.Collections.Generic.List<GameObject> DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467 = new System.Collections.Generic.List<GameObject>();
     [System.NonSerialized] public static float DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
     [System.NonSerialized] public static float DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0;
     [System.NonSerialized] public static float DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45;
@@ -133,5 +136,27 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 			label = RuntimeServices.Coerce(label, typeof(string));
 		self.StartCoroutine_Auto(runner.DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(first, second, (string)label, extra));
 		DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43 = 87 - DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
+	}
+
+	// The interiors piece shares the loading object with the world manager and the loading
+	// controller; the level load, the move to a spot and the placement beside a spawn object are
+	// theirs.
+	private System.Collections.IEnumerator DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(object x, object y, string levelName, object rotation)
+	{
+		GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(x, y, levelName, rotation);
+		yield break;
+	}
+	internal System.Collections.IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination) { return GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>().DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(destination); }
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairTrigger obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+	// The tile follow-up, the twin of the world manager's ic.
+	internal sealed class ah : Boo.Lang.GenericGenerator<WaitForSeconds>
+	{
+		readonly DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ic twin;
+		public ah(int x, int y, object first, object second, object third, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_) { twin = new DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ic(x, y, first, second, third, self_.GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>()); }
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return twin.GetEnumerator(); }
 	}
 }

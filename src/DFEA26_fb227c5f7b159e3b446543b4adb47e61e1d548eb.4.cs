@@ -170,7 +170,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             // UnityScript rules, so a string it cannot parse yields its fallback rather than
             // throwing.
             if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75) {
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), (object)1.35f);
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
                 DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b = -26;
             } else {
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) {

@@ -15,7 +15,7 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 	public float yHeightBonus;
 	public GameObject barricadeObject;
 	[System.NonSerialized]
-	public BarricadeSound barricadeSoundComp;
+	public BarricadeAudio barricadeSoundComp;
 	public int isBarricaded;
 	private float encodedHealth;
 	private int playerInside;
@@ -45,7 +45,7 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 		if ((bool)barricadeObject)
 		{
 			if (!(bool)barricadeSoundComp)
-				barricadeSoundComp = barricadeObject.GetComponent<BarricadeSound>();
+				barricadeSoundComp = barricadeObject.GetComponent<BarricadeAudio>();
 			// Only a decoded value of exactly 1 counts as barricaded; the random 100 to 1000 value
 			// stored elsewhere reads as open.
 			if (ValueGuard.Decode(isBarricaded) == 1)
@@ -62,7 +62,7 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 			else
 			{
 				// The root stays active in both branches and only the children are toggled, so the
-				// BarricadeSound on the root keeps being updated.
+				// BarricadeAudio on the root keeps being updated.
 				barricadeObject.SetActive(true);
 				System.Collections.IEnumerator children = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(barricadeObject.transform);
 				while (children.MoveNext())
@@ -91,7 +91,7 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 		{
 			// Fetched lazily here as well, in case RefreshBarricade has not cached it yet.
 			if (!(bool)barricadeSoundComp)
-				barricadeSoundComp = barricadeObject.GetComponent<BarricadeSound>();
+				barricadeSoundComp = barricadeObject.GetComponent<BarricadeAudio>();
 			if ((bool)barricadeSoundComp)
 				barricadeSoundComp.UpdateSound();
 		}

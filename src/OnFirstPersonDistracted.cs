@@ -150,7 +150,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                     // still exactly zero.
                     if (exitNumAndTimer == 0 && objectBarricade.barricadeSoundComp)
                     {
-                        objectBarricade.barricadeSoundComp.PlayLoop();
+                        objectBarricade.barricadeSoundComp.PlayBuildSound();
                     }
 
                     exitNumAndTimer += Time.deltaTime;
@@ -174,7 +174,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                         hurtFrameRestTime = (int)(spottingRestTime - accelerated);
                         if (objectBarricade.barricadeSoundComp)
                         {
-                            objectBarricade.barricadeSoundComp.PlayFinish();
+                            objectBarricade.barricadeSoundComp.PlayFinishSound();
                         }
 
                         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.DetectThrow(), 1.35f);
@@ -200,7 +200,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                     // the first frame of the repair.
                     if (HeadHeightOffset == 0 && objectBarricade.barricadeSoundComp)
                     {
-                        objectBarricade.barricadeSoundComp.PlayLoop();
+                        objectBarricade.barricadeSoundComp.PlayBuildSound();
                     }
 
                     HeadHeightOffset += Time.deltaTime;
@@ -224,7 +224,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                         showGunTime = gasMaskHintDisplayRestTime + hurtFrameRestTime;
                         if (objectBarricade.barricadeSoundComp)
                         {
-                            objectBarricade.barricadeSoundComp.PlayFinish();
+                            objectBarricade.barricadeSoundComp.PlayFinishSound();
                         }
 
                         // Counts this repair. Once the count is no longer below the first feature,
@@ -255,7 +255,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 repairStickRestTime = deviceCodeTimer - dotXPos;
                 if (objectBarricade.barricadeSoundComp)
                 {
-                    objectBarricade.barricadeSoundComp.Stop();
+                    objectBarricade.barricadeSoundComp.StopBuildSound();
                 }
 
                 bIsRepairing = false;
