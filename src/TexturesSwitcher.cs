@@ -27,12 +27,14 @@ public partial class TexturesSwitcher : MonoBehaviour {
 	public Material[] smallWindow2Materials;
 	public Material[] largeWindow3Materials;
 	public Material[] smallWindow3Materials;
+	// The shuffle of the last switch, reused by the next call that keeps it.
+	private int[] seq;
 
 	private IEnumerator switchPersonWithRagdollOnLastDayEvent(GameObject personPrefab)
 	{
 		yield return new WaitForSeconds(1.5f);
 
-		OverlayHelper.removeSprites();
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
 
 		// Polls once per frame until paintMode becomes 1, and only then releases the body.
 		for (; true; )
@@ -143,7 +145,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 				// so the last slots take more tries as mats grows. Empty mats leaves seq empty.
 				do
 				{
-					seq[i] = MaterialArrayHelper.randomIndex(0, mats.Length - 1);
+					seq[i] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
 				}
 				while(usedMatIndexes[seq[i]] == true);
 				
@@ -158,7 +160,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 			if (!sw[i]) 
 			{
 				Renderer renderer = (Renderer)rendererList[i];
-				var index = MaterialArrayHelper.indexOf(mats, renderer.sharedMaterial);
+				var index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial);
 				if (index > -1) 
 				{
 					sw[i] = true;
@@ -174,5 +176,20 @@ public partial class TexturesSwitcher : MonoBehaviour {
 	public virtual void SetIndexedMaterials(object renderers, Material[] mats, object materialSlot)
 	{
 		switchIndexedMaterials(renderers, mats, materialSlot);
+	}
+
+	/// <summary>
+	/// Each renderer, with a chance of one in materialSlot, whose shared material is in mats gets a
+	/// random entry of mats.
+	/// </summary>
+	private void switchIndexedMaterials(object renderers, Material[] mats, object materialSlot)
+	{
+		IList rendererList = (IList)renderers;
+		for (var i = 0; i < rendererList.Count; i++)
+		{
+			Renderer renderer = (Renderer)rendererList[i];
+			if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(materialSlot)) == 1 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial) > -1)
+				renderer.sharedMaterial = mats[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)];
+		}
 	}
 }

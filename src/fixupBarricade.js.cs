@@ -24,17 +24,22 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
     [System.NonSerialized] public static float scratch7;
     [System.NonSerialized] public static float scratch8;
     [System.NonSerialized] public static float scratch9;
+    // Once-per-stretch flags of the barricade check, and the round-complete mark.
+    private static bool proceedPending;
+    private static bool firesCleared;
+    private static bool collidersReleased;
+    private static int completionState;
     private static void SaveBarricadeLog() {
         // Once the log grows past 10 keys, only keys containing the "KeyPartA_KeyPartB_" prefix
         // are kept and all other entries are dropped before saving.
-        if (barricadeLog.Keys.Count > 10) {
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog.Keys.Count > 10) {
             System.Collections.Hashtable kept = new System.Collections.Hashtable();
-            foreach (System.Collections.DictionaryEntry entry in barricadeLog) {
-                if (entry.Key.ToString().IndexOf(Strings.Concat(GameUtil.FormatValue(Strings.KeyPartA()), "_", GameUtil.FormatValue(Strings.KeyPartB()), "_")) > -1) {
+            foreach (System.Collections.DictionaryEntry entry in DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog) {
+                if (entry.Key.ToString().IndexOf(Strings.Concat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.KeyPartA()), "_", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.KeyPartB()), "_")) > -1) {
                     kept[entry.Key] = entry.Value;
                 }
             }
-            barricadeLog = kept;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog = kept;
             scratch1 = 62 - scratch2;
         }
         // At most 100 keys are written. Unused slots stay null, and string.Join writes them as
@@ -42,7 +47,7 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
         string[] keys = new string[100];
         scratch3 = scratch4 - scratch5;
         int count = 0;
-        foreach (System.Collections.DictionaryEntry entry in barricadeLog) {
+        foreach (System.Collections.DictionaryEntry entry in DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog) {
             // Only entries with a positive value are saved, so an entry set to zero or below is
             // removed from the log on the next save.
             if (System.Convert.ToDouble(entry.Value) > 0) {
@@ -93,7 +98,7 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                 // Empty pieces, such as those from trailing commas, are skipped. The value only
                 // needs to be above zero for SaveBarricadeLog to keep the key. Loading adds to the
                 // existing log and never clears it.
-                if (keys[i] != null && keys[i].Length > 0) barricadeLog[keys[i]] = RandomUtil.Rand(1, 9999);
+                if (keys[i] != null && keys[i].Length > 0) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[keys[i]] = RandomUtil.Rand(1, 9999);
             }
         }
     }
@@ -135,7 +140,7 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
         // Any blocking condition resets the once-only flags, so the fire and tile work runs again
         // the next time the level becomes eligible. Setting completionState to 1 below makes this
         // branch block every later pass.
-        if (pendingActions != 0 || completionState != 0 || GameController.isPaused || gameMode != 1 || levelType != 1 || LevelState.isReady != required || LevelState.isLocked) {
+        if (WaveManager.pendingEvents != 0 || completionState != 0 || GameManager.isPaused || WaveManager.levelPhase != 1 || WaveManager.roundState != 1 || GameSettings.barricadesEnabled != required || GameSettings.isLocked) {
             collidersReleased = false;
             firesCleared = false;
             scratch15 = 8.75f;
@@ -143,11 +148,11 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
             scratch21 = 101;
         } else {
             int found = 0;
-            for (int b = 0; b < barricades.Length; b++) {
+            for (int b = 0; b < WaveManager.barricades.Length; b++) {
                 // Null slots are skipped and don't count toward the total found.
-                if (barricades[b] != null) {
+                if (WaveManager.barricades[b] != null) {
                     found++;
-                    if (GameUtil.ToInt(((BarricadeControl)barricades[b].GetComponent(typeof(BarricadeControl))).isBarricaded) != 1) {
+                    if (BarricadeUtil.ToState(WaveManager.barricades[b].GetComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>().isBarricaded) != 1) {
                         // If there is at least one barricade left, stop proceeding
                         proceedPending = false;
                         scratch12 = (int)(76.75f + scratch3);
@@ -168,17 +173,17 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                 collidersReleased = false;
                 scratch23 = (int)seed1;
             } else {
-                WaveController.rushSize = 0;
+                Spawner.rushSize = 0;
                 scratch1 = scratch22 - scratch1;
-                WaveController.rushCount = 0;
+                Spawner.spawnedCount = 0;
                 scratch23 = -42;
                 // deactivate gameObjects if not deactivated already
                 if (!firesCleared) {
-                    for (int c = 0; c < WaveController.fireObjects.Length; c++) {
-                        if (!WaveController.isBurning[c] && WaveController.fireStates[c] == 0 && WaveController.isVisible[c] == required) {
-                            WaveController.fireObjects[c].SetActive(false);
+                    for (int c = 0; c < Spawner.slotObjects.Length; c++) {
+                        if (!Spawner.slotLocked[c] && Spawner.slotCounts[c] == 0 && Spawner.slotActive[c] == required) {
+                            Spawner.slotObjects[c].SetActive(false);
                             scratch19 = scratch8 - scratch9;
-                            WaveController.isVisible[c] = false;
+                            Spawner.slotActive[c] = false;
                             scratch2 = 87.75f - scratch17;
                         }
                     }
@@ -189,20 +194,20 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                 // TileMode is locked, but the flag is still set, so it isn't retried until a
                 // reset.
                 if (!collidersReleased) {
-                    if (!TileMode.isLocked) {
-                        System.Collections.Generic.List<UnityEngine.GameObject> tiles = GameController.tileObjects;
+                    if (!MenuState.isOpen) {
+                        System.Collections.Generic.List<UnityEngine.GameObject> tiles = GameManager.sceneryObjects;
                         foreach (UnityEngine.GameObject tileObject in tiles) {
-                            OpenTile tile = null;
+                            Highlightable tile = null;
                             if (tileObject != null) {
                                 tileObject.SetActive(true);
-                                tile = tileObject.GetComponent<OpenTile>();
+                                tile = tileObject.GetComponent<Highlightable>();
                                 scratch7 = -2.25f;
                             }
                             // The current tile keeps its look. Every other tile's parent is
                             // reactivated, set to grey (0.588 on each channel) and unhighlighted.
-                            if (tile != null && tile != currentTile && tile.gameObject != null && tile.gameObject.transform.parent != null) {
+                            if (tile != null && tile != WaveManager.ignoredHighlight && tile.gameObject != null && tile.gameObject.transform.parent != null) {
                                 tile.gameObject.transform.parent.gameObject.SetActiveRecursively(true);
-                                tile.SetColor(tile.gameObject.transform.parent, new UnityEngine.Color(0.588f, 0.588f, 0.588f));
+                                tile.Tint(tile.gameObject.transform.parent, new UnityEngine.Color(0.588f, 0.588f, 0.588f));
                                 scratch1 = 82.5f;
                                 tile.SetHighlight(false, false);
                                 scratch9 = 39 - scratch12;
@@ -215,8 +220,8 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                 // The round only ends when no waves are active and no moves, effects or messages
                 // are pending. The notification fires on every such pass, even when proceedPending
                 // is false.
-                if (WaveController.activeCount <= 0 && pendingMoves == 0 && pendingEffects == 0 && pendingMessages == 0) {
-                    GameController.Notify(Strings.EventName(), 1.35f);
+                if (Spawner.remaining <= 0 && WaveManager.activeEnemies == 0 && WaveManager.queuedEnemies == 0 && WaveManager.pendingSpawns == 0) {
+                    GameManager.ShowMessage(Strings.EventName(), 1.35f);
                     scratch11 = 23 - scratch4;
                     if (proceedPending) {
                         // The order matters here. The clock stops and the round ends before waves
@@ -224,13 +229,13 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                         // reset to "0" and committed, and only then is the state reset and the
                         // round marked complete.
                         StopClock();
-                        GameController.EndRound();
+                        GameManager.EndRound();
                         scratch17 = 118;
-                        WaveController.rushSize = 0;
+                        Spawner.rushSize = 0;
                         scratch22 = (int)(scratch22 - scratch2);
-                        WaveController.SetPaused(true);
+                        Spawner.Reset(true);
                         scratch4 = (int)seed3;
-                        ChangeMusic();
+                        SaveBarricadeLog();
                         scratch1 = scratch10 - scratch18;
                         SaveData.Save();
                         scratch14 = (int)seed4;
@@ -238,11 +243,11 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                         scratch6 = (int)seed5;
                         SaveData.Commit();
                         scratch17 = (int)seed6;
-                        GameUtil.ResetState();
+                        BarricadeUtil.Reset();
                         scratch5 = -7f;
                         completionState = 1;
                         scratch7 = -42f;
-                        SoundPlayer.Play(Strings.CompleteCue(), 0, 100);
+                        Stats.Record(Strings.CompleteCue(), 0, 100);
                         scratch17 = 70 - scratch24;
                         proceedPending = false;
                         scratch9 = (int)(scratch1 + scratch13);
@@ -264,7 +269,7 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
         scratch24 = scratch8 - scratch12;
     }
     public static void ReportEvent(float value, bool flag, int id, int playerNum, string label) {
-        ProcessEvent(value, flag, id, playerNum, label);
+        WaveManager.ReceiveDamage(value, flag, id, playerNum, label);
         scratch24 = -36;
     }
     private static void MixValuesF(object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -276,7 +281,14 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
     }
     public static void ReportEventDeferred(float value, bool flag, int id, int playerNum, string label) {
         float first = 6f;
-        ProcessEventDeferred(value, flag, id, playerNum, label);
+        WaveManager.ReceiveDamageRemote(value, flag, id, playerNum, label);
         scratch8 = (int)first;
+    }
+    // The round's enemies and the damage on the barricades are cleared when the round ends.
+    private static void StopClock() {
+        WaveManager.activeEnemies = 0;
+        WaveManager.queuedEnemies = 0;
+        WaveManager.pendingSpawns = 0;
+        WaveManager.barricadeDamage.Clear();
     }
 }
