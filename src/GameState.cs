@@ -145,4 +145,35 @@ public class GameState
 	{
 		PlayerPrefs.Save();
 	}
+
+	/// <summary>
+	/// The outpost the player has shut himself in (inOutpost 1) and the outpost door he stands at
+	/// (0: none; also kept masked in currentOutpostPacked, which the doors read).
+	/// </summary>
+	public static int inOutpost;
+	public static int currentOutpost;
+	public static int currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+	public static bool npcsBlockPath;
+	public static int multiPoints;
+
+	public static object GetOutpost(int outpostNum)
+	{
+		return outpostNum;
+	}
+
+	/// <summary>
+	/// Once the player is in an outpost the NPCs close the way behind him.
+	/// </summary>
+	public static void NPCsBlockPath()
+	{
+		npcsBlockPath = true;
+	}
+
+	/// <summary>
+	/// Shutting oneself in an outpost gives up the points of the multiplayer run.
+	/// </summary>
+	public static void DeductMultiPoints()
+	{
+		multiPoints = 0;
+	}
 }
