@@ -25,9 +25,9 @@ public class outpost_door : MonoBehaviour
     {
         // Repeated calls do nothing once the game is over or inOutpost is 1, so the entry is
         // recorded at most once per visit.
-        if (gameState.gameOver == 1 || gameState.inOutpost == 1) return;
+        if (GameState.gameOver == 1 || GameState.inOutpost == 1) return;
 
-        gameState.NPCsBlockPath();
+        GameState.NPCsBlockPath();
 
         if (GlobalObjectCache.instance.cached_sfsMultiplayer.smartFox != null)
         {
@@ -40,7 +40,7 @@ public class outpost_door : MonoBehaviour
 
         PlayerInputController.Lock(true);
 
-        gameState.DeductMultiPoints();
+        GameState.DeductMultiPoints();
 
         // Outposts numbered 99 and above leave the outpost panel untouched.
         if (outpostNum < 99)
@@ -54,9 +54,9 @@ public class outpost_door : MonoBehaviour
 
         closeDoor.SmoothClip();
 
-        gameState.inOutpost = 1;
+        GameState.inOutpost = 1;
 
-        progressTracker.Record(vector.outpostEntryKey, 0, outpostNum);
+        Stats.Record(vector.outpostEntryKey, 0, outpostNum);
     }
 
     public virtual void Update()
@@ -65,7 +65,7 @@ public class outpost_door : MonoBehaviour
         if (open)
             return;
 
-        if (state == 0 || gameState.gameOver == 1 || gameState.inOutpost == 1)
+        if (state == 0 || GameState.gameOver == 1 || GameState.inOutpost == 1)
         {
             accTime = 0;
             DoorOpenMessage.instance.isLeaving = false;
@@ -79,7 +79,7 @@ public class outpost_door : MonoBehaviour
         {
             accTime += Time.deltaTime;
 
-            if (gameSettings.multiplayerOn)
+            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
             {
                 // A second deltaTime this frame makes the timer run at double speed, so a 3-second
                 // duration ends after about 1.5 real seconds.
@@ -88,12 +88,12 @@ public class outpost_door : MonoBehaviour
                     accTime += Time.deltaTime;
                 }
 
-                player_options.ShowTimedMessage(vector.Compose(vector.doorTimerPrefix, (actionDuration - accTime).ToString(vector.numDecimalsOut), vector.doorTimerSuffix), 1.35f);
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(vector.Compose(vector.doorTimerPrefix, (actionDuration - accTime).ToString(vector.numDecimalsOut), vector.doorTimerSuffix), 1.35f);
             }
 
             // Single-player skips the countdown: the first Update that reaches this branch closes
             // the door at once, whatever accTime holds.
-            if (accTime >= actionDuration || !gameSettings.multiplayerOn)
+            if (accTime >= actionDuration || !!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
             {
                 // Close runs before open is set and the object deactivated; deactivating fires
                 // OnDisable, which resets state and the current outpost to 0.
@@ -109,10 +109,10 @@ public class outpost_door : MonoBehaviour
     {
         accTime = 0;
         state = 0;
-        gameState.currentOutpost = RuntimeServices.UnboxInt32(gameState.GetOutpost(0));
-        gameState.currentOutpostPacked = closeDoor.Pack(0);
+        GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(0));
+        GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 
-        if (gameSettings.multiplayerOn)
+        if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
         {
             DoorOpenMessage.instance.isLeaving = false;
         }
@@ -122,36 +122,36 @@ public class outpost_door : MonoBehaviour
     {
         // Entry counts only while no outpost is stored in the packed value, so a player already
         // inside another outpost cannot start this door.
-        if (other.CompareTag(vector.collectorTag) && closeDoor.Unpack(gameState.currentOutpostPacked) == 0 &&
-            other.gameObject.name == vector.playerName)
+        if (other.CompareTag(Tags.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
+            other.gameObject.name == Tags.PlayerName())
         {
-            gameState.currentOutpost = RuntimeServices.UnboxInt32(gameState.GetOutpost(outpostNum));
-            gameState.currentOutpostPacked = closeDoor.Pack(outpostNum);
+            GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(outpostNum));
+            GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
             state = 1;
         }
     }
 
     public virtual void OnTriggerStay(Collider other)
     {
-        if (other.CompareTag(vector.collectorTag) && closeDoor.Unpack(gameState.currentOutpostPacked) == 0 &&
-            other.gameObject.name == vector.playerName)
+        if (other.CompareTag(Tags.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
+            other.gameObject.name == Tags.PlayerName())
         {
             // Repeats the OnTriggerEnter work each physics step so a door entered while another
             // outpost was stored is claimed once that clears.
-            gameState.currentOutpost = RuntimeServices.UnboxInt32(gameState.GetOutpost(outpostNum));
-            gameState.currentOutpostPacked = closeDoor.Pack(outpostNum);
+            GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(outpostNum));
+            GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
             state = 1;
-            if (gameSettings.multiplayerOn) DoorOpenMessage.instance.isLeaving = true;
+            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn) DoorOpenMessage.instance.isLeaving = true;
         }
     }
 
     public virtual void OnTriggerExit(Collider other)
     {
-        if (other.CompareTag(vector.collectorTag) && state == 1 && other.gameObject.name == vector.playerName)
+        if (other.CompareTag(Tags.PlayerTag()) && state == 1 && other.gameObject.name == Tags.PlayerName())
         {
             state = 0;
-            gameState.currentOutpost = RuntimeServices.UnboxInt32(gameState.GetOutpost(0));
-            gameState.currentOutpostPacked = closeDoor.Pack(0);
+            GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(0));
+            GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             accTime = 0;
         }
     }
