@@ -56,7 +56,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngi
                 // object in its tracked state.
                 DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(record);
                 // Resets the object through its marker after its record has been written.
-                marker.DFEA26_8982caa74d8b30d5ef2d8cabae5d62c104a56545(false, true);
+                marker.FinishSearch(false, true);
                 DFEA26_85b06ea053aaeeea50b77f8d687297c663dcb40b = (System.Single)(DFEA26_d466c641b0ad2950dd4490005fcb1ecb6ae8135e + DFEA26_a568324f59df23647908b366db169ca241edd9d3);
             }
         }
