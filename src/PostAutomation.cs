@@ -2,14 +2,18 @@ using UnityEngine;
 using System;
 
 public partial class PostAutomation : MonoBehaviour {
+	// Parts of the keys of the stored stair maxima.
+	static string maxStairKeyPrefix = "PostAutomation.maxStairKeyPrefix";
+	static string maxStairKeySuffix = "PostAutomation.maxStairKeySuffix";
+	static string editModeKeySuffix = "PostAutomation.editModeKeySuffix";
 
 #region Bugfix:ExportingBadFiles
 	public static void UpdateMaxStairPossible()
 	{
 		//weed-out exempt cubes!
-		PostExportScaffoldingCube[] allCubes = GameObject.FindObjectsOfType(typeof(PostExportScaffoldingCube)) as PostExportScaffoldingCube[];
+		DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] allCubes = GameObject.FindObjectsOfType(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)) as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[];
 		int numNonExempt = 0;
-		foreach(PostExportScaffoldingCube c in allCubes)
+		foreach(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 c in allCubes)
 		{
 			if(!c.exemptFromChecks)
 			{
@@ -20,54 +24,54 @@ public partial class PostAutomation : MonoBehaviour {
 
 		// The stored value is a running maximum: it is only raised, never lowered, so a scene with
 		// fewer non-exempt cubes leaves it unchanged.
-		if(numNonExempt > Convert.ToInt64(ValueStore.Read(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix))))
+		if(numNonExempt > Convert.ToInt64(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix))))
 		{
-			ValueStore.Write(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix), numNonExempt);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix), numNonExempt);
 		}
 
 		// The edit-mode maximum is tracked under its own key and only updated while level edit
 		// mode is on.
-		if(ProgressTracker.isLevelEditMode && numNonExempt > Convert.ToInt64(ValueStore.Read(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix))))
+		if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && numNonExempt > Convert.ToInt64(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix))))
 		{
-			ValueStore.Write(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix), numNonExempt);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix), numNonExempt);
 		}
 	}
 #endregion
 
 #region StairFocus
-	public static void GoToStairCube(int stairNum)
+	public static void GoToStairTrigger(int stairNum)
 	{
-		FocusStairCube(stairNum);
+		FocusStairTrigger(stairNum);
 	}
 
-	static void FocusStairCube(int stairNum)
+	static void FocusStairTrigger(int stairNum)
 	{
-		StairCube[] allStairCubes = GameObject.FindObjectsOfType(typeof(StairCube)) as StairCube[];
-		foreach(StairCube s in allStairCubes)
+		StairTrigger[] allStairTriggers = GameObject.FindObjectsOfType(typeof(StairTrigger)) as StairTrigger[];
+		foreach(StairTrigger s in allStairTriggers)
 		{
 			if(s.stairNum == stairNum)
 			{
-				GlobalObjectCache.instance.cached_loadingObject.FocusOn(s);
-				GlobalObjectCache.instance.cached_mainCameraComponent.SnapToTarget();
+				GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(s);
+				GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
 				break;
 			}
 		}
 	}
 
-	public static void GoToStairLanding(int stairNum)
+	public static void GoToDFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e(int stairNum)
 	{
-		FocusStairLanding(stairNum);
+		FocusDFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e(stairNum);
 	}
 
-	static void FocusStairLanding(int stairNum)
+	static void FocusDFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e(int stairNum)
 	{
-		StairLanding[] allLandings = GameObject.FindObjectsOfType(typeof(StairLanding)) as StairLanding[];
-		foreach(StairLanding l in allLandings)
+		DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[] allLandings = GameObject.FindObjectsOfType(typeof(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e)) as DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[];
+		foreach(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e l in allLandings)
 		{
 			if(l.stairNum == stairNum)
 			{
-				GlobalObjectCache.instance.cached_loadingObject.FocusOn(l);
-				GlobalObjectCache.instance.cached_mainCameraComponent.SnapToTarget();
+				GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(l);
+				GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
 				break;
 			}
 		}
@@ -82,20 +86,20 @@ public partial class PostAutomation : MonoBehaviour {
 
 	static void SelectActiveFuzzport()
 	{
-		if(activeFuzzportCube)
+		if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b)
 		{
-			activeFuzzportCube = null;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
 		}
 
-		if(fuzzportCubes.Count == 0)
+		if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0)
 			return;
 		
 		// Falls back to the first listed cube so a scaffold is always active when any exist; the
 		// preferred one wins only if its name is still registered.
-		activeFuzzportCube = fuzzportCubeList[0];
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
 		
-		if(preferredFuzzportCube && fuzzportCubes.ContainsKey(preferredFuzzportCube.gameObject.name))
-			activeFuzzportCube = preferredFuzzportCube;
+		if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name))
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
 	}
 #endregion
 
@@ -104,28 +108,28 @@ public partial class PostAutomation : MonoBehaviour {
 	{
 		
 		//remove all the keys
-			foreach(GameObject go in pendingFuzzportObjects)
+			foreach(GameObject go in DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2)
 		{
 			// Destroyed objects compare as false in Unity and are skipped.
 			if(!go)
 				continue;
 
-			PostExportScaffoldingCube pesc = go.GetComponent<PostExportScaffoldingCube>();
+			DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 pesc = go.GetComponent<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
 
 			// The key joins three stored name parts and the object's x, y, z in a fixed format, so
 			// the same position always yields the same key.
-			string key = ValueStore.Read(StringTable.NamePartA()) + " " + ValueStore.Read(StringTable.NamePartB()) + " " + ValueStore.Read(StringTable.NamePartC()) + " "
+			string key = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartA()) + " " + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartB()) + " " + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartC()) + " "
 				+ go.transform.position.x.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.y.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.z.ToString(StringTable.CoordinateFormat());
 
-			RemoveFuzzportKey(key);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(key);
 
-			pesc.RebuildAll(false, true);
+			pesc.FinishSearch(false, true);
 		}
 		
 		// Cleared after the loop so each pending object is rebuilt once per call.
-		pendingFuzzportObjects.Clear();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Clear();
 	}
 #endregion
 }
