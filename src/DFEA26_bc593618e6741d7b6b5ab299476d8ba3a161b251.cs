@@ -95,7 +95,7 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			searchBox.transform.parent = transform;
 			searchBox.transform.position = transform.position;
 			search.DFEA26_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones[0].transform;
-			search.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(true, gameObject, lootId);
+			search.Register(true, gameObject, lootId);
 			search.exemptFromChecks = true;
 			bodyMaterial.color = new Color(1f, 0.84f, 0, 1f);
 			if ((Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null)
