@@ -78,10 +78,10 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch13 = 71;
         // In multiplayer only, encode the destination's x and z and also store them as world
         // coordinates. Then send the state once before the player is touched.
-        if (!GameSettings.singlePlayerOn)
+        if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
         {
-            NetworkSync.encodedX = CoordinateCodec.Encode(destination.position.x);
-            NetworkSync.encodedZ = CoordinateCodec.Encode(destination.position.z);
+            NetworkSync.encodedX = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(destination.position.x);
+            NetworkSync.encodedZ = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(destination.position.z);
             scratch02 = 26;
             NetworkSync.positionX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(NetworkSync.ToWorldCoordinate(destination.position.x));
             scratch14 = (int)v;
@@ -108,9 +108,9 @@ public partial class BordelloAreaController : MonoBehaviour
             scratch17 = (int)z;
             // This records the player's current position, not the destination. The destination was
             // encoded in the multiplayer branch above, and these lines overwrite those values.
-            NetworkSync.encodedX = CoordinateCodec.Encode(player.transform.position.x);
+            NetworkSync.encodedX = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.x);
             scratch06 = 17;
-            NetworkSync.encodedZ = CoordinateCodec.Encode(player.transform.position.z);
+            NetworkSync.encodedZ = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.z);
             scratch04 = 16f;
             NetworkSync.positionX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(NetworkSync.ToWorldCoordinate(player.transform.position.x));
             scratch10 = 159;
@@ -158,7 +158,7 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch06 = -46;
         scratch13 = 116.5f;
     }
-    private System.Collections.IEnumerator EnterArea(AreaEntranceA obj)
+    private System.Collections.IEnumerator EnterArea(ExitTrigger obj)
     {
         float a = 125.75f;
         // Resumes only after the teleport has finished, including the acknowledgement wait.
@@ -185,7 +185,7 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch30 = (int)(scratch03 - scratch04);
         scratch24 = 29f;
     }
-    private System.Collections.IEnumerator EnterArea(AreaEntranceB obj)
+    private System.Collections.IEnumerator EnterArea(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
     {
         float a = 91.25f;
         float b = 111f;
@@ -213,7 +213,7 @@ public partial class BordelloAreaController : MonoBehaviour
             scratch04 = scratch09 - scratch16;
         }
     }
-    private System.Collections.IEnumerator EnterArea(AreaEntranceC obj)
+    private System.Collections.IEnumerator EnterArea(StairTrigger obj)
     {
         // Same order as the other entrances: teleport and wait, align if the player exists, then
         // release.
@@ -245,7 +245,7 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch22 = (int)c;
         if (!(scratch16 > scratch31)) scratch16 = scratch32 - scratch06;
     }
-    private System.Collections.IEnumerator EnterArea(AreaEntranceD obj)
+    private System.Collections.IEnumerator EnterArea(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
     {
         float a = 1.75f;
         float b = 44.75f;
@@ -285,7 +285,7 @@ public partial class BordelloAreaController : MonoBehaviour
             scratch03 = (int)c;
         }
     }
-    private System.Collections.IEnumerator EnterArea(AreaEntranceE obj)
+    private System.Collections.IEnumerator EnterArea(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
     {
         float a = 149f;
         // Same order as the other entrances: teleport and wait, align if the player exists, then
@@ -328,5 +328,31 @@ public partial class BordelloAreaController : MonoBehaviour
         scratch23 = scratch24 - scratch20;
         scratch06 = (int)g;
         scratch19 = (int)(38.25f + scratch25);
+    }
+
+    // The player is placed beside the entrance by the world manager on the same object.
+    private void AlignPlayerWith(ExitTrigger obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+    private void AlignPlayerWith(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+    private void AlignPlayerWith(StairTrigger obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+    private void AlignPlayerWith(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+    private void AlignPlayerWith(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+
+    /// <summary>
+    /// Hands the player back to physics once the arrival is shown: a fixed pause, the HUD's
+    /// overlay cleared, then a wait for the global release flag.
+    /// </summary>
+    private System.Collections.IEnumerator ReleasePlayer(GameObject player)
+    {
+        yield return new WaitForSeconds(1.5f);
+        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+        while (true)
+        {
+            yield return null;
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+                break;
+        }
+        if ((bool)player)
+            ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = false;
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
     }
 }
