@@ -39,6 +39,11 @@ namespace UnityScript.Lang
             get { return items.Count; }
         }
 
+        public int Count
+        {
+            get { return items.Count; }
+        }
+
         public object this[int index]
         {
             get { return index >= 0 && index < items.Count ? items[index] : null; }
