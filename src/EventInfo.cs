@@ -96,4 +96,11 @@ public class @EventInfo {
     public virtual void SetRw(bool value) { 
         this.encodedRw = ValueGuard.Encode(value);
     }
+    /// <summary>
+    /// The zones the event takes place in, one per slot of its type.
+    /// </summary>
+    public System.Collections.Generic.List<string> zones = new System.Collections.Generic.List<string>();
+    public virtual void AddZone(string zone) {
+        this.zones.Add(zone);
+    }
 }

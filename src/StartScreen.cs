@@ -3,6 +3,57 @@ using System;
 
 [Serializable]
 public partial class StartScreen : MonoBehaviour {
+	// The timed events found for the player's place: the server time's sync point, the event
+	// records by type in the order found, the slots possible, active and tracked, and what the
+	// active slots set (objective, bonus, rewards, spawns, banner theme and tier).
+	static bool eventsUpToDate;
+	public static float timeSyncedAt;
+	static UnityScript.Lang.Array possibleEvents = new UnityScript.Lang.Array();
+	static UnityScript.Lang.Array activeEvents = new UnityScript.Lang.Array();
+	static bool eventPending;
+	static System.Collections.Generic.Dictionary<int, EventInfo> eventsByType = new System.Collections.Generic.Dictionary<int, EventInfo>();
+	static System.Collections.Generic.Dictionary<int, int> eventIndexByType = new System.Collections.Generic.Dictionary<int, int>();
+	static System.Collections.Generic.List<EventInfo> eventList = new System.Collections.Generic.List<EventInfo>();
+	static System.Collections.Generic.List<int> visibleEventTypes = new System.Collections.Generic.List<int>();
+	static bool specialEventActive, bonusActive, bonusListsLoaded, rewardFlag, spawnsRestricted, wildcardLocations;
+	static int bonusRemaining, bonusLocationCount, bonusTier, rewardCount, spawnMode, spawnEventType, objectiveZone;
+	static string[] bonusItemsA, bonusItemsB, rewardNames, spawnNames, spawnGroups, spawnLabels, spawnExtras, spawnPaths;
+	static int currentEventType, objectiveAmount, secondaryAmount, tertiaryAmount, objectiveEventType, objectiveSlot, objectiveExtraA, objectiveExtraB, objectiveExtraC;
+	static string objectiveName, secondaryName, tertiaryName;
+	static string currentTheme = string.Empty;
+	static int currentTier;
+
+	static void StartEvent(int slot) {
+		activeEvents.Push(slot);
+	}
+
+	// An event the player saw end keeps its reward claimable for a while after its end.
+	static void TrackEvent(int slot, bool rewardClaimable) {
+		int type = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Keys.Join(Keys.EventPrefix(), slot.ToString(), Keys.TypeSuffix())));
+		if (eventsByType.ContainsKey(type)) eventsByType[type].SetRw(rewardClaimable);
+	}
+
+	static void UpdateEventVisibility() {
+		eventsUpToDate = true;
+	}
+
+	static int ZoneIndex(string zone) {
+		return UnityScript.Lang.UnityBuiltins.parseInt(zone);
+	}
+
+	// The event panel shows the visible events.
+	static void RebuildEventMarkers() {
+		EventPanel.instance.shownTypes = visibleEventTypes.ToArray();
+		EventPanel.instance.Refresh();
+	}
+
+	static void ApplyTheme(string theme) {
+		currentTheme = theme;
+	}
+
+	static void ApplyTier(int tier) {
+		currentTier = tier;
+	}
 
 	static void FixeOfTheTightPants () {
 		eventsUpToDate = false;
@@ -84,8 +135,8 @@ public partial class StartScreen : MonoBehaviour {
 			if (!eventsByType.ContainsKey(eventType))
 			{
 				eventsByType[eventType] = new EventInfo();
-				eventsByType[eventType].Reset();
-				eventsByType[eventType].SetType(eventType);
+				eventsByType[eventType].Protect();
+				eventsByType[eventType].SetEventId(eventType);
 				eventsByType[eventType].AddZone(SaveData.GetString(Keys.Join(Keys.EventPrefix(), index.ToString(), Keys.ZoneSuffix())));
 				eventIndexByType[eventType] = eventList.Count;
 				eventList.Add(eventsByType[eventType]);
@@ -343,7 +394,7 @@ public partial class StartScreen : MonoBehaviour {
 			}
 			if (enemyId > -1 && enemyCount > 0)
 			{
-				eventsByType[eventType].SetEnemy(enemyId);
+				eventsByType[eventType].SetIntValue(enemyId);
 				int enemyLevel = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Keys.Join(Keys.EventPrefix(), slot.ToString(), Keys.EnemyLevelSuffix())));
 				int remaining = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Keys.Join(Keys.EventPrefix(), slot.ToString(), Keys.EnemyCountSuffix())));
 				int elite = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Keys.Join(Keys.EventPrefix(), slot.ToString(), Keys.EliteSuffix())));
@@ -386,7 +437,7 @@ public partial class StartScreen : MonoBehaviour {
 				}
 				else
 				{
-					remaining -= eventsByType[eventType].DefeatedCount();
+					remaining -= eventsByType[eventType].GetNk();
 				}
 				int groupSize = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Keys.Join(Keys.EventPrefix(), slot.ToString(), Keys.GroupSizeSuffix())));
 				int group = 1;
@@ -459,7 +510,7 @@ public partial class StartScreen : MonoBehaviour {
 					bool skip = false;
 					// A spawn counts as completed when "_name_" appears in the type's completed
 					// list. The underscores keep one name from matching inside a longer one.
-					if (!string.IsNullOrEmpty(eventsByType[eventType].CompletedSpawns()) && eventsByType[eventType].CompletedSpawns().IndexOf(Keys.Join("_", names[nameIndex], "_")) > -1)
+					if (!string.IsNullOrEmpty(eventsByType[eventType].GetFn()) && eventsByType[eventType].GetFn().IndexOf(Keys.Join("_", names[nameIndex], "_")) > -1)
 					{
 						skip = true;
 					}
