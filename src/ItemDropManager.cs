@@ -182,8 +182,8 @@ public partial class ItemDropManager : MonoBehaviour
                     {
                         if ((bool)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[p]
                             && string.IsNullOrEmpty(PlayerList.states[p])
-                            && !(Mathf.Abs(itemPos.x - NetValue.ToFloat(sfsHandler.playerX[p])) >= 24f)
-                            && !(Mathf.Abs(itemPos.z - NetValue.ToFloat(sfsHandler.playerZ[p])) >= 19f))
+                            && !(Mathf.Abs(itemPos.x - sfsHandler.ChX[p]) >= 24f)
+                            && !(Mathf.Abs(itemPos.z - sfsHandler.ChZ[p]) >= 19f))
                         {
                             keepAway = true;
                             break;
@@ -328,5 +328,101 @@ public partial class ItemDropManager : MonoBehaviour
             scratch13 = 96;
         }
         scratch24 = -15;
+    }
+
+    // The dropped and placed items near the player, one slot each: the object, whether it is
+    // shown, its database id (0: a fresh drop; -1: gone), whether the player placed it, its
+    // owner, its magnet speed, the updates it has left, whether it was pulled to the player on
+    // the last update, and what picking it up hands over.
+    public static GameObject mainPlayer;
+    public static SmartFoxHandler sfsHandler;
+    public static int nearbyPlayerCount;
+    public static int pickupLimit = 30;
+    public static int inventoryCount;
+    public static GameObject[] itemObjects = new GameObject[0];
+    public static bool[] itemActive = new bool[0];
+    public static bool[] isPlacedItem = new bool[0];
+    public static bool[] wasPulled = new bool[0];
+    public static int[] itemIds = new int[0];
+    public static int[] magnetSpeeds = new int[0];
+    public static int[] lifetimes = new int[0];
+    public static string[] itemOwners = new string[0];
+    public static object[] itemData = new object[0];
+    public static object[] itemExtras = new object[0];
+    // The values of the items in the database by id, and the items picked up.
+    public static System.Collections.Hashtable itemValues = new System.Collections.Hashtable();
+    public static System.Collections.ArrayList pickedUp = new System.Collections.ArrayList();
+    public static System.Collections.ArrayList removedIds = new System.Collections.ArrayList();
+
+    /// <summary>
+    /// The player owns an item he dropped or placed (an item without owner is anyone's, unless
+    /// strictly his own is asked).
+    /// </summary>
+    static bool HasOwnerRights(string owner)
+    {
+        return HasOwnerRights(owner, false);
+    }
+
+    static bool HasOwnerRights(string owner, bool ownOnly)
+    {
+        if (string.IsNullOrEmpty(owner)) return !ownOnly;
+        return owner == PlayerProfile.GetName();
+    }
+
+    // A value of an item in the database, -1 when the item has none.
+    static float GetItemValue(int id, string key)
+    {
+        object value = itemValues[id + key];
+        return value == null ? -1 : System.Convert.ToSingle(value);
+    }
+
+    static void ChangeItemCount(int id, string key, int change)
+    {
+        itemValues[id + key] = System.Math.Max(GetItemValue(id, key), 0) + change;
+    }
+
+    static void ChangePlacedItemCount(int id, string key, int change)
+    {
+        ChangeItemCount(id, key, change);
+    }
+
+    // An item gone from the database frees its id and values.
+    static void ReleaseItemId(int id)
+    {
+        itemValues.Remove(id + ItemKeys.PositionX());
+        itemValues.Remove(id + ItemKeys.PositionZ());
+        itemValues.Remove(id + ItemKeys.Count());
+    }
+
+    // The players' list is read again after the database changed.
+    static void RefreshItems()
+    {
+        PlayerList.Refresh();
+    }
+
+    static void SendItemRemoved(int id)
+    {
+        removedIds.Add(id);
+    }
+
+    // A drop whose time ran out is anyone's: it leaves the database.
+    static void ExpireItem(int id)
+    {
+        ReleaseItemId(id);
+    }
+
+    // Solid colliders within radius of the spot, the items' own triggers aside.
+    static int IsBlocked(Vector3 position, float radius)
+    {
+        int blocking = 0;
+        foreach (Collider hit in Physics.OverlapSphere(position, radius))
+            if (!hit.isTrigger) blocking++;
+        return blocking;
+    }
+
+    static void PickUpItem(string owner, Vector3 position, Quaternion rotation, object data, int id, bool placed, object extras)
+    {
+        pickedUp.Add(data);
+        if (!placed) inventoryCount++;
     }
 }
