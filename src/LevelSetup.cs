@@ -9,6 +9,107 @@ using UnityScript.Lang;
 
 public partial class LevelSetup : MonoBehaviour
 {
+    // Filler values of the set-up.
+    [System.NonSerialized] public static int dBehind, dSize, dTop, dungeonMazeSize, hSize, kOffset, lStartOffX, mStartY, mX, mazeSize, mazeSizeTotal, mazeStartBack, monsterStartX, mxOffset, revealTimer;
+    [System.NonSerialized] public static float cAhead, cHeight, cPosition, cX, cY, dDistance, dLevel, dTopHalf, lBehind, lX, mBehind, mBehindExtra, mStartTheOver, mXDelta, mazeLine, mhBehind, midPoint, rAhead, rHeight, rX, reduceLinger, sInitialOver, uBackwardGapSize, uHeight, uX, uZ, uZDelta, xDelta;
+    // The level type that picks special spawn positions, the minimap flag and the time of a
+    // fast respawn.
+    public string currentLevelType = string.Empty;
+    public bool madeMinimapTexture;
+    public float timer;
+    // The spawn cards placed on special levels and the horde's rounding per wave.
+    public DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] specialSpawnCards = new DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[0];
+    public int waveRounding = 10;
+
+    /// <summary>
+    /// Sets the level up over several frames: flags and barricades, spawn cards, extra spawns,
+    /// layout and horde, room name.
+    /// </summary>
+    public virtual System.Collections.IEnumerator Setup(object hordeEnabled, object totallyRandomCombat, object setSpawnPositions)
+    {
+        return new LevelSetupGenerator(hordeEnabled, totallyRandomCombat, setSpawnPositions, this).GetEnumerator();
+    }
+
+    // Spawn cards claim space left to right; the reserve is taken in the same order.
+    public virtual int CompareSpawnOrder(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 first, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 second)
+    {
+        return first.transform.position.x.CompareTo(second.transform.position.x);
+    }
+
+    public virtual int CompareReserveOrder(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 first, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 second)
+    {
+        return CompareSpawnOrder(first, second);
+    }
+
+    // A rare card is one already marked as an event box.
+    public virtual bool IsThisSomeRareCardType(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 card)
+    {
+        return card.eventBox;
+    }
+
+    // Special level types place only their own spawn cards.
+    public virtual void SetLevelTypeSpawnPositions(bool special)
+    {
+        foreach (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 card in specialSpawnCards)
+            if (card) card.gameObject.SetActive(special);
+    }
+
+    // Once the horde has started, its first wave counts.
+    public virtual System.Collections.IEnumerator HordeWaveLogic()
+    {
+        while (!HordeManager.hordeStarted) yield return null;
+        SpawnSettings.wavesNow++;
+    }
+
+    // The horde's size rounded to whole waves.
+    public virtual float CalculateWaveRound(int size)
+    {
+        return Mathf.Round((float)size / waveRounding) * waveRounding;
+    }
+
+    internal sealed partial class LevelSetupGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
+    {
+        internal object hordeEnabled, totallyRandomCombat, setSpawnPositions;
+        internal LevelSetup owner;
+
+        public LevelSetupGenerator(object hordeEnabled, object totallyRandomCombat, object setSpawnPositions, LevelSetup self_)
+        {
+            this.hordeEnabled = hordeEnabled;
+            this.totallyRandomCombat = totallyRandomCombat;
+            this.setSpawnPositions = setSpawnPositions;
+            owner = self_;
+        }
+
+        public override IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new LevelSetupEnumerator(hordeEnabled, totallyRandomCombat, setSpawnPositions, owner);
+        }
+
+        internal sealed partial class LevelSetupEnumerator
+        {
+            internal object hordeEnabled, totallyRandomCombat, setSpawnPositions;
+            internal LevelSetup owner;
+            internal int levelX, levelY, index, spawnedCount, closeSpawnCount, rareSpawnsLeft, arrayIndex, cardArrayLength, placedIndex, extraToSpawn, pickIndex, checkIndex, destroyIndex, hordeSize, savedRandomState;
+            internal bool spawnMonsters, heirloomTriggered, specialSpawnLevel, canSpawn, keepCard, matchesRare, pickFits;
+            internal float coverPercentage, spacing, cardX, cardZ, desertFactor, extraSpawnRatio, pickX, pickZ;
+            internal string searchType;
+            internal List<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384> decks;
+            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 deck;
+            internal List<float> placedX, placedZ;
+            internal List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> reserveCards, sortedCards;
+            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] foundCards, cardArray;
+            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 card, rareCard;
+
+            public LevelSetupEnumerator(object hordeEnabled, object totallyRandomCombat, object setSpawnPositions, LevelSetup self_)
+            {
+                this.hordeEnabled = hordeEnabled;
+                this.totallyRandomCombat = totallyRandomCombat;
+                this.setSpawnPositions = setSpawnPositions;
+                owner = self_;
+            }
+        }
+    }
+
     internal sealed partial class LevelSetupGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         internal sealed partial class LevelSetupEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
@@ -106,11 +207,11 @@ public partial class LevelSetup : MonoBehaviour
                             index = 0;
                             // The array is sized to the deck count, so each deck's GameObject gets
                             // exactly one slot, in enumeration order.
-                            BarricadeManager.barricadesOnLevel = new GameObject[decks.Count];
+                            BarricadeManager.barricades = new GameObject[decks.Count];
                             foreach (object item in decks)
                             {
-                                deck = (DeckScript)item;
-                                BarricadeManager.barricadesOnLevel[index] = deck.gameObject;
+                                deck = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384)item;
+                                BarricadeManager.barricades[index] = deck.gameObject;
                                 ++index;
                                 LevelSetup.uHeight = 72.25f - LevelSetup.mazeSizeTotal;
                             }
@@ -222,12 +323,12 @@ public partial class LevelSetup : MonoBehaviour
                             rareSpawnsLeft = (int)(Mathf.Round((float)(SpawnSettings.numberOfSpawnMonsters / SpawnSettings.maximumWaves * SpawnSettings.wavesNow)) + 1);
                             LevelSetup.dBehind = (int)waveBehindValue;
                         }
-                        reserveCards = new List<SpawnCard>();
-                        foundCards = UnityEngine.Object.FindObjectsOfType<SpawnCard>();
+                        reserveCards = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                        foundCards = UnityEngine.Object.FindObjectsOfType<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
                         BlockEngine.bOnLvl = new List<GameObject>();
-                        BlockEngine.bOnLvlScripts = new List<SpawnCard>();
+                        BlockEngine.bOnLvlScripts = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
                         LevelSetup.midPoint = 89 + LevelSetup.rAhead;
-                        sortedCards = new List<SpawnCard>();
+                        sortedCards = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
                         arrayIndex = 0;
                         cardArray = foundCards;
                         cardArrayLength = cardArray.Length;
@@ -245,7 +346,7 @@ public partial class LevelSetup : MonoBehaviour
                         spacing = coverPercentage;
                         foreach (object item in sortedCards)
                         {
-                            card = (SpawnCard)item;
+                            card = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)item;
                             canSpawn = true;
                             keepCard = true;
                             // Unless combat is totally random, an ordinary card starts out unable
@@ -373,7 +474,7 @@ public partial class LevelSetup : MonoBehaviour
                                     rareCard = null;
                                     if (card)
                                     {
-                                        rareCard = (SpawnCard)card.GetComponent(typeof(SpawnCard));
+                                        rareCard = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)card.GetComponent(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87));
                                         searchType = rareCard.searchType;
                                         LevelSetup.midPoint = 40f;
                                     }
@@ -460,7 +561,7 @@ public partial class LevelSetup : MonoBehaviour
                                 // spawns.
                                 if (!(spacing >= 26))
                                     ++closeSpawnCount;
-                                card.Populate();
+                                card.Register();
                                 LevelSetup.cAhead = 142.25f;
                                 placedX.Add(cardX);
                                 LevelSetup.uZ = -33;
@@ -525,7 +626,7 @@ public partial class LevelSetup : MonoBehaviour
                                     LevelSetup.mazeStartBack = 14;
                                     ++spawnedCount;
                                     LevelSetup.mxOffset = 14;
-                                    reserveCards[pickIndex].Populate();
+                                    reserveCards[pickIndex].Register();
                                     LevelSetup.lX = 42 - LevelSetup.mX;
                                     placedX.Add(reserveCards[pickIndex].transform.position.x);
                                     LevelSetup.xDelta = 45.75f;
@@ -629,7 +730,7 @@ public partial class LevelSetup : MonoBehaviour
                         LevelSetup.mXDelta = 76;
                         AstronautScript.instance.ShutOffAmbientAudio();
                         LevelSetup.lBehind = 63.75f;
-                        if (BarricadeManager.fastRespawn == isTrue && !BlockEngine.singlePlayerOn && GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
+                        if (BarricadeManager.fastRespawn == isTrue && !DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn && GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
                         {
                             owner.timer = Time.realtimeSinceStartup;
                             LevelSetup.rHeight = 23f - LevelSetup.cX;
@@ -668,7 +769,7 @@ public partial class LevelSetup : MonoBehaviour
                     Prefs.SetString(Keys.CurrentDungeon(), 1);
                 else
                     Prefs.SetString(Keys.CurrentDungeon(), 0);
-                GlobalObjectCache.instance.cached_mainCameraComponent.UpdateCamera();
+                GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
                 LevelSetup.uZ = LevelSetup.mBehind - LevelSetup.mazeLine;
                 // The horde starts here only when the rush size is positive and monsters are
                 // allowed to spawn.
@@ -683,7 +784,7 @@ public partial class LevelSetup : MonoBehaviour
                 LevelFlags.AstronautSwitch();
                 LevelSetup.revealTimer = (int)finalRevealValue;
                 if (LevelFlags.naturalLevel > 0 || LevelFlags.gardenExtraArea > 0)
-                    GlobalObjectCache.instance.cached_mainCameraComponent.UpdateCameraReal();
+                    GlobalObjectCache.instance.cached_mainCameraComponent.ResetCamera();
                 // Stage 12 runs 5 s later and finishes the sequence.
                 return Yield(12, new WaitForSeconds(5f));
             }

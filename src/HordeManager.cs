@@ -1,0 +1,26 @@
+/// <summary>
+/// The horde of a level beside the enemy rush (DFEA26_2fa4c685…'s rushSize): how many players may
+/// join, the horde's size and its start.
+/// </summary>
+public class HordeManager : DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+{
+	public static int numberOfJoinablePlayers = 1;
+	public static bool hordeStarted;
+	public static int hordeWave;
+
+	public static void MonsterStart(int size)
+	{
+		rushSize = size;
+	}
+
+	public static void MonsterSleep(int first, int second)
+	{
+		DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(first, second);
+	}
+
+	public static void HordeStart(int wave)
+	{
+		hordeStarted = true;
+		hordeWave = wave;
+	}
+}
