@@ -72,7 +72,7 @@ public partial class  DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
     
     private  DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163  controllerComponent;
     
-    private  DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18  controllerData;
+    private  DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443  controllerData;
     
     public  Rigidbody  playerRigidBody;
     

@@ -165,6 +165,23 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 		playerRigidBody.MovePosition(playerRigidBody.position + offset * Time.deltaTime);
 	}
 
+	// What a hazard portal sets on the body it carries: its speed factor and the speed of its knock.
+	public virtual void speedMultiplier (float multiplier, float temp){
+		portalSpeedMultiplier = multiplier;
+	}
+
+	public virtual void knockSpeedForPortal (float speed, float temp){
+		portalKnockSpeed = speed;
+	}
+
+	public virtual Vector3 getPosition (){
+		return transform.position;
+	}
+
+	public virtual Quaternion getRotation (){
+		return transform.rotation;
+	}
+
 	public virtual void DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827 (Vector3 targetRotation, float targetX, float targetZ, int timePast){
 		PlayerMoveToPreview(targetRotation, targetX, targetZ, timePast);
 	}
@@ -182,4 +199,6 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 	private Vector3 DFEA26_157ed9143d9d94f62f88cdd88c8d9e557c668a49;
 	private Vector3 DFEA26_7f2ac0523317635dad8f2f1c9d32019a9cfb2430;
 	public float DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553;
+	[System.NonSerialized]
+	public float portalSpeedMultiplier = 1f, portalKnockSpeed;
 }

@@ -87,6 +87,6 @@ public partial class PlayerSpawner : UnityEngine.MonoBehaviour
 	{
 		SpawnTile[] tiles = UnityEngine.Object.FindObjectsOfType<SpawnTile>();
 		if (tiles.Length == 0) return;
-		PlacePlayerAt(tiles[RandomHelper.Rand(0, tiles.Length - 1)], GlobalObjectCache.instance.cached_player0, 0f);
+		PlacePlayerAt(tiles[(int)RandomHelper.Rand(0, tiles.Length - 1)], GlobalObjectCache.instance.cached_player0, 0f);
 	}
 }
