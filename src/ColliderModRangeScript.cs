@@ -152,26 +152,8 @@ public partial class ColliderModRangeScript : MonoBehaviour
         transform.localPosition = originalPosition;
     }
 
-    /// <summary>
-    /// Hands the swing to each body recorded while open and still there: players take half the
-    /// damage, enemies the damage with the push, stun and experience grant.
-    /// </summary>
     private void ApplyHits()
     {
-        for (int i = 0; i < hitObjects.Count; i++)
-        {
-            GameObject target = hitObjects[i];
-            if (!target || !target.activeSelf) continue;
-            if (hitIsPlayer[i])
-            {
-                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-                player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
-                if (playerNum == 0) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
-            }
-            else
-            {
-                target.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, hitDirection, (float)willGrantExp, attackType, isCritical, 1, stunDuration, true, true, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), knockbackPower);
-            }
-        }
+        DFEA26_5a361f0d8c729d117794a04092c830a264941e88.HandOnHits(hitObjects, hitIsPlayer, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
     }
 }

@@ -165,16 +165,24 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
     }
 
     /// <summary>
-    /// Hands the swing to each body recorded while open and still there: characters take half the
-    /// damage, enemies the damage with the push, stun and experience grant.
+    /// Hands the swing to each body recorded while open and still there.
     /// </summary>
     protected virtual void DFEA26_9f8c908a423a98c262fee91659b19885f89179ea()
     {
-        for (int i = 0; i < DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+        HandOnHits(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4, DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
+    }
+
+    /// <summary>
+    /// A swing's hits: characters take half the damage, enemies the damage with the push, stun
+    /// and experience grant. Bodies gone or inactive since they were recorded are skipped.
+    /// </summary>
+    internal static void HandOnHits(System.Collections.Generic.List<GameObject> targets, System.Collections.Generic.List<bool> isPlayer, float damage, Vector3 hitDirection, float knockbackPower, int attackType, bool isCritical, int willGrantExp, float stunDuration, int memberID, int playerNum)
+    {
+        for (int i = 0; i < targets.Count; i++)
         {
-            GameObject target = DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i];
+            GameObject target = targets[i];
             if (!target || !target.activeSelf) continue;
-            if (DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[i])
+            if (isPlayer[i])
             {
                 DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
                 player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
