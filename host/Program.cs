@@ -50,6 +50,10 @@ public static class HostProgram {
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
         new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
+        new[] { "ObjectNames.DistanceChecker", "DistChecker" },
+        new[] { "ObjectNames.AddDetail", "AddDetail" },
+        new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
+        new[] { "ObjectNames.TestNPCPlayerHandler" },
     };
 
     public static int Main(string[] args) {
@@ -111,6 +115,24 @@ public static class HostProgram {
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
         BuildChatBox();
+        ExteriorPrefabs();
+    }
+
+    /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
+    static void ExteriorPrefabs() {
+        Type manifest = Code.GetType("GlobalExteriorManifest");
+        if (manifest == null) return;
+        Component c = GameObject.Find(Name("ObjectNames.GlobalExteriorManifest")).GetComponent(manifest);
+        foreach (FieldInfo f in manifest.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(GameObject)) f.SetValue(c, Prefab(f.Name));
+            else if (f.FieldType == typeof(GameObject[])) f.SetValue(c, new[] { Prefab(f.Name) });
+        }
+    }
+
+    static GameObject Prefab(string name) {
+        var prefab = new GameObject(name);
+        prefab.AddComponent<MeshRenderer>();
+        return prefab;
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>
