@@ -1,0 +1,167 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using Map = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using Loader = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
+
+// Part P8: world map and tile streaming.
+public class WorldMapTests
+{
+	public WorldMapTests()
+	{
+		EngineLoop.Reset();
+		System.Array.Clear(Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa, 0, Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa.Length);
+		Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 0;
+	}
+
+	// The game scene as the start builds it; the loading object is the world manager.
+	static Loader Start()
+	{
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(1);
+		return GlobalObjectCache.instance.cached_loadingObject;
+	}
+
+	// A level whose scene holds one object of that name at that place.
+	static void Level(string level, string objectName, Vector3 position)
+	{
+		EngineLoop.Levels[level] = () => new GameObject(objectName).transform.position = position;
+	}
+
+	// Cell (5, 10) as the map state holds it: its ground and one block shared by its four quarters.
+	static string Cell()
+	{
+		string block = Table.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df();
+		Map.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 10] = "CellGround";
+		for (int tx = 0; tx <= 1; tx++)
+			for (int ty = 0; ty <= 1; ty++)
+				Map.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[5, 10, tx, ty] = block;
+		Level(block, Table.DFEA26_2d384f8c88e30da6cf55170e7acd2dd7c30a81c7f(), Vector3.zero);
+		return block;
+	}
+
+	static int Copies(string prefabName)
+	{
+		return Object.FindObjectsOfType<Transform>().Count(t => t.name == prefabName + "(Clone)");
+	}
+
+	[Fact]
+	public void TileIsBuiltAtItsGridCellTurnedWithItsBlocksPlacedAndMerged()
+	{
+		Loader loading = Start();
+		string block = Cell();
+		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+
+		loading.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 10, "Tile", 90);
+		EngineLoop.Step(10);
+
+		// The base level, the cell's ground and the block shared by all four quarters, once.
+		Assert.Equal(new[] { "Tile", "CellGround", block }, EngineLoop.LoadedLevels.Skip(1).Take(3));
+		Assert.Equal(90f, GameObject.Find(Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
+		GameObject placed = GameObject.Find(Table.DFEA26_504306e01cb89c31686568f433d734a163f1c699f());
+		Assert.Equal(Table.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), placed.tag);
+		Assert.True(Vector3.Distance(new Vector3(-24.5f, 0.03f, 21.36634f), placed.transform.position) < 0.01f);
+		Assert.NotNull(GameObject.Find(Table.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f()).GetComponent<CombineChildren>());
+	}
+
+	[Fact]
+	public void CellLoaderBuildsTheTileItsNeighboursCallFor()
+	{
+		Loader loading = Start();
+		// Nothing in the files fills the cache's seasonal materials (reported); the cell switches them.
+		GlobalObjectCache.instance.cached_seasonalMaterialEdits = loading.gameObject.AddComponent<SeasonalMaterialEdits>();
+		// Cell (5, 10) opens east, west and south: the three-way piece, turned 90 degrees.
+		int[,] grid = Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+		grid[6, 10] = grid[4, 10] = grid[5, 11] = 1;
+		Cell();
+		string tile = Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df() + "3";
+		Level(tile, Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+
+		loading.StartCoroutine(Map.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1004, 990));
+		EngineLoop.Step(10);
+
+		Assert.Contains(tile, EngineLoop.LoadedLevels);
+		Assert.Equal(90f, GameObject.Find(Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
+	}
+
+	[Fact]
+	public void MapLevelLoadsAtItsCellWithItsRootNamedTaggedAndTurned()
+	{
+		Loader loading = Start();
+		Level("Level", Table.DFEA26_baa3432419ef0992a2a7ae42d030f5b2855aed4af(), new Vector3(100.6f, 0, 0));
+		loading.madeMinimapTexture = true;
+
+		loading.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(5, 10, "Level", 180);
+		EngineLoop.Step(5);
+
+		GameObject root = GameObject.Find(Table.DFEA26_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f());
+		Assert.Equal(Table.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), root.tag);
+		Assert.Equal(180f, root.transform.eulerAngles.y, 2);
+		Assert.False(loading.madeMinimapTexture);
+	}
+
+	[Fact]
+	public void TravelWithNoStoredCellLoadsTheStartLevel()
+	{
+		Loader loading = Start();
+
+		loading.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 40f, 60f, 90, false);
+		EngineLoop.Step(3);
+
+		Assert.Equal(Table.DFEA26_571b35ac5dd2d7ada22effadc73b90974f85bf3af(), EngineLoop.LoadedLevels.Last());
+	}
+
+	[Fact]
+	public void MapIsFilledWithMiscObjectsScaledByItsDistanceFromTheStart()
+	{
+		Loader loading = Start();
+
+		// Misc only: 250 + 5 x 30 (cell (5, 10) is 15 from the start, raised to the floor of 30).
+		loading.StartCoroutine(loading.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(5, 10, false, true, false, false, 0));
+		EngineLoop.Step(200);
+
+		Assert.Equal(400, Copies("randomMisc"));
+		Assert.Equal(0, Copies("randomBodies"));
+	}
+
+	[Fact]
+	public void PlacedObjectOnSolidGroundIsRemovedAndUncounted()
+	{
+		Start();
+		GameObject prefab = new GameObject("Linked");
+		GameObject solid = new GameObject("Solid");
+		solid.transform.position = new Vector3(100, 0, 100);
+		solid.AddComponent<BoxCollider>().size = new Vector3(10, 10, 10);
+
+		GameObject onSolid = Map.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, true, 100f, 100f, 0.5f);
+		GameObject inTheOpen = Map.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, true, 150f, 150f, 0.5f);
+		Assert.Equal(2, Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+		EngineLoop.Step(5);
+
+		Assert.True(onSolid == null);
+		Assert.True(inTheOpen != null);
+		Assert.Equal(1, Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+	}
+
+	[Fact]
+	public void GridSortsRenderedPiecesIntoCellsThatMergeOnceFilled()
+	{
+		Start();
+		GameObject exterior = new GameObject("Exterior");
+		GameObject piece = new GameObject("Piece");
+		piece.AddComponent<MeshRenderer>();
+		piece.transform.parent = exterior.transform;
+		piece.transform.position = new Vector3(47, 0, 108);
+		exterior.AddComponent<emissionControl>();
+
+		EngineLoop.Step(2);
+
+		// Cell centres sit at x * 20 + 8, so (47, 108) falls in cell 2_5.
+		Assert.Equal(GridNames.RootName() + "2_5", piece.transform.parent.name);
+		Assert.Equal(441, GameObject.Find(GridNames.RootName()).transform.childCount);
+		EngineLoop.Step(4);
+		Assert.NotNull(piece.transform.parent.GetComponent<CombineChildren>());
+	}
+}
