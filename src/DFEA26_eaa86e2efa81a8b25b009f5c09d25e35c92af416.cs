@@ -14,7 +14,8 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
     /// scene. They keep their values across scene loads until something resets them.
     /// </summary>
     [NonSerialized] public static bool DFEA26_93b911e9abf26bf17d0ced7fe85039ca5cf4d65a;
-    [NonSerialized] public static int DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa;
+    // The placed count is the one the placement checks lower (PlacementManager).
+    public static int DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa { get { return PlacementManager.placedObjectCount; } set { PlacementManager.placedObjectCount = value; } }
     [NonSerialized] public static int DFEA26_f78a032148c77f0a20b39b4438419f4ec664d980;
     [NonSerialized] public static int DFEA26_919fd792283665101e9385cc384fb8b6560e4219;
     [NonSerialized] public static int DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6;
