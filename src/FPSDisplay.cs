@@ -93,7 +93,7 @@ public class FPSDisplay : MonoBehaviour
 		while (true)
 		{
 			yield return new WaitForSeconds(3);
-			if (NetworkManager.instance != null)
+			if (GlobalObjectCache.instance != null)
 			{
 				SFSMultiplayer cached_sfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
 				if (cached_sfsMultiplayer != null)

@@ -12,7 +12,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		// false is returned, so the shot does not count as a hit.
 		if (SecureValue.Decode(wElementalOnly) == 1 && SecureValue.Decode(wElementalType) != WeaponConstants.SpecialElementType())
 		{
-			DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
+			ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), 0, (Vector3)direction, 2);
 			b = 0;
 		}
 		else
@@ -24,13 +24,13 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 				// The number shown is damage minus the elemental share (damage 100 with an
 				// elemental amount of 25 shows 75), while ReceiveHit still gets the full 100. The
 				// 25 goes to ApplyElementalDamage on the next line.
-				DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Decode(wElementalAmount) / 100f))), (Vector3)direction, 2);
+				ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Decode(wElementalAmount) / 100f))), (Vector3)direction, 2);
 				a.ApplyElementalDamage(playerNum, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, SecureValue.Decode(wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, SecureValue.Decode(wShotsFired), bodyPart, this, hit.point, wUniqueAttributes);
 			}
 			else
 			{
 				((HitTarget)((Component)((Component)hit.collider).transform.root).GetComponent(typeof(HitTarget))).ReceiveHit(damage);
-				DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
+				ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(damage), (Vector3)direction, 2);
 			}
 			b = 1;
 		}
@@ -106,7 +106,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 			{
 				e = 1;
 			}
-			DamageNumbers.Show(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, c)), (Vector3)direction, RuntimeServices.UnboxInt32(e));
+			ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, c)), (Vector3)direction, RuntimeServices.UnboxInt32(e));
 		}
 		// A bandit shooter skips PvpRules and can always damage the target.
 		if (ownerCharacter.isABandit || PvpRules.CanDamage(b, pvpStatus, playerNum))
