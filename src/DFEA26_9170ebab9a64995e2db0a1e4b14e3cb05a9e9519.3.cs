@@ -368,7 +368,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 					
 					DFEA26_0588ce27ca4b8bb31eb697ef4c8f919bdcd89a75 = (int)spareValue;
 					
-					eventComponent.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+					eventComponent.Register();
 					DFEA26_f0d7893506cf893dcb284c5cf82735fb82f7d9df = (int)(DFEA26_d5df5fbd3e4ece6f647ab0b65647358f083cbcf3 - DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24);
 					
 					// Activated objects are recorded in a separate list. They stay in the
