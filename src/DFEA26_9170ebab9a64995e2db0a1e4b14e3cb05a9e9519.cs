@@ -265,6 +265,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 	public virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (object count) { return GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (count); }
 	public virtual System.Collections.IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa (Transform destination) { return GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa (destination); }
 	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (StairTrigger stair) { GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (stair); }
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e landing) { GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065> ().DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (landing); }
 	/// <summary>
 	/// Starts the cell's follow-up steps (the generator ic) once a tile or map level is in place.
 	/// </summary>
