@@ -45,10 +45,13 @@ public static class HostProgram {
         new[] { "ObjectNames.MusicAI", "MusicAI" },
         new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
         new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
-        new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest" },
+        new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         new[] { "ObjectNames.Loading", "LoadingObject" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
+        new[] { "ObjectNames.DistanceChecker", "DistChecker" },
+        new[] { "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4", "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4" },
+        new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
     };
 
     public static int Main(string[] args) {
@@ -110,6 +113,54 @@ public static class HostProgram {
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
         BuildChatBox();
+        BuildEffectPrefabs();
+    }
+
+    /// <summary>
+    /// The prefabs that the scene gives the music and the effect pools, as blank inactive objects
+    /// with the parts the code takes from them: a music layer (source and fader), a blood spray
+    /// (emitter), three blood stains, rain drops with their two planes, and a snow plane.
+    /// </summary>
+    static void BuildEffectPrefabs() {
+        Component music = Find("ObjectNames.MusicAI", "MusicAI");
+        if (music != null) Set(music, "faderPrefab", Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader")));
+        Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
+        if (effects == null) return;
+        Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
+        Set(effects, "bloodDecal", Enumerable.Range(0, 3).Select(i => Prefab("bloodDecal", typeof(MeshRenderer), Code.GetType("BloodDecal"))).ToArray());
+        Set(effects, "rainDrop", RainPrefab("rainDrop"));
+        Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
+        Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+    }
+
+    static Component Find(string name, string component) {
+        Type t = Code.GetType(component);
+        return t == null ? null : GameObject.Find(Name(name)).GetComponent(t);
+    }
+
+    static void Set(Component c, string field, object value) {
+        c.GetType().GetField(field).SetValue(c, value);
+    }
+
+    static GameObject Prefab(string name, params Type[] components) {
+        var prefab = new GameObject(name);
+        prefab.SetActive(false);
+        foreach (Type t in components) if (t != null) prefab.AddComponent(t);
+        return prefab;
+    }
+
+    static GameObject RainPrefab(string name) {
+        GameObject drop = Prefab(name, Code.GetType("dl"));
+        Component rain = drop.GetComponent(Code.GetType("dl"));
+        if (rain == null) return drop;
+        foreach (string plane in new[] { "plane1", "plane2" }) {
+            var child = new GameObject(plane);
+            child.transform.parent = drop.transform;
+            var renderer = child.AddComponent<MeshRenderer>();
+            renderer.material = new Material((Shader)null);
+            Set(rain, plane, renderer);
+        }
+        return drop;
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>

@@ -832,6 +832,14 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 		return text;
 	}
 
+	/// <summary>
+	/// The scene's weather object moves the light and fog one step toward their targets each frame.
+	/// </summary>
+	public virtual void Update()
+	{
+		UpdateTransition();
+	}
+
 	public virtual void Main()
 	{
 	}

@@ -689,6 +689,14 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The scene's tier watcher restores the saved tier once the scene is up.
+	/// </summary>
+	public virtual void Start()
+	{
+		DFEA26_a4e2529e32d40a46e1bccf81055acba5e0c4fb6a();
+	}
+
 	public virtual void Main()
 	{
 	}

@@ -102,6 +102,17 @@ public class ParticleManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The scene's effect manager builds its pools once the scene is up, blood first, since only
+	/// InitBloodEffects fills effectManifest.
+	/// </summary>
+	public virtual void Start()
+	{
+		InitBloodEffects();
+		InitRain();
+		InitSnow();
+	}
+
+	/// <summary>
 	/// Builds the blood emitter pool (30) and decal pool (50) and loads effectManifest if it is not
 	/// set yet. It must run before InitRain, InitSnow and every spawn method, because only this
 	/// method fills effectManifest.
