@@ -19,7 +19,7 @@ public class SmokeMuzzle : MonoBehaviour
         if (!smokeRenderer.material.shader.isSupported)
         {
             smokeRenderer.material.shader = Shader.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b49e98f04c825d4ee4b7ea3eb0008b52d127b48f());
-            EffectSettings.smokeSetting = 0;
+            EffectSettings.smokeSetting = false;
         }
     }
 
