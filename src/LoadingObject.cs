@@ -31,6 +31,17 @@ public class LoadingObject : MonoBehaviour {
 	public object focus;
 	[NonSerialized]
 	public object[] fade;
+	// The ambient sounds that the weather plays on the main camera for each time of day, weather
+	// and place; the scene sets them.
+	public AudioClip morningAmbient;
+	public AudioClip afternoonAmbient;
+	public AudioClip eveningAmbient;
+	public AudioClip nightAmbient;
+	public AudioClip rainAmbient;
+	public AudioClip fogAmbient;
+	public AudioClip interiorAmbient;
+	public AudioClip interiorRainAmbient;
+	public AudioClip arenaAmbient;
 
 	/// <summary>How many pieces of content this build holds beyond its content version: it holds no content list, so none.</summary>
 	public virtual int CountNewContent() {
