@@ -22,9 +22,9 @@ public partial class Diagonal : MonoBehaviour
     [System.NonSerialized] public string encodedTargetName = string.Empty;
     [System.NonSerialized] public float fadeAlpha = 1f;
     [System.NonSerialized] public int fadeDirection;
-    private int encodedRange;
+    private float encodedRange;
     private float checkedRange;
-    private int encodedCooldownFlag;
+    private float encodedCooldownFlag;
     private float checkedCooldownFlag;
     private float cooldownTimer;
     private float startTime;
@@ -71,11 +71,14 @@ public partial class Diagonal : MonoBehaviour
     }
 
     /// <summary>
-    /// The physics loop keeps the time that Update checks against.
+    /// The physics loop keeps the time that Update checks against, and the attack lock: the lock
+    /// is taken on the first player tracked and let go when none is tracked.
     /// </summary>
     public virtual void FixedUpdate()
     {
         startTime = Time.realtimeSinceStartup;
+        if (!targetPlayer) encodedTargetName = string.Empty;
+        else if (encodedTargetName == string.Empty) encodedTargetName = ValueGuard.Encode(targetPlayer.name);
     }
 
     /// <summary>

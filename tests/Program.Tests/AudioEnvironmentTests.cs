@@ -3,7 +3,7 @@
 using UnityEngine;
 using Xunit;
 
-public class AudioEnvironmentTests {
+public partial class AudioEnvironmentTests {
     // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
     static AudioFader Layer() {
         var layer = new GameObject("layer");
