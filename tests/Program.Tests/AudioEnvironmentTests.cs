@@ -2,8 +2,228 @@
 // and the code do, steps the engine stand-in's frames and checks what the job leaves behind.
 using UnityEngine;
 using Xunit;
+using Weather = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6;
+using Tiers = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using Pools = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58;
+using DamageNumber = DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54;
+using World = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
 
-public partial class AudioEnvironmentTests {
+public class AudioEnvironmentTests {
+    // The scene's object cache, with the main camera (its ambient source and grain), the sun and
+    // its light, the HUD, the settings, and the loading object (the world manager) that holds the
+    // ambient sounds.
+    static GlobalObjectCache SceneCache() {
+        var cacheObject = new GameObject("cache");
+        cacheObject.SetActive(false);
+        GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+        var camera = new GameObject("camera");
+        cache.cached_mainCamera = camera.AddComponent<Camera>();
+        cache.cached_mainCameraAudioSource = camera.AddComponent<AudioSource>();
+        cache.cached_mainCameraNoiseEffect = camera.AddComponent<NoiseEffect>();
+        var hud = new GameObject("hud");
+        hud.SetActive(false);
+        cache.cached_hud = hud.AddComponent<HUD>();
+        new GameObject("settings").AddComponent<GameSettings>();
+        cache.cached_sun = new GameObject("sun");
+        cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
+        var loading = new GameObject("loading");
+        loading.SetActive(false);
+        cache.cached_loadingObject = loading.AddComponent<World>();
+        return cache;
+    }
+
+    // The music object as the scene holds it, with its fader prefab, and track 0 already
+    // downloaded into its clip cache, so no bundle is fetched.
+    static MusicAI Music(GlobalObjectCache cache) {
+        GameOptions.musicEnabled = GameOptions.soundEnabled = true;
+        var layerPrefab = new GameObject("layer");
+        layerPrefab.AddComponent<AudioSource>();
+        layerPrefab.AddComponent<AudioFader>();
+        var musicObject = new GameObject("music");
+        musicObject.SetActive(false);
+        MusicAI music = cache.cached_musicAI = musicObject.AddComponent<MusicAI>();
+        music.faderPrefab = layerPrefab;
+        music.trackIsLoaded[0] = true;
+        music.cachedLowClips[0] = new AudioClip { name = "low" };
+        music.cachedMidClips[0] = new AudioClip { name = "mid" };
+        music.cachedHighClips[0] = new AudioClip { name = "high" };
+        musicObject.SetActive(true);
+        return music;
+    }
+
+    static AudioSource Layer(MusicAI music, string clip) {
+        foreach (AudioSource source in music.gameObject.GetComponentsInChildren<AudioSource>())
+            if (source.clip != null && source.clip.name == clip) return source;
+        return null;
+    }
+
+    [Fact]
+    public void MusicPlaysTheLoadedTrackAndCrossfadesToTheLayerOfTheIntensity() {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        MusicAI music = Music(SceneCache());
+        music.StartMusic();
+        EngineLoop.Step(150);
+        // At intensity 0 only the low layer comes in (at 0.7) and the others fade out.
+        AudioSource low = Layer(music, "low"), high = Layer(music, "high");
+        Assert.Equal(0f, high.volume);
+        Assert.False(high.isPlaying);
+        music.SetIntensity(2);
+        EngineLoop.Step(300);
+        Assert.True(high.isPlaying);
+        Assert.Equal(1f, high.volume, 3);
+        Assert.Equal(0f, low.volume);
+        Assert.False(low.isPlaying);
+        CloseSlot();
+    }
+
+    [Fact]
+    public void IntensityFollowsWhatThePlayerCarriesAndTheLevel() {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        MusicAI music = Music(SceneCache());
+        music.aggroChangeTime = 0.1f;
+        music.StartMusic();
+        EngineLoop.Step(150);
+        ItemDatabase.categoriesByName["rifle"] = "guns";
+        ItemDatabase.categoriesById[7] = 40;
+        PlayerLoadout.primaryItems = new[] { "rifle" };
+        PlayerLoadout.primaryIds = new[] { 7 };
+        PlayerLoadout.secondaryItems = new[] { string.Empty };
+        PlayerLoadout.secondaryIds = new[] { 0 };
+        try {
+            // The rifle scores 1 for its slot and 16 for its category: intensity 2 above level 6,
+            // 1 up to it, and 0 below level 4.
+            foreach (int level in new[] { 7, 5, 3 }) {
+                PlayerLoadout.level = level;
+                music.ResetTimers();
+                // A layer going out waits 2 seconds before its fade starts.
+                EngineLoop.Step(120);
+                int expected = level > 6 ? 2 : level >= 4 ? 1 : 0;
+                Assert.Equal(expected == 2 ? 1f : 0f, Layer(music, "high").GetComponent<AudioFader>().targetVolume);
+                Assert.Equal(expected == 1 ? 1f : 0f, Layer(music, "mid").GetComponent<AudioFader>().targetVolume);
+            }
+        } finally {
+            PlayerLoadout.primaryItems = PlayerLoadout.secondaryItems = new string[0];
+            PlayerLoadout.primaryIds = PlayerLoadout.secondaryIds = new int[0];
+            PlayerLoadout.level = 0;
+            CloseSlot();
+        }
+    }
+
+    [Fact]
+    public void RainyMorningSetsTheLightFogAndAmbientSoundAndStartsTheMusic() {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        Weather.currentWeather = Weather.currentTimeOfDay = "-1";
+        GlobalObjectCache cache = SceneCache();
+        MusicAI music = Music(cache);
+        var loading = (World)cache.cached_loadingObject;
+        loading.morningAmbient = new AudioClip { name = "morning" };
+        loading.rainAmbient = new AudioClip { name = "rain" };
+        new GameObject("weather").AddComponent<Weather>();
+        Weather.SetConditions(Table.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf(), Table.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+        // Rain's sound wins over the morning's; the morning sun is cut by 0.2 in the rain.
+        Assert.Same(loading.rainAmbient, cache.cached_mainCameraAudioSource.clip);
+        Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
+        Assert.Equal(0.7f, Weather.targetSunIntensity, 3);
+        Assert.Equal(0.008f, Weather.targetFogDensity, 4);
+        EngineLoop.Step(2);
+        Assert.Equal(0.7f, cache.cached_sunLight.intensity, 3);
+        Assert.Equal(0.008f, RenderSettings.fogDensity, 4);
+        Assert.NotNull(Layer(music, "low"));
+        Assert.False(Weather.isTransitioning);
+        CloseSlot();
+    }
+
+    [Fact]
+    public void TierStepsDownOnALowAverageAndUpOnAHighOne() {
+        EngineLoop.Reset();
+        SceneCache();
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        Tiers.DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
+        Tiers.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(3, true);
+        // The first window is 10 seconds: 12 fps drops the tier by one step.
+        for (int i = 0; i < 20; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(12, 0.5f);
+        Assert.Equal(2, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        Assert.Equal(2, SecurePrefs.GetGlobalInt(Table.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff()));
+        // Between 15 and 20 fps only tiers 3 and 4 drop; over 45 fps the tier rises.
+        for (int i = 0; i < 30; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(18, 0.5f);
+        Assert.Equal(2, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        for (int i = 0; i < 30; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(60, 0.5f);
+        Assert.Equal(3, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_sunLight.shadows);
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+    }
+
+    // The effect manifest's prefabs as the scene gives them, and the pools built from them.
+    static GlobalEffectManifest Effects() {
+        EngineLoop.Reset();
+        GlobalObjectCache cache = SceneCache();
+        ParticleManager.effectManifest = null;
+        ParticleManager.bloodEmitterIndex = ParticleManager.bloodDecalIndex = 0;
+        var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+        effects.bloodEffectEmitter = Prefab(typeof(ParticleEmitter), typeof(BloodEmitter));
+        effects.bloodDecal = new[] { Prefab(typeof(BloodDecal)), Prefab(typeof(BloodDecal)), Prefab(typeof(BloodDecal)) };
+        cache.cached_globalEffectManifest = effects;
+        ParticleManager.InitBloodEffects();
+        return effects;
+    }
+
+    static GameObject Prefab(params System.Type[] components) {
+        var prefab = new GameObject("prefab");
+        prefab.SetActive(false);
+        foreach (System.Type t in components) prefab.AddComponent(t);
+        return prefab;
+    }
+
+    [Fact]
+    public void HitSpraysPooledBloodAtItAndStainsTheFloorUnderIt() {
+        Effects();
+        EffectSettings.bloodOn = true;
+        var hit = new Vector3(10, 1, 20);
+        ParticleManager.EmitBlood(hit, Quaternion.identity, 0, true);
+        GameObject spray = ParticleManager.bloodEmitters[0];
+        Assert.True(spray.activeSelf);
+        Assert.True(Vector3.Distance(hit, spray.transform.position) < 1);
+        GameObject stain = ParticleManager.bloodDecal[0];
+        Assert.True(stain.activeSelf);
+        Assert.Equal(0f, stain.transform.position.y);
+        Assert.Equal(spray.transform.position.x, stain.transform.position.x);
+        EngineLoop.Step(1);
+        Assert.True(spray.GetComponent<ParticleEmitter>().emit);
+        EngineLoop.Step(2);
+        Assert.False(spray.GetComponent<ParticleEmitter>().emit);
+    }
+
+    [Fact]
+    public void CriticalHitFiresSeveralSpraysWithOneStainAndBloodOffFiresNone() {
+        Effects();
+        EffectSettings.bloodOn = true;
+        ParticleManager.EmitBlood(Vector3.zero, Quaternion.identity, 1, true);
+        Assert.InRange(ParticleManager.bloodEmitterIndex, 3, 4);
+        Assert.Equal(1, ParticleManager.bloodDecalIndex);
+        EffectSettings.bloodOn = false;
+        ParticleManager.EmitBlood(Vector3.zero, Quaternion.identity, 1, true);
+        EffectSettings.bloodOn = true;
+        Assert.Equal(1, ParticleManager.bloodDecalIndex);
+    }
+
+    [Fact]
+    public void LocalPlayersHitShowsAPooledDamageNumber() {
+        Effects();
+        var pools = new GameObject("pools").AddComponent<Pools>();
+        pools.damageNumberPrefab = Prefab(typeof(DamageNumber));
+        ParticleManager.ShowDamageNumber(1, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
+        Assert.Empty(pools.damageNumberPool);
+        ParticleManager.ShowDamageNumber(0, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
+        DamageNumber number = Assert.Single(pools.damageNumberPool).GetComponent<DamageNumber>();
+        Assert.True(number.gameObject.activeSelf);
+        Assert.Equal(30f, number.damageValue);
+        Assert.Equal(new Vector3(5, 5, 0), number.screenPosition);
+    }
+
     // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
     static AudioFader Layer() {
         var layer = new GameObject("layer");
