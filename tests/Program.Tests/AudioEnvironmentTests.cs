@@ -116,7 +116,7 @@ public class AudioEnvironmentTests {
     public void RainyMorningSetsTheLightFogAndAmbientSoundAndStartsTheMusic() {
         EngineLoop.Reset();
         SecurePrefs.OpenSlot("p11");
-        Weather.currentWeather = Weather.currentTimeOfDay = "-1";
+        FreshGame();
         GlobalObjectCache cache = SceneCache();
         MusicAI music = Music(cache);
         var loading = (World)cache.cached_loadingObject;
@@ -134,6 +134,35 @@ public class AudioEnvironmentTests {
         Assert.Equal(0.008f, RenderSettings.fogDensity, 4);
         Assert.NotNull(Layer(music, "low"));
         Assert.False(Weather.isTransitioning);
+        CloseSlot();
+    }
+
+    // The tier and the weather a fresh game starts with (both keep their state in statics).
+    static void FreshGame() {
+        Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 3;
+        Weather.currentWeather = Weather.currentTimeOfDay = "-1";
+        Weather.appliedWeather = string.Empty;
+        Weather.sun = null;
+        Weather.musicAI = Weather.loadingObject = null;
+    }
+
+    [Fact]
+    public void SavedTierIsRestoredWhenTheSceneStarts() {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        GlobalObjectCache cache = SceneCache();
+        Music(cache);
+        Light lamp = new GameObject("lamp").AddComponent<Light>();
+        SecurePrefs.SetGlobal(Table.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), 1);
+        FreshGame();
+        new GameObject("tiers").AddComponent<Tiers>();
+        EngineLoop.Step(1);
+        // Tier 1 is the engine's Fast level: no shadows, and every light but the sun goes off.
+        Assert.Equal(1, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        Assert.Equal((int)QualityLevel.Fast, QualitySettings.GetQualityLevel());
+        Assert.Equal(LightShadows.None, cache.cached_sunLight.shadows);
+        Assert.False(lamp.enabled);
+        Assert.True(cache.cached_sunLight.enabled);
         CloseSlot();
     }
 
@@ -158,16 +187,23 @@ public class AudioEnvironmentTests {
     }
 
     // The effect manifest's prefabs as the scene gives them, and the pools built from them.
+    // The scene's effect manager on the effect manifest, with the prefabs of its pools; its Start
+    // builds the pools.
     static GlobalEffectManifest Effects() {
         EngineLoop.Reset();
         GlobalObjectCache cache = SceneCache();
         ParticleManager.effectManifest = null;
         ParticleManager.bloodEmitterIndex = ParticleManager.bloodDecalIndex = 0;
-        var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+        var manager = new GameObject("effects");
+        manager.SetActive(false);
+        GlobalEffectManifest effects = cache.cached_globalEffectManifest = manager.AddComponent<GlobalEffectManifest>();
+        manager.AddComponent<ParticleManager>();
         effects.bloodEffectEmitter = Prefab(typeof(ParticleEmitter), typeof(BloodEmitter));
         effects.bloodDecal = new[] { Prefab(typeof(BloodDecal)), Prefab(typeof(BloodDecal)), Prefab(typeof(BloodDecal)) };
-        cache.cached_globalEffectManifest = effects;
-        ParticleManager.InitBloodEffects();
+        effects.rainDrop = effects.toxicRainDrop = Prefab();
+        effects.snowWeather = Prefab(typeof(SnowParticlePlane));
+        manager.SetActive(true);
+        EngineLoop.Step(1);
         return effects;
     }
 
