@@ -118,13 +118,19 @@ public static class HostProgram {
     }
 
     /// <summary>
-    /// The prefabs that the scene gives the music and the effect pools, as blank inactive objects
-    /// with the parts the code takes from them: a music layer (source and fader), a blood spray
-    /// (emitter), three blood stains, rain drops with their two planes, and a snow plane.
+    /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
+    /// parts the code takes from them: a music layer (source and fader; its copies are used as they
+    /// are made, so it is active, and silent until a copy's fader is started), a blood spray
+    /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
+    /// switch their copies on when used, so these stay inactive).
     /// </summary>
     static void BuildEffectPrefabs() {
         Component music = Find("ObjectNames.MusicAI", "MusicAI");
-        if (music != null) Set(music, "faderPrefab", Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader")));
+        if (music != null) {
+            GameObject layer = Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader"));
+            layer.SetActive(true);
+            Set(music, "faderPrefab", layer);
+        }
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
