@@ -457,7 +457,7 @@ public class ParticleManager : MonoBehaviour
 
 	/// <summary>
 	/// Same setup as SpawnBloodExplosion, using the scream prefab. That prefab must also carry
-	/// Detonator and BloodExplosion components.
+	/// Detonator and blood explosion components.
 	/// </summary>
 	public static void SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
 	{
@@ -781,8 +781,8 @@ public class ParticleManager : MonoBehaviour
 				bolt.transform.rotation = boltRotation;
 				if (stickInBody)
 				{
-					// A body hit registers the bolt in the BoltHolder on the hit object's root,
-					// which must carry one. The bolt is then pinned at world height 1.8,
+					// A body hit registers the bolt with the enemy on the hit object's root (its
+					// boltsInsideOfMe), which must carry one. The bolt is then pinned at world height 1.8,
 					// overriding the computed y.
 					UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[] { typeof(DFEA26_70e7810173927cca4b28112355754a621d182903) }, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[] { bolt }, typeof(MonoBehaviour));
 					bolt.transform.position = new Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
