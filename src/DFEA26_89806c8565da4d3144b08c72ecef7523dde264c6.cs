@@ -301,8 +301,8 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				timeSunIntensity = 0f;
 				GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0f;
 				targetAmbientR = 0.1f;
-				targetAmbientR = 0.1f;
-				targetAmbientR = 0.1f;
+				targetAmbientG = 0.1f;
+				targetAmbientB = 0.1f;
 			}
 		}
 		else if (timeOfDay == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf())
@@ -335,8 +335,8 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0f;
 				ambientClip = (AudioClip)UnityRuntimeServices.GetProperty(loadingObject, "afternoonAmbient");
 				targetAmbientR = 0.15f;
-				targetAmbientR = 0.15f;
-				targetAmbientR = 0.15f;
+				targetAmbientG = 0.15f;
+				targetAmbientB = 0.15f;
 			}
 		}
 		else if (timeOfDay == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
@@ -368,8 +368,8 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 				timeSunIntensity = 0f;
 				GlobalObjectCache.instance.cached_sunLight.shadowStrength = 0f;
 				targetAmbientR = 0.1f;
-				targetAmbientR = 0.1f;
-				targetAmbientR = 0.1f;
+				targetAmbientG = 0.1f;
+				targetAmbientB = 0.1f;
 			}
 		}
 		else if (timeOfDay == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f())
@@ -390,8 +390,8 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : MonoBehaviour
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				targetAmbientR = 0.05f;
-				targetAmbientR = 0.05f;
-				targetAmbientR = 0.2f;
+				targetAmbientG = 0.05f;
+				targetAmbientB = 0.2f;
 			}
 		}
 	}

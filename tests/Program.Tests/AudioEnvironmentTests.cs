@@ -167,6 +167,27 @@ public class AudioEnvironmentTests {
     }
 
     [Fact]
+    public void IndoorsAtNightTheAmbientGoesDarkBlueWithTheIndoorSound() {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        FreshGame();
+        GlobalObjectCache cache = SceneCache();
+        Music(cache);
+        var loading = (World)cache.cached_loadingObject;
+        loading.nightAmbient = new AudioClip { name = "night" };
+        loading.interiorRainAmbient = new AudioClip { name = "rain indoors" };
+        DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+        try {
+            Weather.SetConditions(Table.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), Table.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+        } finally {
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            CloseSlot();
+        }
+        Assert.Equal(new[] { 0.05f, 0.05f, 0.2f }, new[] { Weather.targetAmbientR, Weather.targetAmbientG, Weather.targetAmbientB });
+        Assert.Same(loading.interiorRainAmbient, cache.cached_mainCameraAudioSource.clip);
+    }
+
+    [Fact]
     public void TierStepsDownOnALowAverageAndUpOnAHighOne() {
         EngineLoop.Reset();
         SceneCache();
