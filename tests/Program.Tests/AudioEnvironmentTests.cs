@@ -2,14 +2,158 @@
 // and the code do, steps the engine stand-in's frames and checks what the job leaves behind.
 using UnityEngine;
 using Xunit;
+#if P11_IN_BUILD
 using Weather = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6;
 using Tiers = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4;
 using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 using Pools = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58;
 using DamageNumber = DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54;
 using World = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
+#endif
 
 public class AudioEnvironmentTests {
+    // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
+    static AudioFader Layer() {
+        var layer = new GameObject("layer");
+        layer.AddComponent<AudioSource>().clip = new AudioClip();
+        AudioFader fader = layer.AddComponent<AudioFader>();
+        fader.init = true;
+        return fader;
+    }
+
+    [Fact]
+    public void SoundWaitsItsDelayThenFadesUpToTheTargetAndPlays() {
+        EngineLoop.Reset();
+        GameOptions.soundEnabled = true;
+        AudioFader fader = Layer();
+        fader.StartCoroutine(fader.SetTargetVolume(0.5f, 0.2f));
+        EngineLoop.Step(5);
+        Assert.Equal(0f, fader.audioComponent.volume);
+        Assert.False(fader.audioComponent.isPlaying);
+        EngineLoop.Step(100);
+        Assert.Equal(0.5f, fader.audioComponent.volume, 3);
+        Assert.True(fader.audioComponent.isPlaying);
+    }
+
+    [Fact]
+    public void LayerFlaggedForRemovalStopsAtSilenceAndGoes() {
+        EngineLoop.Reset();
+        GameOptions.soundEnabled = true;
+        AudioFader fader = Layer();
+        fader.targetVolume = 0.2f;
+        EngineLoop.Step(60);
+        Assert.True(fader.audioComponent.isPlaying);
+        fader.targetVolume = 0;
+        fader.willDestroy = true;
+        EngineLoop.Step(60);
+        Assert.False(fader.audioComponent.isPlaying);
+        Assert.True(fader == null);
+    }
+
+    [Fact]
+    public void SoundSwitchedOffSilencesAPlayingLayer() {
+        EngineLoop.Reset();
+        GameOptions.soundEnabled = true;
+        AudioFader fader = Layer();
+        fader.targetVolume = 1;
+        EngineLoop.Step(30);
+        GameOptions.soundEnabled = false;
+        EngineLoop.Step(1);
+        GameOptions.soundEnabled = true;
+        Assert.Equal(0f, fader.audioComponent.volume);
+        Assert.False(fader.audioComponent.isPlaying);
+    }
+
+    // The season the seasonal textures and objects follow, kept in the open save slot.
+    static void Season(string season) {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        SecurePrefs.Set(StringTable.SeasonPrefKey(), season, true);
+    }
+
+    // Opening the empty slot name leaves no slot open for the tests that follow.
+    static void CloseSlot() {
+        SecurePrefs.OpenSlot(SaveKeys.Empty());
+    }
+
+    static Texture2D Texture(string name) {
+        return new Texture2D(1, 1) { name = name };
+    }
+
+    [Fact]
+    public void WinterSeasonPutsTheWinterTexturesOnTheSeasonalMaterials() {
+        Season(StringTable.WinterSeason());
+        var switcher = new GameObject("switcher").AddComponent<SeasonalTextureSwitcher>();
+        Texture2D plain = Texture("plain"), winter = Texture("winter");
+        var material = new Material((Shader)null);
+        switcher.materials = new[] { material };
+        switcher.defaultTextures = new[] { plain };
+        switcher.winterTextures = new[] { winter };
+        switcher.ApplySeasonalTextures(false);
+        Assert.Same(winter, material.GetTexture(StringTable.TexturePropertyName()));
+        // Asking for the defaults puts the plain texture back whatever the season.
+        switcher.ApplySeasonalTextures(true);
+        Assert.Same(plain, material.GetTexture(StringTable.TexturePropertyName()));
+        CloseSlot();
+    }
+
+    [Fact]
+    public void SeasonalObjectsShowTheirSeasonAndHideOutOfIt() {
+        Season(StringTable.WinterSeason());
+        var tree = new GameObject("tree");
+        tree.SetActive(false);
+        var renderer = tree.AddComponent<MeshRenderer>();
+        renderer.material = new Material((Shader)null);
+        SeasonalTerrainTree seasonal = tree.AddComponent<SeasonalTerrainTree>();
+        Texture2D plain = Texture("plain"), winter = Texture("winter");
+        seasonal.seasonalRenderer = renderer;
+        seasonal.seasonalDefaultTexture = plain;
+        seasonal.seasonalTypes = new[] { StringTable.HalloweenSeason(), StringTable.WinterSeason() };
+        seasonal.seasonalTextures = new[] { Texture("halloween"), winter };
+        tree.SetActive(true);
+        Assert.Same(winter, renderer.material.mainTexture);
+
+        GameObject pumpkin = SeasonalObject(StringTable.HalloweenSeason());
+        GameObject snowman = SeasonalObject(StringTable.WinterSeason());
+        Assert.False(pumpkin.activeSelf);
+        Assert.True(snowman.activeSelf);
+
+        // A season the tree does not list gives it its default texture.
+        SecurePrefs.Set(StringTable.SeasonPrefKey(), StringTable.ScorchingSandsSeason(), true);
+        tree.SetActive(false);
+        tree.SetActive(true);
+        Assert.Same(plain, renderer.material.mainTexture);
+        CloseSlot();
+    }
+
+    static GameObject SeasonalObject(string season) {
+        var decoration = new GameObject("decoration");
+        decoration.SetActive(false);
+        decoration.AddComponent<CS_SeasonalObject>().seasonToToggleOnFor = season;
+        decoration.SetActive(true);
+        return decoration;
+    }
+
+    [Fact]
+    public void DebrisHidesAfterItsLifetimeAndRunsItAgainWhenReused() {
+        EngineLoop.Reset();
+        var bolt = new GameObject("bolt");
+        bolt.SetActive(false);
+        bolt.AddComponent<DebrisFading>().totalLifetimeSeconds = 1;
+        bolt.SetActive(true);
+        EngineLoop.Step(45);
+        Assert.True(bolt.activeSelf);
+        EngineLoop.Step(10);
+        Assert.False(bolt.activeSelf);
+        bolt.SetActive(true);
+        EngineLoop.Step(45);
+        Assert.True(bolt.activeSelf);
+    }
+
+#if P11_IN_BUILD
+    // The music, weather, graphics tiers and effect pools wait for the classes of every part (the
+    // object cache and the settings reach into all of them); define P11_IN_BUILD in the test project
+    // once they are in the build.
     // The scene's object cache, with the main camera (its ambient source and grain), the sun and
     // its light, the HUD, the settings, and the loading object (the world manager) that holds the
     // ambient sounds.
@@ -207,7 +351,6 @@ public class AudioEnvironmentTests {
         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
     }
 
-    // The effect manifest's prefabs as the scene gives them, and the pools built from them.
     // The scene's effect manager on the effect manifest, with the prefabs of its pools; its Start
     // builds the pools.
     static GlobalEffectManifest Effects() {
@@ -280,142 +423,5 @@ public class AudioEnvironmentTests {
         Assert.Equal(30f, number.damageValue);
         Assert.Equal(new Vector3(5, 5, 0), number.screenPosition);
     }
-
-    // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
-    static AudioFader Layer() {
-        var layer = new GameObject("layer");
-        layer.AddComponent<AudioSource>().clip = new AudioClip();
-        AudioFader fader = layer.AddComponent<AudioFader>();
-        fader.init = true;
-        return fader;
-    }
-
-    [Fact]
-    public void SoundWaitsItsDelayThenFadesUpToTheTargetAndPlays() {
-        EngineLoop.Reset();
-        GameOptions.soundEnabled = true;
-        AudioFader fader = Layer();
-        fader.StartCoroutine(fader.SetTargetVolume(0.5f, 0.2f));
-        EngineLoop.Step(5);
-        Assert.Equal(0f, fader.audioComponent.volume);
-        Assert.False(fader.audioComponent.isPlaying);
-        EngineLoop.Step(100);
-        Assert.Equal(0.5f, fader.audioComponent.volume, 3);
-        Assert.True(fader.audioComponent.isPlaying);
-    }
-
-    [Fact]
-    public void LayerFlaggedForRemovalStopsAtSilenceAndGoes() {
-        EngineLoop.Reset();
-        GameOptions.soundEnabled = true;
-        AudioFader fader = Layer();
-        fader.targetVolume = 0.2f;
-        EngineLoop.Step(60);
-        Assert.True(fader.audioComponent.isPlaying);
-        fader.targetVolume = 0;
-        fader.willDestroy = true;
-        EngineLoop.Step(60);
-        Assert.False(fader.audioComponent.isPlaying);
-        Assert.True(fader == null);
-    }
-
-    [Fact]
-    public void SoundSwitchedOffSilencesAPlayingLayer() {
-        EngineLoop.Reset();
-        GameOptions.soundEnabled = true;
-        AudioFader fader = Layer();
-        fader.targetVolume = 1;
-        EngineLoop.Step(30);
-        GameOptions.soundEnabled = false;
-        EngineLoop.Step(1);
-        GameOptions.soundEnabled = true;
-        Assert.Equal(0f, fader.audioComponent.volume);
-        Assert.False(fader.audioComponent.isPlaying);
-    }
-
-    // The season the seasonal textures and objects follow, kept in the open save slot.
-    static void Season(string season) {
-        EngineLoop.Reset();
-        SecurePrefs.OpenSlot("p11");
-        SecurePrefs.Set(StringTable.SeasonPrefKey(), season, true);
-    }
-
-    // Opening the empty slot name leaves no slot open for the tests that follow.
-    static void CloseSlot() {
-        SecurePrefs.OpenSlot(SaveKeys.Empty());
-    }
-
-    static Texture2D Texture(string name) {
-        return new Texture2D(1, 1) { name = name };
-    }
-
-    [Fact]
-    public void WinterSeasonPutsTheWinterTexturesOnTheSeasonalMaterials() {
-        Season(StringTable.WinterSeason());
-        var switcher = new GameObject("switcher").AddComponent<SeasonalTextureSwitcher>();
-        Texture2D plain = Texture("plain"), winter = Texture("winter");
-        var material = new Material((Shader)null);
-        switcher.materials = new[] { material };
-        switcher.defaultTextures = new[] { plain };
-        switcher.winterTextures = new[] { winter };
-        switcher.ApplySeasonalTextures(false);
-        Assert.Same(winter, material.GetTexture(StringTable.TexturePropertyName()));
-        // Asking for the defaults puts the plain texture back whatever the season.
-        switcher.ApplySeasonalTextures(true);
-        Assert.Same(plain, material.GetTexture(StringTable.TexturePropertyName()));
-        CloseSlot();
-    }
-
-    [Fact]
-    public void SeasonalObjectsShowTheirSeasonAndHideOutOfIt() {
-        Season(StringTable.WinterSeason());
-        var tree = new GameObject("tree");
-        tree.SetActive(false);
-        var renderer = tree.AddComponent<MeshRenderer>();
-        renderer.material = new Material((Shader)null);
-        SeasonalTerrainTree seasonal = tree.AddComponent<SeasonalTerrainTree>();
-        Texture2D plain = Texture("plain"), winter = Texture("winter");
-        seasonal.seasonalRenderer = renderer;
-        seasonal.seasonalDefaultTexture = plain;
-        seasonal.seasonalTypes = new[] { StringTable.HalloweenSeason(), StringTable.WinterSeason() };
-        seasonal.seasonalTextures = new[] { Texture("halloween"), winter };
-        tree.SetActive(true);
-        Assert.Same(winter, renderer.material.mainTexture);
-
-        GameObject pumpkin = SeasonalObject(StringTable.HalloweenSeason());
-        GameObject snowman = SeasonalObject(StringTable.WinterSeason());
-        Assert.False(pumpkin.activeSelf);
-        Assert.True(snowman.activeSelf);
-
-        // A season the tree does not list gives it its default texture.
-        SecurePrefs.Set(StringTable.SeasonPrefKey(), StringTable.ScorchingSandsSeason(), true);
-        tree.SetActive(false);
-        tree.SetActive(true);
-        Assert.Same(plain, renderer.material.mainTexture);
-        CloseSlot();
-    }
-
-    static GameObject SeasonalObject(string season) {
-        var decoration = new GameObject("decoration");
-        decoration.SetActive(false);
-        decoration.AddComponent<CS_SeasonalObject>().seasonToToggleOnFor = season;
-        decoration.SetActive(true);
-        return decoration;
-    }
-
-    [Fact]
-    public void DebrisHidesAfterItsLifetimeAndRunsItAgainWhenReused() {
-        EngineLoop.Reset();
-        var bolt = new GameObject("bolt");
-        bolt.SetActive(false);
-        bolt.AddComponent<DebrisFading>().totalLifetimeSeconds = 1;
-        bolt.SetActive(true);
-        EngineLoop.Step(45);
-        Assert.True(bolt.activeSelf);
-        EngineLoop.Step(10);
-        Assert.False(bolt.activeSelf);
-        bolt.SetActive(true);
-        EngineLoop.Step(45);
-        Assert.True(bolt.activeSelf);
-    }
+#endif
 }
