@@ -45,7 +45,7 @@ public static class HostProgram {
         new[] { "ObjectNames.MusicAI", "MusicAI" },
         new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
         new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
-        new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest" },
+        new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
         new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a" },
@@ -54,6 +54,8 @@ public static class HostProgram {
         new[] { "ObjectNames.AddDetail", "AddDetail" },
         new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
         new[] { "ObjectNames.TestNPCPlayerHandler" },
+        new[] { "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4", "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4" },
+        new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
     };
 
     public static int Main(string[] args) {
@@ -116,6 +118,7 @@ public static class HostProgram {
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
         BuildChatBox();
         ExteriorPrefabs();
+        BuildEffectPrefabs();
     }
 
     /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
@@ -124,15 +127,68 @@ public static class HostProgram {
         if (manifest == null) return;
         Component c = GameObject.Find(Name("ObjectNames.GlobalExteriorManifest")).GetComponent(manifest);
         foreach (FieldInfo f in manifest.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-            if (f.FieldType == typeof(GameObject)) f.SetValue(c, Prefab(f.Name));
-            else if (f.FieldType == typeof(GameObject[])) f.SetValue(c, new[] { Prefab(f.Name) });
+            if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+            else if (f.FieldType == typeof(GameObject[])) f.SetValue(c, new[] { ActivePrefab(f.Name) });
         }
     }
 
-    static GameObject Prefab(string name) {
-        var prefab = new GameObject(name);
-        prefab.AddComponent<MeshRenderer>();
+    static GameObject ActivePrefab(string name) {
+        GameObject prefab = Prefab(name, typeof(MeshRenderer));
+        prefab.SetActive(true);
         return prefab;
+    }
+
+    /// <summary>
+    /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
+    /// parts the code takes from them: a music layer (source and fader; its copies are used as they
+    /// are made, so it is active, and silent until a copy's fader is started), a blood spray
+    /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
+    /// switch their copies on when used, so these stay inactive).
+    /// </summary>
+    static void BuildEffectPrefabs() {
+        Component music = Find("ObjectNames.MusicAI", "MusicAI");
+        if (music != null) {
+            GameObject layer = Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader"));
+            layer.SetActive(true);
+            Set(music, "faderPrefab", layer);
+        }
+        Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
+        if (effects == null) return;
+        Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
+        Set(effects, "bloodDecal", Enumerable.Range(0, 3).Select(i => Prefab("bloodDecal", typeof(MeshRenderer), Code.GetType("BloodDecal"))).ToArray());
+        Set(effects, "rainDrop", RainPrefab("rainDrop"));
+        Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
+        Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+    }
+
+    static Component Find(string name, string component) {
+        Type t = Code.GetType(component);
+        return t == null ? null : GameObject.Find(Name(name)).GetComponent(t);
+    }
+
+    static void Set(Component c, string field, object value) {
+        c.GetType().GetField(field).SetValue(c, value);
+    }
+
+    static GameObject Prefab(string name, params Type[] components) {
+        var prefab = new GameObject(name);
+        prefab.SetActive(false);
+        foreach (Type t in components) if (t != null) prefab.AddComponent(t);
+        return prefab;
+    }
+
+    static GameObject RainPrefab(string name) {
+        GameObject drop = Prefab(name, Code.GetType("dl"));
+        Component rain = drop.GetComponent(Code.GetType("dl"));
+        if (rain == null) return drop;
+        foreach (string plane in new[] { "plane1", "plane2" }) {
+            var child = new GameObject(plane);
+            child.transform.parent = drop.transform;
+            var renderer = child.AddComponent<MeshRenderer>();
+            renderer.material = new Material((Shader)null);
+            Set(rain, plane, renderer);
+        }
+        return drop;
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>

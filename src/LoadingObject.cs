@@ -23,6 +23,12 @@ public class LoadingObject : MonoBehaviour {
 	public float loadFinishedTime;
 	[NonSerialized]
 	public object focus;
+	// The ambient sounds that the weather plays on the main camera in the morning, afternoon and
+	// evening (the world manager holds those of the night, the weathers and the places); the scene
+	// sets them.
+	public AudioClip morningAmbient;
+	public AudioClip afternoonAmbient;
+	public AudioClip eveningAmbient;
 
 	/// <summary>How many pieces of content this build holds beyond its content version: it holds no content list, so none.</summary>
 	public virtual int CountNewContent() {
