@@ -412,4 +412,86 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 		if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
 			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
 	}
+
+	/// <summary>
+	/// Takes the parts the attacks use, as the readable twins' Awake does: the emitter, hit box,
+	/// torso and radii from the inspector fields, the enemy's handler, controller, state and body,
+	/// and the animation that the enemy's animation holder carries.
+	/// </summary>
+	public virtual void Awake()
+	{
+		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		cachedTransform = animationTorso;
+		vomitRadius = aRad;
+		theVomitRadius = vRad;
+		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		movementComp = GetComponent<EnemyLocomotion>();
+		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		cachedRigidbody = GetComponent<Rigidbody>();
+		if (isHalloweenMother)
+			DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae = GetComponent<DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470>();
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if ((bool)source)
+			animationMesh = source.animationMesh;
+		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+	}
+
+	/// <summary>
+	/// Each time the enemy comes out of the pool it starts watching its target again.
+	/// </summary>
+	public virtual void OnEnable()
+	{
+		StartCoroutine(WatchLoop());
+	}
+
+	/// <summary>
+	/// Every 0.35 s while active, as the readable twins watch: the spray's cool-down runs down,
+	/// the target and its player number come from the controller, a scream and a spray are tried,
+	/// and then the target counts as valid while it is there and active; the attacks start only on
+	/// a valid target.
+	/// </summary>
+	private System.Collections.IEnumerator WatchLoop()
+	{
+		for (;;)
+		{
+			yield return new WaitForSeconds(0.35f);
+			if (!gameObject.activeSelf)
+				continue;
+			if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
+				DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f;
+			if (hasSpecialAttack && (specialAttackTimer += 0.35f) >= specialAttackCooldown)
+			{
+				specialAttackTimer = 0;
+				StartCoroutine(new eb(this).GetEnumerator());
+			}
+			if ((bool)movementComp)
+				targetPlayer = movementComp.targetPlayer;
+			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (bool)targetPlayer ? targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>() : null;
+			DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+			TryScream();
+			TryVomit();
+			DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+		}
+	}
+
+	/// <summary>
+	/// The first scream comes once the target is valid; after it, one try in screamRatio.
+	/// </summary>
+	private void TryScream()
+	{
+		if ((bool)targetPlayer && (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0))
+			StartCoroutine(new ej(this).GetEnumerator());
+	}
+
+	/// <summary>
+	/// Sprays when the cool-down is over and nothing solid stands within the vomit radius ahead;
+	/// the spray itself waits for the target inside the hit box.
+	/// </summary>
+	private void TryVomit()
+	{
+		if ((bool)targetPlayer && (bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+			StartCoroutine(new eh(this).GetEnumerator());
+	}
 }

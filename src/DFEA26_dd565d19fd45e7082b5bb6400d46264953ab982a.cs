@@ -1,6 +1,7 @@
 using System.Reflection;
 
 using System;
+using UnityEngine;
 
 [System.Serializable]
 public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
@@ -184,4 +185,90 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 	private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
 	private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
 	private UnityEngine.Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+
+	/// <summary>
+	/// Takes the parts the attacks use, as the readable twins' Awake does: the emitter, hit box,
+	/// torso and radii from the inspector fields, the enemy's handler, controller, state and body,
+	/// and the animation that the enemy's animation holder carries.
+	/// </summary>
+	public virtual void Awake()
+	{
+		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
+		DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+		theVomitRadius = vRad;
+		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		movementComp = GetComponent<EnemyLocomotion>();
+		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if ((bool)source)
+			animationMesh = source.animationMesh;
+		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+	}
+
+	/// <summary>
+	/// Each time the enemy comes out of the pool it starts watching its target again.
+	/// </summary>
+	public virtual void OnEnable()
+	{
+		StartCoroutine(WatchLoop());
+	}
+
+	/// <summary>
+	/// Every 0.35 s while active, as the readable twins watch: the spray's cool-down runs down,
+	/// the target and its player number come from the controller, a scream and a spray are tried,
+	/// and then the target counts as valid while it is there and active; the attacks start only on
+	/// a valid target.
+	/// </summary>
+	private System.Collections.IEnumerator WatchLoop()
+	{
+		for (;;)
+		{
+			yield return new WaitForSeconds(0.35f);
+			if (!gameObject.activeSelf)
+				continue;
+			if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
+				DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f;
+			if ((bool)movementComp)
+				targetPlayer = movementComp.targetPlayer;
+			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (bool)targetPlayer ? targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>() : null;
+			DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+			TryScream();
+			TryVomit();
+			DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+		}
+	}
+
+	/// <summary>
+	/// The first scream comes once the target is valid; after it, one try in screamRatio.
+	/// </summary>
+	private void TryScream()
+	{
+		if ((bool)targetPlayer && (Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0))
+			StartCoroutine(new jo(this).GetEnumerator());
+	}
+
+	/// <summary>
+	/// Sprays when the cool-down is over and nothing solid stands within the vomit radius ahead;
+	/// the spray itself waits for the target inside the hit box.
+	/// </summary>
+	private void TryVomit()
+	{
+		if ((bool)targetPlayer && (bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
+	}
+
+	/// <summary>
+	/// True when something solid stands within 1.1 times the range straight ahead: a collider that
+	/// is not a trigger, off the ignored layers, and not tagged as one of the two tags the sight
+	/// checks ignore. As in the twin DFEA26_3ea3b5d0….
+	/// </summary>
+	public virtual bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range)
+	{
+		RaycastHit hit;
+		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
+	}
 }
