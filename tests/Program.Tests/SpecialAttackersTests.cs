@@ -1,0 +1,174 @@
+// Part P6: special attackers. Each test builds its objects as the start and the code do, steps the
+// engine stand-in's frames and checks what the job leaves behind.
+using UnityEngine;
+using Xunit;
+using ScreamingSiren = DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
+using FrostSiren = DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a;
+using SirenClips = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+
+public class SpecialAttackersTests
+{
+	public SpecialAttackersTests()
+	{
+		EngineLoop.Reset();
+	}
+
+	#region Sirens
+
+	// The scene's object cache, which a siren's reset takes the player from.
+	static void SceneCache()
+	{
+		var cache = new GameObject("cache");
+		cache.SetActive(false);
+		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_player0 = new GameObject("player");
+	}
+
+	// An enemy body as its prefab carries it: animation holder with the scream clip, controller,
+	// component container, handler, effects and state; built inactive and woken whole.
+	static GameObject SirenBody(float screamLength)
+	{
+		var body = new GameObject("siren");
+		body.SetActive(false);
+		var clips = body.AddComponent<Animation>();
+		clips.AddClip(new AnimationClip { length = screamLength }, SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+		body.AddComponent<EnemyAnimation>().animationMesh = clips;
+		body.AddComponent<EnemyLocomotion>();
+		body.AddComponent<Enemy>();
+		body.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		body.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+		body.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		return body;
+	}
+
+	[Fact]
+	public void SirenScreamsAtItsTargetAndStandsStillForTheClip()
+	{
+		var player = new GameObject("player");
+		var body = SirenBody(2f);
+		var siren = body.AddComponent<ScreamingSiren>();
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		var controller = body.GetComponent<EnemyLocomotion>();
+		controller.targetPlayer = player;
+
+		// The first watch pass (0.35 s) makes the target valid, the second (0.7 s) starts the scream.
+		EngineLoop.Step(30);
+		Assert.True(controller.movementEnabled);
+		EngineLoop.Step(20);
+		Assert.False(controller.movementEnabled);
+		Assert.True(body.GetComponent<Animation>().IsPlaying(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae));
+		// 70% of the clip, the summons, then the last 30%: two seconds in all.
+		EngineLoop.Step(100);
+		Assert.True(controller.movementEnabled);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void FrostSirenWindsUpThenPulsesFiveBlastsThroughItsScream()
+	{
+		SceneCache();
+		var blast = new GameObject("scream blast");
+		blast.AddComponent<Detonator>();
+		blast.AddComponent<BloodExplosion>();
+		var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+		effects.screamExplosion = blast;
+		ParticleManager.effectManifest = effects;
+		var player = new GameObject("player");
+		var body = SirenBody(2f);
+		body.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().explodeDamage = ValueGuard.Protect(10f);
+		var siren = body.AddComponent<FrostSiren>();
+		siren.isFrostbiteSiren = true;
+		siren.snowScreamStart = new GameObject("snow start");
+		siren.snowScreamCurrent = new GameObject("snow current");
+		siren.snowScreamStart.SetActive(false);
+		siren.snowScreamCurrent.SetActive(false);
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		EngineLoop.Step(40);
+		Assert.True(siren.snowScreamStart.activeSelf);
+		// Two seconds of wind-up, then the scream: two blasts at 0.15 s and three more 0.6 s apart.
+		EngineLoop.Step(110);
+		Assert.False(siren.snowScreamStart.activeSelf);
+		Assert.True(siren.snowScreamCurrent.activeSelf);
+		EngineLoop.Step(130);
+		Assert.False(siren.snowScreamCurrent.activeSelf);
+		Assert.Equal(5, Object.FindObjectsOfType<Detonator>().Length - 1);
+	}
+
+	[Fact]
+	public void SirenKeepsItsValuePairThroughItsBase()
+	{
+		SirenCore siren = new GameObject("siren").AddComponent<FrostSiren>();
+		siren.SetPrimaryValue(12f);
+		siren.SetSecondaryValue(3.5f);
+		Assert.Equal(12f, siren.GetPrimaryValue());
+		Assert.Equal(3.5f, siren.GetSecondaryValue());
+	}
+
+	[Fact]
+	public void FrostSirenResetHidesItsSnowAndScreamsLessOften()
+	{
+		SceneCache();
+		var siren = new GameObject("siren").AddComponent<FrostSiren>();
+		siren.isFrostbiteSiren = true;
+		siren.snowScreamStart = new GameObject("snow start");
+		siren.snowScreamCurrent = new GameObject("snow current");
+
+		siren.Reinitialize();
+
+		Assert.Equal(20, siren.screamRatio);
+		Assert.False(siren.snowScreamStart.activeSelf);
+		Assert.False(siren.snowScreamCurrent.activeSelf);
+		Assert.False(EngineLoop.Quit);
+		siren.isFrostbiteSiren = false;
+		siren.Reinitialize();
+		Assert.Equal(30, siren.screamRatio);
+	}
+
+	[Fact]
+	public void SirenResetThatStopsShortOfItsStepsIsAnIntegrityError()
+	{
+		// Without the object cache the reset throws before its six counted steps.
+		GlobalObjectCache.instance = null;
+		new GameObject("siren").AddComponent<FrostSiren>().Reinitialize();
+		Assert.True(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void ReadableSirenTwinKeepsItsValuePairAndResets()
+	{
+		SceneCache();
+		var siren = new GameObject("siren").AddComponent<rAssartStartSiren2>();
+		siren.SetPrimaryValue(40f);
+		siren.SetSecondaryValue(2f);
+		siren.isFrostbiteSiren = true;
+		siren.snowScreamStart = new GameObject("snow start");
+		siren.snowScreamCurrent = new GameObject("snow current");
+
+		siren.Reinitialize();
+
+		Assert.Equal(40f, siren.GetPrimaryValue());
+		Assert.Equal(2f, siren.GetSecondaryValue());
+		Assert.Equal(20, siren.screamRatio);
+		Assert.False(siren.snowScreamCurrent.activeSelf);
+	}
+
+	[Fact]
+	public void SirenEnemyHealthIsMaskedAndItsResetPassesItsCounts()
+	{
+		SceneCache();
+		var siren = new GameObject("siren").AddComponent<SirenEnemy>();
+		siren.SetHealth(75f);
+		Assert.Equal(75f, siren.GetHealth());
+
+		siren.ResetState();
+
+		Assert.Equal(30, siren.screamRatio);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	#endregion
+}
