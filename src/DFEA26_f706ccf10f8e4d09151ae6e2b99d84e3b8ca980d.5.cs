@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour {
+public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 {
  /// <summary>
  /// This generator loads a map scene at a grid position (x, y) with an optional rotation. It places
  /// the landmarks, rebuilds the minimap and terrain, and sets frame timing.
@@ -275,10 +275,10 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     this.spawned = new List<GameObject>();
     this.prefab = null;
     // An exterior key with no prefab in the manifest also ends the run with no boxes spawned.
-    if (!GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(this.exteriorKey)) {
+    if (!GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(this.exteriorKey)) {
      return false;
     }
-    this.prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[this.exteriorKey];
+    this.prefab = GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes[this.exteriorKey];
     DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b = 39.75f;
     // Always instantiates 700 inactive-candidate copies of the prefab in one frame. The random
     // subset is taken from these.
@@ -321,7 +321,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
      this.box.eventBox = true;
      this.box.exemptFromChecks = true;
      DFEA26_6294989ef34ef78adc1d02e558674f45e843850d = DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 + DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
-     this.box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+     this.box.Register();
      DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = -30f;
      this.self.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(this.candidates[this.pick]);
      DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = 101;

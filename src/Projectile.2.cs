@@ -434,7 +434,7 @@ public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc1
 				{
 					critical = 1;
 				}
-				DamageNumberSpawner.Spawn(0, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
+				ParticleManager.ShowDamageNumber(0, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
 			}
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
 			sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);

@@ -26,9 +26,9 @@ public partial class boss_bruiser : MonoBehaviour
 	[System.NonSerialized] public float specialAttackTimer;
 	private float attackCooldown;
 	private object attackHandle;
-	private int guardedLimit;
+	private float guardedLimit;
 	private float guardedLimitCopy;
-	private int guardedCooldownGate;
+	private float guardedCooldownGate;
 	private float guardedCooldownGateCopy;
 	private Animation animationMesh;
 	private EnemyAnimation animationComp;
@@ -41,6 +41,15 @@ public partial class boss_bruiser : MonoBehaviour
 	public virtual void Start()
 	{
 		Initialize();
+	}
+
+	/// <summary>
+	/// The attack lock is taken on the first player tracked and let go when none is tracked.
+	/// </summary>
+	public virtual void FixedUpdate()
+	{
+		if (!targetPlayer) targetNameKey = string.Empty;
+		else if (targetNameKey == string.Empty) targetNameKey = ValueGuard.Encode(targetPlayer.name);
 	}
 
 	/// <summary>
