@@ -65,6 +65,45 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SirenSpraysAPlayerStandingInItsHitBox()
+	{
+		var body = SirenBody(0.1f);
+		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+		var nozzle = new GameObject("nozzle");
+		nozzle.transform.parent = body.transform;
+		var emitter = nozzle.AddComponent<ParticleEmitter>();
+		var zone = new GameObject("hit box");
+		zone.transform.parent = body.transform;
+		zone.transform.localPosition = new Vector3(0, 0, 2);
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		zone.GetComponent<BoxCollider>().size = new Vector3(2, 2, 4);
+		var box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+		var siren = body.AddComponent<ScreamingSiren>();
+		siren.vEm = emitter;
+		siren.vBx = box;
+		siren.lookNozzle = nozzle;
+		siren.vRad = 4f;
+		var player = new GameObject("player");
+		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.transform.position = new Vector3(0, 0, 2);
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		var controller = body.GetComponent<EnemyLocomotion>();
+		controller.targetPlayer = player;
+
+		// The first scream (0.7 s) is over at once; the third watch pass (1.05 s) sprays.
+		EngineLoop.Step(60);
+		Assert.True(emitter.emit);
+		Assert.False(controller.movementEnabled);
+		// The hit check at 0.9 s, then the rest of the clip less 0.35 s.
+		EngineLoop.Step(80);
+		Assert.False(emitter.emit);
+		Assert.True(controller.movementEnabled);
+	}
+
+	[Fact]
 	public void FrostSirenWindsUpThenPulsesFiveBlastsThroughItsScream()
 	{
 		SceneCache();
