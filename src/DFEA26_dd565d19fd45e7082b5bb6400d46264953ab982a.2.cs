@@ -14,6 +14,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore
 	private int encodedZeroB;
 	private int resetCount;
 	private float resetTime;
+	public float animationSpeed = 1f;
 	private static float filler01;
 	private static float filler02;
 	private static float filler03;
@@ -55,7 +56,6 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : SirenCore
 	private static float filler39;
 	private static float filler40;
 	private static float filler41;
-	public float animationSpeed = 1f;
 	public override DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetState() => vBx;
 	
 	public override void SetPrimaryValue(float value) {

@@ -77,7 +77,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                         {
                             hitDistance = 9999f;
                             targetDistance = 9999f;
-                            // Both distances start at 9999, so the marker test below stays false
+                            // Both distances start at 9999, so the hit test below stays false
                             // when the nozzle or the target is missing.
                             if ((bool)self.lookNozzle && (bool)self.targetPlayer)
                             {
@@ -91,8 +91,8 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                                 // The mask is inverted, so the ray hits every layer except the
                                 // bits set in the constant.
                                 layerMask = ~layerMask;
-                                // The cast reaches 1.5 times the vomit radius. A trigger, marker
-                                // or bio collider counts as no blocking hit, and hitDistance stays
+                                // The cast reaches 1.5 times the vomit radius. A trigger or a
+                                // collider with either ignored tag counts as no blocking hit, and hitDistance stays
                                 // at 9999.
                                 if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) == fn && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                                 {
@@ -100,7 +100,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                                     forwardTraceLength = 41.25f - firingTime;
                                 }
                             }
-                            // The marker shows only if nothing blocks the path before the target
+                            // The hit box starts wounding only if nothing blocks the path before the target
                             // and the target is within 2.5 radii. With radius 4, a target 9 away
                             // qualifies and one 10 away does not.
                             if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
@@ -148,9 +148,9 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                             gunScreenFXCloseTime = gunScreenFXCloseDelay - gunScreenFXCloseTweenTime;
                         }
                         // The run ends without firing if an attack is already running, if the
-                        // turret is inactive, unusable or hidden, or if the screen effect has not
-                        // fully faded in. fadeAlpha defaults to 1 when there is no screen effect,
-                        // so only that effect can block the run.
+                        // target is not valid, the target is not in the hit box, the siren is hidden,
+                        // or the enemy has not fully faded in. fadeAlpha defaults to 1 when there is
+                        // no handler, so only the handler can block the run.
                         if (self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
                             self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
@@ -173,7 +173,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                         self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
                         turretAnimTime = 32 + stepReloadTime;
                         if ((bool)self.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                        // gunScreenFX is used here without a presence check, unlike the fade test
+                        // The handler is used here without a presence check, unlike the fade test
                         // above.
                         if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
                         self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
@@ -182,7 +182,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
                         vomitMarkerDuration = 90.5f + findTargetDelay;
                         self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
                         turretAnimTime = 27.75f + unPanTime;
-                        // Spraying has started. The marker check in state 2 runs 0.9 s later.
+                        // Spraying has started. The hit check in state 2 runs 0.9 s later.
                         return Yield(2, new WaitForSeconds(0.9f));
                     }
                 }
