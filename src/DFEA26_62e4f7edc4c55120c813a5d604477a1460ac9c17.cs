@@ -89,8 +89,8 @@ public class DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17 : UnityEngine.MonoB
                     // A fourth setting of zero or below falls back to the shared default value
                     // from GlobalPlayerManifest.
                     if (!(materialSettings[i].Value[3] <= 0)) materials[i].SetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f(), materialSettings[i].Value[3]);
-                    else materials[i].SetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f(), GlobalPlayerManifest.DFEA26_ee28ac2f747a57ea077f7599675636781fd2c166);
-                    materials[i].SetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_462c6b63ed9918d59f55bf9f2f8bf221ab3416c5(materialSettings[i].Value[0], materialSettings[i].Value[1], materialSettings[i].Value[2]));
+                    else materials[i].SetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f(), GlobalPlayerManifest.DefaultAlpha);
+                    materials[i].SetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.GetEnhancedColor(materialSettings[i].Value[0], materialSettings[i].Value[1], materialSettings[i].Value[2]));
                 }
             }
         quadRenderer.materials = materials;
@@ -166,7 +166,7 @@ public class DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17 : UnityEngine.MonoB
             {
                 materials[i].shader = texturedShader;
                 if (!(materialSettings[i].Value[3] <= 0)) alpha += materialSettings[i].Value[3];
-                else alpha += GlobalPlayerManifest.DFEA26_ee28ac2f747a57ea077f7599675636781fd2c166;
+                else alpha += GlobalPlayerManifest.DefaultAlpha;
                 if (!(alpha >= 0)) alpha = 0;
                 if (!(alpha <= 1f)) alpha = 1f;
                 materials[i].SetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f(), alpha);

@@ -10,7 +10,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 /// <summary>
 /// Applies one avatar part ("USERHAIR", "USERBEARD" or "USERSKIN") and always returns false, so
 /// callers cannot use the result to tell success from a skip. Renderers and materials are appended
-/// to the shared visibleRenderers and materialsToCombine lists and also to per-part caches, so an
+/// to the shared visibleRenderers and DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c lists and also to per-part caches, so an
 /// unchanged selection can be replayed later without reloading.
 /// </summary>
 public virtual bool DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39( string typeCF)
@@ -57,9 +57,9 @@ if(submittedColor.IndexOf(",") > -1)
     submittedColor = DFEA26_87a923b49eedc7b1924b7c673f34b17e1c172dce(submittedColor);
 // Names and colours are lower-cased here, so every later comparison and cache check is
 // case-insensitive against the stored values.
-submittedName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(submittedName).ToLower();
+submittedName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.NormalizeSymbol(submittedName).ToLower();
 DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = 58 + DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7;
-submittedColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(submittedColor).ToLower();
+submittedColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.NormalizeSymbol(submittedColor).ToLower();
 DFEA26_dbe475f9bd1d6b192f98575ca1f05d10a5494476 = -19.75f;
 
 // A beard is skipped for the "mm" choice and for female avatars, before any cache state is
@@ -71,86 +71,86 @@ if (typeCF == "USERBEARD" && (submittedName == "mm" || gender == "FEMALE"))
 // materials are replayed and the model object is re-enabled, with no reload or re-tint.
 if(typeCF == "USERHAIR")
 {
-if (userHairName == submittedName && userHairColor == submittedColor)
+if (DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 == submittedName && DFEA26_b42c89f7f0dddaa31947bd8590b3c6988584db3f == submittedColor)
 {
     for (int i = 0; i < visibleRenderersHair.Count; i++)
         visibleRenderers.Add(visibleRenderersHair[i]);
 
 
     for (int q = 0; q < materialsToCombineHair.Count; q++)
-        materialsToCombine.Add(materialsToCombineHair[q]);
+        DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHair[q]);
     
-    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     // The object lookup may find nothing, so it is only activated when present.
     if (fix) fix.SetActive(true);
     return false;
 }
 else
 {
-    // On a change, resetCombined is raised and the part's caches are cleared before the new name
+    // On a change, DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 is raised and the part's caches are cleared before the new name
     // and colour are stored, so the rest of the method refills them from scratch.
-    resetCombined = true;
+    DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
     visibleRenderersHair.Clear();
     DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(29 - DFEA26_b442830e6b3040fa0739cefa8e5c553b08f1d5db);
     materialsToCombineHair.Clear();
     DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35 = -8;
-    userHairName = submittedName;
+    DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 = submittedName;
     DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd = (int)(DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf - DFEA26_c7b7811ef1cdc92540371fb694747530043da56e);
-    userHairColor = submittedColor;
+    DFEA26_b42c89f7f0dddaa31947bd8590b3c6988584db3f = submittedColor;
     DFEA26_08bdd059461640bb17bfbacb189d509d3041ce4c = (int)(DFEA26_65370f031597168471ebc601ad6d8f0157b70f4b - DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749);
 }
 }
 else if(typeCF == "USERBEARD")
 {
-if (userBeardName == submittedName && userBeardColor == submittedColor)
+if (DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 == submittedName && DFEA26_393530c5f367c17a01a35adc1709f23c2fa6316e == submittedColor)
 {
     for (int i = 0; i < visibleRenderersBeard.Count; i++)
         visibleRenderers.Add(visibleRenderersBeard[i]);
     
     for (int j = 0; j < materialsToCombineBeard.Count; j++)
-        materialsToCombine.Add(materialsToCombineBeard[j]);
+        DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineBeard[j]);
     
-    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
     return false;
 }
 else
 {
-    resetCombined = true;
+    DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
     visibleRenderersBeard.Clear();
     DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb = 30 - DFEA26_2cc38434e338eb41957ebfcf189d3bf44775bf77;
     materialsToCombineBeard.Clear();
     DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = DFEA26_0f08d749d0aff5f51ed1e44843d230f5c23b1019 - DFEA26_fa7debf2172a1a79bba731e80247257f980883ad;
-    userBeardName = submittedName;
+    DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 = submittedName;
     DFEA26_fcdd2c80d93bfa060c398c097946071a9a537025 = 73.5f;
-    userBeardColor = submittedColor;
+    DFEA26_393530c5f367c17a01a35adc1709f23c2fa6316e = submittedColor;
     DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b = (int)(DFEA26_fa7debf2172a1a79bba731e80247257f980883ad - DFEA26_65370f031597168471ebc601ad6d8f0157b70f4b);
 }
 }
 else if(typeCF == "USERSKIN")
 {
-if (userSkinName == submittedName && userSkinColor == submittedColor)
+if (DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 == submittedName && DFEA26_e2fd0c8475bc29e2f25c34272dfe1523d6292e26 == submittedColor)
 {
     for (int i = 0; i < visibleRenderersSkin.Count; i++)
         visibleRenderers.Add(visibleRenderersSkin[i]);
 
     for (int k = 0; k < materialsToCombineSkin.Count; k++)
-        materialsToCombine.Add(materialsToCombineSkin[k]);
+        DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineSkin[k]);
     
-    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
     return false;
 }
 else
 {
-    resetCombined = true;
+    DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
     visibleRenderersSkin.Clear();
     DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd = (int)yIndex;
     materialsToCombineSkin.Clear();
     DFEA26_d84fff8f488dc7be8fc50289c03b3e05b1daa320 = -18.25f;
-    userSkinName = submittedName;
+    DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 = submittedName;
     DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd = 68;
-    userSkinColor = submittedColor;
+    DFEA26_e2fd0c8475bc29e2f25c34272dfe1523d6292e26 = submittedColor;
     DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b = (int)(36.5f - DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35);
 }
 }
@@ -180,7 +180,7 @@ if(typeCF == "USERHAIR")
 
 // The manifest maps the colour choice to its final form; a value containing "^" is treated as a
 // palette entry below.
-submittedColor = globalManifest.DFEA26_a6d24aaa89ec6b4aa6417360dca5dd1dc44b6b1f(submittedColor);
+submittedColor = globalManifest.GetColourFromStringName(submittedColor);
 
 
 DFEA26_7576c3947510e657acf4e6f48fb49f76ce767e1a = (int)defaultMaxPosition;
@@ -191,7 +191,7 @@ bool paletteFound = false;
 if (!string.IsNullOrEmpty(submittedColor))
     if (submittedColor.Contains("^"))
     {
-        colorArray = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_79c369baf1cdf09d2885e45401adc1d899fc9eb1(submittedColor);
+        colorArray = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.ParseFloats(submittedColor);
         paletteFound = true;
         DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf = (int)defaultMinPosition;
     }
@@ -199,7 +199,7 @@ if (!string.IsNullOrEmpty(submittedColor))
 // The material is resolved before the branch. When the manifest check passes, only the material is
 // queued for combining and no model is loaded; otherwise the part's model object is enabled and
 // its renderer is used.
-submittedMaterial = DFEA26_bff63c34d9b403e91ef589bfe0c3889013b42bda(typeCF,submittedName, submittedColor);
+submittedMaterial = SelectMaterial(typeCF,submittedName, submittedColor);
 DFEA26_fcdd2c80d93bfa060c398c097946071a9a537025 = 74.25f + DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98;
 if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(submittedName)) if (submittedMaterial == null)
                                 {
@@ -209,7 +209,7 @@ if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(submittedName
                                 {
                                     // The pair goes both to the shared list and to the per-part
                                     // cache, so a later unchanged call can replay it.
-                                    materialsToCombine.Add(new KeyValuePair<Material, float[]>(submittedMaterial, colorArray));
+                                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(new KeyValuePair<Material, float[]>(submittedMaterial, colorArray));
                                     DFEA26_01958b7742f72a709d0523f682b6f93f3a6bf581 = (int)defaultCurrentPosition;
                                     if (typeCF == "USERHAIR")
                                     {
@@ -226,7 +226,7 @@ if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(submittedName
                                 }
 else
 {
-    GameObject loadedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject loadedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     // A missing model object ends the call with nothing added for this part.
     if (!loadedObject) return false;
 
@@ -259,9 +259,9 @@ else
         {
             float metallicFix = 0f;
             float defaultSmoothness = 0f;
-            if (renderer.material.HasProperty("DFEA26_e30e82ce57c7ba00f9bab1ca49f807eff9358756"))
+            if (renderer.material.HasProperty(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30c3ef42bc26a202fe9ff75a74ea9efef8532928f()))
             {
-                defaultSmoothness = renderer.material.GetFloat("DFEA26_e30e82ce57c7ba00f9bab1ca49f807eff9358756");
+                defaultSmoothness = renderer.material.GetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30c3ef42bc26a202fe9ff75a74ea9efef8532928f());
                 // The float starts at minus the material's current value, so the result is an
                 // offset from it. Example: current 0.3, palette 0.5 gives 0.2.
                 metallicFix -= defaultSmoothness;
@@ -271,18 +271,18 @@ else
             // Palette channels run 0-255 and are scaled to Unity's 0-1 range; for example
             // 255,128,0 becomes 1, about 0.5, 0.
             Color finalColor = new Color((colorArray[0] / 255f), (colorArray[1] / 255f), (colorArray[2] / 255f));
-            renderer.material.SetColor("DFEA26_1afe2db7cc3f6ca89a750cb900eda8291ea66605", finalColor);
+            renderer.material.SetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), finalColor);
 
             // A zero fourth value falls back to the manifest default instead of adding nothing.
             if (colorArray[3] != 0)
                 metallicFix += colorArray[3];
             else
-                metallicFix += GlobalPlayerManifest.DFEA26_ee28ac2f747a57ea077f7599675636781fd2c166;
+                metallicFix += GlobalPlayerManifest.DefaultAlpha;
             // Clamped to 0-1 so a negative offset or a large palette value stays in the material's
             // valid range.
             if (metallicFix < 0) metallicFix = 0;
             if (metallicFix > 1f) metallicFix = 1f;
-            renderer.material.SetFloat("DFEA26_7e9f916141b7e9cc661f6dc0a9e16d9cb0a26030", metallicFix);
+            renderer.material.SetFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f(), metallicFix);
         }
     }
     // The renderer is added even when no material was resolved, so the model still shows with its

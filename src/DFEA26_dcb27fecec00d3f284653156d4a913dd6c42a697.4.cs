@@ -54,14 +54,14 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // When the name lookup returns that fixed value, the name falls back to the part of the id
         // before the first underscore, e.g. "coat_02" becomes "coat".
         if (((System.String)itemName) == ((System.String)DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())) itemName = itemId.Split(new System.Char[] { "_"[0] })[0];
-        itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(itemName);
+        itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.NormalizeSymbol(itemName);
         DFEA26_0f08d749d0aff5f51ed1e44843d230f5c23b1019 = (int)seedB;
         // Lower-casing the name keeps it consistent for the model lookups, which join gender, "_"
         // and the name.
         itemName = itemName.ToLower();
         DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7 = 67 - DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98;
         System.String itemColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_1e7bd0e5ae4e392976e7254af4e5c3b6956de076(itemId);
-        itemColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(itemColor);
+        itemColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.NormalizeSymbol(itemColor);
         if (((System.String)slot) == ((System.String)DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()))
         {
             // Cache hit: the item id and colour match what this slot last loaded, so the renderers
@@ -79,7 +79,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineHats).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHats[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -109,7 +109,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineMasks).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineMasks[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -135,7 +135,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 System.Int32 j = default(System.Int32);
                 for (j = 0; j < ((int)(materialsToCombineCoats).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineCoats[j]);
             }
-            UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+            UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
             if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
             return;
         }
@@ -164,7 +164,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineShirts).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineShirts[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -191,7 +191,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombinePants).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombinePants[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -222,7 +222,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 }
                 // Unlike the other slots, the armour model is looked up by the raw item id, not
                 // the normalised lower-case name.
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemId));
+                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemId));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -248,7 +248,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // This happens before tint parsing, so any tint comes from the remapped string.
         if (!globalManifest.DFEA26_3354e91cc32bf45230de13d577ec1b0cd2a0c3c7(itemName))
         {
-            itemColor = globalManifest.DFEA26_a6d24aaa89ec6b4aa6417360dca5dd1dc44b6b1f(itemColor);
+            itemColor = globalManifest.GetColourFromStringName(itemColor);
             DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb = (int)(DFEA26_1200d226846917dc9b4951a22a02456b630312e3 - DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf);
         }
         System.Boolean hasTint = false;
@@ -257,11 +257,11 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // and null is also what gets queued with the material.
         if (!((System.String.IsNullOrEmpty(itemColor))) && itemColor.Contains("^"))
         {
-            tint = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_79c369baf1cdf09d2885e45401adc1d899fc9eb1(itemColor);
+            tint = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.ParseFloats(itemColor);
             hasTint = true;
             DFEA26_2cc38434e338eb41957ebfcf189d3bf44775bf77 = (int)(DFEA26_6f4490bd46d3908df9519254fc8d377bb568f8c6 + DFEA26_d84fff8f488dc7be8fc50289c03b3e05b1daa320);
         }
-        itemMaterial = DFEA26_bff63c34d9b403e91ef589bfe0c3889013b42bda(slot, itemName, itemColor);
+        itemMaterial = SelectMaterial(slot, itemName, itemColor);
         DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf = (int)(DFEA26_c7b7811ef1cdc92540371fb694747530043da56e - DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1);
         // A hat is skipped entirely when both it and the currently worn mask pass the same
         // manifest test. The mask id is lower-cased to match the name format.
@@ -296,7 +296,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         }
         else
         {
-            UnityEngine.GameObject itemObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+            UnityEngine.GameObject itemObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
             // With no model under gender_name there is nothing to show; the slot caches stay empty
             // from the reset above.
             if ((((UnityEngine.Object)itemObject) == ((UnityEngine.Object)null))) return;
@@ -336,7 +336,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                     itemRenderer.material.SetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), (UnityEngine.Color)tintColor);
                     // A tint alpha of exactly 0 counts as unset and falls back to the shared
                     // default, so a fully transparent tint can't be asked for this way.
-                    if (tint[((int)3)] != 0) alpha += (System.Single)tint[((int)3)]; else alpha += (System.Single)GlobalPlayerManifest.DFEA26_ee28ac2f747a57ea077f7599675636781fd2c166;
+                    if (tint[((int)3)] != 0) alpha += (System.Single)tint[((int)3)]; else alpha += (System.Single)GlobalPlayerManifest.DefaultAlpha;
                     // The result is clamped to 0..1. With a base of 0.9 and a tint alpha of 0.4,
                     // the raw -0.5 becomes 0.
                     if (!((double)alpha >= 0)) alpha = 0;

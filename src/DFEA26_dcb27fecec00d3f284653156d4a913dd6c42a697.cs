@@ -109,6 +109,42 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 	/// </summary>
 	[System.NonSerialized]
 	public bool DFEA26_6f0eb8d50d49624bb9ea4b076d8ca451437b062a;
+	[System.NonSerialized] public static int DFEA26_01958b7742f72a709d0523f682b6f93f3a6bf581;
+	[System.NonSerialized] public static float DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35;
+	[System.NonSerialized] public static int DFEA26_08bdd059461640bb17bfbacb189d509d3041ce4c;
+	[System.NonSerialized] public static int DFEA26_0f08d749d0aff5f51ed1e44843d230f5c23b1019;
+	[System.NonSerialized] public static int DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd;
+	[System.NonSerialized] public static float DFEA26_10c9fdf161f43242a6be5985158c90eb06383518;
+	[System.NonSerialized] public static float DFEA26_1200d226846917dc9b4951a22a02456b630312e3;
+	[System.NonSerialized] public static float DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98;
+	[System.NonSerialized] public static int DFEA26_250e18923da34a7387c6c8fe951a38b0087f8964;
+	[System.NonSerialized] public static int DFEA26_2b9501201c13634eddfee142d9bcea7d674b9df8;
+	[System.NonSerialized] public static int DFEA26_2cc38434e338eb41957ebfcf189d3bf44775bf77;
+	[System.NonSerialized] public static int DFEA26_38426a863e1a3e19df90bbf8326191c09922f790;
+	[System.NonSerialized] public static int DFEA26_3aff8045ce0b8bc87b28e60b6925fba0224189d0;
+	[System.NonSerialized] public static float DFEA26_45b7548679e24cc55d16c113fdd32683f3250e53;
+	[System.NonSerialized] public static int DFEA26_537495b2a19da31dc5052268f9e8094a1df1397a;
+	[System.NonSerialized] public static float DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7;
+	[System.NonSerialized] public static float DFEA26_65370f031597168471ebc601ad6d8f0157b70f4b;
+	[System.NonSerialized] public static int DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b;
+	[System.NonSerialized] public static int DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb;
+	[System.NonSerialized] public static float DFEA26_6f4490bd46d3908df9519254fc8d377bb568f8c6;
+	[System.NonSerialized] public static int DFEA26_7576c3947510e657acf4e6f48fb49f76ce767e1a;
+	[System.NonSerialized] public static int DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1;
+	[System.NonSerialized] public static float DFEA26_8c5a39317b3ac6609c3d33892d37dffbf856a156;
+	[System.NonSerialized] public static float DFEA26_9a77af5c11fe56fe301ef58f624c2614802d42ee;
+	[System.NonSerialized] public static float DFEA26_ab3726a7ad006bab9a9bff78769e9818d714ca10;
+	[System.NonSerialized] public static float DFEA26_b442830e6b3040fa0739cefa8e5c553b08f1d5db;
+	[System.NonSerialized] public static int DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf;
+	[System.NonSerialized] public static float DFEA26_c47f5f8779c6d5b2ba5a2707560fa31c5d313c99;
+	[System.NonSerialized] public static float DFEA26_c7b7811ef1cdc92540371fb694747530043da56e;
+	[System.NonSerialized] public static int DFEA26_c9c72ac927734ea36a04b413f41cc77270c2ea5e;
+	[System.NonSerialized] public static float DFEA26_d3c276ba5f3c28a33c58b71341fd224d2893d74e;
+	[System.NonSerialized] public static float DFEA26_d84fff8f488dc7be8fc50289c03b3e05b1daa320;
+	[System.NonSerialized] public static float DFEA26_dbe475f9bd1d6b192f98575ca1f05d10a5494476;
+	[System.NonSerialized] public static int DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749;
+	[System.NonSerialized] public static float DFEA26_fa7debf2172a1a79bba731e80247257f980883ad;
+	[System.NonSerialized] public static float DFEA26_fcdd2c80d93bfa060c398c097946071a9a537025;
 	
 	/// <summary>
 	/// Empty virtual hook that a subclass can override; the base version ignores value.
@@ -133,6 +169,9 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 		// The cached component is taken from this same GameObject and is null if none is attached;
 		// nothing here checks for that.
 		DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		// The model parts sit on the same object; the materials come from the scene's manifest.
+		DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = gameObject.GetComponent<DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2>();
+		globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
 	}
 	/// <summary>
 	/// Empty in this class, but being virtual it lets subclasses add enable-time setup.
@@ -145,4 +184,17 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 	/// slot is replaced, and a null texture is stored as given.
 	/// </summary>
 	public virtual void DFEA26_7424b6db74bf45d190d3a5a0a99aaa23ead649ab( Texture2D texture, bool secondary ) { if (secondary) DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 = texture; else { DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2 = texture; } }
+
+	/// <summary>
+	/// Puts the stored texture of one of the two slots on the base body's material, which ends an
+	/// avatar update. Without a base body the texture stays stored.
+	/// </summary>
+	public virtual void DFEA26_0052834fa5b5e9b29567b8df4dac03029b213a24(bool secondary) {
+		GameObject body = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f()));
+		if (body) {
+			DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = body.GetComponent<Renderer>().material;
+			DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17.mainTexture = secondary ? DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 : DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
+		}
+		isUpdatingAvatar = false;
+	}
 }

@@ -1,8 +1,7 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-public partial class FemaleHelmetObjects : MonoBehaviour {
+public partial class DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour {
     /// <summary>
     /// The five parameters are never read. Float-to-int casts truncate toward zero, so 120.75f
     /// becomes 120 and 126.5f becomes 126.

@@ -20,6 +20,10 @@ public class GameSettings : MonoBehaviour
     public static string gameMode = string.Empty;
     public static bool dangerWarningsEnabled = true;
     /// <summary>
+    /// Whether detail textures are added to the materials an avatar shows (off unless set).
+    /// </summary>
+    public static bool detailMode;
+    /// <summary>
     /// The map and the scene the music picks its tracks for.
     /// </summary>
     public static string mapName = string.Empty;

@@ -8,6 +8,35 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// </summary>
     [NonSerialized] public static float DefaultAlpha = 0.9f;
     [NonSerialized] public static Color DefaultTextColor = new Color(.9f, .9f, .9f);
+    /// <summary>
+    /// Name lists set on the component in the scene; each starts empty.
+    /// </summary>
+    public System.Collections.Generic.List<string> DFEA26_f59cc3f2761864970b262d60ba4f2ffd60e197cb = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_dff998f88c228609f67472c995d34a7695a30b7b = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_bbfc9eb31429df6991d63be712842da88eab2081 = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_8b658f9bf8b672a8ae3e4d4cb13876bf2d7d5b7d = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_0baf20ef9059b97fea5baf0150f861904b0e70b2 = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_d80cba58921dacc6dabcfc00c594d1834097a988 = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_47efc66a9f528818c5267b44d8e09de8972d1c7c = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_f3c6784538aad2fd71fa19ec0b67f59b16425a37 = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> DFEA26_f68373ee15153674a5f9552357e42cadbc47a353 = new System.Collections.Generic.List<string>();
+    /// <summary>
+    /// Outfit item lists set on the component in the scene, each empty until then: items that
+    /// cover the head (hair is not drawn under them), items drawn into the combined body texture
+    /// instead of as a model of their own, and items that keep their own colour.
+    /// </summary>
+    public System.Collections.Generic.List<string> headCoveringItems = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> combinedItems = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<string> fixedColourItems = new System.Collections.Generic.List<string>();
+    public bool DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(string itemName) {
+        return headCoveringItems.Contains(itemName);
+    }
+    public bool DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(string itemName) {
+        return combinedItems.Contains(itemName);
+    }
+    public bool DFEA26_3354e91cc32bf45230de13d577ec1b0cd2a0c3c7(string itemName) {
+        return fixedColourItems.Contains(itemName);
+    }
     public bool IsRegistered(string playerName) {
         return DFEA26_f59cc3f2761864970b262d60ba4f2ffd60e197cb.Contains(playerName);
     }

@@ -5,6 +5,9 @@ public UnityEngine.AudioClip GetAudioClip(string key){
 // is not an AudioClip yields null through "as" rather than throwing.
 return !objectVars.ContainsKey((object)Boo.Lang.Runtime.RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f(), key)) ? null : objectVars[(object)Boo.Lang.Runtime.RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f(), key)] as UnityEngine.AudioClip;
 }
+public bool AssetExists(string key){
+return objectVars.ContainsKey((object)key);
+}
 public UnityEngine.Material GetMaterial(string key){
 if (!objectVars.ContainsKey((object)key)) return null;
 object value = objectVars[(object)key];

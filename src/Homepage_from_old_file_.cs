@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
+using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 
     public partial class  DFEA26_f2d0a12d55e5111179a73d761ed31d160f803e50   :   MonoBehaviour  {
 
@@ -110,7 +111,7 @@ using UnityEngine.SceneManagement;
 	    return double.TryParse((string)text, out parsed);
     }
     
-    public   override   void Main ()    {
+    public   virtual   void Main ()    {
     DFEA26_6c26cdd921e3b967b0ce2cc1b93075d8b0e4a313  =  45.75f;
     }
     

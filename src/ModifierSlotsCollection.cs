@@ -5,6 +5,42 @@ using UnityEngine;
 public partial class ModifierSlotsCollection : MonoBehaviour {
 
 	/// <summary>
+	/// The material colour slots: the player number each slot belongs to (-1 while free), and per
+	/// slot the colour values and toggles, their targets, and the reference objects of the three
+	/// material channels.
+	/// </summary>
+	public static int[] matC_player = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(-1, 99));
+	public static int[] matC_r = new int[99], matC_g = new int[99], matC_b = new int[99], matC_toggle_r = new int[99], matC_toggle_g = new int[99], matC_toggle_b = new int[99], matC_mat_r = new int[99], matC_mat_g = new int[99], matC_mat_b = new int[99], matC_intensity = new int[99];
+	public static float[] matCTarget_r = new float[99], matCTarget_g = new float[99], matCTarget_b = new float[99], matCTarget_toggle_r = new float[99], matCTarget_toggle_g = new float[99], matCTarget_toggle_b = new float[99], matCTarget_intensity = new float[99], matCTarget_a = new float[99], matCTarget_toggle_a = new float[99], matCTarget_mat_a = new float[99];
+	public static GameObject[] matCRef_mat_r = new GameObject[99], matCRef_mat_g = new GameObject[99], matCRef_mat_b = new GameObject[99];
+
+	/// <summary>
+	/// The slot of player mpnum, or -1. With create, a player without one takes the first free
+	/// slot (still -1 when all are taken).
+	/// </summary>
+	private static int FindMSMaterialColorByName(int mpnum, bool create) {
+		int slot = System.Array.IndexOf(matC_player, mpnum);
+		if (slot == -1 && create) {
+			slot = System.Array.IndexOf(matC_player, -1);
+			if (slot != -1) matC_player[slot] = mpnum;
+		}
+		return slot;
+	}
+
+	/// <summary>
+	/// The reference object of a material channel key, or null for any other key or an unknown
+	/// slot.
+	/// </summary>
+	private static GameObject ReadMaterialColorObject(int mpnum, string key) {
+		int mNum = FindMSMaterialColorByName(mpnum, false);
+		if (mNum == -1) return null;
+		if (key == "MatC_mat_r") return matCRef_mat_r[mNum];
+		if (key == "MatC_mat_g") return matCRef_mat_g[mNum];
+		if (key == "MatC_mat_b") return matCRef_mat_b[mNum];
+		return null;
+	}
+
+	/// <summary>
 	/// Assigns the value outright for a known key; a key that matches none of the branches leaves
 	/// every array unchanged.
 	/// </summary>

@@ -25,7 +25,7 @@ public partial class PlayerCharacter : MonoBehaviour
 		{
 			randomSeed = (int)GameSetup.loadoutSeeds[playerNum];
 		}
-		Loadout loadout = GetLoadout();
+		PlayerEquipment loadout = GetLoadout();
 		int slot = 0;
 		// All four entries, including index 0, are cleared first so that items from a previous
 		// loadout do not linger in emptied slots.
@@ -42,7 +42,7 @@ public partial class PlayerCharacter : MonoBehaviour
 		int filled = 1;
 		for ( int slotIndex = 1 ; slotIndex <= 3 ; slotIndex++ )
 		{
-			string item = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.SlotKey( characterId, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Item() ) );
+			string item = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.SlotKey( ownName, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Item() ) );
 			if ( GameSetup.presetLoadouts[playerNum].Length > 0 && item.IndexOf( (string)",", 0 ) > -1 )
 			{
 				string[] options = item.Split( new char[]{ (char)RuntimeServices.UnboxChar( listSeparator ) } );
@@ -77,7 +77,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				}
 				else
 				{
-					loadout.itemSkins[filled] = (string)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.SlotKey( characterId, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Skin() ) );
+					loadout.itemSkins[filled] = (string)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.SlotKey( ownName, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Skin() ) );
 				}
 				loadout.itemNames[filled] = ItemNames.GetDisplayName( item );
 				loadout.itemSlots[filled] = slotIndex;
@@ -87,9 +87,9 @@ public partial class PlayerCharacter : MonoBehaviour
 		if ( isABandit && (bool)GetBanditBrain() ) 
 		{
 			gameObject.layer = (int)LayerMask.NameToLayer( (string)KeyNames.BanditLayer() );
-			GetBanditBrain().Configure( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.MaxHealth() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.BanditDamage() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.BanditRange() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.BanditFireRate() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.BanditReaction() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.BanditVision() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.BanditLoot() ) ) );
+			GetBanditBrain().setBanditStats( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.MaxHealth() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditDamage() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditRange() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditFireRate() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditReaction() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditVision() ) ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditLoot() ) ) );
 		}
-		string gearData = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Gear() ) );
+		string gearData = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Gear() ) );
 		if ( gearData.IndexOf( (string)KeyNames.BonusMarker(), 0 ) > -1 ) 
 		{
 			int markerIndex = gearData.IndexOf( (string)KeyNames.BonusMarker(), 0 );
@@ -98,27 +98,27 @@ public partial class PlayerCharacter : MonoBehaviour
 			speedBonus += UnityBuiltins.parseInt( (string)gearData.Substring( markerIndex + 6, 2 ) );
 			jumpBonus += UnityBuiltins.parseInt( (string)gearData.Substring( markerIndex + 6 + 2, 2 ) );
 		}
-		int loadStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Load() ) ) ) ;
+		int loadStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Load() ) ) ) ;
 		if ( loadStat < 0 ) 
 		{
 			loadStat = 0;
 		}
-		int jumpStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Jump() ) ) ) + jumpBonus;
-		int speedStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Speed() ) ) ) + speedBonus;
-		int stabilityStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Stability() ) ) ) + stabilityBonus;
-		int controlStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Control() ) ) ) + controlBonus;
-		int aimStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Aim() ) ) ) + aimBonus;
-		int resistStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Resist() ) ) );
-		int stealthStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Stealth() ) ) );
-		int currentHealth = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Health() ) ) );
+		int jumpStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Jump() ) ) ) + jumpBonus;
+		int speedStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Speed() ) ) ) + speedBonus;
+		int stabilityStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Stability() ) ) ) + stabilityBonus;
+		int controlStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Control() ) ) ) + controlBonus;
+		int aimStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Aim() ) ) ) + aimBonus;
+		int resistStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Resist() ) ) );
+		int stealthStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Stealth() ) ) );
+		int currentHealth = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Health() ) ) );
 		if ( playerNum == 0 )
 		{
 			// Player 0 takes current health from SecureStats rather than from the per-character
 			// data.
 			currentHealth = UnityBuiltins.parseInt( SecureStats.GetString( KeyNames.CurrentHealth() ) ) ;
 		}
-		int maxHealth = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.MaxHealth() ) ) );
-		int extraStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.Extra() ) ) );
+		int maxHealth = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.MaxHealth() ) ) );
+		int extraStat = UnityBuiltins.parseInt( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Extra() ) ) );
 		// Below a quarter of max health, every stat except jump, load and extra is halved and
 		// rounded. For example, with maxHealth 90 the threshold is Mathf.Round(22.5), which is 22
 		// because Mathf.Round rounds halves to even, so 21 health triggers it and 22 does not.
@@ -152,9 +152,9 @@ public partial class PlayerCharacter : MonoBehaviour
 		// The speed factor is kept encoded between its read and its use, and it defaults to 1 when
 		// the stored value equals Unset.
 		float speedFactor = SecureStats.Encode( 1f );
-		if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.SpeedFactor() ) ).ToString() !=  KeyNames.Unset() )
+		if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.SpeedFactor() ) ).ToString() !=  KeyNames.Unset() )
 		{
-			speedFactor = SecureStats.Encode( UnityBuiltins.parseFloat( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( characterId, KeyNames.SpeedFactor() ) ) ) );
+			speedFactor = SecureStats.Encode( UnityBuiltins.parseFloat( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.SpeedFactor() ) ) ) );
 		}
 		// For example, speedStat 50 and factor 1 give a walk speed of 2.3 × 1.3 × 1.35 ≈ 4.04 and
 		// a run speed of 3.6 × 1.3 × 1.35 ≈ 6.32.
@@ -204,16 +204,16 @@ public partial class PlayerCharacter : MonoBehaviour
 			SecureStats.BeginUpdate();
 			SecureStats.topSpeed = SecureStats.Encode( UnityBuiltins.parseFloat( (float)4.5 * ( 1f + 0.005f * speedStat ) * 1.2f * SecureStats.Decode( speedFactor ) ) );
 		}
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.HealthRatio() ), healthRatio );
-		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ KeyNames.StatKey( characterId, KeyNames.ActiveExtra() ), (object)extraStat }, typeof( MonoBehaviour ) );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.WalkSpeed() ), walkSpeed );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.RunSpeed() ), runSpeed );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.Spread() ), spread );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.Accuracy() ), accuracy );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.Recoil() ), recoil );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.Resistance() ), resistance );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( characterId, KeyNames.StealthLevel() ), stealth );
-		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ KeyNames.StatKey( characterId, KeyNames.ActiveMaxHealth() ), (object)maxHealth }, typeof( MonoBehaviour ) );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.HealthRatio() ), healthRatio );
+		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ KeyNames.StatKey( ownName, KeyNames.ActiveExtra() ), (object)extraStat }, typeof( MonoBehaviour ) );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.WalkSpeed() ), walkSpeed );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.RunSpeed() ), runSpeed );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Spread() ), spread );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Accuracy() ), accuracy );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Recoil() ), recoil );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Resistance() ), resistance );
+		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.StealthLevel() ), stealth );
+		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ KeyNames.StatKey( ownName, KeyNames.ActiveMaxHealth() ), (object)maxHealth }, typeof( MonoBehaviour ) );
 		// Save runs after every value has been stored, so the stored values are written out
 		// together.
 		SecureStats.Save();
@@ -227,16 +227,16 @@ public partial class PlayerCharacter : MonoBehaviour
 			StatsPanel.RefreshSummary();
 			// GameUI may not exist, for example outside the game scene, so the on-screen bars are
 			// refreshed only when an instance is present.
-			if ( GameUI.instance != null ) 
+			if ( HUDManager.instance != null ) 
 			{
-				GameUI.instance.playerStatusBarsUI.UpdateHealthBar();
-				GameUI.instance.playerStatusBarsUI.UpdateStaminaBar();
-				GameUI.instance.playerStatusBarsUI.UpdateArmorBar();
-				GameUI.instance.playerStatusBarsUI.UpdateHeatBar();
-				GameUI.instance.playerBoostsUI.Refresh();
-				GameUI.instance.playerCharacterInfoUI.RefreshPortrait();
-				GameUI.instance.playerCharacterInfoUI.RefreshName();
-				GameUI.instance.playerCharacterInfoUI.RefreshStats();
+				HUDManager.instance.playerStatusBarsUI.UpdateHealthBar();
+				HUDManager.instance.playerStatusBarsUI.UpdateStaminaBar();
+				HUDManager.instance.playerStatusBarsUI.UpdateArmorBar();
+				HUDManager.instance.playerStatusBarsUI.UpdateHeatBar();
+				HUDManager.instance.playerBoostsUI.Refresh();
+				HUDManager.instance.playerCharacterInfoUI.RefreshPortrait();
+				HUDManager.instance.playerCharacterInfoUI.RefreshName();
+				HUDManager.instance.playerCharacterInfoUI.RefreshStats();
 			}
 		}
 	}

@@ -60,6 +60,10 @@ public partial class PlayerCharacter : MonoBehaviour {
 	private Collider playerCollider;
 	private Dictionary<string, string> properties;
 
+	// The separator of a slot's comma-separated choices, and the seed of the next preset pick.
+	private object listSeparator;
+	private int randomSeed;
+
 	[System.NonSerialized]
 	public int score;
 	private float timer;
@@ -80,5 +84,36 @@ public partial class PlayerCharacter : MonoBehaviour {
 		ownName = PlayerProfile.GetName();
 		gender = PlayerProfile.GetGender();
 		properties = new Dictionary<string, string>();
+	}
+
+	/// <summary>
+	/// The character's components on its own object, looked up on first use.
+	/// </summary>
+	public virtual PlayerMotor GetMotor() {
+		return motor ? motor : (motor = GetComponent<PlayerMotor>());
+	}
+
+	public virtual PlayerEquipment GetLoadout() {
+		return equipment ? equipment : (equipment = GetComponent<PlayerEquipment>());
+	}
+
+	public virtual PlayerAnimation GetLinkedAnimation() {
+		return playerAnimation ? playerAnimation : (playerAnimation = GetComponent<PlayerAnimation>());
+	}
+
+	public virtual PlayerAnimation GetInjuryIndicator() {
+		return GetLinkedAnimation();
+	}
+
+	public virtual Player GetSounds() {
+		return GetComponent<Player>();
+	}
+
+	public virtual masterBandit GetBanditBrain() {
+		return GetComponent<masterBandit>();
+	}
+
+	public virtual PlayerModelAnimation GetAnimatorSync() {
+		return GetComponent<PlayerModelAnimation>();
 	}
 }

@@ -1,9 +1,7 @@
 using UnityEngine;
 
-public partial class PlayerManager : MonoBehaviour
+public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
 {
-    private DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
-
     /// <summary>
     /// Returns true when either string is a prefix of the other, not only when pattern starts text.
     /// For example, "ab" against "abc" is true, and an empty text or empty pattern is always true.
@@ -63,7 +61,7 @@ public partial class PlayerManager : MonoBehaviour
         {
             return;
         }
-        GameObject target = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(key);
+        GameObject target = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key);
         // Unity's bool conversion treats destroyed objects as missing too.
         if (!target)
         {
@@ -73,11 +71,11 @@ public partial class PlayerManager : MonoBehaviour
         Material mat = renderer.material;
         Shader shader;
         float alpha;
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(key).SetActive(true);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key).SetActive(true);
         visibleRenderers.Add(renderer);
         if (suffix.Length > 0)
         {
-            mat = globalManifest.DFEA26_bff63c34d9b403e91ef589bfe0c3889013b42bda(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(baseName, "_", suffix));
+            mat = globalManifest.GetMaterial(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(baseName, "_", suffix));
         }
         // Both branches use the same alpha; only the shader differs between fading and opaque.
         if (fadeAlpha < 1f)
@@ -108,13 +106,13 @@ public partial class PlayerManager : MonoBehaviour
     public virtual void HideBasePart()
     {
         string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(key).SetActive(false);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key).SetActive(false);
     }
 
     public virtual void ShowBasePart()
     {
         string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(key).SetActive(true);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key).SetActive(true);
     }
 
     public virtual void OnDestroy()

@@ -24,6 +24,31 @@ public class PlayerMotor : MonoBehaviour
 	[System.NonSerialized]
 	public bool crouching;
 
+	[System.NonSerialized]
+	public float runSpeed;
+
+	[System.NonSerialized]
+	public float jumpForce;
+
+	/// <summary>
+	/// The speeds and jump force the character's stats give; the second argument is 0 from every
+	/// caller.
+	/// </summary>
+	public virtual void SetWalkSpeed(float speed, float unused)
+	{
+		walkSpeed = speed;
+	}
+
+	public virtual void SetRunSpeed(float speed, float unused)
+	{
+		runSpeed = speed;
+	}
+
+	public virtual void SetJumpForce(float force, float unused)
+	{
+		jumpForce = force;
+	}
+
 	public virtual void SetCrouch(int crouch)
 	{
 		crouching = crouch != 0;

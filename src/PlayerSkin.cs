@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class PlayerSkin : MonoBehaviour
+public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
 {
     // API function to pick a material from the global manifest
     public virtual Material SelectMaterial(string pc_type, string skin, string traits)
@@ -13,18 +13,18 @@ public partial class PlayerSkin : MonoBehaviour
             // Keys are joined with underscores, most specific first, so a male knight with skin
             // pale and traits scarred asks for "male_knight_pale_scarred" before
             // "knight_pale_scarred".
-            chosen_material = globalManifest.GetAsset(gender + "_" + pc_type + "_" + skin + "_" + traits);
+            chosen_material = globalManifest.GetMaterial(gender + "_" + pc_type + "_" + skin + "_" + traits);
             DFEA26_c9c72ac927734ea36a04b413f41cc77270c2ea5e = -60;
             // A missing asset tests false through Unity's object conversion, which triggers the
             // fallback without the gender prefix.
             if (!chosen_material)
-                chosen_material = globalManifest.GetAsset(pc_type + "_" + skin + "_" + traits);
+                chosen_material = globalManifest.GetMaterial(pc_type + "_" + skin + "_" + traits);
         }
         else
         {
-            chosen_material = globalManifest.GetAsset(gender + "_" + pc_type + "_" + skin);
+            chosen_material = globalManifest.GetMaterial(gender + "_" + pc_type + "_" + skin);
             if (!chosen_material)
-                chosen_material = globalManifest.GetAsset(pc_type + "_" + skin);
+                chosen_material = globalManifest.GetMaterial(pc_type + "_" + skin);
         }
 
         // Null when neither name is found.
