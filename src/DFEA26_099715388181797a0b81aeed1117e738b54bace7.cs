@@ -512,7 +512,7 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour {
 			isFleeing = true;
 			yield return new WaitForSeconds(3);
 			gameObject.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2ab0ccccd4073de17d9aa0c3a65a26d4db049420f();
-			GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b(0,0);
+			GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().FadeOut(0,0);
 		}
 	}
 	

@@ -49,7 +49,7 @@ public partial class PlayerTimers : MonoBehaviour
                 }
 
                 SecureValueStore.SetValue(PrefKeys.FoodKey(), (object)food);
-                PlayerManager.OnFoodChanged();
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
                     HUDManager.instance.playerStatusBarsUI.RefreshStatus();
@@ -100,7 +100,7 @@ public partial class PlayerTimers : MonoBehaviour
                     HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
 
-                PlayerManager.UpdateBoosts();
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
             }
         }
     }
@@ -113,7 +113,7 @@ public partial class PlayerTimers : MonoBehaviour
             // Unlike the other loops, this one still runs while the player is blocked.
             if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1)
             {
-                PlayerManager.UpdateStats();
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
                     HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
@@ -134,7 +134,7 @@ public partial class PlayerTimers : MonoBehaviour
                 UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[0], typeof(MonoBehaviour));
             // Reconnect only in online mode with no login or connection attempt in progress, so an
             // attempt already running is not duplicated.
-            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)false) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), (object)false) && GameState.isLoggingIn == 0 && !PlayerManager.singlePlayerOn)
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)false) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), (object)false) && GameState.isLoggingIn == 0 && !DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
             {
                 if (GameSettings.autoReconnectDisabled)
                     continue;
