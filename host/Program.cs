@@ -50,6 +50,8 @@ public static class HostProgram {
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
         new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
+        // The avatar texture renderer, which the avatars find through its instance.
+        new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
     };
 
     public static int Main(string[] args) {
@@ -111,6 +113,17 @@ public static class HostProgram {
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
         BuildChatBox();
+        BuildTextureQuad();
+    }
+
+    /// <summary>The HUD's blank texture quad, a copy of which the avatar texture renderer draws on.</summary>
+    static void BuildTextureQuad() {
+        Type hud = Code.GetType("HUD");
+        Component hudComponent = hud == null ? null : GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud);
+        if (hudComponent == null) return;
+        var quad = new GameObject("TextureQuad");
+        quad.AddComponent<MeshRenderer>();
+        hud.GetField("textureQuad").SetValue(hudComponent, quad);
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>

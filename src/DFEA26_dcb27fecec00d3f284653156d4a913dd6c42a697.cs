@@ -174,10 +174,35 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 		globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
 	}
 	/// <summary>
-	/// Empty in this class, but being virtual it lets subclasses add enable-time setup.
+	/// Builds the avatar from the player's saved outfit whenever it is enabled: every model part is
+	/// hidden, then the base body, the skin, hair and beard and each outfit slot are shown again.
+	/// When a selection changed, the avatar texture renderer draws the materials to combine into a
+	/// texture and hands it back through DFEA26_7424b6db… and DFEA26_0052834f…, which ends the
+	/// update; otherwise the update ends here.
 	/// </summary>
 	public virtual void OnEnable() {
-	} 
+		isUpdatingAvatar = true;
+		visibleRenderers.Clear();
+		DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Clear();
+		HideAllParts();
+		ShowBasePart();
+		DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39("USERSKIN");
+		DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39("USERHAIR");
+		DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39("USERBEARD");
+		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_03d6421a6fdff80588d965a8c47bdd0f51338894f());
+		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_488b2cb6da9431681782036b0470d236597a1fc9f());
+		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf());
+		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df());
+		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af());
+		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf());
+		DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17 renderer = DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17.instance;
+		if (DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 && renderer) {
+			DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = false;
+			renderer.StartCoroutine(renderer.DFEA26_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(this, new List<KeyValuePair<Material,float[]>>(DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c)));
+		}
+		else isUpdatingAvatar = false;
+		Show(0, 0);
+	}
 	
 	/// <summary>
 	/// Stores the texture in one of two slots chosen by secondary; the previous texture in that

@@ -1,0 +1,524 @@
+// Part P3: character appearance and loadout data. Each test builds its objects as the scene and the
+// code do, steps the engine stand-in's frames and checks what the job leaves behind.
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Avatar = DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697;
+using ModelParts = DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2;
+using TextureRenderer = DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17;
+using Colours = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9;
+using Defaults = DFEA26_f2d0a12d55e5111179a73d761ed31d160f803e50;
+
+public class AppearanceTests {
+    GlobalPlayerManifest manifest;
+    AddDetail detail;
+    // The player's gender as the avatar names its model parts.
+    static readonly string Gender = Table.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
+
+    // The scene's object cache and manifests, with every shader slot of the player materials unset.
+    public AppearanceTests() {
+        EngineLoop.Reset();
+        var cache = new GameObject("cache");
+        cache.SetActive(false);
+        GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+        manifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+        detail = new GameObject("detail").AddComponent<AddDetail>();
+        GlobalObjectCache.instance.cached_globalPlayerManifest = manifest;
+        GlobalObjectCache.instance.cached_addDetail = detail;
+        GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = null;
+        GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = GlobalPlayerManifest.DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e = null;
+        GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = null;
+        GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c = GlobalPlayerManifest.DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314 = null;
+        GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = null;
+        Colours.DFEA26_adb1100bf851868833af67b470185964ec2487fb = null;
+        TextureRenderer.instance = null;
+    }
+
+    // A model part: an object with a renderer and its own material.
+    static GameObject Model(string name, bool active = false) {
+        var model = new GameObject(name);
+        model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        model.SetActive(active);
+        return model;
+    }
+
+    // The player's saved outfit value under the avatar's stats prefix.
+    static void Save(string key, string value) {
+        Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("MainPlayerStats_", key), value);
+    }
+
+    static string PartKey(string name) {
+        return Table.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(Gender, "_", name);
+    }
+
+    static string BaseKey() {
+        return Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Gender, Table.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
+    }
+
+    static Avatar Enable(GameObject avatarObject) {
+        var avatar = avatarObject.AddComponent<Avatar>();
+        avatarObject.SetActive(true);
+        return avatar;
+    }
+
+    // An avatar as its prefab holds it: its model parts, the base body and the given parts
+    // registered by name, with the avatar component beside them. It is built when it is enabled.
+    static ModelParts Parts(GameObject avatarObject, params KeyValuePair<string, GameObject>[] parts) {
+        avatarObject.SetActive(false);
+        var registry = avatarObject.AddComponent<ModelParts>();
+        registry.objectVars[BaseKey()] = Model("body");
+        foreach (var part in parts) registry.objectVars[part.Key] = part.Value;
+        return registry;
+    }
+
+    static KeyValuePair<string, GameObject> Part(string key, GameObject model) {
+        return new KeyValuePair<string, GameObject>(key, model);
+    }
+
+    // The avatar texture renderer as the boot script sets it up, with the HUD's blank quad.
+    static TextureRenderer StartTextureRenderer() {
+        var hud = new GameObject("hud");
+        hud.SetActive(false);
+        GlobalObjectCache.instance.cached_hud = hud.AddComponent<HUD>();
+        GlobalObjectCache.instance.cached_hud.textureQuad = Model("quad", true);
+        TextureRenderer.DFEA26_cde3d4a5573ed75c5d55df51e0ae682cf26b8368();
+        return new GameObject("renderer").AddComponent<TextureRenderer>();
+    }
+
+    [Fact]
+    public void AvatarShowsTheSavedHairAndBodyAndHidesOtherParts() {
+        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "Short");
+        GameObject hair = Model("hair"), old = Model("old", true);
+        var avatarObject = new GameObject("avatar");
+        ModelParts parts = Parts(avatarObject, Part(PartKey("short"), hair), Part(Gender + Table.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "old", old));
+        Avatar avatar = Enable(avatarObject);
+
+        Assert.True(hair.activeSelf);
+        Assert.True(parts.objectVars[BaseKey()].activeSelf);
+        Assert.False(old.activeSelf);
+        Assert.Equal(new Renderer[] { hair.GetComponent<Renderer>() }, avatar.visibleRenderers);
+        Assert.Equal(1f, hair.GetComponent<Renderer>().material.color.a);
+        Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+    }
+
+    [Fact]
+    public void ChangedOutfitIsRenderedIntoTheBodyTextureOnceAndReplayedAfter() {
+        string coatSlot = Table.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf();
+        Save(Table.DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef(), "Coat_Red");
+        var coat = new Material((Shader)null);
+        manifest.combinedItems.Add("coat");
+        manifest.objectVars[Gender + "_" + coatSlot + "_coat"] = coat;
+        StartTextureRenderer();
+        var avatarObject = new GameObject("avatar");
+        ModelParts parts = Parts(avatarObject);
+        Avatar avatar = Enable(avatarObject);
+
+        Assert.True(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+        Assert.Same(coat, Assert.Single(avatar.materialsToCombineCoats).Key);
+        EngineLoop.Step(2);
+        Texture body = parts.objectVars[BaseKey()].GetComponent<Renderer>().material.mainTexture;
+        Assert.Equal(Table.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), body.name);
+        Assert.NotNull(TextureRenderer.quad);
+        Assert.Single(TextureRenderer.quad.GetComponent<Renderer>().sharedMaterials);
+        Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+
+        // Enabled again with the same outfit: the coat is replayed from the slot's cache and no
+        // new texture is rendered.
+        avatarObject.SetActive(false);
+        avatarObject.SetActive(true);
+        Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+        Assert.Same(coat, Assert.Single(avatar.materialsToCombineCoats).Key);
+    }
+
+    [Fact]
+    public void PaletteColourTintsADyeModelWithItsOpacityAboveTheBase() {
+        var dye = Shader.Find("dye");
+        GlobalPlayerManifest.DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e = dye;
+        string hatSlot = Table.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af();
+        Save(Table.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "cap_red");
+        manifest.predefinedColours[PlayerManifestHelper.ColourKey(PlayerManifestHelper.CurrentColourSet(), "red")] = "255^0^51^0.8";
+        var cap = new Material(dye);
+        manifest.objectVars[Gender + "_" + hatSlot + "_cap"] = cap;
+        GameObject model = Model("cap");
+        var avatarObject = new GameObject("avatar");
+        Enable(Parts(avatarObject, Part(PartKey("cap"), model)).gameObject);
+
+        Material worn = model.GetComponent<Renderer>().material;
+        Assert.Same(dye, worn.shader);
+        Color tint = worn.GetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
+        Assert.Equal(1f, tint.r, 4);
+        Assert.Equal(0f, tint.g, 4);
+        Assert.Equal(0.2f, tint.b, 4);
+        Assert.Equal(0.8f, worn.GetFloat(Table.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()), 4);
+    }
+
+    [Fact]
+    public void HairIsLeftOffUnderAHeadCoveringHat() {
+        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
+        Save(Table.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "helmet");
+        manifest.headCoveringItems.Add("helmet");
+        Colours.DFEA26_adb1100bf851868833af67b470185964ec2487fb = new Dictionary<string, string> { { "helmet", "helmet" } };
+        GameObject hair = Model("hair"), helmet = Model("helmet");
+        var avatarObject = new GameObject("avatar");
+        Avatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair), Part(PartKey("helmet"), helmet)).gameObject);
+
+        Assert.False(hair.activeSelf);
+        Assert.True(helmet.activeSelf);
+    }
+
+    [Fact]
+    public void FadeOutCannotBeStoppedAndRemovesTheAvatar() {
+        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
+        GameObject hair = Model("hair");
+        var avatarObject = new GameObject("avatar");
+        Avatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair)).gameObject);
+
+        avatar.FadeOut(0, 0);
+        EngineLoop.Step(50);
+        Assert.Equal(0.5f, hair.GetComponent<Renderer>().material.color.a, 1);
+        avatar.Show(0, 0);
+        EngineLoop.Step(60);
+        Assert.True(avatar == null);
+    }
+
+    [Fact]
+    public void HiddenAvatarFadesInToFullAndTranslucentStopsAtSixTenths() {
+        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
+        GameObject hair = Model("hair");
+        var avatarObject = new GameObject("avatar");
+        Avatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair)).gameObject);
+        Material worn = hair.GetComponent<Renderer>().material;
+
+        avatar.Hide(0, 0);
+        Assert.Equal(0f, worn.color.a);
+        avatar.FadeIn(0, 0);
+        EngineLoop.Step(80);
+        Assert.Equal(0.8f, avatar.fadeAlpha, 2);
+        EngineLoop.Step(30);
+        Assert.Equal(0, avatar.fadeDirection);
+        Assert.Equal(1f, worn.color.a);
+        avatar.ShowTranslucent(0, 0);
+        Assert.Equal(0.6f, worn.color.a);
+        avatar.ShowOpaque(0, 0);
+        Assert.Equal(1f, worn.color.a);
+    }
+
+    [Fact]
+    public void ShowPartPutsTheVariantMaterialOnAtTheFadeAlphaAndRegistersItsDetail() {
+        GameObject hat = Model("hat");
+        var avatarObject = new GameObject("avatar");
+        Avatar avatar = Enable(Parts(avatarObject, Part(Gender + Table.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "hat", hat)).gameObject);
+        var red = new Material((Shader)null) { name = "red" };
+        manifest.objectVars[Table.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245("hat", "_", "red")] = red;
+
+        avatar.Hide(0, 0);
+        avatar.ShowPart("hat_red");
+        Renderer renderer = hat.GetComponent<Renderer>();
+        Assert.True(hat.activeSelf);
+        Assert.Contains(renderer, avatar.visibleRenderers);
+        Assert.StartsWith("red", renderer.material.name);
+        Assert.Equal(0f, renderer.material.color.a);
+        Assert.Contains(renderer.sharedMaterial, detail.detailMaterials);
+    }
+
+    [Fact]
+    public void SkinMaterialPrefersTheGenderedNameAndFallsBackToThePlainOne() {
+        var avatarObject = new GameObject("avatar");
+        Avatar avatar = Enable(Parts(avatarObject).gameObject);
+        var plain = new Material((Shader)null);
+        var gendered = new Material((Shader)null);
+        manifest.objectVars["skin_pale"] = plain;
+        Assert.Same(plain, avatar.SelectMaterial("skin", "pale", "scarred"));
+        manifest.objectVars[Gender + "_skin_pale"] = gendered;
+        Assert.Same(gendered, avatar.SelectMaterial("skin", "pale", "scarred"));
+        manifest.objectVars["scarred"] = plain;
+        manifest.objectVars["skin_pale_scarred"] = plain;
+        Assert.Same(plain, avatar.SelectMaterial("skin", "pale", "scarred"));
+        Assert.Null(avatar.SelectMaterial("skin", "dark", "freckled"));
+    }
+
+    [Fact]
+    public void ModelPartsAreFoundByTheNameTheyAreRegisteredUnder() {
+        var registry = new GameObject("parts").AddComponent<ModelParts>();
+        GameObject helmet = Model("helmet");
+        registry.female_HeavyHelmetMain = helmet;
+        Assert.Null(registry.GetObjectVar("female_HeavyHelmetMain"));
+        EngineLoop.Step(1);
+        Assert.Same(helmet, registry.GetObjectVar("female_HeavyHelmetMain"));
+        Assert.Null(registry.GetObjectVar("female_MegaHelmet"));
+        Assert.Null(registry.GetObjectVar("male_Unknown"));
+    }
+
+    [Fact]
+    public void OverlayReplacesOpaquePixelsAndBlendsTranslucentOnes() {
+        var under = new Texture2D(2, 1);
+        var over = new Texture2D(2, 1);
+        under.SetPixels(new[] { Color.black, Color.black });
+        over.SetPixels(new[] { new Color(1, 1, 1, 0.7f), new Color(1, 0, 0, 0.25f) });
+        Texture2D result = TextureRenderer.DFEA26_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(under, over, 2);
+        Assert.Equal(new Color(1, 1, 1, 0.7f), result.GetPixel(0, 0));
+        Assert.Equal(new Color(0.25f, 0, 0, 0.8125f), result.GetPixel(1, 0));
+        Assert.Null(TextureRenderer.DFEA26_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(under, null, 2));
+    }
+
+    [Fact]
+    public void PreviewRendersTintedCopiesAndYieldsTheTexture() {
+        TextureRenderer renderer = StartTextureRenderer();
+        var textured = new Material((Shader)null);
+        textured.SetTexture(Table.DFEA26_cdeed7aa36387e2dda7bb522be50cf12693f93ecf(), new Texture2D(1, 1));
+        var settings = new List<KeyValuePair<Material, float[]>> {
+            new KeyValuePair<Material, float[]>(textured, new float[] { 0, 255, 0, 0 }),
+            new KeyValuePair<Material, float[]>(new Material((Shader)null), null),
+        };
+        System.Collections.IEnumerator preview = renderer.DFEA26_1b6fee50cfc44b0d5619191e234f716bb01efd3b(settings);
+        object last = null;
+        while (preview.MoveNext()) last = preview.Current;
+        Assert.Equal(Table.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), ((Texture2D)last).name);
+        Material[] drawn = TextureRenderer.quad.GetComponent<Renderer>().sharedMaterials;
+        Assert.Equal(Colours.GetEnhancedColor(0, 255, 0), drawn[0].GetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf()));
+        Assert.Equal(GlobalPlayerManifest.DefaultAlpha, drawn[0].GetFloat(Table.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
+        Assert.Equal(0f, drawn[1].GetFloat(Table.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
+    }
+
+    [Fact]
+    public void PaletteTextGivesFourChannelsOrNothing() {
+        Assert.Equal(new float[] { 255, 128, 0, 0 }, Colours.ParseFloats("255^128^0"));
+        Assert.Equal(new float[] { 1, 2, 3, 0.5f }, Colours.ParseFloats("1^2^3^0.5"));
+        Assert.Null(Colours.ParseFloats("1^2"));
+        Assert.Null(Colours.ParseFloats("1^2^3^4^"));
+        Assert.Null(Colours.ParseFloats(null));
+    }
+
+    [Fact]
+    public void RgbIsShiftedThroughHslAndEnhancedForContrast() {
+        Color green = Colours.ConvertRgbColor(0, 255, 0);
+        Assert.Equal(0.110f, green.r, 3);
+        Assert.Equal(0.9f, green.g, 3);
+        Assert.Equal(0f, green.b, 3);
+        Color enhanced = Colours.GetEnhancedColor(0, 255, 0);
+        Assert.Equal(1f, enhanced.g);
+        Assert.Equal(0f, enhanced.b);
+    }
+
+    [Fact]
+    public void SymbolsNormaliseToLowerCaseAndNothingToTheNoneValue() {
+        string none = Table.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
+        Assert.Equal(none, Colours.NormalizeSymbol(null));
+        Assert.Equal(none, Colours.NormalizeSymbol(""));
+        Assert.Equal("coat", Colours.NormalizeSymbol("Coat"));
+        Assert.Equal("red", Colours.DFEA26_1e7bd0e5ae4e392976e7254af4e5c3b6956de076("coat_red"));
+        Assert.Equal(none, Colours.DFEA26_1e7bd0e5ae4e392976e7254af4e5c3b6956de076("coat"));
+    }
+
+    [Fact]
+    public void TableLookupsGiveMinusOneForUnknownKeysAndUnmaskStoredNumbers() {
+        Colours.DFEA26_610e182e3af2acb4beb8430f6741cb390e5fe29d["armour"] = 7;
+        Assert.Equal(7, Colours.DFEA26_a65d247e799295f21f81741a829f5ef973285ba1("Armour"));
+        Assert.Equal(-1, Colours.DFEA26_a65d247e799295f21f81741a829f5ef973285ba1("boots"));
+        Colours.DFEA26_bbbc8d431eecb6b6fcbf6ae9cbcaa2a3e66f2875["kills"] = Store.Encode(12);
+        Assert.Equal(12, Colours.DFEA26_5e104ef60bb027c9598991b62be4186ba119fcea("kills"));
+        Assert.Equal(-1, Colours.DFEA26_5e104ef60bb027c9598991b62be4186ba119fcea("Kills"));
+    }
+
+    [Fact]
+    public void IdsBecomeLabelsFromTheirFirstTwoOrThreeParts() {
+        Assert.Equal("12_3", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_0"));
+        Assert.Equal("12_3_5", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_5_7"));
+        Assert.Equal("12", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12"));
+        Assert.Equal("coat_3", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("coat_3"));
+    }
+
+    [Fact]
+    public void ManifestHandsOutRegisteredAssetsByKey() {
+        var material = new Material((Shader)null);
+        var clip = new AudioClip();
+        manifest.objectVars["coat"] = material;
+        manifest.objectVars[Table.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "step"] = clip;
+        Assert.Same(material, manifest.GetMaterial("coat"));
+        Assert.Same(material, manifest.GetObject("coat"));
+        Assert.True(manifest.AssetExists("coat"));
+        Assert.Null(manifest.GetTexture("boots"));
+        Assert.Same(clip, manifest.GetAudioClip("step"));
+        Assert.Null(manifest.GetAudioClip("coat"));
+    }
+
+    [Fact]
+    public void ColourNamesResolveThroughTheColourSetOrStayAsGiven() {
+        manifest.predefinedColours[PlayerManifestHelper.ColourKey(PlayerManifestHelper.CurrentColourSet(), "red")] = "255^0^0";
+        Assert.Equal("255^0^0", manifest.GetColourFromStringName("(Red)"));
+        Assert.Equal("blue", manifest.GetColourFromStringName("Blue"));
+        Assert.Null(manifest.GetColourFromStringName(""));
+    }
+
+    [Fact]
+    public void ShaderPicksKeepMarkedShadersAndChooseTheDyeOrPlainSet() {
+        Shader main = Shader.Find("main"), dye = Shader.Find("dye"), trans = Shader.Find("trans"), transDye = Shader.Find("transDye");
+        GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = main;
+        GlobalPlayerManifest.DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e = dye;
+        GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c = trans;
+        GlobalPlayerManifest.DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314 = transDye;
+        var marked = Shader.Find("x" + Table.DFEA26_3e0b79a0dea00559321c079ac8b0c078d6fbb7b9f());
+        Assert.Same(marked, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(new Material(marked)));
+        Assert.Same(dye, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(new Material(transDye)));
+        Assert.Same(main, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(new Material(trans)));
+        Assert.Same(main, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(null));
+        Assert.Same(transDye, GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(new Material(dye)));
+        Assert.Same(trans, GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(new Material(main)));
+    }
+
+    [Fact]
+    public void NameRulesLookUpTheirListsLowerCasingWhereTheySay() {
+        manifest.DFEA26_f68373ee15153674a5f9552357e42cadbc47a353.Add("admin");
+        manifest.DFEA26_0baf20ef9059b97fea5baf0150f861904b0e70b2.Add("Bob");
+        Assert.True(manifest.IsReservedWord("ADMIN"));
+        Assert.False(manifest.IsReservedWord(null));
+        Assert.False(manifest.IsAllowed("Bob"));
+        Assert.True(manifest.IsAllowed("Ann"));
+    }
+
+    [Fact]
+    public void DyeTakesTheParentColourAtFullBrightnessAndNearBlackGetsItsShader() {
+        var nearBlack = Shader.Find("nearBlack");
+        GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = nearBlack;
+        string colour = Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf();
+        GameObject parent = Model("jar", true);
+        parent.GetComponent<Renderer>().material.SetColor(colour, new Color(0.2f, 0.4f, 0.1f));
+        GameObject dyed = Model("dyed", true);
+        dyed.AddComponent<DyeScript>().dyeParentRenderer = parent.GetComponent<Renderer>();
+        GameObject black = Model("black", true);
+        var blackParent = Model("blackJar", true).GetComponent<Renderer>();
+        blackParent.material.SetColor(colour, new Color(0.03f, 0.01f, 0));
+        black.AddComponent<DyeScript>().dyeParentRenderer = blackParent;
+        EngineLoop.Step(1);
+
+        Color bright = dyed.GetComponent<Renderer>().material.GetColor(colour);
+        Assert.Equal(0.5f, bright.r, 4);
+        Assert.Equal(1f, bright.g, 4);
+        Assert.Equal(0.25f, bright.b, 4);
+        Assert.NotSame(nearBlack, dyed.GetComponent<Renderer>().material.shader);
+        Assert.Same(nearBlack, black.GetComponent<Renderer>().material.shader);
+    }
+
+    [Fact]
+    public void TrailTakesTheJarHueAtFullBrightness() {
+        GameObject jar = Model("jar", true);
+        jar.GetComponent<Renderer>().material.SetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), new Color(0.2f, 0.4f, 0.1f, 0.5f));
+        var trailObject = new GameObject("trail");
+        trailObject.SetActive(false);
+        ParticleSystem particles = trailObject.AddComponent<ParticleSystem>();
+        trailObject.AddComponent<eyedropper_trail>().dyeParentRenderer = jar.GetComponent<Renderer>();
+        trailObject.SetActive(true);
+        EngineLoop.Step(1);
+        Assert.Equal(0.5f, particles.startColor.r, 4);
+        Assert.Equal(1f, particles.startColor.g, 4);
+        Assert.Equal(0.25f, particles.startColor.b, 4);
+        Assert.Equal(0.5f, particles.startColor.a);
+    }
+
+    [Fact]
+    public void DyeCopySharesTheParentsMaterial() {
+        GameObject parent = Model("parent", true);
+        GameObject copy = Model("copy", true);
+        copy.AddComponent<DyeMaterialCopy>().dyeParentRenderer = parent.GetComponent<Renderer>();
+        EngineLoop.Step(1);
+        Assert.Same(parent.GetComponent<Renderer>().material, copy.GetComponent<Renderer>().sharedMaterial);
+    }
+
+    [Fact]
+    public void ShaderManagerPutsDetailOnTexturedPlayerMaterialsAndTakesItOff() {
+        Shader main = Shader.Find("main"), detailShader = Shader.Find("detail");
+        GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = main;
+        GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = detailShader;
+        GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = Shader.Find("other");
+        Renderer player = Model("player", true).GetComponent<Renderer>();
+        player.material.shader = main;
+        player.material.mainTexture = new Texture2D(512, 512);
+        Renderer plain = Model("plain", true).GetComponent<Renderer>();
+        plain.material.shader = main;
+        DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
+        var manager = new GameObject("shaders").AddComponent<l>();
+        manager.detailTex = new Texture2D(1, 1);
+
+        manager.ApplyShaders();
+        Assert.Same(detailShader, player.material.shader);
+        Assert.Same(manager.detailTex, player.material.GetTexture(StringTable.DetailTextureProperty()));
+        Assert.Equal(new Vector2(8, 8), player.material.GetTextureScale(StringTable.DetailTextureProperty()));
+        Assert.Same(main, plain.material.shader);
+        manager.RestoreShaders();
+        Assert.Same(main, player.material.shader);
+    }
+
+    [Fact]
+    public void HsvColourRoundTripsAndBlackHasNoHue() {
+        var hsv = new GameObject("hsv").AddComponent<HSVColor>();
+        hsv.Set(new Color(1f, 0.5f, 0f, 1f));
+        Assert.Equal(30f, HSVColor.h, 3);
+        Color back = hsv.ToColor();
+        Assert.Equal(1f, back.r, 4);
+        Assert.Equal(0.5f, back.g, 4);
+        Assert.Equal(0f, back.b, 4);
+        hsv.Set(Color.black);
+        Assert.Equal(-1f, HSVColor.h);
+    }
+
+    [Fact]
+    public void MagazineLightTakesTheDyeColour() {
+        GameObject parent = Model("parent", true);
+        parent.GetComponent<Renderer>().material.SetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), Color.cyan);
+        var magazine = new GameObject("magazine");
+        magazine.SetActive(false);
+        Light light = magazine.AddComponent<Light>();
+        magazine.AddComponent<MagazineScript>().dyeParentRenderer = parent.GetComponent<Renderer>();
+        magazine.SetActive(true);
+        EngineLoop.Step(1);
+        Assert.Equal(Color.cyan, light.color);
+    }
+
+    [Fact]
+    public void LastEnabledRackHandsItsMagazinesToTheDresser() {
+        var dresser = new GameObject("dresser").AddComponent<DresserOutfitDisplayController>();
+        var rack = new GameObject("rack");
+        rack.SetActive(false);
+        rack.transform.parent = dresser.transform;
+        var items = new[] { new GameObject("magazine") };
+        rack.AddComponent<MagazineDisplayContainer>().magazineDisplayItems = items;
+        rack.SetActive(true);
+        Assert.Same(items, dresser.magDisplayGOs);
+    }
+
+    [Fact]
+    public void SavedBonePoseOverridesTheAnimationEachFrame() {
+        var root = new GameObject("root").transform;
+        root.position = new Vector3(0, 1, 0);
+        var bone = new GameObject("bone").transform;
+        var saver = new GameObject("saver").AddComponent<SimpleModificationSaver>();
+        saver.boneParent = root;
+        saver.bonesToModify = new List<Transform> { bone };
+        saver.bonesScale = new List<Vector3> { new Vector3(2, 2, 2) };
+        saver.bonesPosition = new List<Vector3> { new Vector3(0, 0, 3) };
+        saver.bonesRotation = new List<Quaternion>();
+        EngineLoop.Step(1);
+        Assert.Equal(new Vector3(2, 2, 2), bone.localScale);
+        Assert.Equal(new Vector3(0, 1, 3), bone.position);
+    }
+
+    [Fact]
+    public void MaterialColourReadersGiveNothingForAPlayerWithoutASlot() {
+        Assert.Equal(-1, ModifierSlotsCollection.GetMaterialColorVariables(42, "MatC_r"));
+        Assert.Equal(-1, ModifierSlotsCollection.GetMaterialColorTargetVariables(42, "MatC_a"));
+        Assert.Null(ModifierSlotsCollection.GetMaterialColorRefVariables(42, "MatC_mat_r"));
+        Assert.Null(ModifierSlotsCollection.GetMaterialColorObject(42, "MatC_mat_r"));
+    }
+
+    [Fact]
+    public void NumbersWithCommasAreNotNumericAndMissingKeysLookUpAsMinusOne() {
+        Assert.False(Defaults.IsNumeric("1,000"));
+        Assert.True(Defaults.IsNumeric("1.5"));
+        var keys = new UnityScript.Lang.Array(new object[] { "a", "b" });
+        var values = new UnityScript.Lang.Array(new object[] { 1, 2 });
+        Assert.Equal(2, Defaults.LookupValue(keys, values, "b"));
+        Assert.Equal(-1, Defaults.LookupValue(keys, values, "c"));
+    }
+}
