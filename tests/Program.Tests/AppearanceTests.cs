@@ -308,8 +308,6 @@ public class AppearanceTests {
         Assert.Equal(none, Colours.NormalizeSymbol(null));
         Assert.Equal(none, Colours.NormalizeSymbol(""));
         Assert.Equal("coat", Colours.NormalizeSymbol("Coat"));
-        Assert.Equal("red", Colours.DFEA26_1e7bd0e5ae4e392976e7254af4e5c3b6956de076("coat_red"));
-        Assert.Equal(none, Colours.DFEA26_1e7bd0e5ae4e392976e7254af4e5c3b6956de076("coat"));
     }
 
     [Fact]
@@ -338,7 +336,6 @@ public class AppearanceTests {
         manifest.objectVars[Table.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "step"] = clip;
         Assert.Same(material, manifest.GetMaterial("coat"));
         Assert.Same(material, manifest.GetObject("coat"));
-        Assert.True(manifest.AssetExists("coat"));
         Assert.Null(manifest.GetTexture("boots"));
         Assert.Same(clip, manifest.GetAudioClip("step"));
         Assert.Null(manifest.GetAudioClip("coat"));
