@@ -56,6 +56,8 @@ public static class HostProgram {
         new[] { "ObjectNames.TestNPCPlayerHandler" },
         new[] { "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4", "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4" },
         new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
+        // The avatar texture renderer, which the avatars find through its instance.
+        new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
     };
 
     public static int Main(string[] args) {
@@ -119,6 +121,7 @@ public static class HostProgram {
         BuildChatBox();
         ExteriorPrefabs();
         BuildEffectPrefabs();
+        BuildTextureQuad();
     }
 
     /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
@@ -189,6 +192,16 @@ public static class HostProgram {
             Set(rain, plane, renderer);
         }
         return drop;
+    }
+
+    /// <summary>The HUD's blank texture quad, a copy of which the avatar texture renderer draws on.</summary>
+    static void BuildTextureQuad() {
+        Type hud = Code.GetType("HUD");
+        Component hudComponent = hud == null ? null : GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud);
+        if (hudComponent == null) return;
+        var quad = new GameObject("TextureQuad");
+        quad.AddComponent<MeshRenderer>();
+        hud.GetField("textureQuad").SetValue(hudComponent, quad);
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>
