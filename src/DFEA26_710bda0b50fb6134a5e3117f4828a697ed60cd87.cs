@@ -187,6 +187,9 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
 
     public virtual void Update()
     {
+        // The active box is chosen again among those the player touches (nothing else starts the
+        // choice).
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_50201cb51692d9649440f815c4266af9f805de0b();
         UpdateProgress();
         UpdatePrompt();
         UpdateSearch();

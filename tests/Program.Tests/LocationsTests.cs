@@ -1,5 +1,10 @@
 using UnityEngine;
 using Xunit;
+using Global = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e;
+using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using SearchBox = DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
+using EntranceZone = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
 
 // Part P9: locations, buildings, barricades, loot, events and travel.
 public class LocationsTests
@@ -124,4 +129,177 @@ public class LocationsTests
 		Assert.False(clear == null);
 		Assert.True(clearProbe == null);
 	}
+
+#if P9_WORLD_IN_BUILD
+	// The classes below enter the build with the global state, the HUD and the object cache.
+
+	static SearchBox Box(Vector3 position)
+	{
+		GameObject crate = new GameObject("crate");
+		GameObject spot = new GameObject("spot");
+		spot.transform.parent = crate.transform;
+		spot.transform.position = position;
+		spot.AddComponent<Rigidbody>().isKinematic = true;
+		spot.AddComponent<BoxCollider>().isTrigger = true;
+		return spot.AddComponent<SearchBox>();
+	}
+
+	[Fact]
+	public void HoldingTheSearchButtonAtABoxFinishesItAndSavesItAsSearched()
+	{
+		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
+		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
+		Global.searchedObjects.Clear();
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
+		GameObject player = new GameObject(Table.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf());
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Rigidbody>().isKinematic = true;
+		SearchBox box = Box(Vector3.zero);
+		box.searchEnabled = true;
+		box.isUnlocked = true;
+		string id = box.searchId;
+
+		EngineLoop.Step(2);
+		// Touching the player makes it the active box, but nothing builds without the button.
+		Assert.True(box.IsActiveTarget());
+		Assert.Equal(0f, box.searchProgress);
+
+		EngineLoop.SetButton(Table.DFEA26_35f039f8889723e14510166de916481d1e72622af(), true);
+		EngineLoop.Step(200);
+
+		Assert.True(box == null);
+		Assert.Equal(true, Global.searchedObjects[id]);
+	}
+
+	[Fact]
+	public void StandingBarricadesStopTheRushAndHideIdleSlotsButOneDownChangesNothing()
+	{
+		GameObject barricade = new GameObject("barricade");
+		EntranceZone zone = barricade.AddComponent<EntranceZone>();
+		WaveManager.barricades = new GameObject[] { barricade };
+		WaveManager.pendingEvents = 0;
+		WaveManager.levelPhase = 1;
+		WaveManager.roundState = 1;
+		GameManager.isPaused = false;
+		GameSettings.barricadesEnabled = true;
+		GameSettings.isLocked = false;
+		GameObject slot = new GameObject("slot");
+		Spawner.slotObjects[0] = slot;
+		Spawner.slotActive[0] = true;
+		Spawner.slotCounts[0] = 0;
+		Spawner.slotLocked[0] = false;
+		Spawner.rushSize = 12;
+
+		zone.isBarricaded = false;
+		fixupBarricade.CheckBarricades();
+		Assert.Equal(12, Spawner.rushSize);
+		Assert.True(slot.activeSelf);
+
+		zone.isBarricaded = true;
+		fixupBarricade.CheckBarricades();
+		Assert.Equal(0, Spawner.rushSize);
+		Assert.False(slot.activeSelf);
+		Assert.False(Spawner.slotActive[0]);
+	}
+
+	[Fact]
+	public void AnExitBarricadeShowsWhileBarricadedAndOpensWhenItsHealthRunsOut()
+	{
+		GameObject exitObject = new GameObject("exit");
+		GameObject barricade = new GameObject("barricade");
+		GameObject plank = new GameObject("plank");
+		plank.transform.parent = barricade.transform;
+		ExitTrigger exit = exitObject.AddComponent<ExitTrigger>();
+		exit.barricadeObject = barricade;
+
+		exit.SetBarricade(true, 0);
+		Assert.True(plank.activeSelf);
+
+		exit.SetHealth(0, 0);
+		Assert.False(plank.activeSelf);
+		// The barricade itself stays active, so its sound keeps being updated.
+		Assert.True(barricade.activeSelf);
+	}
+
+	[Fact]
+	public void InteriorsOpenOnlyCompletedBuildingsWithAnOddPositionKey()
+	{
+		GameObject loader = new GameObject("loading");
+		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a interiors = loader.AddComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+		interiors.interiorsComplete = new string[] { "shop", "bank" };
+		BuildingEntrances Building(string name, float x, float z)
+		{
+			GameObject building = new GameObject(name);
+			building.transform.position = new Vector3(x, 0, z);
+			BuildingEntrances entrances = building.AddComponent<BuildingEntrances>();
+			entrances.noDist = true;
+			return entrances;
+		}
+		// Keys: 0 * 1000 + 3 = 3 (odd), 0 * 1000 + 4 = 4 (even), 3 (odd) but not completed.
+		BuildingEntrances shop = Building("shop", 0, 3);
+		BuildingEntrances bank = Building("bank", 0, 4);
+		BuildingEntrances house = Building("house", 0, 3);
+
+		interiors.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+
+		Assert.False(shop.isDeactivated);
+		Assert.True(bank.isDeactivated);
+		Assert.True(house.isDeactivated);
+	}
+
+	[Fact]
+	public void AProceduralFloorTurnsOnEventBoxesUpToTheStoredMaximum()
+	{
+		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
+		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
+		TriggerProceduralFloor_Script.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(RTEffects.MaxEventFloorsKey(), "floors");
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(RTEffects.MaxEventBoxesKey(), 2);
+		TriggerProceduralFloor_Script floor = new GameObject("loading").AddComponent<TriggerProceduralFloor_Script>();
+		for (int i = 0; i < 3; i++)
+		{
+			SearchBox box = Box(new Vector3(10 * i, 0, 0));
+			box.transform.parent.gameObject.SetActive(false);
+			floor.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Add(box.transform.parent.gameObject);
+		}
+
+		Assert.Equal(2, floor.HandleRandomEventBoxes());
+		Assert.Equal(2, floor.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
+		Assert.True(floor.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchBox>().eventBox));
+		// The maximum is reached: a second call turns on none.
+		Assert.Equal(0, floor.HandleRandomEventBoxes());
+	}
+
+	[Fact]
+	public void InSinglePlayerAnOutpostDoorShutsThePlayerInAtOnce()
+	{
+		GameObjectCache();
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
+		GameState.gameOver = 0;
+		GameState.inOutpost = 0;
+		GameObject door = new GameObject("door");
+		door.AddComponent<BoxCollider>().isTrigger = true;
+		outpost_door outpost = door.AddComponent<outpost_door>();
+		outpost.outpostNum = 4;
+		GameObject player = new GameObject(Tags.PlayerName());
+		player.tag = Tags.PlayerTag();
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Rigidbody>().isKinematic = true;
+
+		EngineLoop.Step(3);
+
+		Assert.Equal(1, GameState.inOutpost);
+		Assert.False(door.activeSelf);
+		Assert.True(PlayerState.isInputLocked);
+		// Leaving resets the door's stored outpost.
+		Assert.Equal(0, Store.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked));
+	}
+
+	static void GameObjectCache()
+	{
+		GameObject cache = new GameObject("cache");
+		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_sfsMultiplayer = cache.AddComponent<SFSMultiplayer>();
+	}
+#endif
 }
