@@ -1,10 +1,12 @@
 using UnityEngine;
 using Xunit;
+#if P9_WORLD_IN_BUILD
 using Global = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 using SearchBox = DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
 using EntranceZone = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
+#endif
 
 // Part P9: locations, buildings, barricades, loot, events and travel.
 public class LocationsTests
