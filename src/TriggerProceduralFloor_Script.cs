@@ -273,7 +273,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 						}
 						gameObject.SetActive(true);
 						DFEA26_4e5dd85896d8943957636047f369f4179d42ac35 = 76f;
-						// This assumes every pooled box has a RandomEventBox in itself or a child;
+						// This assumes every pooled box has a search box in itself or a child;
 						// the flags are set before Register is called.
 						DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 component = gameObject.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
 						component.eventBox = true;

@@ -191,7 +191,7 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
                     scratch1 = scratch12 - scratch21;
                 }
                 // Tiles are re-enabled once per eligible stretch. The step is skipped while
-                // TileMode is locked, but the flag is still set, so it isn't retried until a
+                // the menu is open, but the flag is still set, so it isn't retried until a
                 // reset.
                 if (!collidersReleased) {
                     if (!MenuState.isOpen) {
