@@ -10,11 +10,6 @@ public class GameUtils : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
     public static int IndexOfItem(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
 
     /// <summary>
-    /// A draw from 1 to max that succeeds at or below the loot chance.
-    /// </summary>
-    public static bool Roll(int max, LootSettings loot) { return Rand(1, max) <= LootSettings.lootChance; }
-
-    /// <summary>
     /// Gives every bone under target the local position and rotation of the bone of the same name
     /// under source.
     /// </summary>
