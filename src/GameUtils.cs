@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The shared random and array helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b, a loot roll and a pose copy.
+/// The shared random and array helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b and a pose copy.
 /// </summary>
 public class GameUtils : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
 {
