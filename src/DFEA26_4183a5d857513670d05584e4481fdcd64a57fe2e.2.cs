@@ -137,6 +137,15 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngi
 	public static void DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b() { }
 	public static void DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8() { }
 	public static void DFEA26_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(object first, object second, object third, object fourth) { }
-	public static void DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(object amount, object isSpecial, object hitKind, object playerNum, object name) { }
+	/// <summary>
+	/// The penalty pass (GameState.ApplyPenalty in the readable timers: a player's death, or
+	/// hunger at zero food). Its eight steps count on the shared step counter, which the kill
+	/// handler clears before the call and requires at 8 or more after it; what the penalty takes
+	/// is in no file.
+	/// </summary>
+	public static void DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(object amount, object isSpecial, object hitKind, object playerNum, object name)
+	{
+		DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 += 8;
+	}
 	public static void DFEA26_617f7abea744db8319f598e2d830b53009425eef(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum) { }
 }

@@ -375,9 +375,14 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBehav
 			DFEA26_01a1b78e0972eb9efce226140fb2eb5b02251c5b = DFEA26_2e6da4782e473586178b399a3af30e10e003fe4a - DFEA26_e263cbdec5afbce7912c30036b16091c3978bf46;
 		
 	}
-	// Refreshes that the level, server-data and world code run on this class; nothing in these
-	// files says what they renew.
-	public static void DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2() { }
+	// After a batch of level loads: the memory collection (MemoryCleaner.Collect in the readable
+	// chunk loader), unused assets first, then the managed heap.
+	public static void DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2() {
+		UnityEngine.Resources.UnloadUnusedAssets();
+		System.GC.Collect();
+	}
+	// Passes that the quit, level and NPC code run on this class; nothing in these files says what
+	// they do.
 	public static void DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff(object enabled) { }
 	private static void DFEA26_279e138c9c3b6fd3694811301974df62dc9b0377() { }
 	public static void DFEA26_2dc9389b3edeb672fd0fd361906ba49208fa5579(object first, object second) { }

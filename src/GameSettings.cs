@@ -28,6 +28,19 @@ public class GameSettings : MonoBehaviour
     /// </summary>
     public static string mapName = string.Empty;
     public static string sceneName = string.Empty;
+    /// <summary>
+    /// The premium tier is the one the server's save data gave (RunStats.premium); nothing here
+    /// grants it. Tutorial mode is on while the intro's tutorial state is set.
+    /// </summary>
+    public static bool isPremium { get { return RunStats.premium == 1; } }
+    public static bool tutorialMode { get { return RunStats.tutorialState == 1; } }
+    /// <summary>
+    /// Switches that stop the regeneration steps and the automatic reconnect (off unless set), and
+    /// the attack mode in which test players may attack (1).
+    /// </summary>
+    public static bool regenerationDisabled;
+    public static bool autoReconnectDisabled;
+    public static int attackMode = 1;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]
@@ -88,6 +101,14 @@ public class GameSettings : MonoBehaviour
         displayBoostsInHUD = IntToBool(UnityEngine.PlayerPrefs.GetInt(PrefKeys.DisplayBoostsInHUD(), 0));
         // Runs after the stored value is read, so the saved limit is the one applied.
         GameManager.SetMaxCPUCores(cpuAffinity);
+    }
+    /// <summary>
+    /// Applies the stored settings again (after a teleport); nothing happens before the settings
+    /// object exists.
+    /// </summary>
+    public static void Refresh()
+    {
+        if (instance != null) instance.LoadSettings();
     }
     public virtual void SaveBool(string key, object value)
     {

@@ -44,7 +44,7 @@ public class PlayerState
 	/// <summary>
 	/// Premium from the server; nothing here grants it.
 	/// </summary>
-	public static bool isPremium;
+	public static bool isPremium { get { return RunStats.premium == 1; } }
 
 	/// <summary>
 	/// Stage of each condition by name, 0 for none.

@@ -15,6 +15,11 @@ public partial class PlayerTimers : MonoBehaviour
     /// </summary>
     private float mpSpeed;
 
+    /// <summary>
+    /// The multiplayer session the connection loop watches (the SmartFox object's SFSMultiplayer).
+    /// </summary>
+    public SFSMultiplayer MPScript { get { return GlobalObjectCache.instance.cached_sfsMultiplayer; } }
+
     public virtual IEnumerator TickLoop(object temp, object arg)
     {
         while (true)

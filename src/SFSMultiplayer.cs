@@ -32,6 +32,9 @@ public class SFSMultiplayer : MonoBehaviour {
 	public bool singlePlayerOn;
 	[NonSerialized]
 	public bool connectRequested;
+	/// <summary>True from a connection attempt until the server answers it.</summary>
+	[NonSerialized]
+	public bool isTryingConnection;
 	public bool useUDP;
 	[NonSerialized]
 	public int instanceID;
@@ -57,6 +60,7 @@ public class SFSMultiplayer : MonoBehaviour {
 	/// </summary>
 	public virtual void Connect(string connectKey, int serverIndex) {
 		connectRequested = true;
+		isTryingConnection = true;
 		accountName = Main.userId.ToString();
 		if (smartFox == null) {
 			smartFox = new SmartFoxClient();
@@ -141,7 +145,10 @@ public class SFSMultiplayer : MonoBehaviour {
 		data.callbackSender = (arguments["user"] ?? arguments["sender"]) as User;
 		if (arguments.ContainsKey("roomId")) data.callbackRoomId = (int)arguments["roomId"];
 		if (arguments.ContainsKey("userId")) data.callbackUserId = (int)arguments["userId"];
-		if (type == SFSEvent.CONNECTION) isConnected = data.callbackSuccess;
+		if (type == SFSEvent.CONNECTION) {
+			isConnected = data.callbackSuccess;
+			isTryingConnection = false;
+		}
 		else if (type == SFSEvent.CONNECTION_LOST) {
 			isConnected = false;
 			isLoggedIn = false;

@@ -82,7 +82,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
             {
                 GameSave.Put(prefix + SaveKeys.RestartFlag(), 0);
                 handler = GlobalObjectCache.instance.cached_sfsHandler;
-                handler.RestartSlot(slot);
+                handler.InstanceClearPlayers(slot);
             }
         }
         else if (UnityBuiltins.parseInt(GameSave.Get(prefix + SaveKeys.SyncFlag())) == 1 && slot > 0)
@@ -373,8 +373,8 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
             {
                 SmartFoxHandler slotHandler = GlobalObjectCache.instance.cached_sfsHandler;
                 SlotRegistry.Register(slot, slotListener);
-                slotHandler.slotNames[slot] = GameSave.Get(SaveKeys.Append(SaveKeys.Join(SaveKeys.SlotPrefix(), slot.ToString(), SaveKeys.SlotSuffix()), SaveKeys.NameSuffix()));
-                slotHandler.playerNameIndex[slotHandler.slotNames[slot]] = slot;
+                slotHandler.playerNameArray[slot] = GameSave.Get(SaveKeys.Append(SaveKeys.Join(SaveKeys.SlotPrefix(), slot.ToString(), SaveKeys.SlotSuffix()), SaveKeys.NameSuffix()));
+                slotHandler.playerNameIndex[slotHandler.playerNameArray[slot]] = slot;
             }
             else SlotRegistry.Register(slot, slotListener);
 
