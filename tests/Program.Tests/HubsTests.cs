@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 // Part P13 and the shared hubs: masked store, slot saves, replayable random, records, checks.
-public class HubsTests
+public partial class HubsTests
 {
 	static readonly string Missing = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
 

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// Part P13 jobs whose classes enter the build with the start group: settings, server save data,
+// stats, the shadow-value check and the kill handler's step count.
+public partial class HubsTests
+{
+	static GlobalObjectCache NewCache()
+	{
+		GameObject cache = new GameObject("cache");
+		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+		return GlobalObjectCache.instance;
+	}
+
+	[Fact]
+	public void SettingsAreLoadedFromTheSavedPrefsAndAppliedAgainOnRefresh()
+	{
+		GameSettings settings = new GameObject("settings").AddComponent<GameSettings>();
+		settings.SaveBool(PrefKeys.DamageNumbers(), false);
+		settings.SaveBool(PrefKeys.FilmGrain(), true);
+		PlayerPrefs.SetInt(PrefKeys.CpuAffinity(), 3);
+
+		EngineLoop.Step(1);
+
+		Assert.False(settings.damageNumbersOn);
+		Assert.True(settings.filmGrainOn);
+		Assert.True(settings.tracersOn);
+		Assert.Equal(0.6f, settings.particleTransparency);
+		Assert.Equal(3, GameManager.coresThatAreSet);
+		// Nothing but the server's save data grants the premium tier.
+		Assert.False(GameSettings.isPremium);
+
+		settings.SaveBool(PrefKeys.Tracers(), false);
+		GameSettings.Refresh();
+		Assert.False(settings.tracersOn);
+	}
+
+	[Fact]
+	public void TheRestartFlagOfTheMainSlotDisconnectsAndLoadsTheMenu()
+	{
+		GlobalObjectCache cache = NewCache();
+		cache.cached_sfsMultiplayer = cache.gameObject.AddComponent<SFSMultiplayer>();
+		cache.cached_sfsMultiplayer.isConnected = true;
+		cache.cached_loadingObject = cache.gameObject.AddComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>();
+		var data = new KeyValuePair<List<string>, List<string>>(new List<string> { SaveKeys.RestartFlag() }, new List<string> { "1" });
+
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(data, "0");
+		EngineLoop.Step(1);
+
+		Assert.False(cache.cached_sfsMultiplayer.isConnected);
+		Assert.Equal(new[] { SaveKeys.MenuScene() }, EngineLoop.LoadedLevels);
+	}
+
+	[Fact]
+	public void StatsAreCountedReportedAndOnlyTheReportedPartIsTakenOffAtTheCommit()
+	{
+		GlobalObjectCache cache = NewCache();
+		cache.cached_globalEnemyManifest = cache.gameObject.AddComponent<GlobalEnemyManifest>();
+		cache.cached_globalEnemyManifest.enemyNames = new[] { "zero", "walker" };
+		StatsTracker tracker = new GameObject("stats").AddComponent<StatsTracker>();
+		tracker.RecordEnemyKill(1);
+		tracker.RecordEnemyKill(1);
+		tracker.RecordItem("axe");
+		tracker.RecordEvent(" Opened ");
+		tracker.RecordEvent("opened");
+
+		string report = tracker.BuildReport();
+		Assert.Contains(Strings.Join(Strings.EnemyPrefix(), "walker", ":", "2", "^"), report + "^");
+		Assert.Contains(Strings.Join(Strings.ItemPrefix(), "axe", ":", "1", "^"), report + "^");
+		Assert.Contains(Strings.Join(Strings.EventPrefix(), "opened", ":", "2", "^"), report + "^");
+
+		// A kill after the report was built stays for the next one; events are dropped at commit.
+		tracker.RecordEnemyKill(1);
+		tracker.CommitReportedStats();
+		Assert.Equal(Strings.Join(Strings.EnemyPrefix(), "walker", ":", "1", string.Empty), tracker.BuildReport());
+	}
+
+	// The fifteen shadowed values of the global state and their checksums, as the writers keep them.
+	static readonly string[,] ShadowPairs = {
+		{ "805927ed", "824ccb49" }, { "baca1338", "653cea9e" }, { "4ba29162", "90085bd3" }, { "572c4f38", "03145348" },
+		{ "73b193ad", "896133ad" }, { "89f76016", "96784e14" }, { "8e04ea7c", "9dd1dca4" }, { "f9c7c978", "b2956214" },
+		{ "ff086099", "5c5e68da" }, { "a71f9b9c", "1e9b4a3b" }, { "b4ca352c", "7ed35ef7" }, { "1d90a16e", "719e46f5" },
+		{ "55e731ad", "6b6a5ac2" }, { "58dffc23", "32547243" }, { "69ba2ed3", "1dc78d8b" } };
+
+	static FieldInfo GlobalField(string hash)
+	{
+		foreach (FieldInfo field in typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e).GetFields(BindingFlags.Public | BindingFlags.Static))
+			if (field.Name.StartsWith("DFEA26_" + hash)) return field;
+		throw new ArgumentException(hash);
+	}
+
+	static void KeepShadowed(int pair, object plain)
+	{
+		FieldInfo value = GlobalField(ShadowPairs[pair, 0]);
+		FieldInfo stored = GlobalField(ShadowPairs[pair, 1]);
+		if (value.FieldType == typeof(int)) value.SetValue(null, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((int)plain));
+		else if (value.FieldType == typeof(float)) value.SetValue(null, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float)plain));
+		else if (value.FieldType == typeof(string)) value.SetValue(null, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((string)plain));
+		else value.SetValue(null, plain);
+		object checksum = plain is int ? DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d((int)plain)
+			: plain is float ? DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d((float)plain)
+			: plain is string ? DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d((string)plain)
+			: DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d((bool)plain);
+		stored.SetValue(null, Convert.ChangeType(checksum, stored.FieldType));
+	}
+
+	[Fact]
+	public void AShadowedValueChangedBehindItsChecksumEndsTheGameWithItsNumber()
+	{
+		DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Init();
+		for (int pair = 0; pair < ShadowPairs.GetLength(0); pair++)
+		{
+			Type type = GlobalField(ShadowPairs[pair, 0]).FieldType;
+			KeepShadowed(pair, type == typeof(float) ? 0.1f : type == typeof(string) ? "name" : type == typeof(bool) ? (object)true : 1);
+		}
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 1;
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = true;
+		try
+		{
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+			Assert.False(EngineLoop.Quit);
+
+			// A float a little off its checksum still passes; a changed count does not.
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.4f);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+
+			Assert.True(EngineLoop.Quit);
+			Assert.Contains(EngineLoop.Log, line => line.EndsWith("DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e 14"));
+		}
+		finally
+		{
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
+		}
+	}
+
+	[Fact]
+	public void APlayerKilledByAHitLeavesTheGameRunning()
+	{
+		GameObject body = new GameObject("player 1");
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 1;
+
+		handler.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, -1, false);
+
+		Assert.False(EngineLoop.Quit);
+		Assert.True(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 >= 8);
+	}
+}
