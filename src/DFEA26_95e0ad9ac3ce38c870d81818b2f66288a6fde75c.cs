@@ -663,7 +663,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	/// </summary>
 	public static void DrawPlayerText()
 	{
-		if (!hideHud) DrawPlayerHUD();
+		if (!hideHud && !HUD.infoHidden) DrawPlayerHUD();
 	}
 
 	/// <summary>
@@ -672,6 +672,54 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	public static void DrawLocationLabel()
 	{
 		DrawMinimap();
+	}
+
+	// ---- The survival timers' refreshes of the HUD's values. ----
+
+	/// <summary>
+	/// The food bar follows the stored food, which the hunger timer has just lowered; food is kept
+	/// as a percentage.
+	/// </summary>
+	public static void DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0()
+	{
+		foodBarValue = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
+	}
+
+	/// <summary>
+	/// The health bar follows the stored health, as a whole percentage of its maximum.
+	/// </summary>
+	public static void DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba()
+	{
+		float current = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthCurrentKey()));
+		playerHealthBarValue = UnityScript.Lang.UnityBuiltins.parseInt(current / UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthMaxKey())) * 100f);
+	}
+
+	/// <summary>
+	/// The status lines show the selected character's boosts, in the boost list's order: a line
+	/// shows while its value is not 1, as a signed percentage and the boost's name. Damage reduction
+	/// below 1 is a boost, so it is mirrored around 1.
+	/// </summary>
+	public static void DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f()
+	{
+		PlayerLogic_Fields boosts = PlayerLogic_Fields.matchSelectedCharacter;
+		SetStatusLine(ref DFEA26_60481378244711afca0021689717891cb8c2a8a9, ref DFEA26_69c24c5f3028dff1976d9be0ebec41f44355028a, boosts.speed.modifier, boosts.speed.name);
+		SetStatusLine(ref DFEA26_2b4015e5301098471270e8ad6dee76ec73593e70, ref DFEA26_73b16fe61782324b4b51eb17f61d099c898ca68a, boosts.damage.modifier, boosts.damage.name);
+		SetStatusLine(ref DFEA26_fd77f3470ad77610d8c95bec00bc54606a326a15, ref DFEA26_c0d802cfabf8a06666d640ab6db173f21997d47a, boosts.exp.modifier, boosts.exp.name);
+		SetStatusLine(ref DFEA26_f357572f0c790c9c7429d0c350c81e14e9598ecf, ref DFEA26_3c882572bb959e61719275ee3cdb721aae043beb, 2f - boosts.damageReduction.modifier, boosts.damageReduction.name);
+		SetStatusLine(ref DFEA26_4e7088b3bd984e0829cd0d8805ba1615c46b1397, ref DFEA26_b024883a96f8c310b2a89511e6ff1d0aad376641, boosts.pvpPoints.modifier, boosts.pvpPoints.name);
+		SetStatusLine(ref DFEA26_686f9836654cdffb3bc4eb32afa4791e511042e4, ref DFEA26_3b32a2457ca012c49a3e4b66d479e814cdc9bab2, boosts.armourLootachance.modifier, boosts.armourLootachance.name);
+		SetStatusLine(ref DFEA26_73fa8850321942a3764aee2a74bb040733600bd4, ref DFEA26_7091053770e01c4a37aafe97807ee00c785621f1, boosts.weaponLootchance.modifier, boosts.weaponLootchance.name);
+		SetStatusLine(ref DFEA26_6ab3be305b19f32f23090563944fd05de9d3671b, ref DFEA26_1a648f979c87ffac79366e6596b4ba657d6293f6, boosts.cashLootchance.modifier, boosts.cashLootchance.name);
+		SetStatusLine(ref DFEA26_1c50f264afa3f974aee4260428e3e77d73cb2bba, ref DFEA26_1dbe77f83852f4acef86b6d4643cc10eea043fc6, boosts.ammoLootchance.modifier, boosts.ammoLootchance.name);
+		SetStatusLine(ref DFEA26_332025338f00016242c7929b4d2afa7287ea4650, ref DFEA26_19985574774394a6a03f1874b862f0d51c0f73ec, boosts.searchSpeed.modifier, boosts.searchSpeed.name);
+		SetStatusLine(ref DFEA26_c4f68b225df2a405eb7aefddfd1313840b09d0ec, ref DFEA26_f3940ade5d430d2736f6a760a3b67c63c668c9cd, boosts.lootSpotchance.modifier, boosts.lootSpotchance.name);
+	}
+
+	static void SetStatusLine(ref float lineValue, ref string lineText, float value, string label)
+	{
+		lineValue = value;
+		float difference = NumberUtils.Round(100 * (value - 1), 0.25f, 0.5f);
+		lineText = LocalisedStrings.GetStaticTextValues(difference <= 0 ? TextType.ReductionStatus : TextType.BoostStatus) + difference + label;
 	}
 
 	// The game keeps no hunger circle, experience, stamina, warmth, compass, ammunition, weapon

@@ -1,9 +1,76 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
-/// A panel of the player's HUD that HUDManager finds on its own object.
+/// The character info panel of the player's HUD, which HUDManager finds on its own object: the
+/// player's name, portrait, health, run energy and speed factor, each read again by its refresh.
 /// </summary>
 [System.Serializable]
 public class DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3 : MonoBehaviour
 {
+	public GameObject characterInfoPanel;
+	public Text nameText;
+	public RawImage portraitImage;
+	public Text healthText;
+	public Text energyText;
+	public Text statsText;
+
+	/// <summary>
+	/// The info button hides and shows the panel.
+	/// </summary>
+	public virtual void SetHidden(bool hide)
+	{
+		characterInfoPanel.SetActive(!hide);
+	}
+
+	public virtual void RefreshCharacter()
+	{
+		RefreshPortrait();
+		RefreshName();
+		RefreshStats();
+	}
+
+	/// <summary>
+	/// The name is the session's account name.
+	/// </summary>
+	public virtual void RefreshName()
+	{
+		nameText.text = GlobalObjectCache.instance.cached_sfsMultiplayer.accountName;
+	}
+
+	/// <summary>
+	/// The portrait is the custom avatar loaded under the account name; the old one stays until it is loaded.
+	/// </summary>
+	public virtual void RefreshPortrait()
+	{
+		Texture2D avatar;
+		if (DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951.TryGetValue(GlobalObjectCache.instance.cached_sfsMultiplayer.accountName, out avatar)) portraitImage.texture = avatar;
+	}
+
+	/// <summary>
+	/// Health as the status bars read it: current of maximum.
+	/// </summary>
+	public virtual void RefreshHealth()
+	{
+		healthText.text = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthCurrentKey()) + "/" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthMaxKey());
+	}
+
+	/// <summary>
+	/// The run energy of the player's movement, rounded, of its maximum.
+	/// </summary>
+	public virtual void RefreshEnergy()
+	{
+		GameObject player = GlobalObjectCache.instance.cached_player0;
+		if (!player) return;
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		if (movement) energyText.text = Mathf.Round(movement.runEnergy) + "/" + Mathf.Round(movement.maxRunEnergy);
+	}
+
+	/// <summary>
+	/// The speed factor that the character's stats gave the player.
+	/// </summary>
+	public virtual void RefreshStats()
+	{
+		statsText.text = SecureStats.GetString(KeyNames.PlayerSpeedFactor());
+	}
 }

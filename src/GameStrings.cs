@@ -168,8 +168,6 @@ public class GameStrings {
 	public static string HealthMaxKey() { return (HealthMaxKey_ != string.Empty) ? HealthMaxKey_ : (HealthMaxKey_ = "GameStrings.HealthMaxKey"); }
 	public static string HitCapKey_ = string.Empty;
 	public static string HitCapKey() { return (HitCapKey_ != string.Empty) ? HitCapKey_ : (HitCapKey_ = "GameStrings.HitCapKey"); }
-	public static string HungerKey_ = string.Empty;
-	public static string HungerKey() { return (HungerKey_ != string.Empty) ? HungerKey_ : (HungerKey_ = "GameStrings.HungerKey"); }
 	public static string HungerLabelFull_ = string.Empty;
 	public static string HungerLabelFull() { return (HungerLabelFull_ != string.Empty) ? HungerLabelFull_ : (HungerLabelFull_ = "GameStrings.HungerLabelFull"); }
 	public static string HungerLabelHigh_ = string.Empty;

@@ -237,6 +237,64 @@ public class HUD : MonoBehaviour
             avatars[(string)avatarKey] = (Texture2D)texture;
         }
     }
+    // ---- What the input controller asks of the HUD: the in-game menu, the hidden HUD and info
+    // panel, the prompt line, and what the travel, rest and recall countdowns end in. ----
+    public static bool hasQuit;
+    public static bool infoHidden;
+    public static bool recallActive;
+    public static int menuState { get { return MPMenu.inGameMenuOpen; } }
+    public static bool hideHud { get { return hudGlobal.hideHud; } }
+    public static int halfScreenWidth { get { return hudGlobal.screenCenterX; } }
+
+    /// <summary>
+    /// Opens the options menu and pauses; the press that opened it is latched so it does not close it.
+    /// </summary>
+    public static void OpenMenu()
+    {
+        MPMenu.inGameMenuOpen = 1;
+        MenuKeyState.menuToggled = true;
+        PauseState.IsPaused = true;
+    }
+
+    public static void CloseMenu()
+    {
+        MPMenu.CloseMenu();
+        MPMenu.Resume();
+    }
+
+    public static void SetHudHidden(bool hide) { MPMenu.SetHideHud(hide); }
+
+    public static void SetInfoHidden(bool hide) { infoHidden = hide; }
+
+    public static void ShowMessage(string text, float seconds) { hudGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, seconds); }
+
+    /// <summary>
+    /// Travel is chosen on the enlarged map.
+    /// </summary>
+    public static void OpenTravelMenu()
+    {
+        if (!UIManager.instance.enlargedMinimap) UIManager.instance.toggleMinimap();
+    }
+
+    /// <summary>
+    /// Resting is the AFK farm: its map and dialog open as at the end of the AFK countdown.
+    /// </summary>
+    public static void OpenRestMenu()
+    {
+        UIManager.instance.enlargeMinimapAFKVersion = true;
+        if (!UIManager.instance.enlargedMinimap) UIManager.instance.toggleMinimap();
+        hudGlobal.afkMode = true;
+    }
+
+    /// <summary>
+    /// The player is placed back on a spawn tile.
+    /// </summary>
+    public static void Recall()
+    {
+        PlayerSpawner[] spawners = Object.FindObjectsOfType<PlayerSpawner>();
+        if (spawners.Length > 0) spawners[0].Restart();
+    }
+
     // The game state, session and server values the HUD reads, and where it keeps the mode chosen.
     static class gameGlobal
     {

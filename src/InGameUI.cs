@@ -91,8 +91,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
 
     public void UpdateHungerStatus() {
         // Hunger is stored directly as a percentage, so the maximum passed to the bar is fixed at
-        // 100.
-        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HungerKey()));
+        // 100. It is read under the key the hunger timer lowers it under.
+        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
         hungerPercentageValue = hungerCurrentValue;
         hungerStatusUIPrefab.UpdateStatusBar(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, HUDManager.instance.GetStatusColour(hungerPercentageValue));
     }

@@ -229,11 +229,11 @@ public partial class PlayerCharacter : MonoBehaviour
 			// refreshed only when an instance is present.
 			if ( HUDManager.instance != null ) 
 			{
-				HUDManager.instance.playerStatusBarsUI.UpdateHealthBar();
-				HUDManager.instance.playerStatusBarsUI.UpdateStaminaBar();
-				HUDManager.instance.playerStatusBarsUI.UpdateArmorBar();
-				HUDManager.instance.playerStatusBarsUI.UpdateHeatBar();
-				HUDManager.instance.playerBoostsUI.Refresh();
+				HUDManager.instance.playerStatusBarsUI.UpdateHealthStatus();
+				HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
+				HUDManager.instance.playerStatusBarsUI.UpdateArmourStatus();
+				HUDManager.instance.playerStatusBarsUI.UpdateBackpackStatus();
+				HUDManager.instance.playerBoostsUI.UpdateStatuses();
 				HUDManager.instance.playerCharacterInfoUI.RefreshPortrait();
 				HUDManager.instance.playerCharacterInfoUI.RefreshName();
 				HUDManager.instance.playerCharacterInfoUI.RefreshStats();

@@ -52,7 +52,7 @@ public partial class PlayerTimers : MonoBehaviour
                 DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
-                    HUDManager.instance.playerStatusBarsUI.RefreshStatus();
+                    HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
                 }
             }
         }
@@ -96,7 +96,7 @@ public partial class PlayerTimers : MonoBehaviour
             {
                 if ((Object)HUDManager.instance != (Object)null)
                 {
-                    HUDManager.instance.playerBoostsUI.RefreshBoosts();
+                    HUDManager.instance.playerBoostsUI.UpdateStatuses();
                     HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
 

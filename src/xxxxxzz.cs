@@ -45,8 +45,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 // The instance may not exist yet, so the UI refresh is skipped then, while the
                 // call after it still runs.
                 if (HUDManager.instance != null) {
-                    HUDManager.instance.playerBoostsUI.DFEA26_428978886138f4aff1d89b9830a19b63427f8bc1();
-                    HUDManager.instance.playerCharacterInfoUI.DFEA26_d9e513bbe05d449d028d9d5e051eb585785ee890();
+                    HUDManager.instance.playerBoostsUI.UpdateStatuses();
+                    HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
                 DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
             }
@@ -60,8 +60,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1) {
                 DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
                 if (HUDManager.instance != null) {
-                    HUDManager.instance.playerCharacterInfoUI.DFEA26_ef05b198d59b86546f0573f9e453d06540ae798d();
-                    HUDManager.instance.playerCharacterInfoUI.DFEA26_82f4d3349a77aba1747b2f85c483b6f11d155444();
+                    HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
+                    HUDManager.instance.playerCharacterInfoUI.RefreshEnergy();
                 }
             }
         }
@@ -104,7 +104,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), remaining);
                 DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
                 if (HUDManager.instance != null) {
-                    HUDManager.instance.playerStatusBarsUI.DFEA26_91d331d916fd0794ce06509210f8a1d7a2685c63();
+                    HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
                 }
             }
         }
