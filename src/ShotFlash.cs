@@ -1,9 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Muzzle flash placed on a weapon when it fires.
+/// Muzzle flash placed on a weapon when it fires: a short-lived effect like the chainsaw's,
+/// which Fire restarts.
 /// </summary>
 [System.Serializable]
-public class ShotFlash : MonoBehaviour
+public class ShotFlash : ChainsawVfx
 {
 }
