@@ -26,4 +26,12 @@ public class EnemyRegistration : MonoBehaviour
 	public virtual void Update()
 	{
 	}
+
+	/// <summary>
+	/// The enemy this registration stands for: its component container.
+	/// </summary>
+	public virtual Enemy GetEnemy()
+	{
+		return GetComponent<Enemy>();
+	}
 }
