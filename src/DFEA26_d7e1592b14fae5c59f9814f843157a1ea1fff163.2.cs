@@ -182,7 +182,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
     private static float DFEA26_b1452348ba46ea74d97ba167ac79acbe553da47f;
     private static float DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3;
     private static float DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701;
-    private static float DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+    [System.NonSerialized] public int DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
     private static float DFEA26_da68b6db32d8693bb8d903f03833259587e5a757;
     private static float DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1;
     private static float DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8;
