@@ -31,9 +31,23 @@ public class DFEA26_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 	[System.NonSerialized]
 	public float fadeAlpha = 1f;
 
+	/// <summary>
+	/// The mass the enemy's body had when the handler woke. A grab raises the body's mass, and the
+	/// end of the attack puts this back.
+	/// </summary>
+	[System.NonSerialized]
+	public float DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+
 	private Enemy components;
 
 	private Vector3 lastPosition;
+
+	public virtual void Awake()
+	{
+		Rigidbody body = GetComponent<Rigidbody>();
+		if ((bool)body)
+			DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123 = body.mass;
+	}
 
 	/// <summary>
 	/// The enemy's component container on the same object, found on first use.
