@@ -206,4 +206,35 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
     private static float DFEA26_dc71d06c749d81070356341a49b2251411999adb;
     private static float DFEA26_df9698ac1b8a20af669afac52bf9dba8ced62ed4;
     private static float DFEA26_f2011e55c700ae25a6ad73bf8b161c9adbe96799;
+
+    /// <summary>
+    /// What enemy hits leave on the player: the slow from a slowing attack, and the frost (the
+    /// amount and the time it lasts) that frost and poison attacks add up.
+    /// </summary>
+    [System.NonSerialized]
+    public float slowAmount;
+    [System.NonSerialized]
+    public float frostAmount;
+    [System.NonSerialized]
+    public float frostTime;
+
+    public virtual void DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float amount) {
+        slowAmount = amount;
+    }
+
+    public virtual void DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(float amount, float temp) {
+        frostAmount += amount;
+    }
+
+    public virtual void DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(float time, float temp) {
+        frostTime += time;
+    }
+
+    public virtual float DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac() {
+        return frostAmount;
+    }
+
+    public virtual float DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103() {
+        return frostTime;
+    }
 }
