@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class DFEA26_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg;
@@ -188,10 +188,38 @@ public partial class DFEA26_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBehav
     private DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
     private EnemyLocomotion movementComp;
     private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
-    private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
+    private DFEA26_301770e360742d4d90315c9491669d82fb21745e DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
     /// <summary>
     /// Component references declared without initializers stay null until this class's other parts
     /// assign them. Any use before that point throws a NullReferenceException.
     /// </summary>
     private Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+
+    /// <summary>
+    /// Called first on every contact that the child zone forwards; as in the twins
+    /// DFEA26_3ea3b5d0… and DFEA26_dd565d19…, no body of it survives, so it does nothing.
+    /// </summary>
+    private void DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a()
+    {
+    }
+
+    /// <summary>
+    /// Lets go of the player that a grab holds, as the grab holder DFEA26_301770e3… does: the
+    /// player's body gets its mass of 20 back (player 0 only while the shared flag is off), and it
+    /// is no longer grabbed.
+    /// </summary>
+    public virtual void DFEA26_908f03c628d632c73b9f89d06115d05ea079eca0()
+    {
+        if ((bool)(UnityEngine.Object)DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50)
+        {
+            Rigidbody body = DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+            if (DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.playerNum == 0)
+            {
+                if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 && (bool)body) body.mass = 20;
+            }
+            else if ((bool)body) body.mass = 20;
+            DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
+            DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = null;
+        }
+    }
 }

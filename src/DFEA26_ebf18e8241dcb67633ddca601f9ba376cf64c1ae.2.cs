@@ -4,6 +4,8 @@ using UnityEngine;
 
 public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
 {
+    private static int counterA, counterB, counterC, counterD, counterE, counterF, counterG, counterH, counterI, counterJ, counterK, counterL, counterM, counterN;
+    private static float valueA, valueB, valueC, valueD, valueE, valueF, valueG, valueH, valueI, valueJ, valueK, valueL, valueM;
     private System.Collections.IEnumerator TheVomitAttack()
     {
         bool expected = true;
@@ -14,14 +16,14 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
         counterA++;
         valueA = 60.75f;
         float num = 1.0f;
-        if (gameManager) {
-            num = gameManager.fadeAlpha;
+        if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
+            num = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
             valueB = 60.5f;
         }
         // Attacks only when not already attacking, both flags are true, the object is active and
         // no screen fade is in progress; a fadeAlpha below 1 skips the attack entirely.
-        if (!nowAttacking && mode == expected && stunCheck == expected && gameObject.activeSelf && !(num < 1.0f)) {
-            attackTimer = 0;
+        if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
+            DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             // The state is saved here so it can be restored after the attack when attacking while
             // moving overrode it.
@@ -30,15 +32,15 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 movementComp.SetMovementEnabled(true, 0);
                 movementComp.state = StateNames.AttackMovementState();
             }
-            isBusy = true;
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
             valueC = 25.75f + counterB;
-            nowAttacking = true;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
             counterB = 61;
-            if (animationMesh[enemyManager.theVomitAnimation]) animationMesh.CrossFade(enemyManager.theVomitAnimation);
-            if (gameManager.GetAudioManager().GetEnemyAudio()) gameManager.GetAudioManager().GetEnemyAudio().PlayVomitSound();
-            theVomitParticle.gameObject.SetActive(true);
+            if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
             valueD = counterC + counterD;
-            theVomitParticle.emit = true;
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
             valueE = -9;
             CheckHarpoonStun();
             valueD = counterE - valueF;
@@ -48,7 +50,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             counterF = (int)tempA;
             CheckHarpoonStun();
             counterB = 75 + counterD;
-            if (!stunned && gameObject.activeSelf) {
+            if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && gameObject.activeSelf) {
                 float distanceFromPlayerToAOE = 9999.0f;
                 float distanceFromPlayerToNozzle = 9999.0f;
                 if (lookNozzle && targetPlayer) {
@@ -76,27 +78,27 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 // forward ray, and the player within 2.5 times the vomit radius. With a radius of
                 // 4, that means a player up to 10 units away (x plus z distance) who stands in
                 // front of any wall.
-                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) damageArea.StartDamage(gameMechanics.GetScaledDamage(theVomitDamage), 0);
+                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
             }
             counterA++;
             valueC = 68;
             // Waits until 0.35 s before the clip ends, so damage stops and movement resumes
             // slightly before the animation finishes.
-            if (animationMesh[enemyManager.theVomitAnimation]) yield return new WaitForSeconds(animationMesh[enemyManager.theVomitAnimation].length - 0.35f); else yield return new WaitForSeconds(1.0f);
+            if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f); else yield return new WaitForSeconds(1.0f);
             CheckHarpoonStun();
             valueB = counterG - valueG;
-            currentMarker = defaultMarker;
+            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
             valueJ = -38.25f;
             // Damage, the particle and the busy flags are cleared in every completed run,
             // including runs where a stun already cleared them.
-            damageArea.StopDamage(0, 0);
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             counterD = (int)tempB;
-            theVomitParticle.emit = false;
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             counterF = (int)tempC;
             if (attackWhileMoving && movementComp) movementComp.state = stateBefore;
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
-            isBusy = false;
-            nowAttacking = false;
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             counterF = (int)tempD;
         } else {
             counterA++;
@@ -146,20 +148,20 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
         float tempC = 58.25f;
         float tempD = 117.75f;
         float num = 1.0f;
-        if (gameManager) {
-            num = gameManager.fadeAlpha;
+        if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
+            num = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
             valueF = valueJ + valueC;
         }
         // The taunt needs its animation clip to exist; without it nothing happens. Unlike the
         // vomit, the stun flag is not checked.
-        if (animationMesh[enemyManager.tauntCloseAnimation] && !nowAttacking && mode == expected && gameObject.activeSelf && !(num < 1.0f)) {
+        if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && gameObject.activeSelf && !(num < 1.0f)) {
             counterN++;
             counterD = (int)(83.75f + counterH);
-            attackTimer = 0;
+            DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             counterM = (int)tempA;
-            isBusy = true;
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
             counterJ = (int)(valueJ - valueE);
-            nowAttacking = true;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
             valueF = 91.5f;
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(true);
@@ -171,8 +173,8 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 counterD = (int)tempC;
             }
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
-            animationMesh.CrossFade(enemyManager.tauntCloseAnimation);
-            if (gameManager.GetAudioManager().GetEnemyAudio()) gameManager.GetAudioManager().GetEnemyAudio().PlayTauntSound();
+            animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
             counterL++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {
@@ -182,24 +184,24 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 valueE = 26.0f;
                 // Spreads 4 blasts across the first 70% of the clip. For a 2 s clip: 0.25 + 1.4/4
                 // = 0.6 s between blasts.
-                float frostbiteSnowScreamExplodeOffset = 0.25f + animationMesh[enemyManager.tauntCloseAnimation].length * 0.7f / 4.0f;
+                float frostbiteSnowScreamExplodeOffset = 0.25f + animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4.0f;
                 yield return new WaitForSeconds(0.15f);
                 // This blast fires at once, and then the loop fires 4 more, so there are 5 in
                 // total. Blasts are skipped when the scaled damage is zero or less.
-                if (!(gameMechanics.GetScaledDamage(stunHandler.explodeDamage) <= 0)) ExplosionHelper.Explode(transform.position, 0, gameMechanics.GetScaledDamage(stunHandler.explodeDamage), 4.0f, true, gameManager);
+                if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                 for (int i = 0; i < 4; ++i) {
-                    if (!(gameMechanics.GetScaledDamage(stunHandler.explodeDamage) <= 0)) ExplosionHelper.Explode(transform.position, 0, gameMechanics.GetScaledDamage(stunHandler.explodeDamage), 4.0f, true, gameManager);
+                    if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                     yield return new WaitForSeconds(frostbiteSnowScreamExplodeOffset);
                 }
             } else {
-                yield return new WaitForSeconds(animationMesh[enemyManager.tauntCloseAnimation].length * 0.7f);
+                yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
                 counterF = 12;
             }
             // Rush grows by 3 only while below 15, so it can reach at most 17.
-            if (!rushControl.isDisabled && enemyManager.rushSize < 15) enemyManager.IncreaseRush(3);
-            enemyManager.AlertEnemies(targetPlayer, 30.0f, enemyType);
+            if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15) DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             counterM = (int)(valueE - counterF);
-            enemyManager.AlertEnemies(targetPlayer, 30.0f, enemyType);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
             counterI = 71 + counterM;
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(false);
@@ -209,11 +211,11 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             }
             // The remaining 30% of the clip; together with the earlier 70% wait, the whole taunt
             // animation plays out before movement resumes.
-            yield return new WaitForSeconds(animationMesh[enemyManager.tauntCloseAnimation].length * 0.3f);
+            yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
             counterI = (int)(valueE - valueM);
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
-            isBusy = false;
-            nowAttacking = false;
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             valueG = counterG + valueL;
         }
         counterL++;
@@ -243,24 +245,24 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
     private void CheckHarpoonStun()
     {
         float tempValue = 83.5f;
-        // Stopping damage and the particle and clearing nowAttacking here is what cuts the attack
+        // Stopping damage and the particle and clearing DFEA26_47c56b486515b8a1bade745c301fc79528869549 here is what cuts the attack
         // short. The coroutine itself keeps running to its end.
-        if (stunHandler && stunHandler.isStunned) {
-            damageArea.StopDamage(0, 0);
+        if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.isStunned) {
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             counterM = (int)(valueL - valueI);
-            theVomitParticle.emit = false;
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             counterB = 31 - counterE;
-            nowAttacking = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             counterE = (int)(62.5f + valueA);
             if (animationMesh[StateNames.StaggerAnimation()]) {
                 animationMesh.Play(StateNames.StaggerAnimation());
                 counterK = -24;
             }
-            stunHandler.lastKnownMovementState = StateNames.IdleMovementState();
+            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = StateNames.IdleMovementState();
             counterC = (int)tempValue;
             // Restores the target held before the stun, so the movement target set by the attack
             // is discarded.
-            movementComp.target = stunHandler.targetBeforeStun;
+            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
             counterM = counterG + counterD;
         }
     }

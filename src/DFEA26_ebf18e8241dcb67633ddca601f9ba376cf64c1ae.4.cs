@@ -505,7 +505,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 if ((bool)(UnityEngine.Object)bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa) if ((bool)(UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
                 if ((bool)(UnityEngine.Object)bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5)
                 {
-                    bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.DFEA26_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
+                    bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ReleaseGrabbed();
                     global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_c9c6d750beab672f97f9963838fc85018ed93f95 = global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2 - global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18;
                     buk = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1bf();
                     global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015 - global::DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.DFEA26_c9c6d750beab672f97f9963838fc85018ed93f95);
