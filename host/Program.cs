@@ -110,6 +110,7 @@ public static class HostProgram {
         foreach (string[] o in StartObjects) {
             var g = new GameObject(Name(o[0]));
             foreach (string c in o.Skip(1)) Add(g, c);
+            if (o[0] == "ObjectNames.Hud") BuildHudParts(g);
         }
         GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
         camera.tag = "MainCamera";
@@ -121,7 +122,6 @@ public static class HostProgram {
         BuildChatBox();
         ExteriorPrefabs();
         BuildEffectPrefabs();
-        BuildTextureQuad();
     }
 
     /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
@@ -194,14 +194,21 @@ public static class HostProgram {
         return drop;
     }
 
-    /// <summary>The HUD's blank texture quad, a copy of which the avatar texture renderer draws on.</summary>
-    static void BuildTextureQuad() {
+    /// <summary>
+    /// What the scene gives the HUD, blank: its textures, fonts, skins and materials, and its prefabs
+    /// and quads as objects with a renderer (the avatar texture renderer draws on a copy of the
+    /// texture quad). Set before the HUD wakes, which hands them on.
+    /// </summary>
+    static void BuildHudParts(GameObject hudObject) {
         Type hud = Code.GetType("HUD");
-        Component hudComponent = hud == null ? null : GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud);
-        if (hudComponent == null) return;
-        var quad = new GameObject("TextureQuad");
-        quad.AddComponent<MeshRenderer>();
-        hud.GetField("textureQuad").SetValue(hudComponent, quad);
+        if (hud == null) return;
+        Component c = hudObject.GetComponent(hud);
+        foreach (FieldInfo f in hud.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) f.SetValue(c, new Texture2D(1, 1) { name = f.Name });
+            else if (f.FieldType == typeof(Material)) f.SetValue(c, new Material((Shader)null));
+            else if (f.FieldType == typeof(Font) || f.FieldType == typeof(GUISkin)) f.SetValue(c, Activator.CreateInstance(f.FieldType));
+            else if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+        }
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>

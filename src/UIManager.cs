@@ -399,9 +399,8 @@ public class UIManager : MonoBehaviour
 
 				// Stores the AFK state as 1 under the AFK pref key.
 				DataHelper.setPref(Globals.Unity_PlayerPrefs_AFK_KEY, 1);
-				// The AFK farm dialog shows over the map, its text read again.
+				// The AFK farm dialog shows over the map.
 				AfkFarmController.afkDialogState = 1;
-				AfkFarmController.afkPromptPending = 1;
 			}
 		} else if (!enlargedMinimap) {
 			enlargeMinimapAFKVersion = false;

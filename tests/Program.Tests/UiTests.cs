@@ -56,10 +56,17 @@ public class UiTests {
         // The prompt shows for its time only.
         EngineLoop.Step(60);
         Assert.DoesNotContain("press E", EngineLoop.Labels);
-        D95.hideHud = true;
+        // The info button hides the text lines only; the HUD button hides the HUD.
+        HUD.SetInfoHidden(true);
+        D95.addChatMessage("again", 1);
         EngineLoop.Step(1);
-        D95.hideHud = false;
+        HUD.SetInfoHidden(false);
         Assert.DoesNotContain("line one", EngineLoop.Labels);
+        Assert.Contains("again", EngineLoop.Labels);
+        HUD.SetHudHidden(true);
+        EngineLoop.Step(1);
+        HUD.SetHudHidden(false);
+        Assert.DoesNotContain("hello", EngineLoop.Labels);
     }
 
     [Fact]
@@ -138,42 +145,110 @@ public class UiTests {
         return bar;
     }
 
-    [Fact]
-    public void StatusBarsShowTheStoredHealthAndHideArmourThatIsNotWorn() {
-        new GameObject("hud manager").AddComponent<HUDManager>();
-        InGameUI ui = new GameObject("status bars").AddComponent<InGameUI>();
-        ui.healthStatusUIPrefab = Bar(ui.transform);
-        ui.armourStatusUIPrefab = Bar(ui.transform);
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthCurrentKey(), "37");
+    static void StoreHealthAndFood(string health, string food) {
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthCurrentKey(), health);
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthMaxKey(), "120");
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.ArmourMaxKey(), "0");
+        // Food as the hunger timer stores it.
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), food);
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Commit();
+    }
+
+    [Fact]
+    public void StatusBarsShowTheStoredHealthAndFoodAndHideArmourThatIsNotWorn() {
+        var hud = new GameObject("hud manager");
+        InGameUI ui = hud.AddComponent<InGameUI>();
+        ui.healthStatusUIPrefab = Bar(ui.transform);
+        ui.hungerStatusUIPrefab = Bar(ui.transform);
+        ui.armourStatusUIPrefab = Bar(ui.transform);
+        hud.AddComponent<HUDManager>();
+        StoreHealthAndFood("37", "40");
         EngineLoop.Step(1);
         ui.UpdateHealthStatus();
+        HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
         ui.UpdateArmourStatus();
         Assert.Equal("37/120 (30.00%)", ui.healthStatusUIPrefab.statusBarValueText.text);
         Assert.Equal(0.3f, ui.healthStatusUIPrefab.statusBarImage.fillAmount, 3);
         Assert.Equal(HUDManager.instance.Colour_status_orange, ui.healthStatusUIPrefab.statusBarImage.color);
+        Assert.Equal("40/100 (40.00%)", ui.hungerStatusUIPrefab.statusBarValueText.text);
         Assert.False(ui.armourStatusUIPrefab.gameObject.activeSelf);
     }
 
     [Fact]
-    public void OptionsMenuAppliesSavesTheCrosshairAndCloses() {
+    public void TimersRefreshTheHudsFoodAndHealthBarsAndItsBoostLines() {
         StartScene();
+        StoreHealthAndFood("37", "40");
+        PlayerLogic_Fields boosts = PlayerLogic_Fields.matchSelectedCharacter;
+        boosts.speed.modifier = 1.15f;
+        D95.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
+        D95.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
+        D95.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
+        boosts.speed.modifier = 1f;
+        EngineLoop.Step(1);
+        Assert.Equal(40f, D95.foodBarValue);
+        Assert.Equal(30f, D95.playerHealthBarValue);
+        // Only the boost that changes its attribute has a line.
+        Assert.Contains(LocalisedStrings.GetStaticTextValues(TextType.BoostStatus) + "15" + boosts.speed.name, EngineLoop.Labels);
+        Assert.DoesNotContain(EngineLoop.Labels, l => l.EndsWith(boosts.damage.name));
+    }
+
+    [Fact]
+    public void CharacterInfoPanelShowsTheAccountNamePortraitHealthAndEnergyAndHides() {
+        StartScene();
+        var hud = new GameObject("hud manager");
+        var info = hud.AddComponent<DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3>();
+        info.characterInfoPanel = new GameObject("info");
+        info.nameText = new GameObject("name").AddComponent<Text>();
+        info.portraitImage = new GameObject("portrait").AddComponent<RawImage>();
+        info.healthText = new GameObject("health").AddComponent<Text>();
+        info.energyText = new GameObject("energy").AddComponent<Text>();
+        info.statsText = new GameObject("stats").AddComponent<Text>();
+        hud.AddComponent<HUDManager>();
+        var player = new GameObject("player");
+        player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().runEnergy = 10.4f;
+        GlobalObjectCache.instance.cached_player0 = player;
+        GlobalObjectCache.instance.cached_sfsMultiplayer.accountName = "7";
+        var avatar = new Texture2D(1, 1);
+        D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951["7"] = avatar;
+        StoreHealthAndFood("37", "40");
+        HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
+        HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
+        HUDManager.instance.playerCharacterInfoUI.RefreshEnergy();
+        Assert.Equal("7", info.nameText.text);
+        Assert.Same(avatar, info.portraitImage.texture);
+        Assert.Equal("37/120", info.healthText.text);
+        Assert.Equal("10/35", info.energyText.text);
+        info.SetHidden(true);
+        Assert.False(info.characterInfoPanel.activeSelf);
+    }
+
+    // The crosshair's saved colour and size, as numbers (their defaults are hidden text).
+    static string CrosshairKey(string key) {
+        return Loc.combine("$", Profiles.Get(Loc.profileKey()).ToString(), "$", key);
+    }
+
+    [Fact]
+    public void MenuButtonOpensTheOptionsMenuWhoseApplySavesTheCrosshairAndResumes() {
+        StartScene();
+        foreach (string key in new[] { Loc.redKey(), Loc.greenKey(), Loc.blueKey(), Loc.alphaKey(), Loc.sizeKey() })
+            PlayerPrefs.SetString(CrosshairKey(key), "200");
         new GameObject("settings").AddComponent<GameSettings>();
         new GameObject("ui").AddComponent<UIManager>();
-        CrosshairMenu crosshair = new GameObject("crosshair").AddComponent<CrosshairMenu>();
-        crosshair.crosshairImages = new Texture2D[0];
+        new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
         EngineLoop.Step(1);
-        MPMenu.inGameMenuOpen = 1;
-        EngineLoop.Click(MPMenu.lang.editCrosshair());
+        HUD.OpenMenu();
+        Assert.Equal(1, HUD.menuState);
+        Assert.True(PauseState.IsPaused);
+        // The press that opened the menu is still held: it does not close it again.
+        EngineLoop.SetKey(KeyCode.Escape, true);
         EngineLoop.Step(1);
-        Assert.True(crosshair.crosshairMenuOpen);
+        EngineLoop.SetKey(KeyCode.Escape, false);
+        Assert.Equal(1, HUD.menuState);
         EngineLoop.Click(MPMenu.lang.Apply());
         EngineLoop.Step(1);
-        Assert.Equal(0, MPMenu.inGameMenuOpen);
-        string profile = Profiles.Get(Loc.profileKey()).ToString();
-        Assert.True(PlayerPrefs.HasKey(Loc.combine("$", profile, "$", Loc.redKey())));
+        Assert.Equal(0, HUD.menuState);
+        Assert.False(PauseState.IsPaused);
+        Assert.True(PlayerPrefs.HasKey(CrosshairKey(Loc.crosshairIndexKey())));
     }
 
     [Fact]
@@ -204,6 +279,7 @@ public class UiTests {
 
     [Fact]
     public void MessageShowsThenFadesAndTheMiniGameHidesTheHud() {
+        StartScene();
         DerpFirstPersonController game = new GameObject("mini game").AddComponent<DerpFirstPersonController>();
         game.ShowMessage("go", 1);
         EngineLoop.Step(1);
@@ -218,15 +294,15 @@ public class UiTests {
     }
 
     [Fact]
-    public void AfkAbortStopsTheFarmAndClosesTheAfkMap() {
+    public void RestOpensTheAfkFarmWhoseAbortStopsItAndClosesTheAfkMap() {
         StartScene();
         new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
         UIManager ui = new GameObject("ui").AddComponent<UIManager>();
         EngineLoop.Step(1);
-        ui.enlargeMinimapAFKVersion = true;
-        ui.toggleMinimap();
-        D95.afkMode = true;
-        AfkFarmController.afkDialogState = 1;
+        HUD.OpenRestMenu();
+        EngineLoop.Step(1);
+        Assert.True(ui.enlargeMinimapAFKVersion);
+        Assert.Contains(GameStrings.AfkTitle(), EngineLoop.Labels);
         EngineLoop.Click(GameStrings.AbortLabel());
         EngineLoop.Step(1);
         Assert.False(ui.enlargedMinimap);
