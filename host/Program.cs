@@ -42,6 +42,7 @@ public static class HostProgram {
         new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
         new[] { "ObjectNames.AddDetail", "AddDetail" },
         new[] { "ObjectNames.Hud", "HUD" },
+        new[] { "UIManager", "UIManager" },
         new[] { "ObjectNames.MusicAI", "MusicAI" },
         new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
         new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
@@ -120,6 +121,7 @@ public static class HostProgram {
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
         BuildChatBox();
+        BuildPlayerHud();
         ExteriorPrefabs();
         BuildEffectPrefabs();
     }
@@ -209,6 +211,35 @@ public static class HostProgram {
             else if (f.FieldType == typeof(Font) || f.FieldType == typeof(GUISkin)) f.SetValue(c, Activator.CreateInstance(f.FieldType));
             else if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
         }
+    }
+
+    /// <summary>
+    /// The player's HUD canvas: the manager and the panels it finds on its own object (status bars,
+    /// boost list, character info, weapon panel, minimap), each with blank parts where the scene
+    /// would give it its texts, images, bars and prefabs.
+    /// </summary>
+    static void BuildPlayerHud() {
+        var hud = new GameObject("HUDManager");
+        Add(hud, "HUDManager");
+        foreach (string panel in new[] { "InGameUI", "AttributeStatusBar", "DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3", "DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c", "MiniMap" }) {
+            Add(hud, panel);
+            Type t = Code.GetType(panel);
+            if (t != null) BlankParts(hud.GetComponent(t));
+        }
+    }
+
+    static void BlankParts(Component c) {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+            else if (typeof(Graphic).IsAssignableFrom(f.FieldType) || f.FieldType.Name == "StatusBar") f.SetValue(c, BlankPart(f.Name, f.FieldType));
+            else if (f.GetValue(c) is Graphic[] parts) for (int i = 0; i < parts.Length; i++) parts[i] = (Graphic)BlankPart(f.Name, f.FieldType.GetElementType());
+        }
+    }
+
+    static Component BlankPart(string name, Type type) {
+        Component part = new GameObject(name).AddComponent(type);
+        BlankParts(part);
+        return part;
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>

@@ -115,7 +115,7 @@ public class UiTests {
     [Fact]
     public void MinimapFollowsItsMarkerEnlargesAndKeepsItsTransparency() {
         StartScene();
-        UIManager ui = new GameObject("ui").AddComponent<UIManager>();
+        UIManager ui = UIManager.instance;
         Camera map = D95.DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
         EngineLoop.Step(2);
         Assert.True(map.orthographic);
@@ -195,15 +195,7 @@ public class UiTests {
     [Fact]
     public void CharacterInfoPanelShowsTheAccountNamePortraitHealthAndEnergyAndHides() {
         StartScene();
-        var hud = new GameObject("hud manager");
-        var info = hud.AddComponent<DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3>();
-        info.characterInfoPanel = new GameObject("info");
-        info.nameText = new GameObject("name").AddComponent<Text>();
-        info.portraitImage = new GameObject("portrait").AddComponent<RawImage>();
-        info.healthText = new GameObject("health").AddComponent<Text>();
-        info.energyText = new GameObject("energy").AddComponent<Text>();
-        info.statsText = new GameObject("stats").AddComponent<Text>();
-        hud.AddComponent<HUDManager>();
+        var info = HUDManager.instance.playerCharacterInfoUI;
         var player = new GameObject("player");
         player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().runEnergy = 10.4f;
         GlobalObjectCache.instance.cached_player0 = player;
@@ -211,9 +203,9 @@ public class UiTests {
         var avatar = new Texture2D(1, 1);
         D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951["7"] = avatar;
         StoreHealthAndFood("37", "40");
-        HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
-        HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
-        HUDManager.instance.playerCharacterInfoUI.RefreshEnergy();
+        info.RefreshCharacter();
+        info.RefreshHealth();
+        info.RefreshEnergy();
         Assert.Equal("7", info.nameText.text);
         Assert.Same(avatar, info.portraitImage.texture);
         Assert.Equal("37/120", info.healthText.text);
@@ -233,7 +225,6 @@ public class UiTests {
         foreach (string key in new[] { Loc.redKey(), Loc.greenKey(), Loc.blueKey(), Loc.alphaKey(), Loc.sizeKey() })
             PlayerPrefs.SetString(CrosshairKey(key), "200");
         new GameObject("settings").AddComponent<GameSettings>();
-        new GameObject("ui").AddComponent<UIManager>();
         new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
         EngineLoop.Step(1);
         HUD.OpenMenu();
@@ -297,7 +288,7 @@ public class UiTests {
     public void RestOpensTheAfkFarmWhoseAbortStopsItAndClosesTheAfkMap() {
         StartScene();
         new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
-        UIManager ui = new GameObject("ui").AddComponent<UIManager>();
+        UIManager ui = UIManager.instance;
         EngineLoop.Step(1);
         HUD.OpenRestMenu();
         EngineLoop.Step(1);
