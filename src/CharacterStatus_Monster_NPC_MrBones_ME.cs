@@ -25,7 +25,7 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
 
         if (vBox)
         {
-            vBox.CheckTriggers();
+            vBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
         }
 
         _isStunned = false;
@@ -90,9 +90,9 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
         animationMesh[StringTable.ClipNameC()].speed = randomizedAnimationSpeed;
 
         lastLookRotation = -31.5f;
-        // attackPhase is 0 from the start of this method, so IE is always called at the end of a
-        // reset.
-        if (attackPhase < 2) slowdownRoutine.IE();
+        // RefreshTargets and UpdateSubscriptions each count a step from the 0 set at the start;
+        // fewer than two means the reset was cut short, an integrity error.
+        if (attackPhase < 2) IntegrityGuard.IE();
     }
 
     public void Awake()
@@ -120,10 +120,10 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
 
         _verticalOffset_Y = summonAppearedTime - curAnimationSpeed;
 
-        // SetupComponents increments setupStepCount five times from 0, so this condition is false
-        // and Begin is not called again here.
+        // SetupComponents increments setupStepCount five times from 0; fewer means the set-up was
+        // cut short, an integrity error.
         if (setupStepCount < 5)
-            slowdownRoutine.Begin();
+            IntegrityGuard.ReportSetupError();
 
         lastTimeSinceUpdate = Time.realtimeSinceStartup;
 
@@ -146,7 +146,7 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
                 // supported materials keep theirs.
                 emitterRenderer.material.shader = Shader.Find(StringTable.ShaderName());
                 attackOffset = 62 + shaderFallbackOffset;
-                fallbackState.count = 0;
+                GraphicsState.ShaderFallbackFlag = 0;
                 evadeMetric = 54.5f + summonAppearedTime;
             }
         }
@@ -164,13 +164,13 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
 
         if (vEmitter) vEmitter.emit = false;
 
-        vElectricTrail = GetComponent<SummonElectricTrails_ME>();
+        vElectricTrail = GetComponent<EnemySpawnController>();
         vulnerableDur = emitterOffset + verticalSphereCastThreshold;
-        movementComp = GetComponent<MovementMotorCC_ME>();
+        movementComp = GetComponent<EnemyMovement>();
         trailOffset = (int)(attackBonus - trailBase);
-        animationSource = GetComponent<AnimationSource_ME>();
+        animationSource = GetComponent<EnemyAnimation>();
         moveSyncValue = 19.5f;
-        summoningController = GetComponent<SummonAppearController_ME>();
+        summoningController = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
         currentDetect = (int)(58 - moveSyncValue);
         cachedRigidbody = GetComponent<Rigidbody>();
         stuckCheckCount = 7;
@@ -192,38 +192,38 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
         {
             // Each clip is configured only if present, so any subset of these names may be missing
             // from the mesh.
-            if (animationMesh[clipNames.attackClip])
+            if (animationMesh[AnimationNames.Attack1])
             {
                 // Layer 2 lets these action clips blend over lower-layer movement clips rather
                 // than replace them.
-                animationMesh[clipNames.attackClip].layer = 2;
+                animationMesh[AnimationNames.Attack1].layer = 2;
                 // Attack, summon and wave scale with attackRateMulti; taunt and evade stay at a
                 // fixed 0.7 speed.
-                animationMesh[clipNames.attackClip].speed = 1f * attackRateMulti;
+                animationMesh[AnimationNames.Attack1].speed = 1f * attackRateMulti;
                 attackClipValue = 93;
             }
-            if (animationMesh[clipNames.tauntClip])
+            if (animationMesh[AnimationNames.Action1])
             {
-                animationMesh[clipNames.tauntClip].layer = 2;
-                animationMesh[clipNames.tauntClip].speed = 0.7f;
+                animationMesh[AnimationNames.Action1].layer = 2;
+                animationMesh[AnimationNames.Action1].speed = 0.7f;
                 tauntValue = 112;
             }
-            if (animationMesh[clipNames.evadeClip])
+            if (animationMesh[AnimationNames.Action2])
             {
-                animationMesh[clipNames.evadeClip].layer = 2;
-                animationMesh[clipNames.evadeClip].speed = 0.7f;
+                animationMesh[AnimationNames.Action2].layer = 2;
+                animationMesh[AnimationNames.Action2].speed = 0.7f;
                 _coilBiteDmg = stuckCheckCount + currentDetect;
             }
-            if (animationMesh[clipNames.summonClip])
+            if (animationMesh[AnimationNames.Attack2])
             {
-                animationMesh[clipNames.summonClip].layer = 2;
-                animationMesh[clipNames.summonClip].speed = 1f * attackRateMulti;
+                animationMesh[AnimationNames.Attack2].layer = 2;
+                animationMesh[AnimationNames.Attack2].speed = 1f * attackRateMulti;
                 _verticalOffset_Y = 93.75f - evadeBase;
             }
-            if (animationMesh[clipNames.waveClip])
+            if (animationMesh[AnimationNames.Attack3])
             {
-                animationMesh[clipNames.waveClip].layer = 2;
-                animationMesh[clipNames.waveClip].speed = 1f * attackRateMulti;
+                animationMesh[AnimationNames.Attack3].layer = 2;
+                animationMesh[AnimationNames.Attack3].speed = 1f * attackRateMulti;
                 attackMetric = 36.5f;
             }
         }
@@ -235,11 +235,77 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
         UpdateSubscriptions();
         curAnimationSpeed = -53;
 
-        // attackPhase was just set to 0, so this branch always runs and the routine always begins
-        // here.
-        if (attackPhase < 2) slowdownRoutine.Begin();
+        // As in a reset, the two steps must have been counted since attackPhase was set to 0.
+        if (attackPhase < 2) IntegrityGuard.ReportSetupError();
 
         setupStepCount++;
         finishValue = 51;
+    }
+
+    public bool wDbg;
+    public bool cCall;
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ParticleEmitter vEm;
+    public Transform animationTorso;
+    public float randomizedAnimationSpeed = 1f;
+
+    [System.NonSerialized]
+    public float attackRateMulti = 1f;
+    [System.NonSerialized]
+    public float theVomitRadius = 1f;
+    [System.NonSerialized]
+    public GameObject mainPlayer;
+    [System.NonSerialized]
+    public GameObject targetPlayer;
+    [System.NonSerialized]
+    public Animation animationMesh;
+
+    private GameObject testNPCPlayerHandler;
+    private ParticleEmitter vEmitter;
+    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBox;
+    private Transform cachedAnimationTorso;
+    private bool cachedCall;
+    private float aggroRange = 1f;
+    private EnemySpawnController vElectricTrail;
+    private EnemyMovement movementComp;
+    private EnemyAnimation animationSource;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 summoningController;
+    private Rigidbody cachedRigidbody;
+    private string keyValue;
+    private int zeroValue, restValue;
+    private float farRange, minRange, farRangeScaled, minRangeScaled;
+    private int setupStepCount, initCounter, attackPhase;
+    private bool _isStunned, hasAlerted, isCharging, isFleeing, isWarpingOffNodulePath, isReturning, _warpingOffAnimActive;
+    private float lastTimeSinceUpdate;
+    private int _stuckAtkDuration, verticalSphereCastThreshold, _coilBitesRemaining, _coilBitesTal, attackIndex, currentDetect, emitterOffset, startCoilBitesRemaining, stuckCheckCount, tauntValue, trailOffset, vomitOffset, vomitTransitionDuration, vulnerableDur;
+    private float _coilBiteDmg, _detectionRadius, _noduleWarpRoutine_noDelay, _verticalOffset_Y, _vomitDmg, animationOffset, attackBonus, attackClipValue, attackIndexBase, attackMetric, attackOffset, baseDelay, beaconOffset, curAnimationSpeed, currentDelay, deathOffset, delayTime, emitterBase, evadeBase, evadeMetric, finishValue, lastLookRotation, moveSyncValue, shaderFallbackOffset, spawnCount, summonAppearedTime, targetBase, targetOffset, tauntCooldown, theNoduleBeaconRadius, trailBase, visibleRange, vomitAngle, vomitLength;
+    /// <summary>
+    /// The target comes from the test player handler, then from the movement motor when there is
+    /// one. Counts a reset step.
+    /// </summary>
+    private void RefreshTargets()
+    {
+        attackPhase++;
+        targetPlayer = testNPCPlayerHandler;
+        if ((bool)movementComp)
+            targetPlayer = movementComp.targetPlayer;
+    }
+
+    /// <summary>
+    /// Counts the second reset step once the target is known.
+    /// </summary>
+    private void UpdateSubscriptions()
+    {
+        attackPhase++;
+    }
+
+    /// <summary>
+    /// The check copy kept beside a masked range: (value - base index + 1) * 66.
+    /// </summary>
+    private float ScaleRange(float value)
+    {
+        return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 }

@@ -26,7 +26,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		}
 		if ((bool)vomitBox)
 		{
-			vomitBox.Deactivate();
+			vomitBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
 		}
 		stateFlag1 = false;
 		pad10 = 150.5f;
@@ -36,11 +36,11 @@ public partial class NPCVomitAttack : MonoBehaviour
 		pad12 = (int)(pad11 + pad13);
 		stateFlag4 = false;
 		pad07 = -45.25f;
-		sampleA = NoiseSource.Sample(StringTable.SeedKey());
+		sampleA = ValueGuard.Encode(StringTable.SeedKey());
 		pad14 = 62.25f + pad08;
-		sampleB = NoiseSource.Sample(0);
+		sampleB = ValueGuard.Encode(0);
 		pad11 = -20.25f;
-		sampleC = NoiseSource.Sample(0);
+		sampleC = ValueGuard.Encode(0);
 		pad15 = pad16 + pad13;
 		// Target and fade state must be re-read before ApplyState uses them.
 		self.RefreshTargetState();
@@ -82,7 +82,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		pad23 = (int)(48f - pad21);
 		if (resetStep < 2)
 		{
-			RuntimeGuard.IE();
+			IntegrityGuard.IE();
 		}
 	}
 
@@ -125,7 +125,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		pad06 = -10f;
 		if (initStep < 5)
 		{
-			RuntimeGuard.Verify();
+			IntegrityGuard.ReportSetupError();
 		}
 		lastResetTime = Time.realtimeSinceStartup;
 		pad05 = 27 + pad10;
@@ -164,17 +164,17 @@ public partial class NPCVomitAttack : MonoBehaviour
 			{
 				component.material.shader = Shader.Find(StringTable.ShaderName());
 				pad34 = (int)num;
-				RenderStats.fallbackCount = 0;
+				GraphicsState.ShaderFallbackFlag = 0;
 				pad35 = pad18 + pad36;
 			}
 		}
 		initStep++;
 		pad17 = 71.5f + pad01;
-		sampleHigh = NoiseSource.Sample(1000f);
+		sampleHigh = ValueGuard.Encode(1000f);
 		pad24 = 82.25f + pad23;
 		offsetHigh = self.SampleOffset(1000f);
 		pad25 = 98.5f;
-		sampleLow = NoiseSource.Sample(0f);
+		sampleLow = ValueGuard.Encode(0f);
 		pad22 = (int)(26.25f + pad31);
 		offsetLow = self.SampleOffset(0f);
 		pad32 = 5.25f;
@@ -183,13 +183,13 @@ public partial class NPCVomitAttack : MonoBehaviour
 			vomitEmitter.emit = false;
 		}
 		// Any of these components may be absent, so each later use is guarded by a null check.
-		fadeComp = GetComponent<NPCFade>();
+		fadeComp = GetComponent<EnemySpawnController>();
 		pad37 = 73;
-		movementComp = GetComponent<NPCMovement>();
+		movementComp = GetComponent<EnemyMovement>();
 		pad32 = 155f;
-		animationComp = GetComponent<NPCAnimation>();
+		animationComp = GetComponent<EnemyAnimation>();
 		pad23 = (int)num2;
-		statsComp = GetComponent<NPCStats>();
+		statsComp = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
 		pad01 = (int)num3;
 		body = GetComponent<Rigidbody>();
 		pad05 -= pad37;
@@ -251,7 +251,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		pad01 = 92 - pad39;
 		if (resetStep < 2)
 		{
-			RuntimeGuard.Verify();
+			IntegrityGuard.ReportSetupError();
 		}
 		initStep++;
 		pad32 = 22f;
@@ -301,7 +301,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		{
 			targetPlayer = movementComp.targetPlayer;
 			pad22 = (int)(pad05 + pad15);
-			targetIndex = movementComp.targetIndex;
+			targetIndex = movementComp.playerIndex;
 			pad02 = 78f - pad09;
 			lookNozzle = movementComp.lookNozzle;
 			pad05 = pad04 - pad22;
@@ -317,8 +317,113 @@ public partial class NPCVomitAttack : MonoBehaviour
 		// attack mode is 1.
 		if (!wDbg)
 		{
-			canAttack = GameSettings.attackMode == 1;
+			canAttack = GameSettings.ValidationMode == 1;
 			pad06 = pad11 + pad10;
 		}
+	}
+
+	public bool wDbg;
+
+	public bool cCall;
+
+	public float aRad = 1f;
+
+	public float vRad = 1f;
+
+	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+
+	public ParticleEmitter vEm;
+
+	public Transform animationTorso;
+
+	public float animationSpeed = 1f;
+
+	[System.NonSerialized]
+	public float attackRateMulti = 1f;
+
+	[System.NonSerialized]
+	public float theVomitRadius = 1f;
+
+	[System.NonSerialized]
+	public GameObject mainPlayer;
+
+	[System.NonSerialized]
+	public GameObject targetPlayer;
+
+	[System.NonSerialized]
+	public Animation animationMesh;
+
+	private object testHandlerObject;
+
+	private ParticleEmitter vomitEmitter;
+
+	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+
+	private Transform torsoAnimation;
+
+	private bool callSource;
+
+	private float attackRadius = 1f;
+
+	private int initStep;
+
+	private int resetStep;
+
+	private int stepCounter;
+
+	private int stateCount;
+
+	private bool stateFlag1, stateFlag2, stateFlag3, stateFlag4, stateFlag5, stateFlag6, stateFlag7;
+
+	private string sampleA;
+
+	private int sampleB, sampleC;
+
+	private float sampleHigh, sampleLow, offsetHigh, offsetLow;
+
+	private float lastResetTime;
+
+	private EnemySpawnController fadeComp;
+
+	private EnemyMovement movementComp;
+
+	private EnemyAnimation animationComp;
+
+	private DFEA26_70e7810173927cca4b28112355754a621d182903 statsComp;
+
+	private Rigidbody body;
+
+	private int targetIndex;
+
+	private GameObject lookNozzle;
+
+	private float fadeAlpha = 1f;
+
+	private int fadeDirection;
+
+	private bool canAttack;
+
+	private static int pad01, pad03, pad08, pad09, pad12, pad18, pad19, pad20, pad22, pad23, pad27, pad28, pad31, pad33, pad34, pad36, pad39;
+
+	private static float pad02, pad04, pad05, pad06, pad07, pad10, pad11, pad13, pad14, pad15, pad16, pad17, pad21, pad24, pad25, pad26, pad29, pad30, pad32, pad35, pad37, pad38;
+
+	/// <summary>
+	/// Applies the target and fade state just re-read: attacking stays allowed only with a target
+	/// that has fully faded in. Counts two reset steps.
+	/// </summary>
+	private void ApplyState()
+	{
+		resetStep++;
+		if (!(bool)targetPlayer || fadeAlpha < 1f)
+			canAttack = false;
+		resetStep++;
+	}
+
+	/// <summary>
+	/// The check copy kept beside a masked value: (value - base index + 1) * 66.
+	/// </summary>
+	private float SampleOffset(float value)
+	{
+		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
 	}
 }
