@@ -24,8 +24,8 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private int attackState;
     private int attackStep;
     private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 controller;
-    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
-    private ParticleEmitter vomitEmitter;
+    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
     private float attackRadius = 1f;
     /// <summary>
     /// Because of NonSerialized, Unity neither saves nor shows this public field. Every instance
@@ -54,7 +54,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private int stateCode06;
     private int stateCode07;
     private int stateCode08;
-    private int stateCode09;
+    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
     private int stateCode10;
     private int stateCode11;
     private int stateCode12;
@@ -145,18 +145,37 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     /// of 1.
     /// </summary>
     public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
-    private float maxDistance = 10f;
-    private float distanceToTarget;
+    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
+    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
     /// <summary>
     /// A field initializer runs when the component object is constructed, before Awake or Start.
     /// </summary>
     private string instanceKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
-    private bool initialized;
-    private int frameCounter;
+    private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
+    private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
     private bool isDead;
-    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 healthComp;
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
     private EnemyLocomotion movementComp;
-    private DFEA26_70e7810173927cca4b28112355754a621d182903 aiComp;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
     private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 pathComp;
     private Rigidbody body;
+
+    /// <summary>
+    /// Ends a spray early once the monster's state has set its DFEA26_5f9a7608 flag: the hit box
+    /// stops, the emitter stops, the attack lock is released, and movement goes back to the
+    /// target it had before. As in the twin DFEA26_dd565d19….
+    /// </summary>
+    private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+    {
+        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        {
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            if ((bool)animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+                animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+        }
+    }
 }
