@@ -474,4 +474,64 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
                 DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e);
         }
     }
+
+    public float vRad = 1f;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ParticleEmitter vEm;
+    public GameObject lookNozzle;
+    public bool attackWhileMoving;
+    public bool isFrostbiteSiren;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+
+    [NonSerialized]
+    public float theVomitRadius = 1f;
+    [NonSerialized]
+    public GameObject targetPlayer;
+    [NonSerialized]
+    public Animation animationMesh;
+    [NonSerialized]
+    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    [NonSerialized]
+    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    [NonSerialized]
+    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
+    [NonSerialized]
+    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+    [NonSerialized]
+    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+
+    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
+    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
+    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
+    private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private EnemyLocomotion movementComp;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private static int DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa, DFEA26_20650248529af9a89803c5082c00dfbeb97d034c, DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86, DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d, DFEA26_82e9f084f43f9c931766a2329f36983784383428, DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2, DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a;
+    private static float DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332, DFEA26_4276c75306ec20438abaf7361c08b4e3c944f5c2, DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25, DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3, DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21, DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e, DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504, DFEA26_9b95909477342fdd25064df66e272adcf9480a7b, DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea, DFEA26_b097ff554610f962120df47d91481b174404fbd2, DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9, DFEA26_cafa1d294e645ed5cf4851ffe51acc750b899e91, DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239, DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9, DFEA26_f54e468287e7a4a9e941958f174e015340715084, DFEA26_fb26b70328394d8ce6761614c3416f071044c143;
+    /// <summary>
+    /// Ends a spray early once the monster's state has set its DFEA26_5f9a7608 flag: the hit box
+    /// stops, the emitter stops, the attack lock is released, and movement goes back to the
+    /// target it had before. As in the twin DFEA26_dd565d19….
+    /// </summary>
+    private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+    {
+        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        {
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            if ((bool)animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+                animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+        }
+    }
 }
