@@ -19,21 +19,21 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
         {
             attackTimer = 0;
             if (movementComp)
-                movementComp.SetCanMove(false, 0);
+                movementComp.SetMovementEnabled(false, 0);
             // Saved so the movement state can be restored once the attack ends when attacking
             // while moving.
             string previousState = movementComp.state;
             if (attackWhileMoving && movementComp)
             {
-                movementComp.SetCanMove(true, 0);
+                movementComp.SetMovementEnabled(true, 0);
                 movementComp.state = EnemyStrings.AttackState();
             }
             isBusy = true;
             isAttacking = true;
-            if (animationMesh[enemyConfig.vomitAnimation])
-                animationMesh.CrossFade(enemyConfig.vomitAnimation);
-            if (enemyBase.GetManager().GetSoundController())
-                enemyBase.GetManager().GetSoundController().PlayVomitSound();
+            if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+                enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
             vomitEmitter.gameObject.SetActive(true);
             vomitEmitter.emit = requiredState;
             // Stun is checked before and after each wait; a stun clears the damage zone and
@@ -74,22 +74,22 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                 // player is closer than 2.5 times the vomit radius.
                 if (!(obstacleDistance <= playerDistance))
                     if (!(playerDistance >= theVomitRadius * 2.5f))
-                        vomitDamageZone.ApplyDamage(DifficultyScaler.ScaleDamage(vomitDamage), 0);
+                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DifficultyScaler.ScaleDamage(vomitDamage), 0);
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
-            if (animationMesh[enemyConfig.vomitAnimation])
-                yield return new WaitForSeconds(animationMesh[enemyConfig.vomitAnimation].length - 0.35f);
+            if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
             else
                 yield return new WaitForSeconds(1);
             CheckStunned();
             attackCooldown = vomitCooldown;
-            vomitDamageZone.ResetDamage(0, 0);
+            vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             vomitEmitter.emit = false;
             if (attackWhileMoving && movementComp)
                 movementComp.state = previousState;
             if (movementComp)
-                movementComp.SetCanMove(true, 0);
+                movementComp.SetMovementEnabled(true, 0);
             isBusy = false;
             isAttacking = false;
         }
@@ -103,7 +103,7 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
             alpha = enemyBase.fadeAlpha;
         }
         // Needs a scream clip, because its length sets every wait below.
-        if (animationMesh[enemyConfig.screamAnimation] && !isAttacking && canAttack == requiredState && gameObject.activeSelf && !(alpha < 1f))
+        if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && canAttack == requiredState && gameObject.activeSelf && !(alpha < 1f))
         {
             screamCount++;
             attackTimer = 0;
@@ -117,56 +117,56 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                 yield return new WaitForSeconds(2f);
             }
             if (movementComp)
-                movementComp.SetCanMove(false, 0);
-            animationMesh.CrossFade(enemyConfig.screamAnimation);
-            if (enemyBase.GetManager().GetSoundController())
-                enemyBase.GetManager().GetSoundController().PlayScreamSound();
+                movementComp.SetMovementEnabled(false, 0);
+            animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            if (enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+                enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
                 snowScreamCurrent.SetActive(requiredState);
                 // Spreads four pulses over 70% of the clip; e.g. a 2 s clip gives 0.25 + 0.35 =
                 // 0.6 s between pulses.
-                float pulseDelay = 0.25f + animationMesh[enemyConfig.screamAnimation].length * 0.7f / 4f;
+                float pulseDelay = 0.25f + animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
                 yield return new WaitForSeconds(0.15f);
                 // One blast fires before the loop, so five blasts go off in all when the scaled
                 // damage is above zero.
                 if (DifficultyScaler.ScaleDamage(enemyController.explodeDamage) > 0)
-                    Explosion.CreateExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                    ParticleManager.SpawnScreamExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
                     if (DifficultyScaler.ScaleDamage(enemyController.explodeDamage) > 0)
-                        Explosion.CreateExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                        ParticleManager.SpawnScreamExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                     yield return new WaitForSeconds(pulseDelay);
                 }
             }
             else
             {
-                yield return new WaitForSeconds(animationMesh[enemyConfig.screamAnimation].length * 0.7f);
+                yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
             }
             // Rush grows by 3 only while under 15, so it can end up as high as 17.
-            if (!GameState.isRushLimited && enemyConfig.rushSize < 15)
-                enemyConfig.IncreaseRush(3);
-            enemyConfig.AlertNearby(targetPlayer, 30f, alertMask);
-            enemyConfig.AlertNearby(targetPlayer, 30f, alertMask);
+            if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
                 snowScreamCurrent.SetActive(false);
             }
             // Waits out the last 30% of the clip before movement is allowed again.
-            yield return new WaitForSeconds(animationMesh[enemyConfig.screamAnimation].length * 0.3f);
+            yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
             if (movementComp)
-                movementComp.SetCanMove(requiredState, 0);
+                movementComp.SetMovementEnabled(requiredState, 0);
             isBusy = false;
             isAttacking = false;
         }
     }
     private void CheckStunned()
     {
-        if (enemyController && enemyController.isStunned)
+        if (enemyController && enemyController.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
         {
-            vomitDamageZone.ResetDamage(0, 0);
+            vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             vomitEmitter.emit = false;
             isAttacking = false;
             if (animationMesh[EnemyStrings.StunAnimation()])
@@ -186,5 +186,63 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
     {
         SpecialEnemyAttacks self = this;
         return self.GetScaledValue(num);
+    }
+
+    public bool wDbg;
+    public float vRad = 1f;
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ParticleEmitter vEm;
+    public GameObject lookNozzle;
+    public bool attackWhileMoving;
+    public bool isFrostbiteSiren;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+
+    [System.NonSerialized]
+    public float theVomitRadius = 1f;
+    [System.NonSerialized]
+    public GameObject targetPlayer;
+    [System.NonSerialized]
+    public Animation animationMesh;
+    /// <summary>
+    /// The vomit's damage, masked.
+    /// </summary>
+    [System.NonSerialized]
+    public float vomitDamage;
+    [System.NonSerialized]
+    public float vomitCooldown = 10f;
+    [System.NonSerialized]
+    public float attackCooldown;
+    [System.NonSerialized]
+    public bool canAttack;
+    [System.NonSerialized]
+    public bool canVomit;
+    [System.NonSerialized]
+    public bool isAttacking;
+    [System.NonSerialized]
+    public bool isBusy;
+    [System.NonSerialized]
+    public int screamCount;
+
+    private bool isDead;
+    private int attackTimer;
+    private int alertMask = -1;
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyBase;
+    private EnemyLocomotion movementComp;
+    private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyController;
+    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitDamageZone;
+    private ParticleEmitter vomitEmitter;
+
+    /// <summary>
+    /// The check copy kept beside a masked value: (value - base index + 1) * 66.
+    /// </summary>
+    private float GetScaledValue(float value)
+    {
+        return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+    }
+
+    private int GetScaledValue(int value)
+    {
+        return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 }
