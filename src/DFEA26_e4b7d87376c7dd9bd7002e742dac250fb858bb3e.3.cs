@@ -245,6 +245,124 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
             {
                 bte = self_;
             }
+
+            /// <summary>
+            /// The scream, as its twin DFEA26_dd565d19…'s: _state 1 means finished, 2 follows the
+            /// frost wind-up, 3 starts the scream, 4 and 5 are damage pulses, 6 ends the scream, 7
+            /// recovers, anything else is the first call.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                switch (_state)
+                {
+                    case 1:
+                        return false;
+                    case 2:
+                        return Yield(3, new WaitForSeconds(2f));
+                    case 3:
+                        return StartScream();
+                    case 4:
+                        DealDamage();
+                        btd = 0;
+                        return NextPulse();
+                    case 5:
+                        ++btd;
+                        return NextPulse();
+                    case 6:
+                        return EndScream();
+                    case 7:
+                        return Recover();
+                    default:
+                        return Begin();
+                }
+            }
+
+            private bool Begin()
+            {
+                btb = 1f;
+                if ((bool)bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+                    btb = bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                // No scream clip, a scream or spray already running, an invalid target, an
+                // inactive object or a fade under way: nothing happens.
+                if (!bte.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !bte.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a || !bte.gameObject.activeSelf || btb < 1f)
+                    return Finish();
+                ++bte.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+                bte.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+                bte.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                if (bte.isFrostbiteSiren)
+                {
+                    bte.snowScreamStart.SetActive(true);
+                    return YieldDefault(2);
+                }
+                return StartScream();
+            }
+
+            private bool StartScream()
+            {
+                if ((bool)bte.movementComp)
+                    bte.movementComp.SetMovementEnabled(false, 0);
+                bte.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                if ((bool)bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+                    bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+                ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                if (bte.isFrostbiteSiren)
+                {
+                    bte.snowScreamStart.SetActive(false);
+                    bte.snowScreamCurrent.SetActive(true);
+                    // Four gaps over 70% of the clip, plus 0.25 s each.
+                    btc = 0.25f + bte.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                    return Yield(4, new WaitForSeconds(0.15f));
+                }
+                return Yield(6, new WaitForSeconds(bte.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+            }
+
+            private void DealDamage()
+            {
+                if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                    ParticleManager.SpawnScreamExplosion(bte.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+            }
+
+            private bool NextPulse()
+            {
+                if (btd < 4)
+                {
+                    DealDamage();
+                    return Yield(5, new WaitForSeconds(btc));
+                }
+                return EndScream();
+            }
+
+            private bool EndScream()
+            {
+                if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
+                    DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                if (bte.isFrostbiteSiren)
+                {
+                    bte.snowScreamStart.SetActive(false);
+                    bte.snowScreamCurrent.SetActive(false);
+                }
+                return Yield(7, new WaitForSeconds(bte.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+            }
+
+            private bool Recover()
+            {
+                if ((bool)bte.movementComp)
+                    bte.movementComp.SetMovementEnabled(true, 0);
+                bte.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                return Finish();
+            }
+
+            private bool Finish()
+            {
+                ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                YieldDefault(1);
+                return false;
+            }
         }
     }
 }

@@ -55,7 +55,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private int stateCode07;
     private int stateCode08;
     private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
-    private int stateCode10;
+    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
     private int stateCode11;
     private int stateCode12;
     private int stateCode13;
@@ -63,7 +63,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private int stateCode15;
     private int stateCode16;
     private int stateCode17;
-    private int stateCode18;
+    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
     /// <summary>
     /// Not serialized, so every instance starts with 30. Values typed into the inspector are not
     /// kept.
@@ -86,7 +86,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     /// Starts at -1, a value no index of zero or more can equal, so the first attack never counts
     /// as a repeat of the last one.
     /// </summary>
-    private int lastAttackIndex = -1;
+    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
     /// <summary>
     /// Starts at 1 with fadeDirection 0, so a new instance begins fully shown and not fading.
     /// </summary>
@@ -153,7 +153,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private string instanceKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
     private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
     private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
-    private bool isDead;
+    private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
     private DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
     private EnemyLocomotion movementComp;
     private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;

@@ -1,7 +1,7 @@
 using UnityEngine; 
 using System.Collections;
 using System.Collections.Generic;
-public partial class mirrorCreaturePC : MonoBehaviour
+public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
 {
 	public virtual bool IsVomitBlocked(object radius)
 	{
@@ -51,27 +51,27 @@ public partial class mirrorCreaturePC : MonoBehaviour
 	private void TryScream()
 	{
 		bool expected = true;
-		mirrorCreaturePC self;
+		DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self;
 		self = this;
 		// This counter goes up once on entry and once on exit. WatchLoop resets it to 0 and trips
 		// the guard if it ends below 2, so every path must reach both increments.
 		screamCheckGuard++;
 		filler26 = 20 + filler27;
-		if (targetPlayer && targetPlayerIndex > -1 && targetPlayerIndex < playerRegistry.flagsA.Length)
+		if (targetPlayer && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 		{
 			// && binds tighter than ||, so this passes on a random roll of 1, or when nothing has
 			// been screamed yet and screaming is not suppressed.
-			if (rand.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamSuppressed)
+			if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !screamSuppressed)
 			{
-				if (!inScareCoroutine && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !playerRegistry.flagsB[targetPlayerIndex] && !altDead)
+				if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 				{
 					// StartCoroutine runs ScreamRoutine up to its first yield before returning.
-					// The check below expects that part to raise scareGuard.
-					scareGuard = 0;
+					// The check below expects that part to raise DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8.
+					DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
 					filler04 = filler23 - filler08;
-					StartCoroutine_Auto(self.ScreamRoutine());
+					StartCoroutine_Auto(new ka(self).GetEnumerator());
 					filler28 = 123.75f;
-					if (scareGuard < 1)
+					if (DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 < 1)
 					{
 						TamperGuard.Trip();
 					}
@@ -94,18 +94,18 @@ public partial class mirrorCreaturePC : MonoBehaviour
 	{
 		float skipValue = 100.5f;
 		bool expected = true;
-		mirrorCreaturePC self;
+		DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self;
 		self = this;
 		vomitCheckGuard++;
 		filler17 = 24.5f;
 		if (targetPlayer)
 		{
 			// A head scaled down to 0.01 or less on x skips vomiting for this tick.
-			if (!(creatureRig.HeadBone.localScale.x <= 0.01f) && targetPlayerIndex > -1 && targetPlayerIndex < playerRegistry.flagsA.Length)
+			if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 			{
 				// This early return skips the exit increment at the end of the method, so it
 				// increments here to keep the total at 2.
-				if (targetPlayerIndex == 0 && (SessionState.holdFlag || Settings.GetInt(SettingKeys.primaryKey) == 0))
+				if (DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 == 0 && (SessionState.holdFlag || Settings.GetInt(PrefKeys.vomitTarget) == 0))
 				{
 					vomitCheckGuard++;
 					filler34 = (int)skipValue;
@@ -113,17 +113,17 @@ public partial class mirrorCreaturePC : MonoBehaviour
 				}
 				else
 				{
-					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitEffect && vomitSpawnPoint && vomitEnabled && !inScareCoroutine && targetValid == expected && targetPlayer.activeSelf && targetPlayer && !playerRegistry.flagsB[targetPlayerIndex] && !playerRegistry.flagsA[targetPlayerIndex] && !altDead)
+					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && lookNozzle && canAttack && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && targetPlayer.activeSelf && targetPlayer && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 					{
 						// Reset so the check below only sees increments made by this call's
 						// VomitRoutine start.
-						vomitRoutineGuard = 0;
+						DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
 						filler35 = 25;
 						if (!IsVomitBlocked(theVomitRadius))
 						{
-							StartCoroutine_Auto(self.VomitRoutine());
+							StartCoroutine_Auto(new VomitRoutine(self).GetEnumerator());
 						}
-						if (vomitRoutineGuard < 1)
+						if (DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb < 1)
 						{
 							TamperGuard.Trip();
 						}
@@ -187,7 +187,7 @@ public partial class mirrorCreaturePC : MonoBehaviour
 	public virtual void StartWatching()
 	{
 		float initialValue = 46.75f;
-		mirrorCreaturePC self;
+		DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self;
 		self = this;
 		filler43++;
 		filler15 = 46f - filler35;
@@ -248,7 +248,7 @@ public partial class mirrorCreaturePC : MonoBehaviour
 			// The timestamp uses real time, so it keeps advancing while Time.timeScale is 0.
 			lastTickTime = Time.realtimeSinceStartup;
 			filler20 = filler48 + filler27;
-			// Each branch below that sets targetValid also increments this, so a pass that sets
+			// Each branch below that sets DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a also increments this, so a pass that sets
 			// none of them trips the guard.
 			int branchCount = 0;
 			if (gameObject.activeSelf)
@@ -279,34 +279,34 @@ public partial class mirrorCreaturePC : MonoBehaviour
 				}
 				// The index is range-checked against flagsA before flagsA and flagsB are read.
 				// Both arrays are indexed with the same bound.
-				if (targetPlayer && targetPlayerIndex > -1 && targetPlayerIndex < playerRegistry.flagsA.Length)
+				if (targetPlayer && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 				{
 					// A suspended creature, or a target out of view, makes the target invalid.
 					// TryScream and TryVomit read this flag on the next pass.
-					if (targetPlayer && targetPlayer.activeSelf && !playerRegistry.flagsB[targetPlayerIndex] && !playerRegistry.flagsA[targetPlayerIndex] && targetInView && !suspended)
+					if (targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && targetInView && !suspended)
 					{
-						targetValid = true;
+						DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
 						filler01 = (int)(filler26 - filler50);
 						branchCount++;
 						filler38 = 4.75f;
 					}
 					else
 					{
-						targetValid = false;
+						DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
 						branchCount++;
 						filler31 = filler26 + filler08;
 					}
 				}
 				else
 				{
-					targetValid = false;
+					DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
 					branchCount++;
 					filler09 = 26 + filler33;
 				}
 			}
 			else
 			{
-				targetValid = false;
+				DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
 				branchCount++;
 				filler16 = (int)valueC;
 			}
@@ -315,5 +315,86 @@ public partial class mirrorCreaturePC : MonoBehaviour
 				TamperGuard.Trip();
 			}
 		}
+	}
+
+	/// <summary>
+	/// The setting key whose stored value, when above zero, lets this creature spray.
+	/// </summary>
+	public string vomitSettingKey = string.Empty;
+
+	public bool screamEnabled = true;
+
+	/// <summary>
+	/// Watch ticks per 0.35 s.
+	/// </summary>
+	public float tickRate = 1f;
+
+	[System.NonSerialized]
+	public bool targetInView = true;
+
+	[System.NonSerialized]
+	public bool screamSuppressed;
+
+	private bool suspended;
+
+	private bool pendingFlag;
+
+	private string screamSetting;
+
+	private float lastTickTime;
+
+	private int watchLoopGuard;
+
+	private int screamCheckGuard;
+
+	private int vomitCheckGuard;
+
+	private static int filler40, filler48, filler01, filler03, filler07, filler08, filler11, filler12, filler16, filler19, filler23, filler27, filler30, filler33, filler34, filler35, filler36, filler39, filler41, filler43, filler44, filler46, filler47;
+
+	private static float filler02, filler04, filler05, filler06, filler09, filler10, filler13, filler14, filler15, filler17, filler18, filler20, filler21, filler22, filler24, filler25, filler26, filler28, filler29, filler31, filler32, filler37, filler38, filler42, filler45, filler49, filler50;
+
+	/// <summary>
+	/// Takes the parts the attacks use: the emitter, hit box, torso and radii from the inspector
+	/// fields, the enemy's handler, controller, state and body, and the animation that the enemy's
+	/// animation holder carries.
+	/// </summary>
+	public virtual void Awake()
+	{
+		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		cachedTransform = animationTorso;
+		attackRadius = aRad;
+		theVomitRadius = vRad;
+		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		movementComp = GetComponent<EnemyLocomotion>();
+		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		body = GetComponent<Rigidbody>();
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if ((bool)source)
+			animationMesh = source.animationMesh;
+		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+	}
+
+	/// <summary>
+	/// Each time the creature comes out of the pool it starts watching its target again.
+	/// </summary>
+	public virtual void OnEnable()
+	{
+		StartWatching();
+	}
+
+	/// <summary>
+	/// One watch tick: the spray's cool-down runs down by the tick's interval, and the target and
+	/// its player number come from the controller.
+	/// </summary>
+	private void Tick()
+	{
+		if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
+			DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f / tickRate;
+		if ((bool)movementComp)
+			targetPlayer = movementComp.targetPlayer;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (bool)targetPlayer ? targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>() : null;
+		DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
 	}
 }
