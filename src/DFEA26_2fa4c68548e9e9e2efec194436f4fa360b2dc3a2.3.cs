@@ -220,4 +220,113 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
         DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4.Remove(key);
         DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Remove(key);
     }
+
+    /// <summary>
+    /// Writes one field of a shared-table entry, as the other field writes do.
+    /// </summary>
+    public static void DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(int id, string key, object value) {
+        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, key, value);
+    }
+    /// <summary>
+    /// The keyed check copy of a value (see DFEA26_4183a5…).
+    /// </summary>
+    public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int value) {
+        return DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(value);
+    }
+    /// <summary>
+    /// This client takes an entry of the shared table over: it becomes the entry's owner and the
+    /// entry's time is stamped now, so the expiry pass counts from the takeover.
+    /// </summary>
+    public static void DFEA26_2b026241e94399a2357ab987ae1fc6b9b3cccaff(object id) {
+        int key = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
+        SFSMultiplayer link = GlobalObjectCache.instance ? GlobalObjectCache.instance.cached_sfsMultiplayer : null;
+        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(key, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f(), link ? link.accountName : string.Empty);
+        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(key, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6a6dc1119b6059b306abfb210448c2ae3a690d62f(), Time.realtimeSinceStartup);
+    }
+    /// <summary>
+    /// With the server link gone, every entry of the shared table is taken over by this client,
+    /// then the table's id list is cleared (CameraRotationAndPlayerHandling.ConvertAllToLocal is
+    /// its readable twin).
+    /// </summary>
+    public static void ConvertAllToLocal() {
+        foreach (int id in new System.Collections.Generic.List<int>(DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys)) DFEA26_2b026241e94399a2357ab987ae1fc6b9b3cccaff(id);
+        DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Clear();
+    }
+    /// <summary>
+    /// Refreshes the list of shared-table ids in the 100 id slots: the ids in order, 0 after them.
+    /// </summary>
+    public static void DFEA26_288c602e8a7d42f9391a96868e75d939870c27c7() {
+        int slot = 0;
+        foreach (int id in DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys) if (slot < DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e.Length) DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[slot++] = id;
+        for (; slot < DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e.Length; slot++) DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[slot] = 0;
+    }
+    /// <summary>
+    /// Grows (or, with a negative change, shrinks) the rush (UnitManager.ChangeRushSize is its
+    /// readable twin).
+    /// </summary>
+    public static void DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int change) {
+        rushSize += change;
+    }
+    /// <summary>
+    /// A scream or noise near a player alerts the enemies within the radius of that player
+    /// (CameraRotationAndPlayerHandling.RotationAndHandlePlayers is its readable twin, on these
+    /// tables).
+    /// </summary>
+    public static void DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float radius, int playerNum) {
+        CameraRotationAndPlayerHandling.RotationAndHandlePlayers(player, radius, playerNum);
+    }
+    /// <summary>
+    /// Copies a body's pose onto its ragdoll (CameraRotationAndPlayerHandling.setAnimationFromSource
+    /// is its readable twin).
+    /// </summary>
+    public static void DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(Transform source, Transform target) {
+        CameraRotationAndPlayerHandling.setAnimationFromSource(source, target);
+    }
+    /// <summary>
+    /// The loot roll of a kill: it passes with the given chance in a thousand.
+    /// </summary>
+    public static bool DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(int chance, masterBandit lootInfo) {
+        return Random.Range(0, 1000) < chance;
+    }
+    /// <summary>
+    /// A new map cell: the living enemies leave the scene and their slots are freed.
+    /// </summary>
+    public static void DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a() {
+        for (int i = 0; i < DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length; i++) {
+            if (DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i]) DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i].SetActive(false);
+            FreeLivingSlot(i);
+        }
+        DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d = 0;
+    }
+    /// <summary>
+    /// Leaving the area (travel, quit): the living enemies go, and with the flag set the stored
+    /// enemy records are freed too.
+    /// </summary>
+    public static void DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(bool records) {
+        DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+        if (records) DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(0, DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length);
+    }
+    /// <summary>
+    /// The boot set-up: the session starts with no enemies, living or stored.
+    /// </summary>
+    public static void DFEA26_f3b24ba1c2ba07083cf75446ed022c1c4c63c40a() {
+        DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+    }
+    /// <summary>
+    /// The boot script's half-second tick: a living slot is kept only while its object is there
+    /// and active, and the active count is the number of slots kept.
+    /// </summary>
+    public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() {
+        int count = 0;
+        for (int i = 0; i < DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length; i++) {
+            if (DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i] && DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i].activeSelf) { count++; continue; }
+            FreeLivingSlot(i);
+        }
+        DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d = count;
+    }
+    private static void FreeLivingSlot(int i) {
+        DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i] = null;
+        DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[i] = null;
+        DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc[i] = null;
+    }
 }

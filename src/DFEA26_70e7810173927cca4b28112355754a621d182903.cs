@@ -107,7 +107,10 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		[System.NonSerialized] public float  explodeDamageGhost; //When ghosts die, we put this here before calling DamageTranslater under DFEA26_5e48ae898b5188dc812d8bf11aa390fde8fecc15 to run an explosion. When Ghost kills a player, we don't have to get this number
 		[System.NonSerialized] public float  DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59							= 150; //Enemies also call this when healing from healer critter
 		[System.NonSerialized] public float maxHealth;
-		[System.NonSerialized] public float currentHealth;
+		/// <summary>
+		/// The protected current health, kept in the hashed field that stored enemies are read from.
+		/// </summary>
+		public float currentHealth { get { return DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf; } set { DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = value; } }
 		[System.NonSerialized] public float baseHealth;
 		[System.NonSerialized] public float maxHealthGhost;
 		[System.NonSerialized] public bool isStunned;
@@ -279,6 +282,31 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		isStunned = false;
 		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = false;
 		DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05 = false;
+	}
+
+	/// <summary>
+	/// A hit on this enemy from a weapon, blast or blow. The damage and its bonus come off the
+	/// protected health and the force pushes the body, less its knockback resistance. The hit that
+	/// empties the health runs the death once: the death latch is set, the rush shrinks by one
+	/// kill, a ragdoll takes the body's pose and is pushed at 55% of the force, and the enemy's body
+	/// is switched off, free for its pool (Monster.KillEnemy is the readable twin of that death).
+	/// </summary>
+	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float bonusDamage = 0f) {
+		if (DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
+		float health = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHealth) - (damage + bonusDamage);
+		currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		float resistance = Mathf.Max(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance), 1f);
+		if (GetComponent<Rigidbody>()) GetComponent<Rigidbody>().AddForce(force / resistance);
+		if (health > 0) return;
+		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+		if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0) DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize--;
+		if (ragdollBody && animationMesh) {
+			Transform pose = animationMesh.transform;
+			Transform ragdoll = (Transform)Instantiate(ragdollBody, pose.position, pose.rotation);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(pose, ragdoll);
+			if (ragdoll.GetComponent<Rigidbody>()) ragdoll.GetComponent<Rigidbody>().AddForce(force * 0.55f);
+		}
+		gameObject.SetActive(false);
 	}
 
 	/// <summary>

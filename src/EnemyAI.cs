@@ -5,12 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 
-public partial class EnemyAI : UnityEngine.MonoBehaviour
+public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
 {
-    [System.NonSerialized]
-    public bool isExempt;
-    [System.NonSerialized]
-    public string state = string.Empty;
     /// <summary>
     /// Runs once per fixed tick. It only does real work every syncInterval ticks. A remote copy
     /// adopts the networked state, target and position. The owning copy publishes its own values
@@ -28,7 +24,7 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour
         int constG;
         int constH;
         int constI;
-        EnemyAI self;
+        EnemyLocomotion self;
         constA = (int)(((float)(58.25f)));
         constB = (int)(((float)(99f)));
         constC = (int)(((float)(39.25f)));
@@ -39,7 +35,7 @@ public partial class EnemyAI : UnityEngine.MonoBehaviour
         constG = (int)(((float)(79f)));
         constH = (int)(((float)(158.25f)));
         constI = (int)(((float)(52f)));
-        self = ((EnemyAI)(this));
+        self = ((EnemyLocomotion)(this));
         // A dead enemy is forced into the Dead state every tick, before the interval check. Its
         // death animation is restarted only when the animation has a clip under that name.
         if (((UnityEngine.Object)(this.enemyComponents.Health())) != null && ((bool)(this.enemyComponents.Health().isDead)))

@@ -152,12 +152,14 @@ public partial class EnemyLocomotion : MonoBehaviour
 		target = null;
 		targetPlayer = null;
 		hasTarget = false;
+		destroyed = true;
 	}
 
 	private void Setup()
 	{
 		// Marks setup as entered; Initialize treats any value other than 0 as having started.
 		SetupMonitor.status = 1;
+		destroyed = false;
 		if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 		// Puts the neutral target position back at the far-off value the field starts with, so no
 		// position from an earlier use carries over.
@@ -262,5 +264,32 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public virtual void SetMovementEnabled(object enabled, object mode)
 	{
 		movementEnabled = Boo.Lang.Runtime.RuntimeServices.ToBool(enabled);
+	}
+
+	/// <summary>
+	/// An exempt enemy is left alone when the enemies around a player are cleared.
+	/// </summary>
+	[System.NonSerialized]
+	public bool isExempt;
+
+	/// <summary>
+	/// Set while the enemy is put to rest (its body back in the pool), until it is set up again.
+	/// </summary>
+	[System.NonSerialized]
+	public bool destroyed;
+
+	/// <summary>
+	/// The number of the player it targets (-1 for none).
+	/// </summary>
+	[System.NonSerialized]
+	public int playerNum = -1;
+
+	/// <summary>
+	/// Forgets the last hit taken (its spike and direction); its caller passes 0 for both.
+	/// </summary>
+	public virtual void SetHitEmpty(int spike, int direction)
+	{
+		prevSpike = -1;
+		prevDir = "";
 	}
 }

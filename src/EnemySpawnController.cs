@@ -191,6 +191,7 @@ public class EnemySpawnController : MonoBehaviour
         
         string healthValue = EnemyStrings.Lookup(EnemyStrings.EnemyTableName(), enemyKey, EnemyStrings.HealthColumn());
         damageComponent.maxHealth = ValueGuard.Protect(UnityBuiltins.parseFloat(DataParser.Sanitize(healthValue)));
+        damageComponent.currentHealth = damageComponent.maxHealth;
         damageComponent.baseHealth = UnityBuiltins.parseFloat(DataParser.Sanitize(healthValue));
         // All three health fields parse the same raw cell: a protected max, a plain base value and
         // a ghost copy.

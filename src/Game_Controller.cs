@@ -2,13 +2,13 @@
 public partial class Game_Controller : UnityEngine.MonoBehaviour {
     public static Game_Controller instance;
     public static int master_level = 1;
-    public static int rushSize;
+    public static int rushSize { get { return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } set { DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = value; } }
     public static int maxRushSize = 150;
     public static int numberEnemiesOnScene;
     public static bool checkpoint;
     public static UnityEngine.GameObject mainPlayer;
-    public static UnityEngine.GameObject[] enemyObjects = new UnityEngine.GameObject[100];
-    public static EnemyAI[] enemyAIs = new EnemyAI[100];
+    public static UnityEngine.GameObject[] enemyObjects = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
+    public static EnemyLocomotion[] enemyAIs = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21;
     public static EnemySpawnController[] enemyLerps = new EnemySpawnController[100];
     // The pooled tables are the spawner's own: the objects it hands out, their states, which are
     // in use, and the bosses, which a radius clear keeps.
@@ -236,7 +236,7 @@ public partial class Game_Controller : UnityEngine.MonoBehaviour {
         if (blackBoard.miniWinRounds > 0) return;
         if (blackBoard.miniWinRounds <= 0 && !instance.startNextRound) {
             var num = 0;
-            EnemyAI ai;
+            EnemyLocomotion ai;
             EnemySpawnController lerpToFull;
             // Only the first 100 enemy slots are scanned, and empty slots are skipped.
             for (; num < 100; num++) if ((bool)enemyObjects[num]) {

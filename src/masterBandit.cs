@@ -412,6 +412,14 @@ public class masterBandit : MonoBehaviour
         takeDamage(shotSize);
     }
 
+    /// <summary>
+    /// A kill hit from the local player on this bandit: the same as BulletHit.
+    /// </summary>
+    public virtual void DFEA26_8f5c84dc8f828a441f477332906c9b1db716da97(float shotSize)
+    {
+        BulletHit(shotSize);
+    }
+
     void takeDamage(float shotSize)
     {
         // Hits on a bandit that is already dead give no damage credit and no experience.
