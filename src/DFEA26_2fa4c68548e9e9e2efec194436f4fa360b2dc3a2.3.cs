@@ -261,13 +261,6 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
         for (; slot < DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e.Length; slot++) DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[slot] = 0;
     }
     /// <summary>
-    /// Grows (or, with a negative change, shrinks) the rush (UnitManager.ChangeRushSize is its
-    /// readable twin).
-    /// </summary>
-    public static void DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int change) {
-        rushSize += change;
-    }
-    /// <summary>
     /// A scream or noise near a player alerts the enemies within the radius of that player
     /// (CameraRotationAndPlayerHandling.RotationAndHandlePlayers is its readable twin, on these
     /// tables).

@@ -609,16 +609,4 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 	{
 		rushSize += count;
 	}
-
-	/// <summary>
-	/// A scream calls the active enemies within the radius of the target onto that target.
-	/// </summary>
-	public static void DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject target, float radius, int playerNum)
-	{
-		if (!(bool)target)
-			return;
-		foreach (EnemyLocomotion enemy in Object.FindObjectsOfType<EnemyLocomotion>())
-			if (enemy.gameObject.activeSelf && Vector3.Distance(enemy.transform.position, target.transform.position) <= radius)
-				enemy.targetPlayer = target;
-	}
 }

@@ -140,11 +140,6 @@ public partial class Enemy : MonoBehaviour
 		return colliderComponent;
 	}
 
-	public virtual EnemyInfo GetInfo()
-	{
-		return GetComponent<EnemyInfo>();
-	}
-
 	private void Awake()
 	{
 		rigidbodyComponent = ((Component)this).GetComponent<Rigidbody>();

@@ -19,17 +19,6 @@ public class EnemyRegistration : MonoBehaviour
 		EnemyRegistry.instance.Unregister(this);
 	}
 
-	private Enemy enemy;
-
-	/// <summary>
-	/// The registered enemy's parts (its collider, health and info), looked up once.
-	/// </summary>
-	public virtual Enemy GetEnemy()
-	{
-		if (!enemy) enemy = GetComponent<Enemy>();
-		return enemy;
-	}
-
 	public virtual void Start()
 	{
 	}
