@@ -218,6 +218,14 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
     [System.NonSerialized]
     public float frostTime;
 
+    /// <summary>
+    /// The death notice of the player's handler: with the shared key the movement stops, as the
+    /// other parts of the player stop on it; any other argument is ignored.
+    /// </summary>
+    public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password) {
+        if (object.Equals(password, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f())) enabled = false;
+    }
+
     public virtual void DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float amount) {
         slowAmount = amount;
     }

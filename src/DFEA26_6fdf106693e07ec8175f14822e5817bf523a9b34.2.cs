@@ -85,6 +85,17 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehav
         DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = true;
     }
 
+    /// <summary>After a placement that may keep the player still (a clamp at the map's edge, a spawn): counting starts again as after a jump.</summary>
+    public static void DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int slot)
+    {
+        DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(slot);
+    }
+
+    public static void DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int slot, object reason)
+    {
+        DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(slot);
+    }
+
     /// <summary>The keyed check copy of a value (see DFEA26_4183a5…).</summary>
     public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int value)
     {

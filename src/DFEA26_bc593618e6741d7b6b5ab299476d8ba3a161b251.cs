@@ -94,7 +94,7 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			searchBox.transform.localScale = new Vector3(2f, 1f, 4f);
 			searchBox.transform.parent = transform;
 			searchBox.transform.position = transform.position;
-			search.DFEA26_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones[0].transform;
+			search.followTarget = bones[0].transform;
 			search.Register(true, gameObject, lootId);
 			search.exemptFromChecks = true;
 			bodyMaterial.color = new Color(1f, 0.84f, 0, 1f);

@@ -16,6 +16,13 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
         return (PlayerScript)GetComponent(typeof(PlayerScript));
     }
 
+    /// <summary>Whether the player's bandit script marks it a bandit (the hostility check reads it).</summary>
+    public virtual bool DFEA26_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f()
+    {
+        PlayerBandit bandit = GetBanditScript();
+        return bandit && bandit.isBandit;
+    }
+
     public virtual PlayerBandit GetBanditScript()
     {
         return (PlayerBandit)GetComponent(typeof(PlayerBandit));

@@ -222,4 +222,12 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 		}
 		isUpdatingAvatar = false;
 	}
+	/// <summary>
+	/// Loads the skin of another player: the looks are read again from the values stored under the
+	/// given prefix (the player movement picks it by player number).
+	/// </summary>
+	public virtual void DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string prefix, int temp) {
+		DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = prefix;
+		OnEnable();
+	}
 }

@@ -123,8 +123,8 @@ public partial class Diagonal : MonoBehaviour
         if (trailEmitter) trailEmitter.emit = false;
         if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
         {
-            PlayerController hitPlayer = targetPlayer.GetComponent<PlayerController>();
-            if (hitPlayer) hitPlayer.TakeDamage(attackDamage, 1, true, 0, -1, false);
+            DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
         }
         attackActive = false;
         cooldownTimer = 1f;

@@ -198,7 +198,7 @@ public partial class EnemyAttack : MonoBehaviour
     private int stepCount;
     private float behaviorCountdownStart = -1f;
     private Rigidbody playerBody;
-    private PlayerController grabbedPlayer;
+    private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer;
     private DFEA26_301770e360742d4d90315c9491669d82fb21745e grabHold;
     private gameManager gameManager;
     private static int noise01;

@@ -206,13 +206,13 @@ public partial class EnemyAttack : MonoBehaviour {
 					{
 						if( targetPlayer != null )
 						{
-							PlayerController grabTarget = targetPlayer.GetComponent<PlayerController>();
+							DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabTarget = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 							if( grabTarget != null )
 							{
-								Rigidbody grabBody = grabTarget.GetBody();
+								Rigidbody grabBody = grabTarget.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
 								if( ( grabTarget.playerNum == 0 ) && ( grabBody != null ) )
 								{
-									grabTarget.GetStatus().isGrabbed = true;
+									grabTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
 									noise28 = (int)decoyCam;
 									// Very large masses pin the grabbed player in place. The
 									// player mass is reset after the hit phase.
@@ -269,11 +269,11 @@ public partial class EnemyAttack : MonoBehaviour {
 				}
 				if( !( obstacleDist <= playerDist ) && !( playerDist >= (attackRange * 2.5f) ) )
 				{
-					PlayerController hitPlayer = (PlayerController)targetPlayer.GetComponent(typeof(PlayerController));
-					Rigidbody hitBody = hitPlayer.GetBody();
+					DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)targetPlayer.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+					Rigidbody hitBody = hitPlayer.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
 					// damageCheck is reset before each TakeDamage. The report below fires unless
 					// the calls raised it to at least 4.
-					hitPlayer.damageCheck = 0;
+					hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 					noise03 = (noise08 - noise35);
 					if( hitPlayer.playerNum == 0 )
 					{
@@ -288,23 +288,23 @@ public partial class EnemyAttack : MonoBehaviour {
 						}
 						if( enemyStats.eUniqueAttributes.ContainsKey(StringTable.SlowKey()) )
 						{
-							hitPlayer.GetStatus().ApplySlow(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[StringTable.SlowKey()]));
+							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[StringTable.SlowKey()]));
 							noise15 = (int)(noise31 - noise16);
 						}
 						if( !( SecureValue.Decode(frostAmount) <= 0 ) )
 						{
-							hitPlayer.GetStatus().AddFrost(SecureValue.Decode(frostAmount), 0f);
-							hitPlayer.GetStatus().AddFrostTime(SecureValue.Decode(frostDuration), 1f);
+							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(SecureValue.Decode(frostAmount), 0f);
+							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(SecureValue.Decode(frostDuration), 1f);
 							noise37 = (96f + noise38);
-							hitPlayer.GetHud().ShowFrost(hitPlayer.GetStatus().GetFrost());
+							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
 							noise19 = (int)decoyM;
-							hitPlayer.GetHud().ShowFrostTime(hitPlayer.GetStatus().GetFrostTime());
+							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 							noise25 = -28.75f;
 						}
 					}
 					flowCount++;
 					noise39 = 78.5f;
-					hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+					hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 					noise23 = (noise39 - noise31);
 					// The frost variant lands three more hits at 0.3, 0.03 and 0.24 of attackTime.
 					// Each one re-checks the target, the lock, whether the object is active and
@@ -316,31 +316,31 @@ public partial class EnemyAttack : MonoBehaviour {
 						noise03 = (40 - noise30);
 						if( ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
 						{
-							hitPlayer.damageCheck = 0;
+							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise40 = (int)(22 - noise41);
-							hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise35 = (int)(noise20 - noise23);
 						}
 						yield return new WaitForSeconds(attackTime * 0.03f);
 						noise06 = (int)decoyN;
 						if( ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
 						{
-							hitPlayer.damageCheck = 0;
+							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise37 = (noise06 + noise06);
-							hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise21 = (noise41 + noise08);
 						}
 						yield return new WaitForSeconds(attackTime * 0.24f);
 						noise20 = (int)(76.5f + noise30);
 						if( ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
 						{
-							hitPlayer.damageCheck = 0;
+							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise20 = -5;
-							hitPlayer.TakeDamage(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise42 = (55f + noise41);
 						}
 					}
-					if( hitPlayer.damageCheck < 4 ) TamperGuard.Report();
+					if( hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4 ) TamperGuard.Report();
 				}
 				else
 				{

@@ -23,7 +23,7 @@ public partial class GameNetworkSync : MonoBehaviour {
 	public static UnityScript.Lang.Array removalList = new UnityScript.Lang.Array();
 	public static SFSMultiplayer SFSObject;
 	public static SmartFoxHandler sfsHandler;
-	public static PlayerController playerController;
+	public static WeaponController playerController;
 
 	/// <summary>The local player's state goes out once a second while the game runs.</summary>
 	public virtual IEnumerator Start() {
@@ -133,7 +133,7 @@ float fillerM = 23.75f;
 					targetHoldCounter = (int) RandomUtil.Rand(minTargetHold, maxTargetHold);
 					scratch05 = scratch06 - scratch07;
 					if (((UnityEngine.Object)playerController == (UnityEngine.Object)null)) {
-						playerController = (PlayerController) GlobalObjectCache.instance.cached_player0.GetComponent(typeof(PlayerController));
+						playerController = (WeaponController) GlobalObjectCache.instance.cached_player0.GetComponent(typeof(WeaponController));
 					}
 					// In arena with aim lock on, the hold is cleared so the next tick with no
 					// fresh target can resend the last target again.

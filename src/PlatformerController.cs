@@ -1,14 +1,12 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class PlatformerController : MonoBehaviour {
-    public bool wDbg;
+/// <summary>
+/// The readable piece of PlayerMove (one class under two names): its set-up, the streak polling and
+/// the skin by player number.
+/// </summary>
+public partial class PlayerMove : MonoBehaviour {
     public GameObject pSB;
-    [System.NonSerialized]
-    public int playerNum;
-    [System.NonSerialized]
-    public string gender;
-    private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
     private Collider DFEA26_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227;
     private playerTap DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f;
     private playerWalk DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
@@ -18,7 +16,6 @@ public partial class PlatformerController : MonoBehaviour {
     private playerBall DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79;
     private playerSpeed DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
     private playerRun DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
-    private Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
     private Collider playerCollider;
     // The global manager child and its audio source, and the cached player manifest and
     // multiplayer session, all set in Awake.
@@ -63,18 +60,24 @@ public partial class PlatformerController : MonoBehaviour {
     public virtual IEnumerator retrieveStats() {
         while (true) {
             yield return new WaitForSeconds(.2f);
-            // Runs every 0.2 seconds for as long as the object lives; a streak below 1, including
-            // a value that parses to 0, clears the streak and the perfect flag.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(streakSource.Get(StringTable.streakKey())) < 1) {
-                GameStats.trueStreak[0] = 0;
-                GameStats.strikePerfect[0] = false;
-            }
-            else {
-                // The streak is looked up from the parsed place and unboxed as a 64-bit integer,
-                // so streakForPlace must return a boxed long.
-                GameStats.trueStreak[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(GameStats.streakForPlace(UnityScript.Lang.UnityBuiltins.parseInt(placeSource.Get(StringTable.placeKey()))));
-                GameStats.strikePerfect[0] = true;
-            }
+            // Runs every 0.2 seconds for as long as the object lives.
+            awakeStats();
+        }
+    }
+    /// <summary>
+    /// Reads the stored streak once: a streak below 1, including a value that parses to 0, clears
+    /// the streak and the perfect flag.
+    /// </summary>
+    public virtual void awakeStats() {
+        if (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.streakKey())) < 1) {
+            GameStats.trueStreak[0] = 0;
+            GameStats.strikePerfect[0] = false;
+        }
+        else {
+            // The streak is looked up from the parsed place and unboxed as a 64-bit integer,
+            // so streakForPlace must return a boxed long.
+            GameStats.trueStreak[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(GameStats.streakForPlace(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.placeKey()))));
+            GameStats.strikePerfect[0] = true;
         }
     }
     public virtual void renderPlayer(object num, object temp) {
@@ -91,15 +94,12 @@ public partial class PlatformerController : MonoBehaviour {
         else {
             DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.concat(StringTable.playerSkinPrefix(), playerNum.ToString(), StringTable.playerSkinSuffix());
         }
-        getSkinLoader().loadSkin(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+        DFEA26_148883e9eba38aafe056e37976b8359c959683fd().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
     }
     public virtual void setGender(object temp) {
         object value = temp;
         // Non-string values are coerced to a string before the cast.
         if (!(temp is string)) value = Boo.Lang.Runtime.RuntimeServices.Coerce(value, typeof(string));
         gender = (string)value;
-    }
-    public virtual void FixedUpdate() {
-        movePlayer();
     }
 }

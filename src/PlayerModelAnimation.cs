@@ -521,6 +521,15 @@ public class PlayerModelAnimation : MonoBehaviour
 		if (angle >= 225 && angle < 315) Move(new Vector3(-1, 0, 0));
 	}
 
+	/// <summary>
+	/// Faces the model the heading it is placed with (as the movement does on a teleport).
+	/// </summary>
+	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+	{
+		targetRotation = Quaternion.Euler(0, angle, 0);
+		if (animationBody) animationBody.rotation = targetRotation;
+	}
+
 	public virtual void SetDirection(int dir)
 	{
 		moveDirection = dir;

@@ -13,8 +13,6 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
     // The player's skin path, chosen in Init by player number.
     private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
     public UnityEngine.Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
-    // The multiplayer session that receives the player's position.
-    private object DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
 
     /// <summary>
     /// Runs for the life of the component, waking every 0.2 seconds. It stops only when the
@@ -223,6 +221,23 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         // that was just marked for removal.
         self.DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
         DFEA26_fe297addbe4dc6a78a1718c6bf80c60dcf1b9894 = 136.5f;
+    }
+
+    /// <summary>The player's looks, which load the skin stored under the player's prefix.</summary>
+    private DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 DFEA26_148883e9eba38aafe056e37976b8359c959683fd()
+    {
+        return GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+    }
+
+    /// <summary>The obfuscator's filler passes around the move: they only mix the filler values.</summary>
+    private void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+    {
+        DFEA26_b35138966706cfee178cce5458587fd7702d0ddf = DFEA26_fb41711f05db72fa8ead1e3796384fcc65278dc4 - DFEA26_0f9bbca456f014aaa016adf233910ac2f3659a5a;
+    }
+
+    private void DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+    {
+        DFEA26_6a3ecf79b70709cfd13893fccc90a3b5d4bba906 = DFEA26_441a20f0f539808ea146c788f69ea8a408121868 + DFEA26_b35138966706cfee178cce5458587fd7702d0ddf;
     }
 
     // Values that only the obfuscator's filler lines write and read.

@@ -182,6 +182,15 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 		return transform.rotation;
 	}
 
+	// The body is put where the portal left the player, so physics goes on from there.
+	public virtual void syncPosition (Vector3 position){
+		playerRigidBody.position = position;
+	}
+
+	public virtual void syncRotation (Quaternion rotation){
+		playerRigidBody.rotation = rotation;
+	}
+
 	public virtual void DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827 (Vector3 targetRotation, float targetX, float targetZ, int timePast){
 		PlayerMoveToPreview(targetRotation, targetX, targetZ, timePast);
 	}

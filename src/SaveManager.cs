@@ -373,8 +373,8 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
             {
                 SmartFoxHandler slotHandler = GlobalObjectCache.instance.cached_sfsHandler;
                 SlotRegistry.Register(slot, slotListener);
-                slotHandler.slotNames[slot] = GameSave.Get(SaveKeys.Append(SaveKeys.Join(SaveKeys.SlotPrefix(), slot.ToString(), SaveKeys.SlotSuffix()), SaveKeys.NameSuffix()));
-                slotHandler.playerNameIndex[slotHandler.slotNames[slot]] = slot;
+                slotHandler.playerNameArray[slot] = GameSave.Get(SaveKeys.Append(SaveKeys.Join(SaveKeys.SlotPrefix(), slot.ToString(), SaveKeys.SlotSuffix()), SaveKeys.NameSuffix()));
+                slotHandler.playerNameIndex[slotHandler.playerNameArray[slot]] = slot;
             }
             else SlotRegistry.Register(slot, slotListener);
 

@@ -27,7 +27,7 @@ public partial class SirenAttackAI : MonoBehaviour
 	private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyStats;
 	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyBody;
 	private EnemyLocomotion movementComp;
-	private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 grabHold;
+	private DFEA26_301770e360742d4d90315c9491669d82fb21745e grabHold;
 	private Rigidbody selfBody;
 	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer;
 	private string targetName = string.Empty;
@@ -275,8 +275,8 @@ public partial class SirenAttackAI : MonoBehaviour
 						{
 							// Presence of the freeze key alone is checked; the amount and time
 							// keys are read directly and must also exist.
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ApplyFreeze(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ApplyFreezeTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
 							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
 							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 						}
@@ -319,7 +319,7 @@ public partial class SirenAttackAI : MonoBehaviour
 		}
 		if (grabHold)
 		{
-			grabHold.DFEA26_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
+			grabHold.ReleaseGrabbed();
 			anim = AttackStrings.ReleaseAnim();
 			animationMesh.CrossFade(anim);
 		}

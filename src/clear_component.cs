@@ -139,8 +139,8 @@ public class clear_component : MonoBehaviour {
 			if (animSpeed > 0 && animSpeed != 1f) {
 				GlobalObjectCache.instance.cached_player0Handler.movement ().speedMultiplier (animSpeed, 0);
 				GlobalObjectCache.instance.cached_player0Handler.movement ().knockSpeedForPortal (knockSpeed, 0);
-				GlobalObjectCache.instance.cached_player0Handler.portalHandler ().syncPosition (GlobalObjectCache.instance.cached_player0Handler.movement ().getPosition ());
-				GlobalObjectCache.instance.cached_player0Handler.portalHandler ().syncRotation (GlobalObjectCache.instance.cached_player0Handler.movement ().getRotation ());
+				GlobalObjectCache.instance.cached_player0Handler.movement ().syncPosition (GlobalObjectCache.instance.cached_player0Handler.movement ().getPosition ());
+				GlobalObjectCache.instance.cached_player0Handler.movement ().syncRotation (GlobalObjectCache.instance.cached_player0Handler.movement ().getRotation ());
 			}
 			if (hType == "energytransfer") {
 				knocked = false;
