@@ -12,6 +12,8 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
 
 	public AudioClip swingClip;
 
+	public AudioClip shotClip;
+
 	private AudioSource source;
 
 	private void PlayCue(AudioClip clip)
@@ -44,5 +46,13 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
 	public virtual void DFEA26_35779be25f3255191290501484c71cb23b3e6fc8()
 	{
 		PlayCue(swingClip);
+	}
+
+	/// <summary>
+	/// A shot is fired.
+	/// </summary>
+	public virtual void DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e()
+	{
+		PlayCue(shotClip);
 	}
 }
