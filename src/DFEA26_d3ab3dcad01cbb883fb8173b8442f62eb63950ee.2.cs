@@ -18,10 +18,10 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
         for (int count = stairs.Length; index < count; index++) {
             stair = stairs[index];
             if (stair.stairNum == stairNum) {
-                // The matched stair goes to the loading object before the main camera is
-                // refreshed.
+                // The matched stair goes to the loading object before the main camera plays the
+                // stairs sound.
                 GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
-                GlobalObjectCache.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                GlobalObjectCache.instance.cached_mainCameraComponent.EnterStairs();
                 // The first match wins, so later stairs with a duplicate number are ignored.
                 break;
             }
@@ -40,7 +40,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
             stair = stairs[index];
             if (stair.stairNum == stairNum) {
                 GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
-                GlobalObjectCache.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+                GlobalObjectCache.instance.cached_mainCameraComponent.EnterStairs();
                 break;
             }
         }

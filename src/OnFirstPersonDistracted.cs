@@ -49,7 +49,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 SendInteraction(pickupItemName, pickupCount, pickupSlot, pickupTarget);
                 throwDuration = (int)(9 + firstPersonCanSucceedTheDeviceCode);
 
-                GlobalObjectCache.instance.cached_mainCameraComponent.UpdateThrow();
+                GlobalObjectCache.instance.cached_mainCameraComponent.OpenDoor();
                 offsetN = 11.25f + gasMaskHintDisplayRestTime;
             }
         }
@@ -107,7 +107,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                     dotXPos = (int)dotX;
                     SendInteraction(string.Empty, 0, 0, positionResetRestTime);
                     dotZPos = (int)dotY;
-                    GlobalObjectCache.instance.cached_mainCameraComponent.UpdateThrow();
+                    GlobalObjectCache.instance.cached_mainCameraComponent.OpenDoor();
                     gunLength = (int)(deviceCodeTimer + rightRotation);
                 }
             }
