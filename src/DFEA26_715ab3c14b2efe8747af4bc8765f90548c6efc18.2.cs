@@ -52,6 +52,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
             GameObject defaultHitPoolHolder = (GameObject)UnityRuntimeServices.GetProperty(pools, "defaultHitPoolHolder");
             hitEffect = pools.DFEA26_9327aa8533876a70240ade82d1446782a4380417(defaultHitPool, defaultHitPrefab, defaultHitPoolHolder);
         }
+        hitEffect.SetActive(true);
         hitEffect.transform.position = hitPosition;
         // LookRotation points the effect's forward (+Z) axis along the normal, so effect prefabs
         // must be authored to emit along +Z.
@@ -131,6 +132,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
             LaserBeamRenderer lightningTracer = (LaserBeamRenderer)lightningTracerObject.GetComponent(typeof(LaserBeamRenderer));
             // Position, width and colours are set before the tracer is started, so the pooled
             // object never starts with the settings from its last use.
+            lightningTracerObject.SetActive(true);
             lightningTracerObject.transform.position = startPosTracer;
             lightningTracer.lineRenderer.SetWidth(tracerWidth, tracerWidth);
             // The colours form a gradient from primary at the start of the line to secondary at
@@ -141,6 +143,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
         else if (effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_475f15cf347e57859c18f5ac7cb6a3bb92b94efff()) {
             GameObject cryostormTracerObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
             LaserBeamRenderer cryostormTracer = (LaserBeamRenderer)cryostormTracerObject.GetComponent(typeof(LaserBeamRenderer));
+            cryostormTracerObject.SetActive(true);
             cryostormTracerObject.transform.position = startPosTracer;
             cryostormTracer.lineRenderer.SetWidth(tracerWidth, tracerWidth);
             cryostormTracer.lineRenderer.SetColors(primaryColor, secondaryColor);
@@ -149,6 +152,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
         else if (effectType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d06216e82ec0a26567534fd6dfcb020964d6132f()) {
             GameObject laserTracerObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.laserTracerPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_dd946eda4e246e313a2991a34bf524974bd8068d);
             LaserBeamRenderer laserTracer = (LaserBeamRenderer)laserTracerObject.GetComponent(typeof(LaserBeamRenderer));
+            laserTracerObject.SetActive(true);
             laserTracerObject.transform.position = startPosTracer;
             laserTracer.lineRenderer.SetWidth(tracerWidth, tracerWidth);
             laserTracer.lineRenderer.SetColors(primaryColor, secondaryColor);

@@ -87,7 +87,7 @@ public class DFHUDWeaponScript : MonoBehaviour
         }
         else
         {
-            if (playerWeaponScriptUI.wMeleeWeapon == 0)
+            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(playerWeaponScriptUI.wMeleeWeapon) == 0)
             {
                 // The second figure is total minus current, e.g. 30 total and 12 loaded shows "12
                 // /  18".

@@ -273,6 +273,21 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		return FireWeapon(direction, damage, shotData, shooter, critical, range, shotFactor);
 	}
 
+	/// <summary>
+	/// A ray's hit, as this script resolves it: on an enemy, on a player, or on an object that
+	/// takes hits.
+	/// </summary>
+	public override bool DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(RaycastHit hit, object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, object layerMask, object extra)
+	{
+		if (hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
+			return HitEnemy(hit, direction, damage, force, extraForce, crit, shotInfo, extra, layerMask);
+		if (hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+			return HitPlayer(hit, direction, damage, force, extraForce, crit, shotInfo);
+		if (hit.collider.transform.root.GetComponent<HitTarget>())
+			return HitObjectTarget(hit, direction, damage, crit, force, extraForce, shotInfo, layerMask);
+		return false;
+	}
+
 	void RegisterEnemyHit(int count, int marker)
 	{
 		DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(count, marker);

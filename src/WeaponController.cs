@@ -111,16 +111,16 @@ public partial class WeaponController : MonoBehaviour
 	string wMag = string.Empty;
 //Damage Specific stats
 	[System.NonSerialized]
-	public int wArenaCritical  = -1; //-1 = ignore
+	public int wArenaCritical  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1); //-1 = ignore
 	[System.NonSerialized]
 	public int wArenaAimLock  = -1;
 	[System.NonSerialized]
-	public float wShotTime  = 1;
+	public float wShotTime  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	[System.NonSerialized]
-	public int wShotsFired  = 1; //Number of shots that actually hit the enemy
+	public int wShotsFired  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1); //Number of shots that actually hit the enemy
 	int shotsModifier = 0;
 	[System.NonSerialized]
-	public int wShotSize  = 20;
+	public int wShotSize  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(20);
 	float grenadeRange  = 1;
 	int shotCounter;
 	float shotTimer;
@@ -128,14 +128,14 @@ public partial class WeaponController : MonoBehaviour
 	public float wTurnSpeedMulti  = 1;
 	float lowLevelComp  = 1;
 	[System.NonSerialized]
-	public int wMeleeWeapon  = 1;
+	public int wMeleeWeapon  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1);
 	[System.NonSerialized]
-	public int wChainsaw = 0;
+	public int wChainsaw = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[System.NonSerialized]
-	public int wExplosive = 0;
+	public int wExplosive = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	int wBarrels; //Limit on barrel heat, amount of barrels
 	[System.NonSerialized]
-	public int wFlamethrower = 0;
+	public int wFlamethrower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	float wLaserVision  = 1;
 	int laserLev;
 	int pntLaser;
@@ -143,16 +143,16 @@ public partial class WeaponController : MonoBehaviour
 	float regen  = 1;
 	protected int hitCounter;
 
-	protected float wDB;
-	protected float wCDB;
-	protected float wDxB;
+	public float wDB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	public float wCDB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	protected float wDxB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	/// <summary>
 	/// One running total per slot; long leaves room past int.MaxValue (2,147,483,647) before a
 	/// total wraps negative.
 	/// </summary>
 	long[] damageDone  = {0, 0, 0, 0};
 	[System.NonSerialized]
-	public float weaponHitAmount  = 1;
+	public float weaponHitAmount  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	[System.NonSerialized]
 	public int currentWeaponHitCount  = 0;
 	/// <summary>
@@ -163,7 +163,7 @@ public partial class WeaponController : MonoBehaviour
 	public bool hitRegistered;
 //Alt-Fire Stats
 	[System.NonSerialized]
-	public int wHasAltFire  = 0;
+	public int wHasAltFire  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[System.NonSerialized]
 	public Dictionary<string, string> wAltFireAttributes = new Dictionary<string, string>();
 	string weaponAltFireName = string.Empty;
@@ -181,9 +181,9 @@ public partial class WeaponController : MonoBehaviour
 	[System.NonSerialized]
 	public string wElementalType = string.Empty;
 	[System.NonSerialized]
-	public float wElementalDuration;
+	public float wElementalDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float wElementalAmount  = 0;
+	public float wElementalAmount  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	string wMDV = string.Empty;
 	string[] wMDN;
 	int wMDI  = -1;
@@ -195,9 +195,9 @@ public partial class WeaponController : MonoBehaviour
 	[System.NonSerialized]
 	public string wSelectiveFireType = string.Empty;
 	[System.NonSerialized]
-	public float wSelectiveFireDuration;
+	public float wSelectiveFireDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
-	public float wSelectiveFireAmount;
+	public float wSelectiveFireAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
 	[System.NonSerialized]
 	public string wSelectiveFireSplit = string.Empty;
 
@@ -207,11 +207,11 @@ public partial class WeaponController : MonoBehaviour
 	int wDWRMod  = 0; //Railgun modifier
 	bool wDWIsDenetrator  = false;
 	[System.NonSerialized]
-	public float wTeslaChainDelay  = 0.1f;
+	public float wTeslaChainDelay  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0.1f);
 	[System.NonSerialized]
-	public float wTeslaChainRange  = 4;
+	public float wTeslaChainRange  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(4f);
 	[System.NonSerialized]
-	public float wTeslaChainForceMulti  = 1;
+	public float wTeslaChainForceMulti  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	[System.NonSerialized]
 	public float wDamageFalloffAmount  = -1;
 	[System.NonSerialized]
@@ -229,7 +229,7 @@ public partial class WeaponController : MonoBehaviour
 	float ammoAmount  = 0;
 	int ammoIterator  = 0;
 	[System.NonSerialized]
-	public int fAccuracy  = 0;
+	public int fAccuracy  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
 	[System.NonSerialized]
 	public int memberID = 0;
 	[System.NonSerialized]

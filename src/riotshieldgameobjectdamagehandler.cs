@@ -6,10 +6,10 @@ using UnityEngine;
 public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 {
 	[System.NonSerialized]
-	public float maxArmourHealth = 1500;
+	public float maxArmourHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1500f);
 	private float currentArmourHealth;
 	[System.NonSerialized]
-	public float armourInstaBreak = 150;
+	public float armourInstaBreak = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(150f);
 	[System.NonSerialized]
 	public bool armourBroken;
 	public UnityEngine.GameObject riotShieldGO;
