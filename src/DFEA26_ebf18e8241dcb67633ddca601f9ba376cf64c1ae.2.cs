@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
 {
-    private static int counterA, counterB, counterC, counterD, counterE, counterF, counterG, counterH, counterI, counterJ, counterK, counterL, counterM, counterN;
+    private static int counterB, counterC, counterD, counterE, counterF, counterG, counterH, counterI, counterJ, counterK, counterM;
     private static float valueA, valueB, valueC, valueD, valueE, valueF, valueG, valueH, valueI, valueJ, valueK, valueL, valueM;
     private System.Collections.IEnumerator TheVomitAttack()
     {
@@ -13,7 +13,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
         float tempB = 135.25f;
         float tempC = 141.0f;
         float tempD = 98.75f;
-        counterA++;
+        DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
         valueA = 60.75f;
         float num = 1.0f;
         if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
@@ -80,7 +80,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 // front of any wall.
                 if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
             }
-            counterA++;
+            DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             valueC = 68;
             // Waits until 0.35 s before the clip ends, so damage stops and movement resumes
             // slightly before the animation finishes.
@@ -101,10 +101,10 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             counterF = (int)tempD;
         } else {
-            counterA++;
+            DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             valueH = 132.5f;
         }
-        counterA++;
+        DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
         counterI = (int)(valueF - valueI);
     }
     private static void ShuffleValues(object first, object second, object third, object fourth, object fifth)
@@ -141,7 +141,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
     private System.Collections.IEnumerator TauntClose()
     {
         bool expected = true;
-        counterL++;
+        DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
         counterH = (int)(valueK + counterH);
         float tempA = -37.75f;
         float tempB = 81.75f;
@@ -155,7 +155,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
         // The taunt needs its animation clip to exist; without it nothing happens. Unlike the
         // vomit, the stun flag is not checked.
         if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && gameObject.activeSelf && !(num < 1.0f)) {
-            counterN++;
+            DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
             counterD = (int)(83.75f + counterH);
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             counterM = (int)tempA;
@@ -175,7 +175,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
             if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
-            counterL++;
+            DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(false);
@@ -218,7 +218,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             valueG = counterG + valueL;
         }
-        counterL++;
+        DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
         valueL = 20.75f;
     }
     private static void MixValues(object first, object second, object third, object fourth, object fifth)
