@@ -501,6 +501,18 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
     [NonSerialized]
     public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
 
+    public float aRad = 1f;
+    public Transform animationTorso;
+    [NonSerialized]
+    public int screamRatio = 30;
+
+    private float fadeAlpha = 1f;
+    private int fadeDirection;
+    private bool DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
+    private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
+    private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+    private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
+    private Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
     private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
     private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
     private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
@@ -516,6 +528,37 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
     private DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
     private static int DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa, DFEA26_20650248529af9a89803c5082c00dfbeb97d034c, DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86, DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d, DFEA26_82e9f084f43f9c931766a2329f36983784383428, DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2, DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a;
     private static float DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332, DFEA26_4276c75306ec20438abaf7361c08b4e3c944f5c2, DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25, DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3, DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21, DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e, DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504, DFEA26_9b95909477342fdd25064df66e272adcf9480a7b, DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea, DFEA26_b097ff554610f962120df47d91481b174404fbd2, DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9, DFEA26_cafa1d294e645ed5cf4851ffe51acc750b899e91, DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239, DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9, DFEA26_f54e468287e7a4a9e941958f174e015340715084, DFEA26_fb26b70328394d8ce6761614c3416f071044c143;
+    /// <summary>
+    /// Takes the parts the attacks use, as its twins do: the emitter, hit box, torso and radii
+    /// from the inspector fields, the enemy's handler, controller, state and body, and the
+    /// animation that the enemy's animation holder carries.
+    /// </summary>
+    public virtual void Awake()
+    {
+        DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+        DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+        DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
+        DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+        theVomitRadius = vRad;
+        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+        movementComp = GetComponent<EnemyLocomotion>();
+        DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+        EnemyAnimation source = GetComponent<EnemyAnimation>();
+        if ((bool)source)
+            animationMesh = source.animationMesh;
+        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+    }
+
+    /// <summary>
+    /// Each time the creature comes out of the pool it starts screaming and spraying again.
+    /// </summary>
+    public virtual void OnEnable()
+    {
+        BeginScreaming();
+    }
+
     /// <summary>
     /// Ends a spray early once the monster's state has set its DFEA26_5f9a7608 flag: the hit box
     /// stops, the emitter stops, the attack lock is released, and movement goes back to the
