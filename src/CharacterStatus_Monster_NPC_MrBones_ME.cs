@@ -282,6 +282,14 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
     private int _stuckAtkDuration, verticalSphereCastThreshold, _coilBitesRemaining, _coilBitesTal, attackIndex, currentDetect, emitterOffset, startCoilBitesRemaining, stuckCheckCount, tauntValue, trailOffset, vomitOffset, vomitTransitionDuration, vulnerableDur;
     private float _coilBiteDmg, _detectionRadius, _noduleWarpRoutine_noDelay, _verticalOffset_Y, _vomitDmg, animationOffset, attackBonus, attackClipValue, attackIndexBase, attackMetric, attackOffset, baseDelay, beaconOffset, curAnimationSpeed, currentDelay, deathOffset, delayTime, emitterBase, evadeBase, evadeMetric, finishValue, lastLookRotation, moveSyncValue, shaderFallbackOffset, spawnCount, summonAppearedTime, targetBase, targetOffset, tauntCooldown, theNoduleBeaconRadius, trailBase, visibleRange, vomitAngle, vomitLength;
     /// <summary>
+    /// Each time the monster comes out of the pool it is reset.
+    /// </summary>
+    public virtual void OnEnable()
+    {
+        InitializeMembers();
+    }
+
+    /// <summary>
     /// The target comes from the test player handler, then from the movement motor when there is
     /// one. Counts a reset step.
     /// </summary>

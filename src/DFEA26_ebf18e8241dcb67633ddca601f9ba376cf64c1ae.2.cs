@@ -30,7 +30,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             string stateBefore = movementComp.state;
             if (attackWhileMoving && movementComp) {
                 movementComp.SetMovementEnabled(true, 0);
-                movementComp.state = StateNames.AttackMovementState();
+                movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
             }
             DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
             valueC = 25.75f + counterB;
@@ -68,7 +68,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                     if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask)) {
                         // Triggers and the two ignored tags don't block the vomit, so the player's
                         // own collider or those objects never stop the damage.
-                        if (!hit.collider.isTrigger && !hit.collider.CompareTag(StateNames.FirstIgnoredTag()) && !hit.collider.CompareTag(StateNames.SecondIgnoredTag())) {
+                        if (!hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())) {
                             distanceFromPlayerToAOE = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
                             counterG = (int)(valueG + counterH);
                         }
@@ -254,11 +254,11 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
             counterB = 31 - counterE;
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             counterE = (int)(62.5f + valueA);
-            if (animationMesh[StateNames.StaggerAnimation()]) {
-                animationMesh.Play(StateNames.StaggerAnimation());
+            if (animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()]) {
+                animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
                 counterK = -24;
             }
-            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = StateNames.IdleMovementState();
+            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
             counterC = (int)tempValue;
             // Restores the target held before the stun, so the movement target set by the attack
             // is discarded.

@@ -66,6 +66,21 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
 			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
 	}
 
+	/// <summary>
+	/// The enemy's own trigger zone: its contacts come in as the child zone of its twin
+	/// DFEA26_3ea3b5d0… forwards them, so the target touching it is recorded and its leaving
+	/// clears the record.
+	/// </summary>
+	public virtual void OnTriggerStay(UnityEngine.Collider other)
+	{
+		DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(other);
+	}
+
+	public virtual void OnTriggerExit(UnityEngine.Collider other)
+	{
+		DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(other);
+	}
+
 	public static  void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5(  )
 	{
 	}

@@ -26,7 +26,7 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
             if (attackWhileMoving && movementComp)
             {
                 movementComp.SetMovementEnabled(true, 0);
-                movementComp.state = EnemyStrings.AttackState();
+                movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
             }
             isBusy = true;
             isAttacking = true;
@@ -62,8 +62,8 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                     // within 1.5 times the vomit radius sets a blocking distance.
                     if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask))
                         if (!hit.collider.isTrigger)
-                            if (!hit.collider.CompareTag(EnemyStrings.EnemyTag()))
-                                if (!hit.collider.CompareTag(EnemyStrings.PlayerTag()))
+                            if (!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
+                                if (!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                                 {
                                     // Same x plus z distance as the player, so the two can be
                                     // compared directly.
@@ -169,11 +169,11 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
             vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             vomitEmitter.emit = false;
             isAttacking = false;
-            if (animationMesh[EnemyStrings.StunAnimation()])
+            if (animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
             {
-                animationMesh.Play(EnemyStrings.StunAnimation());
+                animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
             }
-            enemyController.lastKnownMovementState = EnemyStrings.StunnedState();
+            enemyController.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
             movementComp.target = enemyController.targetBeforeStun;
         }
     }

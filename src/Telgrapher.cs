@@ -90,7 +90,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
         if (Physics.Raycast(transform.position, transform.forward, out b, Convert.ToSingle(distance) * 1.1f, c))
         {
             // Triggers, players and enemies never count as blocking.
-            if (!b.collider.isTrigger && !b.collider.CompareTag(Tags.PlayerTag()) && !b.collider.CompareTag(Tags.EnemyTag()))
+            if (!b.collider.isTrigger && !b.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !b.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
             {
                 a = true;
                 scratch12 = (32 - scratch6);
@@ -245,7 +245,8 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
 
     /// <summary>
     /// Each time the enemy comes out of the pool it starts watching for a scream and a spray
-    /// again; the melee check runs every frame from Update.
+    /// again, and after them the target counts as valid while it is there and active, as its
+    /// twins watch; the melee check runs every frame from Update.
     /// </summary>
     public virtual void OnEnable()
     {
@@ -261,6 +262,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
                 continue;
             CheckScream();
             CheckVomit();
+            DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
         }
     }
 

@@ -408,6 +408,14 @@ public partial class NPCVomitAttack : MonoBehaviour
 	private static float pad02, pad04, pad05, pad06, pad07, pad10, pad11, pad13, pad14, pad15, pad16, pad17, pad21, pad24, pad25, pad26, pad29, pad30, pad32, pad35, pad37, pad38;
 
 	/// <summary>
+	/// Each time the NPC comes out of the pool its attack state is reset.
+	/// </summary>
+	public virtual void OnEnable()
+	{
+		ResetAttackState();
+	}
+
+	/// <summary>
 	/// Applies the target and fade state just re-read: attacking stays allowed only with a target
 	/// that has fully faded in. Counts two reset steps.
 	/// </summary>

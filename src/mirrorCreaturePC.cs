@@ -13,7 +13,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 		layerMask = ~layerMask;
 		// The ray reaches 1.1 times the radius, so a radius of 2 casts 2.2 units. Trigger
 		// colliders and the two ignored tags never count as blocking.
-		if (Physics.Raycast(transform.position, transform.forward, out hit, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", radius, 1.1f)), layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(StatusEffect.IgnoredTagA()) && !hit.collider.CompareTag(StatusEffect.IgnoredTagB()))
+		if (Physics.Raycast(transform.position, transform.forward, out hit, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", radius, 1.1f)), layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 		{
 			isHit = true;
 			filler01 = (int)(filler01 - filler02);
