@@ -74,11 +74,7 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                 // player is closer than 2.5 times the vomit radius.
                 if (!(obstacleDistance <= playerDistance))
                     if (!(playerDistance >= theVomitRadius * 2.5f))
-<<<<<<< HEAD
-                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DifficultyScaler.ScaleDamage(vomitDamage), 0);
-=======
                         vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
->>>>>>> p6b
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
@@ -135,21 +131,12 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                 yield return new WaitForSeconds(0.15f);
                 // One blast fires before the loop, so five blasts go off in all when the scaled
                 // damage is above zero.
-<<<<<<< HEAD
-                if (DifficultyScaler.ScaleDamage(enemyController.explodeDamage) > 0)
-                    ParticleManager.SpawnScreamExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
-                for (int pulse = 0; pulse < 4; pulse++)
-                {
-                    if (DifficultyScaler.ScaleDamage(enemyController.explodeDamage) > 0)
-                        ParticleManager.SpawnScreamExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
-=======
                 if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
                     ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
                     if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
                         ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
->>>>>>> p6b
                     yield return new WaitForSeconds(pulseDelay);
                 }
             }
