@@ -5,8 +5,8 @@ public class ControllerState {
 	public static string Alerted() { return (Alerted_ != string.Empty) ? Alerted_ : (Alerted_ = "ControllerState.Alerted"); }
 	public static string Hit_ = string.Empty;
 	public static string Hit() { return (Hit_ != string.Empty) ? Hit_ : (Hit_ = "ControllerState.Hit"); }
-	public static string Idle_ = string.Empty;
-	public static string Idle() { return (Idle_ != string.Empty) ? Idle_ : (Idle_ = "ControllerState.Idle"); }
+	// The enemy controller (EnemyLocomotion) starts and rests in the idle state it names by EnemyState.
+	public static string Idle() { return EnemyState.Idle(); }
 	public static string Retreat_ = string.Empty;
 	public static string Retreat() { return (Retreat_ != string.Empty) ? Retreat_ : (Retreat_ = "ControllerState.Retreat"); }
 }

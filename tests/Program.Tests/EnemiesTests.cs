@@ -481,4 +481,96 @@ public class EnemiesTests {
         EngineLoop.Step(300);
         Assert.Equal(3.5f, wings.transform.position.y, 1);
     }
+
+    [Fact]
+    public void EnemyHitTakesItsHealthAndTheKillingHitDiesOnce() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(new Vector3(4, 0, 2));
+        var stats = enemy.GetComponent<EnemyStats>();
+        stats.animationMesh = enemy.GetComponent<Animation>();
+        stats.ragdollBody = new GameObject("ragdoll").transform;
+        stats.currentHealth = ValueGuard.Protect(30f);
+        Spawns.rushSize = 4;
+        var none = new Dictionary<string, string>();
+
+        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+        Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 3);
+        Assert.True(enemy.activeSelf);
+
+        // The bonus counts with the damage: 15 + 5 empties the health.
+        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(15f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
+        Assert.True(stats.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+        Assert.False(enemy.activeSelf);
+        Assert.Equal(3, Spawns.rushSize);
+        Assert.Equal(new Vector3(4, 0, 2), GameObject.Find("ragdoll(Clone)").transform.position);
+
+        // A dead enemy takes no further hit and dies only once.
+        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+        Assert.Equal(0f, ValueGuard.Read(stats.currentHealth), 3);
+        Assert.Equal(3, Spawns.rushSize);
+    }
+
+    [Fact]
+    public void AScreamAlertsTheIdleEnemiesWithinItsRadius() {
+        EngineLoop.Reset();
+        Spawns.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+        var player = new GameObject("player");
+        EnemyLocomotion near = EnemyBody(new Vector3(10, 0, 0)).GetComponent<EnemyMovement>();
+        EnemyLocomotion far = EnemyBody(new Vector3(40, 0, 0)).GetComponent<EnemyMovement>();
+        foreach (EnemyLocomotion enemy in new[] { near, far }) {
+            enemy.animationMesh = enemy.GetComponent<Animation>();
+            enemy.animationMesh.AddClip(new AnimationClip(), ControllerState.Alerted());
+        }
+        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] = near.gameObject;
+        Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0] = near;
+        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[1] = far.gameObject;
+        Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[1] = far;
+
+        Spawns.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 30f, 2);
+
+        Assert.Equal(ControllerState.Alerted(), near.state);
+        Assert.Equal(EnemyState.Idle(), far.state);
+    }
+
+    [Fact]
+    public void TheHalfSecondTickKeepsOnlyLivingEnemiesAndLeavingTheAreaClearsThemAll() {
+        StartEnemyPools();
+        Spawns.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+        var living = new GameObject("living");
+        var gone = new GameObject("gone");
+        gone.SetActive(false);
+        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[3] = living;
+        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[5] = gone;
+
+        Spawns.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+        Assert.Equal(1, Spawns.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d);
+        Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[5] is null);
+
+        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(7, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
+        Spawns.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+        Assert.False(living.activeSelf);
+        Assert.Empty(SlotsInUse());
+        Assert.Equal(0, Spawns.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d);
+    }
+
+    [Fact]
+    public void LosingTheServerHandsEverySharedObjectToThisClient() {
+        EngineLoop.Reset();
+        SceneCache();
+        var link = new GameObject("server link").AddComponent<SFSMultiplayer>();
+        link.accountName = "17";
+        GlobalObjectCache.instance.cached_sfsMultiplayer = link;
+        string owner = Table.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f();
+        Spawns.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(4, owner, "31");
+        Spawns.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, owner, "31");
+        Spawns.DFEA26_288c602e8a7d42f9391a96868e75d939870c27c7();
+        Assert.Contains(4, Spawns.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e);
+        Assert.Contains(9, Spawns.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e);
+
+        Spawns.ConvertAllToLocal();
+
+        Assert.Equal("17", Spawns.DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(4, owner));
+        Assert.Equal("17", Spawns.DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(9, owner));
+        Assert.Empty(Spawns.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9);
+    }
 }
