@@ -45,4 +45,15 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
 	{
 		PlayCue(swingClip);
 	}
+
+	/// <summary>
+	/// The enemy is put away (out of the player's range): its sound stops.
+	/// </summary>
+	public virtual void DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e()
+	{
+		if (!(bool)source)
+			source = GetComponent<AudioSource>();
+		if ((bool)source)
+			source.Stop();
+	}
 }
