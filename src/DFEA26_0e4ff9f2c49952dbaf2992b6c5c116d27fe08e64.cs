@@ -12,6 +12,8 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
 
 	public AudioClip swingClip;
 
+	public AudioClip shotClip;
+
 	private AudioSource source;
 
 	private void PlayCue(AudioClip clip)
@@ -47,13 +49,10 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The enemy is put away (out of the player's range): its sound stops.
+	/// A shot is fired.
 	/// </summary>
 	public virtual void DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e()
 	{
-		if (!(bool)source)
-			source = GetComponent<AudioSource>();
-		if ((bool)source)
-			source.Stop();
+		PlayCue(shotClip);
 	}
 }
