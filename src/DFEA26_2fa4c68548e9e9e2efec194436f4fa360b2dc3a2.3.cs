@@ -222,12 +222,6 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
     }
 
     /// <summary>
-    /// Writes one field of a shared-table entry, as the other field writes do.
-    /// </summary>
-    public static void DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(int id, string key, object value) {
-        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, key, value);
-    }
-    /// <summary>
     /// The keyed check copy of a value (see DFEA26_4183a5…).
     /// </summary>
     public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int value) {
