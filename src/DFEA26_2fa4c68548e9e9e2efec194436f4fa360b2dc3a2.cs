@@ -601,4 +601,12 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
                 return ((id>=lowerBound && id<=58) || id>=72);
 		}
 	}
+
+	/// <summary>
+	/// Extra attackers join the rush: the rush size grows by the count.
+	/// </summary>
+	public static void DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int count)
+	{
+		rushSize += count;
+	}
 }

@@ -521,8 +521,36 @@ public class PlayerModelAnimation : MonoBehaviour
 		if (angle >= 225 && angle < 315) Move(new Vector3(-1, 0, 0));
 	}
 
+	/// <summary>
+	/// Faces the model the heading it is placed with (as the movement does on a teleport).
+	/// </summary>
+	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+	{
+		targetRotation = Quaternion.Euler(0, angle, 0);
+		if (animationBody) animationBody.rotation = targetRotation;
+	}
+
 	public virtual void SetDirection(int dir)
 	{
 		moveDirection = dir;
+	}
+
+	/// <summary>
+	/// The frost shown on the player: its amount and the time it lasts.
+	/// </summary>
+	[System.NonSerialized]
+	public float shownFrost;
+
+	[System.NonSerialized]
+	public float shownFrostTime;
+
+	public virtual void DFEA26_249a84a71416bdc701871df3c2687d271006a32b(float amount)
+	{
+		shownFrost = amount;
+	}
+
+	public virtual void DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(float time)
+	{
+		shownFrostTime = time;
 	}
 }
