@@ -82,7 +82,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
             {
                 GameSave.Put(prefix + SaveKeys.RestartFlag(), 0);
                 handler = GlobalObjectCache.instance.cached_sfsHandler;
-                handler.InstanceClearPlayers(slot);
+                handler.RestartSlot(slot);
             }
         }
         else if (UnityBuiltins.parseInt(GameSave.Get(prefix + SaveKeys.SyncFlag())) == 1 && slot > 0)

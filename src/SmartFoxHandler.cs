@@ -372,16 +372,6 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		OnPlayerUpdate(message, sender, callbackData);
 	}
 
-	/// <summary>A notice of the game (its type, text and colour) is shown in the chat box as a received line is.</summary>
-	public virtual void ShowMessage(System.Collections.Hashtable message) {
-		chatScript.HandleString(message[SaveKeys.MessageTypeField()], message[SaveKeys.MessageTextField()], (Color)message[SaveKeys.MessageColorField()]);
-	}
-
-	/// <summary>A slot whose save asks for a sync: its player's update count moves on, so the next update is taken anew.</summary>
-	public virtual void SyncSlot(int slot) {
-		processPlayer(slot);
-	}
-
 	/// <summary>A received chat line (name, text, colour) goes to the chat box, which shows it without sending it.</summary>
 	void AddChatText(System.Collections.Hashtable line) {
 		chatScript.HandleString(line[NetStrings.chatUserNameKey()], line[NetStrings.chatMessageKey()], (Color)line[NetStrings.chatMessageColor()]);
