@@ -31,7 +31,8 @@ public static class HostProgram {
     static readonly string[][] StartObjects = {
         new[] { "ObjectNames.MainCamera", "MainCamera" },
         new[] { "ObjectNames.Sun" },
-        new[] { "GameMain", "GameMain" },
+        new[] { "GameMain", "GameMain", "GameLogFile" },
+        new[] { "GameSettings", "GameSettings" },
         new[] { "GameStartup", "GameStartup" },
         new[] { "GlobalObjectCache", "GlobalObjectCache" },
         new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
@@ -88,14 +89,14 @@ public static class HostProgram {
     static int RunGame(int frames) {
         string[] server = (Environment.GetEnvironmentVariable("PROGRAM_SERVER") ?? "127.0.0.1:9339").Split(':');
         SmartFoxStandIn.GameServer.Listen(server[0], int.Parse(server[1])).AddRoom("Lobby", 20);
-        EngineLoop.Levels[Scene] = () => { BuildStart(); PlayPage(server[0], server[1]); };
+        EngineLoop.Levels[Scene] = () => { BuildStart(); new GameObject("Page").AddComponent<Page>().server = server; };
         Application.LoadLevel(Scene);
         int ran = EngineLoop.Run(frames);
         Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : ""));
         return 0;
     }
 
-    /// <summary>The hosting page's calls into the game once it is loaded: servers, ports and the files address.</summary>
+    /// <summary>The hosting page's calls into the game once the scene's objects woke (the page object is made last, so it wakes last): servers, ports and the files address.</summary>
     public static void PlayPage(string host, string port) {
         Type main = Code.GetType("Main");
         if (main == null) { Debug.Log("host: Main is not in the build yet"); return; }
@@ -110,6 +111,7 @@ public static class HostProgram {
         foreach (string[] o in StartObjects) {
             var g = new GameObject(Name(o[0]));
             foreach (string c in o.Skip(1)) Add(g, c);
+            foreach (Component c in g.GetComponentsInChildren<Component>()) BlankArt(c);
         }
         GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
         camera.tag = "MainCamera";
@@ -118,6 +120,13 @@ public static class HostProgram {
         camera.AddComponent<AudioSource>();
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
+        Component mainCamera = Find("ObjectNames.MainCamera", "MainCamera");
+        if (mainCamera != null) {
+            var sound = new GameObject("EnvironmentSound");
+            sound.AddComponent<AudioSource>();
+            sound.AddComponent<Light>();
+            Set(mainCamera, "enviromentSound", sound);
+        }
         BuildChatBox();
         ExteriorPrefabs();
         BuildEffectPrefabs();
@@ -162,6 +171,12 @@ public static class HostProgram {
         Set(effects, "rainDrop", RainPrefab("rainDrop"));
         Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+    }
+
+    /// <summary>The textures that the scene gives a start component (icons, bars): a blank one each.</summary>
+    static void BlankArt(Component c) {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            if ((f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) && f.GetValue(c) == null) f.SetValue(c, new Texture2D(1, 1));
     }
 
     static Component Find(string name, string component) {
@@ -238,4 +253,10 @@ public static class HostProgram {
         if (t == null) Debug.Log("host: " + component + " is not in the build yet");
         else g.AddComponent(t);
     }
+}
+
+/// <summary>The hosting page: it calls into the game when the game's objects are awake.</summary>
+public class Page : MonoBehaviour {
+    public string[] server;
+    void Awake() { HostProgram.PlayPage(server[0], server[1]); }
 }
