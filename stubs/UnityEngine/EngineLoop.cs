@@ -41,7 +41,7 @@ namespace UnityEngine {
         public static RuntimePlatform Platform = RuntimePlatform.WindowsPlayer;
 
         public static void Reset() {
-            foreach (GameObject g in objects.ToArray()) g.destroyed = true;
+            foreach (GameObject g in objects.ToArray()) { g.destroyed = true; foreach (Component c in g.components) c.destroyed = true; }
             objects.Clear(); destroyQueue.Clear(); coroutines.Clear(); pendingLevels.Clear();
             clicks.Clear(); typed.Clear(); Levels.Clear(); LoadedLevels.Clear(); Log.Clear(); Labels.Clear();
             Quit = false; Platform = RuntimePlatform.WindowsPlayer; building = null;

@@ -1,5 +1,8 @@
 using System.Linq;
+using SmartFoxClientAPI;
+using SmartFoxStandIn;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // Part P1: the start, login, web back-end and multiplayer networking.
@@ -57,5 +60,84 @@ public class NetworkingTests
 
 		Assert.True(Screen.fullScreen);
 		Assert.Equal(1280, Screen.width);
+	}
+
+	/// <summary>
+	/// The game scene as the host makes it, in a player that reads no launch argument (the editor), with
+	/// the page's servers; then the launcher's login as the boot script hands it to the server bridge.
+	/// </summary>
+	static void StartGame(string servers, string ports)
+	{
+		Main.userId = 0;
+		Main.mpServersSet = Main.mpPortsSet = Main.cdPortsSet = false;
+		EngineLoop.Platform = RuntimePlatform.WindowsEditor;
+		EngineLoop.Levels["Game"] = () => { HostProgram.BuildStart(); new GameObject("Page").AddComponent<Page>().server = new[] { servers, ports }; };
+		Application.LoadLevel("Game");
+		EngineLoop.Step(1);
+		DFServerObject bridge = GlobalObjectCache.instance.cached_dfServerObject;
+		bridge.SendUserID("7");
+		bridge.SendPassword("password");
+		bridge.SendSession("session");
+		bridge.StartGame(string.Empty);
+	}
+
+	static bool ChatShows(string text)
+	{
+		return Object.FindObjectsOfType<Text>().Any(line => line.text != null && line.text.Contains(text));
+	}
+
+	[Fact]
+	public void GameTriesTheNextServerLogsInAsTheLauncherUserAndJoinsARoom()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9441);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			// The page's first server is not there: the game moves to the next one and tries again.
+			StartGame("127.0.0.1,127.0.0.1", "9442,9441");
+			EngineLoop.Step(3);
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			Assert.False(session.isConnected);
+			Assert.Equal(1, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+
+			EngineLoop.Step(400);
+			Assert.True(session.isInRoom);
+			Assert.Equal("Lobby", session.MPFullGameName);
+			Assert.Equal("7", server.GetRoomList()[0].GetUserList().Single().GetName());
+
+			session.ChatMessage("hello all");
+			EngineLoop.Step(2);
+			Assert.True(ChatShows("hello all"));
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
+
+	[Fact]
+	public void AnUpdateWhoseChecksumFailsKicksItsSender()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9443);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			StartGame("127.0.0.1", "9443");
+			EngineLoop.Step(5);
+			var cheat = new SmartFoxClient();
+			cheat.Connect("127.0.0.1", 9443);
+			cheat.Login(NetStrings.zoneName(), "cheat", string.Empty);
+			cheat.JoinRoom(server.GetRoomList()[0].GetId());
+			cheat.SendObject(NetStrings.AppendField(NetStrings.AppendField(string.Empty, NetStrings.VarsKey(), "1$2$3"), "$", "forged"));
+			EngineLoop.Step(2);
+
+			SmartFoxHandler handler = GlobalObjectCache.instance.cached_sfsHandler;
+			Assert.Contains("cheat", handler.kickedPlayers.Cast<object>());
+			Assert.True(ChatShows(GameStrings.CheatMessage() + "cheat"));
+		}
+		finally
+		{
+			server.Stop();
+		}
 	}
 }
