@@ -43,6 +43,7 @@ public static class HostProgram {
         new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
         new[] { "ObjectNames.AddDetail", "AddDetail" },
         new[] { "ObjectNames.Hud", "HUD" },
+        new[] { "UIManager", "UIManager" },
         new[] { "ObjectNames.MusicAI", "MusicAI" },
         new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
         new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
@@ -112,6 +113,7 @@ public static class HostProgram {
             var g = new GameObject(Name(o[0]));
             foreach (string c in o.Skip(1)) Add(g, c);
             foreach (Component c in g.GetComponentsInChildren<Component>()) BlankArt(c);
+            if (o[0] == "ObjectNames.Hud") BuildHudParts(g);
         }
         GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
         camera.tag = "MainCamera";
@@ -128,9 +130,9 @@ public static class HostProgram {
             Set(mainCamera, "enviromentSound", sound);
         }
         BuildChatBox();
+        BuildPlayerHud();
         ExteriorPrefabs();
         BuildEffectPrefabs();
-        BuildTextureQuad();
     }
 
     /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
@@ -209,14 +211,50 @@ public static class HostProgram {
         return drop;
     }
 
-    /// <summary>The HUD's blank texture quad, a copy of which the avatar texture renderer draws on.</summary>
-    static void BuildTextureQuad() {
+    /// <summary>
+    /// What the scene gives the HUD, blank: its textures, fonts, skins and materials, and its prefabs
+    /// and quads as objects with a renderer (the avatar texture renderer draws on a copy of the
+    /// texture quad). Set before the HUD wakes, which hands them on.
+    /// </summary>
+    static void BuildHudParts(GameObject hudObject) {
         Type hud = Code.GetType("HUD");
-        Component hudComponent = hud == null ? null : GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud);
-        if (hudComponent == null) return;
-        var quad = new GameObject("TextureQuad");
-        quad.AddComponent<MeshRenderer>();
-        hud.GetField("textureQuad").SetValue(hudComponent, quad);
+        if (hud == null) return;
+        Component c = hudObject.GetComponent(hud);
+        foreach (FieldInfo f in hud.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) f.SetValue(c, new Texture2D(1, 1) { name = f.Name });
+            else if (f.FieldType == typeof(Material)) f.SetValue(c, new Material((Shader)null));
+            else if (f.FieldType == typeof(Font) || f.FieldType == typeof(GUISkin)) f.SetValue(c, Activator.CreateInstance(f.FieldType));
+            else if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+        }
+    }
+
+    /// <summary>
+    /// The player's HUD canvas: the manager and the panels it finds on its own object (status bars,
+    /// boost list, character info, weapon panel, minimap), each with blank parts where the scene
+    /// would give it its texts, images, bars and prefabs.
+    /// </summary>
+    static void BuildPlayerHud() {
+        var hud = new GameObject("HUDManager");
+        Add(hud, "HUDManager");
+        foreach (string panel in new[] { "InGameUI", "AttributeStatusBar", "DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3", "DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c", "MiniMap" }) {
+            Add(hud, panel);
+            Type t = Code.GetType(panel);
+            if (t != null) BlankParts(hud.GetComponent(t));
+        }
+    }
+
+    static void BlankParts(Component c) {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+            else if (typeof(Graphic).IsAssignableFrom(f.FieldType) || f.FieldType.Name == "StatusBar") f.SetValue(c, BlankPart(f.Name, f.FieldType));
+            else if (f.GetValue(c) is Graphic[] parts) for (int i = 0; i < parts.Length; i++) parts[i] = (Graphic)BlankPart(f.Name, f.FieldType.GetElementType());
+        }
+    }
+
+    static Component BlankPart(string name, Type type) {
+        Component part = new GameObject(name).AddComponent(type);
+        BlankParts(part);
+        return part;
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>
