@@ -364,7 +364,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 		// so the first frame always applies it.
 		if (DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != System.Convert.ToInt32(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f((int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int)), 0);
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.InitWeapon((int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int)), 0);
 			DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int));
 		}
 		var useLookTarget = true;
@@ -378,11 +378,11 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : MonoBehaviour
 		}
 		if (actionState > 0 && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_635553f5aa3930bd1f081730363b059b5b8884c6(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StartFiring(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 		}
 		if ((int) actionState == 0 && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StopFiring(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 		}
 		DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = actionState;
 		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;

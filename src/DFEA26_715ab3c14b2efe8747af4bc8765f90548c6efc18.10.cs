@@ -41,8 +41,11 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 
 	// Slot state: the selected slot (0 to 3), and per slot the weapon names, kinds and loaded ammo.
 	// Values the code reads through the secure value store are kept masked.
-	[NonSerialized]
-	public int DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9;
+	public int DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9
+	{
+		get { return currentSlot; }
+		set { currentSlot = value; }
+	}
 	[NonSerialized]
 	public string[] DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246 = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[NonSerialized]
@@ -78,6 +81,9 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 	public GameObject DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a;
 	[NonSerialized]
 	public bool DFEA26_f6271ceddc54188519b0b17314180a7cecd64927;
+	// Set while the holder faces an enemy rather than a player: its melee swings skip the wall check.
+	[NonSerialized]
+	public bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
 	HashSet<GameObject> DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new HashSet<GameObject>();
 
 	Comparison<RaycastHit> clz = nearestFirst;
@@ -233,6 +239,17 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 	public virtual void DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536()
 	{
 		if (sMB) sMB.SetActive(true);
+	}
+
+	/// <summary>
+	/// The death notice of the holder: with the shared key the weapon stops, as the other parts
+	/// of the holder stop on it; any other argument is ignored.
+	/// </summary>
+	public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password)
+	{
+		if (!object.Equals(password, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f())) return;
+		isFiring = false;
+		enabled = false;
 	}
 
 	/// <summary>

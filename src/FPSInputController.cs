@@ -165,7 +165,7 @@ public class FPSInputController : MonoBehaviour {
 			}
 			
 			// A wheel value of 1.68 rounds to slot 2, so two notches down from 1 select slot 2.
-			weaponController.SelectWeapon(Mathf.RoundToInt(weaponWheel), 0);
+			weaponController.InitWeapon(Mathf.RoundToInt(weaponWheel), 0);
 		}
 	}
 	
@@ -323,27 +323,27 @@ public class FPSInputController : MonoBehaviour {
 	void HandleWeaponSelect (){
 		// A slot is selected only on a fresh press and only if it is not already the current
 		// weapon; weaponWheel follows so scrolling continues from it.
-		if(slot1Pressed&&weaponController.currentWeapon!=1){
+		if(slot1Pressed&&weaponController.currentSlot!=1){
 			if(lastSlot1!=slot1Pressed){
-				weaponController.SelectWeapon(1, 0);
+				weaponController.InitWeapon(1, 0);
 				weaponWheel=1;
 			}
 			lastSlot1=slot1Pressed;
 		}else{
 			lastSlot1=false;
 		}
-		if(slot2Pressed&&weaponController.currentWeapon!=2){
+		if(slot2Pressed&&weaponController.currentSlot!=2){
 			if(lastSlot2!=slot2Pressed){
-				weaponController.SelectWeapon(2, 0);
+				weaponController.InitWeapon(2, 0);
 				weaponWheel=2;
 			}
 			lastSlot2=slot2Pressed;
 		}else{
 			lastSlot2=false;
 		}
-		if(slot3Pressed&&weaponController.currentWeapon!=3){
+		if(slot3Pressed&&weaponController.currentSlot!=3){
 			if(lastSlot3!=slot3Pressed){
-				weaponController.SelectWeapon(3, 0);
+				weaponController.InitWeapon(3, 0);
 				weaponWheel=3;
 			}
 			lastSlot3=slot3Pressed;
@@ -354,7 +354,7 @@ public class FPSInputController : MonoBehaviour {
 		// truncated toward zero.
 		if(slotAxis!=0){
 			if(lastSlotAxis!=slotAxis){
-				weaponController.SelectWeaponByNumber((int)slotAxis, 0);
+				weaponController.InitWeapon((int)slotAxis, 0);
 			}
 			lastSlotAxis=(int)slotAxis;
 		}else{

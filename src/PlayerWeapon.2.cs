@@ -35,8 +35,11 @@ public partial class PlayerWeapon : WeaponController
 	public bool useStaticWeaponScript;
 	[System.NonSerialized]
 	public bool isStaticWeapon;
-	[System.NonSerialized]
-	public int wIndex;
+	public int wIndex
+	{
+		get { return currentSlot; }
+		set { currentSlot = value; }
+	}
 	[System.NonSerialized]
 	public string wClipName = string.Empty;
 	[System.NonSerialized]
@@ -45,10 +48,8 @@ public partial class PlayerWeapon : WeaponController
 	public int[] wGrenadeCounts = new int[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0) };
 	[System.NonSerialized]
 	public string wFireRateKey = string.Empty;
-	// Firing and reloading: the second trigger, the bolt timer, the shoot animation and reload
+	// Firing and reloading: the bolt timer, the shoot animation and reload
 	// pose, the reload timer, the melee cooldown (and its checked copy), the reload and run costs.
-	[System.NonSerialized]
-	public bool altIsFiring;
 	[System.NonSerialized]
 	public float boltTime;
 	[System.NonSerialized]

@@ -100,8 +100,11 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	public PlayerCharacter ownerCharacter;
 	[System.NonSerialized]
 	public bool isAiControlled;
-	[System.NonSerialized]
-	public bool ownerTeam;
+	public bool ownerTeam
+	{
+		get { return DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74; }
+		set { DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = value; }
+	}
 	[System.NonSerialized]
 	public object teamId;
 	[System.NonSerialized]
@@ -163,16 +166,10 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	public int handlerImbuementIndex;
 
 	// The hashed weapon's slot, shot mode, spread and burst flag under this script's names.
-	public int currentSlot
-	{
-		get { return DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9; }
-		set { DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; }
-	}
-
 	public int weaponId
 	{
-		get { return DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9; }
-		set { DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; }
+		get { return currentSlot; }
+		set { currentSlot = value; }
 	}
 
 	public int shotMode

@@ -310,8 +310,16 @@ public partial class WeaponController : MonoBehaviour
 		hitCounter += count;
 	}
 
+	// The weapon slot in hand, the ammo type of each slot, and the second trigger held.
+	[System.NonSerialized]
+	public int currentSlot;
+	[System.NonSerialized]
+	public string[] ammoTypes;
+	[System.NonSerialized]
+	public bool altIsFiring;
+
 	/// <summary>
-	/// The fire button: pressed, and let go.
+	/// The fire button: pressed, and let go; the second button, held.
 	/// </summary>
 	public virtual void StartFiring(object action, object temp)
 	{
@@ -323,8 +331,25 @@ public partial class WeaponController : MonoBehaviour
 		isFiring = false;
 	}
 
+	public virtual void SecondaryAction(object action, object temp)
+	{
+		altIsFiring = true;
+	}
+
+	/// <summary>
+	/// The weapon in slot wnum is taken in hand.
+	/// </summary>
 	public virtual void InitWeapon(int wnum, object temp)
 	{
+		currentSlot = wnum;
+	}
+
+	/// <summary>
+	/// The reload button: the weapon shows that it reloads until its reload ends.
+	/// </summary>
+	public virtual void Reload()
+	{
+		weaponIsReloading = true;
 	}
 
 	public virtual System.Collections.IEnumerator Start()

@@ -82,4 +82,15 @@ public partial class Weapon_Shoot : WeaponController
 		DerpFirstPersonController view = GetComponent<DerpFirstPersonController>();
 		if (view) view.ShowMessage(message, time);
 	}
+
+	/// <summary>
+	/// The reload button: one magazine is taken, and the reload ends with the magazines refilled.
+	/// An empty slot does not reload.
+	/// </summary>
+	public override void Reload()
+	{
+		if (ChangeMag(true) == 0) return;
+		base.Reload();
+		FinishReload();
+	}
 }
