@@ -210,4 +210,168 @@ public class SpecialAttackersTests
 	}
 
 	#endregion
+
+	#region Vomit, grab and creatures
+
+	// An enemy body as its prefab carries it (animation holder, controller, component container,
+	// handler, effects, state with its head bone, body), built inactive so that it wakes whole; one clip of the given
+	// name and length.
+	static GameObject EnemyBody(string clip, float length)
+	{
+		var body = new GameObject("enemy");
+		body.SetActive(false);
+		var clips = body.AddComponent<Animation>();
+		clips.AddClip(new AnimationClip { length = length }, clip);
+		body.AddComponent<EnemyAnimation>().animationMesh = clips;
+		body.AddComponent<EnemyLocomotion>();
+		body.AddComponent<Enemy>();
+		body.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		body.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+		body.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().HeadBone = body.transform;
+		body.AddComponent<Rigidbody>();
+		return body;
+	}
+
+	// Player 0 (as the spawn numbers it) standing 1.5 ahead of the enemy: tagged, solid, with its
+	// voices, body, handler (protected, so a hit does not kill it) and status.
+	static GameObject PlayerAhead()
+	{
+		SceneCache();
+		var player = new GameObject("player");
+		player.SetActive(false);
+		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
+		{
+			var sound = new GameObject(voice);
+			sound.transform.parent = player.transform;
+			sound.AddComponent<AudioSource>();
+		}
+		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.transform.position = new Vector3(0, 0, 1.5f);
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Rigidbody>().mass = 20;
+		var handler = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		handler.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+		player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		player.SetActive(true);
+		return player;
+	}
+
+	// The grab-and-swing enemy, its contact zone around its front, its reach and its masked damage.
+	static DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae Swinger(GameObject player, bool frost)
+	{
+		var body = EnemyBody(SirenClips.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520, 1f);
+		var zone = body.AddComponent<BoxCollider>();
+		zone.isTrigger = true;
+		zone.size = new Vector3(2, 2, 4);
+		var swinger = body.AddComponent<DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae>();
+		swinger.lookNozzle = body;
+		swinger.aRad = 2f;
+		swinger.isFrostbiteSiren = frost;
+		body.SetActive(true);
+		swinger.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 = ValueGuard.Protect(5f);
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		return swinger;
+	}
+
+	[Fact]
+	public void SwingerHitsThePlayerInItsZone()
+	{
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		var player = PlayerAhead();
+		Swinger(player, false);
+
+		// The watch pass at 0.35 s makes the target valid; the swing waits 0.25 s, then half the
+		// clip.
+		EngineLoop.Step(40);
+		Assert.Equal(0f, ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		EngineLoop.Step(40);
+		Assert.Equal(5f, ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void FrostSwingerHoldsThePlayerThroughItsSwingThenLetsGo()
+	{
+		var player = PlayerAhead();
+		Swinger(player, true);
+		var status = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+
+		// The grab comes 15% into the whole clip, after the first 0.6 s.
+		EngineLoop.Step(40);
+		Assert.True(status.isGrabbed);
+		Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
+		// Four ticks over the clip, then the recovery lets the player go (before the next swing
+		// takes hold again).
+		EngineLoop.Step(45);
+		Assert.False(status.isGrabbed);
+		Assert.Equal(20f, player.GetComponent<Rigidbody>().mass);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void SwingerOutOfReachDoesNotHit()
+	{
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		var player = PlayerAhead();
+		var swinger = Swinger(player, false);
+		swinger.transform.position = new Vector3(6, 0, 0);
+
+		EngineLoop.Step(120);
+		Assert.Equal(0f, ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+	}
+
+	[Fact]
+	public void CreatureScreamsAtItsTargetAndGrowsTheRush()
+	{
+		var player = PlayerAhead();
+		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 1f);
+		var creature = body.AddComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>();
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+		var controller = body.GetComponent<EnemyLocomotion>();
+		controller.targetPlayer = player;
+		int rush = SirenClips.rushSize;
+
+		// The first pass (0.35 s) makes the target valid, the second (0.7 s) screams.
+		EngineLoop.Step(40);
+		Assert.False(controller.movementEnabled);
+		// 70% of the clip, the call, then the last 30%.
+		EngineLoop.Step(60);
+		Assert.True(controller.movementEnabled);
+		Assert.Equal(rush + 3, SirenClips.rushSize);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void MonsterSetUpAndResetPassTheirStepCounts()
+	{
+		SceneCache();
+		var body = new GameObject("monster");
+		body.SetActive(false);
+		var clips = body.AddComponent<Animation>();
+		foreach (string clip in new[] { StringTable.ClipNameA(), StringTable.ClipNameB(), StringTable.ClipNameC(), AnimationNames.Attack1 })
+			clips.AddClip(new AnimationClip { length = 1f }, clip);
+		body.AddComponent<EnemyAnimation>().animationMesh = clips;
+		var emitter = new GameObject("spray").AddComponent<ParticleEmitter>();
+		emitter.gameObject.AddComponent<MeshRenderer>().material = new Material(Shader.Find("spray"));
+		emitter.emit = true;
+		var monster = body.AddComponent<CharacterStatus_Monster_NPC_MrBones_ME>();
+		monster.vEm = emitter;
+		monster.randomizedAnimationSpeed = 1.2f;
+		monster.attackRateMulti = 1.5f;
+
+		body.SetActive(true);
+
+		Assert.Equal(2, clips[AnimationNames.Attack1].layer);
+		Assert.Equal(1.5f, clips[AnimationNames.Attack1].speed);
+		Assert.Equal(1.2f, clips[StringTable.ClipNameA()].speed);
+		Assert.False(emitter.emit);
+		Assert.False(emitter.gameObject.activeSelf);
+		Assert.Same(GlobalObjectCache.instance.cached_player0, monster.mainPlayer);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	#endregion
 }
