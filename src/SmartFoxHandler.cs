@@ -412,10 +412,20 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		RemovePlayer(slot, false);
 	}
 
+	/// <summary>A saved sync for a player slot: its next update is taken whatever sequence it carries.</summary>
+	public virtual void SyncSlot(int slot) {
+		lastSequence[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1L);
+	}
+
 	/// <summary>A player slot's dead flag, plain and masked, as the player list and the name labels read it.</summary>
 	public virtual void DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(int slot, bool dead) {
 		cached_dead[slot] = dead ? 1 : 0;
 		DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(cached_dead[slot]);
+	}
+
+	/// <summary>A notice for the player (its text and colour) in the chat box.</summary>
+	public virtual void ShowMessage(System.Collections.Hashtable message) {
+		HandleString(Convert.ToString(message[SaveKeys.MessageTextField()]), (Color)message[SaveKeys.MessageColorField()]);
 	}
 
 	void OnPlayerLeft(string name) {
