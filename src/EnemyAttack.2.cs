@@ -200,7 +200,8 @@ public partial class EnemyAttack : MonoBehaviour
     private Rigidbody playerBody;
     private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer;
     private DFEA26_301770e360742d4d90315c9491669d82fb21745e grabHold;
-    private gameManager gameManager;
+    // The enemy handler on the same object (its fade, its parts, the mass a grab puts back).
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 gameManager;
     private static int noise01;
     private static float noise02;
     private static int noise03;

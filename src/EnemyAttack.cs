@@ -70,7 +70,7 @@ public partial class EnemyAttack : MonoBehaviour {
 			yield break;
 		}
 		hasWarmedUp = true;
-		if( !wDbg && ( gameManager.GetInterface().GetAlert() != null ) ) gameManager.GetInterface().GetAlert().Play();
+		if( !wDbg && ( gameManager.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects() != null ) ) gameManager.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;
@@ -364,7 +364,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		FinishAttack();
 		noise06 = (int)decoyQ;
 		// Restores the player mass raised by the grab.
-		if( ( ( playerBody != null ) && ( gameManager != null ) ) ) playerBody.mass = gameManager.defaultPlayerMass;
+		if( ( ( playerBody != null ) && ( gameManager != null ) ) ) playerBody.mass = gameManager.DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
 		if( grabHold != null )
 		{
 			grabHold.ReleaseGrabbed();
@@ -415,8 +415,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		enemyStats = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
 		movementComp = GetComponent<EnemyMovement>();
 		body = GetComponent<Rigidbody>();
-		gameManager[] managers = FindObjectsOfType<gameManager>();
-		if( managers.Length > 0 ) gameManager = managers[0];
+		gameManager = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if( source ) animationMesh = source.animationMesh;
 	}

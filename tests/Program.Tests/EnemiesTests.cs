@@ -9,6 +9,7 @@ using Manifest = DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1;
 using GorePiece = DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a;
 using EnemyStats = DFEA26_70e7810173927cca4b28112355754a621d182903;
 using Barricade = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
+using EnemyHandler = DFEA26_691fae3234a772cc84addbce07dc33943c804958;
 
 public class EnemiesTests {
     // The scene's enemy manifest with blank gore pieces; its Start builds the pools.
@@ -183,6 +184,7 @@ public class EnemiesTests {
         enemy.AddComponent<EnemyMovement>().mathObject = new GameObject("math");
         enemy.AddComponent<EnemySpawnController>().fadeDirection = 0;
         enemy.AddComponent<ReliableCivilianAudio>();
+        enemy.AddComponent<EnemyHandler>();
         enemy.AddComponent<Enemy>();
         enemy.SetActive(true);
         return enemy;
@@ -296,14 +298,15 @@ public class EnemiesTests {
     [Fact]
     public void EnemyStrikesThePlayerItTracksOnceInReach() {
         EngineLoop.Reset();
-        new GameObject("game manager").AddComponent<gameManager>();
         GameObject enemy = EnemyBody(Vector3.zero);
         var movement = enemy.GetComponent<EnemyMovement>();
         var attack = enemy.GetComponent<EnemyAttack>();
         attack.attackDamage = ValueGuard.Protect(12f);
         attack.attackRange = 2f;
+        // The local player (number 0) with its handler, which takes the enemy's hits.
         var player = new GameObject("player");
-        player.AddComponent<PlayerController>();
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
         player.transform.position = new Vector3(0, 0, 1);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
         movement.targetPlayer = player;
@@ -450,6 +453,13 @@ public class EnemiesTests {
     [Fact]
     public void GoliathSacsRegrowAfterTheyBurst() {
         EngineLoop.Reset();
+        // The scene's effect manifest, whose blood explosion a bursting sac spawns.
+        var blast = new GameObject("blood blast");
+        blast.AddComponent<Detonator>();
+        blast.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+        var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+        effects.bloodExplosion = blast;
+        ParticleManager.effectManifest = effects;
         var goliath = new GameObject("goliath");
         goliath.SetActive(false);
         goliath.AddComponent<Rigidbody>();
