@@ -285,15 +285,15 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 	}
 
 	/// <summary>
-	/// A hit on this enemy from a weapon, blast or blow. The damage and its bonus come off the
-	/// protected health and the force pushes the body, less its knockback resistance. The hit that
-	/// empties the health runs the death once: the death latch is set, the rush shrinks by one
+	/// A hit on this enemy from a weapon, blast or blow (the last value is the hit's stagger). The
+	/// damage comes off the protected health and the force pushes the body, less its knockback
+	/// resistance. The hit that empties the health runs the death once: the death latch is set, the rush shrinks by one
 	/// kill, a ragdoll takes the body's pose and is pushed at 55% of the force, and the enemy's body
 	/// is switched off, free for its pool (Monster.KillEnemy is the readable twin of that death).
 	/// </summary>
-	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float bonusDamage = 0f) {
+	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float stagger = 0f) {
 		if (DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
-		float health = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHealth) - (damage + bonusDamage);
+		float health = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHealth) - damage;
 		currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 		float resistance = Mathf.Max(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance), 1f);
 		if (GetComponent<Rigidbody>()) GetComponent<Rigidbody>().AddForce(force / resistance);
