@@ -31,7 +31,8 @@ public static class HostProgram {
     static readonly string[][] StartObjects = {
         new[] { "ObjectNames.MainCamera", "MainCamera" },
         new[] { "ObjectNames.Sun" },
-        new[] { "GameMain", "GameMain" },
+        new[] { "GameMain", "GameMain", "GameLogFile" },
+        new[] { "GameSettings", "GameSettings" },
         new[] { "GameStartup", "GameStartup" },
         new[] { "GlobalObjectCache", "GlobalObjectCache" },
         new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
@@ -42,6 +43,7 @@ public static class HostProgram {
         new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
         new[] { "ObjectNames.AddDetail", "AddDetail" },
         new[] { "ObjectNames.Hud", "HUD" },
+        new[] { "UIManager", "UIManager" },
         new[] { "ObjectNames.MusicAI", "MusicAI" },
         new[] { "ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest" },
         new[] { "ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest" },
@@ -88,14 +90,14 @@ public static class HostProgram {
     static int RunGame(int frames) {
         string[] server = (Environment.GetEnvironmentVariable("PROGRAM_SERVER") ?? "127.0.0.1:9339").Split(':');
         SmartFoxStandIn.GameServer.Listen(server[0], int.Parse(server[1])).AddRoom("Lobby", 20);
-        EngineLoop.Levels[Scene] = () => { BuildStart(); PlayPage(server[0], server[1]); };
+        EngineLoop.Levels[Scene] = () => { BuildStart(); new GameObject("Page").AddComponent<Page>().server = server; };
         Application.LoadLevel(Scene);
         int ran = EngineLoop.Run(frames);
         Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : ""));
         return 0;
     }
 
-    /// <summary>The hosting page's calls into the game once it is loaded: servers, ports and the files address.</summary>
+    /// <summary>The hosting page's calls into the game once the scene's objects woke (the page object is made last, so it wakes last): servers, ports and the files address.</summary>
     public static void PlayPage(string host, string port) {
         Type main = Code.GetType("Main");
         if (main == null) { Debug.Log("host: Main is not in the build yet"); return; }
@@ -110,6 +112,8 @@ public static class HostProgram {
         foreach (string[] o in StartObjects) {
             var g = new GameObject(Name(o[0]));
             foreach (string c in o.Skip(1)) Add(g, c);
+            foreach (Component c in g.GetComponentsInChildren<Component>()) BlankArt(c);
+            if (o[0] == "ObjectNames.Hud") BuildHudParts(g);
         }
         GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
         camera.tag = "MainCamera";
@@ -118,10 +122,17 @@ public static class HostProgram {
         camera.AddComponent<AudioSource>();
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
+        Component mainCamera = Find("ObjectNames.MainCamera", "MainCamera");
+        if (mainCamera != null) {
+            var sound = new GameObject("EnvironmentSound");
+            sound.AddComponent<AudioSource>();
+            sound.AddComponent<Light>();
+            Set(mainCamera, "enviromentSound", sound);
+        }
         BuildChatBox();
+        BuildPlayerHud();
         ExteriorPrefabs();
         BuildEffectPrefabs();
-        BuildTextureQuad();
     }
 
     /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
@@ -164,6 +175,12 @@ public static class HostProgram {
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
     }
 
+    /// <summary>The textures that the scene gives a start component (icons, bars): a blank one each.</summary>
+    static void BlankArt(Component c) {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            if ((f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) && f.GetValue(c) == null) f.SetValue(c, new Texture2D(1, 1));
+    }
+
     static Component Find(string name, string component) {
         Type t = Code.GetType(component);
         return t == null ? null : GameObject.Find(Name(name)).GetComponent(t);
@@ -194,14 +211,50 @@ public static class HostProgram {
         return drop;
     }
 
-    /// <summary>The HUD's blank texture quad, a copy of which the avatar texture renderer draws on.</summary>
-    static void BuildTextureQuad() {
+    /// <summary>
+    /// What the scene gives the HUD, blank: its textures, fonts, skins and materials, and its prefabs
+    /// and quads as objects with a renderer (the avatar texture renderer draws on a copy of the
+    /// texture quad). Set before the HUD wakes, which hands them on.
+    /// </summary>
+    static void BuildHudParts(GameObject hudObject) {
         Type hud = Code.GetType("HUD");
-        Component hudComponent = hud == null ? null : GameObject.Find(Name("ObjectNames.Hud")).GetComponent(hud);
-        if (hudComponent == null) return;
-        var quad = new GameObject("TextureQuad");
-        quad.AddComponent<MeshRenderer>();
-        hud.GetField("textureQuad").SetValue(hudComponent, quad);
+        if (hud == null) return;
+        Component c = hudObject.GetComponent(hud);
+        foreach (FieldInfo f in hud.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(Texture) || f.FieldType == typeof(Texture2D)) f.SetValue(c, new Texture2D(1, 1) { name = f.Name });
+            else if (f.FieldType == typeof(Material)) f.SetValue(c, new Material((Shader)null));
+            else if (f.FieldType == typeof(Font) || f.FieldType == typeof(GUISkin)) f.SetValue(c, Activator.CreateInstance(f.FieldType));
+            else if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+        }
+    }
+
+    /// <summary>
+    /// The player's HUD canvas: the manager and the panels it finds on its own object (status bars,
+    /// boost list, character info, weapon panel, minimap), each with blank parts where the scene
+    /// would give it its texts, images, bars and prefabs.
+    /// </summary>
+    static void BuildPlayerHud() {
+        var hud = new GameObject("HUDManager");
+        Add(hud, "HUDManager");
+        foreach (string panel in new[] { "InGameUI", "AttributeStatusBar", "DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3", "DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c", "MiniMap" }) {
+            Add(hud, panel);
+            Type t = Code.GetType(panel);
+            if (t != null) BlankParts(hud.GetComponent(t));
+        }
+    }
+
+    static void BlankParts(Component c) {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+            if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+            else if (typeof(Graphic).IsAssignableFrom(f.FieldType) || f.FieldType.Name == "StatusBar") f.SetValue(c, BlankPart(f.Name, f.FieldType));
+            else if (f.GetValue(c) is Graphic[] parts) for (int i = 0; i < parts.Length; i++) parts[i] = (Graphic)BlankPart(f.Name, f.FieldType.GetElementType());
+        }
+    }
+
+    static Component BlankPart(string name, Type type) {
+        Component part = new GameObject(name).AddComponent(type);
+        BlankParts(part);
+        return part;
     }
 
     /// <summary>The chat box and the blank parts its scene would give it: a line to copy, a background, field and scrollbar.</summary>
@@ -238,4 +291,10 @@ public static class HostProgram {
         if (t == null) Debug.Log("host: " + component + " is not in the build yet");
         else g.AddComponent(t);
     }
+}
+
+/// <summary>The hosting page: it calls into the game when the game's objects are awake.</summary>
+public class Page : MonoBehaviour {
+    public string[] server;
+    void Awake() { HostProgram.PlayPage(server[0], server[1]); }
 }

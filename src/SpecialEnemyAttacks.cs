@@ -26,7 +26,7 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
             if (attackWhileMoving && movementComp)
             {
                 movementComp.SetMovementEnabled(true, 0);
-                movementComp.state = EnemyStrings.AttackState();
+                movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
             }
             isBusy = true;
             isAttacking = true;
@@ -62,8 +62,8 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                     // within 1.5 times the vomit radius sets a blocking distance.
                     if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask))
                         if (!hit.collider.isTrigger)
-                            if (!hit.collider.CompareTag(EnemyStrings.EnemyTag()))
-                                if (!hit.collider.CompareTag(EnemyStrings.PlayerTag()))
+                            if (!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
+                                if (!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                                 {
                                     // Same x plus z distance as the player, so the two can be
                                     // compared directly.
@@ -74,7 +74,7 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                 // player is closer than 2.5 times the vomit radius.
                 if (!(obstacleDistance <= playerDistance))
                     if (!(playerDistance >= theVomitRadius * 2.5f))
-                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DifficultyScaler.ScaleDamage(vomitDamage), 0);
+                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
@@ -131,12 +131,12 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
                 yield return new WaitForSeconds(0.15f);
                 // One blast fires before the loop, so five blasts go off in all when the scaled
                 // damage is above zero.
-                if (DifficultyScaler.ScaleDamage(enemyController.explodeDamage) > 0)
-                    ParticleManager.SpawnScreamExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
+                    ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
-                    if (DifficultyScaler.ScaleDamage(enemyController.explodeDamage) > 0)
-                        ParticleManager.SpawnScreamExplosion(transform.position, 0, DifficultyScaler.ScaleDamage(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                    if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
+                        ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                     yield return new WaitForSeconds(pulseDelay);
                 }
             }
@@ -169,11 +169,11 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
             vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             vomitEmitter.emit = false;
             isAttacking = false;
-            if (animationMesh[EnemyStrings.StunAnimation()])
+            if (animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
             {
-                animationMesh.Play(EnemyStrings.StunAnimation());
+                animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
             }
-            enemyController.lastKnownMovementState = EnemyStrings.StunnedState();
+            enemyController.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
             movementComp.target = enemyController.targetBeforeStun;
         }
     }
