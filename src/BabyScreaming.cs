@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehaviour
+public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : HitboxOwner
 {
     private void TryScream()
     {

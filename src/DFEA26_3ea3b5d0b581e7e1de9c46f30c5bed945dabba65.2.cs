@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityScript.Lang;
 
-public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : HitboxOwner
 {
     internal sealed partial class eb : GenericGenerator<WaitForSeconds>
     {

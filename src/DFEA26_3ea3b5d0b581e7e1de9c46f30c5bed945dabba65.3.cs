@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : HitboxOwner
 {
 	[Serializable]
 	internal sealed class eh : Boo.Lang.GenericGenerator<WaitForSeconds>

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
+public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : HitboxOwner
 {
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public bool wDbg;
@@ -55,13 +55,6 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	/// holds in the inspector.
 	/// </summary>
 	private float vomitRadius = 1f;
-
-	/// <summary>
-	/// NonSerialized keeps this public value out of the inspector and saved data, so it resets to 1
-	/// whenever the component is created and can only change at runtime.
-	/// </summary>
-	[System.NonSerialized]
-	public float theVomitRadius = 1f;
 
 	private Transform cachedTransform;
 
@@ -171,11 +164,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	private float stateTimer1;
 
-	private float DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
-
 	private float stateTimer3;
-
-	private float DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
 
 	private float stateTimer5;
 
@@ -199,9 +188,6 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 
 	[System.NonSerialized]
 	public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
-
-	[System.NonSerialized]
-	public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
 
 	[System.NonSerialized]
 	public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
@@ -333,17 +319,6 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	}
 
 	/// <summary>
-	/// True when something solid stands within 1.1 times the range straight ahead: a collider that
-	/// is not a trigger, off the ignored layers, and not tagged as one of the two tags the sight
-	/// checks ignore. The acid shot is not fired then, and the hit box skips its contact.
-	/// </summary>
-	public virtual bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range)
-	{
-		RaycastHit hit;
-		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
-	}
-
-	/// <summary>
 	/// True when there is no target to move to, or it lies farther than the range from the nozzle
 	/// (measured |dx| + |dz|).
 	/// </summary>
@@ -361,23 +336,6 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	public virtual DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
 	{
 		return vBx;
-	}
-
-	/// <summary>
-	/// The third masked value (checked against DFEA26_fc07e551…): the damage the hit box adds to
-	/// the player it wounds. Masked; the caller decodes it.
-	/// </summary>
-	public virtual float DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()
-	{
-		return DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
-	}
-
-	/// <summary>
-	/// The fourth masked value (checked against DFEA26_90f51a6f…): how long that damage lasts.
-	/// </summary>
-	public virtual float DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()
-	{
-		return DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
 	}
 
 	/// <summary>

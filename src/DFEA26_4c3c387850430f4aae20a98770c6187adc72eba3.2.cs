@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae:MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : HitboxOwner
 {
     private static float DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982;
     private static int DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : HitboxOwner
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg;
@@ -36,12 +36,6 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
     private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
     private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
 
-    /// <summary>
-    /// Non-serialized fields are neither saved in scenes or prefabs nor shown in the inspector.
-    /// This value always starts at 1 on load, and only code can change it.
-    /// </summary>
-    [System.NonSerialized]
-    public float theVomitRadius = 1f;
     private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
     private bool DFEA26_85fbec0b27485d9cde0e846f8ef6023287bbd788 = false;
     private int DFEA26_b4d8a7b1e71dcc5003951f7e9708028c08b261b2 = 0;
@@ -154,8 +148,6 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
     public bool DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1;
     [System.NonSerialized]
     public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
-    [System.NonSerialized]
-    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
     [System.NonSerialized]
     public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
     [System.NonSerialized]

@@ -38,7 +38,7 @@ public partial class DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBehav
         DFEA26_4d1262b37f97931515e9ca65eed5835c10133f98 = DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855 + DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903;
         // The component is cached once at wake. If it is replaced on the parent later, this
         // reference will no longer match it.
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
+        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (HitboxOwner) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(HitboxOwner));
         DFEA26_cd660156ef3d233ddab1b4a0abf8a7b29067b994 = (int) (DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855 + DFEA26_f567b17b3ad08c852a197cad6faec2d89fb58d04);
         DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (EnemyLocomotion) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(EnemyLocomotion));
         DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13 = 35.25f + DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903;
@@ -225,8 +225,9 @@ public partial class DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBehav
         }
     }
 
-    // The parent's attack component and movement, taken in Awake.
-    DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    // The parent's attack component (whichever special attacker carries the box) and movement,
+    // taken in Awake.
+    HitboxOwner DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
     EnemyLocomotion DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.

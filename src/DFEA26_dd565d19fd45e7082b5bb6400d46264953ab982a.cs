@@ -36,13 +36,6 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
 	private UnityEngine.ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
 	private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
-	/// <summary>
-	/// NonSerialized keeps this value out of the inspector and out of saved data, so every instance
-	/// starts at 1 at load time, whatever vRad holds in the inspector.
-	/// </summary>
-	[System.NonSerialized]
-	
-	public float theVomitRadius = 1f;
 	private UnityEngine.Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
 	private string DFEA26_6a98becaffef65fbdae57ae3153397a2e165b778 = string.Empty;
 	private string DFEA26_81e54fe2ac2b25b916591e6bac1bca0c9e36cc9a = "a";
@@ -138,9 +131,6 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 	[System.NonSerialized]
 	
 	public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483 = false;
-	[System.NonSerialized]
-	
-	public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
 	[System.NonSerialized]
 	
 	public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
@@ -259,16 +249,5 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a
 	{
 		if ((bool)targetPlayer && (bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
 			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
-	}
-
-	/// <summary>
-	/// True when something solid stands within 1.1 times the range straight ahead: a collider that
-	/// is not a trigger, off the ignored layers, and not tagged as one of the two tags the sight
-	/// checks ignore. As in the twin DFEA26_3ea3b5d0….
-	/// </summary>
-	public virtual bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range)
-	{
-		RaycastHit hit;
-		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
 	}
 }

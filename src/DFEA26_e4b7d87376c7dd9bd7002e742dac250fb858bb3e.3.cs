@@ -7,7 +7,7 @@ using UnityScript.Lang;
 using UnityEngine.UI;
 using Boo.Lang;
 
-public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : HitboxOwner
 {
     [Serializable]
     internal sealed class VomitRoutine : GenericGenerator<WaitForSeconds>

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : HitboxOwner
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg;
@@ -27,13 +27,6 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
     private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
     private float attackRadius = 1f;
-    /// <summary>
-    /// Because of NonSerialized, Unity neither saves nor shows this public field. Every instance
-    /// starts at 1 no matter what is set in a scene or prefab, and only a script at runtime can
-    /// change it.
-    /// </summary>
-    [NonSerialized]
-    public float theVomitRadius = 1f;
     private Transform cachedTransform;
     private bool isAttacking;
     private int attackIndex;
@@ -125,8 +118,6 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
     public bool DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1;
     [NonSerialized]
     public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
-    [NonSerialized]
-    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
     [NonSerialized]
     public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
     [NonSerialized]

@@ -2,7 +2,7 @@ using system = System;
 using collections = System.Collections;
 using UnityEngine;
 
-public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : HitboxOwner
 {
     private static int counterB, counterC, counterD, counterE, counterF, counterG, counterH, counterI, counterJ, counterK, counterM;
     private static float valueA, valueB, valueC, valueD, valueE, valueF, valueG, valueH, valueI, valueJ, valueK, valueL, valueM;

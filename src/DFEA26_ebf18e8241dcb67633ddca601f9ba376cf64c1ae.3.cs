@@ -4,7 +4,7 @@ using System.Collections;
 using UnityScript.Lang;
 using Boo.Lang;
 using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
-public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : HitboxOwner
 {
 	public virtual int DFEA26_3db00988f227973cbdcfd8410195260df471e0eb ( System.Int32 num )
 	{

@@ -4,7 +4,7 @@ using Boo.Lang;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : HitboxOwner
 {
     /// <summary>
     /// Returns null or empty input unchanged, so callers may pass either without a guard. Only the

@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehaviour
+public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : HitboxOwner
 {
     [Serializable]
     internal sealed class VomitAttackRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
@@ -485,8 +485,6 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
     public GameObject snowScreamCurrent;
 
     [NonSerialized]
-    public float theVomitRadius = 1f;
-    [NonSerialized]
     public GameObject targetPlayer;
     [NonSerialized]
     public Animation animationMesh;
@@ -494,8 +492,6 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBehav
     public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
     [NonSerialized]
     public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
-    [NonSerialized]
-    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
     [NonSerialized]
     public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
     [NonSerialized]

@@ -6,7 +6,7 @@ using UnityEngine;
 /// siren overrides these with its own fields.
 /// </summary>
 [System.Serializable]
-public class SirenCore : MonoBehaviour
+public class SirenCore : HitboxOwner
 {
 	public virtual DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetState()
 	{

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
+public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : HitboxOwner
 {
     public virtual void Update()
     {

@@ -1,7 +1,7 @@
 using UnityEngine; 
 using System.Collections;
 using System.Collections.Generic;
-public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
+public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : HitboxOwner
 {
 	public virtual bool IsVomitBlocked(object radius)
 	{

@@ -13,8 +13,6 @@ public class SpecialAttackersTests
 		EngineLoop.Reset();
 	}
 
-	#region Sirens
-
 	// The scene's object cache, which a siren's reset takes the player from.
 	static void SceneCache()
 	{
@@ -24,28 +22,84 @@ public class SpecialAttackersTests
 		GlobalObjectCache.instance.cached_player0 = new GameObject("player");
 	}
 
-	// An enemy body as its prefab carries it: animation holder with the scream clip, controller,
-	// component container, handler, effects and state; built inactive and woken whole.
-	static GameObject SirenBody(float screamLength)
+	// An enemy body as its prefab carries it (animation holder, controller, component container,
+	// handler, effects, state with its head bone, body), built inactive so that it wakes whole; one clip of the given
+	// name and length.
+	static GameObject EnemyBody(string clip, float length)
 	{
-		var body = new GameObject("siren");
+		var body = new GameObject("enemy");
 		body.SetActive(false);
 		var clips = body.AddComponent<Animation>();
-		clips.AddClip(new AnimationClip { length = screamLength }, SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+		clips.AddClip(new AnimationClip { length = length }, clip);
 		body.AddComponent<EnemyAnimation>().animationMesh = clips;
 		body.AddComponent<EnemyLocomotion>();
 		body.AddComponent<Enemy>();
 		body.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
 		body.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
-		body.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		body.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().HeadBone = body.transform;
+		body.AddComponent<Rigidbody>();
 		return body;
 	}
+
+	// Player 0 (as the spawn numbers it) standing 1.5 ahead of the enemy: tagged, solid, with its
+	// voices, body, handler (protected, so a hit does not kill it) and status.
+	static GameObject PlayerAhead()
+	{
+		SceneCache();
+		var player = new GameObject("player");
+		player.SetActive(false);
+		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
+		{
+			var sound = new GameObject(voice);
+			sound.transform.parent = player.transform;
+			sound.AddComponent<AudioSource>();
+		}
+		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.transform.position = new Vector3(0, 0, 1.5f);
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Rigidbody>().mass = 20;
+		var handler = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		handler.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+		player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		player.SetActive(true);
+		return player;
+	}
+
+	// The trigger box in front of an enemy that its sprays wound through, as its prefab carries it.
+	static DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 HitBox(GameObject body)
+	{
+		var zone = new GameObject("hit box");
+		zone.transform.parent = body.transform;
+		zone.transform.localPosition = new Vector3(0, 0, 2);
+		var trigger = zone.AddComponent<BoxCollider>();
+		trigger.isTrigger = true;
+		trigger.size = new Vector3(2, 2, 4);
+		return zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+	}
+
+	// The spray's nozzle (with its emitter) on the enemy's front.
+	static ParticleEmitter Nozzle(GameObject body)
+	{
+		var nozzle = new GameObject("nozzle");
+		nozzle.transform.parent = body.transform;
+		return nozzle.AddComponent<ParticleEmitter>();
+	}
+
+	// The damage the hit boxes have dealt to player 0 (the session's masked total).
+	static float DamageTaken()
+	{
+		return ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+	}
+
+	#region Sirens
 
 	[Fact]
 	public void SirenScreamsAtItsTargetAndStandsStillForTheClip()
 	{
 		var player = new GameObject("player");
-		var body = SirenBody(2f);
+		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 2f);
 		var siren = body.AddComponent<ScreamingSiren>();
 		body.SetActive(true);
 		siren.screamRatio = 1000;
@@ -65,42 +119,35 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
-	public void SirenSpraysAPlayerStandingInItsHitBox()
+	public void SirenSpraysThePlayerInItsHitBoxAlongAClearRay()
 	{
-		var body = SirenBody(0.1f);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		var player = PlayerAhead();
+		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 0.1f);
 		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-		var nozzle = new GameObject("nozzle");
-		nozzle.transform.parent = body.transform;
-		var emitter = nozzle.AddComponent<ParticleEmitter>();
-		var zone = new GameObject("hit box");
-		zone.transform.parent = body.transform;
-		zone.transform.localPosition = new Vector3(0, 0, 2);
-		zone.AddComponent<BoxCollider>().isTrigger = true;
-		zone.GetComponent<BoxCollider>().size = new Vector3(2, 2, 4);
-		var box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
 		var siren = body.AddComponent<ScreamingSiren>();
-		siren.vEm = emitter;
-		siren.vBx = box;
-		siren.lookNozzle = nozzle;
+		siren.vEm = Nozzle(body);
+		siren.vBx = HitBox(body);
+		siren.lookNozzle = siren.vEm.gameObject;
 		siren.vRad = 4f;
-		var player = new GameObject("player");
-		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
-		player.transform.position = new Vector3(0, 0, 2);
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		siren.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(4f);
 		body.SetActive(true);
 		siren.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
 		controller.targetPlayer = player;
 
-		// The first scream (0.7 s) is over at once; the third watch pass (1.05 s) sprays.
+		// The first scream (0.7 s) is over at once; the third watch pass (1.05 s) sprays: the hit
+		// comes 0.9 s in, and the spray ends 0.35 s before the clip does.
 		EngineLoop.Step(60);
-		Assert.True(emitter.emit);
+		Assert.True(siren.vEm.emit);
 		Assert.False(controller.movementEnabled);
-		// The hit check at 0.9 s, then the rest of the clip less 0.35 s.
-		EngineLoop.Step(80);
-		Assert.False(emitter.emit);
+		Assert.Equal(0f, DamageTaken());
+		EngineLoop.Step(40);
+		Assert.Equal(4f, DamageTaken());
+		EngineLoop.Step(40);
+		Assert.False(siren.vEm.emit);
 		Assert.True(controller.movementEnabled);
+		Assert.False(EngineLoop.Quit);
 	}
 
 	[Fact]
@@ -109,12 +156,12 @@ public class SpecialAttackersTests
 		SceneCache();
 		var blast = new GameObject("scream blast");
 		blast.AddComponent<Detonator>();
-		blast.AddComponent<BloodExplosion>();
+		blast.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
 		var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
 		effects.screamExplosion = blast;
 		ParticleManager.effectManifest = effects;
 		var player = new GameObject("player");
-		var body = SirenBody(2f);
+		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 2f);
 		body.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().explodeDamage = ValueGuard.Protect(10f);
 		var siren = body.AddComponent<FrostSiren>();
 		siren.isFrostbiteSiren = true;
@@ -213,51 +260,6 @@ public class SpecialAttackersTests
 
 	#region Vomit, grab and creatures
 
-	// An enemy body as its prefab carries it (animation holder, controller, component container,
-	// handler, effects, state with its head bone, body), built inactive so that it wakes whole; one clip of the given
-	// name and length.
-	static GameObject EnemyBody(string clip, float length)
-	{
-		var body = new GameObject("enemy");
-		body.SetActive(false);
-		var clips = body.AddComponent<Animation>();
-		clips.AddClip(new AnimationClip { length = length }, clip);
-		body.AddComponent<EnemyAnimation>().animationMesh = clips;
-		body.AddComponent<EnemyLocomotion>();
-		body.AddComponent<Enemy>();
-		body.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
-		body.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
-		body.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().HeadBone = body.transform;
-		body.AddComponent<Rigidbody>();
-		return body;
-	}
-
-	// Player 0 (as the spawn numbers it) standing 1.5 ahead of the enemy: tagged, solid, with its
-	// voices, body, handler (protected, so a hit does not kill it) and status.
-	static GameObject PlayerAhead()
-	{
-		SceneCache();
-		var player = new GameObject("player");
-		player.SetActive(false);
-		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
-		{
-			var sound = new GameObject(voice);
-			sound.transform.parent = player.transform;
-			sound.AddComponent<AudioSource>();
-		}
-		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
-		player.transform.position = new Vector3(0, 0, 1.5f);
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<Rigidbody>().mass = 20;
-		var handler = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		handler.wDbg = true;
-		handler.playerNum = 0;
-		handler.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
-		player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-		player.SetActive(true);
-		return player;
-	}
-
 	// The grab-and-swing enemy, its contact zone around its front, its reach and its masked damage.
 	static DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae Swinger(GameObject player, bool frost)
 	{
@@ -294,6 +296,8 @@ public class SpecialAttackersTests
 	[Fact]
 	public void FrostSwingerHoldsThePlayerThroughItsSwingThenLetsGo()
 	{
+		// The HUD's one-time set-up (which keeps player 0 heavy) has not run in this scene.
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 		var player = PlayerAhead();
 		Swinger(player, true);
 		var status = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
@@ -332,7 +336,7 @@ public class SpecialAttackersTests
 		creature.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
 		controller.targetPlayer = player;
-		int rush = SirenClips.rushSize;
+		SirenClips.rushSize = 0;
 
 		// The first pass (0.35 s) makes the target valid, the second (0.7 s) screams.
 		EngineLoop.Step(40);
@@ -340,7 +344,7 @@ public class SpecialAttackersTests
 		// 70% of the clip, the call, then the last 30%.
 		EngineLoop.Step(60);
 		Assert.True(controller.movementEnabled);
-		Assert.Equal(rush + 3, SirenClips.rushSize);
+		Assert.Equal(3, SirenClips.rushSize);
 		Assert.False(EngineLoop.Quit);
 	}
 
