@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class EnemyMannequinNurse : MonoBehaviour
+public partial class EnemyMannequinNurse : HitboxOwner
 {
 	/// <summary>
 	/// Squirt attack coroutine. Runs only when no attack is in progress, attacking is enabled and
@@ -346,6 +346,56 @@ public partial class EnemyMannequinNurse : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// Takes the parts the attacks use, as its hashed twins do: the emitter, hit box and reach from
+	/// the inspector fields, the enemy's handler, controller and state, and the animation that the
+	/// enemy's animation holder carries.
+	/// </summary>
+	public virtual void Awake()
+	{
+		noseLine = vEm;
+		nurseAudio = vBx;
+		theVomitRadius = vRad;
+		player = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		movementComp = GetComponent<EnemyLocomotion>();
+		vomitAttackTrigger = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if ((bool)source)
+			animationMesh = source.animationMesh;
+		if ((bool)noseLine)
+			noseLine.emit = false;
+	}
+
+	/// <summary>
+	/// Each time the nurse comes out of the pool it starts watching its target again.
+	/// </summary>
+	public virtual void OnEnable()
+	{
+		StartCoroutine(WatchLoop());
+	}
+
+	/// <summary>
+	/// Every 0.35 s while active, as its twins watch: the target comes from the controller, the
+	/// first scream comes once the target is valid, a squirt is tried, and then the target counts
+	/// as valid while it is there and active.
+	/// </summary>
+	private IEnumerator WatchLoop()
+	{
+		for (;;)
+		{
+			yield return new WaitForSeconds(0.35f);
+			if (!gameObject.activeSelf)
+				continue;
+			if ((bool)movementComp)
+				targetPlayer = movementComp.targetPlayer;
+			if ((bool)targetPlayer && vomitAttackCount == 0)
+				StartCoroutine(VomitAttack());
+			if ((bool)targetPlayer)
+				StartCoroutine(AttackPlayer());
+			canAttack = (bool)targetPlayer && targetPlayer.activeSelf;
+		}
+	}
+
 	public float CheckForGodMode(float num)
 	{
 		return GodModeDamageCheck(num);
@@ -379,9 +429,6 @@ public partial class EnemyMannequinNurse : MonoBehaviour
 	public GameObject snowScreamCurrent;
 
 	[System.NonSerialized]
-	public float theVomitRadius = 1f;
-
-	[System.NonSerialized]
 	public GameObject targetPlayer;
 
 	[System.NonSerialized]
@@ -396,8 +443,10 @@ public partial class EnemyMannequinNurse : MonoBehaviour
 	[System.NonSerialized]
 	public bool canAttack;
 
-	[System.NonSerialized]
-	public bool attackAllowed;
+	/// <summary>
+	/// The player stands in the hit box: the flag the box sets on its owner.
+	/// </summary>
+	public bool attackAllowed { get { return DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20; } }
 
 	[System.NonSerialized]
 	public bool attackStop;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class SpecialEnemyAttacks : MonoBehaviour
+public partial class SpecialEnemyAttacks : HitboxOwner
 {
     /// <summary>
     /// Runs as a coroutine; does nothing unless the enemy is idle, allowed to attack and vomit,
@@ -177,6 +177,59 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
             movementComp.target = enemyController.targetBeforeStun;
         }
     }
+    /// <summary>
+    /// Takes the parts the attacks use, as its hashed twins do: the emitter, hit box and reach from
+    /// the inspector fields, the enemy's handler, controller and state, and the animation that the
+    /// enemy's animation holder carries.
+    /// </summary>
+    public virtual void Awake()
+    {
+        vomitEmitter = vEm;
+        vomitDamageZone = vBx;
+        theVomitRadius = vRad;
+        enemyBase = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+        movementComp = GetComponent<EnemyLocomotion>();
+        enemyController = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        EnemyAnimation source = GetComponent<EnemyAnimation>();
+        if (source)
+            animationMesh = source.animationMesh;
+        if (vomitEmitter)
+            vomitEmitter.emit = false;
+    }
+
+    /// <summary>
+    /// Each time the enemy comes out of the pool it starts watching its target again.
+    /// </summary>
+    public virtual void OnEnable()
+    {
+        StartCoroutine(WatchLoop());
+    }
+
+    /// <summary>
+    /// Every 0.35 s while active, as its twins watch: the spray's cool-down runs down, the target
+    /// comes from the controller, the first scream comes once the target is valid, a spray is
+    /// tried once the cool-down is over, and then the target counts as valid while it is there
+    /// and active.
+    /// </summary>
+    private IEnumerator WatchLoop()
+    {
+        for (;;)
+        {
+            yield return new WaitForSeconds(0.35f);
+            if (!gameObject.activeSelf)
+                continue;
+            if (attackCooldown > 0)
+                attackCooldown -= 0.35f;
+            if (movementComp)
+                targetPlayer = movementComp.targetPlayer;
+            if (targetPlayer && screamCount == 0)
+                StartCoroutine(ScreamAttack());
+            if (targetPlayer && !(attackCooldown > 0))
+                StartCoroutine(VomitAttack());
+            canAttack = targetPlayer && targetPlayer.activeSelf;
+        }
+    }
+
     public float ScaleValue(float num)
     {
         SpecialEnemyAttacks self = this;
@@ -199,8 +252,6 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
     public GameObject snowScreamCurrent;
 
     [System.NonSerialized]
-    public float theVomitRadius = 1f;
-    [System.NonSerialized]
     public GameObject targetPlayer;
     [System.NonSerialized]
     public Animation animationMesh;
@@ -215,8 +266,10 @@ public partial class SpecialEnemyAttacks : MonoBehaviour
     public float attackCooldown;
     [System.NonSerialized]
     public bool canAttack;
-    [System.NonSerialized]
-    public bool canVomit;
+    /// <summary>
+    /// The player stands in the hit box: the flag the box sets on its owner.
+    /// </summary>
+    public bool canVomit { get { return DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20; } }
     [System.NonSerialized]
     public bool isAttacking;
     [System.NonSerialized]

@@ -48,7 +48,7 @@ public class SpecialAttackersTests
 		SceneCache();
 		var player = new GameObject("player");
 		player.SetActive(false);
-		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
+		foreach (string voice in new[] { StringTable.globalManagerName(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
 		{
 			var sound = new GameObject(voice);
 			sound.transform.parent = player.transform;
@@ -59,7 +59,6 @@ public class SpecialAttackersTests
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().mass = 20;
 		var handler = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		handler.wDbg = true;
 		handler.playerNum = 0;
 		handler.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
 		player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
@@ -67,24 +66,22 @@ public class SpecialAttackersTests
 		return player;
 	}
 
-	// The trigger box in front of an enemy that its sprays wound through, as its prefab carries it.
-	static DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 HitBox(GameObject body)
+	// A spraying enemy as its prefab carries it: a short scream clip and the 1 s spray clip, the
+	// nozzle with its emitter on its front, and the trigger box ahead that its sprays wound through.
+	static GameObject SprayingBody(out ParticleEmitter nozzle, out DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 box)
 	{
+		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 0.1f);
+		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+		nozzle = new GameObject("nozzle").AddComponent<ParticleEmitter>();
+		nozzle.transform.parent = body.transform;
 		var zone = new GameObject("hit box");
 		zone.transform.parent = body.transform;
 		zone.transform.localPosition = new Vector3(0, 0, 2);
 		var trigger = zone.AddComponent<BoxCollider>();
 		trigger.isTrigger = true;
 		trigger.size = new Vector3(2, 2, 4);
-		return zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
-	}
-
-	// The spray's nozzle (with its emitter) on the enemy's front.
-	static ParticleEmitter Nozzle(GameObject body)
-	{
-		var nozzle = new GameObject("nozzle");
-		nozzle.transform.parent = body.transform;
-		return nozzle.AddComponent<ParticleEmitter>();
+		box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+		return body;
 	}
 
 	// The damage the hit boxes have dealt to player 0 (the session's masked total).
@@ -123,12 +120,11 @@ public class SpecialAttackersTests
 	{
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
-		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 0.1f);
-		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+		var body = SprayingBody(out var nozzle, out var box);
 		var siren = body.AddComponent<ScreamingSiren>();
-		siren.vEm = Nozzle(body);
-		siren.vBx = HitBox(body);
-		siren.lookNozzle = siren.vEm.gameObject;
+		siren.vEm = nozzle;
+		siren.vBx = box;
+		siren.lookNozzle = nozzle.gameObject;
 		siren.vRad = 4f;
 		siren.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(4f);
 		body.SetActive(true);
@@ -327,6 +323,39 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void HarpoonStunBreaksOffTheSwingersSprayAndItChasesAgain()
+	{
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		SecurePrefs.OpenSlot("p6");
+		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
+		SecurePrefs.Set("sprays", 1, false);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		var swinger = body.AddComponent<DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae>();
+		swinger.vEm = nozzle;
+		swinger.vBx = box;
+		swinger.lookNozzle = nozzle.gameObject;
+		swinger.vRad = 4f;
+		swinger.vomitUnlockKey = "sprays";
+		swinger.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(3f);
+		body.SetActive(true);
+		swinger.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// The first scream (0.7 s) is over at once, the third watch pass (1.05 s) sprays; a harpoon
+		// stuns the swinger during the spray, which it checks 0.9 s in, long before the clip ends.
+		EngineLoop.Step(60);
+		Assert.True(swinger.vEm.emit);
+		var state = body.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		state.targetBeforeStun = player;
+		state.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+		EngineLoop.Step(50);
+		Assert.False(swinger.vEm.emit);
+		Assert.Same(player, body.GetComponent<EnemyLocomotion>().target);
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
 	public void CreatureScreamsAtItsTargetAndGrowsTheRush()
 	{
 		var player = PlayerAhead();
@@ -346,6 +375,82 @@ public class SpecialAttackersTests
 		Assert.True(controller.movementEnabled);
 		Assert.Equal(3, SirenClips.rushSize);
 		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void CreatureSpraysThePlayerInItsHitBoxOnceSpraysAreOn()
+	{
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		var creature = body.AddComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>();
+		creature.vEm = nozzle;
+		creature.vBx = box;
+		creature.lookNozzle = nozzle.gameObject;
+		creature.vRad = 4f;
+		creature.vomitSettingKey = "sprays";
+		creature.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(3f);
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// With sprays off in the settings the creature only watches.
+		EngineLoop.Step(80);
+		Assert.False(creature.vEm.emit);
+		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
+		SecurePrefs.SetGlobal("sprays", 1);
+		// The next watch pass sprays; the hit comes 0.9 s in.
+		EngineLoop.Step(20);
+		Assert.True(creature.vEm.emit);
+		EngineLoop.Step(50);
+		Assert.Equal(3f, DamageTaken());
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void ReadableSprayerHitsThePlayerInItsHitBox()
+	{
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
+		sprayer.vEm = nozzle;
+		sprayer.vBx = box;
+		sprayer.lookNozzle = nozzle.gameObject;
+		sprayer.vRad = 4f;
+		body.SetActive(true);
+		sprayer.vomitDamage = ValueGuard.Protect(2f);
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// The first scream (0.7 s) is over at once, the third watch pass (1.05 s) sprays; the hit
+		// comes 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
+	}
+
+	[Fact]
+	public void NurseSquirtsThePlayerInItsHitBox()
+	{
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		var nurse = body.AddComponent<EnemyMannequinNurse>();
+		nurse.vEm = nozzle;
+		nurse.vBx = box;
+		nurse.lookNozzle = nozzle.gameObject;
+		nurse.vRad = 4f;
+		body.SetActive(true);
+		nurse.nurseSquirtSound = ValueGuard.Protect(2f);
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// The first scream (0.7 s) is over at once, the third watch pass (1.05 s) squirts; the hit
+		// comes 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
 	}
 
 	[Fact]
