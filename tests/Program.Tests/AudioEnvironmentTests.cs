@@ -2,14 +2,12 @@
 // and the code do, steps the engine stand-in's frames and checks what the job leaves behind.
 using UnityEngine;
 using Xunit;
-#if P11_IN_BUILD
 using Weather = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6;
 using Tiers = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4;
 using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 using Pools = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58;
 using DamageNumber = DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54;
 using World = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
-#endif
 
 public class AudioEnvironmentTests {
     // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
@@ -150,10 +148,6 @@ public class AudioEnvironmentTests {
         Assert.True(bolt.activeSelf);
     }
 
-#if P11_IN_BUILD
-    // The music, weather, graphics tiers and effect pools wait for the classes of every part (the
-    // object cache and the settings reach into all of them); define P11_IN_BUILD in the test project
-    // once they are in the build.
     // The scene's object cache, with the main camera (its ambient source and grain), the sun and
     // its light, the HUD, the settings, and the loading object (the world manager) that holds the
     // ambient sounds.
@@ -423,5 +417,4 @@ public class AudioEnvironmentTests {
         Assert.Equal(30f, number.damageValue);
         Assert.Equal(new Vector3(5, 5, 0), number.screenPosition);
     }
-#endif
 }
