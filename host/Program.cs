@@ -154,7 +154,7 @@ public static class HostProgram {
 
     /// <summary>
     /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
-    /// parts the code takes from them: a music layer (source and fader; its copies are used as they
+    /// parts the code takes from them: blank names of the music's streamed tracks, a music layer (source and fader; its copies are used as they
     /// are made, so it is active, and silent until a copy's fader is started), a blood spray
     /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
     /// switch their copies on when used, so these stay inactive).
@@ -165,6 +165,7 @@ public static class HostProgram {
             GameObject layer = Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader"));
             layer.SetActive(true);
             Set(music, "faderPrefab", layer);
+            foreach (string tracks in new[] { "lowTracks", "midTracks", "highTracks" }) Set(music, tracks, Enumerable.Repeat(string.Empty, 11).ToArray());
         }
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
