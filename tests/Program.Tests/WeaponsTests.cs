@@ -1,5 +1,8 @@
 using UnityEngine;
 using Xunit;
+using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using EnemyHealth = DFEA26_70e7810173927cca4b28112355754a621d182903;
 
 // Part P4: weapons, firing and hit resolution.
 public class WeaponsTests
@@ -7,6 +10,278 @@ public class WeaponsTests
 	public WeaponsTests()
 	{
 		EngineLoop.Reset();
+		// The object cache as the start leaves it: the main camera found.
+		GameObject cache = new GameObject("cache");
+		cache.SetActive(false);
+		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+	}
+
+	static EnemyHealth Enemy(Vector3 position)
+	{
+		GameObject enemy = new GameObject("enemy");
+		enemy.tag = Table.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
+		enemy.layer = 12;
+		enemy.transform.position = position;
+		enemy.AddComponent<BoxCollider>();
+		enemy.AddComponent<EnemyLocomotion>();
+		enemy.AddComponent<EnemyInfo>();
+		EnemyHealth health = enemy.AddComponent<EnemyHealth>();
+		health.currentHealth = Store.Encode(100f);
+		return health;
+	}
+
+	static T Armed<T>() where T : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
+	{
+		// The player, with its body collider, sits under the players' holder.
+		GameObject player = new GameObject("player");
+		player.transform.parent = new GameObject("players").transform;
+		player.AddComponent<BoxCollider>();
+		GameObject nozzle = new GameObject("nozzle");
+		nozzle.transform.parent = player.transform;
+		nozzle.transform.localPosition = new Vector3(0, 1, 0);
+		T weapon = player.AddComponent<T>();
+		weapon.gNozz = nozzle;
+		weapon.DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a = nozzle;
+		weapon.animationMesh = player.AddComponent<Animation>();
+		weapon.gNozzAudioSource = player.AddComponent<AudioSource>();
+		weapon.wMeleeWeapon = Store.Encode(0);
+		weapon.wDB = Store.Encode(1f);
+		weapon.wCDB = Store.Encode(1f);
+		weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0] = Store.Encode(10);
+		return weapon;
+	}
+
+	static float Health(EnemyHealth enemy)
+	{
+		return Store.Decode(enemy.currentHealth);
+	}
+
+	static int Ammo(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon)
+	{
+		return Store.Decode(weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0]);
+	}
+
+	[Fact]
+	public void TriggerPullFiresTheWholeBurstAtTheEnemy()
+	{
+		EnemyHealth enemy = Enemy(new Vector3(0, 1, 5));
+		Weapon weapon = Armed<Weapon>();
+		weapon.weaponLevel = Store.Encode(10);
+		weapon.wSelectiveFireType = SecureData.Write(StringTable.BurstFireType());
+		weapon.wSelectiveFireAmount = Store.Encode(3f);
+		weapon.wSelectiveFireDuration = Store.Encode(0.05f);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(30);
+
+		Assert.Equal(7, Ammo(weapon));
+		Assert.Equal(90f, Health(enemy), 3);
+	}
+
+	[Fact]
+	public void VolleyCutsThroughTargetsNearestFirstWithAFallingShare()
+	{
+		EnemyHealth near = Enemy(new Vector3(0, 1, 4));
+		EnemyHealth far = Enemy(new Vector3(0, 1, 8));
+		playerWeapons weapon = Armed<playerWeapons>();
+		weapon.wDamage = Store.Encode(10f);
+		weapon.wShotsFired = Store.Encode(2);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+
+		// Two bullets: the nearer target takes the whole 10 of each, the farther half of it.
+		Assert.Equal(80f, Health(near), 3);
+		Assert.Equal(90f, Health(far), 3);
+		Assert.Equal(9, Ammo(weapon));
+	}
+
+	[Fact]
+	public void LightningShotChainsToTheNextReachableTarget()
+	{
+		GameObject pools = new GameObject("pools");
+		DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 pool = pools.AddComponent<DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+		GameObject tracer = new GameObject("tracer");
+		tracer.AddComponent<LineRenderer>();
+		tracer.AddComponent<LaserBeamRenderer>();
+		pool.lightningTracerPrefab = tracer;
+		GameObject spark = new GameObject("spark");
+		spark.AddComponent<ParticleSystem>();
+		pool.lightningHitPrefab = spark;
+
+		EnemyHealth first = Enemy(new Vector3(0, 1, 5));
+		EnemyHealth second = Enemy(new Vector3(2, 1, 6));
+		EnemyHealth walled = Enemy(new Vector3(-2, 1, 6));
+		GameObject wall = new GameObject("wall");
+		wall.transform.position = new Vector3(-1, 1, 5.5f);
+		wall.AddComponent<BoxCollider>();
+		Weapon weapon = Armed<Weapon>();
+		weapon.weaponLevel = Store.Encode(10);
+		weapon.weaponHitAmount = Store.Encode(3f);
+		weapon.wUniqueAttributes[Table.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()] = Table.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
+		weapon.wUniqueAttributes[Table.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()] = Table.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
+		weapon.wUniqueAttributes[Table.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()] = "0,0,1";
+		// The chain's perk strength, as the player's store holds it.
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(weapon.DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, Table.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(30);
+
+		Assert.Equal(90f, Health(first), 3);
+		Assert.Equal(90f, Health(second), 3);
+		Assert.Equal(100f, Health(walled), 3);
+		// The pooled sparks take the weapon's colour attribute.
+		Assert.Equal(new Color(0, 0, 1), pool.lightningHitPool[0].GetComponent<ParticleSystem>().startColor);
+	}
+
+	[Fact]
+	public void MeleeSwingHitsTheTargetsInItsZoneButNotBehindAWall()
+	{
+		EnemyHealth front = Enemy(new Vector3(0, 1, 1.5f));
+		EnemyHealth side = Enemy(new Vector3(0.8f, 1, 1.8f));
+		EnemyHealth walled = Enemy(new Vector3(-0.8f, 1, 1.8f));
+		GameObject wall = new GameObject("wall");
+		wall.transform.position = new Vector3(-0.55f, 1.2f, 0.9f);
+		wall.transform.localScale = new Vector3(0.3f, 1, 0.2f);
+		wall.AddComponent<BoxCollider>();
+		Weapon weapon = Armed<Weapon>();
+		weapon.wMeleeWeapon = Store.Encode(1);
+		weapon.weaponLevel = Store.Encode(40);
+		GameObject box = new GameObject("swing");
+		box.transform.parent = weapon.gNozz.transform;
+		box.transform.localPosition = new Vector3(0, 0, 1);
+		box.transform.localScale = new Vector3(2, 2, 2);
+		box.AddComponent<BoxCollider>().isTrigger = true;
+		box.AddComponent<Rigidbody>().isKinematic = true;
+		box.AddComponent<MeleeBox>();
+		weapon.sMB = box;
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(20);
+
+		Assert.Equal(60f, Health(front), 3);
+		Assert.Equal(95f, Health(side), 3);
+		Assert.Equal(100f, Health(walled), 3);
+		Assert.False(box.activeSelf);
+	}
+
+	[Fact]
+	public void ShieldTakesHitsBreaksOnABigOneAndComesBack()
+	{
+		GameObject rider = new GameObject("rider");
+		RiotShieldGameObjectDamageHandler shield = rider.AddComponent<RiotShieldGameObjectDamageHandler>();
+		shield.riotShieldGO = new GameObject("shield");
+		shield.extraShieldGOs = new System.Collections.Generic.List<GameObject>();
+
+		shield.Damage(100f);
+		Assert.False(shield.armourBroken);
+		shield.Damage(200f);
+		Assert.True(shield.armourBroken);
+		Assert.False(shield.riotShieldGO.activeSelf);
+		shield.ResetDamageHandler();
+		Assert.True(shield.riotShieldGO.activeSelf);
+		for (int i = 0; i < 11; i++) shield.Damage(140f);
+		Assert.True(shield.armourBroken);
+	}
+
+	[Fact]
+	public void AmmoCountReachesTheWeaponHud()
+	{
+		Weapon weapon = Armed<Weapon>();
+		GlobalObjectCache.instance.cached_player0 = weapon.gameObject;
+		GameObject hud = new GameObject("hud");
+		hud.AddComponent<DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c>().weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
+		HUDManager manager = hud.AddComponent<HUDManager>();
+
+		manager.playerWeaponUI.UpdateAmmoUI(12, 30, 0);
+		EngineLoop.Step(2);
+
+		Assert.Equal("12  /  18", manager.playerWeaponUI.weaponAmmoCountText.text);
+	}
+
+	[Fact]
+	public void ProjectileFliesToTheEnemyAndHitsIt()
+	{
+		new GameObject("registry").AddComponent<EnemyRegistry>();
+		EnemyHealth enemy = Enemy(new Vector3(0, 1, 3));
+		enemy.gameObject.tag = GameStrings.EnemyTag();
+		enemy.gameObject.AddComponent<Enemy>();
+		enemy.gameObject.AddComponent<EnemyRegistration>();
+		Weapon weapon = Armed<Weapon>();
+		GameObject shot = new GameObject("shot");
+		shot.AddComponent<SphereCollider>().isTrigger = true;
+		shot.AddComponent<Rigidbody>().isKinematic = true;
+		Projectile projectile = shot.AddComponent<Projectile>();
+		var attributes = new System.Collections.Generic.Dictionary<string, string> { { GameStrings.DamageSplitKey(), "1" } };
+
+		projectile.Initialize(0, Vector3.forward, 20f, Vector3.zero, 0, 0, 10f, new Vector3(0, 1, 0.5f), attributes, "Projectiles", weapon, 0, attributes, 0f, 0f, 0f);
+		EngineLoop.Step(60);
+
+		Assert.Equal(80f, Health(enemy), 3);
+		Assert.False(shot.activeSelf);
+	}
+
+	[Fact]
+	public void AutoShooterFiresWhileThePlayerIsInRange()
+	{
+		// The shooter is an enemy: its health, effects and pool handler beside its components.
+		GameObject shooter = new GameObject("turret");
+		shooter.AddComponent<EnemyHealth>();
+		shooter.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+		shooter.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		shooter.AddComponent<Enemy>();
+		GameObject muzzle = new GameObject("muzzle");
+		muzzle.transform.position = new Vector3(10, 1, 0);
+		autoShooting auto = shooter.AddComponent<autoShooting>();
+		auto.mainPlayer = new GameObject("player");
+		auto.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4 = muzzle.transform;
+		// What it fires comes from the enemy pool: one free slot.
+		GameObject shot = new GameObject("shot");
+		shot.SetActive(false);
+		GameObject[] pool = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
+		pool[0] = shot;
+		try
+		{
+			EngineLoop.Step(40);
+			Assert.False(shot.activeSelf);
+			EngineLoop.Step(40);
+			Assert.True(shot.activeSelf);
+			Assert.Equal(new Vector3(10, 0.3f, 0), shot.transform.position);
+		}
+		finally
+		{
+			pool[0] = null;
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[0] = false;
+		}
+	}
+
+	[Fact]
+	public void ReloadButtonTakesASpareMagazineAndRefillsTheSlot()
+	{
+		GameObject player = new GameObject("player");
+		Weapon_Shoot weapon = player.AddComponent<Weapon_Shoot>();
+		weapon.reloadAudioSource = player.AddComponent<AudioSource>();
+		weapon.globalManifest = player.AddComponent<GlobalPlayerManifest>();
+		weapon.ammoCounter = player.AddComponent<DFHUDWeaponScript>();
+		weapon.wAmmoType = Store.Encode("rifle");
+		weapon.wMeleeWeapon = Store.Encode(0);
+		weapon.wMaxMags = Store.Encode(3);
+		weapon.magCount[0] = Store.Encode(2);
+		string spares = GameStrings.Join(GameStrings.AmmoKeyPrefix(), "rifle");
+		SecureStore.SetValue(spares, 5);
+		WeaponController controller = weapon;
+
+		controller.Reload();
+		Assert.Equal(3, Store.Decode(weapon.magCount[0]));
+		Assert.Equal("4", SecureStore.GetString(spares));
+		Assert.False(weapon.weaponIsReloading);
+
+		// An empty slot does not reload.
+		weapon.magCount[0] = Store.Encode(0);
+		controller.Reload();
+		Assert.Equal(0, Store.Decode(weapon.magCount[0]));
+		Assert.Equal("4", SecureStore.GetString(spares));
 	}
 
 	[Fact]
