@@ -191,7 +191,11 @@ public class WeaponsTests
 		Weapon weapon = Armed<Weapon>();
 		GlobalObjectCache.instance.cached_player0 = weapon.gameObject;
 		GameObject hud = new GameObject("hud");
-		hud.AddComponent<DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c>().weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
+		DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c panel = hud.AddComponent<DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c>();
+		panel.weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
+		panel.weaponImage = new GameObject("image").AddComponent<UnityEngine.UI.Image>();
+		panel.weaponImage0 = new Texture2D(1, 1);
+		for (int i = 0; i < 3; i++) panel.weaponNameTexts[i] = new GameObject("name").AddComponent<UnityEngine.UI.Text>();
 		HUDManager manager = hud.AddComponent<HUDManager>();
 
 		manager.playerWeaponUI.UpdateAmmoUI(12, 30, 0);
@@ -236,11 +240,12 @@ public class WeaponsTests
 		autoShooting auto = shooter.AddComponent<autoShooting>();
 		auto.mainPlayer = new GameObject("player");
 		auto.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4 = muzzle.transform;
-		// What it fires comes from the enemy pool: one free slot.
+		// What it fires comes from the enemy pool: one free slot; the shooter is a pooled enemy too.
 		GameObject shot = new GameObject("shot");
 		shot.SetActive(false);
 		GameObject[] pool = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
 		pool[0] = shot;
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new GameObject[] { shooter };
 		try
 		{
 			EngineLoop.Step(40);
@@ -248,10 +253,13 @@ public class WeaponsTests
 			EngineLoop.Step(40);
 			Assert.True(shot.activeSelf);
 			Assert.Equal(new Vector3(10, 0.3f, 0), shot.transform.position);
+			// Its one shot fired, the shooter goes back to its pool.
+			Assert.False(shooter.activeSelf);
 		}
 		finally
 		{
 			pool[0] = null;
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
 			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[0] = false;
 		}
 	}
