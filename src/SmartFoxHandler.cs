@@ -189,8 +189,9 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public string[] playerNames = new string[20];
 	[System.NonSerialized]
 	public string[] playerBanditHP = new string[20];
+	// A free slot's name is empty (the slot release looks it up in the name indexes).
 	[NonSerialized]
-	public string[] playerNameArray = new string[20];
+	public string[] playerNameArray = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 20));
 	[NonSerialized]
 	public string[] ipArray = new string[20];
 	[NonSerialized]

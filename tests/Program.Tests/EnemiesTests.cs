@@ -308,6 +308,11 @@ public class EnemiesTests {
         player.AddComponent<Rigidbody>();
         player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
         player.transform.position = new Vector3(0, 0, 1);
+        // Session statics an earlier test may have left: the masked combat stats back at their start, as the
+        // boot script sets them (a later hit time gates the count), and the store's mark that turns player
+        // 0's death into a restart (the start scene sets it) cleared.
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
         movement.targetPlayer = player;
 
@@ -503,12 +508,12 @@ public class EnemiesTests {
         Spawns.rushSize = 4;
         var none = new Dictionary<string, string>();
 
-        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+        // The hit's last value is its stagger (the projectile's stagger power), which takes no health.
+        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
         Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 3);
         Assert.True(enemy.activeSelf);
 
-        // The bonus counts with the damage: 15 + 5 empties the health.
-        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(15f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
+        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(20f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
         Assert.True(stats.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
         Assert.False(enemy.activeSelf);
         Assert.Equal(3, Spawns.rushSize);

@@ -67,6 +67,8 @@ public partial class HubsTests
 	[Fact]
 	public void WritesFailWithoutAnOpenSlotOrUnderTheWriteLock()
 	{
+		// The open slot is the store's static: opening the empty name closes one an earlier test left open.
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
 		Assert.False(SecurePrefs.Set(SaveKeys.Key02(), 5, false));
 		SecurePrefs.OpenSlot("B");
 		SecurePrefs.WriteLock = 1;

@@ -62,7 +62,10 @@ public class WorldMapTests
 		Assert.Equal(90f, GameObject.Find(Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
 		GameObject placed = GameObject.Find(Table.DFEA26_504306e01cb89c31686568f433d734a163f1c699f());
 		Assert.Equal(Table.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), placed.tag);
-		Assert.True(Vector3.Distance(new Vector3(-24.5f, 0.03f, 21.36634f), placed.transform.position) < 0.01f);
+		// Placed at the first quarter's corner (-24.5, 0.03, 21.36634), then, as the first quarter shares it
+		// with the quarter along z too, turned 270 degrees about the tile's pivot (100.6, 0, 100.1).
+		Assert.True(Vector3.Distance(new Vector3(179.33366f, 0.03f, -25f), placed.transform.position) < 0.01f);
+		Assert.Equal(270f, placed.transform.eulerAngles.y, 2);
 		Assert.NotNull(GameObject.Find(Table.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f()).GetComponent<CombineChildren>());
 	}
 
