@@ -1,12 +1,10 @@
 using UnityEngine;
 using Xunit;
-#if P9_WORLD_IN_BUILD
 using Global = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 using SearchBox = DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
 using EntranceZone = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
-#endif
 
 // Part P9: locations, buildings, barricades, loot, events and travel.
 public class LocationsTests
@@ -132,9 +130,6 @@ public class LocationsTests
 		Assert.True(clearProbe == null);
 	}
 
-#if P9_WORLD_IN_BUILD
-	// The classes below enter the build with the global state, the HUD and the object cache.
-
 	static SearchBox Box(Vector3 position)
 	{
 		GameObject crate = new GameObject("crate");
@@ -149,16 +144,24 @@ public class LocationsTests
 	[Fact]
 	public void HoldingTheSearchButtonAtABoxFinishesItAndSavesItAsSearched()
 	{
+		GameObjectCache();
+		// The inventory window is closed (the boot script opens it; only the page closes it).
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
 		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
 		Global.searchedObjects.Clear();
 		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
+		// The player's saved count of boxes in a level, which the first step of a search compares with.
+		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
 		GameObject player = new GameObject(Table.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf());
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().isKinematic = true;
 		SearchBox box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;
+		// As the level's box placement does: its id comes from its place.
+		box.Register();
 		string id = box.searchId;
 
 		EngineLoop.Step(2);
@@ -231,10 +234,15 @@ public class LocationsTests
 		interiors.interiorsComplete = new string[] { "shop", "bank" };
 		BuildingEntrances Building(string name, float x, float z)
 		{
+			// As its prefab gives it, before it wakes: kept out of distance culling, one entrance zone, no barricades.
 			GameObject building = new GameObject(name);
+			building.SetActive(false);
 			building.transform.position = new Vector3(x, 0, z);
 			BuildingEntrances entrances = building.AddComponent<BuildingEntrances>();
 			entrances.noDist = true;
+			entrances.entranceBarricades = entrances.miscBarricades = new Transform[0];
+			entrances.entranceBoxes = new[] { Entrance(building.transform.position, 0, 1).transform };
+			building.SetActive(true);
 			return entrances;
 		}
 		// Keys: 0 * 1000 + 3 = 3 (odd), 0 * 1000 + 4 = 4 (even), 3 (odd) but not completed.
@@ -245,6 +253,8 @@ public class LocationsTests
 		interiors.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
 
 		Assert.False(shop.isDeactivated);
+		EntranceZone door = shop.entranceBoxes[0].GetComponent<EntranceZone>();
+		Assert.Equal(("shop", 3), (door.buildingType, door.buildingID));
 		Assert.True(bank.isDeactivated);
 		Assert.True(house.isDeactivated);
 	}
@@ -300,8 +310,8 @@ public class LocationsTests
 	static void GameObjectCache()
 	{
 		GameObject cache = new GameObject("cache");
+		cache.SetActive(false);
 		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
 		GlobalObjectCache.instance.cached_sfsMultiplayer = cache.AddComponent<SFSMultiplayer>();
 	}
-#endif
 }

@@ -1,13 +1,11 @@
 // Part P10: UI, HUD, menus and minimap.
 using UnityEngine;
 using Xunit;
-#if P10_HUD_IN_BUILD
 using System.Linq;
 using System.Net;
 using System.Threading;
 using UnityEngine.UI;
 using D95 = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
-#endif
 
 public class UiTests {
     public UiTests() {
@@ -32,10 +30,6 @@ public class UiTests {
         EngineLoop.Step(60);
         Assert.Equal(0f, group.alpha);
     }
-
-#if P10_HUD_IN_BUILD
-    // These jobs run through the HUD and the object cache, which enter the build only with the
-    // last parts; define P10_HUD_IN_BUILD in the test project once they do.
 
     static void StartScene() {
         EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
@@ -312,5 +306,4 @@ public class UiTests {
         Assert.True(PauseState.IsPaused);
         Assert.Equal(0, Armor.secondaryMenuState);
     }
-#endif
 }
