@@ -17,7 +17,7 @@ public partial class HitZone : MonoBehaviour {
     public virtual void Awake() {
         // The zone is placed on layer 10 when it wakes.
         gameObject.layer = 10;
-        owner = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
+        owner = (HitboxOwner)transform.parent.gameObject.GetComponent(typeof(HitboxOwner));
         controller = (EnemyLocomotion)transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
     }
     public virtual void ResetHits() {
@@ -81,7 +81,7 @@ public partial class HitZone : MonoBehaviour {
     // The attack component and movement on the parent, taken in Awake; whether the zone wounds,
     // with what damage; the last five bodies hit and the slot for the next; the buffer of the
     // seven-part join.
-    DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
+    HitboxOwner owner;
     EnemyLocomotion controller;
     bool isActive;
     float damage;

@@ -1,11 +1,12 @@
 using UnityEngine;
 
 /// <summary>
-/// The enemy script that a hit box (DFEA26_96cb3f…) sits under, by the name the box's readable
-/// twin HitZone gives it. The special attackers that carry a box (the sirens, the creatures, the
-/// swinger) derive from it, so the box finds each of them on its parent: it marks here that the
-/// player stands in it (cleared each physics step; the sprays wait for it), reads the spray's
-/// reach, skips a contact while something solid stands ahead, and takes the poison it adds.
+/// The enemy script that a hit box (DFEA26_96cb3f…, and its readable twin HitZone) sits under, by
+/// the name HitZone gives it. The special attackers that carry a box (the sirens, the creatures,
+/// the swinger, the readable sprayer and the nurse) derive from it, so the box finds each of them
+/// on its parent: it marks here that the player stands in it (cleared each physics step; the
+/// sprays wait for it), reads the spray's reach, skips a contact while something solid stands
+/// ahead, and takes the poison it adds.
 /// </summary>
 public class HitboxOwner : MonoBehaviour
 {
