@@ -62,6 +62,22 @@ public static class HostProgram {
         new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
     };
 
+    // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
+    // it, and so is each remote player): physics, handler, movement, heading, model parts, looks,
+    // weapon, character and animation; then the children the parts find by name (voice, two
+    // footstep sources, model group).
+    static readonly string[] PlayerBodyParts = {
+        "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631",
+        "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+        "PlayerController", "PlayerCharacter", "PlayerModelAnimation",
+    };
+    static readonly string[] PlayerChildren = {
+        "StringTable.globalManagerName", "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f",
+        "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf", "Names.modelGroup_String",
+    };
+    // What the scene's own player adds to the body: the input, and the stats, motor and weapon controller it drives.
+    static readonly string[] LocalPlayerInput = { "FPSInputController", "PlayerStats", "PlayerMotor", "WeaponController" };
+
     public static int Main(string[] args) {
         string frames = Environment.GetEnvironmentVariable(FramesSetting);
         if (frames == null) return Launch(args);
@@ -128,9 +144,11 @@ public static class HostProgram {
             sound.AddComponent<AudioSource>();
             sound.AddComponent<Light>();
             Set(mainCamera, "enviromentSound", sound);
+            Set(mainCamera, "angleMover", new GameObject("angleMover").transform);
         }
         BuildChatBox();
         BuildPlayerHud();
+        BuildPlayer();
         ExteriorPrefabs();
         BuildEffectPrefabs();
     }
@@ -155,7 +173,9 @@ public static class HostProgram {
     /// <summary>
     /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
     /// parts the code takes from them: a music layer (source and fader; its copies are used as they
-    /// are made, so it is active, and silent until a copy's fader is started), a blood spray
+    /// are made, so it is active, and silent until a copy's fader is started) and the names of its
+    /// tracks' bundles (a blank name a track), the enemy pools' four gore pieces (the pooled piece
+    /// component), a blood spray
     /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
     /// switch their copies on when used, so these stay inactive).
     /// </summary>
@@ -165,7 +185,12 @@ public static class HostProgram {
             GameObject layer = Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader"));
             layer.SetActive(true);
             Set(music, "faderPrefab", layer);
+            int tracks = ((bool[])music.GetType().GetField("trackIsLoaded").GetValue(music)).Length;
+            foreach (string list in new[] { "lowTracks", "midTracks", "highTracks" }) Set(music, list, Enumerable.Range(0, tracks).Select(i => list + i).ToArray());
         }
+        Component enemies = Find("ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest");
+        if (enemies != null)
+            foreach (string piece in new[] { "goreArm", "goreLeg", "goreTorso", "goreHead" }) Set(enemies, piece, Prefab(piece, Code.GetType("DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a")));
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
@@ -173,6 +198,62 @@ public static class HostProgram {
         Set(effects, "rainDrop", RainPrefab("rainDrop"));
         Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+    }
+
+    /// <summary>
+    /// The player: the player manifest's prefab (a body, inactive) and the scene's player, a body of
+    /// its own named as the object cache finds it, with the local input added.
+    /// </summary>
+    static void BuildPlayer() {
+        Component manifest = Find("ObjectNames.GlobalPlayerManifest", "GlobalPlayerManifest");
+        if (manifest == null) return;
+        GameObject prefab = PlayerBody("mainPlayerPrefab");
+        prefab.SetActive(false);
+        Set(manifest, "mainPlayerPrefab", prefab);
+        GameObject player = PlayerBody(Name("ObjectNames.Player"));
+        foreach (string c in LocalPlayerInput) Add(player, c);
+        // Its looks are built on enabling, through the avatar texture renderer that the boot script
+        // sets up in its Start, after the scene woke: in the scene they start switched off.
+        ((Behaviour)player.GetComponent(Code.GetType(PlayerBodyParts[4]))).enabled = false;
+    }
+
+    /// <summary>
+    /// A player's body, tagged as the player, with the parts above and what the prefab gives them
+    /// blank: the children found by name (with a sound source), a blank child for each scene
+    /// reference the parts leave unset (turning helpers, lights, nozzles, animation bones, the
+    /// lobby and story state), and the base body model registered under the looks' own key.
+    /// </summary>
+    static GameObject PlayerBody(string name) {
+        var body = new GameObject(name);
+        body.tag = Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f");
+        body.AddComponent<Rigidbody>();
+        body.AddComponent<CapsuleCollider>();
+        foreach (string c in PlayerBodyParts) Add(body, c);
+        foreach (string child in PlayerChildren) Child(body, Name(child)).AddComponent<AudioSource>();
+        foreach (string part in PlayerBodyParts.Where(p => p != PlayerBodyParts[3])) {
+            Component c = body.GetComponent(Code.GetType(part));
+            foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+                if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || f.GetValue(c) as UnityEngine.Object != null || f.FieldType.Name == "DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0") continue;
+                if (f.FieldType == typeof(GameObject)) f.SetValue(c, Child(body, f.Name));
+                else if (f.FieldType == typeof(Transform)) f.SetValue(c, Child(body, f.Name).transform);
+                else if (f.FieldType == typeof(Animation) || f.FieldType.Assembly == Code && typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Child(body, f.Name).AddComponent(f.FieldType));
+            }
+        }
+        Component parts = body.GetComponent(Code.GetType(PlayerBodyParts[3]));
+        GameObject model = Child(body, "body");
+        model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        model.SetActive(false);
+        string gender = Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f");
+        string baseKey = (string)Code.GetType("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578").GetMethod("DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0", new[] { typeof(string), typeof(string) })
+            .Invoke(null, new object[] { gender, Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f") });
+        ((System.Collections.Generic.Dictionary<string, GameObject>)parts.GetType().GetField("objectVars").GetValue(parts))[baseKey] = model;
+        return body;
+    }
+
+    static GameObject Child(GameObject parent, string name) {
+        var child = new GameObject(name);
+        child.transform.parent = parent.transform;
+        return child;
     }
 
     /// <summary>The textures that the scene gives a start component (icons, bars): a blank one each.</summary>

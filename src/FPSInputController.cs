@@ -100,7 +100,7 @@ public class FPSInputController : MonoBehaviour {
 	IEnumerator AutoSave (){
 		while (true){
 			yield return new WaitForSeconds(10f);
-			if(GameState.gameStarted==1&&GameState.playerDead==0&&GameState.playerSpawned==1){
+			if(GameState.gameStarted==1&&GameState.playerDead==0&&DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
 				float tx=gameObject.transform.position.x;
 				float tz=gameObject.transform.position.z;
 				// The clamped tx and tz are not passed to the save calls below, so the clamp to
@@ -218,7 +218,7 @@ public class FPSInputController : MonoBehaviour {
 			if(!controller.CanStartCountdown())return;
 			if(!WorldState.isIndoors)StartRespawn();
 		}
-		if(GameState.countdownActive==0&&GameState.isPaused==0&&GameState.playerSpawned==1){
+		if(GameState.countdownActive==0&&GameState.isPaused==0&&DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
 			GameState.UpdatePlayerPosition(gameObject.transform.position.x, gameObject.transform.position.z);
 		}
 		// While a countdown, pause or death is on, a fresh travel press cancels the running
@@ -386,7 +386,7 @@ public class FPSInputController : MonoBehaviour {
 			blocked=HUD.menuState==1;
 		}
 		if(!blocked){
-			blocked=GameState.playerSpawned==0;
+			blocked=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==0;
 		}
 		if(!blocked){
 			blocked=GameState.gameStarted==0;

@@ -14,7 +14,11 @@ public class GameState
 
 	public static int gameOver;
 
-	public static int playerCount;
+	/// <summary>
+	/// The players in play: the objects in the player tables' slots, the local player's (slot 0)
+	/// among them.
+	/// </summary>
+	public static int playerCount { get { return System.Array.FindAll(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601, player => (bool)player).Length; } }
 
 	public static int isOnlineMode;
 
@@ -30,8 +34,6 @@ public class GameState
 	public static int isPaused;
 
 	public static int paused;
-
-	public static int playerSpawned;
 
 	public static int playerDead;
 

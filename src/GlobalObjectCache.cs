@@ -123,7 +123,7 @@ public class GlobalObjectCache : MonoBehaviour
         GlobalUpdate.Run();
         // The player object can appear after start-up, so it is looked up again each frame until
         // it is found. Its Rigidbody, Collider and PlayerHandler are read only on the frame it
-        // turns up.
+        // turns up, and it takes slot 0, the local player's, in the player tables.
         if (cached_player0 == null)
         {
             cached_player0 = GameObject.Find(ObjectNames.Player());
@@ -132,6 +132,9 @@ public class GlobalObjectCache : MonoBehaviour
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider = cached_player0.GetComponent<Collider>();
                 cached_player0Handler = cached_player0.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                cached_player0Handler.playerNum = 0;
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = cached_player0;
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = cached_player0Handler;
             }
         }
 

@@ -272,7 +272,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	[NonSerialized]
 	public string[] DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3 = Filled("0"), DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3 = Filled("0"),
 		DFEA26_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5 = Filled("0"), DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6 = Filled("0"),
-		DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63 = new string[20];
+		DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63 = Filled(string.Empty);
 	List<String> tFramP = new List<String>();
 	List<String> aEnA = new List<String>();
 	int stepCounter;
@@ -326,14 +326,15 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			yield return new WaitForSeconds(1f);
 			if (!smartFoxScript.isInRoom || smartFoxScript.smartFox == null) continue;
 			System.Collections.Hashtable variables = new System.Collections.Hashtable();
+			if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
 			Vector3 position = mainPlayer ? mainPlayer.transform.position : Vector3.zero;
 			variables[TextKeys.PlayerNameKey()] = smartFoxScript.accountName;
 			variables[TextKeys.SequenceKey()] = ++syncSequence;
 			variables[PlayerDataKeys.DbId()] = Main.userId;
 			variables[PlayerDataKeys.PositionX()] = Mathf.RoundToInt(position.x * 10f);
 			variables[PlayerDataKeys.PositionY()] = Mathf.RoundToInt(position.z * 10f);
-			foreach (string key in new string[] { PlayerDataKeys.Body(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Extra14() }) if (!variables.ContainsKey(key)) variables[key] = string.Empty;
-			foreach (string key in new string[] { TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra15() }) if (!variables.ContainsKey(key)) variables[key] = 0;
+			foreach (string key in new string[] { PlayerDataKeys.Body(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra14() }) if (!variables.ContainsKey(key)) variables[key] = string.Empty;
+			foreach (string key in new string[] { TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra15() }) if (!variables.ContainsKey(key)) variables[key] = 0;
 			smartFoxScript.smartFox.SetUserVariables(variables);
 		}
 	}

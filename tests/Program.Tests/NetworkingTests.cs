@@ -140,4 +140,43 @@ public class NetworkingTests
 			server.Stop();
 		}
 	}
+
+	/// <summary>
+	/// The scene's player takes slot 0; another user in the room sends its profile as the game's own
+	/// sync does, standing at x 12.5, z 30: it gets the next slot, an avatar named after it that goes
+	/// where the server puts it.
+	/// </summary>
+	[Fact]
+	public void AnotherUsersVariablesPlaceTheirPlayerInTheNextSlot()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9445);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			StartGame("127.0.0.1", "9445");
+			EngineLoop.Step(5);
+			var other = new SmartFoxClient();
+			other.Connect("127.0.0.1", 9445);
+			other.Login(NetStrings.zoneName(), "8", string.Empty);
+			other.JoinRoom(server.GetRoomList()[0].GetId());
+			var variables = new System.Collections.Hashtable();
+			foreach (string key in new[] { TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey(), PlayerDataKeys.DbId(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra15() }) variables[key] = 0;
+			foreach (string key in new[] { PlayerDataKeys.Body(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra14() }) variables[key] = string.Empty;
+			variables[TextKeys.PlayerNameKey()] = "8";
+			variables[TextKeys.SequenceKey()] = 1;
+			variables[PlayerDataKeys.PositionX()] = 125;
+			variables[PlayerDataKeys.PositionY()] = 300;
+			other.SetUserVariables(variables);
+			EngineLoop.Step(60);
+
+			GameObject[] players = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
+			Assert.Equal("8", players[1].name);
+			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
 }
