@@ -172,10 +172,9 @@ public static class HostProgram {
 
     /// <summary>
     /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
-    /// parts the code takes from them: a music layer (source and fader; its copies are used as they
-    /// are made, so it is active, and silent until a copy's fader is started) and the names of its
-    /// tracks' bundles (a blank name a track), the enemy pools' four gore pieces (the pooled piece
-    /// component), a blood spray
+    /// parts the code takes from them: blank names of the music's streamed tracks, a music layer (source and fader; its copies are used as they
+    /// are made, so it is active, and silent until a copy's fader is started), the enemy pools' four
+    /// gore pieces (the pooled piece component), a blood spray
     /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
     /// switch their copies on when used, so these stay inactive).
     /// </summary>
@@ -185,8 +184,7 @@ public static class HostProgram {
             GameObject layer = Prefab("faderPrefab", typeof(AudioSource), Code.GetType("AudioFader"));
             layer.SetActive(true);
             Set(music, "faderPrefab", layer);
-            int tracks = ((bool[])music.GetType().GetField("trackIsLoaded").GetValue(music)).Length;
-            foreach (string list in new[] { "lowTracks", "midTracks", "highTracks" }) Set(music, list, Enumerable.Range(0, tracks).Select(i => list + i).ToArray());
+            foreach (string tracks in new[] { "lowTracks", "midTracks", "highTracks" }) Set(music, tracks, Enumerable.Repeat(string.Empty, 11).ToArray());
         }
         Component enemies = Find("ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest");
         if (enemies != null)
