@@ -3,8 +3,8 @@ using UnityEngine;
 /// <summary>
 /// Makes the object of a remote player in its slot: a copy of the player manifest's player prefab
 /// (the avatar with its movement, weapon, looks and health), named as the player, with the component
-/// that makes it follow the server's values for that slot. A player who comes back with another
-/// vehicle or skin is made again.
+/// that makes it follow the server's values for that slot; the vehicle it came with is kept for the
+/// slot (masked). A player who comes back with another vehicle or skin is made again.
 /// </summary>
 public static class PlayerFactory {
 	public static int[] spawnCount = new int[99];
@@ -29,6 +29,8 @@ public static class PlayerFactory {
 		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;
 		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
 		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
+		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)vehicleId);
+		GlobalObjectCache.instance.cached_sfsHandler.vehicleModels[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)UnityScript.Lang.UnityBuiltins.parseInt(vehicleModel));
 		player.SetActive(true);
 	}
 }

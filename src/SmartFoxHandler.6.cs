@@ -54,7 +54,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 int leavingSlot = GameUtils.IndexOfItem((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
                 if (leavingSlot > -1)
                 {
-                    SetPlayerData(leavingSlot, parameters);
+                    ApplyPlayerData(leavingSlot, parameters);
                     DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList(userId);
                     SetPlayerActive(leavingSlot, false);
                     if (suppressLeaveMessage[leavingSlot] == true) suppressLeaveMessage[leavingSlot] = false;
@@ -109,6 +109,6 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 PlayerFactory.Spawn(slot, Convert.ToInt32(parameters[TextKeys.VehicleIdKey()]), parameters[TextKeys.VehicleModelKey()].ToString(), true);
             }
         }
-        SetPlayerData(slot, parameters);
+        ApplyPlayerData(slot, parameters);
     }
 }

@@ -401,6 +401,13 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		if (free > -1) DFEA26_c2754c70efe00995902480d8de8e753da20f08f2[free] = name;
 	}
 
+	/// <summary>An accepted update fills the slot's profile; its sequence and skin are kept for the slot (masked), so an older update is dropped and another skin makes the player again.</summary>
+	void ApplyPlayerData(int slot, System.Collections.Hashtable parameters) {
+		lastSequence[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SequenceKey()]));
+		skinIds[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SkinIdKey()]));
+		SetPlayerData(slot, parameters);
+	}
+
 	/// <summary>A player asked to restart: its slot is emptied and it joins again with its new values.</summary>
 	void HandleRestart(System.Collections.Hashtable parameters, int userId) {
 		int slot = GameUtils.IndexOfItem(playerNames, parameters[TextKeys.PlayerNameKey()]);

@@ -144,7 +144,7 @@ public class NetworkingTests
 	/// <summary>
 	/// The scene's player takes slot 0; another user in the room sends its profile as the game's own
 	/// sync does, standing at x 12.5, z 30: it gets the next slot, an avatar named after it that goes
-	/// where the server puts it.
+	/// where the server puts it, and follows its next profile.
 	/// </summary>
 	[Fact]
 	public void AnotherUsersVariablesPlaceTheirPlayerInTheNextSlot()
@@ -173,6 +173,15 @@ public class NetworkingTests
 			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
 			Assert.Equal("8", players[1].name);
 			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);
+
+			// Its next profile moves it; the avatar stays the same.
+			GameObject placed = players[1];
+			variables[TextKeys.SequenceKey()] = 2;
+			variables[PlayerDataKeys.PositionX()] = 200;
+			other.SetUserVariables(variables);
+			EngineLoop.Step(60);
+			Assert.Same(placed, players[1]);
+			Assert.Equal(new Vector3(20, 0, 30), placed.transform.position);
 		}
 		finally
 		{
