@@ -111,6 +111,8 @@ public class UiTests {
         StartScene();
         UIManager ui = UIManager.instance;
         Camera map = D95.DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
+        // The scene's player stands inside the map, as the world places it; its marker follows it.
+        GlobalObjectCache.instance.cached_player0.transform.position = new Vector3(100, 0, 100);
         EngineLoop.Step(2);
         Assert.True(map.orthographic);
         Assert.Equal(D95.DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0.transform.position.x, map.transform.position.x);
