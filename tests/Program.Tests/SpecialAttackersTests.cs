@@ -23,8 +23,8 @@ public class SpecialAttackersTests
 	}
 
 	// An enemy body as its prefab carries it (animation holder, controller, component container,
-	// handler, effects, state with its head bone, body), built inactive so that it wakes whole; one clip of the given
-	// name and length.
+	// handler, effects, state with its head bone, body), built inactive so that it wakes whole; one
+	// clip of the given name and length.
 	static GameObject EnemyBody(string clip, float length)
 	{
 		var body = new GameObject("enemy");
