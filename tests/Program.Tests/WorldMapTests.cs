@@ -130,6 +130,27 @@ public class WorldMapTests
 	}
 
 	[Fact]
+	public void RandomLayoutOpensItsMarkedCellsAndReplaysFromTheSameSeed()
+	{
+		int[,] grid = Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+		JsRandomRange.SetSeed(0);
+		Map.DFEA26_90874b82c386b9060b4e591aa6fd84d94032756f();
+
+		Assert.Equal(1, grid[Map.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1, Map.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c]);
+		Assert.Equal(1, grid[Map.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54, Map.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8]);
+		Assert.Equal(1, grid[Map.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444, Map.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534]);
+		Assert.InRange(Map.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d, 50, 55);
+		Assert.Equal(1, grid[Map.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d, Map.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a]);
+		Assert.Equal(new[] { 1, 1, 0, 0 }, new[] { grid[1, 20], grid[58, 39], grid[58, 38], grid[40, 1] });
+		int[,] first = (int[,])grid.Clone();
+
+		System.Array.Clear(grid, 0, grid.Length);
+		JsRandomRange.SetSeed(0);
+		Map.DFEA26_90874b82c386b9060b4e591aa6fd84d94032756f();
+		Assert.Equal(first, grid);
+	}
+
+	[Fact]
 	public void PlacedObjectOnSolidGroundIsRemovedAndUncounted()
 	{
 		Start();
