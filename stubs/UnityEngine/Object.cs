@@ -116,11 +116,12 @@ namespace UnityEngine {
         }
 
         // Copies the fields that the engine would save with a script (public or [SerializeField], not
-        // [NonSerialized]) to its clone; references into the cloned tree point into the clone.
+        // [NonSerialized], not a dictionary: the engine saves none) to its clone; references into the
+        // cloned tree point into the clone.
         static void CopyFields(Object from, Object to, Dictionary<Object, Object> map) {
             for (Type t = from.GetType(); t.Assembly != typeof(Object).Assembly; t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (!f.IsInitOnly && (f.Attributes & FieldAttributes.NotSerialized) == 0 && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)))
+                    if (!f.IsInitOnly && (f.Attributes & FieldAttributes.NotSerialized) == 0 && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !typeof(IDictionary).IsAssignableFrom(f.FieldType))
                         f.SetValue(to, Remap(f.GetValue(from), map));
         }
         static object Remap(object v, Dictionary<Object, Object> map) {
