@@ -50,7 +50,7 @@ public static class HostProgram {
         new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
-        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a" },
+        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalMaterialEdits" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
         new[] { "ObjectNames.DistanceChecker", "DistChecker" },
         new[] { "ObjectNames.AddDetail", "AddDetail" },
@@ -146,6 +146,9 @@ public static class HostProgram {
             Set(mainCamera, "enviromentSound", sound);
             Set(mainCamera, "angleMover", new GameObject("angleMover").transform);
         }
+        // The seasonal look that the scene hands the object cache (the cell loader switches it per cell).
+        Component cache = Find("GlobalObjectCache", "GlobalObjectCache");
+        if (cache != null) Set(cache, "cached_seasonalMaterialEdits", Find("ObjectNames.Loading", "SeasonalMaterialEdits"));
         BuildChatBox();
         BuildPlayerHud();
         BuildPlayer();

@@ -73,8 +73,6 @@ public class WorldMapTests
 	public void CellLoaderBuildsTheTileItsNeighboursCallFor()
 	{
 		Loader loading = Start();
-		// Nothing in the files fills the cache's seasonal materials (reported); the cell switches them.
-		GlobalObjectCache.instance.cached_seasonalMaterialEdits = loading.gameObject.AddComponent<SeasonalMaterialEdits>();
 		// Cell (5, 10) opens east, west and south: the three-way piece, turned 90 degrees.
 		int[,] grid = Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
 		grid[6, 10] = grid[4, 10] = grid[5, 11] = 1;
