@@ -109,8 +109,9 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : UnityEngi
     public static UnityEngine.GameObject[] DFEA26_73a94f235fddaec6d7792b590933c152236d81eb = new UnityEngine.GameObject[99];
     [System.NonSerialized]
     public static bool[] DFEA26_0f6488690218dcccc7f714190176da8ade186127 = new bool[99];
+    // Each player's status text, empty until a status is set (its readers take its length).
     [System.NonSerialized]
-    public static string[] DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = new string[99];
+    public static string[] DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 99));
     [System.NonSerialized]
     public static long[] DFEA26_73f358ab99eb6a6d1433397c4c5dfad0a8db38f0 = new long[99];
     [System.NonSerialized]

@@ -12,7 +12,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
     /// adopts the networked state, target and position. The owning copy publishes its own values
     /// once networkId is above zero.
     /// </summary>
-    private void SyncWithNetwork()
+    protected void SyncWithNetwork()
     {
         int constA;
         int constB;
@@ -38,7 +38,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
         self = ((EnemyLocomotion)(this));
         // A dead enemy is forced into the Dead state every tick, before the interval check. Its
         // death animation is restarted only when the animation has a clip under that name.
-        if (((UnityEngine.Object)(this.enemyComponents.Health())) != null && ((bool)(this.enemyComponents.Health().isDead)))
+        if (((UnityEngine.Object)(this.enemyComponents.GetHealth())) != null && ((bool)(this.enemyComponents.GetHealth().DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)))
         {
             this.state = SyncKeys.Dead();
             this.scratchValueA = ((int)(constA));
@@ -53,7 +53,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
         // This counts ticks up to syncInterval. The reset below sets the counter to 1, not 0, so a
         // sync happens once every syncInterval ticks. For example, with syncInterval 3 the counter
         // runs 1, 2, 3, then syncs.
-        if (this.syncCounter < this.syncSettings.syncInterval)
+        if (this.syncCounter < this.syncInterval)
         {
             this.syncCounter++;
             this.scratchValueE = 50.5f;
@@ -65,7 +65,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
             this.syncCounter = 1;
             this.scratchValueC = 43;
             // elapsedSyncTime grows by timeStep only on ticks that sync, not on every fixed tick.
-            this.elapsedSyncTime = this.elapsedSyncTime + this.syncSettings.timeStep;
+            this.elapsedSyncTime = this.elapsedSyncTime + this.syncTimeStep;
             this.scratchValueG = ((int)(constC));
             self.RefreshSyncState();
             this.scratchValueF = 134f;
@@ -96,10 +96,10 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                         separatorIndex = ((int)(((string)(NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()))).IndexOf(((string)("_")), ((int)(0)))));
                     bool isCoordinate;
                     isCoordinate = false;
+                    string xText = null;
+                    string zText = null;
                     if (separatorIndex > -1)
                     {
-                        string xText;
-                        string zText;
                         xText = ((string)(NetworkStore.GetString(this.networkId, SyncKeys.TargetKey())).Substring(((int)(0)), ((int)(separatorIndex))));
                         zText = ((string)(NetworkStore.GetString(this.networkId, SyncKeys.TargetKey())).Substring(((int)(separatorIndex + 1)), ((int)(NetworkStore.GetString(this.networkId, SyncKeys.TargetKey())).Length - (separatorIndex + 1))));
                         {
@@ -157,24 +157,24 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                         // Slot 0 is the local player and is matched by profile name below, so the
                         // loop starts at 1. If several slots share the name, the last one wins.
                         for (index = ((int)(1L)); index < 30; index++)
-                            if (((UnityEngine.Object)(this.playerManager.playerObjects[index])) != null && this.playerManager.playerInfos[index].playerName == NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()))
+                            if (((UnityEngine.Object)(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[index])) != null && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].playerName == NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()))
                             {
                                 playerIndex = ((int)(index));
                                 this.scratchValueF = 42.75f + this.scratchValueN;
                             }
                         // The local player's own name takes precedence over any remote slot match.
-                        if (NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()) == LocalProfile.Get(SyncKeys.LocalPlayerKey()))
+                        if (NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()) == this.localAccount.accountName)
                             playerIndex = ((int)(0));
                         if (playerIndex > -1)
                         {
                             this.targetPlayerName = ((string)(NetworkStore.GetString(this.networkId, SyncKeys.TargetKey())));
                             this.targetPlayerIndex = ((int)(playerIndex));
                             this.scratchValueD = ((int)(constD));
-                            this.targetPlayer = ((UnityEngine.GameObject)(this.playerManager.playerObjects[playerIndex]));
+                            this.targetPlayer = ((UnityEngine.GameObject)(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerIndex]));
                             this.scratchValueD = ((int)(this.scratchValueO - this.scratchValueD));
                             this.target = this.targetPlayer;
                             this.scratchValueK = ((int)(((float)(96f)) + this.scratchValueB));
-                            this.enemyComponents.Navigation().isWandering = false;
+                            this.isWandering = false;
                             targetAssigned = true;
                             this.scratchValueL = -31.5f;
                             self.RecalculatePath(((object)(0)), ((object)(0)));
@@ -189,11 +189,11 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                 float syncedX;
                 float syncedZ;
                 // Positions also arrive in tenths of a unit, so a value of 153 means 15.3.
-                syncedX = ((float)(UnityScript.Lang.UnityBuiltins.parseFloat(((string)(NetworkStore.GetValue(this.networkId, SyncKeys.PosXKey())))) * 0.1f));
-                syncedZ = ((float)(UnityScript.Lang.UnityBuiltins.parseFloat(((string)(NetworkStore.GetValue(this.networkId, SyncKeys.PosZKey())))) * 0.1f));
+                syncedX = ((float)(UnityScript.Lang.UnityBuiltins.parseFloat(((int)(NetworkStore.GetValue(this.networkId, SyncKeys.PosXKey())))) * 0.1f));
+                syncedZ = ((float)(UnityScript.Lang.UnityBuiltins.parseFloat(((int)(NetworkStore.GetValue(this.networkId, SyncKeys.PosZKey())))) * 0.1f));
                 // A snap happens when x drifts by more than runSpeed or z by more than twice
                 // runSpeed. The z test is negated "<=", so a NaN z also counts as drift.
-                if (UnityEngine.Mathf.Abs(((UnityEngine.Component)(this)).transform.position.x - syncedX) > ProtectedValue.Read(this.hidden_runSpeed) || !(UnityEngine.Mathf.Abs(((UnityEngine.Component)(this)).transform.position.z - syncedZ) <= ProtectedValue.Read(this.hidden_runSpeed) * 2f))
+                if (UnityEngine.Mathf.Abs(((UnityEngine.Component)(this)).transform.position.x - syncedX) > ValueGuard.Read(this.hidden_runSpeed) || !(UnityEngine.Mathf.Abs(((UnityEngine.Component)(this)).transform.position.z - syncedZ) <= ValueGuard.Read(this.hidden_runSpeed) * 2f))
                 {
                     // Snapping happens only when syncDistance is above 3. After a snap, the
                     // channel is flushed and interpolation restarts from the new position, so the
@@ -216,7 +216,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                         this.scratchValueS = ((int)(125));
                         NetworkStore.Flush(this.syncChannel);
                         this.scratchValueE = 25.75f - this.scratchValueT;
-                        this.enemyComponents.Sync().ResetInterpolation();
+                        this.movementController.ResetInterpolation();
                         this.scratchValueU = -58;
                     }
                 }
@@ -237,7 +237,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
             // has any status text.
             if (this.targetPlayerIndex > -1)
             {
-                if (this.playerManager.playerDead[this.targetPlayerIndex] || ((UnityEngine.Object)(this.playerManager.playerObjects[this.targetPlayerIndex])) == null || (bool)(!((bool)(this.playerManager.playerObjects[this.targetPlayerIndex].activeSelf))) || this.playerManager.playerHidden[this.targetPlayerIndex] == expectedFlag || this.playerManager.playerStatus[this.targetPlayerIndex].Length > 0)
+                if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[this.targetPlayerIndex] || ((UnityEngine.Object)(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.targetPlayerIndex])) == null || (bool)(!((bool)(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[this.targetPlayerIndex].activeSelf))) || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[this.targetPlayerIndex] == expectedFlag || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[this.targetPlayerIndex].Length > 0)
                 {
                     self.ClearTarget(((object)(0)), ((object)(0)));
                     this.scratchValueJ = 52 - this.scratchValueN;
@@ -273,7 +273,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                 // rather than a roster name. An index of -1 leaves the key empty.
                 if (this.targetPlayerIndex > 0)
                 {
-                    targetKey = ((string)(this.playerManager.playerInfos[this.targetPlayerIndex].playerName));
+                    targetKey = ((string)(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[this.targetPlayerIndex].playerName));
                     this.scratchValueW = 134;
                 }
                 if (this.targetPlayerIndex == 0)
@@ -287,7 +287,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                     float scale;
                     destination = ((UnityEngine.Vector3)(this.destinationTransform.position));
                     scale = ((float)(10f));
-                    if (this.gameSettings.gameMode == SyncKeys.SlowMode())
+                    if (GameSettings.gameMode == SyncKeys.SlowMode())
                     {
                         scale = ((float)(5f));
                         this.scratchValueO = 83;
@@ -317,7 +317,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                 posX = ((int)(UnityEngine.Mathf.RoundToInt(((float)(bodyPosition.x * 10f)))));
                 posZ = ((int)(UnityEngine.Mathf.RoundToInt(((float)(bodyPosition.z * 10f)))));
                 rotationY = ((int)(UnityEngine.Mathf.RoundToInt(this.bodyTransform.rotation.eulerAngles.y)));
-                healthValue = ((int)(UnityEngine.Mathf.RoundToInt(ProtectedValue.Read(this.enemyComponents.Health().health))));
+                healthValue = ((int)(UnityEngine.Mathf.RoundToInt(ValueGuard.Read(this.enemyComponents.GetHealth().currentHealth))));
                 NetworkStore.Set(this.networkId, SyncKeys.PosXKey(), ((int)(posX)));
                 this.scratchValueV = ((int)(constI));
                 NetworkStore.Set(this.networkId, SyncKeys.PosZKey(), ((int)(posZ)));
@@ -331,5 +331,82 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                 NetworkStore.Set(this.networkId, SyncKeys.HealthKey(), ((int)(healthValue)));
             }
         }
+    }
+
+    // What the sync reads, under the names the class keeps it by: the enemy's number, the player
+    // it targets, its neutral target (made here when setup has not made it), the local account,
+    // where it heads and its body. A snapped copy flushes its own record.
+    private int networkId { get { return this.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2; } }
+    private int targetPlayerIndex { get { return this.playerNum; } set { this.playerNum = value; } }
+    private GameObject targetMarker { get { if (!this.neutralTargetLabel) this.neutralTargetLabel = new GameObject(); return this.neutralTargetLabel; } }
+    private SFSMultiplayer localAccount { get { return GlobalObjectCache.instance.cached_sfsMultiplayer; } }
+    private Transform destinationTransform { get { return this.target.transform; } }
+    private Transform bodyTransform { get { return this.transform; } }
+    private int syncChannel { get { return this.networkId; } }
+    // The movement piece of this same component.
+    private EnemyMovement movementController { get { return this as EnemyMovement; } }
+
+    /// <summary>
+    /// Fixed ticks to one sync, and the time a sync counts for; a copy snaps to its owner's
+    /// position only when syncDistance (a prefab setting) is above 3.
+    /// </summary>
+    [NonSerialized] public int syncInterval = 1;
+    [NonSerialized] public float syncTimeStep = 0.02f;
+    public float syncDistance;
+    [NonSerialized] public bool isRemoteControlled;
+    [NonSerialized] public bool isWandering;
+    [NonSerialized] public string targetPlayerName = string.Empty;
+    private string lastTargetKey;
+    private Quaternion markerRotation = Quaternion.identity;
+    private int syncCounter;
+    private int updateBudget;
+    private float elapsedSyncTime;
+    private int scratchValueA, scratchValueB, scratchValueC, scratchValueD, scratchValueG, scratchValueI, scratchValueJ, scratchValueK, scratchValueN, scratchValueO, scratchValueQ, scratchValueR, scratchValueS, scratchValueT, scratchValueU, scratchValueV, scratchValueW, scratchValueX;
+    private float scratchValueE, scratchValueF, scratchValueH, scratchValueL, scratchValueM, scratchValueP;
+
+    /// <summary>
+    /// An enemy whose record names another user as its owner is that user's: this one is a copy
+    /// and follows the record.
+    /// </summary>
+    private void RefreshSyncState()
+    {
+        string owner = this.networkId > 0 ? NetworkStore.GetString(this.networkId, GameStrings.OwnerNameKey()) : null;
+        this.isRemoteControlled = !string.IsNullOrEmpty(owner) && owner != this.localAccount.accountName;
+    }
+
+    /// <summary>
+    /// An enemy with nowhere to go, or stuck for over a second, wanders to its marker and its stuck
+    /// time starts again.
+    /// </summary>
+    private void RecalculatePath(object unused1, object unused2)
+    {
+        if (!this.target || this.stuckTime > 1f)
+        {
+            this.target = this.targetMarker;
+            this.isWandering = true;
+            this.stuckTime = 0f;
+        }
+    }
+
+    /// <summary>
+    /// Drops the player target; an enemy that was heading for that player heads for its marker.
+    /// </summary>
+    private void ClearTarget(object unused1, object unused2)
+    {
+        if (this.target && this.target == this.targetPlayer)
+            this.target = this.targetMarker;
+        this.targetPlayer = null;
+        this.targetPlayerIndex = -1;
+        this.targetPlayerName = string.Empty;
+        this.hasTarget = false;
+    }
+
+    /// <summary>
+    /// With a player to hunt, the enemy heads for that player.
+    /// </summary>
+    private void ChaseTarget()
+    {
+        if (this.targetPlayer)
+            this.target = this.targetPlayer;
     }
 }

@@ -113,10 +113,19 @@ public partial class EnemyMovement : enctype
 
 
     /// <summary>
-    /// The physics step heads for the current target: the look point follows the target, and the
-    /// time spent walking feeds the stuck check.
+    /// The physics step is the enemy's sync tick, which moves it (UpdateMovement) on the ticks
+    /// that sync.
     /// </summary>
     public virtual void FixedUpdate()
+    {
+        SyncWithNetwork();
+    }
+
+    /// <summary>
+    /// A movement step heads for the current target: the look point follows the target, and the
+    /// time spent walking feeds the stuck check.
+    /// </summary>
+    public virtual void UpdateMovement()
     {
         if (target)
             lookAtPoint = target.transform.position;
@@ -143,6 +152,14 @@ public partial class EnemyMovement : enctype
             return false;
         Vector3 offset = target.transform.position - transform.position;
         return Mathf.Abs(offset.x) <= aRad && Mathf.Abs(offset.z) <= aRad;
+    }
+
+    /// <summary>
+    /// After a snap to a new position the stuck check starts afresh, with no previous position.
+    /// </summary>
+    public virtual void ResetInterpolation()
+    {
+        lastPosition = Vector3.zero;
     }
 
     public virtual void StopMovement(int unused1, int unused2)

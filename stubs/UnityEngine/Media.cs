@@ -74,6 +74,7 @@ namespace UnityEngine {
             return true;
         }
         public void Stop(string name) { if (states.TryGetValue(name, out AnimationState s)) s.enabled = false; }
+        public void Stop() { foreach (AnimationState s in states.Values) s.enabled = false; }
         public void CrossFade(string animation) { Play(animation); }
         public void CrossFade(string animation, float fadeLength) { Play(animation); }
         public void Blend(string animation, float targetWeight) { Blend(animation, targetWeight, 0.3f); }

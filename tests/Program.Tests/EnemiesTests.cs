@@ -309,7 +309,9 @@ public class EnemiesTests {
         player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
         player.transform.position = new Vector3(0, 0, 1);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
+        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
         movement.targetPlayer = player;
+        movement.playerNum = 0;
 
         EngineLoop.Step(60);
 

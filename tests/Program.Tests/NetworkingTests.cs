@@ -140,4 +140,70 @@ public class NetworkingTests
 			server.Stop();
 		}
 	}
+
+	// An enemy as its prefab carries it, with its network number; the scene cache gives the local
+	// account ("me").
+	static EnemyMovement NetworkedEnemy(int id, Vector3 position)
+	{
+		if (!GlobalObjectCache.instance)
+		{
+			var cache = new GameObject("cache");
+			cache.SetActive(false);
+			GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+			GlobalObjectCache.instance.cached_sfsMultiplayer = cache.AddComponent<SFSMultiplayer>();
+			GlobalObjectCache.instance.cached_sfsMultiplayer.accountName = "me";
+		}
+		var enemy = new GameObject("enemy");
+		enemy.SetActive(false);
+		enemy.transform.position = position;
+		enemy.AddComponent<Rigidbody>();
+		enemy.AddComponent<EnemyAnimation>().animationMesh = enemy.AddComponent<Animation>();
+		new GameObject(EnemyStrings.LookNozzleName()).transform.parent = enemy.transform;
+		enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().currentHealth = ValueGuard.Protect(30f);
+		var movement = enemy.AddComponent<EnemyMovement>();
+		movement.mathObject = new GameObject("math");
+		movement.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 = id;
+		movement.syncDistance = 5f;
+		movement.state = StateNames.Walk();
+		enemy.AddComponent<EnemySpawnController>().fadeDirection = 0;
+		enemy.AddComponent<Enemy>();
+		enemy.SetActive(true);
+		return movement;
+	}
+
+	[Fact]
+	public void EnemyStateSyncsFromItsOwnerToItsCopy()
+	{
+		// Player 1, "bob", whom the owner's enemy hunts.
+		var bob = new GameObject("bob");
+		bob.transform.position = new Vector3(30, 0, 0);
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1] = bob;
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1].playerName = "bob";
+		EnemyMovement owner = NetworkedEnemy(7, new Vector3(12.5f, 0, -4));
+		owner.targetPlayer = bob;
+		owner.playerNum = 1;
+		EngineLoop.Step(3);
+
+		// The owner publishes its state, its target by name, its position in tenths and its health.
+		Assert.Equal(StateNames.Walk(), NetworkStore.GetLocalString(7, SyncKeys.StateKey()));
+		Assert.Equal("bob", NetworkStore.GetLocalString(7, SyncKeys.TargetKey()));
+		Assert.Equal(Mathf.RoundToInt(owner.transform.position.x * 10f).ToString(), NetworkStore.GetLocalString(7, SyncKeys.PosXKey()));
+		Assert.Equal("30", NetworkStore.GetLocalString(7, SyncKeys.HealthKey()));
+
+		// The record reaches another client, where the enemy is a copy owned by "other".
+		Vector3 ownerPosition = owner.transform.position;
+		owner.gameObject.SetActive(false);
+		NetworkStore.Flush(7);
+		NetworkStore.SetValue(7, GameStrings.OwnerNameKey(), "other");
+		EnemyMovement copy = NetworkedEnemy(7, Vector3.zero);
+		copy.state = StateNames.Chase();
+		EngineLoop.Step(2);
+
+		Assert.Equal(StateNames.Walk(), copy.state);
+		Assert.Same(bob, copy.targetPlayer);
+		Assert.Equal(1, copy.playerNum);
+		Assert.InRange(copy.transform.position.x, ownerPosition.x - 0.2f, ownerPosition.x + 0.2f);
+		Assert.InRange(copy.transform.position.z, ownerPosition.z - 0.2f, ownerPosition.z + 0.2f);
+	}
 }
