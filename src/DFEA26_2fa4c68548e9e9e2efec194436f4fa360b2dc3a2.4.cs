@@ -6,4 +6,43 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : UnityEngi
     public static void DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(int id, string key, object value) {
         DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, key, value);
     }
+
+    /// <summary>
+    /// What an enemy's death reports: kills (and human kills) by level, the kill's damage share by
+    /// source at the player's damage multiplier (1 unless set), and experience by source.
+    /// </summary>
+    public static int kills, humanKills;
+    public static float damageMultiplier = 1f;
+    public static System.Collections.Generic.Dictionary<string, float> damageBySource = new System.Collections.Generic.Dictionary<string, float>();
+    public static void RegisterKill(int level) { kills++; }
+    public static void EnemyKilled(int level) { humanKills++; }
+    public static float DamageMultiplier(int playerNum) { return damageMultiplier; }
+    public static void ApplyDamage(int amount, string source, float multiplier) {
+        float total;
+        damageBySource.TryGetValue(source, out total);
+        damageBySource[source] = total + amount * multiplier;
+    }
+    public static void Experience(int amount, string source, int bonus) { sfsController.awardEXP(amount); }
+
+    /// <summary>
+    /// A story may queue enemies while spawning is allowed; the queue counts spawns not made yet.
+    /// </summary>
+    public static bool spawningAllowed = true;
+    public static int queuedSpawns;
+    public static void QueueSpawnEnemy(int type) { queuedSpawns++; }
+
+    /// <summary>
+    /// Spawns an enemy of the type at a random point within the radius of the given player, alive
+    /// like a wave's.
+    /// </summary>
+    public static void SpawnAnEnemy(UnityEngine.GameObject near, float radius, int type) {
+        UnityEngine.Vector3 position = near.transform.position + new UnityEngine.Vector3(UnityEngine.Random.Range(-radius, radius), 0f, UnityEngine.Random.Range(-radius, radius));
+        DFEA26_870d469c3678452ff98be6edea128a88e5e38302(type, position, UnityEngine.Quaternion.AngleAxis(UnityEngine.Random.Range(0f, 360f), UnityEngine.Vector3.up), spawnEngine.cache_allive(), 0, false, 0f, false, false);
+    }
+
+    /// <summary>
+    /// The enemy whose ragdoll is named by its number (none, -1, until one is picked).
+    /// </summary>
+    public static int victimId = -1;
+    public static bool VictimToUse(int id) { return id == victimId; }
 }

@@ -250,4 +250,11 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			yield return new WaitForSeconds((float)3);
 		StartCoroutine(FadeOut());
 	}
+	/// <summary>
+	/// The ragdoll takes the given name (its enemy's number, for the victim a story follows).
+	/// </summary>
+	public virtual void SetPartName(string partName)
+	{
+		gameObject.name = partName;
+	}
 }

@@ -27,4 +27,20 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     {
         return (PlayerBandit)GetComponent(typeof(PlayerBandit));
     }
+
+    /// <summary>
+    /// The main player's handler (for the local player, its own) and the class the player plays.
+    /// </summary>
+    public virtual DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 GetMainPlayerHandler()
+    {
+        return this;
+    }
+
+    [System.NonSerialized]
+    public int classType;
+
+    public virtual int MyClassType()
+    {
+        return classType;
+    }
 }

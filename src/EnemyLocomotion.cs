@@ -292,4 +292,23 @@ public partial class EnemyLocomotion : MonoBehaviour
 		prevSpike = -1;
 		prevDir = "";
 	}
+
+	/// <summary>
+	/// The enemy's level and whether it is human, which its death reports; its unique number is
+	/// its network number.
+	/// </summary>
+	[System.NonSerialized]
+	public int lvl;
+	[System.NonSerialized]
+	public bool isHuman;
+	public int uniqueID { get { return DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2; } }
+
+	/// <summary>
+	/// A dying enemy lets go of its player target and picks where it heads again.
+	/// </summary>
+	public virtual void ChoosingTarget()
+	{
+		ClearTarget(0, 0);
+		RecalculatePath(0, 0);
+	}
 }

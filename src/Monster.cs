@@ -1,7 +1,11 @@
 using System;
+using charHandler = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using RagdollPartHandler = DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251;
+using SkillUtil = JsRandomRange;
 
-[System.Serializable]
-public partial class Monster : UnityEngine.MonoBehaviour
+// The enemy's death (Monster in the readable copy): the enemy handler DFEA26_70e781… with the
+// enemy manager's statics (charHandler), the ragdoll's handler and the script random helpers.
+public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : UnityEngine.MonoBehaviour
 {
 	private void KillEnemy(UnityEngine.Vector3 force, int damage, int magicDamage)
 	{
@@ -38,7 +42,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 		// Ghost and possessed enemies never trigger the death blast, even with explodeDamage set.
 		if (!(SecureStore.Read(explodeDamage) <= 0) && !isGhost && !isPossessed)
 		{
-			NetworkBase.CastAOE(((UnityEngine.Component)this).transform.position, 0, SecureStore.Read(explodeDamage), 2.5f, true, tagsHandler);
+			ParticleManager.SpawnBloodExplosion(((UnityEngine.Component)this).transform.position, 0, SecureStore.Read(explodeDamage), 2.5f, true, tagsHandler);
 			explodeCounter = (int)(lvlBonus + aoeBonus);
 		}
 		if (customEnemyDeathBehavior)
@@ -67,7 +71,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 			hasDyingTexture = true;
 			((UnityEngine.Renderer)renderBody.GetComponent(typeof(UnityEngine.Renderer))).material.mainTexture = (UnityEngine.Texture)dyingTexture;
 			spawnEnemyTimer = (int)(ent + spawnDelay);
-			if (characterData.colorOption == 0 || characterData.colorOption == 1)
+			if (colorOption == 0 || colorOption == 1)
 			{
 				if ((UnityEngine.Object)alternateTextureUsed != (UnityEngine.Object)null)
 				{
@@ -76,7 +80,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		charHandler.enemyCount--;
+		charHandler.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
 		spawnDelay = (int)(scale - batchScale);
 		// Rush bookkeeping runs only while rushSize is positive, so it never goes below zero from
 		// here.
@@ -98,7 +102,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 				raidBonus = (int)num2;
 			}
 		}
-		enemyComponents.GetEnemyAI().ChoosingTarget();
+		enemyComponents.GetController().ChoosingTarget();
 		spawnEnemyTimer = (int)(lvlBonus + spawnDelay);
 		UnityEngine.Transform transform = ((UnityEngine.Component)animationMesh).gameObject.transform;
 		// The ragdoll is placed at the animation mesh's current position and rotation so the body
@@ -107,12 +111,12 @@ public partial class Monster : UnityEngine.MonoBehaviour
 		transform2.name = GameStrings.RagdollName();
 		destroyCooldown = (int)num3;
 		UnityEngine.Transform transform3 = transform2.transform;
-		charHandler.SetRagdoll(transform, transform3);
+		charHandler.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(transform, transform3);
 		spawnEnemyTimer = (int)(raidBonus + ent);
 		RagdollPartHandler ragdollPartHandler = transform3.gameObject.GetComponent<RagdollPartHandler>();
 		if (ragdollPartHandler)
 		{
-			ragdollPartHandler.ApplyForce(force);
+			ragdollPartHandler.ApplyForce(force, 1f);
 		}
 		UnityEngine.AudioSource audioSource = transform3.GetComponent(typeof(UnityEngine.AudioSource)) as UnityEngine.AudioSource;
 		// The death sound takes clip, volume and pitch from the source on the tags bone child.
@@ -160,13 +164,13 @@ public partial class Monster : UnityEngine.MonoBehaviour
 		{
 			charHandler.EnemyKilled(movementComp.lvl);
 		}
-		CustomStoryHandler.instance.PlayerReportsKilling(tagsHandler.uniqueID);
+		CustomStoryHandler.instance.PlayerReportsKilling(movementComp.uniqueID);
 		killStreak = (int)num5;
 		// The flag is set before ReportAsKilled so any re-entrant call returns early instead of
 		// dying twice.
 		isDestroying = true;
 		ragdollThresh = gainedBonus + lvlBonus;
-		charHandler.ReportAsKilled(tagsHandler);
+		charHandler.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(tagsHandler);
 		demonSpawnTime = (int)(rageDepth + splashThisPlayer);
 	}
 
@@ -262,5 +266,40 @@ public partial class Monster : UnityEngine.MonoBehaviour
 		batchScale = 4f + batchScale;
 		expGhost = num2;
 		raidBonus = (int)num;
+	}
+
+	// What the death reads beside the enemy's own fields: the story handler, the enemy's handler
+	// (its pool place), the network handler, and its prefab parts and settings.
+	CustomStoryHandler storyHandler { get { return CustomStoryHandler.instance; } }
+	DFEA26_691fae3234a772cc84addbce07dc33943c804958 tagsHandler { get { return enemyComponents.GetMovement(); } }
+	SmartFoxHandler netSync { get { return GlobalObjectCache.instance.cached_sfsHandler; } }
+	public UnityEngine.GameObject tagsBone;
+	public UnityEngine.Texture2D dyingTexture;
+	public UnityEngine.Material bloodMaterial;
+	public UnityEngine.Vector3 defaultDeathForce;
+	/// <summary>
+	/// The alternate skin the enemy wears; the first two take the alternate blood texture.
+	/// </summary>
+	[System.NonSerialized] public int colorOption;
+	[System.NonSerialized] public bool isGhost;
+	[System.NonSerialized] public bool isPossessed;
+	[System.NonSerialized] public bool isDying;
+	[System.NonSerialized] public float spawnCooldown;
+	[System.NonSerialized] public float slowChance;
+	[System.NonSerialized] public float exp;
+	[System.NonSerialized] public float hp;
+	[System.NonSerialized] public UnityScript.Lang.Array killSkills = new UnityScript.Lang.Array();
+	private bool isDestroying;
+	private bool hasDyingTexture;
+	private static int destroyCooldown, ignoreCount, spawnEnemyTimer, killStreak, spawnDelay, splashThisPlayer, spawnTimeLeft, curseDuration, raidBonus, spawnBatch, explodeCounter, energyGain, expReward, bonusOffset, demonSpawnTime, tauntCount, gainedBonus, enemyDeaths;
+	private static float angerMatterTimer, ent, rageDepth, depth, batchScale, demonTimer, angerBuildup, deathCooldown, rageLevel, lvlIncrease, batchAdd, curTawmTimer, scale, teleportNERD, lvlBonus, aoeBonus, ragdollThresh, dieTimer, curseLevel, demonChance, demonRoll;
+
+	/// <summary>
+	/// The enemy finds its component container and its movement as it wakes.
+	/// </summary>
+	void Awake()
+	{
+		enemyComponents = GetComponent<Enemy>();
+		movementComp = GetComponent<EnemyLocomotion>();
 	}
 }

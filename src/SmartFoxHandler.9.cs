@@ -162,4 +162,12 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			NetworkStore.Commit();
 		}
 	}
+
+	/// <summary>
+	/// This player killed an enemy: its record goes out dead with the next update.
+	/// </summary>
+	public void PlayerKilledEnemy(int enemyId, bool skillKill) {
+		ObjectRegistry.SetInt(enemyId, GameStrings.DeadKey(), 1);
+		ObjectRegistry.Tracked[enemyId] = enemyId;
+	}
 } // Class end
