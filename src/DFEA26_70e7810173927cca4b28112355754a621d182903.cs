@@ -287,9 +287,8 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 	/// <summary>
 	/// A hit on this enemy from a weapon, blast or blow (the last value is the hit's stagger). The
 	/// damage comes off the protected health and the force pushes the body, less its knockback
-	/// resistance. The hit that empties the health runs the death once: the death latch is set, the rush shrinks by one
-	/// kill, a ragdoll takes the body's pose and is pushed at 55% of the force, and the enemy's body
-	/// is switched off, free for its pool (Monster.KillEnemy is the readable twin of that death).
+	/// resistance. The hit that empties the health runs the death once: the death latch is set and
+	/// the enemy dies (KillEnemy, Monster.cs), its elemental amount scaling the death force.
 	/// </summary>
 	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float stagger = 0f) {
 		if (DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
@@ -299,14 +298,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		if (GetComponent<Rigidbody>()) GetComponent<Rigidbody>().AddForce(force / resistance);
 		if (health > 0) return;
 		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
-		if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0) DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize--;
-		if (ragdollBody && animationMesh) {
-			Transform pose = animationMesh.transform;
-			Transform ragdoll = (Transform)Instantiate(ragdollBody, pose.position, pose.rotation);
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(pose, ragdoll);
-			if (ragdoll.GetComponent<Rigidbody>()) ragdoll.GetComponent<Rigidbody>().AddForce(force * 0.55f);
-		}
-		gameObject.SetActive(false);
+		KillEnemy(force, (int)damage, (int)elementalAmount);
 	}
 
 	/// <summary>

@@ -505,26 +505,49 @@ public class EnemiesTests {
         GameObject enemy = EnemyBody(new Vector3(4, 0, 2));
         var stats = enemy.GetComponent<EnemyStats>();
         stats.animationMesh = enemy.GetComponent<Animation>();
-        stats.ragdollBody = new GameObject("ragdoll").transform;
         stats.currentHealth = ValueGuard.Protect(30f);
+        enemy.GetComponent<EnemyMovement>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 = 9;
+        // What the death needs from the prefab and the scene: a ragdoll with a voice, the tags bone
+        // whose cry it takes, the story handler, and the enemy's place in its pool (clone 0 of
+        // prefab 0, as its handler says).
+        var ragdoll = new GameObject("ragdoll");
+        ragdoll.AddComponent<AudioSource>();
+        stats.ragdollBody = ragdoll.transform;
+        var tags = new GameObject(GameStrings.TagsBoneName());
+        tags.transform.parent = enemy.transform;
+        var cry = tags.AddComponent<AudioSource>();
+        cry.clip = new AudioClip();
+        cry.pitch = 1.2f;
+        var story = new GameObject("story").AddComponent<CustomStoryHandler>();
+        Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
         Spawns.rushSize = 4;
         var none = new Dictionary<string, string>();
+        try {
+            // The hit's last value is its stagger (the projectile's stagger power), which takes no health.
+            stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
+            Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 3);
+            Assert.True(enemy.activeSelf);
 
-        // The hit's last value is its stagger (the projectile's stagger power), which takes no health.
-        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
-        Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 3);
-        Assert.True(enemy.activeSelf);
+            stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(20f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+            Assert.True(stats.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+            Assert.False(enemy.activeSelf);
+            Assert.Equal(3, Spawns.rushSize);
+            Transform body = GameObject.Find(GameStrings.RagdollName()).transform;
+            Assert.Equal(new Vector3(4, 0, 2), body.position);
+            AudioSource voice = body.GetComponent<AudioSource>();
+            Assert.True(voice.isPlaying);
+            Assert.Same(cry.clip, voice.clip);
+            Assert.Equal(1.2f, voice.pitch);
+            Assert.Equal(new List<int> { 9 }, story.killedEnemies);
 
-        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(20f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
-        Assert.True(stats.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
-        Assert.False(enemy.activeSelf);
-        Assert.Equal(3, Spawns.rushSize);
-        Assert.Equal(new Vector3(4, 0, 2), GameObject.Find("ragdoll(Clone)").transform.position);
-
-        // A dead enemy takes no further hit and dies only once.
-        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
-        Assert.Equal(0f, ValueGuard.Read(stats.currentHealth), 3);
-        Assert.Equal(3, Spawns.rushSize);
+            // A dead enemy takes no further hit and dies only once.
+            stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+            Assert.Equal(0f, ValueGuard.Read(stats.currentHealth), 3);
+            Assert.Equal(3, Spawns.rushSize);
+            Assert.Single(story.killedEnemies);
+        } finally {
+            Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
+        }
     }
 
     [Fact]
