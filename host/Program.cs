@@ -60,6 +60,8 @@ public static class HostProgram {
         new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
         // The avatar texture renderer, which the avatars find through its instance.
         new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
+        // The story handler, which an enemy's death reports its kill to through its instance.
+        new[] { "CustomStoryHandler", "CustomStoryHandler" },
     };
 
     public static int Main(string[] args) {
