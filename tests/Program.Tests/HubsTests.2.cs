@@ -78,6 +78,17 @@ public partial class HubsTests
 		Assert.Equal(Strings.Join(Strings.EnemyPrefix(), "walker", ":", "1", string.Empty), tracker.BuildReport());
 	}
 
+	[Fact]
+	public void TheReadableStoreReadsBackAndACommitWithoutTheEnvironmentMarkEndsTheGame()
+	{
+		SecureValueStore.SetValue("food", 5);
+		Assert.Equal("5", SecureValueStore.GetValue("food"));
+
+		// Every commit after the first checks the environment: nothing has stored its mark.
+		SecureValueStore.SetValue("food", 6);
+		Assert.True(EngineLoop.Quit);
+	}
+
 	// The fifteen shadowed values of the global state and their checksums, as the writers keep them.
 	static readonly string[,] ShadowPairs = {
 		{ "805927ed", "824ccb49" }, { "baca1338", "653cea9e" }, { "4ba29162", "90085bd3" }, { "572c4f38", "03145348" },
