@@ -40,6 +40,9 @@ public class SFSMultiplayer : MonoBehaviour {
 	public int instanceID;
 	[NonSerialized]
 	public int ping;
+	/// <summary>Where the main player stands, as its mover publishes it when it moves.</summary>
+	[NonSerialized]
+	public float mainPlayerX, mainPlayerZ;
 	[NonSerialized]
 	public string accountName = string.Empty;
 	[NonSerialized]

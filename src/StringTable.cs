@@ -331,8 +331,8 @@ public class StringTable {
 	public static string ThirdElement() { return (ThirdElement_ != string.Empty) ? ThirdElement_ : (ThirdElement_ = "StringTable.ThirdElement"); }
 	public static string ToxicRainWeather_ = string.Empty;
 	public static string ToxicRainWeather() { return (ToxicRainWeather_ != string.Empty) ? ToxicRainWeather_ : (ToxicRainWeather_ = "StringTable.ToxicRainWeather"); }
-	public static string UnsetValue_ = string.Empty;
-	public static string UnsetValue() { return (UnsetValue_ != string.Empty) ? UnsetValue_ : (UnsetValue_ = "StringTable.UnsetValue"); }
+	// What the secure stores give for a key they do not hold.
+	public static string UnsetValue() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf(); }
 	public static string UpdateLogMessage_ = string.Empty;
 	public static string UpdateLogMessage() { return (UpdateLogMessage_ != string.Empty) ? UpdateLogMessage_ : (UpdateLogMessage_ = "StringTable.UpdateLogMessage"); }
 	public static string UpdateState_ = string.Empty;

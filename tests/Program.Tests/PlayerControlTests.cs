@@ -204,4 +204,191 @@ public class PlayerControlTests
 		Assert.Equal(0, GameState.countdownActive);
 		Assert.Equal(GameText.BusyMessage(), Prompt());
 	}
+
+	// The player body as its prefab holds it: the two voice children, collider, body, handler,
+	// animation side, weapons (with the turn factors a weapon's aim file gives, masked) and the
+	// movement component, with its direction and aim-math objects and its empty-energy sound.
+	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		var body = new GameObject("body");
+		body.SetActive(false);
+		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
+		{
+			var sound = new GameObject(voice);
+			sound.transform.parent = body.transform;
+			sound.AddComponent<AudioSource>();
+		}
+		body.AddComponent<BoxCollider>();
+		body.AddComponent<Rigidbody>();
+		body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+		body.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		WeaponController weapons = body.AddComponent<WeaponController>();
+		weapons.wTurnSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		weapons.wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		var movement = body.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		movement.playerDirectionObject = new GameObject("direction").transform;
+		movement.playerMathObject = new GameObject("math").transform;
+		movement.energyDepleteEffect = body.AddComponent<AudioSource>();
+		body.SetActive(true);
+		EngineLoop.Step(1);
+		return movement;
+	}
+
+	// One move order a fixed step, as the AI that drives a body gives it.
+	static void MoveAlong(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement, Vector3 direction, int steps)
+	{
+		for (int i = 0; i < steps; i++)
+		{
+			movement.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(direction, 0, 0);
+			EngineLoop.Step(1);
+		}
+	}
+
+	[Fact]
+	public void ARunGoesAtRunSpeedOnStaminaAndAnEmptyBarPlaysItsSound()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3.6f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.True(movement.runOn);
+
+		MoveAlong(movement, Vector3.forward, 50);
+		// Five a second while running; the bar loses 3 a second and gets 1.5 back.
+		Assert.Equal(5f, movement.transform.position.z, 2);
+		Assert.Equal(3.6f - 1.5f, movement.runEnergy, 2);
+		Assert.False(movement.energyDepleteEffect.isPlaying);
+
+		MoveAlong(movement, Vector3.forward, 100);
+		Assert.True(movement.energyDepleteEffect.isPlaying);
+		Assert.True(movement.runEnergy < 0.05f);
+	}
+
+	[Fact]
+	public void ANewRunNeedsATenthOfTheBarButARunningBodyKeepsGoing()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.False(movement.runOn);
+		MoveAlong(movement, Vector3.forward, 50);
+		// Walking, at three a second.
+		Assert.Equal(3f, movement.transform.position.z, 2);
+
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(4f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.True(movement.runOn);
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(0.001f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.False(movement.runOn);
+	}
+
+	[Fact]
+	public void ABodyTurnsTowardsItsHeadingAndIsPlacedFacingIt()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		var animation = movement.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		for (int i = 0; i < 60; i++)
+		{
+			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
+			EngineLoop.Step(1);
+		}
+		Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 1);
+		Assert.Equal(1, animation.turnDirection);
+		Assert.Same(movement.playerDirectionObject, animation.directionObject);
+
+		movement.DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(200);
+		Assert.Equal(200f, movement.playerDirectionObject.eulerAngles.y, 1);
+	}
+
+	// The player's sounds and body as its prefab holds them, with the scene's player manifest.
+	static Player PlayerSounds()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+		var body = new GameObject("player");
+		Player player = body.AddComponent<Player>();
+		player.footstepSource = body.AddComponent<AudioSource>();
+		player.playerRigidBody = body.AddComponent<Rigidbody>();
+		return player;
+	}
+
+	[Fact]
+	public void AStunHoldsForItsTimeAndAJumpIsCappedAtThreeUpwards()
+	{
+		Player player = PlayerSounds();
+		player.playerRigidBody.velocity = new Vector3(1, 8, 0);
+		EngineLoop.Step(1);
+		Assert.Equal(new Vector3(1, 3, 0), player.playerRigidBody.velocity);
+
+		player.Stun(0.5f);
+		player.Stun(5f);
+		EngineLoop.Step(24);
+		Assert.True(player.isPlayerStunned);
+		EngineLoop.Step(2);
+		Assert.False(player.isPlayerStunned);
+
+		player.PlayFootstep(1f);
+		Assert.True(player.footstepSource.isPlaying);
+		Assert.InRange(player.footstepSource.pitch, 0.8f, 1.21f);
+	}
+
+	[Fact]
+	public void AWalkSpeedAboveWhatTheLevelGivesIsReported()
+	{
+		Player player = PlayerSounds();
+		string report = StringTable.WalkCheckTag();
+		string before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report);
+		// Level 0, no speed modifier stored: 2.3 x 1.1 x 1.35.
+		player.VerifySpeed(2.3f * 1.1f * 1.35f, false);
+		Assert.Equal(before, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+		player.VerifySpeed(6f, false);
+		Assert.EndsWith("_6", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+	}
+
+	// A player's mover as its prefab holds it (body, the global manager child with its source),
+	// with the scene's multiplayer session in the object cache.
+	static PlayerMove Mover(Vector3 position)
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_sfsMultiplayer = cacheObject.AddComponent<SFSMultiplayer>();
+		var body = new GameObject("player");
+		body.SetActive(false);
+		var manager = new GameObject(StringTable.globalManagerName());
+		manager.transform.parent = body.transform;
+		manager.AddComponent<AudioSource>();
+		body.AddComponent<Rigidbody>();
+		PlayerMove mover = body.AddComponent<PlayerMove>();
+		body.transform.position = position;
+		body.SetActive(true);
+		return mover;
+	}
+
+	[Fact]
+	public void TheMoverPutsThePlayerBackInsideTheGroundsAndPublishesWhereItStands()
+	{
+		PlayerMove mover = Mover(new Vector3(200, 0, 5));
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = mover.gameObject;
+		EngineLoop.Step(2);
+		Assert.Equal(new Vector3(192, 0, 10), mover.transform.position);
+		Assert.Equal(192f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerX);
+		Assert.Equal(10f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerZ);
+	}
+
+	[Fact]
+	public void AMoverThatIsNotItsNumbersRegisteredPlayerRemovesItself()
+	{
+		PlayerMove mover = Mover(new Vector3(50, 0, 50));
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("registered");
+		EngineLoop.Step(2);
+		Assert.True(mover.gameObject == null);
+	}
 }
