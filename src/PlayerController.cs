@@ -130,6 +130,11 @@ public partial class PlayerController : MonoBehaviour {
 		pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}
 	
+	// The avatar's broadcast of a changed pvp status reaches the player under this name.
+	public virtual void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp) {
+		SetPvpStatus(temp);
+	}
+
 	public virtual string GetPlayerName() {
 		return playerName;
 	}

@@ -391,4 +391,84 @@ public class PlayerControlTests
 		EngineLoop.Step(2);
 		Assert.True(mover.gameObject == null);
 	}
+
+	[Fact]
+	public void AnotherPlayersBodyStepsTowardsTheSentPlaceAndSnapsWhenFarOff()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553 = 1f;
+		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 0.5f, 0);
+		EngineLoop.Step(1);
+		// One frame at walk speed 3.
+		Assert.Equal(0.06f, movement.transform.position.z, 3);
+
+		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 5f, 0);
+		EngineLoop.Step(1);
+		Assert.Equal(5f, movement.transform.position.z, 3);
+	}
+
+	// The player controller as the player prefab holds it: its model group child with the colour
+	// shifter's source, and the scene's network, lobby and animation-story parts it reads.
+	static PlayerController Controller(GameObject player)
+	{
+		var model = new GameObject(Names.modelGroup_String());
+		model.transform.parent = player.transform;
+		model.AddComponent<AudioSource>();
+		PlayerController controller = player.AddComponent<PlayerController>();
+		controller.sM_GameNetwork = player.AddComponent<GameNetwork>();
+		controller.sM_LobbyState = player.AddComponent<LobbyState>();
+		controller.sm_AnimStory = player.AddComponent<AnimStory>();
+		return controller;
+	}
+
+	[Fact]
+	public void ARecallCountsDownThenPutsThePlayerOnASpawnTileFacingItsWay()
+	{
+		GameObject player = SpawnedPlayer();
+		player.SetActive(false);
+		PlayerController controller = Controller(player);
+		DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 heading = player.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		player.SetActive(true);
+		player.transform.position = new Vector3(90, 0, 90);
+		new GameObject("spawner").AddComponent<PlayerSpawner>();
+		SpawnTile tile = new GameObject("tile").AddComponent<SpawnTile>();
+		tile.yHeightBonus = 0.4f;
+		tile.transform.position = new Vector3(30, 7, 40);
+		tile.transform.eulerAngles = new Vector3(0, 120, 0);
+		WorldState.isIndoors = false;
+
+		EngineLoop.SetButton(GameText.RecallButton(), true);
+		EngineLoop.Step(2);
+		EngineLoop.SetButton(GameText.RecallButton(), false);
+		Assert.Equal(GameText.RecallCountdownMessage() + 5 + GameText.SecondsSuffix(), Prompt());
+		EngineLoop.Step(260);
+
+		Assert.Equal(new Vector3(30, 0.5f, 40), player.transform.position);
+		Assert.Equal(120f, player.transform.eulerAngles.y, 2);
+		Assert.Equal(120, heading.heading);
+		Assert.Equal(Vector3.zero, player.GetComponent<Rigidbody>().velocity);
+		Assert.Equal(0, GameState.countdownActive);
+	}
+
+	[Fact]
+	public void TheAvatarsChangedPvpStatusReachesThePlayerController()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		SmartFoxHandler handler = GlobalObjectCache.instance.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
+		var avatar = new GameObject("avatar");
+		avatar.SetActive(false);
+		avatar.AddComponent<Rigidbody>();
+		PlayerController controller = Controller(avatar);
+		var sync = avatar.AddComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
+		avatar.SetActive(true);
+		sync.DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(1, 0);
+		sync.MPScript = handler;
+		handler.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[1] = "2";
+
+		EngineLoop.Step(3);
+
+		Assert.Equal(2, controller.pvpStatus);
+	}
 }
