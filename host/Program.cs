@@ -29,7 +29,7 @@ public static class HostProgram {
 
     // name, then the component classes of the object
     static readonly string[][] StartObjects = {
-        new[] { "ObjectNames.MainCamera", "MainCamera" },
+        new[] { "StringTable.CameraObjectName", "MainCamera" },
         new[] { "ObjectNames.Sun" },
         new[] { "GameMain", "GameMain", "GameLogFile" },
         new[] { "GameSettings", "GameSettings" },
@@ -115,19 +115,20 @@ public static class HostProgram {
             foreach (Component c in g.GetComponentsInChildren<Component>()) BlankArt(c);
             if (o[0] == "ObjectNames.Hud") BuildHudParts(g);
         }
-        GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
+        GameObject camera = GameObject.Find(Name("StringTable.CameraObjectName"));
         camera.tag = "MainCamera";
         camera.AddComponent<Camera>();
         camera.AddComponent<AudioListener>();
         camera.AddComponent<AudioSource>();
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
-        Component mainCamera = Find("ObjectNames.MainCamera", "MainCamera");
+        Component mainCamera = Find("StringTable.CameraObjectName", "MainCamera");
         if (mainCamera != null) {
             var sound = new GameObject("EnvironmentSound");
             sound.AddComponent<AudioSource>();
             sound.AddComponent<Light>();
             Set(mainCamera, "enviromentSound", sound);
+            Set(mainCamera, "angleMover", new GameObject("AngleMover").transform);
         }
         BuildChatBox();
         BuildPlayerHud();

@@ -233,14 +233,14 @@ public class StringTable {
 	public static string OptionKey() { return (OptionKey_ != string.Empty) ? OptionKey_ : (OptionKey_ = "StringTable.OptionKey"); }
 	public static string placeKey_ = string.Empty;
 	public static string placeKey() { return (placeKey_ != string.Empty) ? placeKey_ : (placeKey_ = "StringTable.placeKey"); }
-	public static string PlayerName_ = string.Empty;
-	public static string PlayerName() { return (PlayerName_ != string.Empty) ? PlayerName_ : (PlayerName_ = "StringTable.PlayerName"); }
+	// The main player object's name, as the object cache finds it.
+	public static string PlayerName() { return ObjectNames.Player(); }
 	public static string playerSkinPrefix_ = string.Empty;
 	public static string playerSkinPrefix() { return (playerSkinPrefix_ != string.Empty) ? playerSkinPrefix_ : (playerSkinPrefix_ = "StringTable.playerSkinPrefix"); }
 	public static string playerSkinSuffix_ = string.Empty;
 	public static string playerSkinSuffix() { return (playerSkinSuffix_ != string.Empty) ? playerSkinSuffix_ : (playerSkinSuffix_ = "StringTable.playerSkinSuffix"); }
-	public static string PlayerTag_ = string.Empty;
-	public static string PlayerTag() { return (PlayerTag_ != string.Empty) ? PlayerTag_ : (PlayerTag_ = "StringTable.PlayerTag"); }
+	// The player's tag, as the hashed string table names it.
+	public static string PlayerTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string PoseTagAltA_ = string.Empty;
 	public static string PoseTagAltA() { return (PoseTagAltA_ != string.Empty) ? PoseTagAltA_ : (PoseTagAltA_ = "StringTable.PoseTagAltA"); }
 	public static string PoseTagAltB_ = string.Empty;

@@ -3,8 +3,8 @@
 public class TagManager {
 	public static string GetEnemyTag_ = string.Empty;
 	public static string GetEnemyTag() { return (GetEnemyTag_ != string.Empty) ? GetEnemyTag_ : (GetEnemyTag_ = "TagManager.GetEnemyTag"); }
-	public static string GetPlayerTag_ = string.Empty;
-	public static string GetPlayerTag() { return (GetPlayerTag_ != string.Empty) ? GetPlayerTag_ : (GetPlayerTag_ = "TagManager.GetPlayerTag"); }
+	// The player's tag, as the hashed string table names it.
+	public static string GetPlayerTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string playerBody_ = string.Empty;
 	public static string playerBody() { return (playerBody_ != string.Empty) ? playerBody_ : (playerBody_ = "TagManager.playerBody"); }
 }

@@ -8,13 +8,13 @@ public class Tags {
 	public static string enemyTag = "Tags.enemyTag";
 	public static string ExitTag_ = string.Empty;
 	public static string ExitTag() { return (ExitTag_ != string.Empty) ? ExitTag_ : (ExitTag_ = "Tags.ExitTag"); }
-	public static string Player_ = string.Empty;
-	public static string Player() { return (Player_ != string.Empty) ? Player_ : (Player_ = "Tags.Player"); }
-	public static string player_ = string.Empty;
-	public static string player() { return (player_ != string.Empty) ? player_ : (player_ = "Tags.player"); }
-	public static string PlayerName_ = string.Empty;
-	public static string PlayerName() { return (PlayerName_ != string.Empty) ? PlayerName_ : (PlayerName_ = "Tags.PlayerName"); }
-	public static string PlayerTag_ = string.Empty;
-	public static string PlayerTag() { return (PlayerTag_ != string.Empty) ? PlayerTag_ : (PlayerTag_ = "Tags.PlayerTag"); }
-	public static string playerTag = "Tags.playerTag";
+	// The player's tag, as the hashed string table names it.
+	public static string Player() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The player's tag, as the hashed string table names it.
+	public static string player() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The main player object's name, as the object cache finds it.
+	public static string PlayerName() { return ObjectNames.Player(); }
+	// The player's tag, as the hashed string table names it.
+	public static string PlayerTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	public static string playerTag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 }

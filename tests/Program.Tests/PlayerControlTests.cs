@@ -471,4 +471,76 @@ public class PlayerControlTests
 
 		Assert.Equal(2, controller.pvpStatus);
 	}
+
+	[Fact]
+	public void AfterTravelThePlayerIsParkedOutOfViewThenSetOnTheExitItCameBy()
+	{
+		GameObject player = SpawnedPlayer();
+		player.transform.position = new Vector3(5, 1, 5);
+		ExitTrigger exit = new GameObject("exit").AddComponent<ExitTrigger>();
+		exit.exitNum = 3;
+		exit.transform.position = new Vector3(60, 0, 70);
+		exit.transform.eulerAngles = new Vector3(0, 45, 0);
+		TravelState.exitNum = 3;
+		try
+		{
+			PlayerTravelScript travel = new GameObject("travel").AddComponent<PlayerTravelScript>();
+			travel.StartCoroutine(travel.PlacePlayerAfterTravel(false));
+			Assert.Equal(new Vector3(50, 999, 50), player.transform.position);
+			EngineLoop.Step(3);
+			Assert.Equal(new Vector3(60, 1, 70), player.transform.position);
+			Assert.Equal(45f, player.transform.eulerAngles.y, 2);
+		}
+		finally
+		{
+			TravelState.exitNum = 0;
+		}
+	}
+
+	// The main camera as the scene holds it (named as the code finds it, with its environment
+	// sound and light and its angle mover), the player in the object cache.
+	static MainCamera FollowCamera(GameObject player)
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_player0 = player;
+		var camera = new GameObject(StringTable.CameraObjectName());
+		camera.SetActive(false);
+		MainCamera follow = camera.AddComponent<MainCamera>();
+		follow.enviromentSound = new GameObject("environment");
+		follow.enviromentSound.AddComponent<AudioSource>();
+		follow.enviromentSound.AddComponent<Light>();
+		follow.angleMover = new GameObject("angle mover").transform;
+		follow.sound_stairs = new AudioClip();
+		camera.SetActive(true);
+		return follow;
+	}
+
+	[Fact]
+	public void TheCameraFollowsFromBehindAndTurnsOverheadWhereTheEdgeDetectorMeetsAWall()
+	{
+		var player = new GameObject("player");
+		player.transform.position = new Vector3(10, 0, 20);
+		MainCamera follow = FollowCamera(player);
+		EngineLoop.Step(1);
+		Assert.Equal(new Vector3(10, 11, 16), follow.transform.position);
+		Assert.Equal(new Vector3(10, 11, 15.8f), follow.angleMover.position);
+
+		// The edge detector rides on the angle mover; a wall behind the player meets it.
+		follow.angleMover.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+		follow.angleMover.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+		follow.angleMover.gameObject.AddComponent<EdgeGroundDetector>();
+		var wall = new GameObject("wall");
+		wall.tag = StringTable.DetectedTag();
+		wall.AddComponent<BoxCollider>();
+		wall.transform.position = new Vector3(10, 11, 15.5f);
+		EngineLoop.Step(50);
+		Assert.Equal(1, follow.angleMoverIsColliding);
+		Assert.Equal(new Vector3(10, 11, 20), follow.transform.position);
+
+		follow.EnterStairs();
+		Assert.Same(follow.sound_stairs, follow.enviromentSound.GetComponent<AudioSource>().clip);
+		Assert.True(follow.enviromentSound.GetComponent<AudioSource>().isPlaying);
+	}
 }
