@@ -543,4 +543,95 @@ public class PlayerControlTests
 		Assert.Same(follow.sound_stairs, follow.enviromentSound.GetComponent<AudioSource>().clip);
 		Assert.True(follow.enviromentSound.GetComponent<AudioSource>().isPlaying);
 	}
+
+	// An enemy in the enemy manifest's slot, as the manifest keeps it: body and its locomotion.
+	static EnemyLocomotion ManifestEnemy(int slot, Vector3 position, string state)
+	{
+		var enemy = new GameObject("enemy " + slot);
+		enemy.transform.position = position;
+		enemy.AddComponent<NewAttackSystem>().gotHit = true;
+		EnemyLocomotion locomotion = enemy.AddComponent<EnemyLocomotion>();
+		locomotion.animationMesh = enemy.AddComponent<Animation>();
+		locomotion.state = state;
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[slot] = enemy;
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[slot] = locomotion;
+		return locomotion;
+	}
+
+	[Fact]
+	public void ANoiseAlertsTheIdleEnemiesInRangeAndTurnsAHitOneOnThePlayer()
+	{
+		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+		var player = new GameObject("player");
+		EnemyLocomotion idle = ManifestEnemy(0, new Vector3(3, 0, 0), ControllerState.Idle());
+		EnemyLocomotion hit = ManifestEnemy(1, new Vector3(0, 0, 4), ControllerState.Hit());
+		EnemyLocomotion far = ManifestEnemy(2, new Vector3(0, 0, 11), ControllerState.Idle());
+
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 10, 3);
+
+		Assert.Equal(ControllerState.Alerted(), idle.state);
+		Assert.Equal(ControllerState.Idle(), hit.state);
+		Assert.Same(player, hit.targetPlayer);
+		Assert.Equal(3, hit.playerNum);
+		Assert.False(hit.GetComponent<NewAttackSystem>().gotHit);
+		Assert.Equal(ControllerState.Idle(), far.state);
+		Assert.Null(far.targetPlayer);
+		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+	}
+
+	// The player's model side as its prefab holds it: both gender models (mesh, two torso bones,
+	// cloak), the body it turns, the character and its linked animation, and the sounds.
+	static PlayerModelAnimation Model()
+	{
+		Player sounds = PlayerSounds();
+		GameObject body = sounds.gameObject;
+		body.SetActive(false);
+		body.AddComponent<PlayerCharacter>();
+		body.AddComponent<PlayerAnimation>();
+		PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
+		model.mainMale = new GameObject("male").transform;
+		model.animationMeshMale = model.mainMale.gameObject.AddComponent<Animation>();
+		model.animationTorsoMale = model.animationTorsoMale2 = model.animationCloakMale = new GameObject("male torso").transform;
+		model.mainFemale = new GameObject("female").transform;
+		model.animationMeshFemale = model.mainFemale.gameObject.AddComponent<Animation>();
+		model.animationTorsoFemale = model.animationTorsoFemale2 = model.animationCloakFemale = new GameObject("female torso").transform;
+		model.animationBody = new GameObject("body").transform;
+		body.SetActive(true);
+		return model;
+	}
+
+	[Fact]
+	public void TheModelWalksTurningToItsWayWithFootstepsInTheChosenGender()
+	{
+		PlayerModelAnimation model = Model();
+		// Any gender but the male one takes the female model.
+		model.SetGender(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f());
+		Assert.Same(model.animationMeshFemale, model.animationMesh);
+		Assert.Same(model.animationMeshFemale, model.GetComponent<PlayerAnimation>().animationMesh);
+		Assert.Equal(2, model.animationMesh[AnimationNames.UpperBody4()].layer);
+		Assert.Equal(0.01f, model.animationMesh[AnimationNames.UpperBody4()].speed);
+		Assert.Equal(5, model.animationMesh[AnimationNames.FullBody1()].layer);
+
+		// Facing the default way, a move to +x is shown backwards: the body turns to 270.
+		model.Move(new Vector3(1, 0, 0));
+		Assert.True(model.animationMesh.IsPlaying(AnimationNames.Walk()));
+		EngineLoop.Step(60);
+		Assert.True(model.mainMale == null);
+		Assert.Equal(270f, model.animationBody.eulerAngles.y, 0);
+		Assert.True(model.GetComponent<Player>().footstepSource.isPlaying);
+
+		model.Move(Vector3.zero);
+		Assert.True(model.animationMesh.IsPlaying(AnimationNames.Idle()));
+	}
+
+	[Fact]
+	public void ARotatingCharacterIsHeldToFiveOnEachAxis()
+	{
+		GameObject body = new GameObject("character");
+		Rigidbody rigidbody = body.AddComponent<Rigidbody>();
+		body.AddComponent<Animation_RotateCharacter>();
+		rigidbody.velocity = new Vector3(9, -7, 4);
+		EngineLoop.Step(1);
+		Assert.Equal(new Vector3(5, -5, 4), rigidbody.velocity);
+	}
 }
