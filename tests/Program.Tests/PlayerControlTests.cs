@@ -634,4 +634,35 @@ public class PlayerControlTests
 		EngineLoop.Step(1);
 		Assert.Equal(new Vector3(5, -5, 4), rigidbody.velocity);
 	}
+
+	[Fact]
+	public void TheFirstStairZoneThePlayerStepsIntoClaimsItUntilHeLeavesIt()
+	{
+		PlayerState.CurrentStair = 0;
+		var player = new GameObject(ObjectNames.Player());
+		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Rigidbody>();
+		StairTrigger lower = Stair(2, new Vector3(0, 0, 0));
+		StairTrigger upper = Stair(3, new Vector3(0, 0, 0.5f));
+		EngineLoop.Step(2);
+		Assert.Equal(2, PlayerState.CurrentStair);
+
+		// Out of the lower zone, still in the upper one, which claims the stair on its next check.
+		player.transform.position = new Vector3(0, 0, 1.2f);
+		EngineLoop.Step(1);
+		Assert.Equal(0, PlayerState.CurrentStair);
+		EngineLoop.Step(1);
+		Assert.Equal(3, PlayerState.CurrentStair);
+	}
+
+	static StairTrigger Stair(int number, Vector3 position)
+	{
+		var zone = new GameObject("stair " + number);
+		zone.transform.position = position;
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		StairTrigger stair = zone.AddComponent<StairTrigger>();
+		stair.stairNum = number;
+		return stair;
+	}
 }
