@@ -665,4 +665,35 @@ public class PlayerControlTests
 		stair.stairNum = number;
 		return stair;
 	}
+
+	[Fact]
+	public void AnEnergyTransferZoneCarriesThePlayerTheWayHeWentUntilHeLeavesIt()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		GameObject body = movement.gameObject;
+		body.name = "LookObject0";
+		body.tag = "Player";
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = body.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		GlobalObjectCache.instance.cached_player0Handler = handler;
+		handler.xAxis = 1;
+		body.transform.position = new Vector3(-3, 0, 0);
+		var zone = new GameObject("zone");
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		zone.AddComponent<clear_component>().hType = "energytransfer";
+		zone.transform.localScale = new Vector3(4, 1, 4);
+
+		body.transform.position = Vector3.zero;
+		EngineLoop.Step(2);
+		Assert.Contains(zone.GetComponent<clear_component>(), HazardManager.instance.activePortals);
+		EngineLoop.Step(48);
+		// Carried at the player's own speed along x, give or take the zone's random nudge of 0.4.
+		Assert.InRange(body.transform.position.x, 0.5f, 1.5f);
+		Assert.Equal(1.5f, movement.animationComponent.animSpeed);
+
+		body.transform.position = new Vector3(10, 0, 0);
+		EngineLoop.Step(2);
+		Assert.DoesNotContain(zone.GetComponent<clear_component>(), HazardManager.instance.activePortals);
+		EngineLoop.Step(10);
+		Assert.Equal(10f, body.transform.position.x, 3);
+	}
 }
