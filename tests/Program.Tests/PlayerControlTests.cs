@@ -696,4 +696,37 @@ public class PlayerControlTests
 		EngineLoop.Step(10);
 		Assert.Equal(10f, body.transform.position.x, 3);
 	}
+
+	[Fact]
+	public void TheHeadingGoesToTheNearestOpenBarricadeOrStair()
+	{
+		handleKeys.timeSinceSortDown = -3f;
+		// The registries keep what earlier scenes registered.
+		DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762().Clear();
+		DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79().Clear();
+		var player = new GameObject("player");
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+		StairTrigger stair = Stair(1, new Vector3(3, 0, -4));
+		stair.transform.eulerAngles = new Vector3(0, 30, 0);
+		ExitTrigger closed = new GameObject("closed").AddComponent<ExitTrigger>();
+		closed.transform.position = new Vector3(1, 0, 0);
+		closed.isBarricaded = ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+		ExitTrigger open = new GameObject("open").AddComponent<ExitTrigger>();
+		open.transform.position = new Vector3(-2, 0, 3);
+		open.transform.eulerAngles = new Vector3(0, 60, 0);
+
+		handleKeys.doTimer();
+		Assert.Equal(-2f, handleKeys.targetX);
+		Assert.Equal(3f, handleKeys.targetZ);
+		Assert.Equal(60f, handleKeys.targetAngle, 2);
+
+		// Another search waits three seconds.
+		open.transform.position = new Vector3(-9, 0, 9);
+		handleKeys.doTimer();
+		Assert.Equal(-2f, handleKeys.targetX);
+		EngineLoop.Step(150);
+		handleKeys.doTimer();
+		Assert.Equal(3f, handleKeys.targetX);
+		Assert.Equal(30f, handleKeys.targetAngle, 2);
+	}
 }
