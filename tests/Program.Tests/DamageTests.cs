@@ -43,4 +43,165 @@ public class DamageTests
 		Assert.False(effect.activeSelf);
 		Assert.False(explosion.quad.activeSelf);
 	}
+
+	// The scene's object cache with the player manifest, the session handler and the effect
+	// manifest with its blood pools built, as the effect manager builds them when the scene is up.
+	static GlobalObjectCache Scene()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		cache.cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
+		cache.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
+		GlobalEffectManifest effects = cache.cached_globalEffectManifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+		effects.bloodEffectEmitter = Prefab("spray", typeof(ParticleEmitter), typeof(BloodEmitter));
+		effects.bloodDecal = new[] { Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)) };
+		ParticleManager.effectManifest = null;
+		ParticleManager.InitBloodEffects();
+		return cache;
+	}
+
+	static GameObject Prefab(string name, params System.Type[] components)
+	{
+		var prefab = new GameObject(name);
+		prefab.SetActive(false);
+		foreach (System.Type t in components) prefab.AddComponent(t);
+		return prefab;
+	}
+
+	// A character as its prefab holds it: the voice child with its source, body, collider, its
+	// character and model (the male model at the model's place) and its handler.
+	static DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 Character(int playerNum)
+	{
+		var body = new GameObject("character " + playerNum);
+		body.SetActive(false);
+		var voice = new GameObject(StringTable.globalManagerName());
+		voice.transform.parent = body.transform;
+		voice.AddComponent<AudioSource>();
+		body.AddComponent<Rigidbody>();
+		body.AddComponent<BoxCollider>();
+		body.AddComponent<PlayerCharacter>();
+		PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
+		model.mainMale = new GameObject("male").transform;
+		model.mainMale.parent = body.transform;
+		model.mainMale.position = new Vector3(4, 0, 5);
+		model.animationBody = model.mainMale;
+		var handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.playerNum = playerNum;
+		body.SetActive(true);
+		return handler;
+	}
+
+	static bool Cries(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character)
+	{
+		return character.transform.Find(StringTable.globalManagerName()).GetComponent<AudioSource>().isPlaying;
+	}
+
+	static int BloodSprays()
+	{
+		int active = 0;
+		foreach (GameObject spray in ParticleManager.bloodEmitters) if (spray.activeSelf) active++;
+		return active;
+	}
+
+	[Fact]
+	public void AKilledPlayerBleedsCriesAndIsCreditedToItsKiller()
+	{
+		Scene();
+		var killer = new GameObject("killer");
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = killer;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 victim = Character(1);
+
+		// A critical hit (effect 1) by player 2.
+		victim.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+
+		Assert.InRange(BloodSprays(), 3, 4);
+		Assert.True(Cries(victim));
+		Assert.Same(killer, victim.lastHitByPlayerGO);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void AProtectedCharacterAndAPlayerWithASpareLifeAreNotKilled()
+	{
+		Scene();
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 shielded = Character(0);
+		shielded.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+		shielded.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+		Assert.Equal(0, BloodSprays());
+		Assert.False(Cries(shielded));
+		Assert.Equal(999999f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = Character(0);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
+		try
+		{
+			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+		}
+		finally
+		{
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		}
+		Assert.Equal(0, BloodSprays());
+		Assert.False(Cries(player));
+		Assert.Equal(0f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+	}
+
+	// The gender's ragdoll in the player manifest, as its asset library holds it: a body skin and
+	// three bones.
+	static GameObject Ragdoll(GlobalObjectCache cache, DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character)
+	{
+		var prefab = new GameObject("ragdoll");
+		prefab.transform.position = new Vector3(0, -1000, 0);
+		prefab.SetActive(false);
+		var ragdoll = prefab.AddComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+		ragdoll.body = new GameObject("skin");
+		ragdoll.body.transform.parent = prefab.transform;
+		ragdoll.body.AddComponent<MeshRenderer>();
+		for (int i = 0; i < 3; i++)
+		{
+			var bone = new GameObject("bone " + i);
+			bone.transform.parent = prefab.transform;
+			bone.AddComponent<BoxCollider>();
+			ragdoll.bones.Add(bone.AddComponent<Rigidbody>());
+		}
+		prefab.SetActive(true);
+		string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(character.gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf());
+		cache.cached_globalPlayerManifest.objectVars[key] = prefab.transform;
+		return prefab;
+	}
+
+	[Fact]
+	public void TheDeathSequenceSwapsTheBodyForARagdollThatSettlesThenFades()
+	{
+		GlobalObjectCache cache = Scene();
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character = Character(1);
+		GameObject prefab = Ragdoll(cache, character);
+		Transform model = character.GetComponent<PlayerModelAnimation>().mainMale;
+
+		character.Die("not the pass");
+		Assert.True(model.gameObject.activeSelf);
+
+		character.Die(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 ragdoll = null;
+		foreach (var r in Object.FindObjectsOfType<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>()) if (r.gameObject != prefab) ragdoll = r;
+		Assert.NotNull(ragdoll);
+		Assert.Equal(new Vector3(4, 0, 5), ragdoll.transform.position);
+		Assert.False(model.gameObject.activeSelf);
+		Assert.True(character.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e);
+		Assert.True(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1]);
+		Assert.Equal(1, cache.cached_sfsHandler.cached_dead[1]);
+
+		EngineLoop.Step(2);
+		Assert.True(character.GetComponent<Rigidbody>() == null);
+		Assert.False(ragdoll.bones[0].isKinematic);
+		// At the higher graphics tiers the bones settle after 3.5 s and the body fades 3 s later,
+		// over 3 s.
+		EngineLoop.Step(170);
+		Assert.False(ragdoll.bones[0].isKinematic);
+		EngineLoop.Step(5);
+		Assert.True(ragdoll.bones[0].isKinematic);
+		EngineLoop.Step(310);
+		Assert.True(ragdoll == null);
+	}
 }
