@@ -175,6 +175,7 @@ public class DamageTests
 	public void TheDeathSequenceSwapsTheBodyForARagdollThatSettlesThenFades()
 	{
 		GlobalObjectCache cache = Scene();
+		DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = true;
 		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character = Character(1);
 		GameObject prefab = Ragdoll(cache, character);
 		Transform model = character.GetComponent<PlayerModelAnimation>().mainMale;
@@ -195,8 +196,8 @@ public class DamageTests
 		EngineLoop.Step(2);
 		Assert.True(character.GetComponent<Rigidbody>() == null);
 		Assert.False(ragdoll.bones[0].isKinematic);
-		// At the higher graphics tiers the bones settle after 3.5 s and the body fades 3 s later,
-		// over 3 s.
+		// At the higher graphics tiers (the default) the bones settle after 3.5 s and the body
+		// fades 3 s later, over 3 s.
 		EngineLoop.Step(170);
 		Assert.False(ragdoll.bones[0].isKinematic);
 		EngineLoop.Step(5);
