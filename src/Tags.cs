@@ -1,11 +1,11 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
 public class Tags {
-	public static string Enemy_ = string.Empty;
-	public static string Enemy() { return (Enemy_ != string.Empty) ? Enemy_ : (Enemy_ = "Tags.Enemy"); }
+	// The enemies' tag, as the hashed string table names it.
+	public static string Enemy() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
 	public static string EnemyTag_ = string.Empty;
 	public static string EnemyTag() { return (EnemyTag_ != string.Empty) ? EnemyTag_ : (EnemyTag_ = "Tags.EnemyTag"); }
-	public static string enemyTag = "Tags.enemyTag";
+	public static string enemyTag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
 	public static string ExitTag_ = string.Empty;
 	public static string ExitTag() { return (ExitTag_ != string.Empty) ? ExitTag_ : (ExitTag_ = "Tags.ExitTag"); }
 	// The player's tag, as the hashed string table names it.

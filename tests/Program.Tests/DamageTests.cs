@@ -205,4 +205,56 @@ public class DamageTests
 		EngineLoop.Step(310);
 		Assert.True(ragdoll == null);
 	}
+
+	// An enemy as its prefab holds it: its tag, a solid collider, a body and its handler, with
+	// the given masked health.
+	static DFEA26_70e7810173927cca4b28112355754a621d182903 Enemy(Vector3 position, float health)
+	{
+		var enemy = new GameObject("enemy");
+		enemy.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
+		enemy.transform.position = position;
+		enemy.AddComponent<BoxCollider>();
+		enemy.AddComponent<Rigidbody>().isKinematic = true;
+		var handler = enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		handler.currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		return handler;
+	}
+
+	static float Health(DFEA26_70e7810173927cca4b28112355754a621d182903 enemy)
+	{
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.currentHealth);
+	}
+
+	[Fact]
+	public void AGrenadeBlastHurtsTheEnemiesInRangeByTheirCountThenGoes()
+	{
+		GlobalObjectCache cache = Scene();
+		cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+		// The effect manifest's grenade blast, as the scene holds it.
+		var prefab = new GameObject("grenade blast");
+		prefab.transform.position = new Vector3(0, -1000, 0);
+		prefab.AddComponent<SphereCollider>().isTrigger = true;
+		prefab.AddComponent<Detonator>();
+		prefab.AddComponent<AudioSource>();
+		prefab.AddComponent<ExplosionScript>();
+		cache.cached_globalEffectManifest.grenadeExplosion = prefab;
+		DFEA26_70e7810173927cca4b28112355754a621d182903 near = Enemy(new Vector3(2, 0, 0), 100);
+		DFEA26_70e7810173927cca4b28112355754a621d182903 next = Enemy(new Vector3(0, 0, 2), 100);
+		DFEA26_70e7810173927cca4b28112355754a621d182903 far = Enemy(new Vector3(20, 0, 0), 100);
+
+		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+		ExplosionScript blast = null;
+		foreach (ExplosionScript e in Object.FindObjectsOfType<ExplosionScript>()) if (e.gameObject != prefab) blast = e;
+		EngineLoop.Step(20);
+		Assert.Equal(100f, Health(near));
+		EngineLoop.Step(10);
+		// Two hit: 10 x 5 at 0.4 each.
+		Assert.Equal(80f, Health(near), 3);
+		Assert.Equal(80f, Health(next), 3);
+		Assert.Equal(100f, Health(far));
+		Assert.Equal(1, blast.GetComponent<Detonator>().explosions);
+		Assert.True(blast.GetComponent<AudioSource>().isPlaying);
+		EngineLoop.Step(160);
+		Assert.True(blast == null);
+	}
 }
