@@ -257,4 +257,36 @@ public class DamageTests
 		EngineLoop.Step(160);
 		Assert.True(blast == null);
 	}
+
+	[Fact]
+	public void ABloodBlastGoesOffAfterItsDelayAndHitsThePlayersInItsRange()
+	{
+		GlobalObjectCache cache = Scene();
+		// The effect manifest's blood blast, as the scene holds it.
+		var prefab = new GameObject("blood blast");
+		prefab.transform.position = new Vector3(0, -1000, 0);
+		prefab.AddComponent<SphereCollider>().isTrigger = true;
+		prefab.AddComponent<Detonator>();
+		prefab.AddComponent<AudioSource>();
+		prefab.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+		cache.cached_globalEffectManifest.bloodExplosion = prefab;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 near = Character(1);
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 far = Character(2);
+		foreach (var player in new[] { near, far }) player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		near.transform.position = new Vector3(1, 2, 0);
+		far.transform.position = new Vector3(9, 2, 0);
+
+		ParticleManager.SpawnBloodExplosion(Vector3.zero, 0.5f, 30f, 2f, false, null);
+		DFEA26_7946d1b7125148382675317434463519aff2ef1c blast = null;
+		foreach (var b in Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>()) if (b.gameObject != prefab) blast = b;
+		EngineLoop.Step(20);
+		Assert.Equal(0, blast.GetComponent<Detonator>().explosions);
+		Assert.False(Cries(near));
+		EngineLoop.Step(10);
+		Assert.Equal(1, blast.GetComponent<Detonator>().explosions);
+		Assert.True(Cries(near));
+		Assert.False(Cries(far));
+		EngineLoop.Step(160);
+		Assert.True(blast == null);
+	}
 }
