@@ -289,4 +289,56 @@ public class DamageTests
 		EngineLoop.Step(160);
 		Assert.True(blast == null);
 	}
+
+	// The local player's body as its prefab holds it: tag, collider and handler.
+	static DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 LocalPlayer(Vector3 position)
+	{
+		var body = new GameObject("player");
+		body.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		body.transform.position = position;
+		body.AddComponent<BoxCollider>();
+		body.SetActive(false);
+		var handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		body.SetActive(true);
+		return handler;
+	}
+
+	static float DamageTaken()
+	{
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+	}
+
+	[Fact]
+	public void AWoundBoxHurtsAPlayerInItOnceEachTimeItIsStarted()
+	{
+		Scene();
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		// The wound box as an attacker's child, with the attacker and its movement on the parent.
+		var attacker = new GameObject("attacker");
+		attacker.SetActive(false);
+		attacker.AddComponent<Rigidbody>().isKinematic = true;
+		attacker.AddComponent<EnemyLocomotion>();
+		attacker.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		var zone = new GameObject("wound box");
+		zone.transform.parent = attacker.transform;
+		zone.transform.localPosition = new Vector3(0, 0, 2);
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		var box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+		attacker.SetActive(true);
+		LocalPlayer(new Vector3(0, 0, 2));
+		EngineLoop.Step(5);
+		Assert.Equal(0f, DamageTaken());
+
+		box.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+		EngineLoop.Step(20);
+		Assert.Equal(5f, DamageTaken());
+		box.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+		EngineLoop.Step(5);
+		box.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+		EngineLoop.Step(20);
+		Assert.Equal(10f, DamageTaken());
+		Assert.False(EngineLoop.Quit);
+	}
 }
