@@ -197,6 +197,10 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	[System.NonSerialized]
 	public bool DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1;
 
+	// Set by the attack zone while the chased player stands in it.
+	[System.NonSerialized]
+	public bool attackOn2;
+
 	[System.NonSerialized]
 	public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
 

@@ -341,4 +341,45 @@ public class DamageTests
 		Assert.Equal(10f, DamageTaken());
 		Assert.False(EngineLoop.Quit);
 	}
+
+	// An attacker as its prefab holds it, with a trigger zone of the given component one level
+	// below it, in front.
+	static T AttackerZone<T>(out DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker) where T : Component
+	{
+		var body = new GameObject("attacker");
+		body.SetActive(false);
+		body.AddComponent<Rigidbody>().isKinematic = true;
+		body.AddComponent<EnemyLocomotion>();
+		attacker = body.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		var zone = new GameObject("zone");
+		zone.transform.parent = body.transform;
+		zone.transform.localPosition = new Vector3(0, 0, 2);
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		T component = zone.AddComponent<T>();
+		body.SetActive(true);
+		return component;
+	}
+
+	[Fact]
+	public void TheAttackZoneTurnsTheAttackOnWhileTheChasedPlayerIsInIt()
+	{
+		Scene();
+		DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker;
+		AttackerZone<DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f>(out attacker);
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 chased = LocalPlayer(new Vector3(0, 0, 9));
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 other = LocalPlayer(new Vector3(0, 0, 2));
+		attacker.GetComponent<EnemyLocomotion>().targetPlayer = chased.gameObject;
+		EngineLoop.Step(3);
+		Assert.False(attacker.attackOn2);
+
+		chased.transform.position = new Vector3(0, 0, 2);
+		EngineLoop.Step(2);
+		Assert.True(attacker.attackOn2);
+		attacker.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1 = true;
+		chased.transform.position = new Vector3(0, 0, 9);
+		EngineLoop.Step(2);
+		Assert.False(attacker.attackOn2);
+		Assert.False(attacker.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1);
+		Assert.False(EngineLoop.Quit);
+	}
 }
