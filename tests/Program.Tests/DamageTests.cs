@@ -382,4 +382,35 @@ public class DamageTests
 		Assert.False(attacker.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1);
 		Assert.False(EngineLoop.Quit);
 	}
+
+	[Fact]
+	public void AnIcePatchFadesOutOverItsLastHalfSecondAndPutsItselfAway()
+	{
+		// The patch as its prefab holds it: hit sphere, a decal and an ice model with renderers.
+		var patch = new GameObject("ice patch");
+		patch.SetActive(false);
+		patch.AddComponent<SphereCollider>().isTrigger = true;
+		CryoEffect ice = patch.AddComponent<CryoEffect>();
+		ice.decalGameObject = new GameObject("decal");
+		ice.decalGameObject.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		ice.modelGameObject = new GameObject("ice");
+		ice.modelGameObject.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		ice.effectSizeMechanic = 3f;
+		patch.SetActive(true);
+		Assert.Equal(1.5f, patch.GetComponent<SphereCollider>().radius);
+
+		EngineLoop.Step(270);
+		Assert.Equal(1f, ice.decalGameObject.GetComponent<Renderer>().material.color.a);
+		// Six seconds in all: 0.3 s left of the last half second.
+		EngineLoop.Step(15);
+		Assert.Equal(0.6f, ice.decalGameObject.GetComponent<Renderer>().material.color.a, 2);
+		Assert.Equal(0.52f, ice.modelGameObject.transform.localScale.z, 2);
+		EngineLoop.Step(20);
+		Assert.False(patch.activeSelf);
+
+		// Put out again from its pool, it starts afresh.
+		patch.SetActive(true);
+		Assert.Equal(1f, ice.decalGameObject.GetComponent<Renderer>().material.color.a);
+		Assert.Equal(1f, ice.modelGameObject.transform.localScale.z);
+	}
 }
