@@ -413,4 +413,33 @@ public class DamageTests
 		Assert.Equal(1f, ice.decalGameObject.GetComponent<Renderer>().material.color.a);
 		Assert.Equal(1f, ice.modelGameObject.transform.localScale.z);
 	}
+
+	[Fact]
+	public void AMeleeHitboxHitsEachEnemyInItOncePerSwingThenCloses()
+	{
+		GlobalObjectCache cache = Scene();
+		cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+		// The hitbox two levels below its wielder, as the weapon holds it.
+		var wielder = new GameObject("wielder");
+		wielder.AddComponent<Rigidbody>().isKinematic = true;
+		var weapon = new GameObject("weapon");
+		weapon.transform.parent = wielder.transform;
+		var box = new GameObject("hitbox");
+		box.transform.parent = weapon.transform;
+		box.transform.localPosition = new Vector3(0, 0, 1);
+		box.AddComponent<BoxCollider>().isTrigger = true;
+		var hitbox = box.AddComponent<DFEA26_5a361f0d8c729d117794a04092c830a264941e88>();
+		Assert.False(box.activeSelf);
+		DFEA26_70e7810173927cca4b28112355754a621d182903 enemy = Enemy(new Vector3(0, 0, 1), 100);
+		EngineLoop.Step(2);
+
+		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
+		EngineLoop.Step(10);
+		Assert.Equal(80f, Health(enemy), 3);
+		Assert.False(box.activeSelf);
+
+		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
+		EngineLoop.Step(10);
+		Assert.Equal(60f, Health(enemy), 3);
+	}
 }
