@@ -442,4 +442,26 @@ public class DamageTests
 		EngineLoop.Step(10);
 		Assert.Equal(60f, Health(enemy), 3);
 	}
+
+	[Fact]
+	public void AContactZoneFlagsTheTouchOfItsAttackersTargetOnly()
+	{
+		Scene();
+		DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker;
+		AttackerZone<Seed_RandomizeSeed>(out attacker);
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = LocalPlayer(new Vector3(0, 0, 9));
+		LocalPlayer(new Vector3(0, 0, 2));
+		attacker.GetComponent<EnemyLocomotion>().targetPlayer = target.gameObject;
+		EngineLoop.Step(2);
+		Assert.False(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+
+		target.transform.position = new Vector3(0, 0, 2);
+		EngineLoop.Step(1);
+		Assert.True(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		attacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
+		target.transform.position = new Vector3(0, 0, 9);
+		EngineLoop.Step(1);
+		Assert.False(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		Assert.False(attacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+	}
 }
