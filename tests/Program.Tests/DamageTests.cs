@@ -119,6 +119,7 @@ public class DamageTests
 		Assert.True(Cries(victim));
 		Assert.Same(killer, victim.lastHitByPlayerGO);
 		Assert.False(EngineLoop.Quit);
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
 	}
 
 	[Fact]
@@ -204,6 +205,8 @@ public class DamageTests
 		Assert.True(ragdoll.bones[0].isKinematic);
 		EngineLoop.Step(310);
 		Assert.True(ragdoll == null);
+		// The player tables outlive the scene.
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = false;
 	}
 
 	// An enemy as its prefab holds it: its tag, a solid collider, a body and its handler, with

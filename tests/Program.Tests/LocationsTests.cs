@@ -1,12 +1,10 @@
 using UnityEngine;
 using Xunit;
-#if P9_WORLD_IN_BUILD
 using Global = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e;
 using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 using SearchBox = DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
 using EntranceZone = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
-#endif
 
 // Part P9: locations, buildings, barricades, loot, events and travel.
 public class LocationsTests
@@ -132,9 +130,6 @@ public class LocationsTests
 		Assert.True(clearProbe == null);
 	}
 
-#if P9_WORLD_IN_BUILD
-	// The classes below enter the build with the global state, the HUD and the object cache.
-
 	static SearchBox Box(Vector3 position)
 	{
 		GameObject crate = new GameObject("crate");
@@ -149,16 +144,24 @@ public class LocationsTests
 	[Fact]
 	public void HoldingTheSearchButtonAtABoxFinishesItAndSavesItAsSearched()
 	{
+		GameObjectCache();
+		// The inventory window is closed (the boot script opens it; only the page closes it).
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
 		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
 		Global.searchedObjects.Clear();
 		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
+		// The player's saved count of boxes in a level, which the first step of a search compares with.
+		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
 		GameObject player = new GameObject(Table.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf());
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().isKinematic = true;
 		SearchBox box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;
+		// As the level's box placement does: its id comes from its place.
+		box.Register();
 		string id = box.searchId;
 
 		EngineLoop.Step(2);
@@ -231,10 +234,15 @@ public class LocationsTests
 		interiors.interiorsComplete = new string[] { "shop", "bank" };
 		BuildingEntrances Building(string name, float x, float z)
 		{
+			// As its prefab gives it, before it wakes: kept out of distance culling, one entrance zone, no barricades.
 			GameObject building = new GameObject(name);
+			building.SetActive(false);
 			building.transform.position = new Vector3(x, 0, z);
 			BuildingEntrances entrances = building.AddComponent<BuildingEntrances>();
 			entrances.noDist = true;
+			entrances.entranceBarricades = entrances.miscBarricades = new Transform[0];
+			entrances.entranceBoxes = new[] { Entrance(building.transform.position, 0, 1).transform };
+			building.SetActive(true);
 			return entrances;
 		}
 		// Keys: 0 * 1000 + 3 = 3 (odd), 0 * 1000 + 4 = 4 (even), 3 (odd) but not completed.
@@ -245,6 +253,8 @@ public class LocationsTests
 		interiors.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
 
 		Assert.False(shop.isDeactivated);
+		EntranceZone door = shop.entranceBoxes[0].GetComponent<EntranceZone>();
+		Assert.Equal(("shop", 3), (door.buildingType, door.buildingID));
 		Assert.True(bank.isDeactivated);
 		Assert.True(house.isDeactivated);
 	}
@@ -297,11 +307,84 @@ public class LocationsTests
 		Assert.Equal(0, Store.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked));
 	}
 
+	[Fact]
+	public void EventBoxesAreTurnedOnFromASeasonalPoolUpToTheStoredCount()
+	{
+		GameObjectCache();
+		GlobalExteriorManifest manifest = GlobalObjectCache.instance.cached_globalExteriorManifest = new GameObject("exteriors").AddComponent<GlobalExteriorManifest>();
+		GameObject prefab = Box(Vector3.zero).transform.parent.gameObject;
+		prefab.SetActive(false);
+		manifest.seasonalBoxes["season"] = prefab;
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), "season");
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
+		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
+		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a events = new GameObject("loading").AddComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+
+		events.StartCoroutine(events.DFEA26_f88779b7193d4f645aaae9c3796a0788c6307042());
+		EngineLoop.Step(4);
+
+		Assert.Equal(3, events.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
+		Assert.True(events.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchBox>().eventBox));
+		Assert.Equal(3f, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0);
+		// Only they are on; of the 700 copies, the first 41 are kept off as spares unless picked.
+		Assert.Equal(3, Object.FindObjectsOfType<SearchBox>().Length);
+		Assert.InRange(events.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count, 38, 41);
+		Assert.True(events.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.TrueForAll(spare => !spare.activeSelf));
+	}
+
+	[Fact]
+	public void TravelToAStairPlacesThePlayerBesideItFacingItsWay()
+	{
+		// The loading object with its pieces, the main camera (its sound and angle mover as the scene gives them)
+		// and the player as its prefab holds it: its voices, body, handler, weapons, movement and look.
+		GameObjectCache();
+		GameObject loading = new GameObject("loading");
+		loading.AddComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>();
+		GlobalObjectCache.instance.cached_loadingObject = loading.AddComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>();
+		GameObject cameraObject = new GameObject("camera");
+		cameraObject.SetActive(false);
+		MainCamera camera = GlobalObjectCache.instance.cached_mainCameraComponent = cameraObject.AddComponent<MainCamera>();
+		camera.enviromentSound = new GameObject("sound", typeof(AudioSource), typeof(Light));
+		camera.angleMover = new GameObject("angle mover").transform;
+		cameraObject.SetActive(true);
+		GameObject player = new GameObject(ObjectNames.Player());
+		player.SetActive(false);
+		foreach (string voice in new[] { Table.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), Table.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf(), StringTable.globalManagerName() })
+			new GameObject(voice, typeof(AudioSource)).transform.parent = player.transform;
+		Rigidbody body = player.AddComponent<Rigidbody>();
+		player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		player.AddComponent<WeaponController>();
+		var look = player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		look.playerDirectionObject = new GameObject("direction").transform;
+		look.playerMathObject = new GameObject("math").transform;
+		player.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		player.SetActive(true);
+		GlobalObjectCache.instance.cached_player0 = player;
+		GameObject stairObject = new GameObject("stair");
+		stairObject.transform.position = new Vector3(50, 3, 70);
+		StairTrigger stair = stairObject.AddComponent<StairTrigger>();
+		stair.stairNum = 3;
+		stair.yHeightBonus = 2;
+		stairObject.transform.eulerAngles = new Vector3(0, 90, 0);
+		EngineLoop.Step(1);
+
+		Global.DFEA26_b065f178a42dc3675c3637ce7b43ed540601d957(3);
+		EngineLoop.Step(3);
+
+		// Up to half the range of 1 along its side (its right is -z), at 0.1 above its height bonus, facing its way.
+		Assert.Equal(50f, player.transform.position.x, 3);
+		Assert.Equal(2.1f, player.transform.position.y, 3);
+		Assert.InRange(player.transform.position.z, 69.5f, 70.5f);
+		Assert.Equal(player.transform.position, body.position);
+		// (its heading in whole degrees, cut down)
+		Assert.InRange(look.playerDirectionObject.eulerAngles.y, 89f, 90f);
+	}
+
 	static void GameObjectCache()
 	{
 		GameObject cache = new GameObject("cache");
+		cache.SetActive(false);
 		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
 		GlobalObjectCache.instance.cached_sfsMultiplayer = cache.AddComponent<SFSMultiplayer>();
 	}
-#endif
 }

@@ -103,7 +103,7 @@ public class PlayerControlTests
 		player.AddComponent<PlayerMotor>();
 		player.AddComponent<WeaponController>();
 		player.AddComponent<FPSInputController>();
-		GameState.gameStarted = GameState.playerSpawned = 1;
+		GameState.gameStarted = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
 		GameState.playerDead = GameState.countdownActive = 0;
 		MPMenu.inGameMenuOpen = 0;
 		HUD.hasQuit = false;
@@ -144,12 +144,12 @@ public class PlayerControlTests
 	public void NoInputReachesThePlayerBeforeItSpawnedOrWithTheMenuOpen()
 	{
 		GameObject player = SpawnedPlayer();
-		GameState.playerSpawned = 0;
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
 		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
 		EngineLoop.Step(10);
 		Assert.Equal(Vector3.zero, player.transform.position);
 
-		GameState.playerSpawned = 1;
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
 		EngineLoop.SetButton(GameText.MenuButton(), true);
 		EngineLoop.Step(10);
 		Assert.Equal(1, HUD.menuState);
