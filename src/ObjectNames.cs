@@ -23,8 +23,8 @@ public class ObjectNames {
 	public static string MusicAI() { return (MusicAI_ != string.Empty) ? MusicAI_ : (MusicAI_ = "ObjectNames.MusicAI"); }
 	public static string Player_ = string.Empty;
 	public static string Player() { return (Player_ != string.Empty) ? Player_ : (Player_ = "ObjectNames.Player"); }
-	public static string SecurityChecker_ = string.Empty;
-	public static string SecurityChecker() { return (SecurityChecker_ != string.Empty) ? SecurityChecker_ : (SecurityChecker_ = "ObjectNames.SecurityChecker"); }
+	// The same hidden name as the one the secure store's environment check finds the checker by.
+	public static string SecurityChecker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df(); }
 	public static string ServerObject_ = string.Empty;
 	public static string ServerObject() { return (ServerObject_ != string.Empty) ? ServerObject_ : (ServerObject_ = "ObjectNames.ServerObject"); }
 	public static string SmartFox_ = string.Empty;

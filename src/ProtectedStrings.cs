@@ -13,6 +13,6 @@ public class ProtectedStrings {
 	public static string SiteLockError() { return (SiteLockError_ != string.Empty) ? SiteLockError_ : (SiteLockError_ = "ProtectedStrings.SiteLockError"); }
 	public static string SiteLockMessage_ = string.Empty;
 	public static string SiteLockMessage() { return (SiteLockMessage_ != string.Empty) ? SiteLockMessage_ : (SiteLockMessage_ = "ProtectedStrings.SiteLockMessage"); }
-	public static string StorageKey_ = string.Empty;
-	public static string StorageKey() { return (StorageKey_ != string.Empty) ? StorageKey_ : (StorageKey_ = "ProtectedStrings.StorageKey"); }
+	// The same hidden key as the environment mark that the secure store's environment check reads.
+	public static string StorageKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(); }
 }

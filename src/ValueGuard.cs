@@ -39,6 +39,8 @@ public class ValueGuard : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
     {
         storageKey = key;
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
+        // The start-up's mark goes to the store that declares this method too, whose environment check reads it.
+        SecureValueStore.SetValue(key, value);
     }
     public static void Initialize() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
     public static void Flush() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }

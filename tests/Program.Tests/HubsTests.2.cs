@@ -89,6 +89,21 @@ public partial class HubsTests
 		Assert.True(EngineLoop.Quit);
 	}
 
+	[Fact]
+	public void FromTheStartALaterSecureSaveLeavesTheGameRunning()
+	{
+		// A new game process: the store has made no commit yet.
+		EngineLoop.Reset();
+		typeof(SecureValueStore).GetField("stateChecksum", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, string.Empty);
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(2);
+
+		SecureValueStore.SetValue(GameText.QuitPrefKey(), 1);
+		SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
+		Assert.False(EngineLoop.Quit);
+	}
+
 	// The fifteen shadowed values of the global state and their checksums, as the writers keep them.
 	static readonly string[,] ShadowPairs = {
 		{ "805927ed", "824ccb49" }, { "baca1338", "653cea9e" }, { "4ba29162", "90085bd3" }, { "572c4f38", "03145348" },
