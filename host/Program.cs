@@ -36,7 +36,7 @@ public static class HostProgram {
         new[] { "GameStartup", "GameStartup" },
         new[] { "GlobalObjectCache", "GlobalObjectCache" },
         new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
-        new[] { "ObjectNames.SmartFox", "SFSMultiplayer" },
+        new[] { "ObjectNames.SmartFox", "SFSMultiplayer", "GameNetworkSync" },
         new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },
         new[] { "ObjectNames.ServerObject", "DFServerObject" },
         new[] { "Strings.StarterObjectName", "GameStarter" },
@@ -109,7 +109,7 @@ public static class HostProgram {
         EngineLoop.Levels[Scene] = () => { BuildStart(); new GameObject("Page").AddComponent<Page>().server = server; };
         Application.LoadLevel(Scene);
         int ran = EngineLoop.Run(frames);
-        Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : ""));
+        Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : "") + "; levels loaded: " + string.Join(", ", EngineLoop.LoadedLevels));
         return 0;
     }
 

@@ -158,7 +158,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	/// Hands the player back to physics after the sequence ends: fixed delay, then a wait for a
 	/// signal.
 	/// </summary>
-	private IEnumerator DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GameObject player)
+	internal IEnumerator DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GameObject player)
 	{
 		float offset = 134.25f;
 		float scale = 54.75f;

@@ -424,6 +424,10 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 				DFEA26_ca39510810a5f7c6369a1d0f270d9577d0158216 = (int)(48 + DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642);
 			}
 		}
+		StartCoroutine(DFEA26_b144215c5aea9a7e6390483341b2178ce667ef32(null, null));
+		StartCoroutine(DFEA26_ec39ed2369a483419c95bd39fe281bbe7ce1b373());
+		StartCoroutine(DFEA26_a632d04890094d094d26def4f2ac9b62f7e64f8d());
+		StartCoroutine(CounterDecayRoutine());
 		// This runs on every platform, whether or not the standalone branch above was taken.
 		Application.ExternalEval(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_42be188136800976ace18198167649afb596134bf());
 	}

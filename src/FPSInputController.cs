@@ -100,7 +100,7 @@ public class FPSInputController : MonoBehaviour {
 	IEnumerator AutoSave (){
 		while (true){
 			yield return new WaitForSeconds(10f);
-			if(GameState.gameStarted==1&&GameState.playerDead==0&&DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
+			if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba==1&&GameState.playerDead==0&&DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
 				float tx=gameObject.transform.position.x;
 				float tz=gameObject.transform.position.z;
 				// The clamped tx and tz are not passed to the save calls below, so the clamp to
@@ -389,7 +389,7 @@ public class FPSInputController : MonoBehaviour {
 			blocked=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==0;
 		}
 		if(!blocked){
-			blocked=GameState.gameStarted==0;
+			blocked=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba==0;
 		}
 		if(!blocked){
 			blocked=UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1;

@@ -68,7 +68,7 @@ float fillerM = 23.75f;
 			if (!sendingEnabled) {
 				return;
 			}
-			if (SFSObject.isConnected == expectedState && SFSObject.isInRoom == expectedState && SFSObject.isInLobby == false && GameState.gameStarted == 1 && SFSObject.instanceID > 0 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
+			if (SFSObject.isConnected == expectedState && SFSObject.isInRoom == expectedState && SFSObject.isInLobby == false && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && SFSObject.instanceID > 0 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
 				// The player id and its checksum are computed once and cached; an empty encoded id
 				// is the signal to recompute.
 				if (encodedPlayerId.Length < 1) {

@@ -8,8 +8,6 @@ using UnityEngine;
 [System.Serializable]
 public class GameState
 {
-	public static int gameStarted;
-
 	public static int gameMode;
 
 	public static int gameOver;

@@ -278,13 +278,14 @@ public class AudioEnvironmentTests {
         CloseSlot();
     }
 
-    // The tier and the weather a fresh game starts with (both keep their state in statics).
+    // The tier and the weather a fresh game starts with, before it is in game (all keep their state in statics).
     static void FreshGame() {
         Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 3;
         Weather.currentWeather = Weather.currentTimeOfDay = "-1";
         Weather.appliedWeather = string.Empty;
         Weather.sun = null;
         Weather.musicAI = Weather.loadingObject = null;
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     [Fact]
