@@ -188,4 +188,38 @@ public class NetworkingTests
 			server.Stop();
 		}
 	}
+
+	/// <summary>
+	/// The launcher's login starts the game: the map of the game start loads, the player is handed
+	/// to physics once in game (its input is free), and its state reaches the other users of the room
+	/// every second.
+	/// </summary>
+	[Fact]
+	public void TheStartLoadsTheStartMapReleasesThePlayerAndSyncsIt()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9447);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+			StartGame("127.0.0.1", "9447");
+			var other = new SmartFoxClient();
+			int received = 0;
+			other.AddEventListener(Sfs2X.Core.SFSEvent.OBJECT_RECEIVED, message => received++);
+			other.Connect("127.0.0.1", 9447);
+			other.Login(NetStrings.zoneName(), "8", string.Empty);
+			other.JoinRoom(server.GetRoomList()[0].GetId());
+			EngineLoop.Step(180);
+			other.ProcessEventQueue();
+
+			Assert.Contains(Config.startMap, EngineLoop.LoadedLevels);
+			Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+			Assert.False(GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic);
+			Assert.True(received > 0);
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
 }
