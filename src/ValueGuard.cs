@@ -13,7 +13,7 @@ public class ValueGuard : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
     public static float observedRunEnergy;
     public static int integrityFlag { get { return DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901; } set { DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 = value; } }
     public static int ghostKey;
-    public static string projectileTag = string.Empty;
+    public static float projectileTag;
     private static string storageKey = string.Empty;
     private static List<int> registeredChecks = new List<int>();
 

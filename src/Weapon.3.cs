@@ -96,8 +96,8 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	// the hit marker its hits show.
 	[System.NonSerialized]
 	public Player owner;
-	[System.NonSerialized]
-	public PlayerCharacter ownerCharacter;
+	// The character on the weapon's body, which holds it.
+	public PlayerCharacter ownerCharacter { get { return GetComponent<PlayerCharacter>(); } }
 	[System.NonSerialized]
 	public bool isAiControlled;
 	public bool ownerTeam

@@ -38,8 +38,8 @@ public partial class Weapon_Shoot : WeaponController
 
 	// Reloading: the owner, whether a reload may finish, its mode, sound and timers, and the shot
 	// clock it restores.
-	[System.NonSerialized]
-	public PlayerCharacter ownerCharacter;
+	// The character on the weapon's body, which holds it.
+	public PlayerCharacter ownerCharacter { get { return GetComponent<PlayerCharacter>(); } }
 	[System.NonSerialized]
 	public bool reloadBlocked;
 	[System.NonSerialized]

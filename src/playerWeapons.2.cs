@@ -40,8 +40,8 @@ public partial class playerWeapons : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6e
 	// energy and the shot clock (values read through the secure value store are kept masked).
 	[System.NonSerialized]
 	public bool isPlayerWeapon;
-	[System.NonSerialized]
-	public PlayerCharacter ownerBot;
+	// The character on the weapon's body, which holds it.
+	public PlayerCharacter ownerBot { get { return GetComponent<PlayerCharacter>(); } }
 	[System.NonSerialized]
 	public string prefabName = string.Empty;
 	[System.NonSerialized]

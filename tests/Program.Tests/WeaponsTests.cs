@@ -312,4 +312,37 @@ public class WeaponsTests
 		Assert.Same(holder.transform, beam.lockedOrigin);
 		Assert.Equal(new Vector3(1, 0, 9), beam.lockedEndPoint);
 	}
+
+	[Fact]
+	public void ExplosiveTriggerPullThrowsAGrenadeAtTheCursor()
+	{
+		GameObject blast = new GameObject("grenade blast");
+		blast.AddComponent<SphereCollider>().isTrigger = true;
+		blast.AddComponent<Detonator>();
+		blast.AddComponent<ExplosionScript>();
+		GlobalEffectManifest effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+		effects.grenadeExplosion = blast;
+		ParticleManager.effectManifest = effects;
+		// A top-down camera over (3, 4): the cursor in the middle of the screen points there.
+		Transform view = GlobalObjectCache.instance.cached_mainCamera.transform;
+		view.position = new Vector3(3, 20, 4);
+		view.rotation = Quaternion.Euler(90, 0, 0);
+		EngineLoop.MousePosition = new Vector3(512, 384, 0);
+		playerWeapons weapon = Armed<playerWeapons>();
+		weapon.gameObject.AddComponent<PlayerCharacter>();
+		weapon.isPlayerWeapon = true;
+		weapon.wExplosive = Store.Encode(120);
+		weapon.wHasAltFire = Store.Encode(1);
+		weapon.wShotSize = Store.Encode(40);
+		weapon.wDamage = Store.Encode(10f);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(1);
+
+		ExplosionScript thrown = System.Array.Find(Object.FindObjectsOfType<ExplosionScript>(), e => e.gameObject != blast);
+		Assert.Equal(new Vector3(3, 1, 4), thrown.transform.position);
+		Assert.Equal(10f, thrown.explosionDamage);
+		Assert.Equal(2f, thrown.explosionDelayTime);
+		Assert.Equal(1f, thrown.explosionRange);
+	}
 }
