@@ -345,4 +345,35 @@ public class WeaponsTests
 		Assert.Equal(2f, thrown.explosionDelayTime);
 		Assert.Equal(1f, thrown.explosionRange);
 	}
+
+	[Fact]
+	public void PlayersAreOutOfReachUntilVersusModeThenTakeHalf()
+	{
+		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
+		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
+		// Player 0 stands on the remote players' layer, in versus mode.
+		GameObject rival = new GameObject("rival");
+		rival.SetActive(false);
+		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		rival.layer = 15;
+		rival.transform.position = new Vector3(0, 1, 5);
+		rival.AddComponent<BoxCollider>();
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		handler.pvpStatus = 2;
+		rival.SetActive(true);
+		playerWeapons weapon = Armed<playerWeapons>();
+		weapon.playerNum = 1;
+		weapon.wDamage = Store.Encode(10f);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+
+		weapon.pvpStatus = 2;
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+	}
 }
