@@ -376,4 +376,48 @@ public class WeaponsTests
 		EngineLoop.Step(2);
 		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 	}
+
+	[Fact]
+	public void SweepingShotHitsAnEnemyAndAnObjectThenInVersusModeAPlayer()
+	{
+		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
+		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
+		EnemyHealth enemy = Enemy(new Vector3(0, 0.5f, 3));
+		GameObject crate = new GameObject("crate");
+		crate.layer = 17;
+		crate.transform.position = new Vector3(0, 0.5f, 5);
+		crate.AddComponent<BoxCollider>();
+		HitTarget target = crate.AddComponent<HitTarget>();
+		GameObject rival = new GameObject("rival");
+		rival.SetActive(false);
+		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		rival.layer = LayerMask.NameToLayer(Table.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f());
+		rival.transform.position = new Vector3(0, 0.5f, 7);
+		rival.AddComponent<BoxCollider>();
+		rival.AddComponent<PlayerCharacter>().playerNum = 0;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		handler.pvpStatus = 2;
+		rival.SetActive(true);
+		// A weapon with a hit box sweeps up to three targets; its holder is remote player 1.
+		Weapon weapon = Armed<Weapon>();
+		weapon.gameObject.AddComponent<PlayerCharacter>();
+		weapon.playerNum = 1;
+		weapon.weaponLevel = Store.Encode(10);
+		weapon.weaponHitAmount = Store.Encode(3f);
+		weapon.wUniqueAttributes[Table.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()] = "0.5";
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(90f, Health(enemy), 3);
+		Assert.Equal(10f, target.damageTaken);
+		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+
+		weapon.pvpStatus = 2;
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(90f, Health(enemy), 3);
+		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+	}
 }
