@@ -420,4 +420,41 @@ public class WeaponsTests
 		Assert.Equal(90f, Health(enemy), 3);
 		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 	}
+
+	[Fact]
+	public void BarrelSpinsWhileFiringAndMarksNearTheWeaponAreClearedOrTimeOut()
+	{
+		GameObject gun = new GameObject("gun");
+		WeaponController controller = gun.AddComponent<WeaponController>();
+		gun.AddComponent<BoxCollider>().isTrigger = true;
+		gun.AddComponent<Rigidbody>().isKinematic = true;
+		gun.AddComponent<NoDecals>();
+		GameObject barrel = new GameObject("barrel");
+		barrel.transform.parent = gun.transform;
+		barrel.AddComponent<Fire_Beam_Spot>();
+		// Two marks: one left by another weapon, one on this weapon's own body.
+		GameObject wall = new GameObject("wall mark");
+		GameObject mark = new GameObject("mark");
+		mark.transform.parent = wall.transform;
+		mark.tag = Table.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f();
+		mark.AddComponent<BoxCollider>();
+		GameObject own = new GameObject("own mark");
+		own.transform.parent = barrel.transform;
+		own.tag = mark.tag;
+		own.AddComponent<BoxCollider>();
+		GameObject hole = new GameObject("hole");
+		hole.AddComponent<PenetrateTime>();
+
+		EngineLoop.Step(5);
+		Assert.Equal(0f, barrel.transform.eulerAngles.z, 3);
+		Assert.True(wall == null);
+		Assert.True(own != null);
+		controller.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(10);
+		Assert.NotEqual(0f, barrel.transform.eulerAngles.z, 3);
+		EngineLoop.Step(30);
+		Assert.True(hole.activeSelf);
+		EngineLoop.Step(10);
+		Assert.False(hole.activeSelf);
+	}
 }
