@@ -77,6 +77,13 @@ public class WeaponsTests
 
 		Assert.Equal(7, Ammo(weapon));
 		Assert.Equal(90f, Health(enemy), 3);
+
+		// With a per-shot split each round deals its own share of the whole damage.
+		weapon.wSelectiveFireSplit = SecureData.Write("1;0.5;0.5");
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(30);
+		Assert.Equal(4, Ammo(weapon));
+		Assert.Equal(70f, Health(enemy), 3);
 	}
 
 	[Fact]
