@@ -94,9 +94,8 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 
 	// The weapon in hand: its owner, whether AI drives it, the equipped item, its level, perks and
 	// the hit marker its hits show.
-	[System.NonSerialized]
-	public Player owner;
-	// The character on the weapon's body, which holds it.
+	// The player and character on the weapon's body, which holds it.
+	public Player owner { get { return GetComponent<Player>(); } }
 	public PlayerCharacter ownerCharacter { get { return GetComponent<PlayerCharacter>(); } }
 	[System.NonSerialized]
 	public bool isAiControlled;

@@ -52,6 +52,27 @@ public class WeaponsTests
 		return weapon;
 	}
 
+	// Player 0 in versus mode, hostile to the others, with no damage taken yet and no spare life.
+	static void Rival(Vector3 position, int layer)
+	{
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
+		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
+		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+		GameObject rival = new GameObject("rival");
+		rival.SetActive(false);
+		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		rival.layer = layer;
+		rival.transform.position = position;
+		rival.AddComponent<BoxCollider>();
+		rival.AddComponent<PlayerCharacter>().playerNum = 0;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		handler.pvpStatus = 2;
+		rival.SetActive(true);
+	}
+
 	static float Health(EnemyHealth enemy)
 	{
 		return Store.Decode(enemy.currentHealth);
@@ -356,20 +377,8 @@ public class WeaponsTests
 	[Fact]
 	public void PlayersAreOutOfReachUntilVersusModeThenTakeHalf()
 	{
-		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
-		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
-		// Player 0 stands on the remote players' layer, in versus mode.
-		GameObject rival = new GameObject("rival");
-		rival.SetActive(false);
-		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
-		rival.layer = 15;
-		rival.transform.position = new Vector3(0, 1, 5);
-		rival.AddComponent<BoxCollider>();
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		handler.wDbg = true;
-		handler.playerNum = 0;
-		handler.pvpStatus = 2;
-		rival.SetActive(true);
+		// Player 0 stands on the remote players' layer.
+		Rival(new Vector3(0, 1, 5), 15);
 		playerWeapons weapon = Armed<playerWeapons>();
 		weapon.playerNum = 1;
 		weapon.wDamage = Store.Encode(10f);
@@ -387,26 +396,13 @@ public class WeaponsTests
 	[Fact]
 	public void SweepingShotHitsAnEnemyAndAnObjectThenInVersusModeAPlayer()
 	{
-		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
-		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
 		EnemyHealth enemy = Enemy(new Vector3(0, 0.5f, 3));
 		GameObject crate = new GameObject("crate");
 		crate.layer = 17;
 		crate.transform.position = new Vector3(0, 0.5f, 5);
 		crate.AddComponent<BoxCollider>();
 		HitTarget target = crate.AddComponent<HitTarget>();
-		GameObject rival = new GameObject("rival");
-		rival.SetActive(false);
-		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
-		rival.layer = LayerMask.NameToLayer(Table.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f());
-		rival.transform.position = new Vector3(0, 0.5f, 7);
-		rival.AddComponent<BoxCollider>();
-		rival.AddComponent<PlayerCharacter>().playerNum = 0;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		handler.wDbg = true;
-		handler.playerNum = 0;
-		handler.pvpStatus = 2;
-		rival.SetActive(true);
+		Rival(new Vector3(0, 0.5f, 7), LayerMask.NameToLayer(Table.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f()));
 		// A weapon with a hit box sweeps up to three targets; its holder is remote player 1.
 		Weapon weapon = Armed<Weapon>();
 		weapon.gameObject.AddComponent<PlayerCharacter>();
