@@ -410,11 +410,15 @@ public class WeaponsTests
 		weapon.weaponLevel = Store.Encode(10);
 		weapon.weaponHitAmount = Store.Encode(3f);
 		weapon.wUniqueAttributes[Table.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()] = "0.5";
+		// A quarter of its damage is elemental, which the object takes on top.
+		weapon.wElementalType = SecureData.Write(WeaponConstants.SpecialElementType());
+		weapon.wElementalAmount = Store.Encode(25f);
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
 		Assert.Equal(10f, target.damageTaken);
+		Assert.Equal(2.5f, target.elementalDamageTaken);
 		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 
 		weapon.pvpStatus = 2;
