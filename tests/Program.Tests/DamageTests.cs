@@ -43,4 +43,428 @@ public class DamageTests
 		Assert.False(effect.activeSelf);
 		Assert.False(explosion.quad.activeSelf);
 	}
+
+	// The scene's object cache with the player manifest, the session handler and the effect
+	// manifest with its blood pools built, as the effect manager builds them when the scene is up.
+	static GlobalObjectCache Scene()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		cache.cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
+		cache.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
+		GlobalEffectManifest effects = cache.cached_globalEffectManifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+		effects.bloodEffectEmitter = Prefab("spray", typeof(ParticleEmitter), typeof(BloodEmitter));
+		effects.bloodDecal = new[] { Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)) };
+		ParticleManager.effectManifest = null;
+		ParticleManager.InitBloodEffects();
+		return cache;
+	}
+
+	static GameObject Prefab(string name, params System.Type[] components)
+	{
+		var prefab = new GameObject(name);
+		prefab.SetActive(false);
+		foreach (System.Type t in components) prefab.AddComponent(t);
+		return prefab;
+	}
+
+	// A character as its prefab holds it: the voice child with its source, body, collider, its
+	// character and model (the male model at the model's place) and its handler.
+	static DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 Character(int playerNum)
+	{
+		var body = new GameObject("character " + playerNum);
+		body.SetActive(false);
+		var voice = new GameObject(StringTable.globalManagerName());
+		voice.transform.parent = body.transform;
+		voice.AddComponent<AudioSource>();
+		body.AddComponent<Rigidbody>();
+		body.AddComponent<BoxCollider>();
+		body.AddComponent<PlayerCharacter>();
+		PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
+		model.mainMale = new GameObject("male").transform;
+		model.mainMale.parent = body.transform;
+		model.mainMale.position = new Vector3(4, 0, 5);
+		model.animationBody = model.mainMale;
+		var handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.playerNum = playerNum;
+		body.SetActive(true);
+		return handler;
+	}
+
+	static bool Cries(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character)
+	{
+		return character.transform.Find(StringTable.globalManagerName()).GetComponent<AudioSource>().isPlaying;
+	}
+
+	static int BloodSprays()
+	{
+		int active = 0;
+		foreach (GameObject spray in ParticleManager.bloodEmitters) if (spray.activeSelf) active++;
+		return active;
+	}
+
+	[Fact]
+	public void AKilledPlayerBleedsCriesAndIsCreditedToItsKiller()
+	{
+		Scene();
+		var killer = new GameObject("killer");
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = killer;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 victim = Character(1);
+
+		// A critical hit (effect 1) by player 2.
+		victim.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+
+		Assert.InRange(BloodSprays(), 3, 4);
+		Assert.True(Cries(victim));
+		Assert.Same(killer, victim.lastHitByPlayerGO);
+		Assert.False(EngineLoop.Quit);
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+	}
+
+	[Fact]
+	public void AProtectedCharacterAndAPlayerWithASpareLifeAreNotKilled()
+	{
+		Scene();
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 shielded = Character(0);
+		shielded.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+		shielded.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+		Assert.Equal(0, BloodSprays());
+		Assert.False(Cries(shielded));
+		Assert.Equal(999999f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = Character(0);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
+		try
+		{
+			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+		}
+		finally
+		{
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		}
+		Assert.Equal(0, BloodSprays());
+		Assert.False(Cries(player));
+		Assert.Equal(0f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+	}
+
+	// The gender's ragdoll in the player manifest, as its asset library holds it: a body skin and
+	// three bones.
+	static GameObject Ragdoll(GlobalObjectCache cache, DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character)
+	{
+		var prefab = new GameObject("ragdoll");
+		prefab.transform.position = new Vector3(0, -1000, 0);
+		prefab.SetActive(false);
+		var ragdoll = prefab.AddComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+		ragdoll.body = new GameObject("skin");
+		ragdoll.body.transform.parent = prefab.transform;
+		ragdoll.body.AddComponent<MeshRenderer>();
+		for (int i = 0; i < 3; i++)
+		{
+			var bone = new GameObject("bone " + i);
+			bone.transform.parent = prefab.transform;
+			bone.AddComponent<BoxCollider>();
+			ragdoll.bones.Add(bone.AddComponent<Rigidbody>());
+		}
+		prefab.SetActive(true);
+		string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(character.gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf());
+		cache.cached_globalPlayerManifest.objectVars[key] = prefab.transform;
+		return prefab;
+	}
+
+	[Fact]
+	public void TheDeathSequenceSwapsTheBodyForARagdollThatSettlesThenFades()
+	{
+		GlobalObjectCache cache = Scene();
+		DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = true;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character = Character(1);
+		GameObject prefab = Ragdoll(cache, character);
+		Transform model = character.GetComponent<PlayerModelAnimation>().mainMale;
+
+		character.Die("not the pass");
+		Assert.True(model.gameObject.activeSelf);
+
+		character.Die(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 ragdoll = null;
+		foreach (var r in Object.FindObjectsOfType<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>()) if (r.gameObject != prefab) ragdoll = r;
+		Assert.NotNull(ragdoll);
+		Assert.Equal(new Vector3(4, 0, 5), ragdoll.transform.position);
+		Assert.False(model.gameObject.activeSelf);
+		Assert.True(character.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e);
+		Assert.True(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1]);
+		Assert.Equal(1, cache.cached_sfsHandler.cached_dead[1]);
+
+		EngineLoop.Step(2);
+		Assert.True(character.GetComponent<Rigidbody>() == null);
+		Assert.False(ragdoll.bones[0].isKinematic);
+		// At the higher graphics tiers (the default) the bones settle after 3.5 s and the body
+		// fades 3 s later, over 3 s.
+		EngineLoop.Step(170);
+		Assert.False(ragdoll.bones[0].isKinematic);
+		EngineLoop.Step(5);
+		Assert.True(ragdoll.bones[0].isKinematic);
+		EngineLoop.Step(310);
+		Assert.True(ragdoll == null);
+		// The player tables outlive the scene.
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = false;
+	}
+
+	// An enemy as its prefab holds it: its tag, a solid collider, a body and its handler, with
+	// the given masked health.
+	static DFEA26_70e7810173927cca4b28112355754a621d182903 Enemy(Vector3 position, float health)
+	{
+		var enemy = new GameObject("enemy");
+		enemy.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
+		enemy.transform.position = position;
+		enemy.AddComponent<BoxCollider>();
+		enemy.AddComponent<Rigidbody>().isKinematic = true;
+		var handler = enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		handler.currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		return handler;
+	}
+
+	static float Health(DFEA26_70e7810173927cca4b28112355754a621d182903 enemy)
+	{
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.currentHealth);
+	}
+
+	[Fact]
+	public void AGrenadeBlastHurtsTheEnemiesInRangeByTheirCountThenGoes()
+	{
+		GlobalObjectCache cache = Scene();
+		cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+		// The effect manifest's grenade blast, as the scene holds it.
+		var prefab = new GameObject("grenade blast");
+		prefab.transform.position = new Vector3(0, -1000, 0);
+		prefab.AddComponent<SphereCollider>().isTrigger = true;
+		prefab.AddComponent<Detonator>();
+		prefab.AddComponent<AudioSource>();
+		prefab.AddComponent<ExplosionScript>();
+		cache.cached_globalEffectManifest.grenadeExplosion = prefab;
+		DFEA26_70e7810173927cca4b28112355754a621d182903 near = Enemy(new Vector3(2, 0, 0), 100);
+		DFEA26_70e7810173927cca4b28112355754a621d182903 next = Enemy(new Vector3(0, 0, 2), 100);
+		DFEA26_70e7810173927cca4b28112355754a621d182903 far = Enemy(new Vector3(20, 0, 0), 100);
+
+		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+		ExplosionScript blast = null;
+		foreach (ExplosionScript e in Object.FindObjectsOfType<ExplosionScript>()) if (e.gameObject != prefab) blast = e;
+		EngineLoop.Step(20);
+		Assert.Equal(100f, Health(near));
+		EngineLoop.Step(10);
+		// Two hit: 10 x 5 at 0.4 each.
+		Assert.Equal(80f, Health(near), 3);
+		Assert.Equal(80f, Health(next), 3);
+		Assert.Equal(100f, Health(far));
+		Assert.Equal(1, blast.GetComponent<Detonator>().explosions);
+		Assert.True(blast.GetComponent<AudioSource>().isPlaying);
+		EngineLoop.Step(160);
+		Assert.True(blast == null);
+	}
+
+	[Fact]
+	public void ABloodBlastGoesOffAfterItsDelayAndHitsThePlayersInItsRange()
+	{
+		GlobalObjectCache cache = Scene();
+		// The effect manifest's blood blast, as the scene holds it.
+		var prefab = new GameObject("blood blast");
+		prefab.transform.position = new Vector3(0, -1000, 0);
+		prefab.AddComponent<SphereCollider>().isTrigger = true;
+		prefab.AddComponent<Detonator>();
+		prefab.AddComponent<AudioSource>();
+		prefab.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+		cache.cached_globalEffectManifest.bloodExplosion = prefab;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 near = Character(1);
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 far = Character(2);
+		foreach (var player in new[] { near, far }) player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		near.transform.position = new Vector3(1, 2, 0);
+		far.transform.position = new Vector3(9, 2, 0);
+
+		ParticleManager.SpawnBloodExplosion(Vector3.zero, 0.5f, 30f, 2f, false, null);
+		DFEA26_7946d1b7125148382675317434463519aff2ef1c blast = null;
+		foreach (var b in Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>()) if (b.gameObject != prefab) blast = b;
+		EngineLoop.Step(20);
+		Assert.Equal(0, blast.GetComponent<Detonator>().explosions);
+		Assert.False(Cries(near));
+		EngineLoop.Step(10);
+		Assert.Equal(1, blast.GetComponent<Detonator>().explosions);
+		Assert.True(Cries(near));
+		Assert.False(Cries(far));
+		EngineLoop.Step(160);
+		Assert.True(blast == null);
+	}
+
+	// The local player's body as its prefab holds it: tag, collider and handler.
+	static DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 LocalPlayer(Vector3 position)
+	{
+		var body = new GameObject("player");
+		body.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		body.transform.position = position;
+		body.AddComponent<BoxCollider>();
+		body.SetActive(false);
+		var handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		body.SetActive(true);
+		return handler;
+	}
+
+	static float DamageTaken()
+	{
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+	}
+
+	[Fact]
+	public void AWoundBoxHurtsAPlayerInItOnceEachTimeItIsStarted()
+	{
+		Scene();
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		// The wound box as an attacker's child, with the attacker and its movement on the parent.
+		var attacker = new GameObject("attacker");
+		attacker.SetActive(false);
+		attacker.AddComponent<Rigidbody>().isKinematic = true;
+		attacker.AddComponent<EnemyLocomotion>();
+		attacker.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		var zone = new GameObject("wound box");
+		zone.transform.parent = attacker.transform;
+		zone.transform.localPosition = new Vector3(0, 0, 2);
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		var box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+		attacker.SetActive(true);
+		LocalPlayer(new Vector3(0, 0, 2));
+		EngineLoop.Step(5);
+		Assert.Equal(0f, DamageTaken());
+
+		box.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+		EngineLoop.Step(20);
+		Assert.Equal(5f, DamageTaken());
+		box.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+		EngineLoop.Step(5);
+		box.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+		EngineLoop.Step(20);
+		Assert.Equal(10f, DamageTaken());
+		Assert.False(EngineLoop.Quit);
+	}
+
+	// An attacker as its prefab holds it, with a trigger zone of the given component one level
+	// below it, in front.
+	static T AttackerZone<T>(out DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker) where T : Component
+	{
+		var body = new GameObject("attacker");
+		body.SetActive(false);
+		body.AddComponent<Rigidbody>().isKinematic = true;
+		body.AddComponent<EnemyLocomotion>();
+		attacker = body.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		var zone = new GameObject("zone");
+		zone.transform.parent = body.transform;
+		zone.transform.localPosition = new Vector3(0, 0, 2);
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		T component = zone.AddComponent<T>();
+		body.SetActive(true);
+		return component;
+	}
+
+	[Fact]
+	public void TheAttackZoneTurnsTheAttackOnWhileTheChasedPlayerIsInIt()
+	{
+		Scene();
+		DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker;
+		AttackerZone<DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f>(out attacker);
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 chased = LocalPlayer(new Vector3(0, 0, 9));
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 other = LocalPlayer(new Vector3(0, 0, 2));
+		attacker.GetComponent<EnemyLocomotion>().targetPlayer = chased.gameObject;
+		EngineLoop.Step(3);
+		Assert.False(attacker.attackOn2);
+
+		chased.transform.position = new Vector3(0, 0, 2);
+		EngineLoop.Step(2);
+		Assert.True(attacker.attackOn2);
+		attacker.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1 = true;
+		chased.transform.position = new Vector3(0, 0, 9);
+		EngineLoop.Step(2);
+		Assert.False(attacker.attackOn2);
+		Assert.False(attacker.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void AnIcePatchFadesOutOverItsLastHalfSecondAndPutsItselfAway()
+	{
+		// The patch as its prefab holds it: hit sphere, a decal and an ice model with renderers.
+		var patch = new GameObject("ice patch");
+		patch.SetActive(false);
+		patch.AddComponent<SphereCollider>().isTrigger = true;
+		CryoEffect ice = patch.AddComponent<CryoEffect>();
+		ice.decalGameObject = new GameObject("decal");
+		ice.decalGameObject.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		ice.modelGameObject = new GameObject("ice");
+		ice.modelGameObject.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+		ice.effectSizeMechanic = 3f;
+		patch.SetActive(true);
+		Assert.Equal(1.5f, patch.GetComponent<SphereCollider>().radius);
+
+		EngineLoop.Step(270);
+		Assert.Equal(1f, ice.decalGameObject.GetComponent<Renderer>().material.color.a);
+		// Six seconds in all: 0.3 s left of the last half second.
+		EngineLoop.Step(15);
+		Assert.Equal(0.6f, ice.decalGameObject.GetComponent<Renderer>().material.color.a, 2);
+		Assert.Equal(0.52f, ice.modelGameObject.transform.localScale.z, 2);
+		EngineLoop.Step(20);
+		Assert.False(patch.activeSelf);
+
+		// Put out again from its pool, it starts afresh.
+		patch.SetActive(true);
+		Assert.Equal(1f, ice.decalGameObject.GetComponent<Renderer>().material.color.a);
+		Assert.Equal(1f, ice.modelGameObject.transform.localScale.z);
+	}
+
+	[Fact]
+	public void AMeleeHitboxHitsEachEnemyInItOncePerSwingThenCloses()
+	{
+		GlobalObjectCache cache = Scene();
+		cache.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+		// The hitbox two levels below its wielder, as the weapon holds it.
+		var wielder = new GameObject("wielder");
+		wielder.AddComponent<Rigidbody>().isKinematic = true;
+		var weapon = new GameObject("weapon");
+		weapon.transform.parent = wielder.transform;
+		var box = new GameObject("hitbox");
+		box.transform.parent = weapon.transform;
+		box.transform.localPosition = new Vector3(0, 0, 1);
+		box.AddComponent<BoxCollider>().isTrigger = true;
+		var hitbox = box.AddComponent<DFEA26_5a361f0d8c729d117794a04092c830a264941e88>();
+		Assert.False(box.activeSelf);
+		DFEA26_70e7810173927cca4b28112355754a621d182903 enemy = Enemy(new Vector3(0, 0, 1), 100);
+		EngineLoop.Step(2);
+
+		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
+		EngineLoop.Step(10);
+		Assert.Equal(80f, Health(enemy), 3);
+		Assert.False(box.activeSelf);
+
+		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
+		EngineLoop.Step(10);
+		Assert.Equal(60f, Health(enemy), 3);
+	}
+
+	[Fact]
+	public void AContactZoneFlagsTheTouchOfItsAttackersTargetOnly()
+	{
+		Scene();
+		DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker;
+		AttackerZone<Seed_RandomizeSeed>(out attacker);
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = LocalPlayer(new Vector3(0, 0, 9));
+		LocalPlayer(new Vector3(0, 0, 2));
+		attacker.GetComponent<EnemyLocomotion>().targetPlayer = target.gameObject;
+		EngineLoop.Step(2);
+		Assert.False(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+
+		target.transform.position = new Vector3(0, 0, 2);
+		EngineLoop.Step(1);
+		Assert.True(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		attacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
+		target.transform.position = new Vector3(0, 0, 9);
+		EngineLoop.Step(1);
+		Assert.False(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		Assert.False(attacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+	}
 }
