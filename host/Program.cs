@@ -29,7 +29,7 @@ public static class HostProgram {
 
     // name, then the component classes of the object
     static readonly string[][] StartObjects = {
-        new[] { "ObjectNames.MainCamera", "MainCamera" },
+        new[] { "StringTable.CameraObjectName", "MainCamera" },
         new[] { "ObjectNames.Sun" },
         new[] { "GameMain", "GameMain", "GameLogFile" },
         new[] { "GameSettings", "GameSettings" },
@@ -50,7 +50,7 @@ public static class HostProgram {
         new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
-        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a" },
+        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalMaterialEdits" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
         new[] { "ObjectNames.DistanceChecker", "DistChecker" },
         new[] { "ObjectNames.AddDetail", "AddDetail" },
@@ -60,6 +60,8 @@ public static class HostProgram {
         new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
         // The avatar texture renderer, which the avatars find through its instance.
         new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
+        // The story handler, which an enemy's death reports its kill to through its instance.
+        new[] { "CustomStoryHandler", "CustomStoryHandler" },
     };
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
@@ -131,14 +133,14 @@ public static class HostProgram {
             foreach (Component c in g.GetComponentsInChildren<Component>()) BlankArt(c);
             if (o[0] == "ObjectNames.Hud") BuildHudParts(g);
         }
-        GameObject camera = GameObject.Find(Name("ObjectNames.MainCamera"));
+        GameObject camera = GameObject.Find(Name("StringTable.CameraObjectName"));
         camera.tag = "MainCamera";
         camera.AddComponent<Camera>();
         camera.AddComponent<AudioListener>();
         camera.AddComponent<AudioSource>();
         camera.AddComponent<NoiseEffect>();
         GameObject.Find(Name("ObjectNames.Sun")).AddComponent<Light>().type = LightType.Directional;
-        Component mainCamera = Find("ObjectNames.MainCamera", "MainCamera");
+        Component mainCamera = Find("StringTable.CameraObjectName", "MainCamera");
         if (mainCamera != null) {
             var sound = new GameObject("EnvironmentSound");
             sound.AddComponent<AudioSource>();
@@ -146,6 +148,9 @@ public static class HostProgram {
             Set(mainCamera, "enviromentSound", sound);
             Set(mainCamera, "angleMover", new GameObject("angleMover").transform);
         }
+        // The seasonal look that the scene hands the object cache (the cell loader switches it per cell).
+        Component cache = Find("GlobalObjectCache", "GlobalObjectCache");
+        if (cache != null) Set(cache, "cached_seasonalMaterialEdits", Find("ObjectNames.Loading", "SeasonalMaterialEdits"));
         BuildChatBox();
         BuildPlayerHud();
         BuildPlayer();

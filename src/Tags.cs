@@ -1,20 +1,20 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
 public class Tags {
-	public static string Enemy_ = string.Empty;
-	public static string Enemy() { return (Enemy_ != string.Empty) ? Enemy_ : (Enemy_ = "Tags.Enemy"); }
+	// The enemies' tag, as the hashed string table names it.
+	public static string Enemy() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
 	public static string EnemyTag_ = string.Empty;
 	public static string EnemyTag() { return (EnemyTag_ != string.Empty) ? EnemyTag_ : (EnemyTag_ = "Tags.EnemyTag"); }
-	public static string enemyTag = "Tags.enemyTag";
+	public static string enemyTag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
 	public static string ExitTag_ = string.Empty;
 	public static string ExitTag() { return (ExitTag_ != string.Empty) ? ExitTag_ : (ExitTag_ = "Tags.ExitTag"); }
-	public static string Player_ = string.Empty;
-	public static string Player() { return (Player_ != string.Empty) ? Player_ : (Player_ = "Tags.Player"); }
-	public static string player_ = string.Empty;
-	public static string player() { return (player_ != string.Empty) ? player_ : (player_ = "Tags.player"); }
-	public static string PlayerName_ = string.Empty;
-	public static string PlayerName() { return (PlayerName_ != string.Empty) ? PlayerName_ : (PlayerName_ = "Tags.PlayerName"); }
-	public static string PlayerTag_ = string.Empty;
-	public static string PlayerTag() { return (PlayerTag_ != string.Empty) ? PlayerTag_ : (PlayerTag_ = "Tags.PlayerTag"); }
-	public static string playerTag = "Tags.playerTag";
+	// The player's tag, as the hashed string table names it.
+	public static string Player() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The player's tag, as the hashed string table names it.
+	public static string player() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The main player object's name, as the object cache finds it.
+	public static string PlayerName() { return ObjectNames.Player(); }
+	// The player's tag, as the hashed string table names it.
+	public static string PlayerTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	public static string playerTag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 }

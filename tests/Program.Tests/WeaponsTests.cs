@@ -52,6 +52,27 @@ public class WeaponsTests
 		return weapon;
 	}
 
+	// Player 0 in versus mode, hostile to the others, with no damage taken yet and no spare life.
+	static void Rival(Vector3 position, int layer)
+	{
+		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
+		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
+		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+		GameObject rival = new GameObject("rival");
+		rival.SetActive(false);
+		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		rival.layer = layer;
+		rival.transform.position = position;
+		rival.AddComponent<BoxCollider>();
+		rival.AddComponent<PlayerCharacter>().playerNum = 0;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		handler.wDbg = true;
+		handler.playerNum = 0;
+		handler.pvpStatus = 2;
+		rival.SetActive(true);
+	}
+
 	static float Health(EnemyHealth enemy)
 	{
 		return Store.Decode(enemy.currentHealth);
@@ -77,6 +98,13 @@ public class WeaponsTests
 
 		Assert.Equal(7, Ammo(weapon));
 		Assert.Equal(90f, Health(enemy), 3);
+
+		// With a per-shot split each round deals its own share of the whole damage.
+		weapon.wSelectiveFireSplit = SecureData.Write("1;0.5;0.5");
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(30);
+		Assert.Equal(4, Ammo(weapon));
+		Assert.Equal(70f, Health(enemy), 3);
 	}
 
 	[Fact]
@@ -311,5 +339,129 @@ public class WeaponsTests
 		beam.ShowBeam(new Vector3(1, 0, 0), Vector3.forward, 10f, holder.transform);
 		Assert.Same(holder.transform, beam.lockedOrigin);
 		Assert.Equal(new Vector3(1, 0, 9), beam.lockedEndPoint);
+	}
+
+	[Fact]
+	public void ExplosiveTriggerPullThrowsAGrenadeAtTheCursor()
+	{
+		GameObject blast = new GameObject("grenade blast");
+		blast.AddComponent<SphereCollider>().isTrigger = true;
+		blast.AddComponent<Detonator>();
+		blast.AddComponent<ExplosionScript>();
+		GlobalEffectManifest effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
+		effects.grenadeExplosion = blast;
+		ParticleManager.effectManifest = effects;
+		// A top-down camera over (3, 4): the cursor in the middle of the screen points there.
+		Transform view = GlobalObjectCache.instance.cached_mainCamera.transform;
+		view.position = new Vector3(3, 20, 4);
+		view.rotation = Quaternion.Euler(90, 0, 0);
+		EngineLoop.MousePosition = new Vector3(512, 384, 0);
+		playerWeapons weapon = Armed<playerWeapons>();
+		weapon.gameObject.AddComponent<PlayerCharacter>();
+		weapon.isPlayerWeapon = true;
+		weapon.wExplosive = Store.Encode(120);
+		weapon.wHasAltFire = Store.Encode(1);
+		weapon.wShotSize = Store.Encode(40);
+		weapon.wDamage = Store.Encode(10f);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(1);
+
+		ExplosionScript thrown = System.Array.Find(Object.FindObjectsOfType<ExplosionScript>(), e => e.gameObject != blast);
+		Assert.Equal(new Vector3(3, 1, 4), thrown.transform.position);
+		Assert.Equal(10f, thrown.explosionDamage);
+		Assert.Equal(2f, thrown.explosionDelayTime);
+		Assert.Equal(1f, thrown.explosionRange);
+	}
+
+	[Fact]
+	public void PlayersAreOutOfReachUntilVersusModeThenTakeHalf()
+	{
+		// Player 0 stands on the remote players' layer.
+		Rival(new Vector3(0, 1, 5), 15);
+		playerWeapons weapon = Armed<playerWeapons>();
+		weapon.playerNum = 1;
+		weapon.wDamage = Store.Encode(10f);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+
+		weapon.pvpStatus = 2;
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+	}
+
+	[Fact]
+	public void SweepingShotHitsAnEnemyAndAnObjectThenInVersusModeAPlayer()
+	{
+		EnemyHealth enemy = Enemy(new Vector3(0, 0.5f, 3));
+		GameObject crate = new GameObject("crate");
+		crate.layer = 17;
+		crate.transform.position = new Vector3(0, 0.5f, 5);
+		crate.AddComponent<BoxCollider>();
+		HitTarget target = crate.AddComponent<HitTarget>();
+		Rival(new Vector3(0, 0.5f, 7), LayerMask.NameToLayer(Table.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f()));
+		// A weapon with a hit box sweeps up to three targets; its holder is remote player 1.
+		Weapon weapon = Armed<Weapon>();
+		weapon.gameObject.AddComponent<PlayerCharacter>();
+		weapon.playerNum = 1;
+		weapon.weaponLevel = Store.Encode(10);
+		weapon.weaponHitAmount = Store.Encode(3f);
+		weapon.wUniqueAttributes[Table.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()] = "0.5";
+		// A quarter of its damage is elemental, which the object takes on top.
+		weapon.wElementalType = SecureData.Write(WeaponConstants.SpecialElementType());
+		weapon.wElementalAmount = Store.Encode(25f);
+
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(90f, Health(enemy), 3);
+		Assert.Equal(10f, target.damageTaken);
+		Assert.Equal(2.5f, target.elementalDamageTaken);
+		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+
+		weapon.pvpStatus = 2;
+		weapon.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(2);
+		Assert.Equal(90f, Health(enemy), 3);
+		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+	}
+
+	[Fact]
+	public void BarrelSpinsWhileFiringAndMarksNearTheWeaponAreClearedOrTimeOut()
+	{
+		GameObject gun = new GameObject("gun");
+		WeaponController controller = gun.AddComponent<WeaponController>();
+		gun.AddComponent<BoxCollider>().isTrigger = true;
+		gun.AddComponent<Rigidbody>().isKinematic = true;
+		gun.AddComponent<NoDecals>();
+		GameObject barrel = new GameObject("barrel");
+		barrel.transform.parent = gun.transform;
+		barrel.AddComponent<Fire_Beam_Spot>();
+		// Two marks: one left by another weapon, one on this weapon's own body.
+		GameObject wall = new GameObject("wall mark");
+		GameObject mark = new GameObject("mark");
+		mark.transform.parent = wall.transform;
+		mark.tag = Table.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f();
+		mark.AddComponent<BoxCollider>();
+		GameObject own = new GameObject("own mark");
+		own.transform.parent = barrel.transform;
+		own.tag = mark.tag;
+		own.AddComponent<BoxCollider>();
+		GameObject hole = new GameObject("hole");
+		hole.AddComponent<PenetrateTime>();
+
+		EngineLoop.Step(5);
+		Assert.Equal(0f, barrel.transform.eulerAngles.z, 3);
+		Assert.True(wall == null);
+		Assert.True(own != null);
+		controller.StartFiring(GameText.ActionId(), 0);
+		EngineLoop.Step(10);
+		Assert.NotEqual(0f, barrel.transform.eulerAngles.z, 3);
+		EngineLoop.Step(30);
+		Assert.True(hole.activeSelf);
+		EngineLoop.Step(10);
+		Assert.False(hole.activeSelf);
 	}
 }
