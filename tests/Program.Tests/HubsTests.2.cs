@@ -104,6 +104,21 @@ public partial class HubsTests
 		Assert.False(EngineLoop.Quit);
 	}
 
+	[Fact]
+	public void OnAWebPlayerAtAnotherAddressTheStartEndsTheGame()
+	{
+		// A new game process: no object cache has woken yet.
+		EngineLoop.Reset();
+		GlobalObjectCache.instance = null;
+		EngineLoop.Platform = RuntimePlatform.WindowsWebPlayer;
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(1);
+		EngineLoop.Platform = RuntimePlatform.WindowsPlayer;
+
+		Assert.True(EngineLoop.Quit);
+	}
+
 	// The fifteen shadowed values of the global state and their checksums, as the writers keep them.
 	static readonly string[,] ShadowPairs = {
 		{ "805927ed", "824ccb49" }, { "baca1338", "653cea9e" }, { "4ba29162", "90085bd3" }, { "572c4f38", "03145348" },
