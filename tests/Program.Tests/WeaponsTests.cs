@@ -246,22 +246,13 @@ public class WeaponsTests
 		GameObject[] pool = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
 		pool[0] = shot;
 		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new GameObject[] { shooter };
-		try
-		{
-			EngineLoop.Step(40);
-			Assert.False(shot.activeSelf);
-			EngineLoop.Step(40);
-			Assert.True(shot.activeSelf);
-			Assert.Equal(new Vector3(10, 0.3f, 0), shot.transform.position);
-			// Its one shot fired, the shooter goes back to its pool.
-			Assert.False(shooter.activeSelf);
-		}
-		finally
-		{
-			pool[0] = null;
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[0] = false;
-		}
+		EngineLoop.Step(40);
+		Assert.False(shot.activeSelf);
+		EngineLoop.Step(40);
+		Assert.True(shot.activeSelf);
+		Assert.Equal(new Vector3(10, 0.3f, 0), shot.transform.position);
+		// Its one shot fired, the shooter goes back to its pool.
+		Assert.False(shooter.activeSelf);
 	}
 
 	[Fact]
