@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 
 // Part P1: the start, login, web back-end and multiplayer networking.
-public class NetworkingTests
+public partial class NetworkingTests
 {
 	public NetworkingTests()
 	{

@@ -1,0 +1,180 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using SmartFoxStandIn;
+using UnityEngine;
+using Xunit;
+
+// Part P1, the start's jobs: boot, site lock and guard, object cache, boot script, the page's calls.
+public partial class NetworkingTests
+{
+	/// <summary>The page's calls and the launcher's login land in Main's statics: each test starts with none.</summary>
+	static void ResetMain()
+	{
+		Main.userId = 0;
+		Main.password = Main.session = string.Empty;
+		Main.serverKey = Strings.DefaultKey();
+		Main.serverKeySet = Main.filesUrlSet = Main.mpServersSet = Main.mpPortsSet = Main.cdPortsSet = false;
+	}
+
+	/// <summary>The game scene as the host builds it, in a player that reads no launch argument (the editor).</summary>
+	static void Scene(RuntimePlatform platform = RuntimePlatform.WindowsEditor)
+	{
+		ResetMain();
+		EngineLoop.Platform = platform;
+		EngineLoop.Levels["Game"] = HostProgram.BuildStart;
+		Application.LoadLevel("Game");
+		EngineLoop.Step(1);
+	}
+
+	[Fact]
+	public void GameMainFixesCultureAndFrameRateLogsWarningsToTheFileAndRunsTheManagerEachFrame()
+	{
+		CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+		try
+		{
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			Scene();
+			Assert.Equal(60, Application.targetFrameRate);
+			Assert.Equal(CultureInfo.InvariantCulture, Thread.CurrentThread.CurrentCulture);
+
+			string warning = "warning " + Guid.NewGuid();
+			Debug.LogWarning(warning);
+			Assert.Contains(warning, File.ReadAllText(GameLogFile.logPath));
+
+			int rounds = GameManager.roundsEnded;
+			GameManager.EndRound();
+			EngineLoop.Step(1);
+			Assert.Equal(rounds + 1, GameManager.roundsEnded);
+		}
+		finally
+		{
+			Thread.CurrentThread.CurrentCulture = culture;
+		}
+	}
+
+	[Fact]
+	public void WebPlayerOnAnotherSiteEndsInTheSiteLocksFatalError()
+	{
+		Scene(RuntimePlatform.WindowsWebPlayer);
+		Assert.True(EngineLoop.Quit);
+		Assert.Contains("Error: " + ProtectedStrings.SiteLockMessage(), EngineLoop.Log);
+	}
+
+	[Fact]
+	public void GuardChecksTheStorageKeyEveryFiveAndAHalfSecondsAfterBegin()
+	{
+		Scene();
+		GameObject.Find("GameStartup").GetComponent<GameStartup>().Begin(null, null, null);
+		EngineLoop.Step(280);
+		Assert.False(EngineLoop.Quit);
+
+		// The key the start-up stored is changed: the next check, 5.5 s after the first, ends the game.
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ProtectedStrings.StorageKey(), 2);
+		EngineLoop.Step(260);
+		Assert.False(EngineLoop.Quit);
+		EngineLoop.Step(20);
+		Assert.True(EngineLoop.Quit);
+	}
+
+	[Fact]
+	public void ObjectCacheFindsTheSceneObjectsAndTakesThePlayerForSlotZero()
+	{
+		Scene();
+		GlobalObjectCache cache = GlobalObjectCache.instance;
+		Assert.Same(GameObject.Find(ObjectNames.Hud()).GetComponent<HUD>(), cache.cached_hud);
+		Assert.Same(GameObject.Find(ObjectNames.SmartFoxHandler()).GetComponent<SmartFoxHandler>(), cache.cached_sfsHandler);
+		Assert.Same(GameObject.Find(ObjectNames.Sun()).GetComponent<Light>(), cache.cached_sunLight);
+		Assert.Same(Camera.main, cache.cached_mainCamera);
+		GameObject player = GameObject.Find(ObjectNames.Player());
+		Assert.Same(player, cache.cached_player0);
+		Assert.Same(player.GetComponent<Rigidbody>(), cache.cached_player0Rigidbody);
+		Assert.Same(player, DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]);
+	}
+
+	/// <summary>The process's own command line, which the boot script reads: the program and the launcher's argument.</summary>
+	static void CommandLine(params string[] arguments)
+	{
+		string[] line = new[] { Environment.GetCommandLineArgs()[0] }.Concat(arguments).ToArray();
+		typeof(Environment).GetField("s_commandLineArgs", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, line);
+	}
+
+	/// <summary>
+	/// The launcher's argument "7 TOKEN" (URL-escaped) in a desktop player: the id, then the token's
+	/// characters shifted back by five and dealt alternately to session and password, reach Main; the
+	/// game starts and logs in as 7. Quitting disconnects.
+	/// </summary>
+	[Fact]
+	public void BootScriptPassesTheLaunchersLoginOnAndDisconnectsOnQuit()
+	{
+		string[] line = Environment.GetCommandLineArgs();
+		GameServer server = GameServer.Listen("127.0.0.1", 9447);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			CommandLine(HostProgram.LauncherArgument("7", "f6g7"));
+			ResetMain();
+			EngineLoop.Levels["Game"] = () => { HostProgram.BuildStart(); new GameObject("Page").AddComponent<Page>().server = new[] { "127.0.0.1", "9447" }; };
+			Application.LoadLevel("Game");
+			EngineLoop.Step(5);
+			Assert.Equal(7, Main.userId);
+			Assert.Equal("ab", Main.session);
+			Assert.Equal("12", Main.password);
+			Assert.Equal("7", server.GetRoomList()[0].GetUserList().Single().GetName());
+
+			Application.Quit();
+			Assert.Empty(server.GetRoomList()[0].GetUserList());
+			Assert.False(GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected);
+		}
+		finally
+		{
+			typeof(Environment).GetField("s_commandLineArgs", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, line);
+			server.Stop();
+		}
+	}
+
+	[Fact]
+	public void BootScriptWithNoLauncherArgumentOpensThePageAndQuits()
+	{
+		string[] line = Environment.GetCommandLineArgs();
+		try
+		{
+			CommandLine();
+			Scene(RuntimePlatform.WindowsPlayer);
+			Assert.Equal(0, Main.userId);
+			Assert.Contains(EngineLoop.Log, entry => entry.StartsWith("OpenURL: "));
+			Assert.True(EngineLoop.Quit);
+		}
+		finally
+		{
+			typeof(Environment).GetField("s_commandLineArgs", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, line);
+		}
+	}
+
+	[Fact]
+	public void PagesKeysPortsServersAndLoginAreEachTakenOnce()
+	{
+		Scene();
+		SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+		foreach (string[] call in new[] { new[] { "127.0.0.1,127.0.0.2", "9339,9340", "843,844", "key", "7", "secret", "session" }, new[] { "x", "1", "2", "other", "8", "other", "other" } })
+		{
+			Main.SendMPServers(call[0]);
+			Main.SendMPPorts(call[1]);
+			Main.SendCDPorts(call[2]);
+			Main.SendServerKey(call[3]);
+			Main.SendUserID(int.Parse(call[4]));
+			Main.SendPassword(call[5]);
+			Main.SendSession(call[6]);
+		}
+		Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
+		Assert.Equal(new[] { "9339", "9340" }, session.serverPorts);
+		Assert.Equal(new[] { "843", "844" }, session.cdPorts);
+		Assert.Equal("key", Main.serverKey);
+		Assert.Equal(7, Main.userId);
+		Assert.Equal("secret", Main.password);
+		Assert.Equal("session", Main.session);
+	}
+}
