@@ -178,3 +178,101 @@ public partial class NetworkingTests
 		Assert.Equal("session", Main.session);
 	}
 }
+
+// Part P1: the SmartFox handler's events, through the game's own session and the server stand-in.
+public partial class NetworkingTests
+{
+	/// <summary>A profile as the game's own sync sends it (SmartFoxHandler.SyncRoutine): name, sequence, position x and z in tenths.</summary>
+	static System.Collections.Hashtable Profile(string name, int sequence, int x, int z)
+	{
+		var variables = new System.Collections.Hashtable();
+		foreach (string key in new[] { TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey(), PlayerDataKeys.DbId(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra15() }) variables[key] = 0;
+		foreach (string key in new[] { PlayerDataKeys.Body(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra14() }) variables[key] = string.Empty;
+		variables[TextKeys.PlayerNameKey()] = name;
+		variables[TextKeys.SequenceKey()] = sequence;
+		variables[PlayerDataKeys.PositionX()] = x;
+		variables[PlayerDataKeys.PositionY()] = z;
+		return variables;
+	}
+
+	static SmartFoxClientAPI.SmartFoxClient OtherUser(GameServer server, int port, string name)
+	{
+		var other = new SmartFoxClientAPI.SmartFoxClient();
+		other.Connect("127.0.0.1", port);
+		other.Login(NetStrings.zoneName(), name, string.Empty);
+		other.JoinRoom(server.GetRoomList()[0].GetId());
+		return other;
+	}
+
+	[Fact]
+	public void AdminMessagesAndAUserLeavingAreShownInChat()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9449);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			StartGame("127.0.0.1", "9449");
+			EngineLoop.Step(5);
+			server.SendAdminMessage("restart soon");
+			EngineLoop.Step(1);
+			Assert.True(ChatShows("restart soon"));
+
+			var other = OtherUser(server, 9449, "8");
+			other.SetUserVariables(Profile("8", 1, 0, 0));
+			EngineLoop.Step(5);
+			GameObject[] players = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+			Assert.True(players[1].activeSelf);
+
+			System.Collections.Hashtable leaving = Profile("8", 2, 0, 0);
+			leaving[TextKeys.LeaveKey()] = 1;
+			other.SetUserVariables(leaving);
+			EngineLoop.Step(2);
+			Assert.False(players[1].activeSelf);
+			Assert.True(ChatShows("8" + TextKeys.LeftMessage()));
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
+
+	/// <summary>
+	/// The server goes away: the session is cleared, the retry 5 s later finds nobody at the first
+	/// server and moves to the next, where the next retry logs in and joins. A logout there disconnects.
+	/// </summary>
+	[Fact]
+	public void ALostConnectionIsRetriedAtTheNextServerAndALogoutDisconnects()
+	{
+		GameServer first = GameServer.Listen("127.0.0.1", 9451);
+		first.AddRoom("Lobby", 20);
+		GameServer next = GameServer.Listen("127.0.0.1", 9452);
+		next.AddRoom("Other", 20);
+		try
+		{
+			StartGame("127.0.0.1,127.0.0.1", "9451,9452");
+			EngineLoop.Step(5);
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			Assert.True(session.isInRoom);
+
+			first.Stop();
+			EngineLoop.Step(1);
+			Assert.False(session.isConnected);
+			Assert.False(session.isInRoom);
+			EngineLoop.Step(260);
+			Assert.Equal(1, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+			Assert.True(ChatShows(NetStrings.connectionErrorMessage()));
+			EngineLoop.Step(260);
+			Assert.Equal("Other", session.MPFullGameName);
+
+			session.smartFox.Logout();
+			EngineLoop.Step(1);
+			Assert.False(session.smartFox.IsConnected());
+			Assert.Empty(next.GetRoomList()[0].GetUserList());
+		}
+		finally
+		{
+			first.Stop();
+			next.Stop();
+		}
+	}
+}
