@@ -38,6 +38,7 @@ public static class HostProgram {
         new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
         new[] { "ObjectNames.SmartFox", "SFSMultiplayer" },
         new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },
+        new[] { "GameNetworkSync", "GameNetworkSync" },
         new[] { "ObjectNames.ServerObject", "DFServerObject" },
         new[] { "Strings.StarterObjectName", "GameStarter" },
         new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },

@@ -276,3 +276,45 @@ public partial class NetworkingTests
 		}
 	}
 }
+
+// Part P1: the local state going out.
+public partial class NetworkingTests
+{
+	/// <summary>
+	/// Once the world is loaded, the local player's state (its position, masked) goes out each second
+	/// to the other user of the room, as an update signed over all before its checksum, with a counter that rises.
+	/// </summary>
+	[Fact]
+	public void NetworkSyncSendsTheLocalStateAsASignedUpdateEachSecond()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9453);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			GameNetworkSync.suppressUpdates = 0;
+			GameNetworkSync.sendingEnabled = true;
+			GameNetworkSync.encodedPositionX = SecureValue.Encode(12.5f);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+			StartGame("127.0.0.1", "9453");
+			var other = OtherUser(server, 9453, "8");
+			var updates = new System.Collections.Generic.List<string>();
+			other.AddEventListener(Sfs2X.Core.SFSEvent.OBJECT_RECEIVED, received => updates.Add((string)received["message"]));
+			EngineLoop.Step(110);
+			other.ProcessEventQueue();
+
+			Assert.Equal(125, GameNetworkSync.packet[NetKeys.KeyPositionX()]);
+			Assert.Equal(2, updates.Count);
+			for (int i = 0; i < 2; i++)
+			{
+				int cut = updates[i].LastIndexOf('$');
+				Assert.Equal(ValueGuard.Checksum(updates[i].Substring(0, cut)), updates[i].Substring(cut + 1));
+				Assert.EndsWith(NetStrings.CounterKey() + i, updates[i].Substring(0, cut));
+			}
+		}
+		finally
+		{
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+			server.Stop();
+		}
+	}
+}
