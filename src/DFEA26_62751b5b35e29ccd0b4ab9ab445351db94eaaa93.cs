@@ -424,6 +424,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 				DFEA26_ca39510810a5f7c6369a1d0f270d9577d0158216 = (int)(48 + DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642);
 			}
 		}
+		// The back-end queue goes out from here, one message at a time.
+		StartCoroutine(DFEA26_48e57d5e70fd0c60434ff422d59826b4254e6901());
 		// This runs on every platform, whether or not the standalone branch above was taken.
 		Application.ExternalEval(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_42be188136800976ace18198167649afb596134bf());
 	}

@@ -318,3 +318,109 @@ public partial class NetworkingTests
 		}
 	}
 }
+
+// Part P1: the back-end's requests and replies, against a back-end at this machine that answers as the reply check expects.
+public partial class NetworkingTests
+{
+	/// <summary>A back-end at this machine: each post is kept and answered with the next reply.</summary>
+	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted)
+	{
+		var listener = new System.Net.HttpListener();
+		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+		listener.Start();
+		System.Threading.Tasks.Task.Run(() =>
+		{
+			try
+			{
+				while (true)
+				{
+					System.Net.HttpListenerContext context = listener.GetContext();
+					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) posted.Add(body.ReadToEnd());
+					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Dequeue());
+					context.Response.OutputStream.Write(reply, 0, reply.Length);
+					context.Response.Close();
+				}
+			}
+			catch (Exception) { }
+		});
+		return listener;
+	}
+
+	/// <summary>Steps frames until the condition holds (the back-end answers in real time), at most 5 s.</summary>
+	static void StepUntil(Func<bool> condition)
+	{
+		var clock = System.Diagnostics.Stopwatch.StartNew();
+		while (!condition() && clock.ElapsedMilliseconds < 5000) { EngineLoop.Step(1); Thread.Sleep(2); }
+	}
+
+	/// <summary>A reply as the check reads it: pairs, then the hash over "pair&amp;" each and the salt.</summary>
+	static string SignedReply(params string[] pairs)
+	{
+		string query = string.Concat(pairs.Select(pair => pair + "&"));
+		string hash = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(query + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
+		return query + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3bb918f50910acf8f15d12467d042fa461a5eff3f() + "=" + hash;
+	}
+
+	/// <summary>
+	/// A request goes out as a form signed over its fields in order; a signed reply naming new game
+	/// servers (masked as the reply check unmasks them) replaces the list and starts again at the first;
+	/// a reply whose hash does not match ends the game. A plain form goes out as it is.
+	/// </summary>
+	[Fact]
+	public void BackEndRequestsAreSignedAndOnlySignedRepliesAreTaken()
+	{
+		var replies = new System.Collections.Generic.Queue<string>();
+		var posted = new System.Collections.Generic.List<string>();
+		System.Net.HttpListener backEnd = BackEnd(9455, replies, posted);
+		try
+		{
+			Scene();
+			Main.SendFilesUrl("http://127.0.0.1:9455/");
+			string id = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf() + "=1";
+			string servers = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
+			replies.Enqueue(SignedReply(id, servers));
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			StepUntil(() => session.serverIPs.Length == 2);
+
+			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> form = ServerForms.ParseQuery(posted[0]);
+			string[] values = form.Value.Select(Uri.UnescapeDataString).ToArray();
+			int signature = form.Key.IndexOf(FormKeys.SignatureField());
+			Assert.Equal("3", values[form.Key.IndexOf("0")]);
+			string signed = string.Concat(form.Key.Take(signature).Select((key, i) => key + "=" + values[i] + "&"));
+			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), values[signature]);
+			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
+			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+
+			string plainReply = null;
+			replies.Enqueue("plain");
+			ServerForms.Send("http://127.0.0.1:9455/", ServerForms.ParseQuery("a=1&b=2"), (Action<WWW>)(reply => plainReply = reply.text));
+			StepUntil(() => plainReply != null);
+			Assert.Equal("a=1&b=2", posted[1]);
+			Assert.False(EngineLoop.Quit);
+
+			replies.Enqueue(SignedReply(id, servers).Replace("=1&", "=2&"));
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			StepUntil(() => EngineLoop.Quit);
+			Assert.True(EngineLoop.Quit);
+		}
+		finally
+		{
+			backEnd.Stop();
+		}
+	}
+
+	[Fact]
+	public void ABackEndThatCannotBeReachedGivesWWWsErrorAndTheGameGoesOn()
+	{
+		Scene();
+		Main.SendFilesUrl("http://127.0.0.1:9/");
+		var message = (DFEA26_981e92c027540cae8bf56262707a20be3f334562)DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+		StepUntil(() => message.DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+		Assert.False(string.IsNullOrEmpty(message.reply.error));
+		Assert.Contains(message.reply.error, EngineLoop.Log);
+		Assert.False(EngineLoop.Quit);
+		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
+	}
+}
