@@ -61,7 +61,7 @@ public class SFSMultiplayer : MonoBehaviour {
 	public virtual void Connect(string connectKey, int serverIndex) {
 		connectRequested = true;
 		isTryingConnection = true;
-		accountName = Main.userId.ToString();
+		if (accountName.Length == 0) accountName = Main.userId.ToString();
 		if (smartFox == null) {
 			smartFox = new SmartFoxClient();
 			foreach (string type in new string[] { SFSEvent.CONNECTION, SFSEvent.CONNECTION_LOST, SFSEvent.LOGIN, SFSEvent.LOGOUT, SFSEvent.ROOM_LIST, SFSEvent.ROOM_ADD, SFSEvent.ROOM_JOIN, SFSEvent.JOIN_ROOM_ERROR, SFSEvent.CREATE_ROOM_ERROR, SFSEvent.USER_ENTER_ROOM, SFSEvent.USER_EXIT_ROOM, SFSEvent.USER_VARIABLES_UPDATE, SFSEvent.PUBLIC_MESSAGE, SFSEvent.ADMIN_MESSAGE, SFSEvent.OBJECT_RECEIVED, SFSEvent.ROUND_TRIP_RESPONSE }) {

@@ -336,7 +336,7 @@ public partial class NetworkingTests
 				{
 					System.Net.HttpListenerContext context = listener.GetContext();
 					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) posted.Add(body.ReadToEnd());
-					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Dequeue());
+					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Count > 0 ? replies.Dequeue() : string.Empty);
 					context.Response.OutputStream.Write(reply, 0, reply.Length);
 					context.Response.Close();
 				}
@@ -362,9 +362,9 @@ public partial class NetworkingTests
 	}
 
 	/// <summary>
-	/// A request goes out as a form signed over its fields in order; a signed reply naming new game
-	/// servers (masked as the reply check unmasks them) replaces the list and starts again at the first;
-	/// a reply whose hash does not match ends the game. A plain form goes out as it is.
+	/// A plain form goes out as it is. A request goes out as a form signed over its fields in order; a
+	/// reply whose hash does not match ends the game; a signed reply naming new game servers (masked as
+	/// the reply check unmasks them) replaces the list and starts again at the first.
 	/// </summary>
 	[Fact]
 	public void BackEndRequestsAreSignedAndOnlySignedRepliesAreTaken()
@@ -374,17 +374,31 @@ public partial class NetworkingTests
 		System.Net.HttpListener backEnd = BackEnd(9455, replies, posted);
 		try
 		{
+			// Nothing else waits in the back-end queue, and quitting sends no final report first.
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
 			Scene();
 			Main.SendFilesUrl("http://127.0.0.1:9455/");
 			string id = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf() + "=1";
 			string servers = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
-			replies.Enqueue(SignedReply(id, servers));
+			string plainReply = null;
+			replies.Enqueue("plain");
+			ServerForms.Send("http://127.0.0.1:9455/", ServerForms.ParseQuery("a=1&b=2"), (Action<WWW>)(reply => plainReply = reply.text));
+			StepUntil(() => plainReply != null);
+			Assert.Equal("a=1&b=2", posted[0]);
+
 			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
 			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
+			replies.Enqueue(SignedReply(id, servers).Replace("=1&", "=2&"));
+			replies.Enqueue(SignedReply(id, servers));
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			StepUntil(() => EngineLoop.Quit);
+			Assert.True(EngineLoop.Quit);
+			Assert.Empty(session.serverIPs);
+
 			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
 			StepUntil(() => session.serverIPs.Length == 2);
-
-			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> form = ServerForms.ParseQuery(posted[0]);
+			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> form = ServerForms.ParseQuery(posted[2]);
 			string[] values = form.Value.Select(Uri.UnescapeDataString).ToArray();
 			int signature = form.Key.IndexOf(FormKeys.SignatureField());
 			Assert.Equal("3", values[form.Key.IndexOf("0")]);
@@ -392,18 +406,6 @@ public partial class NetworkingTests
 			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), values[signature]);
 			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
 			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
-
-			string plainReply = null;
-			replies.Enqueue("plain");
-			ServerForms.Send("http://127.0.0.1:9455/", ServerForms.ParseQuery("a=1&b=2"), (Action<WWW>)(reply => plainReply = reply.text));
-			StepUntil(() => plainReply != null);
-			Assert.Equal("a=1&b=2", posted[1]);
-			Assert.False(EngineLoop.Quit);
-
-			replies.Enqueue(SignedReply(id, servers).Replace("=1&", "=2&"));
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
-			StepUntil(() => EngineLoop.Quit);
-			Assert.True(EngineLoop.Quit);
 		}
 		finally
 		{
@@ -414,6 +416,7 @@ public partial class NetworkingTests
 	[Fact]
 	public void ABackEndThatCannotBeReachedGivesWWWsErrorAndTheGameGoesOn()
 	{
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
 		Scene();
 		Main.SendFilesUrl("http://127.0.0.1:9/");
 		var message = (DFEA26_981e92c027540cae8bf56262707a20be3f334562)DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
@@ -422,5 +425,149 @@ public partial class NetworkingTests
 		Assert.Contains(message.reply.error, EngineLoop.Log);
 		Assert.False(EngineLoop.Quit);
 		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
+	}
+}
+
+// Part P1: status report, chat window, multiplayer windows, share link and counters.
+public partial class NetworkingTests
+{
+	[Fact]
+	public void StatusReporterReportsTheStateAndThePlayersPositionWithWhatCameSinceTheLastReport()
+	{
+		Scene();
+		var reporter = new GameObject("reporter").AddComponent<StatusReporter>();
+		StatusReporter.pendingCount = 0;
+		StateData.Primary = 3;
+		StateData.Secondary = 4;
+		GlobalObjectCache.instance.cached_player0.transform.position = new Vector3(12.5f, 1, 30);
+		StatusReporter.AddCount(2);
+		StatusReporter.AddCount(-1);
+		StatusReporter.AddCount(3);
+
+		Assert.Equal(MessagePrefix.StatePrefix() + "3^4", reporter.BuildStateMessage());
+		Assert.True(reporter.HasPending());
+		Assert.Equal(MessagePrefix.PositionPrefix() + "5^(12.5,2,30)", reporter.BuildPositionMessage());
+		Assert.False(reporter.HasPending());
+	}
+
+	/// <summary>Enter on an empty field opens the chat box, a typed line and Enter show it and close the box; the chat window frees the cursor and pins the player, closing locks it again.</summary>
+	[Fact]
+	public void ChatOpensOnEnterShowsTheTypedLineAndLocksTheCursorWhenClosed()
+	{
+		Scene();
+		ChatBox box = UnityEngine.Object.FindObjectsOfType<ChatBox>()[0];
+		EngineLoop.SetKey(KeyCode.Return, true);
+		EngineLoop.Step(1);
+		EngineLoop.SetKey(KeyCode.Return, false);
+		Assert.True(box.chatIsActive);
+		Assert.True(box.chatBoxBackground.activeSelf);
+
+		box.chatBoxInputField.text = "hello there";
+		EngineLoop.Step(1);
+		EngineLoop.SetKey(KeyCode.Return, true);
+		EngineLoop.Step(1);
+		EngineLoop.SetKey(KeyCode.Return, false);
+		Assert.False(box.chatIsActive);
+		Assert.True(ChatShows("hello there"));
+		Assert.Equal(string.Empty, box.chatBoxInputField.text);
+
+		MPGameControl.menuOpen = false;
+		Rigidbody body = GlobalObjectCache.instance.cached_player0.GetComponent<Rigidbody>();
+		MPGameControl.OpenChat();
+		Assert.True(Screen.showCursor);
+		Assert.Equal(99999f, body.mass);
+		MPGameControl.CloseChat();
+		Assert.False(Screen.showCursor);
+		Assert.True(MPGameControl.cursorLocked);
+		Assert.Equal(20f, body.mass);
+	}
+
+	/// <summary>
+	/// A disconnect pins the player and opens the login window; its button logs in again as the name
+	/// typed, its other buttons play alone or quit. The follow window follows the name typed.
+	/// </summary>
+	[Fact]
+	public void MultiplayerWindowsFollowAPlayerAndLogInAgainAfterADisconnect()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9457);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			MultiplayerGui.disconnected = false;
+			MultiplayerGui.CloseAllWindows();
+			StartGame("127.0.0.1", "9457");
+			EngineLoop.Step(5);
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+
+			MultiplayerGui.showFollowWindow = 1;
+			EngineLoop.Type(GuiText.FollowFieldName(), "friend");
+			EngineLoop.Click(GuiText.FollowButton());
+			MultiplayerGui.DrawFollowWindow();
+			Assert.Equal("friend", session.MPInstanceFollow);
+			Assert.Equal(0, MultiplayerGui.showFollowWindow);
+			MultiplayerGui.DrawStatusBar();
+			Assert.Contains(GuiText.StatusBarText(), EngineLoop.Labels);
+
+			session.DisconnectFromMP();
+			MultiplayerGui.OnDisconnected();
+			Assert.Equal(99999f, GlobalObjectCache.instance.cached_player0.GetComponent<Rigidbody>().mass);
+			Assert.Equal(GuiText.DisconnectedText(), MessageBox.text);
+			MultiplayerGui.OnDisconnectedWithMessage("ignored: the first disconnect is shown");
+			Assert.Equal(0, MultiplayerGui.showDisconnectWindow);
+
+			EngineLoop.Type(GuiText.UsernameFieldName(), "9");
+			EngineLoop.Click(GuiText.LoginButton());
+			MultiplayerGui.DrawLoginWindow();
+			EngineLoop.Step(5);
+			Assert.Equal(0, MultiplayerGui.showLoginWindow);
+			Assert.Equal("9", server.GetRoomList()[0].GetUserList().Single().GetName());
+
+			MultiplayerGui.showLoginWindow = 1;
+			EngineLoop.Click(GuiText.LoginOptionA());
+			MultiplayerGui.DrawLoginWindow();
+			Assert.True(session.singlePlayerOn);
+			MultiplayerGui.showLoginWindow = 1;
+			EngineLoop.Click(GuiText.LoginOptionB());
+			MultiplayerGui.DrawLoginWindow();
+			Assert.True(EngineLoop.Quit);
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
+
+	/// <summary>The share link opens only while its prompt is up, out of full screen; the reward is granted once a session; clicks and collections are counted by key.</summary>
+	[Fact]
+	public void ShareLinkOpensWhileItsPromptIsUpTheRewardComesOnceAndClicksAreCounted()
+	{
+		Scene();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		string granted = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821f();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
+		Assert.Equal("1", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(granted));
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(granted, 0);
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
+		Assert.Equal("0", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(granted));
+
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_8b1e00d37b7e2375858bda42d79314fe274662df();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("OpenURL: "));
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_c72a4c9085b4b5035c9223da5b53e06f6da42111();
+		Screen.fullScreen = true;
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+		Assert.Contains(EngineLoop.Log, line => line.StartsWith("OpenURL: "));
+		Assert.False(Screen.fullScreen);
+
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
+		DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.CountClick("bag");
+		DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.CountClick("bag");
+		DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.CountCollector(3);
+		Assert.Equal(2, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a03b275a21aae45c1606d3901dd3e986a2d4ee78["bag"]);
+		Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_7f8b121e20cb41b0785f236187f82dedeb44ea79[3]);
+		// Opening the link holds the flag that other actions (a box search) wait on: put back.
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 	}
 }
