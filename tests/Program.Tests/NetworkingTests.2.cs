@@ -111,13 +111,13 @@ public partial class NetworkingTests
 	public void BootScriptPassesTheLaunchersLoginOnAndDisconnectsOnQuit()
 	{
 		string[] line = Environment.GetCommandLineArgs();
-		GameServer server = GameServer.Listen("127.0.0.1", 9447);
+		GameServer server = GameServer.Listen("127.0.0.1", 9459);
 		server.AddRoom("Lobby", 20);
 		try
 		{
 			CommandLine(HostProgram.LauncherArgument("7", "f6g7"));
 			ResetMain();
-			EngineLoop.Levels["Game"] = () => { HostProgram.BuildStart(); new GameObject("Page").AddComponent<Page>().server = new[] { "127.0.0.1", "9447" }; };
+			EngineLoop.Levels["Game"] = () => { HostProgram.BuildStart(); new GameObject("Page").AddComponent<Page>().server = new[] { "127.0.0.1", "9459" }; };
 			Application.LoadLevel("Game");
 			EngineLoop.Step(5);
 			Assert.Equal(7, Main.userId);

@@ -80,4 +80,653 @@ public class PlayerControlTests
 		Assert.Equal(-15f, camera.transform.position.x, 2);
 		Assert.Equal(0f, camera.transform.position.z, 2);
 	}
+
+	// The scene's object cache (inactive, so its own lookups do not run) with the main camera, the
+	// settings, the security checker that the secure store's environment check looks for (with its
+	// flag set, so tests begin behind that check), and the spawned player as the scene holds it:
+	// body, stats, motor, weapons and the input controller.
+	static GameObject SpawnedPlayer()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		var camera = new GameObject("camera");
+		camera.tag = "MainCamera";
+		cache.cached_mainCamera = camera.AddComponent<Camera>();
+		new GameObject("settings").AddComponent<GameSettings>();
+		cache.cached_securityChecker = new GameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df());
+		SecureValueStore.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(), 1);
+		SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
+		GameObject player = cache.cached_player0 = new GameObject(ObjectNames.Player());
+		player.AddComponent<Rigidbody>();
+		player.AddComponent<PlayerStats>();
+		player.AddComponent<PlayerMotor>();
+		player.AddComponent<WeaponController>();
+		player.AddComponent<FPSInputController>();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+		GameState.playerDead = GameState.countdownActive = 0;
+		MPMenu.inGameMenuOpen = 0;
+		HUD.hasQuit = false;
+		RunData.finished[0] = false;
+		Progress.stage = 0;
+		WorldState.inCombat = false;
+		return player;
+	}
+
+	static string Prompt()
+	{
+		return DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.promptText;
+	}
+
+	[Fact]
+	public void KeysWalkTheSpawnedPlayerAndWorkTheWeaponInHand()
+	{
+		GameObject player = SpawnedPlayer();
+		WeaponController weapons = player.GetComponent<WeaponController>();
+		EngineLoop.SetAxis(GameText.HorizontalAxis(), 1);
+		EngineLoop.SetButton(GameText.FireButton(), true);
+		EngineLoop.SetButton(GameText.Slot2Button(), true);
+		EngineLoop.Step(50);
+		// The keys are read in the first frame's update, after its physics step: 49 steps of 0.02 s
+		// at the motor's walk speed of 2.3, the input scaled to 0.895.
+		Assert.Equal(49 * 0.02f * 2.3f * 0.895f, player.transform.position.x, 3);
+		Assert.True(weapons.isFiring);
+		Assert.Equal(2, weapons.currentSlot);
+
+		EngineLoop.SetButton(GameText.FireButton(), false);
+		EngineLoop.SetButton(GameText.ReloadButton(), true);
+		EngineLoop.Step(1);
+		Assert.False(weapons.isFiring);
+		Assert.True(weapons.weaponIsReloading);
+	}
+
+	[Fact]
+	public void NoInputReachesThePlayerBeforeItSpawnedOrWithTheMenuOpen()
+	{
+		GameObject player = SpawnedPlayer();
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
+		EngineLoop.Step(10);
+		Assert.Equal(Vector3.zero, player.transform.position);
+
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+		EngineLoop.SetButton(GameText.MenuButton(), true);
+		EngineLoop.Step(10);
+		Assert.Equal(1, HUD.menuState);
+		Assert.Equal(Vector3.zero, player.transform.position);
+	}
+
+	[Fact]
+	public void ShiftAndQuitCountFiveSecondsThenEndTheRunAndPinThePlayer()
+	{
+		GameObject player = SpawnedPlayer();
+		EngineLoop.SetButton(GameText.QuitButton(), true);
+		EngineLoop.SetKey(KeyCode.LeftShift, true);
+		EngineLoop.Step(2);
+		EngineLoop.SetButton(GameText.QuitButton(), false);
+		Assert.Equal(GameText.QuitCountdownMessage() + 5 + GameText.SecondsSuffix(), Prompt());
+		EngineLoop.Step(240);
+		Assert.False(HUD.hasQuit);
+		EngineLoop.Step(20);
+		Assert.True(HUD.hasQuit);
+		Assert.True(RunData.finished[0]);
+		Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
+		Assert.Equal(GameText.QuitDoneMessage(), Prompt());
+		Assert.False(EngineLoop.Quit);
+
+		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
+		EngineLoop.Step(10);
+		Assert.Equal(Vector3.zero, player.transform.position);
+	}
+
+	[Fact]
+	public void ATravelPressCancelsTheRunningCountdown()
+	{
+		SpawnedPlayer();
+		EngineLoop.SetButton(GameText.RespawnButton(), true);
+		EngineLoop.Step(2);
+		EngineLoop.SetButton(GameText.RespawnButton(), false);
+		Assert.Equal(1, GameState.countdownActive);
+		EngineLoop.SetButton(GameText.TravelButton(), true);
+		EngineLoop.Step(60);
+		Assert.Equal(GameText.RespawnCancelledMessage(), Prompt());
+		Assert.Equal(0, GameState.countdownActive);
+	}
+
+	[Fact]
+	public void NoCountdownStartsInCombatFromStageThree()
+	{
+		SpawnedPlayer();
+		Progress.stage = 3;
+		WorldState.inCombat = true;
+		EngineLoop.SetButton(GameText.RespawnButton(), true);
+		EngineLoop.Step(2);
+		Assert.Equal(0, GameState.countdownActive);
+		Assert.Equal(GameText.BusyMessage(), Prompt());
+	}
+
+	// The player body as its prefab holds it: the two voice children, collider, body, handler,
+	// animation side, weapons (with the turn factors a weapon's aim file gives, masked) and the
+	// movement component, with its direction and aim-math objects and its empty-energy sound.
+	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		var body = new GameObject("body");
+		body.SetActive(false);
+		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
+		{
+			var sound = new GameObject(voice);
+			sound.transform.parent = body.transform;
+			sound.AddComponent<AudioSource>();
+		}
+		body.AddComponent<BoxCollider>();
+		body.AddComponent<Rigidbody>();
+		body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+		body.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		WeaponController weapons = body.AddComponent<WeaponController>();
+		weapons.wTurnSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		weapons.wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		var movement = body.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		movement.playerDirectionObject = new GameObject("direction").transform;
+		movement.playerMathObject = new GameObject("math").transform;
+		movement.energyDepleteEffect = body.AddComponent<AudioSource>();
+		body.SetActive(true);
+		EngineLoop.Step(1);
+		return movement;
+	}
+
+	// One move order a fixed step, as the AI that drives a body gives it.
+	static void MoveAlong(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement, Vector3 direction, int steps)
+	{
+		for (int i = 0; i < steps; i++)
+		{
+			movement.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(direction, 0, 0);
+			EngineLoop.Step(1);
+		}
+	}
+
+	[Fact]
+	public void ARunGoesAtRunSpeedOnStaminaAndAnEmptyBarPlaysItsSound()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3.6f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.True(movement.runOn);
+
+		MoveAlong(movement, Vector3.forward, 50);
+		// Five a second while running; the bar loses 3 a second and gets 1.5 back.
+		Assert.Equal(5f, movement.transform.position.z, 2);
+		Assert.Equal(3.6f - 1.5f, movement.runEnergy, 2);
+		Assert.False(movement.energyDepleteEffect.isPlaying);
+
+		MoveAlong(movement, Vector3.forward, 100);
+		Assert.True(movement.energyDepleteEffect.isPlaying);
+		Assert.True(movement.runEnergy < 0.05f);
+	}
+
+	[Fact]
+	public void ANewRunNeedsATenthOfTheBarButARunningBodyKeepsGoing()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.False(movement.runOn);
+		MoveAlong(movement, Vector3.forward, 50);
+		// Walking, at three a second.
+		Assert.Equal(3f, movement.transform.position.z, 2);
+
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(4f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.True(movement.runOn);
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(0.001f, 0);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		Assert.False(movement.runOn);
+	}
+
+	[Fact]
+	public void ABodyTurnsTowardsItsHeadingAndIsPlacedFacingIt()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		var animation = movement.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		for (int i = 0; i < 60; i++)
+		{
+			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
+			EngineLoop.Step(1);
+		}
+		Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 1);
+		Assert.Equal(1, animation.turnDirection);
+		Assert.Same(movement.playerDirectionObject, animation.directionObject);
+
+		movement.DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(200);
+		Assert.Equal(200f, movement.playerDirectionObject.eulerAngles.y, 1);
+	}
+
+	// The player's sounds and body as its prefab holds them, with the scene's player manifest.
+	static Player PlayerSounds()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+		var body = new GameObject("player");
+		Player player = body.AddComponent<Player>();
+		player.footstepSource = body.AddComponent<AudioSource>();
+		player.playerRigidBody = body.AddComponent<Rigidbody>();
+		return player;
+	}
+
+	[Fact]
+	public void AStunHoldsForItsTimeAndAJumpIsCappedAtThreeUpwards()
+	{
+		Player player = PlayerSounds();
+		player.playerRigidBody.velocity = new Vector3(1, 8, 0);
+		EngineLoop.Step(1);
+		Assert.Equal(new Vector3(1, 3, 0), player.playerRigidBody.velocity);
+
+		player.Stun(0.5f);
+		player.Stun(5f);
+		EngineLoop.Step(24);
+		Assert.True(player.isPlayerStunned);
+		EngineLoop.Step(2);
+		Assert.False(player.isPlayerStunned);
+
+		player.PlayFootstep(1f);
+		Assert.True(player.footstepSource.isPlaying);
+		Assert.InRange(player.footstepSource.pitch, 0.8f, 1.21f);
+	}
+
+	[Fact]
+	public void AWalkSpeedAboveWhatTheLevelGivesIsReported()
+	{
+		Player player = PlayerSounds();
+		string report = StringTable.WalkCheckTag();
+		string before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report);
+		// Level 0, no speed modifier stored: 2.3 x 1.1 x 1.35.
+		player.VerifySpeed(2.3f * 1.1f * 1.35f, false);
+		Assert.Equal(before, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+		player.VerifySpeed(6f, false);
+		Assert.EndsWith("_6", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+	}
+
+	// A player's mover as its prefab holds it (body, the global manager child with its source),
+	// with the scene's multiplayer session in the object cache.
+	static PlayerMove Mover(Vector3 position)
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_sfsMultiplayer = cacheObject.AddComponent<SFSMultiplayer>();
+		var body = new GameObject("player");
+		body.SetActive(false);
+		var manager = new GameObject(StringTable.globalManagerName());
+		manager.transform.parent = body.transform;
+		manager.AddComponent<AudioSource>();
+		body.AddComponent<Rigidbody>();
+		PlayerMove mover = body.AddComponent<PlayerMove>();
+		body.transform.position = position;
+		body.SetActive(true);
+		return mover;
+	}
+
+	[Fact]
+	public void TheMoverPutsThePlayerBackInsideTheGroundsAndPublishesWhereItStands()
+	{
+		PlayerMove mover = Mover(new Vector3(200, 0, 5));
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = mover.gameObject;
+		EngineLoop.Step(2);
+		Assert.Equal(new Vector3(192, 0, 10), mover.transform.position);
+		Assert.Equal(192f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerX);
+		Assert.Equal(10f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerZ);
+	}
+
+	[Fact]
+	public void AMoverThatIsNotItsNumbersRegisteredPlayerRemovesItself()
+	{
+		PlayerMove mover = Mover(new Vector3(50, 0, 50));
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("registered");
+		EngineLoop.Step(2);
+		Assert.True(mover.gameObject == null);
+	}
+
+	[Fact]
+	public void AnotherPlayersBodyStepsTowardsTheSentPlaceAndSnapsWhenFarOff()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553 = 1f;
+		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 0.5f, 0);
+		EngineLoop.Step(1);
+		// One frame at walk speed 3.
+		Assert.Equal(0.06f, movement.transform.position.z, 3);
+
+		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 5f, 0);
+		EngineLoop.Step(1);
+		Assert.Equal(5f, movement.transform.position.z, 3);
+	}
+
+	// The player controller as the player prefab holds it: its model group child with the colour
+	// shifter's source, and the scene's network, lobby and animation-story parts it reads.
+	static PlayerController Controller(GameObject player)
+	{
+		var model = new GameObject(Names.modelGroup_String());
+		model.transform.parent = player.transform;
+		model.AddComponent<AudioSource>();
+		PlayerController controller = player.AddComponent<PlayerController>();
+		controller.sM_GameNetwork = player.AddComponent<GameNetwork>();
+		controller.sM_LobbyState = player.AddComponent<LobbyState>();
+		controller.sm_AnimStory = player.AddComponent<AnimStory>();
+		return controller;
+	}
+
+	[Fact]
+	public void ARecallCountsDownThenPutsThePlayerOnASpawnTileFacingItsWay()
+	{
+		GameObject player = SpawnedPlayer();
+		player.SetActive(false);
+		PlayerController controller = Controller(player);
+		DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 heading = player.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		player.SetActive(true);
+		player.transform.position = new Vector3(90, 0, 90);
+		new GameObject("spawner").AddComponent<PlayerSpawner>();
+		SpawnTile tile = new GameObject("tile").AddComponent<SpawnTile>();
+		tile.yHeightBonus = 0.4f;
+		tile.transform.position = new Vector3(30, 7, 40);
+		tile.transform.eulerAngles = new Vector3(0, 120, 0);
+		WorldState.isIndoors = false;
+
+		EngineLoop.SetButton(GameText.RecallButton(), true);
+		EngineLoop.Step(2);
+		EngineLoop.SetButton(GameText.RecallButton(), false);
+		Assert.Equal(GameText.RecallCountdownMessage() + 5 + GameText.SecondsSuffix(), Prompt());
+		EngineLoop.Step(260);
+
+		Assert.Equal(new Vector3(30, 0.5f, 40), player.transform.position);
+		Assert.Equal(120f, player.transform.eulerAngles.y, 2);
+		Assert.Equal(120, heading.heading);
+		Assert.Equal(Vector3.zero, player.GetComponent<Rigidbody>().velocity);
+		Assert.Equal(0, GameState.countdownActive);
+	}
+
+	[Fact]
+	public void TheAvatarsChangedPvpStatusReachesThePlayerController()
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		SmartFoxHandler handler = GlobalObjectCache.instance.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
+		var avatar = new GameObject("avatar");
+		avatar.SetActive(false);
+		avatar.AddComponent<Rigidbody>();
+		PlayerController controller = Controller(avatar);
+		var sync = avatar.AddComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
+		avatar.SetActive(true);
+		sync.DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(1, 0);
+		sync.MPScript = handler;
+		handler.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[1] = "2";
+
+		EngineLoop.Step(3);
+
+		Assert.Equal(2, controller.pvpStatus);
+	}
+
+	[Fact]
+	public void AfterTravelThePlayerIsParkedOutOfViewThenSetOnTheExitItCameBy()
+	{
+		GameObject player = SpawnedPlayer();
+		player.transform.position = new Vector3(5, 1, 5);
+		ExitTrigger exit = new GameObject("exit").AddComponent<ExitTrigger>();
+		exit.exitNum = 3;
+		exit.transform.position = new Vector3(60, 0, 70);
+		exit.transform.eulerAngles = new Vector3(0, 45, 0);
+		TravelState.exitNum = 3;
+		try
+		{
+			PlayerTravelScript travel = new GameObject("travel").AddComponent<PlayerTravelScript>();
+			travel.StartCoroutine(travel.PlacePlayerAfterTravel(false));
+			Assert.Equal(new Vector3(50, 999, 50), player.transform.position);
+			EngineLoop.Step(3);
+			Assert.Equal(new Vector3(60, 1, 70), player.transform.position);
+			Assert.Equal(45f, player.transform.eulerAngles.y, 2);
+		}
+		finally
+		{
+			TravelState.exitNum = 0;
+		}
+	}
+
+	// The main camera as the scene holds it (named as the code finds it, with its environment
+	// sound and light and its angle mover), the player in the object cache.
+	static MainCamera FollowCamera(GameObject player)
+	{
+		var cacheObject = new GameObject("cache");
+		cacheObject.SetActive(false);
+		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		GlobalObjectCache.instance.cached_player0 = player;
+		var camera = new GameObject(StringTable.CameraObjectName());
+		camera.SetActive(false);
+		MainCamera follow = camera.AddComponent<MainCamera>();
+		follow.enviromentSound = new GameObject("environment");
+		follow.enviromentSound.AddComponent<AudioSource>();
+		follow.enviromentSound.AddComponent<Light>();
+		follow.angleMover = new GameObject("angle mover").transform;
+		follow.sound_stairs = new AudioClip();
+		camera.SetActive(true);
+		return follow;
+	}
+
+	[Fact]
+	public void TheCameraFollowsFromBehindAndTurnsOverheadWhereTheEdgeDetectorMeetsAWall()
+	{
+		var player = new GameObject("player");
+		player.transform.position = new Vector3(10, 0, 20);
+		MainCamera follow = FollowCamera(player);
+		EngineLoop.Step(1);
+		Assert.Equal(new Vector3(10, 11, 16), follow.transform.position);
+		Assert.Equal(new Vector3(10, 11, 15.8f), follow.angleMover.position);
+
+		// The edge detector rides on the angle mover; a wall behind the player meets it.
+		follow.angleMover.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+		follow.angleMover.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+		follow.angleMover.gameObject.AddComponent<EdgeGroundDetector>();
+		var wall = new GameObject("wall");
+		wall.tag = StringTable.DetectedTag();
+		wall.AddComponent<BoxCollider>();
+		wall.transform.position = new Vector3(10, 11, 15.5f);
+		EngineLoop.Step(50);
+		Assert.Equal(1, follow.angleMoverIsColliding);
+		Assert.Equal(new Vector3(10, 11, 20), follow.transform.position);
+
+		follow.EnterStairs();
+		Assert.Same(follow.sound_stairs, follow.enviromentSound.GetComponent<AudioSource>().clip);
+		Assert.True(follow.enviromentSound.GetComponent<AudioSource>().isPlaying);
+	}
+
+	// An enemy in the enemy manifest's slot, as the manifest keeps it: body and its locomotion.
+	static EnemyLocomotion ManifestEnemy(int slot, Vector3 position, string state)
+	{
+		var enemy = new GameObject("enemy " + slot);
+		enemy.transform.position = position;
+		enemy.AddComponent<NewAttackSystem>().gotHit = true;
+		EnemyLocomotion locomotion = enemy.AddComponent<EnemyLocomotion>();
+		locomotion.animationMesh = enemy.AddComponent<Animation>();
+		locomotion.state = state;
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[slot] = enemy;
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[slot] = locomotion;
+		return locomotion;
+	}
+
+	[Fact]
+	public void ANoiseAlertsTheIdleEnemiesInRangeAndTurnsAHitOneOnThePlayer()
+	{
+		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+		var player = new GameObject("player");
+		EnemyLocomotion idle = ManifestEnemy(0, new Vector3(3, 0, 0), ControllerState.Idle());
+		EnemyLocomotion hit = ManifestEnemy(1, new Vector3(0, 0, 4), ControllerState.Hit());
+		EnemyLocomotion far = ManifestEnemy(2, new Vector3(0, 0, 11), ControllerState.Idle());
+
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 10, 3);
+
+		Assert.Equal(ControllerState.Alerted(), idle.state);
+		Assert.Equal(ControllerState.Idle(), hit.state);
+		Assert.Same(player, hit.targetPlayer);
+		Assert.Equal(3, hit.playerNum);
+		Assert.False(hit.GetComponent<NewAttackSystem>().gotHit);
+		Assert.Equal(ControllerState.Idle(), far.state);
+		Assert.Null(far.targetPlayer);
+		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+	}
+
+	// The player's model side as its prefab holds it: both gender models (mesh, two torso bones,
+	// cloak), the body it turns, the character and its linked animation, and the sounds.
+	static PlayerModelAnimation Model()
+	{
+		Player sounds = PlayerSounds();
+		GameObject body = sounds.gameObject;
+		body.SetActive(false);
+		body.AddComponent<PlayerCharacter>();
+		body.AddComponent<PlayerAnimation>();
+		PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
+		model.mainMale = new GameObject("male").transform;
+		model.animationMeshMale = model.mainMale.gameObject.AddComponent<Animation>();
+		model.animationTorsoMale = model.animationTorsoMale2 = model.animationCloakMale = new GameObject("male torso").transform;
+		model.mainFemale = new GameObject("female").transform;
+		model.animationMeshFemale = model.mainFemale.gameObject.AddComponent<Animation>();
+		model.animationTorsoFemale = model.animationTorsoFemale2 = model.animationCloakFemale = new GameObject("female torso").transform;
+		model.animationBody = new GameObject("body").transform;
+		body.SetActive(true);
+		return model;
+	}
+
+	[Fact]
+	public void TheModelWalksTurningToItsWayWithFootstepsInTheChosenGender()
+	{
+		PlayerModelAnimation model = Model();
+		// Any gender but the male one takes the female model.
+		model.SetGender(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f());
+		Assert.Same(model.animationMeshFemale, model.animationMesh);
+		Assert.Same(model.animationMeshFemale, model.GetComponent<PlayerAnimation>().animationMesh);
+		Assert.Equal(2, model.animationMesh[AnimationNames.UpperBody4()].layer);
+		Assert.Equal(0.01f, model.animationMesh[AnimationNames.UpperBody4()].speed);
+		Assert.Equal(5, model.animationMesh[AnimationNames.FullBody1()].layer);
+
+		// Facing the default way, a move to +x is shown backwards: the body turns to 270.
+		model.Move(new Vector3(1, 0, 0));
+		Assert.True(model.animationMesh.IsPlaying(AnimationNames.Walk()));
+		EngineLoop.Step(60);
+		Assert.True(model.mainMale == null);
+		Assert.Equal(270f, model.animationBody.eulerAngles.y, 0);
+		Assert.True(model.GetComponent<Player>().footstepSource.isPlaying);
+
+		model.Move(Vector3.zero);
+		Assert.True(model.animationMesh.IsPlaying(AnimationNames.Idle()));
+	}
+
+	[Fact]
+	public void ARotatingCharacterIsHeldToFiveOnEachAxis()
+	{
+		GameObject body = new GameObject("character");
+		Rigidbody rigidbody = body.AddComponent<Rigidbody>();
+		body.AddComponent<Animation_RotateCharacter>();
+		rigidbody.velocity = new Vector3(9, -7, 4);
+		EngineLoop.Step(1);
+		Assert.Equal(new Vector3(5, -5, 4), rigidbody.velocity);
+	}
+
+	[Fact]
+	public void TheFirstStairZoneThePlayerStepsIntoClaimsItUntilHeLeavesIt()
+	{
+		PlayerState.CurrentStair = 0;
+		var player = new GameObject(ObjectNames.Player());
+		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Rigidbody>();
+		StairTrigger lower = Stair(2, new Vector3(0, 0, 0));
+		StairTrigger upper = Stair(3, new Vector3(0, 0, 0.5f));
+		EngineLoop.Step(2);
+		Assert.Equal(2, PlayerState.CurrentStair);
+
+		// Out of the lower zone, still in the upper one, which claims the stair on its next check.
+		player.transform.position = new Vector3(0, 0, 1.2f);
+		EngineLoop.Step(1);
+		Assert.Equal(0, PlayerState.CurrentStair);
+		EngineLoop.Step(1);
+		Assert.Equal(3, PlayerState.CurrentStair);
+	}
+
+	static StairTrigger Stair(int number, Vector3 position)
+	{
+		var zone = new GameObject("stair " + number);
+		zone.transform.position = position;
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		StairTrigger stair = zone.AddComponent<StairTrigger>();
+		stair.stairNum = number;
+		return stair;
+	}
+
+	[Fact]
+	public void AnEnergyTransferZoneCarriesThePlayerTheWayHeWentUntilHeLeavesIt()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		GameObject body = movement.gameObject;
+		body.name = "LookObject0";
+		body.tag = "Player";
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = body.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		GlobalObjectCache.instance.cached_player0Handler = handler;
+		handler.xAxis = 1;
+		body.transform.position = new Vector3(-3, 0, 0);
+		var zone = new GameObject("zone");
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		zone.AddComponent<clear_component>().hType = "energytransfer";
+		zone.transform.localScale = new Vector3(4, 1, 4);
+
+		body.transform.position = Vector3.zero;
+		EngineLoop.Step(2);
+		Assert.Contains(zone.GetComponent<clear_component>(), HazardManager.instance.activePortals);
+		EngineLoop.Step(48);
+		// Carried at the player's own speed along x, give or take the zone's random nudge of 0.4.
+		Assert.InRange(body.transform.position.x, 0.5f, 1.5f);
+		Assert.Equal(1.5f, movement.animationComponent.animSpeed);
+
+		body.transform.position = new Vector3(10, 0, 0);
+		EngineLoop.Step(2);
+		Assert.DoesNotContain(zone.GetComponent<clear_component>(), HazardManager.instance.activePortals);
+		EngineLoop.Step(10);
+		Assert.Equal(10f, body.transform.position.x, 3);
+	}
+
+	[Fact]
+	public void TheHeadingGoesToTheNearestOpenBarricadeOrStair()
+	{
+		handleKeys.timeSinceSortDown = -3f;
+		// The registries keep what earlier scenes registered.
+		DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762().Clear();
+		DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79().Clear();
+		var player = new GameObject("player");
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+		StairTrigger stair = Stair(1, new Vector3(3, 0, -4));
+		stair.transform.eulerAngles = new Vector3(0, 30, 0);
+		ExitTrigger closed = new GameObject("closed").AddComponent<ExitTrigger>();
+		closed.transform.position = new Vector3(1, 0, 0);
+		closed.isBarricaded = ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+		ExitTrigger open = new GameObject("open").AddComponent<ExitTrigger>();
+		open.transform.position = new Vector3(-2, 0, 3);
+		open.transform.eulerAngles = new Vector3(0, 60, 0);
+
+		handleKeys.doTimer();
+		Assert.Equal(-2f, handleKeys.targetX);
+		Assert.Equal(3f, handleKeys.targetZ);
+		Assert.Equal(60f, handleKeys.targetAngle, 2);
+
+		// Another search waits three seconds.
+		open.transform.position = new Vector3(-9, 0, 9);
+		handleKeys.doTimer();
+		Assert.Equal(-2f, handleKeys.targetX);
+		EngineLoop.Step(150);
+		handleKeys.doTimer();
+		Assert.Equal(3f, handleKeys.targetX);
+		Assert.Equal(30f, handleKeys.targetAngle, 2);
+	}
 }
