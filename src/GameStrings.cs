@@ -73,8 +73,8 @@ public class GameStrings {
 	public static string CombineSourceName_ = string.Empty;
 	public static string CombineSourceName() { return (CombineSourceName_ != string.Empty) ? CombineSourceName_ : (CombineSourceName_ = "GameStrings.CombineSourceName"); }
 	public static string Concat(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string CorpseSuffix_ = string.Empty;
-	public static string CorpseSuffix() { return (CorpseSuffix_ != string.Empty) ? CorpseSuffix_ : (CorpseSuffix_ = "GameStrings.CorpseSuffix"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string CorpseSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string CritAttribute_ = string.Empty;
 	public static string CritAttribute() { return (CritAttribute_ != string.Empty) ? CritAttribute_ : (CritAttribute_ = "GameStrings.CritAttribute"); }
 	public static string CriticalKey_ = string.Empty;
@@ -87,12 +87,12 @@ public class GameStrings {
 	public static string DamageSplitKey() { return (DamageSplitKey_ != string.Empty) ? DamageSplitKey_ : (DamageSplitKey_ = "GameStrings.DamageSplitKey"); }
 	public static string DeadKey_ = string.Empty;
 	public static string DeadKey() { return (DeadKey_ != string.Empty) ? DeadKey_ : (DeadKey_ = "GameStrings.DeadKey"); }
-	public static string DeadState_ = string.Empty;
-	public static string DeadState() { return (DeadState_ != string.Empty) ? DeadState_ : (DeadState_ = "GameStrings.DeadState"); }
-	public static string DeathPass_ = string.Empty;
-	public static string DeathPass() { return (DeathPass_ != string.Empty) ? DeathPass_ : (DeathPass_ = "GameStrings.DeathPass"); }
-	public static string DeathSoundSuffix_ = string.Empty;
-	public static string DeathSoundSuffix() { return (DeathSoundSuffix_ != string.Empty) ? DeathSoundSuffix_ : (DeathSoundSuffix_ = "GameStrings.DeathSoundSuffix"); }
+	// The death notice's key, as the hashed death passes it (its listeners check it).
+	public static string DeadState() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string DeathPass() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string DeathSoundSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	public static string DebuffAmountAttribute_ = string.Empty;
 	public static string DebuffAmountAttribute() { return (DebuffAmountAttribute_ != string.Empty) ? DebuffAmountAttribute_ : (DebuffAmountAttribute_ = "GameStrings.DebuffAmountAttribute"); }
 	public static string DebuffAttribute_ = string.Empty;
@@ -105,8 +105,8 @@ public class GameStrings {
 	public static string DefaultStatusLabel() { return (DefaultStatusLabel_ != string.Empty) ? DefaultStatusLabel_ : (DefaultStatusLabel_ = "GameStrings.DefaultStatusLabel"); }
 	public static string EasterEventName_ = string.Empty;
 	public static string EasterEventName() { return (EasterEventName_ != string.Empty) ? EasterEventName_ : (EasterEventName_ = "GameStrings.EasterEventName"); }
-	public static string EmptyAmmo_ = string.Empty;
-	public static string EmptyAmmo() { return (EmptyAmmo_ != string.Empty) ? EmptyAmmo_ : (EmptyAmmo_ = "GameStrings.EmptyAmmo"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string EmptyAmmo() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string EmptyMarker_ = string.Empty;
 	public static string EmptyMarker() { return (EmptyMarker_ != string.Empty) ? EmptyMarker_ : (EmptyMarker_ = "GameStrings.EmptyMarker"); }
 	public static string EnemyHitboxName_ = string.Empty;
@@ -200,8 +200,8 @@ public class GameStrings {
 	public static string KeySuffix() { return (KeySuffix_ != string.Empty) ? KeySuffix_ : (KeySuffix_ = "GameStrings.KeySuffix"); }
 	public static string KillFlagKey_ = string.Empty;
 	public static string KillFlagKey() { return (KillFlagKey_ != string.Empty) ? KillFlagKey_ : (KillFlagKey_ = "GameStrings.KillFlagKey"); }
-	public static string KillsKey_ = string.Empty;
-	public static string KillsKey() { return (KillsKey_ != string.Empty) ? KillsKey_ : (KillsKey_ = "GameStrings.KillsKey"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string KillsKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
 	public static string KnockbackMultiplierKey_ = string.Empty;
 	public static string KnockbackMultiplierKey() { return (KnockbackMultiplierKey_ != string.Empty) ? KnockbackMultiplierKey_ : (KnockbackMultiplierKey_ = "GameStrings.KnockbackMultiplierKey"); }
 	public static string LastSeenKey_ = string.Empty;
@@ -210,12 +210,12 @@ public class GameStrings {
 	public static string LoadedBlockName() { return (LoadedBlockName_ != string.Empty) ? LoadedBlockName_ : (LoadedBlockName_ = "GameStrings.LoadedBlockName"); }
 	public static string LoadedSceneRoot_ = string.Empty;
 	public static string LoadedSceneRoot() { return (LoadedSceneRoot_ != string.Empty) ? LoadedSceneRoot_ : (LoadedSceneRoot_ = "GameStrings.LoadedSceneRoot"); }
-	public static string LootPrefix_ = string.Empty;
-	public static string LootPrefix() { return (LootPrefix_ != string.Empty) ? LootPrefix_ : (LootPrefix_ = "GameStrings.LootPrefix"); }
-	public static string LootSuffix_ = string.Empty;
-	public static string LootSuffix() { return (LootSuffix_ != string.Empty) ? LootSuffix_ : (LootSuffix_ = "GameStrings.LootSuffix"); }
-	public static string Male_ = string.Empty;
-	public static string Male() { return (Male_ != string.Empty) ? Male_ : (Male_ = "GameStrings.Male"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string LootPrefix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string LootSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string Male() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MarkerTag_ = string.Empty;
 	public static string MarkerTag() { return (MarkerTag_ != string.Empty) ? MarkerTag_ : (MarkerTag_ = "GameStrings.MarkerTag"); }
 	public static string MaxScaleKey_ = string.Empty;
@@ -306,8 +306,8 @@ public class GameStrings {
 	public static string SelfDestructTimeKey() { return (SelfDestructTimeKey_ != string.Empty) ? SelfDestructTimeKey_ : (SelfDestructTimeKey_ = "GameStrings.SelfDestructTimeKey"); }
 	public static string Separator_ = string.Empty;
 	public static string Separator() { return (Separator_ != string.Empty) ? Separator_ : (Separator_ = "GameStrings.Separator"); }
-	public static string ShotgunType_ = string.Empty;
-	public static string ShotgunType() { return (ShotgunType_ != string.Empty) ? ShotgunType_ : (ShotgunType_ = "GameStrings.ShotgunType"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string ShotgunType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string SinglePrefix_ = string.Empty;
 	public static string SinglePrefix() { return (SinglePrefix_ != string.Empty) ? SinglePrefix_ : (SinglePrefix_ = "GameStrings.SinglePrefix"); }
 	public static string SirenEventName_ = string.Empty;

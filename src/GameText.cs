@@ -1,8 +1,8 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
 public class GameText {
-	public static string ActionId_ = string.Empty;
-	public static string ActionId() { return (ActionId_ != string.Empty) ? ActionId_ : (ActionId_ = "GameText.ActionId"); }
+	// The key the input's weapon calls pass, as its hashed twin passes it (the weapons check it).
+	public static string ActionId() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string BusyMessage_ = string.Empty;
 	public static string BusyMessage() { return (BusyMessage_ != string.Empty) ? BusyMessage_ : (BusyMessage_ = "GameText.BusyMessage"); }
 	public static string CrouchAltButton_ = string.Empty;

@@ -6,8 +6,8 @@ public class Keys {
 	public static string AnyLocation() { return (AnyLocation_ != string.Empty) ? AnyLocation_ : (AnyLocation_ = "Keys.AnyLocation"); }
 	public static string BeastPerSleepIntensity_ = string.Empty;
 	public static string BeastPerSleepIntensity() { return (BeastPerSleepIntensity_ != string.Empty) ? BeastPerSleepIntensity_ : (BeastPerSleepIntensity_ = "Keys.BeastPerSleepIntensity"); }
-	public static string BlastGunType_ = string.Empty;
-	public static string BlastGunType() { return (BlastGunType_ != string.Empty) ? BlastGunType_ : (BlastGunType_ = "Keys.BlastGunType"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string BlastGunType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string BlueBlood_ = string.Empty;
 	public static string BlueBlood() { return (BlueBlood_ != string.Empty) ? BlueBlood_ : (BlueBlood_ = "Keys.BlueBlood"); }
 	public static string BlueBloodSpot_ = string.Empty;
@@ -48,12 +48,12 @@ public class Keys {
 	public static string DarkWonder() { return (DarkWonder_ != string.Empty) ? DarkWonder_ : (DarkWonder_ = "Keys.DarkWonder"); }
 	public static string DarkWorld_ = string.Empty;
 	public static string DarkWorld() { return (DarkWorld_ != string.Empty) ? DarkWorld_ : (DarkWorld_ = "Keys.DarkWorld"); }
-	public static string DeathCode_ = string.Empty;
-	public static string DeathCode() { return (DeathCode_ != string.Empty) ? DeathCode_ : (DeathCode_ = "Keys.DeathCode"); }
-	public static string DeathPass_ = string.Empty;
-	public static string DeathPass() { return (DeathPass_ != string.Empty) ? DeathPass_ : (DeathPass_ = "Keys.DeathPass"); }
-	public static string DeathSound_ = string.Empty;
-	public static string DeathSound() { return (DeathSound_ != string.Empty) ? DeathSound_ : (DeathSound_ = "Keys.DeathSound"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string DeathCode() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string DeathPass() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string DeathSound() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	public static string DefaultTheme_ = string.Empty;
 	public static string DefaultTheme() { return (DefaultTheme_ != string.Empty) ? DefaultTheme_ : (DefaultTheme_ = "Keys.DefaultTheme"); }
 	public static string DefeatedPrefix_ = string.Empty;
@@ -62,8 +62,8 @@ public class Keys {
 	public static string EliteNameSuffix() { return (EliteNameSuffix_ != string.Empty) ? EliteNameSuffix_ : (EliteNameSuffix_ = "Keys.EliteNameSuffix"); }
 	public static string EliteSuffix_ = string.Empty;
 	public static string EliteSuffix() { return (EliteSuffix_ != string.Empty) ? EliteSuffix_ : (EliteSuffix_ = "Keys.EliteSuffix"); }
-	public static string EmptySlot_ = string.Empty;
-	public static string EmptySlot() { return (EmptySlot_ != string.Empty) ? EmptySlot_ : (EmptySlot_ = "Keys.EmptySlot"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string EmptySlot() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string EndSuffix_ = string.Empty;
 	public static string EndSuffix() { return (EndSuffix_ != string.Empty) ? EndSuffix_ : (EndSuffix_ = "Keys.EndSuffix"); }
 	public static string EnemyCountSuffix_ = string.Empty;
@@ -137,14 +137,14 @@ public class Keys {
 	public static string LocationsSuffix() { return (LocationsSuffix_ != string.Empty) ? LocationsSuffix_ : (LocationsSuffix_ = "Keys.LocationsSuffix"); }
 	public static string LockedSuffix_ = string.Empty;
 	public static string LockedSuffix() { return (LockedSuffix_ != string.Empty) ? LockedSuffix_ : (LockedSuffix_ = "Keys.LockedSuffix"); }
-	public static string LootItem_ = string.Empty;
-	public static string LootItem() { return (LootItem_ != string.Empty) ? LootItem_ : (LootItem_ = "Keys.LootItem"); }
-	public static string LootPrefix_ = string.Empty;
-	public static string LootPrefix() { return (LootPrefix_ != string.Empty) ? LootPrefix_ : (LootPrefix_ = "Keys.LootPrefix"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string LootItem() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string LootPrefix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
 	public static string MajorUpdate_ = string.Empty;
 	public static string MajorUpdate() { return (MajorUpdate_ != string.Empty) ? MajorUpdate_ : (MajorUpdate_ = "Keys.MajorUpdate"); }
-	public static string Male_ = string.Empty;
-	public static string Male() { return (Male_ != string.Empty) ? Male_ : (Male_ = "Keys.Male"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string Male() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MusicAreaActivated_ = string.Empty;
 	public static string MusicAreaActivated() { return (MusicAreaActivated_ != string.Empty) ? MusicAreaActivated_ : (MusicAreaActivated_ = "Keys.MusicAreaActivated"); }
 	public static string MusicPlayOn_ = string.Empty;
@@ -169,8 +169,8 @@ public class Keys {
 	public static string ProgressPrefix() { return (ProgressPrefix_ != string.Empty) ? ProgressPrefix_ : (ProgressPrefix_ = "Keys.ProgressPrefix"); }
 	public static string ProgressStateSuffix_ = string.Empty;
 	public static string ProgressStateSuffix() { return (ProgressStateSuffix_ != string.Empty) ? ProgressStateSuffix_ : (ProgressStateSuffix_ = "Keys.ProgressStateSuffix"); }
-	public static string Ragdoll_ = string.Empty;
-	public static string Ragdoll() { return (Ragdoll_ != string.Empty) ? Ragdoll_ : (Ragdoll_ = "Keys.Ragdoll"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string Ragdoll() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string RandomMushroom_ = string.Empty;
 	public static string RandomMushroom() { return (RandomMushroom_ != string.Empty) ? RandomMushroom_ : (RandomMushroom_ = "Keys.RandomMushroom"); }
 	public static string RandomSnowSpot_ = string.Empty;
@@ -225,8 +225,8 @@ public class Keys {
 	public static string StoredResetIdKey() { return (StoredResetIdKey_ != string.Empty) ? StoredResetIdKey_ : (StoredResetIdKey_ = "Keys.StoredResetIdKey"); }
 	public static string TamperMessage_ = string.Empty;
 	public static string TamperMessage() { return (TamperMessage_ != string.Empty) ? TamperMessage_ : (TamperMessage_ = "Keys.TamperMessage"); }
-	public static string TargetDied_ = string.Empty;
-	public static string TargetDied() { return (TargetDied_ != string.Empty) ? TargetDied_ : (TargetDied_ = "Keys.TargetDied"); }
+	// The death notice's key, as the hashed death passes it (its listeners check it).
+	public static string TargetDied() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string TertiaryAmountSuffix_ = string.Empty;
 	public static string TertiaryAmountSuffix() { return (TertiaryAmountSuffix_ != string.Empty) ? TertiaryAmountSuffix_ : (TertiaryAmountSuffix_ = "Keys.TertiaryAmountSuffix"); }
 	public static string TertiaryNameSuffix_ = string.Empty;

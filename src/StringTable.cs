@@ -3,8 +3,8 @@
 // Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
 // A key builder joins its first argument, its own key and the rest of its arguments.
 public class StringTable {
-	public static string AccessKey_ = string.Empty;
-	public static string AccessKey() { return (AccessKey_ != string.Empty) ? AccessKey_ : (AccessKey_ = "StringTable.AccessKey"); }
+	// The key the weapon calls carry, as all their callers pass it.
+	public static string AccessKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string AlternatingFireKey_ = string.Empty;
 	public static string AlternatingFireKey() { return (AlternatingFireKey_ != string.Empty) ? AlternatingFireKey_ : (AlternatingFireKey_ = "StringTable.AlternatingFireKey"); }
 	public static string AnimationNameA_ = string.Empty;
@@ -25,8 +25,8 @@ public class StringTable {
 	public static string AttackState() { return (AttackState_ != string.Empty) ? AttackState_ : (AttackState_ = "StringTable.AttackState"); }
 	public static string BaseScaleProperty_ = string.Empty;
 	public static string BaseScaleProperty() { return (BaseScaleProperty_ != string.Empty) ? BaseScaleProperty_ : (BaseScaleProperty_ = "StringTable.BaseScaleProperty"); }
-	public static string BlastGunType_ = string.Empty;
-	public static string BlastGunType() { return (BlastGunType_ != string.Empty) ? BlastGunType_ : (BlastGunType_ = "StringTable.BlastGunType"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string BlastGunType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string BoltBodyTag_ = string.Empty;
 	public static string BoltBodyTag() { return (BoltBodyTag_ != string.Empty) ? BoltBodyTag_ : (BoltBodyTag_ = "StringTable.BoltBodyTag"); }
 	public static string BoltIgnoreTag_ = string.Empty;
@@ -81,10 +81,10 @@ public class StringTable {
 	public static string CryoElement() { return (CryoElement_ != string.Empty) ? CryoElement_ : (CryoElement_ = "StringTable.CryoElement"); }
 	public static string CryoExplosionValue_ = string.Empty;
 	public static string CryoExplosionValue() { return (CryoExplosionValue_ != string.Empty) ? CryoExplosionValue_ : (CryoExplosionValue_ = "StringTable.CryoExplosionValue"); }
-	public static string DeathSoundSuffix_ = string.Empty;
-	public static string DeathSoundSuffix() { return (DeathSoundSuffix_ != string.Empty) ? DeathSoundSuffix_ : (DeathSoundSuffix_ = "StringTable.DeathSoundSuffix"); }
-	public static string DeathState_ = string.Empty;
-	public static string DeathState() { return (DeathState_ != string.Empty) ? DeathState_ : (DeathState_ = "StringTable.DeathState"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string DeathSoundSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
+	// The death notice's key, as the hashed death passes it (its listeners check it).
+	public static string DeathState() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string debugSkinPath_ = string.Empty;
 	public static string debugSkinPath() { return (debugSkinPath_ != string.Empty) ? debugSkinPath_ : (debugSkinPath_ = "StringTable.debugSkinPath"); }
 	public static string DetailTextureProperty_ = string.Empty;
@@ -117,8 +117,8 @@ public class StringTable {
 	public static string ExitLogMessage() { return (ExitLogMessage_ != string.Empty) ? ExitLogMessage_ : (ExitLogMessage_ = "StringTable.ExitLogMessage"); }
 	public static string ExitState_ = string.Empty;
 	public static string ExitState() { return (ExitState_ != string.Empty) ? ExitState_ : (ExitState_ = "StringTable.ExitState"); }
-	public static string ExplodePass_ = string.Empty;
-	public static string ExplodePass() { return (ExplodePass_ != string.Empty) ? ExplodePass_ : (ExplodePass_ = "StringTable.ExplodePass"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string ExplodePass() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
 	public static string ExplosionAttributeKey_ = string.Empty;
 	public static string ExplosionAttributeKey() { return (ExplosionAttributeKey_ != string.Empty) ? ExplosionAttributeKey_ : (ExplosionAttributeKey_ = "StringTable.ExplosionAttributeKey"); }
 	public static string ExplosionFalloffKey_ = string.Empty;
@@ -145,8 +145,8 @@ public class StringTable {
 	public static string GetExplodeMessage() { return (GetExplodeMessage_ != string.Empty) ? GetExplodeMessage_ : (GetExplodeMessage_ = "StringTable.GetExplodeMessage"); }
 	public static string GetTargetTag_ = string.Empty;
 	public static string GetTargetTag() { return (GetTargetTag_ != string.Empty) ? GetTargetTag_ : (GetTargetTag_ = "StringTable.GetTargetTag"); }
-	public static string GibsSuffix_ = string.Empty;
-	public static string GibsSuffix() { return (GibsSuffix_ != string.Empty) ? GibsSuffix_ : (GibsSuffix_ = "StringTable.GibsSuffix"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string GibsSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string globalManagerName_ = string.Empty;
 	public static string globalManagerName() { return (globalManagerName_ != string.Empty) ? globalManagerName_ : (globalManagerName_ = "StringTable.globalManagerName"); }
 	public static string Halloween2024Key_ = string.Empty;
@@ -203,14 +203,14 @@ public class StringTable {
 	public static string KeyName() { return (KeyName_ != string.Empty) ? KeyName_ : (KeyName_ = "StringTable.KeyName"); }
 	public static string LevelKey_ = string.Empty;
 	public static string LevelKey() { return (LevelKey_ != string.Empty) ? LevelKey_ : (LevelKey_ = "StringTable.LevelKey"); }
-	public static string LootPrefix_ = string.Empty;
-	public static string LootPrefix() { return (LootPrefix_ != string.Empty) ? LootPrefix_ : (LootPrefix_ = "StringTable.LootPrefix"); }
-	public static string LootSuffix_ = string.Empty;
-	public static string LootSuffix() { return (LootSuffix_ != string.Empty) ? LootSuffix_ : (LootSuffix_ = "StringTable.LootSuffix"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string LootPrefix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string LootSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
 	public static string MainTextureName_ = string.Empty;
 	public static string MainTextureName() { return (MainTextureName_ != string.Empty) ? MainTextureName_ : (MainTextureName_ = "StringTable.MainTextureName"); }
-	public static string Male_ = string.Empty;
-	public static string Male() { return (Male_ != string.Empty) ? Male_ : (Male_ = "StringTable.Male"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string Male() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MenuStateKey_ = string.Empty;
 	public static string MenuStateKey() { return (MenuStateKey_ != string.Empty) ? MenuStateKey_ : (MenuStateKey_ = "StringTable.MenuStateKey"); }
 	public static string NamePartA_ = string.Empty;
@@ -221,8 +221,8 @@ public class StringTable {
 	public static string NamePartC() { return (NamePartC_ != string.Empty) ? NamePartC_ : (NamePartC_ = "StringTable.NamePartC"); }
 	public static string NeutralTeam_ = string.Empty;
 	public static string NeutralTeam() { return (NeutralTeam_ != string.Empty) ? NeutralTeam_ : (NeutralTeam_ = "StringTable.NeutralTeam"); }
-	public static string NoAmmoType_ = string.Empty;
-	public static string NoAmmoType() { return (NoAmmoType_ != string.Empty) ? NoAmmoType_ : (NoAmmoType_ = "StringTable.NoAmmoType"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string NoAmmoType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string NoCritGunType_ = string.Empty;
 	public static string NoCritGunType() { return (NoCritGunType_ != string.Empty) ? NoCritGunType_ : (NoCritGunType_ = "StringTable.NoCritGunType"); }
 	public static string NoPlayerId_ = string.Empty;
@@ -271,8 +271,8 @@ public class StringTable {
 	public static string SandCosmeticType() { return (SandCosmeticType_ != string.Empty) ? SandCosmeticType_ : (SandCosmeticType_ = "StringTable.SandCosmeticType"); }
 	public static string ScorchingSandsSeason_ = string.Empty;
 	public static string ScorchingSandsSeason() { return (ScorchingSandsSeason_ != string.Empty) ? ScorchingSandsSeason_ : (ScorchingSandsSeason_ = "StringTable.ScorchingSandsSeason"); }
-	public static string ScoreKey_ = string.Empty;
-	public static string ScoreKey() { return (ScoreKey_ != string.Empty) ? ScoreKey_ : (ScoreKey_ = "StringTable.ScoreKey"); }
+	// As the hashed death (DFEA26_d7e159…) names it at the same step.
+	public static string ScoreKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
 	public static string ScoreListKey_ = string.Empty;
 	public static string ScoreListKey() { return (ScoreListKey_ != string.Empty) ? ScoreListKey_ : (ScoreListKey_ = "StringTable.ScoreListKey"); }
 	public static string SeasonPrefKey_ = string.Empty;

@@ -75,4 +75,59 @@ public class HiddenStringsTests {
         // An alias's Join goes to the join helpers.
         Assert.Equal("1_2", Keys.Join("1", "_", "2"));
     }
+
+    [Fact]
+    public void TheInputsFireButtonFiresAnInteractiveObjectInHand() {
+        EngineLoop.Reset();
+        var cacheObject = new GameObject("cache");
+        cacheObject.SetActive(false);
+        GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+        var camera = new GameObject("camera");
+        camera.tag = "MainCamera";
+        cache.cached_mainCamera = camera.AddComponent<Camera>();
+        new GameObject("settings").AddComponent<GameSettings>();
+        cache.cached_securityChecker = new GameObject(Table.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df());
+        SecureValueStore.SetValue(Table.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(), 1);
+        SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
+        GameObject player = cache.cached_player0 = new GameObject(ObjectNames.Player());
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<PlayerStats>();
+        player.AddComponent<PlayerMotor>();
+        InteractiveObject tool = player.AddComponent<InteractiveObject>();
+        player.AddComponent<FPSInputController>();
+        GameState.gameStarted = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        GameState.playerDead = GameState.countdownActive = 0;
+        MPMenu.inGameMenuOpen = 0;
+        EngineLoop.SetButton(GameText.FireButton(), true);
+        EngineLoop.Step(3);
+        Assert.True(tool.isFiring);
+    }
+
+    [Fact]
+    public void AReadableHealthDiesOnTheHashedPassAndStopsItsPartsWithTheSharedNotice() {
+        EngineLoop.Reset();
+        GlobalPlayerManifest assets = new GameObject("players").AddComponent<GlobalPlayerManifest>();
+        var body = new GameObject("character");
+        body.SetActive(false);
+        body.AddComponent<Rigidbody>();
+        body.AddComponent<BoxCollider>();
+        PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
+        model.mainMale = model.animationBody = new GameObject("male").transform;
+        model.mainMale.parent = body.transform;
+        var weapon = body.AddComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        TargetHealth health = body.AddComponent<TargetHealth>();
+        health.soundObject = new GameObject("voice");
+        health.soundObject.AddComponent<AudioSource>();
+        health.assets = assets;
+        health.gender = Table.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
+        health.playerNum = 30;
+        // The manifest holds the gender's ragdoll under the name the hashed death asks for.
+        assets.objectVars[Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(health.gender, Table.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
+        body.SetActive(true);
+
+        health.Die(Table.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+        Assert.False(model.mainMale.gameObject.activeSelf);
+        Assert.False(weapon.enabled);
+        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[30] = false;
+    }
 }
