@@ -77,8 +77,8 @@ public class GameStrings {
 	public static string CorpseSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string CritAttribute_ = string.Empty;
 	public static string CritAttribute() { return (CritAttribute_ != string.Empty) ? CritAttribute_ : (CritAttribute_ = "GameStrings.CritAttribute"); }
-	public static string CriticalKey_ = string.Empty;
-	public static string CriticalKey() { return (CriticalKey_ != string.Empty) ? CriticalKey_ : (CriticalKey_ = "GameStrings.CriticalKey"); }
+	// As the hashed melee box (DFEA26_a10b4c…) and projectile (DFEA26_cc915e…) name it at the same step.
+	public static string CriticalKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9f8a7085a4d2a1aca2bbe74e73177d68d982705ff(); }
 	public static string CryoElement_ = string.Empty;
 	public static string CryoElement() { return (CryoElement_ != string.Empty) ? CryoElement_ : (CryoElement_ = "GameStrings.CryoElement"); }
 	public static string DamageSourceKey_ = string.Empty;
