@@ -95,7 +95,7 @@ public class HiddenStringsTests {
         player.AddComponent<PlayerMotor>();
         InteractiveObject tool = player.AddComponent<InteractiveObject>();
         player.AddComponent<FPSInputController>();
-        GameState.gameStarted = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
         GameState.playerDead = GameState.countdownActive = 0;
         MPMenu.inGameMenuOpen = 0;
         EngineLoop.SetButton(GameText.FireButton(), true);

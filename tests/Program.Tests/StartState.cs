@@ -1,25 +1,59 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Spawns = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
-// After each test, the program's statics that outlive the engine stand-in's reset (the tests share
-// one process) go back to the values the program starts with, so no test runs on what another left.
+// After each test, the statics of the program's classes that tests were found to leave behind go
+// back to the values they hold when the program starts: the engine stand-in's reset clears only its
+// own scene, clock and prefs, and the tests share one process.
 [AttributeUsage(AttributeTargets.Assembly)]
 public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 {
+	// The enemy spawn tables (slots left in use, boss marks), the masked store (marks such as the
+	// restart one, the combat stats), the readable store (after its first save every save checks the
+	// environment's mark), the pause a menu leaves on, the global state's flags (in game, counting
+	// down, the first back-end batch), the HUD's and menu's marks and a run's finished mark.
+	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
+		typeof(GameState), typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e), typeof(HUD), typeof(MPMenu), typeof(WorldState), typeof(RunData) };
+
+	static readonly List<(FieldInfo field, object value, object contents)> start = new List<(FieldInfo, object, object)>();
+
+	// Taken as the test assembly loads, before any test runs. Arrays, lists and tables keep their
+	// objects (other classes hold some of the same arrays) and get their contents back.
+	[ModuleInitializer]
+	internal static void TakeStart()
+	{
+		foreach (Type type in Kept)
+			foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
+			{
+				if (field.IsLiteral) continue;
+				object value = field.GetValue(null);
+				object contents = value is Array array ? array.Clone() : value is IDictionary table ? new Hashtable(table) : value is IList list ? new ArrayList(list) : null;
+				start.Add((field, value, contents));
+			}
+	}
+
 	public override void After(MethodInfo test)
 	{
-		// The enemy spawn tables, empty as at start: no pools built, every slot free, none a boss's.
-		foreach (FieldInfo field in typeof(Spawns).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
+		foreach ((FieldInfo field, object value, object contents) in start)
 		{
-			object value = field.GetValue(null);
-			if (value is Array array) Array.Clear(array);
-			else if (value is IDictionary table) table.Clear();
-			else if (value is IList list) list.Clear();
+			if (!field.IsInitOnly) field.SetValue(null, value);
+			if (contents is Array array) Array.Copy(array, (Array)value, array.Length);
+			else if (contents is Hashtable entries)
+			{
+				IDictionary table = (IDictionary)value;
+				table.Clear();
+				foreach (DictionaryEntry entry in entries) table.Add(entry.Key, entry.Value);
+			}
+			else if (contents is ArrayList items)
+			{
+				IList list = (IList)value;
+				list.Clear();
+				foreach (object item in items) list.Add(item);
+			}
 		}
-		// Not paused: a test that opens a menu leaves the game paused.
-		PauseState.IsPaused = false;
-		GameManager.isPaused = false;
 	}
 }
