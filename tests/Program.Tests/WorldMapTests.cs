@@ -186,4 +186,26 @@ public class WorldMapTests
 		EngineLoop.Step(4);
 		Assert.NotNull(piece.transform.parent.GetComponent<CombineChildren>());
 	}
+
+	[Fact]
+	public void TileSwapsItsRenderedPiecesForQuadsInTheSharedGrid()
+	{
+		Start();
+		new GameObject("Exterior").AddComponent<emissionControl>();
+		EngineLoop.Step(2);
+		GameObject tile = new GameObject("Tile");
+		GameObject piece = new GameObject("Piece");
+		piece.AddComponent<MeshRenderer>();
+		piece.transform.parent = tile.transform;
+		piece.transform.position = new Vector3(48, 0, 108);
+		tile.AddComponent<GlobalExteriorManifestBuilder>();
+
+		EngineLoop.Step(2);
+
+		// The quad sits 1 back on x and z, in cell 2_5 of the grid the exterior built.
+		Assert.True(piece == null);
+		Transform quad = GameObject.Find(GridNames.RootName() + "2_5").transform.GetChild(0);
+		Assert.Equal(new Vector3(47, 0, 107), quad.position);
+		Assert.Same(GameObject.Find(GridNames.RootName()).transform, quad.parent.parent);
+	}
 }
