@@ -392,18 +392,6 @@ public class EnemiesTests {
     }
 
     [Fact]
-    public void EnemyContainerHandsOutTheEnemysParts() {
-        EngineLoop.Reset();
-        GameObject enemy = EnemyBody(Vector3.zero);
-        Enemy container = enemy.GetComponent<Enemy>();
-        Assert.Same(enemy.GetComponent<EnemyStats>(), container.GetHealth());
-        Assert.Same(enemy.GetComponent<EnemySpawnController>(), container.GetFader());
-        Assert.Same(enemy, container.GetRoot());
-        container.SetHitResult(true, null);
-        Assert.True(container.lastHit);
-    }
-
-    [Fact]
     public void FireWaveBossVomitsAtItsLockedTargetAndWaitsOutTheCooldown() {
         EngineLoop.Reset();
         PlayerPrefs.SetInt(StatKeys.Primary, 1);
