@@ -66,12 +66,12 @@ public class GameStrings {
 	public static string ColorProperty_ = string.Empty;
 	public static string ColorProperty() { return (ColorProperty_ != string.Empty) ? ColorProperty_ : (ColorProperty_ = "GameStrings.ColorProperty"); }
 	public static string Combine(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string CombineCheckName_ = string.Empty;
-	public static string CombineCheckName() { return (CombineCheckName_ != string.Empty) ? CombineCheckName_ : (CombineCheckName_ = "GameStrings.CombineCheckName"); }
-	public static string CombinedRootName_ = string.Empty;
-	public static string CombinedRootName() { return (CombinedRootName_ != string.Empty) ? CombinedRootName_ : (CombinedRootName_ = "GameStrings.CombinedRootName"); }
-	public static string CombineSourceName_ = string.Empty;
-	public static string CombineSourceName() { return (CombineSourceName_ != string.Empty) ? CombineSourceName_ : (CombineSourceName_ = "GameStrings.CombineSourceName"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string CombineCheckName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7fcb2707bb573056f0d138faf4e9e18613163671f(); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string CombinedRootName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f(); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string CombineSourceName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_beaae3325292979c5cdc9f680c6a286013b23050f(); }
 	public static string Concat(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
 	// As the hashed death (DFEA26_d7e159…) names it at the same step.
 	public static string CorpseSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
@@ -125,8 +125,8 @@ public class GameStrings {
 	public static string EquippedItemValueKey() { return (EquippedItemValueKey_ != string.Empty) ? EquippedItemValueKey_ : (EquippedItemValueKey_ = "GameStrings.EquippedItemValueKey"); }
 	public static string FallbackShaderName_ = string.Empty;
 	public static string FallbackShaderName() { return (FallbackShaderName_ != string.Empty) ? FallbackShaderName_ : (FallbackShaderName_ = "GameStrings.FallbackShaderName"); }
-	public static string FirstFixedBlock_ = string.Empty;
-	public static string FirstFixedBlock() { return (FirstFixedBlock_ != string.Empty) ? FirstFixedBlock_ : (FirstFixedBlock_ = "GameStrings.FirstFixedBlock"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string FirstFixedBlock() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df(); }
 	public static string FlagKey_ = string.Empty;
 	public static string FlagKey() { return (FlagKey_ != string.Empty) ? FlagKey_ : (FlagKey_ = "GameStrings.FlagKey"); }
 	public static string FlagMarker_ = string.Empty;
@@ -136,8 +136,8 @@ public class GameStrings {
 	public static string FormatBundleUrl(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "GameStrings.FormatBundleUrl", b, c }); }
 	public static string FourthElement_ = string.Empty;
 	public static string FourthElement() { return (FourthElement_ != string.Empty) ? FourthElement_ : (FourthElement_ = "GameStrings.FourthElement"); }
-	public static string FourthFixedBlock_ = string.Empty;
-	public static string FourthFixedBlock() { return (FourthFixedBlock_ != string.Empty) ? FourthFixedBlock_ : (FourthFixedBlock_ = "GameStrings.FourthFixedBlock"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string FourthFixedBlock() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f(); }
 	public static string FpsFormat_ = string.Empty;
 	public static string FpsFormat() { return (FpsFormat_ != string.Empty) ? FpsFormat_ : (FpsFormat_ = "GameStrings.FpsFormat"); }
 	public static string FpsLabel_ = string.Empty;
@@ -178,8 +178,8 @@ public class GameStrings {
 	public static string HungerLabelMedium() { return (HungerLabelMedium_ != string.Empty) ? HungerLabelMedium_ : (HungerLabelMedium_ = "GameStrings.HungerLabelMedium"); }
 	public static string IgnoredTag_ = string.Empty;
 	public static string IgnoredTag() { return (IgnoredTag_ != string.Empty) ? IgnoredTag_ : (IgnoredTag_ = "GameStrings.IgnoredTag"); }
-	public static string IndustrialMarker_ = string.Empty;
-	public static string IndustrialMarker() { return (IndustrialMarker_ != string.Empty) ? IndustrialMarker_ : (IndustrialMarker_ = "GameStrings.IndustrialMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string IndustrialMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b383a8e71e0cf7f91e33002375e85122ec1437caf(); }
 	public static string ItemTypeMarker_ = string.Empty;
 	public static string ItemTypeMarker() { return (ItemTypeMarker_ != string.Empty) ? ItemTypeMarker_ : (ItemTypeMarker_ = "GameStrings.ItemTypeMarker"); }
 	public static string ItemVariantMarker1_ = string.Empty;
@@ -206,10 +206,10 @@ public class GameStrings {
 	public static string KnockbackMultiplierKey() { return (KnockbackMultiplierKey_ != string.Empty) ? KnockbackMultiplierKey_ : (KnockbackMultiplierKey_ = "GameStrings.KnockbackMultiplierKey"); }
 	public static string LastSeenKey_ = string.Empty;
 	public static string LastSeenKey() { return (LastSeenKey_ != string.Empty) ? LastSeenKey_ : (LastSeenKey_ = "GameStrings.LastSeenKey"); }
-	public static string LoadedBlockName_ = string.Empty;
-	public static string LoadedBlockName() { return (LoadedBlockName_ != string.Empty) ? LoadedBlockName_ : (LoadedBlockName_ = "GameStrings.LoadedBlockName"); }
-	public static string LoadedSceneRoot_ = string.Empty;
-	public static string LoadedSceneRoot() { return (LoadedSceneRoot_ != string.Empty) ? LoadedSceneRoot_ : (LoadedSceneRoot_ = "GameStrings.LoadedSceneRoot"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string LoadedBlockName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2d384f8c88e30da6cf55170e7acd2dd7c30a81c7f(); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string LoadedSceneRoot() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(); }
 	// As the hashed death (DFEA26_d7e159…) names it at the same step.
 	public static string LootPrefix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
 	// As the hashed death (DFEA26_d7e159…) names it at the same step.
@@ -224,14 +224,14 @@ public class GameStrings {
 	public static string MessageNumKey() { return (MessageNumKey_ != string.Empty) ? MessageNumKey_ : (MessageNumKey_ = "GameStrings.MessageNumKey"); }
 	public static string MinScaleKey_ = string.Empty;
 	public static string MinScaleKey() { return (MinScaleKey_ != string.Empty) ? MinScaleKey_ : (MinScaleKey_ = "GameStrings.MinScaleKey"); }
-	public static string MiscMarker_ = string.Empty;
-	public static string MiscMarker() { return (MiscMarker_ != string.Empty) ? MiscMarker_ : (MiscMarker_ = "GameStrings.MiscMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string MiscMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_79e5cf2d0c4e97a406ae9bcc575ad307c23f1e3cf(); }
 	public static string MoveSpeedKey_ = string.Empty;
 	public static string MoveSpeedKey() { return (MoveSpeedKey_ != string.Empty) ? MoveSpeedKey_ : (MoveSpeedKey_ = "GameStrings.MoveSpeedKey"); }
 	public static string NameKey_ = string.Empty;
 	public static string NameKey() { return (NameKey_ != string.Empty) ? NameKey_ : (NameKey_ = "GameStrings.NameKey"); }
-	public static string NewMarker_ = string.Empty;
-	public static string NewMarker() { return (NewMarker_ != string.Empty) ? NewMarker_ : (NewMarker_ = "GameStrings.NewMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string NewMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6f9e62234927037316073900c851230af50f6697f(); }
 	public static string NoItemValue_ = string.Empty;
 	public static string NoItemValue() { return (NoItemValue_ != string.Empty) ? NoItemValue_ : (NoItemValue_ = "GameStrings.NoItemValue"); }
 	public static string NumberFormat_ = string.Empty;
@@ -242,8 +242,8 @@ public class GameStrings {
 	public static string ObstacleLayer() { return (ObstacleLayer_ != string.Empty) ? ObstacleLayer_ : (ObstacleLayer_ = "GameStrings.ObstacleLayer"); }
 	public static string OfferKey_ = string.Empty;
 	public static string OfferKey() { return (OfferKey_ != string.Empty) ? OfferKey_ : (OfferKey_ = "GameStrings.OfferKey"); }
-	public static string OfficeMarker_ = string.Empty;
-	public static string OfficeMarker() { return (OfficeMarker_ != string.Empty) ? OfficeMarker_ : (OfficeMarker_ = "GameStrings.OfficeMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string OfficeMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fae7c94755b0023d0c23472ded1ca8b3b2cf5f01f(); }
 	public static string OpenParen_ = string.Empty;
 	public static string OpenParen() { return (OpenParen_ != string.Empty) ? OpenParen_ : (OpenParen_ = "GameStrings.OpenParen"); }
 	public static string OutOfMagsText_ = string.Empty;
@@ -256,10 +256,10 @@ public class GameStrings {
 	public static string PartPrefix() { return (PartPrefix_ != string.Empty) ? PartPrefix_ : (PartPrefix_ = "GameStrings.PartPrefix"); }
 	public static string PingLabel_ = string.Empty;
 	public static string PingLabel() { return (PingLabel_ != string.Empty) ? PingLabel_ : (PingLabel_ = "GameStrings.PingLabel"); }
-	public static string PlacedBlockName_ = string.Empty;
-	public static string PlacedBlockName() { return (PlacedBlockName_ != string.Empty) ? PlacedBlockName_ : (PlacedBlockName_ = "GameStrings.PlacedBlockName"); }
-	public static string PlacedBlockTag_ = string.Empty;
-	public static string PlacedBlockTag() { return (PlacedBlockTag_ != string.Empty) ? PlacedBlockTag_ : (PlacedBlockTag_ = "GameStrings.PlacedBlockTag"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string PlacedBlockName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_504306e01cb89c31686568f433d734a163f1c699f(); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string PlacedBlockTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(); }
 	public static string PlayerBodyName_ = string.Empty;
 	public static string PlayerBodyName() { return (PlayerBodyName_ != string.Empty) ? PlayerBodyName_ : (PlayerBodyName_ = "GameStrings.PlayerBodyName"); }
 	public static string PlayerDamageMultiplierKey_ = string.Empty;
@@ -278,30 +278,30 @@ public class GameStrings {
 	public static string PosZKey() { return (PosZKey_ != string.Empty) ? PosZKey_ : (PosZKey_ = "GameStrings.PosZKey"); }
 	public static string RagdollName_ = string.Empty;
 	public static string RagdollName() { return (RagdollName_ != string.Empty) ? RagdollName_ : (RagdollName_ = "GameStrings.RagdollName"); }
-	public static string RaycastIgnoreTag1_ = string.Empty;
-	public static string RaycastIgnoreTag1() { return (RaycastIgnoreTag1_ != string.Empty) ? RaycastIgnoreTag1_ : (RaycastIgnoreTag1_ = "GameStrings.RaycastIgnoreTag1"); }
-	public static string RaycastIgnoreTag2_ = string.Empty;
-	public static string RaycastIgnoreTag2() { return (RaycastIgnoreTag2_ != string.Empty) ? RaycastIgnoreTag2_ : (RaycastIgnoreTag2_ = "GameStrings.RaycastIgnoreTag2"); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
+	public static string RaycastIgnoreTag1() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
+	public static string RaycastIgnoreTag2() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string ReloadClipAlt_ = string.Empty;
 	public static string ReloadClipAlt() { return (ReloadClipAlt_ != string.Empty) ? ReloadClipAlt_ : (ReloadClipAlt_ = "GameStrings.ReloadClipAlt"); }
 	public static string ReloadClipDefault_ = string.Empty;
 	public static string ReloadClipDefault() { return (ReloadClipDefault_ != string.Empty) ? ReloadClipDefault_ : (ReloadClipDefault_ = "GameStrings.ReloadClipDefault"); }
 	public static string ReloadSoundKey_ = string.Empty;
 	public static string ReloadSoundKey() { return (ReloadSoundKey_ != string.Empty) ? ReloadSoundKey_ : (ReloadSoundKey_ = "GameStrings.ReloadSoundKey"); }
-	public static string RetailMarker_ = string.Empty;
-	public static string RetailMarker() { return (RetailMarker_ != string.Empty) ? RetailMarker_ : (RetailMarker_ = "GameStrings.RetailMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string RetailMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_456a756d72252942ff6aa0ef09a97d212b65fd39f(); }
 	public static string SandImbuement_ = string.Empty;
 	public static string SandImbuement() { return (SandImbuement_ != string.Empty) ? SandImbuement_ : (SandImbuement_ = "GameStrings.SandImbuement"); }
 	public static string ScaleRateKey_ = string.Empty;
 	public static string ScaleRateKey() { return (ScaleRateKey_ != string.Empty) ? ScaleRateKey_ : (ScaleRateKey_ = "GameStrings.ScaleRateKey"); }
 	public static string SecondaryWeaponMaterialKey_ = string.Empty;
 	public static string SecondaryWeaponMaterialKey() { return (SecondaryWeaponMaterialKey_ != string.Empty) ? SecondaryWeaponMaterialKey_ : (SecondaryWeaponMaterialKey_ = "GameStrings.SecondaryWeaponMaterialKey"); }
-	public static string SecondCombineName_ = string.Empty;
-	public static string SecondCombineName() { return (SecondCombineName_ != string.Empty) ? SecondCombineName_ : (SecondCombineName_ = "GameStrings.SecondCombineName"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string SecondCombineName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d81cafdcc3489391119cd6d82ce229f6d608dccf(); }
 	public static string SecondElement_ = string.Empty;
 	public static string SecondElement() { return (SecondElement_ != string.Empty) ? SecondElement_ : (SecondElement_ = "GameStrings.SecondElement"); }
-	public static string SecondFixedBlock_ = string.Empty;
-	public static string SecondFixedBlock() { return (SecondFixedBlock_ != string.Empty) ? SecondFixedBlock_ : (SecondFixedBlock_ = "GameStrings.SecondFixedBlock"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string SecondFixedBlock() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_43285bd53460ac346d3264a0fb0b935f5d7eec29f(); }
 	public static string SelfDestructTimeKey_ = string.Empty;
 	public static string SelfDestructTimeKey() { return (SelfDestructTimeKey_ != string.Empty) ? SelfDestructTimeKey_ : (SelfDestructTimeKey_ = "GameStrings.SelfDestructTimeKey"); }
 	public static string Separator_ = string.Empty;
@@ -328,18 +328,18 @@ public class GameStrings {
 	public static string StairTag() { return (StairTag_ != string.Empty) ? StairTag_ : (StairTag_ = "GameStrings.StairTag"); }
 	public static string StateKey_ = string.Empty;
 	public static string StateKey() { return (StateKey_ != string.Empty) ? StateKey_ : (StateKey_ = "GameStrings.StateKey"); }
-	public static string SuburbanMarker_ = string.Empty;
-	public static string SuburbanMarker() { return (SuburbanMarker_ != string.Empty) ? SuburbanMarker_ : (SuburbanMarker_ = "GameStrings.SuburbanMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string SuburbanMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9d998ef1e574d308014b45fac6d14f25144e6d51f(); }
 	public static string TagsBoneName_ = string.Empty;
 	public static string TagsBoneName() { return (TagsBoneName_ != string.Empty) ? TagsBoneName_ : (TagsBoneName_ = "GameStrings.TagsBoneName"); }
 	public static string TamperReason_ = string.Empty;
 	public static string TamperReason() { return (TamperReason_ != string.Empty) ? TamperReason_ : (TamperReason_ = "GameStrings.TamperReason"); }
 	public static string ThirdElement_ = string.Empty;
 	public static string ThirdElement() { return (ThirdElement_ != string.Empty) ? ThirdElement_ : (ThirdElement_ = "GameStrings.ThirdElement"); }
-	public static string ThirdFixedBlock_ = string.Empty;
-	public static string ThirdFixedBlock() { return (ThirdFixedBlock_ != string.Empty) ? ThirdFixedBlock_ : (ThirdFixedBlock_ = "GameStrings.ThirdFixedBlock"); }
-	public static string TileAnchorName_ = string.Empty;
-	public static string TileAnchorName() { return (TileAnchorName_ != string.Empty) ? TileAnchorName_ : (TileAnchorName_ = "GameStrings.TileAnchorName"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string ThirdFixedBlock() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a5093cf2585f8db989bda9c32616c333d06a3b5f(); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string TileAnchorName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bb994e9ab5da3f12f10b2c5132b0251623f20ce4f(); }
 	public static string TimeToFarmLabel_ = string.Empty;
 	public static string TimeToFarmLabel() { return (TimeToFarmLabel_ != string.Empty) ? TimeToFarmLabel_ : (TimeToFarmLabel_ = "GameStrings.TimeToFarmLabel"); }
 	public static string TimeToFarmSuffix_ = string.Empty;
@@ -352,6 +352,6 @@ public class GameStrings {
 	public static string ToggleFpsButton() { return (ToggleFpsButton_ != string.Empty) ? ToggleFpsButton_ : (ToggleFpsButton_ = "GameStrings.ToggleFpsButton"); }
 	public static string TypeKey_ = string.Empty;
 	public static string TypeKey() { return (TypeKey_ != string.Empty) ? TypeKey_ : (TypeKey_ = "GameStrings.TypeKey"); }
-	public static string UrbanMarker_ = string.Empty;
-	public static string UrbanMarker() { return (UrbanMarker_ != string.Empty) ? UrbanMarker_ : (UrbanMarker_ = "GameStrings.UrbanMarker"); }
+	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
+	public static string UrbanMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d257820b97ad2001378ea5ac1639a6342bd28dff(); }
 }

@@ -1,10 +1,10 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
 public class SirenText {
-	public static string AttackState_ = string.Empty;
-	public static string AttackState() { return (AttackState_ != string.Empty) ? AttackState_ : (AttackState_ = "SirenText.AttackState"); }
-	public static string DamageEnemyTag_ = string.Empty;
-	public static string DamageEnemyTag() { return (DamageEnemyTag_ != string.Empty) ? DamageEnemyTag_ : (DamageEnemyTag_ = "SirenText.DamageEnemyTag"); }
-	public static string EnemyTag_ = string.Empty;
-	public static string EnemyTag() { return (EnemyTag_ != string.Empty) ? EnemyTag_ : (EnemyTag_ = "SirenText.EnemyTag"); }
+	// As the hashed siren attack DFEA26_ebf18e….2 sets it at the same step.
+	public static string AttackState() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f(); }
+	// The tags that the sight check ignores, as the hashed siren attack DFEA26_ebf18e….2 names them.
+	public static string DamageEnemyTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The tags that the sight check ignores, as the hashed siren attack DFEA26_ebf18e….2 names them.
+	public static string EnemyTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
 }

@@ -21,8 +21,8 @@ public class StringTable {
 	public static string Anniversary15Key() { return (Anniversary15Key_ != string.Empty) ? Anniversary15Key_ : (Anniversary15Key_ = "StringTable.Anniversary15Key"); }
 	public static string Anniversary16Key_ = string.Empty;
 	public static string Anniversary16Key() { return (Anniversary16Key_ != string.Empty) ? Anniversary16Key_ : (Anniversary16Key_ = "StringTable.Anniversary16Key"); }
-	public static string AttackState_ = string.Empty;
-	public static string AttackState() { return (AttackState_ != string.Empty) ? AttackState_ : (AttackState_ = "StringTable.AttackState"); }
+	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
+	public static string AttackState() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f(); }
 	public static string BaseScaleProperty_ = string.Empty;
 	public static string BaseScaleProperty() { return (BaseScaleProperty_ != string.Empty) ? BaseScaleProperty_ : (BaseScaleProperty_ = "StringTable.BaseScaleProperty"); }
 	// As the hashed death (DFEA26_d7e159…) names it at the same step.
@@ -70,8 +70,8 @@ public class StringTable {
 	public static string ClipNameC_ = string.Empty;
 	public static string ClipNameC() { return (ClipNameC_ != string.Empty) ? ClipNameC_ : (ClipNameC_ = "StringTable.ClipNameC"); }
 	public static string Combine(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string ComboKey_ = string.Empty;
-	public static string ComboKey() { return (ComboKey_ != string.Empty) ? ComboKey_ : (ComboKey_ = "StringTable.ComboKey"); }
+	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
+	public static string ComboKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f(); }
 	public static string Concat(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
 	public static string concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
 	public static string Concat3(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
@@ -129,8 +129,8 @@ public class StringTable {
 	public static string FallbackShaderName() { return (FallbackShaderName_ != string.Empty) ? FallbackShaderName_ : (FallbackShaderName_ = "StringTable.FallbackShaderName"); }
 	public static string firstDebugName_ = string.Empty;
 	public static string firstDebugName() { return (firstDebugName_ != string.Empty) ? firstDebugName_ : (firstDebugName_ = "StringTable.firstDebugName"); }
-	public static string FirstIgnoredTag_ = string.Empty;
-	public static string FirstIgnoredTag() { return (FirstIgnoredTag_ != string.Empty) ? FirstIgnoredTag_ : (FirstIgnoredTag_ = "StringTable.FirstIgnoredTag"); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
+	public static string FirstIgnoredTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
 	public static string FlamethrowerSoundPath_ = string.Empty;
 	public static string FlamethrowerSoundPath() { return (FlamethrowerSoundPath_ != string.Empty) ? FlamethrowerSoundPath_ : (FlamethrowerSoundPath_ = "StringTable.FlamethrowerSoundPath"); }
 	public static string FlamingAmmoPrefix_ = string.Empty;
@@ -165,10 +165,10 @@ public class StringTable {
 	public static string hostSkinPath() { return (hostSkinPath_ != string.Empty) ? hostSkinPath_ : (hostSkinPath_ = "StringTable.hostSkinPath"); }
 	public static string HudMissingMessage_ = string.Empty;
 	public static string HudMissingMessage() { return (HudMissingMessage_ != string.Empty) ? HudMissingMessage_ : (HudMissingMessage_ = "StringTable.HudMissingMessage"); }
-	public static string IgnoredTagA_ = string.Empty;
-	public static string IgnoredTagA() { return (IgnoredTagA_ != string.Empty) ? IgnoredTagA_ : (IgnoredTagA_ = "StringTable.IgnoredTagA"); }
-	public static string IgnoredTagB_ = string.Empty;
-	public static string IgnoredTagB() { return (IgnoredTagB_ != string.Empty) ? IgnoredTagB_ : (IgnoredTagB_ = "StringTable.IgnoredTagB"); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
+	public static string IgnoredTagA() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
+	public static string IgnoredTagB() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string IgnoreTag_ = string.Empty;
 	public static string IgnoreTag() { return (IgnoreTag_ != string.Empty) ? IgnoreTag_ : (IgnoreTag_ = "StringTable.IgnoreTag"); }
 	public static string Join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
@@ -259,8 +259,8 @@ public class StringTable {
 	public static string ProfilePrefix() { return (ProfilePrefix_ != string.Empty) ? ProfilePrefix_ : (ProfilePrefix_ = "StringTable.ProfilePrefix"); }
 	public static string ProgressKey_ = string.Empty;
 	public static string ProgressKey() { return (ProgressKey_ != string.Empty) ? ProgressKey_ : (ProgressKey_ = "StringTable.ProgressKey"); }
-	public static string ReleaseAnim_ = string.Empty;
-	public static string ReleaseAnim() { return (ReleaseAnim_ != string.Empty) ? ReleaseAnim_ : (ReleaseAnim_ = "StringTable.ReleaseAnim"); }
+	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
+	public static string ReleaseAnim() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1bf(); }
 	public static string ReportMessage_ = string.Empty;
 	public static string ReportMessage() { return (ReportMessage_ != string.Empty) ? ReportMessage_ : (ReportMessage_ = "StringTable.ReportMessage"); }
 	public static string RunCheckTag_ = string.Empty;
@@ -281,16 +281,16 @@ public class StringTable {
 	public static string secondDebugName() { return (secondDebugName_ != string.Empty) ? secondDebugName_ : (secondDebugName_ = "StringTable.secondDebugName"); }
 	public static string SecondElement_ = string.Empty;
 	public static string SecondElement() { return (SecondElement_ != string.Empty) ? SecondElement_ : (SecondElement_ = "StringTable.SecondElement"); }
-	public static string SecondIgnoredTag_ = string.Empty;
-	public static string SecondIgnoredTag() { return (SecondIgnoredTag_ != string.Empty) ? SecondIgnoredTag_ : (SecondIgnoredTag_ = "StringTable.SecondIgnoredTag"); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
+	public static string SecondIgnoredTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string SeedKey_ = string.Empty;
 	public static string SeedKey() { return (SeedKey_ != string.Empty) ? SeedKey_ : (SeedKey_ = "StringTable.SeedKey"); }
 	public static string ShaderName_ = string.Empty;
 	public static string ShaderName() { return (ShaderName_ != string.Empty) ? ShaderName_ : (ShaderName_ = "StringTable.ShaderName"); }
 	public static string ShotModeClipName_ = string.Empty;
 	public static string ShotModeClipName() { return (ShotModeClipName_ != string.Empty) ? ShotModeClipName_ : (ShotModeClipName_ = "StringTable.ShotModeClipName"); }
-	public static string SlowKey_ = string.Empty;
-	public static string SlowKey() { return (SlowKey_ != string.Empty) ? SlowKey_ : (SlowKey_ = "StringTable.SlowKey"); }
+	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
+	public static string SlowKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af(); }
 	public static string SmallGrenadeElement_ = string.Empty;
 	public static string SmallGrenadeElement() { return (SmallGrenadeElement_ != string.Empty) ? SmallGrenadeElement_ : (SmallGrenadeElement_ = "StringTable.SmallGrenadeElement"); }
 	public static string SortOrderKey_ = string.Empty;
@@ -315,8 +315,8 @@ public class StringTable {
 	public static string StateAfterUpdate() { return (StateAfterUpdate_ != string.Empty) ? StateAfterUpdate_ : (StateAfterUpdate_ = "StringTable.StateAfterUpdate"); }
 	public static string streakKey_ = string.Empty;
 	public static string streakKey() { return (streakKey_ != string.Empty) ? streakKey_ : (streakKey_ = "StringTable.streakKey"); }
-	public static string StunAnim_ = string.Empty;
-	public static string StunAnim() { return (StunAnim_ != string.Empty) ? StunAnim_ : (StunAnim_ = "StringTable.StunAnim"); }
+	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
+	public static string StunAnim() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df(); }
 	public static string Summer2023Key_ = string.Empty;
 	public static string Summer2023Key() { return (Summer2023Key_ != string.Empty) ? Summer2023Key_ : (Summer2023Key_ = "StringTable.Summer2023Key"); }
 	public static string Summer2024Key_ = string.Empty;
