@@ -33,10 +33,10 @@ public class NetKeys {
 	public static string KeyPing() { return (KeyPing_ != string.Empty) ? KeyPing_ : (KeyPing_ = "NetKeys.KeyPing"); }
 	public static string KeyPlayerId_ = string.Empty;
 	public static string KeyPlayerId() { return (KeyPlayerId_ != string.Empty) ? KeyPlayerId_ : (KeyPlayerId_ = "NetKeys.KeyPlayerId"); }
-	public static string KeyPositionX_ = string.Empty;
-	public static string KeyPositionX() { return (KeyPositionX_ != string.Empty) ? KeyPositionX_ : (KeyPositionX_ = "NetKeys.KeyPositionX"); }
-	public static string KeyPositionY_ = string.Empty;
-	public static string KeyPositionY() { return (KeyPositionY_ != string.Empty) ? KeyPositionY_ : (KeyPositionY_ = "NetKeys.KeyPositionY"); }
+	// The key that SmartFoxHandler's update keys send and read this value under.
+	public static string KeyPositionX() { return PlayerDataKeys.PositionX(); }
+	// The key that SmartFoxHandler's update keys send and read this value under.
+	public static string KeyPositionY() { return PlayerDataKeys.PositionY(); }
 	public static string KeyProtocol_ = string.Empty;
 	public static string KeyProtocol() { return (KeyProtocol_ != string.Empty) ? KeyProtocol_ : (KeyProtocol_ = "NetKeys.KeyProtocol"); }
 	public static string KeyRush_ = string.Empty;
@@ -45,8 +45,8 @@ public class NetKeys {
 	public static string KeySecondArgument() { return (KeySecondArgument_ != string.Empty) ? KeySecondArgument_ : (KeySecondArgument_ = "NetKeys.KeySecondArgument"); }
 	public static string KeySetting_ = string.Empty;
 	public static string KeySetting() { return (KeySetting_ != string.Empty) ? KeySetting_ : (KeySetting_ = "NetKeys.KeySetting"); }
-	public static string KeyTarget_ = string.Empty;
-	public static string KeyTarget() { return (KeyTarget_ != string.Empty) ? KeyTarget_ : (KeyTarget_ = "NetKeys.KeyTarget"); }
+	// The key that SmartFoxHandler's update keys send and read this value under.
+	public static string KeyTarget() { return PlayerDataKeys.Target(); }
 	public static string KeyUnitCounts_ = string.Empty;
 	public static string KeyUnitCounts() { return (KeyUnitCounts_ != string.Empty) ? KeyUnitCounts_ : (KeyUnitCounts_ = "NetKeys.KeyUnitCounts"); }
 	public static string KeyVersion_ = string.Empty;

@@ -304,6 +304,9 @@ public partial class NetworkingTests
 
 			Assert.Equal(125, GameNetworkSync.packet[NetKeys.KeyPositionX()]);
 			Assert.Equal(2, updates.Count);
+			// The position goes out in the slot that the receiver reads as the player's position.
+			string vars = updates[0].Substring(NetStrings.VarsKey().Length, updates[0].IndexOf(NetStrings.CounterKey()) - NetStrings.VarsKey().Length);
+			Assert.Equal("125", vars.Split('$')[GameNetworkSync.sfsHandler.updateKeys.IndexOf(PlayerDataKeys.PositionX())]);
 			for (int i = 0; i < 2; i++)
 			{
 				int cut = updates[i].LastIndexOf('$');
