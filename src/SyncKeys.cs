@@ -7,14 +7,14 @@ public class SyncKeys {
 	public static string Concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
 	public static string Dead_ = string.Empty;
 	public static string Dead() { return (Dead_ != string.Empty) ? Dead_ : (Dead_ = "SyncKeys.Dead"); }
-	public static string HealthKey_ = string.Empty;
-	public static string HealthKey() { return (HealthKey_ != string.Empty) ? HealthKey_ : (HealthKey_ = "SyncKeys.HealthKey"); }
+	// The key that SmartFoxHandler's object rows send and read this value under.
+	public static string HealthKey() { return GameStrings.HealthKey(); }
 	public static string LocalPlayerKey_ = string.Empty;
 	public static string LocalPlayerKey() { return (LocalPlayerKey_ != string.Empty) ? LocalPlayerKey_ : (LocalPlayerKey_ = "SyncKeys.LocalPlayerKey"); }
-	public static string PosXKey_ = string.Empty;
-	public static string PosXKey() { return (PosXKey_ != string.Empty) ? PosXKey_ : (PosXKey_ = "SyncKeys.PosXKey"); }
-	public static string PosZKey_ = string.Empty;
-	public static string PosZKey() { return (PosZKey_ != string.Empty) ? PosZKey_ : (PosZKey_ = "SyncKeys.PosZKey"); }
+	// The key that SmartFoxHandler's object rows send and read this value under.
+	public static string PosXKey() { return GameStrings.PosXKey(); }
+	// The key that SmartFoxHandler's object rows send and read this value under.
+	public static string PosZKey() { return GameStrings.PosZKey(); }
 	public static string RotationKey_ = string.Empty;
 	public static string RotationKey() { return (RotationKey_ != string.Empty) ? RotationKey_ : (RotationKey_ = "SyncKeys.RotationKey"); }
 	public static string SlowMode_ = string.Empty;

@@ -195,6 +195,9 @@ public partial class NetworkingTests
 		Vector3 ownerPosition = owner.transform.position;
 		owner.gameObject.SetActive(false);
 		NetworkStore.Flush(7);
+		// The record goes out in the object row's position and health fields.
+		Assert.Equal(Mathf.RoundToInt(ownerPosition.x * 10f), ObjectRegistry.GetInt(7, GameStrings.PosXKey()));
+		Assert.Equal(30, ObjectRegistry.GetInt(7, GameStrings.HealthKey()));
 		NetworkStore.SetValue(7, GameStrings.OwnerNameKey(), "other");
 		EnemyMovement copy = NetworkedEnemy(7, Vector3.zero);
 		copy.state = StateNames.Chase();
