@@ -40,10 +40,9 @@ public class NetStrings {
 	public static string ObjectsKey() { return (ObjectsKey_ != string.Empty) ? ObjectsKey_ : (ObjectsKey_ = "NetStrings.ObjectsKey"); }
 	public static string StateKey_ = string.Empty;
 	public static string StateKey() { return (StateKey_ != string.Empty) ? StateKey_ : (StateKey_ = "NetStrings.StateKey"); }
-	public static string TextKeyA_ = string.Empty;
-	public static string TextKeyA() { return (TextKeyA_ != string.Empty) ? TextKeyA_ : (TextKeyA_ = "NetStrings.TextKeyA"); }
-	public static string TextKeyB_ = string.Empty;
-	public static string TextKeyB() { return (TextKeyB_ != string.Empty) ? TextKeyB_ : (TextKeyB_ = "NetStrings.TextKeyB"); }
+	// The object rows' two text fields, the keys that the receiver reads as text in the same test and order.
+	public static string TextKeyA() { return GameStrings.EnemyNameKey(); }
+	public static string TextKeyB() { return GameStrings.EnemyTagKey(); }
 	public static string ValueMismatchMessage_ = string.Empty;
 	public static string ValueMismatchMessage() { return (ValueMismatchMessage_ != string.Empty) ? ValueMismatchMessage_ : (ValueMismatchMessage_ = "NetStrings.ValueMismatchMessage"); }
 	public static string VarsKey_ = string.Empty;

@@ -43,7 +43,7 @@ public class NetworkStore {
 	public static void Flush(int id) {
 		foreach (KeyValuePair<string, object> field in Row(local, id)) {
 			SetValue(id, field.Key, field.Value);
-			ObjectRegistry.SetInt(id, field.Key, ToInt(field.Value));
+			ObjectRegistry.Set(id, field.Key, field.Value is string ? field.Value : (object)ToInt(field.Value));
 		}
 		ObjectRegistry.Tracked[id] = id;
 	}

@@ -34,6 +34,14 @@ public class ObjectRegistry
 
 	public static void SetInt(int id, string key, int value)
 	{
+		Set(id, key, value);
+	}
+
+	/// <summary>
+	/// A value as the owner set it: the rows' text fields keep their text.
+	/// </summary>
+	public static void Set(int id, string key, object value)
+	{
 		Dictionary<string, object> entry;
 		if (!values.TryGetValue(id, out entry))
 			values[id] = entry = new Dictionary<string, object>();

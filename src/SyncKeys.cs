@@ -19,8 +19,7 @@ public class SyncKeys {
 	public static string RotationKey() { return (RotationKey_ != string.Empty) ? RotationKey_ : (RotationKey_ = "SyncKeys.RotationKey"); }
 	public static string SlowMode_ = string.Empty;
 	public static string SlowMode() { return (SlowMode_ != string.Empty) ? SlowMode_ : (SlowMode_ = "SyncKeys.SlowMode"); }
-	public static string StateKey_ = string.Empty;
-	public static string StateKey() { return (StateKey_ != string.Empty) ? StateKey_ : (StateKey_ = "SyncKeys.StateKey"); }
-	public static string TargetKey_ = string.Empty;
-	public static string TargetKey() { return (TargetKey_ != string.Empty) ? TargetKey_ : (TargetKey_ = "SyncKeys.TargetKey"); }
+	// The object rows' two text fields, in the same order: the receiver keeps text only under these keys.
+	public static string StateKey() { return GameStrings.EnemyNameKey(); }
+	public static string TargetKey() { return GameStrings.EnemyTagKey(); }
 }

@@ -198,6 +198,9 @@ public partial class NetworkingTests
 		// The record goes out in the object row's position and health fields.
 		Assert.Equal(Mathf.RoundToInt(ownerPosition.x * 10f), ObjectRegistry.GetInt(7, GameStrings.PosXKey()));
 		Assert.Equal(30, ObjectRegistry.GetInt(7, GameStrings.HealthKey()));
+		// Its state and target go out as text, in the row's fields that the sender writes as text.
+		Assert.Equal(StateNames.Walk(), ObjectRegistry.GetString(7, NetStrings.TextKeyA()));
+		Assert.Equal("bob", ObjectRegistry.GetString(7, NetStrings.TextKeyB()));
 		NetworkStore.SetValue(7, GameStrings.OwnerNameKey(), "other");
 		EnemyMovement copy = NetworkedEnemy(7, Vector3.zero);
 		copy.state = StateNames.Chase();
