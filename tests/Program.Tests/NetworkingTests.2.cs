@@ -571,3 +571,84 @@ public partial class NetworkingTests
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 	}
 }
+
+// Part P1: errors shown and logged, combat-tag timers, the block-race ledger.
+public partial class NetworkingTests
+{
+	/// <summary>Each error is announced in chat, and written to the log file with its stack once; the error screen shows its text.</summary>
+	[Fact]
+	public void ErrorsAreAnnouncedInChatAndLoggedOnceAndTheErrorScreenShowsItsText()
+	{
+		Scene();
+		GameLogFile.loggedMessages.Clear();
+		string error = "error " + Guid.NewGuid();
+		Debug.LogError(error);
+		Debug.LogError(error);
+		string notice = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_837a20d59f662b45ab1a3afc95b5e0a4351e3000f();
+		Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Text>().Count(line => line.text == notice));
+		string[] log = File.ReadAllLines(GameLogFile.logPath);
+		Assert.Single(log, line => line.EndsWith(error));
+
+		new GameObject("SE").AddComponent<SE>();
+		EngineLoop.Step(1);
+		Assert.Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_17e2a2658b3d9def0fa14b82362079f4e79ddf51f(), EngineLoop.Labels);
+	}
+
+	/// <summary>
+	/// Combat hides the establishment's objects for 5 s; immunity ends combat at once and holds off
+	/// being attacked; attacking strips it, but not in the first 2 s.
+	/// </summary>
+	[Fact]
+	public void CombatHidesTheEstablishmentForFiveSecondsAndImmunityHoldsItOff()
+	{
+		Scene();
+		GameManager.multiplayerEnabled = 0;
+		GlobalObjectCache.instance.cached_sfsMultiplayer.isLoggedIn = true;
+		var tags = new GameObject("tags").AddComponent<PhotonConnectToServer>();
+		var wall = new GameObject("establishment");
+		tags.disabledObjectsEstablishment.Add(wall);
+		EngineLoop.Step(1);
+
+		tags.StartCombat(true);
+		Assert.False(wall.activeSelf);
+		EngineLoop.Step(240);
+		Assert.False(wall.activeSelf);
+		EngineLoop.Step(15);
+		Assert.True(wall.activeSelf);
+
+		tags.StartCombat(true);
+		tags.GrantCombatTagImmunity();
+		Assert.True(wall.activeSelf);
+		tags.StartCombat(false);
+		tags.StartCombat(true);
+		Assert.True(wall.activeSelf);
+		EngineLoop.Step(110);
+		tags.StartCombat(true);
+		Assert.False(wall.activeSelf);
+	}
+
+	/// <summary>Breaking the start box breaks its blocks in order, sparing the player's own and skipping removed ones; a block is in a box once.</summary>
+	[Fact]
+	public void BlockRaceBreaksTheStartBoxButThePlayersBlockAndForgetsRemovedBlocks()
+	{
+		Scene();
+		BlockRaceController.ClearRaceStartAndFinishBoxes();
+		PhotonBlockRacingController[] blocks = Enumerable.Range(0, 4).Select(i => new GameObject("block" + i).AddComponent<PhotonBlockRacingController>()).ToArray();
+		foreach (PhotonBlockRacingController block in blocks.Concat(blocks)) BlockRaceController.AddBlockToStartBox(block);
+		BlockRaceController.AddBlockToFinishBox(blocks[3]);
+		BlockRaceController.AddBlockToFinishBox(blocks[3]);
+		Assert.Single(BlockRaceController.GetBlocksInFinishBox());
+		RaceState.playerBlock = blocks[1];
+		try
+		{
+			BlockRaceController.RemoveBlock(blocks[2]);
+			BlockRaceController.BreakBlocksInStartBox(2);
+			Assert.Equal(new[] { false, true, true, false }, blocks.Select(block => block.gameObject.activeSelf));
+			Assert.Equal(new PhotonBlockRacingController[] { null }, BlockRaceController.GetBlocksInFinishBox());
+		}
+		finally
+		{
+			RaceState.playerBlock = null;
+		}
+	}
+}
