@@ -428,6 +428,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 		StartCoroutine(DFEA26_ec39ed2369a483419c95bd39fe281bbe7ce1b373());
 		StartCoroutine(DFEA26_a632d04890094d094d26def4f2ac9b62f7e64f8d());
 		StartCoroutine(CounterDecayRoutine());
+		StartCoroutine(DFEA26_36fc08efd73d48a1b09e3979d51efb26fb60df5e());
 		// The back-end queue goes out from here, one message at a time.
 		StartCoroutine(DFEA26_48e57d5e70fd0c60434ff422d59826b4254e6901());
 		// This runs on every platform, whether or not the standalone branch above was taken.

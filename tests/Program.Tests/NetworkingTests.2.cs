@@ -323,7 +323,7 @@ public partial class NetworkingTests
 public partial class NetworkingTests
 {
 	/// <summary>A back-end at this machine: each post is kept and answered with the next reply.</summary>
-	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted)
+	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted, System.Collections.Generic.List<string> paths = null)
 	{
 		var listener = new System.Net.HttpListener();
 		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -335,7 +335,7 @@ public partial class NetworkingTests
 				while (true)
 				{
 					System.Net.HttpListenerContext context = listener.GetContext();
-					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) posted.Add(body.ReadToEnd());
+					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) { posted.Add(body.ReadToEnd()); paths?.Add(context.Request.Url.AbsolutePath); }
 					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Count > 0 ? replies.Dequeue() : string.Empty);
 					context.Response.OutputStream.Write(reply, 0, reply.Length);
 					context.Response.Close();
@@ -406,6 +406,39 @@ public partial class NetworkingTests
 			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), values[signature]);
 			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
 			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+		}
+		finally
+		{
+			backEnd.Stop();
+		}
+	}
+
+	/// <summary>
+	/// In game, the boot script reports to the back-end once it has heard nothing for 30 s, not again
+	/// each second after; the 30-second follow-up waits for the next tick.
+	/// </summary>
+	[Fact]
+	public void InGameTheBackEndGetsAReportAfterThirtyQuietSecondsNotEachSecondAfter()
+	{
+		var paths = new System.Collections.Generic.List<string>();
+		System.Net.HttpListener backEnd = BackEnd(9461, new System.Collections.Generic.Queue<string>(), new System.Collections.Generic.List<string>(), paths);
+		try
+		{
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
+			Scene();
+			Main.SendFilesUrl("http://127.0.0.1:9461/");
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+			string report = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df()).AbsolutePath;
+			string followUp = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef()).AbsolutePath;
+			EngineLoop.Step(1450);
+			Assert.Empty(paths);
+			EngineLoop.Step(60);
+			SpinWait.SpinUntil(() => paths.Count > 0, 5000);
+			Assert.Equal(new[] { report }, paths);
+			EngineLoop.Step(240);
+			SpinWait.SpinUntil(() => paths.Count > 2, 1000);
+			Assert.Equal(new[] { report, followUp }, paths);
 		}
 		finally
 		{
