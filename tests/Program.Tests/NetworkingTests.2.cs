@@ -170,6 +170,26 @@ public partial class NetworkingTests
 		Assert.Equal("39", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
 	}
 
+	/// <summary>A line that is shown again never keeps the material it had the last time.</summary>
+	[Fact]
+	public void ALineShownAgainTakesAnotherOfItsMaterials()
+	{
+		var line = new GameObject("line");
+		line.SetActive(false);
+		LineRenderer renderer = line.AddComponent<LineRenderer>();
+		Material[] materials = { new Material((Shader)null), new Material((Shader)null) };
+		line.AddComponent<DFEA26_7690cbf93a42b7d77202e9cda31a170c90a69666>().materialsMatSwap = materials;
+		var shown = new System.Collections.Generic.List<Material>();
+		for (int i = 0; i < 4; i++)
+		{
+			line.SetActive(true);
+			shown.Add(renderer.sharedMaterial);
+			line.SetActive(false);
+		}
+		Assert.All(shown, material => Assert.Contains(material, materials));
+		Assert.All(Enumerable.Range(1, 3), i => Assert.NotSame(shown[i - 1], shown[i]));
+	}
+
 	[Fact]
 	public void PagesKeysPortsServersAndLoginAreEachTakenOnce()
 	{
