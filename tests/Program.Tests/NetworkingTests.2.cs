@@ -272,6 +272,30 @@ public partial class NetworkingTests
 		}
 	}
 
+	/// <summary>A move to a room that is not there yet makes it, and the player joins it once the server adds it.</summary>
+	[Fact]
+	public void AMoveToARoomNotYetThereJoinsItWhenTheServerAddsIt()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9463);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			StartGame("127.0.0.1", "9463");
+			EngineLoop.Step(5);
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			session.MPGameName = "Town";
+			session.ChangeRoom(string.Empty, null);
+			EngineLoop.Step(3);
+			Assert.Equal("Town", session.MPFullGameName);
+			Assert.Equal("7", server.GetRoomList().Single(room => room.GetName() == "Town").GetUserList().Single().GetName());
+			Assert.Equal(string.Empty, session.autoJoinRoom);
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
+
 	/// <summary>
 	/// The server goes away: the session is cleared, the retry 5 s later finds nobody at the first
 	/// server and moves to the next, where the next retry logs in and joins. A logout there disconnects.
