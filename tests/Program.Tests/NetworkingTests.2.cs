@@ -155,6 +155,42 @@ public partial class NetworkingTests
 	}
 
 	[Fact]
+	public void InGameTheBootScriptTakesOneFoodEveryTwoMinutes()
+	{
+		Scene();
+		Main.SendFilesUrl("http://127.0.0.1:9/");
+		string food = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f();
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(food, 40);
+		// Not in a menu (the scene starts in one).
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+		EngineLoop.Step(5950);
+		Assert.Equal("40", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
+		EngineLoop.Step(60);
+		Assert.Equal("39", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
+	}
+
+	/// <summary>A line that is shown again never keeps the material it had the last time.</summary>
+	[Fact]
+	public void ALineShownAgainTakesAnotherOfItsMaterials()
+	{
+		var line = new GameObject("line");
+		line.SetActive(false);
+		LineRenderer renderer = line.AddComponent<LineRenderer>();
+		Material[] materials = { new Material((Shader)null), new Material((Shader)null) };
+		line.AddComponent<DFEA26_7690cbf93a42b7d77202e9cda31a170c90a69666>().materialsMatSwap = materials;
+		var shown = new System.Collections.Generic.List<Material>();
+		for (int i = 0; i < 4; i++)
+		{
+			line.SetActive(true);
+			shown.Add(renderer.sharedMaterial);
+			line.SetActive(false);
+		}
+		Assert.All(shown, material => Assert.Contains(material, materials));
+		Assert.All(Enumerable.Range(1, 3), i => Assert.NotSame(shown[i - 1], shown[i]));
+	}
+
+	[Fact]
 	public void PagesKeysPortsServersAndLoginAreEachTakenOnce()
 	{
 		Scene();
@@ -229,6 +265,30 @@ public partial class NetworkingTests
 			EngineLoop.Step(2);
 			Assert.False(players[1].activeSelf);
 			Assert.True(ChatShows("8" + TextKeys.LeftMessage()));
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
+
+	/// <summary>A move to a room that is not there yet makes it, and the player joins it once the server adds it.</summary>
+	[Fact]
+	public void AMoveToARoomNotYetThereJoinsItWhenTheServerAddsIt()
+	{
+		GameServer server = GameServer.Listen("127.0.0.1", 9463);
+		server.AddRoom("Lobby", 20);
+		try
+		{
+			StartGame("127.0.0.1", "9463");
+			EngineLoop.Step(5);
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			session.MPGameName = "Town";
+			session.ChangeRoom(string.Empty, null);
+			EngineLoop.Step(3);
+			Assert.Equal("Town", session.MPFullGameName);
+			Assert.Equal("7", server.GetRoomList().Single(room => room.GetName() == "Town").GetUserList().Single().GetName());
+			Assert.Equal(string.Empty, session.autoJoinRoom);
 		}
 		finally
 		{
@@ -326,7 +386,7 @@ public partial class NetworkingTests
 public partial class NetworkingTests
 {
 	/// <summary>A back-end at this machine: each post is kept and answered with the next reply.</summary>
-	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted)
+	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted, System.Collections.Generic.List<string> paths = null)
 	{
 		var listener = new System.Net.HttpListener();
 		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -338,7 +398,7 @@ public partial class NetworkingTests
 				while (true)
 				{
 					System.Net.HttpListenerContext context = listener.GetContext();
-					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) posted.Add(body.ReadToEnd());
+					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) { posted.Add(body.ReadToEnd()); paths?.Add(context.Request.Url.AbsolutePath); }
 					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Count > 0 ? replies.Dequeue() : string.Empty);
 					context.Response.OutputStream.Write(reply, 0, reply.Length);
 					context.Response.Close();
@@ -409,6 +469,39 @@ public partial class NetworkingTests
 			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), values[signature]);
 			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
 			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+		}
+		finally
+		{
+			backEnd.Stop();
+		}
+	}
+
+	/// <summary>
+	/// In game, the boot script reports to the back-end once it has heard nothing for 30 s, not again
+	/// each second after; the 30-second follow-up waits for the next tick.
+	/// </summary>
+	[Fact]
+	public void InGameTheBackEndGetsAReportAfterThirtyQuietSecondsNotEachSecondAfter()
+	{
+		var paths = new System.Collections.Generic.List<string>();
+		System.Net.HttpListener backEnd = BackEnd(9461, new System.Collections.Generic.Queue<string>(), new System.Collections.Generic.List<string>(), paths);
+		try
+		{
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
+			Scene();
+			Main.SendFilesUrl("http://127.0.0.1:9461/");
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+			string report = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df()).AbsolutePath;
+			string followUp = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef()).AbsolutePath;
+			EngineLoop.Step(1450);
+			Assert.Empty(paths);
+			EngineLoop.Step(60);
+			SpinWait.SpinUntil(() => paths.Count > 0, 5000);
+			Assert.Equal(new[] { report }, paths);
+			EngineLoop.Step(240);
+			SpinWait.SpinUntil(() => paths.Count > 2, 1000);
+			Assert.Equal(new[] { report, followUp }, paths);
 		}
 		finally
 		{
@@ -587,5 +680,86 @@ public partial class NetworkingTests
 		Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_7f8b121e20cb41b0785f236187f82dedeb44ea79[3]);
 		// Opening the link holds the flag that other actions (a box search) wait on: put back.
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+	}
+}
+
+// Part P1: errors shown and logged, combat-tag timers, the block-race ledger.
+public partial class NetworkingTests
+{
+	/// <summary>Each error is announced in chat, and written to the log file with its stack once; the error screen shows its text.</summary>
+	[Fact]
+	public void ErrorsAreAnnouncedInChatAndLoggedOnceAndTheErrorScreenShowsItsText()
+	{
+		Scene();
+		GameLogFile.loggedMessages.Clear();
+		string error = "error " + Guid.NewGuid();
+		Debug.LogError(error);
+		Debug.LogError(error);
+		string notice = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_837a20d59f662b45ab1a3afc95b5e0a4351e3000f();
+		Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Text>().Count(line => line.text == notice));
+		string[] log = File.ReadAllLines(GameLogFile.logPath);
+		Assert.Single(log, line => line.EndsWith(error));
+
+		new GameObject("SE").AddComponent<SE>();
+		EngineLoop.Step(1);
+		Assert.Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_17e2a2658b3d9def0fa14b82362079f4e79ddf51f(), EngineLoop.Labels);
+	}
+
+	/// <summary>
+	/// Combat hides the establishment's objects for 5 s; immunity ends combat at once and holds off
+	/// being attacked; attacking strips it, but not in the first 2 s.
+	/// </summary>
+	[Fact]
+	public void CombatHidesTheEstablishmentForFiveSecondsAndImmunityHoldsItOff()
+	{
+		Scene();
+		GameManager.multiplayerEnabled = 0;
+		GlobalObjectCache.instance.cached_sfsMultiplayer.isLoggedIn = true;
+		var tags = new GameObject("tags").AddComponent<PhotonConnectToServer>();
+		var wall = new GameObject("establishment");
+		tags.disabledObjectsEstablishment.Add(wall);
+		EngineLoop.Step(1);
+
+		tags.StartCombat(true);
+		Assert.False(wall.activeSelf);
+		EngineLoop.Step(240);
+		Assert.False(wall.activeSelf);
+		EngineLoop.Step(15);
+		Assert.True(wall.activeSelf);
+
+		tags.StartCombat(true);
+		tags.GrantCombatTagImmunity();
+		Assert.True(wall.activeSelf);
+		tags.StartCombat(false);
+		tags.StartCombat(true);
+		Assert.True(wall.activeSelf);
+		EngineLoop.Step(110);
+		tags.StartCombat(true);
+		Assert.False(wall.activeSelf);
+	}
+
+	/// <summary>Breaking the start box breaks its blocks in order, sparing the player's own and skipping removed ones; a block is in a box once.</summary>
+	[Fact]
+	public void BlockRaceBreaksTheStartBoxButThePlayersBlockAndForgetsRemovedBlocks()
+	{
+		Scene();
+		BlockRaceController.ClearRaceStartAndFinishBoxes();
+		PhotonBlockRacingController[] blocks = Enumerable.Range(0, 4).Select(i => new GameObject("block" + i).AddComponent<PhotonBlockRacingController>()).ToArray();
+		foreach (PhotonBlockRacingController block in blocks.Concat(blocks)) BlockRaceController.AddBlockToStartBox(block);
+		BlockRaceController.AddBlockToFinishBox(blocks[3]);
+		BlockRaceController.AddBlockToFinishBox(blocks[3]);
+		Assert.Single(BlockRaceController.GetBlocksInFinishBox());
+		RaceState.playerBlock = blocks[1];
+		try
+		{
+			BlockRaceController.RemoveBlock(blocks[2]);
+			BlockRaceController.BreakBlocksInStartBox(2);
+			Assert.Equal(new[] { false, true, true, false }, blocks.Select(block => block.gameObject.activeSelf));
+			Assert.Equal(new PhotonBlockRacingController[] { null }, BlockRaceController.GetBlocksInFinishBox());
+		}
+		finally
+		{
+			RaceState.playerBlock = null;
+		}
 	}
 }
