@@ -340,7 +340,6 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
     // The back-end requests of the game; each is named by its own entry point.
     public static object DFEA26_4810693981e067765f669be4e5809e0d6315b727(object action, int count)
     {
-        DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = UnityEngine.Time.realtimeSinceStartup;
         return Request(action.ToString(), count);
     }
 

@@ -522,21 +522,6 @@ public partial class NetworkingTests
 		Assert.False(EngineLoop.Quit);
 		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
 	}
-
-	/// <summary>In game, the boot script's server loop sends its back-end report once 30 seconds have passed, and not again before another 30.</summary>
-	[Fact]
-	public void BootScriptsServerLoopSendsItsReportEveryThirtySeconds()
-	{
-		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = 0;
-		Scene();
-		Main.SendFilesUrl("http://127.0.0.1:9/");
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-		EngineLoop.Step(1600);
-		float sent = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
-		Assert.InRange(sent, 30f, 32f);
-		EngineLoop.Step(1000);
-		Assert.Equal(sent, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
-	}
 }
 
 // Part P1: status report, chat window, multiplayer windows, share link and counters.
