@@ -636,6 +636,26 @@ public class PlayerControlTests
 	}
 
 	[Fact]
+	public void ACapeTrailsBehindAWalkItsLowBoneMostAndItsTopBoneLeast()
+	{
+		var player = new GameObject("player");
+		CapeController cape = player.AddComponent<CapeController>();
+		cape.playerTransform = player.transform;
+		cape.capeTopBone = new GameObject("top").transform;
+		cape.capeBottomBone = new GameObject("bottom").transform;
+		// No wind and no flap, as a still prefab would set them.
+		cape.idleWindStrength = cape.idleWindSecondaryStrength = cape.movementFlapStrength = 0;
+		for (int i = 0; i < 100; i++)
+		{
+			player.transform.position += new Vector3(0, 0, 0.1f);
+			EngineLoop.Step(1);
+		}
+		// At five a second: 22 x 5/6 by each bone's weight, 1.5 low and 0.1 at the top.
+		Assert.Equal(27.5f, cape.capeBottomBone.localEulerAngles.x, 1);
+		Assert.Equal(1.83f, cape.capeTopBone.localEulerAngles.x, 1);
+	}
+
+	[Fact]
 	public void TheFirstStairZoneThePlayerStepsIntoClaimsItUntilHeLeavesIt()
 	{
 		PlayerState.CurrentStair = 0;
