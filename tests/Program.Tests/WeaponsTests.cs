@@ -233,6 +233,30 @@ public class WeaponsTests
 	}
 
 	[Fact]
+	public void AnInteractiveChainsawFiresWithTheKeyAndLoopsItsSound()
+	{
+		// The item as the scene holds it: its doodad's animation, nozzle sound and the manifest's clip.
+		GameObject item = new GameObject("item");
+		item.SetActive(false);
+		item.AddComponent<InteractiveDoodad>().animationMesh = item.AddComponent<Animation>();
+		InteractiveObject tool = item.AddComponent<InteractiveObject>();
+		tool.gNozzAudioSource = item.AddComponent<AudioSource>();
+		tool.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+		AudioClip saw = new AudioClip();
+		tool.globalManifest.objectVars[Table.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + StringTable.ChainsawSoundPath()] = saw;
+		tool.wChainsaw = Store.Encode(1);
+		item.SetActive(true);
+		EngineLoop.Step(1);
+
+		tool.StartFiring("wrong", 0);
+		Assert.False(tool.isFiring);
+		tool.StartFiring(GameText.ActionId(), 0);
+		Assert.True(tool.isFiring);
+		Assert.Same(saw, tool.gNozzAudioSource.clip);
+		Assert.True(tool.gNozzAudioSource.loop && tool.gNozzAudioSource.isPlaying);
+	}
+
+	[Fact]
 	public void ProjectileFliesToTheEnemyAndHitsIt()
 	{
 		new GameObject("registry").AddComponent<EnemyRegistry>();
