@@ -378,6 +378,26 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void ScreamingBabyScreamsAtItsTargetFromItsWatchAndGrowsTheRush()
+	{
+		var player = PlayerAhead();
+		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 1f);
+		var baby = body.AddComponent<DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f>();
+		body.SetActive(true);
+		baby.screamRatio = 1000;
+		var controller = body.GetComponent<EnemyLocomotion>();
+		controller.targetPlayer = player;
+		SirenClips.rushSize = 0;
+
+		// The first watch tick (0.35 s) makes the target valid, the second (0.7 s) screams.
+		EngineLoop.Step(40);
+		Assert.False(controller.movementEnabled);
+		EngineLoop.Step(60);
+		Assert.True(controller.movementEnabled);
+		Assert.Equal(3, SirenClips.rushSize);
+	}
+
+	[Fact]
 	public void CreatureSpraysThePlayerInItsHitBoxOnceSpraysAreOn()
 	{
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
