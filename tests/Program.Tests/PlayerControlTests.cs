@@ -141,6 +141,18 @@ public class PlayerControlTests
 	}
 
 	[Fact]
+	public void AutosaveSealsTheSaveSlotEveryTenSecondsInPlay()
+	{
+		SecurePrefs.OpenSlot("autosave");
+		SpawnedPlayer();
+		// A write that leaves the slot's hash behind: a verified read now would wipe the slot.
+		SecurePrefs.Set(SaveKeys.Key02(), 7, false);
+		EngineLoop.Step(510);
+		Assert.Equal(7, SecurePrefs.GetInt(SaveKeys.Key02(), true));
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
 	public void NoInputReachesThePlayerBeforeItSpawnedOrWithTheMenuOpen()
 	{
 		GameObject player = SpawnedPlayer();
