@@ -153,6 +153,34 @@ public class PlayerControlTests
 	}
 
 	[Fact]
+	public void TheWheelStepsThroughTheThreeWeaponsAndWrapsAround()
+	{
+		WeaponController weapons = SpawnedPlayer().GetComponent<WeaponController>();
+		EngineLoop.SetAxis(GameText.ScrollAxis(), -1);
+		EngineLoop.Step(2);
+		Assert.Equal(2, weapons.currentSlot);
+		// Up from slot 2: past slot 1 it wraps to 3.
+		EngineLoop.SetAxis(GameText.ScrollAxis(), 1);
+		EngineLoop.Step(3);
+		Assert.Equal(3, weapons.currentSlot);
+	}
+
+	[Fact]
+	public void TheFullScreenKeyTogglesOncePerPress()
+	{
+		SpawnedPlayer();
+		Screen.fullScreen = false;
+		EngineLoop.SetButton(GameText.FullscreenButton(), true);
+		EngineLoop.Step(5);
+		Assert.True(Screen.fullScreen);
+		EngineLoop.SetButton(GameText.FullscreenButton(), false);
+		EngineLoop.Step(1);
+		EngineLoop.SetButton(GameText.FullscreenButton(), true);
+		EngineLoop.Step(1);
+		Assert.False(Screen.fullScreen);
+	}
+
+	[Fact]
 	public void NoInputReachesThePlayerBeforeItSpawnedOrWithTheMenuOpen()
 	{
 		GameObject player = SpawnedPlayer();
