@@ -141,6 +141,46 @@ public class PlayerControlTests
 	}
 
 	[Fact]
+	public void AutosaveSealsTheSaveSlotEveryTenSecondsInPlay()
+	{
+		SecurePrefs.OpenSlot("autosave");
+		SpawnedPlayer();
+		// A write that leaves the slot's hash behind: a verified read now would wipe the slot.
+		SecurePrefs.Set(SaveKeys.Key02(), 7, false);
+		EngineLoop.Step(510);
+		Assert.Equal(7, SecurePrefs.GetInt(SaveKeys.Key02(), true));
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
+	public void TheWheelStepsThroughTheThreeWeaponsAndWrapsAround()
+	{
+		WeaponController weapons = SpawnedPlayer().GetComponent<WeaponController>();
+		EngineLoop.SetAxis(GameText.ScrollAxis(), -1);
+		EngineLoop.Step(2);
+		Assert.Equal(2, weapons.currentSlot);
+		// Up from slot 2: past slot 1 it wraps to 3.
+		EngineLoop.SetAxis(GameText.ScrollAxis(), 1);
+		EngineLoop.Step(3);
+		Assert.Equal(3, weapons.currentSlot);
+	}
+
+	[Fact]
+	public void TheFullScreenKeyTogglesOncePerPress()
+	{
+		SpawnedPlayer();
+		Screen.fullScreen = false;
+		EngineLoop.SetButton(GameText.FullscreenButton(), true);
+		EngineLoop.Step(5);
+		Assert.True(Screen.fullScreen);
+		EngineLoop.SetButton(GameText.FullscreenButton(), false);
+		EngineLoop.Step(1);
+		EngineLoop.SetButton(GameText.FullscreenButton(), true);
+		EngineLoop.Step(1);
+		Assert.False(Screen.fullScreen);
+	}
+
+	[Fact]
 	public void NoInputReachesThePlayerBeforeItSpawnedOrWithTheMenuOpen()
 	{
 		GameObject player = SpawnedPlayer();
@@ -633,6 +673,26 @@ public class PlayerControlTests
 		rigidbody.velocity = new Vector3(9, -7, 4);
 		EngineLoop.Step(1);
 		Assert.Equal(new Vector3(5, -5, 4), rigidbody.velocity);
+	}
+
+	[Fact]
+	public void ACapeTrailsBehindAWalkItsLowBoneMostAndItsTopBoneLeast()
+	{
+		var player = new GameObject("player");
+		CapeController cape = player.AddComponent<CapeController>();
+		cape.playerTransform = player.transform;
+		cape.capeTopBone = new GameObject("top").transform;
+		cape.capeBottomBone = new GameObject("bottom").transform;
+		// No wind and no flap, as a still prefab would set them.
+		cape.idleWindStrength = cape.idleWindSecondaryStrength = cape.movementFlapStrength = 0;
+		for (int i = 0; i < 100; i++)
+		{
+			player.transform.position += new Vector3(0, 0, 0.1f);
+			EngineLoop.Step(1);
+		}
+		// At five a second: 22 x 5/6 by each bone's weight, 1.5 low and 0.1 at the top.
+		Assert.Equal(27.5f, cape.capeBottomBone.localEulerAngles.x, 1);
+		Assert.Equal(1.83f, cape.capeTopBone.localEulerAngles.x, 1);
 	}
 
 	[Fact]
