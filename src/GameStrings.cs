@@ -127,10 +127,10 @@ public class GameStrings {
 	public static string FallbackShaderName() { return (FallbackShaderName_ != string.Empty) ? FallbackShaderName_ : (FallbackShaderName_ = "GameStrings.FallbackShaderName"); }
 	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
 	public static string FirstFixedBlock() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df(); }
-	public static string FlagKey_ = string.Empty;
-	public static string FlagKey() { return (FlagKey_ != string.Empty) ? FlagKey_ : (FlagKey_ = "GameStrings.FlagKey"); }
-	public static string FlagMarker_ = string.Empty;
-	public static string FlagMarker() { return (FlagMarker_ != string.Empty) ? FlagMarker_ : (FlagMarker_ = "GameStrings.FlagMarker"); }
+	// The key that SmartFoxHandler.ProcessUserVariables reads the leave flag under.
+	public static string FlagKey() { return TextKeys.LeaveKey(); }
+	// The flag that SmartFoxHandler.SendPlayerUpdate appends to a leaving player's update.
+	public static string FlagMarker() { return NetStrings.LeaveKey(); }
 	public static string FlameDawnValue_ = string.Empty;
 	public static string FlameDawnValue() { return (FlameDawnValue_ != string.Empty) ? FlameDawnValue_ : (FlameDawnValue_ = "GameStrings.FlameDawnValue"); }
 	public static string FormatBundleUrl(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "GameStrings.FormatBundleUrl", b, c }); }

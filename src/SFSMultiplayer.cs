@@ -177,11 +177,11 @@ public class SFSMultiplayer : MonoBehaviour {
 	/// </summary>
 	static void ReadPlayerUpdate(CallbackDataHolder data) {
 		string message = data.callbackMessage;
-		string vars = ReadField(message, NetStrings.VarsKey());
-		string objects = ReadField(message, NetStrings.ObjectsKey());
+		string vars = ReadField(message, NetStrings.VarsKey(), NetStrings.ObjectsKey(), NetStrings.LeaveKey(), NetStrings.CounterKey());
+		string objects = ReadField(message, NetStrings.ObjectsKey(), NetStrings.LeaveKey(), NetStrings.CounterKey());
 		data.callbackPlayerArray = vars == null ? null : vars.Split('$');
 		data.callbackEnemyArray = objects == null ? null : objects.Split('$');
-		data.callbackMessageNum = ReadField(message, NetStrings.CounterKey());
+		data.callbackMessageNum = ReadField(message, NetStrings.CounterKey(), "$");
 		data.callbackHash = ReadField(message, "$");
 		int hashField = FieldStart(message, "$");
 		data.callbackCheckString = hashField < 0 ? message : message.Substring(0, hashField);
@@ -193,12 +193,17 @@ public class SFSMultiplayer : MonoBehaviour {
 		return message.LastIndexOf(form[0], StringComparison.Ordinal);
 	}
 
-	static string ReadField(string message, string key) {
+	/// <summary>A field ends at the first of the fields appended after it (nextKeys) or at the end.</summary>
+	static string ReadField(string message, string key, params string[] nextKeys) {
 		string[] form = NetStrings.AppendField(string.Empty, key, "\u0001").Split('\u0001');
 		int start = FieldStart(message, key);
 		if (start < 0) return null;
 		start += form[0].Length;
 		int end = form[1].Length == 0 ? -1 : message.IndexOf(form[1], start, StringComparison.Ordinal);
+		foreach (string next in nextKeys) {
+			int at = message.IndexOf(NetStrings.AppendFlag(string.Empty, next), start, StringComparison.Ordinal);
+			if (at > -1 && (end < 0 || at < end)) end = at;
+		}
 		return end < 0 ? message.Substring(start) : message.Substring(start, end - start);
 	}
 }

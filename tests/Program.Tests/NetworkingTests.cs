@@ -134,6 +134,18 @@ public partial class NetworkingTests
 			SmartFoxHandler handler = GlobalObjectCache.instance.cached_sfsHandler;
 			Assert.Contains("cheat", handler.kickedPlayers.Cast<object>());
 			Assert.True(ChatShows(GameStrings.CheatMessage() + "cheat"));
+
+			// An update that the game's own sender signs, from another user's client, is taken.
+			var honest = OtherUser(server, 9443, "8");
+			System.Collections.Hashtable profile = Profile("8", 1, 0, 0);
+			profile[PlayerDataKeys.Extra8()] = 0; // the update's reader takes this field as a number
+			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			SmartFoxClient own = session.smartFox;
+			session.smartFox = honest;
+			handler.SendPacket(profile, false);
+			session.smartFox = own;
+			EngineLoop.Step(2);
+			Assert.DoesNotContain("8", handler.kickedPlayers.Cast<object>());
 		}
 		finally
 		{
