@@ -53,8 +53,6 @@ public static class HostProgram {
         new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalMaterialEdits" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
         new[] { "ObjectNames.DistanceChecker", "DistChecker" },
-        new[] { "ObjectNames.AddDetail", "AddDetail" },
-        new[] { "ObjectNames.SecurityChecker", "DFSecurityChecker" },
         new[] { "ObjectNames.TestNPCPlayerHandler" },
         new[] { "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4", "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4" },
         new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
