@@ -124,10 +124,7 @@ public partial class NetworkingTests
 		{
 			StartGame("127.0.0.1", "9443");
 			EngineLoop.Step(5);
-			var cheat = new SmartFoxClient();
-			cheat.Connect("127.0.0.1", 9443);
-			cheat.Login(NetStrings.zoneName(), "cheat", string.Empty);
-			cheat.JoinRoom(server.GetRoomList()[0].GetId());
+			var cheat = OtherUser(server, 9443, "cheat");
 			cheat.SendObject(NetStrings.AppendField(NetStrings.AppendField(string.Empty, NetStrings.VarsKey(), "1$2$3"), "$", "forged"));
 			EngineLoop.Step(2);
 
@@ -221,17 +218,8 @@ public partial class NetworkingTests
 		{
 			StartGame("127.0.0.1", "9445");
 			EngineLoop.Step(5);
-			var other = new SmartFoxClient();
-			other.Connect("127.0.0.1", 9445);
-			other.Login(NetStrings.zoneName(), "8", string.Empty);
-			other.JoinRoom(server.GetRoomList()[0].GetId());
-			var variables = new System.Collections.Hashtable();
-			foreach (string key in new[] { TextKeys.VehicleIdKey(), TextKeys.VehicleModelKey(), TextKeys.SkinIdKey(), PlayerDataKeys.DbId(), PlayerDataKeys.Eyes(), PlayerDataKeys.Nose(), PlayerDataKeys.Extra1(), PlayerDataKeys.Extra2(), PlayerDataKeys.Extra3(), PlayerDataKeys.Extra4(), PlayerDataKeys.Extra5(), PlayerDataKeys.Extra6(), PlayerDataKeys.Extra7(), PlayerDataKeys.Extra9(), PlayerDataKeys.Extra10(), PlayerDataKeys.Extra15() }) variables[key] = 0;
-			foreach (string key in new[] { PlayerDataKeys.Body(), PlayerDataKeys.Appearance(), PlayerDataKeys.Target(), PlayerDataKeys.Extra8(), PlayerDataKeys.Extra14() }) variables[key] = string.Empty;
-			variables[TextKeys.PlayerNameKey()] = "8";
-			variables[TextKeys.SequenceKey()] = 1;
-			variables[PlayerDataKeys.PositionX()] = 125;
-			variables[PlayerDataKeys.PositionY()] = 300;
+			var other = OtherUser(server, 9445, "8");
+			var variables = Profile("8", 1, 125, 300);
 			other.SetUserVariables(variables);
 			EngineLoop.Step(60);
 
