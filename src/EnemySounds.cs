@@ -1,16 +1,9 @@
 using UnityEngine;
 
 /// <summary>
-/// Voice of an enemy: plays the scream on the enemy's audio source.
+/// Voice of an enemy, as its attack holds it.
 /// </summary>
 [System.Serializable]
 public class EnemySounds : MonoBehaviour
 {
-	public virtual void PlayScream()
-	{
-		AudioSource source = GetComponent<AudioSource>();
-		if (!(bool)source)
-			return;
-		source.Play();
-	}
 }

@@ -69,10 +69,6 @@ public class GameState
 
 	public static bool isTickPending;
 
-	public static bool isRushLimited;
-
-	public static bool alertMode;
-
 	public static int paintMode;
 
 	public static int ragdollMode;

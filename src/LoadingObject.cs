@@ -21,8 +21,6 @@ public class LoadingObject : MonoBehaviour {
 	public int contentVersion;
 	[NonSerialized]
 	public float loadFinishedTime;
-	[NonSerialized]
-	public object focus;
 	// The ambient sounds that the weather plays on the main camera in the morning, afternoon and
 	// evening (the world manager holds those of the night, the weathers and the places); the scene
 	// sets them.
@@ -33,9 +31,5 @@ public class LoadingObject : MonoBehaviour {
 	/// <summary>How many pieces of content this build holds beyond its content version: it holds no content list, so none.</summary>
 	public virtual int CountNewContent() {
 		return 0;
-	}
-
-	public virtual void FocusOn(object stairOrLanding) {
-		focus = stairOrLanding;
 	}
 }
