@@ -304,6 +304,9 @@ public partial class NetworkingTests
 
 			Assert.Equal(125, GameNetworkSync.packet[NetKeys.KeyPositionX()]);
 			Assert.Equal(2, updates.Count);
+			// The position goes out in the slot that the receiver reads as the player's position.
+			string vars = updates[0].Substring(NetStrings.VarsKey().Length, updates[0].IndexOf(NetStrings.CounterKey()) - NetStrings.VarsKey().Length);
+			Assert.Equal("125", vars.Split('$')[GameNetworkSync.sfsHandler.updateKeys.IndexOf(PlayerDataKeys.PositionX())]);
 			for (int i = 0; i < 2; i++)
 			{
 				int cut = updates[i].LastIndexOf('$');
@@ -425,6 +428,21 @@ public partial class NetworkingTests
 		Assert.Contains(message.reply.error, EngineLoop.Log);
 		Assert.False(EngineLoop.Quit);
 		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
+	}
+
+	/// <summary>In game, the boot script's server loop sends its back-end report once 30 seconds have passed, and not again before another 30.</summary>
+	[Fact]
+	public void BootScriptsServerLoopSendsItsReportEveryThirtySeconds()
+	{
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = 0;
+		Scene();
+		Main.SendFilesUrl("http://127.0.0.1:9/");
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+		EngineLoop.Step(1600);
+		float sent = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
+		Assert.InRange(sent, 30f, 32f);
+		EngineLoop.Step(1000);
+		Assert.Equal(sent, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
 	}
 }
 
