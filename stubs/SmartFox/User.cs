@@ -17,7 +17,6 @@ namespace SmartFoxClientAPI.Data {
 
 		public string GetName() { return name; }
 
-		public object GetVariable(string varName) { return variables[varName]; }
 
 		/// <summary>A copy, so a reader's changes don't reach the server's state.</summary>
 		public Hashtable GetVariables() { return (Hashtable)variables.Clone(); }

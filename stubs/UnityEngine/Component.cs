@@ -36,8 +36,6 @@ namespace UnityEngine {
     public class MonoBehaviour : Behaviour {
         public Coroutine StartCoroutine(IEnumerator routine) { return EngineLoop.StartCoroutine(this, routine); }
         public Coroutine StartCoroutine_Auto(IEnumerator routine) { return EngineLoop.StartCoroutine(this, routine); }
-        public void StopCoroutine(Coroutine routine) { if ((object)routine != null) routine.done = true; }
-        public void StopCoroutine(IEnumerator routine) { EngineLoop.StopCoroutines(this, routine); }
         public void StopAllCoroutines() { EngineLoop.StopCoroutines(this); }
         public static void print(object message) { Debug.Log(message); }
     }

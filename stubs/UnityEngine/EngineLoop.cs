@@ -167,9 +167,6 @@ namespace UnityEngine {
             return c;
         }
         internal static void StopCoroutines(Component owner) { foreach (Coroutine c in coroutines) if (c.owner == (object)owner) c.done = true; }
-        internal static void StopCoroutines(Component owner, IEnumerator routine) {
-            foreach (Coroutine c in coroutines) if (c.owner == (object)owner && c.routine == routine) c.done = true;
-        }
         static void Advance(Coroutine c) {
             object y;
             try {

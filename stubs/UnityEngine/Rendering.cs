@@ -48,7 +48,6 @@ namespace UnityEngine {
         public bool enabled { get; set; } = true;
         public bool castShadows { get; set; } = true;
         public bool receiveShadows { get; set; } = true;
-        public bool isVisible { get { return enabled && gameObject.activeInHierarchy; } }
         public Material sharedMaterial {
             get { return sharedMaterials.FirstOrDefault(); }
             set { shared = new[] { value }; instanced = false; }
