@@ -147,7 +147,6 @@ namespace UnityEngine {
         public static int vSyncCount { get; set; }
         public static int GetQualityLevel() { return level; }
         public static void SetQualityLevel(int index) { level = index; }
-        public static void SetQualityLevel(int index, bool applyExpensiveChanges) { level = index; }
     }
 
     public static class Resources {
@@ -172,7 +171,6 @@ namespace UnityEngine {
 namespace UnityEngine.SceneManagement {
     public enum LoadSceneMode { Single, Additive }
     public static class SceneManager {
-        public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
         public static void LoadScene(string sceneName, LoadSceneMode mode) { EngineLoop.RequestLevel(sceneName, mode == LoadSceneMode.Additive); }
     }
 }

@@ -43,8 +43,6 @@ namespace UnityEngine {
     public class GUISkin : ScriptableObject {
         public Font font { get; set; }
         public GUIStyle label { get; set; } = new GUIStyle();
-        public GUIStyle box { get; set; } = new GUIStyle();
-        public GUIStyle button { get; set; } = new GUIStyle();
         public GUIStyle textField { get; set; } = new GUIStyle();
         public GUIStyle horizontalScrollbar { get; set; } = new GUIStyle();
         public GUIStyle verticalScrollbar { get; set; } = new GUIStyle();
@@ -83,18 +81,11 @@ namespace UnityEngine {
         }
 
         public static void Label(Rect position, string text) { Drawn(new GUIContent(text)); }
-        public static void Label(Rect position, GUIContent content) { Drawn(content); }
-        public static void Label(Rect position, Texture image) { }
         public static void Label(Rect position, string text, GUIStyle style) { Drawn(new GUIContent(text)); }
         public static void Box(Rect position, string text) { Drawn(new GUIContent(text)); }
-        public static void Box(Rect position, GUIContent content) { Drawn(content); }
-        public static void Box(Rect position, Texture image) { }
-        public static void Box(Rect position, string text, GUIStyle style) { Drawn(new GUIContent(text)); }
         public static void Box(Rect position, GUIContent content, GUIStyle style) { Drawn(content); }
         public static void DrawTexture(Rect position, Texture image) { }
         public static bool Button(Rect position, string text) { return Clicked(new GUIContent(text)); }
-        public static bool Button(Rect position, GUIContent content) { return Clicked(content); }
-        public static bool Button(Rect position, Texture image) { return Clicked(new GUIContent(image)); }
         public static bool RepeatButton(Rect position, Texture image) { return Clicked(new GUIContent(image)); }
         public static bool Toggle(Rect position, bool value, string text) { return Clicked(new GUIContent(text)) ? !value : value; }
         public static string TextField(Rect position, string text, int maxLength) { string t = Typed(text); return t != null && t.Length > maxLength ? t.Substring(0, maxLength) : t; }

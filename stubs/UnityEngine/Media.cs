@@ -58,7 +58,6 @@ namespace UnityEngine {
         internal override void Cloned() {
             states = states.ToDictionary(p => p.Key, p => new AnimationState { name = p.Key, clip = p.Value.clip, speed = p.Value.speed, layer = p.Value.layer });
         }
-        public AnimationClip clip { get; set; }
         public AnimationState this[string name] {
             get {
                 if (!states.TryGetValue(name, out AnimationState s)) states[name] = s = new AnimationState { name = name };
@@ -88,7 +87,6 @@ namespace UnityEngine {
         Dictionary<string, object> values = new Dictionary<string, object>();
         internal override void Cloned() { values = new Dictionary<string, object>(values); }
         public void SetBool(string name, bool value) { values[name] = value; }
-        public void SetFloat(string name, float value) { values[name] = value; }
     }
 
     public class ParticleEmitter : Component {

@@ -49,18 +49,6 @@ namespace UnityEngine {
         public float height { get; set; } = 2;
         internal override Bounds LocalBox() { return new Bounds(center, new Vector3(radius * 2, Math.Max(height, radius * 2), radius * 2)); }
     }
-    public class CharacterController : CapsuleCollider {
-        public bool isGrounded { get; private set; }
-        public Vector3 velocity { get; private set; }
-        public CollisionFlags Move(Vector3 motion) {
-            transform.position += motion;
-            velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero;
-            Bounds b = bounds;
-            isGrounded = motion.y <= 0 && Physics.Raycast(b.center, -Vector3.up, b.extents.y + 0.1f);
-            return isGrounded ? CollisionFlags.Below : CollisionFlags.None;
-        }
-    }
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
 
     public class Rigidbody : Component {
         public Vector3 velocity { get; set; }
@@ -111,9 +99,6 @@ namespace UnityEngine {
             hitInfo = hits.Length > 0 ? hits.OrderBy(h => h.distance).First() : new RaycastHit();
             return hits.Length > 0;
         }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) {
-            return Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask);
-        }
         public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers) {
             return Raycast(start, end - start, (end - start).magnitude, layerMask);
         }
@@ -156,7 +141,7 @@ namespace UnityEngine {
                 for (int j = i + 1; j < all.Length; j++) {
                     Collider a = all[i], b = all[j];
                     Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
-                    bool bodyA = (object)ra != null || a is CharacterController, bodyB = (object)rb != null || b is CharacterController;
+                    bool bodyA = (object)ra != null, bodyB = (object)rb != null;
                     if (!bodyA && !bodyB || (object)ra != null && ra == rb || ignored.Contains((a, b)) || !a.bounds.Intersects(b.bounds)) continue;
                     if (a.isTrigger || b.isTrigger) nowTriggers.Add((a, b));
                     else if ((object)ra != null && !ra.isKinematic || (object)rb != null && !rb.isKinematic) nowCollisions.Add((a, b));

@@ -56,7 +56,6 @@ namespace UnityEngine {
     public class WWWForm {
         readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
         public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
         public byte[] data {
             get { return Encoding.UTF8.GetBytes(string.Join("&", fields.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value ?? "")))); }
         }
@@ -69,7 +68,5 @@ namespace UnityEngine {
     public class AssetBundleRequest : AsyncOperation {
         public Object asset { get; internal set; }
     }
-    public class TextAsset : Object {
-        public string text { get; set; } = "";
-    }
+    public class TextAsset : Object { }
 }
