@@ -9,9 +9,9 @@ using System.Linq;
 using System.Text.Json;
 
 namespace UnityEngine {
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, OSXWebPlayer, OSXDashboardPlayer, WindowsWebPlayer, WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
-    public enum LogType { Error, Assert, Warning, Log, Exception }
-    public enum ThreadPriority { Low, BelowNormal, Normal, High = 4 }
+    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, OSXWebPlayer, WindowsWebPlayer, WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
+    public enum LogType { Error, Warning, Log, Exception }
+    public enum ThreadPriority { Low }
     public enum QualityLevel { Fastest, Fast, Simple, Good, Beautiful, Fantastic }
 
     public static class Application {

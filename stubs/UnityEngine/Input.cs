@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
     public enum KeyCode {
-        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, Backslash = 92, BackQuote = 96,
+        None = 0, Tab = 9, Return = 13, Escape = 27, Backslash = 92, BackQuote = 96,
         F1 = 282, F2 = 283, RightShift = 303, LeftShift = 304
     }
 

@@ -6,8 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityEngine {
-    public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
-    public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic }
+    public enum ForceMode { Force = 0, Impulse = 1, Acceleration = 5 }
+    public enum CollisionDetectionMode { Discrete, Continuous }
 
     public class Collider : Component {
         public bool enabled { get; set; } = true;
