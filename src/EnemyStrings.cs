@@ -24,14 +24,10 @@ public class EnemyStrings {
 	public static string AttackRateColumn() { return (AttackRateColumn_ != string.Empty) ? AttackRateColumn_ : (AttackRateColumn_ = "EnemyStrings.AttackRateColumn"); }
 	public static string AttackSpeedRateKey_ = string.Empty;
 	public static string AttackSpeedRateKey() { return (AttackSpeedRateKey_ != string.Empty) ? AttackSpeedRateKey_ : (AttackSpeedRateKey_ = "EnemyStrings.AttackSpeedRateKey"); }
-	public static string AttackState_ = string.Empty;
-	public static string AttackState() { return (AttackState_ != string.Empty) ? AttackState_ : (AttackState_ = "EnemyStrings.AttackState"); }
 	public static string DefaultEnemyType_ = string.Empty;
 	public static string DefaultEnemyType() { return (DefaultEnemyType_ != string.Empty) ? DefaultEnemyType_ : (DefaultEnemyType_ = "EnemyStrings.DefaultEnemyType"); }
 	public static string EnemyTableName_ = string.Empty;
 	public static string EnemyTableName() { return (EnemyTableName_ != string.Empty) ? EnemyTableName_ : (EnemyTableName_ = "EnemyStrings.EnemyTableName"); }
-	public static string EnemyTag_ = string.Empty;
-	public static string EnemyTag() { return (EnemyTag_ != string.Empty) ? EnemyTag_ : (EnemyTag_ = "EnemyStrings.EnemyTag"); }
 	public static string ExpColumn_ = string.Empty;
 	public static string ExpColumn() { return (ExpColumn_ != string.Empty) ? ExpColumn_ : (ExpColumn_ = "EnemyStrings.ExpColumn"); }
 	public static string ExplodeDamageColumn_ = string.Empty;
@@ -53,8 +49,6 @@ public class EnemyStrings {
 	public static string MinLevelColumn() { return (MinLevelColumn_ != string.Empty) ? MinLevelColumn_ : (MinLevelColumn_ = "EnemyStrings.MinLevelColumn"); }
 	public static string NoneValue_ = string.Empty;
 	public static string NoneValue() { return (NoneValue_ != string.Empty) ? NoneValue_ : (NoneValue_ = "EnemyStrings.NoneValue"); }
-	public static string PlayerTag_ = string.Empty;
-	public static string PlayerTag() { return (PlayerTag_ != string.Empty) ? PlayerTag_ : (PlayerTag_ = "EnemyStrings.PlayerTag"); }
 	public static string RunAnimation_ = string.Empty;
 	public static string RunAnimation() { return (RunAnimation_ != string.Empty) ? RunAnimation_ : (RunAnimation_ = "EnemyStrings.RunAnimation"); }
 	public static string RunSpeedColumn_ = string.Empty;
@@ -79,10 +73,6 @@ public class EnemyStrings {
 	public static string SpecialAttackSpeedKey() { return (SpecialAttackSpeedKey_ != string.Empty) ? SpecialAttackSpeedKey_ : (SpecialAttackSpeedKey_ = "EnemyStrings.SpecialAttackSpeedKey"); }
 	public static string SpecialAttackTypeKey_ = string.Empty;
 	public static string SpecialAttackTypeKey() { return (SpecialAttackTypeKey_ != string.Empty) ? SpecialAttackTypeKey_ : (SpecialAttackTypeKey_ = "EnemyStrings.SpecialAttackTypeKey"); }
-	public static string StunAnimation_ = string.Empty;
-	public static string StunAnimation() { return (StunAnimation_ != string.Empty) ? StunAnimation_ : (StunAnimation_ = "EnemyStrings.StunAnimation"); }
-	public static string StunnedState_ = string.Empty;
-	public static string StunnedState() { return (StunnedState_ != string.Empty) ? StunnedState_ : (StunnedState_ = "EnemyStrings.StunnedState"); }
 	public static string TamperReportKey_ = string.Empty;
 	public static string TamperReportKey() { return (TamperReportKey_ != string.Empty) ? TamperReportKey_ : (TamperReportKey_ = "EnemyStrings.TamperReportKey"); }
 	public static string TargetName_ = string.Empty;

@@ -27,8 +27,6 @@ public class GameStrings {
 	public static string ArmourLabelMedium() { return (ArmourLabelMedium_ != string.Empty) ? ArmourLabelMedium_ : (ArmourLabelMedium_ = "GameStrings.ArmourLabelMedium"); }
 	public static string ArmourMaxKey_ = string.Empty;
 	public static string ArmourMaxKey() { return (ArmourMaxKey_ != string.Empty) ? ArmourMaxKey_ : (ArmourMaxKey_ = "GameStrings.ArmourMaxKey"); }
-	public static string AttackMovingState_ = string.Empty;
-	public static string AttackMovingState() { return (AttackMovingState_ != string.Empty) ? AttackMovingState_ : (AttackMovingState_ = "GameStrings.AttackMovingState"); }
 	public static string AutoBonusLabel_ = string.Empty;
 	public static string AutoBonusLabel() { return (AutoBonusLabel_ != string.Empty) ? AutoBonusLabel_ : (AutoBonusLabel_ = "GameStrings.AutoBonusLabel"); }
 	public static string BackpackLabelEmpty_ = string.Empty;
@@ -41,8 +39,6 @@ public class GameStrings {
 	public static string BackpackLabelLow() { return (BackpackLabelLow_ != string.Empty) ? BackpackLabelLow_ : (BackpackLabelLow_ = "GameStrings.BackpackLabelLow"); }
 	public static string BackpackLabelMedium_ = string.Empty;
 	public static string BackpackLabelMedium() { return (BackpackLabelMedium_ != string.Empty) ? BackpackLabelMedium_ : (BackpackLabelMedium_ = "GameStrings.BackpackLabelMedium"); }
-	public static string BioTag_ = string.Empty;
-	public static string BioTag() { return (BioTag_ != string.Empty) ? BioTag_ : (BioTag_ = "GameStrings.BioTag"); }
 	public static string BodyPartKey_ = string.Empty;
 	public static string BodyPartKey() { return (BodyPartKey_ != string.Empty) ? BodyPartKey_ : (BodyPartKey_ = "GameStrings.BodyPartKey"); }
 	public static string BonusSourceKey_ = string.Empty;
@@ -51,8 +47,6 @@ public class GameStrings {
 	public static string BuildingTag() { return (BuildingTag_ != string.Empty) ? BuildingTag_ : (BuildingTag_ = "GameStrings.BuildingTag"); }
 	public static string CancelButtonName_ = string.Empty;
 	public static string CancelButtonName() { return (CancelButtonName_ != string.Empty) ? CancelButtonName_ : (CancelButtonName_ = "GameStrings.CancelButtonName"); }
-	public static string ChatKey_ = string.Empty;
-	public static string ChatKey() { return (ChatKey_ != string.Empty) ? ChatKey_ : (ChatKey_ = "GameStrings.ChatKey"); }
 	public static string CheatMessage_ = string.Empty;
 	public static string CheatMessage() { return (CheatMessage_ != string.Empty) ? CheatMessage_ : (CheatMessage_ = "GameStrings.CheatMessage"); }
 	public static string Christmas2EventName_ = string.Empty;
@@ -146,8 +140,6 @@ public class GameStrings {
 	public static string FrostKey() { return (FrostKey_ != string.Empty) ? FrostKey_ : (FrostKey_ = "GameStrings.FrostKey"); }
 	public static string GetPlatformName_ = string.Empty;
 	public static string GetPlatformName() { return (GetPlatformName_ != string.Empty) ? GetPlatformName_ : (GetPlatformName_ = "GameStrings.GetPlatformName"); }
-	public static string GuildKey_ = string.Empty;
-	public static string GuildKey() { return (GuildKey_ != string.Empty) ? GuildKey_ : (GuildKey_ = "GameStrings.GuildKey"); }
 	public static string HalloweenEventName_ = string.Empty;
 	public static string HalloweenEventName() { return (HalloweenEventName_ != string.Empty) ? HalloweenEventName_ : (HalloweenEventName_ = "GameStrings.HalloweenEventName"); }
 	public static string HealthCurrentKey_ = string.Empty;
@@ -216,20 +208,14 @@ public class GameStrings {
 	public static string LootSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
 	// As the hashed death (DFEA26_d7e159…) names it at the same step.
 	public static string Male() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
-	public static string MarkerTag_ = string.Empty;
-	public static string MarkerTag() { return (MarkerTag_ != string.Empty) ? MarkerTag_ : (MarkerTag_ = "GameStrings.MarkerTag"); }
 	public static string MaxScaleKey_ = string.Empty;
 	public static string MaxScaleKey() { return (MaxScaleKey_ != string.Empty) ? MaxScaleKey_ : (MaxScaleKey_ = "GameStrings.MaxScaleKey"); }
-	public static string MessageNumKey_ = string.Empty;
-	public static string MessageNumKey() { return (MessageNumKey_ != string.Empty) ? MessageNumKey_ : (MessageNumKey_ = "GameStrings.MessageNumKey"); }
 	public static string MinScaleKey_ = string.Empty;
 	public static string MinScaleKey() { return (MinScaleKey_ != string.Empty) ? MinScaleKey_ : (MinScaleKey_ = "GameStrings.MinScaleKey"); }
 	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
 	public static string MiscMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_79e5cf2d0c4e97a406ae9bcc575ad307c23f1e3cf(); }
 	public static string MoveSpeedKey_ = string.Empty;
 	public static string MoveSpeedKey() { return (MoveSpeedKey_ != string.Empty) ? MoveSpeedKey_ : (MoveSpeedKey_ = "GameStrings.MoveSpeedKey"); }
-	public static string NameKey_ = string.Empty;
-	public static string NameKey() { return (NameKey_ != string.Empty) ? NameKey_ : (NameKey_ = "GameStrings.NameKey"); }
 	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
 	public static string NewMarker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6f9e62234927037316073900c851230af50f6697f(); }
 	public static string NoItemValue_ = string.Empty;
@@ -260,8 +246,6 @@ public class GameStrings {
 	public static string PlacedBlockName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_504306e01cb89c31686568f433d734a163f1c699f(); }
 	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
 	public static string PlacedBlockTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(); }
-	public static string PlayerBodyName_ = string.Empty;
-	public static string PlayerBodyName() { return (PlayerBodyName_ != string.Empty) ? PlayerBodyName_ : (PlayerBodyName_ = "GameStrings.PlayerBodyName"); }
 	public static string PlayerDamageMultiplierKey_ = string.Empty;
 	public static string PlayerDamageMultiplierKey() { return (PlayerDamageMultiplierKey_ != string.Empty) ? PlayerDamageMultiplierKey_ : (PlayerDamageMultiplierKey_ = "GameStrings.PlayerDamageMultiplierKey"); }
 	public static string PlayerName_ = string.Empty;
@@ -312,8 +296,6 @@ public class GameStrings {
 	public static string SinglePrefix() { return (SinglePrefix_ != string.Empty) ? SinglePrefix_ : (SinglePrefix_ = "GameStrings.SinglePrefix"); }
 	public static string SirenEventName_ = string.Empty;
 	public static string SirenEventName() { return (SirenEventName_ != string.Empty) ? SirenEventName_ : (SirenEventName_ = "GameStrings.SirenEventName"); }
-	public static string SkinKey_ = string.Empty;
-	public static string SkinKey() { return (SkinKey_ != string.Empty) ? SkinKey_ : (SkinKey_ = "GameStrings.SkinKey"); }
 	public static string SlotAmountSuffix_ = string.Empty;
 	public static string SlotAmountSuffix() { return (SlotAmountSuffix_ != string.Empty) ? SlotAmountSuffix_ : (SlotAmountSuffix_ = "GameStrings.SlotAmountSuffix"); }
 	public static string SlotCountKey_ = string.Empty;
@@ -324,8 +306,6 @@ public class GameStrings {
 	public static string SlotKeyPrefix() { return (SlotKeyPrefix_ != string.Empty) ? SlotKeyPrefix_ : (SlotKeyPrefix_ = "GameStrings.SlotKeyPrefix"); }
 	public static string SlowAttribute_ = string.Empty;
 	public static string SlowAttribute() { return (SlowAttribute_ != string.Empty) ? SlowAttribute_ : (SlowAttribute_ = "GameStrings.SlowAttribute"); }
-	public static string StairTag_ = string.Empty;
-	public static string StairTag() { return (StairTag_ != string.Empty) ? StairTag_ : (StairTag_ = "GameStrings.StairTag"); }
 	public static string StateKey_ = string.Empty;
 	public static string StateKey() { return (StateKey_ != string.Empty) ? StateKey_ : (StateKey_ = "GameStrings.StateKey"); }
 	// As the tile loader's twin DFEA26_9170eb….2 names it at the same step.
@@ -346,8 +326,6 @@ public class GameStrings {
 	public static string TimeToFarmSuffix() { return (TimeToFarmSuffix_ != string.Empty) ? TimeToFarmSuffix_ : (TimeToFarmSuffix_ = "GameStrings.TimeToFarmSuffix"); }
 	public static string TintColorProperty_ = string.Empty;
 	public static string TintColorProperty() { return (TintColorProperty_ != string.Empty) ? TintColorProperty_ : (TintColorProperty_ = "GameStrings.TintColorProperty"); }
-	public static string TitleKey_ = string.Empty;
-	public static string TitleKey() { return (TitleKey_ != string.Empty) ? TitleKey_ : (TitleKey_ = "GameStrings.TitleKey"); }
 	public static string ToggleFpsButton_ = string.Empty;
 	public static string ToggleFpsButton() { return (ToggleFpsButton_ != string.Empty) ? ToggleFpsButton_ : (ToggleFpsButton_ = "GameStrings.ToggleFpsButton"); }
 	public static string TypeKey_ = string.Empty;

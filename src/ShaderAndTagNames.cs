@@ -5,8 +5,4 @@ public class ShaderAndTagNames {
 	public static string FirstTriggerTag() { return (FirstTriggerTag_ != string.Empty) ? FirstTriggerTag_ : (FirstTriggerTag_ = "ShaderAndTagNames.FirstTriggerTag"); }
 	public static string SecondTriggerTag_ = string.Empty;
 	public static string SecondTriggerTag() { return (SecondTriggerTag_ != string.Empty) ? SecondTriggerTag_ : (SecondTriggerTag_ = "ShaderAndTagNames.SecondTriggerTag"); }
-	public static string SourceColorProperty_ = string.Empty;
-	public static string SourceColorProperty() { return (SourceColorProperty_ != string.Empty) ? SourceColorProperty_ : (SourceColorProperty_ = "ShaderAndTagNames.SourceColorProperty"); }
-	public static string TargetColorProperty_ = string.Empty;
-	public static string TargetColorProperty() { return (TargetColorProperty_ != string.Empty) ? TargetColorProperty_ : (TargetColorProperty_ = "ShaderAndTagNames.TargetColorProperty"); }
 }

@@ -1,26 +1,16 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
 public class StateNames {
-	public static string AttackMovementState_ = string.Empty;
-	public static string AttackMovementState() { return (AttackMovementState_ != string.Empty) ? AttackMovementState_ : (AttackMovementState_ = "StateNames.AttackMovementState"); }
 	public static string Chaos_ = string.Empty;
 	public static string Chaos() { return (Chaos_ != string.Empty) ? Chaos_ : (Chaos_ = "StateNames.Chaos"); }
 	public static string Chase_ = string.Empty;
 	public static string Chase() { return (Chase_ != string.Empty) ? Chase_ : (Chase_ = "StateNames.Chase"); }
-	public static string FirstIgnoredTag_ = string.Empty;
-	public static string FirstIgnoredTag() { return (FirstIgnoredTag_ != string.Empty) ? FirstIgnoredTag_ : (FirstIgnoredTag_ = "StateNames.FirstIgnoredTag"); }
-	public static string IdleMovementState_ = string.Empty;
-	public static string IdleMovementState() { return (IdleMovementState_ != string.Empty) ? IdleMovementState_ : (IdleMovementState_ = "StateNames.IdleMovementState"); }
 	public static string Jog_ = string.Empty;
 	public static string Jog() { return (Jog_ != string.Empty) ? Jog_ : (Jog_ = "StateNames.Jog"); }
 	public static string Run_ = string.Empty;
 	public static string Run() { return (Run_ != string.Empty) ? Run_ : (Run_ = "StateNames.Run"); }
 	public static string RunUp_ = string.Empty;
 	public static string RunUp() { return (RunUp_ != string.Empty) ? RunUp_ : (RunUp_ = "StateNames.RunUp"); }
-	public static string SecondIgnoredTag_ = string.Empty;
-	public static string SecondIgnoredTag() { return (SecondIgnoredTag_ != string.Empty) ? SecondIgnoredTag_ : (SecondIgnoredTag_ = "StateNames.SecondIgnoredTag"); }
-	public static string StaggerAnimation_ = string.Empty;
-	public static string StaggerAnimation() { return (StaggerAnimation_ != string.Empty) ? StaggerAnimation_ : (StaggerAnimation_ = "StateNames.StaggerAnimation"); }
 	public static string Walk_ = string.Empty;
 	public static string Walk() { return (Walk_ != string.Empty) ? Walk_ : (Walk_ = "StateNames.Walk"); }
 	public static string WalkAlt_ = string.Empty;

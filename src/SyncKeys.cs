@@ -9,8 +9,6 @@ public class SyncKeys {
 	public static string Dead() { return (Dead_ != string.Empty) ? Dead_ : (Dead_ = "SyncKeys.Dead"); }
 	// The key that SmartFoxHandler's object rows send and read this value under.
 	public static string HealthKey() { return GameStrings.HealthKey(); }
-	public static string LocalPlayerKey_ = string.Empty;
-	public static string LocalPlayerKey() { return (LocalPlayerKey_ != string.Empty) ? LocalPlayerKey_ : (LocalPlayerKey_ = "SyncKeys.LocalPlayerKey"); }
 	// The key that SmartFoxHandler's object rows send and read this value under.
 	public static string PosXKey() { return GameStrings.PosXKey(); }
 	// The key that SmartFoxHandler's object rows send and read this value under.

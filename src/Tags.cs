@@ -3,8 +3,6 @@
 public class Tags {
 	// The enemies' tag, as the hashed string table names it.
 	public static string Enemy() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
-	public static string EnemyTag_ = string.Empty;
-	public static string EnemyTag() { return (EnemyTag_ != string.Empty) ? EnemyTag_ : (EnemyTag_ = "Tags.EnemyTag"); }
 	public static string enemyTag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
 	public static string ExitTag_ = string.Empty;
 	public static string ExitTag() { return (ExitTag_ != string.Empty) ? ExitTag_ : (ExitTag_ = "Tags.ExitTag"); }
