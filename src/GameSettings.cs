@@ -30,17 +30,14 @@ public class GameSettings : MonoBehaviour
     public static string sceneName = string.Empty;
     /// <summary>
     /// The premium tier is the one the server's save data gave (RunStats.premium); nothing here
-    /// grants it. Tutorial mode is on while the intro's tutorial state is set.
+    /// grants it.
     /// </summary>
     public static bool isPremium { get { return RunStats.premium == 1; } }
-    public static bool tutorialMode { get { return RunStats.tutorialState == 1; } }
     /// <summary>
-    /// Switches that stop the regeneration steps and the automatic reconnect (off unless set), and
-    /// the attack mode in which test players may attack (1).
+    /// Switches that stop the regeneration steps and the automatic reconnect (off unless set).
     /// </summary>
     public static bool regenerationDisabled;
     public static bool autoReconnectDisabled;
-    public static int attackMode = 1;
     [System.NonSerialized]
     public bool damageNumbersOn = true;
     [System.NonSerialized]

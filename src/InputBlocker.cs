@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// Input locks by the name of what holds them (1 locked, 0 free); input is blocked while any lock
-/// is held.
+/// Input locks by the name of what holds them (1 locked, 0 free).
 /// </summary>
 public class InputBlocker
 {
@@ -11,12 +10,5 @@ public class InputBlocker
 	public virtual void SetState(string key, int state)
 	{
 		states[key] = state;
-	}
-
-	public virtual bool IsBlocked()
-	{
-		foreach (int state in states.Values)
-			if (state != 0) return true;
-		return false;
 	}
 }

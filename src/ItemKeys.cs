@@ -15,5 +15,4 @@ public class ItemKeys {
 	public static string PositionX() { return (PositionX_ != string.Empty) ? PositionX_ : (PositionX_ = "ItemKeys.PositionX"); }
 	public static string PositionZ_ = string.Empty;
 	public static string PositionZ() { return (PositionZ_ != string.Empty) ? PositionZ_ : (PositionZ_ = "ItemKeys.PositionZ"); }
-	public static string vomitItem = "ItemKeys.vomitItem";
 }

@@ -1,5 +1,4 @@
 /// <summary>One named entry of the status report.</summary>
 public class ReportEntry {
 	public string name;
-	public int count;
 }

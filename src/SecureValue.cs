@@ -20,9 +20,6 @@ public class SecureValue : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
     public static int Set(int value) { return Encode(value); }
     public static float Set(float value) { return Encode(value); }
     public static string Set(string value) { return Encode(value); }
-    public static float Read(float value) { return Decode(value); }
-    public static int Read(int value) { return Decode(value); }
-    public static string Read(string value) { return Decode(value); }
     public static string GetText(string value) { return Decode(value); }
     public static string GetString(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
 }

@@ -34,7 +34,6 @@ public partial class Weapon_Shoot : WeaponController
 	static float filler28;
 	static float filler29;
 	static float filler31;
-	static float filler;
 
 	// Reloading: the owner, whether a reload may finish, its mode, sound and timers, and the shot
 	// clock it restores.
