@@ -248,12 +248,12 @@ public class PlayerControlTests
 	// The player body as its prefab holds it: the two voice children, collider, body, handler,
 	// animation side, weapons (with the turn factors a weapon's aim file gives, masked) and the
 	// movement component, with its direction and aim-math objects and its empty-energy sound.
-	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody()
+	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody(GameObject body = null)
 	{
 		var cacheObject = new GameObject("cache");
 		cacheObject.SetActive(false);
 		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
-		var body = new GameObject("body");
+		body = body ?? new GameObject("body");
 		body.SetActive(false);
 		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
 		{
@@ -343,6 +343,19 @@ public class PlayerControlTests
 
 		movement.DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(200);
 		Assert.Equal(200f, movement.playerDirectionObject.eulerAngles.y, 1);
+	}
+
+	[Fact]
+	public void TheMovementDrivesTheModelOnItsBody()
+	{
+		PlayerModelAnimation model = Model();
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody(model.gameObject);
+		// A remote player's step to +x plays the walk clip; facing the default way it is shown
+		// backwards, so the body turns to 270.
+		movement.PlayerMoveToPreview(new Vector3(1, 0, 0), 1, 0, 0);
+		Assert.True(model.animationMesh.IsPlaying(CharacterSettings.GetWal()));
+		EngineLoop.Step(60);
+		Assert.Equal(270f, model.animationBody.eulerAngles.y, 0);
 	}
 
 	// The player's sounds and body as its prefab holds them, with the scene's player manifest.
