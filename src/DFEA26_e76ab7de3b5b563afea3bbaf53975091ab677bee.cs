@@ -34,7 +34,7 @@ public class DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee : MonoBehaviour
     /// </summary>
     public static void DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc()
     {
-        Err("IE", string.Empty);
+        Err(nameof(DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc), string.Empty);
         DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
     }
 

@@ -68,7 +68,7 @@ public class NetworkStore {
 	// The objects that stand for a record.
 	public static GameObject GetObject(int id, string key) { GameObject o; return objects.TryGetValue(id, out o) ? o : null; }
 	public static GameObject GetPendingObject(int id, string key) { GameObject o; return pending.TryGetValue(id, out o) ? o : null; }
-	public static void MarkUpdated(int id) { SetValue(id, "updated", Time.realtimeSinceStartup); }
+	public static void MarkUpdated(int id) { SetValue(id, GameStrings.LastSeenKey(), Time.realtimeSinceStartup); }
 
 	/// <summary>Applies a record's values to its object: it moves to the received position.</summary>
 	public static void ApplyUpdate(int id) {

@@ -4,6 +4,6 @@ public static class PlayerNames {
 
 	public static string NextFreeName() {
 		freed++;
-		return "FreePlayerSlot" + freed;
+		return "PlayerNames.NextFreeName" + freed;
 	}
 }

@@ -30,6 +30,6 @@ public class RichPresence : MonoBehaviour
 	// The enemies still to defeat, as count and enemy number.
 	public virtual string ParseEnemyID(int enemyId, int enemyCount)
 	{
-		return enemyCount.ToString() + " x " + enemyId.ToString();
+		return enemyCount.ToString() + "RichPresence.ParseEnemyID" + enemyId.ToString();
 	}
 }
