@@ -60,10 +60,8 @@ public class DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3 : MonoBehaviour
 	/// </summary>
 	public virtual void RefreshEnergy()
 	{
-		GameObject player = GlobalObjectCache.instance.cached_player0;
-		if (!player) return;
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-		if (movement) energyText.text = Mathf.Round(movement.runEnergy) + "/" + Mathf.Round(movement.maxRunEnergy);
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		energyText.text = Mathf.Round(movement.runEnergy) + "/" + Mathf.Round(movement.maxRunEnergy);
 	}
 
 	/// <summary>

@@ -100,12 +100,11 @@ public class GameSettings : MonoBehaviour
         GameManager.SetMaxCPUCores(cpuAffinity);
     }
     /// <summary>
-    /// Applies the stored settings again (after a teleport); nothing happens before the settings
-    /// object exists.
+    /// Applies the stored settings again (after a teleport).
     /// </summary>
     public static void Refresh()
     {
-        if (instance != null) instance.LoadSettings();
+        instance.LoadSettings();
     }
     public virtual void SaveBool(string key, object value)
     {

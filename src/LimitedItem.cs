@@ -10,12 +10,12 @@ public class LimitedItem : MonoBehaviour
 
     public virtual void OnEnable()
     {
-        if (TypeLimiter.instance != null) TypeLimiter.instance.Register(this);
+        TypeLimiter.instance.Register(this);
     }
 
     public virtual void OnDisable()
     {
-        if (TypeLimiter.instance != null) TypeLimiter.instance.Unregister(this);
+        TypeLimiter.instance.Unregister(this);
     }
 
     public virtual void Trigger()

@@ -14,9 +14,7 @@ public static class UnitManager {
 	public static int activeCount;
 
 	public static float GetNumber(int unitId, string field) {
-		Hashtable unit;
-		if (!units.TryGetValue(unitId, out unit) || unit[field] == null) return 0f;
-		return System.Convert.ToSingle(unit[field]);
+		return System.Convert.ToSingle(units[unitId][field]);
 	}
 
 	public static GameObject GetObject(int unitId, string field) {
