@@ -80,7 +80,6 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehav
     public static void DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(int slot)
     {
         GameObject player = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
-        if (!player) return;
         if (slot == 0) DFEA26_3f2f32019af75329330d0208485c70e11ed99273 = player.transform.position;
         DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = true;
     }
@@ -106,7 +105,6 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBehav
     private static void DFEA26_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int npcSlot, object x, object z, object angle, object npcType, object npcId, object npcName, object npcData, object npcArgs, object npcOption)
     {
         GameObject npc = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[npcSlot];
-        if (!npc) return;
         npc.transform.position = new Vector3(UnityScript.Lang.UnityBuiltins.parseFloat(x.ToString()), npc.transform.position.y, UnityScript.Lang.UnityBuiltins.parseFloat(z.ToString()));
         npc.transform.rotation = Quaternion.Euler(0f, UnityScript.Lang.UnityBuiltins.parseFloat(angle.ToString()), 0f);
         if (!string.IsNullOrEmpty(npcName as string)) npc.name = (string)npcName;

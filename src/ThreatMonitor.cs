@@ -18,7 +18,6 @@ public class ThreatMonitor : MonoBehaviour
 	public virtual bool IsThreatNearby()
 	{
 		GameObject player = GlobalObjectCache.instance.cached_player0;
-		if (!player) return false;
 		foreach (GameObject enemy in GameObject.FindGameObjectsWithTag(GameTags.enemyTag()))
 			if (Vector3.Distance(enemy.transform.position, player.transform.position) < warningRange) return true;
 		return false;
