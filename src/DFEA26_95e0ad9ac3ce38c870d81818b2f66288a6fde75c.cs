@@ -548,7 +548,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	/// </summary>
 	public static void DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2()
 	{
-		if (GlobalObjectCache.instance && GlobalObjectCache.instance.cached_mainCameraAudioSource) GlobalObjectCache.instance.cached_mainCameraAudioSource.Play();
+		GlobalObjectCache.instance.cached_mainCameraAudioSource.Play();
 	}
 
 	/// <summary>
