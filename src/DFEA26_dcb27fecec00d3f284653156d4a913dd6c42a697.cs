@@ -196,7 +196,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af());
 		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf());
 		DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17 renderer = DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17.instance;
-		if (DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 && renderer) {
+		if (DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1) {
 			DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = false;
 			renderer.StartCoroutine(renderer.DFEA26_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(this, new List<KeyValuePair<Material,float[]>>(DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c)));
 		}

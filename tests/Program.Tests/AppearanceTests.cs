@@ -89,6 +89,7 @@ public class AppearanceTests {
 
     [Fact]
     public void AvatarShowsTheSavedHairAndBodyAndHidesOtherParts() {
+        StartTextureRenderer();
         Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "Short");
         GameObject hair = Model("hair"), old = Model("old", true);
         var avatarObject = new GameObject("avatar");
@@ -100,6 +101,7 @@ public class AppearanceTests {
         Assert.False(old.activeSelf);
         Assert.Equal(new Renderer[] { hair.GetComponent<Renderer>() }, avatar.visibleRenderers);
         Assert.Equal(1f, hair.GetComponent<Renderer>().material.color.a);
+        EngineLoop.Step(2);
         Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
     }
 
@@ -170,6 +172,7 @@ public class AppearanceTests {
 
     [Fact]
     public void FadeOutCannotBeStoppedAndRemovesTheAvatar() {
+        StartTextureRenderer();
         Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
         GameObject hair = Model("hair");
         var avatarObject = new GameObject("avatar");
