@@ -1,27 +1,11 @@
 using UnityEngine;
 
 /// <summary>
-/// The shared random and array helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b and a pose copy.
+/// The shared random and array helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.
 /// </summary>
 public class GameUtils : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
 {
     public static int RandomInt(int min, int max) { return DFEA26_02ed064849749a994024ccc458232c0a7a68319b(min, max); }
 
     public static int IndexOfItem(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
-
-    /// <summary>
-    /// Gives every bone under target the local position and rotation of the bone of the same name
-    /// under source.
-    /// </summary>
-    public static void CopyPose(Transform source, Transform target)
-    {
-        foreach (Transform bone in source)
-        {
-            Transform copy = target.Find(bone.name);
-            if (copy == null) continue;
-            copy.localPosition = bone.localPosition;
-            copy.localRotation = bone.localRotation;
-            CopyPose(bone, copy);
-        }
-    }
 }
