@@ -87,8 +87,12 @@ public class UiTests {
         DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:" + port + "/";
         hud.StartCoroutine(hud.LoadCustomAvatar(avatar, "avatar"));
         DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:1/";
-        hud.StartCoroutine(hud.LoadCustomAvatar(new Texture2D(1, 1), "unreachable"));
-        for (int i = 0; i < 300; i++) { Thread.Sleep(10); EngineLoop.Step(1); }
+        bool refused = false;
+        System.Collections.IEnumerator Refused() { yield return hud.StartCoroutine(hud.LoadCustomAvatar(new Texture2D(1, 1), "unreachable")); refused = true; }
+        hud.StartCoroutine(Refused());
+        // Both answers come in real time.
+        var clock = System.Diagnostics.Stopwatch.StartNew();
+        while (!(refused && D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("avatar")) && clock.ElapsedMilliseconds < 20000) { Thread.Sleep(10); EngineLoop.Step(1); }
         server.Stop();
         Assert.Same(avatar, D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951["avatar"]);
         Assert.False(D95.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951.ContainsKey("unreachable"));
