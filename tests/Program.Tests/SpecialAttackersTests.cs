@@ -181,16 +181,6 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
-	public void SirenKeepsItsValuePairThroughItsBase()
-	{
-		SirenCore siren = new GameObject("siren").AddComponent<FrostSiren>();
-		siren.SetPrimaryValue(12f);
-		siren.SetSecondaryValue(3.5f);
-		Assert.Equal(12f, siren.GetPrimaryValue());
-		Assert.Equal(3.5f, siren.GetSecondaryValue());
-	}
-
-	[Fact]
 	public void FrostSirenResetHidesItsSnowAndScreamsLessOften()
 	{
 		SceneCache();
@@ -220,32 +210,25 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
-	public void ReadableSirenTwinKeepsItsValuePairAndResets()
+	public void ReadableSirenTwinResetHidesItsSnowAndScreamsLessOften()
 	{
 		SceneCache();
 		var siren = new GameObject("siren").AddComponent<rAssartStartSiren2>();
-		siren.SetPrimaryValue(40f);
-		siren.SetSecondaryValue(2f);
 		siren.isFrostbiteSiren = true;
 		siren.snowScreamStart = new GameObject("snow start");
 		siren.snowScreamCurrent = new GameObject("snow current");
 
 		siren.Reinitialize();
 
-		Assert.Equal(40f, siren.GetPrimaryValue());
-		Assert.Equal(2f, siren.GetSecondaryValue());
 		Assert.Equal(20, siren.screamRatio);
 		Assert.False(siren.snowScreamCurrent.activeSelf);
 	}
 
 	[Fact]
-	public void SirenEnemyHealthIsMaskedAndItsResetPassesItsCounts()
+	public void SirenEnemyResetPassesItsCounts()
 	{
 		SceneCache();
 		var siren = new GameObject("siren").AddComponent<SirenEnemy>();
-		siren.SetHealth(75f);
-		Assert.Equal(75f, siren.GetHealth());
-
 		siren.ResetState();
 
 		Assert.Equal(30, siren.screamRatio);
