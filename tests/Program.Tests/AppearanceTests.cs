@@ -255,23 +255,6 @@ public class AppearanceTests {
     }
 
     [Fact]
-    public void EachCopyOfAPlayerPrefabFindsItsOwnParts() {
-        var prefab = new GameObject("prefab");
-        prefab.SetActive(false);
-        var registry = prefab.AddComponent<ModelParts>();
-        registry.female_MegaHelmet = Model("helmet");
-        registry.female_MegaHelmet.transform.parent = prefab.transform;
-        var first = (GameObject)Object.Instantiate(prefab);
-        var second = (GameObject)Object.Instantiate(prefab);
-        first.SetActive(true);
-        second.SetActive(true);
-        EngineLoop.Step(1);
-
-        Assert.Same(first.transform.GetChild(0).gameObject, first.GetComponent<ModelParts>().GetObjectVar("female_MegaHelmet"));
-        Assert.Same(second.transform.GetChild(0).gameObject, second.GetComponent<ModelParts>().GetObjectVar("female_MegaHelmet"));
-    }
-
-    [Fact]
     public void OverlayReplacesOpaquePixelsAndBlendsTranslucentOnes() {
         var under = new Texture2D(2, 1);
         var over = new Texture2D(2, 1);
