@@ -17,6 +17,6 @@ public class AstronautScript : MonoBehaviour
 
 	public virtual void ShutOffAmbientAudio()
 	{
-		if (ambientAudio) ambientAudio.Stop();
+		ambientAudio.Stop();
 	}
 }

@@ -11,8 +11,7 @@ public class CosmeticExplosion : MonoBehaviour
 
 	public virtual void Explode()
 	{
-		Detonator detonator = GetComponent<Detonator>();
-		if (detonator) detonator.Explode();
+		GetComponent<Detonator>().Explode();
 		Destroy(gameObject, lifetime);
 	}
 }

@@ -39,9 +39,7 @@ public class DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
 	{
 		if (other.isTrigger || !other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 			return;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = other.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		if ((bool)player)
-			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, false, 0, -1, false);
+		other.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, false, 0, -1, false);
 		gameObject.SetActive(false);
 	}
 }

@@ -8,16 +8,8 @@ using UnityEngine;
 [System.Serializable]
 public class PvpRules
 {
-	/// <summary>
-	/// False when the target's object carries no player component.
-	/// </summary>
 	public static bool CanDamage(Component target, object pvpStatus, object playerNum)
 	{
-		if (!(bool)target)
-			return false;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = target.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		if (!(bool)player)
-			return false;
-		return DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, System.Convert.ToInt32(pvpStatus), System.Convert.ToInt32(playerNum));
+		return DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>(), System.Convert.ToInt32(pvpStatus), System.Convert.ToInt32(playerNum));
 	}
 }
