@@ -44,9 +44,7 @@ public class DFEA26_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		Rigidbody body = GetComponent<Rigidbody>();
-		if ((bool)body)
-			DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123 = body.mass;
+		DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123 = GetComponent<Rigidbody>().mass;
 	}
 
 	/// <summary>

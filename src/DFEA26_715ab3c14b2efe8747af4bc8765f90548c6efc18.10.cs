@@ -184,7 +184,6 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 		if (hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
 		{
 			DFEA26_70e7810173927cca4b28112355754a621d182903 health = target.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
-			if (!health) return false;
 			health.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), shotInfo, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes);
 			DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			return true;
@@ -192,7 +191,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 		if (hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 		{
 			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = hit.collider.gameObject.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-			if (!player || hit.collider.gameObject == gameObject) return false;
+			if (hit.collider.gameObject == gameObject) return false;
 			if (!DFEA26_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
 			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
