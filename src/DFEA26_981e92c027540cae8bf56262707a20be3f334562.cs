@@ -17,7 +17,7 @@ public class DFEA26_981e92c027540cae8bf56262707a20be3f334562 {
 	bool done;
 
 	public virtual IEnumerator Send() {
-		reply = form == null ? new WWW(url) : new WWW(url, form);
+		reply = new WWW(url, form);
 		yield return reply;
 		done = true;
 		if (callback != null) callback(reply);

@@ -23,13 +23,11 @@ public class LocalPlayer
 	public static float rotationY;
 
 	/// <summary>
-	/// Takes the snapshot from player object 0, the local player; without one it keeps the last.
+	/// Takes the snapshot from player object 0, the local player.
 	/// </summary>
 	public static void UpdatePosition()
 	{
 		GameObject player = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
-		if (!(bool)player)
-			return;
 		posX = player.transform.position.x;
 		posZ = player.transform.position.z;
 		rotationY = player.transform.eulerAngles.y;

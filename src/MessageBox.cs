@@ -4,7 +4,7 @@ public static class MessageBox {
 	public static int buttons;
 
 	public static void Show(object message, int buttonCount) {
-		text = message == null ? string.Empty : message.ToString();
+		text = message.ToString();
 		buttons = buttonCount;
 		UnityEngine.Debug.Log(text);
 	}

@@ -16,15 +16,13 @@ public class Spawner
 	public static int[] slotCounts = new int[slotCount];
 
 	/// <summary>
-	/// Clears the counts; a full reset also frees every slot.
+	/// Clears the counts and frees every slot.
 	/// </summary>
 	public static void Reset(bool full)
 	{
 		rushSize = 0;
 		spawnedCount = 0;
 		remaining = 0;
-		if (!full)
-			return;
 		for (int slot = 0; slot < slotCount; slot++)
 		{
 			slotLocked[slot] = false;
