@@ -55,10 +55,9 @@ public class EnemySpawner
 	/// </summary>
 	public static bool IsPositionVisible(Vector3 position, bool useMainCamera)
 	{
-		Camera camera = Camera.main;
-		if (!useMainCamera || !camera)
+		if (!useMainCamera)
 			return false;
-		Vector3 screen = camera.WorldToScreenPoint(position);
+		Vector3 screen = Camera.main.WorldToScreenPoint(position);
 		return screen.z > 0 && screen.x >= 0 && screen.x <= Screen.width && screen.y >= 0 && screen.y <= Screen.height;
 	}
 
@@ -83,7 +82,6 @@ public class EnemySpawner
 	/// </summary>
 	public static void Recycle(GameObject root)
 	{
-		if (root)
-			root.SetActive(false);
+		root.SetActive(false);
 	}
 }

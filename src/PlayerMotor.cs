@@ -62,12 +62,8 @@ public class PlayerMotor : MonoBehaviour
 	{
 		if (isPlayerStunned || movementEnabled == 0)
 			return;
-		Vector3 step = direction * walkSpeed * Time.fixedDeltaTime;
 		Rigidbody body = GetComponent<Rigidbody>();
-		if ((bool)body)
-			body.MovePosition(body.position + step);
-		else
-			transform.position += step;
+		body.MovePosition(body.position + direction * walkSpeed * Time.fixedDeltaTime);
 	}
 
 	/// <summary>

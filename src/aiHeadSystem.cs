@@ -11,9 +11,6 @@ public class aiHeadSystem : MonoBehaviour
 	public virtual void reloadHeadTriggers()
 	{
 		foreach (Collider trigger in headTriggers)
-		{
-			if (trigger)
-				trigger.enabled = true;
-		}
+			trigger.enabled = true;
 	}
 }
