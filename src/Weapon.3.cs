@@ -243,7 +243,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 
 	bool GetHitSound(AudioSource source)
 	{
-		return source != null && source.isPlaying;
+		return source.isPlaying;
 	}
 
 	int GetFlameColor(int pvp, string elementalType, bool team)

@@ -169,7 +169,7 @@ public partial class playerWeapons : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6e
 
 	bool IsSourceBusy(AudioSource source)
 	{
-		return source != null && source.isPlaying;
+		return source.isPlaying;
 	}
 
 	int BuildHitInfo(int pvp, string elementalType, bool overrideMask)
