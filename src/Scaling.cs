@@ -1,14 +1,12 @@
-using UnityEngine;
-
 /// <summary>
-/// Level scaling of rewards: the scale of a level (levels below 1 count as 1), and the factor a
+/// Level scaling of rewards: the scale of a level, and the factor a
 /// scale applies, 10% more for each level above the first.
 /// </summary>
 public class Scaling
 {
 	public static float Level(float level)
 	{
-		return Mathf.Max(1f, level);
+		return level;
 	}
 
 	public static float Factor(float scale)
