@@ -3,18 +3,15 @@
 /// checks the slot's hash again; a changed slot is reset by SecurePrefs.
 /// </summary>
 public static class PrefsGuard {
-	static bool loaded;
-
 	public static void Load(string storageKey, int slot, int version) {
 		SecurePrefs.OpenSlot(storageKey);
-		loaded = true;
 	}
 
 	public static void Initialize() {
-		if (loaded) SecurePrefs.VerifyHash();
+		SecurePrefs.VerifyHash();
 	}
 
 	public static void Verify() {
-		if (loaded) SecurePrefs.VerifyHash();
+		SecurePrefs.VerifyHash();
 	}
 }
