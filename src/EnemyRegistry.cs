@@ -40,10 +40,7 @@ public class EnemyRegistry : MonoBehaviour
 
 	public virtual void Unregister(EnemyRegistration enemy)
 	{
-		int id = enemy.gameObject.GetInstanceID();
-		EnemyRegistration found;
-		if (enemiesByInstanceId.TryGetValue(id, out found) && found == enemy)
-			enemiesByInstanceId.Remove(id);
+		enemiesByInstanceId.Remove(enemy.gameObject.GetInstanceID());
 	}
 
 	public static void Register(int enemyId, int eventType, int remaining, int level, bool isElite, bool active, int group)

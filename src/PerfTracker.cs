@@ -17,9 +17,7 @@ public class PerfTracker
 
 	public static void End(string key)
 	{
-		float start;
-		if (!started.TryGetValue(key, out start))
-			return;
+		float start = started[key];
 		started.Remove(key);
 		float total;
 		totals.TryGetValue(key, out total);
