@@ -32,19 +32,19 @@ public class DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour
 	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
 	{
 		heading = angle;
-		if (Model()) Model().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(angle);
+		Model().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(angle);
 	}
 
 	public virtual void DFEA26_3570b9ff04943c22527eacc46c07302765eb6267(int direction)
 	{
 		turnDirection = direction;
-		if (Model()) Model().SetDirection(direction);
+		Model().SetDirection(direction);
 	}
 
 	public virtual void DFEA26_c1b7f1f3709cf2d88c3b51dbb5720eef44306456(Transform direction)
 	{
 		directionObject = direction;
-		if (Model()) Model().SetLookTarget(direction);
+		Model().SetLookTarget(direction);
 	}
 
 	// The movement code's animation settings: clip speeds for walking and running, the clip
@@ -62,19 +62,19 @@ public class DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour
 	public virtual void setWalkSpeed(float speed)
 	{
 		walkSpeed = speed;
-		if (Model()) Model().SetWalkSpeed(speed);
+		Model().SetWalkSpeed(speed);
 	}
 
 	public virtual void setRunSpeed(float speed)
 	{
 		runSpeed = speed;
-		if (Model()) Model().SetRunSpeed(speed);
+		Model().SetRunSpeed(speed);
 	}
 
 	public virtual void setCurrentAnim(string anim)
 	{
 		currentAnim = anim;
-		if (Model()) Model().SetMoveAnimation(anim);
+		Model().SetMoveAnimation(anim);
 	}
 
 	public virtual void ChangeWalkingState(int state)
@@ -85,7 +85,7 @@ public class DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour
 	public virtual void rotateRun(Vector3 direction)
 	{
 		runDirection = direction;
-		if (Model()) Model().Move(direction);
+		Model().Move(direction);
 	}
 
 	public virtual void SetForwardParam(Vector3 direction)
