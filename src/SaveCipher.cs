@@ -6,7 +6,6 @@ public class SaveCipher
 {
     public static string Encrypt(string text, string key)
     {
-        if (key.Length == 0) return text;
         char[] chars = text.ToCharArray();
         for (int i = 0; i < chars.Length; i++) chars[i] = (char)(chars[i] ^ key[i % key.Length]);
         return new string(chars);
