@@ -78,8 +78,7 @@ public partial class Weapon_Shoot : WeaponController
 	/// </summary>
 	void ShowMessage(object message, object time)
 	{
-		DerpFirstPersonController view = GetComponent<DerpFirstPersonController>();
-		if (view) view.ShowMessage(message, time);
+		GetComponent<DerpFirstPersonController>().ShowMessage(message, time);
 	}
 
 	/// <summary>

@@ -315,6 +315,7 @@ public class WeaponsTests
 		weapon.reloadAudioSource = player.AddComponent<AudioSource>();
 		weapon.globalManifest = player.AddComponent<GlobalPlayerManifest>();
 		weapon.ammoCounter = player.AddComponent<DFHUDWeaponScript>();
+		player.AddComponent<DerpFirstPersonController>();
 		weapon.wAmmoType = Store.Encode("rifle");
 		weapon.wMeleeWeapon = Store.Encode(0);
 		weapon.wMaxMags = Store.Encode(3);
