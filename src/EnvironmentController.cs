@@ -138,17 +138,6 @@ public partial class EnvironmentController : MonoBehaviour
     /// </summary>
     System.Collections.IEnumerator LoadLocationRoutine(object fade, object x, object z, object angle, object variant)
     {
-        GameObject player = GlobalObjectCache.instance.cached_player0;
-        if (player)
-            ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = true;
-        yield return null;
-        if (!player)
-            yield break;
-        player.transform.position = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(x), 0.1f, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(z));
-        player.transform.eulerAngles = new Vector3(0, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(angle), 0);
-        Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
-        body.position = player.transform.position;
-        body.velocity = Vector3.zero;
-        body.isKinematic = false;
+        return WorldManager.PlacePlayer(x, z, angle);
     }
 }

@@ -86,6 +86,14 @@ public partial class WorldManager : MonoBehaviour
     /// </summary>
     public virtual System.Collections.IEnumerator DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object option)
     {
+        return PlacePlayer(x, z, angle);
+    }
+
+    /// <summary>
+    /// The placement itself, also what the environment controller and the seasonal carpet run.
+    /// </summary>
+    public static System.Collections.IEnumerator PlacePlayer(object x, object z, object angle)
+    {
         GameObject player = GlobalObjectCache.instance.cached_player0;
         if (player)
             ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = true;
