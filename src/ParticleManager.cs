@@ -249,7 +249,7 @@ public class ParticleManager : MonoBehaviour
 	/// Same placement as rain, but at a fixed world height of 8, using its own index into the
 	/// 200-flake pool.
 	/// </summary>
-	public static void SpawnSnowParticlePlane()
+	public static void SpawnSnowFlake()
 	{
 		if (weatherOn == 0 || !EffectSettings.weatherOn) return;
 		if (!(bool)(Object)mainPlayer)
