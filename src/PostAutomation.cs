@@ -39,15 +39,15 @@ public partial class PostAutomation : MonoBehaviour {
 #endregion
 
 #region StairFocus
-	public static void GoToStairTrigger(int stairNum)
+	public static void GoToStairCube(int stairNum)
 	{
-		FocusStairTrigger(stairNum);
+		FocusStairCube(stairNum);
 	}
 
-	static void FocusStairTrigger(int stairNum)
+	static void FocusStairCube(int stairNum)
 	{
-		StairTrigger[] allStairTriggers = GameObject.FindObjectsOfType(typeof(StairTrigger)) as StairTrigger[];
-		foreach(StairTrigger s in allStairTriggers)
+		StairTrigger[] allStairCubes = GameObject.FindObjectsOfType(typeof(StairTrigger)) as StairTrigger[];
+		foreach(StairTrigger s in allStairCubes)
 		{
 			if(s.stairNum == stairNum)
 			{
@@ -58,12 +58,12 @@ public partial class PostAutomation : MonoBehaviour {
 		}
 	}
 
-	public static void GoToDFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e(int stairNum)
+	public static void GoToStairLanding(int stairNum)
 	{
-		FocusDFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e(stairNum);
+		FocusStairLanding(stairNum);
 	}
 
-	static void FocusDFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e(int stairNum)
+	static void FocusStairLanding(int stairNum)
 	{
 		DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[] allLandings = GameObject.FindObjectsOfType(typeof(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e)) as DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[];
 		foreach(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e l in allLandings)
