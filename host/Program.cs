@@ -272,7 +272,7 @@ public static class HostProgram {
         c.GetType().GetField(field).SetValue(c, value);
     }
 
-    static GameObject Prefab(string name, params Type[] components) {
+    public static GameObject Prefab(string name, params Type[] components) {
         var prefab = new GameObject(name);
         prefab.SetActive(false);
         foreach (Type t in components) if (t != null) prefab.AddComponent(t);

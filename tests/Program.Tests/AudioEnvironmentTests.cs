@@ -360,20 +360,13 @@ public class AudioEnvironmentTests {
         manager.SetActive(false);
         GlobalEffectManifest effects = cache.cached_globalEffectManifest = manager.AddComponent<GlobalEffectManifest>();
         manager.AddComponent<ParticleManager>();
-        effects.bloodEffectEmitter = Prefab(typeof(ParticleEmitter), typeof(BloodEmitter));
-        effects.bloodDecal = new[] { Prefab(typeof(BloodDecal)), Prefab(typeof(BloodDecal)), Prefab(typeof(BloodDecal)) };
-        effects.rainDrop = effects.toxicRainDrop = Prefab();
-        effects.snowWeather = Prefab(typeof(SnowParticlePlane));
+        effects.bloodEffectEmitter = HostProgram.Prefab("prefab", typeof(ParticleEmitter), typeof(BloodEmitter));
+        effects.bloodDecal = new[] { HostProgram.Prefab("prefab", typeof(BloodDecal)), HostProgram.Prefab("prefab", typeof(BloodDecal)), HostProgram.Prefab("prefab", typeof(BloodDecal)) };
+        effects.rainDrop = effects.toxicRainDrop = HostProgram.Prefab("prefab");
+        effects.snowWeather = HostProgram.Prefab("prefab", typeof(SnowParticlePlane));
         manager.SetActive(true);
         EngineLoop.Step(1);
         return effects;
-    }
-
-    static GameObject Prefab(params System.Type[] components) {
-        var prefab = new GameObject("prefab");
-        prefab.SetActive(false);
-        foreach (System.Type t in components) prefab.AddComponent(t);
-        return prefab;
     }
 
     [Fact]
@@ -412,7 +405,7 @@ public class AudioEnvironmentTests {
     public void LocalPlayersHitShowsAPooledDamageNumber() {
         Effects();
         var pools = new GameObject("pools").AddComponent<Pools>();
-        pools.damageNumberPrefab = Prefab(typeof(DamageNumber));
+        pools.damageNumberPrefab = HostProgram.Prefab("prefab", typeof(DamageNumber));
         ParticleManager.ShowDamageNumber(1, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
         Assert.Empty(pools.damageNumberPool);
         ParticleManager.ShowDamageNumber(0, new Vector3(5, 5, 0), 30, Vector3.forward, 0);

@@ -54,19 +54,11 @@ public class DamageTests
 		cache.cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
 		cache.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
 		GlobalEffectManifest effects = cache.cached_globalEffectManifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
-		effects.bloodEffectEmitter = Prefab("spray", typeof(ParticleEmitter), typeof(BloodEmitter));
-		effects.bloodDecal = new[] { Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)) };
+		effects.bloodEffectEmitter = HostProgram.Prefab("spray", typeof(ParticleEmitter), typeof(BloodEmitter));
+		effects.bloodDecal = new[] { HostProgram.Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), HostProgram.Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), HostProgram.Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)) };
 		ParticleManager.effectManifest = null;
 		ParticleManager.InitBloodEffects();
 		return cache;
-	}
-
-	static GameObject Prefab(string name, params System.Type[] components)
-	{
-		var prefab = new GameObject(name);
-		prefab.SetActive(false);
-		foreach (System.Type t in components) prefab.AddComponent(t);
-		return prefab;
 	}
 
 	// A character as its prefab holds it: the voice child with its source, body, collider, its
