@@ -284,9 +284,7 @@ public static class HostProgram {
         Component rain = drop.GetComponent(Code.GetType("dl"));
         if (rain == null) return drop;
         foreach (string plane in new[] { "plane1", "plane2" }) {
-            var child = new GameObject(plane);
-            child.transform.parent = drop.transform;
-            var renderer = child.AddComponent<MeshRenderer>();
+            var renderer = Child(drop, plane).AddComponent<MeshRenderer>();
             renderer.material = new Material((Shader)null);
             Set(rain, plane, renderer);
         }
