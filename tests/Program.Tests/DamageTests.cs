@@ -300,7 +300,7 @@ public class DamageTests
 		return handler;
 	}
 
-	static float DamageTaken()
+	internal static float DamageTaken()
 	{
 		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
 	}

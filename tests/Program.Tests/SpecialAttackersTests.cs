@@ -2,6 +2,7 @@
 // engine stand-in's frames and checks what the job leaves behind.
 using UnityEngine;
 using Xunit;
+using static DamageTests;
 using ScreamingSiren = DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
 using FrostSiren = DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a;
 using SirenClips = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
@@ -85,11 +86,6 @@ public class SpecialAttackersTests
 	}
 
 	// The damage the hit boxes have dealt to player 0 (the session's masked total).
-	static float DamageTaken()
-	{
-		return ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
-	}
-
 	#region Sirens
 
 	[Fact]
