@@ -20,9 +20,7 @@ public class AppearanceTests {
     // The scene's object cache and manifests, with every shader slot of the player materials unset.
     public AppearanceTests() {
         EngineLoop.Reset();
-        var cache = new GameObject("cache");
-        cache.SetActive(false);
-        GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+        EnemiesTests.SceneCache();
         manifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
         detail = new GameObject("detail").AddComponent<AddDetail>();
         GlobalObjectCache.instance.cached_globalPlayerManifest = manifest;

@@ -34,10 +34,10 @@ public class EnemiesTests {
     }
 
     // The scene's object cache, which the enemy parts read the player and manifests from.
-    static void SceneCache() {
+    internal static GlobalObjectCache SceneCache() {
         var cache = new GameObject("cache");
         cache.SetActive(false);
-        GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
+        return GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
     }
 
     static List<int> SlotsInUse() {

@@ -382,9 +382,7 @@ public class LocationsTests
 
 	static void GameObjectCache()
 	{
-		GameObject cache = new GameObject("cache");
-		cache.SetActive(false);
-		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
-		GlobalObjectCache.instance.cached_sfsMultiplayer = cache.AddComponent<SFSMultiplayer>();
+		GlobalObjectCache cache = EnemiesTests.SceneCache();
+		cache.cached_sfsMultiplayer = cache.gameObject.AddComponent<SFSMultiplayer>();
 	}
 }

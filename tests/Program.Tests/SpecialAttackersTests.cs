@@ -17,10 +17,7 @@ public class SpecialAttackersTests
 	// The scene's object cache, which a siren's reset takes the player from.
 	static void SceneCache()
 	{
-		var cache = new GameObject("cache");
-		cache.SetActive(false);
-		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
-		GlobalObjectCache.instance.cached_player0 = new GameObject("player");
+		EnemiesTests.SceneCache().cached_player0 = new GameObject("player");
 	}
 
 	// An enemy body as its prefab carries it (animation holder, controller, component container,

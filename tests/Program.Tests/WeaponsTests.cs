@@ -11,10 +11,7 @@ public class WeaponsTests
 	{
 		EngineLoop.Reset();
 		// The object cache as the start leaves it: the main camera found.
-		GameObject cache = new GameObject("cache");
-		cache.SetActive(false);
-		GlobalObjectCache.instance = cache.AddComponent<GlobalObjectCache>();
-		GlobalObjectCache.instance.cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
+		EnemiesTests.SceneCache().cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
 	}
 
 	static EnemyHealth Enemy(Vector3 position)
