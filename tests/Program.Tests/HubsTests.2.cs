@@ -94,7 +94,6 @@ public partial class HubsTests
 	{
 		// A new game process: the store has made no commit yet.
 		EngineLoop.Reset();
-		typeof(SecureValueStore).GetField("stateChecksum", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, string.Empty);
 		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
 		Application.LoadLevel(HostProgram.Scene);
 		EngineLoop.Step(2);
