@@ -54,19 +54,11 @@ public class DamageTests
 		cache.cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
 		cache.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
 		GlobalEffectManifest effects = cache.cached_globalEffectManifest = new GameObject("effects").AddComponent<GlobalEffectManifest>();
-		effects.bloodEffectEmitter = Prefab("spray", typeof(ParticleEmitter), typeof(BloodEmitter));
-		effects.bloodDecal = new[] { Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)) };
+		effects.bloodEffectEmitter = HostProgram.Prefab("spray", typeof(ParticleEmitter), typeof(BloodEmitter));
+		effects.bloodDecal = new[] { HostProgram.Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), HostProgram.Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)), HostProgram.Prefab("stain", typeof(MeshRenderer), typeof(BloodDecal)) };
 		ParticleManager.effectManifest = null;
 		ParticleManager.InitBloodEffects();
 		return cache;
-	}
-
-	static GameObject Prefab(string name, params System.Type[] components)
-	{
-		var prefab = new GameObject(name);
-		prefab.SetActive(false);
-		foreach (System.Type t in components) prefab.AddComponent(t);
-		return prefab;
 	}
 
 	// A character as its prefab holds it: the voice child with its source, body, collider, its
@@ -308,7 +300,7 @@ public class DamageTests
 		return handler;
 	}
 
-	static float DamageTaken()
+	internal static float DamageTaken()
 	{
 		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
 	}
