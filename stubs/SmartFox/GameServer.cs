@@ -104,6 +104,10 @@ namespace SmartFoxStandIn {
 			client.Deliver(SFSEvent.LOGOUT);
 		}
 
+		internal void RoundTrip(SmartFoxClient client) {
+			client.Deliver(SFSEvent.ROUND_TRIP_RESPONSE);
+		}
+
 		/// <summary>Joins the first room that has space.</summary>
 		internal void AutoJoin(SmartFoxClient client) {
 			Room free = rooms.Find(r => r.GetUserCount() < r.maxUsers);

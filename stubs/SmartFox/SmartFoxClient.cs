@@ -84,7 +84,7 @@ namespace SmartFoxClientAPI {
 		public void RoundTripBench() {
 			if (server == null) return;
 			roundTrip.Restart();
-			Deliver(SFSEvent.ROUND_TRIP_RESPONSE);
+			server.RoundTrip(this);
 		}
 
 		/// <summary>Hands the queued answers to the listeners of their type, in the order they came.</summary>
