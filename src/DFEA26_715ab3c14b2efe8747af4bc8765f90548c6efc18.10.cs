@@ -292,8 +292,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : WeaponCon
 		return new Color(UnityBuiltins.parseFloat(parts[0]), UnityBuiltins.parseFloat(parts[1]), UnityBuiltins.parseFloat(parts[2]), parts.Length > 3 ? UnityBuiltins.parseFloat(parts[3]) : 1f);
 	}
 
-	// The projectile launchers: the three special kinds and the general spawn. Their bodies and the
-	// projectile prefabs they spawn are not in the source, and nothing reaches their dispatcher.
+	// The launchers that the first commit's projectile dispatch (.7) calls; no file shows their work.
 	void DFEA26_f62aad61d33e1d0230e011e7c73245539dfeff0e(object direction, object speed, object force, object giveXP, object crit, object range, object specialMulti, object damage, object isAdditional)
 	{
 	}

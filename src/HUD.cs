@@ -325,9 +325,9 @@ public class HUD : MonoBehaviour
 
     static class playerDataStore
     {
+        // No file shows where the chosen mode is kept.
         public static void SaveSinglePlayerMode(int playerId, bool singlePlayer)
         {
-            PlayerPrefs.SetInt("HUD.SinglePlayerMode." + playerId, singlePlayer ? 1 : 0);
         }
     }
 }

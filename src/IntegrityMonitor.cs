@@ -19,6 +19,7 @@ public class IntegrityMonitor : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
         DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(name, code);
     }
 
+    // No file shows another form of the names that the scanner keys and logs.
     public static string AssemblyKey(string assemblyName) { return assemblyName; }
 
     public static string EncodeName(string name) { return name; }

@@ -1,8 +1,6 @@
 /// <summary>The start-up protection switch that GameStartup sets before the guards load.</summary>
 public static class Protection {
-	public static bool initialized;
-
+	// No file shows what the switch does.
 	public static void Init() {
-		initialized = true;
 	}
 }
