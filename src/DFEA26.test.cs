@@ -154,15 +154,15 @@ public class SecurePrefs {
     }
 
     /// <summary>
-    /// Returns null when no slot is open. A key that was never set reads as an empty string.
-    /// </summary>
-    /// <summary>
     /// Reads with the slot hash checked.
     /// </summary>
     public static string GetString(string key) {
         return GetString(key, true);
     }
 
+    /// <summary>
+    /// Returns null when no slot is open. A key that was never set reads as an empty string.
+    /// </summary>
     public static string GetString(string key, bool hash) {
         string slot = currentSlot;
         if (slot == SaveKeys.Empty()) return null;
