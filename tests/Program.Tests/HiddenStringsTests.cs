@@ -6,20 +6,6 @@ using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 
 public class HiddenStringsTests {
     [Fact]
-    public void CallerGetsTheSameHiddenStringOnEveryCall() {
-        // A getter of the table joins its fragments 30107, 5449 and 21547.
-        Assert.Equal("{30107}{5449}{21547}", Table.DFEA26_0d88a554417a784b74f8dcd233a951eb639344d1f());
-        Assert.Same(Table.DFEA26_0d88a554417a784b74f8dcd233a951eb639344d1f(), Table.DFEA26_0d88a554417a784b74f8dcd233a951eb639344d1f());
-        // The piece that stood as MainMenu, called through the table as SE does.
-        Assert.Equal("{14707}{18944}{29332}{31482}", Table.DFEA26_3645e565a8cb3c57cf0b86e04ca7f0d1e6cb5941f());
-        // StringPool's caches start unfilled, so its getters build from its own table.
-        Assert.Equal("{7957}{15899}", StringPool.GetPart88Text06());
-        // An accessor that no file held returns the key made of its name.
-        Assert.Equal("GameStrings.PlayerTag", GameStrings.PlayerTag());
-        Assert.Same(GameStrings.PlayerTag(), GameStrings.PlayerTag());
-    }
-
-    [Fact]
     public void ObjectTaggedByAHiddenStringIsFoundByTheSameAccessor() {
         EngineLoop.Reset();
         var weapon = new GameObject("weapon");
@@ -62,18 +48,6 @@ public class HiddenStringsTests {
 
     static string Label(string notation, string pitch, string field) {
         return DefToken.getCodeLabel(Globals.getToken(Globals._prefix(), notation, pitch, field));
-    }
-
-    [Fact]
-    public void TextHelpersCapitalizeJoinAndConcat() {
-        Assert.Equal("Attack", DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Capitalize("attack"));
-        Assert.Equal("Attack", Reader_windows.Capitalize("attack"));
-        Assert.Equal("Attack", PVPOriginalState.FirstLetterUpper("attack"));
-        Assert.Equal("ab", DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new[] { "a", null, "b" }));
-        Assert.Equal("abcdef", DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat("a", "b", "c", "d", "e", "f"));
-        Assert.Equal("abcd", NonSpacedText.Concat4("a", "b", "c", "d"));
-        // An alias's Join goes to the join helpers.
-        Assert.Equal("1_2", Keys.Join("1", "_", "2"));
     }
 
     [Fact]

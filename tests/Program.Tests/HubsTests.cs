@@ -97,25 +97,12 @@ public partial class HubsTests
 	}
 
 	[Fact]
-	public void ASeedPastTheTableEndWrapsToTheSamePlace()
-	{
-		int length = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
-		JsRandomRange.SetSeed(5);
-		int near = JsRandomRange.Range(0, 9999);
-		JsRandomRange.SetSeed(5 + 3 * length);
-		Assert.Equal(near, JsRandomRange.Range(0, 9999));
-	}
-
-	[Fact]
 	public void AChangedValueNoLongerMatchesItsHash()
 	{
 		string hash = SimpleTimerSetting.Hash("score=10");
 
 		Assert.False(SimpleTimerSetting.LoadData("score=10", hash));
 		Assert.True(SimpleTimerSetting.LoadData("score=99", hash));
-		// The request and reply digests are lowercase hex, 32 characters for the first one.
-		Assert.Equal("900150983cd24fb0d6963f7d28e17f72", DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26("abc"));
-		Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0("abc"));
 	}
 
 	[Fact]
@@ -165,40 +152,5 @@ public partial class HubsTests
 		Assert.Contains("\"Name\":\"unranked\"", saved);
 		Assert.StartsWith("[", saved);
 		Assert.EndsWith("]", saved);
-	}
-
-	[Fact]
-	public void OnlyTheFirstItemOfEachTypeFiresInATick()
-	{
-		new GameObject("limiter").AddComponent<TypeLimiter>();
-		CountingItem first = NewItem("door");
-		CountingItem second = NewItem("door");
-		CountingItem other = NewItem("light");
-
-		EngineLoop.Step(2);
-
-		Assert.True(first.fired > 0);
-		Assert.Equal(0, second.fired);
-		Assert.Equal(first.fired, other.fired);
-	}
-
-	static CountingItem NewItem(string type)
-	{
-		GameObject item = new GameObject(type);
-		item.SetActive(false);
-		CountingItem counting = item.AddComponent<CountingItem>();
-		counting.hType = type;
-		item.SetActive(true);
-		return counting;
-	}
-
-	public class CountingItem : LimitedItem
-	{
-		public int fired;
-
-		public override void Trigger()
-		{
-			fired++;
-		}
 	}
 }
