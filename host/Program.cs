@@ -8,7 +8,8 @@
 // The launcher hands the game one argument, read from the process's own command line by the boot script:
 // the URL-escaped "USERID TOKEN". The host starts itself again with that argument (HOST_FRAMES carries the
 // frame count). The game servers come from the setting PROGRAM_SERVER (host:port, this machine by default),
-// where the SmartFox stand-in listens; the page's files address points at this machine too.
+// where the SmartFox stand-in listens; the page's files address is the web server's stand-in, at a free port of
+// the same host.
 //
 // A start object is named as the code finds it: "Class.Accessor" is the hidden-string accessor the
 // code calls (its opaque key is the name), a plain word is the name itself. A component class that is
@@ -106,21 +107,32 @@ public static class HostProgram {
     static int RunGame(int frames) {
         string[] server = (Environment.GetEnvironmentVariable("PROGRAM_SERVER") ?? "127.0.0.1:9339").Split(':');
         SmartFoxStandIn.GameServer.Listen(server[0], int.Parse(server[1])).AddRoom("Lobby", 20);
-        EngineLoop.Levels[Scene] = () => { BuildStart(); new GameObject("Page").AddComponent<Page>().server = server; };
+        string files = WebServer(server[0], Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf")).Address;
+        EngineLoop.Levels[Scene] = () => { BuildStart(); Page page = new GameObject("Page").AddComponent<Page>(); page.server = server; page.files = files; };
         Application.LoadLevel(Scene);
         int ran = EngineLoop.Run(frames);
         Console.WriteLine("host: ran " + ran + " frames" + (EngineLoop.Quit ? ", quit" : "") + "; levels loaded: " + string.Join(", ", EngineLoop.LoadedLevels));
         return 0;
     }
 
+    /// <summary>
+    /// The web server's stand-in at host (this machine): the page's files address and the back-end. It reads
+    /// the user from the field the game's requests post it in, and signs its replies with key under the id and
+    /// hash fields of the game's reply check.
+    /// </summary>
+    public static WebStandIn.WebServer WebServer(string host, string key) {
+        return WebStandIn.WebServer.Listen(host, key, Name("FormKeys.UserField"), Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf"),
+            Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3bb918f50910acf8f15d12467d042fa461a5eff3f"));
+    }
+
     /// <summary>The hosting page's calls into the game once the scene's objects woke (the page object is made last, so it wakes last): servers, ports and the files address.</summary>
-    public static void PlayPage(string host, string port) {
+    public static void PlayPage(string host, string port, string files) {
         Type main = Code.GetType("Main");
         if (main == null) { Debug.Log("host: Main is not in the build yet"); return; }
         Invoke(main, "SendMPServers", host);
         Invoke(main, "SendMPPorts", port);
         Invoke(main, "SendCDPorts", port);
-        Invoke(main, "SendFilesUrl", "http://" + host + ":9/");
+        Invoke(main, "SendFilesUrl", files);
     }
 
     // The game scene's start objects (a level builder: Awake/OnEnable come once all are made).
@@ -376,5 +388,6 @@ public static class HostProgram {
 /// <summary>The hosting page: it calls into the game when the game's objects are awake.</summary>
 public class Page : MonoBehaviour {
     public string[] server;
-    void Awake() { HostProgram.PlayPage(server[0], server[1]); }
+    public string files;
+    void Awake() { HostProgram.PlayPage(server[0], server[1], files); }
 }

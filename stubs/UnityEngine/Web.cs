@@ -1,7 +1,8 @@
 // Stand-in for the game engine's web and asset-streaming types: WWW makes a real HTTP request in the
 // background (a server that can't be reached gives its error in `error`, and isDone becomes true);
 // WWWForm builds a real url-encoded form body. A download is not an asset bundle that holds objects:
-// assetBundle is null where nothing was downloaded, else a bundle that finds no assets.
+// assetBundle is null where nothing was downloaded, else a bundle whose asset of a name and type is a blank
+// placeholder (missing art) and which lists none.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -62,7 +63,11 @@ namespace UnityEngine {
     }
 
     public class AssetBundle : Object {
-        public AssetBundleRequest LoadAsync(string name, Type type) { return new AssetBundleRequest { finished = true }; }
+        public AssetBundleRequest LoadAsync(string name, Type type) {
+            var blank = (Object)Activator.CreateInstance(type);
+            blank.name = name;
+            return new AssetBundleRequest { finished = true, asset = blank };
+        }
         public Object[] LoadAll() { return new Object[0]; }
     }
     public class AssetBundleRequest : AsyncOperation {

@@ -219,6 +219,40 @@ public class AudioEnvironmentTests {
         CloseSlot();
     }
 
+    /// <summary>
+    /// From the start, the music loads a track's three layers from the page's files address (the web server's
+    /// stand-in), plays it and crossfades to the layer of a higher intensity.
+    /// </summary>
+    [Fact]
+    public void MusicFromTheStartLoadsATrackFromTheFilesAddressAndFollowsTheIntensity() {
+        EngineLoop.Reset();
+        EngineLoop.Platform = RuntimePlatform.WindowsEditor;
+        FreshGame();
+        Main.filesUrlSet = false;
+        WebStandIn.WebServer files = HostProgram.WebServer("127.0.0.1", Table.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
+        try {
+            EngineLoop.Levels[HostProgram.Scene] = () => { HostProgram.BuildStart(); Page page = new GameObject("Page").AddComponent<Page>(); page.server = new[] { "127.0.0.1", "9" }; page.files = files.Address; };
+            Application.LoadLevel(HostProgram.Scene);
+            EngineLoop.Step(1);
+            MusicAI music = GlobalObjectCache.instance.cached_musicAI;
+            // The layers come in real time.
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (Layer(music, string.Empty) == null && clock.ElapsedMilliseconds < 20000) { EngineLoop.Step(1); System.Threading.Thread.Sleep(2); }
+            int track = System.Array.IndexOf(music.trackIsLoaded, true);
+            AudioSource high = null;
+            foreach (AudioSource source in music.gameObject.GetComponentsInChildren<AudioSource>())
+                if (source.clip == music.cachedHighClips[track]) high = source;
+            EngineLoop.Step(150);
+            Assert.False(high.isPlaying);
+            music.SetIntensity(2);
+            EngineLoop.Step(300);
+            Assert.True(high.isPlaying);
+            Assert.Equal(1f, high.volume, 3);
+        } finally {
+            files.Stop();
+        }
+    }
+
     [Fact]
     public void IntensityFollowsWhatThePlayerCarriesAndTheLevel() {
         EngineLoop.Reset();

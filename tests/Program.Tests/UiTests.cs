@@ -2,7 +2,6 @@
 using UnityEngine;
 using Xunit;
 using System.Linq;
-using System.Net;
 using System.Threading;
 using UnityEngine.UI;
 using D95 = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
@@ -77,14 +76,10 @@ public class UiTests {
     [Fact]
     public void CustomAvatarComesFromTheWebAndIsCachedUnlessTheServerFails() {
         StartScene();
-        var server = new HttpListener();
-        int port = 20000 + System.Environment.ProcessId % 20000;
-        server.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        server.Start();
-        server.BeginGetContext(r => { var c = server.EndGetContext(r); c.Response.OutputStream.Write(new byte[] { 1, 2, 3 }); c.Response.Close(); }, null);
+        WebStandIn.WebServer server = HostProgram.WebServer("127.0.0.1", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
         HUD hud = GlobalObjectCache.instance.cached_hud;
         var avatar = new Texture2D(1, 1);
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:" + port + "/";
+        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = server.Address;
         hud.StartCoroutine(hud.LoadCustomAvatar(avatar, "avatar"));
         DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:1/";
         bool refused = false;
