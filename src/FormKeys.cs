@@ -19,10 +19,6 @@ public class FormKeys {
 	public static string TimeField() { return (TimeField_ != string.Empty) ? TimeField_ : (TimeField_ = "FormKeys.TimeField"); }
 	public static string TokenField_ = string.Empty;
 	public static string TokenField() { return (TokenField_ != string.Empty) ? TokenField_ : (TokenField_ = "FormKeys.TokenField"); }
-	public static string TokenPrefKey_ = string.Empty;
-	public static string TokenPrefKey() { return (TokenPrefKey_ != string.Empty) ? TokenPrefKey_ : (TokenPrefKey_ = "FormKeys.TokenPrefKey"); }
 	public static string UserField_ = string.Empty;
 	public static string UserField() { return (UserField_ != string.Empty) ? UserField_ : (UserField_ = "FormKeys.UserField"); }
-	public static string UserPrefKey_ = string.Empty;
-	public static string UserPrefKey() { return (UserPrefKey_ != string.Empty) ? UserPrefKey_ : (UserPrefKey_ = "FormKeys.UserPrefKey"); }
 }

@@ -13,9 +13,9 @@ public partial class ServerForms {
 		keys.Add(FormKeys.TimeField());
 		data.Add(Time.realtimeSinceStartup.ToString());
 		keys.Add(FormKeys.UserField());
-		data.Add(PlayerStore.Get(FormKeys.UserPrefKey()).ToString());
+		data.Add(Main.userId.ToString());
 		keys.Add(FormKeys.TokenField());
-		data.Add(PlayerStore.Get(FormKeys.TokenPrefKey()).ToString());
+		data.Add(Main.password);
 		// The game name is added only while a multiplayer session with a name is cached.
 		if (GlobalObjectCache.instance.cached_sfsMultiplayer != null && GlobalObjectCache.instance.cached_sfsMultiplayer.MPFullGameName != null) {
 			keys.Add(FormKeys.GameNameField());
@@ -69,7 +69,7 @@ public partial class ServerForms {
 		keys.Push(FormKeys.TimeField());
 		data.Push(Time.realtimeSinceStartup.ToString());
 		keys.Push(FormKeys.UserField());
-		data.Push(PlayerStore.Get(FormKeys.UserPrefKey()));
+		data.Push(Main.userId.ToString());
 		string pending = SessionStore.Get("DFEA26_d3418fb15124eb78603ae20d90aadb0f1111b6e4").ToString();
 		string pendingExtra = SessionStore.Get("DFEA26_478694b0f642e4b3ffba8144dc1fe4227d4398f1").ToString();
 		if (pending.Length > 0 && pending != FormKeys.EmptyMarker()) {

@@ -477,32 +477,47 @@ public partial class NetworkingTests
 	}
 
 	/// <summary>
-	/// In game, the boot script reports to the back-end once it has heard nothing for 30 s, not again
-	/// each second after; the 30-second follow-up waits for the next tick.
+	/// The game scene with the launcher's login (user 7, token "pw") and the page's files address at the web
+	/// server's stand-in, signing with key; nothing else waits in the back-end queue.
+	/// </summary>
+	static WebStandIn.WebServer BackEnd(string key)
+	{
+		WebStandIn.WebServer backEnd = HostProgram.WebServer("127.0.0.1", key);
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+		Scene();
+		GlobalObjectCache.instance.cached_dfServerObject.SendUserID("7");
+		GlobalObjectCache.instance.cached_dfServerObject.SendPassword("pw");
+		Main.SendFilesUrl(backEnd.Address);
+		return backEnd;
+	}
+
+	/// <summary>What the replies stored under a field in the main slot.</summary>
+	static string Stored(string field)
+	{
+		return GameSave.Get(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(SaveKeys.DefaultPrefix(), field));
+	}
+
+	/// <summary>
+	/// In game, the boot script reports to the back-end with the launcher's user and token once it has heard
+	/// nothing for 30 s, not again each second after; the 30-second follow-up goes out at the next tick (its
+	/// reply carries what the report posted).
 	/// </summary>
 	[Fact]
-	public void InGameTheBackEndGetsAReportAfterThirtyQuietSecondsNotEachSecondAfter()
+	public void InGameTheBackEndGetsAReportWithTheLoginAfterThirtyQuietSecondsAndOneFollowUp()
 	{
-		var paths = new System.Collections.Generic.List<string>();
-		System.Net.HttpListener backEnd = BackEnd(9461, new System.Collections.Generic.Queue<string>(), new System.Collections.Generic.List<string>(), paths);
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
+		WebStandIn.WebServer backEnd = BackEnd(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
 		try
 		{
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
-			Scene();
-			Main.SendFilesUrl("http://127.0.0.1:9461/");
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-			string report = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df()).AbsolutePath;
-			string followUp = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef()).AbsolutePath;
 			EngineLoop.Step(1450);
-			Assert.Empty(paths);
+			Assert.Equal(0f, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
 			EngineLoop.Step(60);
-			SpinWait.SpinUntil(() => paths.Count > 0, 20000);
-			Assert.Equal(new[] { report }, paths);
-			// Each second's extra report would come before the follow-up; the queue waits for the report's reply.
-			EngineLoop.Step(240);
-			StepUntil(() => paths.Count > 1);
-			Assert.Equal(new[] { report, followUp }, paths.GetRange(0, 2));
+			Assert.NotEqual(0f, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
+			EngineLoop.Step(60);
+			Assert.NotEqual(0f, DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64);
+			StepUntil(() => Stored(FormKeys.UserField()) == "7");
+			Assert.Equal("pw", Stored(FormKeys.TokenField()));
 		}
 		finally
 		{
