@@ -28,10 +28,9 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
             }
         }
     }
-    /// <summary>The follow-up send that a send in the same tick put off, after the given delay.</summary>
     private System.Collections.IEnumerator DFEA26_2df4031d5cecad1b724a6ed0af48aa089585c3ab(float delay) {
-        yield return new UnityEngine.WaitForSeconds(delay);
-        DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e0702e1cd226e29d0a30aa04b1336b0424de6d37();
+        // No file shows its work; the follow-up itself goes out at the next tick, above.
+        yield break;
     }
     private System.Collections.IEnumerator DFEA26_ec39ed2369a483419c95bd39fe281bbe7ce1b373() {
         while (true) {

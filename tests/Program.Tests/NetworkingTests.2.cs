@@ -499,7 +499,7 @@ public partial class NetworkingTests
 
 	/// <summary>
 	/// In game, the boot script reports to the back-end with the launcher's user and token once it has heard
-	/// nothing for 30 s, not again each second after; the 30-second follow-up goes out at the next tick (its
+	/// nothing for 30 s, not again each second after; the 30-second follow-up goes out once, at the next tick (its
 	/// reply carries what the report posted).
 	/// </summary>
 	[Fact]
@@ -516,6 +516,10 @@ public partial class NetworkingTests
 			Assert.NotEqual(0f, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
 			EngineLoop.Step(60);
 			Assert.NotEqual(0f, DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64);
+			// Nothing more goes out in the next 12 s.
+			float last = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
+			EngineLoop.Step(720);
+			Assert.Equal(last, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
 			StepUntil(() => Stored(FormKeys.UserField()) == "7");
 			Assert.Equal("pw", Stored(FormKeys.TokenField()));
 		}
