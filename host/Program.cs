@@ -35,7 +35,7 @@ public static class HostProgram {
         new[] { "GameMain", "GameMain", "GameLogFile" },
         new[] { "GameSettings", "GameSettings" },
         new[] { "GlobalObjectCache", "GlobalObjectCache" },
-        new[] { "GameStartup", "GameStartup" },
+        new[] { "GameStartup", "GameStartup", "DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee" },
         new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
         new[] { "ObjectNames.SmartFox", "SFSMultiplayer", "GameNetworkSync" },
         new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },

@@ -330,7 +330,8 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
         DFEA26_981e92c027540cae8bf56262707a20be3f334562 message = new DFEA26_981e92c027540cae8bf56262707a20be3f334562();
         message.url = Main.filesUrl + action;
         message.form = DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(message.url, names, data);
-        message.callback = reply => { var pair = DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(reply); if (pair.Key != null) DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(pair, 0); };
+        // A reply that fails the check has ended the game (the fatal error is set) and hands nothing on.
+        message.callback = reply => { var pair = DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(reply); if (pair.Key != null && DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.fatalMessage.Length == 0) DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(pair, 0); };
         // The boot script's 30-second check counts from the last request made.
         DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = UnityEngine.Time.realtimeSinceStartup;
         DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);

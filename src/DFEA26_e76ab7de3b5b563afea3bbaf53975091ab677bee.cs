@@ -12,6 +12,12 @@ public class DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee : MonoBehaviour
     // The message of the fatal error that ended the game; empty while none has happened.
     public static string fatalMessage = string.Empty;
 
+    // The scene's error reporter is the one that shows a refused load's error.
+    public void Awake()
+    {
+        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.notifier = this;
+    }
+
     public static void Init()
     {
         fatalMessage = string.Empty;

@@ -382,100 +382,9 @@ public partial class NetworkingTests
 	}
 }
 
-// Part P1: the back-end's requests and replies, against a back-end at this machine that answers as the reply check expects.
+// Part P1: the back-end's requests and replies, against the web server's stand-in that the host starts.
 public partial class NetworkingTests
 {
-	/// <summary>A back-end at this machine: each post is kept and answered with the next reply.</summary>
-	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted, System.Collections.Generic.List<string> paths = null)
-	{
-		var listener = new System.Net.HttpListener();
-		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-		listener.Start();
-		System.Threading.Tasks.Task.Run(() =>
-		{
-			try
-			{
-				while (true)
-				{
-					System.Net.HttpListenerContext context = listener.GetContext();
-					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) { posted.Add(body.ReadToEnd()); paths?.Add(context.Request.Url.AbsolutePath); }
-					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Count > 0 ? replies.Dequeue() : string.Empty);
-					context.Response.OutputStream.Write(reply, 0, reply.Length);
-					context.Response.Close();
-				}
-			}
-			catch (Exception) { }
-		});
-		return listener;
-	}
-
-	/// <summary>Steps frames until the condition holds (the back-end answers in real time), at most 20 s.</summary>
-	static void StepUntil(Func<bool> condition)
-	{
-		var clock = System.Diagnostics.Stopwatch.StartNew();
-		while (!condition() && clock.ElapsedMilliseconds < 20000) { EngineLoop.Step(1); Thread.Sleep(2); }
-	}
-
-	/// <summary>A reply as the check reads it: pairs, then the hash over "pair&amp;" each and the salt.</summary>
-	static string SignedReply(params string[] pairs)
-	{
-		string query = string.Concat(pairs.Select(pair => pair + "&"));
-		string hash = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(query + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
-		return query + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3bb918f50910acf8f15d12467d042fa461a5eff3f() + "=" + hash;
-	}
-
-	/// <summary>
-	/// A plain form goes out as it is. A request goes out as a form signed over its fields in order; a
-	/// reply whose hash does not match ends the game; a signed reply naming new game servers (masked as
-	/// the reply check unmasks them) replaces the list and starts again at the first.
-	/// </summary>
-	[Fact]
-	public void BackEndRequestsAreSignedAndOnlySignedRepliesAreTaken()
-	{
-		var replies = new System.Collections.Generic.Queue<string>();
-		var posted = new System.Collections.Generic.List<string>();
-		System.Net.HttpListener backEnd = BackEnd(9455, replies, posted);
-		try
-		{
-			// Nothing else waits in the back-end queue, and quitting sends no final report first.
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
-			Scene();
-			Main.SendFilesUrl("http://127.0.0.1:9455/");
-			string id = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf() + "=1";
-			string servers = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
-			string plainReply = null;
-			replies.Enqueue("plain");
-			ServerForms.Send("http://127.0.0.1:9455/", ServerForms.ParseQuery("a=1&b=2"), (Action<WWW>)(reply => plainReply = reply.text));
-			StepUntil(() => plainReply != null);
-			Assert.Equal("a=1&b=2", posted[0]);
-
-			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
-			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
-			replies.Enqueue(SignedReply(id, servers).Replace("=1&", "=2&"));
-			replies.Enqueue(SignedReply(id, servers));
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
-			StepUntil(() => EngineLoop.Quit);
-			Assert.True(EngineLoop.Quit);
-			Assert.Empty(session.serverIPs);
-
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
-			StepUntil(() => session.serverIPs.Length == 2);
-			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> form = ServerForms.ParseQuery(posted[2]);
-			string[] values = form.Value.Select(Uri.UnescapeDataString).ToArray();
-			int signature = form.Key.IndexOf(FormKeys.SignatureField());
-			Assert.Equal("3", values[form.Key.IndexOf("0")]);
-			string signed = string.Concat(form.Key.Take(signature).Select((key, i) => key + "=" + values[i] + "&"));
-			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), values[signature]);
-			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
-			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
-		}
-		finally
-		{
-			backEnd.Stop();
-		}
-	}
-
 	/// <summary>
 	/// The game scene with the launcher's login (user 7, token "pw") and the page's files address at the web
 	/// server's stand-in, signing with key; nothing else waits in the back-end queue.
@@ -495,6 +404,70 @@ public partial class NetworkingTests
 	static string Stored(string field)
 	{
 		return GameSave.Get(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(SaveKeys.DefaultPrefix(), field));
+	}
+
+	/// <summary>Steps frames until the condition holds (the back-end answers in real time), at most 20 s.</summary>
+	static void StepUntil(Func<bool> condition)
+	{
+		var clock = System.Diagnostics.Stopwatch.StartNew();
+		while (!condition() && clock.ElapsedMilliseconds < 20000) { EngineLoop.Step(1); Thread.Sleep(2); }
+	}
+
+	/// <summary>
+	/// A request goes out with the launcher's user and token, signed over its fields in order. The signed reply
+	/// carries what the user posted before (first a plain form, which goes out as it is, naming new game servers
+	/// masked as the reply check unmasks them): it is stored, the server list is replaced and starts again at the
+	/// first, and a save whose first stats are 0 shows the version error.
+	/// </summary>
+	[Fact]
+	public void BackEndRequestsCarryTheLoginSignedAndSignedRepliesAreStored()
+	{
+		WebStandIn.WebServer backEnd = BackEnd(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
+		try
+		{
+			GameSave.Set(SaveKeys.Stat1(), 0, 0);
+			GameSave.Set(SaveKeys.Stat2(), 0, 0);
+			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
+			string servers = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
+			ServerForms.Send(backEnd.Address, ServerForms.ParseQuery(FormKeys.UserField() + "=7&" + servers), null);
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 4);
+			StepUntil(() => Stored("0") == "3");
+
+			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, GlobalObjectCache.instance.cached_sfsMultiplayer.serverIPs);
+			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+			// The request carried the login, signed over its fields (the store gives the time back as a double).
+			string signed = FormKeys.TimeField() + "=" + float.Parse(Stored(FormKeys.TimeField())) + "&" + FormKeys.UserField() + "=7&" + FormKeys.TokenField() + "=pw&0=3&";
+			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), Stored(FormKeys.SignatureField()));
+			Assert.Contains("Error: " + SaveKeys.VersionErrorStart() + BuildInfo.version + SaveKeys.VersionErrorEnd(), EngineLoop.Log);
+			Assert.False(EngineLoop.Quit);
+		}
+		finally
+		{
+			backEnd.Stop();
+		}
+	}
+
+	/// <summary>A reply whose hash does not match the reply check's ends the game and stores nothing.</summary>
+	[Fact]
+	public void ABadlySignedReplyEndsTheGameAndStoresNothing()
+	{
+		WebStandIn.WebServer backEnd = BackEnd("not the reply key");
+		try
+		{
+			// Quitting sends no final report first.
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
+			string id = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf();
+			string before = Stored(id);
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			StepUntil(() => EngineLoop.Quit);
+			Assert.True(EngineLoop.Quit);
+			Assert.Equal(before, Stored(id));
+		}
+		finally
+		{
+			backEnd.Stop();
+		}
 	}
 
 	/// <summary>

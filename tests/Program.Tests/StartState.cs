@@ -15,11 +15,11 @@ public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 	// The enemy spawn tables (slots left in use, boss marks), the masked store (marks such as the
 	// restart one, the combat stats), the readable store (after its first save every save checks the
 	// environment's mark), the pause a menu leaves on, the global state's flags (in game, counting
-	// down, the first back-end batch), the HUD's and menu's marks, a run's finished mark and the back-end's
-	// last request times.
+	// down, the first back-end batch), the HUD's and menu's marks, a run's finished mark, the back-end's
+	// last request times and the fatal error that ended a game.
 	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
 		typeof(GameState), typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e), typeof(HUD), typeof(MPMenu), typeof(WorldState), typeof(RunData),
-		typeof(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750), typeof(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c) };
+		typeof(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750), typeof(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c), typeof(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee) };
 
 	static readonly List<(FieldInfo field, object value, object contents)> start = new List<(FieldInfo, object, object)>();
 
