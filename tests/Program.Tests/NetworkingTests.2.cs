@@ -382,31 +382,28 @@ public partial class NetworkingTests
 	}
 }
 
-// Part P1: the back-end's requests and replies, against a back-end at this machine that answers as the reply check expects.
+// Part P1: the back-end's requests and replies, against the web server's stand-in that the host starts.
 public partial class NetworkingTests
 {
-	/// <summary>A back-end at this machine: each post is kept and answered with the next reply.</summary>
-	static System.Net.HttpListener BackEnd(int port, System.Collections.Generic.Queue<string> replies, System.Collections.Generic.List<string> posted, System.Collections.Generic.List<string> paths = null)
+	/// <summary>
+	/// The game scene with the launcher's login (user 7, token "pw") and the page's files address at the web
+	/// server's stand-in, signing with key; nothing else waits in the back-end queue.
+	/// </summary>
+	static WebStandIn.WebServer BackEnd(string key)
 	{
-		var listener = new System.Net.HttpListener();
-		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-		listener.Start();
-		System.Threading.Tasks.Task.Run(() =>
-		{
-			try
-			{
-				while (true)
-				{
-					System.Net.HttpListenerContext context = listener.GetContext();
-					using (var body = new StreamReader(context.Request.InputStream)) lock (posted) { posted.Add(body.ReadToEnd()); paths?.Add(context.Request.Url.AbsolutePath); }
-					byte[] reply = System.Text.Encoding.UTF8.GetBytes(replies.Count > 0 ? replies.Dequeue() : string.Empty);
-					context.Response.OutputStream.Write(reply, 0, reply.Length);
-					context.Response.Close();
-				}
-			}
-			catch (Exception) { }
-		});
-		return listener;
+		WebStandIn.WebServer backEnd = HostProgram.WebServer("127.0.0.1", key);
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+		Scene();
+		GlobalObjectCache.instance.cached_dfServerObject.SendUserID("7");
+		GlobalObjectCache.instance.cached_dfServerObject.SendPassword("pw");
+		Main.SendFilesUrl(backEnd.Address);
+		return backEnd;
+	}
+
+	/// <summary>What the replies stored under a field in the main slot.</summary>
+	static string Stored(string field)
+	{
+		return GameSave.Get(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(SaveKeys.DefaultPrefix(), field));
 	}
 
 	/// <summary>Steps frames until the condition holds (the back-end answers in real time), at most 20 s.</summary>
@@ -416,59 +413,56 @@ public partial class NetworkingTests
 		while (!condition() && clock.ElapsedMilliseconds < 20000) { EngineLoop.Step(1); Thread.Sleep(2); }
 	}
 
-	/// <summary>A reply as the check reads it: pairs, then the hash over "pair&amp;" each and the salt.</summary>
-	static string SignedReply(params string[] pairs)
-	{
-		string query = string.Concat(pairs.Select(pair => pair + "&"));
-		string hash = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(query + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
-		return query + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3bb918f50910acf8f15d12467d042fa461a5eff3f() + "=" + hash;
-	}
-
 	/// <summary>
-	/// A plain form goes out as it is. A request goes out as a form signed over its fields in order; a
-	/// reply whose hash does not match ends the game; a signed reply naming new game servers (masked as
-	/// the reply check unmasks them) replaces the list and starts again at the first.
+	/// A request goes out with the launcher's user and token, signed over its fields in order. The signed reply
+	/// carries what the user posted before (first a plain form, which goes out as it is, naming new game servers
+	/// masked as the reply check unmasks them): it is stored, the server list is replaced and starts again at the
+	/// first, and a save whose first stats are 0 shows the version error.
 	/// </summary>
 	[Fact]
-	public void BackEndRequestsAreSignedAndOnlySignedRepliesAreTaken()
+	public void BackEndRequestsCarryTheLoginSignedAndSignedRepliesAreStored()
 	{
-		var replies = new System.Collections.Generic.Queue<string>();
-		var posted = new System.Collections.Generic.List<string>();
-		System.Net.HttpListener backEnd = BackEnd(9455, replies, posted);
+		WebStandIn.WebServer backEnd = BackEnd(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
 		try
 		{
-			// Nothing else waits in the back-end queue, and quitting sends no final report first.
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
-			Scene();
-			Main.SendFilesUrl("http://127.0.0.1:9455/");
-			string id = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf() + "=1";
-			string servers = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
-			string plainReply = null;
-			replies.Enqueue("plain");
-			ServerForms.Send("http://127.0.0.1:9455/", ServerForms.ParseQuery("a=1&b=2"), (Action<WWW>)(reply => plainReply = reply.text));
-			StepUntil(() => plainReply != null);
-			Assert.Equal("a=1&b=2", posted[0]);
-
-			SFSMultiplayer session = GlobalObjectCache.instance.cached_sfsMultiplayer;
+			GameSave.Set(SaveKeys.Stat1(), 0, 0);
+			GameSave.Set(SaveKeys.Stat2(), 0, 0);
 			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
-			replies.Enqueue(SignedReply(id, servers).Replace("=1&", "=2&"));
-			replies.Enqueue(SignedReply(id, servers));
+			string servers = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
+			ServerForms.Send(backEnd.Address, ServerForms.ParseQuery(FormKeys.UserField() + "=7&" + servers), null);
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 4);
+			StepUntil(() => Stored("0") == "3");
+
+			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, GlobalObjectCache.instance.cached_sfsMultiplayer.serverIPs);
+			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+			// The request carried the login, signed over its fields (the store gives the time back as a double).
+			string signed = FormKeys.TimeField() + "=" + float.Parse(Stored(FormKeys.TimeField())) + "&" + FormKeys.UserField() + "=7&" + FormKeys.TokenField() + "=pw&0=3&";
+			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), Stored(FormKeys.SignatureField()));
+			Assert.Contains("Error: " + SaveKeys.VersionErrorStart() + BuildInfo.version + SaveKeys.VersionErrorEnd(), EngineLoop.Log);
+			Assert.False(EngineLoop.Quit);
+		}
+		finally
+		{
+			backEnd.Stop();
+		}
+	}
+
+	/// <summary>A reply whose hash does not match the reply check's ends the game and stores nothing.</summary>
+	[Fact]
+	public void ABadlySignedReplyEndsTheGameAndStoresNothing()
+	{
+		WebStandIn.WebServer backEnd = BackEnd("not the reply key");
+		try
+		{
+			// Quitting sends no final report first.
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
+			string id = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf();
+			string before = Stored(id);
 			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
 			StepUntil(() => EngineLoop.Quit);
 			Assert.True(EngineLoop.Quit);
-			Assert.Empty(session.serverIPs);
-
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
-			StepUntil(() => session.serverIPs.Length == 2);
-			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> form = ServerForms.ParseQuery(posted[2]);
-			string[] values = form.Value.Select(Uri.UnescapeDataString).ToArray();
-			int signature = form.Key.IndexOf(FormKeys.SignatureField());
-			Assert.Equal("3", values[form.Key.IndexOf("0")]);
-			string signed = string.Concat(form.Key.Take(signature).Select((key, i) => key + "=" + values[i] + "&"));
-			Assert.Equal(SignatureEncoder.Encode(SignatureHasher.Hash(signed, FormKeys.Salt())), values[signature]);
-			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, session.serverIPs);
-			Assert.Equal(0, GlobalObjectCache.instance.cached_sfsHandler.serverIndex);
+			Assert.Equal(before, Stored(id));
 		}
 		finally
 		{
@@ -477,32 +471,30 @@ public partial class NetworkingTests
 	}
 
 	/// <summary>
-	/// In game, the boot script reports to the back-end once it has heard nothing for 30 s, not again
-	/// each second after; the 30-second follow-up waits for the next tick.
+	/// In game, the boot script reports to the back-end with the launcher's user and token once it has heard
+	/// nothing for 30 s, not again each second after; the 30-second follow-up goes out once, at the next tick (its
+	/// reply carries what the report posted).
 	/// </summary>
 	[Fact]
-	public void InGameTheBackEndGetsAReportAfterThirtyQuietSecondsNotEachSecondAfter()
+	public void InGameTheBackEndGetsAReportWithTheLoginAfterThirtyQuietSecondsAndOneFollowUp()
 	{
-		var paths = new System.Collections.Generic.List<string>();
-		System.Net.HttpListener backEnd = BackEnd(9461, new System.Collections.Generic.Queue<string>(), new System.Collections.Generic.List<string>(), paths);
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
+		WebStandIn.WebServer backEnd = BackEnd(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
 		try
 		{
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
-			DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
-			Scene();
-			Main.SendFilesUrl("http://127.0.0.1:9461/");
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-			string report = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df()).AbsolutePath;
-			string followUp = new Uri(Main.filesUrl + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef()).AbsolutePath;
 			EngineLoop.Step(1450);
-			Assert.Empty(paths);
+			Assert.Equal(0f, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
 			EngineLoop.Step(60);
-			SpinWait.SpinUntil(() => paths.Count > 0, 20000);
-			Assert.Equal(new[] { report }, paths);
-			// Each second's extra report would come before the follow-up; the queue waits for the report's reply.
-			EngineLoop.Step(240);
-			StepUntil(() => paths.Count > 1);
-			Assert.Equal(new[] { report, followUp }, paths.GetRange(0, 2));
+			Assert.NotEqual(0f, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
+			EngineLoop.Step(60);
+			Assert.NotEqual(0f, DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64);
+			// Nothing more goes out in the next 12 s.
+			float last = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
+			EngineLoop.Step(720);
+			Assert.Equal(last, DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
+			StepUntil(() => Stored(FormKeys.UserField()) == "7");
+			Assert.Equal("pw", Stored(FormKeys.TokenField()));
 		}
 		finally
 		{
