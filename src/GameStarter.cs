@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using UnityEngine;
 
 /// <summary>
@@ -14,7 +15,20 @@ public class GameStarter : MonoBehaviour {
 		Main.ConnectToServer();
 		DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 world = GlobalObjectCache.instance.cached_loadingObject;
 		world.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(0, 0, Config.startMap, 0);
-		DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 placement = world.GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>();
-		placement.StartCoroutine(placement.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GlobalObjectCache.instance.cached_player0));
+		StartCoroutine(EnterMap(world.GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>()));
+	}
+
+	/// <summary>
+	/// Once the placement has handed the player to physics in the loaded map, the waiting state that the
+	/// boot script's one-time set-up began ends (its readers: the flag off lets boxes be searched and a
+	/// grab let go of player 0 at mass 20; the stored mark below 1 runs hunger and its bar and lets
+	/// player 0 die) and the body has its mass of 20 back.
+	/// </summary>
+	IEnumerator EnterMap(DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 placement) {
+		yield return placement.StartCoroutine(placement.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GlobalObjectCache.instance.cached_player0));
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		GameObject player = GlobalObjectCache.instance.cached_player0;
+		player.GetComponent<Rigidbody>().mass = 20;
 	}
 }

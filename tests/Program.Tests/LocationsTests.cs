@@ -145,8 +145,6 @@ public class LocationsTests
 	public void HoldingTheSearchButtonAtABoxFinishesItAndSavesItAsSearched()
 	{
 		GameObjectCache();
-		// The inventory window is closed (the boot script opens it; only the page closes it).
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
 		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
 		Global.searchedObjects.Clear();

@@ -154,20 +154,21 @@ public partial class NetworkingTests
 		}
 	}
 
+	/// <summary>
+	/// From the start: once the player is in the map, the boot script's waiting state is over and the
+	/// player's food goes down by one every two minutes, the HUD's food bar with it.
+	/// </summary>
 	[Fact]
-	public void InGameTheBootScriptTakesOneFoodEveryTwoMinutes()
+	public void InTheMapTheBootScriptTakesOneFoodEveryTwoMinutesAndTheBarFollows()
 	{
-		Scene();
-		Main.SendFilesUrl("http://127.0.0.1:9/");
+		StartGame("127.0.0.1", "9");
 		string food = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f();
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(food, 40);
-		// Not in a menu (the scene starts in one).
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
 		EngineLoop.Step(5950);
 		Assert.Equal("40", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
 		EngineLoop.Step(60);
 		Assert.Equal("39", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
+		Assert.Equal(39f, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.foodBarValue);
 	}
 
 	/// <summary>A line that is shown again never keeps the material it had the last time.</summary>

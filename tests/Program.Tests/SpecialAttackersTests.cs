@@ -268,8 +268,6 @@ public class SpecialAttackersTests
 	[Fact]
 	public void FrostSwingerHoldsThePlayerThroughItsSwingThenLetsGo()
 	{
-		// The HUD's one-time set-up (which keeps player 0 heavy) has not run in this scene.
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 		var player = PlayerAhead();
 		Swinger(player, true);
 		var status = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();

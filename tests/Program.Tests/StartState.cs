@@ -15,10 +15,10 @@ public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 	// The enemy spawn tables (slots left in use, boss marks), the masked store (marks such as the
 	// restart one, the combat stats), the readable store (after its first save every save checks the
 	// environment's mark), the pause a menu leaves on, the global state's flags (in game, counting
-	// down, the first back-end batch), the HUD's and menu's marks, a run's finished mark and the back-end's
-	// last request times.
+	// down, the first back-end batch), the HUD's and menu's marks (the waiting state that the boot
+	// script's set-up begins among them), a run's finished mark and the back-end's last request times.
 	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
-		typeof(GameState), typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e), typeof(HUD), typeof(MPMenu), typeof(WorldState), typeof(RunData),
+		typeof(GameState), typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e), typeof(HUD), typeof(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c), typeof(MPMenu), typeof(WorldState), typeof(RunData),
 		typeof(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750), typeof(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c) };
 
 	static readonly List<(FieldInfo field, object value, object contents)> start = new List<(FieldInfo, object, object)>();
