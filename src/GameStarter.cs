@@ -6,7 +6,7 @@ using UnityEngine;
 /// On the starter object: Main.StartGame finds it by name and starts the game with the launcher's
 /// character (the in-game and character-ready flags the input, timers and network sync read), connects
 /// to the multiplayer server that the page's lists name, has the world manager load the map of the game
-/// start (Config.startMap) and hands the player to physics once in game.
+/// start (Config.startMap), starts the start-up's guard loop and hands the player to physics once in game.
 /// </summary>
 [Serializable]
 public class GameStarter : MonoBehaviour {
@@ -15,6 +15,7 @@ public class GameStarter : MonoBehaviour {
 		Main.ConnectToServer();
 		DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 world = GlobalObjectCache.instance.cached_loadingObject;
 		world.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(0, 0, Config.startMap, 0);
+		FindObjectsOfType<GameStartup>()[0].Begin(null, null, null);
 		StartCoroutine(EnterMap(world.GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>()));
 	}
 

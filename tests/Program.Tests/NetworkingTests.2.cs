@@ -65,10 +65,9 @@ public partial class NetworkingTests
 	}
 
 	[Fact]
-	public void GuardChecksTheStorageKeyEveryFiveAndAHalfSecondsAfterBegin()
+	public void TheStartsGuardChecksTheStorageKeyEveryFiveAndAHalfSeconds()
 	{
-		Scene();
-		GameObject.Find("GameStartup").GetComponent<GameStartup>().Begin(null, null, null);
+		StartGame("127.0.0.1", "9");
 		EngineLoop.Step(280);
 		Assert.False(EngineLoop.Quit);
 
