@@ -214,7 +214,8 @@ public static class HostProgram {
         GameObject player = PlayerBody(Name("ObjectNames.Player"));
         foreach (string c in LocalPlayerInput) Add(player, c);
         // Its looks are built on enabling, through the avatar texture renderer that the boot script
-        // sets up in its Start, after the scene woke: in the scene they start switched off.
+        // sets up in its Start, after the scene woke: in the scene they start switched off, and the
+        // game start switches them on once the player is in the map (GameStarter).
         ((Behaviour)player.GetComponent(Code.GetType(PlayerBodyParts[4]))).enabled = false;
     }
 

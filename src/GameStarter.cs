@@ -23,7 +23,8 @@ public class GameStarter : MonoBehaviour {
 	/// Once the placement has handed the player to physics in the loaded map, the waiting state that the
 	/// boot script's one-time set-up began ends (its readers: the flag off lets boxes be searched and a
 	/// grab let go of player 0 at mass 20; the stored mark below 1 runs hunger and its bar and lets
-	/// player 0 die) and the body has its mass of 20 back.
+	/// player 0 die), the body has its mass of 20 back, and the player's looks are switched on: built
+	/// through the avatar texture renderer, which the boot script set up before it started the game.
 	/// </summary>
 	IEnumerator EnterMap(DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 placement) {
 		yield return placement.StartCoroutine(placement.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GlobalObjectCache.instance.cached_player0));
@@ -31,5 +32,6 @@ public class GameStarter : MonoBehaviour {
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		player.GetComponent<Rigidbody>().mass = 20;
+		player.GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().enabled = true;
 	}
 }

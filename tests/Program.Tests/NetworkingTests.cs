@@ -263,8 +263,8 @@ public partial class NetworkingTests
 
 	/// <summary>
 	/// The launcher's login starts the game: the map of the game start loads, the player is handed
-	/// to physics once in game (its input is free), and its state reaches the other users of the room
-	/// every second.
+	/// to physics once in game (its input is free) with its looks on, and its state reaches the other
+	/// users of the room every second.
 	/// </summary>
 	[Fact]
 	public void TheStartLoadsTheStartMapReleasesThePlayerAndSyncsIt()
@@ -287,6 +287,10 @@ public partial class NetworkingTests
 			Assert.Contains(Config.startMap, EngineLoop.LoadedLevels);
 			Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
 			Assert.False(GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic);
+			// In the map its looks are on and built.
+			DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 looks = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+			Assert.True(looks.enabled);
+			Assert.False(looks.isUpdatingAvatar);
 			Assert.True(received > 0);
 		}
 		finally
