@@ -230,6 +230,7 @@ public static class HostProgram {
         body.tag = Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f");
         body.AddComponent<Rigidbody>();
         body.AddComponent<CapsuleCollider>();
+        PlayerBaseModel baseModel = body.AddComponent<PlayerBaseModel>();
         foreach (string c in PlayerBodyParts) Add(body, c);
         foreach (string child in PlayerChildren) Child(body, Name(child)).AddComponent<AudioSource>();
         foreach (string part in PlayerBodyParts.Where(p => p != PlayerBodyParts[3])) {
@@ -246,9 +247,10 @@ public static class HostProgram {
         model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
         model.SetActive(false);
         string gender = Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f");
-        string baseKey = (string)Code.GetType("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578").GetMethod("DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0", new[] { typeof(string), typeof(string) })
+        baseModel.key = (string)Code.GetType("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578").GetMethod("DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0", new[] { typeof(string), typeof(string) })
             .Invoke(null, new object[] { gender, Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f") });
-        ((System.Collections.Generic.Dictionary<string, GameObject>)parts.GetType().GetField("objectVars").GetValue(parts))[baseKey] = model;
+        baseModel.parts = parts;
+        baseModel.model = model;
         return body;
     }
 
@@ -372,6 +374,18 @@ public static class HostProgram {
         if (t == null) Debug.Log("host: " + component + " is not in the build yet");
         else g.AddComponent(t);
     }
+}
+
+/// <summary>
+/// The base body model as the player prefab holds it: saved references, which a copy keeps (pointing at
+/// its own parts and model), put in the model parts' table under the looks' key when the body wakes,
+/// before its looks are built (the engine saves no table with a prefab, so a copy's starts empty).
+/// </summary>
+public class PlayerBaseModel : MonoBehaviour {
+    public Component parts;
+    public GameObject model;
+    public string key;
+    void Awake() { ((System.Collections.Generic.Dictionary<string, GameObject>)parts.GetType().GetField("objectVars").GetValue(parts))[key] = model; }
 }
 
 /// <summary>The hosting page: it calls into the game when the game's objects are awake.</summary>

@@ -245,6 +245,9 @@ public partial class NetworkingTests
 			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
 			Assert.Equal("8", players[1].name);
 			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);
+			// Its copy of the prefab keeps the base model, so its avatar is built with no error.
+			Assert.False(players[1].GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().isUpdatingAvatar);
+			Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
 
 			// Its next profile moves it; the avatar stays the same.
 			GameObject placed = players[1];
