@@ -112,11 +112,13 @@ public class GameState
 	}
 
 	/// <summary>
-	/// Ends the respawn countdown: the player is alive again.
+	/// Ends the respawn countdown (the recall countdown's twin): the player is alive again and is
+	/// placed where a recall places it.
 	/// </summary>
 	public static void Respawn()
 	{
 		playerDead = 0;
+		HUD.Recall();
 	}
 
 	/// <summary>

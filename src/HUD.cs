@@ -287,12 +287,12 @@ public class HUD : MonoBehaviour
     }
 
     /// <summary>
-    /// The player is placed back on a spawn tile.
+    /// The player is placed back at the map's start placement (x 0, z 0, heading 0, what the game
+    /// start hands the world manager for the start map), by the placement the running scene has.
     /// </summary>
     public static void Recall()
     {
-        PlayerSpawner[] spawners = Object.FindObjectsOfType<PlayerSpawner>();
-        if (spawners.Length > 0) spawners[0].Restart();
+        GlobalObjectCache.instance.cached_hud.StartCoroutine(WorldManager.PlacePlayer(0f, 0f, 0f));
     }
 
     // The game state, session and server values the HUD reads, and where it keeps the mode chosen.

@@ -478,32 +478,25 @@ public class PlayerControlTests
 	}
 
 	[Fact]
-	public void ARecallCountsDownThenPutsThePlayerOnASpawnTileFacingItsWay()
+	public void ARecallAndARespawnEachCountDownThenPutThePlayerAtTheMapsStartPlacement()
 	{
-		GameObject player = SpawnedPlayer();
-		player.SetActive(false);
-		PlayerController controller = Controller(player);
-		DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 heading = player.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-		player.SetActive(true);
-		player.transform.position = new Vector3(90, 0, 90);
-		new GameObject("spawner").AddComponent<PlayerSpawner>();
-		SpawnTile tile = new GameObject("tile").AddComponent<SpawnTile>();
-		tile.yHeightBonus = 0.4f;
-		tile.transform.position = new Vector3(30, 7, 40);
-		tile.transform.eulerAngles = new Vector3(0, 120, 0);
-		WorldState.isIndoors = false;
-
-		EngineLoop.SetButton(GameText.RecallButton(), true);
-		EngineLoop.Step(2);
-		EngineLoop.SetButton(GameText.RecallButton(), false);
-		Assert.Equal(GameText.RecallCountdownMessage() + 5 + GameText.SecondsSuffix(), Prompt());
-		EngineLoop.Step(260);
-
-		Assert.Equal(new Vector3(30, 0.5f, 40), player.transform.position);
-		Assert.Equal(120f, player.transform.eulerAngles.y, 2);
-		Assert.Equal(120, heading.heading);
-		Assert.Equal(Vector3.zero, player.GetComponent<Rigidbody>().velocity);
-		Assert.Equal(0, GameState.countdownActive);
+		NetworkingTests.StartGame("127.0.0.1", "9");
+		EngineLoop.Step(100);
+		GameObject player = GlobalObjectCache.instance.cached_player0;
+		foreach (string button in new[] { GameText.RecallButton(), GameText.RespawnButton() })
+		{
+			player.transform.position = new Vector3(90, 0, 90);
+			EngineLoop.SetButton(button, true);
+			EngineLoop.Step(2);
+			EngineLoop.SetButton(button, false);
+			EngineLoop.Step(245);
+			Assert.Equal(new Vector3(90, 0, 90), player.transform.position);
+			EngineLoop.Step(10);
+			Assert.Equal(new Vector3(0, 0.1f, 0), player.transform.position);
+			Assert.Equal(Vector3.zero, player.GetComponent<Rigidbody>().velocity);
+			Assert.False(player.GetComponent<Rigidbody>().isKinematic);
+			Assert.Equal(0, GameState.countdownActive);
+		}
 	}
 
 	[Fact]
