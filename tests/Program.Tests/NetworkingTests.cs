@@ -66,7 +66,7 @@ public partial class NetworkingTests
 	/// The game scene as the host makes it, in a player that reads no launch argument (the editor), with
 	/// the page's servers; then the launcher's login as the boot script hands it to the server bridge.
 	/// </summary>
-	static void StartGame(string servers, string ports)
+	internal static void StartGame(string servers, string ports)
 	{
 		Main.userId = 0;
 		Main.mpServersSet = Main.mpPortsSet = Main.cdPortsSet = false;
@@ -245,6 +245,9 @@ public partial class NetworkingTests
 			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
 			Assert.Equal("8", players[1].name);
 			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);
+			// Its copy of the prefab keeps the base model, so its avatar is built with no error.
+			Assert.False(players[1].GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().isUpdatingAvatar);
+			Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
 
 			// Its next profile moves it; the avatar stays the same.
 			GameObject placed = players[1];
@@ -263,8 +266,8 @@ public partial class NetworkingTests
 
 	/// <summary>
 	/// The launcher's login starts the game: the map of the game start loads, the player is handed
-	/// to physics once in game (its input is free), and its state reaches the other users of the room
-	/// every second.
+	/// to physics once in game (its input is free) with its looks on, and its state reaches the other
+	/// users of the room every second.
 	/// </summary>
 	[Fact]
 	public void TheStartLoadsTheStartMapReleasesThePlayerAndSyncsIt()
@@ -287,6 +290,10 @@ public partial class NetworkingTests
 			Assert.Contains(Config.startMap, EngineLoop.LoadedLevels);
 			Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
 			Assert.False(GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic);
+			// In the map its looks are on and built.
+			DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 looks = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+			Assert.True(looks.enabled);
+			Assert.False(looks.isUpdatingAvatar);
 			Assert.True(received > 0);
 		}
 		finally
