@@ -60,6 +60,8 @@ public static class HostProgram {
         new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
         // The story handler, which an enemy's death reports its kill to through its instance.
         new[] { "CustomStoryHandler", "CustomStoryHandler" },
+        // The crosshair editor, which the options menu applies and saves through its instance.
+        new[] { "CrosshairMenu", "CrosshairMenu" },
     };
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
@@ -146,6 +148,9 @@ public static class HostProgram {
             Set(mainCamera, "enviromentSound", sound);
             Set(mainCamera, "angleMover", new GameObject("angleMover").transform);
         }
+        // The crosshair images and skin that the scene gives the crosshair editor, blank.
+        Component crosshair = Find("CrosshairMenu", "CrosshairMenu");
+        if (crosshair != null) { Set(crosshair, "crosshairImages", new[] { new Texture2D(1, 1) }); Set(crosshair, "mainSkin", new GUISkin()); }
         // The seasonal look that the scene hands the object cache (the cell loader switches it per cell).
         Component cache = Find("GlobalObjectCache", "GlobalObjectCache");
         if (cache != null) Set(cache, "cached_seasonalMaterialEdits", Find("ObjectNames.Loading", "SeasonalMaterialEdits"));

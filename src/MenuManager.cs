@@ -1,12 +1,12 @@
 using UnityEngine;
 
 /// <summary>
-/// The open menu page (the crosshair editor goes back to page 1) and the dimmed backdrop drawn
-/// behind menu pages.
+/// The open menu page, the options menu's (the crosshair editor goes back to page 1, the options
+/// menu that it closed to open), and the dimmed backdrop drawn behind menu pages.
 /// </summary>
 public class MenuManager
 {
-	public static int menuIndex;
+	public static int menuIndex { get { return MPMenu.inGameMenuOpen; } set { MPMenu.inGameMenuOpen = value; } }
 	static Texture2D backdrop = new Texture2D(1, 1);
 
 	/// <summary>

@@ -158,6 +158,8 @@ public partial class NetworkingTests
 	public void InGameTheBootScriptTakesOneFoodEveryTwoMinutes()
 	{
 		Scene();
+		// What the start logged (the crosshair editor's hidden default numbers) is not this request's.
+		EngineLoop.Log.Clear();
 		Main.SendFilesUrl("http://127.0.0.1:9/");
 		string food = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f();
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(food, 40);
@@ -515,6 +517,8 @@ public partial class NetworkingTests
 	{
 		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
 		Scene();
+		// What the start logged (the crosshair editor's hidden default numbers) is not this request's.
+		EngineLoop.Log.Clear();
 		Main.SendFilesUrl("http://127.0.0.1:9/");
 		var message = (DFEA26_981e92c027540cae8bf56262707a20be3f334562)DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
 		StepUntil(() => message.DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
@@ -679,10 +683,12 @@ public partial class NetworkingTests
 		Scene();
 		GameLogFile.loggedMessages.Clear();
 		string error = "error " + Guid.NewGuid();
-		Debug.LogError(error);
-		Debug.LogError(error);
 		string notice = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_837a20d59f662b45ab1a3afc95b5e0a4351e3000f();
-		Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Text>().Count(line => line.text == notice));
+		// The start's own errors (the crosshair editor's hidden default numbers) are announced before.
+		int announced = UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Text>().Count(line => line.text == notice);
+		Debug.LogError(error);
+		Debug.LogError(error);
+		Assert.Equal(announced + 2, UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Text>().Count(line => line.text == notice));
 		string[] log = File.ReadAllLines(GameLogFile.logPath);
 		Assert.Single(log, line => line.EndsWith(error));
 

@@ -222,11 +222,10 @@ public class UiTests {
     [Fact]
     public void MenuButtonOpensTheOptionsMenuWhoseApplySavesTheCrosshairAndResumes() {
         StartScene();
+        // The editor reads the saved numbers again (at the start the save slot was new).
         foreach (string key in new[] { Loc.redKey(), Loc.greenKey(), Loc.blueKey(), Loc.alphaKey(), Loc.sizeKey() })
             PlayerPrefs.SetString(CrosshairKey(key), "200");
-        new GameObject("settings").AddComponent<GameSettings>();
-        new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
-        EngineLoop.Step(1);
+        CrosshairMenu.instance.getMenuScripts();
         HUD.OpenMenu();
         Assert.Equal(1, HUD.menuState);
         Assert.True(PauseState.IsPaused);
@@ -234,6 +233,13 @@ public class UiTests {
         EngineLoop.SetKey(KeyCode.Escape, true);
         EngineLoop.Step(1);
         EngineLoop.SetKey(KeyCode.Escape, false);
+        Assert.Equal(1, HUD.menuState);
+        // The crosshair editor replaces the menu, and its Back button brings the menu back.
+        EngineLoop.Click(MPMenu.lang.editCrosshair());
+        EngineLoop.Step(1);
+        Assert.Equal(0, HUD.menuState);
+        EngineLoop.Click(Loc.back());
+        EngineLoop.Step(1);
         Assert.Equal(1, HUD.menuState);
         EngineLoop.Click(MPMenu.lang.Apply());
         EngineLoop.Step(1);
@@ -287,7 +293,6 @@ public class UiTests {
     [Fact]
     public void RestOpensTheAfkFarmWhoseAbortStopsItAndClosesTheAfkMap() {
         StartScene();
-        new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
         UIManager ui = UIManager.instance;
         EngineLoop.Step(1);
         HUD.OpenRestMenu();
