@@ -62,6 +62,8 @@ public static class HostProgram {
         new[] { "CustomStoryHandler", "CustomStoryHandler" },
         // The crosshair editor, which the options menu applies and saves through its instance.
         new[] { "CrosshairMenu", "CrosshairMenu" },
+        // The effect pools (damage numbers, tracers, hits), which their users find through its instance.
+        new[] { "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58" },
     };
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
@@ -181,7 +183,7 @@ public static class HostProgram {
     /// <summary>
     /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
     /// parts the code takes from them: blank names of the music's streamed tracks, a music layer (source and fader; its copies are used as they
-    /// are made, so it is active, and silent until a copy's fader is started), the enemy pools' four
+    /// are made, so it is active, and silent until a copy's fader is started), a damage number, the enemy pools' four
     /// gore pieces (the pooled piece component), a blood spray
     /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
     /// switch their copies on when used, so these stay inactive).
@@ -197,6 +199,8 @@ public static class HostProgram {
         Component enemies = Find("ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest");
         if (enemies != null)
             foreach (string piece in new[] { "goreArm", "goreLeg", "goreTorso", "goreHead" }) Set(enemies, piece, Prefab(piece, Code.GetType("DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a")));
+        Component pools = Find("DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58");
+        if (pools != null) Set(pools, "damageNumberPrefab", Prefab("damageNumberPrefab", Code.GetType("DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54")));
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));

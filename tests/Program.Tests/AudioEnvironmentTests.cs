@@ -403,16 +403,19 @@ public class AudioEnvironmentTests {
 
     [Fact]
     public void LocalPlayersHitShowsAPooledDamageNumber() {
-        Effects();
-        var pools = new GameObject("pools").AddComponent<Pools>();
-        pools.damageNumberPrefab = HostProgram.Prefab("prefab", typeof(DamageNumber));
+        EngineLoop.Reset();
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+        Pools pools = Pools.instance;
         ParticleManager.ShowDamageNumber(1, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
         Assert.Empty(pools.damageNumberPool);
         ParticleManager.ShowDamageNumber(0, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
         DamageNumber number = Assert.Single(pools.damageNumberPool).GetComponent<DamageNumber>();
         Assert.True(number.gameObject.activeSelf);
-        Assert.Equal(30f, number.damageValue);
-        Assert.Equal(new Vector3(5, 5, 0), number.screenPosition);
+        EngineLoop.Step(1);
+        // Written in the number format (hidden text).
+        Assert.Contains(30f.ToString(Table.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df()), EngineLoop.Labels);
     }
 
     [Fact]
