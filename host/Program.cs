@@ -64,6 +64,8 @@ public static class HostProgram {
         new[] { "CrosshairMenu", "CrosshairMenu" },
         // The effect pools (damage numbers, tracers, hits), which their users find through its instance.
         new[] { "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58" },
+        // The frame rate and ping display, which also feeds the graphics tiers their averaged frame rate.
+        new[] { "FPSDisplay", "FPSDisplay" },
     };
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
@@ -249,6 +251,8 @@ public static class HostProgram {
                 else if (f.FieldType == typeof(Animation) || f.FieldType.Assembly == Code && typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Child(body, f.Name).AddComponent(f.FieldType));
             }
         }
+        // The handler's light, which the graphics tiers cast shadows with or not.
+        body.transform.Find("sL")?.gameObject.AddComponent<Light>();
         Component parts = body.GetComponent(Code.GetType(PlayerBodyParts[3]));
         GameObject model = Child(body, "body");
         model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);

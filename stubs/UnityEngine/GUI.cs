@@ -67,7 +67,7 @@ namespace UnityEngine {
             Event.current = new Event { mousePosition = new Vector2(Input.mouse.x, Screen.height - Input.mouse.y) };
         }
 
-        internal static void Drawn(GUIContent c) { if (c.text != "") EngineLoop.Labels.Add(c.text); }
+        internal static void Drawn(GUIContent c) { if (!string.IsNullOrEmpty(c.text)) EngineLoop.Labels.Add(c.text); }
         internal static bool Clicked(GUIContent c) {
             string label = c.text != "" ? c.text : (object)c.image != null ? c.image.name : "";
             return enabled && EngineLoop.clicks.Remove(label);

@@ -349,6 +349,21 @@ public class AudioEnvironmentTests {
         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
     }
 
+    [Fact]
+    public void TheSceneFeedsTheTiersItsFrameRateAndTheTierFollowsIt() {
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        Tiers.DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
+        Tiers.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(2, true);
+        // The engine stand-in runs 50 frames a second: over 45, so the tier rises at the window's end.
+        EngineLoop.Step(50 * 16);
+        Assert.Equal(50f, Tiers.DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e, 1);
+        Assert.Equal(3, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_player0Handler.sL.GetComponent<Light>().shadows);
+    }
+
     // The scene's effect manager on the effect manifest, with the prefabs of its pools; its Start
     // builds the pools.
     static GlobalEffectManifest Effects() {

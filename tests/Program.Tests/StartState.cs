@@ -16,10 +16,10 @@ public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 	// restart one, the combat stats), the readable store (after its first save every save checks the
 	// environment's mark), the pause a menu leaves on, the global state's flags (in game, counting
 	// down, the first back-end batch), the HUD's and menu's marks, a run's finished mark and the back-end's
-	// last request times.
+	// last request times, and the graphics tiers' frame-rate window.
 	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
 		typeof(GameState), typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e), typeof(HUD), typeof(MPMenu), typeof(WorldState), typeof(RunData),
-		typeof(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750), typeof(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c) };
+		typeof(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750), typeof(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c), typeof(DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4) };
 
 	static readonly List<(FieldInfo field, object value, object contents)> start = new List<(FieldInfo, object, object)>();
 

@@ -264,7 +264,6 @@ public class UiTests {
     [Fact]
     public void FpsAndPingShowUntilTheirButtonHidesThem() {
         StartScene();
-        new GameObject("fps").AddComponent<FPSDisplay>();
         EngineLoop.Step(30);
         Assert.Contains(EngineLoop.Labels, l => l.StartsWith(GameStrings.PingLabel()));
         EngineLoop.SetButton(GameStrings.ToggleFpsButton(), true);
