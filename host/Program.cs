@@ -66,6 +66,8 @@ public static class HostProgram {
         new[] { "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58" },
         // The frame rate and ping display, which also feeds the graphics tiers their averaged frame rate.
         new[] { "FPSDisplay", "FPSDisplay" },
+        // The status effects row, which a bandit's death adds its effect to through its instance.
+        new[] { "StatusButtons", "StatusButtons" },
     };
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of

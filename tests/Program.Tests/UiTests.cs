@@ -249,6 +249,23 @@ public class UiTests {
     }
 
     [Fact]
+    public void ABanditsKillingHitPutsItsEffectInTheStatusRowAndRemovesIt() {
+        StartScene();
+        // The bandit's machine and character, which its death takes its name and emote from.
+        var bandit = new GameObject("bandit");
+        bandit.AddComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
+        bandit.AddComponent<DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c>();
+        masterBandit health = bandit.AddComponent<masterBandit>();
+        // Kept out of the frames: the rest of its prefab (weapon, bars, model) is not here.
+        bandit.SetActive(false);
+        health.initBanditHealth(100f);
+        health.BulletHit(150f);
+        EngineLoop.Step(1);
+        Assert.True(bandit == null);
+        Assert.Contains("bandit", StatusButtons.instance.effects);
+    }
+
+    [Fact]
     public void DamageNumberRisesThenFadesAndHides() {
         var number = new GameObject("damage").AddComponent<DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54>();
         number.damageValue = 12;
