@@ -190,7 +190,7 @@ public static class HostProgram {
     /// are made, so it is active, and silent until a copy's fader is started), a damage number, the enemy pools' four
     /// gore pieces (the pooled piece component), a blood spray
     /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
-    /// switch their copies on when used, so these stay inactive).
+    /// switch their copies on when used, so these stay inactive), and a blood blast (trigger, detonator, sound, blast).
     /// </summary>
     static void BuildEffectPrefabs() {
         Component music = Find("ObjectNames.MusicAI", "MusicAI");
@@ -212,6 +212,12 @@ public static class HostProgram {
         Set(effects, "rainDrop", RainPrefab("rainDrop"));
         Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+        // The blood blast: its copies go off as they are made, so it is active, out of the way below the world.
+        GameObject blast = Prefab("bloodExplosion", typeof(SphereCollider), typeof(Detonator), typeof(AudioSource), Code.GetType("DFEA26_7946d1b7125148382675317434463519aff2ef1c"));
+        blast.GetComponent<SphereCollider>().isTrigger = true;
+        blast.transform.position = new Vector3(0, -1000, 0);
+        blast.SetActive(true);
+        Set(effects, "bloodExplosion", blast);
     }
 
     /// <summary>

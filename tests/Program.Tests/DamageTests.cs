@@ -439,6 +439,49 @@ public class DamageTests
 	}
 
 	[Fact]
+	public void AnEnemysKillingHitSetsOffItsBloodBlastAndPutsItBackInItsPool()
+	{
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(2);
+		// The enemy as its prefab holds it (nozzle, body, the tags bone with its cry), clone 0 of pool 0.
+		var enemy = new GameObject("enemy");
+		enemy.SetActive(false);
+		enemy.AddComponent<Rigidbody>();
+		enemy.AddComponent<EnemyAnimation>().animationMesh = enemy.AddComponent<Animation>();
+		foreach (string part in new[] { EnemyStrings.LookNozzleName(), "body", GameStrings.TagsBoneName() })
+			new GameObject(part).transform.parent = enemy.transform;
+		enemy.transform.Find(GameStrings.TagsBoneName()).gameObject.AddComponent<AudioSource>();
+		var stats = enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		stats.renderBody = enemy.transform.Find("body").gameObject;
+		stats.renderBody.AddComponent<MeshRenderer>();
+		stats.ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform;
+		enemy.AddComponent<EnemyAttack>();
+		enemy.AddComponent<EnemyMovement>().mathObject = new GameObject("math");
+		enemy.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		enemy.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		enemy.AddComponent<Enemy>();
+		enemy.SetActive(true);
+		stats.animationMesh = enemy.GetComponent<Animation>();
+		stats.currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
+		stats.explodeDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
+		try
+		{
+			stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(50f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>());
+			Assert.False(enemy.activeSelf);
+			// The scene's blast and its copy over the body.
+			DFEA26_7946d1b7125148382675317434463519aff2ef1c[] blasts = Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+			Assert.Equal(2, blasts.Length);
+			Assert.Contains(blasts, b => b.explosionDamage == 20f);
+		}
+		finally
+		{
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
+		}
+	}
+
+	[Fact]
 	public void AContactZoneFlagsTheTouchOfItsAttackersTargetOnly()
 	{
 		Scene();
