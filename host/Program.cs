@@ -50,7 +50,7 @@ public static class HostProgram {
         new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
-        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalMaterialEdits" },
+        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalTextureSwitcher" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
         new[] { "ObjectNames.DistanceChecker", "DistChecker" },
         new[] { "ObjectNames.TestNPCPlayerHandler" },
@@ -157,9 +157,14 @@ public static class HostProgram {
         // The crosshair images and skin that the scene gives the crosshair editor, blank.
         Component crosshair = Find("CrosshairMenu", "CrosshairMenu");
         if (crosshair != null) { Set(crosshair, "crosshairImages", new[] { new Texture2D(1, 1) }); Set(crosshair, "mainSkin", new GUISkin()); }
-        // The seasonal look that the scene hands the object cache (the cell loader switches it per cell).
+        // The seasonal look that the scene hands the object cache (the cell loader switches it per cell):
+        // a blank material, and a blank texture for it in each season's and biome's set.
+        Component seasons = Find("ObjectNames.Loading", "SeasonalTextureSwitcher");
+        if (seasons != null)
+            foreach (FieldInfo f in seasons.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+                f.SetValue(seasons, f.FieldType == typeof(Material[]) ? new[] { new Material((Shader)null) } : (object)new[] { new Texture2D(1, 1) { name = f.Name } });
         Component cache = Find("GlobalObjectCache", "GlobalObjectCache");
-        if (cache != null) Set(cache, "cached_seasonalMaterialEdits", Find("ObjectNames.Loading", "SeasonalMaterialEdits"));
+        if (cache != null) Set(cache, "cached_seasonalMaterialEdits", seasons);
         BuildChatBox();
         BuildPlayerHud();
         BuildPlayer();

@@ -2,7 +2,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingObject {
 	[System.Reflection.Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
-	public SeasonalMaterialEdits seasonalMaterialEdits;
+	public SeasonalTextureSwitcher seasonalMaterialEdits;
 	public bool cCall;
 	/// <summary>
 	/// Both radii default to 1 unless they are set in the Inspector.

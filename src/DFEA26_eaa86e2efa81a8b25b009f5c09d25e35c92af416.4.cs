@@ -56,7 +56,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
         DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395 = DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a + DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc;
         DFEA26_5b378db54d8659491aef1534ca43d74a3e4cc50d = y;
         DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 15;
-        GlobalObjectCache.instance.cached_seasonalMaterialEdits.DFEA26_340fbbd8371c520b9ddf24ca2c350177e891d0d6(DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+        GlobalObjectCache.instance.cached_seasonalMaterialEdits.ApplySeasonalTextures(DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
         DFEA26_69dea493b44f88d6d5bf88ce1c38ac1cbe40e77a = (int)weightA;
         // Seed derived from the cell position plus a parsed string value, so the same cell with
         // the same string always produces the same random rotations. Example: x = 2, y = 20 gives

@@ -6,7 +6,7 @@ using UnityEngine;
 public partial class EnvironmentController : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public SeasonalMaterialEdits seasonalMaterialEdits;
+    public SeasonalTextureSwitcher seasonalMaterialEdits;
     public bool cCall;
     public float aRad;
     public float vRad;

@@ -77,7 +77,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public GameObject cached_testNPCPlayerHandler;
     //new upgrades for mobile.
-    public SeasonalMaterialEdits cached_seasonalMaterialEdits;
+    public SeasonalTextureSwitcher cached_seasonalMaterialEdits;
     public Texture2D uiBarTexture;
     public GameObject fogOfWarObject;
     [NonSerialized]

@@ -6,7 +6,7 @@ using System.Reflection;
 public partial class SeasonalCarpet : MonoBehaviour {
 
 	[System.Reflection.Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
-	public SeasonalMaterialEdits seasonalMaterialEdits;
+	public SeasonalTextureSwitcher seasonalMaterialEdits;
 
 	public bool cCall = false;
 	public float aRad = 1;

@@ -6,7 +6,7 @@ using UnityEngine;
 public partial class WorldManager : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public SeasonalMaterialEdits seasonalMaterialEdits;
+    public SeasonalTextureSwitcher seasonalMaterialEdits;
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;

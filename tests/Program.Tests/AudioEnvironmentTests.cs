@@ -82,20 +82,26 @@ public class AudioEnvironmentTests {
     }
 
     [Fact]
-    public void WinterSeasonPutsTheWinterTexturesOnTheSeasonalMaterials() {
-        Season(StringTable.WinterSeason());
-        var switcher = new GameObject("switcher").AddComponent<SeasonalTextureSwitcher>();
-        Texture2D plain = Texture("plain"), winter = Texture("winter");
-        var material = new Material((Shader)null);
-        switcher.materials = new[] { material };
-        switcher.defaultTextures = new[] { plain };
-        switcher.winterTextures = new[] { winter };
-        switcher.ApplySeasonalTextures(false);
-        Assert.Same(winter, material.GetTexture(StringTable.TexturePropertyName()));
-        // Asking for the defaults puts the plain texture back whatever the season.
-        switcher.ApplySeasonalTextures(true);
-        Assert.Same(plain, material.GetTexture(StringTable.TexturePropertyName()));
-        CloseSlot();
+    public void ALoadedCellPutsTheSeasonsTexturesOnTheSeasonalMaterialsAndTheDefaultsIndoors() {
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+        // Winter, in the save slot that the start opened.
+        SecurePrefs.Set(StringTable.SeasonPrefKey(), StringTable.WinterSeason(), true);
+        SeasonalTextureSwitcher seasons = GlobalObjectCache.instance.cached_seasonalMaterialEdits;
+        GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1000, 1000));
+        EngineLoop.Step(10);
+        Assert.Same(seasons.winterTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
+        // Indoors the cell takes the plain textures whatever the season.
+        MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+        try {
+            GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1000, 1000));
+            EngineLoop.Step(10);
+        } finally {
+            MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            CloseSlot();
+        }
+        Assert.Same(seasons.defaultTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
     }
 
     [Fact]
