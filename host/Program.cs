@@ -51,7 +51,7 @@ public static class HostProgram {
         new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
-        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalMaterialEdits" },
+        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalTextureSwitcher" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
         new[] { "ObjectNames.DistanceChecker", "DistChecker" },
         new[] { "ObjectNames.TestNPCPlayerHandler" },
@@ -61,6 +61,14 @@ public static class HostProgram {
         new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
         // The story handler, which an enemy's death reports its kill to through its instance.
         new[] { "CustomStoryHandler", "CustomStoryHandler" },
+        // The crosshair editor, which the options menu applies and saves through its instance.
+        new[] { "CrosshairMenu", "CrosshairMenu" },
+        // The effect pools (damage numbers, tracers, hits), which their users find through its instance.
+        new[] { "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58" },
+        // The frame rate and ping display, which also feeds the graphics tiers their averaged frame rate.
+        new[] { "FPSDisplay", "FPSDisplay" },
+        // The status effects row, which a bandit's death adds its effect to through its instance.
+        new[] { "StatusButtons", "StatusButtons" },
     };
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
@@ -158,9 +166,17 @@ public static class HostProgram {
             Set(mainCamera, "enviromentSound", sound);
             Set(mainCamera, "angleMover", new GameObject("angleMover").transform);
         }
-        // The seasonal look that the scene hands the object cache (the cell loader switches it per cell).
+        // The crosshair images and skin that the scene gives the crosshair editor, blank.
+        Component crosshair = Find("CrosshairMenu", "CrosshairMenu");
+        if (crosshair != null) { Set(crosshair, "crosshairImages", new[] { new Texture2D(1, 1) }); Set(crosshair, "mainSkin", new GUISkin()); }
+        // The seasonal look that the scene hands the object cache (the cell loader switches it per cell):
+        // a blank material, and a blank texture for it in each season's and biome's set.
+        Component seasons = Find("ObjectNames.Loading", "SeasonalTextureSwitcher");
+        if (seasons != null)
+            foreach (FieldInfo f in seasons.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+                f.SetValue(seasons, f.FieldType == typeof(Material[]) ? new[] { new Material((Shader)null) } : (object)new[] { new Texture2D(1, 1) { name = f.Name } });
         Component cache = Find("GlobalObjectCache", "GlobalObjectCache");
-        if (cache != null) Set(cache, "cached_seasonalMaterialEdits", Find("ObjectNames.Loading", "SeasonalMaterialEdits"));
+        if (cache != null) Set(cache, "cached_seasonalMaterialEdits", seasons);
         BuildChatBox();
         BuildPlayerHud();
         BuildPlayer();
@@ -188,10 +204,10 @@ public static class HostProgram {
     /// <summary>
     /// The prefabs that the scene gives the music and the effect pools, as blank objects with the
     /// parts the code takes from them: blank names of the music's streamed tracks, a music layer (source and fader; its copies are used as they
-    /// are made, so it is active, and silent until a copy's fader is started), the enemy pools' four
+    /// are made, so it is active, and silent until a copy's fader is started), a damage number, the enemy pools' four
     /// gore pieces (the pooled piece component), a blood spray
     /// (emitter), three blood stains, rain drops with their two planes, and a snow plane (the pools
-    /// switch their copies on when used, so these stay inactive).
+    /// switch their copies on when used, so these stay inactive), and a blood blast (trigger, detonator, sound, blast).
     /// </summary>
     static void BuildEffectPrefabs() {
         Component music = Find("ObjectNames.MusicAI", "MusicAI");
@@ -204,6 +220,8 @@ public static class HostProgram {
         Component enemies = Find("ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest");
         if (enemies != null)
             foreach (string piece in new[] { "goreArm", "goreLeg", "goreTorso", "goreHead" }) Set(enemies, piece, Prefab(piece, Code.GetType("DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a")));
+        Component pools = Find("DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58");
+        if (pools != null) Set(pools, "damageNumberPrefab", Prefab("damageNumberPrefab", Code.GetType("DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54")));
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
@@ -211,6 +229,12 @@ public static class HostProgram {
         Set(effects, "rainDrop", RainPrefab("rainDrop"));
         Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+        // The blood blast: its copies go off as they are made, so it is active, out of the way below the world.
+        GameObject blast = Prefab("bloodExplosion", typeof(SphereCollider), typeof(Detonator), typeof(AudioSource), Code.GetType("DFEA26_7946d1b7125148382675317434463519aff2ef1c"));
+        blast.GetComponent<SphereCollider>().isTrigger = true;
+        blast.transform.position = new Vector3(0, -1000, 0);
+        blast.SetActive(true);
+        Set(effects, "bloodExplosion", blast);
     }
 
     /// <summary>
@@ -254,6 +278,8 @@ public static class HostProgram {
                 else if (f.FieldType == typeof(Animation) || f.FieldType.Assembly == Code && typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Child(body, f.Name).AddComponent(f.FieldType));
             }
         }
+        // The handler's light, which the graphics tiers cast shadows with or not.
+        body.transform.Find("sL")?.gameObject.AddComponent<Light>();
         Component parts = body.GetComponent(Code.GetType(PlayerBodyParts[3]));
         GameObject model = Child(body, "body");
         model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);

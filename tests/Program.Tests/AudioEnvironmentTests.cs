@@ -82,20 +82,26 @@ public class AudioEnvironmentTests {
     }
 
     [Fact]
-    public void WinterSeasonPutsTheWinterTexturesOnTheSeasonalMaterials() {
-        Season(StringTable.WinterSeason());
-        var switcher = new GameObject("switcher").AddComponent<SeasonalTextureSwitcher>();
-        Texture2D plain = Texture("plain"), winter = Texture("winter");
-        var material = new Material((Shader)null);
-        switcher.materials = new[] { material };
-        switcher.defaultTextures = new[] { plain };
-        switcher.winterTextures = new[] { winter };
-        switcher.ApplySeasonalTextures(false);
-        Assert.Same(winter, material.GetTexture(StringTable.TexturePropertyName()));
-        // Asking for the defaults puts the plain texture back whatever the season.
-        switcher.ApplySeasonalTextures(true);
-        Assert.Same(plain, material.GetTexture(StringTable.TexturePropertyName()));
-        CloseSlot();
+    public void ALoadedCellPutsTheSeasonsTexturesOnTheSeasonalMaterialsAndTheDefaultsIndoors() {
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+        // Winter, in the save slot that the start opened.
+        SecurePrefs.Set(StringTable.SeasonPrefKey(), StringTable.WinterSeason(), true);
+        SeasonalTextureSwitcher seasons = GlobalObjectCache.instance.cached_seasonalMaterialEdits;
+        GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1000, 1000));
+        EngineLoop.Step(10);
+        Assert.Same(seasons.winterTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
+        // Indoors the cell takes the plain textures whatever the season.
+        MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+        try {
+            GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1000, 1000));
+            EngineLoop.Step(10);
+        } finally {
+            MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            CloseSlot();
+        }
+        Assert.Same(seasons.defaultTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
     }
 
     [Fact]
@@ -383,6 +389,21 @@ public class AudioEnvironmentTests {
         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
     }
 
+    [Fact]
+    public void TheSceneFeedsTheTiersItsFrameRateAndTheTierFollowsIt() {
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        Tiers.DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
+        Tiers.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(2, true);
+        // The engine stand-in runs 50 frames a second: over 45, so the tier rises at the window's end.
+        EngineLoop.Step(50 * 16);
+        Assert.Equal(50f, Tiers.DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e, 1);
+        Assert.Equal(3, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_player0Handler.sL.GetComponent<Light>().shadows);
+    }
+
     // The scene's effect manager on the effect manifest, with the prefabs of its pools; its Start
     // builds the pools.
     static GlobalEffectManifest Effects() {
@@ -437,16 +458,19 @@ public class AudioEnvironmentTests {
 
     [Fact]
     public void LocalPlayersHitShowsAPooledDamageNumber() {
-        Effects();
-        var pools = new GameObject("pools").AddComponent<Pools>();
-        pools.damageNumberPrefab = HostProgram.Prefab("prefab", typeof(DamageNumber));
+        EngineLoop.Reset();
+        EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+        Application.LoadLevel(HostProgram.Scene);
+        EngineLoop.Step(2);
+        Pools pools = Pools.instance;
         ParticleManager.ShowDamageNumber(1, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
         Assert.Empty(pools.damageNumberPool);
         ParticleManager.ShowDamageNumber(0, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
         DamageNumber number = Assert.Single(pools.damageNumberPool).GetComponent<DamageNumber>();
         Assert.True(number.gameObject.activeSelf);
-        Assert.Equal(30f, number.damageValue);
-        Assert.Equal(new Vector3(5, 5, 0), number.screenPosition);
+        EngineLoop.Step(1);
+        // Written in the number format (hidden text).
+        Assert.Contains(30f.ToString(Table.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df()), EngineLoop.Labels);
     }
 
     [Fact]

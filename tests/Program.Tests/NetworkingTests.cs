@@ -236,6 +236,8 @@ public partial class NetworkingTests
 		{
 			StartGame("127.0.0.1", "9445");
 			EngineLoop.Step(5);
+			// What the start logged (the crosshair editor parses its hidden default numbers) is not the join's.
+			EngineLoop.Log.Clear();
 			var other = OtherUser(server, 9445, "8");
 			var variables = Profile("8", 1, 125, 300);
 			other.SetUserVariables(variables);

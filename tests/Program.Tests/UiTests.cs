@@ -217,11 +217,10 @@ public class UiTests {
     [Fact]
     public void MenuButtonOpensTheOptionsMenuWhoseApplySavesTheCrosshairAndResumes() {
         StartScene();
+        // The editor reads the saved numbers again (at the start the save slot was new).
         foreach (string key in new[] { Loc.redKey(), Loc.greenKey(), Loc.blueKey(), Loc.alphaKey(), Loc.sizeKey() })
             PlayerPrefs.SetString(CrosshairKey(key), "200");
-        new GameObject("settings").AddComponent<GameSettings>();
-        new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
-        EngineLoop.Step(1);
+        CrosshairMenu.instance.getMenuScripts();
         HUD.OpenMenu();
         Assert.Equal(1, HUD.menuState);
         Assert.True(PauseState.IsPaused);
@@ -230,11 +229,35 @@ public class UiTests {
         EngineLoop.Step(1);
         EngineLoop.SetKey(KeyCode.Escape, false);
         Assert.Equal(1, HUD.menuState);
+        // The crosshair editor replaces the menu, and its Back button brings the menu back.
+        EngineLoop.Click(MPMenu.lang.editCrosshair());
+        EngineLoop.Step(1);
+        Assert.Equal(0, HUD.menuState);
+        EngineLoop.Click(Loc.back());
+        EngineLoop.Step(1);
+        Assert.Equal(1, HUD.menuState);
         EngineLoop.Click(MPMenu.lang.Apply());
         EngineLoop.Step(1);
         Assert.Equal(0, HUD.menuState);
         Assert.False(PauseState.IsPaused);
         Assert.True(PlayerPrefs.HasKey(CrosshairKey(Loc.crosshairIndexKey())));
+    }
+
+    [Fact]
+    public void ABanditsKillingHitPutsItsEffectInTheStatusRowAndRemovesIt() {
+        StartScene();
+        // The bandit's machine and character, which its death takes its name and emote from.
+        var bandit = new GameObject("bandit");
+        bandit.AddComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
+        bandit.AddComponent<DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c>();
+        masterBandit health = bandit.AddComponent<masterBandit>();
+        // Kept out of the frames: the rest of its prefab (weapon, bars, model) is not here.
+        bandit.SetActive(false);
+        health.initBanditHealth(100f);
+        health.BulletHit(150f);
+        EngineLoop.Step(1);
+        Assert.True(bandit == null);
+        Assert.Contains("bandit", StatusButtons.instance.effects);
     }
 
     [Fact]
@@ -253,7 +276,6 @@ public class UiTests {
     [Fact]
     public void FpsAndPingShowUntilTheirButtonHidesThem() {
         StartScene();
-        new GameObject("fps").AddComponent<FPSDisplay>();
         EngineLoop.Step(30);
         Assert.Contains(EngineLoop.Labels, l => l.StartsWith(GameStrings.PingLabel()));
         EngineLoop.SetButton(GameStrings.ToggleFpsButton(), true);
@@ -282,7 +304,6 @@ public class UiTests {
     [Fact]
     public void RestOpensTheAfkFarmWhoseAbortStopsItAndClosesTheAfkMap() {
         StartScene();
-        new GameObject("crosshair").AddComponent<CrosshairMenu>().crosshairImages = new Texture2D[0];
         UIManager ui = UIManager.instance;
         EngineLoop.Step(1);
         HUD.OpenRestMenu();
