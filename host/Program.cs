@@ -75,8 +75,8 @@ public static class HostProgram {
         "StringTable.globalManagerName", "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f",
         "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf", "Names.modelGroup_String",
     };
-    // What the scene's own player adds to the body: the input, and the stats, motor and weapon controller it drives.
-    static readonly string[] LocalPlayerInput = { "FPSInputController", "PlayerStats", "PlayerMotor", "WeaponController" };
+    // What the scene's own player adds to the body: the input, and the stats and weapon controller it drives (the stats hand it the body's mover).
+    static readonly string[] LocalPlayerInput = { "FPSInputController", "PlayerStats", "WeaponController" };
 
     public static int Main(string[] args) {
         string frames = Environment.GetEnvironmentVariable(FramesSetting);

@@ -194,7 +194,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	[System.NonSerialized]
 	public System.Collections.Generic.Dictionary<string, Texture2D> textureCache = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951;
 	[System.NonSerialized]
-	public PlayerMotor playerMotor;
+	public DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerMotor;
 	[System.NonSerialized]
 	public InputBlocker inputBlocker = new InputBlocker();
 	[System.NonSerialized]
@@ -220,7 +220,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 
 	public void Awake()
 	{
-		playerMotor = (PlayerMotor)GetComponent(typeof(PlayerMotor));
+		playerMotor = (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)GetComponent(typeof(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7));
 	}
 
 	/// <summary>

@@ -23,7 +23,7 @@ public class FPSInputController : MonoBehaviour {
 	private int lastSlotAxis;
 	private bool lastFiring;
 	private PlayerStats playerStatsScript;
-	private PlayerMotor movementComponent;
+	private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
 	private WeaponController weaponController;
 	private PlayerStats statsComponent;
 	private bool hudToggleHeld;

@@ -9,7 +9,7 @@ public partial class MPGameControl : MonoBehaviour {
     public static string chatText = string.Empty;
     public static bool cursorLocked, menuOpen, playerFound;
     public static int menuState;
-    public static PlayerMotor playerMotor;
+    public static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerMotor;
     public static Font arialFont;
     public static string savedInstanceFollow, savedInstanceName;
     static SFSMultiplayer MPScript { get { return GlobalObjectCache.instance.cached_sfsMultiplayer; } }
@@ -77,10 +77,10 @@ public partial class MPGameControl : MonoBehaviour {
 
     public static void LockCursor() {
         float seedA = 20.5f;
-        // The PlayerMotor is looked up lazily; until one is found, the cursor stays visible and
+        // The player's mover is looked up lazily; until one is found, the cursor stays visible and
         // cursorLocked is not set.
         if (!playerMotor) {
-            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<PlayerMotor>();
+            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
             if (playerMotor) playerFound=true;
         }
         if (playerFound) {

@@ -234,6 +234,44 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7: MonoBehavi
 		mod_Update (targetPosition, temp, time, speed);
 	}
 
+	// The names under which the player's input, character and mini-games move this body.
+	public virtual void Move (Vector3 moveDirection, int temp)
+	{
+		Move (moveDirection, temp, 0f);
+	}
+
+	public virtual void LookAt (Vector3 targetPosition, float temp)
+	{
+		mod_Update (targetPosition, temp);
+	}
+
+	// The body has no crouch of its own: no file shows what the crouch button does to it.
+	public virtual void SetCrouch (int crouch)
+	{
+	}
+
+	// The character's speeds, kept masked as Awake keeps them.
+	public virtual void SetWalkSpeed (float speed, float temp)
+	{
+		hidden_walkSpeed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(speed);
+	}
+
+	public virtual void SetRunSpeed (float speed, float temp)
+	{
+		hidden_runSpeed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(speed);
+	}
+
+	// The body does not jump: no file shows what the jump force does to it.
+	public virtual void SetJumpForce (float force, float temp)
+	{
+	}
+
+	// What a mini-game's closing fade sets: movement back on, and the fade done.
+	[NonSerialized]
+	public int movementEnabled = 1;
+	[NonSerialized]
+	public int fadeCompleted;
+
 	/// <summary>
 	/// The walk speed, unmasked from the form Awake keeps it in.
 	/// </summary>

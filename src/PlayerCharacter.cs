@@ -48,7 +48,7 @@ public partial class PlayerCharacter : MonoBehaviour {
 	public GameObject fFL;
 
 	private AudioSource audioSource;
-	private PlayerMotor motor;
+	private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 motor;
 	private PlayerInventory inventory;
 	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 health;
 	private PlayerAnimation playerAnimation;
@@ -89,8 +89,8 @@ public partial class PlayerCharacter : MonoBehaviour {
 	/// <summary>
 	/// The character's components on its own object, looked up on first use.
 	/// </summary>
-	public virtual PlayerMotor GetMotor() {
-		return motor ? motor : (motor = GetComponent<PlayerMotor>());
+	public virtual DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetMotor() {
+		return motor ? motor : (motor = GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>());
 	}
 
 	public virtual PlayerEquipment GetLoadout() {

@@ -79,25 +79,9 @@ public class HiddenStringsTests {
     [Fact]
     public void TheInputsFireButtonFiresAnInteractiveObjectInHand() {
         EngineLoop.Reset();
-        var cacheObject = new GameObject("cache");
-        cacheObject.SetActive(false);
-        GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
-        var camera = new GameObject("camera");
-        camera.tag = "MainCamera";
-        cache.cached_mainCamera = camera.AddComponent<Camera>();
-        new GameObject("settings").AddComponent<GameSettings>();
-        cache.cached_securityChecker = new GameObject(Table.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df());
-        SecureValueStore.SetValue(Table.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(), 1);
-        SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
-        GameObject player = cache.cached_player0 = new GameObject(ObjectNames.Player());
-        player.AddComponent<Rigidbody>();
-        player.AddComponent<PlayerStats>();
-        player.AddComponent<PlayerMotor>();
+        GameObject player = new GameObject(ObjectNames.Player());
         InteractiveObject tool = player.AddComponent<InteractiveObject>();
-        player.AddComponent<FPSInputController>();
-        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
-        GameState.playerDead = GameState.countdownActive = 0;
-        MPMenu.inGameMenuOpen = 0;
+        PlayerControlTests.SpawnedPlayer(player);
         EngineLoop.SetButton(GameText.FireButton(), true);
         EngineLoop.Step(3);
         Assert.True(tool.isFiring);

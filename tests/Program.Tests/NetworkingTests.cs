@@ -66,7 +66,7 @@ public partial class NetworkingTests
 	/// The game scene as the host makes it, in a player that reads no launch argument (the editor), with
 	/// the page's servers; then the launcher's login as the boot script hands it to the server bridge.
 	/// </summary>
-	static void StartGame(string servers, string ports)
+	internal static void StartGame(string servers, string ports)
 	{
 		Main.userId = 0;
 		Main.mpServersSet = Main.mpPortsSet = Main.cdPortsSet = false;

@@ -81,15 +81,15 @@ public class PlayerControlTests
 		Assert.Equal(0f, camera.transform.position.z, 2);
 	}
 
-	// The scene's object cache (inactive, so its own lookups do not run) with the main camera, the
-	// settings, the security checker that the secure store's environment check looks for (with its
-	// flag set, so tests begin behind that check), and the spawned player as the scene holds it:
-	// body, stats, motor, weapons and the input controller.
-	static GameObject SpawnedPlayer()
+	// The spawned player as the scene holds it: its body with the mover (made with the scene's object
+	// cache, inactive so its own lookups do not run), the stats and the input controller; the cache
+	// with the main camera, the settings, and the security checker that the secure store's
+	// environment check looks for (with its flag set, so tests begin behind that check).
+	internal static GameObject SpawnedPlayer(GameObject player = null)
 	{
-		var cacheObject = new GameObject("cache");
-		cacheObject.SetActive(false);
-		GlobalObjectCache cache = GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
+		player = player ?? new GameObject(ObjectNames.Player());
+		MovementBody(player);
+		GlobalObjectCache cache = GlobalObjectCache.instance;
 		var camera = new GameObject("camera");
 		camera.tag = "MainCamera";
 		cache.cached_mainCamera = camera.AddComponent<Camera>();
@@ -97,11 +97,8 @@ public class PlayerControlTests
 		cache.cached_securityChecker = new GameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df());
 		SecureValueStore.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(), 1);
 		SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
-		GameObject player = cache.cached_player0 = new GameObject(ObjectNames.Player());
-		player.AddComponent<Rigidbody>();
+		cache.cached_player0 = player;
 		player.AddComponent<PlayerStats>();
-		player.AddComponent<PlayerMotor>();
-		player.AddComponent<WeaponController>();
 		player.AddComponent<FPSInputController>();
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
 		GameState.playerDead = GameState.countdownActive = 0;
@@ -111,6 +108,29 @@ public class PlayerControlTests
 		Progress.stage = 0;
 		WorldState.inCombat = false;
 		return player;
+	}
+
+	// The scene's player as the start builds it, once the launcher's login has spawned it (no game
+	// server answers at the page's address).
+	internal static GameObject ScenePlayer()
+	{
+		NetworkingTests.StartGame("127.0.0.1", "9");
+		EngineLoop.Step(120);
+		return GlobalObjectCache.instance.cached_player0;
+	}
+
+	[Fact]
+	public void RunningTheScenePlayerDrainsItsEnergyAndRestingRefillsIt()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = ScenePlayer().GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
+		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		EngineLoop.Step(100);
+		// Two seconds: 3 a second spent while running, 1.5 a second back.
+		Assert.Equal(34.8f - 3f, movement.runEnergy, 1);
+		EngineLoop.SetAxis(GameText.VerticalAxis(), 0);
+		EngineLoop.Step(100);
+		Assert.Equal(34.8f, movement.runEnergy, 1);
 	}
 
 	static string Prompt()
@@ -128,8 +148,8 @@ public class PlayerControlTests
 		EngineLoop.SetButton(GameText.Slot2Button(), true);
 		EngineLoop.Step(50);
 		// The keys are read in the first frame's update, after its physics step: 49 steps of 0.02 s
-		// at the motor's walk speed of 2.3, the input scaled to 0.895.
-		Assert.Equal(49 * 0.02f * 2.3f * 0.895f, player.transform.position.x, 3);
+		// at the mover's walk speed of 3, the input scaled to 0.895.
+		Assert.Equal(49 * 0.02f * 3f * 0.895f, player.transform.position.x, 3);
 		Assert.True(weapons.isFiring);
 		Assert.Equal(2, weapons.currentSlot);
 
@@ -267,7 +287,7 @@ public class PlayerControlTests
 		body.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
 		var model = body.AddComponent<PlayerModelAnimation>();
 		model.animationMeshMale = body.AddComponent<Animation>();
-		model.animationBody = body.transform;
+		model.animationBody = new GameObject("model").transform;
 		WeaponController weapons = body.AddComponent<WeaponController>();
 		weapons.wTurnSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		weapons.wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
@@ -483,7 +503,7 @@ public class PlayerControlTests
 		GameObject player = SpawnedPlayer();
 		player.SetActive(false);
 		PlayerController controller = Controller(player);
-		DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 heading = player.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 heading = player.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
 		player.SetActive(true);
 		player.transform.position = new Vector3(90, 0, 90);
 		new GameObject("spawner").AddComponent<PlayerSpawner>();
