@@ -64,12 +64,12 @@ public static class HostProgram {
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
     // it, and so is each remote player): physics, handler, movement, heading, model parts, looks,
-    // weapon, character and animation; then the children the parts find by name (voice, two
+    // weapon, character, animation and sounds; then the children the parts find by name (voice, two
     // footstep sources, model group).
     static readonly string[] PlayerBodyParts = {
         "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631",
         "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
-        "PlayerController", "PlayerCharacter", "PlayerModelAnimation",
+        "PlayerController", "PlayerCharacter", "PlayerModelAnimation", "Player",
     };
     static readonly string[] PlayerChildren = {
         "StringTable.globalManagerName", "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f",
@@ -231,6 +231,7 @@ public static class HostProgram {
         body.AddComponent<CapsuleCollider>();
         foreach (string c in PlayerBodyParts) Add(body, c);
         foreach (string child in PlayerChildren) Child(body, Name(child)).AddComponent<AudioSource>();
+        Set(body.GetComponent(Code.GetType("Player")), "footstepSource", body.transform.Find(Name(PlayerChildren[1])).GetComponent<AudioSource>());
         foreach (string part in PlayerBodyParts.Where(p => p != PlayerBodyParts[3])) {
             Component c = body.GetComponent(Code.GetType(part));
             foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {

@@ -88,9 +88,11 @@ public class DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour
 		Model().Move(direction);
 	}
 
+	// The local player's step: its model walks that way, as a remote player's run does.
 	public virtual void SetForwardParam(Vector3 direction)
 	{
 		forward = direction;
+		Model().Move(direction);
 	}
 
 	public virtual void speedForAnims(float speed)

@@ -120,6 +120,16 @@ public class PlayerControlTests
 	}
 
 	[Fact]
+	public void WalkingTheScenePlayerPlaysItsFootsteps()
+	{
+		GameObject player = ScenePlayer();
+		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
+		EngineLoop.Step(60);
+		Assert.True(player.GetComponent<Player>().footstepSource.isPlaying);
+		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception"));
+	}
+
+	[Fact]
 	public void RunningTheScenePlayerDrainsItsEnergyAndRestingRefillsIt()
 	{
 		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = ScenePlayer().GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
