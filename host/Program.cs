@@ -64,19 +64,20 @@ public static class HostProgram {
 
     // The player's body, as the player manifest's prefab holds it (the scene's player is a copy of
     // it, and so is each remote player): physics, handler, movement, heading, model parts, looks,
-    // weapon, character, animation and sounds; then the children the parts find by name (voice, two
-    // footstep sources, model group).
+    // weapon (the one that fires, which every lookup of the hashed weapon finds), character,
+    // animation and sounds; then the children the parts find by name (voice, two footstep sources,
+    // model group).
     static readonly string[] PlayerBodyParts = {
         "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631",
-        "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+        "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "Weapon",
         "PlayerController", "PlayerCharacter", "PlayerModelAnimation", "Player",
     };
     static readonly string[] PlayerChildren = {
         "StringTable.globalManagerName", "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f",
         "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf", "Names.modelGroup_String",
     };
-    // What the scene's own player adds to the body: the input, and the stats and weapon controller it drives (the stats hand it the body's mover).
-    static readonly string[] LocalPlayerInput = { "FPSInputController", "PlayerStats", "WeaponController" };
+    // What the scene's own player adds to the body: the input, and the stats that hand it the body's mover and weapon.
+    static readonly string[] LocalPlayerInput = { "FPSInputController", "PlayerStats" };
 
     public static int Main(string[] args) {
         string frames = Environment.GetEnvironmentVariable(FramesSetting);

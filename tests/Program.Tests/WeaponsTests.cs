@@ -105,6 +105,27 @@ public class WeaponsTests
 	}
 
 	[Fact]
+	public void TheFireButtonFiresTheScenePlayersWeaponAtTheEnemyAhead()
+	{
+		Weapon weapon = PlayerControlTests.ScenePlayer().GetComponent<PlayerStats>().GetWeaponController() as Weapon;
+		// What the weapon's set-up would give it (no file sets it up): its animation, nozzle sound,
+		// a ranged shot with damage and a filled magazine.
+		weapon.animationMesh = weapon.gameObject.AddComponent<Animation>();
+		weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
+		weapon.wMeleeWeapon = Store.Encode(0);
+		weapon.wDB = weapon.wCDB = Store.Encode(1f);
+		weapon.weaponLevel = Store.Encode(10);
+		weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0] = Store.Encode(10);
+		EnemyHealth enemy = Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5);
+
+		EngineLoop.SetButton(GameText.FireButton(), true);
+		EngineLoop.Step(10);
+
+		Assert.Equal(90f, Health(enemy), 3);
+		Assert.Equal(9, Ammo(weapon));
+	}
+
+	[Fact]
 	public void VolleyCutsThroughTargetsNearestFirstWithAFallingShare()
 	{
 		EnemyHealth near = Enemy(new Vector3(0, 1, 4));
