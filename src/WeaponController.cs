@@ -105,7 +105,7 @@ public partial class WeaponController : MonoBehaviour
 	float m16LErpB = 1;
 	float pistLErpB;
 	[System.NonSerialized]
-	public float wTurnSpeedPenalty  = 0; //Referring to values from the weapon aim file to set variables
+	public float wTurnSpeedPenalty  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f); //Referring to values from the weapon aim file to set variables
 	[System.NonSerialized]
 	public float wMovementPenalty  = 0;
 	string wMag = string.Empty;
@@ -125,7 +125,7 @@ public partial class WeaponController : MonoBehaviour
 	int shotCounter;
 	float shotTimer;
 	[System.NonSerialized]
-	public float wTurnSpeedMulti  = 1;
+	public float wTurnSpeedMulti  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
 	float lowLevelComp  = 1;
 	[System.NonSerialized]
 	public int wMeleeWeapon  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1);

@@ -276,7 +276,7 @@ public class PlayerControlTests
 	}
 
 	// The player body as its prefab holds it: the two voice children, collider, body, handler,
-	// animation side and its model (mesh and body), weapons (with the turn factors a weapon's aim file gives, masked) and the
+	// animation side and its model (mesh and body), weapons (with the turn penalty a weapon's aim file gives, masked) and the
 	// movement component, with its direction and aim-math objects and its empty-energy sound.
 	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody(GameObject body = null)
 	{
@@ -299,7 +299,6 @@ public class PlayerControlTests
 		model.animationMeshMale = body.AddComponent<Animation>();
 		model.animationBody = new GameObject("model").transform;
 		WeaponController weapons = body.AddComponent<WeaponController>();
-		weapons.wTurnSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		weapons.wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		var movement = body.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
 		movement.playerDirectionObject = new GameObject("direction").transform;
