@@ -248,10 +248,10 @@ public class GameStrings {
 	public static string PlacedBlockTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(); }
 	public static string PlayerDamageMultiplierKey_ = string.Empty;
 	public static string PlayerDamageMultiplierKey() { return (PlayerDamageMultiplierKey_ != string.Empty) ? PlayerDamageMultiplierKey_ : (PlayerDamageMultiplierKey_ = "GameStrings.PlayerDamageMultiplierKey"); }
-	public static string PlayerName_ = string.Empty;
-	public static string PlayerName() { return (PlayerName_ != string.Empty) ? PlayerName_ : (PlayerName_ = "GameStrings.PlayerName"); }
-	public static string PlayerTag_ = string.Empty;
-	public static string PlayerTag() { return (PlayerTag_ != string.Empty) ? PlayerTag_ : (PlayerTag_ = "GameStrings.PlayerTag"); }
+	// The main player object's name, as the object cache finds it (the exit and stair triggers check it at the same step).
+	public static string PlayerName() { return ObjectNames.Player(); }
+	// The player's tag, as the hashed string table names it (the exit and stair triggers check it at the same step).
+	public static string PlayerTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string PluralPrefix_ = string.Empty;
 	public static string PluralPrefix() { return (PluralPrefix_ != string.Empty) ? PluralPrefix_ : (PluralPrefix_ = "GameStrings.PluralPrefix"); }
 	public static string PluralStatus_ = string.Empty;

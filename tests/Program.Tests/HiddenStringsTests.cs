@@ -15,8 +15,8 @@ public class HiddenStringsTests {
         // StringPool's caches start unfilled, so its getters build from its own table.
         Assert.Equal("{7957}{15899}", StringPool.GetPart88Text06());
         // An accessor that no file held returns the key made of its name.
-        Assert.Equal("GameStrings.PlayerTag", GameStrings.PlayerTag());
-        Assert.Same(GameStrings.PlayerTag(), GameStrings.PlayerTag());
+        Assert.Equal("GameStrings.AbortLabel", GameStrings.AbortLabel());
+        Assert.Same(GameStrings.AbortLabel(), GameStrings.AbortLabel());
     }
 
     [Fact]

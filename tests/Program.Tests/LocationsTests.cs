@@ -18,13 +18,14 @@ public class LocationsTests
 		PlacementManager.placedObjectCount = 0;
 	}
 
+	// The scene's player, as the start makes it, standing there.
 	static GameObject Player(Vector3 position)
 	{
-		GameObject player = new GameObject(GameStrings.PlayerName());
-		player.tag = GameStrings.PlayerTag();
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(1);
+		GameObject player = GameObject.Find(ObjectNames.Player());
 		player.transform.position = position;
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<Rigidbody>().isKinematic = true;
 		return player;
 	}
 
@@ -43,9 +44,9 @@ public class LocationsTests
 	[Fact]
 	public void EntranceZoneHoldsTheBuildingWhileThePlayerStandsInIt()
 	{
+		GameObject player = Player(new Vector3(0.2f, 0, 0));
 		Entrance(new Vector3(0, 0, 0), 7, 2);
 		Entrance(new Vector3(0.5f, 0, 0), 8, 1);
-		GameObject player = Player(new Vector3(0.2f, 0, 0));
 
 		EngineLoop.Step(2);
 
@@ -65,8 +66,8 @@ public class LocationsTests
 	[Fact]
 	public void EntranceZoneClaimsNothingWhileEntryIsOff()
 	{
-		Entrance(Vector3.zero, 7, 2);
 		Player(Vector3.zero);
+		Entrance(Vector3.zero, 7, 2);
 		BuildingEntryState.entryEnabled = 0;
 
 		EngineLoop.Step(2);
