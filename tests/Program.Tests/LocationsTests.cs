@@ -145,7 +145,7 @@ public class LocationsTests
 	[Fact]
 	public void HoldingTheSearchButtonAtABoxFinishesItAndSavesItAsSearched()
 	{
-		GameObjectCache();
+		Player(Vector3.zero);
 		// The inventory window is closed (the boot script opens it; only the page closes it).
 		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
 		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
@@ -155,9 +155,6 @@ public class LocationsTests
 		// The player's saved count of boxes in a level, which the first step of a search compares with.
 		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
 		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
-		GameObject player = new GameObject(Table.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf());
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<Rigidbody>().isKinematic = true;
 		SearchBox box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;
