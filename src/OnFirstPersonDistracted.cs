@@ -379,9 +379,10 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
     public static ObjectPolicyInformationNetworkSynchronization objectPolicy;
     public static GameObject playerInfo;
     /// <summary>
-    /// Barricade states by door features and exit number: 0 broken, any other value repaired.
+    /// Barricade states by door features and exit number: 0 broken, any other value repaired. The
+    /// log that LoadBarricades fills, the hashed twin saves and handleKeys reads.
     /// </summary>
-    public static System.Collections.Generic.Dictionary<string, float> barricadeLog = new System.Collections.Generic.Dictionary<string, float>();
+    static System.Collections.Hashtable barricadeLog { get { return DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog; } }
     public static System.Collections.Generic.List<float> dotDisplayRestTime = new System.Collections.Generic.List<float>();
 
     /// <summary>

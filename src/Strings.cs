@@ -8,8 +8,8 @@ public class Strings {
 	public static string AltShotSound() { return (AltShotSound_ != string.Empty) ? AltShotSound_ : (AltShotSound_ = "Strings.AltShotSound"); }
 	public static string Backwards_ = string.Empty;
 	public static string Backwards() { return (Backwards_ != string.Empty) ? Backwards_ : (Backwards_ = "Strings.Backwards"); }
-	public static string BarricadeLogKey_ = string.Empty;
-	public static string BarricadeLogKey() { return (BarricadeLogKey_ != string.Empty) ? BarricadeLogKey_ : (BarricadeLogKey_ = "Strings.BarricadeLogKey"); }
+	// As the barricade log's hashed twin (DFEA26_c0e964….5 SaveBarricadeLog) saves it at the same step.
+	public static string BarricadeLogKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7b9863ab389ff67b922c6a7c711d1700ec257c2cf(); }
 	public static string BossPrefix_ = string.Empty;
 	public static string BossPrefix() { return (BossPrefix_ != string.Empty) ? BossPrefix_ : (BossPrefix_ = "Strings.BossPrefix"); }
 	public static string BurstFireType_ = string.Empty;
@@ -42,10 +42,10 @@ public class Strings {
 	public static string JogSpeed_ = string.Empty;
 	public static string JogSpeed() { return (JogSpeed_ != string.Empty) ? JogSpeed_ : (JogSpeed_ = "Strings.JogSpeed"); }
 	public static string Join(string a, string b, string c, string d, string e) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d, e); }
-	public static string KeyPartA_ = string.Empty;
-	public static string KeyPartA() { return (KeyPartA_ != string.Empty) ? KeyPartA_ : (KeyPartA_ = "Strings.KeyPartA"); }
-	public static string KeyPartB_ = string.Empty;
-	public static string KeyPartB() { return (KeyPartB_ != string.Empty) ? KeyPartB_ : (KeyPartB_ = "Strings.KeyPartB"); }
+	// As the barricade log's hashed twin (DFEA26_c0e964….5 SaveBarricadeLog) trims it at the same step.
+	public static string KeyPartA() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f(); }
+	// As the barricade log's hashed twin (DFEA26_c0e964….5 SaveBarricadeLog) trims it at the same step.
+	public static string KeyPartB() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf(); }
 	public static string MeleePrefabTagA_ = string.Empty;
 	public static string MeleePrefabTagA() { return (MeleePrefabTagA_ != string.Empty) ? MeleePrefabTagA_ : (MeleePrefabTagA_ = "Strings.MeleePrefabTagA"); }
 	public static string MeleePrefabTagB_ = string.Empty;

@@ -335,7 +335,8 @@ public partial class handleKeys : MonoBehaviour {
 	public static float targetX, targetZ, targetAngle;
 	public static float timeSinceSortDown = -3f;
 	public static GameObject[] barricadesList = new GameObject[0];
-	public static System.Collections.Hashtable barricadeLog = new System.Collections.Hashtable();
+	// The barricade log that LoadBarricades fills and the hashed twin reads.
+	static System.Collections.Hashtable barricadeLog { get { return DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog; } }
 	private static float cover, sprung, weightX, transformCount, zInc, pos2, atY, wallY, trueup, secX, shift, supplies, riseY, yourfire, jumpLevel, heightHealth, shiftStuff, bounceHeight, weightOffset;
 	private static int heightY, door, leaveCount, armorType, firing, secY, pos, leap, SortXUp, autoFire, otherPlex, maxTop, nextshot, otherDead, baseHealth, sort, wallZ, reDupUp, jumpTarget, weight, supplyWeight;
 

@@ -225,6 +225,31 @@ public class LocationsTests
 	}
 
 	[Fact]
+	public void ABarricadeSavedInTheLogIsLoadedBackOntoItsExit()
+	{
+		// The game as the start runs it, its save slot open; exit 3 of this place, open; the exits the log is applied to.
+		Player(Vector3.zero);
+		GameObject exitObject = new GameObject("exit");
+		ExitTrigger exit = exitObject.AddComponent<ExitTrigger>();
+		exit.exitNum = 3;
+		exit.barricadeObject = new GameObject("barricade");
+		GameObject plank = new GameObject("plank");
+		plank.transform.parent = exit.barricadeObject.transform;
+		exit.SetBarricade(false, 0);
+		handleKeys.barricadesList = new[] { exitObject };
+		// The session logs it barricaded, under the key its readers build, and saves the log.
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[Table.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
+			Crypto.encode(Table.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(Table.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog.Clear();
+
+		fixupBarricade.LoadBarricades();
+		handleKeys.sortDown();
+
+		Assert.True(plank.activeSelf);
+	}
+
+	[Fact]
 	public void InteriorsOpenOnlyCompletedBuildingsWithAnOddPositionKey()
 	{
 		GameObject loader = new GameObject("loading");
