@@ -18,8 +18,8 @@ public partial class EnemyMovement : enctype
     public bool recentlyThrown;
     [System.NonSerialized]
     public bool isStunned;
-    [System.NonSerialized]
-    public int playerIndex = -1;
+    // The number of the player it targets, which the sync keeps as playerNum.
+    public int playerIndex { get { return playerNum; } set { playerNum = value; } }
     [System.NonSerialized]
     public int enemyId;
     [System.NonSerialized]

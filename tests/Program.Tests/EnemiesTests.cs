@@ -324,6 +324,40 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void TheFourBossesStrikeThePlayerTheirMovementTracks() {
+        EngineLoop.Reset();
+        var bosses = new[] { typeof(boss_bruiser), typeof(DevilFishAgent), typeof(Diagonal), typeof(Female_Robot_Enemy_Class_v01) };
+        var bodies = new GameObject[4];
+        var players = new DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163[4];
+        for (int i = 0; i < 4; i++) {
+            bodies[i] = EnemyBody(new Vector3(10 * i, 0, 0));
+            bodies[i].AddComponent(bosses[i]);
+            // Player i + 1 beside it (off its path ahead), protected so the blow does not kill it.
+            var player = new GameObject("player " + (i + 1));
+            player.transform.position = new Vector3(10 * i + 1.5f, 0, 0);
+            player.AddComponent<BoxCollider>();
+            players[i] = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            players[i].playerNum = i + 1;
+            players[i].DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i + 1] = player;
+        }
+        EngineLoop.Step(1);
+        for (int i = 0; i < 4; i++) {
+            // Faded in as a spawn does, and tracking its player as the sync sets it: the body and its number.
+            bodies[i].GetComponent<EnemySpawnController>().BeginFadeIn();
+            var movement = bodies[i].GetComponent<EnemyMovement>();
+            movement.targetPlayer = players[i].gameObject;
+            movement.playerNum = i + 1;
+        }
+
+        EngineLoop.Step(100);
+
+        // Each player took a blow: a protected character's hit leaves its check count at 4.
+        foreach (var player in players) Assert.Equal(4, player.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        for (int i = 1; i <= 4; i++) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] = null;
+    }
+
+    [Fact]
     public void AttackBehaviorStepsThroughEnterUpdateAndExit() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(Vector3.zero);
