@@ -4,6 +4,10 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 
 public partial class CharacterHealth : MonoBehaviour {
+    // As the hashed character (DFEA26_d7e159…) does, the library is the player manifest, taken as it wakes.
+    public virtual void Awake() {
+        assetLibrary = GlobalObjectCache.instance.cached_globalPlayerManifest;
+    }
     public virtual void Die(object pass) {
         CharacterHealth self = this;
         StartCoroutine_Auto(self.DieRoutine(pass));
@@ -104,8 +108,8 @@ public partial class CharacterHealth : MonoBehaviour {
         return RuntimeServices.InvokeBinaryOperator("op_Addition", (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
     }
 
-    // The voice source's object and the library that gives clips and prefabs by name, set on the
-    // character; who it is and who hit it last; whether it died, with the death code's check value.
+    // The voice source's object, set on the character, and the library that gives clips and prefabs
+    // by name; who it is and who hit it last; whether it died, with the death code's check value.
     public GameObject voiceObject;
     [System.NonSerialized]
     public object assetLibrary;

@@ -217,8 +217,8 @@ public partial class DeathExplodeScript2 : MonoBehaviour
         }
     }
 
-    // The sound object and the library that gives clips and prefabs by name, set on the
-    // character; who it is and who hit it last; whether it died, and its death count.
+    // The sound object, set on the character, and the library that gives clips and prefabs by
+    // name; who it is and who hit it last; whether it died, and its death count.
     public GameObject audioObject;
     [NonSerialized]
     public object resourceLoader;
@@ -234,6 +234,12 @@ public partial class DeathExplodeScript2 : MonoBehaviour
     public bool isDead;
     [NonSerialized]
     public int deathCount;
+
+    // As the hashed character (DFEA26_d7e159…) does, the library is the player manifest, taken as it wakes.
+    public virtual void Awake()
+    {
+        resourceLoader = GlobalObjectCache.instance.cached_globalPlayerManifest;
+    }
 
     /// <summary>
     /// Blows the character up, when given the pass the sequence checks.

@@ -2,6 +2,11 @@ using UnityEngine;
 using System.Collections;
 
 public partial class TargetHealth : MonoBehaviour {
+	// As the hashed character (DFEA26_d7e159…) does, the library is the player manifest, taken as it wakes.
+	public virtual void Awake() {
+		assets = GlobalObjectCache.instance.cached_globalPlayerManifest;
+	}
+
 	public virtual void Die(object pass) {
 		StartCoroutine(DieRoutine(pass));
 	}
@@ -98,8 +103,8 @@ public partial class TargetHealth : MonoBehaviour {
 		}
 	}
 
-	// The sound object and the library that gives clips and prefabs by name, set on the
-	// character; who it is and who hit it last; the kill count's check value once it died.
+	// The sound object, set on the character, and the library that gives clips and prefabs by
+	// name; who it is and who hit it last; the kill count's check value once it died.
 	public GameObject soundObject;
 	[System.NonSerialized]
 	public object assets;

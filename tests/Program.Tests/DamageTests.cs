@@ -201,6 +201,44 @@ public class DamageTests
 		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = false;
 	}
 
+	[Fact]
+	public void TheReadableDeathsAndBlowUpTakeTheirRagdollFromThePlayerManifestWhenTheirAnimationEventComes()
+	{
+		GlobalObjectCache cache = Scene();
+		string male = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
+		cache.cached_globalPlayerManifest.objectVars[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(male, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
+		// A character as its prefab holds it: body, collider, the male model, and its voice object.
+		Transform Body(GameObject body, out GameObject voice)
+		{
+			body.AddComponent<Rigidbody>();
+			body.AddComponent<BoxCollider>();
+			PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
+			model.mainMale = new GameObject("male").transform;
+			model.mainMale.parent = body.transform;
+			voice = new GameObject("voice", typeof(AudioSource));
+			return model.mainMale;
+		}
+		var dying = new GameObject("character 1");
+		Transform dyingModel = Body(dying, out GameObject voice);
+		CharacterHealth health = dying.AddComponent<CharacterHealth>();
+		(health.voiceObject, health.gender, health.playerNum) = (voice, male, 1);
+		var blown = new GameObject("character 2");
+		Transform blownModel = Body(blown, out voice);
+		DeathExplodeScript2 explode = blown.AddComponent<DeathExplodeScript2>();
+		(explode.audioObject, explode.gender, explode.playerNum) = (voice, male, 2);
+
+		dying.SendMessage("Die", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		blown.SendMessage("BlowUp", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		EngineLoop.Step(1);
+
+		Assert.False(dyingModel.gameObject.activeSelf);
+		Assert.False(blownModel.gameObject.activeSelf);
+		Assert.Equal(2, System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "ragdoll(Clone)").Length);
+		Assert.True(dying.GetComponent<Rigidbody>() == null && blown.GetComponent<Rigidbody>() == null);
+		Assert.Equal(new long[] { 1, 1 }, new[] { cache.cached_sfsHandler.cached_dead[1], cache.cached_sfsHandler.cached_dead[2] });
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[2] = false;
+	}
+
 	// An enemy as its prefab holds it: its tag, a solid collider, a body and its handler, with
 	// the given masked health.
 	static DFEA26_70e7810173927cca4b28112355754a621d182903 Enemy(Vector3 position, float health)

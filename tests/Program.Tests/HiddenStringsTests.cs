@@ -106,7 +106,7 @@ public class HiddenStringsTests {
     [Fact]
     public void AReadableHealthDiesOnTheHashedPassAndStopsItsPartsWithTheSharedNotice() {
         EngineLoop.Reset();
-        GlobalPlayerManifest assets = new GameObject("players").AddComponent<GlobalPlayerManifest>();
+        GlobalPlayerManifest assets = EnemiesTests.SceneCache().cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();
         var body = new GameObject("character");
         body.SetActive(false);
         body.AddComponent<Rigidbody>();
@@ -118,7 +118,6 @@ public class HiddenStringsTests {
         TargetHealth health = body.AddComponent<TargetHealth>();
         health.soundObject = new GameObject("voice");
         health.soundObject.AddComponent<AudioSource>();
-        health.assets = assets;
         health.gender = Table.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
         health.playerNum = 30;
         // The manifest holds the gender's ragdoll under the name the hashed death asks for.
