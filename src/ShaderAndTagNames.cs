@@ -5,4 +5,6 @@ public class ShaderAndTagNames {
 	public static string FirstTriggerTag() { return (FirstTriggerTag_ != string.Empty) ? FirstTriggerTag_ : (FirstTriggerTag_ = "ShaderAndTagNames.FirstTriggerTag"); }
 	public static string SecondTriggerTag_ = string.Empty;
 	public static string SecondTriggerTag() { return (SecondTriggerTag_ != string.Empty) ? SecondTriggerTag_ : (SecondTriggerTag_ = "ShaderAndTagNames.SecondTriggerTag"); }
+	public static string TargetColorProperty_ = string.Empty;
+	public static string TargetColorProperty() { return (TargetColorProperty_ != string.Empty) ? TargetColorProperty_ : (TargetColorProperty_ = "ShaderAndTagNames.TargetColorProperty"); }
 }

@@ -391,7 +391,7 @@ public class AppearanceTests {
         black.AddComponent<DyeScript>().dyeParentRenderer = blackParent;
         EngineLoop.Step(1);
 
-        Color bright = dyed.GetComponent<Renderer>().material.GetColor(colour);
+        Color bright = dyed.GetComponent<Renderer>().material.GetColor(ShaderAndTagNames.TargetColorProperty());
         Assert.Equal(0.5f, bright.r, 4);
         Assert.Equal(1f, bright.g, 4);
         Assert.Equal(0.25f, bright.b, 4);
