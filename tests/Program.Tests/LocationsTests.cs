@@ -18,13 +18,14 @@ public class LocationsTests
 		PlacementManager.placedObjectCount = 0;
 	}
 
+	// The scene's player, as the start makes it, standing there.
 	static GameObject Player(Vector3 position)
 	{
-		GameObject player = new GameObject(GameStrings.PlayerName());
-		player.tag = GameStrings.PlayerTag();
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(1);
+		GameObject player = GameObject.Find(ObjectNames.Player());
 		player.transform.position = position;
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<Rigidbody>().isKinematic = true;
 		return player;
 	}
 
@@ -43,9 +44,9 @@ public class LocationsTests
 	[Fact]
 	public void EntranceZoneHoldsTheBuildingWhileThePlayerStandsInIt()
 	{
+		GameObject player = Player(new Vector3(0.2f, 0, 0));
 		Entrance(new Vector3(0, 0, 0), 7, 2);
 		Entrance(new Vector3(0.5f, 0, 0), 8, 1);
-		GameObject player = Player(new Vector3(0.2f, 0, 0));
 
 		EngineLoop.Step(2);
 
@@ -65,8 +66,8 @@ public class LocationsTests
 	[Fact]
 	public void EntranceZoneClaimsNothingWhileEntryIsOff()
 	{
-		Entrance(Vector3.zero, 7, 2);
 		Player(Vector3.zero);
+		Entrance(Vector3.zero, 7, 2);
 		BuildingEntryState.entryEnabled = 0;
 
 		EngineLoop.Step(2);
@@ -144,7 +145,8 @@ public class LocationsTests
 	[Fact]
 	public void HoldingTheSearchButtonAtABoxFinishesItAndSavesItAsSearched()
 	{
-		GameObjectCache();
+		// The start's player, in the map: the game start has ended the boot's waiting state.
+		PlayerControlTests.ScenePlayer().transform.position = Vector3.zero;
 		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
 		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
 		Global.searchedObjects.Clear();
@@ -152,9 +154,6 @@ public class LocationsTests
 		// The player's saved count of boxes in a level, which the first step of a search compares with.
 		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
 		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
-		GameObject player = new GameObject(Table.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf());
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<Rigidbody>().isKinematic = true;
 		SearchBox box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;
@@ -222,6 +221,31 @@ public class LocationsTests
 		Assert.False(plank.activeSelf);
 		// The barricade itself stays active, so its sound keeps being updated.
 		Assert.True(barricade.activeSelf);
+	}
+
+	[Fact]
+	public void ABarricadeSavedInTheLogIsLoadedBackOntoItsExit()
+	{
+		// The game as the start runs it, its save slot open; exit 3 of this place, open; the exits the log is applied to.
+		Player(Vector3.zero);
+		GameObject exitObject = new GameObject("exit");
+		ExitTrigger exit = exitObject.AddComponent<ExitTrigger>();
+		exit.exitNum = 3;
+		exit.barricadeObject = new GameObject("barricade");
+		GameObject plank = new GameObject("plank");
+		plank.transform.parent = exit.barricadeObject.transform;
+		exit.SetBarricade(false, 0);
+		handleKeys.barricadesList = new[] { exitObject };
+		// The session logs it barricaded, under the key its readers build, and saves the log.
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[Table.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
+			Crypto.encode(Table.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(Table.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog.Clear();
+
+		fixupBarricade.LoadBarricades();
+		handleKeys.sortDown();
+
+		Assert.True(plank.activeSelf);
 	}
 
 	[Fact]
