@@ -190,8 +190,11 @@ public static class HostProgram {
             foreach (string tracks in new[] { "lowTracks", "midTracks", "highTracks" }) Set(music, tracks, Enumerable.Repeat(string.Empty, 11).ToArray());
         }
         Component enemies = Find("ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest");
-        if (enemies != null)
+        if (enemies != null) {
             foreach (string piece in new[] { "goreArm", "goreLeg", "goreTorso", "goreHead" }) Set(enemies, piece, Prefab(piece, Code.GetType("DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a")));
+            Set(enemies, "zombiePrefab", new[] { EnemyPrefab(), EnemyPrefab() });
+            Set(enemies, "enemySearchBox", Prefab("enemySearchBox", typeof(BoxCollider), Code.GetType("DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87")));
+        }
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
@@ -199,6 +202,36 @@ public static class HostProgram {
         Set(effects, "rainDrop", RainPrefab("rainDrop"));
         Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
+    }
+
+    /// <summary>
+    /// An enemy prefab as the enemy manifest's pools copy it (two, for the enemy ids 0 and 1 that the
+    /// manifest's pools and a story spawn draw), blank: a body with a collider, its animation, the
+    /// component container and its parts (stats, attack, movement, fader, footsteps, handler), the
+    /// look nozzle, render body and turning helper they are given, the ragdoll its death copies (with
+    /// a voice) and the tags bone whose cry that voice takes.
+    /// </summary>
+    static GameObject EnemyPrefab() {
+        GameObject enemy = Prefab("zombiePrefab", typeof(Rigidbody), typeof(BoxCollider), typeof(Animation), Code.GetType("EnemyAnimation"), Code.GetType("DFEA26_70e7810173927cca4b28112355754a621d182903"),
+            Code.GetType("EnemyAttack"), Code.GetType("EnemyMovement"), Code.GetType("EnemySpawnController"), Code.GetType("ReliableCivilianAudio"), Code.GetType("DFEA26_691fae3234a772cc84addbce07dc33943c804958"), Code.GetType("Enemy"));
+        Component stats = enemy.GetComponent(Code.GetType("DFEA26_70e7810173927cca4b28112355754a621d182903"));
+        if (stats == null) return enemy;
+        Set(enemy.GetComponent(Code.GetType("EnemyAnimation")), "animationMesh", enemy.GetComponent<Animation>());
+        Set(stats, "animationMesh", enemy.GetComponent<Animation>());
+        Set(enemy.GetComponent(Code.GetType("Enemy")), "enemyAnimationMesh", enemy.GetComponent<Animation>());
+        GameObject body = Child(enemy, "body");
+        body.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        Set(stats, "renderBody", body);
+        Set(stats, "ragdollBody", Prefab("ragdollBody", typeof(AudioSource)).transform);
+        Child(enemy, Name("GameStrings.TagsBoneName")).AddComponent<AudioSource>();
+        Set(enemy.GetComponent(Code.GetType("EnemyAttack")), "lookNozzle", Child(enemy, Name("EnemyStrings.LookNozzleName")));
+        Set(enemy.GetComponent(Code.GetType("EnemyMovement")), "mathObject", Child(enemy, "mathObject"));
+        foreach (string sound in new[] { "footstepSoundGO", "voiceSoundGO" }) {
+            GameObject source = Child(enemy, sound);
+            source.AddComponent<AudioSource>();
+            Set(enemy.GetComponent(Code.GetType("ReliableCivilianAudio")), sound, source);
+        }
+        return enemy;
     }
 
     /// <summary>

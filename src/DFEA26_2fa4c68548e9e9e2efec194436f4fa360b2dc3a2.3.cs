@@ -131,6 +131,30 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
             // example 12.9 is stored as 12.
             DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b[i] = (int) songInstance;
             DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b = (int) (DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b + DFEA26_56d22c8aab4d2d430faef627578fa66f319d6aba);
+            // The record takes a living copy from its prefab's pool (the pools are kept at the prefab's
+            // index): the first clone not out, placed as the record and set up, in the first free living
+            // slot and the enemy registry, with the indices its return (DFEA26_791d03…) reads.
+            GameObject[] pool;
+            int clone = -1, living = System.Array.FindIndex(DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, o => !o);
+            if (DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.TryGetValue(id, out pool)) clone = System.Array.FindIndex(pool, o => !o.activeSelf);
+            if (clone > -1 && living > -1) {
+                DFEA26_691fae3234a772cc84addbce07dc33943c804958 handler = DFEA26_2b0fe58224fb722b387537dc4914b463e352fd5a[id][clone];
+                handler.DFEA26_1a51f8813ac1831f44c1170ea636d2d458316a35 = clone;
+                handler.DFEA26_76c481941027bb256bce0829598d9c3fd4a35282 = id;
+                handler.DFEA26_a7969379801ad989a9be8ee58bb752ff7b2bcf15 = living;
+                pool[clone].transform.position = position;
+                pool[clone].transform.rotation = rotation;
+                pool[clone].SetActive(true);
+                DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[living] = pool[clone];
+                DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[living] = DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone];
+                DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc[living] = handler;
+                DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2[pool[clone].GetInstanceID()] = handler;
+                DFEA26_c53b5a0ffcf1ba40c5560bc448a8e424a0a40878[id][clone].DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+                DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone].Initialize();
+                // It lives in the record's state, which the wave's radius clear (Game_Controller) reads off it.
+                DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone].state = state;
+                DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d++;
+            }
             // Only positive connection ids are handed on; a plain networked enemy goes through
             // this routine, while wave enemies use the two calls below instead. Bosses that are
             // not wave enemies are never handed on.
