@@ -28,7 +28,7 @@ public class CustomStoryHandler : MonoBehaviour
 	/// </summary>
 	public virtual bool IsSpawnQueued()
 	{
-		return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.queuedSpawns > 0;
+		return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.queuedSpawns.Count > 0;
 	}
 
 	public virtual void ReportCCKill(int classType)

@@ -324,10 +324,15 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
         DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
     }
     /// <summary>
-    /// The boot script's half-second tick: a living slot is kept only while its object is there
+    /// The boot script's half-second tick: the queued spawns come near the main player (the scene's
+    /// player, as the object cache holds it); a living slot is kept only while its object is there
     /// and active, and the active count is the number of slots kept.
     /// </summary>
     public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() {
+        while (queuedSpawns.Count > 0) {
+            if (!mainPlayer) mainPlayer = GlobalObjectCache.instance.cached_player0;
+            SpawnAnEnemy(mainPlayer, 30f, queuedSpawns.Dequeue());
+        }
         int count = 0;
         for (int i = 0; i < DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length; i++) {
             if (DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i] && DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i].activeSelf) { count++; continue; }

@@ -8,28 +8,26 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : UnityEngi
     }
 
     /// <summary>
-    /// What an enemy's death reports: kills (and human kills) by level, the kill's damage share by
+    /// What an enemy's death reports: its kill and a human's kill by level, the kill's damage share by
     /// source at the player's damage multiplier (1 unless set), and experience by source.
     /// </summary>
-    public static int kills, humanKills;
     public static float damageMultiplier = 1f;
-    public static System.Collections.Generic.Dictionary<string, float> damageBySource = new System.Collections.Generic.Dictionary<string, float>();
-    public static void RegisterKill(int level) { kills++; }
-    public static void EnemyKilled(int level) { humanKills++; }
+    // The death reports its kill here; what the tally does with it is in no file.
+    public static void RegisterKill(int level) { }
+    // A human enemy's kill is reported here; what the tally does with it is in no file.
+    public static void EnemyKilled(int level) { }
     public static float DamageMultiplier(int playerNum) { return damageMultiplier; }
-    public static void ApplyDamage(int amount, string source, float multiplier) {
-        float total;
-        damageBySource.TryGetValue(source, out total);
-        damageBySource[source] = total + amount * multiplier;
-    }
+    // The kill's damage share is reported here; what the tally does with it is in no file.
+    public static void ApplyDamage(int amount, string source, float multiplier) { }
     public static void Experience(int amount, string source, int bonus) { sfsController.awardEXP(amount); }
 
     /// <summary>
-    /// A story may queue enemies while spawning is allowed; the queue counts spawns not made yet.
+    /// A story may queue enemies while spawning is allowed; the boot script's half-second tick
+    /// (DFEA26_dd06ad8a…) spawns the queued types near the main player.
     /// </summary>
     public static bool spawningAllowed = true;
-    public static int queuedSpawns;
-    public static void QueueSpawnEnemy(int type) { queuedSpawns++; }
+    public static System.Collections.Generic.Queue<int> queuedSpawns = new System.Collections.Generic.Queue<int>();
+    public static void QueueSpawnEnemy(int type) { queuedSpawns.Enqueue(type); }
 
     /// <summary>
     /// Spawns an enemy of the type at a random point within the radius of the given player, alive

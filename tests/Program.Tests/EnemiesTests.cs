@@ -71,15 +71,21 @@ public class EnemiesTests {
         Assert.NotSame(first, second);
     }
 
-    [Fact]
-    public void AnEnemySpawnedNearThePlayerIsALivingPoolCopyThatMovesAttacksTakesHitsAndGoesBackWhenKilled() {
-        // The game scene as the start builds it: the enemy manifest's pools hold copies of its blank prefabs.
+    // The game scene as the start builds it (the enemy manifest's pools hold copies of its blank prefabs), with
+    // the player out in the open.
+    static GameObject StartScene() {
         EngineLoop.Reset();
         EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
         Application.LoadLevel(HostProgram.Scene);
         EngineLoop.Step(2);
         GameObject player = GlobalObjectCache.instance.cached_player0;
         player.transform.position = new Vector3(300, 0, 300);
+        return player;
+    }
+
+    [Fact]
+    public void AnEnemySpawnedNearThePlayerIsALivingPoolCopyThatMovesAttacksTakesHitsAndGoesBackWhenKilled() {
+        GameObject player = StartScene();
 
         Spawns.SpawnAnEnemy(player, 5f, 0);
 
@@ -93,15 +99,13 @@ public class EnemiesTests {
         Assert.Same(movement, Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0]);
         Assert.Equal(spawnEngine.cache_allive(), movement.state);
 
-        // Sent walking, it heads for its target; tracking the player in reach, it strikes (with the damage and
+        // Sent walking, it heads for a target; tracking the player in reach, it strikes (with the damage and
         // reach that the enemy table gives its attack).
         var attack = enemy.GetComponent<EnemyAttack>();
         attack.attackDamage = ValueGuard.Protect(12f);
         attack.attackRange = 2f;
-        Vector3 at = enemy.transform.position;
-        movement.state = StateNames.Walk();
-        EngineLoop.Step(30);
-        Assert.NotEqual(at, enemy.transform.position);
+        player.transform.position = new Vector3(400, 0, 400);
+        Assert.True(Moves(movement));
         // The masked combat stats back at their start and the start scene's restart mark cleared, as the strike test has them.
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
@@ -119,8 +123,9 @@ public class EnemiesTests {
         var weapons = player.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         RaycastHit hit;
         System.Action<float> shoot = damage => {
-            Assert.True(Physics.Raycast(enemy.transform.position + new Vector3(0, 0, -3), Vector3.forward, out hit, 9f));
-            DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, damage, 1, Vector3.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
+            // (shot from in front of it, the player standing behind it)
+            Assert.True(Physics.Raycast(enemy.transform.position + enemy.transform.forward * 3, -enemy.transform.forward, out hit, 9f));
+            DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, damage, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
         };
         shoot(10f);
         Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 2);
@@ -129,6 +134,29 @@ public class EnemiesTests {
         Assert.False(enemy.activeSelf);
         Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
         Assert.False(Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.GetInstanceID()));
+    }
+
+    [Fact]
+    public void AKillInACustomStoryQueuesASpawnThatTheHalfSecondTickBringsNearThePlayer() {
+        GameObject player = StartScene();
+        Spawns.SpawnAnEnemy(player, 5f, 0);
+        GameObject killed = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
+        CustomStoryHandler.instance.spawningCustomStory = true;
+        Spawns.rushSize = 5;
+
+        EnemyStats stats = killed.GetComponent<EnemyStats>();
+        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Read(stats.currentHealth) + 1f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>());
+        Assert.False(killed.activeSelf);
+        Assert.True(CustomStoryHandler.instance.IsSpawnQueued());
+
+        Spawns.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+
+        Assert.False(CustomStoryHandler.instance.IsSpawnQueued());
+        GameObject spawned = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
+        Assert.True(spawned.activeSelf);
+        Assert.InRange(Mathf.Abs(spawned.transform.position.x - 300), 0f, 30f);
+        Assert.InRange(Mathf.Abs(spawned.transform.position.z - 300), 0f, 30f);
+        Assert.Equal(1, Spawns.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d);
     }
 
     [Fact]
