@@ -275,12 +275,29 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 	}
 	internal sealed partial class ic
 	{
-		// The follow-up's steps are in no file (nor are those of DFEA26_f3196d…'s twin, ah), so
-		// it ends at once.
+		// The cell's follow-up over its event boxes, each step under its flag: the first clears the
+		// boxes left in the scene (DFEA26_f3196d…'s clear, 0590e907…), the second builds this manager's
+		// event-box pool anew (ia, which turns the stored count on, then raises the random-events
+		// flag), the third tops the listed boxes up to the stored count once that flag is up (4695ce…).
 		internal sealed class ie : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
-			public ie (int x, int y, object firstOption, object secondOption, object thirdOption, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_) { }
-			public override bool MoveNext () { return false; }
+			readonly System.Collections.Generic.IEnumerator<WaitForSeconds> steps;
+			public ie (int x, int y, object firstOption, object secondOption, object thirdOption, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_) { steps = Steps (Boo.Lang.Runtime.RuntimeServices.ToBool (firstOption), Boo.Lang.Runtime.RuntimeServices.ToBool (secondOption), Boo.Lang.Runtime.RuntimeServices.ToBool (thirdOption), self_); }
+			public override bool MoveNext ()
+			{
+				if (steps.MoveNext ()) return Yield (2, steps.Current);
+				YieldDefault (1);
+				return false;
+			}
+			static System.Collections.Generic.IEnumerator<WaitForSeconds> Steps (bool clear, bool build, bool topUp, DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 self_)
+			{
+				if (clear) self_.GetComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a> ().DFEA26_0590e907b892edf9d3874413379bcaae493966c8 ();
+				if (build) {
+					System.Collections.Generic.IEnumerator<object> pool = new ia (self_).GetEnumerator ();
+					while (pool.MoveNext ()) yield return null;
+				}
+				if (topUp) self_.DFEA26_4695ce1203a8621bb48a4fa334002df101842088 ();
+			}
 		}
 	}
 	internal sealed class ig : Boo.Lang.GenericGenerator<object>

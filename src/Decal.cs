@@ -43,8 +43,7 @@ public class Decal : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The cell's follow-up steps after a placement; like the world manager's, they are in no
-	/// file, so it ends at once.
+	/// The cell's follow-up steps after a placement; a decal's are in no file, so it ends at once.
 	/// </summary>
 	public virtual IEnumerator placeObjectAtRoutine(int x, int y, object arg1, object arg2, object arg3)
 	{

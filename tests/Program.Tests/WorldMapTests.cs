@@ -70,6 +70,33 @@ public class WorldMapTests
 	}
 
 	[Fact]
+	public void ABuiltTilesFollowUpPlacesTheStoredCountOfEventBoxesFromTheSeasonalPool()
+	{
+		Loader loading = Start();
+		Cell();
+		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+		// The season's box (a crate with its search spot), the stored season and count, and the boxes switched on.
+		GameObject crate = new GameObject("crate");
+		GameObject spot = new GameObject("spot");
+		spot.transform.parent = crate.transform;
+		spot.AddComponent<Rigidbody>().isKinematic = true;
+		spot.AddComponent<BoxCollider>().isTrigger = true;
+		spot.AddComponent<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+		crate.SetActive(false);
+		GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes["season"] = crate;
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), "season");
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
+		Map.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
+
+		loading.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 10, "Tile", 90);
+		EngineLoop.Step(60);
+
+		Assert.Equal(3, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
+		Assert.True(loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>().eventBox));
+		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+	}
+
+	[Fact]
 	public void CellLoaderBuildsTheTileItsNeighboursCallFor()
 	{
 		Loader loading = Start();
