@@ -113,6 +113,10 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngi
 	public static int DFEA26_bac87725c1512c12c4cbb17485a6c34202520ebd;
 	private static float DFEA26_d61f35701e33e45c3089beac718624b274de1775, DFEA26_bf1e2e6438d8a9e4330f24ef10fb8da93c6d5b87, DFEA26_e790a168b25d048ad91ce4591df82968fab68d32, DFEA26_0cbc0d38c353dd3d2b15173b405c862f4c14e687, DFEA26_01ead7c7a0c6cc062d32d6ca134879eb6016a514, DFEA26_d679b337a4c9089a0f671247d5e1e3ab91f4afb4, DFEA26_c8b5a2804f7ffb6388dc4a450a31350032bbd1e5, DFEA26_e896b7a2195567f21701665bfd03e63fe96e1a51, DFEA26_ac57a4af1c970994e4713785cfe2acb59092ca45, DFEA26_eb9624ea017c72cdef09c8dcf0038b35f78cd442, DFEA26_12ad6e613af6d0e39e2b5a875c935aae0cfe94bc, DFEA26_1bb31fd8acd957c4ad1868419b24ad439baa89c5, DFEA26_23e730be5815f55c6238136a136779d6e095abdd, DFEA26_a3d7449307bc7646eb47a4e7de008739789057c7;
 
+	// The state send (action, two arguments, final; its forms default as GameNetworkSync's own call does,
+	// false, 0, 0, false) is the first commit's sender.
+	public static void DFEA26_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(object first, object second, object third, object fourth) { GameNetworkSync.SendState(first, second, third, fourth); }
+
 	// The hashed entry points of this class's passes.
 	public static void DFEA26_24069d8d0d617c2a1108130a98a921f96de80241() { ResetCounters(); }
 	public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() { VerifyIntegrity(); }
@@ -136,7 +140,6 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngi
 	// Passes that other parts run on this class and that no file here describes.
 	public static void DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b() { }
 	public static void DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8() { }
-	public static void DFEA26_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(object first, object second, object third, object fourth) { }
 	/// <summary>
 	/// The penalty pass (GameState.ApplyPenalty in the readable timers: a player's death, or
 	/// hunger at zero food). Its eight steps count on the shared step counter, which the kill

@@ -37,7 +37,7 @@ public partial class GameNetworkSync : MonoBehaviour {
 	/// Builds and sends one state packet, then always prunes units and resets the per-tick
 	/// trackers, even when nothing was sent because the session was not ready.
 	/// </summary>
-	private static void SendState(object hasAction, object firstArgument, object secondArgument, object isFinal) {
+	public static void SendState(object hasAction, object firstArgument, object secondArgument, object isFinal) {
 bool expectedState = true;
 float fillerA = 180.75f;
 float fillerB = -39.5f;

@@ -1,15 +1,16 @@
 /// <summary>
 /// The local player's position state for the server during an area transition: the pending
-/// command and sync slots (cleared before the move), the position masked and in world
-/// coordinates, the states sent, and the server's acknowledgement of the move.
+/// command and sync slots (cleared before the move), the position masked (the position that the
+/// state packet of GameNetworkSync sends) and in world coordinates, and the server's
+/// acknowledgement of the move, which no file writes (no reply handling shows one).
 /// </summary>
 public class NetworkSync
 {
 	public static string pendingCommand = string.Empty;
 	public static int syncSlot1, syncSlot2, syncSlot3, syncSlot4, syncSlot5, syncSlot6, syncSlot7;
-	public static float encodedX, encodedZ;
+	public static float encodedX { get { return GameNetworkSync.encodedPositionX; } set { GameNetworkSync.encodedPositionX = value; } }
+	public static float encodedZ { get { return GameNetworkSync.encodedPositionY; } set { GameNetworkSync.encodedPositionY = value; } }
 	public static float positionX, positionZ;
-	public static int statesSent;
 	public static int teleportAcknowledged;
 
 	/// <summary>The map's local coordinates are its world coordinates.</summary>
@@ -18,8 +19,9 @@ public class NetworkSync
 		return local;
 	}
 
+	/// <summary>The state goes out through the global state's send, the first commit's sender.</summary>
 	public static void SendState(object hasAction)
 	{
-		statesSent++;
+		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(hasAction);
 	}
 }
