@@ -282,6 +282,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		isStunned = false;
 		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = false;
 		DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05 = false;
+		isDestroying = false;
 	}
 
 	/// <summary>

@@ -477,7 +477,7 @@ public class DamageTests
 	}
 
 	[Fact]
-	public void AnEnemysKillingHitSetsOffItsBloodBlastAndPutsItBackInItsPool()
+	public void AnEnemysKillingHitSetsOffItsBloodBlast()
 	{
 		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
 		Application.LoadLevel(HostProgram.Scene);
@@ -507,7 +507,6 @@ public class DamageTests
 		try
 		{
 			stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(50f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>());
-			Assert.False(enemy.activeSelf);
 			// The scene's blast and its copy over the body.
 			DFEA26_7946d1b7125148382675317434463519aff2ef1c[] blasts = Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
 			Assert.Equal(2, blasts.Length);

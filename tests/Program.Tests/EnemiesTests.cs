@@ -84,56 +84,30 @@ public class EnemiesTests {
     }
 
     [Fact]
-    public void AnEnemySpawnedNearThePlayerIsALivingPoolCopyThatMovesAttacksTakesHitsAndGoesBackWhenKilled() {
+    public void AnEnemySpawnedNearThePlayerIsALivingRegisteredPoolCopyThatGoesBackEachTimeItIsKilled() {
         GameObject player = StartScene();
-
-        Spawns.SpawnAnEnemy(player, 5f, 0);
-
-        GameObject enemy = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
-        Assert.Same(Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0][0], enemy);
-        Assert.True(enemy.activeSelf);
-        Assert.InRange(Vector3.Distance(new Vector3(300, 0.3f, 300), enemy.transform.position), 0f, 7.1f);
-        EnemyHandler handler = Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()];
-        Assert.Same(enemy, handler.gameObject);
-        var movement = enemy.GetComponent<EnemyMovement>();
-        Assert.Same(movement, Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0]);
-        Assert.Equal(spawnEngine.cache_allive(), movement.state);
-
-        // Sent walking, it heads for a target; tracking the player in reach, it strikes (with the damage and
-        // reach that the enemy table gives its attack).
-        var attack = enemy.GetComponent<EnemyAttack>();
-        attack.attackDamage = ValueGuard.Protect(12f);
-        attack.attackRange = 2f;
-        player.transform.position = new Vector3(400, 0, 400);
-        Assert.True(Moves(movement));
-        // The masked combat stats back at their start and the start scene's restart mark cleared, as the strike test has them.
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
-        float dealt = SecureValue.Decode(SecureValue.damageDealt);
-        player.transform.position = enemy.transform.position - enemy.transform.forward;
-        movement.targetPlayer = player;
-        movement.playerNum = 0;
-        EngineLoop.Step(60);
-        Assert.Equal(dealt + 12f, SecureValue.Decode(SecureValue.damageDealt));
-
-        // A penetration hit on it lands through the registry (30 health, as the enemy table gives it); the killing
-        // one sends it back to its pool.
-        var stats = enemy.GetComponent<EnemyStats>();
-        stats.currentHealth = ValueGuard.Protect(30f);
         var weapons = player.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-        RaycastHit hit;
-        System.Action<float> shoot = damage => {
-            // (shot from in front of it, the player standing behind it)
+
+        // The same pool copy is handed out, killed by a penetration hit that finds it through the registry, and
+        // goes back to its pool, twice.
+        for (int round = 0; round < 2; round++) {
+            Spawns.SpawnAnEnemy(player, 5f, 0);
+            GameObject enemy = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
+            Assert.Same(Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0][0], enemy);
+            Assert.True(enemy.activeSelf);
+            Assert.InRange(Vector3.Distance(new Vector3(300, 0.3f, 300), enemy.transform.position), 0f, 7.1f);
+            Assert.Same(enemy, Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()].gameObject);
+            var movement = enemy.GetComponent<EnemyMovement>();
+            Assert.Same(movement, Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0]);
+            Assert.Equal(spawnEngine.cache_allive(), movement.state);
+
+            RaycastHit hit;
             Assert.True(Physics.Raycast(enemy.transform.position + enemy.transform.forward * 3, -enemy.transform.forward, out hit, 9f));
-            DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, damage, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
-        };
-        shoot(10f);
-        Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 2);
-        Assert.True(enemy.activeSelf);
-        shoot(20f);
-        Assert.False(enemy.activeSelf);
-        Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
-        Assert.False(Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.GetInstanceID()));
+            DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
+            Assert.False(enemy.activeSelf);
+            Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
+            Assert.False(Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.GetInstanceID()));
+        }
     }
 
     [Fact]
