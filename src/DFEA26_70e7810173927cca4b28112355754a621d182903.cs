@@ -260,14 +260,6 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 	}
 	
 	/// <summary>
-	/// This touches only the static scratch fields, and its five arguments are never read. The
-	/// checks run in order, and later ones read values written by earlier ones. On a first call
-	/// from the initial values, scratch27 is 41, which is at least 23.5, so scratch04 becomes
-	/// (int)(51 + 70.75) = 121 and scratch35 becomes 10. Then scratch36 is 97.5, which is not 37,
-	/// so scratch01 = 10 + 51 = 61 and scratch23 = (int)146.75 = 146. Reordering the blocks changes
-	/// these results.
-	/// </summary>
-	/// <summary>
 	/// Usual starting settings: limbs whole and the death latches open. It counts itself in the
 	/// shared setup counter that the start check reads.
 	/// </summary>
@@ -309,6 +301,14 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 		return (value - ValueGuard.ghostKey + 1) * 66;
 	}
 
+	/// <summary>
+	/// This touches only the static scratch fields, and its five arguments are never read. The
+	/// checks run in order, and later ones read values written by earlier ones. On a first call
+	/// from the initial values, scratch27 is 41, which is at least 23.5, so scratch04 becomes
+	/// (int)(51 + 70.75) = 121 and scratch35 becomes 10. Then scratch36 is 97.5, which is not 37,
+	/// so scratch01 = 10 + 51 = 61 and scratch23 = (int)146.75 = 146. Reordering the blocks changes
+	/// these results.
+	/// </summary>
 	private static void ShuffleScratchValues(object arg0,	object arg1,	object arg2,	object arg3,	object arg4) {
 		float a = -60.75f;
 		float b = 146.75f;
