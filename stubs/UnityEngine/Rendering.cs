@@ -92,7 +92,8 @@ namespace UnityEngine {
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
         public Texture2D(int width, int height, TextureFormat format, bool mipmap) { w = width; h = height; pixels = new Color[width * height]; mipmapCount = mipmap ? 1 : 0; }
         public int mipmapCount { get; }
-        public Color GetPixel(int x, int y) { return pixels[Mathf.Clamp(y, 0, h - 1) * w + Mathf.Clamp(x, 0, w - 1)]; }
+        // Coordinates past the edges repeat, the engine's default wrap mode (no caller sets another).
+        public Color GetPixel(int x, int y) { return pixels[(y % h + h) % h * w + (x % w + w) % w]; }
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < w && y < h) pixels[y * w + x] = color; }
         public Color[] GetPixels() { return (Color[])pixels.Clone(); }
         public Color[] GetPixels(int miplevel) { return GetPixels(); }

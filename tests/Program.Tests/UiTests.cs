@@ -244,6 +244,26 @@ public class UiTests {
     }
 
     [Fact]
+    public void ColourPickerPicksTheRowClicked() {
+        // The picker as a scene holds it: its texture (four rows, each its own red), shown.
+        var texture = new Texture2D(4, 4) { name = "colours" };
+        for (int row = 0; row < 4; row++) for (int column = 0; column < 4; column++) texture.SetPixel(column, row, new Color(row / 4f, 0, 0));
+        var holder = new GameObject("picker");
+        holder.SetActive(false);
+        ColorPicker picker = holder.AddComponent<ColorPicker>();
+        picker.colorPicker = texture;
+        picker.showPicker = true;
+        holder.SetActive(true);
+        // The mouse counts rows from the bottom of the screen, where the texture's bottom row is drawn lowest.
+        foreach (int row in new[] { 0, 2, 3 }) {
+            EngineLoop.MousePosition = new Vector3(picker.positionLeft + 1, Screen.height - picker.positionTop - 4 + row, 0);
+            EngineLoop.Click("colours");
+            EngineLoop.Step(1);
+            Assert.Equal(row / 4f, picker.setColor.r);
+        }
+    }
+
+    [Fact]
     public void ABanditsKillingHitPutsItsEffectInTheStatusRowAndRemovesIt() {
         StartScene();
         // The bandit's machine and character, which its death takes its name and emote from.
