@@ -3,35 +3,35 @@
 public class PrefKeys {
 	public static string AccountNameKey_ = string.Empty;
 	public static string AccountNameKey() { return (AccountNameKey_ != string.Empty) ? AccountNameKey_ : (AccountNameKey_ = "PrefKeys.AccountNameKey"); }
-	public static string BossHealthBars_ = string.Empty;
-	public static string BossHealthBars() { return (BossHealthBars_ != string.Empty) ? BossHealthBars_ : (BossHealthBars_ = "PrefKeys.BossHealthBars"); }
+	// The key the options menu saves this setting under (MPMenu.cs:474).
+	public static string BossHealthBars() { return MPMenu.lang.bossHealthBarStatus(); }
 	public static string ConfineCursorToWindow_ = string.Empty;
 	public static string ConfineCursorToWindow() { return (ConfineCursorToWindow_ != string.Empty) ? ConfineCursorToWindow_ : (ConfineCursorToWindow_ = "PrefKeys.ConfineCursorToWindow"); }
-	public static string CpuAffinity_ = string.Empty;
-	public static string CpuAffinity() { return (CpuAffinity_ != string.Empty) ? CpuAffinity_ : (CpuAffinity_ = "PrefKeys.CpuAffinity"); }
-	public static string DamageNumbers_ = string.Empty;
-	public static string DamageNumbers() { return (DamageNumbers_ != string.Empty) ? DamageNumbers_ : (DamageNumbers_ = "PrefKeys.DamageNumbers"); }
-	public static string DisplayBoostsInHUD_ = string.Empty;
-	public static string DisplayBoostsInHUD() { return (DisplayBoostsInHUD_ != string.Empty) ? DisplayBoostsInHUD_ : (DisplayBoostsInHUD_ = "PrefKeys.DisplayBoostsInHUD"); }
-	public static string FilmGrain_ = string.Empty;
-	public static string FilmGrain() { return (FilmGrain_ != string.Empty) ? FilmGrain_ : (FilmGrain_ = "PrefKeys.FilmGrain"); }
+	// The key the options menu saves this setting under (MPMenu.cs:271).
+	public static string CpuAffinity() { return MPMenu.lang.maxCpuAffinity(); }
+	// The key the options menu saves this setting under (MPMenu.cs:481).
+	public static string DamageNumbers() { return MPMenu.lang.damageNumberStatus(); }
+	// The key the options menu saves this setting under (MPMenu.cs:509).
+	public static string DisplayBoostsInHUD() { return MPMenu.lang.displayBoostsInHUDStatus(); }
+	// The key the options menu saves this setting under (MPMenu.cs:232).
+	public static string FilmGrain() { return MPMenu.lang.grainStatus(); }
 	public static string FoodKey_ = string.Empty;
 	public static string FoodKey() { return (FoodKey_ != string.Empty) ? FoodKey_ : (FoodKey_ = "PrefKeys.FoodKey"); }
 	public static string ImmunityKey_ = string.Empty;
 	public static string ImmunityKey() { return (ImmunityKey_ != string.Empty) ? ImmunityKey_ : (ImmunityKey_ = "PrefKeys.ImmunityKey"); }
-	public static string InventoryCountHUD_ = string.Empty;
-	public static string InventoryCountHUD() { return (InventoryCountHUD_ != string.Empty) ? InventoryCountHUD_ : (InventoryCountHUD_ = "PrefKeys.InventoryCountHUD"); }
-	public static string ParticleTransparency_ = string.Empty;
-	public static string ParticleTransparency() { return (ParticleTransparency_ != string.Empty) ? ParticleTransparency_ : (ParticleTransparency_ = "PrefKeys.ParticleTransparency"); }
+	// The key the options menu saves this setting under (MPMenu.cs:502).
+	public static string InventoryCountHUD() { return MPMenu.lang.inventoryCountHUDStatus(); }
+	// The key the options menu saves this setting under (MPMenu.cs:467).
+	public static string ParticleTransparency() { return MPMenu.lang.particleAlphaStatus(); }
 	public static string PremiumRegenSpeedKey_ = string.Empty;
 	public static string PremiumRegenSpeedKey() { return (PremiumRegenSpeedKey_ != string.Empty) ? PremiumRegenSpeedKey_ : (PremiumRegenSpeedKey_ = "PrefKeys.PremiumRegenSpeedKey"); }
-	public static string ProgressBars_ = string.Empty;
-	public static string ProgressBars() { return (ProgressBars_ != string.Empty) ? ProgressBars_ : (ProgressBars_ = "PrefKeys.ProgressBars"); }
+	// The key the options menu saves this setting under (MPMenu.cs:495).
+	public static string ProgressBars() { return MPMenu.lang.progressBarsStatus(); }
 	public static string RegenSpeedKey_ = string.Empty;
 	public static string RegenSpeedKey() { return (RegenSpeedKey_ != string.Empty) ? RegenSpeedKey_ : (RegenSpeedKey_ = "PrefKeys.RegenSpeedKey"); }
-	public static string Tracers_ = string.Empty;
-	public static string Tracers() { return (Tracers_ != string.Empty) ? Tracers_ : (Tracers_ = "PrefKeys.Tracers"); }
+	// The key the options menu saves this setting under (MPMenu.cs:488).
+	public static string Tracers() { return MPMenu.lang.tracersStatus(); }
 	public static string vomitTarget = "PrefKeys.vomitTarget";
-	public static string WeaponScroll_ = string.Empty;
-	public static string WeaponScroll() { return (WeaponScroll_ != string.Empty) ? WeaponScroll_ : (WeaponScroll_ = "PrefKeys.WeaponScroll"); }
+	// The key the options menu saves this setting under (MPMenu.cs:355).
+	public static string WeaponScroll() { return MPMenu.lang.weaponBarStatus(); }
 }

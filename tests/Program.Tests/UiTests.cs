@@ -215,7 +215,7 @@ public class UiTests {
     }
 
     [Fact]
-    public void MenuButtonOpensTheOptionsMenuWhoseApplySavesTheCrosshairAndResumes() {
+    public void MenuButtonOpensTheOptionsMenuWhoseApplySavesTheCrosshairAndTheOptionsAndResumes() {
         StartScene();
         // The editor reads the saved numbers again (at the start the save slot was new).
         foreach (string key in new[] { Loc.redKey(), Loc.greenKey(), Loc.blueKey(), Loc.alphaKey(), Loc.sizeKey() })
@@ -236,11 +236,21 @@ public class UiTests {
         EngineLoop.Click(Loc.back());
         EngineLoop.Step(1);
         Assert.Equal(1, HUD.menuState);
+        // Every box of the menu flipped (their captions are empty), then applied and saved.
+        for (int box = 0; box < 18; box++) EngineLoop.Click("");
         EngineLoop.Click(MPMenu.lang.Apply());
         EngineLoop.Step(1);
         Assert.Equal(0, HUD.menuState);
         Assert.False(PauseState.IsPaused);
         Assert.True(PlayerPrefs.HasKey(CrosshairKey(Loc.crosshairIndexKey())));
+        PlayerPrefs.Save();
+        GameSettings flipped = GameSettings.instance;
+        // The game scene loaded again reads the options back.
+        StartScene();
+        Assert.NotSame(flipped, GameSettings.instance);
+        Assert.True(GameSettings.instance.filmGrainOn);
+        Assert.False(GameSettings.instance.tracersOn);
+        Assert.True(GameSettings.instance.displayBoostsInHUD);
     }
 
     [Fact]
