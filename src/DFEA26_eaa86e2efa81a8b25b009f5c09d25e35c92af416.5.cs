@@ -37,7 +37,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
                         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 = (int) (20f + DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3);
                         
-                        rx = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(GlobalObjectCache.instance.cached_mainLoop, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
+                        rx = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
 
                         // Yield sets the next state to 2 and hands the inner coroutine to Unity,
                         // so this step resumes only after that routine completes.
@@ -65,7 +65,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395 = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a + DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc;
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5b378db54d8659491aef1534ca43d74a3e4cc50d = this.sg;
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 15;
-                        GlobalObjectCache.instance.cached_seasonalMaterialEdits.ApplySeasonalTextures((object) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.DFEA26_340fbbd8371c520b9ddf24ca2c350177e891d0d6((object) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_69dea493b44f88d6d5bf88ce1c38ac1cbe40e77a = (int) paddingA;
                         // The cell position is folded into one number before the call: ((sf - 1) *
                         // 49 + sg) * 350, plus the parsed integer. For sf 2 and sg 3 that is (49 +
@@ -268,7 +268,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
                             // The loader receives the cell coordinates, the piece name and the
                             // rotation in degrees. It runs only after every override above has had
                             // its chance to change sd and se.
-                            GlobalObjectCache.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03((object) this.sf, (object) this.sg, (object) this.sd, (object) this.se);
+                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03((object) this.sf, (object) this.sg, (object) this.sd, (object) this.se);
                             DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1 = 74.5f + DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
                         }
                         else
@@ -276,7 +276,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
                             // Marked cells skip the neighbour counting. The loader gets the
                             // coordinates and two stored values instead of a computed piece and
                             // rotation.
-                            GlobalObjectCache.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e((object) this.sf, (object) this.sg, (object) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, (object) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
+                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e((object) this.sf, (object) this.sg, (object) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, (object) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
                             DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a = (int)(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 + DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1);
                         }
                          

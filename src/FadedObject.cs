@@ -61,9 +61,6 @@ public partial class FadedObject : MonoBehaviour
     }
 
     /// <summary>
-    /// Empty: calling it leaves every table and slot as it already is.
-    /// </summary>
-    /// <summary>
     /// The text stored under key in the first text map that holds it, or an empty string.
     /// </summary>
     private static string FindEntry(string key, string section)
@@ -74,6 +71,9 @@ public partial class FadedObject : MonoBehaviour
         return string.Empty;
     }
 
+    /// <summary>
+    /// Empty: calling it leaves every table and slot as it already is.
+    /// </summary>
     public static void Initialize()
     {
     }

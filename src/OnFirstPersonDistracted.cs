@@ -385,14 +385,8 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
     static System.Collections.Hashtable barricadeLog { get { return DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog; } }
     public static System.Collections.Generic.List<float> dotDisplayRestTime = new System.Collections.Generic.List<float>();
 
-    /// <summary>
-    /// The pickup or exit the player chose is taken, so its prompt goes.
-    /// </summary>
-    static void SendInteraction(string itemName, int count, int slot, float target)
-    {
-        pickupItemName = string.Empty;
-        positionResetRestTime = 0;
-    }
+    // No file shows what is sent for the pickup or exit the player chose.
+    static void SendInteraction(string itemName, int count, int slot, float target) { }
 
     // No file holds the server side of barricades, hints, the gas mask or bridges; these hand
     // nothing on.

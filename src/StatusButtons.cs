@@ -1,23 +1,18 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The row of status effects shown on the HUD; each added effect is shown by its display name.
+/// The row of status effects on the HUD, which the scene holds once.
 /// </summary>
 [System.Serializable]
 public class StatusButtons : MonoBehaviour
 {
 	public static StatusButtons instance;
-	[System.NonSerialized]
-	public List<string> effects = new List<string>();
 
 	public virtual void Awake()
 	{
 		instance = this;
 	}
 
-	public virtual void AddAnEffect(string displayName)
-	{
-		effects.Add(displayName);
-	}
+	// No file shows the row or how an added effect is shown in it.
+	public virtual void AddAnEffect(string displayName) { }
 }

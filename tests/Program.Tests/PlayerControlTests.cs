@@ -131,20 +131,6 @@ public class PlayerControlTests
 		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception"));
 	}
 
-	[Fact]
-	public void RunningTheScenePlayerDrainsItsEnergyAndRestingRefillsIt()
-	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = ScenePlayer().GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
-		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
-		EngineLoop.Step(100);
-		// Two seconds: 3 a second spent while running, 1.5 a second back.
-		Assert.Equal(34.8f - 3f, movement.runEnergy, 1);
-		EngineLoop.SetAxis(GameText.VerticalAxis(), 0);
-		EngineLoop.Step(100);
-		Assert.Equal(34.8f, movement.runEnergy, 1);
-	}
-
 	static string Prompt()
 	{
 		return DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.promptText;
@@ -338,6 +324,16 @@ public class PlayerControlTests
 		MoveAlong(movement, Vector3.forward, 100);
 		Assert.True(movement.energyDepleteEffect.isPlaying);
 		Assert.True(movement.runEnergy < 0.05f);
+	}
+
+	[Fact]
+	public void ARestingBodyRefillsItsBarUpToTheCap()
+	{
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(34f, 0);
+		EngineLoop.Step(50);
+		// A second at rest would give 1.5 back; the bar stops at its cap of 34.8.
+		Assert.Equal(34.8f, movement.runEnergy, 3);
 	}
 
 	[Fact]

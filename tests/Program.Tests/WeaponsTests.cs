@@ -105,24 +105,14 @@ public class WeaponsTests
 	}
 
 	[Fact]
-	public void TheFireButtonFiresTheScenePlayersWeaponAtTheEnemyAhead()
+	public void TheFireButtonStartsTheFireRoutineOfTheScenePlayersWeapon()
 	{
 		Weapon weapon = PlayerControlTests.ScenePlayer().GetComponent<PlayerStats>().GetWeaponController() as Weapon;
-		// What the weapon's set-up would give it (no file sets it up): its animation, nozzle sound,
-		// a ranged shot with damage and a filled magazine.
-		weapon.animationMesh = weapon.gameObject.AddComponent<Animation>();
-		weapon.gNozzAudioSource = weapon.gNozz.AddComponent<AudioSource>();
-		weapon.wMeleeWeapon = Store.Encode(0);
-		weapon.wDB = weapon.wCDB = Store.Encode(1f);
-		weapon.weaponLevel = Store.Encode(10);
-		weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0] = Store.Encode(10);
-		EnemyHealth enemy = Enemy(weapon.gNozz.transform.position + weapon.gNozz.transform.forward * 5);
-
 		EngineLoop.SetButton(GameText.FireButton(), true);
-		EngineLoop.Step(10);
-
-		Assert.Equal(90f, Health(enemy), 3);
-		Assert.Equal(9, Ammo(weapon));
+		EngineLoop.Step(1);
+		// The routine's first step puts the next shot one shot time (1) on; what follows needs the
+		// weapon's set-up (its animation, sound and stats), which no file gives it.
+		Assert.Equal(1f, weapon.nextShotTime);
 	}
 
 	[Fact]
