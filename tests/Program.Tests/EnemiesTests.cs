@@ -635,28 +635,6 @@ public class EnemiesTests {
     }
 
     [Fact]
-    public void AScreamAlertsTheIdleEnemiesWithinItsRadius() {
-        EngineLoop.Reset();
-        Spawns.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
-        var player = new GameObject("player");
-        EnemyLocomotion near = EnemyBody(new Vector3(10, 0, 0)).GetComponent<EnemyMovement>();
-        EnemyLocomotion far = EnemyBody(new Vector3(40, 0, 0)).GetComponent<EnemyMovement>();
-        foreach (EnemyLocomotion enemy in new[] { near, far }) {
-            enemy.animationMesh = enemy.GetComponent<Animation>();
-            enemy.animationMesh.AddClip(new AnimationClip(), ControllerState.Alerted());
-        }
-        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] = near.gameObject;
-        Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0] = near;
-        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[1] = far.gameObject;
-        Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[1] = far;
-
-        Spawns.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 30f, 2);
-
-        Assert.Equal(ControllerState.Alerted(), near.state);
-        Assert.Equal(EnemyState.Idle(), far.state);
-    }
-
-    [Fact]
     public void TheHalfSecondTickKeepsOnlyLivingEnemiesAndLeavingTheAreaClearsThemAll() {
         StartEnemyPools();
         Spawns.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();

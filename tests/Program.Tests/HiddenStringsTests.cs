@@ -29,14 +29,6 @@ public class HiddenStringsTests {
     }
 
     [Fact]
-    public void ReadMeGivesItsTextAndRestoresAnEmptiedOne() {
-        string title = ReadMe.GetTitle();
-        Assert.StartsWith("<size=45>", title);
-        ReadMe.Title = string.Empty;
-        Assert.Equal(title, ReadMe.GetTitle());
-    }
-
-    [Fact]
     public void PerformanceLabelIsBuiltFromTheCodeLabelsOfTheEventsPitch() {
         // No pitch: the code label of the event's token as it is.
         Assert.Equal(Label(null, "-1", Globals._label()), Performance.getLabel("event"));

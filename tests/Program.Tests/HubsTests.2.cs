@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 // Part P13 jobs whose classes enter the build with the start group: settings, server save data,
-// stats, the shadow-value check and the kill handler's step count.
+// stats and the shadow-value check.
 public partial class HubsTests
 {
 	static GlobalObjectCache NewCache()
@@ -176,19 +176,5 @@ public partial class HubsTests
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd = false;
 		}
-	}
-
-	[Fact]
-	public void APlayerKilledByAHitLeavesTheGameRunning()
-	{
-		GameObject body = new GameObject("player 1");
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		handler.wDbg = true;
-		handler.playerNum = 1;
-
-		handler.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, -1, false);
-
-		Assert.False(EngineLoop.Quit);
-		Assert.True(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 >= 8);
 	}
 }

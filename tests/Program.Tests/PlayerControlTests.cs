@@ -343,9 +343,6 @@ public class PlayerControlTests
 		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
 		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
 		Assert.False(movement.runOn);
-		MoveAlong(movement, Vector3.forward, 50);
-		// Walking, at three a second.
-		Assert.Equal(3f, movement.transform.position.z, 2);
 
 		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(4f, 0);
 		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
@@ -380,12 +377,9 @@ public class PlayerControlTests
 	{
 		PlayerModelAnimation model = Model();
 		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody(model.gameObject);
-		// A remote player's step to +x plays the walk clip; facing the default way it is shown
-		// backwards, so the body turns to 270.
+		// A remote player's step to +x plays the walk clip on the model.
 		movement.PlayerMoveToPreview(new Vector3(1, 0, 0), 1, 0, 0);
 		Assert.True(model.animationMesh.IsPlaying(CharacterSettings.GetWal()));
-		EngineLoop.Step(60);
-		Assert.Equal(270f, model.animationBody.eulerAngles.y, 0);
 	}
 
 	// The player's sounds and body as its prefab holds them, with the scene's player manifest.

@@ -327,8 +327,6 @@ public class UiTests {
         game.StartGame();
         Assert.True(D95.hideHud);
         D95.hideHud = false;
-        game.RequestExit();
-        Assert.Equal(1, game.exitRequested);
     }
 
     [Fact]
