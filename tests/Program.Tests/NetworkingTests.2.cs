@@ -342,7 +342,7 @@ public partial class NetworkingTests
 {
 	/// <summary>
 	/// Once the world is loaded, the local player's state (its position, masked) goes out each second
-	/// to the other user of the room, as an update signed over all before its checksum, with a counter that rises.
+	/// to the other user of the room, as an update signed over all before its checksum, with a counter that rises; the packet marks a rush of more than 15.
 	/// </summary>
 	[Fact]
 	public void NetworkSyncSendsTheLocalStateAsASignedUpdateEachSecond()
@@ -355,6 +355,8 @@ public partial class NetworkingTests
 			GameNetworkSync.sendingEnabled = true;
 			GameNetworkSync.encodedPositionX = SecureValue.Encode(12.5f);
 			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+			// Extra attackers have grown the enemy rush past 15.
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(16);
 			StartGame("127.0.0.1", "9453");
 			var other = OtherUser(server, 9453, "8");
 			var updates = new System.Collections.Generic.List<string>();
@@ -363,6 +365,7 @@ public partial class NetworkingTests
 			other.ProcessEventQueue();
 
 			Assert.Equal(125, GameNetworkSync.packet[NetKeys.KeyPositionX()]);
+			Assert.Equal(1, GameNetworkSync.packet[NetKeys.KeyRush()]);
 			Assert.Equal(2, updates.Count);
 			// The position goes out in the slot that the receiver reads as the player's position.
 			string vars = updates[0].Substring(NetStrings.VarsKey().Length, updates[0].IndexOf(NetStrings.CounterKey()) - NetStrings.VarsKey().Length);
