@@ -102,7 +102,8 @@ public class EnemiesTests {
             Assert.Equal(spawnEngine.cache_allive(), movement.state);
 
             RaycastHit hit;
-            Assert.True(Physics.Raycast(enemy.transform.position + enemy.transform.forward * 3, -enemy.transform.forward, out hit, 9f));
+            // From straight above, so that the player spawned beside it is never in the way.
+            Assert.True(Physics.Raycast(enemy.transform.position + Vector3.up * 9, -Vector3.up, out hit, 9f));
             DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
             Assert.False(enemy.activeSelf);
             Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
