@@ -8,11 +8,6 @@ using UnityEngine;
 public class BloodDecal : MonoBehaviour
 {
 	/// <summary>
-	/// The time it was last placed.
-	/// </summary>
-	public float placedTime;
-
-	/// <summary>
 	/// The parameter must be a boxed bool.
 	/// </summary>
 	public virtual void SetActive(object isActive)
@@ -20,8 +15,6 @@ public class BloodDecal : MonoBehaviour
 		gameObject.SetActive((bool)isActive);
 	}
 
-	public virtual void Place()
-	{
-		placedTime = Time.time;
-	}
+	// No file shows what placing the stain does beyond its move.
+	public virtual void Place() { }
 }

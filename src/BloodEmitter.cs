@@ -2,16 +2,12 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// The spray of a pooled blood emitter: ParticleManager places and activates it, sets which
-/// spray of the hit it is, and starts Emit, which lets the particle emitter run for two frames.
+/// The spray of a pooled blood emitter: ParticleManager places and activates it and starts Emit,
+/// which lets the particle emitter run for two frames.
 /// </summary>
 [System.Serializable]
 public class BloodEmitter : MonoBehaviour
 {
-	public float particleIndex;
-
-	public bool isFirstSpray;
-
 	private ParticleEmitter emitter;
 
 	public virtual void Awake()
@@ -19,14 +15,11 @@ public class BloodEmitter : MonoBehaviour
 		emitter = GetComponent<ParticleEmitter>();
 	}
 
-	public virtual void SetParticleIndex(float index)
-	{
-		particleIndex = index;
-	}
+	// No file shows what the spray's index changes.
+	public virtual void SetParticleIndex(float index) { }
 
 	public virtual IEnumerator Emit(bool first)
 	{
-		isFirstSpray = first;
 		emitter.enabled = true;
 		emitter.ClearParticles();
 		emitter.emit = true;

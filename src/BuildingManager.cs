@@ -1,12 +1,8 @@
 /// <summary>
-/// Whether the player may leave a barricaded building; a repaired barricade takes the permit away.
+/// The buildings' manager, which a repaired barricade tells whether the player may leave.
 /// </summary>
 public class BuildingManager
 {
-	public static bool barricadedExitPermitted;
-
-	public static void IfBarricadedPermitExitBuilding(bool permit)
-	{
-		barricadedExitPermitted = permit;
-	}
+	// No file shows what the permit to leave a barricaded building does.
+	public static void IfBarricadedPermitExitBuilding(bool permit) { }
 }

@@ -1,23 +1,17 @@
 using UnityEngine;
 
 /// <summary>
-/// A player as enemy bullets hit it: the player's health with the slow and debuff that hits
-/// leave on it and show on its HUD, and the time it has stood idle.
+/// A player as enemy bullets hit it: the player's health with the debuff that hits leave on it,
+/// and the time it has stood idle.
 /// </summary>
 public class CombatUnit : DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
 {
 	[System.NonSerialized]
 	public int idleTimer;
 	[System.NonSerialized]
-	public float slow;
-	[System.NonSerialized]
 	public float debuffAmount;
 	[System.NonSerialized]
 	public float debuffDuration;
-	[System.NonSerialized]
-	public float shownDebuffAmount;
-	[System.NonSerialized]
-	public float shownDebuffDuration;
 
 	public virtual void TakeDamage(float amount, int kind, bool flag, int id, int pn, bool extra)
 	{
@@ -35,10 +29,8 @@ public class CombatUnit : DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
 		return this;
 	}
 
-	public virtual void ApplySlow(float amount)
-	{
-		slow = amount;
-	}
+	// No file shows what a slowing hit does to the player.
+	public virtual void ApplySlow(float amount) { }
 
 	public virtual void SetDebuffAmount(float amount, float temp)
 	{
@@ -60,13 +52,7 @@ public class CombatUnit : DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
 		return debuffDuration;
 	}
 
-	public virtual void ShowDebuffAmount(float amount)
-	{
-		shownDebuffAmount = amount;
-	}
-
-	public virtual void ShowDebuffDuration(float duration)
-	{
-		shownDebuffDuration = duration;
-	}
+	// No file shows how the HUD shows the debuff.
+	public virtual void ShowDebuffAmount(float amount) { }
+	public virtual void ShowDebuffDuration(float duration) { }
 }

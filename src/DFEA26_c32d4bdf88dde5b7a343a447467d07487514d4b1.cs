@@ -37,20 +37,12 @@ public class DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1 : MonoBehaviour
 	public int[] weatherPool4 = new int[] { 1 };
 	public int[] weatherPoolDefault = new int[] { 1 };
 	public int[] waterPool = new int[] { 1 };
-	[System.NonSerialized]
-	public object manifestState;
 
 	public virtual void Start()
 	{
 		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(null);
 	}
 
-	/// <summary>
-	/// Sets the manifest up for the given game state; the state is kept for the enemies set up
-	/// later.
-	/// </summary>
-	public virtual void DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(object state)
-	{
-		manifestState = state;
-	}
+	// No file shows what setting the manifest up for a game state does.
+	public virtual void DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(object state) { }
 }

@@ -4,16 +4,7 @@
 /// </summary>
 public class GroundWalking
 {
-	public static int walkingSteps;
-	public static int turningSteps;
-
-	public static void walkingGround()
-	{
-		walkingSteps++;
-	}
-
-	public static void turningGround()
-	{
-		turningSteps++;
-	}
+	// No file shows what a walking or turning step does.
+	public static void walkingGround() { }
+	public static void turningGround() { }
 }

@@ -6,20 +6,12 @@ using UnityEngine;
 [System.Serializable]
 public class Highlightable : MonoBehaviour
 {
-	[System.NonSerialized]
-	public bool highlighted;
-	[System.NonSerialized]
-	public bool pulsing;
-
 	public virtual void Tint(Transform target, Color color)
 	{
 		foreach (Renderer part in target.gameObject.GetComponentsInChildren<Renderer>())
 			part.material.color = color;
 	}
 
-	public virtual void SetHighlight(bool on, bool pulse)
-	{
-		highlighted = on;
-		pulsing = on && pulse;
-	}
+	// No file shows how a highlight is drawn.
+	public virtual void SetHighlight(bool on, bool pulse) { }
 }

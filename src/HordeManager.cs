@@ -6,7 +6,6 @@ public class HordeManager : DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 {
 	public static int numberOfJoinablePlayers = 1;
 	public static bool hordeStarted;
-	public static int hordeWave;
 
 	public static void MonsterStart(int size)
 	{
@@ -21,6 +20,5 @@ public class HordeManager : DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	public static void HordeStart(int wave)
 	{
 		hordeStarted = true;
-		hordeWave = wave;
 	}
 }

@@ -1,25 +1,10 @@
 /// <summary>
-/// What the movement code tells the HUD: whose energy and health bars changed, and that the sword
-/// cursor is to be redrawn.
+/// The HUD as the movement code tells it of changes.
 /// </summary>
 public class HudController
 {
-	public int energyChangedFor = -1;
-	public int healthChangedFor = -1;
-	public bool swordCursorChanged;
-
-	public virtual void ChangeEnergyDisplay(int playerNum)
-	{
-		energyChangedFor = playerNum;
-	}
-
-	public virtual void ChangeSwordCursor()
-	{
-		swordCursorChanged = true;
-	}
-
-	public virtual void RefreshHealthBar(int playerNum)
-	{
-		healthChangedFor = playerNum;
-	}
+	// No file shows how the HUD redraws the energy and health bars or the sword cursor.
+	public virtual void ChangeEnergyDisplay(int playerNum) { }
+	public virtual void ChangeSwordCursor() { }
+	public virtual void RefreshHealthBar(int playerNum) { }
 }

@@ -8,16 +8,11 @@ public class Interactor : MonoBehaviour
 {
 	public static Interactor instance;
 
-	[System.NonSerialized]
-	public bool interacting;
-
 	public virtual void Awake()
 	{
 		instance = this;
 	}
 
-	public virtual void Interact(bool on)
-	{
-		interacting = on;
-	}
+	// No file shows what is in front of the player or how it is interacted with.
+	public virtual void Interact(bool on) { }
 }

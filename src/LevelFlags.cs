@@ -11,13 +11,7 @@ public class LevelFlags
 	public static float spawnMinX, spawnMinZ, spawnMaxX = 200f, spawnMaxZ = 200f;
 	public static int thoriumFivePercent;
 	public static int naturalLevel, gardenExtraArea;
-	public static bool astronautActive;
 
-	/// <summary>
-	/// The astronaut is about on shiny levels only.
-	/// </summary>
-	public static void AstronautSwitch()
-	{
-		astronautActive = shinyLevel;
-	}
+	// No file shows the astronaut that this switches.
+	public static void AstronautSwitch() { }
 }

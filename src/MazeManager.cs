@@ -1,14 +1,10 @@
 /// <summary>
-/// The maze's horde record: the room the player last changed to, and whether the horde answered
-/// in the maze.
+/// The maze's horde record: the room the player last changed to.
 /// </summary>
 public class MazeManager
 {
 	public static object lastChangeTo;
-	public static bool hordeResponded;
 
-	public static void CheckHordeScriptLogsForHordeResponsesInMaze()
-	{
-		hordeResponded = HordeManager.hordeStarted;
-	}
+	// No file shows the horde script's logs that this checks.
+	public static void CheckHordeScriptLogsForHordeResponsesInMaze() { }
 }

@@ -1,16 +1,11 @@
 using UnityEngine;
 
 /// <summary>
-/// The local player's rig: how far its aim and its arm are pitched for the item in hand.
+/// The local player's rig, which the scene holds once.
 /// </summary>
 public class PlayerRig : MonoBehaviour
 {
 	static PlayerRig current;
-
-	[System.NonSerialized]
-	public float aimPitch;
-	[System.NonSerialized]
-	public float armPitch;
 
 	public virtual void Awake()
 	{
@@ -22,13 +17,7 @@ public class PlayerRig : MonoBehaviour
 		return current;
 	}
 
-	public virtual void SetAimPitch(float pitch)
-	{
-		aimPitch = pitch;
-	}
-
-	public virtual void SetArmPitch(float pitch)
-	{
-		armPitch = pitch;
-	}
+	// No file shows how the rig's aim and arm are pitched for the item in hand.
+	public virtual void SetAimPitch(float pitch) { }
+	public virtual void SetArmPitch(float pitch) { }
 }

@@ -1,14 +1,8 @@
 /// <summary>
-/// The project and save slot that the current session writes to.
+/// The save session that the slot code starts for a project and slot.
 /// </summary>
 public class SaveSession
 {
-    public static string projectId = string.Empty;
-    public static string slotName = string.Empty;
-
-    public static void Start(string project, string slot)
-    {
-        projectId = project;
-        slotName = slot;
-    }
+    // No file shows what starting a session for a project and slot does.
+    public static void Start(string project, string slot) { }
 }

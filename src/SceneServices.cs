@@ -3,9 +3,8 @@
 /// </summary>
 public class SceneServices
 {
-    public static bool preloaderShown;
-
-    public static void ShowPreloader() { preloaderShown = true; }
-    public static void HidePreloader() { preloaderShown = false; }
+    // No file shows the loading overlay.
+    public static void ShowPreloader() { }
+    public static void HidePreloader() { }
     public static bool SaveText(string key, string text, bool hash) { return SecurePrefs.Set(key, text, hash); }
 }

@@ -2,19 +2,14 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// Keeps the last step a body was moved by, and which places hold something that can be destroyed.
+/// Records a body's moves, and keeps which places hold something that can be destroyed.
 /// </summary>
 public class SequenceRecordKeeper
 {
-	public Vector3 lastFrom;
-	public Vector3 lastTo;
 	public Hashtable destructibles = new Hashtable();
 
-	public virtual void RecordMove(Vector3 from, Vector3 to)
-	{
-		lastFrom = from;
-		lastTo = to;
-	}
+	// No file shows where a recorded move is kept or read.
+	public virtual void RecordMove(Vector3 from, Vector3 to) { }
 
 	/// <summary>
 	/// A place with no entry gives null.

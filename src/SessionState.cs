@@ -1,6 +1,5 @@
 /// <summary>
-/// The server session of the save data, the device check and a reward held back until the save
-/// has been applied.
+/// The server session of the save data and a reward held back until the save has been applied.
 /// </summary>
 [System.Serializable]
 public class SessionState
@@ -17,28 +16,8 @@ public class SessionState
 	/// </summary>
 	public static bool holdFlag;
 
-	public static bool deviceRestored;
-
-	public static bool pendingApplied;
-
-	/// <summary>
-	/// The remote save names this device, so this device is taken as the player's own again.
-	/// </summary>
-	public static void RestoreDevice()
-	{
-		deviceRestored = true;
-	}
-
-	/// <summary>
-	/// Starts the pending reset over: nothing held back has been applied yet.
-	/// </summary>
-	public static void ClearPending()
-	{
-		pendingApplied = false;
-	}
-
-	public static void ApplyPending()
-	{
-		pendingApplied = true;
-	}
+	// No file shows what restoring the device or applying the held-back reward does.
+	public static void RestoreDevice() { }
+	public static void ClearPending() { }
+	public static void ApplyPending() { }
 }

@@ -5,7 +5,7 @@ using System;
 public partial class StartScreen : MonoBehaviour {
 	// The timed events found for the player's place: the server time's sync point, the event
 	// records by type in the order found, the slots possible, active and tracked, and what the
-	// active slots set (objective, bonus, rewards, spawns, banner theme and tier).
+	// active slots set (objective, bonus, rewards, spawns).
 	static bool eventsUpToDate;
 	public static float timeSyncedAt;
 	static UnityScript.Lang.Array possibleEvents = new UnityScript.Lang.Array();
@@ -20,8 +20,6 @@ public partial class StartScreen : MonoBehaviour {
 	static string[] bonusItemsA, bonusItemsB, rewardNames, spawnNames, spawnGroups, spawnLabels, spawnExtras, spawnPaths;
 	static int currentEventType, objectiveAmount, secondaryAmount, tertiaryAmount, objectiveEventType, objectiveSlot, objectiveExtraA, objectiveExtraB, objectiveExtraC;
 	static string objectiveName, secondaryName, tertiaryName;
-	static string currentTheme = string.Empty;
-	static int currentTier;
 
 	static void StartEvent(int slot) {
 		activeEvents.Push(slot);
@@ -33,27 +31,17 @@ public partial class StartScreen : MonoBehaviour {
 		if (eventsByType.ContainsKey(type)) eventsByType[type].SetRw(rewardClaimable);
 	}
 
-	static void UpdateEventVisibility() {
-		eventsUpToDate = true;
-	}
+	// No file shows how the events' visibility is brought up to date.
+	static void UpdateEventVisibility() { }
 
 	static int ZoneIndex(string zone) {
 		return UnityScript.Lang.UnityBuiltins.parseInt(zone);
 	}
 
-	// The event panel shows the visible events.
-	static void RebuildEventMarkers() {
-		EventPanel.instance.shownTypes = visibleEventTypes.ToArray();
-		EventPanel.instance.Refresh();
-	}
-
-	static void ApplyTheme(string theme) {
-		currentTheme = theme;
-	}
-
-	static void ApplyTier(int tier) {
-		currentTier = tier;
-	}
+	// No file shows the event markers, the banner's theme or its tier.
+	static void RebuildEventMarkers() { }
+	static void ApplyTheme(string theme) { }
+	static void ApplyTier(int tier) { }
 
 	static void FixeOfTheTightPants () {
 		eventsUpToDate = false;

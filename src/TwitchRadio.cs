@@ -2,16 +2,14 @@ using UnityEngine;
 
 /// <summary>
 /// A radio in the world that plays an instance's channel. instances holds the radio of each instance slot,
-/// instanceByMinDist the one nearest the player; ChangeRoom makes a slot's radio the one that plays.
+/// instanceByMinDist the one nearest the player.
 /// </summary>
 public class TwitchRadio : MonoBehaviour {
 	public string radioLink = string.Empty;
 	public string shortToString = string.Empty;
 	public static TwitchRadio[] instances = new TwitchRadio[20];
 	public static TwitchRadio[] instanceByMinDist = new TwitchRadio[20];
-	public static int playingSlot = -1;
 
-	public static void ChangeRoom(int slot) {
-		playingSlot = slot;
-	}
+	// No file shows how a slot's radio is made the one that plays.
+	public static void ChangeRoom(int slot) { }
 }

@@ -1,16 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Small helpers for the movement code: MarkPath keeps the step just taken for a debug view.
+/// Small helpers for the movement code.
 /// </summary>
 public class Utils
 {
-	public static Vector3 pathFrom;
-	public static Vector3 pathTo;
-
-	public static void MarkPath(Vector3 from, Vector3 to)
-	{
-		pathFrom = from;
-		pathTo = to;
-	}
+	// No file shows the debug view that a marked path is drawn in.
+	public static void MarkPath(Vector3 from, Vector3 to) { }
 }

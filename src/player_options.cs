@@ -3,10 +3,6 @@
 /// </summary>
 public class player_options
 {
-	public static bool optionsVisible;
-
-	public static void HidePlayerOptions()
-	{
-		optionsVisible = false;
-	}
+	// No file shows the panel that this hides.
+	public static void HidePlayerOptions() { }
 }

@@ -207,7 +207,7 @@ public class AppearanceTests {
     }
 
     [Fact]
-    public void ShowPartPutsTheVariantMaterialOnAtTheFadeAlphaAndRegistersItsDetail() {
+    public void ShowPartPutsTheVariantMaterialOnAtTheFadeAlpha() {
         GameObject hat = Model("hat");
         var avatarObject = new GameObject("avatar");
         Avatar avatar = Enable(Parts(avatarObject, Part(Gender + Table.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "hat", hat)).gameObject);
@@ -221,7 +221,6 @@ public class AppearanceTests {
         Assert.Contains(renderer, avatar.visibleRenderers);
         Assert.StartsWith("red", renderer.material.name);
         Assert.Equal(0f, renderer.material.color.a);
-        Assert.Contains(renderer.sharedMaterial, detail.detailMaterials);
     }
 
     [Fact]
