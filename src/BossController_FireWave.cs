@@ -23,7 +23,6 @@ public partial class BossController_FireWave : MonoBehaviour
     [System.NonSerialized] public bool shouldRecover;
     [System.NonSerialized] public bool isAttacking;
     [System.NonSerialized] public float specialAttackTimer;
-    [System.NonSerialized] public int specialAttackCount;
     [System.NonSerialized] public int cooldownFrames;
     [System.NonSerialized] public string currentState = string.Empty;
     private bool attackSuppressed;
@@ -128,7 +127,6 @@ public partial class BossController_FireWave : MonoBehaviour
     /// </summary>
     private void PerformSpecialAttack()
     {
-        specialAttackCount++;
         Vector3 toTarget = targetPlayer.transform.position - transform.position;
         toTarget.y = 0;
         if (vomitPrefab) Instantiate(vomitPrefab, transform.position, toTarget == Vector3.zero ? transform.rotation : Quaternion.LookRotation(toTarget));

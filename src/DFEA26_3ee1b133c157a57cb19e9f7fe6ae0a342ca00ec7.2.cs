@@ -208,11 +208,9 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
     private static float DFEA26_f2011e55c700ae25a6ad73bf8b161c9adbe96799;
 
     /// <summary>
-    /// What enemy hits leave on the player: the slow from a slowing attack, and the frost (the
-    /// amount and the time it lasts) that frost and poison attacks add up.
+    /// What enemy hits leave on the player: the frost (the amount and the time it lasts) that frost
+    /// and poison attacks add up.
     /// </summary>
-    [System.NonSerialized]
-    public float slowAmount;
     [System.NonSerialized]
     public float frostAmount;
     [System.NonSerialized]
@@ -226,9 +224,8 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         if (object.Equals(password, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f())) enabled = false;
     }
 
-    public virtual void DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float amount) {
-        slowAmount = amount;
-    }
+    // No file shows what a slowing attack does to the player.
+    public virtual void DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float amount) { }
 
     public virtual void DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(float amount, float temp) {
         frostAmount += amount;

@@ -67,14 +67,6 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
 	[NonSerialized]
 	public int DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
 	float timer;
-	/// <summary>
-	/// The emote the character was last asked to show (a hidden-string key), kept on the
-	/// character; no file holds the emote display, so this is all a call does.
-	/// </summary>
-	[NonSerialized]
-	public string emote = string.Empty;
-	public virtual void showEmote(string emoteName)
-	{
-		emote = emoteName;
-	}
+	// No file holds the emote display.
+	public virtual void showEmote(string emoteName) { }
 }

@@ -391,14 +391,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
         DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e - DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e;
     }
-    /// <summary>
-    /// The last bounce record handed over.
-    /// </summary>
-    [System.NonSerialized] public DFEA26_DA8BF797BA5CFDD3E17B8EBE5A19C3B96C24E38E bounceRecord;
-    void DFEA26_c54ca1e54a611ef6596b6d332d3c9572f2e5f335(DFEA26_DA8BF797BA5CFDD3E17B8EBE5A19C3B96C24E38E record)
-    {
-        bounceRecord = record;
-    }
+    // No file shows what is done with a bounce record handed over.
+    void DFEA26_c54ca1e54a611ef6596b6d332d3c9572f2e5f335(DFEA26_DA8BF797BA5CFDD3E17B8EBE5A19C3B96C24E38E record) { }
     /// <summary>
     /// Hands a cell's team cars to the cars list; with no team tables in the files there are none
     /// to add.

@@ -156,10 +156,6 @@ public partial class EnemyAttack : MonoBehaviour
     [System.NonSerialized]
     public float attackSpeedRate = 1f;
     [System.NonSerialized]
-    public float attackRadius;
-    [System.NonSerialized]
-    public float attackAngle;
-    [System.NonSerialized]
     public bool isSpecialType;
     [System.NonSerialized]
     public bool isFading;

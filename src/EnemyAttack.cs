@@ -458,13 +458,9 @@ public partial class EnemyAttack : MonoBehaviour {
 		if( stunned && isAttacking ) interruptCount++;
 	}
 
-	public virtual void SetAttackRadius(float radius) {
-		attackRadius = radius;
-	}
-
-	public virtual void SetAttackAngle(float angle) {
-		attackAngle = angle;
-	}
+	// No file shows what the attack's radius and angle change.
+	public virtual void SetAttackRadius(float radius) { }
+	public virtual void SetAttackAngle(float angle) { }
 
 	public virtual float MakeGhostValue(float value) {
 		return (value - ValueGuard.ghostKey + 1) * 66;

@@ -25,8 +25,6 @@ public partial class EnemyMovement : enctype
     [System.NonSerialized]
     public int enemyType;
     [System.NonSerialized]
-    public float sizeScale = 1f;
-    [System.NonSerialized]
     public Vector3 lookAtPoint;
     [System.NonSerialized]
     public GameObject homeTarget;
@@ -185,7 +183,6 @@ public partial class EnemyMovement : enctype
 
     public virtual void SetSizeScale(float scale, float unused)
     {
-        sizeScale = scale;
         if (animationMesh)
             animationMesh.transform.localScale = new Vector3(scale, scale, scale);
     }

@@ -42,14 +42,6 @@ public class GameManager
 	/// </summary>
 	public static int coresThatAreSet;
 
-	public static bool roundEndRequested;
-
-	public static bool weaponsDecayRequested;
-
-	public static int roundsEnded;
-
-	public static bool weaponsDecayed;
-
 	public static void ProcessUpdate()
 	{
 		isPaused = PauseState.IsPaused;
@@ -59,37 +51,16 @@ public class GameManager
 	{
 	}
 
-	/// <summary>
-	/// Carries out the round end and the weapon decay asked for since the last frame, each once.
-	/// </summary>
-	public static void ProcessRequests()
-	{
-		if (roundEndRequested)
-		{
-			roundEndRequested = false;
-			roundsEnded++;
-		}
-		if (weaponsDecayRequested)
-		{
-			weaponsDecayRequested = false;
-			weaponsDecayed = true;
-		}
-	}
+	// No file shows what the requests, the round end or the weapon decay carry out.
+	public static void ProcessRequests() { }
 
 	public static void SetMaxCPUCores(int cores)
 	{
 		coresThatAreSet = cores;
 	}
 
-	public static void EndRound()
-	{
-		roundEndRequested = true;
-	}
-
-	public static void WeaponsDecay()
-	{
-		weaponsDecayRequested = true;
-	}
+	public static void EndRound() { }
+	public static void WeaponsDecay() { }
 
 	/// <summary>
 	/// Shows the text on the player's screen for the given seconds, through the first-person

@@ -56,10 +56,6 @@ public class GameState
 
 	public static ExitTrigger currentExitTrigger;
 
-	public static float playerX;
-
-	public static float playerZ;
-
 	/// <summary>
 	/// Seconds left of a stun and of a knockback; movement input is ignored while either runs.
 	/// </summary>
@@ -95,11 +91,8 @@ public class GameState
 
 	public static int LandmarkFourY;
 
-	public static void UpdatePlayerPosition(float x, float z)
-	{
-		playerX = x;
-		playerZ = z;
-	}
+	// No file shows where the player's position is read back.
+	public static void UpdatePlayerPosition(float x, float z) { }
 
 	/// <summary>
 	/// Runs once per physics step of the player's movement and counts the stun and knockback down
@@ -151,27 +144,13 @@ public class GameState
 	public static int inOutpost;
 	public static int currentOutpost;
 	public static int currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-	public static bool npcsBlockPath;
-	public static int multiPoints;
 
 	public static object GetOutpost(int outpostNum)
 	{
 		return outpostNum;
 	}
 
-	/// <summary>
-	/// Once the player is in an outpost the NPCs close the way behind him.
-	/// </summary>
-	public static void NPCsBlockPath()
-	{
-		npcsBlockPath = true;
-	}
-
-	/// <summary>
-	/// Shutting oneself in an outpost gives up the points of the multiplayer run.
-	/// </summary>
-	public static void DeductMultiPoints()
-	{
-		multiPoints = 0;
-	}
+	// No file shows the NPCs that block the way, or the multiplayer points deducted.
+	public static void NPCsBlockPath() { }
+	public static void DeductMultiPoints() { }
 }

@@ -535,22 +535,7 @@ public class PlayerModelAnimation : MonoBehaviour
 		moveDirection = dir;
 	}
 
-	/// <summary>
-	/// The frost shown on the player: its amount and the time it lasts.
-	/// </summary>
-	[System.NonSerialized]
-	public float shownFrost;
-
-	[System.NonSerialized]
-	public float shownFrostTime;
-
-	public virtual void DFEA26_249a84a71416bdc701871df3c2687d271006a32b(float amount)
-	{
-		shownFrost = amount;
-	}
-
-	public virtual void DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(float time)
-	{
-		shownFrostTime = time;
-	}
+	// No file shows how the frost on the player, its amount and time, is shown.
+	public virtual void DFEA26_249a84a71416bdc701871df3c2687d271006a32b(float amount) { }
+	public virtual void DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(float time) { }
 }

@@ -165,14 +165,9 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 		playerRigidBody.MovePosition(playerRigidBody.position + offset * Time.deltaTime);
 	}
 
-	// What a hazard portal sets on the body it carries: its speed factor and the speed of its knock.
-	public virtual void speedMultiplier (float multiplier, float temp){
-		portalSpeedMultiplier = multiplier;
-	}
-
-	public virtual void knockSpeedForPortal (float speed, float temp){
-		portalKnockSpeed = speed;
-	}
+	// No file shows what a hazard portal's speed factor and knock speed do to the body it carries.
+	public virtual void speedMultiplier (float multiplier, float temp){ }
+	public virtual void knockSpeedForPortal (float speed, float temp){ }
 
 	public virtual Vector3 getPosition (){
 		return transform.position;
@@ -208,6 +203,4 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 	private Vector3 DFEA26_157ed9143d9d94f62f88cdd88c8d9e557c668a49;
 	private Vector3 DFEA26_7f2ac0523317635dad8f2f1c9d32019a9cfb2430;
 	public float DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553;
-	[System.NonSerialized]
-	public float portalSpeedMultiplier = 1f, portalKnockSpeed;
 }

@@ -25,14 +25,13 @@ public class RecordEntry
     public int originalRank = -1;
     public int dynamicRank;
     public string tags = string.Empty;
-    // The entry's score while it is saved in first place; 0 otherwise.
-    public int firstPlaceScore;
 
     public int Original_rank() { return originalRank; }
     public int DynamicRank() { return dynamicRank; }
     public void SetRank_Dynamic(int rank) { dynamicRank = rank; }
     public string Tags() { return tags; }
     public void SetTags(string value) { tags = value; }
-    public void SetFirstPlaceScoreValue() { if (dynamicRank == 1) firstPlaceScore = FirstValue; }
-    public void ResetPlayerInfoValues() { firstPlaceScore = 0; }
+    // No file shows where a first-place score is kept or read.
+    public void SetFirstPlaceScoreValue() { }
+    public void ResetPlayerInfoValues() { }
 }

@@ -128,8 +128,6 @@ public partial class ScoreEntryListManager : MonoBehaviour
     public static string currentRankKey = "ScoreEntryListManager.currentRankKey";
     // Keeps the shown order when a sort is not by higher score.
     public static bool keepOrder;
-    // Set while the list eases toward the current player's entry.
-    public static bool scaling;
     private static StringBuilder jsonBuilder;
 
     // The shown list follows the dynamic ranks, lowest first; equal ranks keep their order.
@@ -138,10 +136,8 @@ public partial class ScoreEntryListManager : MonoBehaviour
         scorePanelList = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(scorePanelList, entry => entry.DynamicRank()));
     }
 
-    static void StartScaling()
-    {
-        scaling = true;
-    }
+    // No file shows how the list eases toward the current player's entry.
+    static void StartScaling() { }
 
     // Every entry goes back to its original rank and loses its tags.
     static void ResetPlayerList(object hash)

@@ -1,12 +1,8 @@
 /// <summary>
-/// The outpost door's closing: once it has run, the door stands closed.
+/// The outpost door's closing.
 /// </summary>
 public class closeDoor
 {
-	public static bool closed;
-
-	public static void SmoothClip()
-	{
-		closed = true;
-	}
+	// No file shows how the door is closed.
+	public static void SmoothClip() { }
 }

@@ -26,7 +26,6 @@ public partial class zed_boss_1_action : DFEA26_70e7810173927cca4b28112355754a62
 	[System.NonSerialized] public bool wait;
 	[System.NonSerialized] public bool won;
 	[System.NonSerialized] public bool spear;
-	[System.NonSerialized] public bool nonAggressive;
 	[System.NonSerialized] public int zstate;
 	[System.NonSerialized] public float aggroRange = 20f;
 	[System.NonSerialized] public Vector3 attackBoltForce;
@@ -112,11 +111,10 @@ public partial class zed_boss_1_action : DFEA26_70e7810173927cca4b28112355754a62
 	}
 
 	/// <summary>
-	/// After a reset the boss leaves players alone until it is hit again.
+	/// After a reset the boss counts as not hit yet.
 	/// </summary>
 	private void setNonAggressiveModeOnZeds()
 	{
-		nonAggressive = true;
 		firstHit = false;
 	}
 
@@ -134,7 +132,6 @@ public partial class zed_boss_1_action : DFEA26_70e7810173927cca4b28112355754a62
 	private void aggroRangeChange()
 	{
 		aggroRange = firstHit ? 40f : 20f;
-		if (firstHit) nonAggressive = false;
 	}
 	private void resetBoss()
 	{

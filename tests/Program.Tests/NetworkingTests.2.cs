@@ -44,11 +44,6 @@ public partial class NetworkingTests
 			string warning = "warning " + Guid.NewGuid();
 			Debug.LogWarning(warning);
 			Assert.Contains(warning, File.ReadAllText(GameLogFile.logPath));
-
-			int rounds = GameManager.roundsEnded;
-			GameManager.EndRound();
-			EngineLoop.Step(1);
-			Assert.Equal(rounds + 1, GameManager.roundsEnded);
 		}
 		finally
 		{

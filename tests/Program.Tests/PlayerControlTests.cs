@@ -361,15 +361,12 @@ public class PlayerControlTests
 	public void ABodyTurnsTowardsItsHeadingAndIsPlacedFacingIt()
 	{
 		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
-		var animation = movement.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
 		for (int i = 0; i < 60; i++)
 		{
 			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
 			EngineLoop.Step(1);
 		}
 		Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 1);
-		Assert.Equal(1, animation.turnDirection);
-		Assert.Same(movement.playerDirectionObject, animation.directionObject);
 
 		movement.DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(200);
 		Assert.Equal(200f, movement.playerDirectionObject.eulerAngles.y, 1);
@@ -784,7 +781,6 @@ public class PlayerControlTests
 		EngineLoop.Step(48);
 		// Carried at the player's own speed along x, give or take the zone's random nudge of 0.4.
 		Assert.InRange(body.transform.position.x, 0.5f, 1.5f);
-		Assert.Equal(1.5f, movement.animationComponent.animSpeed);
 
 		body.transform.position = new Vector3(10, 0, 0);
 		EngineLoop.Step(2);

@@ -425,7 +425,7 @@ public class WeaponsTests
 		crate.layer = 17;
 		crate.transform.position = new Vector3(0, 0.5f, 5);
 		crate.AddComponent<BoxCollider>();
-		HitTarget target = crate.AddComponent<HitTarget>();
+		crate.AddComponent<HitTarget>();
 		Rival(new Vector3(0, 0.5f, 7), LayerMask.NameToLayer(Table.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f()));
 		// A weapon with a hit box sweeps up to three targets; its holder is remote player 1.
 		Weapon weapon = Armed<Weapon>();
@@ -441,8 +441,6 @@ public class WeaponsTests
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
-		Assert.Equal(10f, target.damageTaken);
-		Assert.Equal(2.5f, target.elementalDamageTaken);
 		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 
 		weapon.pvpStatus = 2;
