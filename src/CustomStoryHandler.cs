@@ -1,9 +1,8 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The custom story: whether it is spawning its enemies, the time to its next spawn, and the kills
-/// reported to it (by the killer's class and by the enemy's number).
+/// The custom story: whether it is spawning its enemies, the time to its next spawn, and where
+/// enemy deaths report their kills.
 /// </summary>
 [System.Serializable]
 public class CustomStoryHandler : MonoBehaviour
@@ -13,10 +12,6 @@ public class CustomStoryHandler : MonoBehaviour
 	public bool spawningCustomStory;
 	[System.NonSerialized]
 	public float spawnTimeLeft;
-	[System.NonSerialized]
-	public List<int> killsByClass = new List<int>();
-	[System.NonSerialized]
-	public List<int> killedEnemies = new List<int>();
 
 	public virtual void Awake()
 	{
@@ -31,13 +26,7 @@ public class CustomStoryHandler : MonoBehaviour
 		return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.queuedSpawns.Count > 0;
 	}
 
-	public virtual void ReportCCKill(int classType)
-	{
-		killsByClass.Add(classType);
-	}
-
-	public virtual void PlayerReportsKilling(int enemyId)
-	{
-		killedEnemies.Add(enemyId);
-	}
+	// No file shows what the story does with a kill reported by the killer's class or the enemy's number.
+	public virtual void ReportCCKill(int classType) { }
+	public virtual void PlayerReportsKilling(int enemyId) { }
 }

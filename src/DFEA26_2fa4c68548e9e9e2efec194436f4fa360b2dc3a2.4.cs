@@ -38,9 +38,6 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : UnityEngi
         DFEA26_870d469c3678452ff98be6edea128a88e5e38302(type, position, UnityEngine.Quaternion.AngleAxis(UnityEngine.Random.Range(0f, 360f), UnityEngine.Vector3.up), spawnEngine.cache_allive(), 0, false, 0f, false, false);
     }
 
-    /// <summary>
-    /// The enemy whose ragdoll is named by its number (none, -1, until one is picked).
-    /// </summary>
-    public static int victimId = -1;
-    public static bool VictimToUse(int id) { return id == victimId; }
+    // No file shows which enemy is picked as the victim whose ragdoll is used.
+    public static bool VictimToUse(int id) { return false; }
 }

@@ -71,14 +71,13 @@ public partial class Diagonal : MonoBehaviour
     }
 
     /// <summary>
-    /// The physics loop keeps the time that Update checks against, and the attack lock: the lock
-    /// is taken on the first player tracked and let go when none is tracked.
+    /// The physics loop keeps the time that Update checks against, and the encoded name of the
+    /// tracked player that TryAttack compares.
     /// </summary>
     public virtual void FixedUpdate()
     {
         startTime = Time.realtimeSinceStartup;
-        if (!targetPlayer) encodedTargetName = string.Empty;
-        else if (encodedTargetName == string.Empty) encodedTargetName = ValueGuard.Encode(targetPlayer.name);
+        if (targetPlayer) encodedTargetName = ValueGuard.Encode(targetPlayer.name);
     }
 
     /// <summary>

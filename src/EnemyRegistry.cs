@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 
 /// <summary>
-/// Scene registry of live enemies, found by the instance id of their object, and of the enemies
-/// that events ask to be defeated.
+/// Scene registry of live enemies, found by the instance id of their object, and where the enemies
+/// that events ask to be defeated are registered.
 /// </summary>
 [System.Serializable]
 public class EnemyRegistry : MonoBehaviour
@@ -21,13 +21,6 @@ public class EnemyRegistry : MonoBehaviour
 	[System.NonSerialized]
 	public static Dictionary<int, EnemyRegistration> enemiesByInstanceId = new Dictionary<int, EnemyRegistration>();
 
-	/// <summary>
-	/// Per event enemy id: event type, count still to defeat, level, elite (1 or 0), active (1 or
-	/// 0) and group size.
-	/// </summary>
-	[System.NonSerialized]
-	public static Dictionary<int, int[]> eventEnemies = new Dictionary<int, int[]>();
-
 	public virtual void Awake()
 	{
 		instance = this;
@@ -43,8 +36,6 @@ public class EnemyRegistry : MonoBehaviour
 		enemiesByInstanceId.Remove(enemy.gameObject.GetInstanceID());
 	}
 
-	public static void Register(int enemyId, int eventType, int remaining, int level, bool isElite, bool active, int group)
-	{
-		eventEnemies[enemyId] = new int[] { eventType, remaining, level, isElite ? 1 : 0, active ? 1 : 0, group };
-	}
+	// No file shows what the registry does with an event's enemy.
+	public static void Register(int enemyId, int eventType, int remaining, int level, bool isElite, bool active, int group) { }
 }

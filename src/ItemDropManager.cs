@@ -349,10 +349,8 @@ public partial class ItemDropManager : MonoBehaviour
     public static string[] itemOwners = new string[0];
     public static object[] itemData = new object[0];
     public static object[] itemExtras = new object[0];
-    // The values of the items in the database by id, and the items picked up.
+    // The values of the items in the database by id.
     public static System.Collections.Hashtable itemValues = new System.Collections.Hashtable();
-    public static System.Collections.ArrayList pickedUp = new System.Collections.ArrayList();
-    public static System.Collections.ArrayList removedIds = new System.Collections.ArrayList();
 
     /// <summary>
     /// The player owns an item he dropped or placed (an item without owner is anyone's, unless
@@ -400,10 +398,8 @@ public partial class ItemDropManager : MonoBehaviour
         PlayerList.Refresh();
     }
 
-    static void SendItemRemoved(int id)
-    {
-        removedIds.Add(id);
-    }
+    // No file shows where an item's removal is sent.
+    static void SendItemRemoved(int id) { }
 
     // A drop whose time ran out is anyone's: it leaves the database.
     static void ExpireItem(int id)
@@ -422,7 +418,6 @@ public partial class ItemDropManager : MonoBehaviour
 
     static void PickUpItem(string owner, Vector3 position, Quaternion rotation, object data, int id, bool placed, object extras)
     {
-        pickedUp.Add(data);
         if (!placed) inventoryCount++;
     }
 }

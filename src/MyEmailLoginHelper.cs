@@ -3,13 +3,11 @@ using UnityEngine;
 /// <summary>The account helper of an e-mail login: it can move the player back to the account's default channel.</summary>
 public class MyEmailLoginHelper : MonoBehaviour {
 	public static MyEmailLoginHelper instance;
-	public string defaultChannel = string.Empty;
 
 	public virtual void Awake() {
 		if (!instance) instance = this;
 	}
 
-	public virtual void getDefaultCorporation() {
-		PlayerPrefs.SetString("AUTO_CHANNEL", defaultChannel);
-	}
+	// No file shows the account's default channel or how the player is moved to it.
+	public virtual void getDefaultCorporation() { }
 }

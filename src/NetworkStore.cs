@@ -4,13 +4,12 @@ using UnityEngine;
 /// <summary>
 /// The shared table of networked objects (enemies), by network id and field key. The local owner writes
 /// its values (Set) and hands them on (Flush); values received from other users go in with SetValue and
-/// are applied when the record is committed. Each field also keeps its previous value and a checksum.
+/// are applied when the record is committed. Each field also keeps its previous value.
 /// </summary>
 public class NetworkStore {
 	static Dictionary<int, Dictionary<string, object>> local = new Dictionary<int, Dictionary<string, object>>();
 	static Dictionary<int, Dictionary<string, object>> values = new Dictionary<int, Dictionary<string, object>>();
 	static Dictionary<int, Dictionary<string, object>> previous = new Dictionary<int, Dictionary<string, object>>();
-	static Dictionary<int, Dictionary<string, object>> checksums = new Dictionary<int, Dictionary<string, object>>();
 	static Dictionary<int, GameObject> objects = new Dictionary<int, GameObject>();
 	static Dictionary<int, GameObject> pending = new Dictionary<int, GameObject>();
 	static List<int> changed = new List<int>();
@@ -62,7 +61,8 @@ public class NetworkStore {
 	public static string GetString(int id, string key) { object v = Read(values, id, key); return v == null ? null : v.ToString(); }
 	public static int GetPreviousValue(int id, string key) { return ToInt(Read(previous, id, key)); }
 	public static void SetPreviousValue(int id, string key, object value) { Row(previous, id)[key] = value; }
-	public static void SetChecksum(int id, string key, string sum) { Row(checksums, id)[key] = sum; }
+	// No file shows what a field's checksum is checked against.
+	public static void SetChecksum(int id, string key, string sum) { }
 	public static string Checksum(object value) { return ValueGuard.Checksum(value.ToString()); }
 
 	// The objects that stand for a record.
@@ -87,7 +87,6 @@ public class NetworkStore {
 		pending.Remove(id);
 		values.Remove(id);
 		previous.Remove(id);
-		checksums.Remove(id);
 	}
 	public static void Commit() { changed.Clear(); }
 

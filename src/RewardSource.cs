@@ -3,10 +3,9 @@
 /// </summary>
 public class RewardSource
 {
-	public static int baseReward = 100;
-
+	// No file shows the reward a finished run starts from.
 	public static string BaseReward()
 	{
-		return baseReward.ToString();
+		return string.Empty;
 	}
 }

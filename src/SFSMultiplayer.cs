@@ -83,26 +83,17 @@ public class SFSMultiplayer : MonoBehaviour {
 	}
 
 	public virtual void ClearInstanceList() {
-		instanceList.Clear();
 		isInLobby = false;
 		isInRoom = false;
 		instanceID = 0;
 		MPFullGameName = null;
 	}
 
-	/// <summary>The users known to share this instance, by id.</summary>
-	[NonSerialized]
-	public List<int> instanceList = new List<int>();
-
 	public User mainUserObj { get { return smartFox == null ? null : smartFox.myUser; } }
 
-	public virtual void AddToInstanceList(int userId) {
-		if (!instanceList.Contains(userId)) instanceList.Add(userId);
-	}
-
-	public virtual void RemoveFromInstanceList(int userId) {
-		instanceList.Remove(userId);
-	}
+	// No file shows what the list of users sharing this instance is read for.
+	public virtual void AddToInstanceList(int userId) { }
+	public virtual void RemoveFromInstanceList(int userId) { }
 
 	public virtual void ChatMessage(string message) {
 		if (smartFox != null) smartFox.SendPublicMessage(message);

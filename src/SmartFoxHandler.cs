@@ -468,10 +468,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		if (mySFS.callbackQueue.Count > 0) ProcessCallbacks();
 	}
 
-	/// <summary>Counts a player or object handed to this client, for the update that goes out next.</summary>
-	void processPlayer(int playerNum) {
-		playerUpdateCounts[playerNum % playerUpdateCounts.Length]++;
-	}
+	// No file shows what is done with a player or object once it is added.
+	void processPlayer(int playerNum) { }
 
 	UpdateHash CreateUpdateHash(int seed) {
 		return UpdateHash.Create(seed);

@@ -603,7 +603,7 @@ public class EnemiesTests {
         var cry = tags.AddComponent<AudioSource>();
         cry.clip = new AudioClip();
         cry.pitch = 1.2f;
-        var story = new GameObject("story").AddComponent<CustomStoryHandler>();
+        new GameObject("story").AddComponent<CustomStoryHandler>();
         Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
         Spawns.rushSize = 4;
         var none = new Dictionary<string, string>();
@@ -623,13 +623,11 @@ public class EnemiesTests {
             Assert.True(voice.isPlaying);
             Assert.Same(cry.clip, voice.clip);
             Assert.Equal(1.2f, voice.pitch);
-            Assert.Equal(new List<int> { 9 }, story.killedEnemies);
 
             // A dead enemy takes no further hit and dies only once.
             stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
             Assert.Equal(0f, ValueGuard.Read(stats.currentHealth), 3);
             Assert.Equal(3, Spawns.rushSize);
-            Assert.Single(story.killedEnemies);
         } finally {
             Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
         }
