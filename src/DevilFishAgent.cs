@@ -73,14 +73,13 @@ public partial class DevilFishAgent : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The physics loop keeps the heartbeat that Update checks, and the attack lock: the lock is
-	/// taken on the first player tracked and let go when none is tracked.
+	/// The physics loop keeps the heartbeat that Update checks, and the encoded name of the
+	/// tracked player that the attack compares.
 	/// </summary>
 	public virtual void FixedUpdate()
 	{
 		heartbeatTime = Time.realtimeSinceStartup;
-		if (!targetPlayer) targetKey = string.Empty;
-		else if (targetKey == string.Empty) targetKey = SecureValue.Encode(targetPlayer.name);
+		if (targetPlayer) targetKey = SecureValue.Encode(targetPlayer.name);
 	}
 
 	/// <summary>

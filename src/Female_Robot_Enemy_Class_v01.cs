@@ -40,12 +40,11 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The attack lock is taken on the first player tracked and let go when none is tracked.
+	/// Keeps the encoded name of the tracked player that the attack compares.
 	/// </summary>
 	public virtual void FixedUpdate()
 	{
-		if (!targetPlayer) targetNameHash = string.Empty;
-		else if (targetNameHash == string.Empty) targetNameHash = ValueCodec.Encode(targetPlayer.name);
+		if (targetPlayer) targetNameHash = ValueCodec.Encode(targetPlayer.name);
 	}
 
 	/// <summary>

@@ -44,12 +44,11 @@ public partial class boss_bruiser : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The attack lock is taken on the first player tracked and let go when none is tracked.
+	/// Keeps the encoded name of the tracked player that the attack compares.
 	/// </summary>
 	public virtual void FixedUpdate()
 	{
-		if (!targetPlayer) targetNameKey = string.Empty;
-		else if (targetNameKey == string.Empty) targetNameKey = ValueGuard.Encode(targetPlayer.name);
+		if (targetPlayer) targetNameKey = ValueGuard.Encode(targetPlayer.name);
 	}
 
 	/// <summary>
