@@ -198,7 +198,7 @@ public class EnemiesTests {
         var slot = new GameObject("spawn slot");
         Spawner.slotObjects[0] = slot;
         Spawner.slotActive[0] = true;
-        Spawner.rushSize = 5;
+        Spawns.rushSize = 5;
 
         WaveManager.ReceiveDamage(600, false, 0, 0, "zombie");
         Assert.True(barricade.isBarricaded);
@@ -207,12 +207,13 @@ public class EnemiesTests {
 
         // A barricade is down, so nothing of the wave is cleared.
         WaveManager.CheckWave();
-        Assert.Equal(5, Spawner.rushSize);
+        Assert.Equal(5, Spawns.rushSize);
         Assert.True(slot.activeSelf);
 
         barricade.isBarricaded = true;
+        // The wave's end clears the enemy rush, which the reinforcement checks and the state packet read.
         WaveManager.CheckWave();
-        Assert.Equal(0, Spawner.rushSize);
+        Assert.Equal(0, Spawns.rushSize);
         Assert.False(slot.activeSelf);
         Assert.False(Spawner.slotActive[0]);
     }
