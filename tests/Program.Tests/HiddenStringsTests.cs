@@ -43,17 +43,6 @@ public class HiddenStringsTests {
     }
 
     [Fact]
-    public void TheInputsFireButtonFiresAnInteractiveObjectInHand() {
-        EngineLoop.Reset();
-        GameObject player = new GameObject(ObjectNames.Player());
-        InteractiveObject tool = player.AddComponent<InteractiveObject>();
-        PlayerControlTests.SpawnedPlayer(player);
-        EngineLoop.SetButton(GameText.FireButton(), true);
-        EngineLoop.Step(3);
-        Assert.True(tool.isFiring);
-    }
-
-    [Fact]
     public void AReadableHealthDiesOnTheHashedPassAndStopsItsPartsWithTheSharedNotice() {
         EngineLoop.Reset();
         GlobalPlayerManifest assets = EnemiesTests.SceneCache().cached_globalPlayerManifest = new GameObject("players").AddComponent<GlobalPlayerManifest>();

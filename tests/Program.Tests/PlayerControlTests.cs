@@ -81,35 +81,6 @@ public class PlayerControlTests
 		Assert.Equal(0f, camera.transform.position.z, 2);
 	}
 
-	// The spawned player as the scene holds it: its body with the mover (made with the scene's object
-	// cache, inactive so its own lookups do not run), the stats and the input controller; the cache
-	// with the main camera, the settings, and the security checker that the secure store's
-	// environment check looks for (with its flag set, so tests begin behind that check).
-	internal static GameObject SpawnedPlayer(GameObject player = null)
-	{
-		player = player ?? new GameObject(ObjectNames.Player());
-		MovementBody(player);
-		GlobalObjectCache cache = GlobalObjectCache.instance;
-		var camera = new GameObject("camera");
-		camera.tag = "MainCamera";
-		cache.cached_mainCamera = camera.AddComponent<Camera>();
-		new GameObject("settings").AddComponent<GameSettings>();
-		cache.cached_securityChecker = new GameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df());
-		SecureValueStore.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(), 1);
-		SecureValueStore.SetValue(GameText.QuitPrefKey(), 0);
-		cache.cached_player0 = player;
-		player.AddComponent<PlayerStats>();
-		player.AddComponent<FPSInputController>();
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
-		GameState.playerDead = GameState.countdownActive = 0;
-		MPMenu.inGameMenuOpen = 0;
-		HUD.hasQuit = false;
-		RunData.finished[0] = false;
-		Progress.stage = 0;
-		WorldState.inCombat = false;
-		return player;
-	}
-
 	// The scene's player as the start builds it, once the launcher's login has spawned it (no game
 	// server answers at the page's address).
 	internal static GameObject ScenePlayer()
@@ -139,7 +110,7 @@ public class PlayerControlTests
 	[Fact]
 	public void KeysWalkTheSpawnedPlayerAndWorkTheWeaponInHand()
 	{
-		GameObject player = SpawnedPlayer();
+		GameObject player = ScenePlayer();
 		WeaponController weapons = player.GetComponent<WeaponController>();
 		EngineLoop.SetAxis(GameText.HorizontalAxis(), 1);
 		EngineLoop.SetButton(GameText.FireButton(), true);
@@ -161,19 +132,20 @@ public class PlayerControlTests
 	[Fact]
 	public void AutosaveSealsTheSaveSlotEveryTenSecondsInPlay()
 	{
-		SecurePrefs.OpenSlot("autosave");
-		SpawnedPlayer();
-		// A write that leaves the slot's hash behind: a verified read now would wipe the slot.
+		ScenePlayer();
+		// The start's guard checks the slot's hash every 5.5 s and the autosave seals it every 10 s: a write
+		// after the guard's first check that leaves the hash behind (a verified read now would wipe the slot),
+		// then past the autosave but short of the guard's next check.
+		EngineLoop.Step(250);
 		SecurePrefs.Set(SaveKeys.Key02(), 7, false);
-		EngineLoop.Step(510);
+		EngineLoop.Step(150);
 		Assert.Equal(7, SecurePrefs.GetInt(SaveKeys.Key02(), true));
-		SecurePrefs.OpenSlot(SaveKeys.Empty());
 	}
 
 	[Fact]
 	public void TheWheelStepsThroughTheThreeWeaponsAndWrapsAround()
 	{
-		WeaponController weapons = SpawnedPlayer().GetComponent<WeaponController>();
+		WeaponController weapons = ScenePlayer().GetComponent<WeaponController>();
 		EngineLoop.SetAxis(GameText.ScrollAxis(), -1);
 		EngineLoop.Step(2);
 		Assert.Equal(2, weapons.currentSlot);
@@ -186,7 +158,7 @@ public class PlayerControlTests
 	[Fact]
 	public void TheFullScreenKeyTogglesOncePerPress()
 	{
-		SpawnedPlayer();
+		ScenePlayer();
 		Screen.fullScreen = false;
 		EngineLoop.SetButton(GameText.FullscreenButton(), true);
 		EngineLoop.Step(5);
@@ -201,23 +173,25 @@ public class PlayerControlTests
 	[Fact]
 	public void NoInputReachesThePlayerBeforeItSpawnedOrWithTheMenuOpen()
 	{
-		GameObject player = SpawnedPlayer();
+		GameObject player = ScenePlayer();
+		Vector3 start = player.transform.position;
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
 		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
 		EngineLoop.Step(10);
-		Assert.Equal(Vector3.zero, player.transform.position);
+		Assert.Equal(start, player.transform.position);
 
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
 		EngineLoop.SetButton(GameText.MenuButton(), true);
 		EngineLoop.Step(10);
 		Assert.Equal(1, HUD.menuState);
-		Assert.Equal(Vector3.zero, player.transform.position);
+		Assert.Equal(start, player.transform.position);
 	}
 
 	[Fact]
 	public void ShiftAndQuitCountFiveSecondsThenEndTheRunAndPinThePlayer()
 	{
-		GameObject player = SpawnedPlayer();
+		GameObject player = ScenePlayer();
+		Vector3 start = player.transform.position;
 		EngineLoop.SetButton(GameText.QuitButton(), true);
 		EngineLoop.SetKey(KeyCode.LeftShift, true);
 		EngineLoop.Step(2);
@@ -234,13 +208,13 @@ public class PlayerControlTests
 
 		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
 		EngineLoop.Step(10);
-		Assert.Equal(Vector3.zero, player.transform.position);
+		Assert.Equal(start, player.transform.position);
 	}
 
 	[Fact]
 	public void ATravelPressCancelsTheRunningCountdown()
 	{
-		SpawnedPlayer();
+		ScenePlayer();
 		EngineLoop.SetButton(GameText.RespawnButton(), true);
 		EngineLoop.Step(2);
 		EngineLoop.SetButton(GameText.RespawnButton(), false);
@@ -254,7 +228,7 @@ public class PlayerControlTests
 	[Fact]
 	public void NoCountdownStartsInCombatFromStageThree()
 	{
-		SpawnedPlayer();
+		ScenePlayer();
 		Progress.stage = 3;
 		WorldState.inCombat = true;
 		EngineLoop.SetButton(GameText.RespawnButton(), true);
@@ -542,7 +516,7 @@ public class PlayerControlTests
 	[Fact]
 	public void AfterTravelThePlayerIsParkedOutOfViewThenSetOnTheExitItCameBy()
 	{
-		GameObject player = SpawnedPlayer();
+		GameObject player = ScenePlayer();
 		player.transform.position = new Vector3(5, 1, 5);
 		ExitTrigger exit = new GameObject("exit").AddComponent<ExitTrigger>();
 		exit.exitNum = 3;
