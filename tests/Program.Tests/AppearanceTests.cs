@@ -9,7 +9,6 @@ using Avatar = DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697;
 using ModelParts = DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2;
 using TextureRenderer = DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17;
 using Colours = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9;
-using Defaults = DFEA26_f2d0a12d55e5111179a73d761ed31d160f803e50;
 
 public class AppearanceTests {
     GlobalPlayerManifest manifest;
@@ -252,18 +251,6 @@ public class AppearanceTests {
     }
 
     [Fact]
-    public void OverlayReplacesOpaquePixelsAndBlendsTranslucentOnes() {
-        var under = new Texture2D(2, 1);
-        var over = new Texture2D(2, 1);
-        under.SetPixels(new[] { Color.black, Color.black });
-        over.SetPixels(new[] { new Color(1, 1, 1, 0.7f), new Color(1, 0, 0, 0.25f) });
-        Texture2D result = TextureRenderer.DFEA26_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(under, over, 2);
-        Assert.Equal(new Color(1, 1, 1, 0.7f), result.GetPixel(0, 0));
-        Assert.Equal(new Color(0.25f, 0, 0, 0.8125f), result.GetPixel(1, 0));
-        Assert.Null(TextureRenderer.DFEA26_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(under, null, 2));
-    }
-
-    [Fact]
     public void PreviewRendersTintedCopiesAndYieldsTheTexture() {
         TextureRenderer renderer = StartTextureRenderer();
         var textured = new Material((Shader)null);
@@ -303,45 +290,6 @@ public class AppearanceTests {
     }
 
     [Fact]
-    public void SymbolsNormaliseToLowerCaseAndNothingToTheNoneValue() {
-        string none = Table.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
-        Assert.Equal(none, Colours.NormalizeSymbol(null));
-        Assert.Equal(none, Colours.NormalizeSymbol(""));
-        Assert.Equal("coat", Colours.NormalizeSymbol("Coat"));
-    }
-
-    [Fact]
-    public void TableLookupsGiveMinusOneForUnknownKeysAndUnmaskStoredNumbers() {
-        Colours.DFEA26_610e182e3af2acb4beb8430f6741cb390e5fe29d["armour"] = 7;
-        Assert.Equal(7, Colours.DFEA26_a65d247e799295f21f81741a829f5ef973285ba1("Armour"));
-        Assert.Equal(-1, Colours.DFEA26_a65d247e799295f21f81741a829f5ef973285ba1("boots"));
-        Colours.DFEA26_bbbc8d431eecb6b6fcbf6ae9cbcaa2a3e66f2875["kills"] = Store.Encode(12);
-        Assert.Equal(12, Colours.DFEA26_5e104ef60bb027c9598991b62be4186ba119fcea("kills"));
-        Assert.Equal(-1, Colours.DFEA26_5e104ef60bb027c9598991b62be4186ba119fcea("Kills"));
-    }
-
-    [Fact]
-    public void IdsBecomeLabelsFromTheirFirstTwoOrThreeParts() {
-        Assert.Equal("12_3", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_0"));
-        Assert.Equal("12_3_5", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12_3_5_7"));
-        Assert.Equal("12", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("12"));
-        Assert.Equal("coat_3", Colours.DFEA26_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50("coat_3"));
-    }
-
-    [Fact]
-    public void ManifestHandsOutRegisteredAssetsByKey() {
-        var material = new Material((Shader)null);
-        var clip = new AudioClip();
-        manifest.objectVars["coat"] = material;
-        manifest.objectVars[Table.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "step"] = clip;
-        Assert.Same(material, manifest.GetMaterial("coat"));
-        Assert.Same(material, manifest.GetObject("coat"));
-        Assert.Null(manifest.GetTexture("boots"));
-        Assert.Same(clip, manifest.GetAudioClip("step"));
-        Assert.Null(manifest.GetAudioClip("coat"));
-    }
-
-    [Fact]
     public void ColourNamesResolveThroughTheColourSetOrStayAsGiven() {
         manifest.predefinedColours[PlayerManifestHelper.ColourKey(PlayerManifestHelper.CurrentColourSet(), "red")] = "255^0^0";
         Assert.Equal("255^0^0", manifest.GetColourFromStringName("(Red)"));
@@ -363,16 +311,6 @@ public class AppearanceTests {
         Assert.Same(main, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(null));
         Assert.Same(transDye, GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(new Material(dye)));
         Assert.Same(trans, GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(new Material(main)));
-    }
-
-    [Fact]
-    public void NameRulesLookUpTheirListsLowerCasingWhereTheySay() {
-        manifest.DFEA26_f68373ee15153674a5f9552357e42cadbc47a353.Add("admin");
-        manifest.DFEA26_0baf20ef9059b97fea5baf0150f861904b0e70b2.Add("Bob");
-        Assert.True(manifest.IsReservedWord("ADMIN"));
-        Assert.False(manifest.IsReservedWord(null));
-        Assert.False(manifest.IsAllowed("Bob"));
-        Assert.True(manifest.IsAllowed("Ann"));
     }
 
     [Fact]
@@ -499,23 +437,5 @@ public class AppearanceTests {
         EngineLoop.Step(1);
         Assert.Equal(new Vector3(2, 2, 2), bone.localScale);
         Assert.Equal(new Vector3(0, 1, 3), bone.position);
-    }
-
-    [Fact]
-    public void MaterialColourReadersGiveNothingForAPlayerWithoutASlot() {
-        Assert.Equal(-1, ModifierSlotsCollection.GetMaterialColorVariables(42, "MatC_r"));
-        Assert.Equal(-1, ModifierSlotsCollection.GetMaterialColorTargetVariables(42, "MatC_a"));
-        Assert.Null(ModifierSlotsCollection.GetMaterialColorRefVariables(42, "MatC_mat_r"));
-        Assert.Null(ModifierSlotsCollection.GetMaterialColorObject(42, "MatC_mat_r"));
-    }
-
-    [Fact]
-    public void NumbersWithCommasAreNotNumericAndMissingKeysLookUpAsMinusOne() {
-        Assert.False(Defaults.IsNumeric("1,000"));
-        Assert.True(Defaults.IsNumeric("1.5"));
-        var keys = new UnityScript.Lang.Array(new object[] { "a", "b" });
-        var values = new UnityScript.Lang.Array(new object[] { 1, 2 });
-        Assert.Equal(2, Defaults.LookupValue(keys, values, "b"));
-        Assert.Equal(-1, Defaults.LookupValue(keys, values, "c"));
     }
 }

@@ -357,31 +357,10 @@ public class LocationsTests
 	[Fact]
 	public void TravelToAStairPlacesThePlayerBesideItFacingItsWay()
 	{
-		// The loading object with its pieces, the main camera (its sound and angle mover as the scene gives them)
-		// and the player as its prefab holds it: its voices, body, handler, weapons, movement and look.
-		GameObjectCache();
-		GameObject loading = new GameObject("loading");
-		loading.AddComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>();
-		GlobalObjectCache.instance.cached_loadingObject = loading.AddComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>();
-		GameObject cameraObject = new GameObject("camera");
-		cameraObject.SetActive(false);
-		MainCamera camera = GlobalObjectCache.instance.cached_mainCameraComponent = cameraObject.AddComponent<MainCamera>();
-		camera.enviromentSound = new GameObject("sound", typeof(AudioSource), typeof(Light));
-		camera.angleMover = new GameObject("angle mover").transform;
-		cameraObject.SetActive(true);
-		GameObject player = new GameObject(ObjectNames.Player());
-		player.SetActive(false);
-		foreach (string voice in new[] { Table.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), Table.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf(), StringTable.globalManagerName() })
-			new GameObject(voice, typeof(AudioSource)).transform.parent = player.transform;
-		Rigidbody body = player.AddComponent<Rigidbody>();
-		player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		player.AddComponent<WeaponController>();
-		var look = player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-		look.playerDirectionObject = new GameObject("direction").transform;
-		look.playerMathObject = new GameObject("math").transform;
-		player.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-		player.SetActive(true);
-		GlobalObjectCache.instance.cached_player0 = player;
+		// The scene's player, loading object and main camera, as the start builds them.
+		GameObject player = Player(Vector3.zero);
+		Rigidbody body = player.GetComponent<Rigidbody>();
+		var look = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
 		GameObject stairObject = new GameObject("stair");
 		stairObject.transform.position = new Vector3(50, 3, 70);
 		StairTrigger stair = stairObject.AddComponent<StairTrigger>();
