@@ -185,15 +185,30 @@ public static class HostProgram {
         BuildEffectPrefabs();
     }
 
-    /// <summary>The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).</summary>
+    /// <summary>
+    /// The exterior manifest's prefabs and prefab pools, which its scene would fill: a blank prefab each (a bare object with a renderer).
+    /// A seasonal box, whose copies the event-box placement turns on and marks through the search spot it finds among their children,
+    /// also holds that spot (body, trigger, search component); it stays inactive, as the placement switches its copies on itself
+    /// and the cell's clear destroys every live search spot.
+    /// </summary>
     static void ExteriorPrefabs() {
         Type manifest = Code.GetType("GlobalExteriorManifest");
         if (manifest == null) return;
         Component c = GameObject.Find(Name("ObjectNames.GlobalExteriorManifest")).GetComponent(manifest);
         foreach (FieldInfo f in manifest.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-            if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
+            if (f.Name.EndsWith("_seasonalBox")) f.SetValue(c, SeasonalBox(f.Name));
+            else if (f.FieldType == typeof(GameObject)) f.SetValue(c, ActivePrefab(f.Name));
             else if (f.FieldType == typeof(GameObject[])) f.SetValue(c, new[] { ActivePrefab(f.Name) });
         }
+    }
+
+    static GameObject SeasonalBox(string name) {
+        GameObject box = Prefab(name, typeof(MeshRenderer));
+        GameObject spot = Child(box, "searchSpot");
+        spot.AddComponent<Rigidbody>().isKinematic = true;
+        spot.AddComponent<BoxCollider>().isTrigger = true;
+        spot.AddComponent(Code.GetType("DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87"));
+        return box;
     }
 
     static GameObject ActivePrefab(string name) {

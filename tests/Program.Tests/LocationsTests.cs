@@ -330,31 +330,6 @@ public class LocationsTests
 	}
 
 	[Fact]
-	public void EventBoxesAreTurnedOnFromASeasonalPoolUpToTheStoredCount()
-	{
-		GameObjectCache();
-		GlobalExteriorManifest manifest = GlobalObjectCache.instance.cached_globalExteriorManifest = new GameObject("exteriors").AddComponent<GlobalExteriorManifest>();
-		GameObject prefab = Box(Vector3.zero).transform.parent.gameObject;
-		prefab.SetActive(false);
-		manifest.seasonalBoxes["season"] = prefab;
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), "season");
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
-		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
-		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a events = new GameObject("loading").AddComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a>();
-
-		events.StartCoroutine(events.DFEA26_f88779b7193d4f645aaae9c3796a0788c6307042());
-		EngineLoop.Step(4);
-
-		Assert.Equal(3, events.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
-		Assert.True(events.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchBox>().eventBox));
-		Assert.Equal(3f, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0);
-		// Only they are on; of the 700 copies, the first 41 are kept off as spares unless picked.
-		Assert.Equal(3, Object.FindObjectsOfType<SearchBox>().Length);
-		Assert.InRange(events.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count, 38, 41);
-		Assert.True(events.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.TrueForAll(spare => !spare.activeSelf));
-	}
-
-	[Fact]
 	public void TravelToAStairPlacesThePlayerBesideItFacingItsWay()
 	{
 		// The scene's player, loading object and main camera, as the start builds them.

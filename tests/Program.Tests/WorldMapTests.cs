@@ -75,16 +75,8 @@ public class WorldMapTests
 		Loader loading = Start();
 		Cell();
 		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
-		// The season's box (a crate with its search spot), the stored season and count, and the boxes switched on.
-		GameObject crate = new GameObject("crate");
-		GameObject spot = new GameObject("spot");
-		spot.transform.parent = crate.transform;
-		spot.AddComponent<Rigidbody>().isKinematic = true;
-		spot.AddComponent<BoxCollider>().isTrigger = true;
-		spot.AddComponent<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-		crate.SetActive(false);
-		GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes["season"] = crate;
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), "season");
+		// The stored season (one of the manifest's, whose box the start gives) and count, and the boxes switched on.
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
 		Map.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
 
