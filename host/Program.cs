@@ -307,8 +307,8 @@ public static class HostProgram {
     /// <summary>
     /// A player's body, tagged as the player, with the parts above and what the prefab gives them
     /// blank: the children found by name (with a sound source), a blank child for each scene
-    /// reference the parts leave unset (turning helpers, lights, nozzles, animation bones, the
-    /// lobby and story state), and the base body model registered under the looks' own key.
+    /// reference the parts leave unset (turning helpers, lights, nozzles, animation bones, sounds such as
+    /// the empty-energy one, the lobby and story state), and the base body model registered under the looks' own key.
     /// </summary>
     static GameObject PlayerBody(string name) {
         var body = new GameObject(name);
@@ -325,7 +325,7 @@ public static class HostProgram {
                 if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || f.GetValue(c) as UnityEngine.Object != null || f.FieldType.Name == "DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0") continue;
                 if (f.FieldType == typeof(GameObject)) f.SetValue(c, Child(body, f.Name));
                 else if (f.FieldType == typeof(Transform)) f.SetValue(c, Child(body, f.Name).transform);
-                else if (f.FieldType == typeof(Animation) || f.FieldType.Assembly == Code && typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Child(body, f.Name).AddComponent(f.FieldType));
+                else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(AudioSource) || f.FieldType.Assembly == Code && typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Child(body, f.Name).AddComponent(f.FieldType));
             }
         }
         // The handler's light, which the graphics tiers cast shadows with or not.

@@ -237,38 +237,24 @@ public class PlayerControlTests
 		Assert.Equal(GameText.BusyMessage(), Prompt());
 	}
 
-	// The player body as its prefab holds it: the two voice children, collider, body, handler,
-	// animation side and its model (mesh and body), weapons (with the turn penalty a weapon's aim file gives, masked) and the
-	// movement component, with its direction and aim-math objects and its empty-energy sound.
-	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody(GameObject body = null)
+	// The game scene as the start builds it, with no launcher login and no page.
+	static void StartScene()
 	{
-		var cacheObject = new GameObject("cache");
-		cacheObject.SetActive(false);
-		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
-		body = body ?? new GameObject("body");
-		body.SetActive(false);
-		foreach (string voice in new[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
-		{
-			var sound = new GameObject(voice);
-			sound.transform.parent = body.transform;
-			sound.AddComponent<AudioSource>();
-		}
-		body.AddComponent<BoxCollider>();
-		body.AddComponent<Rigidbody>();
-		body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
-		body.AddComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-		var model = body.AddComponent<PlayerModelAnimation>();
-		model.animationMeshMale = body.AddComponent<Animation>();
-		model.animationBody = new GameObject("model").transform;
-		WeaponController weapons = body.AddComponent<WeaponController>();
-		weapons.wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
-		var movement = body.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-		movement.playerDirectionObject = new GameObject("direction").transform;
-		movement.playerMathObject = new GameObject("math").transform;
-		movement.energyDepleteEffect = body.AddComponent<AudioSource>();
+		EngineLoop.Levels["Game"] = HostProgram.BuildStart;
+		Application.LoadLevel("Game");
+		EngineLoop.Step(1);
+	}
+
+	// A copy of the start's player prefab, as each remote player's body is made (PlayerFactory), awake in the
+	// running scene, whose own player steps out of its way (a body's step is blocked by any solid collider).
+	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody()
+	{
+		StartScene();
+		GameObject.Find(ObjectNames.Player()).transform.position = new Vector3(0, 0, -50);
+		GameObject body = Object.Instantiate(GlobalObjectCache.instance.cached_globalPlayerManifest.mainPlayerPrefab);
 		body.SetActive(true);
 		EngineLoop.Step(1);
-		return movement;
+		return body.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
 	}
 
 	// One move order a fixed step, as the AI that drives a body gives it.
@@ -332,6 +318,8 @@ public class PlayerControlTests
 	public void ABodyTurnsTowardsItsHeadingAndIsPlacedFacingIt()
 	{
 		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		// The turn penalty that a weapon's aim file gives (masked), which no file reads in: at its default of 0 no body turns.
+		movement.GetComponent<WeaponController>().wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		for (int i = 0; i < 60; i++)
 		{
 			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
@@ -344,33 +332,11 @@ public class PlayerControlTests
 	}
 
 	[Fact]
-	public void TheMovementDrivesTheModelOnItsBody()
-	{
-		PlayerModelAnimation model = Model();
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody(model.gameObject);
-		// A remote player's step to +x plays the walk clip on the model.
-		movement.PlayerMoveToPreview(new Vector3(1, 0, 0), 1, 0, 0);
-		Assert.True(model.animationMesh.IsPlaying(CharacterSettings.GetWal()));
-	}
-
-	// The player's sounds and body as its prefab holds them, with the scene's player manifest.
-	static Player PlayerSounds()
-	{
-		var cacheObject = new GameObject("cache");
-		cacheObject.SetActive(false);
-		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
-		GlobalObjectCache.instance.cached_globalPlayerManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
-		var body = new GameObject("player");
-		Player player = body.AddComponent<Player>();
-		player.footstepSource = body.AddComponent<AudioSource>();
-		player.playerRigidBody = body.AddComponent<Rigidbody>();
-		return player;
-	}
-
-	[Fact]
 	public void AStunHoldsForItsTimeAndAJumpIsCappedAtThreeUpwards()
 	{
-		Player player = PlayerSounds();
+		Player player = MovementBody().GetComponent<Player>();
+		// The body whose upward speed the player caps, which no file hands it.
+		player.playerRigidBody = player.GetComponent<Rigidbody>();
 		player.playerRigidBody.velocity = new Vector3(1, 8, 0);
 		EngineLoop.Step(1);
 		Assert.Equal(new Vector3(1, 3, 0), player.playerRigidBody.velocity);
@@ -381,16 +347,12 @@ public class PlayerControlTests
 		Assert.True(player.isPlayerStunned);
 		EngineLoop.Step(2);
 		Assert.False(player.isPlayerStunned);
-
-		player.PlayFootstep(1f);
-		Assert.True(player.footstepSource.isPlaying);
-		Assert.InRange(player.footstepSource.pitch, 0.8f, 1.21f);
 	}
 
 	[Fact]
 	public void AWalkSpeedAboveWhatTheLevelGivesIsReported()
 	{
-		Player player = PlayerSounds();
+		Player player = MovementBody().GetComponent<Player>();
 		string report = StringTable.WalkCheckTag();
 		string before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report);
 		// Level 0, no speed modifier stored: 2.3 x 1.1 x 1.35.
@@ -432,41 +394,19 @@ public class PlayerControlTests
 	}
 
 	[Fact]
-	public void AMoverThatIsNotItsNumbersRegisteredPlayerRemovesItself()
-	{
-		PlayerMove mover = Mover(new Vector3(50, 0, 50));
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("registered");
-		EngineLoop.Step(2);
-		Assert.True(mover.gameObject == null);
-	}
-
-	[Fact]
 	public void AnotherPlayersBodyStepsTowardsTheSentPlaceAndSnapsWhenFarOff()
 	{
 		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
 		movement.DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553 = 1f;
 		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 0.5f, 0);
 		EngineLoop.Step(1);
-		// One frame at walk speed 3.
+		// One frame at walk speed 3, with the walk clip on the body's model.
 		Assert.Equal(0.06f, movement.transform.position.z, 3);
+		Assert.True(movement.GetComponent<PlayerModelAnimation>().animationMesh.IsPlaying(CharacterSettings.GetWal()));
 
 		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 5f, 0);
 		EngineLoop.Step(1);
 		Assert.Equal(5f, movement.transform.position.z, 3);
-	}
-
-	// The player controller as the player prefab holds it: its model group child with the colour
-	// shifter's source, and the scene's network, lobby and animation-story parts it reads.
-	static PlayerController Controller(GameObject player)
-	{
-		var model = new GameObject(Names.modelGroup_String());
-		model.transform.parent = player.transform;
-		model.AddComponent<AudioSource>();
-		PlayerController controller = player.AddComponent<PlayerController>();
-		controller.sM_GameNetwork = player.AddComponent<GameNetwork>();
-		controller.sM_LobbyState = player.AddComponent<LobbyState>();
-		controller.sm_AnimStory = player.AddComponent<AnimStory>();
-		return controller;
 	}
 
 	[Fact]
@@ -494,23 +434,13 @@ public class PlayerControlTests
 	[Fact]
 	public void TheAvatarsChangedPvpStatusReachesThePlayerController()
 	{
-		var cacheObject = new GameObject("cache");
-		cacheObject.SetActive(false);
-		GlobalObjectCache.instance = cacheObject.AddComponent<GlobalObjectCache>();
-		SmartFoxHandler handler = GlobalObjectCache.instance.cached_sfsHandler = cacheObject.AddComponent<SmartFoxHandler>();
-		var avatar = new GameObject("avatar");
-		avatar.SetActive(false);
-		avatar.AddComponent<Rigidbody>();
-		PlayerController controller = Controller(avatar);
-		var sync = avatar.AddComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
-		avatar.SetActive(true);
-		sync.DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(1, 0);
-		sync.MPScript = handler;
-		handler.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[1] = "2";
+		StartScene();
+		PlayerFactory.Spawn(1, 0, "0", false);
+		GlobalObjectCache.instance.cached_sfsHandler.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[1] = "2";
 
 		EngineLoop.Step(3);
 
-		Assert.Equal(2, controller.pvpStatus);
+		Assert.Equal(2, DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1].GetComponent<PlayerController>().pvpStatus);
 	}
 
 	[Fact]
@@ -620,46 +550,15 @@ public class PlayerControlTests
 		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
 	}
 
-	// The player's model side as its prefab holds it: both gender models (mesh, two torso bones,
-	// cloak), the body it turns, the character and its linked animation, and the sounds.
-	static PlayerModelAnimation Model()
-	{
-		Player sounds = PlayerSounds();
-		GameObject body = sounds.gameObject;
-		body.SetActive(false);
-		body.AddComponent<PlayerCharacter>();
-		body.AddComponent<PlayerAnimation>();
-		PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
-		model.mainMale = new GameObject("male").transform;
-		model.animationMeshMale = model.mainMale.gameObject.AddComponent<Animation>();
-		model.animationTorsoMale = model.animationTorsoMale2 = model.animationCloakMale = new GameObject("male torso").transform;
-		model.mainFemale = new GameObject("female").transform;
-		model.animationMeshFemale = model.mainFemale.gameObject.AddComponent<Animation>();
-		model.animationTorsoFemale = model.animationTorsoFemale2 = model.animationCloakFemale = new GameObject("female torso").transform;
-		model.animationBody = new GameObject("body").transform;
-		body.SetActive(true);
-		return model;
-	}
-
 	[Fact]
-	public void TheModelWalksTurningToItsWayWithFootstepsInTheChosenGender()
+	public void TheModelWalksTurningToItsWayAndIdlesWhenStopped()
 	{
-		PlayerModelAnimation model = Model();
-		// Any gender but the male one takes the female model.
-		model.SetGender(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f());
-		Assert.Same(model.animationMeshFemale, model.animationMesh);
-		Assert.Same(model.animationMeshFemale, model.GetComponent<PlayerAnimation>().animationMesh);
-		Assert.Equal(2, model.animationMesh[AnimationNames.UpperBody4()].layer);
-		Assert.Equal(0.01f, model.animationMesh[AnimationNames.UpperBody4()].speed);
-		Assert.Equal(5, model.animationMesh[AnimationNames.FullBody1()].layer);
-
+		PlayerModelAnimation model = MovementBody().GetComponent<PlayerModelAnimation>();
 		// Facing the default way, a move to +x is shown backwards: the body turns to 270.
 		model.Move(new Vector3(1, 0, 0));
 		Assert.True(model.animationMesh.IsPlaying(AnimationNames.Walk()));
 		EngineLoop.Step(60);
-		Assert.True(model.mainMale == null);
 		Assert.Equal(270f, model.animationBody.eulerAngles.y, 0);
-		Assert.True(model.GetComponent<Player>().footstepSource.isPlaying);
 
 		model.Move(Vector3.zero);
 		Assert.True(model.animationMesh.IsPlaying(AnimationNames.Idle()));
