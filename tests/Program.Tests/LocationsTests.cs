@@ -282,29 +282,6 @@ public class LocationsTests
 	}
 
 	[Fact]
-	public void AProceduralFloorTurnsOnEventBoxesUpToTheStoredMaximum()
-	{
-		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
-		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
-		TriggerProceduralFloor_Script.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(RTEffects.MaxEventFloorsKey(), "floors");
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(RTEffects.MaxEventBoxesKey(), 2);
-		TriggerProceduralFloor_Script floor = new GameObject("loading").AddComponent<TriggerProceduralFloor_Script>();
-		for (int i = 0; i < 3; i++)
-		{
-			SearchBox box = Box(new Vector3(10 * i, 0, 0));
-			box.transform.parent.gameObject.SetActive(false);
-			floor.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Add(box.transform.parent.gameObject);
-		}
-
-		Assert.Equal(2, floor.HandleRandomEventBoxes());
-		Assert.Equal(2, floor.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
-		Assert.True(floor.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchBox>().eventBox));
-		// The maximum is reached: a second call turns on none.
-		Assert.Equal(0, floor.HandleRandomEventBoxes());
-	}
-
-	[Fact]
 	public void InSinglePlayerAnOutpostDoorShutsThePlayerInAtOnce()
 	{
 		GameObjectCache();

@@ -86,6 +86,11 @@ public class WorldMapTests
 		Assert.Equal(3, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
 		Assert.True(loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>().eventBox));
 		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+		// The top-up turns on the pool's hidden boxes up to a raised count, and none once it is reached.
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
+		Assert.Equal(2, loading.DFEA26_4695ce1203a8621bb48a4fa334002df101842088());
+		Assert.Equal(0, loading.DFEA26_4695ce1203a8621bb48a4fa334002df101842088());
+		Assert.Equal(5, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
 	}
 
 	[Fact]
