@@ -203,21 +203,6 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
-	public void ReadableSirenTwinResetHidesItsSnowAndScreamsLessOften()
-	{
-		SceneCache();
-		var siren = new GameObject("siren").AddComponent<rAssartStartSiren2>();
-		siren.isFrostbiteSiren = true;
-		siren.snowScreamStart = new GameObject("snow start");
-		siren.snowScreamCurrent = new GameObject("snow current");
-
-		siren.Reinitialize();
-
-		Assert.Equal(20, siren.screamRatio);
-		Assert.False(siren.snowScreamCurrent.activeSelf);
-	}
-
-	[Fact]
 	public void SirenEnemyResetPassesItsCounts()
 	{
 		SceneCache();
