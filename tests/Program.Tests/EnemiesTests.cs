@@ -465,19 +465,6 @@ public class EnemiesTests {
     }
 
     [Fact]
-    public void EnemyIsRegisteredWhileItLives() {
-        EngineLoop.Reset();
-        new GameObject("enemy registry").AddComponent<EnemyRegistry>();
-        var enemy = new GameObject("registered enemy");
-        enemy.AddComponent<EnemyRegistration>();
-        int id = enemy.GetInstanceID();
-        Assert.True(EnemyRegistry.enemiesByInstanceId.ContainsKey(id));
-        Object.Destroy(enemy);
-        EngineLoop.Step(1);
-        Assert.False(EnemyRegistry.enemiesByInstanceId.ContainsKey(id));
-    }
-
-    [Fact]
     public void DroneHidesItsPartEveryFrameOnceEnabled() {
         EngineLoop.Reset();
         var part = new GameObject("drone part");

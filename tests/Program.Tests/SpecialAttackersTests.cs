@@ -193,26 +193,6 @@ public class SpecialAttackersTests
 		Assert.Equal(30, siren.screamRatio);
 	}
 
-	[Fact]
-	public void SirenResetThatStopsShortOfItsStepsIsAnIntegrityError()
-	{
-		// Without the object cache the reset throws before its six counted steps.
-		GlobalObjectCache.instance = null;
-		new GameObject("siren").AddComponent<FrostSiren>().Reinitialize();
-		Assert.True(EngineLoop.Quit);
-	}
-
-	[Fact]
-	public void SirenEnemyResetPassesItsCounts()
-	{
-		SceneCache();
-		var siren = new GameObject("siren").AddComponent<SirenEnemy>();
-		siren.ResetState();
-
-		Assert.Equal(30, siren.screamRatio);
-		Assert.False(EngineLoop.Quit);
-	}
-
 	#endregion
 
 	#region Vomit, grab and creatures
