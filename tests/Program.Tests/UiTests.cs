@@ -130,16 +130,6 @@ public class UiTests {
         Assert.True(ui.enlargedMinimap);
     }
 
-    static StatusBar Bar(Transform parent) {
-        var bar = new GameObject("bar").AddComponent<StatusBar>();
-        bar.transform.parent = parent;
-        bar.statusBarIcon = bar.gameObject.AddComponent<Image>();
-        bar.statusBarImage = new GameObject("fill").AddComponent<Image>();
-        bar.statusBarStateText = new GameObject("state").AddComponent<Text>();
-        bar.statusBarValueText = new GameObject("value").AddComponent<Text>();
-        return bar;
-    }
-
     static void StoreHealthAndFood(string health, string food) {
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthCurrentKey(), health);
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthMaxKey(), "120");
@@ -151,16 +141,11 @@ public class UiTests {
 
     [Fact]
     public void StatusBarsShowTheStoredHealthAndFoodAndHideArmourThatIsNotWorn() {
-        var hud = new GameObject("hud manager");
-        InGameUI ui = hud.AddComponent<InGameUI>();
-        ui.healthStatusUIPrefab = Bar(ui.transform);
-        ui.hungerStatusUIPrefab = Bar(ui.transform);
-        ui.armourStatusUIPrefab = Bar(ui.transform);
-        hud.AddComponent<HUDManager>();
+        StartScene();
+        InGameUI ui = HUDManager.instance.playerStatusBarsUI;
         StoreHealthAndFood("37", "40");
-        EngineLoop.Step(1);
         ui.UpdateHealthStatus();
-        HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
+        ui.UpdateHungerStatus();
         ui.UpdateArmourStatus();
         Assert.Equal("37/120 (30.00%)", ui.healthStatusUIPrefab.statusBarValueText.text);
         Assert.Equal(0.3f, ui.healthStatusUIPrefab.statusBarImage.fillAmount, 3);
