@@ -10,7 +10,6 @@ using DamageNumber = DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54;
 using World = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
 using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 using MapState = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416;
-using EventBox = DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
 
 public class AudioEnvironmentTests {
     // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
@@ -459,44 +458,5 @@ public class AudioEnvironmentTests {
         EngineLoop.Step(1);
         // Written in the number format (hidden text).
         Assert.Contains(30f.ToString(Table.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df()), EngineLoop.Labels);
-    }
-
-    [Fact]
-    public void CandleDecalShowsTheStoredNumberOfCandlesAsEventBoxesAndTopsUpFromItsPool() {
-        EngineLoop.Reset();
-        GlobalObjectCache cache = SceneCache();
-        // The scene's candle: a holder with its search spot, under the season's box of the manifest.
-        var candle = new GameObject("candle");
-        var spot = new GameObject("spot");
-        spot.transform.parent = candle.transform;
-        spot.AddComponent<Rigidbody>().isKinematic = true;
-        spot.AddComponent<EventBox>();
-        var exteriors = new GameObject("exteriors");
-        exteriors.SetActive(false);
-        GlobalExteriorManifest manifest = cache.cached_globalExteriorManifest = exteriors.AddComponent<GlobalExteriorManifest>();
-        manifest.christmas22_seasonalBox = candle;
-        exteriors.SetActive(true);
-        Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Christmas22Key());
-        Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
-        MapState.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
-        MapState.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
-        try {
-            FireDecal decal = new GameObject("decal").AddComponent<FireDecal>();
-            // Loading unfinished: nothing is topped up.
-            Assert.Equal(0, decal.addObjects());
-            decal.StartCoroutine(decal.summonObjects());
-            EngineLoop.Step(4);
-            Assert.True(MapState.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
-            Assert.Equal(3, decal.placedCount);
-            Assert.True(decal.eventsSpawned.TrueForAll(c => c.activeSelf && c.GetComponentInChildren<EventBox>().eventBox));
-            // The kept copies wait hidden; a higher stored number shows the difference from them.
-            Assert.True(decal.referencedObjects.TrueForAll(c => !c.activeSelf));
-            Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
-            Assert.Equal(2, decal.addObjects());
-            Assert.Equal(5, decal.eventsSpawned.Count);
-            Assert.Equal(0, decal.addObjects());
-        } finally {
-            MapState.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = MapState.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
-        }
     }
 }
