@@ -224,20 +224,16 @@ public class WeaponsTests
 	[Fact]
 	public void AmmoCountReachesTheWeaponHud()
 	{
-		Weapon weapon = Armed<Weapon>();
-		GlobalObjectCache.instance.cached_player0 = weapon.gameObject;
-		GameObject hud = new GameObject("hud");
-		DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c panel = hud.AddComponent<DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c>();
-		panel.weaponAmmoCountText = new GameObject("ammo").AddComponent<UnityEngine.UI.Text>();
-		panel.weaponImage = new GameObject("image").AddComponent<UnityEngine.UI.Image>();
-		panel.weaponImage0 = new Texture2D(1, 1);
-		for (int i = 0; i < 3; i++) panel.weaponNameTexts[i] = new GameObject("name").AddComponent<UnityEngine.UI.Text>();
-		HUDManager manager = hud.AddComponent<HUDManager>();
+		// The start's HUD and player; no file gives the player's weapon its stats, here a gun's.
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(2);
+		GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().wMeleeWeapon = Store.Encode(0);
 
-		manager.playerWeaponUI.UpdateAmmoUI(12, 30, 0);
+		HUDManager.instance.playerWeaponUI.UpdateAmmoUI(12, 30, 0);
 		EngineLoop.Step(2);
 
-		Assert.Equal("12  /  18", manager.playerWeaponUI.weaponAmmoCountText.text);
+		Assert.Equal("12  /  18", HUDManager.instance.playerWeaponUI.weaponAmmoCountText.text);
 	}
 
 	[Fact]
