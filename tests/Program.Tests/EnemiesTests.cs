@@ -91,6 +91,7 @@ public class EnemiesTests {
         // The same pool copy is handed out, killed by a penetration hit that finds it through the registry, and
         // goes back to its pool, twice.
         for (int round = 0; round < 2; round++) {
+            player.transform.position = new Vector3(300, 0, 300);
             Spawns.SpawnAnEnemy(player, 5f, 0);
             GameObject enemy = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
             Assert.Same(Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0][0], enemy);
@@ -101,8 +102,10 @@ public class EnemiesTests {
             Assert.Same(movement, Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0]);
             Assert.Equal(spawnEngine.cache_allive(), movement.state);
 
+            // The player steps aside, so that the hit from straight above finds the enemy even where it spawned within
+            // the player's reach.
+            player.transform.position = new Vector3(350, 0, 300);
             RaycastHit hit;
-            // From straight above, so that the player spawned beside it is never in the way.
             Assert.True(Physics.Raycast(enemy.transform.position + Vector3.up * 9, -Vector3.up, out hit, 9f));
             DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
             Assert.False(enemy.activeSelf);
