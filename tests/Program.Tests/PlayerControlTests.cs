@@ -335,8 +335,6 @@ public class PlayerControlTests
 	public void AStunHoldsForItsTimeAndAJumpIsCappedAtThreeUpwards()
 	{
 		Player player = MovementBody().GetComponent<Player>();
-		// The body whose upward speed the player caps, which no file hands it.
-		player.playerRigidBody = player.GetComponent<Rigidbody>();
 		player.playerRigidBody.velocity = new Vector3(1, 8, 0);
 		EngineLoop.Step(1);
 		Assert.Equal(new Vector3(1, 3, 0), player.playerRigidBody.velocity);
