@@ -173,6 +173,18 @@ public class UiTests {
     }
 
     [Fact]
+    public void TheBootScriptsFiveSecondLoopWritesTheBoostPanel() {
+        NetworkingTests.StartGame("127.0.0.1", "9");
+        PlayerLogic_Fields boosts = PlayerLogic_Fields.matchSelectedCharacter;
+        boosts.speed.modifier = 1.15f;
+        EngineLoop.Step(260);
+        boosts.speed.modifier = 1f;
+        AttributeStatusBar panel = HUDManager.instance.playerBoostsUI;
+        Assert.Equal(LocalisedStrings.GetStaticTextValues(TextType.BoostStatus) + "15" + boosts.speed.name, panel.speedBoostTextPrefab.text);
+        Assert.False(panel.damageBoostTextPrefab.gameObject.activeSelf);
+    }
+
+    [Fact]
     public void CharacterInfoPanelShowsTheAccountNamePortraitHealthAndEnergyAndHides() {
         StartScene();
         var info = HUDManager.instance.playerCharacterInfoUI;
