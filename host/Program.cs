@@ -318,9 +318,10 @@ public static class HostProgram {
         PlayerBaseModel baseModel = body.AddComponent<PlayerBaseModel>();
         foreach (string c in PlayerBodyParts) Add(body, c);
         foreach (string child in PlayerChildren) Child(body, Name(child)).AddComponent<AudioSource>();
-        Set(body.GetComponent(Code.GetType("Player")), "footstepSource", body.transform.Find(Name(PlayerChildren[1])).GetComponent<AudioSource>());
+        Component player = body.GetComponent(Code.GetType("Player"));
+        Set(player, "footstepSource", body.transform.Find(Name(PlayerChildren[1])).GetComponent<AudioSource>());
         // Its own body, as the mover on the same body takes it (DFEA26_3ee1b1….Awake).
-        Set(body.GetComponent(Code.GetType("Player")), "playerRigidBody", body.GetComponent<Rigidbody>());
+        Set(player, "playerRigidBody", body.GetComponent<Rigidbody>());
         foreach (string part in PlayerBodyParts.Where(p => p != PlayerBodyParts[3])) {
             Component c = body.GetComponent(Code.GetType(part));
             foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
