@@ -104,7 +104,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 		}
 		// Edge order matters: x past 189 wins over x below 13, then z past 189, then z below 13.
 		// So a corner exit always crosses on x first.
-		if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", x, 189))) {
+		if (! DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", x, 189))) {
 			// The perpendicular coordinate is snapped to 172 or 28 by which half it was in, 100
 			// being the split. The player arrives near the matching side rather than at the exact
 			// old value.
@@ -121,7 +121,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (1, 0, 20, z, 90);
 			DFEA26_cec24db38c33844c8b92fee7b54e77710c7ae7f8 = DFEA26_a551f385a8758e901d5dab2cb2aa727ddea8ea26 + DFEA26_275a13bd67027af5702f559e3b0733df6410b49b;
 		}
-		else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", x, 13))) {
+		else if (! DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", x, 13))) {
 			// Mirror of the x-past-189 case, for x below 13, with the same snapping and jitter.
 			if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", z, 100)))
 				z = 172;
@@ -131,7 +131,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (-1, 0, 182, z, 270);
 			DFEA26_73ef77470492e367a22946142f7919223fbdbc2e = 46.5f;
 		}
-		else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", z, 189))) {
+		else if (! DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", z, 189))) {
 			// The same pattern applies to the z edges, but now it is x that is snapped to 172 or
 			// 28 and jittered.
 			if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", x, 100)))
@@ -144,7 +144,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (0, -1, x, 20, 0);
 			DFEA26_4b6386474a532f96d878f2a05411c80bf724ce32 = (int)(55 + DFEA26_fc690b44a93040c940f012ceb7e68733667f4ec9);
 		}
-		else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", z, 13))) {
+		else if (! DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", z, 13))) {
 			// This z-below-13 exit can be refused. When the flag is set and the parsed value is
 			// below 75, a message is shown for 1.35 seconds instead, and no area change is made.
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f ())) < 75) {
