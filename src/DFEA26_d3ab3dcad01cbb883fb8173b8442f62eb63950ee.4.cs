@@ -21,7 +21,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
 		// Boo-style late binding: x and z are boxed objects, so comparisons and arithmetic go
 		// through RuntimeServices. Operands of an unexpected type fail at run time, not at compile
 		// time.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
+		if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
 		{
 			// Landing is snapped to one of two lanes along the matching edge: the upper one (172)
 			// if the player left above the middle (100), otherwise the lower one (28).
@@ -41,7 +41,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
 			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 20, z, 90);
 			DFEA26_d0710e11c57c5e8412eb50cc800b5819aae0a59e = 49f - DFEA26_5560409e42ec8012426980209c96a7e869bd1e48;
 		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
+		else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
 		{
 			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100)))
 			{
@@ -57,7 +57,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
 			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
 			DFEA26_df3f2a6652d97abaf136bb5396bfc9a3cd4470b6 = 91 - DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f;
 		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
+		else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
 		{
 			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100)))
 			{
@@ -73,7 +73,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
 			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
 			DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f = 37.75f;
 		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
+		else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
 		{
 			// On the south edge, if the flag is set and the parsed value is under 75, the special
 			// event starts instead of a move to the next area. The player is not repositioned in

@@ -125,7 +125,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
         // This chain tests x before z. A point past both an x edge and a z edge (a corner)
         // therefore always takes the x branch, and the z branches see only points whose x is
         // within 13..189.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
+        if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
             // The coordinate along the edge is snapped to one of two lanes, split at 100. For
             // example, z = 150 becomes 172 and z = 40 becomes 28. The incoming value is kept only
             // to pick the lane.
@@ -142,7 +142,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             // The values passed are fixed, not derived from the caller's x.
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)20, z, (object)90);
             DFEA26_38bf9c13c108f2f31f5edc70d02915b63e93e512 = (int)(43 - DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e);
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
+        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) {
                 z = 172;
             } else {
@@ -153,7 +153,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             // 270.
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)182, z, (object)270);
             DFEA26_430d8a2145691b8b239b1b6ea62e6db21f2ef372 = 193f;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
+        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) {
                 x = 172;
             } else {
@@ -164,7 +164,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             // Here x is the lane coordinate, snapped to 172 or 28.
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)20, (object)0);
             DFEA26_3ca849013c592899fcdd2a907ecd950f34646deb = 44.75f;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
+        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
             // On the low z edge, when the flag is set and the parsed value is below 75, nothing is
             // spawned. The other component is called with 1.35 instead. parseInt follows
             // UnityScript rules, so a string it cannot parse yields its fallback rather than
