@@ -55,7 +55,7 @@ public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : HitboxOwn
     {
         inScream = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(temp);
         // screamStarts counts only transitions reported as true, not every call.
-        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, (object)true))
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, true))
         {
             screamStarts++;
         }

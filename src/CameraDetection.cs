@@ -42,8 +42,8 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehav
 		// Floats pass within a band of ±0.5 around the stored checksum, and both ends count as a
 		// pass because the comparisons are strict. For example, stored 10.0 accepts keyed values
 		// from 9.5 to 10.5.
-		bool tooHigh = Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)(stored + 0.5f)));
-		return tooHigh || Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)(stored - 0.5f)));
+		bool tooHigh = Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)(stored + 0.5f)));
+		return tooHigh || Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)(stored - 0.5f)));
 	}
 	/// <summary>
 	/// The keyed value is boxed and compared through the Boo runtime's equality, so the int, bool

@@ -105,7 +105,7 @@ public partial class CharacterHealth : MonoBehaviour {
         int factor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         // Encode maps v to factor * v + 5; with factor 3 and code 7 it yields 26. It runs
         // duck-typed, so the result is boxed and must be unboxed by callers.
-        return RuntimeServices.InvokeBinaryOperator("op_Addition", (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), (object)5);
+        return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), 5);
     }
 
     // The voice source's object, set on the character, and the library that gives clips and prefabs

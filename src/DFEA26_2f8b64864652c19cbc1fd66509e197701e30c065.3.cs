@@ -296,23 +296,23 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		if ((bool)bedroom)
 		{
 			Component[] bedroomRenderers = bedroom.GetComponentsInChildren(typeof(Renderer));
-			RandomizeMaterials(bedroomRenderers, bedMaterials, (object)2);
+			RandomizeMaterials(bedroomRenderers, bedMaterials, 2);
 			DFEA26_aff3b3986e509c9559ddd9dfb458f5a7751e5f51 = DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4 - DFEA26_3965c1d228ea0a88ba3be87c4b5b1b9f27bc0b50;
-			RandomizeMaterials(bedroomRenderers, sinkMaterials, (object)2);
+			RandomizeMaterials(bedroomRenderers, sinkMaterials, 2);
 			DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab = DFEA26_fab0d4b344994ae8609a6e52676c6a3b65964667 - DFEA26_e41e8f2ee1b52d2cdeb4420aa138d19904f159ca;
-			RandomizeMaterials(bedroomRenderers, bathMaterials, (object)2);
+			RandomizeMaterials(bedroomRenderers, bathMaterials, 2);
 			DFEA26_d5460146a31b8b58041091b71b61c919f5ea99db = 61.25f + DFEA26_28a2d51064ada69fbe6ea87819ea5e597987184e;
-			RandomizeMaterials(bedroomRenderers, largeWindow1Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, largeWindow1Materials, 2);
 			DFEA26_4fa28e0f8709b45980c1da729cd6f081efe21923 = 114.25f;
-			RandomizeMaterials(bedroomRenderers, smallWindow1Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, smallWindow1Materials, 2);
 			DFEA26_b318eee8ba612d2d2316889d19e9641271046f92 = 91f - DFEA26_42a8a69bb47782c1b0b8a3975713f047b6e16f7c;
-			RandomizeMaterials(bedroomRenderers, largeWindow2Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, largeWindow2Materials, 2);
 			DFEA26_0a9d9d80e5276563e3b39d43e447253ba169b008 = 41.75f;
-			RandomizeMaterials(bedroomRenderers, smallWindow2Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, smallWindow2Materials, 2);
 			DFEA26_195600c304c1683781533a3605d308a41f8172ac = 119.5f;
-			RandomizeMaterials(bedroomRenderers, largeWindow3Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, largeWindow3Materials, 2);
 			DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 = (int)(87.5f - DFEA26_98850036bf833fae1c06634936068cd15ff6768a);
-			RandomizeMaterials(bedroomRenderers, smallWindow3Materials, (object)2);
+			RandomizeMaterials(bedroomRenderers, smallWindow3Materials, 2);
 			DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4 = 39 - DFEA26_f8c09043e850d7d9040cbdbc166a737f9544cf28;
 		}
 	}

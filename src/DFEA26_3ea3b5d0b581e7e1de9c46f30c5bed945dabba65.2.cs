@@ -79,7 +79,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : HitboxOwn
                             {
                                 if (owner.movementComp)
                                 {
-                                    owner.movementComp.SetMovementEnabled((object) false, (object) 0);
+                                    owner.movementComp.SetMovementEnabled(false, 0);
                                 }
                                 // This reads movementComp.state even when the null check just
                                 // above failed, so the code assumes a movement component is
@@ -93,7 +93,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : HitboxOwn
                                 {
                                     if (owner.movementComp)
                                     {
-                                        owner.movementComp.SetMovementEnabled((object) true, (object) 0);
+                                        owner.movementComp.SetMovementEnabled(true, 0);
                                         DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_baac22b665e8394e5e53d18896a5352ad86fedca = 87 - DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871;
                                         owner.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                                         DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01 = (int) firstValue;
@@ -237,7 +237,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : HitboxOwn
                         {
                             // Movement is turned back on whichever path was taken, undoing the
                             // stop done at the start of the attack.
-                            owner.movementComp.SetMovementEnabled((object) true, (object) 0);
+                            owner.movementComp.SetMovementEnabled(true, 0);
                         }
                         owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
                         DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4 = (int) thirdValue;

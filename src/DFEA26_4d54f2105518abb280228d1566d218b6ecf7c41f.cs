@@ -49,13 +49,13 @@ public class DFEA26_4d54f2105518abb280228d1566d218b6ecf7c41f : MonoBehaviour
     currentTarget=target;
     enemyLootMarker.gameObject.SetActive(true);
     enemyLootMarkerOutline.gameObject.SetActive(true);
-    object targetPosition=UnityScript.Lang.UnityRuntimeServices.GetProperty((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(target,"transform"),"position");
+    object targetPosition=UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(target,"transform"),"position");
     // Map-space X is the target X minus 101, plus 10000. For example, target x = 250 gives marker
     // x = 10149. The operands are boxed, so the arithmetic resolves at runtime.
-    float markerX=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition",(object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction",UnityScript.Lang.UnityRuntimeServices.GetProperty(targetPosition,"x"),101),10000));
+    float markerX=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition",Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction",UnityScript.Lang.UnityRuntimeServices.GetProperty(targetPosition,"x"),101),10000));
     // Z is shifted by 100, not 101, then plus 10000. For example, target z = 40 gives marker z =
     // 9940.
-    float markerZ=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition",(object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction",UnityScript.Lang.UnityRuntimeServices.GetProperty(targetPosition,"z"),100),10000));
+    float markerZ=Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition",Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction",UnityScript.Lang.UnityRuntimeServices.GetProperty(targetPosition,"z"),100),10000));
     // The marker sits 0.2 above the outline at 10000.701, so the fill draws over the red ring
     // rather than fighting it.
     UnityEngine.Vector3 markerPosition=new UnityEngine.Vector3(markerX,10000.901f,markerZ);

@@ -99,7 +99,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
         }
         // The dynamic property lookup happens only after MPScript has been converted to true, so a
         // missing MPScript never reaches GetProperty.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(MPScript) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(MPScript, "smartFox"), (object)null)) {
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(MPScript) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty(MPScript, "smartFox"), (object)null)) {
             DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
             // Called by name through the runtime, so renaming DisconnectFromMP on the target
             // script causes a run-time failure here, not a compile error.

@@ -182,7 +182,7 @@ public class DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
     }
 
     public virtual void Register() {
-        Register((object) false, (GameObject) null, System.String.Empty);
+        Register(false, (GameObject) null, System.String.Empty);
     }
 
     public virtual void Update()

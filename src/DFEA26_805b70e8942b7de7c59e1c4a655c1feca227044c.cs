@@ -222,7 +222,7 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBehav
 		DFEA26_2e6da4782e473586178b399a3af30e10e003fe4a = (int)(41.50f + DFEA26_5abc83c151d9a4113712decd15e68fe9cd215fc4);
 		// Both arguments are boxed to object. The receiver must unbox them to the matching types,
 		// or it will throw an InvalidCastException.
-		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_b8115c800c49245a82ab75efcd54a708584ef9ab((object)DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef(), (object)1);
+		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_b8115c800c49245a82ab75efcd54a708584ef9ab((object)DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef(), 1);
 		DFEA26_266a52cfce56d1c780abe835dfadd169622bf87e = (int)(14f - DFEA26_2e3e577a3c386ed73e2bd47cfd55173336d37658);
 	}
 	private static void DFEA26_8fd3dfb73bf1b5d9ffb02d3370fdd1735d239be3 (object first, object second, object third, object fourth, object fifth) {
@@ -253,7 +253,7 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBehav
 	public static void DFEA26_6f97f494ae5b364526851f49a61e57df494a257a () {
 		if (DFEA26_293c4515783c98ec88d9b672e6f60b6b91ecd432)
 			DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
-		DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff((object)true);
+		DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff(true);
 		DFEA26_6d5e554d783073f7df670ef95378619cc3d93669 = DFEA26_9fd25f9bbcbf24352942d9f02b53c4a5fe57cde7 + DFEA26_c7eb2c768b73ae2a4ff8be4225cd2a385b5420f7;
 	}
 	private static void DFEA26_47d30680590227ab36c6b2359a5f88f60526f6be (object first, object second, object third, object fourth, object fifth) {

@@ -146,7 +146,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 		// A rotation equal to 0 leaves the level as loaded. Any other value turns it by that many
 		// degrees about the vertical axis through (100.6, 0, 100.1). levelRoot is not checked for
 		// null here, so a nonzero rotation with a missing root dereferences null.
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotation, (object)0 ))
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotation, 0 ))
 			levelRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f)
 			, UnityEngine.Vector3.up, 
 						Boo.Lang.Runtime.RuntimeServices.UnboxSingle( rotation ));
@@ -166,7 +166,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 		// This routine gets true and runs to completion before the mode-specific setup that
 		// follows.
 		yield return 
-					StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f((object)true));
+					StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true));
 		
 		DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf = (int)clearedValue;
 		
@@ -180,7 +180,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 						, 
 						Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
 						y)
-						, (object)false, (object)true, (object)true, (object)false, (object)0));
+						, false, true, true, false, 0));
 		
 		else {
 			
@@ -197,7 +197,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 							, 
 							Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
 							y)
-							, (object)false, (object)false, (object)true, (object)true, (object)storedNumber));
+							, false, false, true, true, (object)storedNumber));
 		}
 		
 		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) {
@@ -233,7 +233,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 			DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(27.75f + DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c);
 			
 			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(
-						x, y, (object)false, (object)false, (object)true);
+						x, y, false, false, true);
 			
 			DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532 = 72.5f;
 		} else {
@@ -243,7 +243,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 			UnityEngine.Time.maximumDeltaTime = 0.1f;
 			
 			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(
-						x, y, (object)true, (object)true, (object)true);
+						x, y, true, true, true);
 			
 			DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c = -31.75f;
 		}

@@ -267,7 +267,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 			/// </summary>
 			private GameObject SpawnFromPool(GameObject[] pool, int spawnMode)
 			{
-				return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(pool[RandomRange(0, pool.Length - 1)], (object)spawnMode, (object)false);
+				return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(pool[RandomRange(0, pool.Length - 1)], (object)spawnMode, false);
 			}
 
 			/// <summary>
@@ -521,7 +521,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 					{
 						r = RuntimeServices.Coerce(r, typeof(GameObject));
 					}
-					bmf = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)r, (object)0, (object)true, bli, blj, blk);
+					bmf = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)r, 0, true, bli, blj, blk);
 					// When blw is set but no anchor exists yet, the first object that spawns
 					// pauses the loop. After the wait, ContinueLinkedObject makes that object's
 					// position the anchor with blk = 20, so the rest of the objects cluster around
@@ -846,7 +846,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : LoadingOb
 				{
 					x = RuntimeServices.Coerce(x, typeof(GameObject));
 				}
-				bmq = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)x, (object)1, (object)false);
+				bmq = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)x, 1, false);
 			}
 
 			/// <summary>

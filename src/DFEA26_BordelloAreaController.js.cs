@@ -87,7 +87,7 @@ public partial class BordelloAreaController : MonoBehaviour
             scratch14 = (int)v;
             NetworkSync.positionZ = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(NetworkSync.ToWorldCoordinate(destination.position.z));
             scratch06 = (int)x;
-            NetworkSync.SendState((object) false);
+            NetworkSync.SendState(false);
             scratch15 = (int)y;
         }
         TransitionState.isTransitioning = false;
@@ -119,7 +119,7 @@ public partial class BordelloAreaController : MonoBehaviour
         }
         // This send is outside the multiplayer check, so it runs in single player as well. It also
         // runs when no player was found, carrying whatever the slots and positions held last.
-        NetworkSync.SendState((object) false);
+        NetworkSync.SendState(false);
         scratch16 = 56;
         GameSettings.Refresh();
         scratch09 = 88;

@@ -25,7 +25,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_41
             DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06 = savedList.Split(new char[]{","[0]});
             // Empty pieces from doubled or trailing commas are skipped; duplicates just set the
             // same key again.
-            for (int i = 0; i < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; i++) if (DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i] != (string)null && DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i].Length > 0) searchedObjects[(object)DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i]] = (object)true;
+            for (int i = 0; i < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; i++) if (DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i] != (string)null && DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i].Length > 0) searchedObjects[(object)DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i]] = true;
         }
     }
     public static void DFEA26_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce() {

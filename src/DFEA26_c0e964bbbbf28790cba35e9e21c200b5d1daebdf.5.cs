@@ -171,15 +171,15 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_41
                 if (!(count == null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", count, 0))) {
                     // Both calls take a second argument of 0. The barricaded branch pairs true
                     // with 1000, and the cleared branch pairs false with 0.
-                    exit.SetBarricade((object)true, (object)0);
+                    exit.SetBarricade(true, 0);
                     DFEA26_5ffcbfd92b8538fb17757831cb80ad6136bd3cfe = (float)-44.75F;
-                    exit.SetHealth((object)1000, (object)0);
+                    exit.SetHealth(1000, 0);
                     DFEA26_3e6554924c1d9a19eadd57d3159ba2202fff66a8 = (float)15.5F;
                 }
                  else {
-                    exit.SetBarricade((object)false, (object)0);
+                    exit.SetBarricade(false, 0);
                     DFEA26_d134491eb1645f5a9a8f8d5f7d52ef6852af7919 = (int)((float)97.75F - DFEA26_d134491eb1645f5a9a8f8d5f7d52ef6852af7919);
-                    exit.SetHealth((object)0, (object)0);
+                    exit.SetHealth(0, 0);
                     DFEA26_6f11f33464c60f520b17abf3641f43af2d328f48 = (float)94.5F;
                 }
             }
@@ -292,8 +292,8 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_41
             enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(barricadeLog);
             while (enumerator.MoveNext()) {
                 entry = enumerator.Current;
-                if (((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_")) > -1) {
-                    filtered[(object)UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
+                if ((UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_")) > -1) {
+                    filtered[UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityScript.Lang.UnityRuntimeServices.Update(enumerator, entry);
                 }
             }
@@ -317,8 +317,8 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : DFEA26_41
             // counts are left out of the saved list even though they remain in memory. The
             // comparison goes through the Boo runtime, so the values only need to support a
             // dynamic greater-than against an int.
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(item, "Value"), (object)0))) {
-                keys[keyCount] = ((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(item, "Key")).ToString();
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(item, "Value"), 0))) {
+                keys[keyCount] = (UnityScript.Lang.UnityRuntimeServices.GetProperty(item, "Key")).ToString();
                 UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, item);
                 keyCount++;
                 DFEA26_f33b2150bf9de9600949fcf6408764fb40be3fa6 = (float)119.25F;

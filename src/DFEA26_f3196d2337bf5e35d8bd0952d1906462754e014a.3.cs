@@ -123,7 +123,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
                     // armchairs get the same position shift as sofas. This needs armchairMaterials
                     // to be no longer than sofaMaterials, or the lookup runs past the stored
                     // mapping.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, armchairMaterials, (object)true);
+                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, armchairMaterials, true);
                     DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e = 16 - DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85;
                     DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, doorMaterials);
                     DFEA26_77064ff0aaa3f1219669ccb2cb47ddf31d4ccadf = DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa - DFEA26_7304c580b94a1e4a958c01526015b08da2932a2e;
@@ -136,7 +136,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
                     // Reuses the large-window mapping in the same way, so small windows follow
                     // large ones. This needs smallWindowMaterials to be no longer than
                     // largeWindowMaterials. Moving either call breaks the pairing.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, smallWindowMaterials, (object)true);
+                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, smallWindowMaterials, true);
                     DFEA26_a7cd73e61271c9945bd229631406b4e869118472 = 3.75f - DFEA26_a7cd73e61271c9945bd229631406b4e869118472;
                 }
             }
@@ -147,23 +147,23 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
             UnityEngine.Component[] buildingRenderers = building.GetComponentsInChildren(typeof(UnityEngine.Renderer));
             // With a chance of 2, each renderer is considered only when a draw from 1 to 2 returns
             // 1. The other half of the draws leave the renderer untouched.
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bedMaterials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bedMaterials, 2);
             DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633 = DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 + DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, sinkMaterials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, sinkMaterials, 2);
             DFEA26_7a64e9057fa59216b01c80acf2c0fde51f0b9094 = (int)valueC;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bathMaterials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bathMaterials, 2);
             DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da = 103;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow1Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow1Materials, 2);
             DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81 = (int)valueD;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow1Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow1Materials, 2);
             DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 = 14f + DFEA26_6848e2998b9dd821673e04f61215c5e6aac858d0;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow2Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow2Materials, 2);
             DFEA26_310af647799d9efee0ddf326eddae77605647a4a = (int)(DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6 + DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e);
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow2Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow2Materials, 2);
             DFEA26_6113d8825e11faa75a8aa0c9969487245cfa4f7f = -57.75f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow3Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow3Materials, 2);
             DFEA26_481834fedc9ea6da4a2420e2740115860c9426ca = 80.75f + DFEA26_a7cd73e61271c9945bd229631406b4e869118472;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow3Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow3Materials, 2);
             DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45 = (int)valueE;
         }
     }
@@ -188,7 +188,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
     /// Overload that always builds a fresh random mapping (keepOrder false).
     /// </summary>
     public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, UnityEngine.Material[] mats) {
-        DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, (object)false);
+        DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
         DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e = (int)(38.75f + DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7);
     }
     private static void DFEA26_b639a9df4373300a18708b4b13d9473b77b36361(object first, object second, object third, object fourth, object fifth) {
@@ -216,7 +216,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
     private void DFEA26_e1184e50de067eef08863a7f56080452058a8629(object renderers, UnityEngine.Material[] mats, object keepOrder) {
         // One flag per renderer, sized from the renderers' length. It marks a renderer as already
         // replaced during this call.
-        bool[] changed = new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))];
+        bool[] changed = new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))];
         bool[] used;
         int index;
         // Builds a random permutation of 0..n-1 by redrawing until an unused slot comes up. For
@@ -239,10 +239,10 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
             }
         }
         index = 0;
-        for (; Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (!changed[index]) {
+        for (; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (!changed[index]) {
             // Position of the renderer's current shared material within mats, or -1 when it is not
             // in the list. Renderers whose material is not listed are left as they are.
-            int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, (object)UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+            int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
             if (materialIndex > -1) {
                 changed[index] = true;
                 // Material at position i becomes mats[mapping[i]]. Setting sharedMaterial
@@ -294,8 +294,8 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEngi
     private void DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, UnityEngine.Material[] mats, object chance) {
         // The draw from 1 to chance selects which renderers are considered at all. A chance of 1
         // means every renderer whose material is in mats is swapped.
-        for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, (object)UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
-            int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, (object)UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+        for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
+            int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
             // Only renderers whose current material appears in mats are touched, so the draw
             // cannot move a material from outside the list.
             if (materialIndex > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1)]);

@@ -129,7 +129,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
                     // Armchairs reuse the permutation just made for sofas, so both have the same
                     // index pattern; this assumes armchairMaterials is no longer than
                     // sofaMaterials.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, armchairMaterials, (object)true);
+                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, armchairMaterials, true);
                     DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a = (int)(74.75f + DFEA26_e902fad6e33a5bf923e4b1e000b56a2660f303fa);
                     DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, doorMaterials);
                     DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 = (int)value3;
@@ -141,7 +141,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
                     DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5 = -47;
                     // Small windows reuse the large-window permutation in the same way, so the two
                     // window lists should be kept the same length.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, smallWindowMaterials, (object)true);
+                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, smallWindowMaterials, true);
                     DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = -3.5f;
                 }
             }
@@ -154,25 +154,25 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : DFEA26_91
             // Building-wide items use independent random swaps with a 1 in 2 chance per renderer
             // rather than a shared permutation.
             Component[] buildingRenderers = building.GetComponentsInChildren(typeof(Renderer));
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bedMaterials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bedMaterials, 2);
             DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 =
                 (int)(DFEA26_fa1328938d23e634324de50c7f1e0599d871447e + DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab);
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, sinkMaterials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, sinkMaterials, 2);
             DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 = 91 - DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bathMaterials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bathMaterials, 2);
             DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958 -
                                                               DFEA26_89e6f42e4094a89387e4f376022256de615b5d59;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow1Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow1Materials, 2);
             DFEA26_79f669dab71c182a9c372c0319f1d264cd428381 = 46 - DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow1Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow1Materials, 2);
             DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = 141.75f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow2Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow2Materials, 2);
             DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 49.75f + DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow2Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow2Materials, 2);
             DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2 = 7;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow3Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow3Materials, 2);
             DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a = -83.25f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow3Materials, (object)2);
+            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow3Materials, 2);
             DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 138;
         }
     }

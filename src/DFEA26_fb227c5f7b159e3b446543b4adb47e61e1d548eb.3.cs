@@ -16,7 +16,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
         DFEA26_4ec15b8e8a6c1aa5d21241df165d9c750f319768 = 141.75f;
         DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(true);
         DFEA26_7ebcd043813f05b1c9d0864821cbeeb59433dca6 = 174;
-        DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30((object)true);
+        DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
         DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050 = 6.25f;
     }
 
@@ -42,7 +42,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
         if (!DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d)
             return;
         if (SFSObject.isConnected == connected) {
-            DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30((object)false, (object)0, (object)0, (object)true);
+            DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
             // The int cast truncates toward zero, so -8.75 is stored as -8.
             DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420 = ((int)(offset));
         }

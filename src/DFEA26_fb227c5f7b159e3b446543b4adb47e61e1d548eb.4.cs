@@ -125,11 +125,11 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
         // This chain tests x before z. A point past both an x edge and a z edge (a corner)
         // therefore always takes the x branch, and the z branches see only points whose x is
         // within 13..189.
-        if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
+        if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
             // The coordinate along the edge is snapped to one of two lanes, split at 100. For
             // example, z = 150 becomes 172 and z = 40 becomes 28. The incoming value is kept only
             // to pick the lane.
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) {
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) {
                 z = 172;
             } else {
                 z = 28;
@@ -140,10 +140,10 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             // Arrivals past the high x edge enter at x = 20 with direction (1, 0) and heading 90.
             // The values passed are fixed, not derived from the caller's x.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)20, z, (object)90);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 20, z, 90);
             DFEA26_38bf9c13c108f2f31f5edc70d02915b63e93e512 = (int)(43 - DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e);
-        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) {
+        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) {
                 z = 172;
             } else {
                 z = 28;
@@ -151,10 +151,10 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             // This mirrors the high x edge. Entry is at x = 182 with direction (-1, 0) and heading
             // 270.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)182, z, (object)270);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
             DFEA26_430d8a2145691b8b239b1b6ea62e6db21f2ef372 = 193f;
-        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) {
+        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) {
                 x = 172;
             } else {
                 x = 28;
@@ -162,9 +162,9 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             // Arrivals past the high z edge enter at z = 20 with direction (0, -1) and heading 0.
             // Here x is the lane coordinate, snapped to 172 or 28.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)20, (object)0);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
             DFEA26_3ca849013c592899fcdd2a907ecd950f34646deb = 44.75f;
-        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
+        } else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
             // On the low z edge, when the flag is set and the parsed value is below 75, nothing is
             // spawned. The other component is called with 1.35 instead. parseInt follows
             // UnityScript rules, so a string it cannot parse yields its fallback rather than
@@ -173,7 +173,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
                 DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
                 DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b = -26;
             } else {
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) {
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) {
                     x = 172;
                 } else {
                     x = 28;
@@ -181,15 +181,15 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
                 x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
                 // Arrivals past the low z edge enter at z = 182 with direction (0, 1) and heading
                 // 180.
-                DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)182, (object)180);
+                DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 182, 180);
                 DFEA26_cf41e81312bd090e54ec964b737216529548a45b = 1 + DFEA26_cf41e81312bd090e54ec964b737216529548a45b;
             }
-        } else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
+        } else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_a50900278a27f50f9e9f767bc89e01b5374be97f = (int)(57 - DFEA26_b33dfd0b808aba2e90d393f9f7b9f3a135db2b34);
             // The spawn call receives the jittered coordinate before any clamping. The clamps that
             // follow change only the local x and z after the arrival has been placed.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)1, (object)0, (object)15, z, (object)90);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 15, z, 90);
             DFEA26_8184854613215c70a46f92a306eb0fa1e8b64d9a = (int)(DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf + DFEA26_5448ccd9ae721eb7b05c0016d032fca1723d2d9e);
             // UnboxInt32 expects a boxed integer. z has become a float after the jitter addition,
             // while x here is still whatever the caller passed.
@@ -197,28 +197,28 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
             DFEA26_87dffda458da64c4ce2ee89b7a93df1801e99608 = 135.5f;
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             DFEA26_c3b9995e6b94eeea952a8c03e32ebfe072a0b009 = -57.75f;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_6873dfb82fbf1bb19f5c0a6b273218ea5d9400e0 = (int)(38 - DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050);
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)-1, (object)0, (object)185, z, (object)270);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 185, z, 270);
             DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c = DFEA26_1b3c68bd8b3e4f8c6f2e330af71fb2b3abf17d57 - DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420;
             x = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
             DFEA26_5448ccd9ae721eb7b05c0016d032fca1723d2d9e = DFEA26_fed9e24b7eedf16db3a4d086f4c8955c2c8e0f14 - DFEA26_87dffda458da64c4ce2ee89b7a93df1801e99608;
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             DFEA26_8184854613215c70a46f92a306eb0fa1e8b64d9a = 9;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
             x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = DFEA26_9c3aa57189c39ef04a06e999021059999902063a - DFEA26_df35a74769bb77fa178c27e180133b90920626d2;
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)-1, x, (object)15, (object)0);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 15, 0);
             DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = (int)(79.25f - DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b);
             x = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
             DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050 = DFEA26_4ec15b8e8a6c1aa5d21241df165d9c750f319768 + DFEA26_9c3aa57189c39ef04a06e999021059999902063a;
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             DFEA26_1b3c68bd8b3e4f8c6f2e330af71fb2b3abf17d57 = DFEA26_df35a74769bb77fa178c27e180133b90920626d2 + DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
+        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
             x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_d5a0ba97c2074d886c88ad23bc73c1becd4e1002 = -23;
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((object)0, (object)1, x, (object)185, (object)180);
+            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 185, 180);
             DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c = 40.5f;
             x = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
             DFEA26_9e028a10b3d28060090720814142eabbd8ff7a47 = 37 + DFEA26_6873dfb82fbf1bb19f5c0a6b273218ea5d9400e0;
@@ -247,7 +247,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
     /// and zero entrance arguments, so the shared routine receives only one kind of input per call.
     /// </summary>
     public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object mx, object my, object x, object z, object angle) {
-        DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, string.Empty, (object)0, (object)0, (object)0);
+        DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, string.Empty, 0, 0, 0);
         // This subtraction runs after every positional spawn call, including edge spawns, so the
         // field drifts with the number of arrivals.
         DFEA26_8bd71cc3a713c3b9030c3b11123d2cede4d6aebe -= DFEA26_d1f51a2242c2a0ee2e938ceadd2a3b1daabe3f4e;
@@ -268,7 +268,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : DFEA26_41
     /// and the label and entrance number carry the placement.
     /// </summary>
     public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object label, object first, object second, object entranceNum) {
-        DFEA26_617f7abea744db8319f598e2d830b53009425eef((object)0, (object)0, (object)0, (object)0, (object)0, label, first, second, entranceNum);
+        DFEA26_617f7abea744db8319f598e2d830b53009425eef(0, 0, 0, 0, 0, label, first, second, entranceNum);
         DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = 98 - DFEA26_a50900278a27f50f9e9f767bc89e01b5374be97f;
     }
     private static void AdjustStateG(object value1, object value2, object value3, object value4, object value5) {

@@ -109,7 +109,7 @@ public class EnemySpawnController : MonoBehaviour
         ValueGuard.integrityFlag = 0;
         UpdateFade();
         if (ValueGuard.integrityFlag == 0)
-            ValueGuard.ReportTamper(EnemyStrings.TamperReportKey(), (object)1);
+            ValueGuard.ReportTamper(EnemyStrings.TamperReportKey(), 1);
     }
     
     private void UpdateFade()

@@ -54,7 +54,7 @@ float fillerL = 119f;
 float fillerM = 23.75f;
 			// Only a call without an action is suppressed; an action call still goes out while
 			// updates are suppressed or skipped.
-			if ((suppressUpdates == 1 || SecureValue.Decode(skipSendFlag)) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hasAction, (object) false)) {
+			if ((suppressUpdates == 1 || SecureValue.Decode(skipSendFlag)) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hasAction, false)) {
 				return;
 			}
 			if (!((UnityEngine.Object)SFSObject)) {
@@ -174,13 +174,13 @@ float fillerM = 23.75f;
 				// Without an action, both action fields are zeroed so values from an earlier
 				// packet in the reused dictionary are not sent again.
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(hasAction)) {
-					packet[(object) NetKeys.KeyAction()] = (object) 1;
+					packet[(object) NetKeys.KeyAction()] = 1;
 					scratch08 = scratch04 - scratch07;
 					packet[(object) NetKeys.KeyActionValue()] = (object) SecureValue.Decode(encodedActionValue);
 					scratch15 = -47;
 				} else {
-					packet[(object) NetKeys.KeyAction()] = (object) 0;
-					packet[(object) NetKeys.KeyActionValue()] = (object) 0;
+					packet[(object) NetKeys.KeyAction()] = 0;
+					packet[(object) NetKeys.KeyActionValue()] = 0;
 					scratch16 = -19;
 				}
 				packet[(object) NetKeys.KeyFirstArgument()] = (object) firstArgument;
@@ -216,13 +216,13 @@ float fillerM = 23.75f;
 					packet[(object) NetKeys.KeyRush()] = (object) rushFlag;
 					scratch16 += scratch02;
 				} else {
-					packet[(object) NetKeys.KeyArenaScore()] = (object) 0;
-					packet[(object) NetKeys.KeyArenaRound()] = (object) 0;
+					packet[(object) NetKeys.KeyArenaScore()] = 0;
+					packet[(object) NetKeys.KeyArenaRound()] = 0;
 					scratch19 = -32;
-					packet[(object) NetKeys.KeyRush()] = (object) 0;
+					packet[(object) NetKeys.KeyRush()] = 0;
 					scratch13 = 8 + scratch09;
 				}
-				packet[(object) NetKeys.KeyProtocol()] = (object) 4;
+				packet[(object) NetKeys.KeyProtocol()] = 4;
 				scratch21 = (int) fillerH;
 				string countsText = string.Empty;
 				string namesText = string.Empty;
@@ -247,10 +247,10 @@ float fillerM = 23.75f;
 				// A final packet overrides earlier fields: it marks the player hidden and clears
 				// the target and damage.
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(isFinal)) {
-					packet[(object) NetKeys.KeyHidden()] = (object) 1;
+					packet[(object) NetKeys.KeyHidden()] = 1;
 					packet[(object) NetKeys.KeyTarget()] = (object) string.Empty;
 					scratch07 = 76;
-					packet[(object) NetKeys.KeyDamage()] = (object) 0;
+					packet[(object) NetKeys.KeyDamage()] = 0;
 					scratch21 = (int) (scratch17 - scratch08);
 				}
 				sfsHandler.SendPacket(packet, Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isFinal));

@@ -212,6 +212,6 @@ public class GlobalObjectCache : MonoBehaviour
     [DuckTypedAttribute()]
     public virtual object Abs(object value)
     {
-        return RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", value, 0)) ? (object) RuntimeServices.InvokeBinaryOperator("op_Multiply", value, -1) : (object) value;
+        return RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", value, 0)) ? RuntimeServices.InvokeBinaryOperator("op_Multiply", value, -1) : (object) value;
     }
 }

@@ -47,7 +47,7 @@ public partial class Guidance : MonoBehaviour
 		if(other.CompareTag(StringTable.GetTargetTag()) && !other.isTrigger && GameUtils.IndexOf(this.hitObjects, (object)other.gameObject) == -1)
 		{
 			this.hitObjects.Push((object)other.gameObject);
-			this.hitFlags.Push((object)true);
+			this.hitFlags.Push(true);
 		}
 	}
 

@@ -102,7 +102,7 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
 				// Completion writes the state value 2.
-				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), (object)2);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), 2);
 				break;
 			}
 			index++;

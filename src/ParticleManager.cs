@@ -260,7 +260,7 @@ public class ParticleManager : MonoBehaviour
 		Vector3 playerPosition = (mainPlayer.transform.position);
 		Vector3 flakePosition = new Vector3(flakeX, flakeHeight, (playerPosition.z + RandomUtil.Rand(-9, 9)));
 		snowFlakes[snowFlakeIndex].transform.position = flakePosition;
-		snowFlakeComponents[snowFlakeIndex].SetActive((object)true);
+		snowFlakeComponents[snowFlakeIndex].SetActive(true);
 		snowFlakeIndex += 1;
 		if (snowFlakeIndex == UnityScript.Lang.Extensions.get_length((System.Array)snowFlakes))
 			snowFlakeIndex = 0;
@@ -397,7 +397,7 @@ public class ParticleManager : MonoBehaviour
 		// Explode is called before isABandit, knockback, elemental values and attributes are
 		// assigned, so anything Explode reads synchronously from those fields still holds prefab
 		// defaults. Keep this order in mind before moving any assignment.
-		explosion.StartExplosion((object)0, (object)0);
+		explosion.StartExplosion(0, 0);
 		explosion.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
 		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
 		object elementName = elementalType;
@@ -432,7 +432,7 @@ public class ParticleManager : MonoBehaviour
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
 	}
 
 	/// <summary>
@@ -452,7 +452,7 @@ public class ParticleManager : MonoBehaviour
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
 	}
 
 	/// <summary>
@@ -473,7 +473,7 @@ public class ParticleManager : MonoBehaviour
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea((object)0, (object)0);
+		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
 	}
 
 	/// <summary>
@@ -526,7 +526,7 @@ public class ParticleManager : MonoBehaviour
 				euler = rotation.eulerAngles;
 				euler.z = 0;
 				rotation.eulerAngles = euler;
-				bloodDecalComponents[bloodDecalIndex].SetActive((object)true);
+				bloodDecalComponents[bloodDecalIndex].SetActive(true);
 				// The decal sits at world y = 0 below the spray point, which assumes the floor is
 				// at height 0.
 				bloodDecal[bloodDecalIndex].transform.position = new Vector3(spot.x, 0, spot.z);
@@ -575,7 +575,7 @@ public class ParticleManager : MonoBehaviour
 				euler = rotation.eulerAngles;
 				euler.z = 0;
 				rotation.eulerAngles = euler;
-				bloodDecalComponents[bloodDecalIndex].SetActive((object)true);
+				bloodDecalComponents[bloodDecalIndex].SetActive(true);
 				bloodDecal[bloodDecalIndex].transform.position = new Vector3(spot.x, 0, spot.z);
 				bloodDecal[bloodDecalIndex].transform.rotation = rotation;
 				bloodDecalComponents[bloodDecalIndex].Place();

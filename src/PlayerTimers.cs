@@ -135,11 +135,11 @@ public partial class PlayerTimers : MonoBehaviour
             yield return new WaitForSeconds((float)5);
             // If the stored account name differs from the session's account while that session is
             // connected and has a live smartFox object, the session is dropped.
-            if (!RuntimeServices.EqualityOperator((object)SettingsStore.GetValue(PrefKeys.AccountNameKey()), (object)UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)true) && RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "smartFox"), (object)null))
+            if (!RuntimeServices.EqualityOperator((object)SettingsStore.GetValue(PrefKeys.AccountNameKey()), UnityRuntimeServices.GetProperty(MPScript, "accountName")) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), true) && RuntimeServices.ToBool(MPScript) && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "smartFox"), (object)null))
                 UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[0], typeof(MonoBehaviour));
             // Reconnect only in online mode with no login or connection attempt in progress, so an
             // attempt already running is not duplicated.
-            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isConnected"), (object)false) && RuntimeServices.EqualityOperator((object)UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), (object)false) && GameState.isLoggingIn == 0 && !DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && GameState.isLoggingIn == 0 && !DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
             {
                 if (GameSettings.autoReconnectDisabled)
                     continue;

@@ -117,7 +117,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 			if (b.playerNum == 0 && playerNum != 0 && !(SecureValue.Decode(SecureValue.lastPlayerHitTime) >= Time.realtimeSinceStartup))
 			{
 				SecureValue.lastPlayerHitTime = SecureValue.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-				SecureValue.playerDamageTaken = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValue), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { RuntimeServices.InvokeBinaryOperator("op_Addition", (object)SecureValue.Decode(SecureValue.playerDamageTaken), (object)RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), (object)c)) }, typeof(MonoBehaviour)));
+				SecureValue.playerDamageTaken = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValue), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { RuntimeServices.InvokeBinaryOperator("op_Addition", (object)SecureValue.Decode(SecureValue.playerDamageTaken), RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), (object)c)) }, typeof(MonoBehaviour)));
 			}
 			if (playerNum == 0)
 			{

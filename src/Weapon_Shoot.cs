@@ -97,7 +97,7 @@ public partial class Weapon_Shoot : WeaponController
                         // magazine count.
                         spareMags = 999;
                   }
-                  ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)spareMags, (object)0);
+                  ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)spareMags, 0);
                   if (HUDManager.instance != null)
                   {
                         HUDManager.instance.playerWeaponUI.UpdateAmmoUI(SecureStore.Decrypt(magCount[weaponSlot]), spareMags, 0);
@@ -158,7 +158,7 @@ public partial class Weapon_Shoot : WeaponController
                   {
                         selectedMag = 0;
                         filler2 = (int)(52.25f + filler5);
-                        ShowMessage((object)GameStrings.OutOfMagsText(), (object)0);
+                        ShowMessage((object)GameStrings.OutOfMagsText(), 0);
                         filler26 = filler18 + filler1;
                   }
                   else if (RuntimeServices.ToBool(canSelectDefaultMag))
@@ -191,7 +191,7 @@ public partial class Weapon_Shoot : WeaponController
                                     filler31 = filler24 - filler5;
                                     SecureStore.SetValue(GameStrings.Join(GameStrings.AmmoKeyPrefix(), SecureStore.Decrypt(wAmmoType)), (object)ammoAvailable);
                                     filler12 = -32.75f;
-                                    ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)ammoAvailable, (object)0);
+                                    ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)ammoAvailable, 0);
                                     filler30 = 48.75f - filler23;
                                     if (HUDManager.instance != null)
                                     {
@@ -206,7 +206,7 @@ public partial class Weapon_Shoot : WeaponController
                               }
                               // With finite ammo this repeats the update above with the same
                               // numbers. With infinite ammo it is the only update and shows 999.
-                              ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)ammoAvailable, (object)0);
+                              ammoCounter.SetAmmo((object)SecureStore.Decrypt(magCount[weaponSlot]), (object)ammoAvailable, 0);
                               filler16 = 72f;
                               if (HUDManager.instance != null)
                               {
@@ -221,7 +221,7 @@ public partial class Weapon_Shoot : WeaponController
                               wCurrentShotTime = SecureStore.Encrypt((float)0);
                               shotTimeRemaining = tempNetPlayer.ToSecureNumber((float)0);
                               filler28 = 56;
-                              ShowMessage((object)GameStrings.OutOfMagsText(), (object)0);
+                              ShowMessage((object)GameStrings.OutOfMagsText(), 0);
                               filler20 = (int)fillerStepB;
                         }
                   }
