@@ -35,8 +35,8 @@ public static class HostProgram {
         new[] { "GameMain", "GameMain", "GameLogFile" },
         new[] { "GameSettings", "GameSettings" },
         new[] { "GlobalObjectCache", "GlobalObjectCache" },
-        new[] { "GameStartup", "GameStartup", "DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee" },
-        new[] { "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93", "DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93" },
+        new[] { "GameStartup", "GameStartup", "CheckErrorHandler" },
+        new[] { "GameBootstrap", "GameBootstrap" },
         new[] { "ObjectNames.SmartFox", "SFSMultiplayer", "GameNetworkSync" },
         new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },
         new[] { "ObjectNames.ServerObject", "DFServerObject" },
@@ -51,20 +51,20 @@ public static class HostProgram {
         new[] { "ObjectNames.GlobalEffectManifest", "GlobalEffectManifest", "ParticleManager" },
         new[] { "ObjectNames.GlobalExteriorManifest", "GlobalExteriorManifest" },
         // The loading object is the world manager; its other pieces, under their own hashed names, sit beside it.
-        new[] { "ObjectNames.Loading", "DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519", "DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065", "DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a", "SeasonalTextureSwitcher" },
+        new[] { "ObjectNames.Loading", "LoadingWorldManager", "WorldPlacement", "AreaSetup", "SeasonalTextureSwitcher" },
         new[] { "ObjectNames.MainLoop", "MainLoop" },
         new[] { "ObjectNames.DistanceChecker", "DistChecker" },
         new[] { "ObjectNames.TestNPCPlayerHandler" },
-        new[] { "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4", "DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4" },
-        new[] { "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6", "DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6" },
+        new[] { "GraphicsQuality", "GraphicsQuality" },
+        new[] { "WeatherManager", "WeatherManager" },
         // The avatar texture renderer, which the avatars find through its instance.
-        new[] { "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17", "DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17" },
+        new[] { "AvatarTextureRenderer", "AvatarTextureRenderer" },
         // The story handler, which an enemy's death reports its kill to through its instance.
         new[] { "CustomStoryHandler", "CustomStoryHandler" },
         // The crosshair editor, which the options menu applies and saves through its instance.
         new[] { "CrosshairMenu", "CrosshairMenu" },
         // The effect pools (damage numbers, tracers, hits), which their users find through its instance.
-        new[] { "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58" },
+        new[] { "PoolManager", "PoolManager" },
         // The frame rate and ping display, which also feeds the graphics tiers their averaged frame rate.
         new[] { "FPSDisplay", "FPSDisplay" },
         // The status effects row, which a bandit's death adds its effect to through its instance.
@@ -77,13 +77,13 @@ public static class HostProgram {
     // animation and sounds; then the children the parts find by name (voice, two footstep sources,
     // model group).
     static readonly string[] PlayerBodyParts = {
-        "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631",
-        "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "Weapon",
+        "PlayerHandlerScript", "PlayerMotor", "PlayerAnimationRelay",
+        "PlayerModelParts", "PlayerAvatar", "Weapon",
         "PlayerController", "PlayerCharacter", "PlayerModelAnimation", "Player",
     };
     static readonly string[] PlayerChildren = {
-        "StringTable.globalManagerName", "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f",
-        "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf", "Names.modelGroup_String",
+        "StringTable.globalManagerName", "HiddenStringTable.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f",
+        "HiddenStringTable.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf", "Names.modelGroup_String",
     };
     // What the scene's own player adds to the body: the input, and the stats that hand it the body's mover and weapon.
     static readonly string[] LocalPlayerInput = { "FPSInputController", "PlayerStats" };
@@ -116,7 +116,7 @@ public static class HostProgram {
     static int RunGame(int frames) {
         string[] server = (Environment.GetEnvironmentVariable("PROGRAM_SERVER") ?? "127.0.0.1:9339").Split(':');
         SmartFoxStandIn.GameServer.Listen(server[0], int.Parse(server[1])).AddRoom("Lobby", 20);
-        string files = WebServer(server[0], Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf")).Address;
+        string files = WebServer(server[0], Name("HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf")).Address;
         EngineLoop.Levels[Scene] = () => { BuildStart(); Page page = new GameObject("Page").AddComponent<Page>(); page.server = server; page.files = files; };
         Application.LoadLevel(Scene);
         int ran = EngineLoop.Run(frames);
@@ -130,8 +130,8 @@ public static class HostProgram {
     /// hash fields of the game's reply check.
     /// </summary>
     public static WebStandIn.WebServer WebServer(string host, string key) {
-        return WebStandIn.WebServer.Listen(host, key, Name("FormKeys.UserField"), Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf"),
-            Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3bb918f50910acf8f15d12467d042fa461a5eff3f"));
+        return WebStandIn.WebServer.Listen(host, key, Name("FormKeys.UserField"), Name("HiddenStringTable.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf"),
+            Name("HiddenStringTable.DFEA26_3bb918f50910acf8f15d12467d042fa461a5eff3f"));
     }
 
     /// <summary>The hosting page's calls into the game once the scene's objects woke (the page object is made last, so it wakes last): servers, ports and the files address.</summary>
@@ -207,7 +207,7 @@ public static class HostProgram {
         GameObject spot = Child(box, "searchSpot");
         spot.AddComponent<Rigidbody>().isKinematic = true;
         spot.AddComponent<BoxCollider>().isTrigger = true;
-        spot.AddComponent(Code.GetType("DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87"));
+        spot.AddComponent(Code.GetType("SearchSpot"));
         return box;
     }
 
@@ -235,12 +235,12 @@ public static class HostProgram {
         }
         Component enemies = Find("ObjectNames.GlobalEnemyManifest", "GlobalEnemyManifest");
         if (enemies != null) {
-            foreach (string piece in new[] { "goreArm", "goreLeg", "goreTorso", "goreHead" }) Set(enemies, piece, Prefab(piece, Code.GetType("DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a")));
+            foreach (string piece in new[] { "goreArm", "goreLeg", "goreTorso", "goreHead" }) Set(enemies, piece, Prefab(piece, Code.GetType("PooledGorePiece")));
             Set(enemies, "zombiePrefab", new[] { EnemyPrefab(), EnemyPrefab() });
-            Set(enemies, "enemySearchBox", Prefab("enemySearchBox", typeof(BoxCollider), Code.GetType("DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87")));
+            Set(enemies, "enemySearchBox", Prefab("enemySearchBox", typeof(BoxCollider), Code.GetType("SearchSpot")));
         }
-        Component pools = Find("DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58", "DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58");
-        if (pools != null) Set(pools, "damageNumberPrefab", Prefab("damageNumberPrefab", Code.GetType("DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54")));
+        Component pools = Find("PoolManager", "PoolManager");
+        if (pools != null) Set(pools, "damageNumberPrefab", Prefab("damageNumberPrefab", Code.GetType("FloatingDamageNumber")));
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
@@ -249,7 +249,7 @@ public static class HostProgram {
         Set(effects, "toxicRainDrop", RainPrefab("toxicRainDrop"));
         Set(effects, "snowWeather", Prefab("snowWeather", Code.GetType("SnowParticlePlane")));
         // The blood blast: its copies go off as they are made, so it is active, out of the way below the world.
-        GameObject blast = Prefab("bloodExplosion", typeof(SphereCollider), typeof(Detonator), typeof(AudioSource), Code.GetType("DFEA26_7946d1b7125148382675317434463519aff2ef1c"));
+        GameObject blast = Prefab("bloodExplosion", typeof(SphereCollider), typeof(Detonator), typeof(AudioSource), Code.GetType("BloodExplosion"));
         blast.GetComponent<SphereCollider>().isTrigger = true;
         blast.transform.position = new Vector3(0, -1000, 0);
         blast.SetActive(true);
@@ -264,9 +264,9 @@ public static class HostProgram {
     /// a voice) and the tags bone whose cry that voice takes.
     /// </summary>
     static GameObject EnemyPrefab() {
-        GameObject enemy = Prefab("zombiePrefab", typeof(Rigidbody), typeof(BoxCollider), typeof(Animation), Code.GetType("EnemyAnimation"), Code.GetType("DFEA26_70e7810173927cca4b28112355754a621d182903"),
-            Code.GetType("EnemyAttack"), Code.GetType("EnemyMovement"), Code.GetType("EnemySpawnController"), Code.GetType("ReliableCivilianAudio"), Code.GetType("DFEA26_691fae3234a772cc84addbce07dc33943c804958"), Code.GetType("Enemy"));
-        Component stats = enemy.GetComponent(Code.GetType("DFEA26_70e7810173927cca4b28112355754a621d182903"));
+        GameObject enemy = Prefab("zombiePrefab", typeof(Rigidbody), typeof(BoxCollider), typeof(Animation), Code.GetType("EnemyAnimation"), Code.GetType("Monster"),
+            Code.GetType("EnemyAttack"), Code.GetType("EnemyMovement"), Code.GetType("EnemySpawnController"), Code.GetType("ReliableCivilianAudio"), Code.GetType("PooledEnemy"), Code.GetType("Enemy"));
+        Component stats = enemy.GetComponent(Code.GetType("Monster"));
         if (stats == null) return enemy;
         Set(enemy.GetComponent(Code.GetType("EnemyAnimation")), "animationMesh", enemy.GetComponent<Animation>());
         Set(stats, "animationMesh", enemy.GetComponent<Animation>());
@@ -312,7 +312,7 @@ public static class HostProgram {
     /// </summary>
     static GameObject PlayerBody(string name) {
         var body = new GameObject(name);
-        body.tag = Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f");
+        body.tag = Name("HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f");
         body.AddComponent<Rigidbody>();
         body.AddComponent<CapsuleCollider>();
         PlayerBaseModel baseModel = body.AddComponent<PlayerBaseModel>();
@@ -320,12 +320,12 @@ public static class HostProgram {
         foreach (string child in PlayerChildren) Child(body, Name(child)).AddComponent<AudioSource>();
         Component player = body.GetComponent(Code.GetType("Player"));
         Set(player, "footstepSource", body.transform.Find(Name(PlayerChildren[1])).GetComponent<AudioSource>());
-        // Its own body, as the mover on the same body takes it (DFEA26_3ee1b1….Awake).
+        // Its own body, as the mover on the same body takes it (PlayerMotor.Awake).
         Set(player, "playerRigidBody", body.GetComponent<Rigidbody>());
         foreach (string part in PlayerBodyParts.Where(p => p != PlayerBodyParts[3])) {
             Component c = body.GetComponent(Code.GetType(part));
             foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-                if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || f.GetValue(c) as UnityEngine.Object != null || f.FieldType.Name == "DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0") continue;
+                if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || f.GetValue(c) as UnityEngine.Object != null || f.FieldType.Name == "VomitBox") continue;
                 if (f.FieldType == typeof(GameObject)) f.SetValue(c, Child(body, f.Name));
                 else if (f.FieldType == typeof(Transform)) f.SetValue(c, Child(body, f.Name).transform);
                 else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(AudioSource) || f.FieldType.Assembly == Code && typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Child(body, f.Name).AddComponent(f.FieldType));
@@ -337,9 +337,9 @@ public static class HostProgram {
         GameObject model = Child(body, "body");
         model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
         model.SetActive(false);
-        string gender = Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f");
-        baseModel.key = (string)Code.GetType("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578").GetMethod("DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0", new[] { typeof(string), typeof(string) })
-            .Invoke(null, new object[] { gender, Name("DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f") });
+        string gender = Name("HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f");
+        baseModel.key = (string)Code.GetType("HiddenStringTable").GetMethod("DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0", new[] { typeof(string), typeof(string) })
+            .Invoke(null, new object[] { gender, Name("HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f") });
         baseModel.parts = parts;
         baseModel.model = model;
         return body;
@@ -410,7 +410,7 @@ public static class HostProgram {
     static void BuildPlayerHud() {
         var hud = new GameObject("HUDManager");
         Add(hud, "HUDManager");
-        foreach (string panel in new[] { "InGameUI", "AttributeStatusBar", "DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3", "DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c", "MiniMap" }) {
+        foreach (string panel in new[] { "InGameUI", "AttributeStatusBar", "PlayerCharacterInfoUI", "PlayerWeaponUI", "MiniMap" }) {
             Add(hud, panel);
             Type t = Code.GetType(panel);
             if (t != null) BlankParts(hud.GetComponent(t));

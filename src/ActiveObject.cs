@@ -99,7 +99,7 @@ public partial class ActiveObject : MonoBehaviour
             }
             if (directHitFlags[closestTarget])
             {
-                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 closestUnit = hitTage[closestTarget].GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                PlayerHandlerScript closestUnit = hitTage[closestTarget].GetComponent<PlayerHandlerScript>();
                 float strengthMod = 0.5f;
                 if (closestUnit.isABandit)
                 {
@@ -128,7 +128,7 @@ public partial class ActiveObject : MonoBehaviour
 
                 if (playerNum == 0)
                 {
-                    DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(closestUnit.playerNum);
+                    GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(closestUnit.playerNum);
                 }
 
                 if (pWeapon)
@@ -178,11 +178,11 @@ public partial class ActiveObject : MonoBehaviour
                         {
                             SecureStats.playerMeleeHits = SecureStats.Encode(SecureStats.Decode(SecureStats.playerMeleeHits) + 1);
                         }
-                        multipleTargets[i].GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
+                        multipleTargets[i].GetComponent<Monster>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
 
                         if (playerNum == 0)
                         {
-                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(multipleTargets[i].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(multipleTargets[i].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
                         }
 
                         if (pWeapon && i == 0)

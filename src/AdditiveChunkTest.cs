@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
+public partial class AdditiveChunkTest : LoadingWorldManager
 {
     // The section's anchor object and the four road pieces, which name their scenes directly.
     public string selected;
@@ -39,9 +39,9 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
 
 
         // The internal chunk scene is only loaded when internal chunks are not in use.
-        if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
+        if (WorldMap.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
         {
-            Application.LoadLevelAdditive(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
+            Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
             loadCounter = 167;
         }
 
@@ -69,7 +69,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
 
         // Quarter filling only runs for rows 0 to 39, in full detail, and when internal chunks are
         // off.
-        if (y <= 39 && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b == false && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
+        if (y <= 39 && WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b == false && WorldMap.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
         {
 
             int numRotates = 4;
@@ -89,7 +89,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
 
 
 
-                    string prefabName = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, curChunkX, curChunkY];
+                    string prefabName = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, curChunkX, curChunkY];
                     if (numRotates > 0 && GameUtils.IndexOf(used, prefabName) == -1)
                     {
 
@@ -178,7 +178,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                             tempRotPos = new Vector3(64.8486f, 0, 136.0201f);
                             rotationSteps = 61;
 
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
                             {
 
 
@@ -190,7 +190,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                                 positionFlag = (int)(spawnHeight - spawnBase);
                             }
 
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 rotationHint = 45f;
@@ -209,7 +209,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                             tempRotPos = new Vector3(136.7946f, 0, 136.0201f);
                             rowIndex = 169;
 
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 edgeWidth = 61.25f - edgeOffset;
@@ -219,7 +219,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                                 rotationHint = 43;
                             }
 
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 
@@ -242,7 +242,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
 
 
                             
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 edgeOffset = gridOrigin - gridSpacing;
@@ -251,7 +251,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                                 tempPerch = 90;
                                 loadOffset = 86.5f - districtScale;
                             }
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 loadCounter = (int)(86 + blockOffset);
@@ -274,7 +274,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                             tempRotPos = new Vector3(136.7946f, 0, 63.9866f);
                             layoutValue += rotationCount;
 
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 tileCounter = (int)(62 + waitTicks);
@@ -283,7 +283,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
                                 tempPerch = 180;
                                 roadSegments = 113;
                             }
-                            if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
+                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 tileScale = 30 - gridSpacing;
@@ -352,7 +352,7 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
         // blocks turn with it.
         if (GameObject.Find(selected))
         {
-            GameObject.Find(selected).transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, (float)DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
+            GameObject.Find(selected).transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, (float)WorldMap.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
             rotationCount = 133;
         }
 
@@ -373,9 +373,9 @@ public partial class AdditiveChunkTest : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb0
       
         blockCounter = 72;
         // Collection runs after the batch of additive loads and before the minimap render.
-        DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+        GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
         placementDelay = frameBudget - blockCounter;
-        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+        HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
 
         blockCounter = 114;
         madeMinimapTexture = false;

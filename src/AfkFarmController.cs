@@ -348,6 +348,6 @@ public partial class AfkFarmController : MonoBehaviour {
     /// The HUD leaves AFK mode with the farm.
     /// </summary>
     public static void OnAfkStopped() {
-        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.afkMode = false;
+        HUDGlobal.afkMode = false;
     }
 }

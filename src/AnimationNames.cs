@@ -1,6 +1,6 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class AnimationNames {
 	public static string Action1 = "AnimationNames.Action1";
 	public static string Action2 = "AnimationNames.Action2";
@@ -26,7 +26,7 @@ public class AnimationNames {
 	public static string FullBody3() { return (FullBody3_ != string.Empty) ? FullBody3_ : (FullBody3_ = "AnimationNames.FullBody3"); }
 	public static string Idle_ = string.Empty;
 	public static string Idle() { return (Idle_ != string.Empty) ? Idle_ : (Idle_ = "AnimationNames.Idle"); }
-	public static string Join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string Join(string a, string b) { return StringJoiner.Concat(a, b); }
 	public static string Male_ = string.Empty;
 	public static string Male() { return (Male_ != string.Empty) ? Male_ : (Male_ = "AnimationNames.Male"); }
 	public static string Move1 = "AnimationNames.Move1";

@@ -275,7 +275,7 @@ public partial class Armor : MonoBehaviour {
 
 	public static void PlayButtonSound()
 	{
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+		HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
 	}
 
 	/// <summary>

@@ -1,170 +1,576 @@
-using System.Collections;
+using System;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
 using UnityEngine;
+using UnityEngine.UI;
 
-public partial class DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f : HitboxOwner
+public partial class BabyScreaming : HitboxOwner
 {
-    private void TryScream()
+    [Serializable]
+    internal sealed class VomitAttackRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        if (targetPlayer != null && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+        internal BabyScreaming owner;
+
+        public VomitAttackRoutine(BabyScreaming self_)
         {
-            // The && binds tighter than ||, so the very first scream is forced unless
-            // skipFirstScream is set; otherwise the chance is one in screamRatio.
-            if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !skipFirstScream)
+            owner = self_;
+        }
+
+        public override IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return Run(owner);
+        }
+
+        private static IEnumerator<UnityEngine.WaitForSeconds> Run(BabyScreaming self)
+        {
+            bool enabledFlag = true;
+            float hitValue = 43f;
+            float skipValue = 17f;
+
+            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+            BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25 =
+                -25;
+            float fadeAlpha = 1f;
+
+            // fadeAlpha stays 1 when the component is missing, so a missing component never blocks
+            // the attack on its own.
+            if ((bool) ((UnityEngine.Object)
+                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377))
             {
-                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a && targetPlayer != null && targetPlayer.activeSelf &&
-                    !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
-                {
-                    StartCoroutine_Auto(new ScreamAttackRoutine(this).GetEnumerator());
-                }
+                fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504 =
+                    BabyScreaming.DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa -
+                    BabyScreaming.DFEA26_f54e468287e7a4a9e941958f174e015340715084;
             }
-        }
-    }
 
-    private void TryVomit()
-    {
-        if (targetPlayer != null)
-        {
-            // A head scaled to 0.01 or less blocks vomiting.
-            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            // Skips the attack when another attack is already running (this flag is set true below
+            // and cleared only at the end), when either required flag is off, when the object is
+            // inactive, or while the enemy is partly faded. A missing fade component counts as
+            // fully opaque.
+            bool blocked = self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 ||
+                           self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != enabledFlag ||
+                           self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != enabledFlag ||
+                           !self.gameObject.activeSelf ||
+                           fadeAlpha < 1f;
+
+            if (!blocked)
             {
-                // Player index 0 additionally needs the vomit item and no tutorial mode before any
-                // vomit check runs.
-                if (DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 == 0)
+                self.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+
+                // Movement is always stopped first. With attackWhileMoving it is re-enabled at
+                // once under a different state, and the saved state is put back near the end.
+                if ((bool) ((UnityEngine.Object)self.movementComp))
+                    self.movementComp.SetMovementEnabled(false, 0);
+
+                // The movement state is captured before it is overwritten. It is put back only
+                // under the same attackWhileMoving condition, so both checks must stay in step.
+                string previousState = null;
+                if ((bool) ((UnityEngine.Object)self.movementComp))
+                    previousState = self.movementComp.state;
+                if (self.attackWhileMoving && (bool) ((UnityEngine.Object)self.movementComp))
                 {
-                    if (GameFlags.suppressVomit || SaveData.GetInt(PrefKeys.vomitTarget) == 0)
+                    self.movementComp.SetMovementEnabled(true, 0);
+                    self.movementComp.state =
+                        HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+                }
+
+                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                BabyScreaming.DFEA26_9b95909477342fdd25064df66e272adcf9480a7b =
+                    17.75f +
+                    BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504;
+                // Marks an attack as running so that this routine and the scream routine refuse to
+                // start until it is cleared at the end of this branch.
+                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                BabyScreaming.DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21 +=
+                    BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25;
+
+                // The animation is looked up by name and is only cross-faded when the clip exists.
+                // The later wait falls back to 1 second when it does not.
+                if ((bool) ((UnityEngine.TrackedReference)
+                        self.animationMesh[
+                            EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
+                {
+                    self.animationMesh.CrossFade(
+                        EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                }
+
+                if ((bool) ((UnityEngine.Object)
+                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                            .GetEffects()))
+                {
+                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                        .GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6
+                        ();
+                }
+
+                // The emitter is activated before emit is turned on, and emit is turned off again
+                // after the final wait. Nothing turns the GameObject back off.
+                self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+                BabyScreaming.DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86 =
+                    (int) (BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 +
+                    BabyScreaming.DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3);
+                self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c =
+                    (int) (90 -
+                    BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25);
+                self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                BabyScreaming.DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa =
+                    (int) (80.75f -
+                    BabyScreaming.DFEA26_4276c75306ec20438abaf7361c08b4e3c944f5c2);
+                // The damage check runs 0.9 s after the wind-up starts, not at once, so the target
+                // position is sampled at that later moment.
+                yield return new UnityEngine.WaitForSeconds(0.9f);
+
+                BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 =
+                    -17;
+                self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                BabyScreaming.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e = 55f;
+
+                // The object is checked for being active again because it can be deactivated
+                // during the 0.9 s wait.
+                if (!self.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && self.gameObject.activeSelf)
+                {
+                    // 9999 stands for "nothing found". If the nozzle or target is missing, both
+                    // stay 9999 and the 2.5x range check then prevents the spit.
+                    float obstacleDistance = 9999f;
+                    float targetDistance = 9999f;
+
+                    if ((bool) ((UnityEngine.Object)
+                            self.lookNozzle) && (bool) ((UnityEngine.Object)
+                            self.targetPlayer))
                     {
-                        return;
+                        // This is a flat Manhattan distance on x and z, and height is ignored. A
+                        // target offset by (3, 5, 4) from the nozzle measures 3 + 4 = 7. The
+                        // obstacle distance below uses the same measure, so the two can be
+                        // compared.
+                        targetDistance =
+                            Mathf.Abs(self.targetPlayer.transform.position.x - self.lookNozzle.transform.position.x) +
+                            Mathf.Abs(self.targetPlayer.transform.position.z - self.lookNozzle.transform.position.z);
+
+                        UnityEngine.Vector3 forward = self.lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
+                        UnityEngine.RaycastHit hit = new UnityEngine.RaycastHit();
+                        // The layer mask is inverted, so the ray hits every layer except those set
+                        // in this constant.
+                        int layerMask = 1793024;
+                        layerMask = ~layerMask;
+
+                        // The ray reaches 1.5x theVomitRadius, shorter than the 2.5x range allowed
+                        // for the target, so a wall between 1.5x and 2.5x away is never seen and
+                        // does not block the spit.
+                        if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f,
+                                layerMask))
+                        {
+                            // Triggers and colliders with the two excluded tags are ignored, so
+                            // obstacleDistance stays 9999 and they never block the spit.
+                            if (!hit.collider.isTrigger && !hit.collider.CompareTag(
+                                    HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df
+                                        ())
+                                && !hit.collider.CompareTag(
+                                    HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f
+                                        ()))
+                            {
+                                obstacleDistance =
+                                    Mathf.Abs(hit.point.x - self.lookNozzle.transform.position.x) +
+                                    Mathf.Abs(hit.point.z - self.lookNozzle.transform.position.z);
+                                BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 =
+                                    (int) hitValue;
+                            }
+                        }
+                    }
+
+                    // The spit fires only when the first solid hit is strictly farther than the
+                    // target and the target is closer than 2.5x theVomitRadius. With radius 4, a
+                    // player 7 units away is hit unless an obstacle sits at 7 or nearer; a player
+                    // at 10 or more is never hit. Equal distances count as blocked.
+                    if (!(obstacleDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
+                    {
+                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(
+                            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1
+                                (self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                     }
                 }
-                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitItemKey) <= 0) &&
-                    !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && DFEA26_d376247830ec781d5fcc59fde63715118ec6704e != null && lookNozzle != null && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 &&
-                    !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a && targetPlayer.activeSelf && targetPlayer != null &&
-                    !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+
+                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+                BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
+                    92 -
+                    BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9;
+
+                if ((bool) ((UnityEngine.TrackedReference)
+                        self.animationMesh[
+                            EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
                 {
-                    // Vomit only starts when the target is within theVomitRadius.
-                    if (!IsTargetBeyond((object)theVomitRadius))
-                    {
-                        StartCoroutine_Auto(new VomitAttackRoutine(this).GetEnumerator());
-                    }
+                    // Waits for the clip length minus 0.35 s, so recovery starts slightly before
+                    // the clip ends. A clip shorter than 0.35 s gives a negative wait, which
+                    // finishes on the next frame.
+                    yield return new UnityEngine.WaitForSeconds(self.animationMesh[
+                                                                    EnemyManager
+                                                                        .DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length -
+                                                                0.35f);
                 }
+                else
+                {
+                    yield return new UnityEngine.WaitForSeconds(1);
+                }
+
+                self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                BabyScreaming.DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d =
+                    (int) (41 +
+                    BabyScreaming.DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239);
+                self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+                BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
+                    1.75f;
+                self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                BabyScreaming.DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239 =
+                    -53.75f;
+                self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                    BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504 -
+                    BabyScreaming.DFEA26_b097ff554610f962120df47d91481b174404fbd2;
+
+                // Restores the state first, then re-enables movement, which is the reverse of the
+                // start order.
+                if (self.attackWhileMoving && (bool) ((UnityEngine.Object)self.movementComp))
+                    self.movementComp.state = previousState;
+
+                if ((bool) ((UnityEngine.Object)self.movementComp))
+                    self.movementComp.SetMovementEnabled(true, 0);
+
+                // Both flags are cleared only on this path. If the coroutine is stopped during a
+                // wait, they stay set and later attacks keep being skipped.
+                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c = 125;
             }
-        }
-    }
-
-    public virtual void StartScream(object temp, object source)
-    {
-        inScream = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(temp);
-        // screamStarts counts only transitions reported as true, not every call.
-        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, true))
-        {
-            screamStarts++;
-        }
-    }
-
-    public virtual void BeginScreaming()
-    {
-        StartCoroutine_Auto(ScreamLoop());
-    }
-
-    private IEnumerator ScreamLoop()
-    {
-        while (true)
-        {
-            // Pace scales inversely with checkSpeed: at checkSpeed 1 the loop ticks every 0.35 s,
-            // at 2 every 0.175 s; checkSpeed of zero gives an infinite delay.
-            float delay = 0.35f / checkSpeed;
-            yield return new WaitForSeconds(delay);
-            UpdateTarget();
-            lastCheckTime = Time.realtimeSinceStartup;
-            if (gameObject.activeSelf)
+            else
             {
-                screamTriggered = false;
-                levelUnlocked = Settings.GetValue(StatusEffect.SettingName());
-                if (canScream)
+                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+                BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c =
+                    (int) skipValue;
+            }
+
+            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+            BabyScreaming.DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2 = 8;
+        }
+    }
+
+    [Serializable]
+    internal sealed class ScreamAttackRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    {
+        internal BabyScreaming owner;
+
+        public ScreamAttackRoutine(BabyScreaming self_)
+        {
+            owner = self_;
+        }
+
+        public override IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return Run(owner);
+        }
+
+        /// <summary>
+        /// Scream attack. It needs the scream clip to exist, unlike the spit attack, which falls
+        /// back to a fixed wait. It does not check the second flag that the spit attack checks.
+        /// </summary>
+        private static IEnumerator<UnityEngine.WaitForSeconds> Run(BabyScreaming self)
+        {
+            bool enabledFlag = true;
+            float screamValue = 63f;
+            float endValue = 84f;
+
+            float fadeAlpha = 1f;
+
+            if ((bool) ((UnityEngine.Object)
+                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377))
+            {
+                fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                    106.25f;
+            }
+
+            self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+            BabyScreaming.DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86 =
+                (int) (BabyScreaming.DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21 -
+                BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504);
+
+            // A missing scream clip blocks the whole attack, because the clip length is read
+            // directly several times below.
+            bool blocked = !((bool) ((UnityEngine.TrackedReference)
+                               self.animationMesh[
+                                   EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae])) ||
+                           self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 ||
+                           self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != enabledFlag ||
+                           !self.gameObject.activeSelf ||
+                           fadeAlpha < 1f;
+
+            if (!blocked)
+            {
+                self.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 = self.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
+                BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                    100f;
+                self.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+                BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
+                    -13.25f;
+                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
+                    63f;
+                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
+                    108.75f;
+
+                // The frost variant spends one frame plus 2 s on the start effect before the
+                // scream animation begins and movement stops, so the enemy can still move during
+                // that time.
+                if (self.isFrostbiteSiren)
                 {
-                    TryScream();
+                    self.snowScreamStart.SetActive(true);
+                    BabyScreaming.DFEA26_cafa1d294e645ed5cf4851ffe51acc750b899e91 =
+                        116.25f;
+                    yield return null;
+
+                    BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                        99.25f + BabyScreaming.DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d;
+                    yield return new UnityEngine.WaitForSeconds(2f);
+
+                    BabyScreaming.DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86 =
+                        (int) (36 + BabyScreaming.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e);
                 }
-                if (!(SaveData.GetInt(vomitItemKey) <= 0))
+
+                if ((bool) ((UnityEngine.Object)self.movementComp))
+                    self.movementComp.SetMovementEnabled(false, 0);
+
+                self.animationMesh.CrossFade(
+                    EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+
+                if ((bool) ((UnityEngine.Object)
+                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                            .GetEffects()))
                 {
-                    TryVomit();
+                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                        .GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d
+                        ();
                 }
-                // DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a is set after TryScream and TryVomit run, so both act on the value
-                // from the previous tick; on the first tick it holds whatever it started with.
-                if (targetPlayer != null && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+
+                self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+                BabyScreaming.DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a =
+                    (int) screamValue;
+
+                if (self.isFrostbiteSiren)
                 {
-                    if (targetPlayer != null && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] &&
-                        !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && isAwake && !inScream)
+                    self.snowScreamStart.SetActive(false);
+                    BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                        16f;
+                    self.snowScreamCurrent.SetActive(true);
+                    BabyScreaming.DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21 =
+                        3.75f -
+                        BabyScreaming.DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3;
+                    // The interval spreads four pulses over 70% of the clip, plus 0.25 s each. For
+                    // a 2 s clip: 0.25 + 2 * 0.7 / 4 = 0.6 s, about 2.4 s for the pulse loop.
+                    float pulseInterval = 0.25f +
+                                          self.animationMesh[
+                                                  EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]
+                                              .length * 0.7f / 4f;
+                    yield return new UnityEngine.WaitForSeconds(0.15f);
+
+                    // One burst fires 0.15 s after the effect starts, before the loop, so the
+                    // frost variant gives five bursts in all. Each burst is skipped when the
+                    // computed damage is 0 or less, and its radius is 4.
+                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                            self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                        ParticleManager.SpawnScreamExplosion(
+                            self.transform.position, 0, MaskedValueStore
+                                .DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                    self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
+                            self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+
+                    // The loop waits after every pulse, including the last one, so the 30% tail
+                    // wait below comes on top of it.
+                    for (int pulse = 0; pulse < 4; pulse++)
                     {
-                        DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
-                    }
-                    else
-                    {
-                        DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+                        if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                            ParticleManager.SpawnScreamExplosion(
+                                self.transform.position, 0, MaskedValueStore
+                                    .DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                        self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
+                                self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                        yield return new UnityEngine.WaitForSeconds(pulseInterval);
                     }
                 }
                 else
                 {
-                    DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+                    // The plain variant waits 70% of the clip, so the call for help lands at about
+                    // the same point as in the frost variant.
+                    yield return new UnityEngine.WaitForSeconds(self.animationMesh[
+                            EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]
+                                .length * 0.7f);
+
+                    BabyScreaming.DFEA26_fb26b70328394d8ce6761614c3416f071044c143 =
+                        67.25f +
+                        BabyScreaming.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e;
                 }
+
+                // Extra attackers are requested only while rushSize is under 15 and the static
+                // flag is false. This keeps repeated screams from growing the rush without limit.
+                if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d &&
+                    EnemyManager.rushSize < 15)
+                    EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+
+                // This call is made twice in a row with the same arguments, so its effect is
+                // applied twice for each scream.
+                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(
+                    self.targetPlayer, 30f,
+                    self.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+
+                BabyScreaming.DFEA26_9b95909477342fdd25064df66e272adcf9480a7b =
+                    108;
+
+                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(
+                    self.targetPlayer, 30f,
+                    self.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+
+                BabyScreaming.DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a =
+                    (int) (41.5f -
+                    BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9);
+
+                // Both frost effects are switched off here, before the tail wait, so they end
+                // while the animation is still finishing.
+                if (self.isFrostbiteSiren)
+                {
+                    self.snowScreamStart.SetActive(false);
+                    BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                        BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 +
+                        BabyScreaming.DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa;
+                    self.snowScreamCurrent.SetActive(false);
+                    BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
+                        55 -
+                        BabyScreaming.DFEA26_b097ff554610f962120df47d91481b174404fbd2;
+                }
+
+                // The remaining 30% of the clip is waited out before movement comes back, so the
+                // 70% and 30% waits together cover the full clip in the plain variant.
+                yield return new UnityEngine.WaitForSeconds(self.animationMesh[
+                        EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]
+                            .length * 0.3f);
+
+                BabyScreaming.DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2 =
+                    (int) endValue;
+
+                if ((bool) ((UnityEngine.Object)self.movementComp))
+                    self.movementComp.SetMovementEnabled(true, 0);
+
+                // As in the spit attack, the running flags are cleared only when the routine
+                // reaches this point, so stopping it early leaves the enemy unable to attack.
+                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
+                    BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 -
+                    BabyScreaming.DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9;
             }
-            else
-            {
-                DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
-            }
+
+            self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+            BabyScreaming.DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a =
+                (int) (45.5f +
+                BabyScreaming.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e);
         }
     }
 
+    public float vRad = 1f;
+    public VomitBox vBx;
+    public ParticleEmitter vEm;
+    public GameObject lookNozzle;
+    public bool attackWhileMoving;
+    public bool isFrostbiteSiren;
+    public GameObject snowScreamStart;
+    public GameObject snowScreamCurrent;
+
+    [NonSerialized]
+    public GameObject targetPlayer;
+    [NonSerialized]
+    public Animation animationMesh;
+    [NonSerialized]
+    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    [NonSerialized]
+    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    [NonSerialized]
+    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+    [NonSerialized]
+    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+
+    public float aRad = 1f;
+    public Transform animationTorso;
+    [NonSerialized]
+    public int screamRatio = 30;
+
+    private float fadeAlpha = 1f;
+    private int fadeDirection;
+    private bool DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
+    private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
+    private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+    private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
+    private Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+    private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
+    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
+    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
+    private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
+    private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private EnemyLocomotion movementComp;
+    private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private static int DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa, DFEA26_20650248529af9a89803c5082c00dfbeb97d034c, DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86, DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d, DFEA26_82e9f084f43f9c931766a2329f36983784383428, DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2, DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a;
+    private static float DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332, DFEA26_4276c75306ec20438abaf7361c08b4e3c944f5c2, DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25, DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3, DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21, DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e, DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504, DFEA26_9b95909477342fdd25064df66e272adcf9480a7b, DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea, DFEA26_b097ff554610f962120df47d91481b174404fbd2, DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9, DFEA26_cafa1d294e645ed5cf4851ffe51acc750b899e91, DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239, DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9, DFEA26_f54e468287e7a4a9e941958f174e015340715084, DFEA26_fb26b70328394d8ce6761614c3416f071044c143;
     /// <summary>
-    /// The save key whose stored value, when above zero, lets this creature spray.
+    /// Takes the parts the attacks use, as its twins do: the emitter, hit box, torso and radii
+    /// from the inspector fields, the enemy's handler, controller, state and body, and the
+    /// animation that the enemy's animation holder carries.
     /// </summary>
-    public string vomitItemKey = string.Empty;
-
-    public bool canScream = true;
-
-    /// <summary>
-    /// Watch ticks per 0.35 s.
-    /// </summary>
-    public float checkSpeed = 1f;
-
-    [System.NonSerialized]
-    public bool isAwake = true;
-
-    [System.NonSerialized]
-    public bool skipFirstScream;
-
-    private bool inScream;
-
-    private int screamStarts;
-
-    private bool screamTriggered;
-
-    private string levelUnlocked;
-
-    private float lastCheckTime;
-
-    /// <summary>
-    /// True when there is no target to move to, or it lies farther than the range from the
-    /// nozzle (measured |dx| + |dz|).
-    /// </summary>
-    public virtual bool IsTargetBeyond(object range)
+    public virtual void Awake()
     {
-        if (!(bool)movementComp || !(bool)movementComp.target)
-            return true;
-        Vector3 target = movementComp.target.transform.position;
-        return Mathf.Abs(target.x - lookNozzle.transform.position.x) + Mathf.Abs(target.z - lookNozzle.transform.position.z) > System.Convert.ToSingle(range);
+        DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+        DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+        DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
+        DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+        theVomitRadius = vRad;
+        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+        movementComp = GetComponent<EnemyLocomotion>();
+        DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
+        DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+        EnemyAnimation source = GetComponent<EnemyAnimation>();
+        if ((bool)source)
+            animationMesh = source.animationMesh;
+        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
     }
 
     /// <summary>
-    /// One watch tick: the spray's cool-down runs down by the tick's interval, and the target and
-    /// its player number come from the controller.
+    /// Each time the creature comes out of the pool it starts screaming and spraying again.
     /// </summary>
-    private void UpdateTarget()
+    public virtual void OnEnable()
     {
-        if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
-            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f / checkSpeed;
-        if ((bool)movementComp)
-            targetPlayer = movementComp.targetPlayer;
-        DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (bool)targetPlayer ? targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>() : null;
-        DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+        BeginScreaming();
+    }
+
+    /// <summary>
+    /// Ends a spray early once the monster's state has set its DFEA26_5f9a7608 flag: the hit box
+    /// stops, the emitter stops, the attack lock is released, and movement goes back to the
+    /// target it had before. As in the twin FrostbiteSiren.
+    /// </summary>
+    private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+    {
+        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        {
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+                animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+        }
     }
 }

@@ -27,7 +27,7 @@ public class BarricadeManager : WaveManager
 
 	public static void GenerateMaze()
 	{
-		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] zones = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[])FindObjectsOfType(typeof(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+		BuildingEntrance[] zones = (BuildingEntrance[])FindObjectsOfType(typeof(BuildingEntrance));
 		barricades = new GameObject[zones.Length];
 		for (int i = 0; i < zones.Length; i++) barricades[i] = zones[i].gameObject;
 	}

@@ -16,7 +16,7 @@ public class BarricadeUtil
 		foreach (GameObject barricade in WaveManager.barricades)
 		{
 			if (barricade)
-				barricade.GetComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>().isBarricaded = true;
+				barricade.GetComponent<BuildingEntrance>().isBarricaded = true;
 		}
 	}
 }

@@ -57,10 +57,10 @@ public class BuildingEntrances : MonoBehaviour
         {
             if (entranceBoxes[i])
             {
-                DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 component = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384) entranceBoxes[i].GetComponent(typeof(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+                BuildingEntrance component = (BuildingEntrance) entranceBoxes[i].GetComponent(typeof(BuildingEntrance));
                 if (component)
                 {
-                    DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 box = component;
+                    BuildingEntrance box = component;
                     object typeValue = buildingType;
                     // The type arrives as an untyped object, so non-strings are coerced to string
                     // before the cast.

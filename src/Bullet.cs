@@ -24,7 +24,7 @@ public class Bullet : MonoBehaviour
 	public float ep_force;
 
 	[NonSerialized]
-	public DFEA26_70e7810173927cca4b28112355754a621d182903 ep_damageComp;
+	public Monster ep_damageComp;
 
 	private float lifeTimer;
 
@@ -49,7 +49,7 @@ public class Bullet : MonoBehaviour
 		body = (Rigidbody)GetComponent(typeof(Rigidbody));
 	}
 
-	public virtual void Launch(Vector3 launchDirection, float damage, float speed, float lifetime, float scale, GameObject owner, DFEA26_70e7810173927cca4b28112355754a621d182903 damageComp)
+	public virtual void Launch(Vector3 launchDirection, float damage, float speed, float lifetime, float scale, GameObject owner, Monster damageComp)
 	{
 		// The direction is normalized so speed alone sets how fast it travels, e.g. (3,4,0) at
 		// speed 15 gives a velocity of (9,12,0).

@@ -85,7 +85,7 @@ public partial class CharacterAttributes : MonoBehaviour
 			// below. The two lists must line up for these lookups to match.
 			if (sortedArray[index] == reverseSorting)
 			{
-				DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 TargetScript = partyMembers[index].GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+				PlayerHandlerScript TargetScript = partyMembers[index].GetComponent<PlayerHandlerScript>();
 				shockWaveCounter = 33;
 
 				// The single-target branch always applies half the damage. For example, 40 damage
@@ -109,13 +109,13 @@ public partial class CharacterAttributes : MonoBehaviour
 				// Block experience is granted only when the target is player 0 and the attacker is
 				// not player 0. It is also skipped while lastPlayerBlock is at or after the
 				// current real time.
-				if (TargetScript.playerNum == 0 && playerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+				if (TargetScript.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 				{
-					DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+					MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 					noticeCounter = (int)noticeRange;
 					// Experience gain is half the raw damage. It is stored through the rounding
 					// helper and read back through its matching reader.
-					DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(damage * 0.5f));
+					MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(damage * 0.5f));
 					maxAngleTemp = 36.0f;
 				}
 
@@ -123,7 +123,7 @@ public partial class CharacterAttributes : MonoBehaviour
 				rotationTemp = custSeed + angleCalcTemp;
 
 				if (playerNum == 0)
-					DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(TargetScript.playerNum);
+					GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(TargetScript.playerNum);
 
 				if (pWeapon)
 					pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
@@ -168,16 +168,16 @@ public partial class CharacterAttributes : MonoBehaviour
 						// modifierToPerformBlock reset to 0.
 						if (modifierToPerformBlock == 1 && playerNum == 0)
 						{
-							DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
+							MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 							rotationOffset = (int)(sortedArrayShort - levelOffset);
 						}
 
-						lifeList[j].GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
+						lifeList[j].GetComponent<Monster>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
 						rotationTemp = (int)(expLevelTemp - guardBonus);
 
 						if (playerNum == 0)
 						{
-							DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(lifeList[j].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+							GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(lifeList[j].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
 							expLevelTemp = (int)(28.0f - speedMod);
 						}
 

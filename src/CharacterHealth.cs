@@ -4,7 +4,7 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 
 public partial class CharacterHealth : MonoBehaviour {
-    // As the hashed character (DFEA26_d7e159…) does, the library is the player manifest, taken as it wakes.
+    // As the hashed character (PlayerHandlerScript) does, the library is the player manifest, taken as it wakes.
     public virtual void Awake() {
         assetLibrary = GlobalObjectCache.instance.cached_globalPlayerManifest;
     }
@@ -25,7 +25,7 @@ public partial class CharacterHealth : MonoBehaviour {
         if (!(clip is AudioClip)) clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
         target.clip = (AudioClip)clip;
         source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-        source.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+        source.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
         source.Play();
         Transform model = GetModels().mainFemale;
         if (gender == Keys.Male()) {
@@ -36,12 +36,12 @@ public partial class CharacterHealth : MonoBehaviour {
         object spawned = Instantiate((UnityEngine.Object)prefab, model.position, model.rotation);
         if (!(spawned is Transform)) spawned = RuntimeServices.Coerce(spawned, typeof(Transform));
         Transform dead = (Transform)spawned;
-        DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 ragdoll = dead.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        RagdollCorpse ragdoll = dead.GetComponent<RagdollCorpse>();
         if ((bool)GetLootInfo()) {
             masterBandit lootInfo = GetLootInfo();
             // Loot rolls when the individual share meets its threshold or the group share is at or
             // above the group threshold; it drops only if a ragdoll exists.
-            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
+            if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
             // This reassigns source to a new AudioSource on the ragdoll, so the later lines
             // configure the body's sound, not the voice.
             source = dead.gameObject.AddComponent<AudioSource>();
@@ -51,12 +51,12 @@ public partial class CharacterHealth : MonoBehaviour {
             if (!(bodyClip is AudioClip)) bodyClip = RuntimeServices.Coerce(bodyClip, typeof(AudioClip));
             bodyTarget.clip = (AudioClip)bodyClip;
             source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-            source.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            source.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             source.Play();
         }
         // The pose must be copied before the model is hidden and its body destroyed, or the
         // ragdoll would spawn in a default pose.
-        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(model, dead);
+        EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(model, dead);
         model.gameObject.SetActive(false);
         Destroy((UnityEngine.Object)GetBody());
         Destroy((UnityEngine.Object)GetCollider());
@@ -64,7 +64,7 @@ public partial class CharacterHealth : MonoBehaviour {
             PlayerWeapon weapon = lastHitByPlayerGO.GetComponent<PlayerWeapon>();
             // The push applies only to a blast-type gun fired at least 50 units of shot time ago,
             // with ammo present and the current slot not empty.
-            if ((UnityEngine.Object)weapon != (UnityEngine.Object)null && (UnityEngine.Object)weapon.gNozz != (UnityEngine.Object)null && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wGunType) == Keys.BlastGunType() && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object)weapon.ammoTypes, (object)null) && weapon.ammoTypes[weapon.currentSlot] != Keys.EmptySlot()) {
+            if ((UnityEngine.Object)weapon != (UnityEngine.Object)null && (UnityEngine.Object)weapon.gNozz != (UnityEngine.Object)null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wGunType) == Keys.BlastGunType() && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object)weapon.ammoTypes, (object)null) && weapon.ammoTypes[weapon.currentSlot] != Keys.EmptySlot()) {
                 // Local forward of the nozzle gives the shot direction in world space.
                 Vector3 direction = weapon.gNozz.transform.TransformDirection(new Vector3((float)0, (float)0, (float)1));
                 if ((bool)ragdoll) ragdoll.ApplyForce(direction, 26000f);
@@ -76,33 +76,33 @@ public partial class CharacterHealth : MonoBehaviour {
         if ((bool)GetFourthListener()) GetFourthListener().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)Keys.TargetDied());
         // The stored checksum is the vault death code passed through Encode, so CheckIntegrity can
         // recompute it later and compare.
-        deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))));
+        deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))));
         isDead = true;
-        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
-        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))));
+        PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+        PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))));
         // Player zero is the local player and gets the death screen; only numbers 1 to 19 are
         // reported over the network.
         if (playerNum == 0) {
             yield return new WaitForSeconds((float)3);
-            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+            HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
             yield return new WaitForSeconds(1.5f);
-            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+            GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
         } else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
     }
     private void CheckIntegrity() {
         CharacterHealth self = this;
         int mismatch = 0;
         // Only a dead character is checked; a living one never reports a mismatch.
-        if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))))) mismatch = 1;
+        if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))))) mismatch = 1;
         if (mismatch > 0) {
-            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
-            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(Keys.TamperMessage());
+            CheckErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
+            CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(Keys.TamperMessage());
         }
     }
     [Boo.Lang.DuckTypedAttribute]
     private object Encode(object value) {
-        int factor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
+        int factor = MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         // Encode maps v to factor * v + 5; with factor 3 and code 7 it yields 26. It runs
         // duck-typed, so the result is boxed and must be unboxed by callers.
         return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)factor, value), 5);
@@ -130,8 +130,8 @@ public partial class CharacterHealth : MonoBehaviour {
     private Collider GetCollider() { return GetComponent<Collider>(); }
     private PlayerModelAnimation GetModels() { return GetComponent<PlayerModelAnimation>(); }
     private masterBandit GetLootInfo() { return GetComponent<masterBandit>(); }
-    private DFEA26_099715388181797a0b81aeed1117e738b54bace7 GetFirstListener() { return GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>(); }
-    private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetSecondListener() { return GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); }
-    private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 GetThirdListener() { return GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(); }
-    private DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 GetFourthListener() { return GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>(); }
+    private NpcAI GetFirstListener() { return GetComponent<NpcAI>(); }
+    private PlayerMotor GetSecondListener() { return GetComponent<PlayerMotor>(); }
+    private WeaponBase GetThirdListener() { return GetComponent<WeaponBase>(); }
+    private RemoteAvatar GetFourthListener() { return GetComponent<RemoteAvatar>(); }
 }

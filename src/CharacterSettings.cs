@@ -1,8 +1,8 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class CharacterSettings {
-	public static string Concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Concat(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string GetRun_ = string.Empty;
 	public static string GetRun() { return (GetRun_ != string.Empty) ? GetRun_ : (GetRun_ = "CharacterSettings.GetRun"); }
 	public static string GetSettingKey_ = string.Empty;

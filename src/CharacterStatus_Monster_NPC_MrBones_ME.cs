@@ -170,7 +170,7 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
         trailOffset = (int)(attackBonus - trailBase);
         animationSource = GetComponent<EnemyAnimation>();
         moveSyncValue = 19.5f;
-        summoningController = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        summoningController = GetComponent<Monster>();
         currentDetect = (int)(58 - moveSyncValue);
         cachedRigidbody = GetComponent<Rigidbody>();
         stuckCheckCount = 7;
@@ -246,7 +246,7 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public float randomizedAnimationSpeed = 1f;
@@ -264,14 +264,14 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
 
     private GameObject testNPCPlayerHandler;
     private ParticleEmitter vEmitter;
-    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBox;
+    private VomitBox vBox;
     private Transform cachedAnimationTorso;
     private bool cachedCall;
     private float aggroRange = 1f;
     private EnemySpawnController vElectricTrail;
     private EnemyMovement movementComp;
     private EnemyAnimation animationSource;
-    private DFEA26_70e7810173927cca4b28112355754a621d182903 summoningController;
+    private Monster summoningController;
     private Rigidbody cachedRigidbody;
     private string keyValue;
     private int zeroValue, restValue;
@@ -314,6 +314,6 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
     /// </summary>
     private float ScaleRange(float value)
     {
-        return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+        return (value - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 }

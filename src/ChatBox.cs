@@ -39,7 +39,7 @@ public class ChatBox : MonoBehaviour
                 // Non-empty input: send and show it, then hide the box. The name and text come
                 // from the helper calls; the false flag takes the white, formatted branch of
                 // AddMessage.
-                AddMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e0f9d7872bb7fa4cee33712aef4f847c315ef1e2f(), chatBoxInputField.text, null, false);
+                AddMessage(HiddenStringTable.DFEA26_e0f9d7872bb7fa4cee33712aef4f847c315ef1e2f(), chatBoxInputField.text, null, false);
 				CloseChat();
             }
         }
@@ -128,7 +128,7 @@ public class ChatBox : MonoBehaviour
         }
         else
         {
-            newText2.text = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(),sentByName, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(),newText);
+            newText2.text = HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(HiddenStringTable.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(),sentByName, HiddenStringTable.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(),newText);
             newText2.color = HUDManager.instance.Colour_white100;
             // Both branches send the raw text to the server, not the formatted line.
             sfsMultiplayerScript.ChatMessage(newText);
@@ -140,7 +140,7 @@ public class ChatBox : MonoBehaviour
     public virtual void HandleString(object sentByName, object newText, Color colour)
     {
         Text line = GetPooledMessage();
-        line.text = string.IsNullOrEmpty((string)sentByName) ? (string)newText : DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(), (string)sentByName, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(), (string)newText);
+        line.text = string.IsNullOrEmpty((string)sentByName) ? (string)newText : HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(HiddenStringTable.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(), (string)sentByName, HiddenStringTable.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(), (string)newText);
         line.color = colour;
     }
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 
 [System.Serializable]
-public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
+public partial class CityMaker : LoadingWorldManager
 {
     public static float baseHQWorkers;
     public static float chnce;
@@ -61,17 +61,17 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
             internal List<ExitTrigger> exits;
             internal ExitTrigger exit;
             internal System.Collections.IEnumerator exitIterator;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] triggers;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 trigger;
-            internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] stores;
+            internal BuildingEntrance[] triggers;
+            internal BuildingEntrance trigger;
+            internal ArrivalSpawnPoint[] stores;
             internal float chosenIndex;
             internal int storeIndex;
-            internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 store;
+            internal ArrivalSpawnPoint store;
             internal int triggerIndex;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] triggerArray;
+            internal BuildingEntrance[] triggerArray;
             internal int triggerCount;
             internal int storeArrayIndex;
-            internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] storeArray;
+            internal ArrivalSpawnPoint[] storeArray;
             internal int storeCount;
             internal object forceStore;
             internal CityMaker owner;
@@ -107,9 +107,9 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                     offset = 0;
                     // A nonzero exit path takes precedence; the building entrance is tried only
                     // when path is zero or below.
-                    if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_919fd792283665101e9385cc384fb8b6560e4219 > 0)
+                    if (WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219 > 0)
                     {
-                        exits = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+                        exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
                         exitIterator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
                         while (exitIterator.MoveNext())
                         {
@@ -121,7 +121,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                             exit = (ExitTrigger)current;
                             // The loop does not break, so if several exits share the number, each
                             // one teleports the player and the last match wins.
-                            if (exit.exitNum == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
+                            if (exit.exitNum == WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
                             {
                                 offset = 1f;
                                 owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, offset);
@@ -134,9 +134,9 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                             }
                         }
                     }
-                    else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
+                    else if (WorldMap.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
                     {
-                        triggers = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[])FindObjectsOfType(typeof(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+                        triggers = (BuildingEntrance[])FindObjectsOfType(typeof(BuildingEntrance));
                         triggerIndex = 0;
                         triggerArray = triggers;
                         triggerCount = triggerArray.Length;
@@ -144,7 +144,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                         {
                             // Both the entrance number and the building ID must match; the loop
                             // also has no break, so the last match wins.
-                            if (triggerArray[triggerIndex].entranceNum == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && triggerArray[triggerIndex].buildingID == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_88733e92e5c4743768dea4fe69caac00203a3ccd)
+                            if (triggerArray[triggerIndex].entranceNum == WorldMap.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && triggerArray[triggerIndex].buildingID == WorldMap.DFEA26_88733e92e5c4743768dea4fe69caac00203a3ccd)
                             {
                                 offset = 1f;
                                 owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(triggerArray[triggerIndex], player, offset);
@@ -156,11 +156,11 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                     }
                     // The store branch runs when the direction flag is set or forceStore is
                     // truthy, and only if neither an exit nor an entrance placed the player.
-                    if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == true || Boo.Lang.Runtime.RuntimeServices.ToBool(forceStore))
+                    if (GlobalState.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == true || Boo.Lang.Runtime.RuntimeServices.ToBool(forceStore))
                     {
                         if (!placed)
                         {
-                            stores = (DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[])FindObjectsOfType(typeof(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863));
+                            stores = (ArrivalSpawnPoint[])FindObjectsOfType(typeof(ArrivalSpawnPoint));
                             // The index is a float compared with the integer counter below. With
                             // no stores the loop body never runs and placed stays false.
                             chosenIndex = CityRandom.Rand(0, stores.Length - 1);
@@ -178,7 +178,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                                     // Stores use a larger offset of 6, reduced to 0.5 when the
                                     // entry is decorative.
                                     offset = 6f;
-                                    if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
+                                    if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
                                     {
                                         offset = 0.5f;
                                     }
@@ -193,14 +193,14 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                     }
                     // Citizen scripts are removed before the fallback move and restored
                     // afterwards, the same bracket used around the parking step.
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                     // residentWorkers is 5, so this stores 5.
                     CityMaker.maxResidentWorkers = (int)residentWorkers;
                     if (!placed)
                     {
                         // Fallback spot. (Rand(1, 1000) - 500) lies in -499..500, times 0.006
                         // gives about -2.994..3.0, so z falls between roughly 25.0 and 31.0.
-                        if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == true)
+                        if (GlobalState.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 == true)
                         {
                             player.transform.position = new Vector3(22, 0.5f, 28f + (CityRandom.Rand(1, 1000) - 500) * 0.006f);
                             CityMaker.chnce = 63f + CityMaker.durat;
@@ -208,7 +208,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                             CityMaker.thrucity = 75f;
                             // Clearing the flag makes the random street spot one-shot; later runs
                             // with nothing matched return to the saved position.
-                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
+                            GlobalState.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
                             CityMaker.variedShift = -50.5f;
                         }
                         else
@@ -223,7 +223,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                     // it.
                     body.position = player.transform.position;
                     CityMaker.diffMax = 8 - CityMaker.chnce;
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                    PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                     CityMaker.maxandvariedmin = 85 + CityMaker.numOfficeEmployees;
                     // The yield result is discarded and false is returned, so enumeration ends
                     // here; state 1 also returns false.
@@ -233,7 +233,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                 // First call (state 0): remember where the player stands, park the player far
                 // above the city at (50, 999, 50), then yield. States 2 and 3 each wait one more
                 // step, so placement in state 4 happens only after those waits.
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                 CityMaker.maxOfficeWorkers = 84 - CityMaker.minOfficeWorkers;
                 player = GlobalObjectCache.instance.cached_player0;
                 savedPosition = player.transform.position;
@@ -252,7 +252,7 @@ public partial class CityMaker : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
                 body.position = player.transform.position;
                 // The cast drops the fraction: 78.75 becomes 78.
                 CityMaker.numOfficeEmployees = (int)officeEmployees;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                 CityMaker.maxRetailWorkers = 114;
                 return YieldDefault(2);
             }

@@ -154,6 +154,6 @@ public partial class ColliderModRangeScript : MonoBehaviour
 
     private void ApplyHits()
     {
-        DFEA26_5a361f0d8c729d117794a04092c830a264941e88.HandOnHits(hitObjects, hitIsPlayer, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
+        WeaponHitbox.HandOnHits(hitObjects, hitIsPlayer, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
     }
 }

@@ -54,7 +54,7 @@ public class ColorPicker : MonoBehaviour {
     }
     private void OnGUI() {
         if (!showPicker) return;
-        GUI.skin = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin;
+        GUI.skin = HUDGlobal.mainSkin;
         GUI.Box(new Rect((float)(positionLeft - 3), (float)(positionTop - 3), (float)(textureWidth + 60), (float)(textureHeight + 60)), string.Empty);
         GUI.DrawTexture(new Rect((float)(positionLeft + textureWidth + 3), (float)positionTop, (float)16, (float)textureHeight), previewBackTexture);
         GUIStyle previewStyle = new GUIStyle();

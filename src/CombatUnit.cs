@@ -4,7 +4,7 @@ using UnityEngine;
 /// A player as enemy bullets hit it: the player's health with the debuff that hits leave on it,
 /// and the time it has stood idle.
 /// </summary>
-public class CombatUnit : DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
+public class CombatUnit : PlayerHandlerScript
 {
 	[System.NonSerialized]
 	public int idleTimer;

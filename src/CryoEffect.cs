@@ -114,7 +114,7 @@ public class CryoEffect : MonoBehaviour
 
         if (soundSource)
         {
-            soundSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            soundSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             // Pitch is 0.9 plus a tenth of the random pick, so it steps in tenths.
             soundSource.pitch = 0.9f + RandomHelper.Rand(0, 4) * 0.1f;
             soundSource.Play();
@@ -191,7 +191,7 @@ public class CryoEffect : MonoBehaviour
 
     public virtual void OnHit(Collider col)
     {
-        DFEA26_70e7810173927cca4b28112355754a621d182903 esystem = col.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903)) as DFEA26_70e7810173927cca4b28112355754a621d182903;
+        Monster esystem = col.GetComponent(typeof(Monster)) as Monster;
         if (esystem == null) return;
 
         esystem.elementalEffectActive = true;

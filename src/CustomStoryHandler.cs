@@ -23,7 +23,7 @@ public class CustomStoryHandler : MonoBehaviour
 	/// </summary>
 	public virtual bool IsSpawnQueued()
 	{
-		return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.queuedSpawns.Count > 0;
+		return EnemyManager.queuedSpawns.Count > 0;
 	}
 
 	// No file shows what the story does with a kill reported by the killer's class or the enemy's number.

@@ -11,7 +11,7 @@ public class DFHUDWeaponScript : MonoBehaviour
     public Text weaponAmmoCountText;
 
     [System.NonSerialized]
-    public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeaponScriptUI;
+    public WeaponBase playerWeaponScriptUI;
 
     [System.NonSerialized]
     public Texture2D weaponImage0;
@@ -81,13 +81,13 @@ public class DFHUDWeaponScript : MonoBehaviour
         {
             if (GlobalObjectCache.instance.cached_player0)
             {
-                playerWeaponScriptUI = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+                playerWeaponScriptUI = GlobalObjectCache.instance.cached_player0.GetComponent<WeaponBase>();
             }
 
         }
         else
         {
-            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(playerWeaponScriptUI.wMeleeWeapon) == 0)
+            if (MaskedValueStore.Decode(playerWeaponScriptUI.wMeleeWeapon) == 0)
             {
                 // The second figure is total minus current, e.g. 30 total and 12 loaded shows "12
                 // /  18".

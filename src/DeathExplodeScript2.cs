@@ -34,7 +34,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
 
             internal Transform clone;
 
-            internal DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 gibScript;
+            internal RagdollCorpse gibScript;
 
             internal masterBandit wPI;
 
@@ -64,11 +64,11 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+                        HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
                         return Yield(3, new WaitForSeconds(1.5f));
                     case 3:
-                        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+                        GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
                         YieldDefault(1);
                         return false;
                 }
@@ -90,7 +90,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 }
                 expSrc.clip = (AudioClip)deathClip;
                 expSrc.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                expSrc.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
+                expSrc.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
                 expSrc.Play();
 
                 // The female rig is the default. Any gender other than the male value keeps it.
@@ -111,7 +111,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     gibInstance = RuntimeServices.Coerce(gibInstance, typeof(Transform));
                 }
                 clone = (Transform)gibInstance;
-                gibScript = clone.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+                gibScript = clone.GetComponent<RagdollCorpse>();
 
                 if (owner.GetPlayerInventory())
                 {
@@ -119,9 +119,9 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     // Loot needs enough kill participation or a winning loot roll, and then also
                     // passes the separate CanReceiveLoot check. Both protected values are read
                     // through SecureValue rather than used directly.
-                    if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
+                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
                     {
-                        if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, wPI) && gibScript)
+                        if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, wPI) && gibScript)
                         {
                             gibScript.SetLootId(StringTable.Concat(StringTable.LootPrefix(), StringTable.LootSuffix()));
                         }
@@ -137,13 +137,13 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     }
                     expSrc.clip = (AudioClip)lootClip;
                     expSrc.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                    expSrc.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
+                    expSrc.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
                     expSrc.Play();
                 }
 
                 // The pose is copied onto the pieces before the rig is hidden, so the pieces start
                 // exactly where the body was.
-                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(targetTransform, clone);
+                EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(targetTransform, clone);
                 targetTransform.gameObject.SetActive(false);
                 // Destroying the Rigidbody and collider leaves the dead character with no physics,
                 // so only the pieces react from here on. The body was made kinematic at the start,
@@ -157,9 +157,9 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 if (!owner.isABandit && owner.lastHitByPlayerGO != null)
                 {
                     LevelManager = owner.lastHitByPlayerGO.GetComponent<WeaponController>();
-                    if (LevelManager != null && LevelManager.gNozz != null && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
-                        && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wGunType) == StringTable.BlastGunType()
-                        && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wShotTime) >= 50f
+                    if (LevelManager != null && LevelManager.gNozz != null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
+                        && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wGunType) == StringTable.BlastGunType()
+                        && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wShotTime) >= 50f
                         && LevelManager.ammoTypes != null
                         && LevelManager.ammoTypes[LevelManager.currentSlot] != StringTable.NoAmmoType())
                     {
@@ -195,8 +195,8 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // number rather than counting on from memory.
                 owner.deathCount = RuntimeServices.UnboxInt32(owner.Increment(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
                 owner.isDead = true;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
+                PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
+                PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
 
                 // For player 0 the round ends after 3 seconds, then after another 1.5 seconds the
                 // danger level goes back to 0.
@@ -235,7 +235,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
     [NonSerialized]
     public int deathCount;
 
-    // As the hashed character (DFEA26_d7e159…) does, the library is the player manifest, taken as it wakes.
+    // As the hashed character (PlayerHandlerScript) does, the library is the player manifest, taken as it wakes.
     public virtual void Awake()
     {
         resourceLoader = GlobalObjectCache.instance.cached_globalPlayerManifest;
@@ -254,10 +254,10 @@ public partial class DeathExplodeScript2 : MonoBehaviour
     internal Collider GetColliderComponent() { return GetComponent<Collider>(); }
     internal PlayerModelAnimation GetRig() { return GetComponent<PlayerModelAnimation>(); }
     internal masterBandit GetPlayerInventory() { return GetComponent<masterBandit>(); }
-    internal DFEA26_099715388181797a0b81aeed1117e738b54bace7 GetEquipmentSlot1() { return GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>(); }
-    internal DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetEquipmentSlot2() { return GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); }
-    internal DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 GetEquipmentSlot3() { return GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(); }
-    internal DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 GetEquipmentSlot4() { return GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>(); }
+    internal NpcAI GetEquipmentSlot1() { return GetComponent<NpcAI>(); }
+    internal PlayerMotor GetEquipmentSlot2() { return GetComponent<PlayerMotor>(); }
+    internal WeaponBase GetEquipmentSlot3() { return GetComponent<WeaponBase>(); }
+    internal RemoteAvatar GetEquipmentSlot4() { return GetComponent<RemoteAvatar>(); }
 
     /// <summary>
     /// The check value of a count: the shared factor times the count, plus 5.
@@ -265,6 +265,6 @@ public partial class DeathExplodeScript2 : MonoBehaviour
     [DuckTyped]
     internal object Increment(object value)
     {
-        return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
+        return RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Multiply", MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
     }
 }

@@ -33,7 +33,7 @@ public class Decal : MonoBehaviour
 	{
 	}
 
-	public virtual bool placeEvent(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 vEvent)
+	public virtual bool placeEvent(SearchSpot vEvent)
 	{
 		return false;
 	}

@@ -6,8 +6,8 @@ using UnityEngine;
 /// </summary>
 public class DeckDatabase
 {
-	public static List<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384> GetDecks()
+	public static List<BuildingEntrance> GetDecks()
 	{
-		return new List<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>(Object.FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>());
+		return new List<BuildingEntrance>(Object.FindObjectsOfType<BuildingEntrance>());
 	}
 }

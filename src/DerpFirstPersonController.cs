@@ -10,7 +10,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	/// </summary>
 	public void DrawScreenOverlay()
 	{
-		if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == GameIds.Fog() || PlayerState.isBlinded)
+		if (WeatherManager.currentWeather == GameIds.Fog() || PlayerState.isBlinded)
 		{
 			bool flag = PlayerState.isOverlayHidden;
 			if (!flag)
@@ -24,12 +24,12 @@ public partial class DerpFirstPersonController : MonoBehaviour
 					num = 4f;
 				}
 				Color color = new Color(0f, 0f, 0f, 0.95f);
-				bool flag3 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == GameIds.Fog();
+				bool flag3 = WeatherManager.currentWeather == GameIds.Fog();
 				if (flag3)
 				{
 					color = new Color(0.8f, 0.8f, 0.8f, 0.4f / num);
 				}
-				bool flag4 = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == GameIds.Fog() && PlayerState.isDusty;
+				bool flag4 = WeatherManager.currentWeather == GameIds.Fog() && PlayerState.isDusty;
 				if (flag4)
 				{
 					color = new Color(0.4f, 0.25f, 0.05f, 0.4f / num);
@@ -192,9 +192,9 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	[System.NonSerialized]
 	public Texture2D backgroundTexture;
 	[System.NonSerialized]
-	public System.Collections.Generic.Dictionary<string, Texture2D> textureCache = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951;
+	public System.Collections.Generic.Dictionary<string, Texture2D> textureCache = HUDGlobal.DFEA26_79178b5b109e6118a02ca44bc909a7cb02b01951;
 	[System.NonSerialized]
-	public DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerMotor;
+	public PlayerMotor playerMotor;
 	[System.NonSerialized]
 	public InputBlocker inputBlocker = new InputBlocker();
 	[System.NonSerialized]
@@ -216,11 +216,11 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	[System.NonSerialized]
 	public int dialogMode;
 	[System.NonSerialized]
-	public Color Colour_white100 = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_white100;
+	public Color Colour_white100 = HUDGlobal.Colour_white100;
 
 	public void Awake()
 	{
-		playerMotor = (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)GetComponent(typeof(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7));
+		playerMotor = (PlayerMotor)GetComponent(typeof(PlayerMotor));
 	}
 
 	/// <summary>
@@ -257,6 +257,6 @@ public partial class DerpFirstPersonController : MonoBehaviour
 	/// </summary>
 	public void Hide()
 	{
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = true;
+		HUDGlobal.hideHud = true;
 	}
 }

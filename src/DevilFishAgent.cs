@@ -125,7 +125,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		if (explosion) explosion.emit = false;
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackDistance)
 		{
-			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
 			if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
 		}
 		attackInProgress = false;
@@ -388,7 +388,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		noise4 = 97.5f;
 		// targetIndex is range-checked before it indexes PlayerState arrays. Attacking also needs
 		// a fully faded-in state: fadeAlpha of 1 and fadeDirection of 0.
-		if ((UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && targetIndex > -1 && targetIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && (UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex])
+		if ((UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && targetIndex > -1 && targetIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && (UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex])
 		{
 			// Attacks only when the stored targetKey matches the encoded name of the current
 			// target, no attack is pending, attacks are enabled and the agent is not disabled.

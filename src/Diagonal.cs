@@ -37,7 +37,7 @@ public partial class Diagonal : MonoBehaviour
     private EnemyAnimation animationHolder;
     private EnemyMovement movementComp;
     private EnemySpawnController fadeComp;
-    private DFEA26_70e7810173927cca4b28112355754a621d182903 statsComp;
+    private Monster statsComp;
     private Rigidbody body;
     private static float scratch01;
     private static int scratch02;
@@ -122,7 +122,7 @@ public partial class Diagonal : MonoBehaviour
         if (trailEmitter) trailEmitter.emit = false;
         if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
         {
-            DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
             if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
         }
         attackActive = false;
@@ -176,7 +176,7 @@ public partial class Diagonal : MonoBehaviour
         scratch11 = 69f;
         animationHolder = GetComponent<EnemyAnimation>();
         scratch11 = 47f;
-        statsComp = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        statsComp = GetComponent<Monster>();
         scratch03 = 152f;
         body = GetComponent<Rigidbody>();
         scratch12 = 56;
@@ -376,7 +376,7 @@ public partial class Diagonal : MonoBehaviour
         scratch09 = scratch10 + scratch04;
         // playerIndex is range-checked against PlayerStatus.Disabled before either status array is
         // indexed. Hidden is assumed to be at least as long.
-        if (this.targetPlayer != null && this.playerIndex > -1 && (this.playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(this.fadeAlpha < 1f)) && this.fadeDirection == 0 && this.targetPlayer.activeSelf && this.targetPlayer != null && (!DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[this.playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[this.playerIndex]))
+        if (this.targetPlayer != null && this.playerIndex > -1 && (this.playerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(this.fadeAlpha < 1f)) && this.fadeDirection == 0 && this.targetPlayer.activeSelf && this.targetPlayer != null && (!PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[this.playerIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[this.playerIndex]))
         {
             // The target is matched by comparing encoded names, not the raw name.
             if (this.encodedTargetName == ValueGuard.Encode(this.targetPlayer.name) && !this.isAttacking && this.canAttack == flag1 && !this.isStunned)

@@ -17,7 +17,7 @@ public class DistChecker : MonoBehaviour
     private int objimgarrCount2;
     private GameObject targ;
     private Transform targTra;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 
@@ -117,12 +117,12 @@ public class DistChecker : MonoBehaviour
                         {
                             objimgarr[ct].SetActive(true);
                             // Lights are set only when an object turns on, so a change to
-                            // DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 reaches objects already active only after
+                            // GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 reaches objects already active only after
                             // they leave range and come back.
                             Light[] lights = objimgarr[ct].GetComponentsInChildren<Light>();
                             foreach (Light light in lights)
                             {
-                                if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1)
+                                if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1)
                                     light.enabled = true;
                                 else
                                     light.enabled = false;
@@ -154,7 +154,7 @@ public class DistChecker : MonoBehaviour
                             Light[] lights2 = objimgarr2[ct2].GetComponentsInChildren<Light>();
                             foreach (Light light2 in lights2)
                             {
-                                if (PerformanceMode.IsEnabled() || DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 <= 1)
+                                if (PerformanceMode.IsEnabled() || GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 <= 1)
                                     light2.enabled = false;
                                 else
                                     light2.enabled = true;

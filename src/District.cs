@@ -1,14 +1,14 @@
 /// <summary>
-/// The district map's view of the map state (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416): the open cells, each cell's block
+/// The district map's view of the map state (WorldMap): the open cells, each cell's block
 /// quarters, its inner plan and turn, and the outposts' cells. No file places the outposts or
 /// marks one contested, so their cells stay unset and none is contested.
 /// </summary>
 public class District
 {
-	public static int[,] mapGrid { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
-	public static string[,,,] mapGridConnections { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa; } }
-	public static string[,] innerPlanTypes { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9; } }
-	public static int[,] innerPlanRotations { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106; } }
+	public static int[,] mapGrid { get { return WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
+	public static string[,,,] mapGridConnections { get { return WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa; } }
+	public static string[,] innerPlanTypes { get { return WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9; } }
+	public static int[,] innerPlanRotations { get { return WorldMap.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106; } }
 	public static int fortPastorX;
 	public static int fortPastorY;
 	public static int precinct13X;

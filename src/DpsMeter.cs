@@ -112,8 +112,8 @@ public class DpsMeter : MonoBehaviour
     
     public virtual void OnGUI()
     {
-        GUI.Label(new Rect(((float)(700)), ((float)(10)), ((float)(200)), ((float)(20))), RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3f(), currentDPS.ToString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df())));
-        GUI.Label(new Rect(((float)(700)), ((float)(30)), ((float)(200)), ((float)(20))), RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e46be8ef82d6fd67364febcab887a20010718ce4f(), averageDPS.ToString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df())));
-        GUI.Label(new Rect(((float)(700)), ((float)(50)), ((float)(200)), ((float)(20))), RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dcfc599db1d28943216265f7456eae98b3c767c3f(), hitsPerSecond.ToString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89e00d30da93ed0c77955224695a3c53ee0420fdf())));
+        GUI.Label(new Rect(((float)(700)), ((float)(10)), ((float)(200)), ((float)(20))), RuntimeServices.op_Addition(HiddenStringTable.DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3f(), currentDPS.ToString(HiddenStringTable.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df())));
+        GUI.Label(new Rect(((float)(700)), ((float)(30)), ((float)(200)), ((float)(20))), RuntimeServices.op_Addition(HiddenStringTable.DFEA26_e46be8ef82d6fd67364febcab887a20010718ce4f(), averageDPS.ToString(HiddenStringTable.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df())));
+        GUI.Label(new Rect(((float)(700)), ((float)(50)), ((float)(200)), ((float)(20))), RuntimeServices.op_Addition(HiddenStringTable.DFEA26_dcfc599db1d28943216265f7456eae98b3c767c3f(), hitsPerSecond.ToString(HiddenStringTable.DFEA26_89e00d30da93ed0c77955224695a3c53ee0420fdf())));
     }
 }

@@ -1,6 +1,6 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class EncodedStrings {
 	public static string EntryPrefix_ = string.Empty;
 	public static string EntryPrefix() { return (EntryPrefix_ != string.Empty) ? EntryPrefix_ : (EntryPrefix_ = "EncodedStrings.EntryPrefix"); }
@@ -10,7 +10,7 @@ public class EncodedStrings {
 	public static string highPolyCustomerName() { return (highPolyCustomerName_ != string.Empty) ? highPolyCustomerName_ : (highPolyCustomerName_ = "EncodedStrings.highPolyCustomerName"); }
 	public static string IdSuffix_ = string.Empty;
 	public static string IdSuffix() { return (IdSuffix_ != string.Empty) ? IdSuffix_ : (IdSuffix_ = "EncodedStrings.IdSuffix"); }
-	public static string Join(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Join(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string LineShaderName_ = string.Empty;
 	public static string LineShaderName() { return (LineShaderName_ != string.Empty) ? LineShaderName_ : (LineShaderName_ = "EncodedStrings.LineShaderName"); }
 	public static string MusicPlayerObject_ = string.Empty;

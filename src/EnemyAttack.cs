@@ -74,16 +74,16 @@ public partial class EnemyAttack : MonoBehaviour {
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;
-		if( !wDbg ) if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) || ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) || ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) )
+		if( !wDbg ) if( ( animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) || ( animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) || ( animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) )
 		{
 			// Each of the 100 rounds may override the pick, so the last accepted candidate wins.
 			// Arm attacks are eligible only while that arm's damage is 0. If no candidate is ever
 			// accepted, anim stays empty.
 			for(int i = 1; i <= 100; i++)
 			{
-				if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-				if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) && ( enemyStats.leftArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-				if( ( animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) && ( enemyStats.rightArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+				if( ( animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+				if( ( animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) && ( enemyStats.leftArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				if( ( animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) && ( enemyStats.rightArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 			}
 		}
 		// comboStep is stored encoded between calls. It is decoded, advanced and re-encoded at the
@@ -96,22 +96,22 @@ public partial class EnemyAttack : MonoBehaviour {
 			int step = comboStep;
 			if( step == 1 )
 			{
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				noise05 = noise14 + noise15;
 			}
 			else if( step == 2 )
 			{
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+				anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 				noise16 = 88;
 			}
 			else if( step == 3 )
 			{
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+				anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 				noise17 = -51;
 			}
 			else
 			{
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				noise15 = (int)(noise18 - noise19);
 			}
 			if( comboStep >= SecureValue.Decode(comboLength) )
@@ -206,7 +206,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					{
 						if( targetPlayer != null )
 						{
-							DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabTarget = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+							PlayerHandlerScript grabTarget = targetPlayer.GetComponent<PlayerHandlerScript>();
 							if( grabTarget != null )
 							{
 								Rigidbody grabBody = grabTarget.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
@@ -269,7 +269,7 @@ public partial class EnemyAttack : MonoBehaviour {
 				}
 				if( !( obstacleDist <= playerDist ) && !( playerDist >= (attackRange * 2.5f) ) )
 				{
-					DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)targetPlayer.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+					PlayerHandlerScript hitPlayer = (PlayerHandlerScript)targetPlayer.GetComponent(typeof(PlayerHandlerScript));
 					Rigidbody hitBody = hitPlayer.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
 					// damageCheck is reset before each TakeDamage. The report below fires unless
 					// the calls raised it to at least 4.
@@ -412,10 +412,10 @@ public partial class EnemyAttack : MonoBehaviour {
 	}
 
 	public virtual void Awake() {
-		enemyStats = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		enemyStats = GetComponent<Monster>();
 		movementComp = GetComponent<EnemyMovement>();
 		body = GetComponent<Rigidbody>();
-		gameManager = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		gameManager = GetComponent<PooledEnemy>();
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if( source ) animationMesh = source.animationMesh;
 	}

@@ -12,12 +12,12 @@ public class EnemyInfo : MonoBehaviour
 
 	/// <summary>
 	/// True when an enemy spawned with this id was spawned as a boss, as recorded in the spawn
-	/// table of DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.
+	/// table of EnemyManager.
 	/// </summary>
 	public static bool IsBoss(int enemyId)
 	{
-		int[] ids = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7;
-		bool[] bosses = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1;
+		int[] ids = EnemyManager.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7;
+		bool[] bosses = EnemyManager.DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1;
 		for (int i = 0; i < ids.Length; i++)
 			if (bosses[i] && ids[i] == enemyId)
 				return true;

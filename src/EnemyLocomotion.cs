@@ -8,7 +8,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 
 	public ParticleEmitter vEm;
 

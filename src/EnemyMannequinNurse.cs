@@ -37,7 +37,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			if (attackWhileMoving && (bool)movementComp)
 			{
 				movementComp.SetMovementEnabled(true, 0);
-				movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+				movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
 			}
 			isAttacking = true;
 			attackAnimationActiveDuration = 53;
@@ -45,9 +45,9 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			// until this one clears it or ResetAttackTrigger does.
 			attackStop = true;
 			attackAnimationClipNameLength = (int)wander;
-			if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 			{
-				animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+				animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 			}
 			if ((bool)player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
 			{
@@ -82,7 +82,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 					layerMask = ~layerMask;
 					// Triggers, cloud-tagged and door-tagged colliders are ignored, so these
 					// objects never count as blocking the spray.
-					if (Physics.Raycast(lookNozzle.transform.position, forward, out hit, theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+					if (Physics.Raycast(lookNozzle.transform.position, forward, out hit, theVomitRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 					{
 						playerDistance = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
 						wanderNoisePitch = 154.5f;
@@ -94,16 +94,16 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				// counts as clear.
 				if (!(playerDistance <= nozzleDistance) && !(nozzleDistance >= theVomitRadius * 2.5f))
 				{
-					nurseAudio.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nurseSquirtSound), 0);
+					nurseAudio.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nurseSquirtSound), 0);
 				}
 			}
 			attackStepCounter++;
 			spitAnimationDuration = (int)teleport;
-			if ((bool)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if ((bool)animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 			{
 				// The wait ends 0.35 s before the squirt clip finishes. If the clip is missing, a
 				// fixed 1 s wait is used instead.
-				yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+				yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
 			}
 			else
 			{
@@ -196,7 +196,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 		}
 		vomitStepCounter++;
 		attackAnimationWaitForSeconds = (int)num;
-		if ((bool)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !attackStop && canAttack == attackDone && base.gameObject.activeSelf && !(deathFadeAlpha < 1f))
+		if ((bool)animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !attackStop && canAttack == attackDone && base.gameObject.activeSelf && !(deathFadeAlpha < 1f))
 		{
 			vomitAttackCount++;
 			vomitState = guiAlertLevel3 - disappointmentAmount;
@@ -221,7 +221,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			{
 				movementComp.SetMovementEnabled(false, 0);
 			}
-			animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 			if ((bool)player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
 			{
 				player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
@@ -236,37 +236,37 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				nozzleAnimationDuration = audibilityRing + audibilityAmount;
 				// The blast interval spreads 70% of the clip over four waves plus 0.25 s each. For
 				// example, a 2 s clip gives 0.25 + 1.4 / 4 = 0.6 s.
-				float num2 = 0.25f + animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				float num2 = 0.25f + animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 				// One blast fires immediately and four more fire in the loop, so five blasts occur
 				// whenever explodeDamage is positive.
-				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage) > 0)
+				if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage) > 0)
 				{
-					ParticleManager.SpawnScreamExplosion(base.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage), 4f, true, player);
+					ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage), 4f, true, player);
 				}
 				for (int i = 0; i < 4; i++)
 				{
-					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage) > 0)
+					if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage) > 0)
 					{
-						ParticleManager.SpawnScreamExplosion(base.transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage), 4f, true, player);
+						ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage), 4f, true, player);
 					}
 					yield return new WaitForSeconds(num2);
 				}
 			}
 			else
 			{
-				yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+				yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
 				guiAlertLevel3Color = (int)thawCooldown;
 			}
 			// Rush size grows by 3 per vomit outside alert mode, and growth stops once it reaches
 			// 15 or more.
-			if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
+			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
 			{
-				DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+				EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
 			}
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, clipLevelLastUsed);
+			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, clipLevelLastUsed);
 			audibilityVolume = 137f;
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, clipLevelLastUsed);
+			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, clipLevelLastUsed);
 			vomitState = 53;
 			if (isFrostbiteSiren)
 			{
@@ -277,7 +277,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			// The final 30% of the clip plays out before movement resumes, so the total wait
 			// matches the clip length in the non-frost path.
-			yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+			yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
 			attackAnimationLength = (int)(69 - audibilityVolume);
 			if ((bool)movementComp)
 			{
@@ -332,12 +332,12 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			attackAnimationActiveDuration = (int)(22.75f - deathFadeDuration);
 			attackStop = false;
 			vomitAngleLowLimit = 143;
-			if ((bool)animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+			if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
 			{
-				animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+				animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
 				spitAnimationDuration = (int)num;
 			}
-			vomitAttackTrigger.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+			vomitAttackTrigger.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
 			vomitState = (int)reset;
 			// This line dereferences movementComp without a check, unlike the other uses in this
 			// file.
@@ -356,9 +356,9 @@ public partial class EnemyMannequinNurse : HitboxOwner
 		noseLine = vEm;
 		nurseAudio = vBx;
 		theVomitRadius = vRad;
-		player = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		player = GetComponent<PooledEnemy>();
 		movementComp = GetComponent<EnemyLocomotion>();
-		vomitAttackTrigger = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		vomitAttackTrigger = GetComponent<Monster>();
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if ((bool)source)
 			animationMesh = source.animationMesh;
@@ -414,7 +414,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 
 	public float vRad = 1f;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 
 	public ParticleEmitter vEm;
 
@@ -466,13 +466,13 @@ public partial class EnemyMannequinNurse : HitboxOwner
 
 	private int vomitAttackCount;
 
-	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 player;
+	private PooledEnemy player;
 
 	private EnemyLocomotion movementComp;
 
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 vomitAttackTrigger;
+	private Monster vomitAttackTrigger;
 
-	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 nurseAudio;
+	private VomitBox nurseAudio;
 
 	private ParticleEmitter noseLine;
 
@@ -482,15 +482,15 @@ public partial class EnemyMannequinNurse : HitboxOwner
 
 	/// <summary>
 	/// The check copy kept beside a masked value: (value - base index + 1) * 66, as the hashed
-	/// twin DFEA26_ebf18e82… computes it.
+	/// twin SirenGrabber computes it.
 	/// </summary>
 	private float GodModeDamageCheck(float value)
 	{
-		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+		return (value - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
 	}
 
 	private int GodModeDamageCheck(int value)
 	{
-		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+		return (value - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
 	}
 }

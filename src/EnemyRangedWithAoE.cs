@@ -23,13 +23,13 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 	{
 		screamAttempts++;
 		// The index is bounds-checked here because it is used to read playerIsDown further down.
-		if(targetPlayer && targetPlayerIndex > -1 && targetPlayerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+		if(targetPlayer && targetPlayerIndex > -1 && targetPlayerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 		{
 			// The first scream is guaranteed while none has happened. After that, a scream happens
 			// only when Rand returns 1.
 			if(RandomUtil.Rand(1, screamRatio) == 1 || (screamCount == 0 && !hasScreamed))
 			{
-				if(!canvomit && isAttacking && targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerIndex] && !isDead)
+				if(!canvomit && isAttacking && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerIndex] && !isDead)
 				{
 					// Scream runs synchronously up to its first yield, so it must raise
 					// screamsPending before the check below; if it did not, the run was tampered with.
@@ -64,8 +64,8 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 		//Get the raycast and store the result whether something is hit
 		if(Physics.Raycast(this.transform.position, this.transform.forward, out theHit, System.Convert.ToSingle(checkType) * 1.1f, theLayersToIgnore) &&
 		   !theHit.collider.isTrigger &&
-		   !theHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) &&
-		   !theHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+		   !theHit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) &&
+		   !theHit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 		{
 			answerToReturn = true;
 		}
@@ -120,9 +120,9 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 			// nothing while spraying. Both are cleared at the end.
 			canvomit = true;
 			isCasting = true;
-			if(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 			{
-				animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+				animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 			}
 			if(enemyHandler.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
 			{
@@ -156,8 +156,8 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 				//Get the raycast and store the result whether something is hit
 				if(Physics.Raycast(lookNozzle.transform.position, rayDirection, out theHit, theVomitRadius * 1.5f, theLayersToIgnore) &&
 				   !theHit.collider.isTrigger &&
-				   !theHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && 
-				   !theHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+				   !theHit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && 
+				   !theHit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 				{
 					previousDistance = Mathf.Abs(theHit.point.x - lookNozzle.transform.position.x) +
 						Mathf.Abs(theHit.point.z - lookNozzle.transform.position.z);
@@ -176,7 +176,7 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 					Vector3 directionToShoot = tempPosition - tempPosition2;
 					directionToShoot.y = 0; directionToShoot.Normalize();
 					
-					GameObject newSpecials = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
+					GameObject newSpecials = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.enemyAcidProjectilePool, PoolManager.instance.enemyAcidProjectilePrefab, PoolManager.instance.DFEA26_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
 					
 					newSpecials.transform.position = tempPosition2;
 					
@@ -188,7 +188,7 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 						newSpecials.transform.rotation = Quaternion.LookRotation(directionToShoot);
 					}
 					
-					DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 theBullet = (DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422)newSpecials.GetComponent(typeof(DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422));
+					AcidProjectile theBullet = (AcidProjectile)newSpecials.GetComponent(typeof(AcidProjectile));
 					
 					if (theBullet != null)
 					{
@@ -200,8 +200,8 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 			
 			// Wait for the rest of the clip, starting 0.75 seconds early. Clips shorter than 0.75
 			// seconds give a negative wait, which ends at once.
-			if(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-				yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.75f);
+			if(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+				yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.75f);
 			else
 				yield return new WaitForSeconds(1);
 			
@@ -245,26 +245,26 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 	private bool isCasting;
 	private bool isDead;
 	private EnemyLocomotion movementComp;
-	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler;
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyState;
+	private PooledEnemy enemyHandler;
+	private Monster enemyState;
 
 	/// <summary>
 	/// The scream: it counts itself before anything else, holds the enemy while the scream clip
 	/// plays, then grows the rush (3 at a time, while under 15) and calls the enemies around the
-	/// target onto it, as the twin DFEA26_dd565d19…'s scream does.
+	/// target onto it, as the twin FrostbiteSiren's scream does.
 	/// </summary>
 	private IEnumerator Scream()
 	{
 		screamsPending++;
-		string clip = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae;
+		string clip = EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae;
 		if(!animationMesh || !animationMesh[clip]) yield break;
 		screamCount++;
 		if(movementComp) movementComp.SetMovementEnabled(false,0);
 		animationMesh.CrossFade(clip);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.7f);
-		if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, targetPlayerIndex);
+		if(!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
+			EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+		EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, targetPlayerIndex);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.3f);
 		if(movementComp) movementComp.SetMovementEnabled(true,0);
 	}

@@ -8,7 +8,7 @@ public class EnemySpawnController : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [System.NonSerializedAttribute]
@@ -16,7 +16,7 @@ public class EnemySpawnController : MonoBehaviour
     [System.NonSerializedAttribute]
     public EnemyMovement movementComponent;
     [System.NonSerializedAttribute]
-    public DFEA26_70e7810173927cca4b28112355754a621d182903 damageComponent;
+    public Monster damageComponent;
     [System.NonSerializedAttribute]
     public RiotShieldGameObjectDamageHandler armourComponent;
     [System.NonSerializedAttribute]
@@ -76,7 +76,7 @@ public class EnemySpawnController : MonoBehaviour
     {
         attackComponent = GetComponent<EnemyAttack>();
         movementComponent = GetComponent<EnemyMovement>();
-        damageComponent = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        damageComponent = GetComponent<Monster>();
         InitComponents();
     }
     
@@ -86,7 +86,7 @@ public class EnemySpawnController : MonoBehaviour
         shaderDetail = GlobalPlayerManifest.detailShader;
         shaderTrans = GlobalPlayerManifest.transparentShader;
         enemyComponents = GetComponent<Enemy>();
-        mainBody = gameObject.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().renderBody.GetComponent<Renderer>();
+        mainBody = gameObject.GetComponent<Monster>().renderBody.GetComponent<Renderer>();
         // If the material has no shader, or one without the transparent tag, it is swapped for the
         // transparent one and its alpha is zeroed so the body starts invisible.
         if ((((Object)mainBody.material.shader) == ((Object)null)) || (!((Object)mainBody.material.shader).name.Contains(EnemyStrings.TransparentShaderTag())))
@@ -165,7 +165,7 @@ public class EnemySpawnController : MonoBehaviour
         if (!movementComponent)
             movementComponent = GetComponent<EnemyMovement>();
         if (!damageComponent)
-            damageComponent = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+            damageComponent = GetComponent<Monster>();
         if (!armourComponent && GetComponent<RiotShieldGameObjectDamageHandler>() != null)
             armourComponent = GetComponent<RiotShieldGameObjectDamageHandler>();
         if (!enemyComponents)
@@ -333,7 +333,7 @@ public class EnemySpawnController : MonoBehaviour
         // The renderer is looked up again if it is missing, so a fade can start even when
         // InitComponents has not run.
         if ((((Object)mainBody) == ((Object)null)))
-            mainBody = (Renderer)((DFEA26_70e7810173927cca4b28112355754a621d182903)gameObject.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).renderBody.GetComponent(typeof(Renderer));
+            mainBody = (Renderer)((Monster)gameObject.GetComponent(typeof(Monster))).renderBody.GetComponent(typeof(Renderer));
         // The same transparency check as at init. Here the cached transparent shader is used, and
         // alpha is zeroed to match fadeAlpha.
         if ((((Object)mainBody.material.shader) == ((Object)null)) || (!((Object)mainBody.material.shader).name.Contains(EnemyStrings.TransparentShaderTag())))

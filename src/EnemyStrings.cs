@@ -40,7 +40,7 @@ public class EnemyStrings {
 	public static string JogSpeedColumn() { return (JogSpeedColumn_ != string.Empty) ? JogSpeedColumn_ : (JogSpeedColumn_ = "EnemyStrings.JogSpeedColumn"); }
 	public static string LookNozzleName_ = string.Empty;
 	public static string LookNozzleName() { return (LookNozzleName_ != string.Empty) ? LookNozzleName_ : (LookNozzleName_ = "EnemyStrings.LookNozzleName"); }
-	public static string Lookup(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "EnemyStrings.Lookup", b, c }); }
+	public static string Lookup(string a, string b, string c) { return StringJoiner.Join(new string[] { a, "EnemyStrings.Lookup", b, c }); }
 	public static string MassColumn_ = string.Empty;
 	public static string MassColumn() { return (MassColumn_ != string.Empty) ? MassColumn_ : (MassColumn_ = "EnemyStrings.MassColumn"); }
 	public static string MaxLevelColumn_ = string.Empty;

@@ -10,7 +10,7 @@ public partial class EnvironmentController : MonoBehaviour
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 

@@ -116,7 +116,7 @@ public partial class ExplosionScript : MonoBehaviour {
                 if (maxDamStamp > GameStats.damageTimeStamp - 0.1f && maxDamStamp < GameStats.damageTimeStamp + 0.1f)
                     isMaxDamage = true;
 
-                DFEA26_70e7810173927cca4b28112355754a621d182903 enemy = (DFEA26_70e7810173927cca4b28112355754a621d182903)target.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
+                Monster enemy = (Monster)target.GetComponent(typeof(Monster));
                 string elementalType = wElementalType;
                 if (elementalType == StringTable.CryoElement())
                 {
@@ -149,7 +149,7 @@ public partial class ExplosionScript : MonoBehaviour {
             }
             else
             {
-                DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)target.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+                PlayerHandlerScript player = (PlayerHandlerScript)target.GetComponent(typeof(PlayerHandlerScript));
                 // The friendly total is only added to when player 0 is hit by another player and
                 // the stored time has passed.
                 if (player.playerNum == 0 && playerNum != 0 && GameStats.Decode(GameStats.lastFriendlyHitTime) < Time.realtimeSinceStartup)
@@ -173,7 +173,7 @@ public partial class ExplosionScript : MonoBehaviour {
                     }
                 }
                 if (playerNum == 0)
-                    DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
+                    GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
             }
         }
         yield return null;

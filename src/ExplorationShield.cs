@@ -55,9 +55,9 @@ public partial class ExplorationShield : MonoBehaviour {
 		detonator.Explode();
 		
 		if (audioComponent) {
-			audioComponent.volume=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			audioComponent.volume=GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 			// Pitch is 0.8 plus a tenth of the random value, e.g. 2 gives 1.0.
-			audioComponent.pitch=.8f+(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,4)*.1f);
+			audioComponent.pitch=.8f+(ReplayRandom.Rand(0,4)*.1f);
 			audioComponent.Play();
 		}
 		
@@ -85,13 +85,13 @@ public partial class ExplorationShield : MonoBehaviour {
 			}
 		}
 		else if (other.CompareTag(Tags.playerTag) && !other.isTrigger) {
-			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 otherPS = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+			PlayerHandlerScript otherPS = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
 				
 				//Bandits don't hit other bandits
 				if(isABandit && otherPS.gameObject.GetComponent(typeof(masterBandit))) {return;}
 				
 				//Otherwise bandits hit anyone, and others only hit unfriendly players
-				if (isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(otherPS, pvpStatus, playerNum)) {
+				if (isABandit || PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(otherPS, pvpStatus, playerNum)) {
 					if(!alreadyHit.Contains(other.gameObject)) {
 						alreadyHit.Add(other.gameObject);
 					}

@@ -27,9 +27,9 @@ public partial class ExplosionScript : MonoBehaviour
 			this.autoDetonator.Explode();
 			if (this.audioComponent)
 			{
-				this.audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+				this.audioComponent.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
 				// Rand(0, 4) scaled by 0.1 gives pitches starting at 0.8 in steps of 0.1.
-				this.audioComponent.pitch = 0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+				this.audioComponent.pitch = 0.8f + ReplayRandom.Rand(0, 4) * 0.1f;
 				this.audioComponent.Play();
 			}
 			// Targets are gathered for three physics steps: FixedUpdate counts this down and
@@ -55,7 +55,7 @@ public partial class ExplosionScript : MonoBehaviour
 		}
 		else if (other.CompareTag(TagManager.GetPlayerTag()) && !other.isTrigger)
 		{
-			DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c character = (DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c)other.gameObject.GetComponent(typeof(DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c));
+			CharacterInfo character = (CharacterInfo)other.gameObject.GetComponent(typeof(CharacterInfo));
 			// A bandit's explosion skips other bandits; any other explosion hits a player only if
 			// GameFunction.Check passes.
 			if (this.isABandit && (bool)character.gameObject.GetComponent(typeof(masterBandit)))

@@ -9,7 +9,7 @@ public partial class ExteriorSpawner : MonoBehaviour
     {
         internal sealed partial class SpawnRoutineEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
-            internal DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 spawner;
+            internal LoadingWorldManager spawner;
             internal GlobalExteriorManifest manifest;
             internal int areaX, areaZ, sinisterMeter, weightedIn, loopIndex, attempt, spawnCounterSnapshot, extraVehicles, vehicleSettings, staticObjectCount, objectsToSpawn;
             internal int savedSeed, bigRocksAmount, bigHazardsAmount, cabinRoll, numCabins, vehicleRoll, amount;

@@ -9,7 +9,7 @@ public class FPSInputController : MonoBehaviour {
 	public float aRad=1;
 	public float vRad=1;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
@@ -23,7 +23,7 @@ public class FPSInputController : MonoBehaviour {
 	private int lastSlotAxis;
 	private bool lastFiring;
 	private PlayerStats playerStatsScript;
-	private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+	private PlayerMotor movementComponent;
 	private WeaponController weaponController;
 	private PlayerStats statsComponent;
 	private bool hudToggleHeld;
@@ -100,7 +100,7 @@ public class FPSInputController : MonoBehaviour {
 	IEnumerator AutoSave (){
 		while (true){
 			yield return new WaitForSeconds(10f);
-			if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba==1&&GameState.playerDead==0&&DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
+			if(GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba==1&&GameState.playerDead==0&&GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
 				float tx=gameObject.transform.position.x;
 				float tz=gameObject.transform.position.z;
 				// The clamped tx and tz are not passed to the save calls below, so the clamp to
@@ -218,7 +218,7 @@ public class FPSInputController : MonoBehaviour {
 			if(!controller.CanStartCountdown())return;
 			if(!WorldState.isIndoors)StartRespawn();
 		}
-		if(GameState.countdownActive==0&&GameState.isPaused==0&&DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
+		if(GameState.countdownActive==0&&GameState.isPaused==0&&GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==1){
 			GameState.UpdatePlayerPosition(gameObject.transform.position.x, gameObject.transform.position.z);
 		}
 		// While a countdown, pause or death is on, a fresh travel press cancels the running
@@ -386,10 +386,10 @@ public class FPSInputController : MonoBehaviour {
 			blocked=HUD.menuState==1;
 		}
 		if(!blocked){
-			blocked=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==0;
+			blocked=GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6==0;
 		}
 		if(!blocked){
-			blocked=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba==0;
+			blocked=GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba==0;
 		}
 		if(!blocked){
 			blocked=UnityScript.Lang.UnityBuiltins.parseInt(SecureValueStore.GetValue(GameText.QuitPrefKey()))==1;

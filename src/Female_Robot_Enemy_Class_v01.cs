@@ -87,7 +87,7 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 		if (flameEmitter) flameEmitter.emit = false;
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
 		{
-			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
 			if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
 		}
 		isAttackActive = false;
@@ -213,9 +213,9 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 	private void UpdateAttack ()
 	{
 
-		if (targetPlayer != null && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length &&
+		if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length &&
 			fadeAlpha >= 1f && fadeDirection == 0 && targetPlayer.activeSelf &&
-			!DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex]) {
+			!PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex]) {
 
 			if (targetNameHash == ValueCodec.Encode(targetPlayer.name) && !isAttacking && canAttack && !isStunned) {
 

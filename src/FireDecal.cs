@@ -11,18 +11,18 @@ public partial class FireDecal : Decal{
 	/// are off, no object is set or the target is already met.
 	/// </summary>
 	public override int addObjects(){
-		if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e){
+		if(!WorldMap.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e){
 			return 0;
 		}
-		if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777){
+		if(!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777){
 			return 0;
 		}
-		string objToSummon = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
-		int objAmount = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+		string objToSummon = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+		int objAmount = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 		
 		int placed = 0;
 		
-		if(string.IsNullOrEmpty(objToSummon) || objToSummon == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()){
+		if(string.IsNullOrEmpty(objToSummon) || objToSummon == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()){
 			return 0;
 		}
 		
@@ -36,7 +36,7 @@ public partial class FireDecal : Decal{
 		
 		// Example: number 10 with placedCount 7 shows up to 3 more.
 		for(int i=0;i<objAmount - placedCount;i++){
-			int c = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0,referencedObjects.Count-1);
+			int c = ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0,referencedObjects.Count-1);
 			GameObject candle = referencedObjects[c];
 			//Skip candles that are gone or already in the scene
 			while(!candle || candle.activeSelf){
@@ -44,11 +44,11 @@ public partial class FireDecal : Decal{
 				if(referencedObjects.Count <= 0){
 					return placed;
 				}
-				c = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0,referencedObjects.Count-1);
+				c = ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0,referencedObjects.Count-1);
 				candle = referencedObjects[c];
 			}
 			candle.SetActive(true);
-			DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 versionEvent = candle.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+			SearchSpot versionEvent = candle.GetComponentInChildren<SearchSpot>();
 			versionEvent.eventBox = true;
 			versionEvent.exemptFromChecks = true;
 			versionEvent.Register();
@@ -65,7 +65,7 @@ public partial class FireDecal : Decal{
 	/// returning zero.
 	/// </summary>
 	public override IEnumerator summonObjects(){
-		string objToSummon = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+		string objToSummon = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 		placedCount = 0;
 		
 		//Check if there's still candles active on the map
@@ -81,13 +81,13 @@ public partial class FireDecal : Decal{
 		referencedObjects.Clear();
 		yield return null;
 		
-		if(string.IsNullOrEmpty(objToSummon) || objToSummon == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()){
+		if(string.IsNullOrEmpty(objToSummon) || objToSummon == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()){
 			yield break;
 		}
-		if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777){
+		if(!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777){
 			yield break;
 		}
-		int objAmount = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+		int objAmount = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 		
 		System.Collections.Generic.List<GameObject> candles = new System.Collections.Generic.List<GameObject>();
 		GameObject ourCandleToSummon = null;
@@ -127,11 +127,11 @@ public partial class FireDecal : Decal{
 				break;
 			}
 			// Each pick is removed from newCandles, so a candle is never shown twice.
-			int c = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,newCandles.Count-1);
+			int c = (int)ReplayRandom.Rand(0,newCandles.Count-1);
 			//Activate the candles and put them in scene
-			newCandles[c].transform.Rotate(0,DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,360),0);
+			newCandles[c].transform.Rotate(0,ReplayRandom.Rand(0,360),0);
 			newCandles[c].SetActive(true);
-			DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 versionEvent = newCandles[c].GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+			SearchSpot versionEvent = newCandles[c].GetComponentInChildren<SearchSpot>();
 			versionEvent.eventBox = true;
 			versionEvent.exemptFromChecks = true;
 			versionEvent.Register();
@@ -151,14 +151,14 @@ public partial class FireDecal : Decal{
 		}
 		yield return null;
 		
-		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
+		WorldMap.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
 	}
 	/// <summary>
-	/// Destroys every DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 object in the scene, not only this decal's candles.
+	/// Destroys every SearchSpot object in the scene, not only this decal's candles.
 	/// </summary>
 	public override void addFocusableObject(){
 		
-		DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] events = GameObject.FindObjectsOfType<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+		SearchSpot[] events = GameObject.FindObjectsOfType<SearchSpot>();
 		for(int i=0;i<events.Length;i++){
 			GameObject.Destroy(events[i].gameObject);
 		}
@@ -167,16 +167,16 @@ public partial class FireDecal : Decal{
 	/// Returns true when the event lies outside the cached X or Z limits; a position equal to a
 	/// limit counts as inside.
 	/// </summary>
-	public override bool placeEvent(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 vEvent){
-		bool outOfBounds = vEvent.transform.position.x < DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+	public override bool placeEvent(SearchSpot vEvent){
+		bool outOfBounds = vEvent.transform.position.x < WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
 		if(!outOfBounds){
-			outOfBounds = vEvent.transform.position.x > DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941;
+			outOfBounds = vEvent.transform.position.x > WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941;
 		}
 		if(!outOfBounds){
-			outOfBounds = vEvent.transform.position.z < DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919;
+			outOfBounds = vEvent.transform.position.z < WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919;
 		}
 		if(!outOfBounds){
-			outOfBounds = vEvent.transform.position.z > DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+			outOfBounds = vEvent.transform.position.z > WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
 		}
 		return outOfBounds;
 	}

@@ -26,10 +26,10 @@ public partial class ForestSiren : MonoBehaviour
 	public bool hasStarted;
 	[System.NonSerialized]
 	public bool isAttacking;
-	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 followComp;
+	private PooledEnemy followComp;
 	private EnemyLocomotion movementComp;
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 screamSettings;
-	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 playerStatus;
+	private Monster screamSettings;
+	private VomitBox playerStatus;
 	private ParticleEmitter vomitEmitter;
 	private bool playerDisabled;
 	private int rotationSpeed;
@@ -118,7 +118,7 @@ public partial class ForestSiren : MonoBehaviour
 
 			if (attackWhileMoving && movementComp) {
 				movementComp.SetMovementEnabled (true, 0);
-				movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+				movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
 			
 			}
 
@@ -126,7 +126,7 @@ public partial class ForestSiren : MonoBehaviour
 			remainingDuration = 46f - substitute;
 			isAttacking = true;
 			smellingDetectionTimer = (int)(capacity + substitute);
-			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 
 
 			if (followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ()) followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
@@ -166,8 +166,8 @@ public partial class ForestSiren : MonoBehaviour
 					// nozzle and the player.
 					if (hitSomething
 						&& !raycastHit.collider.isTrigger
-						&& !raycastHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df())
-						&& !raycastHit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+						&& !raycastHit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df())
+						&& !raycastHit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 					{
 						// Measured the same way as the player distance so the two can be compared
 						// directly.
@@ -187,7 +187,7 @@ public partial class ForestSiren : MonoBehaviour
 			profileCount = 36;
 			// Waits for the rest of the clip, less 0.35 seconds, or one second when there is no
 			// clip, so the emitter stops near the end of the animation.
-			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
 			else yield return new WaitForSeconds(1);
 
 
@@ -268,7 +268,7 @@ public partial class ForestSiren : MonoBehaviour
 
 
 		// Same entry rules as the vomit attack, with the extra need for a scream clip.
-		if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && playerVisible == playerWasVisible && gameObject.activeSelf && !(fadeAlphaGlue < 1f)) {
+		if (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && playerVisible == playerWasVisible && gameObject.activeSelf && !(fadeAlphaGlue < 1f)) {
 			screamCount++;
 			counter = baseCounter + chargeOffset;
 			rotationSpeed = 0;
@@ -289,7 +289,7 @@ public partial class ForestSiren : MonoBehaviour
 			}
 
 			if (movementComp) movementComp.SetMovementEnabled (false, 0);
-			animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 			if (followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ()) followComp.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb ().GetEffects ().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
 			redundantTimer++;
 			screamPhase = (int)(remainingDuration - chargeBase);
@@ -301,7 +301,7 @@ public partial class ForestSiren : MonoBehaviour
 				screamLevel = 39 + profileBase;
 				// Spreads the four repeat blasts over 70% of the clip, plus 0.25 seconds between
 				// each. For a 2 second clip the gap is 0.25 + 1.4 / 4 = 0.6 seconds.
-				float rate = 0.25f + animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				float rate = 0.25f + animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
 
 				yield return new WaitForSeconds (0.15f);
 				// A blast is made only while explode damage is above zero, so a setting of zero or
@@ -318,21 +318,21 @@ public partial class ForestSiren : MonoBehaviour
 					yield return new WaitForSeconds (rate);
 				}
 			} else {
-				yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+				yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
 				screamValue = (int)screamStart;
 			}
 
 
 			// The rush grows only while the player is in the air, and only until it reaches 15.
-			if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15) {
+			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) {
 				
-				DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
+				EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
 
 			}
 
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
+			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
 			reverseRushcharge = (int)(chargeOffset + heldTime);
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
+			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
 				
 			normalForce = 81 - rushBase;
 
@@ -346,7 +346,7 @@ public partial class ForestSiren : MonoBehaviour
 			}
 
 			// Waits for the last 30% of the clip; the other 70% was spent above in either branch.
-			yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+			yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
 
 			distanceToAttack = 31 + rushSpeed;
 			if (movementComp) movementComp.SetMovementEnabled (true, 0);

@@ -1,12 +1,12 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class FormKeys {
 	public static string EmptyMarker_ = string.Empty;
 	public static string EmptyMarker() { return (EmptyMarker_ != string.Empty) ? EmptyMarker_ : (EmptyMarker_ = "FormKeys.EmptyMarker"); }
 	public static string GameNameField_ = string.Empty;
 	public static string GameNameField() { return (GameNameField_ != string.Empty) ? GameNameField_ : (GameNameField_ = "FormKeys.GameNameField"); }
-	public static string Join(string a, string b, string c, string d) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d); }
+	public static string Join(string a, string b, string c, string d) { return StringJoiner.Concat(a, b, c, d); }
 	public static string PendingExtraField_ = string.Empty;
 	public static string PendingExtraField() { return (PendingExtraField_ != string.Empty) ? PendingExtraField_ : (PendingExtraField_ = "FormKeys.PendingExtraField"); }
 	public static string PendingField_ = string.Empty;

@@ -1,17 +1,17 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class GameKeys {
 	public static string BonusPrefix_ = string.Empty;
 	public static string BonusPrefix() { return (BonusPrefix_ != string.Empty) ? BonusPrefix_ : (BonusPrefix_ = "GameKeys.BonusPrefix"); }
 	public static string BonusSuffix_ = string.Empty;
 	public static string BonusSuffix() { return (BonusSuffix_ != string.Empty) ? BonusSuffix_ : (BonusSuffix_ = "GameKeys.BonusSuffix"); }
-	public static string Compose(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Compose(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string EmptyValue_ = string.Empty;
 	public static string EmptyValue() { return (EmptyValue_ != string.Empty) ? EmptyValue_ : (EmptyValue_ = "GameKeys.EmptyValue"); }
 	public static string EntryKey_ = string.Empty;
 	public static string EntryKey() { return (EntryKey_ != string.Empty) ? EntryKey_ : (EntryKey_ = "GameKeys.EntryKey"); }
-	public static string Format(string a, string b, string c, string d, string e) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d, e); }
+	public static string Format(string a, string b, string c, string d, string e) { return StringJoiner.Concat(a, b, c, d, e); }
 	public static string LevelKey_ = string.Empty;
 	public static string LevelKey() { return (LevelKey_ != string.Empty) ? LevelKey_ : (LevelKey_ = "GameKeys.LevelKey"); }
 	public static string ModeKey_ = string.Empty;

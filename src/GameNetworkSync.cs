@@ -68,11 +68,11 @@ float fillerM = 23.75f;
 			if (!sendingEnabled) {
 				return;
 			}
-			if (SFSObject.isConnected == expectedState && SFSObject.isInRoom == expectedState && SFSObject.isInLobby == false && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && SFSObject.instanceID > 0 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
+			if (SFSObject.isConnected == expectedState && SFSObject.isInRoom == expectedState && SFSObject.isInLobby == false && GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && SFSObject.instanceID > 0 && GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 == 1) {
 				// The player id and its checksum are computed once and cached; an empty encoded id
 				// is the signal to recompute.
 				if (encodedPlayerId.Length < 1) {
-					playerIdChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(SavedPrefs.GetString(NetKeys.PrefPlayerId())));
+					playerIdChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(SavedPrefs.GetString(NetKeys.PrefPlayerId())));
 					encodedPlayerId = SecureValue.Encode(SavedPrefs.GetString(NetKeys.PrefPlayerId()));
 				}
 				int hiddenFlag = 0;
@@ -91,11 +91,11 @@ float fillerM = 23.75f;
 						highestDamage = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageByPlayer[attackerKey]);
 						UnityRuntimeServices.Update(attackers, attackerKey);
 						string attackerId = string.Empty;
-						if ((UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))])
+						if ((UnityEngine.Object)PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))])
 						{
 							// Attacker ids are sent with a "P" prefix so they can be told apart
 							// from unit target keys.
-							attackerId = "P" + DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))].networkId;
+							attackerId = "P" + PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))].networkId;
 							UnityRuntimeServices.Update(attackers, attackerKey);
 						}
 						targetId = attackerId;
@@ -141,7 +141,7 @@ float fillerM = 23.75f;
 						targetHoldCounter = 0;
 					}
 				}
-				targetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(targetId));
+				targetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(targetId));
 				scratch04 = scratch08 - scratch05;
 				encodedLastTarget = SecureValue.Encode(targetId);
 				scratch07 = (int) (scratch01 - scratch19);
@@ -293,7 +293,7 @@ float fillerM = 23.75f;
 			scratch13 = 167;
 			damageByPlayer.Clear();
 			scratch06 = 74 - scratch10;
-			resetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
+			resetChecksum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
 			scratch23 = 76.25f;
 			encodedDamage = SecureValue.Encode(0);
 			scratch22 = (int) fillerM;

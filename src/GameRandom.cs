@@ -1,8 +1,8 @@
 /// <summary>
-/// The shared random helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b; State is the position in the replay table, so a
+/// The shared random helpers of ReplayRandom; State is the position in the replay table, so a
 /// saved State given back to SetSeed resumes the same sequence.
 /// </summary>
-public class GameRandom : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+public class GameRandom : ReplayRandom
 {
     public static int State { get { return DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1; } }
 }

@@ -1,8 +1,8 @@
 /// <summary>
-/// The server save data in the store of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7: values are staged by Set,
+/// The server save data in the store of MaskedValueStore: values are staged by Set,
 /// flushed by Save, and Put writes one value straight through.
 /// </summary>
-public class GameSave : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class GameSave : MaskedValueStore
 {
     public static string Get(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
     public static void Set(string key, object value, int extra) { DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value, extra); }

@@ -11,12 +11,12 @@ using UnityEngine;
 [Serializable]
 public class GameStarter : MonoBehaviour {
 	public virtual void StartGame() {
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+		GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
 		Main.ConnectToServer();
-		DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 world = GlobalObjectCache.instance.cached_loadingObject;
+		LoadingWorldManager world = GlobalObjectCache.instance.cached_loadingObject;
 		world.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(0, 0, Config.startMap, 0);
 		FindObjectsOfType<GameStartup>()[0].Begin(null, null, null);
-		StartCoroutine(EnterMap(world.GetComponent<DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065>()));
+		StartCoroutine(EnterMap(world.GetComponent<WorldPlacement>()));
 	}
 
 	/// <summary>
@@ -26,12 +26,12 @@ public class GameStarter : MonoBehaviour {
 	/// player 0 die), the body has its mass of 20 back, and the player's looks are switched on: built
 	/// through the avatar texture renderer, which the boot script set up before it started the game.
 	/// </summary>
-	IEnumerator EnterMap(DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 placement) {
+	IEnumerator EnterMap(WorldPlacement placement) {
 		yield return placement.StartCoroutine(placement.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GlobalObjectCache.instance.cached_player0));
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		HUDGlobal.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		player.GetComponent<Rigidbody>().mass = 20;
-		player.GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().enabled = true;
+		player.GetComponent<PlayerAvatar>().enabled = true;
 	}
 }

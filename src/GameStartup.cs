@@ -18,14 +18,14 @@ public class GameStartup : UnityEngine.MonoBehaviour {
                 // Either the multiplayer component or its connection may be null, so disconnect
                 // only when both exist.
                 if (multiplayer != null && multiplayer.smartFox != null) multiplayer.DisconnectFromMP();
-                DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(ProtectedStrings.SiteLockError(), string.Empty);
-                DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(ProtectedStrings.SiteLockMessage());
+                CheckErrorHandler.Err(ProtectedStrings.SiteLockError(), string.Empty);
+                CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(ProtectedStrings.SiteLockMessage());
             }
             // This runs whether or not the site was blocked, because nothing above returns early.
             UnityEngine.Application.ExternalEval(ProtectedStrings.PageScript());
         }
         // Runs on every platform, after the web-only check.
-        DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Init();
+        CheckErrorHandler.Init();
         Protection.Init();
         UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ValueGuard), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ProtectedStrings.StorageKey(), 1}, typeof(UnityEngine.MonoBehaviour));
         ValueGuard.Initialize();

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Session flags that the input, exit, timer and network scripts read and write. 1 means on for
-/// the int flags. Where the hashed global state (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e)
+/// the int flags. Where the hashed global state (GlobalState)
 /// holds the same value, its callers read it there.
 /// </summary>
 [System.Serializable]
@@ -16,7 +16,7 @@ public class GameState
 	/// The players in play: the objects in the player tables' slots, the local player's (slot 0)
 	/// among them.
 	/// </summary>
-	public static int playerCount { get { return System.Array.FindAll(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601, player => (bool)player).Length; } }
+	public static int playerCount { get { return System.Array.FindAll(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601, player => (bool)player).Length; } }
 
 	public static int isOnlineMode;
 
@@ -143,7 +143,7 @@ public class GameState
 	/// </summary>
 	public static int inOutpost;
 	public static int currentOutpost;
-	public static int currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+	public static int currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 
 	public static object GetOutpost(int outpostNum)
 	{

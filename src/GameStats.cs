@@ -1,8 +1,8 @@
 /// <summary>
 /// Per-player match stats and the masked friendly-fire stats, on the shared masking of
-/// DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.
+/// MaskedValueStore.
 /// </summary>
-public class GameStats : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class GameStats : MaskedValueStore
 {
     public static float damageTimeStamp { get { return DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2; } set { DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2 = value; } }
     public static float lastFriendlyHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }

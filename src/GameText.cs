@@ -2,7 +2,7 @@
 // own name, cached like the string table's own accessors.
 public class GameText {
 	// The key the input's weapon calls pass, as its hashed twin passes it (the weapons check it).
-	public static string ActionId() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
+	public static string ActionId() { return HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string BusyMessage_ = string.Empty;
 	public static string BusyMessage() { return (BusyMessage_ != string.Empty) ? BusyMessage_ : (BusyMessage_ = "GameText.BusyMessage"); }
 	public static string CrouchAltButton_ = string.Empty;

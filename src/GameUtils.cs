@@ -1,9 +1,9 @@
 using UnityEngine;
 
 /// <summary>
-/// The shared random and array helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.
+/// The shared random and array helpers of ReplayRandom.
 /// </summary>
-public class GameUtils : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+public class GameUtils : ReplayRandom
 {
     public static int RandomInt(int min, int max) { return DFEA26_02ed064849749a994024ccc458232c0a7a68319b(min, max); }
 

@@ -7,6 +7,6 @@ using UnityEngine;
 /// set on the scene object.
 /// </summary>
 [Serializable]
-public class GlobalEnemyManifest : DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1 {
+public class GlobalEnemyManifest : EnemyManifest {
 	public string[] enemyNames = new string[0];
 }

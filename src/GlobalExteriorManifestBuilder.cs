@@ -11,7 +11,7 @@ public class GlobalExteriorManifestBuilder : MonoBehaviour
     public float aRad = 1f;
     public ParticleEmitter vEm;
     public Transform animationTorso;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public float vRad = 1f;
     private GameObject tileRoot;
     /// <summary>
@@ -45,7 +45,7 @@ public class GlobalExteriorManifestBuilder : MonoBehaviour
         // Reuses an existing root by name; a new grid is built only when none is found.
         if (!tileRoot)
         {
-            tileRoot = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f());
+            tileRoot = GameObject.Find(HiddenStringTable.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f());
             if (!tileRoot)
                 CreateTileGrid();
         }
@@ -115,7 +115,7 @@ public class GlobalExteriorManifestBuilder : MonoBehaviour
     public void CreateTileGrid()
     {
         tileRoot = new GameObject();
-        tileRoot.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f();
+        tileRoot.name = HiddenStringTable.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f();
 
         for (int x = 0;
              x < 21;
@@ -127,14 +127,14 @@ public class GlobalExteriorManifestBuilder : MonoBehaviour
             {
                 GameObject cell = new GameObject();
 
-                cell.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f() + x + "_" + z;
+                cell.name = HiddenStringTable.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f() + x + "_" + z;
                 cell.transform.parent = tileRoot.transform;
 
                 // Cells are 20 units apart with centres offset by 8, matching the lookup in Start.
                 cell.transform.position = new Vector3((x * 20 + 8), 0,
                     (z * 20 + 8));
-                DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 cellComponent =
-                    cell.AddComponent<DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4>();
+                ExteriorGridCell cellComponent =
+                    cell.AddComponent<ExteriorGridCell>();
 
                 cellComponent.isBig = 1;
                 cell.AddComponent<CombineChildrenDelay>();

@@ -11,7 +11,7 @@ public class GlobalExteriorManifestUseGlobal : MonoBehaviour
     public float aRad = 1f;
     public ParticleEmitter vEm;
     public Transform animationTorso;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public float vRad = 1f;
 
     #endregion Fields

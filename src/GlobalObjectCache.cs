@@ -31,7 +31,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public Rigidbody cached_player0Rigidbody;
     [NonSerialized]
-    public DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 cached_player0Handler;
+    public PlayerHandlerScript cached_player0Handler;
     //Misc
     [NonSerialized]
     public DistChecker cached_distanceChecker;
@@ -63,7 +63,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public DFSecurityChecker cached_dfSecurityChecker;
     [NonSerialized]
-    public DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 cached_loadingObject;
+    public LoadingWorldManager cached_loadingObject;
     [NonSerialized]
     public HUD cached_hud;
     [NonSerialized]
@@ -131,10 +131,10 @@ public class GlobalObjectCache : MonoBehaviour
             {
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider = cached_player0.GetComponent<Collider>();
-                cached_player0Handler = cached_player0.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                cached_player0Handler = cached_player0.GetComponent<PlayerHandlerScript>();
                 cached_player0Handler.playerNum = 0;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = cached_player0;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = cached_player0Handler;
+                PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = cached_player0;
+                PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = cached_player0Handler;
             }
         }
 
@@ -194,7 +194,7 @@ public class GlobalObjectCache : MonoBehaviour
         cached_dfServerObject = cached_dfServerObjectGO.GetComponent<DFServerObject>();
         cached_securityChecker = GameObject.Find(ObjectNames.SecurityChecker());
         cached_dfSecurityChecker = cached_securityChecker.GetComponent<DFSecurityChecker>();
-        cached_loadingObject = GameObject.Find(ObjectNames.Loading()).GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>();
+        cached_loadingObject = GameObject.Find(ObjectNames.Loading()).GetComponent<LoadingWorldManager>();
         cached_hud = GameObject.Find(ObjectNames.Hud()).GetComponent<HUD>();
         cached_musicAI = GameObject.Find(ObjectNames.MusicAI()).GetComponent<MusicAI>();
         // The AudioListener is read from the MusicAI's own GameObject, not from the camera.

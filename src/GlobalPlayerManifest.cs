@@ -20,7 +20,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     public bool cCall=false;
     public float aRad = 1.0f;
     public float vRad = 1.0f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 

@@ -2,7 +2,7 @@ using UnityEngine;
 
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 // A key builder joins its first argument, its own key and the rest of its arguments.
 public class Globals {
 	// The id of the player whose marker is drawn as the target; empty while there is none.
@@ -136,10 +136,10 @@ public class Globals {
 	public static string ARENA_GROUP_9_KEY_1 = "Globals.ARENA_GROUP_9_KEY_1";
 	public static string ARENA_LOCATION_KEY = "Globals.ARENA_LOCATION_KEY";
 	public static string ARENA_NAME_KEY = "Globals.ARENA_NAME_KEY";
-	public static string concat(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
-	public static string concat(string a, string b, string c, string d, string e) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d, e); }
-	public static string getToken(string a, string b, string c, string d) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "Globals.getToken", b, c, d }); }
+	public static string concat(string a, string b) { return StringJoiner.Concat(a, b); }
+	public static string concat(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
+	public static string concat(string a, string b, string c, string d, string e) { return StringJoiner.Concat(a, b, c, d, e); }
+	public static string getToken(string a, string b, string c, string d) { return StringJoiner.Join(new string[] { a, "Globals.getToken", b, c, d }); }
 	public static string MINI_MAP_TOGGLE_MAP_KEY = "Globals.MINI_MAP_TOGGLE_MAP_KEY";
 	public static string MINI_MAP_TOGGLE_SNIPPET_KEY = "Globals.MINI_MAP_TOGGLE_SNIPPET_KEY";
 	public static string Unity_PlayerPrefs_AFK_KEY = "Globals.Unity_PlayerPrefs_AFK_KEY";

@@ -8,8 +8,8 @@ public class GoliathSac : MonoBehaviour {
 	private Vector3 sac1OriginalLocalScale;
 	private Vector3 sac2OriginalLocalScale;
 
-    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 goliathLeaperState;
-    private DFEA26_70e7810173927cca4b28112355754a621d182903 goliathLeaperGraphics;
+    private PooledEnemy goliathLeaperState;
+    private Monster goliathLeaperGraphics;
     private SpiderBullBehavior spiderBullBehavior;
 	private EnemyLocomotion goliathSpiderAI;
 	private object baseSlowWalkSpeed;
@@ -18,8 +18,8 @@ public class GoliathSac : MonoBehaviour {
 		// the sacs, or the targets would be zero.
 		sac1OriginalLocalScale = goliathLeaperSac1.localScale;
 		sac2OriginalLocalScale = goliathLeaperSac2.localScale; 
-		goliathLeaperState = this.GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
-        goliathLeaperGraphics = (DFEA26_70e7810173927cca4b28112355754a621d182903) this.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
+		goliathLeaperState = this.GetComponent<PooledEnemy>();
+        goliathLeaperGraphics = (Monster) this.GetComponent(typeof(Monster));
         spiderBullBehavior = (SpiderBullBehavior) this.GetComponent(typeof(SpiderBullBehavior));
         goliathSpiderAI = (EnemyLocomotion) this.GetComponent(typeof(EnemyLocomotion));
         var rigidbodyMass = GetComponent<Rigidbody>().mass;
@@ -40,7 +40,7 @@ public class GoliathSac : MonoBehaviour {
 		
 		// The explosion is centred on sac 1's world x and z with y fixed at 1. Shrinking the scale
 		// first does not move this point.
-		ParticleManager.SpawnBloodExplosion(new Vector3(goliathLeaperSac1.position.x, 1,goliathLeaperSac1.position.z), 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(goliathLeaperGraphics.explodeDamage), 3.5f, false, goliathLeaperState);
+		ParticleManager.SpawnBloodExplosion(new Vector3(goliathLeaperSac1.position.x, 1,goliathLeaperSac1.position.z), 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(goliathLeaperGraphics.explodeDamage), 3.5f, false, goliathLeaperState);
 	}
 	
 	/// <summary>

@@ -2,5 +2,5 @@
 // own name, cached like the string table's own accessors.
 public class GridNames {
 	// The tile grid's root, which the grid builder names by the table's own accessor.
-	public static string RootName() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f(); }
+	public static string RootName() { return HiddenStringTable.DFEA26_89217558d21b956efada0fbb692e529f1c46efa9f(); }
 }

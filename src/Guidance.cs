@@ -23,7 +23,7 @@ public partial class Guidance : MonoBehaviour
 		if((AudioSource)this.GetComponent(typeof(AudioSource)))
 		{
 			AudioSource audioSource=(AudioSource)this.GetComponent(typeof(AudioSource));
-			audioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+			audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
 			// Rand(0, 4) scaled by 0.1 gives pitch between 0.8 and 1.2 (or 1.1 if the upper bound
 			// is exclusive).
 			audioSource.pitch = 0.8f + GameUtils.Rand(0, 4) * 0.1f;
@@ -91,10 +91,10 @@ public partial class Guidance : MonoBehaviour
 			
 			// The cooldown skips damage while the stored last-hit time is at or past the current
 			// real time.
-			if(player.playerNum == 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+			if(player.playerNum == 0 && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 			{
-				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(this.explosionDamage / damageDivisor));
+				MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+				MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(this.explosionDamage / damageDivisor));
 			}
 		}
 		

@@ -131,6 +131,6 @@ public class HSVColor : MonoBehaviour
 
     public override String ToString()
     {
-        return String.Format(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_21d29b7379b1b3c58f2b9b9a959c3ebb13933a50f(), new object[] {h, s, v, a});
+        return String.Format(HiddenStringTable.DFEA26_21d29b7379b1b3c58f2b9b9a959c3ebb13933a50f(), new object[] {h, s, v, a});
     }
 }

@@ -1,5 +1,5 @@
 using UnityEngine;
-using hudGlobal = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using hudGlobal = HUDGlobal;
 
 [System.Serializable]
 public class HUD : MonoBehaviour
@@ -304,8 +304,8 @@ public class HUD : MonoBehaviour
 
     static class serverConfig
     {
-        public static string avatarServerUrl { get { return DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45; } }
-        public static string gameVersion { get { return DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2; } }
+        public static string avatarServerUrl { get { return SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45; } }
+        public static string gameVersion { get { return SessionAddresses.DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2; } }
     }
 
     static class serverUtils
@@ -319,7 +319,7 @@ public class HUD : MonoBehaviour
         }
         public static string BuildAvatarUrl(string serverUrl, string sessionToken, string avatarName, string deviceId, string version)
         {
-            return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(serverUrl, sessionToken, avatarName, deviceId, version);
+            return StringJoiner.Concat(serverUrl, sessionToken, avatarName, deviceId, version);
         }
     }
 

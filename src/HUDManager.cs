@@ -16,11 +16,11 @@ public class HUDManager : MonoBehaviour {
 	[System.NonSerialized]
 	public InGameUI playerStatusBarsUI;
 	[System.NonSerialized]
-	public DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3 playerCharacterInfoUI;
+	public PlayerCharacterInfoUI playerCharacterInfoUI;
 	[System.NonSerialized]
 	public AttributeStatusBar playerBoostsUI;
 	[System.NonSerialized]
-	public DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c playerWeaponUI;
+	public PlayerWeaponUI playerWeaponUI;
 	[System.NonSerialized]
 	public MiniMap playerMinimapUI;
 	[System.NonSerialized]
@@ -83,8 +83,8 @@ void Awake () {
 		// is absent.
 		playerStatusBarsUI=(InGameUI)GetComponent(typeof(InGameUI));
 		playerBoostsUI=(AttributeStatusBar)GetComponent(typeof(AttributeStatusBar));											 
-		playerCharacterInfoUI=(DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3)GetComponent(typeof(DFEA26_fae9e5622a5c5d68c5a92037db198dcbdd2ac5c3));
-		playerWeaponUI=(DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c)GetComponent(typeof(DFEA26_e9f9946682c24ab41daaccded62f7ba4460d799c));	
+		playerCharacterInfoUI=(PlayerCharacterInfoUI)GetComponent(typeof(PlayerCharacterInfoUI));
+		playerWeaponUI=(PlayerWeaponUI)GetComponent(typeof(PlayerWeaponUI));	
 		playerMinimapUI=(MiniMap)GetComponent(typeof(MiniMap));
 		playerChatUI=(ChatBox)GetComponent(typeof(ChatBox));
 	}
@@ -97,7 +97,7 @@ void Awake () {
 	/// cast to Texture2D, so any other type throws.
 	/// </summary>
 	public virtual IEnumerator LoadImage(object texture, string imageName) {
-		WWW www = new WWW(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_176d3f44108ad495134d1003b8b6ba22b830844df(), imageName, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e7090af2a9c1966afb86c074d5b4d8762aa946ecf(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2.ToString()));	
+		WWW www = new WWW(HiddenStringTable.DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45, HiddenStringTable.DFEA26_176d3f44108ad495134d1003b8b6ba22b830844df(), imageName, HiddenStringTable.DFEA26_e7090af2a9c1966afb86c074d5b4d8762aa946ecf(), SessionAddresses.DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2.ToString()));	
 			
 		yield return www;
 		// The texture is only filled when the request has no error, so on failure it keeps

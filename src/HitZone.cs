@@ -60,7 +60,7 @@ public partial class HitZone : MonoBehaviour {
                     hitIndex++;
                     if (hitIndex > 4) hitIndex = 0;
                     if ((bool)other.gameObject && other.gameObject.activeSelf) {
-                        DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 health = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+                        PlayerHandlerScript health = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
                         // Only player 0 updates the session stats, and only if the stored last-hit
                         // time is earlier than now, so at most one record is kept per moment of
                         // real time.

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The enemy script that a hit box (DFEA26_96cb3f…, and its readable twin HitZone) sits under, by
+/// The enemy script that a hit box (VomitBox, and its readable twin HitZone) sits under, by
 /// the name HitZone gives it. The special attackers that carry a box (the sirens, the creatures,
 /// the swinger, the readable sprayer and the nurse) derive from it, so the box finds each of them
 /// on its parent: it marks here that the player stands in it (cleared each physics step; the
@@ -32,7 +32,7 @@ public class HitboxOwner : MonoBehaviour
 	public virtual bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range)
 	{
 		RaycastHit hit;
-		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
+		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
 	}
 
 	/// <summary>

@@ -1,8 +1,8 @@
 /// <summary>
-/// The horde of a level beside the enemy rush (DFEA26_2fa4c685…'s rushSize): how many players may
+/// The horde of a level beside the enemy rush (EnemyManager's rushSize): how many players may
 /// join, the horde's size and its start.
 /// </summary>
-public class HordeManager : DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+public class HordeManager : EnemyManager
 {
 	public static int numberOfJoinablePlayers = 1;
 	public static bool hordeStarted;

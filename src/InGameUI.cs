@@ -62,8 +62,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
                         : GameStrings.HealthLabelFull();
 
     public void UpdateHealthStatus() {
-        healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthCurrentKey()));
-        healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.HealthMaxKey()));
+        healthCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.HealthCurrentKey()));
+        healthMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.HealthMaxKey()));
         // parseInt truncates, so 37 of 120 gives 30.83, which is shown as 30.
         healthPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(healthCurrentValue / healthMaxValue * 100f);
 
@@ -92,13 +92,13 @@ public class InGameUI : UnityEngine.MonoBehaviour {
     public void UpdateHungerStatus() {
         // Hunger is stored directly as a percentage, so the maximum passed to the bar is fixed at
         // 100. It is read under the key the hunger timer lowers it under.
-        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
+        hungerCurrentValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.GetValue(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
         hungerPercentageValue = hungerCurrentValue;
         hungerStatusUIPrefab.UpdateStatusBar(GetHungerLabel(hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue, HUDManager.instance.GetStatusColour(hungerPercentageValue));
     }
 
     public void UpdateArmourStatus() {
-        float armourMax = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.ArmourMaxKey()));
+        float armourMax = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.ArmourMaxKey()));
 
         // A maximum of 0 or less means no armour is worn. The bar is then hidden and its
         // percentage is set to -1.
@@ -108,7 +108,7 @@ public class InGameUI : UnityEngine.MonoBehaviour {
                 armourStatusUIPrefab.gameObject.SetActive(true);
             }
 
-            armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.ArmourCurrentKey()));
+            armourCurrentValue = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.ArmourCurrentKey()));
             armourMaxValue = armourMax;
             armourPercentageValue = UnityScript.Lang.UnityBuiltins.parseInt(armourCurrentValue / armourMaxValue * 100f);
             // The sprite covers the whole texture created in Start, so Start must have run before
@@ -165,8 +165,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
         int usable = 1;
         int emptySlots = 0;
         string slotItem = string.Empty;
-        string equippedItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.EquippedItemKey());
-        int remaining = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.EquippedItemValueKey()));
+        string equippedItem = MaskedValueStore.GetValue(GameStrings.EquippedItemKey());
+        int remaining = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.GetValue(GameStrings.EquippedItemValueKey()));
         if (equippedItem == GameStrings.NoItemValue()) {
             usable = 0;
         }
@@ -190,9 +190,9 @@ public class InGameUI : UnityEngine.MonoBehaviour {
             if (equippedItem.IndexOf(GameStrings.ItemVariantMarker5()) > -1) {
                 capacity = 1000;
             }
-            for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey())); slot++) {
-                slotItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
-                int slotAmount = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotAmountSuffix()));
+            for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.GetValue(GameStrings.SlotCountKey())); slot++) {
+                slotItem = MaskedValueStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
+                int slotAmount = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotAmountSuffix()));
                 // Each slot of the equipped item that is below capacity reduces the stored
                 // remainder by its shortfall. With capacity 400 and a slot holding 150, 250 is
                 // subtracted.
@@ -206,8 +206,8 @@ public class InGameUI : UnityEngine.MonoBehaviour {
         }
         // Slots are numbered from 1 up to the stored slot count. The count is re-read from the
         // store on every pass of the loop.
-        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey())); slot++) {
-            slotItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
+        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.GetValue(GameStrings.SlotCountKey())); slot++) {
+            slotItem = MaskedValueStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
             // A slot counts as empty when its item string is empty or compares equal to -1 under
             // Boo equality.
             if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(slotItem, -1)) {
@@ -215,7 +215,7 @@ public class InGameUI : UnityEngine.MonoBehaviour {
             }
         }
         backpackCurrentValue = emptySlots;
-        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey()));
+        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.SlotCountKey()));
         // The backpack percentage is the share of empty slots, not filled ones. For example, 3
         // empty of 12 gives 25, which reads Low.
         backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(emptySlots) / backpackMaxValue * 100f;
@@ -228,14 +228,14 @@ public class InGameUI : UnityEngine.MonoBehaviour {
     public void CalculateBackpackValues() {
         int emptySlots = 0;
         string slotItem = string.Empty;
-        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey())); slot++) {
-            slotItem = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
+        for (int slot = 1; slot <= UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.GetValue(GameStrings.SlotCountKey())); slot++) {
+            slotItem = MaskedValueStore.GetValue(GameStrings.SlotKeyPrefix() + slot + GameStrings.SlotItemSuffix());
             if (slotItem == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(slotItem, -1)) {
                 emptySlots++;
             }
         }
         backpackCurrentValue = emptySlots;
-        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue(GameStrings.SlotCountKey()));
+        backpackMaxValue = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.SlotCountKey()));
         // This value is not truncated, so fractions such as 75.5 can reach the default backpack
         // label.
         backpackPercentageValue = UnityScript.Lang.UnityBuiltins.parseFloat(emptySlots) / backpackMaxValue * 100f;

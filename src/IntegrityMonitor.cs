@@ -1,8 +1,8 @@
 /// <summary>
 /// Reports of the integrity scanner and of the scaled-value check, in the store of
-/// DFEA26_5afe3d…; the expected value is the reported amount that the check compares against.
+/// MaskedValueStore; the expected value is the reported amount that the check compares against.
 /// </summary>
-public class IntegrityMonitor : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class IntegrityMonitor : MaskedValueStore
 {
     public static float expectedValue
     {
@@ -15,7 +15,7 @@ public class IntegrityMonitor : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
     // A new (2), changed (1) or vanished (3) method is logged and kept under the violation name.
     public static void ReportViolation(string name, int code)
     {
-        DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(name, " " + code);
+        CheckErrorHandler.Err(name, " " + code);
         DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(name, code);
     }
 

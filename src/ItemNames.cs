@@ -2,5 +2,5 @@
 // own name, cached like the string table's own accessors.
 // A key builder joins its first argument, its own key and the rest of its arguments.
 public class ItemNames {
-	public static string GetDisplayName(string a) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "ItemNames.GetDisplayName" }); }
+	public static string GetDisplayName(string a) { return StringJoiner.Join(new string[] { a, "ItemNames.GetDisplayName" }); }
 }

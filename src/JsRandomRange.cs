@@ -1,5 +1,5 @@
 using UnityEngine;
-using static DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
+using static ReplayRandom;
 
 //this class mimics the JS random functions.
 //first you must initialize with the new seed then get random numbers in the given range (all these are static methods).

@@ -1,6 +1,6 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 // A key builder joins its first argument, its own key and the rest of its arguments.
 public class KeyNames {
 	public static string Accuracy_ = string.Empty;
@@ -27,7 +27,7 @@ public class KeyNames {
 	public static string BanditVision() { return (BanditVision_ != string.Empty) ? BanditVision_ : (BanditVision_ = "KeyNames.BanditVision"); }
 	public static string BonusMarker_ = string.Empty;
 	public static string BonusMarker() { return (BonusMarker_ != string.Empty) ? BonusMarker_ : (BonusMarker_ = "KeyNames.BonusMarker"); }
-	public static string Concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Concat(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string Control_ = string.Empty;
 	public static string Control() { return (Control_ != string.Empty) ? Control_ : (Control_ = "KeyNames.Control"); }
 	public static string CurrentHealth_ = string.Empty;
@@ -72,7 +72,7 @@ public class KeyNames {
 	public static string Skin() { return (Skin_ != string.Empty) ? Skin_ : (Skin_ = "KeyNames.Skin"); }
 	public static string Slot_ = string.Empty;
 	public static string Slot() { return (Slot_ != string.Empty) ? Slot_ : (Slot_ = "KeyNames.Slot"); }
-	public static string SlotKey(string a, string b, string c, string d) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "KeyNames.SlotKey", b, c, d }); }
+	public static string SlotKey(string a, string b, string c, string d) { return StringJoiner.Join(new string[] { a, "KeyNames.SlotKey", b, c, d }); }
 	public static string Speed_ = string.Empty;
 	public static string Speed() { return (Speed_ != string.Empty) ? Speed_ : (Speed_ = "KeyNames.Speed"); }
 	public static string SpeedFactor_ = string.Empty;
@@ -81,7 +81,7 @@ public class KeyNames {
 	public static string Spread() { return (Spread_ != string.Empty) ? Spread_ : (Spread_ = "KeyNames.Spread"); }
 	public static string Stability_ = string.Empty;
 	public static string Stability() { return (Stability_ != string.Empty) ? Stability_ : (Stability_ = "KeyNames.Stability"); }
-	public static string StatKey(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "KeyNames.StatKey", b }); }
+	public static string StatKey(string a, string b) { return StringJoiner.Join(new string[] { a, "KeyNames.StatKey", b }); }
 	public static string Stealth_ = string.Empty;
 	public static string Stealth() { return (Stealth_ != string.Empty) ? Stealth_ : (Stealth_ = "KeyNames.Stealth"); }
 	public static string StealthLevel_ = string.Empty;

@@ -1,13 +1,13 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class Keys {
 	public static string AnyLocation_ = string.Empty;
 	public static string AnyLocation() { return (AnyLocation_ != string.Empty) ? AnyLocation_ : (AnyLocation_ = "Keys.AnyLocation"); }
 	public static string BeastPerSleepIntensity_ = string.Empty;
 	public static string BeastPerSleepIntensity() { return (BeastPerSleepIntensity_ != string.Empty) ? BeastPerSleepIntensity_ : (BeastPerSleepIntensity_ = "Keys.BeastPerSleepIntensity"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string BlastGunType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string BlastGunType() { return HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string BlueBlood_ = string.Empty;
 	public static string BlueBlood() { return (BlueBlood_ != string.Empty) ? BlueBlood_ : (BlueBlood_ = "Keys.BlueBlood"); }
 	public static string BlueBloodSpot_ = string.Empty;
@@ -28,8 +28,8 @@ public class Keys {
 	public static string BrownMushroom() { return (BrownMushroom_ != string.Empty) ? BrownMushroom_ : (BrownMushroom_ = "Keys.BrownMushroom"); }
 	public static string BrownMushroom2_ = string.Empty;
 	public static string BrownMushroom2() { return (BrownMushroom2_ != string.Empty) ? BrownMushroom2_ : (BrownMushroom2_ = "Keys.BrownMushroom2"); }
-	public static string CombineName(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string Concat(string a, string b, string c, string d, string e, string f) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d, e, f); }
+	public static string CombineName(string a, string b) { return StringJoiner.Concat(a, b); }
+	public static string Concat(string a, string b, string c, string d, string e, string f) { return StringJoiner.Concat(a, b, c, d, e, f); }
 	public static string CurrentDungeon_ = string.Empty;
 	public static string CurrentDungeon() { return (CurrentDungeon_ != string.Empty) ? CurrentDungeon_ : (CurrentDungeon_ = "Keys.CurrentDungeon"); }
 	public static string DarkFuture_ = string.Empty;
@@ -48,12 +48,12 @@ public class Keys {
 	public static string DarkWonder() { return (DarkWonder_ != string.Empty) ? DarkWonder_ : (DarkWonder_ = "Keys.DarkWonder"); }
 	public static string DarkWorld_ = string.Empty;
 	public static string DarkWorld() { return (DarkWorld_ != string.Empty) ? DarkWorld_ : (DarkWorld_ = "Keys.DarkWorld"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string DeathCode() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string DeathPass() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string DeathSound() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string DeathCode() { return HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string DeathPass() { return HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string DeathSound() { return HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	public static string DefaultTheme_ = string.Empty;
 	public static string DefaultTheme() { return (DefaultTheme_ != string.Empty) ? DefaultTheme_ : (DefaultTheme_ = "Keys.DefaultTheme"); }
 	public static string DefeatedPrefix_ = string.Empty;
@@ -62,8 +62,8 @@ public class Keys {
 	public static string EliteNameSuffix() { return (EliteNameSuffix_ != string.Empty) ? EliteNameSuffix_ : (EliteNameSuffix_ = "Keys.EliteNameSuffix"); }
 	public static string EliteSuffix_ = string.Empty;
 	public static string EliteSuffix() { return (EliteSuffix_ != string.Empty) ? EliteSuffix_ : (EliteSuffix_ = "Keys.EliteSuffix"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string EmptySlot() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string EmptySlot() { return HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string EndSuffix_ = string.Empty;
 	public static string EndSuffix() { return (EndSuffix_ != string.Empty) ? EndSuffix_ : (EndSuffix_ = "Keys.EndSuffix"); }
 	public static string EnemyCountSuffix_ = string.Empty;
@@ -112,9 +112,9 @@ public class Keys {
 	public static string HeirloomUpgrade() { return (HeirloomUpgrade_ != string.Empty) ? HeirloomUpgrade_ : (HeirloomUpgrade_ = "Keys.HeirloomUpgrade"); }
 	public static string HubZone_ = string.Empty;
 	public static string HubZone() { return (HubZone_ != string.Empty) ? HubZone_ : (HubZone_ = "Keys.HubZone"); }
-	public static string Join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string Join(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
-	public static string Join(string a, string b, string c, string d, string e) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d, e); }
+	public static string Join(string a, string b) { return StringJoiner.Concat(a, b); }
+	public static string Join(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
+	public static string Join(string a, string b, string c, string d, string e) { return StringJoiner.Concat(a, b, c, d, e); }
 	public static string LandmarkFive_ = string.Empty;
 	public static string LandmarkFive() { return (LandmarkFive_ != string.Empty) ? LandmarkFive_ : (LandmarkFive_ = "Keys.LandmarkFive"); }
 	public static string LandmarkFour_ = string.Empty;
@@ -137,14 +137,14 @@ public class Keys {
 	public static string LocationsSuffix() { return (LocationsSuffix_ != string.Empty) ? LocationsSuffix_ : (LocationsSuffix_ = "Keys.LocationsSuffix"); }
 	public static string LockedSuffix_ = string.Empty;
 	public static string LockedSuffix() { return (LockedSuffix_ != string.Empty) ? LockedSuffix_ : (LockedSuffix_ = "Keys.LockedSuffix"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string LootItem() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string LootPrefix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string LootItem() { return HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string LootPrefix() { return HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
 	public static string MajorUpdate_ = string.Empty;
 	public static string MajorUpdate() { return (MajorUpdate_ != string.Empty) ? MajorUpdate_ : (MajorUpdate_ = "Keys.MajorUpdate"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string Male() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string Male() { return HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MusicAreaActivated_ = string.Empty;
 	public static string MusicAreaActivated() { return (MusicAreaActivated_ != string.Empty) ? MusicAreaActivated_ : (MusicAreaActivated_ = "Keys.MusicAreaActivated"); }
 	public static string MusicPlayOn_ = string.Empty;
@@ -169,8 +169,8 @@ public class Keys {
 	public static string ProgressPrefix() { return (ProgressPrefix_ != string.Empty) ? ProgressPrefix_ : (ProgressPrefix_ = "Keys.ProgressPrefix"); }
 	public static string ProgressStateSuffix_ = string.Empty;
 	public static string ProgressStateSuffix() { return (ProgressStateSuffix_ != string.Empty) ? ProgressStateSuffix_ : (ProgressStateSuffix_ = "Keys.ProgressStateSuffix"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string Ragdoll() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string Ragdoll() { return HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string RandomMushroom_ = string.Empty;
 	public static string RandomMushroom() { return (RandomMushroom_ != string.Empty) ? RandomMushroom_ : (RandomMushroom_ = "Keys.RandomMushroom"); }
 	public static string RandomSnowSpot_ = string.Empty;
@@ -226,7 +226,7 @@ public class Keys {
 	public static string TamperMessage_ = string.Empty;
 	public static string TamperMessage() { return (TamperMessage_ != string.Empty) ? TamperMessage_ : (TamperMessage_ = "Keys.TamperMessage"); }
 	// The death notice's key, as the hashed death passes it (its listeners check it).
-	public static string TargetDied() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
+	public static string TargetDied() { return HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string TertiaryAmountSuffix_ = string.Empty;
 	public static string TertiaryAmountSuffix() { return (TertiaryAmountSuffix_ != string.Empty) ? TertiaryAmountSuffix_ : (TertiaryAmountSuffix_ = "Keys.TertiaryAmountSuffix"); }
 	public static string TertiaryNameSuffix_ = string.Empty;

@@ -18,7 +18,7 @@ public partial class LevelSetup : MonoBehaviour
     public bool madeMinimapTexture;
     public float timer;
     // The spawn cards placed on special levels and the horde's rounding per wave.
-    public DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] specialSpawnCards = new DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[0];
+    public SearchSpot[] specialSpawnCards = new SearchSpot[0];
     public int waveRounding = 10;
 
     /// <summary>
@@ -31,18 +31,18 @@ public partial class LevelSetup : MonoBehaviour
     }
 
     // Spawn cards claim space left to right; the reserve is taken in the same order.
-    public virtual int CompareSpawnOrder(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 first, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 second)
+    public virtual int CompareSpawnOrder(SearchSpot first, SearchSpot second)
     {
         return first.transform.position.x.CompareTo(second.transform.position.x);
     }
 
-    public virtual int CompareReserveOrder(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 first, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 second)
+    public virtual int CompareReserveOrder(SearchSpot first, SearchSpot second)
     {
         return CompareSpawnOrder(first, second);
     }
 
     // A rare card is one already marked as an event box.
-    public virtual bool IsThisSomeRareCardType(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 card)
+    public virtual bool IsThisSomeRareCardType(SearchSpot card)
     {
         return card.eventBox;
     }
@@ -50,7 +50,7 @@ public partial class LevelSetup : MonoBehaviour
     // Special level types place only their own spawn cards.
     public virtual void SetLevelTypeSpawnPositions(bool special)
     {
-        foreach (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 card in specialSpawnCards)
+        foreach (SearchSpot card in specialSpawnCards)
             if (card) card.gameObject.SetActive(special);
     }
 
@@ -93,12 +93,12 @@ public partial class LevelSetup : MonoBehaviour
             internal bool spawnMonsters, heirloomTriggered, specialSpawnLevel, canSpawn, keepCard, matchesRare, pickFits;
             internal float coverPercentage, spacing, cardX, cardZ, desertFactor, extraSpawnRatio, pickX, pickZ;
             internal string searchType;
-            internal List<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384> decks;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 deck;
+            internal List<BuildingEntrance> decks;
+            internal BuildingEntrance deck;
             internal List<float> placedX, placedZ;
-            internal List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> reserveCards, sortedCards;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] foundCards, cardArray;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 card, rareCard;
+            internal List<SearchSpot> reserveCards, sortedCards;
+            internal SearchSpot[] foundCards, cardArray;
+            internal SearchSpot card, rareCard;
 
             public LevelSetupEnumerator(object hordeEnabled, object totallyRandomCombat, object setSpawnPositions, LevelSetup self_)
             {
@@ -210,7 +210,7 @@ public partial class LevelSetup : MonoBehaviour
                             BarricadeManager.barricades = new GameObject[decks.Count];
                             foreach (object item in decks)
                             {
-                                deck = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384)item;
+                                deck = (BuildingEntrance)item;
                                 BarricadeManager.barricades[index] = deck.gameObject;
                                 ++index;
                                 LevelSetup.uHeight = 72.25f - LevelSetup.mazeSizeTotal;
@@ -323,12 +323,12 @@ public partial class LevelSetup : MonoBehaviour
                             rareSpawnsLeft = (int)(Mathf.Round((float)(SpawnSettings.numberOfSpawnMonsters / SpawnSettings.maximumWaves * SpawnSettings.wavesNow)) + 1);
                             LevelSetup.dBehind = (int)waveBehindValue;
                         }
-                        reserveCards = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
-                        foundCards = UnityEngine.Object.FindObjectsOfType<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                        reserveCards = new List<SearchSpot>();
+                        foundCards = UnityEngine.Object.FindObjectsOfType<SearchSpot>();
                         BlockEngine.bOnLvl = new List<GameObject>();
-                        BlockEngine.bOnLvlScripts = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                        BlockEngine.bOnLvlScripts = new List<SearchSpot>();
                         LevelSetup.midPoint = 89 + LevelSetup.rAhead;
-                        sortedCards = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                        sortedCards = new List<SearchSpot>();
                         arrayIndex = 0;
                         cardArray = foundCards;
                         cardArrayLength = cardArray.Length;
@@ -346,7 +346,7 @@ public partial class LevelSetup : MonoBehaviour
                         spacing = coverPercentage;
                         foreach (object item in sortedCards)
                         {
-                            card = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)item;
+                            card = (SearchSpot)item;
                             canSpawn = true;
                             keepCard = true;
                             // Unless combat is totally random, an ordinary card starts out unable
@@ -474,7 +474,7 @@ public partial class LevelSetup : MonoBehaviour
                                     rareCard = null;
                                     if (card)
                                     {
-                                        rareCard = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)card.GetComponent(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+                                        rareCard = (SearchSpot)card.GetComponent(typeof(SearchSpot));
                                         searchType = rareCard.searchType;
                                         LevelSetup.midPoint = 40f;
                                     }
@@ -730,7 +730,7 @@ public partial class LevelSetup : MonoBehaviour
                         LevelSetup.mXDelta = 76;
                         AstronautScript.instance.ShutOffAmbientAudio();
                         LevelSetup.lBehind = 63.75f;
-                        if (BarricadeManager.fastRespawn == isTrue && !DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn && GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
+                        if (BarricadeManager.fastRespawn == isTrue && !HUDGlobal.singlePlayerOn && GlobalObjectCache.instance.cached_sfsMultiplayer.isConnected)
                         {
                             owner.timer = Time.realtimeSinceStartup;
                             LevelSetup.rHeight = 23f - LevelSetup.cX;

@@ -9,7 +9,7 @@ public class Level_Selection : MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1;
 	public float vRad = 1;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 

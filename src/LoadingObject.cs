@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// The loading object's readable members (GlobalObjectCache.cached_loadingObject): the player's
 /// secured progress and the content version, and when loading last finished. The loading object
-/// itself is the world manager DFEA26_9170ebab…, which derives from this class.
+/// itself is the world manager LoadingWorldManager, which derives from this class.
 /// </summary>
 [Serializable]
 public class LoadingObject : MonoBehaviour {

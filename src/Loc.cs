@@ -1,6 +1,6 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class Loc {
 	public static string alphaC_ = string.Empty;
 	public static string alphaC() { return (alphaC_ != string.Empty) ? alphaC_ : (alphaC_ = "Loc.alphaC"); }
@@ -12,7 +12,7 @@ public class Loc {
 	public static string blueC() { return (blueC_ != string.Empty) ? blueC_ : (blueC_ = "Loc.blueC"); }
 	public static string blueKey_ = string.Empty;
 	public static string blueKey() { return (blueKey_ != string.Empty) ? blueKey_ : (blueKey_ = "Loc.blueKey"); }
-	public static string combine(string a, string b, string c, string d) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d); }
+	public static string combine(string a, string b, string c, string d) { return StringJoiner.Concat(a, b, c, d); }
 	public static string crosshair_ = string.Empty;
 	public static string crosshair() { return (crosshair_ != string.Empty) ? crosshair_ : (crosshair_ = "Loc.crosshair"); }
 	public static string crosshairIndexKey_ = string.Empty;

@@ -27,7 +27,7 @@ public class LocalPlayer
 	/// </summary>
 	public static void UpdatePosition()
 	{
-		GameObject player = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
+		GameObject player = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
 		posX = player.transform.position.x;
 		posZ = player.transform.position.z;
 		rotationY = player.transform.eulerAngles.y;

@@ -9,7 +9,7 @@ public partial class MPGameControl : MonoBehaviour {
     public static string chatText = string.Empty;
     public static bool cursorLocked, menuOpen, playerFound;
     public static int menuState;
-    public static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerMotor;
+    public static PlayerMotor playerMotor;
     public static Font arialFont;
     public static string savedInstanceFollow, savedInstanceName;
     static SFSMultiplayer MPScript { get { return GlobalObjectCache.instance.cached_sfsMultiplayer; } }
@@ -80,7 +80,7 @@ public partial class MPGameControl : MonoBehaviour {
         // The player's mover is looked up lazily; until one is found, the cursor stays visible and
         // cursorLocked is not set.
         if (!playerMotor) {
-            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            if (GlobalObjectCache.instance.cached_player0) playerMotor = GlobalObjectCache.instance.cached_player0.GetComponent<PlayerMotor>();
             if (playerMotor) playerFound=true;
         }
         if (playerFound) {

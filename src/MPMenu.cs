@@ -2,7 +2,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class MPMenu : DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
+public partial class MPMenu : HUDGlobal
 {
 	/// <summary>
 	/// Draws the in-game options menu with immediate-mode GUI, so it runs every GUI event and draws
@@ -819,7 +819,7 @@ public partial class MPMenu : DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	// key made of its own name, cached like the string table's own accessors.
 	public static class lang
 	{
-		public static string join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+		public static string join(string a, string b) { return StringJoiner.Concat(a, b); }
 		public static string Apply_ = string.Empty;
 		public static string Apply() { return (Apply_ != string.Empty) ? Apply_ : (Apply_ = "MPMenu.lang.Apply"); }
 		public static string affinityStatus_ = string.Empty;

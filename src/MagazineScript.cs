@@ -14,6 +14,6 @@ public class MagazineScript : MonoBehaviour {
 	}
 	void Start () {
 		// Runs after every Awake, reading the dye colour property at that moment.
-		magLight.color = dyeParentRenderer.material.GetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
+		magLight.color = dyeParentRenderer.material.GetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
 	}
 }

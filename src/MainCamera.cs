@@ -114,7 +114,7 @@ public class MainCamera : UnityEngine.MonoBehaviour {
     }
 
     public virtual System.Collections.IEnumerator StartThunder() {
-        if (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.state != Strings.Forwards() || DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.state != Strings.Backwards() || Player.isWalking == 0 || PlayerState.dead) {
+        if (PlayerMotor.state != Strings.Forwards() || PlayerMotor.state != Strings.Backwards() || Player.isWalking == 0 || PlayerState.dead) {
             yield break;
         }
         // Resetting the timer here is what stops Update from starting another flash on the next
@@ -211,7 +211,7 @@ public class MainCamera : UnityEngine.MonoBehaviour {
             yield return new UnityEngine.WaitForSeconds(0.02f);
             // Runs every 0.02 s while walking forwards or backwards alive at a speed other than
             // jog, calling walkingGround four times per tick.
-            if (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.state == Strings.Forwards() && !PlayerState.dead || DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.state == Strings.Backwards() && !PlayerState.dead) {
+            if (PlayerMotor.state == Strings.Forwards() && !PlayerState.dead || PlayerMotor.state == Strings.Backwards() && !PlayerState.dead) {
                 if (Settings.Get(Strings.MoveSpeedKey()) != Strings.JogSpeed()) {
                     GroundWalking.walkingGround();
                     GroundWalking.walkingGround();
@@ -227,7 +227,7 @@ public class MainCamera : UnityEngine.MonoBehaviour {
             yield return new UnityEngine.WaitForSeconds(0.01f);
             // Runs every 0.01 s while turning or jogging, calling turningGround nine times per
             // tick.
-            if (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.state == Strings.Turning() || Settings.Get(Strings.MoveSpeedKey()) == Strings.JogSpeed()) {
+            if (PlayerMotor.state == Strings.Turning() || Settings.Get(Strings.MoveSpeedKey()) == Strings.JogSpeed()) {
                 if (!PlayerState.dead) {
                     GroundWalking.turningGround();
                     GroundWalking.turningGround();

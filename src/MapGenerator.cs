@@ -3,24 +3,24 @@ using System;
 
 public partial class MapGenerator : MonoBehaviour
 {
-    // The map grid and its marked cells are the map state's (DFEA26_eaa86e…): the cell loader
+    // The map grid and its marked cells are the map state's (WorldMap): the cell loader
     // reads the open cells as connections.
-    static int[,] _map { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
+    static int[,] _map { get { return WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
     static string[,] _map1 = new string[61, 57];
-    static int startX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa = value; } }
-    static int startY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_01edda9edb655e11477d7d4b892c29a01dd7ee8f; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_01edda9edb655e11477d7d4b892c29a01dd7ee8f = value; } }
-    static int pointAX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1 = value; } }
-    static int pointAY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c = value; } }
-    static int pointBX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54 = value; } }
-    static int pointBY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8 = value; } }
-    static int pointCX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444 = value; } }
-    static int pointCY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534 = value; } }
-    static int pointDX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d = value; } }
-    static int pointDY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a = value; } }
-    static int pointEX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_434d112e2b972fb20277b23e4d97cae63d595db2; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_434d112e2b972fb20277b23e4d97cae63d595db2 = value; } }
-    static int pointEY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_47766426512f1fc32fa813fee3cba548efb067a6; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_47766426512f1fc32fa813fee3cba548efb067a6 = value; } }
-    static int exitX { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b15728069707368cd75dbb870f80d3126f8db313; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b15728069707368cd75dbb870f80d3126f8db313 = value; } }
-    static int exitY { get { return DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_668985a090157f468c3b5281a466f09271d02218; } set { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_668985a090157f468c3b5281a466f09271d02218 = value; } }
+    static int startX { get { return WorldMap.DFEA26_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa; } set { WorldMap.DFEA26_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa = value; } }
+    static int startY { get { return WorldMap.DFEA26_01edda9edb655e11477d7d4b892c29a01dd7ee8f; } set { WorldMap.DFEA26_01edda9edb655e11477d7d4b892c29a01dd7ee8f = value; } }
+    static int pointAX { get { return WorldMap.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1; } set { WorldMap.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1 = value; } }
+    static int pointAY { get { return WorldMap.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c; } set { WorldMap.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c = value; } }
+    static int pointBX { get { return WorldMap.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54; } set { WorldMap.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54 = value; } }
+    static int pointBY { get { return WorldMap.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8; } set { WorldMap.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8 = value; } }
+    static int pointCX { get { return WorldMap.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444; } set { WorldMap.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444 = value; } }
+    static int pointCY { get { return WorldMap.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534; } set { WorldMap.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534 = value; } }
+    static int pointDX { get { return WorldMap.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d; } set { WorldMap.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d = value; } }
+    static int pointDY { get { return WorldMap.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a; } set { WorldMap.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a = value; } }
+    static int pointEX { get { return WorldMap.DFEA26_434d112e2b972fb20277b23e4d97cae63d595db2; } set { WorldMap.DFEA26_434d112e2b972fb20277b23e4d97cae63d595db2 = value; } }
+    static int pointEY { get { return WorldMap.DFEA26_47766426512f1fc32fa813fee3cba548efb067a6; } set { WorldMap.DFEA26_47766426512f1fc32fa813fee3cba548efb067a6 = value; } }
+    static int exitX { get { return WorldMap.DFEA26_b15728069707368cd75dbb870f80d3126f8db313; } set { WorldMap.DFEA26_b15728069707368cd75dbb870f80d3126f8db313 = value; } }
+    static int exitY { get { return WorldMap.DFEA26_668985a090157f468c3b5281a466f09271d02218; } set { WorldMap.DFEA26_668985a090157f468c3b5281a466f09271d02218 = value; } }
     // Its redraw and finishing steps are in no file.
     static void RefreshMap() { }
     static void FinishMap() { }

@@ -7,7 +7,7 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 [Serializable]
-public partial class MapInstantiator : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
+public partial class MapInstantiator : LoadingWorldManager
 {
 	public virtual void Start()
 	{
@@ -46,7 +46,7 @@ public partial class MapInstantiator : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a
 			{
 				if (interiorsComplete[j] == name) done = true;
 			}
-			bool doNotHide = false; if (name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3b59de369e66ea91545a7280fb4e09216d61f9a8f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c442c2c54efeed3c7a1fcf1b394e11cf2ccc7bdf() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a73a4290deeef0feb0b678ece2cf7606ef9251bf() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5c5086c7e729c3fda876684225a9bd874ddbca2ff() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c5e97e17f4a4488f8d273602428d6caccf7936c9f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ecbae9b6eefbb58c217a8b72eba53f8269754be5f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_edd59540241b67a5d3ab9e154683fd13aaba228df() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ee9d749051ed3398db0a9443a31914a09ebd7780f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2a85084dea75343d0a9ef328df751e5d3d62edc8f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9f4f41659af27f49a7a9064309b04563a60a6d08f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c64a19198f5a6e8b12a137ec1f70796c0cd69b03f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b4e104a00a5e92b77dc75e02c72d31ea74e13c45f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9df08e983357317930184466f041a43526f67383f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b66bf51756b943d13cbf64552d4e3dff5501b94ef() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b9f6cef32da4eab49a06aba0d8ceb740cd885b9af() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fde68392f3867dc6753ecb6395345d4b9f627a9af() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2a46b4b7e648e0398ae0c31b355294d466df8ed7f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_94bd76dac07c033c137754f1e74c64bf0a62c6fbf() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1c489f8a47890bf82790395f16611f96c86da290f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5af35812288d618a352cccc6e28f82b12d6fa5b7f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4c4bd210687894de7c48a36f7ce53ada6cc2e541f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_222c7b5a5cb1e7c54d41426e9cd7f36811aaeebaf() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6188a0e41a0e0d1a39a9adb90866fe6aa092ff1ef() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b0e54a59847c88a2bf18733ca3d395eb2cd68f94f() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1c9d41a85ec5b82ac7f4b7eda66ca1a52daa718ef() || name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9b7aefa8ccf25781d04534537fd347653dc31ecaf()) { doNotHide = true; }
+			bool doNotHide = false; if (name==HiddenStringTable.DFEA26_3b59de369e66ea91545a7280fb4e09216d61f9a8f() || name==HiddenStringTable.DFEA26_8c442c2c54efeed3c7a1fcf1b394e11cf2ccc7bdf() || name==HiddenStringTable.DFEA26_7a73a4290deeef0feb0b678ece2cf7606ef9251bf() || name==HiddenStringTable.DFEA26_5c5086c7e729c3fda876684225a9bd874ddbca2ff() || name==HiddenStringTable.DFEA26_c5e97e17f4a4488f8d273602428d6caccf7936c9f() || name==HiddenStringTable.DFEA26_ecbae9b6eefbb58c217a8b72eba53f8269754be5f() || name==HiddenStringTable.DFEA26_edd59540241b67a5d3ab9e154683fd13aaba228df() || name==HiddenStringTable.DFEA26_ee9d749051ed3398db0a9443a31914a09ebd7780f() || name==HiddenStringTable.DFEA26_2a85084dea75343d0a9ef328df751e5d3d62edc8f() || name==HiddenStringTable.DFEA26_9f4f41659af27f49a7a9064309b04563a60a6d08f() || name==HiddenStringTable.DFEA26_c64a19198f5a6e8b12a137ec1f70796c0cd69b03f() || name==HiddenStringTable.DFEA26_b4e104a00a5e92b77dc75e02c72d31ea74e13c45f() || name==HiddenStringTable.DFEA26_9df08e983357317930184466f041a43526f67383f() || name==HiddenStringTable.DFEA26_b66bf51756b943d13cbf64552d4e3dff5501b94ef() || name==HiddenStringTable.DFEA26_b9f6cef32da4eab49a06aba0d8ceb740cd885b9af() || name==HiddenStringTable.DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332f() || name==HiddenStringTable.DFEA26_fde68392f3867dc6753ecb6395345d4b9f627a9af() || name==HiddenStringTable.DFEA26_2a46b4b7e648e0398ae0c31b355294d466df8ed7f() || name==HiddenStringTable.DFEA26_94bd76dac07c033c137754f1e74c64bf0a62c6fbf() || name==HiddenStringTable.DFEA26_1c489f8a47890bf82790395f16611f96c86da290f() || name==HiddenStringTable.DFEA26_5af35812288d618a352cccc6e28f82b12d6fa5b7f() || name==HiddenStringTable.DFEA26_4c4bd210687894de7c48a36f7ce53ada6cc2e541f() || name==HiddenStringTable.DFEA26_222c7b5a5cb1e7c54d41426e9cd7f36811aaeebaf() || name==HiddenStringTable.DFEA26_6188a0e41a0e0d1a39a9adb90866fe6aa092ff1ef() || name==HiddenStringTable.DFEA26_b0e54a59847c88a2bf18733ca3d395eb2cd68f94f() || name==HiddenStringTable.DFEA26_1c9d41a85ec5b82ac7f4b7eda66ca1a52daa718ef() || name==HiddenStringTable.DFEA26_9b7aefa8ccf25781d04534537fd347653dc31ecaf()) { doNotHide = true; }
 			// A completed interior is shown only when its key is positive and odd, so with the
 			// example key 12008 it stays hidden unless its name is in the doNotHide list.
 			if ((done && buildingX > 0 && UnityBuiltins.parseInt(buildingX) % 2 == 1) || doNotHide) bdChild[i].SetupBuilding(name, buildingX, buildingR); else bdChild[i].Deactivate();
@@ -72,12 +72,12 @@ public partial class MapInstantiator : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a
 	{
 		DFEA26_41611b4bfca47eeef36e824088ca23c1a369a834 = path;
 		SceneManager.LoadScene(path, LoadSceneMode.Additive);
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && path==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bebd3e3132e4674c26e8d774884e8b60f13ebdd6f())
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && path==HiddenStringTable.DFEA26_bebd3e3132e4674c26e8d774884e8b60f13ebdd6f())
 		{
-			SceneManager.LoadScene(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f05b896a75a90cfba820ca55299094526d3e9575f(), LoadSceneMode.Additive);
-			SceneManager.LoadScene(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0c44ba42ebe7c3ef5efffa54b38175e1f7f8903af(), LoadSceneMode.Additive);
-			SceneManager.LoadScene(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d3599d3c4cbd350ff5578fb5d0c395a7486a8af7f(), LoadSceneMode.Additive);
-			SceneManager.LoadScene(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e760e0d19062ad17713ddd37d72eb0b51b828335f(), LoadSceneMode.Additive);
+			SceneManager.LoadScene(HiddenStringTable.DFEA26_f05b896a75a90cfba820ca55299094526d3e9575f(), LoadSceneMode.Additive);
+			SceneManager.LoadScene(HiddenStringTable.DFEA26_0c44ba42ebe7c3ef5efffa54b38175e1f7f8903af(), LoadSceneMode.Additive);
+			SceneManager.LoadScene(HiddenStringTable.DFEA26_d3599d3c4cbd350ff5578fb5d0c395a7486a8af7f(), LoadSceneMode.Additive);
+			SceneManager.LoadScene(HiddenStringTable.DFEA26_e760e0d19062ad17713ddd37d72eb0b51b828335f(), LoadSceneMode.Additive);
 			// Runs at most one body pass because of the unconditional break. If loading is still
 			// in progress after one frame, the pieces are not moved.
 			while (true)
@@ -85,13 +85,13 @@ public partial class MapInstantiator : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a
 				yield return null;
 				if (!Application.isLoadingLevel)
 				{
-					GameObject prepMysterium = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_97938d2b30714292e2b6f08d1abfcd217c32ef0df());
+					GameObject prepMysterium = GameObject.Find(HiddenStringTable.DFEA26_97938d2b30714292e2b6f08d1abfcd217c32ef0df());
 					if (prepMysterium) {prepMysterium.transform.position=new Vector3(67.4f,0.03f,135.4f);}
-					GameObject gwumsNiche = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_18cf915700ba12cbb99af7f6ab5d9d71e8a2b76ef());
+					GameObject gwumsNiche = GameObject.Find(HiddenStringTable.DFEA26_18cf915700ba12cbb99af7f6ab5d9d71e8a2b76ef());
 					if (gwumsNiche) {gwumsNiche.transform.position=new Vector3(139.4f,0.03f,135.7f);}
-					GameObject divineInsight = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_896ad85baa6902e3bef646e13e94e62e96066fdaf());
+					GameObject divineInsight = GameObject.Find(HiddenStringTable.DFEA26_896ad85baa6902e3bef646e13e94e62e96066fdaf());
 					if (divineInsight) {divineInsight.transform.position=new Vector3(67.4f,0.03f,63.7f);}
-					GameObject studyBuddy = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9da03b52331ef3619535aff3d583d0e82e55dcc5f());
+					GameObject studyBuddy = GameObject.Find(HiddenStringTable.DFEA26_9da03b52331ef3619535aff3d583d0e82e55dcc5f());
 					if (studyBuddy) {studyBuddy.transform.position=new Vector3(136.4f,0.03f,61f);}
 				}
 				break;
@@ -105,13 +105,13 @@ public partial class MapInstantiator : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a
 			yield return null;
 			if (!Application.isLoadingLevel)
 			{
-				freeFormBuilding = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_baa3432419ef0992a2a7ae42d030f5b2855aed4af());
+				freeFormBuilding = GameObject.Find(HiddenStringTable.DFEA26_baa3432419ef0992a2a7ae42d030f5b2855aed4af());
 				if (freeFormBuilding != null)
 				{
 					// Renaming keeps a later Find on loadBuildingName from matching this building
 					// again.
-					freeFormBuilding.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f();
-					freeFormBuilding.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e324a0f848a89c387abd726771601e89a124f847f();
+					freeFormBuilding.name = HiddenStringTable.DFEA26_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f();
+					freeFormBuilding.tag = HiddenStringTable.DFEA26_e324a0f848a89c387abd726771601e89a124f847f();
 				}
 				break;
 			}
@@ -119,27 +119,27 @@ public partial class MapInstantiator : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a
 		// If no object named by loadBuildingName was found, freeFormBuilding is null here and a
 		// nonzero rot throws. A rot of 0 skips the rotation entirely.
 		if (!RuntimeServices.EqualityOperator(rot,0)) freeFormBuilding.transform.RotateAround(new Vector3(100.6f,0,100.1f),Vector3.up,RuntimeServices.UnboxSingle(rot));
-		if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		// Clearing this flag makes the minimap texture get rebuilt for the new interior.
 		madeMinimapTexture = false;
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+		HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
 		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true));
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
 		else
 		{
 			// The rand value is used only by this branch's LoadCell call. The other branch passes
 			// 0.
-			int rand = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
+			int rand = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
 			yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, rand));
 		}
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 		{
 			Time.maximumDeltaTime = .33f;
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+			HUDGlobal.DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
+			GlobalState.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
+			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
+			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
 			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, false, false, true);
 		}
 		else

@@ -4,7 +4,7 @@ using UnityEngine;
 /// The melee hit box that a weapon swings (its big and small boxes): the swing zone under the
 /// names the readable weapon scripts use.
 /// </summary>
-public class MeleeBox : DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf
+public class MeleeBox : MeleeSwingZone
 {
 	public string prefabName
 	{

@@ -15,7 +15,7 @@ public class MenuManager
 	public static void drawMenuOverlay()
 	{
 		Color previous = GUI.color;
-		GUI.color = new Color(0f, 0f, 0f, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d);
+		GUI.color = new Color(0f, 0f, 0f, HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d);
 		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), backdrop);
 		GUI.color = previous;
 	}

@@ -38,7 +38,7 @@ public class MiniMap : MonoBehaviour
     public void SetupMinimap ()
     {
         minimapCameraGO = new GameObject ();
-        minimapCameraGO.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7984c775c83c9bc83ebad9070da977bb054b5a86f();
+        minimapCameraGO.name = HiddenStringTable.DFEA26_7984c775c83c9bc83ebad9070da977bb054b5a86f();
         minimapCamera = minimapCameraGO.AddComponent<Camera> ();
 
         // Placed far from the origin, 5 units above the marker area; with farClipPlane 10 it sees

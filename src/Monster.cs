@@ -1,305 +1,366 @@
-using System;
-using charHandler = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using RagdollPartHandler = DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251;
-using SkillUtil = JsRandomRange;
+using UnityEngine;
+using System.Collections.Generic;
 
-// The enemy's death (Monster in the readable copy): the enemy handler DFEA26_70e781… with the
-// enemy manager's statics (charHandler), the ragdoll's handler and the script random helpers.
-public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : UnityEngine.MonoBehaviour
+[System.Serializable]
+public partial class Monster : MonoBehaviour
 {
-	private void KillEnemy(UnityEngine.Vector3 force, int damage, int magicDamage)
-	{
-		float num = 5.25f;
-		float num2 = 55.25f;
-		float num3 = 34f;
-		float num4 = -26f;
-		bool flag = true;
-		float num5 = 11.5f;
-		// The tag object is detached from this enemy before being hidden, so it is not carried
-		// along when the enemy is destroyed.
-		if (tagsBone)
-		{
-			tagsBone.transform.SetParent((UnityEngine.Transform)null);
-			angerBuildup = 29.25f + rageDepth;
-			tagsBone.SetActive(false);
-			raidBonus = (int)(spawnBatch + demonTimer);
-			tagsBone = null;
-			rageDepth = curseLevel - batchScale;
-		}
-		if (!(SecureStore.Read(spawnCooldown) <= 0.01f) && SecureStore.Read(exp) != 100)
-		{
-			SecureStore.Set(GameStrings.KillFlagKey(), 1);
-			deathCooldown = 7 - spawnBatch;
-		}
-		// Everything below runs once per enemy: isDestroying is set near the end, so a repeated
-		// call stops here. The tag removal and key update above still run on every call.
-		if (isDestroying)
-		{
-			return;
-		}
-		charHandler.RegisterKill(movementComp.lvl);
-		rageLevel = lvlIncrease - scale;
-		// Ghost and possessed enemies never trigger the death blast, even with explodeDamage set.
-		if (!(SecureStore.Read(explodeDamage) <= 0) && !isGhost && !isPossessed)
-		{
-			ParticleManager.SpawnBloodExplosion(((UnityEngine.Component)this).transform.position, 0, SecureStore.Read(explodeDamage), 2.5f, true, tagsHandler);
-			explodeCounter = (int)(lvlBonus + aoeBonus);
-		}
-		if (customEnemyDeathBehavior)
-		{
-			customEnemyDeathBehavior.BeforeDeath(tagsHandler);
-		}
-		// A zero force means no direction was supplied; half of defaultDeathForce is used instead
-		// so the ragdoll still moves.
-		if (force == new UnityEngine.Vector3(0f, 0f, 0f))
-		{
-			force = defaultDeathForce / 2f;
-		}
-		if (magicDamage > 2)
-		{
-			// Integer division: magicDamage 5 scales the force by 2, not 2.5. Values of 2 or less
-			// leave the force unscaled here.
-			force *= (float)(magicDamage / 2);
-		}
-		// Every death force is then scaled to 55%, e.g. a zero force becomes defaultDeathForce *
-		// 0.275.
-		force *= 0.55f;
-		energyGain = (int)(87.75f + lvlBonus);
-		// hasDyingTexture guards the texture swap so it is applied at most once.
-		if (!hasDyingTexture)
-		{
-			hasDyingTexture = true;
-			((UnityEngine.Renderer)renderBody.GetComponent(typeof(UnityEngine.Renderer))).material.mainTexture = (UnityEngine.Texture)dyingTexture;
-			spawnEnemyTimer = (int)(ent + spawnDelay);
-			if (colorOption == 0 || colorOption == 1)
-			{
-				if ((UnityEngine.Object)alternateTextureUsed != (UnityEngine.Object)null)
-				{
-					bloodMaterial.mainTexture = (UnityEngine.Texture)alternateTextureBlood;
-					splashThisPlayer = (int)num;
-				}
-			}
-		}
-		charHandler.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
-		spawnDelay = (int)(scale - batchScale);
-		// Rush bookkeeping runs only while rushSize is positive, so it never goes below zero from
-		// here.
-		if (charHandler.rushSize > 0)
-		{
-			charHandler.rushSize--;
-			gainedBonus = 108;
-			// In a custom story, another enemy is queued only when no spawn is already queued and
-			// at most 15 remain in the rush.
-			if (storyHandler.spawningCustomStory && !storyHandler.IsSpawnQueued() && charHandler.spawningAllowed && charHandler.rushSize <= 15 && storyHandler.spawnTimeLeft <= 0)
-			{
-				charHandler.QueueSpawnEnemy(0);
-			}
-			// The last rush kill outside a custom story spawns a new enemy directly near the main
-			// player.
-			if (charHandler.rushSize <= 0 && !storyHandler.spawningCustomStory && storyHandler.spawnTimeLeft <= 0)
-			{
-				charHandler.SpawnAnEnemy(charHandler.mainPlayer, 30f, 0);
-				raidBonus = (int)num2;
-			}
-		}
-		enemyComponents.GetController().ChoosingTarget();
-		spawnEnemyTimer = (int)(lvlBonus + spawnDelay);
-		UnityEngine.Transform transform = ((UnityEngine.Component)animationMesh).gameObject.transform;
-		// The ragdoll is placed at the animation mesh's current position and rotation so the body
-		// continues from the pose the enemy died in.
-		UnityEngine.Transform transform2 = (UnityEngine.Transform)UnityEngine.Object.Instantiate((UnityEngine.Object)ragdollBody, transform.position, transform.rotation);
-		transform2.name = GameStrings.RagdollName();
-		destroyCooldown = (int)num3;
-		UnityEngine.Transform transform3 = transform2.transform;
-		charHandler.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(transform, transform3);
-		spawnEnemyTimer = (int)(raidBonus + ent);
-		RagdollPartHandler ragdollPartHandler = transform3.gameObject.GetComponent<RagdollPartHandler>();
-		if (ragdollPartHandler)
-		{
-			ragdollPartHandler.ApplyForce(force, 1f);
-		}
-		UnityEngine.AudioSource audioSource = transform3.GetComponent(typeof(UnityEngine.AudioSource)) as UnityEngine.AudioSource;
-		// The death sound takes clip, volume and pitch from the source on the tags bone child.
-		// That lookup assumes the child still exists, though the tag object may have been detached
-		// and hidden above.
-		UnityEngine.AudioSource audioSource2 = gameObject.transform.Find(GameStrings.TagsBoneName()).gameObject.GetComponent(typeof(UnityEngine.AudioSource)) as UnityEngine.AudioSource;
-		audioSource.clip = audioSource2.clip;
-		demonTimer = 44.25f;
-		audioSource.volume = audioSource2.volume;
-		tauntCount = (int)num4;
-		audioSource.pitch = audioSource2.pitch;
-		destroyCooldown = 53;
-		audioSource.Play();
-		ignoreCount = 34 + bonusOffset;
-		// The ragdoll part is renamed with this enemy's uniqueID only when it is the victim to use
-		// and a part handler exists.
-		if (charHandler.VictimToUse(movementComp.uniqueID) && ragdollPartHandler != null)
-		{
-			ragdollPartHandler.SetPartName(GameStrings.Combine(GameStrings.PartPrefix(), movementComp.uniqueID.ToString()));
-		}
-		if (SkillUtil.IndexOf(killSkills, 0) > -1 && UnityScript.Lang.UnityBuiltins.parseInt(SecureStore.GetString(GameStrings.BodyPartKey())) != 1)
-		{
-			bool flag3 = false;
-			// With killSkills holding n entries, the flag is set with a 1-in-n chance.
-			if (SkillUtil.Rand(1, killSkills.length) == 1)
-			{
-				flag3 = true;
-			}
-			netSync.PlayerKilledEnemy(movementComp.uniqueID, flag3);
-			demonRoll = 28.25f;
-			CustomStoryHandler.instance.ReportCCKill(GlobalObjectCache.instance.cached_player0Handler.GetMainPlayerHandler().MyClassType());
-			dieTimer = 125.5f;
-		}
-		// Non-human enemies with a level above zero apply damage and two experience grants. Human
-		// ones are counted through EnemyKilled instead.
-		if (movementComp.lvl > 0 && !movementComp.isHuman)
-		{
-			charHandler.ApplyDamage(movementComp.lvl, GameStrings.DamageSourceKey(), charHandler.DamageMultiplier(0));
-			charHandler.Experience(movementComp.lvl, GameStrings.DamageSourceKey(), 0);
-			expReward = energyGain - bonusOffset;
-			charHandler.Experience(movementComp.lvl, GameStrings.BonusSourceKey(), 1);
-			demonTimer = spawnTimeLeft - curseDuration;
-		}
-		if (movementComp.lvl > 0 && movementComp.isHuman == flag)
-		{
-			charHandler.EnemyKilled(movementComp.lvl);
-		}
-		CustomStoryHandler.instance.PlayerReportsKilling(movementComp.uniqueID);
-		killStreak = (int)num5;
-		// The flag is set before ReportAsKilled so any re-entrant call returns early instead of
-		// dying twice.
-		isDestroying = true;
-		ragdollThresh = gainedBonus + lvlBonus;
-		charHandler.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(tagsHandler);
-		demonSpawnTime = (int)(rageDepth + splashThisPlayer);
-	}
+	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)] public bool cCall = false;
+	public float	aRad		= 1; //Enemy Radius, used for moving around
+	public float	vRad		= 1; //Zed's Sight Radius, used for detecting things to attack
+	public VomitBox vBx;					//Zed's Zone Box
+	public ParticleEmitter vEm;	//Zed's Death Particle Emitter
+	public Transform	animationTorso;		//Zed's Facing Direction
+	public float		GS			= 1; //Zed's ideal Ground Speed. used more in old systems where we have to manually set speed during different movement states
+	public bool noLD;
+	public bool noRD;
+	public bool noHD;
+	public bool noD;
+	public bool noTG;
+		
+	[System.NonSerialized] public Texture2D DFEA26_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c;					//Temp Husk Graphics for Dropping on Ground after Ghost Death
+	[System.NonSerialized] public Texture2D DFEA26_80cc4f87f899586f3ebf947aecec174bb5346dc1;							//Temp Blood Mark Graphics for Dropping on Ground after Ghost Death
+	[System.NonSerialized]	 public Color DFEA26_62634f3e94de468780f68c228b8e35e378b27a19;
+	private bool ragdollPrepared;
+		
+		//ANIMATIONS FOR RAGDOLL
+			public Transform torsoBone;
+			public Transform LThighBone;
+			public Transform RThighBone;
+			public Transform LLegBone;
+			public Transform RLegBone;
+			public Transform LShoulderBone;
+			public Transform RShoulderBone;
+			public Transform LArmBone;
+			public Transform RArmBone;
+			public Transform HeadBone;
+		private	 PooledGorePiece torsoBoneComponent;
+		private	 PooledGorePiece lThighBoneComponent;
+		private	 PooledGorePiece rThighBoneComponent;
+		private	 PooledGorePiece lLegBoneComponent;
+		private	 PooledGorePiece rLegBoneComponent;
+		private	 PooledGorePiece lShoulderBoneComponent;
+		private	 PooledGorePiece rShoulderBoneComponent;
+		private	 PooledGorePiece lArmBoneComponent;
+		private	 PooledGorePiece rArmBoneComponent;
+		private	 PooledGorePiece headBoneComponent;
+		private	 BoneLink torsoBoneLink;
+		private	 BoneLink lThighBoneLink;
+		private	 BoneLink rThighBoneLink;
+		private	 BoneLink lLegBoneLink;
+		private	 BoneLink rLegBoneLink;
+		private	 BoneLink lShoulderBoneLink;
+		private	 BoneLink rShoulderBoneLink;
+		private	 BoneLink lArmBoneLink;
+		private	 BoneLink rArmBoneLink;
+		private	 BoneLink headBoneLink;
+		
+		private	 Vector3 torsoBoneOrigin;
+		private	 Vector3 lThighBoneOrigin;
+		private	 Vector3 rThighBoneOrigin;
+		private	 Vector3 lLegBoneOrigin;
+		private	 Vector3 rLegBoneOrigin;
+		private	 Vector3 lShoulderBoneOrigin;
+		private	 Vector3 rShoulderBoneOrigin;
+		private	 Vector3 lArmBoneOrigin;
+		private	 Vector3 rArmBoneOrigin;
+		private	 Vector3 headBoneOrigin;
+		
+		/// <summary>
+		/// The limb damage counters start at zero for each instance. The crippled flags below are
+		/// tracked per side, separately from these counters.
+		/// </summary>
+		public int leftLegDamage	= 0;
+		public int rightLegDamage	= 0;
+		public int leftArmDamage	= 0;
+		public int rightArmDamage	= 0;
+		
+		private bool leftSideCrippled = false;
+		private bool rightSideCrippled = false;
 
-	private static void InitStaticFields(object main, object temp, object index, object bpart, object ignoreSpine)
-	{
-		float num = 137.25f;
-		float num2 = -52.5f;
-		float num3 = 64f;
-		float num4 = 72.25f;
-		destroyCooldown = (int)num;
-		ignoreCount = (int)num2;
-		if (destroyCooldown == spawnEnemyTimer)
-		{
-			angerMatterTimer = 9f;
-			killStreak = (int)num3;
-			ignoreCount = -20;
-		}
-		ent = demonSpawnTime + spawnBatch;
-		spawnDelay = (int)num4;
-		splashThisPlayer = 30;
-		spawnTimeLeft = (int)(7.25f - teleportNERD);
-		rageDepth = spawnBatch + depth;
-		curseDuration = (int)(36 + batchScale);
-		demonTimer = 127.5f;
-		ignoreCount = (int)(7f - rageDepth);
-	}
-
-	public virtual void Die(object hit, object temp)
-	{
-		isDying = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(hit);
-		deathCooldown = 71.5f;
-	}
-
-	private static void UpdateStaticTimers(object main, object temp, object index, object bpart, object ignoreSpine)
-	{
-		float num = 3.75f;
-		float num2 = -10.5f;
-		spawnTimeLeft = (int)(angerBuildup + bonusOffset);
-		spawnDelay = (int)num;
-		if (!(explodeCounter > 26.75f))
-		{
-			demonSpawnTime = (int)num2;
-			angerBuildup = angerMatterTimer + teleportNERD;
-		}
-	}
-
-	private void ResetFields()
-	{
-		float num = 81.5f;
-		float num2 = spawnCooldown;
-		spawnCooldown = 0f;
-		spawnCooldown = num2;
-		lvlIncrease = batchAdd - curTawmTimer;
-		num2 = slowChance;
-		demonSpawnTime = (int)(spawnTimeLeft + deathCooldown);
-		slowChance = 0f;
-		splashThisPlayer = 163;
-		slowChance = num2;
-		angerMatterTimer = 114.25f;
-		num2 = explodeDamage;
-		depth = 90 - rageLevel;
-		explodeDamage = 0f;
-		deathCooldown = 51.25f - demonSpawnTime;
-		explodeDamage = num2;
-		deathCooldown = 72 + teleportNERD;
-		num2 = explodeDamageGhost;
-		dieTimer = 23 - dieTimer;
-		explodeDamageGhost = 0f;
-		deathCooldown = 40 + enemyDeaths;
-		explodeDamageGhost = num2;
-		demonTimer = 19.75f + demonChance;
-		num2 = exp;
-		tauntCount = (int)(destroyCooldown - curTawmTimer);
-		exp = 0f;
-		ragdollThresh = -83.5f;
-		exp = num2;
-		spawnBatch = (int)(demonTimer + deathCooldown);
-		num2 = hp;
-		curTawmTimer = 4.5f - explodeCounter;
-		hp = 0f;
-		scale = 35.75f - curseLevel;
-		hp = num2;
-		ent = spawnDelay - demonChance;
-		num2 = totalEnemyExp;
-		teleportNERD = spawnDelay - demonTimer;
-		totalEnemyExp = 0f;
-		ragdollThresh = 72.5f;
-		totalEnemyExp = num2;
-		spawnBatch = gainedBonus + enemyDeaths;
-		num2 = expGhost;
-		energyGain = 175;
-		expGhost = 0f;
-		batchScale = 4f + batchScale;
-		expGhost = num2;
-		raidBonus = (int)num;
-	}
-
-	// What the death reads beside the enemy's own fields: the story handler, the enemy's handler
-	// (its pool place), the network handler, and its prefab parts and settings.
-	CustomStoryHandler storyHandler { get { return CustomStoryHandler.instance; } }
-	DFEA26_691fae3234a772cc84addbce07dc33943c804958 tagsHandler { get { return enemyComponents.GetMovement(); } }
-	SmartFoxHandler netSync { get { return GlobalObjectCache.instance.cached_sfsHandler; } }
-	public UnityEngine.GameObject tagsBone;
-	public UnityEngine.Texture2D dyingTexture;
-	public UnityEngine.Material bloodMaterial;
-	public UnityEngine.Vector3 defaultDeathForce;
+		public Transform					ragdollBody; //body that contains our ragdollin ins
+		public Animation					animationMesh;
+		private EnemyManifest	radialBarEnemyHp;
+		[System.NonSerialized] public EnemyLocomotion movementComp;
+		private PooledEnemy	healthScript;
+		private SirenAttacks	onDestroyScript;
+		private Enemy		enemyComponents;
+		private Vector3 ragdollForce = new Vector3 (0, 0, 0);		//Built in Ragdoll Force, probably old
+		/// <summary>
+		/// This is set by a static call at field initialization, before any setup runs for this
+		/// instance.
+		/// </summary>
+		[System.NonSerialized] public string  lastKnownMovementState			= HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df();
+		/// <summary>
+		/// At 1 there is full knockback. Lower values make the enemy resist being pushed.
+		/// </summary>
+		[System.NonSerialized] public float  zedKnockbackResistance				= 1; //How much an enemy pushes back when hit. Some enemies don't get knocked back cause it's funny when people do 10,000 damage to Gland
+		/// <summary>
+		/// At 1 there is full stagger, on the same scale as knockback.
+		/// </summary>
+		[System.NonSerialized] public float  zedStaggerResistance  				= 1; //How much an enemy Stumbles when hit. Some enemies don't get staggered cause it's funny when people do 10,000 damage to Gland
+		/// <summary>
+		/// This defaults to 150, the same as its paired reduction field below.
+		/// </summary>
+		[System.NonSerialized] public float  DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf				   	= 150; //DMG Reductions are used to normalize our core enemies HP so that weapon damage curves are normal. Overall, they help us control roundDamageTotal, which multiplies from enemy HP and stats
+		[System.NonSerialized] public float  DFEA26_aa7dfcb144bf5a5a3a1f4ea8612cf9326fff8537				   	= 150; //DMG Reductions are used to normalize our core enemies HP so that weapon damage curves are normal. Overall, they help us control roundDamageTotal, which multiplies from enemy HP and stats
+		[System.NonSerialized] public float  explodeDamage; //When ghosts die, we put this here before calling DamageTranslater under DFEA26_5e48ae898b5188dc812d8bf11aa390fde8fecc15 to run an explosion. When Player kills a ghost
+		[System.NonSerialized] public float  explodeDamageGhost; //When ghosts die, we put this here before calling DamageTranslater under DFEA26_5e48ae898b5188dc812d8bf11aa390fde8fecc15 to run an explosion. When Ghost kills a player, we don't have to get this number
+		[System.NonSerialized] public float  DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59							= 150; //Enemies also call this when healing from healer critter
+		[System.NonSerialized] public float maxHealth;
+		/// <summary>
+		/// The protected current health, kept in the hashed field that stored enemies are read from.
+		/// </summary>
+		public float currentHealth { get { return DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf; } set { DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = value; } }
+		[System.NonSerialized] public float baseHealth;
+		[System.NonSerialized] public float maxHealthGhost;
+		[System.NonSerialized] public bool isStunned;
+		[System.NonSerialized] public float totalEnemyExp							= 100; //Up-to-date EXP amount of a ghost
+		/// <summary>
+		/// This is kept separate from totalEnemyExp so that the EXP value can be restored after a
+		/// ghost death changes the live total.
+		/// </summary>
+		[System.NonSerialized] public float expGhost								= 100; //When ghosts die, this var remains neutral so that they can restore their EXP value
+		/// <summary>
+		/// This guards against shrinking an enemy twice. It starts false for every instance.
+		/// </summary>
+		private bool spawnedMiniscule							= false; //True for enemies that spawn already shrunk / miniscule. Don't try to miniscule them twice
+		private float statValue1;
+		private float statValue2;
+		private float statValue3;
+		
+		public Color[]					alternateColors; //Colors of our enemy. Using this var and the enum list in our Detonite script, we can dress up our creatures with new skins
+		public Texture2D[]				alternateTextures; //Textures of our enemy. Using this var and the enum list in our Detonite script, we can dress up our creatures with new skins
+		public Texture2D				alternateTextureUsed; //Texture that is loaded already of our enemy model
+		public Texture2D				alternateTextureBlood; //Blood Texture of our enemy model
+		public GameObject				renderBody; //Render body object to implement Black Firus fix
+		
+		private Material originalMaterial;
+		/// <summary>
+		/// This is a UnityScript dynamic array, so its elements are untyped and need casting on
+		/// read.
+		/// </summary>
+		private UnityScript.Lang.Array materialList = new UnityScript.Lang.Array();
+		private Color originalColor;
+		private Renderer bodyRenderer;
+		private Material bodyMaterial;
+		
+		[System.NonSerialized] public List<GameObject>	boltsInsideOfMe = new List<GameObject>(); //List of objects carried over for elemental effects
+		/// <summary>
+		/// This is paired with elementalDurationTimer. When no effect is active the timer is not
+		/// meaningful.
+		/// </summary>
+		[System.NonSerialized] public bool				elementalEffectActive						= false; //Is an elemental effect currently affecting this hog?
+		[System.NonSerialized]	 public float				elementalDurationTimer					= 0; //How long will said elemental effect last
+		/// <summary>
+		/// This is a multiplier where 1 means no slow. Bosses read this value and other enemies
+		/// read the regular one below.
+		/// </summary>
+		[System.NonSerialized] public float				elementalBossSlowMulti						= 1; //If an elemental effect slows enemies, and this bad boy is a boss (MiniReaper), that's our strength of the slow effect
+		[System.NonSerialized] public float				elementalRegularSlowMulti				= 1; //Same idea, but if the enemy is a NON boss, The elemental effects slow more effectively (but don't work as well against bosses)
+		
+		[System.NonSerialized] public Dictionary<string, string> eUniqueAttributes = new Dictionary<string, string>(); //Object created for shared attributes between zeds. Like, if a fire enemy has an accompanying babe enemy that can also be set on fire
+		
+		/// <summary>
+		/// This is a one-way latch set on first death so that the death increment runs only once.
+		/// </summary>
+		[System.NonSerialized] public bool				DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d						= false; //Set to True after first dying so it doesn't run enemyScript.deathIncrement(); more than once
+		[System.NonSerialized] public bool				DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05				= false; //Set to True after first dying so it doesn't prompt the DFEA26_c50de29e1638f82469d3b4ecec7b9ed9a509fdce to spin around during death like it usually does
+		private Rigidbody bodyRigidbody;
+		
+		public List<Renderer> otherRenderersOnZed; //Enemies in the future will have more renderers than just the core one. Hats, skin patches, multiple bodies in one object. Stuff like this occurs
+		/// <summary>
+		/// This is expected to line up by index with otherRenderersOnZed, one color per renderer.
+		/// </summary>
+		public List<Color> otherRenderersOnZedOriginalColors; //In the past, some extra objects on bodies had a different color when they were shown when damaged. This prevents this by saving their original colors
+		public EnemyDeathBehavior customEnemyDeathBehavior; //Some enemies need a special final DFEA26_a1d1414041d9d24427b1e7ecfe94026356c6c7bd. Place them in this
+		private GameObject spiritObject; //Spirit that is about to laugh like a maniac. Storing this here so I can make it fall back in sync
+		[System.NonSerialized] public  GameObject		 targetBeforeStun							= null; //So our hyper ego can continue chasing the player instead of standing there thinking about their actions. Fire that vodka
+		private bool playingDeathAnimation						= false; //Playing a weird dangerous death animation? Stop updating DFEA26_8b600cd58256aa45dc652a3c0b224a39a65fe2d1
+		private float timer1 = 0;
+		private float timer2 = 0;
+		private float timer3 = 0;
 	/// <summary>
-	/// The alternate skin the enemy wears; the first two take the alternate blood texture.
+	/// This is static, so every enemy shares this one value, and it is not reset when an instance
+	/// is created or destroyed.
 	/// </summary>
-	[System.NonSerialized] public int colorOption;
-	[System.NonSerialized] public bool isGhost;
-	[System.NonSerialized] public bool isPossessed;
-	[System.NonSerialized] public bool isDying;
-	[System.NonSerialized] public float spawnCooldown;
-	[System.NonSerialized] public float slowChance;
-	[System.NonSerialized] public float exp;
-	[System.NonSerialized] public float hp;
-	[System.NonSerialized] public UnityScript.Lang.Array killSkills = new UnityScript.Lang.Array();
-	private bool isDestroying;
-	private bool hasDyingTexture;
-	private static int destroyCooldown, ignoreCount, spawnEnemyTimer, killStreak, spawnDelay, splashThisPlayer, spawnTimeLeft, curseDuration, raidBonus, spawnBatch, explodeCounter, energyGain, expReward, bonusOffset, demonSpawnTime, tauntCount, gainedBonus, enemyDeaths;
-	private static float angerMatterTimer, ent, rageDepth, depth, batchScale, demonTimer, angerBuildup, deathCooldown, rageLevel, lvlIncrease, batchAdd, curTawmTimer, scale, teleportNERD, lvlBonus, aoeBonus, ragdollThresh, dieTimer, curseLevel, demonChance, demonRoll;
+	[System.NonSerialized] public static int DFEA26_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3;	
 
 	/// <summary>
-	/// The enemy finds its component container and its movement as it wakes.
+	/// These are statics and keep their values across calls and instances. A second call of
+	/// ShuffleScratchValues starts from the state left by the first, not from these initializers.
 	/// </summary>
-	void Awake()
-	{
-		enemyComponents = GetComponent<Enemy>();
-		movementComp = GetComponent<EnemyLocomotion>();
+	[System.NonSerialized] static float scratch00 = 19f;
+	[System.NonSerialized] static float scratch01 = 19.75f;
+	[System.NonSerialized] static float scratch02 = 13.5f; 
+	[System.NonSerialized] static float scratch03 = 9f;
+	[System.NonSerialized] static int scratch04 = 95;
+	[System.NonSerialized] static float scratch05 = 66f;
+	[System.NonSerialized] static float scratch06 = 66.75f;
+	[System.NonSerialized] static int scratch07 = 70;
+	[System.NonSerialized] static int scratch08 = 14;
+	[System.NonSerialized] static float scratch09 = 84.25f;
+	[System.NonSerialized] static float scratch10 = 42.25f;
+	[System.NonSerialized] static int scratch11 = 27;
+	[System.NonSerialized] static float scratch12 = 72.25f;
+	[System.NonSerialized] static float scratch13 = 51;
+	[System.NonSerialized] static float scratch14 = 18;
+	[System.NonSerialized] static int scratch15 = 86;
+	[System.NonSerialized] static int scratch16 = 78;
+	[System.NonSerialized] static int scratch17 = 73;
+	[System.NonSerialized] static int scratch18 = 19;
+	[System.NonSerialized] static int scratch19 = 49;
+	[System.NonSerialized] static float scratch20 = 72.75f;
+	[System.NonSerialized] static int scratch21 = 68;
+	[System.NonSerialized] static int scratch22 = 59;
+	[System.NonSerialized] static int scratch23 = 43;
+	[System.NonSerialized] static int scratch24 = 54;
+	[System.NonSerialized] static int scratch25 = 31;
+	[System.NonSerialized] static float  scratch26 = 29.75f;
+	[System.NonSerialized] static int scratch27 = 41;
+	[System.NonSerialized] static int scratch28 = 50;
+	[System.NonSerialized] static int scratch29 = 51;
+	[System.NonSerialized] static int scratch30 =	71;	
+	[System.NonSerialized] static float scratch31 = 70.75f;
+	[System.NonSerialized] static float scratch32 = 49f;
+	[System.NonSerialized] static float scratch33 = 73.25f;
+	[System.NonSerialized] static int scratch34 = 51;
+	[System.NonSerialized] static int scratch35 = 52;
+	[System.NonSerialized] static float scratch36 = 97.5f;	
+	[System.NonSerialized] static float scratch37 = 71.75f;
+	[System.NonSerialized] static float scratch38 =	88.75f;
+	[System.NonSerialized] static float scratch39 = 6.75f;	
+	
+	/// <summary>
+	/// This holds ten slots, one per bone field, and is static, so every enemy writes to the same
+	/// array. Whichever instance filled it last owns its contents.
+	/// </summary>
+	[System.NonSerialized] public static Transform[] DFEA26_8b7f715829adfa2e5a4c2aee1352a9685655ef1a = new Transform[10];
+	/// <summary>
+	/// This is the same size and sharing rule as the transform array above, kept as one component
+	/// slot per bone.
+	/// </summary>
+	[System.NonSerialized] public static PooledGorePiece[] DFEA26_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9 = new PooledGorePiece[10];
+
+	/// <summary>
+	/// Runs at start. The shared counter is cleared before setup so that the check below sees only
+	/// what setup itself left in it. If setup leaves it at zero, one report goes to the shared
+	/// registry with a boxed 1. Moving the reset after the setup call would make that report fire
+	/// every time.
+	/// </summary>
+	public virtual void DFEA26_99771e223d871844ec9a78c9f12c42b90725173e() {
+		//Usual Starting Settings
+		MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
+		DFEA26_a9377ac82bc7d9c5513282e152559b48bd9c64ab ();
+		
+		// This reads the same static field that was reset above. Any other instance starting
+		// between the reset and this check can change the result, since the field belongs to the
+		// type and not to this enemy.
+		if (MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 == 0) MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_079be079ca191cf215fb2e3bae082700dc5c9f78f(), 1);
+	
 	}
+	
+	/// <summary>
+	/// Usual starting settings: limbs whole and the death latches open. It counts itself in the
+	/// shared setup counter that the start check reads.
+	/// </summary>
+	private void DFEA26_a9377ac82bc7d9c5513282e152559b48bd9c64ab() {
+		MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901++;
+		leftLegDamage = 0;
+		rightLegDamage = 0;
+		leftArmDamage = 0;
+		rightArmDamage = 0;
+		leftSideCrippled = false;
+		rightSideCrippled = false;
+		isStunned = false;
+		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = false;
+		DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05 = false;
+		isDestroying = false;
+	}
+
+	/// <summary>
+	/// A hit on this enemy from a weapon, blast or blow (the last value is the hit's stagger). The
+	/// damage comes off the protected health and the force pushes the body, less its knockback
+	/// resistance. The hit that empties the health runs the death once: the death latch is set and
+	/// the enemy dies (KillEnemy, Monster.Death.cs), its elemental amount scaling the death force.
+	/// </summary>
+	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float stagger = 0f) {
+		if (DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
+		float health = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHealth) - damage;
+		currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		float resistance = Mathf.Max(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance), 1f);
+		if (GetComponent<Rigidbody>()) GetComponent<Rigidbody>().AddForce(force / resistance);
+		if (health > 0) return;
+		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+		KillEnemy(force, (int)damage, (int)elementalAmount);
+	}
+
+	/// <summary>
+	/// The check copy kept beside a protected stat: (value - ghostKey + 1) * 66.
+	/// </summary>
+	public virtual float MakeGhostValue(float value) {
+		return (value - ValueGuard.ghostKey + 1) * 66;
+	}
+
+	/// <summary>
+	/// This touches only the static scratch fields, and its five arguments are never read. The
+	/// checks run in order, and later ones read values written by earlier ones. On a first call
+	/// from the initial values, scratch27 is 41, which is at least 23.5, so scratch04 becomes
+	/// (int)(51 + 70.75) = 121 and scratch35 becomes 10. Then scratch36 is 97.5, which is not 37,
+	/// so scratch01 = 10 + 51 = 61 and scratch23 = (int)146.75 = 146. Reordering the blocks changes
+	/// these results.
+	/// </summary>
+	private static void ShuffleScratchValues(object arg0,	object arg1,	object arg2,	object arg3,	object arg4) {
+		float a = -60.75f;
+		float b = 146.75f;
+
+		// On the initial values this is false, because 70.75 is not below 19. It becomes true only
+		// if other code lowers scratch31 or raises scratch18.
+		if (scratch31 < scratch18) {
+			
+			scratch20 = -37.5f;
+			scratch02 = 95.25f + scratch21;
+			scratch30 = (int)(72 + scratch13);
+			scratch23 = (int)(scratch38 + scratch25);
+			
+		}
+
+		// This is assigned unconditionally, so any earlier value of scratch26 is lost on every
+		// call.
+		scratch26 = 90;
+		if (scratch19 >= 89) {
+			scratch30 = (int)(scratch10 - scratch16);
+			scratch36 = 64.75f;
+		}
+
+		// When this runs, scratch10 becomes 69 before the block at scratch36 == scratch15 can read
+		// it.
+		if (scratch27 >= 23.5f) {
+		
+			// The cast truncates toward zero, so the .75 in scratch31 is dropped.
+			scratch04 = (int)(scratch34 + scratch31);
+			scratch10 = 69;
+			scratch35 = 10;
+
+		}
+
+
+		// This is always overwritten first. It keeps 102.75 unless scratch16 is below scratch29,
+		// which is false at 78 against 51 on the initial values.
+		scratch00 = 102.75f;
+		// The cast of -60.75 gives -61 truncated toward zero, which is -60.
+		if (scratch16 == 92)scratch04 = (int)a;
+		if (scratch36 == scratch15) {
+			scratch17 = (int)(scratch10 - scratch21);
+			scratch10 = 86.75f;
+		}
+		if (scratch36 !=37) {
+			// This uses scratch35 after the earlier block may have set it to 10, which gives 61 on
+			// a first call.
+			scratch01 = scratch35 + scratch29;
+			scratch23 = (int)b;
+		}
+		if (scratch16 < scratch29) scratch00 = scratch04 + scratch34;
+	}
+
+
 }

@@ -108,7 +108,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 KeyLatch.f2Down = false;
                 noiseOmicron = (int)(61f - noiseOrange);
             }
-            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
+            if (!HUDGlobal.hideHud)
                 DrawStatusBar();
         }
     }
@@ -205,7 +205,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
             // showing.
             CloseAllWindows();
             noiseTau = (int)(noiseEpsilon + noiseBlue);
-            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
+            if (!HUDGlobal.hideHud)
                 MessageBox.Show(GuiText.DisconnectedText(), 1);
             // Set after the notice is shown and before the login state is reset. A second call
             // returns at once.
@@ -322,7 +322,7 @@ public partial class MultiplayerGui : UnityEngine.MonoBehaviour
                 cached_player.GetComponent<UnityEngine.Rigidbody>().mass = 99999f;
             CloseAllWindows();
             noiseNu = -40;
-            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
+            if (!HUDGlobal.hideHud)
                 MessageBox.Show(GuiText.DisconnectedText(), 1);
             disconnected = true;
             object obj = message;

@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.Events;
-using static DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c;
+using static GameGlobals;
 
 public partial class MusicPlayerTrigger : MonoBehaviour
 {
@@ -50,7 +50,7 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		int index = 0;
 		for (; ; )
 		{
-			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
+			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
 			if (entryId < 0) return;
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
@@ -59,7 +59,7 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 				string valueKey = EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), (string)fieldName);
 				// A missing or unparsable value goes through parseInt before the add, so the count
 				// starts from that result plus one.
-				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(valueKey, (object)(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(valueKey)) + 1));
+				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(valueKey, (object)(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(valueKey)) + 1));
 				break;
 			}
 			index++;
@@ -76,11 +76,11 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		int index = 0;
 		for (; ; )
 		{
-			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
+			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
 			if (entryId < 0) return;
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
-				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), state);
+				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), state);
 				break;
 			}
 			index++;
@@ -97,12 +97,12 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		int index = 0;
 		for (; ; )
 		{
-			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
+			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
 			if (entryId < 0) return;
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
 				// Completion writes the state value 2.
-				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), 2);
+				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), 2);
 				break;
 			}
 			index++;

@@ -16,23 +16,23 @@ public partial class NS_main : MonoBehaviour {
 	public static void CountObjects(){
 		int min; float chamber_size = 62.75f;
 		// FindObjectsOfType only returns active objects, so inactive ones are never counted.
-		DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] _temp_array = GameObject.FindObjectsOfType(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)) as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[];
+		SearchSpot[] _temp_array = GameObject.FindObjectsOfType(typeof(SearchSpot)) as SearchSpot[];
 		min = 0;
-		foreach (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 temp in _temp_array) {
+		foreach (SearchSpot temp in _temp_array) {
 			if (!temp.exemptFromChecks) {
 				min += 1 ;
 			}
 		}
 		// The stored record is converted with Convert.ToInt64, so it must hold a numeric value or
 		// a numeric string.
-		if (min > System.Convert.ToInt64(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(key_prefix, key_count)))) {
-			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Combine(key_prefix, key_count), min);
+		if (min > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(key_prefix, key_count)))) {
+			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Combine(key_prefix, key_count), min);
 			chamber_count = (int)chamber_size;
 		}
 		// The separate stage-2 record is only compared and updated while the stage2_to_3
 		// transition flag is set.
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && min > System.Convert.ToInt64(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(key_prefix, key_count_stage2)))) {
-			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Combine(key_prefix, key_count_stage2), min);
+		if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && min > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(key_prefix, key_count_stage2)))) {
+			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Combine(key_prefix, key_count_stage2), min);
 			chamber2 = verbose_log - floor_items;
 		}
 	}
@@ -64,7 +64,7 @@ public partial class NS_main : MonoBehaviour {
 	}
 	private static void ApplyOption(bool enabled)
  {
-		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.OptionKey()), enabled);
+		BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.OptionKey()), enabled);
 		block3 = (int)(speed - verbose_log);
 	}
 	private static void RecalculateC(object x, object z, object col, object head, object angle)
@@ -130,18 +130,18 @@ public partial class NS_main : MonoBehaviour {
 		float b = 27.5f;
 		// Does nothing while either health slider flag is set or within 5 seconds of the last
 		// warning (realtimeSinceStartup), so warnings and pushes are rate-limited.
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 || !(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < Time.realtimeSinceStartup)) {
+		if (WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 || !(HUDGlobal.DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5 + 5f < Time.realtimeSinceStartup)) {
 			return;
 		}
 		// x and z are untyped objects, so comparisons go through the Boo runtime operator dispatch
 		// rather than C# operators.
-		if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))){ if (global_variables.vollume1 &&
-			UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
+		if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))){ if (global_variables.vollume1 &&
+			UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
 			head2 = (int)(52.75f - wheeldirection);
 		}
-		else if (global_variables.vollume && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageAlt(), 1.35f);
+		else if (global_variables.vollume && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+				HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageAlt(), 1.35f);
 				ddh = 13 - floor_items;
 			}
 			else {
@@ -150,55 +150,55 @@ public partial class NS_main : MonoBehaviour {
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100)))z = 172;else z = 28;
 				// Adds jitter of (Rand(1,1000)-500)*0.006, about -3 to +3; e.g. Rand=1 gives
 				// -2.994, Rand=1000 gives +3.0.
-				z=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				z=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Moves to x=20 facing 90, just inside the lower limit of 13 rather than back at
 				// the exceeded edge.
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1),0,20,z,90);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1),0,20,z,90);
 				chamber2 = (int)(68.75f + reverb_scale);
 			}
-        }else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))){ if (global_variables.bulb_green2 && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
+        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))){ if (global_variables.bulb_green2 && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
 			_context = 85.75f - golden_multiplier;
 		}
 			else {
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100)))z = 172;else z = 28;
-				z=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				z=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Mirror of the x>189 case: moves to x=182 facing 270.
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1),0,182,z,270);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1),0,182,z,270);
 				golden_multiplier = 54.25f;
 			}
-        }else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))){ if (global_variables.no_hand && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
+        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))){ if (global_variables.no_hand && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
 			df = 119;
 		}
 			else {
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100)))x = 172;else x = 28;
-				x=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				x=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Mirror case for z above 189: moves to z=20 facing 0, x keeps the lane-snapped,
 				// jittered value.
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),-1,x,20,0);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),-1,x,20,0);
 				visited_set = -30;
 			}
-        }else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))){ if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageLow(),1.35f);
+        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))){ if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageLow(),1.35f);
 			_context = 19.5f;
 		}
-		else if (global_variables.simple && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageLowAlt(), 1.35f);
+		else if (global_variables.simple && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+				HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageLowAlt(), 1.35f);
 				speed = head2 - reverb_scale;
 			}
 			else {
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100)))x = 172;else x = 28;
-				x=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				x=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Mirror case for z below 13: moves to z=182 facing 180.
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),1,x,182,180);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),1,x,182,180);
 				ddh = 13;
 			}
-        }else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b) {
+        }else if (WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b) {
 			if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
-				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				golden_multiplier = 4 + accumulator_2;
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1), 0, 15, z, 90);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1), 0, 15, z, 90);
 				header1 = block3 - reverb_scale;
 				// UnboxInt32 requires x to hold a boxed int; a boxed float from the jitter
 				// addition would not unbox this way.
@@ -208,9 +208,9 @@ public partial class NS_main : MonoBehaviour {
 				speed = 64f;
 			}
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
-				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				_context = 9.25f + accumulator_2;
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1), 0, 185, z, 270);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1), 0, 185, z, 270);
 				bottom6 = chamber2 + left_constraints;
 				x = Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
 				header1 = (int)(wheeldirection - df);
@@ -218,9 +218,9 @@ public partial class NS_main : MonoBehaviour {
 				distorition_comp = (int)(reverb_scale - light_setting);
 			}
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
-				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				COMSParams = 110.75f;
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0), -1, x, 15, 0);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0), -1, x, 15, 0);
 				distorition_comp = (int)(floor_items + _context);
 				x = Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
 				left_constraints = head2 - verbose_log;
@@ -228,9 +228,9 @@ public partial class NS_main : MonoBehaviour {
 				_context = -34;
 			}
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
-				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
+				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				bottom6 = 20;
-				DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0), 1, x, 185, 180);
+				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0), 1, x, 185, 180);
 				nominal_volume = wheeldirection + nominal_volume;
 				x = Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
 				reverb_scale = 24;

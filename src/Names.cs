@@ -1,9 +1,9 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class Names {
-	public static string Combine(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string Combine(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Combine(string a, string b) { return StringJoiner.Concat(a, b); }
+	public static string Combine(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string debugName_String_ = string.Empty;
 	public static string debugName_String() { return (debugName_String_ != string.Empty) ? debugName_String_ : (debugName_String_ = "Names.debugName_String"); }
 	public static string empty_String_ = string.Empty;

@@ -1,13 +1,13 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class NetStrings {
 	public static string ActiveKey_ = string.Empty;
 	public static string ActiveKey() { return (ActiveKey_ != string.Empty) ? ActiveKey_ : (ActiveKey_ = "NetStrings.ActiveKey"); }
 	public static string adminUserName_ = string.Empty;
 	public static string adminUserName() { return (adminUserName_ != string.Empty) ? adminUserName_ : (adminUserName_ = "NetStrings.adminUserName"); }
-	public static string AppendField(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
-	public static string AppendFlag(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string AppendField(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
+	public static string AppendFlag(string a, string b) { return StringJoiner.Concat(a, b); }
 	public static string chatMessageColor_ = string.Empty;
 	public static string chatMessageColor() { return (chatMessageColor_ != string.Empty) ? chatMessageColor_ : (chatMessageColor_ = "NetStrings.chatMessageColor"); }
 	public static string chatMessageKey_ = string.Empty;

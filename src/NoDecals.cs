@@ -8,6 +8,6 @@ public class NoDecals : MonoBehaviour {
 	/// </summary>
 	public virtual void OnTriggerEnter (Collider other) {
 		// Destroys the collider's parent, so a mark collider without a parent would throw here.
-		if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f()) && other.transform.root.gameObject != transform.root.gameObject) Destroy(other.transform.parent.gameObject);
+		if (other.CompareTag(HiddenStringTable.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f()) && other.transform.root.gameObject != transform.root.gameObject) Destroy(other.transform.parent.gameObject);
 	}
 }

@@ -22,9 +22,9 @@ public class ObjectNames {
 	public static string MusicAI_ = string.Empty;
 	public static string MusicAI() { return (MusicAI_ != string.Empty) ? MusicAI_ : (MusicAI_ = "ObjectNames.MusicAI"); }
 	// The same hidden name as the one the search box checks the player by, at the step where the exit and stair triggers check this one.
-	public static string Player() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf(); }
+	public static string Player() { return HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf(); }
 	// The same hidden name as the one the secure store's environment check finds the checker by.
-	public static string SecurityChecker() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df(); }
+	public static string SecurityChecker() { return HiddenStringTable.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df(); }
 	public static string ServerObject_ = string.Empty;
 	public static string ServerObject() { return (ServerObject_ != string.Empty) ? ServerObject_ : (ServerObject_ = "ObjectNames.ServerObject"); }
 	public static string SmartFox_ = string.Empty;

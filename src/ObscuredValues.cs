@@ -1,8 +1,8 @@
 /// <summary>
 /// Masked counters and keys of the stats tracker and the siren, on the shared masking and store of
-/// DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.
+/// MaskedValueStore.
 /// </summary>
-public class ObscuredValues : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class ObscuredValues : MaskedValueStore
 {
     public static new string Encode(string value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
     public static new string Decode(string value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }

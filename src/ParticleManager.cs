@@ -225,7 +225,7 @@ public class ParticleManager : MonoBehaviour
 		Vector3 dropPosition = new Vector3(dropX, dropHeight, (playerPosition.z + RandomUtil.Rand(-9, 9)));
 		// Toxic weather draws from the toxic pool and every other weather draws from the normal
 		// pool. Both pools advance the same rainDropIndex.
-		if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.currentWeather == StringTable.ToxicRainWeather())
+		if (WeatherManager.currentWeather == StringTable.ToxicRainWeather())
 		{
 			toxicRainDrop[rainDropIndex].transform.position = dropPosition;
 			toxicRainDropComponents[rainDropIndex].SetActive(true);
@@ -399,7 +399,7 @@ public class ParticleManager : MonoBehaviour
 		// defaults. Keep this order in mind before moving any assignment.
 		explosion.StartExplosion(0, 0);
 		explosion.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
-		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
+		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(MaskedValueStore), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
 		object elementName = elementalType;
 		if (!(elementalType is string)) elementName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementName, typeof(string));
 		explosion.wElementalType = (string)elementName;
@@ -418,7 +418,7 @@ public class ParticleManager : MonoBehaviour
 	/// Spawns a fresh explosion 2 units above the given position. position must support + with
 	/// Vector3, since the addition goes through the runtime operator.
 	/// </summary>
-	public static void SpawnBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+	public static void SpawnBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, PooledEnemy enemyHandler)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodExplosion");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -426,7 +426,7 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		DFEA26_7946d1b7125148382675317434463519aff2ef1c explosion = (DFEA26_7946d1b7125148382675317434463519aff2ef1c)(object)explosionObject.GetComponent(typeof(DFEA26_7946d1b7125148382675317434463519aff2ef1c));
+		BloodExplosion explosion = (BloodExplosion)(object)explosionObject.GetComponent(typeof(BloodExplosion));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -438,7 +438,7 @@ public class ParticleManager : MonoBehaviour
 	/// <summary>
 	/// Same as SpawnBloodExplosion, but uses the winter prefab.
 	/// </summary>
-	public static void SpawnWinterBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+	public static void SpawnWinterBloodExplosion(object position, object delay, object damage, object range, object damagesInfected, PooledEnemy enemyHandler)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -446,7 +446,7 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		DFEA26_7946d1b7125148382675317434463519aff2ef1c explosion = (DFEA26_7946d1b7125148382675317434463519aff2ef1c)(object)explosionObject.GetComponent(typeof(DFEA26_7946d1b7125148382675317434463519aff2ef1c));
+		BloodExplosion explosion = (BloodExplosion)(object)explosionObject.GetComponent(typeof(BloodExplosion));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -459,7 +459,7 @@ public class ParticleManager : MonoBehaviour
 	/// Same setup as SpawnBloodExplosion, using the scream prefab. That prefab must also carry
 	/// Detonator and blood explosion components.
 	/// </summary>
-	public static void SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyHandler)
+	public static void SpawnScreamExplosion(object position, object delay, object damage, object range, object damagesInfected, PooledEnemy enemyHandler)
 	{
 		object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion");
 		if (!(prefab is UnityEngine.Object)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
@@ -467,7 +467,7 @@ public class ParticleManager : MonoBehaviour
 		if (!(instance is UnityEngine.GameObject)) instance = Boo.Lang.Runtime.RuntimeServices.Coerce(instance, typeof(UnityEngine.GameObject));
 		UnityEngine.GameObject explosionObject = (UnityEngine.GameObject)instance;
 		explosionObject.GetComponent<Detonator>().SetSmoke(EffectSettings.smokeSetting);
-		DFEA26_7946d1b7125148382675317434463519aff2ef1c explosion = (DFEA26_7946d1b7125148382675317434463519aff2ef1c)(object)explosionObject.GetComponent(typeof(DFEA26_7946d1b7125148382675317434463519aff2ef1c));
+		BloodExplosion explosion = (BloodExplosion)(object)explosionObject.GetComponent(typeof(BloodExplosion));
 		explosion.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		explosion.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
@@ -684,9 +684,9 @@ public class ParticleManager : MonoBehaviour
 	/// </summary>
 	public static void ShowDamageNumber(int ownerIndex, Vector3 screenPosition, float damage, Vector3 direction, int numberType)
 	{
-		if (ownerIndex == 0 && (Object)GameSettings.instance != (Object)null && (Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (Object)null && GameSettings.instance.damageNumbersOn)
+		if (ownerIndex == 0 && (Object)GameSettings.instance != (Object)null && (Object)PoolManager.instance != (Object)null && GameSettings.instance.damageNumbersOn)
 		{
-			DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54 damageNumber = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetDamageNumber();
+			FloatingDamageNumber damageNumber = PoolManager.instance.GetDamageNumber();
 			if ((Object)damageNumber != (Object)null)
 			{
 				((Component)damageNumber).gameObject.SetActive(true);
@@ -712,9 +712,9 @@ public class ParticleManager : MonoBehaviour
 	/// </summary>
 	public static void ShowTracer(int shooterIndex, Vector3 startPosition, Vector3 endPosition, float tracerSpeed, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
 	{
-		if (shooterIndex == 0 && (Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (Object)null && (Object)GameSettings.instance != (Object)null && GameSettings.instance.tracersOn)
+		if (shooterIndex == 0 && (Object)PoolManager.instance != (Object)null && (Object)GameSettings.instance != (Object)null && GameSettings.instance.tracersOn)
 		{
-			ShotTracer tracer = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetTracer();
+			ShotTracer tracer = PoolManager.instance.GetTracer();
 			if ((Object)tracer != (Object)null)
 			{
 				((Component)tracer).gameObject.SetActive(true);
@@ -730,14 +730,14 @@ public class ParticleManager : MonoBehaviour
 	/// </summary>
 	public static void SpawnCrossbowBolt(System.Object hitType, System.Object hitCollider, System.Object hitPoint, System.Object hitDirection, System.Object ammoName)
 	{
-		if ((Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (Object)null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[] { StringTable.BoltIgnoreTag() }, typeof(MonoBehaviour))))
+		if ((Object)PoolManager.instance != (Object)null && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitType, 1) && !Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(hitCollider, "CompareTag", new object[] { StringTable.BoltIgnoreTag() }, typeof(MonoBehaviour))))
 		{
 			// A regular bolt is always taken from the pool first. If ammoName starts with the
 			// flaming prefix, a flaming bolt is taken as well and replaces it, leaving the regular
 			// bolt unused.
-			GameObject bolt = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPoolHolder);
+			GameObject bolt = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.crossbowBoltPool, PoolManager.instance.crossbowBoltPrefab, PoolManager.instance.crossbowBoltPoolHolder);
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(ammoName, "IndexOf", new object[] { StringTable.FlamingAmmoPrefix(), 0 }, typeof(MonoBehaviour)), 0))
-				bolt = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPoolHolder);
+				bolt = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.crossbowBoltFlamingPool, PoolManager.instance.crossbowBoltFlamingPrefab, PoolManager.instance.crossbowBoltFlamingPoolHolder);
 			if ((Object)bolt != (Object)null)
 			{
 				bolt.gameObject.SetActive(true);
@@ -784,7 +784,7 @@ public class ParticleManager : MonoBehaviour
 					// A body hit registers the bolt with the enemy on the hit object's root (its
 					// boltsInsideOfMe), which must carry one. The bolt is then pinned at world height 1.8,
 					// overriding the computed y.
-					UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[] { typeof(DFEA26_70e7810173927cca4b28112355754a621d182903) }, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[] { bolt }, typeof(MonoBehaviour));
+					UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitCollider, "transform"), "root"), "gameObject"), "GetComponent", new object[] { typeof(Monster) }, typeof(MonoBehaviour)), "boltsInsideOfMe"), "Add", new object[] { bolt }, typeof(MonoBehaviour));
 					bolt.transform.position = new Vector3(bolt.transform.position.x, 1.8f, bolt.transform.position.z);
 				}
 			}

@@ -9,8 +9,8 @@ public class PingColors
 
 	public virtual Color ColorForPing(int ping)
 	{
-		if (ping < 150) return DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
-		if (ping < 300) return DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_yellow;
-		return DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
+		if (ping < 150) return HUDGlobal.Colour_status_green;
+		if (ping < 300) return HUDGlobal.Colour_status_yellow;
+		return HUDGlobal.Colour_status_red;
 	}
 }

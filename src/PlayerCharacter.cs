@@ -8,7 +8,7 @@ public partial class PlayerCharacter : MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 
@@ -48,14 +48,14 @@ public partial class PlayerCharacter : MonoBehaviour {
 	public GameObject fFL;
 
 	private AudioSource audioSource;
-	private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 motor;
+	private PlayerMotor motor;
 	private PlayerInventory inventory;
-	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 health;
+	private PlayerHandlerScript health;
 	private PlayerAnimation playerAnimation;
 	private PlayerEquipment equipment;
 	private PlayerChat chat;
 	private PlayerStats stats;
-	private DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 playerCamera;
+	private PlayerAnimationRelay playerCamera;
 	private Rigidbody body;
 	private Collider playerCollider;
 	private Dictionary<string, string> properties;
@@ -89,8 +89,8 @@ public partial class PlayerCharacter : MonoBehaviour {
 	/// <summary>
 	/// The character's components on its own object, looked up on first use.
 	/// </summary>
-	public virtual DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetMotor() {
-		return motor ? motor : (motor = GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>());
+	public virtual PlayerMotor GetMotor() {
+		return motor ? motor : (motor = GetComponent<PlayerMotor>());
 	}
 
 	public virtual PlayerEquipment GetLoadout() {

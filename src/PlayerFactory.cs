@@ -14,23 +14,23 @@ public static class PlayerFactory {
 	}
 
 	public static void Spawn(int slot, int vehicleId, string vehicleModel, bool respawn) {
-		GameObject old = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
+		GameObject old = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
 		if (old) Object.Destroy(old);
 		GameObject player = (GameObject)Object.Instantiate(GlobalObjectCache.instance.cached_globalPlayerManifest.mainPlayerPrefab);
 		player.name = GlobalObjectCache.instance.cached_sfsHandler.playerNames[slot];
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = player.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		PlayerHandlerScript handler = player.GetComponent<PlayerHandlerScript>();
 		handler.playerNum = slot;
 		handler.playerName = player.name;
-		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, 0f);
-		DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 remote = player.AddComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
+		player.GetComponent<PlayerMotor>().DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, 0f);
+		RemoteAvatar remote = player.AddComponent<RemoteAvatar>();
 		remote.DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, null);
 		remote.networkId = player.name;
 		remote.DFEA26_578caca1c8788c3a1e31e8391c0f3d641259eb9e();
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
-		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)vehicleId);
-		GlobalObjectCache.instance.cached_sfsHandler.vehicleModels[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)UnityScript.Lang.UnityBuiltins.parseInt(vehicleModel));
+		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;
+		PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
+		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
+		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)vehicleId);
+		GlobalObjectCache.instance.cached_sfsHandler.vehicleModels[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)UnityScript.Lang.UnityBuiltins.parseInt(vehicleModel));
 		player.SetActive(true);
 	}
 }

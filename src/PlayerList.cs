@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Which player slots are in play, and the state text of each. The player objects themselves
-/// are kept in DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.
+/// are kept in PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.
 /// </summary>
 [System.Serializable]
 public class PlayerList
@@ -19,7 +19,7 @@ public class PlayerList
 	/// </summary>
 	public static void Refresh()
 	{
-		GameObject[] objects = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+		GameObject[] objects = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
 		for (int i = 0; i < isActive.Length; i++)
 			isActive[i] = i < objects.Length && (bool)objects[i] && objects[i].activeSelf;
 	}

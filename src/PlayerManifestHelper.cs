@@ -4,7 +4,7 @@
 public class PlayerManifestHelper {
 	public static string BuildingShaderName_ = string.Empty;
 	public static string BuildingShaderName() { return (BuildingShaderName_ != string.Empty) ? BuildingShaderName_ : (BuildingShaderName_ = "PlayerManifestHelper.BuildingShaderName"); }
-	public static string ColourKey(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "PlayerManifestHelper.ColourKey", b }); }
+	public static string ColourKey(string a, string b) { return StringJoiner.Join(new string[] { a, "PlayerManifestHelper.ColourKey", b }); }
 	public static string CurrentColourSet_ = string.Empty;
 	public static string CurrentColourSet() { return (CurrentColourSet_ != string.Empty) ? CurrentColourSet_ : (CurrentColourSet_ = "PlayerManifestHelper.CurrentColourSet"); }
 	public static string DotMapShaderName_ = string.Empty;

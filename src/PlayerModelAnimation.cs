@@ -11,7 +11,7 @@ public class PlayerModelAnimation : MonoBehaviour
 
 	public float vRad;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 
 	public ParticleEmitter vEm;
 

@@ -27,11 +27,11 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
             // A parsed value below 1 takes the first branch. That branch resets slot 0 of the
             // shared array to 0 and clears the flag in slot 0. Otherwise slot 0 gets the unboxed
             // 64-bit result and the flag is set, so the two slots are always written together.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1)
+            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1)
             {
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
+                PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
                 DFEA26_40bc0df3dfbdd5e9c50b25befd71b774a76844b6 = 42;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+                PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
                 DFEA26_3ba79d88fce3e0c8e3142318d26cf4bddd159d29 = (int)(33.5f - DFEA26_6c26cdd921e3b967b0ce2cc1b93075d8b0e4a313);
             }
             else
@@ -39,10 +39,10 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 // UnboxInt64 throws if the returned object is not a boxed long. Changing the
                 // return type of the called member would break this line at runtime, not at
                 // compile time.
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
 
                 DFEA26_8758e0a59db70c60775a2ad276fc4b9c020cf7be = DFEA26_6a3ecf79b70709cfd13893fccc90a3b5d4bba906 - DFEA26_fb41711f05db72fa8ead1e3796384fcc65278dc4;
-                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
+                PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
                 DFEA26_38857536cfa23f2e93735ba6c8434f092c79a747 = 162;
             }
         }
@@ -61,19 +61,19 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         DFEA26_4d62e1ffd07f829153bee2cfd57fd1dfe2276d85 = (int)valueA;
         if (playerNum == 0)
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();
             DFEA26_f9f92d1f221738e6825b15b1205c7c77bcea4c96 = 75 + DFEA26_12fe6b1f68f9e583a10b5c42be8250fe1f026310;
             StartCoroutine_Auto(PollDevice());
             DFEA26_710153f6193803a5fb4b7e6e439467b6acd7e72d = 20 - DFEA26_55c77eac4787143774b0f681ea4b1b934314eaa8;
         }
-        else if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
+        else if (PlayerTables.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
             DFEA26_63b2a9d95d448c293635ecdfba7e05b2b321b284 = -25.5f;
         }
         else
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f(), playerNum.ToString(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4f());
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f(), playerNum.ToString(), HiddenStringTable.DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4f());
             DFEA26_0a3298c5b66dfa8bd9729014d3c5cbf923797c63 = (int)valueB;
         }
 
@@ -112,7 +112,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         // Clamping is skipped entirely while wDbg is set, and also when the combined condition on
         // the next line is false.
         if (!wDbg)
-            if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 == isTrue)
+            if (!WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 == isTrue)
             {
                 int maxX;
                 UnityEngine.Vector3 posMaxX;
@@ -129,7 +129,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 {
                     // Each clamp is wrapped by these two calls with the same arguments. Keep them
                     // paired around the position change.
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
                     maxX = 192;
                     posMaxX = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMaxX;
@@ -140,7 +140,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     // only the transform would let the next physics step pull the body back
                     // outside.
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
                 }
 
                 // The axes are checked one after another, so a corner overshoot is fixed in two
@@ -148,7 +148,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 // Because 10 < 192, at most one bound fires per axis.
                 if (!(((UnityEngine.Component)this).gameObject.transform.position.z <= 192))
                 {
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
                     maxZ = 192;
                     posMaxZ = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMaxZ;
@@ -156,12 +156,12 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     UnityEngine.Vector3 newPosMaxZ;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMaxZ = posMaxZ;
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
                 }
 
                 if (!(((UnityEngine.Component)this).gameObject.transform.position.x >= 10))
                 {
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
                     minX = 10;
                     posMinX = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMinX;
@@ -169,12 +169,12 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     UnityEngine.Vector3 newPosMinX;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMinX = posMinX;
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
                 }
 
                 if (!(((UnityEngine.Component)this).gameObject.transform.position.z >= 10))
                 {
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
                     minZ = 10;
                     posMinZ = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMinZ;
@@ -182,7 +182,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     UnityEngine.Vector3 newPosMinZ;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMinZ = posMinZ;
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
                 }
             }
 
@@ -192,17 +192,17 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         // coordinate differs from the current one, so a player standing still costs no writes.
         if (playerNum == 0)
         {
-            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
-            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((UnityEngine.Component)this).gameObject.transform.position.x || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != ((UnityEngine.Component)this).gameObject.transform.position.z)
+            GlobalState.DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GlobalState.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((UnityEngine.Component)this).gameObject.transform.position.x || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GlobalState.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != ((UnityEngine.Component)this).gameObject.transform.position.z)
             {
-                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((UnityEngine.Component)this).gameObject.transform.position.x));
-                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((UnityEngine.Component)this).gameObject.transform.position.z));
+                GlobalState.DFEA26_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((UnityEngine.Component)this).gameObject.transform.position.x));
+                GlobalState.DFEA26_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((UnityEngine.Component)this).gameObject.transform.position.z));
                 DFEA26_4be3b3d8db473d2453f28f6030fe013ff13a2526 = 62 - DFEA26_2c832834af95f6b4099767d0555b5a6f5096c56e;
                 // The stored comparison values are refreshed here. The next frame compares against
                 // these values, not against the published ones.
-                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Component)this).gameObject.transform.position.x);
+                GlobalState.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Component)this).gameObject.transform.position.x);
                 DFEA26_2c832834af95f6b4099767d0555b5a6f5096c56e = (int)(DFEA26_0a3298c5b66dfa8bd9729014d3c5cbf923797c63 - DFEA26_776161763a8572277c881610be06d350d83ae5ef);
-                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Component)this).gameObject.transform.position.z);
+                GlobalState.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Component)this).gameObject.transform.position.z);
                 DFEA26_0f9bbca456f014aaa016adf233910ac2f3659a5a = -21;
                 // The property is set by name at runtime, so a rename of mainPlayerX or
                 // mainPlayerZ on the target shows up only as a runtime error.
@@ -215,7 +215,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
 
         // A player object that is not the one registered in the array slot for its playerNum
         // removes itself. This keeps one live object per player. Debug mode exempts it.
-        if (!wDbg && (UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != (UnityEngine.Object)((UnityEngine.Component)this).gameObject)
+        if (!wDbg && (UnityEngine.Object)PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != (UnityEngine.Object)((UnityEngine.Component)this).gameObject)
             UnityEngine.Object.Destroy((UnityEngine.Object)((UnityEngine.Component)this).gameObject);
         // Destroy is deferred until the end of the frame, so this call still runs on an object
         // that was just marked for removal.
@@ -224,9 +224,9 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
     }
 
     /// <summary>The player's looks, which load the skin stored under the player's prefix.</summary>
-    private DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 DFEA26_148883e9eba38aafe056e37976b8359c959683fd()
+    private PlayerAvatar DFEA26_148883e9eba38aafe056e37976b8359c959683fd()
     {
-        return GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        return GetComponent<PlayerAvatar>();
     }
 
     /// <summary>The obfuscator's filler passes around the move: they only mix the filler values.</summary>

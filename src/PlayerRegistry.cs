@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Players found by the instance id of the object that was hit. The per-player tables live in
-/// DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.
+/// PlayerTables.
 /// </summary>
 [System.Serializable]
 public class PlayerRegistry

@@ -19,7 +19,7 @@ public partial class PlayerSpawner : UnityEngine.MonoBehaviour
 		// The angle is passed through parseInt, so controller and camera receive the same integer
 		// heading.
 		player.GetComponent<PlayerController>().SetHeading(UnityScript.Lang.UnityBuiltins.parseInt(angle));
-		player.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerAnimationRelay>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
 		UnityEngine.Rigidbody body = (UnityEngine.Rigidbody)player.GetComponent(typeof(UnityEngine.Rigidbody));
 		// Copies the new transform position onto the body so the body does not keep acting from
 		// where the player was before.

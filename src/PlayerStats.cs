@@ -15,9 +15,9 @@ public class PlayerStats : MonoBehaviour
 		return bestScore;
 	}
 
-	public virtual DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetMotor()
+	public virtual PlayerMotor GetMotor()
 	{
-		return GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		return GetComponent<PlayerMotor>();
 	}
 
 	public virtual WeaponController GetWeaponController()

@@ -25,7 +25,7 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds(0.1F);
-            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
+            if (GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
                 GameState.ProcessTick();
             }
@@ -41,7 +41,7 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds((float)120);
-            if (UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.ImmunityKey())) < 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
+            if (UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.ImmunityKey())) < 1 && GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
                 // Food drops by one every 120 s. If that takes it below zero, the penalty is
                 // applied and food is clamped to 0 before it is stored, so the stored value never
@@ -49,12 +49,12 @@ public partial class PlayerTimers : MonoBehaviour
                 int food = UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.FoodKey())) - 1;
                 if (food < 0)
                 {
-                    DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(1, true, 0, 0, string.Empty);
+                    GlobalState.DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(1, true, 0, 0, string.Empty);
                     food = 0;
                 }
 
                 SecureValueStore.SetValue(PrefKeys.FoodKey(), (object)food);
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
+                HUDGlobal.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
                     HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
@@ -97,7 +97,7 @@ public partial class PlayerTimers : MonoBehaviour
         while (true)
         {
             yield return new WaitForSeconds((float)5);
-            if (UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.ImmunityKey())) < 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
+            if (UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.ImmunityKey())) < 1 && GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1 && GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0)
             {
                 if ((Object)HUDManager.instance != (Object)null)
                 {
@@ -105,7 +105,7 @@ public partial class PlayerTimers : MonoBehaviour
                     HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
 
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
+                HUDGlobal.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
             }
         }
     }
@@ -116,9 +116,9 @@ public partial class PlayerTimers : MonoBehaviour
         {
             yield return new WaitForSeconds(0.3F);
             // Unlike the other loops, this one still runs while the player is blocked.
-            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1)
+            if (GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1)
             {
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
+                HUDGlobal.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
                     HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
@@ -139,7 +139,7 @@ public partial class PlayerTimers : MonoBehaviour
                 UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[0], typeof(MonoBehaviour));
             // Reconnect only in online mode with no login or connection attempt in progress, so an
             // attempt already running is not duplicated.
-            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && GameState.isLoggingIn == 0 && !DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+            if (GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GameState.isOnlineMode == 1 && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isConnected"), false) && RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(MPScript, "isTryingConnection"), false) && GameState.isLoggingIn == 0 && !HUDGlobal.singlePlayerOn)
             {
                 if (GameSettings.autoReconnectDisabled)
                     continue;

@@ -30,7 +30,7 @@ public partial class PlayerTravelScript : MonoBehaviour
         float height = 0;
         if (TravelState.exitNum > 0)
         {
-            List<ExitTrigger> exits = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+            List<ExitTrigger> exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
             // No break here, so if several exits share the number the last match wins.
             foreach (ExitTrigger exit in exits)
             {
@@ -44,7 +44,7 @@ public partial class PlayerTravelScript : MonoBehaviour
         }
         else if (TravelState.entranceNum > 0)
         {
-            DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances = UnityEngine.Object.FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            BuildingEntrance[] entrances = UnityEngine.Object.FindObjectsOfType<BuildingEntrance>();
             for (int i = 0; i < entrances.Length; i++)
             {
                 if (entrances[i].entranceNum == TravelState.entranceNum && entrances[i].buildingID == TravelState.buildingID)

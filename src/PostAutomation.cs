@@ -11,9 +11,9 @@ public partial class PostAutomation : MonoBehaviour {
 	public static void UpdateMaxStairPossible()
 	{
 		//weed-out exempt cubes!
-		DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] allCubes = GameObject.FindObjectsOfType(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)) as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[];
+		SearchSpot[] allCubes = GameObject.FindObjectsOfType(typeof(SearchSpot)) as SearchSpot[];
 		int numNonExempt = 0;
-		foreach(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 c in allCubes)
+		foreach(SearchSpot c in allCubes)
 		{
 			if(!c.exemptFromChecks)
 			{
@@ -24,16 +24,16 @@ public partial class PostAutomation : MonoBehaviour {
 
 		// The stored value is a running maximum: it is only raised, never lowered, so a scene with
 		// fewer non-exempt cubes leaves it unchanged.
-		if(numNonExempt > Convert.ToInt64(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix))))
+		if(numNonExempt > Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix))))
 		{
-			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix), numNonExempt);
+			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix), numNonExempt);
 		}
 
 		// The edit-mode maximum is tracked under its own key and only updated while level edit
 		// mode is on.
-		if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && numNonExempt > Convert.ToInt64(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix))))
+		if(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && numNonExempt > Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix))))
 		{
-			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix), numNonExempt);
+			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix), numNonExempt);
 		}
 	}
 #endregion
@@ -65,8 +65,8 @@ public partial class PostAutomation : MonoBehaviour {
 
 	static void FocusStairLanding(int stairNum)
 	{
-		DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[] allLandings = GameObject.FindObjectsOfType(typeof(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e)) as DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[];
-		foreach(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e l in allLandings)
+		StairLanding[] allLandings = GameObject.FindObjectsOfType(typeof(StairLanding)) as StairLanding[];
+		foreach(StairLanding l in allLandings)
 		{
 			if(l.stairNum == stairNum)
 			{
@@ -86,20 +86,20 @@ public partial class PostAutomation : MonoBehaviour {
 
 	static void SelectActiveFuzzport()
 	{
-		if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b)
+		if(GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b)
 		{
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+			GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
 		}
 
-		if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0)
+		if(GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0)
 			return;
 		
 		// Falls back to the first listed cube so a scaffold is always active when any exist; the
 		// preferred one wins only if its name is still registered.
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
+		GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
 		
-		if(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name))
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
+		if(GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name))
+			GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
 	}
 #endregion
 
@@ -108,28 +108,28 @@ public partial class PostAutomation : MonoBehaviour {
 	{
 		
 		//remove all the keys
-			foreach(GameObject go in DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2)
+			foreach(GameObject go in GlobalState.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2)
 		{
 			// Destroyed objects compare as false in Unity and are skipped.
 			if(!go)
 				continue;
 
-			DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 pesc = go.GetComponent<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+			SearchSpot pesc = go.GetComponent<SearchSpot>();
 
 			// The key joins three stored name parts and the object's x, y, z in a fixed format, so
 			// the same position always yields the same key.
-			string key = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartA()) + " " + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartB()) + " " + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartC()) + " "
+			string key = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartA()) + " " + MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartB()) + " " + MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartC()) + " "
 				+ go.transform.position.x.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.y.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.z.ToString(StringTable.CoordinateFormat());
 
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(key);
+			GlobalState.DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(key);
 
 			pesc.FinishSearch(false, true);
 		}
 		
 		// Cleared after the loop so each pending object is rebuilt once per call.
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Clear();
+		GlobalState.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Clear();
 	}
 #endregion
 }

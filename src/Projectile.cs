@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Pooled projectile whose look is restyled per launch by CustomizeProjectile; only the light is
 /// toggled through UpdateLightState.
 /// </summary>
-public partial class Projectile : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 {
+public partial class Projectile : WeaponBase {
     private ProjectileManager projectileManager;
     public UnityEngine.Renderer[] projectileRenderers;
     public UnityEngine.Renderer[] projectileSmokeRenderers;

@@ -14,5 +14,5 @@ public class ProtectedStrings {
 	public static string SiteLockMessage_ = string.Empty;
 	public static string SiteLockMessage() { return (SiteLockMessage_ != string.Empty) ? SiteLockMessage_ : (SiteLockMessage_ = "ProtectedStrings.SiteLockMessage"); }
 	// The same hidden key as the environment mark that the secure store's environment check reads.
-	public static string StorageKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(); }
+	public static string StorageKey() { return HiddenStringTable.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f(); }
 }

@@ -1,6 +1,6 @@
 /// <summary>
-/// The shared random helpers of DFEA26_a9174991….
+/// The shared random helpers of ReplayRandom.
 /// </summary>
-public class RandomSource : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+public class RandomSource : ReplayRandom
 {
 }

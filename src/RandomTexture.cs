@@ -24,7 +24,7 @@ using UnityEngine;
 			else
 			{
 				// Rand's upper bound here is Length - 1, the last valid index.
-				rendererComp.material.mainTexture = randomTextureArray[ (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand( 0, ( randomTextureArray.Length - 1 ) ) ];
+				rendererComp.material.mainTexture = randomTextureArray[ (int)ReplayRandom.Rand( 0, ( randomTextureArray.Length - 1 ) ) ];
 			}
 		}
 	}

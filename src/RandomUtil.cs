@@ -1,7 +1,7 @@
 /// <summary>
-/// The shared random helpers of DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.
+/// The shared random helpers of ReplayRandom.
 /// </summary>
-public class RandomUtil : DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+public class RandomUtil : ReplayRandom
 {
     public static int ReturnRandomIntEx(int min, int max) { return DFEA26_02ed064849749a994024ccc458232c0a7a68319b(min, max); }
 }

@@ -1,12 +1,12 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class Recorder {
 	public static string CombatTagMessageEnd_ = string.Empty;
 	public static string CombatTagMessageEnd() { return (CombatTagMessageEnd_ != string.Empty) ? CombatTagMessageEnd_ : (CombatTagMessageEnd_ = "Recorder.CombatTagMessageEnd"); }
 	public static string CombatTagMessageStart_ = string.Empty;
 	public static string CombatTagMessageStart() { return (CombatTagMessageStart_ != string.Empty) ? CombatTagMessageStart_ : (CombatTagMessageStart_ = "Recorder.CombatTagMessageStart"); }
-	public static string Combine(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Combine(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string EstablishmentObjectName_ = string.Empty;
 	public static string EstablishmentObjectName() { return (EstablishmentObjectName_ != string.Empty) ? EstablishmentObjectName_ : (EstablishmentObjectName_ = "Recorder.EstablishmentObjectName"); }
 	public static string GuildWallObjectName_ = string.Empty;

@@ -20,7 +20,7 @@ public class SE : MonoBehaviour
         GUI.color = Color.red;
         // Rect is 500x300 with its origin offset -250,-100 from the screen centre, so the text
         // sits horizontally centred, slightly above the middle.
-        GUI.Label(new Rect((Screen.width/2-250), (Screen.height/2-100), 500, 300), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_17e2a2658b3d9def0fa14b82362079f4e79ddf51f());
+        GUI.Label(new Rect((Screen.width/2-250), (Screen.height/2-100), 500, 300), HiddenStringTable.DFEA26_17e2a2658b3d9def0fa14b82362079f4e79ddf51f());
         GUI.color = Color.white;
         GUI.skin.label.font = font;
         GUI.skin.label.alignment = TextAnchor.UpperLeft;

@@ -5,6 +5,6 @@ public class SaveHasher
 {
     public static string Hash(string text)
     {
-        return DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(text);
+        return HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(text);
     }
 }

@@ -1,13 +1,13 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class SaveKeys {
-	public static string Append(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string Append(string a, string b) { return StringJoiner.Concat(a, b); }
 	public static string CipherKey_ = string.Empty;
 	public static string CipherKey() { return (CipherKey_ != string.Empty) ? CipherKey_ : (CipherKey_ = "SaveKeys.CipherKey"); }
 	public static string ClearLogPrefix_ = string.Empty;
 	public static string ClearLogPrefix() { return (ClearLogPrefix_ != string.Empty) ? ClearLogPrefix_ : (ClearLogPrefix_ = "SaveKeys.ClearLogPrefix"); }
-	public static string Combine(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
+	public static string Combine(string a, string b) { return StringJoiner.Concat(a, b); }
 	public static string ContentVersionKey_ = string.Empty;
 	public static string ContentVersionKey() { return (ContentVersionKey_ != string.Empty) ? ContentVersionKey_ : (ContentVersionKey_ = "SaveKeys.ContentVersionKey"); }
 	public static string CorruptedFlag_ = string.Empty;
@@ -160,7 +160,7 @@ public class SaveKeys {
 	public static string ItemPrefix() { return (ItemPrefix_ != string.Empty) ? ItemPrefix_ : (ItemPrefix_ = "SaveKeys.ItemPrefix"); }
 	public static string ItemSuffix_ = string.Empty;
 	public static string ItemSuffix() { return (ItemSuffix_ != string.Empty) ? ItemSuffix_ : (ItemSuffix_ = "SaveKeys.ItemSuffix"); }
-	public static string Join(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Join(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string Key01_ = string.Empty;
 	public static string Key01() { return (Key01_ != string.Empty) ? Key01_ : (Key01_ = "SaveKeys.Key01"); }
 	public static string Key02_ = string.Empty;

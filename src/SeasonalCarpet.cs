@@ -11,7 +11,7 @@ public partial class SeasonalCarpet : MonoBehaviour {
 	public bool cCall = false;
 	public float aRad = 1;
 	public float vRad = 1;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public AudioClip arenaAmbient;

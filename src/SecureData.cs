@@ -10,41 +10,41 @@ public class SecureData : MonoBehaviour
 
 	public static int Read(int value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
+		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	}
 
 	public static long Read(long value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
+		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	}
 
 	public static float Read(float value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
+		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	}
 
 	public static string Read(string value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
+		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 	}
 
 	public static int Write(int value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
 	public static long Write(long value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
 	public static float Write(float value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
 	public static string Write(string value)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 }

@@ -1,7 +1,7 @@
 /// <summary>
-/// Secure stats of the save in the store of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7, and their masking.
+/// Secure stats of the save in the store of MaskedValueStore, and their masking.
 /// </summary>
-public class SecureSave : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class SecureSave : MaskedValueStore
 {
     public static new string Encode(string value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
     public static string Get(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }

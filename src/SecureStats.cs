@@ -1,8 +1,8 @@
 /// <summary>
-/// Masked player stats, on the shared masking and store of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7. A
+/// Masked player stats, on the shared masking and store of MaskedValueStore. A
 /// batch of stat values is staged after BeginUpdate and committed by Save.
 /// </summary>
-public class SecureStats : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class SecureStats : MaskedValueStore
 {
     public static float lastPlayerHurtTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
     public static float playerDamageTaken { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }

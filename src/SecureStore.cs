@@ -1,7 +1,7 @@
 /// <summary>
-/// Masked weapon values and stored values, on the shared masking and store of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.
+/// Masked weapon values and stored values, on the shared masking and store of MaskedValueStore.
 /// </summary>
-public class SecureStore : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class SecureStore : MaskedValueStore
 {
     public static float Encrypt(float value) { return Encode(value); }
     public static int Encrypt(int value) { return Encode(value); }

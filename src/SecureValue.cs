@@ -1,8 +1,8 @@
 /// <summary>
-/// Masked combat values of the enemy and weapon scripts, on the shared masking of DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+/// Masked combat values of the enemy and weapon scripts, on the shared masking of MaskedValueStore;
 /// the damage stats are its shared ones under the names these scripts use.
 /// </summary>
-public class SecureValue : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class SecureValue : MaskedValueStore
 {
     public static float nextDamageTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
     public static float lastHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }

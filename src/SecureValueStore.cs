@@ -37,7 +37,7 @@ public class SecureValueStore : MonoBehaviour
 		// encoded number shares it. Changing it later would make already stored numbers decode
 		// wrongly.
 		if ((valueMultiplier == 1))
-			valueMultiplier = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+			valueMultiplier = (int)ReplayRandom.Rand(2, 999);
 		// Values are kept as (value + 1) * multiplier. With value 5 and multiplier 10, 60 is
 		// stored, and GetValue turns it back into (60 - 10) / 10 = 5.
 		value = ((value + 1) * valueMultiplier);
@@ -47,7 +47,7 @@ public class SecureValueStore : MonoBehaviour
 	public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a
 		(string key, float value, object extra) {
 		if ((valueMultiplier == 1))
-			valueMultiplier = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+			valueMultiplier = (int)ReplayRandom.Rand(2, 999);
 		value = ((value + 1) * valueMultiplier);
 		SetPendingValue(key, (object)value, extra);
 	}
@@ -57,16 +57,16 @@ public class SecureValueStore : MonoBehaviour
 		// Strings that pass this check get the same arithmetic encoding as ints and floats. All
 		// other strings go through the other transform, and GetValue reverses each path the same
 		// way.
-		if ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)))
+		if ((ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)))
 		{
 			if ((valueMultiplier == 1))
-				valueMultiplier = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+				valueMultiplier = (int)ReplayRandom.Rand(2, 999);
 			double number = System.Convert.ToDouble(value) + 1;
 			number *= valueMultiplier;
 			value = number.ToString();
 		}
 		else
-			value = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+			value = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 		SetPendingValue(key, value, extra);
 	}
 
@@ -80,15 +80,15 @@ public class SecureValueStore : MonoBehaviour
 		(string key) {
 		string value = null;
 		if ((!committedValues.TryGetValue(key, out value)))
-		return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
+		return HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
 		// The decoding must mirror the encoding in
 		// DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a.
-		if ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)))
+		if ((ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)))
 			value = ((System.Convert.ToDouble(value) - valueMultiplier) / valueMultiplier).ToString();
 		else
-			value = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
+			value = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
 		// A null result falls back to the same default as a missing key.
-		return ((value == (string)null) ? DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf() : value);
+		return ((value == (string)null) ? HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf() : value);
 	}
 
 	public static void VerifyState
@@ -101,8 +101,8 @@ public class SecureValueStore : MonoBehaviour
 		if ((StateChanged() != 0))
 		{
 			checkCounter += 3;
-			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3bd24bdb431790de75e71eeeb100d0bd3af70e41f(), string.Empty);
-			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+			CheckErrorHandler.Err(HiddenStringTable.DFEA26_3bd24bdb431790de75e71eeeb100d0bd3af70e41f(), string.Empty);
+			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 		}
 		else
 			checkCounter += 3;
@@ -133,7 +133,7 @@ public class SecureValueStore : MonoBehaviour
 		// Reordering these steps would compare the state against its own checksum.
 		object state = ComputeState(true);
 		if (!(state is System.String)) state = RuntimeServices.Coerce(state, typeof(System.String));
-		stateChecksum = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26((string) state);
+		stateChecksum = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26((string) state);
 		foreach (System.Collections.Generic.KeyValuePair<string, string> entry in pendingValues)
 		committedValues[entry.Key] = pendingValues[entry.Key];
 		pendingValues.Clear();
@@ -154,7 +154,7 @@ public class SecureValueStore : MonoBehaviour
 		() {
 		object state = ComputeState(false);
 		if (!(state is System.String)) state = RuntimeServices.Coerce(state, typeof(System.String));
-		string checksum = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26((string) state);
+		string checksum = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26((string) state);
 		return ((checksum != stateChecksum) ? 1 : 0);
 	}
 
@@ -167,10 +167,10 @@ public class SecureValueStore : MonoBehaviour
 		() {
 		// This fails if the value for that key does not parse to 1, if the cached checker is gone,
 		// or if the named GameObject is not in the scene.
-		if ((UnityScript.Lang.UnityBuiltins.parseInt(GetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f())) != 1 || !(bool)(UnityEngine.Object) GlobalObjectCache.instance.cached_securityChecker || !(bool)(UnityEngine.Object) GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df())))
+		if ((UnityScript.Lang.UnityBuiltins.parseInt(GetValue(HiddenStringTable.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f())) != 1 || !(bool)(UnityEngine.Object) GlobalObjectCache.instance.cached_securityChecker || !(bool)(UnityEngine.Object) GameObject.Find(HiddenStringTable.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df())))
 		{
-			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_26e28d895e05a1f32521c04c30f8aabed12f822af(), string.Empty);
-			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+			CheckErrorHandler.Err(HiddenStringTable.DFEA26_26e28d895e05a1f32521c04c30f8aabed12f822af(), string.Empty);
+			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 		}
 	}
 

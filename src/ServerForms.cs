@@ -136,10 +136,10 @@ public partial class ServerForms {
 	private static void Dispatch(object target, KeyValuePair<List<string>, List<string>> fields, object callback) {
 		WWWForm form = new WWWForm();
 		for (int index = 0; index < fields.Key.Count; index++) form.AddField(fields.Key[index], fields.Value[index]);
-		DFEA26_981e92c027540cae8bf56262707a20be3f334562 message = new DFEA26_981e92c027540cae8bf56262707a20be3f334562();
+		BackendMessage message = new BackendMessage();
 		message.url = target.ToString();
 		message.form = form;
 		message.callback = callback as Action<WWW>;
-		DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);
+		BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);
 	}
 }

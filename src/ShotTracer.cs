@@ -72,7 +72,7 @@ public class ShotTracer : MonoBehaviour
         lineRenderer.SetColors(tracerStartColor, tracerEndColor);
         lineRenderer.receiveShadows = false;
         lineRenderer.useWorldSpace = true;
-        lineRenderer.material = new Material(Shader.Find(((string) DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b49e98f04c825d4ee4b7ea3eb0008b52d127b48f())));
+        lineRenderer.material = new Material(Shader.Find(((string) HiddenStringTable.DFEA26_6b49e98f04c825d4ee4b7ea3eb0008b52d127b48f())));
     }
 
     public virtual void DrawTracer(

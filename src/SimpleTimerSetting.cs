@@ -203,6 +203,6 @@ public partial class SimpleTimerSetting : MonoBehaviour
     // The episode checkpoints are kept in the secure store.
     private static string ReadStored(string key)
     {
-        return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
+        return MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
     }
 }

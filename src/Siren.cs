@@ -10,7 +10,7 @@ public partial class Siren : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject lookNozzle;
@@ -22,8 +22,8 @@ public partial class Siren : MonoBehaviour
     public GameObject snowScreamCurrent;
     private int wanderInt;
     private int rcdInt;
-    private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 sSound;
-    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+    private PlayerHandlerScript sSound;
+    private VomitBox vomitBox;
     private ParticleEmitter PE_START;
     /// <summary>
     /// Starts at 1 so that any radius it scales is unchanged by default; 1 × 1 gives 1.
@@ -147,13 +147,13 @@ public partial class Siren : MonoBehaviour
     /// Set by a call in the field initializer, which runs each time the component instance is
     /// constructed.
     /// </summary>
-    private string animationMode = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+    private string animationMode = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
     private bool fallingDown;
     private int noAtkTimes;
     private bool killingBlow;
     private EnemyLocomotion movementComp;
-    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 aH;
-    private DFEA26_70e7810173927cca4b28112355754a621d182903 aC;
-    private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 aBrain;
+    private PooledEnemy aH;
+    private Monster aC;
+    private EnemyBrain aBrain;
     private Rigidbody rB;
 }

@@ -24,12 +24,12 @@ public partial class SirenAttackAI : MonoBehaviour
 	public bool attackCancelled;
 	[System.NonSerialized]
 	public bool isAttacking;
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyStats;
-	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyBody;
+	private Monster enemyStats;
+	private PooledEnemy enemyBody;
 	private EnemyLocomotion movementComp;
-	private DFEA26_301770e360742d4d90315c9491669d82fb21745e grabHold;
+	private SirenGrabAttack grabHold;
 	private Rigidbody selfBody;
-	private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer;
+	private PlayerHandlerScript grabbedPlayer;
 	private string targetName = string.Empty;
 	private float damage;
 	private float poisonDamage;
@@ -80,24 +80,24 @@ public partial class SirenAttackAI : MonoBehaviour
 		}
 		isAttacking = true;
 		string anim = string.Empty;
-		if (!wDbg && (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] || animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]))
+		if (!wDbg && (animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] || animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]))
 		{
 			// The last of 100 rolls decides: each present, usable animation overrides earlier
 			// picks with one-in-three odds. anim can stay empty if every roll fails.
 			for (int tries = 1; tries <= 100; tries++)
 			{
-				if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+					anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 				}
 				// An arm with damage recorded is not used for its side attack.
-				if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+					anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				}
-				if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+					anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 				}
 			}
 		}
@@ -110,16 +110,16 @@ public partial class SirenAttackAI : MonoBehaviour
 			switch (step)
 			{
 			case 1:
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				break;
 			case 2:
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+				anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
 				break;
 			case 3:
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+				anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 				break;
 			default:
-				anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 				break;
 			}
 			if (comboIndex >= SecureValue.Get(comboCount))
@@ -206,7 +206,7 @@ public partial class SirenAttackAI : MonoBehaviour
 					// facing ray and within 2.5 times attackRange.
 					if (!(wallReach <= playerReach) && !(playerReach >= attackRange * 2.5f) && targetPlayer)
 					{
-						DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 pinned = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+						PlayerHandlerScript pinned = targetPlayer.GetComponent<PlayerHandlerScript>();
 						if (pinned)
 						{
 							Rigidbody pinnedBody = pinned.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
@@ -255,7 +255,7 @@ public partial class SirenAttackAI : MonoBehaviour
 			}
 			if (!(wallDistance <= playerDistance) && !(playerDistance >= attackRange * 2.5f))
 			{
-				DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+				PlayerHandlerScript player = targetPlayer.GetComponent<PlayerHandlerScript>();
 				if (player.playerNum == 0)
 				{
 					// Damage is added to the running total at most once per realtime instant; a

@@ -8,7 +8,7 @@ using UnityEngine;
 [System.Serializable]
 public class SirenCore : HitboxOwner
 {
-	public virtual DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 GetState()
+	public virtual VomitBox GetState()
 	{
 		return null;
 	}

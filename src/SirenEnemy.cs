@@ -7,7 +7,7 @@ public partial class SirenEnemy : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public bool isFrostbiteSiren;
@@ -24,7 +24,7 @@ public partial class SirenEnemy : MonoBehaviour
 	public Animation animationMesh;
 	private GameObject npcPlayerHandler;
 	private ParticleEmitter vomitEmitter;
-	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitBox;
+	private VomitBox vomitBox;
 	private Transform torsoAnimation;
 	private bool creatureCall;
 	private float attackRadius;
@@ -420,7 +420,7 @@ public partial class SirenEnemy : MonoBehaviour
 	/// </summary>
 	private float EvaluateHealth(float health)
 	{
-		return (health - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+		return (health - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
 	}
 
 	/// <summary>

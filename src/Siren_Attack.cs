@@ -23,10 +23,10 @@ public partial class Siren_Attack : MonoBehaviour {
 	public bool animationOnce;
 	[System.NonSerialized]
 	public bool killOnce;
-	private DFEA26_691fae3234a772cc84addbce07dc33943c804958 fader;
+	private PooledEnemy fader;
 	private EnemyLocomotion movementComp;
-	private DFEA26_70e7810173927cca4b28112355754a621d182903 smashDamage;
-	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 sirenAnimation;
+	private Monster smashDamage;
+	private VomitBox sirenAnimation;
 	private ParticleEmitter convTalkObject;
 	private bool stunned;
 	private int iHPcheck;
@@ -100,7 +100,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			cooldownValE = 53;
 			killOnce = true;
 			iChargemp = (int)100.25f;
-			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 			if (fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
 			convTalkObject.gameObject.SetActive (true);
 			cLimit = (int)(90.25f + cooldownValA);
@@ -147,10 +147,10 @@ public partial class Siren_Attack : MonoBehaviour {
 			}
 			killed = killed + 1;
 			cRangecp = (int)-67f;
-			if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
 			{
 				// Ends the wait 0.35 s before the attack clip would finish.
-				yield return new WaitForSeconds(animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+				yield return new WaitForSeconds(animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
 			}else{
 				yield return new WaitForSeconds(1f);
 			}
@@ -189,7 +189,7 @@ public partial class Siren_Attack : MonoBehaviour {
 		}
 		sirenIndex = sirenIndex + 1;
 		talkSeriesSize = (int)43.5f;
-		if (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !killOnce && animThree == true && gameObject.activeSelf && cCountp >= 1)
+		if (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !killOnce && animThree == true && gameObject.activeSelf && cCountp >= 1)
 		{
 			sirenKilled = sirenKilled + 1;
 			cAdiv = cDivec - cSubc;
@@ -211,7 +211,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				cValDcp = -58.5f;
 			}
 			if (movementComp) movementComp.SetMovementEnabled (false,0);
-			animationMesh.CrossFade (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 			if (fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
 			sirenIndex = sirenIndex + 1;
 			talkSeriesSize = (int)45.25f;
@@ -223,7 +223,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				cooldownValC = cBeginp + cBlowp;
 				// Spaces the four looped blasts across 70% of the clip. For example, a 2 s clip
 				// gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-				float timeOfCoolDown = 0.25f + animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				float timeOfCoolDown = 0.25f + animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 				// One blast lands before the loop, so five blasts are dealt in total.
 				if (SecureValue.Get (smashDamage.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion (transform.position,0,SecureValue.Get (smashDamage.explodeDamage),4f,true, fader);
@@ -236,14 +236,14 @@ public partial class Siren_Attack : MonoBehaviour {
 				}
 			}else{
 				// Waits 70% of the clip. The remaining 30% is waited out after the rally.
-				yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+				yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
 				cCooldownValA = (int)63.5f;
 			}
 			// Grows the rush by 3 only while it is unlocked and below 15.
-			if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15) DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
+			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
+			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
 			cValCcp = 137f;
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
+			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
 			cAdiv = 53;
 			if (isFrostbiteSiren)
 			{
@@ -254,7 +254,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				snowScreamCurrent.SetActive(false);
 				inclineSpeed = 6;
 			}
-			yield return new WaitForSeconds (animationMesh [DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+			yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
 			cLimit = (int)(69 - cValCcp);
 			if (movementComp) movementComp.SetMovementEnabled (true,0);
 			animationOnce = false;

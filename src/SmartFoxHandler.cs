@@ -30,7 +30,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	[System.NonSerialized]
 	public SFSMultiplayer DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
@@ -262,7 +262,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public float[] plainValuesA = new float[20], plainValuesB = new float[20], plainValuesC = new float[20];
 	[NonSerialized]
 	public LoadingObject levelLoader;
-	// The remote avatar (DFEA26_0e973d…) reads a slot's profile under the hashed names: the same tables, unmasked.
+	// The remote avatar (RemoteAvatar) reads a slot's profile under the hashed names: the same tables, unmasked.
 	public float[] DFEA26_0abc37e6daf875db13192535252fa81486ee7874 { get { return Unmasked(playerPositionsX); } }
 	public float[] DFEA26_8d4a2e701c59e667d116646965d8e578e61eacad { get { return Unmasked(playerPositionsY); } }
 	public int[] DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a { get { return Unmasked(playerTargetPlayerIndex); } }
@@ -404,8 +404,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>An accepted update fills the slot's profile; its sequence and skin are kept for the slot (masked), so an older update is dropped and another skin makes the player again.</summary>
 	void ApplyPlayerData(int slot, System.Collections.Hashtable parameters) {
-		lastSequence[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SequenceKey()]));
-		skinIds[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SkinIdKey()]));
+		lastSequence[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SequenceKey()]));
+		skinIds[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SkinIdKey()]));
 		SetPlayerData(slot, parameters);
 	}
 
@@ -423,13 +423,13 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>A saved sync for a player slot: its next update is taken whatever sequence it carries.</summary>
 	public virtual void SyncSlot(int slot) {
-		lastSequence[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1L);
+		lastSequence[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1L);
 	}
 
 	/// <summary>A player slot's dead flag, plain and masked, as the player list and the name labels read it.</summary>
 	public virtual void DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(int slot, bool dead) {
 		cached_dead[slot] = dead ? 1 : 0;
-		DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(cached_dead[slot]);
+		DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(cached_dead[slot]);
 	}
 
 	/// <summary>A notice for the player (its text and colour) in the chat box.</summary>
@@ -443,7 +443,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>Shows or hides the object of a player slot.</summary>
 	void SetPlayerActive(int slot, bool active) {
-		GameObject player = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
+		GameObject player = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
 		if (player) player.SetActive(active);
 	}
 
@@ -490,20 +490,20 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>A value keyed for the check copies: the value plus four times the session key.</summary>
 	int ResolveValue(int value) {
-		return value + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
+		return value + MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
 	}
 
 	float ResolveValue(float value) {
-		return value + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
+		return value + MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4;
 	}
 
 	/// <summary>The value a profile field shows: its masked form, as the other profile tables keep it.</summary>
 	float ResolveDisplayValue(float value) {
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
 	string ResolveDisplayValue(string value) {
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
 	/// <summary>When a slot's hold timer runs out, the player slot it held is shown again.</summary>
@@ -513,13 +513,13 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	static float[] Unmasked(float[] masked) {
 		float[] values = new float[masked.Length];
-		for (int i = 0; i < masked.Length; i++) values[i] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(masked[i]);
+		for (int i = 0; i < masked.Length; i++) values[i] = MaskedValueStore.Decode(masked[i]);
 		return values;
 	}
 
 	static int[] Unmasked(int[] masked) {
 		int[] values = new int[masked.Length];
-		for (int i = 0; i < masked.Length; i++) values[i] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Decode(masked[i]);
+		for (int i = 0; i < masked.Length; i++) values[i] = MaskedValueStore.Decode(masked[i]);
 		return values;
 	}
 

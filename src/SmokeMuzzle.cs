@@ -18,7 +18,7 @@ public class SmokeMuzzle : MonoBehaviour
 
         if (!smokeRenderer.material.shader.isSupported)
         {
-            smokeRenderer.material.shader = Shader.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b49e98f04c825d4ee4b7ea3eb0008b52d127b48f());
+            smokeRenderer.material.shader = Shader.Find(HiddenStringTable.DFEA26_6b49e98f04c825d4ee4b7ea3eb0008b52d127b48f());
             EffectSettings.smokeSetting = false;
         }
     }
@@ -38,20 +38,20 @@ public class SmokeMuzzle : MonoBehaviour
 
         if (audioComponent)
         {
-            audioComponent.volume = 1f * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioComponent.volume = 1f * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             audioComponent.priority = 128;
 
             // Remote shots play at 65% of the local volume and at the lowest priority, so they are
             // the first voices dropped.
             if (!isLocal)
             {
-                audioComponent.volume = 0.65f * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                audioComponent.volume = 0.65f * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
                 audioComponent.priority = 255;
             }
 
             // Rand(0, 600) scaled by 0.0005 adds up to about 0.3, so pitch stays roughly between
             // 0.7 and 1.0.
-            audioComponent.pitch = 0.7f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 600) * 0.0005f;
+            audioComponent.pitch = 0.7f + ReplayRandom.Rand(0, 600) * 0.0005f;
             audioComponent.Play();
         }
 

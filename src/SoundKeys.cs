@@ -30,7 +30,7 @@ public class SoundKeys {
 	public static string SlowWalkAnimation() { return (SlowWalkAnimation_ != string.Empty) ? SlowWalkAnimation_ : (SlowWalkAnimation_ = "SoundKeys.SlowWalkAnimation"); }
 	public static string TertiaryVoiceCategory_ = string.Empty;
 	public static string TertiaryVoiceCategory() { return (TertiaryVoiceCategory_ != string.Empty) ? TertiaryVoiceCategory_ : (TertiaryVoiceCategory_ = "SoundKeys.TertiaryVoiceCategory"); }
-	public static string VoiceClipKey(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "SoundKeys.VoiceClipKey", b, c }); }
+	public static string VoiceClipKey(string a, string b, string c) { return StringJoiner.Join(new string[] { a, "SoundKeys.VoiceClipKey", b, c }); }
 	public static string VoiceGender_ = string.Empty;
 	public static string VoiceGender() { return (VoiceGender_ != string.Empty) ? VoiceGender_ : (VoiceGender_ = "SoundKeys.VoiceGender"); }
 	public static string VoiceGenderClip_ = string.Empty;

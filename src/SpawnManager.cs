@@ -2,10 +2,10 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// The map state's spawning members (DFEA26_eaa86e…) under their readable names: the placement
+/// The map state's spawning members (WorldMap) under their readable names: the placement
 /// routines, the attempt and placed counts, the prefab lookup and the area flags.
 /// </summary>
-public class SpawnManager : DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416
+public class SpawnManager : WorldMap
 {
 	public static int spawnAttemptCounter { get { return DFEA26_f78a032148c77f0a20b39b4438419f4ec664d980; } set { DFEA26_f78a032148c77f0a20b39b4438419f4ec664d980 = value; } }
 	public static int staticObjectsSpawned { get { return DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa; } }

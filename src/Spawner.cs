@@ -7,8 +7,8 @@ using UnityEngine;
 public class Spawner
 {
 	public const int slotCount = 20;
-	// The rush is the enemy manager's (DFEA26_2fa4c685…): the wave's end clears it there, as its wave bonus and Game_Controller's round switch do.
-	public static int rushSize { get { return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } set { DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = value; } }
+	// The rush is the enemy manager's (EnemyManager): the wave's end clears it there, as its wave bonus and Game_Controller's round switch do.
+	public static int rushSize { get { return EnemyManager.rushSize; } set { EnemyManager.rushSize = value; } }
 	public static int spawnedCount;
 	public static int remaining;
 	public static GameObject[] slotObjects = new GameObject[slotCount];

@@ -26,12 +26,12 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             if (attackWhileMoving && movementComp)
             {
                 movementComp.SetMovementEnabled(true, 0);
-                movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+                movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
             }
             isBusy = true;
             isAttacking = true;
-            if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
             if (enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
                 enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
             vomitEmitter.gameObject.SetActive(true);
@@ -62,8 +62,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                     // within 1.5 times the vomit radius sets a blocking distance.
                     if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask))
                         if (!hit.collider.isTrigger)
-                            if (!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
-                                if (!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+                            if (!hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
+                                if (!hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                                 {
                                     // Same x plus z distance as the player, so the two can be
                                     // compared directly.
@@ -74,12 +74,12 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 // player is closer than 2.5 times the vomit radius.
                 if (!(obstacleDistance <= playerDistance))
                     if (!(playerDistance >= theVomitRadius * 2.5f))
-                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
+                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
-            if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
             else
                 yield return new WaitForSeconds(1);
             CheckStunned();
@@ -103,7 +103,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             alpha = enemyBase.fadeAlpha;
         }
         // Needs a scream clip, because its length sets every wait below.
-        if (animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && canAttack == requiredState && gameObject.activeSelf && !(alpha < 1f))
+        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && canAttack == requiredState && gameObject.activeSelf && !(alpha < 1f))
         {
             screamCount++;
             attackTimer = 0;
@@ -118,7 +118,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             }
             if (movementComp)
                 movementComp.SetMovementEnabled(false, 0);
-            animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
             if (enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
                 enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
             if (isFrostbiteSiren)
@@ -127,35 +127,35 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 snowScreamCurrent.SetActive(requiredState);
                 // Spreads four pulses over 70% of the clip; e.g. a 2 s clip gives 0.25 + 0.35 =
                 // 0.6 s between pulses.
-                float pulseDelay = 0.25f + animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                float pulseDelay = 0.25f + animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
                 yield return new WaitForSeconds(0.15f);
                 // One blast fires before the loop, so five blasts go off in all when the scaled
                 // damage is above zero.
-                if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
-                    ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
+                    ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
-                    if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
-                        ParticleManager.SpawnScreamExplosion(transform.position, 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
+                        ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                     yield return new WaitForSeconds(pulseDelay);
                 }
             }
             else
             {
-                yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+                yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
             }
             // Rush grows by 3 only while under 15, so it can end up as high as 17.
-            if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
-                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
-            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
+            if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
+                EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
+            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
                 snowScreamCurrent.SetActive(false);
             }
             // Waits out the last 30% of the clip before movement is allowed again.
-            yield return new WaitForSeconds(animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+            yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
             if (movementComp)
                 movementComp.SetMovementEnabled(requiredState, 0);
             isBusy = false;
@@ -169,11 +169,11 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
             vomitEmitter.emit = false;
             isAttacking = false;
-            if (animationMesh[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+            if (animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
             {
-                animationMesh.Play(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+                animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
             }
-            enemyController.lastKnownMovementState = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            enemyController.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
             movementComp.target = enemyController.targetBeforeStun;
         }
     }
@@ -187,9 +187,9 @@ public partial class SpecialEnemyAttacks : HitboxOwner
         vomitEmitter = vEm;
         vomitDamageZone = vBx;
         theVomitRadius = vRad;
-        enemyBase = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+        enemyBase = GetComponent<PooledEnemy>();
         movementComp = GetComponent<EnemyLocomotion>();
-        enemyController = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        enemyController = GetComponent<Monster>();
         EnemyAnimation source = GetComponent<EnemyAnimation>();
         if (source)
             animationMesh = source.animationMesh;
@@ -243,7 +243,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
 
     public bool wDbg;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public GameObject lookNozzle;
     public bool attackWhileMoving;
@@ -280,10 +280,10 @@ public partial class SpecialEnemyAttacks : HitboxOwner
     private bool isDead;
     private int attackTimer;
     private int alertMask = -1;
-    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 enemyBase;
+    private PooledEnemy enemyBase;
     private EnemyLocomotion movementComp;
-    private DFEA26_70e7810173927cca4b28112355754a621d182903 enemyController;
-    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vomitDamageZone;
+    private Monster enemyController;
+    private VomitBox vomitDamageZone;
     private ParticleEmitter vomitEmitter;
 
     /// <summary>
@@ -291,11 +291,11 @@ public partial class SpecialEnemyAttacks : HitboxOwner
     /// </summary>
     private float GetScaledValue(float value)
     {
-        return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+        return (value - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 
     private int GetScaledValue(int value)
     {
-        return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+        return (value - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 }

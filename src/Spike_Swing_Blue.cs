@@ -9,7 +9,7 @@ public class Spike_Swing_Blue : MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1;
 	public float vRad = 1;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public int isBig;

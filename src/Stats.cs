@@ -1,9 +1,9 @@
 using UnityScript.Lang;
 
 /// <summary>
-/// Counters and records of the play statistics, kept in the store of DFEA26_5afe3d….
+/// Counters and records of the play statistics, kept in the store of MaskedValueStore.
 /// </summary>
-public class Stats : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class Stats : MaskedValueStore
 {
     public static void Increment(string key, int amount)
     {

@@ -1,10 +1,10 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 // A key builder joins its first argument, its own key and the rest of its arguments.
 public class StringTable {
 	// The key the weapon calls carry, as all their callers pass it.
-	public static string AccessKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
+	public static string AccessKey() { return HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string AlternatingFireKey_ = string.Empty;
 	public static string AlternatingFireKey() { return (AlternatingFireKey_ != string.Empty) ? AlternatingFireKey_ : (AlternatingFireKey_ = "StringTable.AlternatingFireKey"); }
 	public static string AnimationNameA_ = string.Empty;
@@ -21,12 +21,12 @@ public class StringTable {
 	public static string Anniversary15Key() { return (Anniversary15Key_ != string.Empty) ? Anniversary15Key_ : (Anniversary15Key_ = "StringTable.Anniversary15Key"); }
 	public static string Anniversary16Key_ = string.Empty;
 	public static string Anniversary16Key() { return (Anniversary16Key_ != string.Empty) ? Anniversary16Key_ : (Anniversary16Key_ = "StringTable.Anniversary16Key"); }
-	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
-	public static string AttackState() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f(); }
+	// As the hashed enemy attack SirenGrabber.SwingAttack names it at the same step.
+	public static string AttackState() { return HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f(); }
 	public static string BaseScaleProperty_ = string.Empty;
 	public static string BaseScaleProperty() { return (BaseScaleProperty_ != string.Empty) ? BaseScaleProperty_ : (BaseScaleProperty_ = "StringTable.BaseScaleProperty"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string BlastGunType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string BlastGunType() { return HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string BoltBodyTag_ = string.Empty;
 	public static string BoltBodyTag() { return (BoltBodyTag_ != string.Empty) ? BoltBodyTag_ : (BoltBodyTag_ = "StringTable.BoltBodyTag"); }
 	public static string BoltIgnoreTag_ = string.Empty;
@@ -69,22 +69,22 @@ public class StringTable {
 	public static string ClipNameB() { return (ClipNameB_ != string.Empty) ? ClipNameB_ : (ClipNameB_ = "StringTable.ClipNameB"); }
 	public static string ClipNameC_ = string.Empty;
 	public static string ClipNameC() { return (ClipNameC_ != string.Empty) ? ClipNameC_ : (ClipNameC_ = "StringTable.ClipNameC"); }
-	public static string Combine(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
-	public static string ComboKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f(); }
-	public static string Concat(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
-	public static string Concat3(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Combine(string a, string b) { return StringJoiner.Concat(a, b); }
+	// As the hashed enemy attack SirenGrabber.SwingAttack names it at the same step.
+	public static string ComboKey() { return HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f(); }
+	public static string Concat(string a, string b) { return StringJoiner.Concat(a, b); }
+	public static string concat(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
+	public static string Concat3(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string CoordinateFormat_ = string.Empty;
 	public static string CoordinateFormat() { return (CoordinateFormat_ != string.Empty) ? CoordinateFormat_ : (CoordinateFormat_ = "StringTable.CoordinateFormat"); }
 	public static string CryoElement_ = string.Empty;
 	public static string CryoElement() { return (CryoElement_ != string.Empty) ? CryoElement_ : (CryoElement_ = "StringTable.CryoElement"); }
 	public static string CryoExplosionValue_ = string.Empty;
 	public static string CryoExplosionValue() { return (CryoExplosionValue_ != string.Empty) ? CryoExplosionValue_ : (CryoExplosionValue_ = "StringTable.CryoExplosionValue"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string DeathSoundSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string DeathSoundSuffix() { return HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	// The death notice's key, as the hashed death passes it (its listeners check it).
-	public static string DeathState() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
+	public static string DeathState() { return HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
 	public static string debugSkinPath_ = string.Empty;
 	public static string debugSkinPath() { return (debugSkinPath_ != string.Empty) ? debugSkinPath_ : (debugSkinPath_ = "StringTable.debugSkinPath"); }
 	public static string DetailTextureProperty_ = string.Empty;
@@ -117,8 +117,8 @@ public class StringTable {
 	public static string ExitLogMessage() { return (ExitLogMessage_ != string.Empty) ? ExitLogMessage_ : (ExitLogMessage_ = "StringTable.ExitLogMessage"); }
 	public static string ExitState_ = string.Empty;
 	public static string ExitState() { return (ExitState_ != string.Empty) ? ExitState_ : (ExitState_ = "StringTable.ExitState"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string ExplodePass() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string ExplodePass() { return HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
 	public static string ExplosionAttributeKey_ = string.Empty;
 	public static string ExplosionAttributeKey() { return (ExplosionAttributeKey_ != string.Empty) ? ExplosionAttributeKey_ : (ExplosionAttributeKey_ = "StringTable.ExplosionAttributeKey"); }
 	public static string ExplosionFalloffKey_ = string.Empty;
@@ -129,8 +129,8 @@ public class StringTable {
 	public static string FallbackShaderName() { return (FallbackShaderName_ != string.Empty) ? FallbackShaderName_ : (FallbackShaderName_ = "StringTable.FallbackShaderName"); }
 	public static string firstDebugName_ = string.Empty;
 	public static string firstDebugName() { return (firstDebugName_ != string.Empty) ? firstDebugName_ : (firstDebugName_ = "StringTable.firstDebugName"); }
-	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
-	public static string FirstIgnoredTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, SirenGrabber.SwingAttack) name them.
+	public static string FirstIgnoredTag() { return HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
 	public static string FlamethrowerSoundPath_ = string.Empty;
 	public static string FlamethrowerSoundPath() { return (FlamethrowerSoundPath_ != string.Empty) ? FlamethrowerSoundPath_ : (FlamethrowerSoundPath_ = "StringTable.FlamethrowerSoundPath"); }
 	public static string FlamingAmmoPrefix_ = string.Empty;
@@ -145,8 +145,8 @@ public class StringTable {
 	public static string GetExplodeMessage() { return (GetExplodeMessage_ != string.Empty) ? GetExplodeMessage_ : (GetExplodeMessage_ = "StringTable.GetExplodeMessage"); }
 	public static string GetTargetTag_ = string.Empty;
 	public static string GetTargetTag() { return (GetTargetTag_ != string.Empty) ? GetTargetTag_ : (GetTargetTag_ = "StringTable.GetTargetTag"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string GibsSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string GibsSuffix() { return HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string globalManagerName_ = string.Empty;
 	public static string globalManagerName() { return (globalManagerName_ != string.Empty) ? globalManagerName_ : (globalManagerName_ = "StringTable.globalManagerName"); }
 	public static string Halloween2024Key_ = string.Empty;
@@ -165,14 +165,14 @@ public class StringTable {
 	public static string hostSkinPath() { return (hostSkinPath_ != string.Empty) ? hostSkinPath_ : (hostSkinPath_ = "StringTable.hostSkinPath"); }
 	public static string HudMissingMessage_ = string.Empty;
 	public static string HudMissingMessage() { return (HudMissingMessage_ != string.Empty) ? HudMissingMessage_ : (HudMissingMessage_ = "StringTable.HudMissingMessage"); }
-	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
-	public static string IgnoredTagA() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
-	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
-	public static string IgnoredTagB() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, SirenGrabber.SwingAttack) name them.
+	public static string IgnoredTagA() { return HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df(); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, SirenGrabber.SwingAttack) name them.
+	public static string IgnoredTagB() { return HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string IgnoreTag_ = string.Empty;
 	public static string IgnoreTag() { return (IgnoreTag_ != string.Empty) ? IgnoreTag_ : (IgnoreTag_ = "StringTable.IgnoreTag"); }
-	public static string Join(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b); }
-	public static string Key(string a, string b) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, "StringTable.Key", b }); }
+	public static string Join(string a, string b) { return StringJoiner.Concat(a, b); }
+	public static string Key(string a, string b) { return StringJoiner.Join(new string[] { a, "StringTable.Key", b }); }
 	public static string Key01_ = string.Empty;
 	public static string Key01() { return (Key01_ != string.Empty) ? Key01_ : (Key01_ = "StringTable.Key01"); }
 	public static string Key02_ = string.Empty;
@@ -203,14 +203,14 @@ public class StringTable {
 	public static string KeyName() { return (KeyName_ != string.Empty) ? KeyName_ : (KeyName_ = "StringTable.KeyName"); }
 	public static string LevelKey_ = string.Empty;
 	public static string LevelKey() { return (LevelKey_ != string.Empty) ? LevelKey_ : (LevelKey_ = "StringTable.LevelKey"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string LootPrefix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string LootSuffix() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string LootPrefix() { return HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string LootSuffix() { return HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
 	public static string MainTextureName_ = string.Empty;
 	public static string MainTextureName() { return (MainTextureName_ != string.Empty) ? MainTextureName_ : (MainTextureName_ = "StringTable.MainTextureName"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string Male() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string Male() { return HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MenuStateKey_ = string.Empty;
 	public static string MenuStateKey() { return (MenuStateKey_ != string.Empty) ? MenuStateKey_ : (MenuStateKey_ = "StringTable.MenuStateKey"); }
 	public static string NamePartA_ = string.Empty;
@@ -221,8 +221,8 @@ public class StringTable {
 	public static string NamePartC() { return (NamePartC_ != string.Empty) ? NamePartC_ : (NamePartC_ = "StringTable.NamePartC"); }
 	public static string NeutralTeam_ = string.Empty;
 	public static string NeutralTeam() { return (NeutralTeam_ != string.Empty) ? NeutralTeam_ : (NeutralTeam_ = "StringTable.NeutralTeam"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string NoAmmoType() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string NoAmmoType() { return HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string NoCritGunType_ = string.Empty;
 	public static string NoCritGunType() { return (NoCritGunType_ != string.Empty) ? NoCritGunType_ : (NoCritGunType_ = "StringTable.NoCritGunType"); }
 	public static string NoPlayerId_ = string.Empty;
@@ -240,7 +240,7 @@ public class StringTable {
 	public static string playerSkinSuffix_ = string.Empty;
 	public static string playerSkinSuffix() { return (playerSkinSuffix_ != string.Empty) ? playerSkinSuffix_ : (playerSkinSuffix_ = "StringTable.playerSkinSuffix"); }
 	// The player's tag, as the hashed string table names it.
-	public static string PlayerTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	public static string PlayerTag() { return HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string PoseTagAltA_ = string.Empty;
 	public static string PoseTagAltA() { return (PoseTagAltA_ != string.Empty) ? PoseTagAltA_ : (PoseTagAltA_ = "StringTable.PoseTagAltA"); }
 	public static string PoseTagAltB_ = string.Empty;
@@ -259,8 +259,8 @@ public class StringTable {
 	public static string ProfilePrefix() { return (ProfilePrefix_ != string.Empty) ? ProfilePrefix_ : (ProfilePrefix_ = "StringTable.ProfilePrefix"); }
 	public static string ProgressKey_ = string.Empty;
 	public static string ProgressKey() { return (ProgressKey_ != string.Empty) ? ProgressKey_ : (ProgressKey_ = "StringTable.ProgressKey"); }
-	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
-	public static string ReleaseAnim() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1bf(); }
+	// As the hashed enemy attack SirenGrabber.SwingAttack names it at the same step.
+	public static string ReleaseAnim() { return HiddenStringTable.DFEA26_0b6b54d0b0ee6cfcafdb49461d0ccfc7ad71dd1bf(); }
 	public static string ReportMessage_ = string.Empty;
 	public static string ReportMessage() { return (ReportMessage_ != string.Empty) ? ReportMessage_ : (ReportMessage_ = "StringTable.ReportMessage"); }
 	public static string RunCheckTag_ = string.Empty;
@@ -271,8 +271,8 @@ public class StringTable {
 	public static string SandCosmeticType() { return (SandCosmeticType_ != string.Empty) ? SandCosmeticType_ : (SandCosmeticType_ = "StringTable.SandCosmeticType"); }
 	public static string ScorchingSandsSeason_ = string.Empty;
 	public static string ScorchingSandsSeason() { return (ScorchingSandsSeason_ != string.Empty) ? ScorchingSandsSeason_ : (ScorchingSandsSeason_ = "StringTable.ScorchingSandsSeason"); }
-	// As the hashed death (DFEA26_d7e159…) names it at the same step.
-	public static string ScoreKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
+	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	public static string ScoreKey() { return HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
 	public static string ScoreListKey_ = string.Empty;
 	public static string ScoreListKey() { return (ScoreListKey_ != string.Empty) ? ScoreListKey_ : (ScoreListKey_ = "StringTable.ScoreListKey"); }
 	public static string SeasonPrefKey_ = string.Empty;
@@ -281,16 +281,16 @@ public class StringTable {
 	public static string secondDebugName() { return (secondDebugName_ != string.Empty) ? secondDebugName_ : (secondDebugName_ = "StringTable.secondDebugName"); }
 	public static string SecondElement_ = string.Empty;
 	public static string SecondElement() { return (SecondElement_ != string.Empty) ? SecondElement_ : (SecondElement_ = "StringTable.SecondElement"); }
-	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, DFEA26_ebf18e….4) name them.
-	public static string SecondIgnoredTag() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
+	// The tags that the blocked-ahead check ignores, as its hashed twins (HitboxOwner, SirenGrabber.SwingAttack) name them.
+	public static string SecondIgnoredTag() { return HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f(); }
 	public static string SeedKey_ = string.Empty;
 	public static string SeedKey() { return (SeedKey_ != string.Empty) ? SeedKey_ : (SeedKey_ = "StringTable.SeedKey"); }
 	public static string ShaderName_ = string.Empty;
 	public static string ShaderName() { return (ShaderName_ != string.Empty) ? ShaderName_ : (ShaderName_ = "StringTable.ShaderName"); }
 	public static string ShotModeClipName_ = string.Empty;
 	public static string ShotModeClipName() { return (ShotModeClipName_ != string.Empty) ? ShotModeClipName_ : (ShotModeClipName_ = "StringTable.ShotModeClipName"); }
-	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
-	public static string SlowKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af(); }
+	// As the hashed enemy attack SirenGrabber.SwingAttack names it at the same step.
+	public static string SlowKey() { return HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af(); }
 	public static string SmallGrenadeElement_ = string.Empty;
 	public static string SmallGrenadeElement() { return (SmallGrenadeElement_ != string.Empty) ? SmallGrenadeElement_ : (SmallGrenadeElement_ = "StringTable.SmallGrenadeElement"); }
 	public static string SortOrderKey_ = string.Empty;
@@ -315,8 +315,8 @@ public class StringTable {
 	public static string StateAfterUpdate() { return (StateAfterUpdate_ != string.Empty) ? StateAfterUpdate_ : (StateAfterUpdate_ = "StringTable.StateAfterUpdate"); }
 	public static string streakKey_ = string.Empty;
 	public static string streakKey() { return (streakKey_ != string.Empty) ? streakKey_ : (streakKey_ = "StringTable.streakKey"); }
-	// As the hashed enemy attack DFEA26_ebf18e….4 names it at the same step.
-	public static string StunAnim() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df(); }
+	// As the hashed enemy attack SirenGrabber.SwingAttack names it at the same step.
+	public static string StunAnim() { return HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df(); }
 	public static string Summer2023Key_ = string.Empty;
 	public static string Summer2023Key() { return (Summer2023Key_ != string.Empty) ? Summer2023Key_ : (Summer2023Key_ = "StringTable.Summer2023Key"); }
 	public static string Summer2024Key_ = string.Empty;
@@ -332,7 +332,7 @@ public class StringTable {
 	public static string ToxicRainWeather_ = string.Empty;
 	public static string ToxicRainWeather() { return (ToxicRainWeather_ != string.Empty) ? ToxicRainWeather_ : (ToxicRainWeather_ = "StringTable.ToxicRainWeather"); }
 	// What the secure stores give for a key they do not hold.
-	public static string UnsetValue() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf(); }
+	public static string UnsetValue() { return HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf(); }
 	public static string UpdateLogMessage_ = string.Empty;
 	public static string UpdateLogMessage() { return (UpdateLogMessage_ != string.Empty) ? UpdateLogMessage_ : (UpdateLogMessage_ = "StringTable.UpdateLogMessage"); }
 	public static string UpdateState_ = string.Empty;

@@ -1,6 +1,6 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class Strings {
 	public static string AlternateSwingAttribute_ = string.Empty;
 	public static string AlternateSwingAttribute() { return (AlternateSwingAttribute_ != string.Empty) ? AlternateSwingAttribute_ : (AlternateSwingAttribute_ = "Strings.AlternateSwingAttribute"); }
@@ -8,15 +8,15 @@ public class Strings {
 	public static string AltShotSound() { return (AltShotSound_ != string.Empty) ? AltShotSound_ : (AltShotSound_ = "Strings.AltShotSound"); }
 	public static string Backwards_ = string.Empty;
 	public static string Backwards() { return (Backwards_ != string.Empty) ? Backwards_ : (Backwards_ = "Strings.Backwards"); }
-	// As the barricade log's hashed twin (DFEA26_c0e964….5 SaveBarricadeLog) saves it at the same step.
-	public static string BarricadeLogKey() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7b9863ab389ff67b922c6a7c711d1700ec257c2cf(); }
+	// As the barricade log's hashed twin (GameplayHelpers.Barricades SaveBarricadeLog) saves it at the same step.
+	public static string BarricadeLogKey() { return HiddenStringTable.DFEA26_7b9863ab389ff67b922c6a7c711d1700ec257c2cf(); }
 	public static string BossPrefix_ = string.Empty;
 	public static string BossPrefix() { return (BossPrefix_ != string.Empty) ? BossPrefix_ : (BossPrefix_ = "Strings.BossPrefix"); }
 	public static string BurstFireType_ = string.Empty;
 	public static string BurstFireType() { return (BurstFireType_ != string.Empty) ? BurstFireType_ : (BurstFireType_ = "Strings.BurstFireType"); }
 	public static string CompleteCue_ = string.Empty;
 	public static string CompleteCue() { return (CompleteCue_ != string.Empty) ? CompleteCue_ : (CompleteCue_ = "Strings.CompleteCue"); }
-	public static string Concat(string a, string b, string c, string d) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d); }
+	public static string Concat(string a, string b, string c, string d) { return StringJoiner.Concat(a, b, c, d); }
 	public static string ConnectKey_ = string.Empty;
 	public static string ConnectKey() { return (ConnectKey_ != string.Empty) ? ConnectKey_ : (ConnectKey_ = "Strings.ConnectKey"); }
 	public static string DefaultKey_ = string.Empty;
@@ -41,11 +41,11 @@ public class Strings {
 	public static string ItemPrefix() { return (ItemPrefix_ != string.Empty) ? ItemPrefix_ : (ItemPrefix_ = "Strings.ItemPrefix"); }
 	public static string JogSpeed_ = string.Empty;
 	public static string JogSpeed() { return (JogSpeed_ != string.Empty) ? JogSpeed_ : (JogSpeed_ = "Strings.JogSpeed"); }
-	public static string Join(string a, string b, string c, string d, string e) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c, d, e); }
-	// As the barricade log's hashed twin (DFEA26_c0e964….5 SaveBarricadeLog) trims it at the same step.
-	public static string KeyPartA() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f(); }
-	// As the barricade log's hashed twin (DFEA26_c0e964….5 SaveBarricadeLog) trims it at the same step.
-	public static string KeyPartB() { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf(); }
+	public static string Join(string a, string b, string c, string d, string e) { return StringJoiner.Concat(a, b, c, d, e); }
+	// As the barricade log's hashed twin (GameplayHelpers.Barricades SaveBarricadeLog) trims it at the same step.
+	public static string KeyPartA() { return HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f(); }
+	// As the barricade log's hashed twin (GameplayHelpers.Barricades SaveBarricadeLog) trims it at the same step.
+	public static string KeyPartB() { return HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf(); }
 	public static string MeleePrefabTagA_ = string.Empty;
 	public static string MeleePrefabTagA() { return (MeleePrefabTagA_ != string.Empty) ? MeleePrefabTagA_ : (MeleePrefabTagA_ = "Strings.MeleePrefabTagA"); }
 	public static string MeleePrefabTagB_ = string.Empty;

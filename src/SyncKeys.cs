@@ -1,10 +1,10 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class SyncKeys {
 	public static string ChangedKey_ = string.Empty;
 	public static string ChangedKey() { return (ChangedKey_ != string.Empty) ? ChangedKey_ : (ChangedKey_ = "SyncKeys.ChangedKey"); }
-	public static string Concat(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Concat(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 	public static string Dead_ = string.Empty;
 	public static string Dead() { return (Dead_ != string.Empty) ? Dead_ : (Dead_ = "SyncKeys.Dead"); }
 	// The key that SmartFoxHandler's object rows send and read this value under.

@@ -32,7 +32,7 @@ speedFactor = 1.04f;
   }
  }
  void UpdateSpeeds () {
-  trackedObjects = GameObject.FindGameObjectsWithTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
+  trackedObjects = GameObject.FindGameObjectsWithTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
   int i = 0;
   for (; i < trackedObjects.Length; i++) {
    // Speed is distance moved since the last sample divided by the sample interval. For example,
@@ -45,8 +45,8 @@ speedFactor = 1.04f;
   for (; i < trackedObjects.Length; i++) if (trackedObjects[i] != null) {
    speedText = speedText
     + trackedObjects[i].gameObject.name
-    + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7eda5341d967c97839e02885a566d61f8ea76f72f()
-    + (speeds[i] * speedFactor).ToString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6acd176256ad30e56c6327f7978580bca5029c4cf()) + "\n";
+    + HiddenStringTable.DFEA26_7eda5341d967c97839e02885a566d61f8ea76f72f()
+    + (speeds[i] * speedFactor).ToString(HiddenStringTable.DFEA26_6acd176256ad30e56c6327f7978580bca5029c4cf()) + "\n";
   }
  }
  void OnGUI() {
@@ -59,8 +59,8 @@ speedFactor = 1.04f;
     // flipped against Screen.height.
     GUI.Label(new Rect(screenPos.x - 25, Screen.height - screenPos.y - 15, 500, 50),
 	      trackedObjects[i].gameObject.name
-	      + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7eda5341d967c97839e02885a566d61f8ea76f72f()
-	      + (speeds[i] * speedFactor).ToString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6acd176256ad30e56c6327f7978580bca5029c4cf()));
+	      + HiddenStringTable.DFEA26_7eda5341d967c97839e02885a566d61f8ea76f72f()
+	      + (speeds[i] * speedFactor).ToString(HiddenStringTable.DFEA26_6acd176256ad30e56c6327f7978580bca5029c4cf()));
    }
   }
  }

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 public partial class TargetHealth : MonoBehaviour {
-	// As the hashed character (DFEA26_d7e159…) does, the library is the player manifest, taken as it wakes.
+	// As the hashed character (PlayerHandlerScript) does, the library is the player manifest, taken as it wakes.
 	public virtual void Awake() {
 		assets = GlobalObjectCache.instance.cached_globalPlayerManifest;
 	}
@@ -20,7 +20,7 @@ public partial class TargetHealth : MonoBehaviour {
 		voice.Stop();
 		voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 		voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-		voice.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+		voice.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 		voice.Play();
 
 		Transform body = CharacterModels().mainFemale;
@@ -29,28 +29,28 @@ public partial class TargetHealth : MonoBehaviour {
 		}
 		Object corpsePrefab = (Object)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ GameStrings.Join(gender, GameStrings.CorpseSuffix()) }, typeof(MonoBehaviour));
 		Transform dead = (Transform)Instantiate(corpsePrefab, body.position, body.rotation);
-		DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 deadBody = dead.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+		RagdollCorpse deadBody = dead.GetComponent<RagdollCorpse>();
 
 		if (GetLootSettings()) {
 			masterBandit loot = GetLootSettings();
 			// Loot is possible if this kill's participation meets the individual threshold, or
 			// group participation is at or above the group threshold.
-			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
-				|| !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
-				if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
+			if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
+				|| !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
+				if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
 			}
 			// The corpse gets its own death sound, but only when loot settings exist.
 			voice = dead.gameObject.AddComponent<AudioSource>();
 			voice.Stop();
 			voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 			voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-			voice.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			voice.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 			voice.Play();
 		}
 
 		// The pose is copied before the live model is hidden, so the corpse starts in the same
 		// pose.
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(body, dead);
+		EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(body, dead);
 		body.gameObject.SetActive(false);
 		Destroy(CachedRigidbody());
 		Destroy(CachedCollider());
@@ -59,9 +59,9 @@ public partial class TargetHealth : MonoBehaviour {
 			WeaponController weapons = lastHitByPlayerGO.GetComponent<WeaponController>();
 			// The corpse is pushed only on a shotgun kill with shot time of at least 50 and ammo
 			// in the current slot, along the muzzle's forward axis.
-			if (weapons != null && weapons.gNozz != null && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
-				&& DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wGunType) == GameStrings.ShotgunType()
-				&& !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wShotTime) < 50f)
+			if (weapons != null && weapons.gNozz != null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
+				&& MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wGunType) == GameStrings.ShotgunType()
+				&& !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wShotTime) < 50f)
 				&& weapons.ammoTypes != null
 				&& weapons.ammoTypes[weapons.currentSlot] != GameStrings.EmptyAmmo()) {
 				Vector3 pushDirection = weapons.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
@@ -78,18 +78,18 @@ public partial class TargetHealth : MonoBehaviour {
 		// it later.
 		killCountChecksum = System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
 		killCountStored = true;
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = System.Convert.ToInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
+		PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+		PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = System.Convert.ToInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
 
 		// Player 0 is handled locally; players 1 to 19 are reported to the server, and any other
 		// number does neither.
 		if (playerNum == 0) {
 			// Waits 3 seconds before the death screen and 1.5 more before resetting the heartbeat.
 			yield return new WaitForSeconds(3);
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+			HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+			HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
 			yield return new WaitForSeconds(1.5f);
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+			GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
 		} else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
 	}
 
@@ -98,8 +98,8 @@ public partial class TargetHealth : MonoBehaviour {
 		// No check runs until a checksum has been stored at death.
 		if (killCountStored && killCountChecksum != System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))))) mismatch = 1;
 		if (mismatch > 0) {
-			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 " + mismatch, string.Empty);
-			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(GameStrings.TamperReason());
+			CheckErrorHandler.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 " + mismatch, string.Empty);
+			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(GameStrings.TamperReason());
 		}
 	}
 
@@ -124,16 +124,16 @@ public partial class TargetHealth : MonoBehaviour {
 	private Collider CachedCollider() { return GetComponent<Collider>(); }
 	private PlayerModelAnimation CharacterModels() { return GetComponent<PlayerModelAnimation>(); }
 	private masterBandit GetLootSettings() { return GetComponent<masterBandit>(); }
-	private DFEA26_099715388181797a0b81aeed1117e738b54bace7 GetMovement() { return GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>(); }
-	private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 GetAiming() { return GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>(); }
-	private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 GetWeapon() { return GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(); }
-	private DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 GetAnimationState() { return GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>(); }
+	private NpcAI GetMovement() { return GetComponent<NpcAI>(); }
+	private PlayerMotor GetAiming() { return GetComponent<PlayerMotor>(); }
+	private WeaponBase GetWeapon() { return GetComponent<WeaponBase>(); }
+	private RemoteAvatar GetAnimationState() { return GetComponent<RemoteAvatar>(); }
 
 	/// <summary>
 	/// The check value of a count: the shared factor times the count, plus 5.
 	/// </summary>
 	[Boo.Lang.DuckTyped]
 	private object Checksum(object value) {
-		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
+		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820, value), 5);
 	}
 }

@@ -1,8 +1,8 @@
 // String-table alias: the text is hidden, so each accessor returns an opaque key made of its
 // own name, cached like the string table's own accessors.
-// Join, Concat and the like join their arguments with the join helpers of DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.
+// Join, Concat and the like join their arguments with the join helpers of StringJoiner.
 public class TextKeys {
-	public static string Concat(string a, string b, string c, string d, string e, string f, string g) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Join(new string[] { a, b, c, d, e, f, g }); }
+	public static string Concat(string a, string b, string c, string d, string e, string f, string g) { return StringJoiner.Join(new string[] { a, b, c, d, e, f, g }); }
 	public static string IdleKey_ = string.Empty;
 	public static string IdleKey() { return (IdleKey_ != string.Empty) ? IdleKey_ : (IdleKey_ = "TextKeys.IdleKey"); }
 	public static string IntegrityFlagKey_ = string.Empty;

@@ -1,7 +1,7 @@
 public partial class TextTable : UnityEngine.MonoBehaviour
 {
-    // The shared fragment table of DFEA26_f71297793f8928a9bdbd976d935a093ce8697578, read here under its own name.
-    public static string[] DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 { get { return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42; } }
+    // The shared fragment table of HiddenStringTable, read here under its own name.
+    public static string[] DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 { get { return HiddenStringTable.DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42; } }
     public static string DFEA26_0e12a72087254e6a6f11f54e0229818c8ba0b5e0 = string.Empty;
     public static string DFEA26_4646305024628f7c65728e8a8e017eb556e03c01 = string.Empty;
     public static string DFEA26_aa1ccc54a90129fec758d93f75c1e6d2af216778 = string.Empty;

@@ -34,7 +34,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 	{
 		yield return new WaitForSeconds(1.5f);
 
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+		HUDGlobal.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
 
 		// Polls once per frame until paintMode becomes 1, and only then releases the body.
 		for (; true; )
@@ -145,7 +145,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 				// so the last slots take more tries as mats grows. Empty mats leaves seq empty.
 				do
 				{
-					seq[i] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
+					seq[i] = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
 				}
 				while(usedMatIndexes[seq[i]] == true);
 				
@@ -160,7 +160,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 			if (!sw[i]) 
 			{
 				Renderer renderer = (Renderer)rendererList[i];
-				var index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial);
+				var index = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial);
 				if (index > -1) 
 				{
 					sw[i] = true;
@@ -188,8 +188,8 @@ public partial class TexturesSwitcher : MonoBehaviour {
 		for (var i = 0; i < rendererList.Count; i++)
 		{
 			Renderer renderer = (Renderer)rendererList[i];
-			if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(materialSlot)) == 1 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial) > -1)
-				renderer.sharedMaterial = mats[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)];
+			if (ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(materialSlot)) == 1 && ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial) > -1)
+				renderer.sharedMaterial = mats[ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)];
 		}
 	}
 }

@@ -65,7 +65,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 		DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43 = 83.25f - DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0;
 		// The bonus trigger, chest, box and floor scenes are added only inside the dungeon and
 		// only when the requested scene is the bonus stage.
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && s == RTEffects.StageBonusStage())
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && s == RTEffects.StageBonusStage())
 		{
 			Application.LoadLevelAdditive(RTEffects.StageBonusTrigger());
 			DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 = 13;
@@ -145,45 +145,45 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 			gameObject4.transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(r));
 		}
 		// The load list is switched on only outside the dungeon, before floor generation starts.
-		if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
+		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 		{
-			DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+			GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		}
 		// Clearing the flag before the minimap coroutine makes the texture be built for the new
 		// floor rather than kept from the previous one.
 		madeMinimapTexture = false;
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+		HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
 		DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7 = (int)(DFEA26_f883b8896372af3499e03bef7e133791de6c355b + DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b);
 		yield return StartCoroutine(UpdateMinimapTexture(true));
 		DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7 = (int)(42 + DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a);
 		// Inside the dungeon the floor theme argument is always 0; outside it is read from saved
 		// settings through parseInt.
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 		{
 			yield return StartCoroutine(GenerateFloor(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
 		}
 		else
 		{
-			int num = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.FloorThemeKey()));
+			int num = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.FloorThemeKey()));
 			yield return StartCoroutine(GenerateFloor(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, num));
 		}
 		// Generation must finish (the yields above) before objects are placed, because placement
 		// works on the generated floor.
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 		{
 			// The dungeon allows a larger per-frame time step (0.33 s) than outside (0.1 s).
 			Time.maximumDeltaTime = 0.33f;
-			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
+			HUDGlobal.DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
 			DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b = (int)single2;
 			// Placement parameters are randomised once per floor, before PlaceFloorObjects reads
 			// them.
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
+			GlobalState.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
 			DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 = 19.25f;
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
 			DFEA26_cf0970af2a8e468efb40c495a2059fb90f4edb25 = (int)(14 + DFEA26_a7cd73e61271c9945bd229631406b4e869118472);
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
+			GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
 			DFEA26_e0d414ae30ed46e8ba09720d63dc5ba62a87d0f6 = 84 - DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
 			DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45 = 21;
 			PlaceFloorObjects(x, y, false, false, true);
 			DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85 = (int)(94.5f + DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43);
@@ -224,16 +224,16 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 	{
 		float s = 44f;
 		int r;
-		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e)
+		if (WorldMap.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e)
 		{
-			if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777)
+			if (!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777)
 			{
 				r = 0;
 			}
 			else
 			{
-				string str = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.MaxEventFloorsKey());
-				int num = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.MaxEventBoxesKey()));
+				string str = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.MaxEventFloorsKey());
+				int num = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.MaxEventBoxesKey()));
 				int num1 = 0;
 				if (string.IsNullOrEmpty(str) || str == RTEffects.EmptyValue())
 				{
@@ -275,7 +275,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 						DFEA26_4e5dd85896d8943957636047f369f4179d42ac35 = 76f;
 						// This assumes every pooled box has a search box in itself or a child;
 						// the flags are set before Register is called.
-						DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 component = gameObject.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+						SearchSpot component = gameObject.GetComponentInChildren<SearchSpot>();
 						component.eventBox = true;
 						component.exemptFromChecks = true;
 						DFEA26_6848e2998b9dd821673e04f61215c5e6aac858d0 = DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15 + DFEA26_fd1f815e33317a113438a50f7d1909e880b388cf;
@@ -320,7 +320,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 
 	// The minimap, the floor's generation and the placement of its objects are the world manager's,
 	// beside this script on the loading object.
-	private IEnumerator UpdateMinimapTexture(object forceRandom) { return GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(forceRandom); }
-	private IEnumerator GenerateFloor(int x, int y, object cars, object misc, object ground, object extra, object theme) { return GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, cars, misc, ground, extra, theme); }
-	private void PlaceFloorObjects(object x, object y, object first, object second, object third) { GetComponent<DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519>().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, first, second, third); }
+	private IEnumerator UpdateMinimapTexture(object forceRandom) { return GetComponent<LoadingWorldManager>().DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(forceRandom); }
+	private IEnumerator GenerateFloor(int x, int y, object cars, object misc, object ground, object extra, object theme) { return GetComponent<LoadingWorldManager>().DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, cars, misc, ground, extra, theme); }
+	private void PlaceFloorObjects(object x, object y, object first, object second, object third) { GetComponent<LoadingWorldManager>().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, first, second, third); }
 }

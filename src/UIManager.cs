@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System;
-using buttonManager = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using buttonManager = HUDGlobal;
 
 [Serializable]
 public class UIManager : MonoBehaviour

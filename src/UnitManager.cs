@@ -10,8 +10,8 @@ public static class UnitManager {
 	public static Dictionary<int, Hashtable> units = new Dictionary<int, Hashtable>();
 	public static int[] counts = new int[0];
 	public static string[] names = new string[0];
-	// The rush is the enemy manager's: its size grows there by extra attackers (DFEA26_054ce52a…) and shrinks by kills (Monster.cs).
-	public static int rushSize { get { return DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } set { DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = value; } }
+	// The rush is the enemy manager's: its size grows there by extra attackers (DFEA26_054ce52a…) and shrinks by kills (Monster.Death.cs).
+	public static int rushSize { get { return EnemyManager.rushSize; } set { EnemyManager.rushSize = value; } }
 	public static int activeCount;
 
 	public static float GetNumber(int unitId, string field) {

@@ -3,11 +3,11 @@ using UnityEngine;
 using UnityScript.Lang;
 
 /// <summary>
-/// Masked values of the player and weapon scripts, on the shared masking of DFEA26_5afe3d…, and the
+/// Masked values of the player and weapon scripts, on the shared masking of MaskedValueStore, and the
 /// guard that the start-up arms: the storage key set at Awake must still read 1, and every check id
 /// must have been registered.
 /// </summary>
-public class ValueGuard : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
+public class ValueGuard : MaskedValueStore
 {
     public static float expectedRunEnergy;
     public static float observedRunEnergy;
@@ -31,14 +31,14 @@ public class ValueGuard : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
     public static float Write(float value) { return Encode(value); }
     public static string GetString(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
     public static string GetValue(int id) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(id); }
-    public static string Checksum(string value) { return DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(value); }
+    public static string Checksum(string value) { return HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(value); }
     public static void Report(string key, object value) { DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value); }
     public static void ReportTamper(string key, object value) { DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value); }
 
     public static new void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, object value)
     {
         storageKey = key;
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
+        MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value);
         // The start-up's mark goes to the store that declares this method too, whose environment check reads it.
         SecureValueStore.SetValue(key, value);
     }
@@ -47,10 +47,10 @@ public class ValueGuard : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7
     public static void Register(int id) { registeredChecks.Add(id); }
     public static void Check(int id)
     {
-        if (!registeredChecks.Contains(id)) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+        if (!registeredChecks.Contains(id)) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }
     public static void Verify()
     {
-        if (UnityBuiltins.parseInt(GetString(storageKey)) != 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+        if (UnityBuiltins.parseInt(GetString(storageKey)) != 1) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }
 }

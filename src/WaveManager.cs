@@ -49,7 +49,7 @@ public partial class WaveManager : MonoBehaviour
     {
         if (id < 0 || id >= barricades.Length || !barricades[id])
             return;
-        DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 barricade = barricades[id].GetComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+        BuildingEntrance barricade = barricades[id].GetComponent<BuildingEntrance>();
         if (!barricade || !barricade.isBarricaded)
             return;
         float taken;
@@ -211,7 +211,7 @@ public partial class WaveManager : MonoBehaviour
                     standing++;
                     // The first barricade whose state does not map to 1 stops the pass, and
                     // nothing is cleared, restored or saved while any barricade is down.
-                    if (BarricadeUtil.ToState(barricades[i].GetComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>().isBarricaded) != 1)
+                    if (BarricadeUtil.ToState(barricades[i].GetComponent<BuildingEntrance>().isBarricaded) != 1)
                     {
                         waveCompleted = false;
                         pad20 = pad22 + pad14;

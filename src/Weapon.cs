@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
+public partial class Weapon : WeaponBase
 {
 	private bool HitObjectTarget(RaycastHit hit, object direction, object damage, object crit, object force, object forceAmount, object bodyPart, object layerMask)
 	{
@@ -50,19 +50,19 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		// Otherwise they are looked up on the collider's own object.
 		if ((bool)((UnityEngine.Object)((Component)hit.collider).transform.parent))
 		{
-			((DFEA26_70e7810173927cca4b28112355754a621d182903)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((Monster)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
-				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
+				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
 			}
 			a.RegisterEnemyHit(1, hitMarkerType);
 		}
 		else
 		{
-			((DFEA26_70e7810173927cca4b28112355754a621d182903)((Component)hit.collider).gameObject.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((Monster)((Component)hit.collider).gameObject.GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
-				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
+				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
 			}
 			a.RegisterEnemyHit(1, hitMarkerType);
 		}
@@ -121,7 +121,7 @@ public partial class Weapon : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 			}
 			if (playerNum == 0)
 			{
-				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(b.playerNum);
+				GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(b.playerNum);
 			}
 			b.ApplyDamage(RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), c)), RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 			RegisterPlayerHit(1, hitMarkerType);

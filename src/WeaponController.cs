@@ -20,7 +20,7 @@ public partial class WeaponController : MonoBehaviour
 	/// </summary>
 	public float aRad = 1;
 	public float vRad  = 1; // Armor Damage Radius / Vehicle Pen Radius
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx; //Vehicle Box
+	public VomitBox vBx; //Vehicle Box
 
 	public ParticleEmitter vEm; //If gun is a Vehicle Weapon its reference is here
 
@@ -105,37 +105,37 @@ public partial class WeaponController : MonoBehaviour
 	float m16LErpB = 1;
 	float pistLErpB;
 	[System.NonSerialized]
-	public float wTurnSpeedPenalty  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f); //Referring to values from the weapon aim file to set variables
+	public float wTurnSpeedPenalty  = MaskedValueStore.Encode(0f); //Referring to values from the weapon aim file to set variables
 	[System.NonSerialized]
 	public float wMovementPenalty  = 0;
 	string wMag = string.Empty;
 //Damage Specific stats
 	[System.NonSerialized]
-	public int wArenaCritical  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(-1); //-1 = ignore
+	public int wArenaCritical  = MaskedValueStore.Encode(-1); //-1 = ignore
 	[System.NonSerialized]
 	public int wArenaAimLock  = -1;
 	[System.NonSerialized]
-	public float wShotTime  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
+	public float wShotTime  = MaskedValueStore.Encode(1f);
 	[System.NonSerialized]
-	public int wShotsFired  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1); //Number of shots that actually hit the enemy
+	public int wShotsFired  = MaskedValueStore.Encode(1); //Number of shots that actually hit the enemy
 	int shotsModifier = 0;
 	[System.NonSerialized]
-	public int wShotSize  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(20);
+	public int wShotSize  = MaskedValueStore.Encode(20);
 	float grenadeRange  = 1;
 	int shotCounter;
 	float shotTimer;
 	[System.NonSerialized]
-	public float wTurnSpeedMulti  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
+	public float wTurnSpeedMulti  = MaskedValueStore.Encode(1f);
 	float lowLevelComp  = 1;
 	[System.NonSerialized]
-	public int wMeleeWeapon  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1);
+	public int wMeleeWeapon  = MaskedValueStore.Encode(1);
 	[System.NonSerialized]
-	public int wChainsaw = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
+	public int wChainsaw = MaskedValueStore.Encode(0);
 	[System.NonSerialized]
-	public int wExplosive = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
+	public int wExplosive = MaskedValueStore.Encode(0);
 	int wBarrels; //Limit on barrel heat, amount of barrels
 	[System.NonSerialized]
-	public int wFlamethrower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
+	public int wFlamethrower = MaskedValueStore.Encode(0);
 	float wLaserVision  = 1;
 	int laserLev;
 	int pntLaser;
@@ -143,16 +143,16 @@ public partial class WeaponController : MonoBehaviour
 	float regen  = 1;
 	protected int hitCounter;
 
-	public float wDB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
-	public float wCDB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
-	protected float wDxB = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	public float wDB = MaskedValueStore.Encode(0f);
+	public float wCDB = MaskedValueStore.Encode(0f);
+	protected float wDxB = MaskedValueStore.Encode(0f);
 	/// <summary>
 	/// One running total per slot; long leaves room past int.MaxValue (2,147,483,647) before a
 	/// total wraps negative.
 	/// </summary>
 	long[] damageDone  = {0, 0, 0, 0};
 	[System.NonSerialized]
-	public float weaponHitAmount  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
+	public float weaponHitAmount  = MaskedValueStore.Encode(1f);
 	[System.NonSerialized]
 	public int currentWeaponHitCount  = 0;
 	/// <summary>
@@ -163,7 +163,7 @@ public partial class WeaponController : MonoBehaviour
 	public bool hitRegistered;
 //Alt-Fire Stats
 	[System.NonSerialized]
-	public int wHasAltFire  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
+	public int wHasAltFire  = MaskedValueStore.Encode(0);
 	[System.NonSerialized]
 	public Dictionary<string, string> wAltFireAttributes = new Dictionary<string, string>();
 	string weaponAltFireName = string.Empty;
@@ -181,9 +181,9 @@ public partial class WeaponController : MonoBehaviour
 	[System.NonSerialized]
 	public string wElementalType = string.Empty;
 	[System.NonSerialized]
-	public float wElementalDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	public float wElementalDuration = MaskedValueStore.Encode(0f);
 	[System.NonSerialized]
-	public float wElementalAmount  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	public float wElementalAmount  = MaskedValueStore.Encode(0f);
 	string wMDV = string.Empty;
 	string[] wMDN;
 	int wMDI  = -1;
@@ -195,9 +195,9 @@ public partial class WeaponController : MonoBehaviour
 	[System.NonSerialized]
 	public string wSelectiveFireType = string.Empty;
 	[System.NonSerialized]
-	public float wSelectiveFireDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	public float wSelectiveFireDuration = MaskedValueStore.Encode(0f);
 	[System.NonSerialized]
-	public float wSelectiveFireAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0f);
+	public float wSelectiveFireAmount = MaskedValueStore.Encode(0f);
 	[System.NonSerialized]
 	public string wSelectiveFireSplit = string.Empty;
 
@@ -207,11 +207,11 @@ public partial class WeaponController : MonoBehaviour
 	int wDWRMod  = 0; //Railgun modifier
 	bool wDWIsDenetrator  = false;
 	[System.NonSerialized]
-	public float wTeslaChainDelay  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0.1f);
+	public float wTeslaChainDelay  = MaskedValueStore.Encode(0.1f);
 	[System.NonSerialized]
-	public float wTeslaChainRange  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(4f);
+	public float wTeslaChainRange  = MaskedValueStore.Encode(4f);
 	[System.NonSerialized]
-	public float wTeslaChainForceMulti  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1f);
+	public float wTeslaChainForceMulti  = MaskedValueStore.Encode(1f);
 	[System.NonSerialized]
 	public float wDamageFalloffAmount  = -1;
 	[System.NonSerialized]
@@ -229,7 +229,7 @@ public partial class WeaponController : MonoBehaviour
 	float ammoAmount  = 0;
 	int ammoIterator  = 0;
 	[System.NonSerialized]
-	public int fAccuracy  = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(0);
+	public int fAccuracy  = MaskedValueStore.Encode(0);
 	[System.NonSerialized]
 	public int memberID = 0;
 	[System.NonSerialized]

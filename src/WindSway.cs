@@ -56,7 +56,7 @@ public class WindSway : UnityEngine.MonoBehaviour
 	
 	void CheckSwayEnabled ()
 	{
-		if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8==DetailLevels.GetHighest()) {
+		if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8==DetailLevels.GetHighest()) {
 			swayEnabled=true;
 		} else {
 			swayEnabled=false;

@@ -1,6 +1,6 @@
 /// <summary>
 /// Which kind of place is loaded instead of the open exterior. The exterior name, block and
-/// rotation grids are DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416's.
+/// rotation grids are WorldMap's.
 /// </summary>
 [System.Serializable]
 public class WorldData

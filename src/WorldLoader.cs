@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519
+public partial class WorldLoader : LoadingWorldManager
 {
 	/// <summary>
 	/// Coroutine that builds one exterior cell; rotation arrives boxed and is unboxed as a float
@@ -25,7 +25,7 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 		// The cell's terrain scene loads only outdoors; dungeon, house and interior loads skip it.
 		if (!WorldData.LoadedDungeon && !WorldData.LoadedHouse && !WorldData.LoadedInterior)
 		{
-			Application.LoadLevelAdditive(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y]);
+			Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y]);
 		}
 		if (WorldData.LoadedHouse)
 		{
@@ -65,13 +65,13 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 			{
 				for (int ty = 0; ty <= 1; ty++)
 				{
-					string text = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
+					string text = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
 					if (blocksLeft > 0 && ScriptUtils.IndexOf(usedNames, text) == -1)
 					{
 						usedNames.Push(text);
 						int index = 0;
 						string assetName = null;
-						if (text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df() || text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_43285bd53460ac346d3264a0fb0b935f5d7eec29f() || text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a5093cf2585f8db989bda9c32616c333d06a3b5f() || text == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f())
+						if (text == HiddenStringTable.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df() || text == HiddenStringTable.DFEA26_43285bd53460ac346d3264a0fb0b935f5d7eec29f() || text == HiddenStringTable.DFEA26_9a5093cf2585f8db989bda9c32616c333d06a3b5f() || text == HiddenStringTable.DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f())
 						{
 							assetName = text;
 						}
@@ -82,39 +82,39 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 							string s = text.Substring(0, text.IndexOf("_"));
 							int index2 = UnityScript.Lang.UnityBuiltins.parseInt(s);
 							GlobalExteriorManifest exteriorManifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
-							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9d998ef1e574d308014b45fac6d14f25144e6d51f()) > -1)
+							if (text.IndexOf(HiddenStringTable.DFEA26_9d998ef1e574d308014b45fac6d14f25144e6d51f()) > -1)
 							{
 								assetName = exteriorManifest.suburbanBlocks[index2];
 								index = exteriorManifest.suburbanBlocksSize[index2];
 							}
-							else if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d257820b97ad2001378ea5ac1639a6342bd28dff()) > -1)
+							else if (text.IndexOf(HiddenStringTable.DFEA26_8d257820b97ad2001378ea5ac1639a6342bd28dff()) > -1)
 							{
 								assetName = exteriorManifest.urbanBlocks[index2];
 								index = exteriorManifest.urbanBlocksSize[index2];
 							}
 							// These checks are not chained with else, so when a name holds several
 							// tags the last matching one sets assetName and index.
-							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_79e5cf2d0c4e97a406ae9bcc575ad307c23f1e3cf()) > -1)
+							if (text.IndexOf(HiddenStringTable.DFEA26_79e5cf2d0c4e97a406ae9bcc575ad307c23f1e3cf()) > -1)
 							{
 								assetName = exteriorManifest.miscBlocks[index2];
 								index = exteriorManifest.miscBlocksSize[index2];
 							}
-							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6f9e62234927037316073900c851230af50f6697f()) > -1)
+							if (text.IndexOf(HiddenStringTable.DFEA26_6f9e62234927037316073900c851230af50f6697f()) > -1)
 							{
 								assetName = exteriorManifest.newBlocks[index2];
 								index = exteriorManifest.newBlocksSize[index2];
 							}
-							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b383a8e71e0cf7f91e33002375e85122ec1437caf()) > -1)
+							if (text.IndexOf(HiddenStringTable.DFEA26_b383a8e71e0cf7f91e33002375e85122ec1437caf()) > -1)
 							{
 								assetName = exteriorManifest.industrialBlocks[index2];
 								index = exteriorManifest.industrialBlocksSize[index2];
 							}
-							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fae7c94755b0023d0c23472ded1ca8b3b2cf5f01f()) > -1)
+							if (text.IndexOf(HiddenStringTable.DFEA26_fae7c94755b0023d0c23472ded1ca8b3b2cf5f01f()) > -1)
 							{
 								assetName = exteriorManifest.officeBlocks[index2];
 								index = exteriorManifest.officeBlocksSize[index2];
 							}
-							if (text.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_456a756d72252942ff6aa0ef09a97d212b65fd39f()) > -1)
+							if (text.IndexOf(HiddenStringTable.DFEA26_456a756d72252942ff6aa0ef09a97d212b65fd39f()) > -1)
 							{
 								assetName = exteriorManifest.retailBlocks[index2];
 								index = exteriorManifest.retailBlocksSize[index2];
@@ -131,13 +131,13 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 							// When a neighbouring quadrant repeats this name, the block is placed
 							// at the first quadrant's spot and turned about the cell pivot with a
 							// fixed angle instead of a random one.
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 0;
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 							}
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 270;
@@ -149,13 +149,13 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 							position = new Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							pivot = new Vector3(136.7946f, 0f, 136.0201f);
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 0;
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 							}
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -167,13 +167,13 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 							position = new Vector3(-24.5f + origin.x, 0.03f, -50.63365f + origin.z);
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							pivot = new Vector3(64.8486f, 0f, 63.9866f);
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 								angle = 90;
 							}
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -186,13 +186,13 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							angle = 180;
 							pivot = new Vector3(136.7946f, 0f, 63.9866f);
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 								angle = 180;
 							}
-							if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
+							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -236,7 +236,7 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 		{
 			// Only the first object Find returns under this name receives the cell's stored
 			// rotation.
-			GameObject.Find("DaggerfallTerrain").transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
+			GameObject.Find("DaggerfallTerrain").transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, WorldMap.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
 		}
 		// Both road pieces go under one parent so CombineChildren can merge them; a missing piece
 		// is skipped.
@@ -251,7 +251,7 @@ public partial class WorldLoader : DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e95
 		}
 		temp.AddComponent(typeof(CombineChildren));
 		temp.name = "ExteriorRoads";
-		DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+		GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		GlobalObjectCache.instance.CacheObjects();
 		madeMinimapTexture = false;
 		DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();

@@ -46,14 +46,14 @@ public partial class autoShooting : MonoBehaviour
 							if (!agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f && agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 > 0)
 							{
 								agc = null;
-								DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agc);
-								DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
+								EnemyManager.DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agc);
+								EnemyManager.DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), EnemyManager.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
 								autoShooting.DFEA26_dc576459dc42c12d770bf6a3a3247cff1b83101b = 10 - autoShooting.DFEA26_811e46c29f2c9754f1a683498619b8c40957c2d9;
-								DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
+								EnemyManager.DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
 								autoShooting.DFEA26_f80c7d1498a7922b30e9cd71516760c14817157b = 71;
 								agb = 3;
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = 98;
-								if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, true))
+								if (EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, true))
 								{
 									agb = 0;
 								}
@@ -63,25 +63,25 @@ public partial class autoShooting : MonoBehaviour
 							if (agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
 							{
 								agd = null;
-								DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agd);
+								EnemyManager.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agd);
 							}
 							// The range stays 0 when there is no current enemy, or when the flag
 							// is set.
 							age = 0;
 							if ((bool)(Object)agf.enemyComponents.GetState() && !agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
 							{
-								age = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(agf.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+								age = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(agf.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = -69.25f;
 							}
 							// Fire from the tracked transform's position and rotation, passing agb
 							// as a float and the range as an int.
-							DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, afz, agf.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, agf.state, agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float)agb, false, false, (int)age);
+							EnemyManager.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, afz, agf.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, agf.state, agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float)agb, false, false, (int)age);
 							autoShooting.DFEA26_501ef087d6a715042b08f0accb4c63c9ca868c57 = 52f;
-							DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
+							EnemyManager.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
 							autoShooting.DFEA26_b69ca5decd5fbb7095fd4ae19eb526beb5d06241 = autoShooting.DFEA26_5dae80cfd1ef1001dc78627161d30ad482826204 + autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f;
 							agf.enemyComponents.GetEffects().DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e();
 							autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f = -19;
-							DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(agf.enemyComponents.GetMovement());
+							EnemyManager.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(agf.enemyComponents.GetMovement());
 							autoShooting.DFEA26_a70c305c06cd21522292dd193e4a4a2b0566317b = 25;
 						}
 					}

@@ -35,7 +35,7 @@ public partial class boss_bruiser : MonoBehaviour
 	private EnemyMovement movementComp;
 	private EnemySpawnController fadeComp;
 	private EnemyStatus statusComp;
-	private DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470 halloweenMotherScript;
+	private HalloweenMotherHazards halloweenMotherScript;
 	private Rigidbody body;
 
 	public virtual void Start()
@@ -97,7 +97,7 @@ public partial class boss_bruiser : MonoBehaviour
 		if (attackEmitter) attackEmitter.emit = false;
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
 		{
-			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = targetPlayer.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
 			if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
 		}
 		attackActive = false;
@@ -118,7 +118,7 @@ public partial class boss_bruiser : MonoBehaviour
 		}
 		if (isHalloweenMother && halloweenMotherScript == null)
 		{
-			halloweenMotherScript = GetComponent<DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470>();
+			halloweenMotherScript = GetComponent<HalloweenMotherHazards>();
 		}
 		guardedLimit = ValueGuard.Encode(1000f);
 		guardedLimitCopy = GuardValue(1000f);
@@ -208,7 +208,7 @@ public partial class boss_bruiser : MonoBehaviour
 	{
 		// Attacks only when the target index is inside the player state arrays, the boss is fully
 		// faded in and not fading, and the target is active, not dead and not downed.
-		if (targetPlayer != null && targetPlayerIndex > -1 && targetPlayerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerIndex])
+		if (targetPlayer != null && targetPlayerIndex > -1 && targetPlayerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerIndex])
 		{
 			if (targetNameKey == ValueGuard.Encode(targetPlayer.name) && !isAttacking && canAttack && !attackBlocked)
 			{

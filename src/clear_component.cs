@@ -55,9 +55,9 @@ public class clear_component : MonoBehaviour {
 		// While the player is inside an energy-transfer zone, the stored offset is reapplied every
 		// frame; TriggerOff zeroes it, which ends the carry.
 		if (hType == "energytransfer" && velOffMag != Vector3.zero) {
-			DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = GlobalObjectCache.instance.cached_player0Handler.movement ();
+			PlayerMotor movement = GlobalObjectCache.instance.cached_player0Handler.movement ();
 			movement.displaceForce (velOffMag, 0);
-			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
+			PlayerHandlerScript handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 			movement.animationComponent.speedForAnims (1.5f);
 			// While knocked, player input is cleared each frame so only the carried offset moves
 			// the player.
@@ -73,7 +73,7 @@ public class clear_component : MonoBehaviour {
 			TriggerOn(other);
 
 			if (hType == "energytransfer") {
-				DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
+				PlayerHandlerScript handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 				// Each axis gets a nudge in -0.4..0.4, so input (1, 0) yields an x offset between
 				// 0.6 and 1.4.
 				velOffRand = new Vector3 (UnityEngine.Random.Range (-0.4f, 0.4f), 0, UnityEngine.Random.Range (-0.4f, 0.4f));
@@ -144,7 +144,7 @@ public class clear_component : MonoBehaviour {
 			}
 			if (hType == "energytransfer") {
 				knocked = false;
-				DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
+				PlayerHandlerScript handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 				velOffMag = new Vector3 (handler.xAxis, 0, handler.zAxis);
 				knocked = true;
 			}

@@ -50,8 +50,8 @@ public class dl : MonoBehaviour
 		{
 			currentAlpha = alpha;
 			Color value = new Color(originalRainColor.r, originalRainColor.g, originalRainColor.b, alpha);
-			plane1Material.SetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ef1d13c172dd982583261cf2b46a7e611b898e78f(), value);
-			plane2Material.SetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ef1d13c172dd982583261cf2b46a7e611b898e78f(), value);
+			plane1Material.SetColor(HiddenStringTable.DFEA26_ef1d13c172dd982583261cf2b46a7e611b898e78f(), value);
+			plane2Material.SetColor(HiddenStringTable.DFEA26_ef1d13c172dd982583261cf2b46a7e611b898e78f(), value);
 		}
 		Vector3 position = transform.position;
 		// Drops 15 units per second.

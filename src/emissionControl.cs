@@ -10,7 +10,7 @@ public class emissionControl : MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1;
 	public float vRad = 1f;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	private GameObject gridRoot;
@@ -59,7 +59,7 @@ public class emissionControl : MonoBehaviour {
 				cell.name = GridNames.RootName() + x + "_" + z;
 				cell.transform.parent = gridRoot.transform;
 				cell.transform.position = new Vector3((float)(x * 20 + 8), 0.0f, (float)(z * 20 + 8));
-				DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 gridCell = (DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4)cell.AddComponent(typeof(DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4));
+				ExteriorGridCell gridCell = (ExteriorGridCell)cell.AddComponent(typeof(ExteriorGridCell));
 				gridCell.isBig = 1;
 				cell.AddComponent(typeof(CombineChildrenDelay));
 				GlobalExteriorManifestBuilder.tileGrid[x, z] = cell;

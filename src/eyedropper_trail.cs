@@ -12,7 +12,7 @@ public class eyedropper_trail : MonoBehaviour {
     }
     void Start() {
         // set trail color the same as the current colorJar hue
-        Color particleColor = dyeParentRenderer.material.GetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
+        Color particleColor = dyeParentRenderer.material.GetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
         Color originalColor = particleColor;
         // increase lightness to max, keeping hue
         float maxColor = Mathf.Max(particleColor.r, Mathf.Max(particleColor.g, particleColor.b));

@@ -25,11 +25,11 @@ public partial class handleKeys : MonoBehaviour {
 		var closest = 999999f;
 		// Without a player there is nothing to measure from, and timeSinceSortDown is left alone
 		// so the next call retries at once.
-		if (!DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]) {return;}
+		if (!PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]) {return;}
 		
-		var player = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
+		var player = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
 		
-		var enList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
+		var enList = TriggerRegistry.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
 		Vector3 loc;
 		float dif;
 		foreach (StairTrigger aspect in enList) {
@@ -51,7 +51,7 @@ public partial class handleKeys : MonoBehaviour {
 			}
 		}
 
-		var frList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
+		var frList = TriggerRegistry.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
 		foreach (StairTrigger frAspect in frList) {
 			loc = frAspect.transform.position;
 			dif = Mathf.Abs(loc.x - player.x) + Mathf.Abs(loc.z - player.z);
@@ -67,7 +67,7 @@ public partial class handleKeys : MonoBehaviour {
 			}
 		}
 		
-		var barList = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+		var barList = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
 		foreach (ExitTrigger barAspect in barList) {
 			// Only barricades not set to barricaded count as targets.
 			if (Crypto.toInt(barAspect.isBarricaded) != 1) {
@@ -178,8 +178,8 @@ public partial class handleKeys : MonoBehaviour {
 				if (barricade) {
 					// The log key joins the encoded save parts with the barricade's exit number,
 					// using "_" between them.
-					object value = barricadeLog[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
-					Crypto.encode(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", barricade.exitNum.ToString())];
+					object value = barricadeLog[HiddenStringTable.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
+					Crypto.encode(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", barricade.exitNum.ToString())];
 					// Barricades with no entry in the log keep their current state and health.
 					if (value != null) {
 						if (System.Convert.ToDouble(value) > 0) {
@@ -264,14 +264,14 @@ public partial class handleKeys : MonoBehaviour {
 	/// </summary>
 	private static void nextSupply () {
 		float globalscope = 74.75f;
-		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceList = GameObject.FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+		BuildingEntrance[] entranceList = GameObject.FindObjectsOfType<BuildingEntrance>();
 		object result;
 		
 		for (int y = 0; y < entranceList.Length; y++) {
 			if (entranceList[y]) {
 				// Unlike the barricade key, buildingID is added as plain text here and not passed
 				// through Crypto.encode.
-				result = barricadeLog[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
+				result = barricadeLog[HiddenStringTable.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
 				entranceList[y].buildingID.ToString(), "_", entranceList[y].entranceNum.ToString())];
 				
 				// Entrances with no log entry keep their current isBarricaded value.
@@ -336,7 +336,7 @@ public partial class handleKeys : MonoBehaviour {
 	public static float timeSinceSortDown = -3f;
 	public static GameObject[] barricadesList = new GameObject[0];
 	// The barricade log that LoadBarricades fills and the hashed twin reads.
-	static System.Collections.Hashtable barricadeLog { get { return DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog; } }
+	static System.Collections.Hashtable barricadeLog { get { return GameplayHelpers.barricadeLog; } }
 	private static float cover, sprung, weightX, transformCount, zInc, pos2, atY, wallY, trueup, secX, shift, supplies, riseY, yourfire, jumpLevel, heightHealth, shiftStuff, bounceHeight, weightOffset;
 	private static int heightY, door, leaveCount, armorType, firing, secY, pos, leap, SortXUp, autoFire, otherPlex, maxTop, nextshot, otherDead, baseHealth, sort, wallZ, reDupUp, jumpTarget, weight, supplyWeight;
 

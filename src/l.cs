@@ -11,7 +11,7 @@ public class l : MonoBehaviour
     public bool cCall = false;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public VomitBox vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public Shader emissionShader;

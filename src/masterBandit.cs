@@ -12,8 +12,8 @@ public class masterBandit : MonoBehaviour
 
     #region Components
 
-    private DFEA26_099715388181797a0b81aeed1117e738b54bace7 banditStateMachine;
-    private DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c banditCharacter;
+    private NpcAI banditStateMachine;
+    private CharacterInfo banditCharacter;
     private WeaponController banditWeaponManager;
     private banditSync banditSync;
     private barScript banditHPBar;
@@ -55,8 +55,8 @@ public class masterBandit : MonoBehaviour
 
     void Awake()
     {
-        banditStateMachine = gameObject.GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
-        banditCharacter = gameObject.GetComponent<DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c>();
+        banditStateMachine = gameObject.GetComponent<NpcAI>();
+        banditCharacter = gameObject.GetComponent<CharacterInfo>();
         banditWeaponManager = gameObject.GetComponent<WeaponController>();
         banditSync = gameObject.GetComponent<banditSync>();
         banditHPBar = gameObject.GetComponent<barScript>();

@@ -79,7 +79,7 @@ public class outpost_door : MonoBehaviour
         {
             accTime += Time.deltaTime;
 
-            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+            if (!HUDGlobal.singlePlayerOn)
             {
                 // A second deltaTime this frame makes the timer run at double speed, so a 3-second
                 // duration ends after about 1.5 real seconds.
@@ -88,12 +88,12 @@ public class outpost_door : MonoBehaviour
                     accTime += Time.deltaTime;
                 }
 
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(vector.Compose(vector.doorTimerPrefix, (actionDuration - accTime).ToString(vector.numDecimalsOut), vector.doorTimerSuffix), 1.35f);
+                HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(vector.Compose(vector.doorTimerPrefix, (actionDuration - accTime).ToString(vector.numDecimalsOut), vector.doorTimerSuffix), 1.35f);
             }
 
             // Single-player skips the countdown: the first Update that reaches this branch closes
             // the door at once, whatever accTime holds.
-            if (accTime >= actionDuration || !!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+            if (accTime >= actionDuration || !!HUDGlobal.singlePlayerOn)
             {
                 // Close runs before open is set and the object deactivated; deactivating fires
                 // OnDisable, which resets state and the current outpost to 0.
@@ -110,9 +110,9 @@ public class outpost_door : MonoBehaviour
         accTime = 0;
         state = 0;
         GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(0));
-        GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 
-        if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn)
+        if (!HUDGlobal.singlePlayerOn)
         {
             DoorOpenMessage.instance.isLeaving = false;
         }
@@ -122,26 +122,26 @@ public class outpost_door : MonoBehaviour
     {
         // Entry counts only while no outpost is stored in the packed value, so a player already
         // inside another outpost cannot start this door.
-        if (other.CompareTag(Tags.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
+        if (other.CompareTag(Tags.PlayerTag()) && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
             other.gameObject.name == Tags.PlayerName())
         {
             GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(outpostNum));
-            GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
+            GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
             state = 1;
         }
     }
 
     public virtual void OnTriggerStay(Collider other)
     {
-        if (other.CompareTag(Tags.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
+        if (other.CompareTag(Tags.PlayerTag()) && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
             other.gameObject.name == Tags.PlayerName())
         {
             // Repeats the OnTriggerEnter work each physics step so a door entered while another
             // outpost was stored is claimed once that clears.
             GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(outpostNum));
-            GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
+            GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
             state = 1;
-            if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn) DoorOpenMessage.instance.isLeaving = true;
+            if (!HUDGlobal.singlePlayerOn) DoorOpenMessage.instance.isLeaving = true;
         }
     }
 
@@ -151,7 +151,7 @@ public class outpost_door : MonoBehaviour
         {
             state = 0;
             GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(0));
-            GameState.currentOutpostPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             accTime = 0;
         }
     }

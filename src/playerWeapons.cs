@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 using Random = UnityEngine.Random;
 
-public partial class playerWeapons : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
+public partial class playerWeapons : WeaponBase
 {
     /// <summary>
     /// Coroutine for one trigger pull. Melee weapons wait out the swing animation before the hit

@@ -46,7 +46,7 @@ public class Preloader : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		Application.ExternalEval(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e72b39d263dee8a814e29f48c192574023a923c0f());
+		Application.ExternalEval(HiddenStringTable.DFEA26_e72b39d263dee8a814e29f48c192574023a923c0f());
 	}
 
 	public virtual void SendUrl(object turl)
@@ -67,10 +67,10 @@ public class Preloader : MonoBehaviour
 
 	public virtual void StartLoader(object temp)
 	{
-		string name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0bee4cee3226f3a1af2702b34672099f5829ce3ef();
-		string domain = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afa8ddfe379a19476ea92c9ce2a97a7b0fa3b018f();
+		string name = HiddenStringTable.DFEA26_0bee4cee3226f3a1af2702b34672099f5829ce3ef();
+		string domain = HiddenStringTable.DFEA26_afa8ddfe379a19476ea92c9ce2a97a7b0fa3b018f();
 		long num = Convert.ToInt64(int.MaxValue);
-		string signature = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3abb2d676b6dfdb39e809cea3df5059b8adab7a6f();
+		string signature = HiddenStringTable.DFEA26_3abb2d676b6dfdb39e809cea3df5059b8adab7a6f();
 		if (!Caching.Authorize(name, domain, num, signature))
 		{
 			return;
@@ -83,7 +83,7 @@ public class Preloader : MonoBehaviour
 		if (!startedLoading)
 		{
 			startedLoading = true;
-			string tpath = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(server, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1c8e306949a06b5f702798048497e21555519a3af(), version.ToString());
+			string tpath = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(server, HiddenStringTable.DFEA26_1c8e306949a06b5f702798048497e21555519a3af(), version.ToString());
 			if (!Caching.IsVersionCached(tpath, version))
 			{
 				Caching.CleanCache();
@@ -103,7 +103,7 @@ public class Preloader : MonoBehaviour
 			}
 			if (!www.assetBundle)
 			{
-				statusText = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a32b19de7c941fb33ac311ac13d353ef231543cf();
+				statusText = HiddenStringTable.DFEA26_5a32b19de7c941fb33ac311ac13d353ef231543cf();
 				yield break;
 			}
 			AssetBundle assetBundle = www.assetBundle;
@@ -113,11 +113,11 @@ public class Preloader : MonoBehaviour
 			}
 			else
 			{
-				statusText = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a32b19de7c941fb33ac311ac13d353ef231543cf();
+				statusText = HiddenStringTable.DFEA26_5a32b19de7c941fb33ac311ac13d353ef231543cf();
 				yield break;
 			}
 			mainLoaded = true;
-			Application.LoadLevel(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_92a00480452a3896c0bed6c3650440145ff829b1f());
+			Application.LoadLevel(HiddenStringTable.DFEA26_92a00480452a3896c0bed6c3650440145ff829b1f());
 			www.Dispose();
 		}
 	}

@@ -8,7 +8,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public bool isFrostbiteSiren;
@@ -25,7 +25,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 	public Animation animationMesh;
 	private GameObject npcPlayerHandler;
 	private ParticleEmitter cachedEmitter;
-	private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 cachedBox;
+	private VomitBox cachedBox;
 	private Transform cachedAnimationTorso;
 	private bool cachedCall;
 	private float cachedRadius;
@@ -148,7 +148,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 	/// </summary>
 	float ComputeValueCheck (float value)
 	{
-		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+		return (value - MaskedValueStore.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
 	}
 
 	/// <summary>

@@ -6,10 +6,10 @@ using UnityEngine;
 public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 {
 	[System.NonSerialized]
-	public float maxArmourHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(1500f);
+	public float maxArmourHealth = MaskedValueStore.Encode(1500f);
 	private float currentArmourHealth;
 	[System.NonSerialized]
-	public float armourInstaBreak = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Encode(150f);
+	public float armourInstaBreak = MaskedValueStore.Encode(150f);
 	[System.NonSerialized]
 	public bool armourBroken;
 	public UnityEngine.GameObject riotShieldGO;
@@ -24,7 +24,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 	{
 		this.networkGameServerScript = this.GetComponent<NetworkGameServer>();
 
-		this.currentArmourHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.maxArmourHealth);
+		this.currentArmourHealth = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.maxArmourHealth);
 	}
 
 	public virtual void Damage(object damage)
@@ -34,15 +34,15 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 		{
 			// Pitch is one of five steps from 0.95 to 1.05 if Rand(0, 4) returns 0 to 4 inclusive,
 			// e.g. 2 gives 1.0.
-			armourAudioSource.pitch = 0.95f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.025f;
-			armourAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * this.armourSoundVolMulti;
+			armourAudioSource.pitch = 0.95f + ReplayRandom.Rand(0, 4) * 0.025f;
+			armourAudioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * this.armourSoundVolMulti;
 			armourAudioSource.PlayOneShot(this.armourSoundClip);
 		}
 		
 
 		// A single hit above armourInstaBreak breaks the shield outright and skips subtracting
 		// health.
-		bool flag6 = Convert.ToSingle(damage) > DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.armourInstaBreak);
+		bool flag6 = Convert.ToSingle(damage) > MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.armourInstaBreak);
 		if (flag6)
 		{
 			BreakArmourCall();
@@ -64,7 +64,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 	{
 		this.armourBroken = false;
 		riotShieldGO.SetActive(true);
-		this.currentArmourHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.maxArmourHealth);
+		this.currentArmourHealth = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.maxArmourHealth);
 		if (this.extraShieldGOs.Count > 0)
 		{
 			for (int i = 0; i < this.extraShieldGOs.Count; i++)
@@ -88,8 +88,8 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 
 		if (armourBreakSoundClip)
 		{
-			armourAudioSource.pitch = 0.95f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.025f;
-			armourAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * this.armourSoundVolMulti;
+			armourAudioSource.pitch = 0.95f + ReplayRandom.Rand(0, 4) * 0.025f;
+			armourAudioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * this.armourSoundVolMulti;
 			armourAudioSource.PlayOneShot(this.armourBreakSoundClip);
 		}
 
@@ -108,7 +108,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 		bool flag = Physics.Raycast((Vector3)penetrationOrigin, (Vector3)penetrationRaycastDir, out raycastHit, 2f, layerMask) && raycastHit.collider.CompareTag(TagManager.playerBody());
 		if (flag)
 		{
-			DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(raycastHit, direction, hitArea, armour, penetrationRaycastDir, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+			PenetrationHitHandler.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(raycastHit, direction, hitArea, armour, penetrationRaycastDir, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
 		}
 	}
 }

@@ -4,7 +4,7 @@ using gameSession = GameSettings;
 
 public partial class spawn_globalEnemies : MonoBehaviour {
 
-	public static DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1 global_enemyManifest_cache;
+	public static EnemyManifest global_enemyManifest_cache;
 	public static float powerProgression;
 	public static int rushSize;
 	public static int timedEventEnemy = -1;

@@ -5,5 +5,5 @@ public class vector {
 	public static string doorTimerPrefix = "vector.doorTimerPrefix";
 	public static string numDecimalsOut = "vector.numDecimalsOut";
 	public static string doorTimerSuffix = "vector.doorTimerSuffix";
-	public static string Compose(string a, string b, string c) { return DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044.Concat(a, b, c); }
+	public static string Compose(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
 }

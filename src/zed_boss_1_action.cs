@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class zed_boss_1_action : DFEA26_70e7810173927cca4b28112355754a621d182903
+public partial class zed_boss_1_action : Monster
 {
 	public Rigidbody zedRigidbody;
 	public GameObject zedBall;

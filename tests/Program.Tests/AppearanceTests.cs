@@ -3,12 +3,12 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
-using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Avatar = DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697;
-using ModelParts = DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2;
-using TextureRenderer = DFEA26_62e4f7edc4c55120c813a5d604477a1460ac9c17;
-using Colours = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9;
+using Table = HiddenStringTable;
+using Store = MaskedValueStore;
+using Avatar = PlayerAvatar;
+using ModelParts = PlayerModelParts;
+using TextureRenderer = AvatarTextureRenderer;
+using Colours = AppearanceData;
 
 public class AppearanceTests {
     GlobalPlayerManifest manifest;
@@ -372,7 +372,7 @@ public class AppearanceTests {
         player.material.mainTexture = new Texture2D(512, 512);
         Renderer plain = Model("plain", true).GetComponent<Renderer>();
         plain.material.shader = main;
-        DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
+        GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
         var manager = new GameObject("shaders").AddComponent<l>();
         manager.detailTex = new Texture2D(1, 1);
 

@@ -2,14 +2,14 @@
 // and the code do, steps the engine stand-in's frames and checks what the job leaves behind.
 using UnityEngine;
 using Xunit;
-using Weather = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6;
-using Tiers = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
-using Pools = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58;
-using DamageNumber = DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54;
-using World = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
-using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using MapState = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416;
+using Weather = WeatherManager;
+using Tiers = GraphicsQuality;
+using Table = HiddenStringTable;
+using Pools = PoolManager;
+using DamageNumber = FloatingDamageNumber;
+using World = LoadingWorldManager;
+using Store = MaskedValueStore;
+using MapState = WorldMap;
 
 public class AudioEnvironmentTests {
     // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
@@ -316,7 +316,7 @@ public class AudioEnvironmentTests {
         Weather.appliedWeather = string.Empty;
         Weather.sun = null;
         Weather.musicAI = Weather.loadingObject = null;
-        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+        GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
     [Fact]
@@ -349,11 +349,11 @@ public class AudioEnvironmentTests {
         var loading = (World)cache.cached_loadingObject;
         loading.nightAmbient = new AudioClip { name = "night" };
         loading.interiorRainAmbient = new AudioClip { name = "rain indoors" };
-        DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+        WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
         try {
             Weather.SetConditions(Table.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), Table.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
         } finally {
-            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
             CloseSlot();
         }
         Assert.Equal(new[] { 0.05f, 0.05f, 0.2f }, new[] { Weather.targetAmbientR, Weather.targetAmbientG, Weather.targetAmbientB });
@@ -364,7 +364,7 @@ public class AudioEnvironmentTests {
     public void TierStepsDownOnALowAverageAndUpOnAHighOne() {
         EngineLoop.Reset();
         SceneCache();
-        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
         Tiers.DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
         Tiers.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(3, true);
         // The first window is 10 seconds: 12 fps drops the tier by one step.
@@ -377,7 +377,7 @@ public class AudioEnvironmentTests {
         for (int i = 0; i < 30; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(60, 0.5f);
         Assert.Equal(3, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
         Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_sunLight.shadows);
-        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+        GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
     }
 
     [Fact]
@@ -385,7 +385,7 @@ public class AudioEnvironmentTests {
         EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
         Application.LoadLevel(HostProgram.Scene);
         EngineLoop.Step(2);
-        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+        GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
         // The start's display feeds the 50 frames a second that the engine stand-in runs; the window closes with their average.
         EngineLoop.Step(50 * 16);
         Assert.Equal(50f, Tiers.DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e, 1);

@@ -63,7 +63,7 @@ public class DamageTests
 
 	// A character as its prefab holds it: the voice child with its source, body, collider, its
 	// character and model (the male model at the model's place) and its handler.
-	static DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 Character(int playerNum)
+	static PlayerHandlerScript Character(int playerNum)
 	{
 		var body = new GameObject("character " + playerNum);
 		body.SetActive(false);
@@ -78,13 +78,13 @@ public class DamageTests
 		model.mainMale.parent = body.transform;
 		model.mainMale.position = new Vector3(4, 0, 5);
 		model.animationBody = model.mainMale;
-		var handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		var handler = body.AddComponent<PlayerHandlerScript>();
 		handler.playerNum = playerNum;
 		body.SetActive(true);
 		return handler;
 	}
 
-	static bool Cries(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character)
+	static bool Cries(PlayerHandlerScript character)
 	{
 		return character.transform.Find(StringTable.globalManagerName()).GetComponent<AudioSource>().isPlaying;
 	}
@@ -101,8 +101,8 @@ public class DamageTests
 	{
 		Scene();
 		var killer = new GameObject("killer");
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = killer;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 victim = Character(1);
+		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = killer;
+		PlayerHandlerScript victim = Character(1);
 
 		// A critical hit (effect 1) by player 2.
 		victim.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
@@ -111,43 +111,43 @@ public class DamageTests
 		Assert.True(Cries(victim));
 		Assert.Same(killer, victim.lastHitByPlayerGO);
 		Assert.False(EngineLoop.Quit);
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
 	}
 
 	[Fact]
 	public void AProtectedCharacterAndAPlayerWithASpareLifeAreNotKilled()
 	{
 		Scene();
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 shielded = Character(0);
+		PlayerHandlerScript shielded = Character(0);
 		shielded.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
 		shielded.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(shielded));
-		Assert.Equal(999999f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+		Assert.Equal(999999f, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
 
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = Character(0);
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
+		PlayerHandlerScript player = Character(0);
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
 		try
 		{
 			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
 		}
 		finally
 		{
-			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		}
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(player));
-		Assert.Equal(0f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+		Assert.Equal(0f, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
 	}
 
 	// The gender's ragdoll in the player manifest, as its asset library holds it: a body skin and
 	// three bones.
-	static GameObject Ragdoll(GlobalObjectCache cache, DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character)
+	static GameObject Ragdoll(GlobalObjectCache cache, PlayerHandlerScript character)
 	{
 		var prefab = new GameObject("ragdoll");
 		prefab.transform.position = new Vector3(0, -1000, 0);
 		prefab.SetActive(false);
-		var ragdoll = prefab.AddComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+		var ragdoll = prefab.AddComponent<RagdollCorpse>();
 		ragdoll.body = new GameObject("skin");
 		ragdoll.body.transform.parent = prefab.transform;
 		ragdoll.body.AddComponent<MeshRenderer>();
@@ -159,7 +159,7 @@ public class DamageTests
 			ragdoll.bones.Add(bone.AddComponent<Rigidbody>());
 		}
 		prefab.SetActive(true);
-		string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(character.gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf());
+		string key = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(character.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf());
 		cache.cached_globalPlayerManifest.objectVars[key] = prefab.transform;
 		return prefab;
 	}
@@ -168,22 +168,22 @@ public class DamageTests
 	public void TheDeathSequenceSwapsTheBodyForARagdollThatSettlesThenFades()
 	{
 		GlobalObjectCache cache = Scene();
-		DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = true;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 character = Character(1);
+		GraphicsQuality.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = true;
+		PlayerHandlerScript character = Character(1);
 		GameObject prefab = Ragdoll(cache, character);
 		Transform model = character.GetComponent<PlayerModelAnimation>().mainMale;
 
 		character.Die("not the pass");
 		Assert.True(model.gameObject.activeSelf);
 
-		character.Die(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
-		DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 ragdoll = null;
-		foreach (var r in Object.FindObjectsOfType<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>()) if (r.gameObject != prefab) ragdoll = r;
+		character.Die(HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		RagdollCorpse ragdoll = null;
+		foreach (var r in Object.FindObjectsOfType<RagdollCorpse>()) if (r.gameObject != prefab) ragdoll = r;
 		Assert.NotNull(ragdoll);
 		Assert.Equal(new Vector3(4, 0, 5), ragdoll.transform.position);
 		Assert.False(model.gameObject.activeSelf);
 		Assert.True(character.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e);
-		Assert.True(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1]);
+		Assert.True(PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1]);
 		Assert.Equal(1, cache.cached_sfsHandler.cached_dead[1]);
 
 		EngineLoop.Step(2);
@@ -198,15 +198,15 @@ public class DamageTests
 		EngineLoop.Step(310);
 		Assert.True(ragdoll == null);
 		// The player tables outlive the scene.
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = false;
+		PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = false;
 	}
 
 	[Fact]
 	public void TheReadableDeathsAndBlowUpTakeTheirRagdollFromThePlayerManifestWhenTheirAnimationEventComes()
 	{
 		GlobalObjectCache cache = Scene();
-		string male = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
-		cache.cached_globalPlayerManifest.objectVars[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(male, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
+		string male = HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
+		cache.cached_globalPlayerManifest.objectVars[HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(male, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
 		// A character as its prefab holds it: body, collider, the male model, and its voice object.
 		Transform Body(GameObject body, out GameObject voice)
 		{
@@ -227,8 +227,8 @@ public class DamageTests
 		DeathExplodeScript2 explode = blown.AddComponent<DeathExplodeScript2>();
 		(explode.audioObject, explode.gender, explode.playerNum) = (voice, male, 2);
 
-		dying.SendMessage("Die", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
-		blown.SendMessage("BlowUp", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		dying.SendMessage("Die", HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+		blown.SendMessage("BlowUp", HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
 		EngineLoop.Step(1);
 
 		Assert.False(dyingModel.gameObject.activeSelf);
@@ -236,26 +236,26 @@ public class DamageTests
 		Assert.Equal(2, System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "ragdoll(Clone)").Length);
 		Assert.True(dying.GetComponent<Rigidbody>() == null && blown.GetComponent<Rigidbody>() == null);
 		Assert.Equal(new long[] { 1, 1 }, new[] { cache.cached_sfsHandler.cached_dead[1], cache.cached_sfsHandler.cached_dead[2] });
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[2] = false;
+		PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[2] = false;
 	}
 
 	// An enemy as its prefab holds it: its tag, a solid collider, a body and its handler, with
 	// the given masked health.
-	static DFEA26_70e7810173927cca4b28112355754a621d182903 Enemy(Vector3 position, float health)
+	static Monster Enemy(Vector3 position, float health)
 	{
 		var enemy = new GameObject("enemy");
-		enemy.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
+		enemy.tag = HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
 		enemy.transform.position = position;
 		enemy.AddComponent<BoxCollider>();
 		enemy.AddComponent<Rigidbody>().isKinematic = true;
-		var handler = enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
-		handler.currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		var handler = enemy.AddComponent<Monster>();
+		handler.currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 		return handler;
 	}
 
-	static float Health(DFEA26_70e7810173927cca4b28112355754a621d182903 enemy)
+	static float Health(Monster enemy)
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.currentHealth);
+		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.currentHealth);
 	}
 
 	[Fact]
@@ -271,11 +271,11 @@ public class DamageTests
 		prefab.AddComponent<AudioSource>();
 		prefab.AddComponent<ExplosionScript>();
 		cache.cached_globalEffectManifest.grenadeExplosion = prefab;
-		DFEA26_70e7810173927cca4b28112355754a621d182903 near = Enemy(new Vector3(2, 0, 0), 100);
-		DFEA26_70e7810173927cca4b28112355754a621d182903 next = Enemy(new Vector3(0, 0, 2), 100);
-		DFEA26_70e7810173927cca4b28112355754a621d182903 far = Enemy(new Vector3(20, 0, 0), 100);
+		Monster near = Enemy(new Vector3(2, 0, 0), 100);
+		Monster next = Enemy(new Vector3(0, 0, 2), 100);
+		Monster far = Enemy(new Vector3(20, 0, 0), 100);
 
-		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
 		ExplosionScript blast = null;
 		foreach (ExplosionScript e in Object.FindObjectsOfType<ExplosionScript>()) if (e.gameObject != prefab) blast = e;
 		EngineLoop.Step(20);
@@ -301,17 +301,17 @@ public class DamageTests
 		prefab.AddComponent<SphereCollider>().isTrigger = true;
 		prefab.AddComponent<Detonator>();
 		prefab.AddComponent<AudioSource>();
-		prefab.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+		prefab.AddComponent<BloodExplosion>();
 		cache.cached_globalEffectManifest.bloodExplosion = prefab;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 near = Character(1);
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 far = Character(2);
-		foreach (var player in new[] { near, far }) player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		PlayerHandlerScript near = Character(1);
+		PlayerHandlerScript far = Character(2);
+		foreach (var player in new[] { near, far }) player.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		near.transform.position = new Vector3(1, 2, 0);
 		far.transform.position = new Vector3(9, 2, 0);
 
 		ParticleManager.SpawnBloodExplosion(Vector3.zero, 0.5f, 30f, 2f, false, null);
-		DFEA26_7946d1b7125148382675317434463519aff2ef1c blast = null;
-		foreach (var b in Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>()) if (b.gameObject != prefab) blast = b;
+		BloodExplosion blast = null;
+		foreach (var b in Object.FindObjectsOfType<BloodExplosion>()) if (b.gameObject != prefab) blast = b;
 		EngineLoop.Step(20);
 		Assert.Equal(0, blast.GetComponent<Detonator>().explosions);
 		Assert.False(Cries(near));
@@ -324,14 +324,14 @@ public class DamageTests
 	}
 
 	// The local player's body as its prefab holds it: tag, collider and handler.
-	static DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 LocalPlayer(Vector3 position)
+	static PlayerHandlerScript LocalPlayer(Vector3 position)
 	{
 		var body = new GameObject("player");
-		body.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		body.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		body.transform.position = position;
 		body.AddComponent<BoxCollider>();
 		body.SetActive(false);
-		var handler = body.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		var handler = body.AddComponent<PlayerHandlerScript>();
 		handler.wDbg = true;
 		handler.playerNum = 0;
 		body.SetActive(true);
@@ -340,25 +340,25 @@ public class DamageTests
 
 	internal static float DamageTaken()
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
 	}
 
 	[Fact]
 	public void AWoundBoxHurtsAPlayerInItOnceEachTimeItIsStarted()
 	{
 		Scene();
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		// The wound box as an attacker's child, with the attacker and its movement on the parent.
 		var attacker = new GameObject("attacker");
 		attacker.SetActive(false);
 		attacker.AddComponent<Rigidbody>().isKinematic = true;
 		attacker.AddComponent<EnemyLocomotion>();
-		attacker.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		attacker.AddComponent<SirenAttacks>();
 		var zone = new GameObject("wound box");
 		zone.transform.parent = attacker.transform;
 		zone.transform.localPosition = new Vector3(0, 0, 2);
 		zone.AddComponent<BoxCollider>().isTrigger = true;
-		var box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+		var box = zone.AddComponent<VomitBox>();
 		attacker.SetActive(true);
 		LocalPlayer(new Vector3(0, 0, 2));
 		EngineLoop.Step(5);
@@ -377,13 +377,13 @@ public class DamageTests
 
 	// An attacker as its prefab holds it, with a trigger zone of the given component one level
 	// below it, in front.
-	static T AttackerZone<T>(out DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker) where T : Component
+	static T AttackerZone<T>(out SirenAttacks attacker) where T : Component
 	{
 		var body = new GameObject("attacker");
 		body.SetActive(false);
 		body.AddComponent<Rigidbody>().isKinematic = true;
 		body.AddComponent<EnemyLocomotion>();
-		attacker = body.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		attacker = body.AddComponent<SirenAttacks>();
 		var zone = new GameObject("zone");
 		zone.transform.parent = body.transform;
 		zone.transform.localPosition = new Vector3(0, 0, 2);
@@ -397,10 +397,10 @@ public class DamageTests
 	public void TheAttackZoneTurnsTheAttackOnWhileTheChasedPlayerIsInIt()
 	{
 		Scene();
-		DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker;
-		AttackerZone<DFEA26_856020f17fbda23f63b0bbe6fa75325bb45a3c8f>(out attacker);
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 chased = LocalPlayer(new Vector3(0, 0, 9));
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 other = LocalPlayer(new Vector3(0, 0, 2));
+		SirenAttacks attacker;
+		AttackerZone<SecondAttackZone>(out attacker);
+		PlayerHandlerScript chased = LocalPlayer(new Vector3(0, 0, 9));
+		PlayerHandlerScript other = LocalPlayer(new Vector3(0, 0, 2));
 		attacker.GetComponent<EnemyLocomotion>().targetPlayer = chased.gameObject;
 		EngineLoop.Step(3);
 		Assert.False(attacker.attackOn2);
@@ -461,9 +461,9 @@ public class DamageTests
 		box.transform.parent = weapon.transform;
 		box.transform.localPosition = new Vector3(0, 0, 1);
 		box.AddComponent<BoxCollider>().isTrigger = true;
-		var hitbox = box.AddComponent<DFEA26_5a361f0d8c729d117794a04092c830a264941e88>();
+		var hitbox = box.AddComponent<WeaponHitbox>();
 		Assert.False(box.activeSelf);
-		DFEA26_70e7810173927cca4b28112355754a621d182903 enemy = Enemy(new Vector3(0, 0, 1), 100);
+		Monster enemy = Enemy(new Vector3(0, 0, 1), 100);
 		EngineLoop.Step(2);
 
 		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
@@ -490,31 +490,31 @@ public class DamageTests
 		foreach (string part in new[] { EnemyStrings.LookNozzleName(), "body", GameStrings.TagsBoneName() })
 			new GameObject(part).transform.parent = enemy.transform;
 		enemy.transform.Find(GameStrings.TagsBoneName()).gameObject.AddComponent<AudioSource>();
-		var stats = enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		var stats = enemy.AddComponent<Monster>();
 		stats.renderBody = enemy.transform.Find("body").gameObject;
 		stats.renderBody.AddComponent<MeshRenderer>();
 		stats.ragdollBody = new GameObject("ragdoll").AddComponent<AudioSource>().transform;
 		enemy.AddComponent<EnemyAttack>();
 		enemy.AddComponent<EnemyMovement>().mathObject = new GameObject("math");
-		enemy.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
-		enemy.AddComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+		enemy.AddComponent<PooledEnemy>();
+		enemy.AddComponent<SirenAttacks>();
 		enemy.AddComponent<Enemy>();
 		enemy.SetActive(true);
 		stats.animationMesh = enemy.GetComponent<Animation>();
-		stats.currentHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
-		stats.explodeDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
+		stats.currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
+		stats.explodeDamage = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
+		EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
 		try
 		{
 			stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(50f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>());
 			// The scene's blast and its copy over the body.
-			DFEA26_7946d1b7125148382675317434463519aff2ef1c[] blasts = Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+			BloodExplosion[] blasts = Object.FindObjectsOfType<BloodExplosion>();
 			Assert.Equal(2, blasts.Length);
 			Assert.Contains(blasts, b => b.explosionDamage == 20f);
 		}
 		finally
 		{
-			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
+			EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
 		}
 	}
 
@@ -522,9 +522,9 @@ public class DamageTests
 	public void AContactZoneFlagsTheTouchOfItsAttackersTargetOnly()
 	{
 		Scene();
-		DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attacker;
+		SirenAttacks attacker;
 		AttackerZone<Seed_RandomizeSeed>(out attacker);
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = LocalPlayer(new Vector3(0, 0, 9));
+		PlayerHandlerScript target = LocalPlayer(new Vector3(0, 0, 9));
 		LocalPlayer(new Vector3(0, 0, 2));
 		attacker.GetComponent<EnemyLocomotion>().targetPlayer = target.gameObject;
 		EngineLoop.Step(2);

@@ -3,13 +3,13 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
-using Spawns = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
-using Manifest = DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1;
-using GorePiece = DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a;
-using EnemyStats = DFEA26_70e7810173927cca4b28112355754a621d182903;
-using Barricade = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
-using EnemyHandler = DFEA26_691fae3234a772cc84addbce07dc33943c804958;
+using Spawns = EnemyManager;
+using Table = HiddenStringTable;
+using Manifest = EnemyManifest;
+using GorePiece = PooledGorePiece;
+using EnemyStats = Monster;
+using Barricade = BuildingEntrance;
+using EnemyHandler = PooledEnemy;
 
 public class EnemiesTests {
     // The scene's enemy manifest with blank gore pieces; its Start builds the pools.
@@ -86,7 +86,7 @@ public class EnemiesTests {
     [Fact]
     public void AnEnemySpawnedNearThePlayerIsALivingRegisteredPoolCopyThatGoesBackEachTimeItIsKilled() {
         GameObject player = StartScene();
-        var weapons = player.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapons = player.GetComponent<WeaponBase>();
 
         // The same pool copy is handed out, killed by a penetration hit that finds it through the registry, and
         // goes back to its pool, twice.
@@ -107,7 +107,7 @@ public class EnemiesTests {
             player.transform.position = new Vector3(350, 0, 300);
             RaycastHit hit;
             Assert.True(Physics.Raycast(enemy.transform.position + Vector3.up * 9, -Vector3.up, out hit, 9f));
-            DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
+            PenetrationHitHandler.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
             Assert.False(enemy.activeSelf);
             Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
             Assert.False(Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.GetInstanceID()));
@@ -373,15 +373,15 @@ public class EnemiesTests {
         // The local player (number 0) with its handler, which takes the enemy's hits.
         var player = new GameObject("player");
         player.AddComponent<Rigidbody>();
-        player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().playerNum = 0;
+        player.AddComponent<PlayerHandlerScript>().playerNum = 0;
         player.transform.position = new Vector3(0, 0, 1);
         // Session statics an earlier test may have left: the masked combat stats back at their start, as the
         // boot script sets them (a later hit time gates the count), and the store's mark that turns player
         // 0's death into a restart (the start scene sets it) cleared.
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+        MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+        MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
-        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+        PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
         movement.targetPlayer = player;
         movement.playerNum = 0;
 
@@ -395,7 +395,7 @@ public class EnemiesTests {
         EngineLoop.Reset();
         var bosses = new[] { typeof(boss_bruiser), typeof(DevilFishAgent), typeof(Diagonal), typeof(Female_Robot_Enemy_Class_v01) };
         var bodies = new GameObject[4];
-        var players = new DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163[4];
+        var players = new PlayerHandlerScript[4];
         for (int i = 0; i < 4; i++) {
             bodies[i] = EnemyBody(new Vector3(10 * i, 0, 0));
             bodies[i].AddComponent(bosses[i]);
@@ -403,10 +403,10 @@ public class EnemiesTests {
             var player = new GameObject("player " + (i + 1));
             player.transform.position = new Vector3(10 * i + 1.5f, 0, 0);
             player.AddComponent<BoxCollider>();
-            players[i] = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            players[i] = player.AddComponent<PlayerHandlerScript>();
             players[i].playerNum = i + 1;
             players[i].DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
-            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i + 1] = player;
+            PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i + 1] = player;
         }
         EngineLoop.Step(1);
         for (int i = 0; i < 4; i++) {
@@ -421,7 +421,7 @@ public class EnemiesTests {
 
         // Each player took a blow: a protected character's hit leaves its check count at 4.
         foreach (var player in players) Assert.Equal(4, player.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
-        for (int i = 1; i <= 4; i++) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] = null;
+        for (int i = 1; i <= 4; i++) PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] = null;
     }
 
     [Fact]
@@ -522,7 +522,7 @@ public class EnemiesTests {
     [Fact]
     public void PumpkinMotherThrowsAWaveOfBombsEveryInterval() {
         EngineLoop.Reset();
-        var mother = new GameObject("mother").AddComponent<DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470>();
+        var mother = new GameObject("mother").AddComponent<HalloweenMotherHazards>();
         mother.pumpkinBombPrefab = new GameObject("bomb");
         mother.pumpkinBombSpawnPoint = new GameObject("spawn").transform;
         EngineLoop.Step(1);
@@ -539,7 +539,7 @@ public class EnemiesTests {
         // The scene's effect manifest, whose blood explosion a bursting sac spawns.
         var blast = new GameObject("blood blast");
         blast.AddComponent<Detonator>();
-        blast.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+        blast.AddComponent<BloodExplosion>();
         var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
         effects.bloodExplosion = blast;
         ParticleManager.effectManifest = effects;

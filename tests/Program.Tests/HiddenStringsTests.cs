@@ -2,7 +2,7 @@
 // an opaque key (fragment i of a table is "{i}"), the same on every call.
 using UnityEngine;
 using Xunit;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
+using Table = HiddenStringTable;
 
 public class HiddenStringsTests {
     [Fact]
@@ -53,7 +53,7 @@ public class HiddenStringsTests {
         PlayerModelAnimation model = body.AddComponent<PlayerModelAnimation>();
         model.mainMale = model.animationBody = new GameObject("male").transform;
         model.mainMale.parent = body.transform;
-        var weapon = body.AddComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+        var weapon = body.AddComponent<WeaponBase>();
         TargetHealth health = body.AddComponent<TargetHealth>();
         health.soundObject = new GameObject("voice");
         health.soundObject.AddComponent<AudioSource>();
@@ -66,6 +66,6 @@ public class HiddenStringsTests {
         health.Die(Table.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
         Assert.False(model.mainMale.gameObject.activeSelf);
         Assert.False(weapon.enabled);
-        DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[30] = false;
+        PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[30] = false;
     }
 }

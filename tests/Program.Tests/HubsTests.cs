@@ -7,7 +7,7 @@ using Xunit;
 // Part P13 and the shared hubs: masked store, slot saves, replayable random, records, checks.
 public partial class HubsTests
 {
-	static readonly string Missing = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
+	static readonly string Missing = HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
 
 	public HubsTests()
 	{
@@ -18,28 +18,28 @@ public partial class HubsTests
 	public void StoredValuesAreMaskedAndReadBackOnlyAfterTheCommit()
 	{
 		// The boot script registers its defaults this way; they are staged until the commit.
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("level", 12);
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("rate", 0.25f);
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("name", "Ann");
-		Assert.Equal(Missing, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("level"));
+		MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("level", 12);
+		MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("rate", 0.25f);
+		MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("name", "Ann");
+		Assert.Equal(Missing, MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("level"));
 
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 
-		Assert.Equal("12", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue("level"));
-		Assert.Equal("0.25", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue("rate"));
-		Assert.Equal("Ann", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("name"));
+		Assert.Equal("12", MaskedValueStore.GetValue("level"));
+		Assert.Equal("0.25", MaskedValueStore.GetValue("rate"));
+		Assert.Equal("Ann", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("name"));
 		// A report is written straight through.
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("report", "90_120");
-		Assert.Equal("90_120", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.GetValue("report"));
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("report", "90_120");
+		Assert.Equal("90_120", MaskedValueStore.GetValue("report"));
 	}
 
 	[Fact]
 	public void AMaskedZeroDiffersFromThePlainZeroAndDecodesBack()
 	{
 		// Round trips of other values are met by every masked stat; only zero could pass unmasked.
-		int masked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		int masked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		Assert.NotEqual(0, masked);
-		Assert.Equal(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(masked));
+		Assert.Equal(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(masked));
 	}
 
 	[Fact]
@@ -81,8 +81,8 @@ public partial class HubsTests
 		JsRandomRange.SetSeed(7);
 		int[] first = { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) };
 
-		DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(7);
-		int[] again = { DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100) };
+		TableRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(7);
+		int[] again = { TableRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), TableRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), TableRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100) };
 
 		Assert.Equal(first, again);
 		Assert.All(first, value => Assert.InRange(value, 1, 100));

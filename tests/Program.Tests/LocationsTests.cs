@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
-using Global = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e;
-using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
-using SearchBox = DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
-using EntranceZone = DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384;
+using Global = GlobalState;
+using Store = MaskedValueStore;
+using Table = HiddenStringTable;
+using SearchBox = SearchSpot;
+using EntranceZone = BuildingEntrance;
 
 // Part P9: locations, buildings, barricades, loot, events and travel.
 public class LocationsTests
@@ -29,12 +29,12 @@ public class LocationsTests
 		return player;
 	}
 
-	static DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 Entrance(Vector3 position, int buildingID, int entranceNum)
+	static BuildingEntrance Entrance(Vector3 position, int buildingID, int entranceNum)
 	{
 		GameObject zone = new GameObject("entrance");
 		zone.transform.position = position;
 		zone.AddComponent<BoxCollider>().isTrigger = true;
-		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 entrance = zone.AddComponent<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+		BuildingEntrance entrance = zone.AddComponent<BuildingEntrance>();
 		entrance.buildingID = buildingID;
 		entrance.entranceNum = entranceNum;
 		entrance.buildingAngle = 90;
@@ -237,10 +237,10 @@ public class LocationsTests
 		exit.SetBarricade(false, 0);
 		handleKeys.barricadesList = new[] { exitObject };
 		// The session logs it barricaded, under the key its readers build, and saves the log.
-		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[Table.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
+		GameplayHelpers.barricadeLog[Table.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
 			Crypto.encode(Table.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(Table.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
-		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
-		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog.Clear();
+		GameplayHelpers.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
+		GameplayHelpers.barricadeLog.Clear();
 
 		fixupBarricade.LoadBarricades();
 		handleKeys.sortDown();
@@ -252,7 +252,7 @@ public class LocationsTests
 	public void InteriorsOpenOnlyCompletedBuildingsWithAnOddPositionKey()
 	{
 		GameObject loader = new GameObject("loading");
-		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a interiors = loader.AddComponent<DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+		AreaSetup interiors = loader.AddComponent<AreaSetup>();
 		interiors.interiorsComplete = new string[] { "shop", "bank" };
 		BuildingEntrances Building(string name, float x, float z)
 		{
@@ -285,7 +285,7 @@ public class LocationsTests
 	public void InSinglePlayerAnOutpostDoorShutsThePlayerInAtOnce()
 	{
 		GameObjectCache();
-		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = true;
+		HUDGlobal.singlePlayerOn = true;
 		GameState.gameOver = 0;
 		GameState.inOutpost = 0;
 		GameObject door = new GameObject("door");
@@ -312,7 +312,7 @@ public class LocationsTests
 		// The scene's player, loading object and main camera, as the start builds them.
 		GameObject player = Player(Vector3.zero);
 		Rigidbody body = player.GetComponent<Rigidbody>();
-		var look = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		var look = player.GetComponent<PlayerMotor>();
 		GameObject stairObject = new GameObject("stair");
 		stairObject.transform.position = new Vector3(50, 3, 70);
 		StairTrigger stair = stairObject.AddComponent<StairTrigger>();

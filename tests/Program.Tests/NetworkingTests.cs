@@ -168,7 +168,7 @@ public partial class NetworkingTests
 		enemy.AddComponent<Rigidbody>();
 		enemy.AddComponent<EnemyAnimation>().animationMesh = enemy.AddComponent<Animation>();
 		new GameObject(EnemyStrings.LookNozzleName()).transform.parent = enemy.transform;
-		enemy.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().currentHealth = ValueGuard.Protect(30f);
+		enemy.AddComponent<Monster>().currentHealth = ValueGuard.Protect(30f);
 		var movement = enemy.AddComponent<EnemyMovement>();
 		movement.mathObject = new GameObject("math");
 		movement.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 = id;
@@ -186,9 +186,9 @@ public partial class NetworkingTests
 		// Player 1, "bob", whom the owner's enemy hunts.
 		var bob = new GameObject("bob");
 		bob.transform.position = new Vector3(30, 0, 0);
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1] = bob;
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1].playerName = "bob";
+		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1] = bob;
+		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<PlayerHandlerScript>();
+		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1].playerName = "bob";
 		EnemyMovement owner = NetworkedEnemy(7, new Vector3(12.5f, 0, -4));
 		owner.targetPlayer = bob;
 		owner.playerNum = 1;
@@ -243,12 +243,12 @@ public partial class NetworkingTests
 			other.SetUserVariables(variables);
 			EngineLoop.Step(60);
 
-			GameObject[] players = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+			GameObject[] players = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
 			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
 			Assert.Equal("8", players[1].name);
 			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);
 			// Its copy of the prefab keeps the base model, so its avatar is built with no error.
-			Assert.False(players[1].GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>().isUpdatingAvatar);
+			Assert.False(players[1].GetComponent<PlayerAvatar>().isUpdatingAvatar);
 			Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
 
 			// Its next profile moves it; the avatar stays the same.
@@ -278,7 +278,7 @@ public partial class NetworkingTests
 		server.AddRoom("Lobby", 20);
 		try
 		{
-			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+			GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
 			StartGame("127.0.0.1", "9447");
 			var other = new SmartFoxClient();
 			int received = 0;
@@ -290,10 +290,10 @@ public partial class NetworkingTests
 			other.ProcessEventQueue();
 
 			Assert.Contains(Config.startMap, EngineLoop.LoadedLevels);
-			Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+			Assert.Equal(1, GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
 			Assert.False(GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic);
 			// In the map its looks are on and built.
-			DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 looks = GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+			PlayerAvatar looks = GlobalObjectCache.instance.cached_player0.GetComponent<PlayerAvatar>();
 			Assert.True(looks.enabled);
 			Assert.False(looks.isUpdatingAvatar);
 			Assert.True(received > 0);

@@ -64,16 +64,16 @@ public class PlayerControlTests
 	{
 		GameObject player = new GameObject("player");
 		GameObject camera = new GameObject("camera");
-		DFEA26_a4870071296d51d79ea985a9832e75400c0ed6c2 follow = camera.AddComponent<DFEA26_a4870071296d51d79ea985a9832e75400c0ed6c2>();
+		OrbitCamera follow = camera.AddComponent<OrbitCamera>();
 		follow.player = player.transform;
-		EngineLoop.SetAxis(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), -1);
+		EngineLoop.SetAxis(HiddenStringTable.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), -1);
 		EngineLoop.Step(300);
 		Assert.Equal(-15f, camera.transform.position.z, 2);
 		Assert.Equal(0f, camera.transform.position.y, 2);
 
-		EngineLoop.SetAxis(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), 0);
+		EngineLoop.SetAxis(HiddenStringTable.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), 0);
 		EngineLoop.SetMouseButton(1, true);
-		EngineLoop.SetAxis(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ad1bafc8b2024fbe829a7a78147a6315f19499df(), 18);
+		EngineLoop.SetAxis(HiddenStringTable.DFEA26_9ad1bafc8b2024fbe829a7a78147a6315f19499df(), 18);
 		EngineLoop.Step(1);
 		EngineLoop.SetMouseButton(1, false);
 		EngineLoop.Step(300);
@@ -104,7 +104,7 @@ public class PlayerControlTests
 
 	static string Prompt()
 	{
-		return DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.promptText;
+		return HUDGlobal.promptText;
 	}
 
 	[Fact]
@@ -175,12 +175,12 @@ public class PlayerControlTests
 	{
 		GameObject player = ScenePlayer();
 		Vector3 start = player.transform.position;
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+		GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
 		EngineLoop.SetAxis(GameText.VerticalAxis(), 1);
 		EngineLoop.Step(10);
 		Assert.Equal(start, player.transform.position);
 
-		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+		GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
 		EngineLoop.SetButton(GameText.MenuButton(), true);
 		EngineLoop.Step(10);
 		Assert.Equal(1, HUD.menuState);
@@ -247,18 +247,18 @@ public class PlayerControlTests
 
 	// A copy of the start's player prefab, as each remote player's body is made (PlayerFactory), awake in the
 	// running scene, whose own player steps out of its way (a body's step is blocked by any solid collider).
-	static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 MovementBody()
+	static PlayerMotor MovementBody()
 	{
 		StartScene();
 		GameObject.Find(ObjectNames.Player()).transform.position = new Vector3(0, 0, -50);
 		GameObject body = Object.Instantiate(GlobalObjectCache.instance.cached_globalPlayerManifest.mainPlayerPrefab);
 		body.SetActive(true);
 		EngineLoop.Step(1);
-		return body.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		return body.GetComponent<PlayerMotor>();
 	}
 
 	// One move order a fixed step, as the AI that drives a body gives it.
-	static void MoveAlong(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement, Vector3 direction, int steps)
+	static void MoveAlong(PlayerMotor movement, Vector3 direction, int steps)
 	{
 		for (int i = 0; i < steps; i++)
 		{
@@ -270,7 +270,7 @@ public class PlayerControlTests
 	[Fact]
 	public void ARunGoesAtRunSpeedOnStaminaAndAnEmptyBarPlaysItsSound()
 	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		PlayerMotor movement = MovementBody();
 		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3.6f, 0);
 		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
 		Assert.True(movement.runOn);
@@ -289,7 +289,7 @@ public class PlayerControlTests
 	[Fact]
 	public void ARestingBodyRefillsItsBarUpToTheCap()
 	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		PlayerMotor movement = MovementBody();
 		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(34f, 0);
 		EngineLoop.Step(50);
 		// A second at rest would give 1.5 back; the bar stops at its cap of 34.8.
@@ -299,7 +299,7 @@ public class PlayerControlTests
 	[Fact]
 	public void ANewRunNeedsATenthOfTheBarButARunningBodyKeepsGoing()
 	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		PlayerMotor movement = MovementBody();
 		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
 		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
 		Assert.False(movement.runOn);
@@ -317,9 +317,9 @@ public class PlayerControlTests
 	[Fact]
 	public void ABodyTurnsTowardsItsHeadingAndIsPlacedFacingIt()
 	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		PlayerMotor movement = MovementBody();
 		// The turn penalty that a weapon's aim file gives (masked), which no file reads in: at its default of 0 no body turns.
-		movement.GetComponent<WeaponController>().wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		movement.GetComponent<WeaponController>().wTurnSpeedPenalty = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		for (int i = 0; i < 60; i++)
 		{
 			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
@@ -352,12 +352,12 @@ public class PlayerControlTests
 	{
 		Player player = MovementBody().GetComponent<Player>();
 		string report = StringTable.WalkCheckTag();
-		string before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report);
+		string before = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report);
 		// Level 0, no speed modifier stored: 2.3 x 1.1 x 1.35.
 		player.VerifySpeed(2.3f * 1.1f * 1.35f, false);
-		Assert.Equal(before, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+		Assert.Equal(before, MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
 		player.VerifySpeed(6f, false);
-		Assert.EndsWith("_6", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+		Assert.EndsWith("_6", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
 	}
 
 	// A player's mover as its prefab holds it (body, the global manager child with its source),
@@ -384,7 +384,7 @@ public class PlayerControlTests
 	public void TheMoverPutsThePlayerBackInsideTheGroundsAndPublishesWhereItStands()
 	{
 		PlayerMove mover = Mover(new Vector3(200, 0, 5));
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = mover.gameObject;
+		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = mover.gameObject;
 		EngineLoop.Step(2);
 		Assert.Equal(new Vector3(192, 0, 10), mover.transform.position);
 		Assert.Equal(192f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerX);
@@ -394,7 +394,7 @@ public class PlayerControlTests
 	[Fact]
 	public void AnotherPlayersBodyStepsTowardsTheSentPlaceAndSnapsWhenFarOff()
 	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		PlayerMotor movement = MovementBody();
 		movement.DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553 = 1f;
 		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 0.5f, 0);
 		EngineLoop.Step(1);
@@ -438,7 +438,7 @@ public class PlayerControlTests
 
 		EngineLoop.Step(3);
 
-		Assert.Equal(2, DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1].GetComponent<PlayerController>().pvpStatus);
+		Assert.Equal(2, PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1].GetComponent<PlayerController>().pvpStatus);
 	}
 
 	[Fact]
@@ -522,21 +522,21 @@ public class PlayerControlTests
 		EnemyLocomotion locomotion = enemy.AddComponent<EnemyLocomotion>();
 		locomotion.animationMesh = enemy.AddComponent<Animation>();
 		locomotion.state = state;
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[slot] = enemy;
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[slot] = locomotion;
+		EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[slot] = enemy;
+		EnemyManager.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[slot] = locomotion;
 		return locomotion;
 	}
 
 	[Fact]
 	public void ANoiseAlertsTheIdleEnemiesInRangeAndTurnsAHitOneOnThePlayer()
 	{
-		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+		System.Array.Clear(EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
 		var player = new GameObject("player");
 		EnemyLocomotion idle = ManifestEnemy(0, new Vector3(3, 0, 0), ControllerState.Idle());
 		EnemyLocomotion hit = ManifestEnemy(1, new Vector3(0, 0, 4), ControllerState.Hit());
 		EnemyLocomotion far = ManifestEnemy(2, new Vector3(0, 0, 11), ControllerState.Idle());
 
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 10, 3);
+		EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 10, 3);
 
 		Assert.Equal(ControllerState.Alerted(), idle.state);
 		Assert.Equal(ControllerState.Idle(), hit.state);
@@ -545,7 +545,7 @@ public class PlayerControlTests
 		Assert.False(hit.GetComponent<NewAttackSystem>().gotHit);
 		Assert.Equal(ControllerState.Idle(), far.state);
 		Assert.Null(far.targetPlayer);
-		System.Array.Clear(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+		System.Array.Clear(EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
 	}
 
 	[Fact]
@@ -598,7 +598,7 @@ public class PlayerControlTests
 	{
 		PlayerState.CurrentStair = 0;
 		var player = new GameObject(ObjectNames.Player());
-		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>();
 		StairTrigger lower = Stair(2, new Vector3(0, 0, 0));
@@ -627,11 +627,11 @@ public class PlayerControlTests
 	[Fact]
 	public void AnEnergyTransferZoneCarriesThePlayerTheWayHeWentUntilHeLeavesIt()
 	{
-		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement = MovementBody();
+		PlayerMotor movement = MovementBody();
 		GameObject body = movement.gameObject;
 		body.name = "LookObject0";
 		body.tag = "Player";
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = body.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		PlayerHandlerScript handler = body.GetComponent<PlayerHandlerScript>();
 		GlobalObjectCache.instance.cached_player0Handler = handler;
 		handler.xAxis = 1;
 		body.transform.position = new Vector3(-3, 0, 0);
@@ -659,10 +659,10 @@ public class PlayerControlTests
 	{
 		handleKeys.timeSinceSortDown = -3f;
 		// The registries keep what earlier scenes registered.
-		DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762().Clear();
-		DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79().Clear();
+		TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762().Clear();
+		TriggerRegistry.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79().Clear();
 		var player = new GameObject("player");
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
 		StairTrigger stair = Stair(1, new Vector3(3, 0, -4));
 		stair.transform.eulerAngles = new Vector3(0, 30, 0);
 		ExitTrigger closed = new GameObject("closed").AddComponent<ExitTrigger>();

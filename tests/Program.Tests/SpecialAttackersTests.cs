@@ -3,9 +3,9 @@
 using UnityEngine;
 using Xunit;
 using static DamageTests;
-using ScreamingSiren = DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65;
-using FrostSiren = DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a;
-using SirenClips = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+using ScreamingSiren = SirenAttacks;
+using FrostSiren = FrostbiteSiren;
+using SirenClips = EnemyManager;
 
 public class SpecialAttackersTests
 {
@@ -32,9 +32,9 @@ public class SpecialAttackersTests
 		body.AddComponent<EnemyAnimation>().animationMesh = clips;
 		body.AddComponent<EnemyLocomotion>();
 		body.AddComponent<Enemy>();
-		body.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
-		body.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
-		body.AddComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().HeadBone = body.transform;
+		body.AddComponent<PooledEnemy>();
+		body.AddComponent<EnemySoundCues>();
+		body.AddComponent<Monster>().HeadBone = body.transform;
 		body.AddComponent<Rigidbody>();
 		return body;
 	}
@@ -46,27 +46,27 @@ public class SpecialAttackersTests
 		SceneCache();
 		var player = new GameObject("player");
 		player.SetActive(false);
-		foreach (string voice in new[] { StringTable.globalManagerName(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
+		foreach (string voice in new[] { StringTable.globalManagerName(), HiddenStringTable.DFEA26_6101d3f5570112308ff00380d2d70b7097ba8a01f(), HiddenStringTable.DFEA26_37990506eabf64a1a977fef70eaf555cce228a5cf() })
 		{
 			var sound = new GameObject(voice);
 			sound.transform.parent = player.transform;
 			sound.AddComponent<AudioSource>();
 		}
-		player.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		player.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		player.transform.position = new Vector3(0, 0, 1.5f);
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().mass = 20;
-		var handler = player.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		var handler = player.AddComponent<PlayerHandlerScript>();
 		handler.playerNum = 0;
 		handler.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
-		player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		player.AddComponent<PlayerMotor>();
 		player.SetActive(true);
 		return player;
 	}
 
 	// A spraying enemy as its prefab carries it: a short scream clip and the 1 s spray clip, the
 	// nozzle with its emitter on its front, and the trigger box ahead that its sprays wound through.
-	static GameObject SprayingBody(out ParticleEmitter nozzle, out DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 box)
+	static GameObject SprayingBody(out ParticleEmitter nozzle, out VomitBox box)
 	{
 		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 0.1f);
 		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
@@ -78,7 +78,7 @@ public class SpecialAttackersTests
 		var trigger = zone.AddComponent<BoxCollider>();
 		trigger.isTrigger = true;
 		trigger.size = new Vector3(2, 2, 4);
-		box = zone.AddComponent<DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0>();
+		box = zone.AddComponent<VomitBox>();
 		return body;
 	}
 
@@ -111,7 +111,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SirenSpraysThePlayerInItsHitBoxAlongAClearRay()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var siren = body.AddComponent<ScreamingSiren>();
@@ -145,13 +145,13 @@ public class SpecialAttackersTests
 		SceneCache();
 		var blast = new GameObject("scream blast");
 		blast.AddComponent<Detonator>();
-		blast.AddComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+		blast.AddComponent<BloodExplosion>();
 		var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
 		effects.screamExplosion = blast;
 		ParticleManager.effectManifest = effects;
 		var player = new GameObject("player");
 		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 2f);
-		body.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().explodeDamage = ValueGuard.Protect(10f);
+		body.GetComponent<Monster>().explodeDamage = ValueGuard.Protect(10f);
 		var siren = body.AddComponent<FrostSiren>();
 		siren.isFrostbiteSiren = true;
 		siren.snowScreamStart = new GameObject("snow start");
@@ -198,13 +198,13 @@ public class SpecialAttackersTests
 	#region Vomit, grab and creatures
 
 	// The grab-and-swing enemy, its contact zone around its front, its reach and its masked damage.
-	static DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae Swinger(GameObject player, bool frost)
+	static SirenGrabber Swinger(GameObject player, bool frost)
 	{
 		var body = EnemyBody(SirenClips.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520, 1f);
 		var zone = body.AddComponent<BoxCollider>();
 		zone.isTrigger = true;
 		zone.size = new Vector3(2, 2, 4);
-		var swinger = body.AddComponent<DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae>();
+		var swinger = body.AddComponent<SirenGrabber>();
 		swinger.lookNozzle = body;
 		swinger.aRad = 2f;
 		swinger.isFrostbiteSiren = frost;
@@ -217,16 +217,16 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerHitsThePlayerInItsZone()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
 		Swinger(player, false);
 
 		// The watch pass at 0.35 s makes the target valid; the swing waits 0.25 s, then half the
 		// clip.
 		EngineLoop.Step(40);
-		Assert.Equal(0f, ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(0f, ValueGuard.Unmask(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 		EngineLoop.Step(40);
-		Assert.Equal(5f, ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 		Assert.False(EngineLoop.Quit);
 	}
 
@@ -235,7 +235,7 @@ public class SpecialAttackersTests
 	{
 		var player = PlayerAhead();
 		Swinger(player, true);
-		var status = player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		var status = player.GetComponent<PlayerMotor>();
 
 		// The grab comes 15% into the whole clip, after the first 0.6 s.
 		EngineLoop.Step(40);
@@ -252,25 +252,25 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerOutOfReachDoesNotHit()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
 		var swinger = Swinger(player, false);
 		swinger.transform.position = new Vector3(6, 0, 0);
 
 		EngineLoop.Step(120);
-		Assert.Equal(0f, ValueGuard.Unmask(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(0f, ValueGuard.Unmask(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
 	}
 
 	[Fact]
 	public void HarpoonStunBreaksOffTheSwingersSprayAndItChasesAgain()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		SecurePrefs.OpenSlot("p6");
 		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
 		SecurePrefs.Set("sprays", 1, false);
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
-		var swinger = body.AddComponent<DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae>();
+		var swinger = body.AddComponent<SirenGrabber>();
 		swinger.vEm = nozzle;
 		swinger.vBx = box;
 		swinger.lookNozzle = nozzle.gameObject;
@@ -285,7 +285,7 @@ public class SpecialAttackersTests
 		// stuns the swinger during the spray, which it checks 0.9 s in, long before the clip ends.
 		EngineLoop.Step(60);
 		Assert.True(swinger.vEm.emit);
-		var state = body.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+		var state = body.GetComponent<Monster>();
 		state.targetBeforeStun = player;
 		state.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
 		EngineLoop.Step(50);
@@ -299,7 +299,7 @@ public class SpecialAttackersTests
 	{
 		var player = PlayerAhead();
 		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 1f);
-		var creature = body.AddComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>();
+		var creature = body.AddComponent<MirrorCreature>();
 		body.SetActive(true);
 		creature.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
@@ -321,7 +321,7 @@ public class SpecialAttackersTests
 	{
 		var player = PlayerAhead();
 		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 1f);
-		var baby = body.AddComponent<DFEA26_fde8f40f19f6f3fdbd35269d74db51abba9d835f>();
+		var baby = body.AddComponent<BabyScreaming>();
 		body.SetActive(true);
 		baby.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
@@ -339,10 +339,10 @@ public class SpecialAttackersTests
 	[Fact]
 	public void CreatureSpraysThePlayerInItsHitBoxOnceSpraysAreOn()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
-		var creature = body.AddComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>();
+		var creature = body.AddComponent<MirrorCreature>();
 		creature.vEm = nozzle;
 		creature.vBx = box;
 		creature.lookNozzle = nozzle.gameObject;
@@ -369,7 +369,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void ReadableSprayerHitsThePlayerInItsHitBox()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
@@ -392,7 +392,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void NurseSquirtsThePlayerInItsHitBox()
 	{
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var nurse = body.AddComponent<EnemyMannequinNurse>();

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Spawns = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
-using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
+using Spawns = EnemyManager;
+using Store = MaskedValueStore;
 
 // After each test, the statics of the program's classes that tests were found to leave behind go
 // back to the values they hold when the program starts: the engine stand-in's reset clears only its
@@ -19,9 +19,9 @@ public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 	// script's set-up begins among them), a run's finished mark, the back-end's last request times,
 	// the fatal error that ended a game, and the graphics tiers' frame-rate window.
 	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
-		typeof(GameState), typeof(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e), typeof(HUD), typeof(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c), typeof(MPMenu), typeof(WorldState), typeof(RunData),
-		typeof(DFEA26_80e9f7ca47019d004821e234abb014b2fc236750), typeof(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c), typeof(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee),
-		typeof(DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4) };
+		typeof(GameState), typeof(GlobalState), typeof(HUD), typeof(HUDGlobal), typeof(MPMenu), typeof(WorldState), typeof(RunData),
+		typeof(BackendClient), typeof(GameGlobals), typeof(CheckErrorHandler),
+		typeof(GraphicsQuality) };
 
 	static readonly List<(FieldInfo field, object value, object contents)> start = new List<(FieldInfo, object, object)>();
 

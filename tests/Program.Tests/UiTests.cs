@@ -4,7 +4,7 @@ using Xunit;
 using System.Linq;
 using System.Threading;
 using UnityEngine.UI;
-using D95 = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using D95 = HUDGlobal;
 
 public class UiTests {
     public UiTests() {
@@ -76,12 +76,12 @@ public class UiTests {
     [Fact]
     public void CustomAvatarComesFromTheWebAndIsCachedUnlessTheServerFails() {
         StartScene();
-        WebStandIn.WebServer server = HostProgram.WebServer("127.0.0.1", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
+        WebStandIn.WebServer server = HostProgram.WebServer("127.0.0.1", HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
         HUD hud = GlobalObjectCache.instance.cached_hud;
         var avatar = new Texture2D(1, 1);
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = server.Address;
+        SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = server.Address;
         hud.StartCoroutine(hud.LoadCustomAvatar(avatar, "avatar"));
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:1/";
+        SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:1/";
         bool refused = false;
         System.Collections.IEnumerator Refused() { yield return hud.StartCoroutine(hud.LoadCustomAvatar(new Texture2D(1, 1), "unreachable")); refused = true; }
         hud.StartCoroutine(Refused());
@@ -131,12 +131,12 @@ public class UiTests {
     }
 
     static void StoreHealthAndFood(string health, string food) {
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthCurrentKey(), health);
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.HealthMaxKey(), "120");
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(GameStrings.ArmourMaxKey(), "0");
+        MaskedValueStore.SetValue(GameStrings.HealthCurrentKey(), health);
+        MaskedValueStore.SetValue(GameStrings.HealthMaxKey(), "120");
+        MaskedValueStore.SetValue(GameStrings.ArmourMaxKey(), "0");
         // Food as the hunger timer stores it.
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), food);
-        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.Commit();
+        MaskedValueStore.SetValue(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), food);
+        MaskedValueStore.Commit();
     }
 
     [Fact]
@@ -189,7 +189,7 @@ public class UiTests {
         StartScene();
         var info = HUDManager.instance.playerCharacterInfoUI;
         var player = new GameObject("player");
-        player.AddComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().runEnergy = 10.4f;
+        player.AddComponent<PlayerMotor>().runEnergy = 10.4f;
         GlobalObjectCache.instance.cached_player0 = player;
         GlobalObjectCache.instance.cached_sfsMultiplayer.accountName = "7";
         var avatar = new Texture2D(1, 1);
@@ -275,8 +275,8 @@ public class UiTests {
         StartScene();
         // The bandit's machine and character, which its death takes its name and emote from.
         var bandit = new GameObject("bandit");
-        bandit.AddComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
-        bandit.AddComponent<DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c>();
+        bandit.AddComponent<NpcAI>();
+        bandit.AddComponent<CharacterInfo>();
         masterBandit health = bandit.AddComponent<masterBandit>();
         // Kept out of the frames: the rest of its prefab (weapon, bars, model) is not here.
         bandit.SetActive(false);
@@ -289,7 +289,7 @@ public class UiTests {
 
     [Fact]
     public void DamageNumberRisesThenFadesAndHides() {
-        var number = new GameObject("damage").AddComponent<DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54>();
+        var number = new GameObject("damage").AddComponent<FloatingDamageNumber>();
         number.damageValue = 12;
         number.screenPosition = new Vector3(400, 300, 0);
         number.damageDirection = new Vector3(0, 0, 1);

@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
-using Store = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
-using EnemyHealth = DFEA26_70e7810173927cca4b28112355754a621d182903;
+using Store = MaskedValueStore;
+using Table = HiddenStringTable;
+using EnemyHealth = Monster;
 
 // Part P4: weapons, firing and hit resolution.
 public class WeaponsTests
@@ -28,7 +28,7 @@ public class WeaponsTests
 		return health;
 	}
 
-	static T Armed<T>() where T : DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
+	static T Armed<T>() where T : WeaponBase
 	{
 		// The player, with its body collider, sits under the players' holder.
 		GameObject player = new GameObject("player");
@@ -55,7 +55,7 @@ public class WeaponsTests
 		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
 		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
 		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
-		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+		PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
 		GameObject rival = new GameObject("rival");
 		rival.SetActive(false);
 		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
@@ -63,7 +63,7 @@ public class WeaponsTests
 		rival.transform.position = position;
 		rival.AddComponent<BoxCollider>();
 		rival.AddComponent<PlayerCharacter>().playerNum = 0;
-		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = rival.AddComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		PlayerHandlerScript handler = rival.AddComponent<PlayerHandlerScript>();
 		handler.wDbg = true;
 		handler.playerNum = 0;
 		handler.pvpStatus = 2;
@@ -75,7 +75,7 @@ public class WeaponsTests
 		return Store.Decode(enemy.currentHealth);
 	}
 
-	static int Ammo(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon)
+	static int Ammo(WeaponBase weapon)
 	{
 		return Store.Decode(weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0]);
 	}
@@ -137,7 +137,7 @@ public class WeaponsTests
 	public void LightningShotChainsToTheNextReachableTarget()
 	{
 		GameObject pools = new GameObject("pools");
-		DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 pool = pools.AddComponent<DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+		PoolManager pool = pools.AddComponent<PoolManager>();
 		GameObject tracer = new GameObject("tracer");
 		tracer.AddComponent<LineRenderer>();
 		tracer.AddComponent<LaserBeamRenderer>();
@@ -228,7 +228,7 @@ public class WeaponsTests
 		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
 		Application.LoadLevel(HostProgram.Scene);
 		EngineLoop.Step(2);
-		GlobalObjectCache.instance.cached_player0.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().wMeleeWeapon = Store.Encode(0);
+		GlobalObjectCache.instance.cached_player0.GetComponent<WeaponBase>().wMeleeWeapon = Store.Encode(0);
 
 		HUDManager.instance.playerWeaponUI.UpdateAmmoUI(12, 30, 0);
 		EngineLoop.Step(2);
@@ -288,8 +288,8 @@ public class WeaponsTests
 		// The shooter is an enemy: its health, effects and pool handler beside its components.
 		GameObject shooter = new GameObject("turret");
 		shooter.AddComponent<EnemyHealth>();
-		shooter.AddComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
-		shooter.AddComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		shooter.AddComponent<EnemySoundCues>();
+		shooter.AddComponent<PooledEnemy>();
 		shooter.AddComponent<Enemy>();
 		GameObject muzzle = new GameObject("muzzle");
 		muzzle.transform.position = new Vector3(10, 1, 0);
@@ -299,9 +299,9 @@ public class WeaponsTests
 		// What it fires comes from the enemy pool: one free slot; the shooter is a pooled enemy too.
 		GameObject shot = new GameObject("shot");
 		shot.SetActive(false);
-		GameObject[] pool = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
+		GameObject[] pool = EnemyManager.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
 		pool[0] = shot;
-		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new GameObject[] { shooter };
+		EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new GameObject[] { shooter };
 		EngineLoop.Step(40);
 		Assert.False(shot.activeSelf);
 		EngineLoop.Step(40);

@@ -1,9 +1,9 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using Map = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416;
-using Table = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
-using Loader = DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519;
+using Map = WorldMap;
+using Table = HiddenStringTable;
+using Loader = LoadingWorldManager;
 
 // Part P8: world map and tile streaming.
 public class WorldMapTests
@@ -76,18 +76,18 @@ public class WorldMapTests
 		Cell();
 		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 		// The stored season (one of the manifest's, whose box the start gives) and count, and the boxes switched on.
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
 		Map.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
 
 		loading.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 10, "Tile", 90);
 		EngineLoop.Step(60);
 
 		Assert.Equal(3, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
-		Assert.True(loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>().eventBox));
+		Assert.True(loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchSpot>().eventBox));
 		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
 		// The top-up turns on the pool's hidden boxes up to a raised count, and none once it is reached.
-		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
 		Assert.Equal(2, loading.DFEA26_4695ce1203a8621bb48a4fa334002df101842088());
 		Assert.Equal(0, loading.DFEA26_4695ce1203a8621bb48a4fa334002df101842088());
 		Assert.Equal(5, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);

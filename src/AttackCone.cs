@@ -1,0 +1,75 @@
+using UnityEngine;
+
+/// <summary>
+/// Script controlling the behaviour of an attack cone. It keeps track of the entities contained within the cone
+/// and disables the cone once its timer has run out.
+/// </summary>
+public partial class AttackCone {
+
+    public override void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp) {
+        pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
+    }
+    public override void Awake() {
+        gameObject.SetActive(false);
+        // Places the cone on physics layer 10.
+        gameObject.layer = 10;
+        // Keeps the scale and position as set in the editor.
+        DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff = transform.localScale;
+        DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502 = transform.localPosition;
+    }
+    public override void FixedUpdate() {
+        UpdateTimer();
+    }
+    /// <summary>
+    /// Counts down the remaining physics frames. Once the timer has run out an active cone is wound up
+    /// and the cone is disabled.
+    /// </summary>
+    private void UpdateTimer() {
+        DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655--;
+        // The counter is decremented on every physics step, even while the cone is inactive, so it
+        // keeps falling below zero; the check uses <= 0 rather than == 0 so an expired timer still
+        // disables the cone.
+        if (DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 <= 0) {
+            // The wind-up calls run only when the cone was active at expiry, so an already
+            // disabled cone is switched off again without repeating them.
+            if (gameObject.activeSelf) {
+                DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
+                DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+            }
+            gameObject.SetActive(false);
+        }
+    }
+    public override void OnTriggerStay(Collider other) {
+        TrackObject(other);
+    }
+    /// <summary>
+    /// A series of checks are made to determine if the colliding object should be held in the cone. Objects that pass
+    /// are stored once, together with their status.
+    /// </summary>
+    private void TrackObject(Collider other) {
+        GameObject go = other.gameObject;
+        // If the other object has the first target tag and is not a trigger on its own
+        if (other.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !other.isTrigger) {
+            // If the Object is not already contained within the list of objects
+                if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(go)) {
+                    DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(go);
+                    // The object list and this flag list are appended together so that index i in
+                    // one always matches index i in the other; objects with the first tag get
+                    // false.
+                    DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+                }
+        }
+        else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && go.transform != gameObject.transform.parent.parent) {
+            PlayerHandlerScript target = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
+            // The object is added only if the match rule check allows it for this pvp status and
+            // player number, and only once.
+            if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(go)){
+                DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(go);
+                DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+            }
+        }
+    }
+    public override void DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth) {
+        DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
+    }
+}

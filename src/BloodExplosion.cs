@@ -1,0 +1,244 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using System.Runtime;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using Boo.Lang;
+
+public partial class BloodExplosion : UnityEngine.MonoBehaviour
+{
+    [System.NonSerialized]
+    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    /// <summary>
+    /// Caches the trigger sphere and the Detonator; ExplodeRoutine uses both without a null check,
+    /// so this object needs both components.
+    /// </summary>
+    public virtual void Awake()
+    {
+        float a = -1.5f;
+        DFEA26_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b = ((UnityEngine.Component)this).GetComponent<UnityEngine.SphereCollider>();
+        DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89 = (int)a;
+        DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = ((UnityEngine.Component)this).GetComponent<Detonator>();
+        DFEA26_bcfeccd6f43217b4497af9b7f165f0e151eeb5db = (int)(45f + DFEA26_227faae42fa1396d3f841133d4f283380e478f08);
+    }
+    /// <summary>
+    /// Starts the delayed explosion. temp is overwritten inside the routine, so the value passed in
+    /// is never used.
+    /// </summary>
+    public virtual void DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object source)
+    {
+        BloodExplosion a;
+        a = this;
+        StartCoroutine(a.ExplodeRoutine(temp, source));
+        DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 + DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b;
+    }
+    private global::System.Collections.IEnumerator ExplodeRoutine(object temp, object source)
+    {
+        float a = 77.25f;
+        float b = 132.25f;
+        float c = 115.25f;
+        // Gathering is switched off and the list is replaced, so each trigger starts from an empty
+        // set of hits.
+        doHitTimes = 0;
+        DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = DFEA26_e84131abc247c646253ad2046fcabce40027f45f - DFEA26_751ccd69c3883f2471f29bd10f4ace4bf9fc62f9;
+        DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new global::System.Collections.Generic.List<global::UnityEngine.GameObject>();
+        DFEA26_751ccd69c3883f2471f29bd10f4ace4bf9fc62f9 = (int)a;
+        // The trigger sphere is sized to explosionRange before the delay, so gathering after the
+        // blast uses the current range.
+        DFEA26_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b.radius = explosionRange;
+        DFEA26_ecc3353222e724b5035d632f2075735fc6ae0642 = DFEA26_bcfeccd6f43217b4497af9b7f165f0e151eeb5db - DFEA26_e84131abc247c646253ad2046fcabce40027f45f;
+        // The ring is optional; when present it is sized to the same range on x and z.
+        if (circleLineRendererBloodExplode != null)
+        {
+            circleLineRendererBloodExplode.xRadius = explosionRange;
+            DFEA26_bcfeccd6f43217b4497af9b7f165f0e151eeb5db = (int)(67 - DFEA26_a71adcb20ef6aacafa838c0d60c34689226a0a75);
+            circleLineRendererBloodExplode.zRadius = explosionRange;
+            DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89 = (int)b;
+        }
+        explodeNum++;
+        DFEA26_9b252aa2a0fc53ca731bcdf0c08fb5cad6f10d4f = -42f;
+        temp = explodeNum;
+        DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa = DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b - DFEA26_0159f6b2f45edda243d06a2f055e63440d207eaa;
+        yield return new global::UnityEngine.WaitForSeconds(explosionDelayTime);
+        DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89 = (int)(14f - DFEA26_ecc3353222e724b5035d632f2075735fc6ae0642);
+        // temp holds the count taken before the delay; if the routine was started again during the
+        // wait, explodeNum has moved on and this older run stops, so only the latest trigger
+        // explodes.
+        if (!global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, explodeNum)) yield break;
+        DFEA26_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+        DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0 = 71.25f + DFEA26_a71adcb20ef6aacafa838c0d60c34689226a0a75;
+        global::UnityEngine.AudioSource audioSource = ((global::UnityEngine.AudioSource)((global::UnityEngine.Component)this).gameObject.GetComponent(typeof(global::UnityEngine.AudioSource)));
+        DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)c;
+        // With no AudioSource the blast still happens and damage still follows; only the sound is
+        // skipped.
+        if (audioSource != null)
+        {
+            // Volume depends on where the explosion sits, worked out from its world position.
+            audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((global::UnityEngine.Component)this).transform.position);
+            DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(DFEA26_e323cf20331b4482eefcd09b4cab064a693ee99a + DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0);
+            // Rand(0, 4) scaled by 0.1 gives a pitch from 0.8 upward; if its upper bound is
+            // exclusive the values are 0.8, 0.9, 1.0 and 1.1.
+            audioSource.pitch = 0.8f + ReplayRandom.Rand(0, 4) * 0.1f;
+            DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = (int)(DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_a71adcb20ef6aacafa838c0d60c34689226a0a75);
+            audioSource.Play();
+            DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 - DFEA26_227faae42fa1396d3f841133d4f283380e478f08;
+        }
+        // Three means the overlap list fills for up to three fixed steps, and damage is dealt on
+        // the step where the count reaches zero.
+        doHitTimes = 3;
+        DFEA26_227faae42fa1396d3f841133d4f283380e478f08 = 37.5f - DFEA26_0159f6b2f45edda243d06a2f055e63440d207eaa;
+    }
+    private void DrawRangeGizmo()
+    {
+        UnityEngine.Gizmos.color = UnityEngine.Color.cyan;
+        DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(40.5f - DFEA26_9b252aa2a0fc53ca731bcdf0c08fb5cad6f10d4f);
+        // Drawing in local space makes the sphere follow the object's position, rotation and
+        // scale, which matches how the SphereCollider radius is scaled.
+        UnityEngine.Gizmos.matrix = ((global::UnityEngine.Component)this).transform.localToWorldMatrix;
+        DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = 16;
+        UnityEngine.Gizmos.DrawWireSphere(UnityEngine.Vector3.zero, explosionRange);
+        DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = DFEA26_e323cf20331b4482eefcd09b4cab064a693ee99a - DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89;
+    }
+    public virtual void OnTriggerStay(UnityEngine.Collider other)
+    {
+        // Hits are gathered only while doHitTimes is nonzero, that is during the physics steps
+        // after the blast; before that, colliders touching the trigger are ignored.
+        if (doHitTimes == 0) return;
+        // The list check keeps each player GameObject to one entry, so a player whose colliders
+        // keep overlapping across steps is still damaged only once per explosion.
+        if (((global::UnityEngine.Component)other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(((global::UnityEngine.Component)other).gameObject))
+        {
+            DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(((global::UnityEngine.Component)other).gameObject);
+            DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0 -= DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89;
+        }
+    }
+    /// <summary>
+    /// Counts doHitTimes down once per physics step and starts DamageRoutine on the step it reaches
+    /// zero.
+    /// </summary>
+    public virtual void FixedUpdate()
+    {
+        float b = 100.25f;
+        BloodExplosion a;
+        a = this;
+        if (doHitTimes > 0)
+        {
+            doHitTimes--;
+            DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)b;
+            // Reaching zero here starts damage exactly once; the reset guards against a value that
+            // was already negative.
+            if (doHitTimes <= 0)
+            {
+                doHitTimes = 0;
+                DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 = 92.25f;
+                StartCoroutine(a.DamageRoutine());
+                DFEA26_fdb96715e8468046a6583a9a2da07dc5dff22576 = DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 + DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
+            }
+        }
+    }
+    private global::System.Collections.IEnumerator DamageRoutine()
+    {
+        float a = 187.75f;
+        float b = 36.75f;
+        // Fixed at 1, so each player takes the full explosionDamage.
+        float damageDivisor = 1f;
+        for (int i = 0; i < DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+        {
+            // A player is damaged only if it still exists, is active, still has the tag, and fails
+            // the range check on its transform, since it may have left the radius or been removed
+            // since it was gathered.
+            if (DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] != null && DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].activeSelf && DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(explosionRange, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].transform))
+            {
+                PlayerHandlerScript player = DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].GetComponent<PlayerHandlerScript>();
+                // Player number zero gets the extra effects below before the common damage call.
+                if (player.playerNum == 0)
+                {
+                    // This part runs only when the stored time is earlier than now; the stored
+                    // time is then set to now and the running total grows by the damage amount.
+                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= global::UnityEngine.Time.realtimeSinceStartup))
+                    {
+                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(global::UnityEngine.Time.realtimeSinceStartup);
+                        DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(57f - DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9);
+                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
+                        DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
+                    }
+                    // Extra values are applied only when the looked-up value is above zero.
+                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                    {
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
+                        DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
+                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
+                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa);
+                    }
+                }
+                player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor), 1, false, 0, -1, false);
+                DFEA26_dda21bfb1212e3acdcef9db173f51806972ba6e3 = 27 + DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b;
+            }
+        }
+        // Waiting one frame and then three seconds lets the blast effect and sound play out before
+        // the GameObject is destroyed.
+        yield return null;
+        DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0 = 4f;
+        yield return new global::UnityEngine.WaitForSeconds(3f);
+        DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b = (int)a;
+        // Cleared again so no further overlaps are gathered during the wait before destruction.
+        doHitTimes = 0;
+        DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89 = (int)b;
+        global::UnityEngine.Object.Destroy(((global::UnityEngine.Component)this).gameObject);
+        DFEA26_227faae42fa1396d3f841133d4f283380e478f08 = 42 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
+    }
+
+    // The blast: its damage, range and delay, set by whoever spawns it; the enemy it came from;
+    // the optional range ring; the trigger sphere and Detonator taken in Awake; the trigger count
+    // and the hit-gathering steps left.
+    [System.NonSerialized]
+    public float explosionDamage;
+    [System.NonSerialized]
+    public float explosionRange;
+    [System.NonSerialized]
+    public float explosionDelayTime;
+    [System.NonSerialized]
+    public bool explosionDamagesInfected;
+    [System.NonSerialized]
+    public PooledEnemy explosionEnemyHandlerComponent;
+    public FOVHelper circleLineRendererBloodExplode;
+    SphereCollider DFEA26_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
+    Detonator DFEA26_ff908d4621a678ecdcae27045971de51c42a2661;
+    int explodeNum;
+    int doHitTimes;
+
+    /// <summary>
+    /// True when the target has left the blast: it lies farther than range from the centre.
+    /// </summary>
+    bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range, Transform target)
+    {
+        return Vector3.Distance(transform.position, target.position) > range;
+    }
+
+    // Values that only the obfuscator's filler lines write and read.
+    private static float DFEA26_0159f6b2f45edda243d06a2f055e63440d207eaa;
+    private static float DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89;
+    private static float DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e;
+    private static float DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
+    private static float DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b;
+    private static float DFEA26_227faae42fa1396d3f841133d4f283380e478f08;
+    private static float DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9;
+    private static float DFEA26_751ccd69c3883f2471f29bd10f4ace4bf9fc62f9;
+    private static float DFEA26_9b252aa2a0fc53ca731bcdf0c08fb5cad6f10d4f;
+    private static float DFEA26_a71adcb20ef6aacafa838c0d60c34689226a0a75;
+    private static float DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
+    private static float DFEA26_bcfeccd6f43217b4497af9b7f165f0e151eeb5db;
+    private static float DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3;
+    private static float DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6;
+    private static float DFEA26_dda21bfb1212e3acdcef9db173f51806972ba6e3;
+    private static float DFEA26_e323cf20331b4482eefcd09b4cab064a693ee99a;
+    private static float DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3;
+    private static float DFEA26_e84131abc247c646253ad2046fcabce40027f45f;
+    private static float DFEA26_ecc3353222e724b5035d632f2075735fc6ae0642;
+    private static float DFEA26_fdb96715e8468046a6583a9a2da07dc5dff22576;
+}

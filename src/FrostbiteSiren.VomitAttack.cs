@@ -1,0 +1,216 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine;
+using UnityEngine.UI;
+public partial class FrostbiteSiren
+{
+    private static float animTime;
+    private static float findTargetDelay;
+    private static float firingDelay;
+    private static float firingTime;
+    private static float forwardTraceLength;
+    private static float gunScreenFXCloseDelay;
+    private static float gunScreenFXCloseTime;
+    private static float gunScreenFXCloseTweenTime;
+    private static float stepReloadTime;
+    private static float traceCheckInterval;
+    private static float traceCheckOffset;
+    private static float turretAnimTime;
+    private static float unPanTime;
+    private static float vomitDamageDuration;
+    private static float vomitDamageDurationReduction;
+    private static float vomitDamageFinish;
+    private static float vomitMarkerDuration;
+    private static float vomitOriginalRange;
+    private static float vomitRangeOffset;
+    private static float vomitRangeReduction;
+    private static float vomiterAngleOffset;
+    private static float vomiterOriginalAngle;
+    private static float vomiterOriginalDuration;
+    /// <summary>
+    /// Generator behind the attack coroutine. Each GetEnumerator call returns a fresh enumerator
+    /// bound to the same owner, so restarting the routine begins again from the entry state.
+    /// </summary>
+    [Serializable]
+    internal sealed class VomitAttackRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
+    {
+        internal FrostbiteSiren self;
+        public VomitAttackRoutine(FrostbiteSiren self_) { self = self_; }
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new FrostbiteSiren.VomitAttackRoutine.VomitAttackEnumerator(self); }
+        [Serializable]
+        internal sealed class VomitAttackEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        {
+            internal float fadeAlpha;
+            internal string previousState;
+            internal float hitDistance;
+            internal float targetDistance;
+            internal Vector3 forward;
+            internal RaycastHit hit;
+            internal int layerMask;
+            internal FrostbiteSiren self;
+            public VomitAttackEnumerator(FrostbiteSiren self_) { self = self_; }
+            /// <summary>
+            /// Each resume runs one case selected by _state. The entry pass yields state 2, state 2
+            /// yields 3 or 4, and 3 and 4 both end the routine.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                bool fn = true;
+                float go = -70.75f;
+                switch (_state)
+                {
+                    case 1:
+                    {
+                        // State 1 is set by FinishRun through YieldDefault(1), so a resume after
+                        // finishing returns false without running anything.
+                        return false;
+                    }
+                    case 2:
+                    {
+                        vomitDamageDuration = traceCheckInterval - traceCheckOffset;
+                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                        gunScreenFXCloseTweenTime = (int)(vomitOriginalRange - vomitRangeReduction);
+                        if (!self.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && self.gameObject.activeSelf)
+                        {
+                            hitDistance = 9999f;
+                            targetDistance = 9999f;
+                            // Both distances start at 9999, so the hit test below stays false
+                            // when the nozzle or the target is missing.
+                            if ((bool)self.lookNozzle && (bool)self.targetPlayer)
+                            {
+                                // This is a flat Manhattan distance over x and z, and height is
+                                // ignored. For a target 3 away on x and 4 on z the value is 7,
+                                // where the straight-line distance would be 5.
+                                targetDistance = Mathf.Abs(self.targetPlayer.transform.position.x - self.lookNozzle.transform.position.x) + Mathf.Abs(self.targetPlayer.transform.position.z - self.lookNozzle.transform.position.z);
+                                forward = self.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
+                                hit = default(RaycastHit);
+                                layerMask = 1793024;
+                                // The mask is inverted, so the ray hits every layer except the
+                                // bits set in the constant.
+                                layerMask = ~layerMask;
+                                // The cast reaches 1.5 times the vomit radius. A trigger or a
+                                // collider with either ignored tag counts as no blocking hit, and hitDistance stays
+                                // at 9999.
+                                if (Physics.Raycast(self.lookNozzle.transform.position, forward, out hit, self.theVomitRadius * 1.5f, layerMask) == fn && !hit.collider.isTrigger && !hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+                                {
+                                    hitDistance = Mathf.Abs(hit.point.x - self.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - self.lookNozzle.transform.position.z);
+                                    forwardTraceLength = 41.25f - firingTime;
+                                }
+                            }
+                            // The hit box starts wounding only if nothing blocks the path before the target
+                            // and the target is within 2.5 radii. With radius 4, a target 9 away
+                            // qualifies and one 10 away does not.
+                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                        }
+                        self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                        vomitDamageDuration = -46;
+                        if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                        {
+                            // The wait ends 0.35 s before the attack clip ends. Without the clip
+                            // the wait is a flat 1 s instead.
+                            return Yield(3, new WaitForSeconds(self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+                        }
+                        return Yield(4, new WaitForSeconds(1f));
+                    }
+                    case 3:
+                    case 4:
+                    {
+                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                        gunScreenFXCloseDelay = (int)go;
+                        self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+                        vomiterOriginalAngle = 79 + vomiterAngleOffset;
+                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                        vomiterOriginalDuration = 130.25f;
+                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                        vomitOriginalRange = 68 + vomitRangeOffset;
+                        // Restores the movement state saved at entry. This only has an effect when
+                        // attack-while-moving replaced that state.
+                        if (self.attackWhileMoving && (bool)self.movementComp) self.movementComp.state = previousState;
+                        if ((bool)self.movementComp) self.movementComp.SetMovementEnabled(true, 0);
+                        // Clearing these flags is what lets the next run pass the entry guard.
+                        self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                        self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                        findTargetDelay = 43f + firingTime;
+                        FinishRun();
+                        return false;
+                    }
+                    default:
+                    {
+                        self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                        animTime = (int)(firingDelay + firingTime);
+                        fadeAlpha = 1f;
+                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+                        {
+                            fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                            gunScreenFXCloseTime = gunScreenFXCloseDelay - gunScreenFXCloseTweenTime;
+                        }
+                        // The run ends without firing if an attack is already running, if the
+                        // target is not valid, the target is not in the hit box, the siren is hidden,
+                        // or the enemy has not fully faded in. fadeAlpha defaults to 1 when there is
+                        // no handler, so only the handler can block the run.
+                        if (self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                        {
+                            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                            findTargetDelay = 44.25f;
+                            FinishRun();
+                            return false;
+                        }
+                        self.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+                        if ((bool)self.movementComp) self.movementComp.SetMovementEnabled(false, 0);
+                        // The movement state must be saved before attack-while-moving overwrites
+                        // it, because state 3/4 puts this saved value back.
+                        if ((bool)self.movementComp) previousState = self.movementComp.state;
+                        if (self.attackWhileMoving && (bool)self.movementComp)
+                        {
+                            self.movementComp.SetMovementEnabled(true, 0);
+                            self.movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+                        }
+                        self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                        vomitDamageDuration = 85.5f - vomitDamageDurationReduction;
+                        self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                        turretAnimTime = 32 + stepReloadTime;
+                        if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                        // The handler is used here without a presence check, unlike the fade test
+                        // above.
+                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+                        vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
+                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                        vomitMarkerDuration = 90.5f + findTargetDelay;
+                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                        turretAnimTime = 27.75f + unPanTime;
+                        // Spraying has started. The hit check in state 2 runs 0.9 s later.
+                        return Yield(2, new WaitForSeconds(0.9f));
+                    }
+                }
+            }
+
+            private void FinishRun()
+            {
+                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                vomiterOriginalAngle = (int)(unPanTime + firingTime);
+                YieldDefault(1);
+            }
+        }
+    }
+    [Serializable]
+    internal sealed partial class SecondaryRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
+    {
+        internal FrostbiteSiren self;
+        public SecondaryRoutine(FrostbiteSiren self_) { self = self_; }
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new FrostbiteSiren.SecondaryRoutine.SecondaryRoutineEnumerator(self); }
+        [Serializable]
+        internal sealed partial class SecondaryRoutineEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        {
+            internal float firstTimer;
+            internal float secondTimer;
+            internal int counter;
+            internal FrostbiteSiren self;
+            public SecondaryRoutineEnumerator(FrostbiteSiren self_) { self = self_; }
+        }
+
+    }
+}

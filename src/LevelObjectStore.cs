@@ -1,0 +1,12 @@
+/// <summary>
+/// Cleared with the level's objects (WorldMap.DFEA26_ec951477…). What it holds is in no
+/// file, so clearing it has nothing to remove.
+/// </summary>
+public class LevelObjectStore
+{
+	public static LevelObjectStore instance = new LevelObjectStore();
+
+	public virtual void DFEA26_707dbfcb0817229285753e8cfc44d4746294b3e6()
+	{
+	}
+}

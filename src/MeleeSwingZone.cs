@@ -1,0 +1,111 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class MeleeSwingZone : MonoBehaviour
+{
+	[System.NonSerialized]
+	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	[System.NonSerialized]
+	public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+	[System.NonSerialized]
+	public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+	public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
+	{
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part3;
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part4;
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part5;
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part6;
+		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part7;
+		// Null parts join as empty text.
+		string result = string.Join(string.Empty, DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+		return result;
+	}
+
+	public virtual void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
+	{
+		// Throws if the value cannot be unboxed as an int.
+		pvpStatus = RuntimeServices.UnboxInt32(temp);
+	}
+
+	public virtual void Awake()
+	{
+		// Starts inactive until something enables it; the starting scale and position are cached
+		// first.
+		gameObject.SetActive(false);
+		gameObject.layer = 10;
+		DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff = transform.localScale;
+		DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502 = transform.localPosition;
+	}
+
+	public virtual void FixedUpdate()
+	{
+		MeleeSwingZone self = this;
+		self.TickLifetime();
+	}
+
+	private void TickLifetime()
+	{
+		bool flag = true;
+		MeleeSwingZone self = this;
+		// Counts down once per physics step. At zero or below, results are handed off only while
+		// still active, then the zone turns off.
+		DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655--;
+		if (DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 <= 0)
+		{
+			if (gameObject.activeSelf == flag)
+			{
+				self.ApplyScale();
+				self.DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+			}
+			// Runs even when already inactive, so the zone stays off after expiry.
+			gameObject.SetActive(false);
+		}
+	}
+
+	public virtual void OnTriggerStay(Collider other)
+	{
+		MeleeSwingZone self = this;
+		self.CollectTarget(other);
+	}
+
+	private void CollectTarget(Collider other)
+	{
+		GameObject gameObject = other.gameObject;
+		// Only solid colliders count, so other triggers are ignored. The first tag is always
+		// recorded; the player branch below also skips the zone's grandparent transform (its
+		// owner), so the zone must sit two levels under a parent chain or that check throws.
+		if (other.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !other.isTrigger)
+		{
+			// OnTriggerStay fires every physics step while overlapping, so this check keeps each
+			// target to one entry.
+			if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			{
+				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
+				// The flag list runs parallel to the target list, index for index; false marks the
+				// first tag kind.
+				DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+			}
+		}
+		else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && gameObject.transform != base.gameObject.transform.parent.parent)
+		{
+			PlayerHandlerScript target = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
+			if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			{
+				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
+				// True marks a player target; it is added only if the versus check passes.
+				DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+			}
+		}
+	}
+
+	public virtual void DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object pvp, object pNum, object arg9, object arg10, object chainsaw, object arg12, object wsel, object arg14, object arg15, object arg16)
+	{
+		MeleeSwingZone self = this;
+		self.Setup(arg1, arg2, arg3, arg4, arg5, arg6, pvp, pNum, arg9, arg10, chainsaw, arg12, wsel, arg14, arg15, arg16);
+	}
+}

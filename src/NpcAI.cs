@@ -1,0 +1,628 @@
+using UnityEngine;
+using System.Collections;
+using System.Reflection;
+using System.Collections.Generic;
+
+[System.Serializable]
+public class NpcAI : MonoBehaviour {
+	[System.Reflection.ObfuscationAttribute(Feature="encryptconstants",ApplyToMembers=true,Exclude=true)]
+	public bool cCall;
+	public float aRad = 1f;
+	public float vRad = 1f;
+	public VomitBox vBx;
+	public ParticleEmitter vEm;
+	public Transform animationTorso;
+	private GameObject rayOrigin;
+	[System.NonSerialized]
+	public int DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+	[System.NonSerialized]
+	public PlayerMotor movementComponent;
+	[System.NonSerialized]
+	public WeaponBase DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+	[System.NonSerialized]
+	public PlayerAvatar DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0;
+	[System.NonSerialized]
+	public int scriptID;
+	[System.NonSerialized]
+	public int playerNum;
+	[System.NonSerialized]
+	public int DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
+	[System.NonSerialized]
+	public bool DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb = true;
+	[System.NonSerialized]
+	public int pvpStatus;
+	[System.NonSerialized]
+	public string[] DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362;
+	[System.NonSerialized]
+	public int DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9;
+	[System.NonSerialized]
+	public int DFEA26_6153885800306f12fb11e6ac61e1ea3de6654f72;
+	[System.NonSerialized]
+	public string[] DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d;
+	[System.NonSerialized]
+	public int DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849;
+	private float idleTime;
+	private float wanderX;
+	private float wanderZ;
+	private float lookAngle;
+	private float lookAngleMax;
+	private float lookAngleMin;
+	private float lookSpeed;
+	[System.NonSerialized]
+	public bool hasTarget;
+	[System.NonSerialized]
+	public GameObject target;
+	private string NPCType = string.Empty;
+	private bool isDisabled;
+	private int lastAttackMode;
+	private float retargetTimer = 1f;
+	private GameObject mainPlayer;
+	private bool isFleeing;
+	[System.NonSerialized]
+	public PlayerHandlerScript DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245;
+	[System.NonSerialized]
+	public WeaponBase DFEA26_71b7cd280ace81d44d4164e385fead54d655a3d8;
+	public bool isBandit;
+	private float banditRetargetDelay = 5f;
+	private float banditRetargetTimer;
+	[System.NonSerialized]
+	public int banditState;
+	private int pendingBanditState;
+	private float targetLoseTimer = 2f;
+	private float banditAimTimer = 3f;
+	[System.NonSerialized]
+	public float banditTrackTargetPositionSpeed = 1.5f;
+	[System.NonSerialized]
+	public float banditTurnSpeedMultiplier;
+	private float banditFireTimer = 4f;
+	private int targetIndex = -1;
+	private float wanderTimer = 1f;
+	private Vector3 spawnPosition;
+	[System.NonSerialized]
+	public float banditExplosiveTrackSpeed = 0.2f;
+	[System.NonSerialized]
+	public float banditYellowTrackSpeed = 2.8f;
+	[System.NonSerialized]
+	public float banditTrackSpeed1 = 2.6f;
+	[System.NonSerialized]
+	public float banditTrackSpeed2 = 2.3f;
+	[System.NonSerialized]
+	public float banditTrackSpeed3 = 0.2f;
+	[System.NonSerialized]
+	public float banditTrackSpeed4 = 2f;
+	[System.NonSerialized]
+	public Vector3 banditGrenadePosition;
+
+	public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password) {
+		this.DisableIfKeyMatches(password);
+	}
+	
+	void DisableIfKeyMatches(object password) {
+		if (!object.Equals(password, HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f())) return;
+		isDisabled = true;
+	}
+
+	public virtual string DFEA26_3dc4167fb8a932207ba6ed1c61ba06d16a505194() {
+		return NPCType;
+	}
+	
+	public virtual void Awake() {
+		wanderX = this.gameObject.transform.position.x;
+		wanderZ = this.gameObject.transform.position.z;
+		spawnPosition = transform.position;
+		DFEA26_71b7cd280ace81d44d4164e385fead54d655a3d8 = GetComponent<WeaponBase>();
+		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandlerScript>();
+	}
+
+	/// <summary>
+	/// Start repeats what Awake does, so any move made between Awake and Start is picked up as the
+	/// wander origin and spawn position.
+	/// </summary>
+	public virtual void Start() {
+		wanderX = this.gameObject.transform.position.x;
+		wanderZ = this.gameObject.transform.position.z;
+		spawnPosition = transform.position;
+		banditRetargetTimer = banditRetargetDelay;
+	}
+	
+	public virtual void DFEA26_1b4bd58e16383199e3867950b60788e14606004a(object npcType,object startAngle) {
+		this.Initialize(npcType,startAngle);
+	}
+	
+	/// <summary>
+	/// The look sweep spans ±45 degrees around startAngle. Its speed is a random magnitude from
+	/// Rand(10,20), with a random direction.
+	/// </summary>
+	void Initialize(object npcType,object startAngle) {
+		DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849 = 0;
+		float angle = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(startAngle);
+		lookAngle = angle;
+		lookAngleMax = angle+45;
+		lookAngleMin = angle-45;
+		if(ReplayRandom.Rand(1,2)==1)
+		lookSpeed = (float)ReplayRandom.Rand(10,20);
+		else
+		lookSpeed = (float)ReplayRandom.Rand(10,20)*-1f;
+		NPCType = (string)Boo.Lang.Runtime.RuntimeServices.Coerce(npcType,typeof(string));
+		movementComponent = GetComponent<PlayerMotor>();
+		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 = GetComponent<WeaponBase>();
+		DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0 = GetComponent<PlayerAvatar>();
+		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandlerScript>();
+		// sL and mL are destroyed right after the component is fetched, and each call repeats
+		// this.
+		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.sL);
+		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.mL);
+		DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(this.gameObject,0);
+		rayOrigin = new GameObject();
+	}
+	
+	/// <summary>
+	/// Objects with the three excluded names keep their layer, but their children are still visited
+	/// and changed.
+	/// </summary>
+	public virtual void DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(GameObject obj,int layer) {
+		if(obj.name!=HiddenStringTable.DFEA26_850a468abb9d602b7b8c413d0b5a1fb1c99f49fdf() && obj.name!=HiddenStringTable.DFEA26_25b83209fcca3f0d4c94232ed557688cbdcac6edf() && obj.name!=HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf()) obj.layer = layer;
+		foreach ( Transform child in obj.transform ) {
+			DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(child.gameObject, layer);
+		}
+	}
+	
+	public virtual void DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(object temp,object unused) {
+		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
+	}
+	
+	/// <summary>
+	/// The shared flag is cleared before UpdateAI and set to 1 at its first line. The call after it
+	/// therefore runs only when UpdateAI did not reach that line.
+	/// </summary>
+	public virtual void FixedUpdate() {
+		MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8 = 0;
+		this.UpdateAI();
+		if(MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8==0)
+		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_da2d71cd81002c28f30b5d51f2442be634089650f(),1);
+	}
+	
+	/// <summary>
+	/// Runs the AI only on one fixed step out of every N, where N is
+	/// GraphicsQuality.DFEA26_9a31a45f1ccac261b0093494ed2d176900313229.
+	/// With N = 3 the counter goes 1, 2, 3, and only the step that finds 3 resets it to 1 and runs
+	/// the update. isDisabled stops all of this for good, because nothing in this class clears it.
+	/// </summary>
+	void UpdateAI() {
+		MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8 = 1;
+		if(isDisabled) return;
+		if(DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9<GraphicsQuality.DFEA26_9a31a45f1ccac261b0093494ed2d176900313229) {
+			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9++;
+		}
+		else {
+			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+			if(!isBandit) {
+				this.UpdateZombie();
+			}
+			else {
+				this.UpdateBandit();
+			}
+		}
+	}
+	
+	void UpdateZombie() {
+		retargetTimer -= GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473;
+		if(retargetTimer<=0) {
+			DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+		}
+		if(!mainPlayer) {
+			mainPlayer = GlobalObjectCache.instance.cached_player0;
+		}
+		float goalX = wanderX;
+		float goalZ = wanderZ;
+		// A zombie with a melee weapon chases its target only while the target stays inside a
+		// 10-by-10 box centred on the wander point. Outside that box it keeps heading to the
+		// wander point.
+		if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==1 && DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
+			goalX = target.transform.position.x;
+			goalZ = target.transform.position.z;
+		}
+		if(isFleeing && mainPlayer) {
+			goalX = mainPlayer.transform.position.x;
+			goalZ = mainPlayer.transform.position.z;
+		}
+		float deltaX = goalX - this.gameObject.transform.position.x;
+		float deltaZ = goalZ - this.gameObject.transform.position.z;
+		// Multiplying by -1000 turns the goal vector into a push away from the player. Even a
+		// 0.001 offset becomes 1, well past the 0.25 dead zone, so a fleeing zombie never stops
+		// moving.
+		if(isFleeing) {
+			deltaX *= -1000;
+			deltaZ *= -1000;
+		}
+		float moveX = 0;
+		float moveZ = 0;
+		// Each axis uses a dead zone of ±0.25. Inside it the axis input is 0, so the zombie stops
+		// near the goal instead of jittering across it.
+		if(!(deltaX<=0.25f)) moveX = 1;
+		if(!(deltaX>=-0.25f)) moveX = -1;
+		if(!(deltaZ<=0.25f)) moveZ = 1;
+		if(!(deltaZ>=-0.25f)) moveZ = -1;
+		movementComponent.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
+		if(!this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() || !target.activeSelf) {
+			idleTime += Time.fixedDeltaTime;
+		}
+		else
+		idleTime = 0;
+		bool nearPlayer = false;
+		// The player counts as near only inside a 3.5 box on x and z, and only after the zombie
+		// has been without a target for at least one step.
+		if(mainPlayer && playerNum!=0 && mainPlayer.activeSelf) if (!(Mathf.Abs(mainPlayer.transform.position.z-transform.position.z)>=3.5f)) if (!(Mathf.Abs(mainPlayer.transform.position.x-transform.position.x)>=3.5f)) if(!(idleTime<=0)) {
+			nearPlayer = true;
+		}
+		int attackMode = 0;
+		if(!this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() || !target.activeSelf) {
+			attackMode = 0;
+			lookAngle += lookSpeed*GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473;
+			if(!(lookAngle<lookAngleMax)) {
+				lookAngle = lookAngleMax;
+				lookSpeed *= -1;
+			}
+			if(!(lookAngle>lookAngleMin)) {
+				lookAngle = lookAngleMin;
+				lookSpeed *= -1;
+			}
+			if(!nearPlayer || !(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]>0)) {
+				movementComponent.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(lookAngle,0);
+			}
+		}
+		else {
+			// Without a melee weapon the zombie attacks at any range. With one, it attacks only
+			// when the target is within 1 unit on both x and z.
+			if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==0) {
+				attackMode = 1;
+			}
+			else if(!(transform.position.x>=target.transform.position.x+1f)) if(!(transform.position.x<=target.transform.position.x-1f)) if(!(transform.position.z>=target.transform.position.z+1f)) if(!(transform.position.z<=target.transform.position.z-1f)) {
+				attackMode = 1;
+			}
+			movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position,0);
+		}
+		this.SetAttackMode(attackMode);
+		if(nearPlayer) {
+			if(!(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]<=0))
+			movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(mainPlayer.transform.position,0);
+			// Scripted lines are spoken in order, one per qualifying step, and take priority over
+			// random lines. Reaching the end of the array starts the coroutine only when
+			// DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9 is above 0.
+			bool scripted = false;
+			if(DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362!=null && DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849<DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849].Length>0) {
+				scripted = true;
+				if(!(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]>-2f) && !(idleTime<=0.35f) && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf()))!=1) {
+					HUDGlobal.DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum,DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849]);
+					DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849++;
+					if(DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849>=DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9>0) StartCoroutine(DFEA26_04c855ec0f0256ff3605a5e7324a3cc5085a7c11());
+				}
+			}
+			// The upper bound of the roll scales with the fixed step, which keeps the per-second
+			// chance roughly constant. At 0.02 s the roll range is 0 to 500.
+			if(DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d!=null && DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length>0 && !scripted && !(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]>-2f) && !(idleTime<=1f) && ReplayRandom.Rand(0,(int)Mathf.Round(10f/Time.fixedDeltaTime))==1) {
+				HUDGlobal.DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d[(int)ReplayRandom.Rand(0,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length-1)]);
+			}
+		}
+	}
+	
+	void SweepLook() {
+		lookAngle += lookSpeed*GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473;
+		if(!(lookAngle<lookAngleMax)) {
+			lookAngle = lookAngleMax;
+			lookSpeed *= -1;
+		}
+		if(!(lookAngle>lookAngleMin)) {
+			lookAngle = lookAngleMin;
+			lookSpeed *= -1;
+		}
+		movementComponent.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(lookAngle,0);
+	}
+	
+	void UpdateBandit() {
+		float goalX = wanderX;
+		float goalZ = wanderZ;
+		float deltaX = goalX - this.gameObject.transform.position.x;
+		float deltaZ = goalZ - this.gameObject.transform.position.z;
+		float moveX = 0;
+		float moveZ = 0;
+		if(!(deltaX<=0.25f)) moveX = 1;
+		if(!(deltaX>=-0.25f)) moveX = -1;
+		if(!(deltaZ<=0.25f)) moveZ = 1;
+		if(!(deltaZ>=-0.25f)) moveZ = -1;
+		movementComponent.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
+		this.UpdateWanderTimer();
+		this.UpdateTargetLoseTimer();
+		// Bandit states are 0 for watch, 1 for aim and 2 for fire. State 0 refills banditAimTimer
+		// on every update, so the aim countdown starts fresh each time state 1 is entered.
+		if(banditState==0) {
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+			this.SetAttackMode(0);
+			this.SweepLook();
+			banditAimTimer = Random.Range(4.5f,6f);
+			if(hasTarget && target && target.gameObject.activeSelf) {
+				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position,0,0,2.5f);
+			}
+		}
+		// State 1 refills the fire timer and targetLoseTimer on every update. The target is
+		// therefore never dropped while aiming, and the fire countdown starts only in state 2.
+		if(banditState==1) {
+			this.SetAttackMode(0);
+			banditFireTimer = Random.Range(4f,5.5f);
+			targetLoseTimer = Random.Range(3.5f,5f);
+			banditTrackTargetPositionSpeed = banditYellowTrackSpeed;
+			this.TrackTarget();
+			banditAimTimer -= Time.deltaTime;
+			if(banditAimTimer<=0) {
+				banditState = 2;
+			}
+		}
+		if(banditState==2) {
+			this.SetAttackMode(1);
+			this.TrackTarget();
+			// Tracking speed follows the gun type, and the first match in this order wins.
+			if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
+				banditTrackTargetPositionSpeed = banditTrackSpeed1;
+			}
+			else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1) {
+				banditTrackTargetPositionSpeed = banditTrackSpeed2;
+			}
+			else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
+				banditTrackTargetPositionSpeed = banditTrackSpeed3;
+			}
+			else {
+				banditTrackTargetPositionSpeed = banditTrackSpeed4;
+			}
+			banditFireTimer -= Time.deltaTime;
+			// After firing, the look sweep is recentred on the nozzle's current yaw, ±45 degrees,
+			// so watching resumes from where the bandit was aiming.
+			if(banditFireTimer<=0) {
+				lookAngle = DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz.transform.eulerAngles.y;
+				lookAngleMax = lookAngle+45;
+				lookAngleMin = lookAngle-45;
+				banditState = 0;
+			}
+		}
+	}
+	
+	void UpdateWanderTimer() {
+		wanderTimer -= Time.deltaTime;
+		if(wanderTimer<=0) {
+			DFEA26_3783db3ea63f51deb9bb18e8f7f897f872103834();
+		}
+	}
+	
+	void UpdateTargetLoseTimer() {
+		targetLoseTimer -= Time.deltaTime;
+		if(targetLoseTimer<=0) {
+			hasTarget = false;
+			target = null;
+			DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+		}
+	}
+	
+	/// <summary>
+	/// targetIndex indexes shared per-candidate arrays. It is valid only while hasTarget holds, and
+	/// hasTarget is checked first. Losing the target here drops the bandit straight back to state
+	/// 0.
+	/// </summary>
+	void TrackTarget() {
+		if(hasTarget && target && target.gameObject.activeSelf) {
+			if(PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex]) {
+				banditRetargetTimer -= Time.deltaTime;
+				if(banditRetargetTimer<=0) {
+					banditRetargetTimer = banditRetargetDelay;
+					// The current state is stored before retargeting, so the bandit can return to
+					// it later without restarting the aim.
+					pendingBanditState = banditState;
+					DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+				}
+			}
+			if(PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex]) {
+				pendingBanditState = banditState;
+				DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+			}
+			if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wFlamethrower)!=1) {
+				// With this gun type, unless a flamethrower is fitted, the bandit aims at
+				// banditGrenadePosition instead of the target.
+				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(banditGrenadePosition,0,0,banditTrackTargetPositionSpeed);
+			}
+			else {
+				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position,0,0,banditTrackTargetPositionSpeed);
+			}
+		}
+		else {
+			banditState = 0;
+		}
+	}
+	
+	public virtual void DFEA26_3783db3ea63f51deb9bb18e8f7f897f872103834() {
+		// Random.Range with int arguments excludes the maximum, so these offsets are whole numbers
+		// from -3 to 2.
+		float offsetX = Random.Range(-3,3);
+		float offsetZ = Random.Range(-3,3);
+		// Depending on the gun type the new point is biased 3 to 4.5 units toward the target on
+		// each axis, away from it, or left at the random offset.
+		if(DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45) if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
+			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(3f,4.5f);
+			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
+			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(3f,4.5f);
+			if(!(target.transform.position.z>transform.position.z)) offsetZ = Random.Range(-3f,-4.5f);
+		}
+		else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wExplosive)==1) {
+			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
+			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(3f,4.5f);
+			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(-3f,-4.5f);
+			if(!(target.transform.position.z>transform.position.z)) offsetZ = Random.Range(3f,4.5f);
+		}
+		else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
+			offsetX = Random.Range(-3,3);
+			offsetZ = Random.Range(-3,3);
+		}
+		Vector3 position = transform.position;
+		Vector3 point = new Vector3(position.x+offsetX,position.y+2.1f,position.z+offsetZ);
+		// The candidate point is clamped to 5 units from spawn in 3D, including the raised height
+		// of 2.1. The wander area therefore never drifts beyond that radius.
+		point = spawnPosition+Vector3.ClampMagnitude(point-spawnPosition,5f);
+		int mask = ~5888000;
+		// The linecast starts 1.2 units along gNozz's forward. Returning here keeps the old point
+		// and leaves wanderTimer at or below zero, so a new point is tried on the next update.
+		if(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 && DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz && Physics.Linecast(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz.transform.position+DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz.transform.forward*1.2f,point,mask)) return;
+		Collider[] hits = Physics.OverlapSphere(point,2f,mask);
+		bool blocked = false;
+		if(hits.Length-1>0) {
+			for(int r=0;r<hits.Length-1;r++) {
+				if(hits[r] && hits[r].gameObject && hits[r].gameObject.name==HiddenStringTable.DFEA26_7dd7715d66e2dd7a876ee4036877d074a20b0edef() || hits[r].gameObject.name==HiddenStringTable.DFEA26_eb39294384decfea12baeebc03fcda2743f8a87ff()) continue;
+				blocked = true;
+				break;
+			}
+		}
+		// wanderTimer is reset only when a point is accepted.
+		if(!blocked) {
+			wanderX = point.x;
+			wanderZ = point.z;
+			wanderTimer = Random.Range(3f,5f);
+		}
+	}
+	
+	/// <summary>
+	/// Calls into the weapon component only when the mode changes, so repeating the same mode on
+	/// each update has no effect.
+	/// </summary>
+	void SetAttackMode(int mode) {
+		if(mode>0&&mode!=lastAttackMode) {
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
+			if(mode==1) DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StartFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+		}
+		if(mode==0&&mode!=lastAttackMode) {
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StopFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+		}
+		lastAttackMode = mode;
+	}
+	
+	/// <summary>
+	/// Continues only when the shared state matches this NPC's values. The NPC then flees 5 seconds
+	/// later, and 3 seconds after that it is renamed and the last call is made.
+	/// </summary>
+	public virtual IEnumerator DFEA26_04c855ec0f0256ff3605a5e7324a3cc5085a7c11() {
+		GameGlobals.DFEA26_2dc9389b3edeb672fd0fd361906ba49208fa5579(DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9,DFEA26_6153885800306f12fb11e6ac61e1ea3de6654f72);
+		if(GameGlobals.DFEA26_d819c3cc2c012e924d29a36d1b34c088063c64cf==DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9 && GameGlobals.DFEA26_b7cb6f36e0e77b120987ed7e17cd0b071f368b94==1) {
+			yield return new WaitForSeconds(5);
+			isFleeing = true;
+			yield return new WaitForSeconds(3);
+			gameObject.name = HiddenStringTable.DFEA26_2ab0ccccd4073de17d9aa0c3a65a26d4db049420f();
+			GetComponent<PlayerAvatar>().FadeOut(0,0);
+		}
+	}
+	
+	/// <summary>
+	/// Applies a stored state of 1 or 2 only while there is a target. Returning to state 2 also
+	/// refills the fire timer.
+	/// </summary>
+	public virtual void DFEA26_42c429be75752b87f9d8bede529320d092e59e73() {
+		if(pendingBanditState==1 && banditState!=pendingBanditState && this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd()) {
+			targetLoseTimer -= Time.deltaTime;
+			banditState = pendingBanditState;
+		}
+		if(pendingBanditState==2 && banditState!=pendingBanditState && this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd()) {
+			targetLoseTimer -= Time.deltaTime;
+			banditState = pendingBanditState;
+			banditFireTimer = Random.Range(4f,5.5f);
+		}
+	}
+	
+	public virtual void DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(object forBandit) {
+		this.FindTarget(Boo.Lang.Runtime.RuntimeServices.ToBool(forBandit));
+	}
+	
+	public virtual bool DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() {
+		return hasTarget && target!=null;
+	}
+	
+	/// <summary>
+	/// Picks the nearest candidate that passes the checks. Distance is the larger of |dx| and |dz|,
+	/// so dx 3 and dz 7 count as 7. A candidate must be strictly nearer than the current best,
+	/// which starts at 10, or at 15 for bandits, so the earlier index wins a tie.
+	/// </summary>
+	void FindTarget(bool forBandit) {
+		retargetTimer = 0.2f;
+		float closest = 10f;
+		int found = -1;
+		GameObject[] candidates = EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
+		if(forBandit) {
+			candidates = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+			closest = 15f;
+		}
+		// found, hasTarget and, for bandits, banditState are all assigned inside this loop, once
+		// per candidate. With no candidates at all, none of them change.
+		for(int e=0;e<candidates.Length;e++) {
+			if(candidates[e] && candidates[e].activeSelf) {
+				// Bandits skip candidates that carry that component or that either per-index flag
+				// marks. Those flags are the same arrays TrackTarget later reads with targetIndex.
+				if(forBandit && (candidates[e].GetComponent<masterBandit>() || PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[e] || PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[e])) continue;
+				GameObject candidate = candidates[e];
+				float distanceX = Mathf.Abs(candidate.transform.position.x-transform.position.x);
+				float distanceZ = Mathf.Abs(candidate.transform.position.z-transform.position.z);
+				float distance = distanceX;
+				if(!(distanceZ<=distance)) distance = distanceZ;
+				if(!(distance>=closest)) {
+					RaycastHit hit = new RaycastHit();
+					int mask = 1133568;
+					mask = ~mask;
+					// The ray starts 0.5 above this object. Pitch and roll are cleared in two
+					// separate passes, so the ray runs level toward the candidate and a height
+					// difference does not tilt it into the ground.
+					rayOrigin.transform.position = transform.position+new Vector3(0,0.5f,0);
+					rayOrigin.transform.LookAt(candidate.transform);
+					Quaternion rotation = rayOrigin.transform.rotation;
+					Vector3 euler = rotation.eulerAngles;
+					euler.x = 0;
+					rotation.eulerAngles = euler;
+					rayOrigin.transform.rotation = rotation;
+					rotation = rayOrigin.transform.rotation;
+					euler = rotation.eulerAngles;
+					euler.z = 0;
+					rotation.eulerAngles = euler;
+					rayOrigin.transform.rotation = rotation;
+					Vector3 direction = new Vector3(0,0,1);
+					direction = rayOrigin.transform.TransformDirection(direction);
+					// With this gun type a bandit takes the candidate on distance alone, without a
+					// line-of-sight ray.
+					if(forBandit && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
+						closest = distance;
+						found = e;
+					}
+					else if(Physics.Raycast(rayOrigin.transform.position,direction,out hit,20,mask) && hit.collider) if(hit.collider.gameObject==candidate || hit.collider.gameObject.transform.root.gameObject==candidate) {
+						closest = distance;
+						found = e;
+					}
+				}
+			}
+			if(found>-1) {
+				hasTarget = true;
+				target = candidates[found];
+				targetIndex = found;
+			}
+			else {
+				hasTarget = false;
+			}
+			if(forBandit) {
+				banditState = 1;
+			}
+		}
+		// Sets the shared flag to true only when the target just chosen is the cached player0, and
+		// clears it otherwise.
+		if(GlobalObjectCache.instance.cached_player0) {
+			WorldMap.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
+			if(target && target==GlobalObjectCache.instance.cached_player0) WorldMap.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
+		}
+	}
+
+	/// <summary>
+	/// The name shown for this character, for example in the status row when a bandit dies.
+	/// </summary>
+	public virtual string getDisplayName() {
+		return gameObject.name;
+	}
+}

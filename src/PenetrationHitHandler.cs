@@ -1,0 +1,49 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class PenetrationHitHandler : MonoBehaviour
+{
+
+	public PenetrationHitHandler()
+	{
+	}
+
+	public static void DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(RaycastHit hit, object playerIndex, object damage, object damageType, object hitDirection, object penetrationForce, object penetrationGiveXP, object penetrationShotFired, object penetrationSpecialMulti, object penetrationPlayerWeapons, object newsUniqueAttributes)
+	{
+		// The registry is keyed by the collider's parent when it has one, so hits on child
+		// colliders resolve to the parent's entry.
+		GameObject hitObject = !hit.collider.transform.parent ? hit.collider.gameObject : hit.collider.transform.parent.gameObject;
+		PooledEnemy target = null;
+		// Objects missing from the registry get no popup, no damage and no hit count.
+		if (!EnemyManager.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(hitObject.GetInstanceID(), out target))
+		{
+			return;
+		}
+		// The popup is placed at the hit point projected to screen space through the cached main
+		// camera.
+		ParticleManager.ShowDamageNumber(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(playerIndex), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)hitDirection, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageType));
+		// The counter only rises for damage type 1 dealt by player index 0.
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(damageType, 1) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))
+		{
+			// The counter is read back through one helper, incremented by one, and stored again
+			// through another.
+			MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
+		}
+		Monster receiver = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetState();
+		EnemyLocomotion info = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetController();
+		receiver.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), damageType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);
+		// Only player index 0 triggers this call with the target's info.
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))
+		{
+			GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(info.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+		}
+		// This is a late-bound property access, so the object passed in must expose
+		// currentWeaponHitCount or the call fails at runtime.
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1", new object[2] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9") }, typeof(MonoBehaviour));
+	}
+
+	public virtual void Main()
+	{
+	}
+}

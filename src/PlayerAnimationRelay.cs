@@ -1,0 +1,63 @@
+using UnityEngine;
+
+/// <summary>
+/// The player's animation side, which hands what the movement code sets on to the model on the
+/// same body.
+/// </summary>
+[System.Serializable]
+public class PlayerAnimationRelay : MonoBehaviour
+{
+	// The model on the same body that shows what this side is handed (the character's speeds set it
+	// the same way).
+	PlayerModelAnimation Model()
+	{
+		return GetComponent<PlayerModelAnimation>();
+	}
+
+	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+	{
+		Model().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(angle);
+	}
+
+	public virtual void DFEA26_3570b9ff04943c22527eacc46c07302765eb6267(int direction)
+	{
+		Model().SetDirection(direction);
+	}
+
+	public virtual void DFEA26_c1b7f1f3709cf2d88c3b51dbb5720eef44306456(Transform direction)
+	{
+		Model().SetLookTarget(direction);
+	}
+
+	public virtual void setWalkSpeed(float speed)
+	{
+		Model().SetWalkSpeed(speed);
+	}
+
+	public virtual void setRunSpeed(float speed)
+	{
+		Model().SetRunSpeed(speed);
+	}
+
+	public virtual void setCurrentAnim(string anim)
+	{
+		Model().SetMoveAnimation(anim);
+	}
+
+	// No file shows what the walking state changes.
+	public virtual void ChangeWalkingState(int state) { }
+
+	public virtual void rotateRun(Vector3 direction)
+	{
+		Model().Move(direction);
+	}
+
+	// The local player's step: its model walks that way, as a remote player's run does.
+	public virtual void SetForwardParam(Vector3 direction)
+	{
+		Model().Move(direction);
+	}
+
+	// No file shows what the overall animation speed changes.
+	public virtual void speedForAnims(float speed) { }
+}

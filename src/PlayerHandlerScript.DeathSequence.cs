@@ -1,0 +1,306 @@
+using System;
+
+using System.Collections.Generic;
+
+using Boo.Lang;
+
+using Boo.Lang.Runtime;
+
+using UnityEngine;
+
+using UnityEngine.UI;
+
+using UnityScript.Lang;
+
+public partial class PlayerHandlerScript : MonoBehaviour
+{
+    private static void ShuffleCounters(object first, object second, object third, object fourth, object fifth)
+    {
+        float fillerA = 4f;
+        float fillerB = 105.25f;
+        DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701 = (int)(3.75f - DFEA26_709eee521f97d62771206ba8930e18a1c027951d);
+        DFEA26_88606be7993b46d09f6ab289367645fe55633e25 = 94.75f;
+        DFEA26_a0fca476fe404e35cf528f57215a6765901f825f = (int)fillerA;
+        DFEA26_a859be6af123f7792ea97536dc18d37ee79453d3 = 87 - DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11;
+        DFEA26_614e1e64a6e329182a8767284b89bd0216ba98bb = (int)(82.75f + DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef);
+        if (DFEA26_4ec56488010720e5e84dba8b416af3f64aa3d928 > 11)
+        {
+            DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = -86.5f;
+            DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457 = -15.75f;
+            DFEA26_a859be6af123f7792ea97536dc18d37ee79453d3 = 59f;
+        }
+
+        DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = -6.75f;
+        DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = 63;
+        if (DFEA26_4ec56488010720e5e84dba8b416af3f64aa3d928 != DFEA26_88606be7993b46d09f6ab289367645fe55633e25)
+            DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = (int)(DFEA26_709eee521f97d62771206ba8930e18a1c027951d - DFEA26_019bb79ba7a32da40cda5901ae5580e3275d08d6);
+        if (DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11 != DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457)
+            DFEA26_9584f166590ba061318500089e553af62fc23507 = 126;
+        DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = (int)fillerB;
+    }
+
+    /// <summary>
+    /// Returns whether the value, coerced to a string when it is not one already, parses as a
+    /// double; the parsed result is discarded.
+    /// </summary>
+    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    {
+        double parsed;
+        parsed = default(double);
+        object text = @string;
+        if (!(@string is string))
+            text = RuntimeServices.Coerce(text, typeof(string));
+        return double.TryParse((string)text, out parsed);
+    }
+
+    public virtual void Main()
+    {
+        DFEA26_3f323802a0e0642874faea101b21894a8af1940f = -2;
+    }
+
+    /// <summary>
+    /// Boo generator holding the arguments of one death sequence; each enumeration builds a new
+    /// enumerator, so the sequence can run again.
+    /// </summary>
+    [Serializable]
+    internal sealed class op : GenericGenerator<WaitForSeconds>
+    {
+        internal object pass;
+
+        internal PlayerHandlerScript owner;
+
+        public op(object pass, PlayerHandlerScript self_)
+        {
+            this.pass = pass;
+            owner = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new op.Enumerator(pass, owner);
+        }
+
+        [Serializable]
+        internal sealed class Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        {
+            internal AudioSource audioSource;
+
+            internal Transform bodyModel;
+
+            internal Transform ragdoll;
+
+            internal RagdollCorpse ragdollScript;
+
+            internal masterBandit killTracker;
+
+            internal WeaponBase attackerWeapon;
+
+            internal Vector3 hitDirection;
+
+            internal object pass;
+
+            internal PlayerHandlerScript owner;
+
+            public Enumerator(object pass, PlayerHandlerScript self_)
+            {
+                this.pass = pass;
+                owner = self_;
+            }
+
+            /// <summary>
+            /// Boo generator state machine: a fresh enumerator falls through the switch to the
+            /// death sequence; state 2 resumes after the 3 second wait, state 3 after the further
+            /// 1.5 second wait, and state 1 is finished.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                float fillerA = 19.25f;
+                float fillerB = -12.75f;
+                float fillerC = 95.25f;
+                float fillerD = -2.75f;
+                switch (_state)
+                {
+                    case 1:
+                        return false;
+
+                    case 2:
+                    {
+                        PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507 - PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507;
+                        HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        PlayerHandlerScript.DFEA26_5f19620ff100d480d4e4e6a9a5f306a0cadc1764 = (int)(19 + PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef);
+                        HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+                        PlayerHandlerScript.DFEA26_2d6fd13e22597da714c019ce704611dd5be422a2 = PlayerHandlerScript.DFEA26_5f8d5ba35dfc2b9ceb07cb0ab3d8f3d385ca147b - PlayerHandlerScript.DFEA26_3f323802a0e0642874faea101b21894a8af1940f;
+                        return Yield(3, new WaitForSeconds(1.5f));
+                    }
+
+                    case 3:
+                    {
+                        PlayerHandlerScript.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = -78.5f;
+                        GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+                        PlayerHandlerScript.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)(PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 - PlayerHandlerScript.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1);
+                        YieldDefault(1);
+                        return false;
+                    }
+                }
+
+                // Runs only when pass equals the value this call returns; any other value ends the
+                // coroutine before any sound, ragdoll or death state is touched.
+                if (!RuntimeServices.EqualityOperator(pass, HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf()))
+                    return false;
+                // Making the body kinematic stops physics moving it between this point and its
+                // destruction below.
+                owner.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+                PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 113;
+                // The sound plays on the living body's source first; a second source is added to
+                // the ragdoll below, so the clip is heard from both when the kill tracker exists.
+                audioSource = owner.DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+                audioSource.Stop();
+                AudioSource source = audioSource;
+                object clip = UnityRuntimeServices.Invoke(owner.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+                {
+                    HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
+                }, typeof (MonoBehaviour));
+                if (!(clip is AudioClip))
+                    clip = RuntimeServices.Coerce(clip, typeof (AudioClip));
+                source.clip = (AudioClip)clip;
+                PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = (int)fillerA;
+                audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 28.25f;
+                // Volume is derived from the dying character's position, so both sources use the
+                // same distance-based level.
+                audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)owner).transform.position);
+                PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 56.25f - PlayerHandlerScript.DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
+                audioSource.Play();
+                PlayerHandlerScript.DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457 = 54.5f;
+                // Defaults to the female model; the male model replaces it only when gender
+                // matches the value checked below, and the ragdoll prefab lookup uses the same
+                // gender.
+                bodyModel = owner.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+                if (owner.gender == HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f())
+                {
+                    bodyModel = owner.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+                    PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = PlayerHandlerScript.DFEA26_709eee521f97d62771206ba8930e18a1c027951d + PlayerHandlerScript.DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99;
+                }
+
+                PlayerHandlerScript.op.Enumerator enumerator = this;
+                object prefab = UnityRuntimeServices.Invoke(owner.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
+                {
+                    HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())
+                }, typeof (MonoBehaviour));
+                if (!(prefab is UnityEngine.Object))
+                    prefab = RuntimeServices.Coerce(prefab, typeof (UnityEngine.Object));
+                // The ragdoll spawns at the body's current position and rotation so the swap does
+                // not visibly jump.
+                object spawned = UnityEngine.Object.Instantiate((UnityEngine.Object)prefab, bodyModel.position, bodyModel.rotation);
+                if (!(spawned is Transform))
+                    spawned = RuntimeServices.Coerce(spawned, typeof (Transform));
+                enumerator.ragdoll = (Transform)spawned;
+                ragdollScript = ((Component)ragdoll).GetComponent<RagdollCorpse>();
+                // Loot and the ragdoll audio source are handled only when a kill tracker exists;
+                // without one the ragdoll stays silent and gets no loot.
+                if (null != (UnityEngine.Object)owner.DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+                {
+                    killTracker = owner.DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+                    // Loot is considered when either the tracker's own participation reaches its
+                    // individual threshold or the shared value reaches its threshold; both sides
+                    // go through the same conversion before comparing.
+                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
+                    {
+                        // The ragdoll script may be absent from the prefab, so it is null-checked
+                        // before loot is attached.
+                        if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, killTracker) && null != (UnityEngine.Object)ragdollScript)
+                            ragdollScript.SetLootId(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(), HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff()));
+                    }
+
+                    audioSource = ((Component)ragdoll).gameObject.AddComponent<AudioSource>();
+                    PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 44.75f - PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3;
+                    audioSource.Stop();
+                    PlayerHandlerScript.DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11 = 91;
+                    AudioSource ragdollSource = audioSource;
+                    object ragdollClip = UnityRuntimeServices.Invoke(owner.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+                    {
+                        HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
+                    }, typeof (MonoBehaviour));
+                    if (!(ragdollClip is AudioClip))
+                        ragdollClip = RuntimeServices.Coerce(ragdollClip, typeof (AudioClip));
+                    ragdollSource.clip = (AudioClip)ragdollClip;
+                    PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 27;
+                    audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                    PlayerHandlerScript.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = 113.25f;
+                    audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)owner).transform.position);
+                    PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = 53 + PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507;
+                    audioSource.Play();
+                    PlayerHandlerScript.DFEA26_3f323802a0e0642874faea101b21894a8af1940f = PlayerHandlerScript.DFEA26_7c779c74175ec0668480494cd43999a26f1cc786 - PlayerHandlerScript.DFEA26_614e1e64a6e329182a8767284b89bd0216ba98bb;
+                }
+
+                // This call takes both the old body and the ragdoll, so it must run before the
+                // body is deactivated and the components are destroyed.
+                EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(bodyModel, ragdoll);
+                PlayerHandlerScript.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = -50;
+                ((Component)bodyModel).gameObject.SetActive(false);
+                PlayerHandlerScript.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1 = -37;
+                // Both components are destroyed only after the ragdoll exists and the body has
+                // been hidden, so nothing is left visible in between.
+                UnityEngine.Object.Destroy((UnityEngine.Object)owner.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8());
+                PlayerHandlerScript.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)fillerB;
+                UnityEngine.Object.Destroy((UnityEngine.Object)owner.DFEA26_de1545667bf3da03389e6b4cc78359f70f153083());
+                PlayerHandlerScript.DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701 = (int)fillerC;
+                // The push from the killer's gun is skipped for bandits and when no last attacker
+                // object is known.
+                if (!owner.isABandit && null != (UnityEngine.Object)owner.lastHitByPlayerGO)
+                {
+                    attackerWeapon = owner.lastHitByPlayerGO.GetComponent<WeaponBase>();
+                    // Every condition must hold before the push: weapon and nozzle present, the
+                    // global flag set, the matching gun type, a converted shot time of at least
+                    // 50, and a non-null array whose current slot differs from the compared value;
+                    // the array is checked for null before indexing.
+                    if (null != (UnityEngine.Object)attackerWeapon && null != (UnityEngine.Object)attackerWeapon.gNozz && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackerWeapon.wGunType) == HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf() && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(attackerWeapon.ammoTypes, null) && attackerWeapon.ammoTypes[attackerWeapon.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9] != HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f())
+                    {
+                        // The push direction is the nozzle's local forward axis (0,0,1) turned
+                        // into world space, so the ragdoll is thrown along the barrel.
+                        hitDirection = attackerWeapon.gNozz.transform.TransformDirection(new Vector3((float)0, (float)0, (float)1));
+                        if (null != (UnityEngine.Object)ragdollScript)
+                            ragdollScript.ApplyForce(hitDirection, 26000f);
+                    }
+                }
+
+                // Each of these four optional components gets the same call with the same
+                // argument, and any that is missing is skipped.
+                if (null != (UnityEngine.Object)owner.DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86())
+                    owner.DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
+                    owner.DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
+                    owner.DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
+                    owner.DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                // The death time is parsed from a string and run through a conversion; the owner
+                // keeps it as an int while the shared per-player table below keeps the same
+                // derivation as a long.
+                owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                PlayerHandlerScript.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = 45.25f;
+                owner.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+                PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - PlayerHandlerScript.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
+                // The dead flag and the death time are both indexed by playerNum, so playerNum
+                // must lie within both tables.
+                PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
+                PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507 = (int)fillerD;
+                PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 2.75f;
+                // A nonzero playerNum ends the coroutine here; the server notice is sent only for
+                // numbers 1 to 19, so a negative or larger number finishes without it.
+                if (owner.playerNum != 0)
+                {
+                    if (owner.playerNum < 20 && owner.playerNum > 0)
+                        GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
+                    YieldDefault(1);
+                    return false;
+                }
+
+                // Only reached when playerNum is 0, so that path gets the two timed continuations
+                // (3 seconds, then 1.5 seconds) while numbered players finish at once.
+                return Yield(2, new WaitForSeconds((float)3));
+            }
+        }
+    }
+}

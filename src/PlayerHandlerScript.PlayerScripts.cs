@@ -1,0 +1,46 @@
+using UnityEngine;
+
+public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
+{
+    /// <summary>
+    /// The player's group tag, shown under the name above the player.
+    /// </summary>
+    [System.NonSerialized]
+    public string DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b = string.Empty;
+
+    /// <summary>
+    /// The player's script and bandit script on the player's object, or null.
+    /// </summary>
+    public virtual PlayerScript GetPlayerScript()
+    {
+        return (PlayerScript)GetComponent(typeof(PlayerScript));
+    }
+
+    /// <summary>Whether the player's bandit script marks it a bandit (the hostility check reads it).</summary>
+    public virtual bool DFEA26_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f()
+    {
+        PlayerBandit bandit = GetBanditScript();
+        return bandit && bandit.isBandit;
+    }
+
+    public virtual PlayerBandit GetBanditScript()
+    {
+        return (PlayerBandit)GetComponent(typeof(PlayerBandit));
+    }
+
+    /// <summary>
+    /// The main player's handler (for the local player, its own) and the class the player plays.
+    /// </summary>
+    public virtual PlayerHandlerScript GetMainPlayerHandler()
+    {
+        return this;
+    }
+
+    [System.NonSerialized]
+    public int classType;
+
+    public virtual int MyClassType()
+    {
+        return classType;
+    }
+}

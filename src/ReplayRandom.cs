@@ -1,0 +1,42 @@
+using System;
+using UnityEngine;
+using UnityScript.Lang;
+
+/// <summary>
+/// Shared random and array helpers under their hashed names. The seeded draws walk one fixed
+/// table from a cursor, so the same seed replays the same numbers; the unseeded draws use the
+/// engine's Random.
+/// </summary>
+public class ReplayRandom : JsRandomRange
+{
+    // The table's values are in no file. Its length is what its callers need: the cell loader seeds
+    // ((x - 1) * 49 + y) * 350 + n, up to about 1,014,000, and SetSeed brings a seed into the table in at
+    // most 1000 passes; MapGenerator's stages start 4503 and 9120 past the base seed.
+    public static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = Table(10000);
+    public static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+
+    static int[] Table(int length)
+    {
+        System.Random values = new System.Random(length);
+        int[] table = new int[length];
+        for (int i = 0; i < length; i++) table[i] = values.Next(10000);
+        return table;
+    }
+
+    public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) { SetSeed(seed); }
+
+    public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max) { return Range(min, max); }
+
+    public static int DFEA26_02ed064849749a994024ccc458232c0a7a68319b(int min, int max) { return (int) Rand(min, max); }
+
+    public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
+
+    /// <summary>
+    /// A string counts as a number when it parses as one; text with a comma does not.
+    /// </summary>
+    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string text)
+    {
+        double parsed;
+        return text.IndexOf(",") < 0 && double.TryParse(text, out parsed);
+    }
+}

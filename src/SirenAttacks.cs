@@ -1,0 +1,459 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class SirenAttacks : HitboxOwner
+{
+	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
+	public bool wDbg;
+
+	public bool cCall;
+
+	/// <summary>
+	/// Unity serializes public fields, so a value saved in the scene or prefab replaces this 1 on
+	/// load; the initializer only seeds newly added components.
+	/// </summary>
+	public float aRad = 1f;
+
+	public float vRad = 1f;
+
+	public VomitBox vBx;
+
+	public ParticleEmitter vEm;
+
+	public Transform animationTorso;
+
+	public GameObject lookNozzle;
+
+	public bool attackFollowsPlayer;
+
+	public float attackFollowSpeed = 1f;
+
+	public bool attackWhileMoving;
+
+	public bool isHalloweenMother;
+
+	private HalloweenMotherHazards DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae;
+
+	public bool isFrostbiteSiren;
+
+	public GameObject snowScreamStart;
+
+	public GameObject snowScreamCurrent;
+
+	private int snowScreamIndex;
+
+	private int snowScreamCount;
+
+	private PlayerHandlerScript ownerComponent;
+
+	private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+
+	private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+
+	/// <summary>
+	/// Private fields are not serialized by Unity, so this starts at 1 on every load, whatever vRad
+	/// holds in the inspector.
+	/// </summary>
+	private float vomitRadius = 1f;
+
+	private Transform cachedTransform;
+
+	private bool isVomiting;
+
+	private int vomitCounter;
+
+	private bool isAttacking;
+
+	private int attackCounter;
+
+	private float attackTimer;
+
+	private int attackIndex;
+
+	private int attackCount;
+
+	private float vomitTimer;
+
+	private string currentAnimation = string.Empty;
+
+	private int animationIndex;
+
+	private string animationSuffix = "a";
+
+	private int stateValue01;
+
+	private int stateValue02;
+
+	private int stateValue03;
+
+	private int stateValue04;
+
+	private int stateValue05;
+
+	private int stateValue06;
+
+	private int stateValue07;
+
+	private int stateValue08;
+
+	private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
+
+	private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+
+	private int stateValue11;
+
+	private int stateValue12;
+
+	private int stateValue13;
+
+	private int stateValue14;
+
+	private int stateValue15;
+
+	private int stateValue16;
+
+	private int stateValue17;
+
+	private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+
+	/// <summary>
+	/// This and the other NonSerialized defaults are never saved with the prefab and do not appear
+	/// in the inspector.
+	/// </summary>
+	[System.NonSerialized]
+	public int screamRatio = 30;
+
+	[System.NonSerialized]
+	public float screamRate;
+
+	[System.NonSerialized]
+	public float attackRateMulti = 1f;
+
+	public float attAnimWait;
+
+	private object playerObject;
+
+	[System.NonSerialized]
+	public GameObject targetPlayer;
+
+	/// <summary>
+	/// Starts at -1 instead of the default 0, so the initial value cannot be mistaken for an id of
+	/// zero.
+	/// </summary>
+	private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+
+	private float fadeAlpha = 1f;
+
+	private int fadeDirection;
+
+	private bool isFirstUpdate = true;
+
+	private bool hasTarget;
+
+	[System.NonSerialized]
+	public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+
+	[System.NonSerialized]
+	public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+
+	[System.NonSerialized]
+	public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+
+	[System.NonSerialized]
+	public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+
+	private float stateTimer1;
+
+	private float stateTimer3;
+
+	private float stateTimer5;
+
+	[System.NonSerialized]
+	public bool DFEA26_669efd5cc637f2e7cb6f2383892e041264dc2094;
+
+	[System.NonSerialized]
+	public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
+
+	[System.NonSerialized]
+	public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+
+	[System.NonSerialized]
+	public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
+
+	[System.NonSerialized]
+	public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9;
+
+	[System.NonSerialized]
+	public bool DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1;
+
+	// Set by the attack zone while the chased player stands in it.
+	[System.NonSerialized]
+	public bool attackOn2;
+
+	[System.NonSerialized]
+	public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
+
+	[System.NonSerialized]
+	public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
+
+	[System.NonSerialized]
+	public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+
+	[System.NonSerialized]
+	public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+
+	[System.NonSerialized]
+	public object mainPlayer;
+
+	[System.NonSerialized]
+	public Animation animationMesh;
+
+	/// <summary>
+	/// These special attack settings are runtime-only. Cooldown 10, duration 3, speed 1, damage 10
+	/// and size 1 hold until code assigns other values.
+	/// </summary>
+	[System.NonSerialized]
+	public bool hasSpecialAttack;
+
+	[System.NonSerialized]
+	public string specialAttackType = string.Empty;
+
+	[System.NonSerialized]
+	public float specialAttackCooldown = 10f;
+
+	[System.NonSerialized]
+	public float specialAttackTimer;
+
+	[System.NonSerialized]
+	public float specialAttackDuration = 3f;
+
+	[System.NonSerialized]
+	public float specialAttackSpeed = 1f;
+
+	[System.NonSerialized]
+	public float specialAttackDamage = 10f;
+
+	[System.NonSerialized]
+	public float specialAttackSize = 1f;
+
+	[System.NonSerialized]
+	public float specialAttackAnimDuration = 1f;
+
+	/// <summary>
+	/// Serialized, so an inspector value overrides this 1.
+	/// </summary>
+	public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
+
+	private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
+
+	private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+
+	/// <summary>
+	/// Field initializers run when Unity constructs the component, before Awake and not necessarily
+	/// on the main thread, so this call runs then and not in a lifecycle method.
+	/// </summary>
+	private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+
+	private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
+
+	private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
+
+	private bool isPaused;
+
+	private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+
+	private EnemyLocomotion movementComp;
+
+	private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+
+	private EnemyBrain targetingComponent;
+
+	private Rigidbody cachedRigidbody;
+
+	[System.NonSerialized] public static float DFEA26_06dd5d426a082ad4b49259105c5fcd8edb09ee42;
+	[System.NonSerialized] public static float DFEA26_090e93c43efd3a1566cd0ab4d9eabfd7f3b95dd5;
+	[System.NonSerialized] public static float DFEA26_0d09f1a916b239466335f8f69de378e642546c09;
+	[System.NonSerialized] public static float DFEA26_0e0d75d0908bbff466ae0b89924313702e691563;
+	[System.NonSerialized] public static float DFEA26_0f08bc7f81c14721db9f7cd9d2d6130651cab279;
+	[System.NonSerialized] public static float DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871;
+	[System.NonSerialized] public static float DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64;
+	[System.NonSerialized] public static float DFEA26_1e05e0e1d854615c074ca23f7fc406249776ec12;
+	[System.NonSerialized] public static float DFEA26_2d48d122abaed7fc10b6f373bdc3431be313cb50;
+	[System.NonSerialized] public static float DFEA26_32dc62952e2c03bc1d659bb0e0ad692d1375d5b3;
+	[System.NonSerialized] public static float DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c;
+	[System.NonSerialized] public static float DFEA26_6fffd0b3f16c8f652c49c5f027e6d4243f484b68;
+	[System.NonSerialized] public static float DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163;
+	[System.NonSerialized] public static float DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4;
+	[System.NonSerialized] public static float DFEA26_8f9c9688bba7da90a9ff877a3b7802084cd6453f;
+	[System.NonSerialized] public static float DFEA26_989d90e32e2230b956b45cd76fb6603bcb6433c6;
+	[System.NonSerialized] public static float DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4;
+	[System.NonSerialized] public static float DFEA26_a4a5a3fac44c534b972c5cd03c46d3f810a19135;
+	[System.NonSerialized] public static float DFEA26_b004467c3702946fc1ff58f116c655bf9715298d;
+	[System.NonSerialized] public static float DFEA26_b262703e6e3c5bed77801054c101508cba44183c;
+	[System.NonSerialized] public static float DFEA26_baac22b665e8394e5e53d18896a5352ad86fedca;
+	[System.NonSerialized] public static float DFEA26_bd81dd1d9d85d166e1342edd7dd001a6f9d82e85;
+	[System.NonSerialized] public static float DFEA26_bf809c7e679b0b19a471cbe6c30d3d8c7f0f0140;
+	[System.NonSerialized] public static float DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74;
+	[System.NonSerialized] public static float DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01;
+	[System.NonSerialized] public static float DFEA26_cb5c30c506cb4cad12dd6ac481544baaa5b1fd1a;
+	[System.NonSerialized] public static float DFEA26_d1899183e85464075113e8924e84b7ace6357055;
+	[System.NonSerialized] public static float DFEA26_d44c5886ef1c900c32dc7f3a12eadbce1c5706aa;
+	[System.NonSerialized] public static float DFEA26_dca2d8e268885e5b1223f6f19e97a0f3518e6e8a;
+	[System.NonSerialized] public static float DFEA26_e6bd6b8b59586c18c2be37287b38efb36de97626;
+	[System.NonSerialized] public static float DFEA26_efe2aa079696ad7db84b98ac4da46949a858cd28;
+	[System.NonSerialized] public static float DFEA26_fa52f795e0a238eef53d0ff118b0cee154b003bf;
+
+	/// <summary>
+	/// Ends a spray early once the monster's state has set its DFEA26_5f9a7608 flag: the hit box
+	/// stops, the emitter stops, the attack lock is released, and movement goes back to the
+	/// target it had before. As in the frost twin FrostbiteSiren.
+	/// </summary>
+	private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+	{
+		if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+		{
+			DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+			DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+			if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
+				animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+			DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+			movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+		}
+	}
+
+	/// <summary>
+	/// True when there is no target to move to, or it lies farther than the range from the nozzle
+	/// (measured |dx| + |dz|).
+	/// </summary>
+	public virtual bool DFEA26_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(float range)
+	{
+		if (!(bool)movementComp || !(bool)movementComp.target)
+			return true;
+		Vector3 target = movementComp.target.transform.position;
+		return Mathf.Abs(target.x - lookNozzle.transform.position.x) + Mathf.Abs(target.z - lookNozzle.transform.position.z) > range;
+	}
+
+	/// <summary>
+	/// The hit box that the enemy's component container hands out.
+	/// </summary>
+	public virtual VomitBox DFEA26_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
+	{
+		return vBx;
+	}
+
+	/// <summary>
+	/// Called first on every contact that the child zone forwards; no body of it survives in any
+	/// piece, so it does nothing here.
+	/// </summary>
+	private void DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a()
+	{
+	}
+
+	/// <summary>
+	/// A contact forwarded by the child zone: the target player touching it with a solid collider
+	/// and the player tag is recorded (masked name). As in FrostbiteSiren.
+	/// </summary>
+	public virtual void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
+	{
+		DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
+		if (!(bool)targetPlayer)
+			return;
+		if (!other.isTrigger && other.gameObject.name == targetPlayer.name && other.tag == HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())
+		{
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
+			DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+		}
+	}
+
+	/// <summary>
+	/// The recorded player leaving the zone clears the record.
+	/// </summary>
+	public virtual void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
+	{
+		if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+	}
+
+	/// <summary>
+	/// Takes the parts the attacks use, as the readable twins' Awake does: the emitter, hit box,
+	/// torso and radii from the inspector fields, the enemy's handler, controller, state and body,
+	/// and the animation that the enemy's animation holder carries.
+	/// </summary>
+	public virtual void Awake()
+	{
+		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		cachedTransform = animationTorso;
+		vomitRadius = aRad;
+		theVomitRadius = vRad;
+		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+		movementComp = GetComponent<EnemyLocomotion>();
+		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
+		cachedRigidbody = GetComponent<Rigidbody>();
+		if (isHalloweenMother)
+			DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae = GetComponent<HalloweenMotherHazards>();
+		EnemyAnimation source = GetComponent<EnemyAnimation>();
+		if ((bool)source)
+			animationMesh = source.animationMesh;
+		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+	}
+
+	/// <summary>
+	/// Each time the enemy comes out of the pool it starts watching its target again.
+	/// </summary>
+	public virtual void OnEnable()
+	{
+		StartCoroutine(WatchLoop());
+	}
+
+	/// <summary>
+	/// Every 0.35 s while active, as the readable twins watch: the spray's cool-down runs down,
+	/// the target and its player number come from the controller, a scream and a spray are tried,
+	/// and then the target counts as valid while it is there and active; the attacks start only on
+	/// a valid target.
+	/// </summary>
+	private System.Collections.IEnumerator WatchLoop()
+	{
+		for (;;)
+		{
+			yield return new WaitForSeconds(0.35f);
+			if (!gameObject.activeSelf)
+				continue;
+			if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
+				DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f;
+			if (hasSpecialAttack && (specialAttackTimer += 0.35f) >= specialAttackCooldown)
+			{
+				specialAttackTimer = 0;
+				StartCoroutine(new eb(this).GetEnumerator());
+			}
+			if ((bool)movementComp)
+				targetPlayer = movementComp.targetPlayer;
+			PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+			DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+			TryScream();
+			TryVomit();
+			DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+		}
+	}
+
+	/// <summary>
+	/// The first scream comes once the target is valid; after it, one try in screamRatio.
+	/// </summary>
+	private void TryScream()
+	{
+		if ((bool)targetPlayer && (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0))
+			StartCoroutine(new ej(this).GetEnumerator());
+	}
+
+	/// <summary>
+	/// Sprays when the cool-down is over and nothing solid stands within the vomit radius ahead;
+	/// the spray itself waits for the target inside the hit box.
+	/// </summary>
+	private void TryVomit()
+	{
+		if ((bool)targetPlayer && (bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+			StartCoroutine(new eh(this).GetEnumerator());
+	}
+}

@@ -1,0 +1,147 @@
+[System.Serializable]
+public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
+    [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
+    public bool wDbg;
+    public bool cCall;
+    /// <summary>
+    /// Starts at 1 only on newly added components; objects already saved keep their stored radius
+    /// even if this default changes.
+    /// </summary>
+    public float aRad = 1;
+    public float vRad = 1;
+    public VomitBox vBx;
+    public UnityEngine.ParticleEmitter vEm;
+    public UnityEngine.Transform animationTorso;
+    public UnityEngine.GameObject lookNozzle;
+    public bool attackFollowsPlayer;
+    public float attackFollowSpeed = 1;
+    public bool attackWhileMoving;
+    public bool isFrostbiteSiren;
+    public UnityEngine.GameObject snowScreamStart;
+    public UnityEngine.GameObject snowScreamCurrent;
+    private int DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133;
+    private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+    private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+    private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private UnityEngine.ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1;
+    [System.NonSerialized]
+    public float theVomitRadius = 1;
+    private UnityEngine.Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+    private bool DFEA26_85fbec0b27485d9cde0e846f8ef6023287bbd788;
+    private int DFEA26_b4d8a7b1e71dcc5003951f7e9708028c08b261b2;
+    private bool DFEA26_61e378d716f73df5dc80beb43b3f717adc9ab776;
+    private int DFEA26_03f52378f588b74016c92c00fe446d67e3a993cf;
+    private float DFEA26_56aca0e2e92f3766f5c8bf69b808ab3cb30648e7;
+    private int DFEA26_875e3685ae6e6244ddc948962c73bffab78e5662 = 0;
+    private int DFEA26_cb2038b0c53ead1872187ee85b52cefa7afe2249 = 0;
+    private float DFEA26_05ac084bdcdca55d2f1ba5646b951796fcaa0925;
+    private string DFEA26_6a98becaffef65fbdae57ae3153397a2e165b778 = string.Empty;
+    private int DFEA26_a41dbcaab9642f9fdaeaf0cbf48a9b58fcf05381 = 0;
+    private string DFEA26_81e54fe2ac2b25b916591e6bac1bca0c9e36cc9a = "a";
+    private int DFEA26_049d852c2641b9c70d07cf27c23982bba2ee9699 = 0;
+    private int DFEA26_823a1194d074ab4c9159f8f37bd375f027d41022;
+    private int DFEA26_c1ecfb2ed9c22e4fba257f22a9cbd356ab9a0e27;
+    private int DFEA26_a3c381e3ef6af06b1a1884f247bc96ad5ccf9771;
+    private int DFEA26_4a2b0ee1506da80b759ec6f7fdb5a28d1492c0c5;
+    private int DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b;
+    private int DFEA26_0f76ba35afbbe67e5ffdfc5e879780a550de1ff8;
+    private int DFEA26_cd1c3d22975744730e41bc44748ba501c790967f;
+    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
+    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+    private int DFEA26_57ee8aa2fbb48eeebcc6052830be01e8be98dbca;
+    private int DFEA26_52162eeed19e2e3493c8cfd7b188cf6f0e31ac52;
+    private int DFEA26_e6432f354ea92c6d1ff8c427ddb6e49958faf17a;
+    private int DFEA26_500691bebf9db4e015fa752e05d3514b8dfc8e58;
+    private int DFEA26_eb76db52be51de5d3e877f9aa276201010a4978a;
+    private int DFEA26_eb545be1a3ac262cd63fcec919af310cfa1618cc;
+    private int DFEA26_0eaaa07450d08a4a567d4583c897d96d9400dd14;
+    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    [System.NonSerialized]
+    public int screamRatio = 30;
+    [System.NonSerialized]
+    public float screamRate;
+    [System.NonSerialized]
+    public float attackRateMulti = 1;
+    /// <summary>
+    /// This field has no initializer, so it is 0 until it is set in the Inspector.
+    /// </summary>
+    public float attAnimWait;
+    /// <summary>
+    /// Declared as object, so every read has to cast it before use. A wrong cast throws at runtime,
+    /// not at compile time.
+    /// </summary>
+    private object DFEA26_4ebfb1083134ef5cc1ae49f0d595d879a591493e;
+    [System.NonSerialized]
+    public UnityEngine.GameObject targetPlayer;
+    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+    /// <summary>
+    /// The alpha starts at 1, and fadeDirection starts at 0.
+    /// </summary>
+    private float fadeAlpha = 1;
+    private int fadeDirection = 0;
+    private bool DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
+    private bool DFEA26_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa;
+    [System.NonSerialized]
+    public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+    [System.NonSerialized]
+    public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+    [System.NonSerialized]
+    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    [System.NonSerialized]
+    public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+    private float DFEA26_efaeb32965c49752280a76794b6645f404f112cf;
+    private float DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+    private float DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
+    private float DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+    private float DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
+    [System.NonSerialized]
+    public bool DFEA26_669efd5cc637f2e7cb6f2383892e041264dc2094;
+    [System.NonSerialized]
+    public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
+    [System.NonSerialized]
+    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    [System.NonSerialized]
+    public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
+    [System.NonSerialized]
+    public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9;
+    [System.NonSerialized]
+    public bool DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1;
+    [System.NonSerialized]
+    public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
+    [System.NonSerialized]
+    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
+    [System.NonSerialized]
+    public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
+    [System.NonSerialized]
+    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+    [System.NonSerialized]
+    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+    [System.NonSerialized]
+    public object mainPlayer;
+    [System.NonSerialized]
+    public UnityEngine.Animation animationMesh;
+    /// <summary>
+    /// Public and serialized, so the Inspector value takes precedence over the default of 1.
+    /// </summary>
+    public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1;
+    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10;
+    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    /// <summary>
+    /// A field initializer runs in the constructor, which Unity may call during deserialization.
+    /// The called method must not use Unity objects or scene APIs at that point.
+    /// </summary>
+    private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+    private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 = false;
+    private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
+    private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2 = false;
+    private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    /// <summary>
+    /// Private and not serialized, so none of these component references (122 to 125) can be set in
+    /// the Inspector. They stay null until code assigns them.
+    /// </summary>
+    private EnemyLocomotion movementComp;
+    private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private EnemyBrain DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
+    private UnityEngine.Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+}

@@ -1,0 +1,303 @@
+using System;
+using UnityEngine;
+
+public partial class SirenGrabber : HitboxOwner
+{
+    public virtual void Update()
+    {
+        float b = 50.5f;
+        SirenGrabber a = this;
+        a.RefreshState();
+        scratch1 = 133.5f;
+        attackCheckCounter = 0;
+        scratch2 = (int)b;
+        a.CheckAttack();
+        scratch3 = 70.5f;
+        // The cooldown only counts down while vomit is unlocked and still positive, so it can end
+        // slightly below zero by up to one frame's deltaTime.
+        if (!(SaveData.GetInt(vomitUnlockKey) <= 0) && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c <= 0))
+        {
+            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c - Time.deltaTime;
+            scratch4 = (93.5f - scratch5);
+        }
+        // CheckAttack has no early return and always adds 3 to this counter, so fewer than 3 means
+        // it did not run in full this frame.
+        if (attackCheckCounter < 3)
+            IntegrityGuard.Trip();
+        // While active, lastCheckTime must be refreshed at least every 10 real seconds. Outside
+        // the editor a stale value trips the guard.
+        if (gameObject.activeSelf && !(Time.realtimeSinceStartup <= lastCheckTime + 10f))
+        {
+            if (!Application.isEditor)
+                IntegrityGuard.Trip();
+        }
+    }
+
+    private void CheckAttack()
+    {
+        bool c = true;
+        float e = -34f;
+        SirenGrabber b = this;
+        attackCheckCounter = (attackCheckCounter + 1);
+        scratch26 = 36;
+        // Attacks need the fade fully finished (alpha at 1, direction 0) and a live, active,
+        // non-incapacitated target whose id is within the registry arrays.
+        if (targetPlayer != null && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0
+            && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7])
+        {
+            // The stored key must equal the save string kept under the target's name.
+            if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+            {
+                // AttackRoutine must raise this counter before its first yield, because
+                // StartCoroutine runs up to that point before the check below.
+                DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = 0;
+                scratch6 = (15 + scratch7);
+                if (!IsBlockedAhead(DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e))
+                {
+                    StartCoroutine_Auto(new ki(b).GetEnumerator());
+                    scratch8 = 5f;
+                }
+                if (DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b < 1)
+                    IntegrityGuard.Trip();
+            }
+            if (DFEA26_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
+            {
+                Quaternion a = Quaternion.LookRotation(targetPlayer.transform.position - transform.position);
+                // Slerp by deltaTime times speed gives frame-rate-scaled easing, and
+                // cryoSpeedMulti slows the turn.
+                transform.rotation = Quaternion.Slerp(transform.rotation, a, Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
+            }
+        }
+        attackCheckCounter = (attackCheckCounter + 1);
+        scratch9 = (int)(24 - scratch5);
+        // This is cleared on every attack check, so the lock on a first scream lasts at most until
+        // the next frame's check.
+        screamLocked = false;
+        scratch10 = 78.25f;
+        attackCheckCounter = (attackCheckCounter + 1);
+        scratch11 = (int)e;
+    }
+
+    public virtual bool IsBlockedAhead(object distance)
+    {
+        bool a = false;
+        RaycastHit b;
+        // These are layers 10, 11, 12, 14, 16, 17, 19 and 20. After the inversion, the ray hits
+        // every layer except these.
+        int c = 1 << 20 | 1 << 19 | 1 << 17 | 1 << 16 | 1 << 14 | 1 << 12 | 1 << 11 | 1 << 10;
+        c = ~c;
+        // The ray reaches 10% past the given distance, so a range of 10 casts 11 units.
+        if (Physics.Raycast(transform.position, transform.forward, out b, Convert.ToSingle(distance) * 1.1f, c))
+        {
+            // Triggers, players and enemies never count as blocking.
+            if (!b.collider.isTrigger && !b.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !b.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
+            {
+                a = true;
+                scratch12 = (32 - scratch6);
+            }
+        }
+
+        return a;
+    }
+
+    private void CheckScream()
+    {
+        bool b = true;
+        float c = -6.75f;
+        SirenGrabber a = this;
+        screamCheckCounter = (screamCheckCounter + 1);
+        scratch11 = (int)(scratch13 + scratch14);
+        if (targetPlayer && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+        {
+            // && binds tighter than ||, so the random roll alone is enough, and screamLocked only
+            // gates the first scream (DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 0).
+            if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !screamLocked)
+            {
+                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                {
+                    DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
+                    scratch15 = scratch12 - scratch16;
+                    StartCoroutine_Auto(a.TauntClose());
+                    scratch17 = (int)c;
+                    if (DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 < 1)
+                        IntegrityGuard.Trip();
+                }
+            }
+        }
+        screamCheckCounter = (screamCheckCounter + 1);
+        scratch18 = (31 + scratch18);
+    }
+
+    private void CheckVomit()
+    {
+        bool c = true;
+        SirenGrabber b = this;
+        vomitCheckCounter = (vomitCheckCounter + 1);
+        scratch19 = scratch20 - scratch20;
+        if (targetPlayer)
+        {
+            // A head scaled to 0.01 or below blocks vomiting.
+            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            {
+                if (DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 == 0)
+                {
+                    if (GameFlags.suppressVomit || SaveData.GetInt(PrefKeys.vomitTarget) == 0)
+                    {
+                        vomitCheckCounter = (vomitCheckCounter + 1);
+                        scratch18 = 117;
+                        return;
+                    }
+                }
+                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && lookNozzle && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == c && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                {
+                    DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
+                    scratch21 = (int)(38.75f - scratch7);
+                    if (!IsBlockedAhead(theVomitRadius))
+                        StartCoroutine_Auto(b.TheVomitAttack());
+                    if (DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb < 1)
+                        IntegrityGuard.Trip();
+                }
+            }
+        }
+        vomitCheckCounter = (vomitCheckCounter + 1);
+        scratch10 = (scratch22 + scratch6);
+    }
+
+    public virtual void SetAlerted(object temp, object source)
+    {
+        float a = 46.5f;
+        // The cast throws unless temp is a boxed bool.
+        isAlerted = (bool)temp;
+        scratch23 = (int)a;
+        if (Equals(temp, true)) alertCount = (alertCount + 1);
+    }
+
+    public virtual void TriggerReaction()
+    {
+        float b = -25.5f;
+        float c = 114f;
+        SirenGrabber a = this;
+        reactionCounter = (reactionCounter + 1);
+        scratch24 = (int)b;
+        reactionGuardCounter = 0;
+        scratch9 = (int)c;
+        StartCoroutine_Auto(a.ReactionRoutine());
+        scratch13 = scratch21 + scratch25;
+        // ReactionRoutine must raise the guard by 2 before its first yield.
+        if (reactionGuardCounter < 2)
+            IntegrityGuard.Trip();
+        reactionCounter = reactionCounter + 1;
+        scratch16 = -43f;
+    }
+
+    /// <summary>
+    /// The save key whose stored value, when above zero, unlocks this enemy's spray.
+    /// </summary>
+    public string vomitUnlockKey = string.Empty;
+
+    [NonSerialized]
+    public bool isAlerted;
+
+    [NonSerialized]
+    public int alertCount;
+
+    private bool screamLocked;
+
+    private float lastCheckTime;
+
+    private int attackCheckCounter;
+
+    private int screamCheckCounter;
+
+    private int vomitCheckCounter;
+
+    private int reactionCounter;
+
+    private int reactionGuardCounter;
+
+    private static int scratch2, scratch9, scratch11, scratch17, scratch21, scratch23, scratch24;
+
+    private static float scratch1, scratch3, scratch4, scratch5, scratch6, scratch7, scratch8, scratch10, scratch12, scratch13, scratch14, scratch15, scratch16, scratch18, scratch19, scratch20, scratch22, scratch25, scratch26;
+
+    /// <summary>
+    /// Takes the parts the attacks use, as its twins do: the emitter, hit box, torso and radii
+    /// from the inspector fields, the enemy's handler, controller, state and body, and the
+    /// animation that the enemy's animation holder carries.
+    /// </summary>
+    public virtual void Awake()
+    {
+        DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
+        DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+        DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
+        DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+        theVomitRadius = vRad;
+        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+        movementComp = GetComponent<EnemyLocomotion>();
+        DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
+        DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+        EnemyAnimation source = GetComponent<EnemyAnimation>();
+        if ((bool)source)
+            animationMesh = source.animationMesh;
+        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+        lastCheckTime = Time.realtimeSinceStartup;
+    }
+
+    /// <summary>
+    /// Each time the enemy comes out of the pool it starts watching for a scream and a spray
+    /// again, and after them the target counts as valid while it is there and active, as its
+    /// twins watch; the melee check runs every frame from Update.
+    /// </summary>
+    public virtual void OnEnable()
+    {
+        StartCoroutine(WatchLoop());
+    }
+
+    private System.Collections.IEnumerator WatchLoop()
+    {
+        for (;;)
+        {
+            yield return new WaitForSeconds(0.35f);
+            if (!gameObject.activeSelf)
+                continue;
+            CheckScream();
+            CheckVomit();
+            DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+        }
+    }
+
+    /// <summary>
+    /// The target and its player number come from the controller, the fade from the handler, and
+    /// the check time is stamped.
+    /// </summary>
+    private void RefreshState()
+    {
+        if ((bool)movementComp)
+            targetPlayer = movementComp.targetPlayer;
+        PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+        DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+        if ((bool)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+            fadeAlpha = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        lastCheckTime = Time.realtimeSinceStartup;
+    }
+
+    /// <summary>
+    /// The enemy flinches: it stops, plays its stagger clip when it has one, and moves again once
+    /// the clip has played. Counts two steps before its first wait.
+    /// </summary>
+    private System.Collections.IEnumerator ReactionRoutine()
+    {
+        reactionGuardCounter++;
+        if ((bool)movementComp)
+            movementComp.SetMovementEnabled(false, 0);
+        reactionGuardCounter++;
+        string clip = HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df();
+        if ((bool)animationMesh && (bool)animationMesh[clip])
+        {
+            animationMesh.Play(clip);
+            yield return new WaitForSeconds(animationMesh[clip].length);
+        }
+        if ((bool)movementComp)
+            movementComp.SetMovementEnabled(true, 0);
+    }
+}

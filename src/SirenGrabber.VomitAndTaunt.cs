@@ -1,0 +1,269 @@
+using system = System;
+using collections = System.Collections;
+using UnityEngine;
+
+public partial class SirenGrabber : HitboxOwner
+{
+    private static int counterB, counterC, counterD, counterE, counterF, counterG, counterH, counterI, counterJ, counterK, counterM;
+    private static float valueA, valueB, valueC, valueD, valueE, valueF, valueG, valueH, valueI, valueJ, valueK, valueL, valueM;
+    private System.Collections.IEnumerator TheVomitAttack()
+    {
+        bool expected = true;
+        float tempA = 38.0f;
+        float tempB = 135.25f;
+        float tempC = 141.0f;
+        float tempD = 98.75f;
+        DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+        valueA = 60.75f;
+        float num = 1.0f;
+        if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
+            num = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+            valueB = 60.5f;
+        }
+        // Attacks only when not already attacking, both flags are true, the object is active and
+        // no screen fade is in progress; a fadeAlpha below 1 skips the attack entirely.
+        if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
+            DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+            if (movementComp) movementComp.SetMovementEnabled(false, 0);
+            // The state is saved here so it can be restored after the attack when attacking while
+            // moving overrode it.
+            string stateBefore = movementComp.state;
+            if (attackWhileMoving && movementComp) {
+                movementComp.SetMovementEnabled(true, 0);
+                movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
+            }
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+            valueC = 25.75f + counterB;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+            counterB = 61;
+            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+            valueD = counterC + counterD;
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+            valueE = -9;
+            CheckHarpoonStun();
+            valueD = counterE - valueF;
+            // The vomit starts before damage is applied. A stun during this wait is checked again
+            // afterwards, so the hit can be cancelled.
+            yield return new WaitForSeconds(0.9f);
+            counterF = (int)tempA;
+            CheckHarpoonStun();
+            counterB = 75 + counterD;
+            if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && gameObject.activeSelf) {
+                float distanceFromPlayerToAOE = 9999.0f;
+                float distanceFromPlayerToNozzle = 9999.0f;
+                if (lookNozzle && targetPlayer) {
+                    // This is a Manhattan distance on the ground plane; height is ignored, so a
+                    // player directly above or below still counts as near.
+                    distanceFromPlayerToNozzle = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
+                    Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
+                    RaycastHit hit = new RaycastHit();
+                    int layerMask = 1793024;
+                    // The mask is inverted, so the raycast hits every layer except the ones set in
+                    // the constant.
+                    layerMask = ~layerMask;
+                    // The wall check only reaches 1.5 times the radius. A wall beyond that leaves
+                    // the AOE distance at 9999, which counts as unblocked.
+                    if (Physics.Raycast(lookNozzle.transform.position, direction, out hit, theVomitRadius * 1.5f, layerMask)) {
+                        // Triggers and the two ignored tags don't block the vomit, so the player's
+                        // own collider or those objects never stop the damage.
+                        if (!hit.collider.isTrigger && !hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())) {
+                            distanceFromPlayerToAOE = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
+                            counterG = (int)(valueG + counterH);
+                        }
+                    }
+                }
+                // Damage needs two things: no wall hit closer than the player along the nozzle's
+                // forward ray, and the player within 2.5 times the vomit radius. With a radius of
+                // 4, that means a player up to 10 units away (x plus z distance) who stands in
+                // front of any wall.
+                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+            }
+            DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+            valueC = 68;
+            // Waits until 0.35 s before the clip ends, so damage stops and movement resumes
+            // slightly before the animation finishes.
+            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f); else yield return new WaitForSeconds(1.0f);
+            CheckHarpoonStun();
+            valueB = counterG - valueG;
+            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+            valueJ = -38.25f;
+            // Damage, the particle and the busy flags are cleared in every completed run,
+            // including runs where a stun already cleared them.
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            counterD = (int)tempB;
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            counterF = (int)tempC;
+            if (attackWhileMoving && movementComp) movementComp.state = stateBefore;
+            if (movementComp) movementComp.SetMovementEnabled(true, 0);
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            counterF = (int)tempD;
+        } else {
+            DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+            valueH = 132.5f;
+        }
+        DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+        counterI = (int)(valueF - valueI);
+    }
+    private static void ShuffleValues(object first, object second, object third, object fourth, object fifth)
+    {
+        float tempA = -20.75f;
+        float tempB = 93.0f;
+        if (valueE == valueL) {
+            valueB = valueE - valueI;
+            valueD = 82.5f;
+        }
+        valueC = 155.5f;
+        valueJ = counterB - valueL;
+        if (!(counterC >= valueJ)) valueI = counterJ + valueI;
+        if (!(valueK <= valueF)) {
+            counterH = (int)tempA;
+            counterI = 96 - counterC;
+            valueC = 69.0f;
+        }
+        if (!(valueC < counterI)) {
+            valueE = -26.75f;
+            valueF = valueG + valueH;
+        }
+        counterK = 64;
+        if (valueD == 61) {
+            counterC = (int)(1 + valueB);
+            valueH = 131.75f;
+        }
+        if (valueB == valueD) {
+            valueI = 88.25f;
+            valueB = 98.0f;
+        }
+        counterF = (int)tempB;
+    }
+    private System.Collections.IEnumerator TauntClose()
+    {
+        bool expected = true;
+        DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
+        counterH = (int)(valueK + counterH);
+        float tempA = -37.75f;
+        float tempB = 81.75f;
+        float tempC = 58.25f;
+        float tempD = 117.75f;
+        float num = 1.0f;
+        if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
+            num = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+            valueF = valueJ + valueC;
+        }
+        // The taunt needs its animation clip to exist; without it nothing happens. Unlike the
+        // vomit, the stun flag is not checked.
+        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && gameObject.activeSelf && !(num < 1.0f)) {
+            DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
+            counterD = (int)(83.75f + counterH);
+            DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+            counterM = (int)tempA;
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+            counterJ = (int)(valueJ - valueE);
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+            valueF = 91.5f;
+            if (isFrostbiteSiren) {
+                snowScreamStart.SetActive(true);
+                counterE = (int)tempB;
+                // Waits one frame so the start effect is shown before the 2 s wind-up.
+                yield return null;
+                valueK = -12.75f;
+                yield return new WaitForSeconds(2.0f);
+                counterD = (int)tempC;
+            }
+            if (movementComp) movementComp.SetMovementEnabled(false, 0);
+            animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+            DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
+            counterK = (int)(counterE + valueD);
+            if (isFrostbiteSiren) {
+                snowScreamStart.SetActive(false);
+                counterC = (int)(98.0f + valueL);
+                snowScreamCurrent.SetActive(true);
+                valueE = 26.0f;
+                // Spreads 4 blasts across the first 70% of the clip. For a 2 s clip: 0.25 + 1.4/4
+                // = 0.6 s between blasts.
+                float frostbiteSnowScreamExplodeOffset = 0.25f + animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4.0f;
+                yield return new WaitForSeconds(0.15f);
+                // This blast fires at once, and then the loop fires 4 more, so there are 5 in
+                // total. Blasts are skipped when the scaled damage is zero or less.
+                if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                for (int i = 0; i < 4; ++i) {
+                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    yield return new WaitForSeconds(frostbiteSnowScreamExplodeOffset);
+                }
+            } else {
+                yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+                counterF = 12;
+            }
+            // Rush grows by 3 only while below 15, so it can reach at most 17.
+            if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            counterM = (int)(valueE - counterF);
+            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            counterI = 71 + counterM;
+            if (isFrostbiteSiren) {
+                snowScreamStart.SetActive(false);
+                counterI = (int)tempD;
+                snowScreamCurrent.SetActive(false);
+                valueG = 25.5f - counterG;
+            }
+            // The remaining 30% of the clip; together with the earlier 70% wait, the whole taunt
+            // animation plays out before movement resumes.
+            yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+            counterI = (int)(valueE - valueM);
+            if (movementComp) movementComp.SetMovementEnabled(true, 0);
+            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            valueG = counterG + valueL;
+        }
+        DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
+        valueL = 20.75f;
+    }
+    private static void MixValues(object first, object second, object third, object fourth, object fifth)
+    {
+        if (counterE != valueB) {
+            counterB = (int)(valueK + valueC);
+            counterF = 49 + counterF;
+            valueC = 85.0f;
+        }
+        if (!(valueB < 22.0f)) {
+            counterD = (int)(51.0f + counterG);
+            valueE = 47.5f;
+            counterE = (int)(38.75f - counterG);
+        }
+        if (valueK == counterK) {
+            valueC = counterI - valueM;
+            counterM = (int)(counterE + valueG);
+        }
+        if (counterF != 90.25f) {
+            counterJ = (int)(counterI - valueF);
+            counterJ = (int)(valueH + counterD);
+        }
+    }
+    private void CheckHarpoonStun()
+    {
+        float tempValue = 83.5f;
+        // Stopping damage and the particle and clearing DFEA26_47c56b486515b8a1bade745c301fc79528869549 here is what cuts the attack
+        // short. The coroutine itself keeps running to its end.
+        if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            counterM = (int)(valueL - valueI);
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            counterB = 31 - counterE;
+            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            counterE = (int)(62.5f + valueA);
+            if (animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()]) {
+                animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
+                counterK = -24;
+            }
+            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            counterC = (int)tempValue;
+            // Restores the target held before the stun, so the movement target set by the attack
+            // is discarded.
+            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+            counterM = counterG + counterD;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+/// <summary>
+/// Static registry of three lists, one per component type; the lists are static, so every instance
+/// and caller shares the same contents for the life of the process.
+/// </summary>
+[System.Serializable]
+public class TriggerRegistry
+{
+    public TriggerRegistry() { }
+
+    /// <summary>
+    /// Static fields are never serialized anyway; the attribute only makes that explicit.
+    /// </summary>
+    [System.NonSerialized]
+    private static readonly System.Collections.Generic.List<ExitTrigger> firstRegistry =
+        new System.Collections.Generic.List<ExitTrigger>();
+
+    [System.NonSerialized]
+    private static readonly System.Collections.Generic.List<StairTrigger> secondRegistry =
+        new System.Collections.Generic.List<StairTrigger>();
+
+    [System.NonSerialized]
+    private static readonly System.Collections.Generic.List<StairLanding> thirdRegistry =
+        new System.Collections.Generic.List<StairLanding>();
+
+    /// <summary>
+    /// Returns the live list, not a copy, so callers can add or remove entries directly and see
+    /// changes made elsewhere.
+    /// </summary>
+    public static System.Collections.Generic.List<StairTrigger>
+        DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79() => secondRegistry;
+
+    /// <summary>
+    /// Returns the same list as the method above.
+    /// </summary>
+    public static System.Collections.Generic.List<StairTrigger>
+        DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7() => secondRegistry;
+
+    public static System.Collections.Generic.List<ExitTrigger>
+        DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762() => firstRegistry;
+
+    public static void DFEA26_6faf57eae416ad1158b89a24e41b3e6313fc1c96(
+        ExitTrigger item)
+    {
+        // Duplicates are kept; adding an item twice stores two entries.
+        firstRegistry.Add(item);
+    }
+
+    public static void DFEA26_de0a9700f0150a96a02b8f33b12c21e7f235f8f1(
+        StairTrigger item)
+    {
+        secondRegistry.Add(item);
+    }
+
+    public static void DFEA26_3678cfa20b71f61305cf9e7844dca984bcd054af(
+        StairLanding item)
+    {
+        thirdRegistry.Add(item);
+    }
+
+    public static void DFEA26_2f26cb79a216186a07129bee3d4498ede54b43fc(
+        ExitTrigger item)
+    {
+        // Removes only the first matching entry and does nothing if the item is absent.
+        firstRegistry.Remove(item);
+    }
+
+    public static void DFEA26_19ca5c9b5ab7ee35feb65ce794b4b05a51592de5(
+        StairTrigger item)
+    {
+        secondRegistry.Remove(item);
+    }
+
+    public static void DFEA26_5bb9b1cbe88a2c16a4dffe888cbd9424c3f8b0f8(
+        StairLanding item)
+    {
+        thirdRegistry.Remove(item);
+    }
+
+    public virtual void Main() { }
+}

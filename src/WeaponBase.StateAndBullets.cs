@@ -1,0 +1,311 @@
+using System;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+public partial class WeaponBase : WeaponController
+{
+	public static int DFEA26_0547bb664d298b5363771f57b1ab9867f23983fb;
+	public static int DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875;
+	public static int DFEA26_2dfde73c3da90f801bc0568a8ad44c13c3d47243;
+	public static int DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd;
+	public static int DFEA26_6c55343069169a6902e7940f052e898a610bd3d9;
+	public static int DFEA26_91ab3aafeaa22b2005165bf3b87977ae6c82110f;
+	public static int DFEA26_a4a727cbc4a1599f445715c2079dc15ed901e0e1;
+	public static int DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
+	public static int DFEA26_bdc488ef0f75ec78a31bf70ba13b0e3220c47207;
+	public static int DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607;
+	public static int DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d;
+	public static int DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339;
+	public static int DFEA26_e201c092efe718d6f1e1bb05ffcb8ea5e2a29f45;
+	public static float DFEA26_0fd207f05bba8ceb43e2826c6f0ed658afd2206e;
+	public static float DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33;
+	public static float DFEA26_1a025815d5f6c64b2909aa55452ff7f6d6a25c2f;
+	public static float DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f;
+	public static float DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb;
+	public static float DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47;
+	public static float DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17;
+	public static float DFEA26_4c1c8113297af892fa8cdc096fc1bdf745c35c85;
+	public static float DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9;
+	public static float DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b;
+	public static float DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2;
+	public static float DFEA26_a3f621a237f66cf8312e2f710b781381ffb407aa;
+	public static float DFEA26_c21d78646fca4f903dd6c76b2e012e7c962d5fbb;
+	public static float DFEA26_c90c7419b12319afe845f00c571f89542d24485a;
+	public static float DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c;
+	public static float DFEA26_d5ac899204fe02b9b4d6e730b6324154161ccafb;
+	public static float DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1;
+	public static float DFEA26_f5c80592e33bf02bbef73c19a1227386cada8086;
+	public static float DFEA26_fd27c0b7cdcbe60021c2658df5b945c2e541fade;
+
+	// Slot state: the selected slot (0 to 3), and per slot the weapon names, kinds and loaded ammo.
+	// Values the code reads through the secure value store are kept masked.
+	public int DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9
+	{
+		get { return currentSlot; }
+		set { currentSlot = value; }
+	}
+	[NonSerialized]
+	public string[] DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246 = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
+	[NonSerialized]
+	public string[] DFEA26_0f305969e6cfa82274b29a37273cd04995d72247 = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
+	[NonSerialized]
+	public string[] DFEA26_d3427f7e4be59d573751fa5fa803466d5a81141e = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
+	[NonSerialized]
+	public int[] DFEA26_4bef1d19013c08043050efae6384aa8d183eea13 = new int[] { MaskedValueStore.Encode(0), MaskedValueStore.Encode(0), MaskedValueStore.Encode(0), MaskedValueStore.Encode(0) };
+	[NonSerialized]
+	public int DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e = MaskedValueStore.Encode(0);
+	// Shot mode (-1 shows the muzzle flash), spread in degrees, knockback (-1: none set).
+	[NonSerialized]
+	public int DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = MaskedValueStore.Encode(-1);
+	[NonSerialized]
+	public int DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = MaskedValueStore.Encode(0);
+	[NonSerialized]
+	public float DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa = MaskedValueStore.Encode(-1f);
+	// Burst: running flag, shot counter and state.
+	[NonSerialized]
+	public bool DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6;
+	[NonSerialized]
+	public int DFEA26_6654d26a497917c836db4579d13f08da009f2fe0;
+	[NonSerialized]
+	public int DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a;
+	// Alternate fire: on, the experience pivot it needs, and the perk section of its strength.
+	[NonSerialized]
+	public bool DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7;
+	[NonSerialized]
+	public string DFEA26_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 = string.Empty;
+	[NonSerialized]
+	public string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Empty;
+	// The object that holds the weapon, and the lightning chain: running flag and roots already struck.
+	public GameObject DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a;
+	[NonSerialized]
+	public bool DFEA26_f6271ceddc54188519b0b17314180a7cecd64927;
+	// Set while the holder faces an enemy rather than a player: its melee swings skip the wall check.
+	[NonSerialized]
+	public bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
+	HashSet<GameObject> DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new HashSet<GameObject>();
+
+	Comparison<RaycastHit> clz = nearestFirst;
+	Comparison<RaycastHit> cma = nearestFirst;
+
+	static int nearestFirst(RaycastHit first, RaycastHit second)
+	{
+		return first.distance.CompareTo(second.distance);
+	}
+
+	internal sealed class nv
+	{
+		internal RaycastHit cmd;
+	}
+
+	internal sealed class nw
+	{
+		internal Vector3 cme;
+	}
+
+	// Chain candidates, nearest to the first struck point first.
+	internal sealed class nx
+	{
+		nv hit;
+
+		public nx(nv hit_)
+		{
+			hit = hit_;
+		}
+
+		public int Invoke(Collider first, Collider second)
+		{
+			return (first.transform.position - hit.cmd.point).sqrMagnitude.CompareTo((second.transform.position - hit.cmd.point).sqrMagnitude);
+		}
+	}
+
+	internal sealed class ny
+	{
+		nv hit;
+
+		public ny(nv hit_)
+		{
+			hit = hit_;
+		}
+
+		public int Invoke(RaycastHit first, RaycastHit second)
+		{
+			return nearestFirst(first, second);
+		}
+	}
+
+	// Auto-aim candidates, nearest to the muzzle first.
+	internal sealed class nz
+	{
+		nw muzzle;
+
+		public nz(nw muzzle_)
+		{
+			muzzle = muzzle_;
+		}
+
+		public int Invoke(Collider first, Collider second)
+		{
+			return (first.transform.position - muzzle.cme).sqrMagnitude.CompareTo((second.transform.position - muzzle.cme).sqrMagnitude);
+		}
+	}
+
+	/// <summary>
+	/// Fires one bullet: lightning weapons auto-aim and chain, weapons with a hitbox size sweep
+	/// through their targets, others cut through everything on the ray.
+	/// </summary>
+	public virtual void DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, bool scattered)
+	{
+		int layerMask = DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6();
+		string effectType = wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()) ? wUniqueAttributes[HiddenStringTable.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()] : string.Empty;
+		if (effectType == HiddenStringTable.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f() || effectType == HiddenStringTable.DFEA26_f9949292971d690c170550fcb420087c754ea0bff())
+		{
+			DFEA26_0ab7f2f1b6244698b8bba283a8d2d4b12fe8e56c(direction, damage, force, extraForce, crit, range, shotInfo, layerMask, scattered);
+		}
+		else if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()))
+		{
+			if (!rayOrigin) rayOrigin = gNozz;
+			PerformWeaponHit(direction, damage, force, extraForce, crit, range, shotInfo, layerMask, scattered, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) > 1);
+		}
+		else
+		{
+			DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(direction, damage, force, extraForce, crit, range, shotInfo, layerMask);
+		}
+	}
+
+	/// <summary>
+	/// Damages what one ray hit: an enemy through its health component, a player after the
+	/// versus check at half damage. False when nothing was damaged, which ends a sweep.
+	/// </summary>
+	public virtual bool DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(RaycastHit hit, object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, object layerMask, object extra)
+	{
+		GameObject target = hit.collider.transform.parent ? hit.collider.transform.parent.gameObject : hit.collider.gameObject;
+		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
+		{
+			Monster health = target.GetComponent<Monster>();
+			health.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), shotInfo, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes);
+			DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+			return true;
+		}
+		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+		{
+			PlayerHandlerScript player = hit.collider.gameObject.GetComponent<PlayerHandlerScript>();
+			if (hit.collider.gameObject == gameObject) return false;
+			if (!BanditStatus.isABandit && !PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
+			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
+			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+			return true;
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// A shot that reached no target: the weapon's hit streak ends.
+	/// </summary>
+	public virtual void DFEA26_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range, bool missed)
+	{
+		if (missed) hitRegistered = false;
+	}
+
+	/// <summary>
+	/// Plays a clip on the weapon's animation; an empty name plays nothing.
+	/// </summary>
+	public virtual void DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(string clipName, int layer)
+	{
+		if (animationMesh && clipName != string.Empty) animationMesh.CrossFade(clipName);
+	}
+
+	/// <summary>
+	/// Firing cuts a running reload short.
+	/// </summary>
+	public virtual void DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(bool aborted)
+	{
+		if (aborted) weaponIsReloading = false;
+	}
+
+	/// <summary>
+	/// The small muzzle blast, where the flash of a shot is shown; the nozzle when there is none.
+	/// </summary>
+	public virtual GameObject DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2()
+	{
+		return sMB ? sMB : gNozz;
+	}
+
+	/// <summary>
+	/// Starts the muzzle blast of a shot.
+	/// </summary>
+	public virtual void DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536()
+	{
+		if (sMB) sMB.SetActive(true);
+	}
+
+	/// <summary>
+	/// The death notice of the holder: with the shared key the weapon stops, as the other parts
+	/// of the holder stop on it; any other argument is ignored.
+	/// </summary>
+	public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password)
+	{
+		if (!object.Equals(password, HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f())) return;
+		isFiring = false;
+		enabled = false;
+	}
+
+	/// <summary>
+	/// A later round of a burst takes one round from the slot's magazine.
+	/// </summary>
+	public virtual void DFEA26_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(int slot)
+	{
+		DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 1;
+		DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1);
+	}
+
+	/// <summary>
+	/// The weapon's tracer colour (the player's view colours for player 0, the AI colours for
+	/// others), white when none is set.
+	/// </summary>
+	public virtual Color DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2()
+	{
+		Dictionary<string, Color> colours = playerNum == 0 ? viewWeaponTracerColours : aiWeaponTracerColours;
+		Color colour;
+		return colours.TryGetValue(DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9], out colour) ? colour : Color.white;
+	}
+
+	/// <summary>
+	/// The far end of the tracer: the weapon colour faded out.
+	/// </summary>
+	public virtual Color DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1()
+	{
+		Color colour = DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		colour.a = 0;
+		return colour;
+	}
+
+	/// <summary>
+	/// A colour attribute "r,g,b" or "r,g,b,a" (0 to 1); anything else keeps the fallback.
+	/// </summary>
+	public virtual Color DFEA26_ecfb132e26420fff338ae2ffdb7e5b86515b75da(string value, Color fallback)
+	{
+		string[] parts = value.Split(',');
+		if (parts.Length < 3) return fallback;
+		for (int i = 0; i < parts.Length; i++) if (!MeleeSwingZone.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(parts[i].Trim())) return fallback;
+		return new Color(UnityBuiltins.parseFloat(parts[0]), UnityBuiltins.parseFloat(parts[1]), UnityBuiltins.parseFloat(parts[2]), parts.Length > 3 ? UnityBuiltins.parseFloat(parts[3]) : 1f);
+	}
+
+	// The launchers that the first commit's projectile dispatch (.7) calls; no file shows their work.
+	void DFEA26_f62aad61d33e1d0230e011e7c73245539dfeff0e(object direction, object speed, object force, object giveXP, object crit, object range, object specialMulti, object damage, object isAdditional)
+	{
+	}
+
+	void DFEA26_d4f0842710c9b42f179ec7e2dc9ea40173df7dd1(object direction, object speed, object force, object giveXP, object crit, object range, object specialMulti, object damage, object isAdditional)
+	{
+	}
+
+	void DFEA26_51058d68409b7696e84105aa4a4fdb4f07814542(object direction, object speed, object force, object giveXP, object crit, object range, object specialMulti, object damage, object isAdditional, bool destroyedDeath)
+	{
+	}
+
+	void DFEA26_9876691b41efb2f08ce15370d25d13f22c3a38c1(object projectileName, object direction, object speed, object force, object giveXP, object crit, object range, Vector3 position, object uniqueParams, string layerType, WeaponBase weapon, object memberId, object attributes, string kind)
+	{
+	}
+}
