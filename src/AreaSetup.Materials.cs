@@ -230,7 +230,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
             // length-1, one always exists while the slot is filled, and the last slot may need
             // many redraws. An empty mats array builds an empty mapping and draws nothing.
             for (; index < UnityScript.Lang.Extensions.get_length((System.Array)mats); index++) for (; ; ) {
-                DFEA26_d115600dd679180437d118115077735c3922ab7c[index] = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
+                DFEA26_d115600dd679180437d118115077735c3922ab7c[index] = ReplayRandom.SeededRange(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
                 DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7 = (int)(1.5f - DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57);
                 if (!used[DFEA26_d115600dd679180437d118115077735c3922ab7c[index]]) {
                     used[DFEA26_d115600dd679180437d118115077735c3922ab7c[index]] = true;
@@ -242,7 +242,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
         for (; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (!changed[index]) {
             // Position of the renderer's current shared material within mats, or -1 when it is not
             // in the list. Renderers whose material is not listed are left as they are.
-            int materialIndex = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+            int materialIndex = ReplayRandom.IndexOfItem((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
             if (materialIndex > -1) {
                 changed[index] = true;
                 // Material at position i becomes mats[mapping[i]]. Setting sharedMaterial
@@ -294,11 +294,11 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     private void DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, UnityEngine.Material[] mats, object chance) {
         // The draw from 1 to chance selects which renderers are considered at all. A chance of 1
         // means every renderer whose material is in mats is swapped.
-        for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
-            int materialIndex = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
+        for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (ReplayRandom.SeededRange(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {
+            int materialIndex = ReplayRandom.IndexOfItem((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial"));
             // Only renderers whose current material appears in mats are touched, so the draw
             // cannot move a material from outside the list.
-            if (materialIndex > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1)]);
+            if (materialIndex > -1) Boo.Lang.Runtime.RuntimeServices.SetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[ReplayRandom.SeededRange(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1)]);
         }
     }
     public virtual void Main() {

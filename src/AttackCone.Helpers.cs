@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 public partial class AttackCone : WeaponHitbox {
 	[Boo.Lang.DuckTyped()]
 	public static object GetValueForKey(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
-		int index = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+		int index = ReplayRandom.IndexOfItem(keys, key);
 		// The cast boxes -1 as an int so both branches of the conditional share the object type.
 		return index != -1 ? values[index] : (object)(-1);
 	}

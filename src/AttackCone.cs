@@ -51,8 +51,8 @@ public partial class AttackCone {
         // If the other object has the first target tag and is not a trigger on its own
         if (other.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !other.isTrigger) {
             // If the Object is not already contained within the list of objects
-                if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(go)) {
-                    DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(go);
+                if (!hitCandidates.Contains(go)) {
+                    hitCandidates.Add(go);
                     // The object list and this flag list are appended together so that index i in
                     // one always matches index i in the other; objects with the first tag get
                     // false.
@@ -63,8 +63,8 @@ public partial class AttackCone {
             PlayerHandlerScript target = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
             // The object is added only if the match rule check allows it for this pvp status and
             // player number, and only once.
-            if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(go)){
-                DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(go);
+            if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !hitCandidates.Contains(go)){
+                hitCandidates.Add(go);
                 DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
             }
         }

@@ -9,7 +9,7 @@ public partial class AttackZoneRelay : UnityEngine.MonoBehaviour
     {
         // A result of -1 means the key is absent; the index is used on values, so both arrays must
         // pair up by position.
-        int index = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+        int index = ReplayRandom.IndexOfItem(keys, key);
         // A missing key returns -1 boxed, so callers can't tell it apart from a stored value of
         // -1.
         return index != -1 ? (object) values[index] : (object) (-1);

@@ -10,7 +10,7 @@ using Boo.Lang;
 public partial class BloodExplosion : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
     /// <summary>
     /// Caches the trigger sphere and the Detonator; ExplodeRoutine uses both without a null check,
     /// so this object needs both components.
@@ -20,14 +20,14 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
         float a = -1.5f;
         DFEA26_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b = ((UnityEngine.Component)this).GetComponent<UnityEngine.SphereCollider>();
         DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89 = (int)a;
-        DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = ((UnityEngine.Component)this).GetComponent<Detonator>();
+        detonator = ((UnityEngine.Component)this).GetComponent<Detonator>();
         DFEA26_bcfeccd6f43217b4497af9b7f165f0e151eeb5db = (int)(45f + DFEA26_227faae42fa1396d3f841133d4f283380e478f08);
     }
     /// <summary>
     /// Starts the delayed explosion. temp is overwritten inside the routine, so the value passed in
     /// is never used.
     /// </summary>
-    public virtual void DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(object temp, object source)
+    public virtual void Detonate(object temp, object source)
     {
         BloodExplosion a;
         a = this;
@@ -43,7 +43,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
         // set of hits.
         doHitTimes = 0;
         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = DFEA26_e84131abc247c646253ad2046fcabce40027f45f - DFEA26_751ccd69c3883f2471f29bd10f4ace4bf9fc62f9;
-        DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new global::System.Collections.Generic.List<global::UnityEngine.GameObject>();
+        hitCandidates = new global::System.Collections.Generic.List<global::UnityEngine.GameObject>();
         DFEA26_751ccd69c3883f2471f29bd10f4ace4bf9fc62f9 = (int)a;
         // The trigger sphere is sized to explosionRange before the delay, so gathering after the
         // blast uses the current range.
@@ -67,7 +67,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
         // wait, explodeNum has moved on and this older run stops, so only the latest trigger
         // explodes.
         if (!global::Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, explodeNum)) yield break;
-        DFEA26_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+        detonator.Explode();
         DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0 = 71.25f + DFEA26_a71adcb20ef6aacafa838c0d60c34689226a0a75;
         global::UnityEngine.AudioSource audioSource = ((global::UnityEngine.AudioSource)((global::UnityEngine.Component)this).gameObject.GetComponent(typeof(global::UnityEngine.AudioSource)));
         DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)c;
@@ -108,9 +108,9 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
         if (doHitTimes == 0) return;
         // The list check keeps each player GameObject to one entry, so a player whose colliders
         // keep overlapping across steps is still damaged only once per explosion.
-        if (((global::UnityEngine.Component)other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(((global::UnityEngine.Component)other).gameObject))
+        if (((global::UnityEngine.Component)other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && !hitCandidates.Contains(((global::UnityEngine.Component)other).gameObject))
         {
-            DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(((global::UnityEngine.Component)other).gameObject);
+            hitCandidates.Add(((global::UnityEngine.Component)other).gameObject);
             DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0 -= DFEA26_0e185bca4ecb3b2e4f353834d09673850424ca89;
         }
     }
@@ -144,14 +144,14 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
         float b = 36.75f;
         // Fixed at 1, so each player takes the full explosionDamage.
         float damageDivisor = 1f;
-        for (int i = 0; i < DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; i++)
+        for (int i = 0; i < hitCandidates.Count; i++)
         {
             // A player is damaged only if it still exists, is active, still has the tag, and fails
             // the range check on its transform, since it may have left the radius or been removed
             // since it was gathered.
-            if (DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] != null && DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].activeSelf && DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(explosionRange, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].transform))
+            if (hitCandidates[i] != null && hitCandidates[i].activeSelf && hitCandidates[i].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(explosionRange, hitCandidates[i].transform))
             {
-                PlayerHandlerScript player = DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i].GetComponent<PlayerHandlerScript>();
+                PlayerHandlerScript player = hitCandidates[i].GetComponent<PlayerHandlerScript>();
                 // Player number zero gets the extra effects below before the common damage call.
                 if (player.playerNum == 0)
                 {
@@ -208,7 +208,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
     public PooledEnemy explosionEnemyHandlerComponent;
     public FOVHelper circleLineRendererBloodExplode;
     SphereCollider DFEA26_8e6685fa2fbfb3cdbd3b59d8c41856d11af7805b;
-    Detonator DFEA26_ff908d4621a678ecdcae27045971de51c42a2661;
+    Detonator detonator;
     int explodeNum;
     int doHitTimes;
 

@@ -49,7 +49,7 @@ public partial class ExplosionBase : MonoBehaviour
 				cte = 5;
 				// With no targets, ctf is 0 and the fallback branch gives 1f / 0, which is
 				// positive infinity. The loop below then never runs, so that value is never used.
-				ctf = Mathf.Min(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count, cte);
+				ctf = Mathf.Min(ctw.hitCandidates.Count, cte);
 				if (ctw.wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_176cc91a10bd7be87bb521401e71f93cb18de5b1f()) && ctf >= 1)
 				{
 					// The unique attribute is a colon-separated list indexed by hit count. Entry
@@ -93,31 +93,31 @@ public partial class ExplosionBase : MonoBehaviour
 					ctd = 1f / ctf;
 					ExplosionBase.DFEA26_e2ce985475cce64c1bc6d8fc2f599f95bbe9d556 = ExplosionBase.DFEA26_6deefac0ec54af27f80d87003a223bc9fc5b47a3 + ExplosionBase.DFEA26_e2ce985475cce64c1bc6d8fc2f599f95bbe9d556;
 				}
-				if (ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count > 0 && (bool)ctw.pWeapon)
+				if (ctw.hitCandidates.Count > 0 && (bool)ctw.pWeapon)
 				{
-					cti = ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count;
+					cti = ctw.hitCandidates.Count;
 					// The weapon is told at most five hits, which matches the cte damage cap.
 					if (cti > 5)
 						cti = 5;
 					ctw.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(cti, ctw.wSelected);
 				}
 				ctj = 0;
-				while (ctj < ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count)
+				while (ctj < ctw.hitCandidates.Count)
 				{
 					// Entries may be destroyed or inactive by now, so they are skipped. They still
 					// count toward the list index and the five-hit cap.
-					if ((bool)ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj] && ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].activeSelf)
+					if ((bool)ctw.hitCandidates[ctj] && ctw.hitCandidates[ctj].activeSelf)
 					{
 						// Targets with this tag are players and take the player branch below.
 						// Every other target is treated as an enemy.
-						if (!ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+						if (!ctw.hitCandidates[ctj].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 						{
 							ctk = default(Vector3);
 							ctl = default(float);
 							if (!ctw.explodeAltFire)
 							{
-								ctm = ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position.x - ctw.transform.position.x;
-								ctn = ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position.z - ctw.transform.position.z;
+								ctm = ctw.hitCandidates[ctj].transform.position.x - ctw.transform.position.x;
+								ctn = ctw.hitCandidates[ctj].transform.position.z - ctw.transform.position.z;
 								// The horizontal offset is taken in x/z only. Whichever component
 								// has the larger magnitude is replaced by 1, and the other is
 								// divided by the absolute value of 1.
@@ -164,7 +164,7 @@ public partial class ExplosionBase : MonoBehaviour
 							}
 							// This assumes every non-player target has this component. There is no
 							// check for a missing one.
-							ctr = (Monster)ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].GetComponent(typeof(Monster));
+							ctr = (Monster)ctw.hitCandidates[ctj].GetComponent(typeof(Monster));
 							cts = ctw.wElementalType;
 							// Each elemental type turns the effect on and copies the weapon's
 							// duration. Only this first type also applies wElementalAmount as the
@@ -207,13 +207,13 @@ public partial class ExplosionBase : MonoBehaviour
 							ExplosionBase.DFEA26_6deefac0ec54af27f80d87003a223bc9fc5b47a3 = (int)scratchD;
 							if (ctj >= cte)
 								ctt = 0;
-							ctr.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctt, cto, ctp, 0, false, 1, 1f, ctq, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), ctw.wElementalDuration, ctw.wElementalAmount, ctw.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), 0);
+							ctr.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctt, cto, ctp, 0, false, 1, 1f, ctq, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), ctw.wElementalDuration, ctw.wElementalAmount, ctw.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.hitCandidates[ctj].transform.position), 0);
 							ExplosionBase.DFEA26_d6b679961fd3c2cc8ba63e7aa2f1b8e3cc6c9bc9 = ExplosionBase.DFEA26_8547e736dacf489999fb5f82488f04579764f7ca + ExplosionBase.DFEA26_d6b679961fd3c2cc8ba63e7aa2f1b8e3cc6c9bc9;
 						}
 						else
 						{
 							// This assumes a player target always carries this component.
-							ctu = (PlayerHandlerScript)ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].GetComponent(typeof(PlayerHandlerScript));
+							ctu = (PlayerHandlerScript)ctw.hitCandidates[ctj].GetComponent(typeof(PlayerHandlerScript));
 							// Only hits by a non-zero player on player 0 go through this block.
 							// The stored timestamp acts as a cooldown against the real-time clock.
 							if (ctu.playerNum == 0 && ctw.playerNum != 0)
@@ -240,7 +240,7 @@ public partial class ExplosionBase : MonoBehaviour
 								{
 									ctu.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctw.explosionDamage * 5 * ctd * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
 									ExplosionBase.DFEA26_370916ba4b2a73e06f7202983d88f702353a30f1 = 58.5f + ExplosionBase.DFEA26_55958c909c25218590818ca24c0720747289baae;
-									ParticleManager.ShowDamageNumber(ctw.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.forward * (-1), 0);
+									ParticleManager.ShowDamageNumber(ctw.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.hitCandidates[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.hitCandidates[ctj].transform.forward * (-1), 0);
 									ExplosionBase.DFEA26_ea38a1ad7dba69a74994c7bd1e9940c3bbb629e9 = (int)(69f + ExplosionBase.DFEA26_856a378d368e0f0c21abc22beca775aab20d42ef);
 								}
 								else

@@ -8,7 +8,7 @@ using UnityEngine.UI;
 public partial class ExplosionBase : MonoBehaviour
 {
 	[System.NonSerialized]
-	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	public virtual void StartExplosion(object temp, object extra)
 	{
 		StartCoroutine(ExplodeRoutine(temp, extra));
@@ -21,8 +21,8 @@ public partial class ExplosionBase : MonoBehaviour
 	private IEnumerator ExplodeRoutine(object temp, object extra)
 	{
 		doHitTimes = 0;
-		DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
-		DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b.radius = explosionRange;
+		hitCandidates = new List<GameObject>();
+		triggerSphere.radius = explosionRange;
 		explodeNum++;
 		// Remembers which trigger this run belongs to; a later StartExplosion bumps explodeNum,
 		// and this run then quits after its delay.
@@ -32,7 +32,7 @@ public partial class ExplosionBase : MonoBehaviour
 		{
 			yield break;
 		}
-		DFEA26_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+		detonator.Explode();
 		if (audioComponent)
 		{
 			audioComponent.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
@@ -63,9 +63,9 @@ public partial class ExplosionBase : MonoBehaviour
 		}
 		if (other.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !other.isTrigger)
 		{
-			if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+			if (!hitCandidates.Contains(other.gameObject))
 			{
-				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+				hitCandidates.Add(other.gameObject);
 			}
 		}
 		else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger)
@@ -78,9 +78,9 @@ public partial class ExplosionBase : MonoBehaviour
 			}
 			// Bandit blasts skip the player-versus-player check; the Contains test keeps each
 			// object listed once.
-			if ((isABandit || PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum)) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+			if ((isABandit || PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum)) && !hitCandidates.Contains(other.gameObject))
 			{
-				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+				hitCandidates.Add(other.gameObject);
 			}
 		}
 	}
@@ -99,7 +99,7 @@ public partial class ExplosionBase : MonoBehaviour
 			if (doHitTimes <= 0)
 			{
 				doHitTimes = 0;
-				StartCoroutine_Auto(DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1());
+				StartCoroutine_Auto(HitRoutine());
 			}
 		}
 	}
@@ -107,8 +107,8 @@ public partial class ExplosionBase : MonoBehaviour
 	public virtual void Awake()
 	{
 		audioComponent = GetComponent<AudioSource>();
-		DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b = GetComponent<SphereCollider>();
-		DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = GetComponent<Detonator>();
+		triggerSphere = GetComponent<SphereCollider>();
+		detonator = GetComponent<Detonator>();
 	}
 
 	// The blast as its thrower set it: damage, range, delay, knockback, elemental effect, weapon
@@ -155,13 +155,13 @@ public partial class ExplosionBase : MonoBehaviour
 	[System.NonSerialized]
 	public int doHitTimes;
 	AudioSource audioComponent;
-	SphereCollider DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;
-	Detonator DFEA26_ff908d4621a678ecdcae27045971de51c42a2661;
+	SphereCollider triggerSphere;
+	Detonator detonator;
 
 	/// <summary>
 	/// The hit coroutine over the gathered targets.
 	/// </summary>
-	public virtual IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
+	public virtual IEnumerator HitRoutine()
 	{
 		return new ou(this).GetEnumerator();
 	}

@@ -19,7 +19,7 @@ public class ExplosionSound : MonoBehaviour
 		detonator = ((Detonator)GetComponent(typeof(Detonator)));
 	}
 
-	public virtual void DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea()
+	public virtual void Detonate()
 	{
 		detonator.Explode();
 		// Without an AudioSource the explosion still happens, but silently.

@@ -263,7 +263,7 @@ public partial class FrostbiteSiren
         }
     }
 
-    public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    public static int SeededRange(int min, int max)
     {
         // Wraps the stored index back by one table length before reading, so a counter left just
         // past the end restarts at the front. It only subtracts once, so an index two or more
@@ -334,7 +334,7 @@ public partial class FrostbiteSiren
         }
     }
 
-    public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array values, object item)
+    public static int IndexOfItem(UnityScript.Lang.Array values, object item)
     {
         // Compares with the Boo runtime equality operator rather than reference identity, so boxed
         // numbers and strings with equal values match. The first match wins when the list holds
@@ -357,9 +357,9 @@ public partial class FrostbiteSiren
     }
 
     [DuckTyped]
-    public static object DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item)
+    public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item)
     {
-        int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, item);
+        int index = IndexOfItem(keys, item);
         // Keys and values are paired by position, so values must be at least as long as keys. A
         // missing key yields the number -1, which cannot be told apart from a stored value of -1.
         return index != -1 ? values[index] : -1;
@@ -400,7 +400,7 @@ public partial class FrostbiteSiren
         DFEA26_070b004d6c07bebeb1cdaebfce43b64c7b16718d = (int)(DFEA26_070b004d6c07bebeb1cdaebfce43b64c7b16718d - DFEA26_6d4784d931484da58832509aaf71fa349de10c4f);
     }
 
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    public static bool IsNumber(string @string)
     {
         bool result;
         // Any comma rejects the text outright, before parsing, so grouped numbers like "1,000" are
@@ -427,7 +427,7 @@ public partial class FrostbiteSiren
         DFEA26_d0dc4c14bd538f85650078813149144c25d5906e = (int)(DFEA26_98e77fa35053dd0153ba84b4677fb7079d5afb59 + DFEA26_effb659848df586bb925acdbcb8534f2bc4af2e3);
     }
 
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool IsNumber(object @string)
     {
         double parsed;
         parsed = default(double);

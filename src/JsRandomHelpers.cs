@@ -8,7 +8,7 @@ using static ReplayRandom;
 
 public partial class JsRandomHelpers : MonoBehaviour
 {
-	public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+	public static int SeededRange(int min, int max)
 	{
 		// The index is wrapped back by one array length, so the sequence repeats from the start
 		// once it runs out.
@@ -38,7 +38,7 @@ public partial class JsRandomHelpers : MonoBehaviour
 		return num;
 	}
 
-	public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array list, object value)
+	public static int IndexOfItem(UnityScript.Lang.Array list, object value)
 	{
 		int num = 0;
 		int result;
@@ -61,14 +61,14 @@ public partial class JsRandomHelpers : MonoBehaviour
 	}
 	
 	[Boo.Lang.DuckTyped]
-	public static object DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
+	public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key)
 	{
-		int num = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
+		int num = IndexOfItem(keys, key);
 		// A missing key yields -1, which cannot be told apart from a stored -1.
 		return (num == -1) ? (object)(-1) : values[num];
 	}
 
-	public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+	public static bool IsNumber(string @string)
 	{
 		object result;
 		// Text containing a comma is never treated as a number, even where the current culture
@@ -85,7 +85,7 @@ public partial class JsRandomHelpers : MonoBehaviour
 		return (bool)result;
 	}
 	
-	public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+	public static bool IsNumber(object @string)
 	{
 		double num = default(double);
 		object obj = @string;

@@ -257,7 +257,7 @@ public partial class LoadingWorldManager : LoadingObject
 
 			private static int RandomRange(int min, int max)
 			{
-				return ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(min, max);
+				return ReplayRandom.SeededRange(min, max);
 			}
 
 			/// <summary>

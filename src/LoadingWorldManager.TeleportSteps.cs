@@ -20,14 +20,14 @@ using UnityScript.Lang;
             // The loop bound is re-read every pass through the runtime, so renderers must keep a
             // "length" property for the whole loop.
             for(int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", (object) i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++)
-                if(ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(odds)) == 1)
+                if(ReplayRandom.SeededRange(1, RuntimeServices.UnboxInt32(odds)) == 1)
                 {
-                    int j = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array) mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[]{((object) i)}), "sharedMaterial"));
+                    int j = ReplayRandom.IndexOfItem((UnityScript.Lang.Array) mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[]{((object) i)}), "sharedMaterial"));
                     // A negative j means the current material is not in mats, and that renderer
                     // keeps its material. This stops the loop from overwriting materials that were
                     // never part of the swap set.
                     if(j > -1)
-                        RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[]{((object) i)}), "sharedMaterial", ((object) mats[ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length-1)]));
+                        RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[]{((object) i)}), "sharedMaterial", ((object) mats[ReplayRandom.SeededRange(0, mats.Length-1)]));
                 }
         }
         

@@ -68,7 +68,7 @@ public partial class LoadingWorldManager : LoadingObject
                     // more corners is loaded only once; the first corner to reach it decides its
                     // placement. blockLimit is never lowered here, so it does not cut the count
                     // below the four corners.
-                    if((blockLimit > 0) && (ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(loadedBlocks, blockName) == -1))
+                    if((blockLimit > 0) && (ReplayRandom.IndexOfItem(loadedBlocks, blockName) == -1))
                     {
                         loadedBlocks.Push(blockName);
                         string sceneToLoad = null;
@@ -137,7 +137,7 @@ public partial class LoadingWorldManager : LoadingObject
                             // step 72.11055 apart in x (-24.5 to 47.61055) and 72 apart in z
                             // (21.36634 to -50.63365).
                             position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
-                            angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 95 - DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf;
                             pivot = new Vector3(64.8486f, 0, 136.0201f);
                             DFEA26_dc509c549868e05fe12f25eec0573f172af8da9b = 92;
@@ -168,7 +168,7 @@ public partial class LoadingWorldManager : LoadingObject
                         if((tx == 1) && (ty == 0))
                         {
                             position = new Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
-                            angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_7208b935c78ab9a65b4fb78b364c495ac9e81a85 = (int)-59.25f;
                             pivot = new Vector3(136.7946f, 0, 136.0201f);
                             DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = -5;
@@ -198,7 +198,7 @@ public partial class LoadingWorldManager : LoadingObject
                         {
                             position = new Vector3(-24.5f + origin.x, 0.03f, -50.63365f +
                                 origin.z);
-                            angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532 = DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 - DFEA26_11b7a08efec99db4ee6ada4f642426527c545345;
                             pivot = new Vector3(64.8486f, 0, 63.9866f);
                             DFEA26_f77ddd0cb939cc7634247c502bc74e5652919d12 = 93 - DFEA26_2f4a7b48106829db54416022bcb874f1f9c8b226;
@@ -224,7 +224,7 @@ public partial class LoadingWorldManager : LoadingObject
                         if((tx == 1) && (ty == 1))
                         {
                             position = new Vector3(47.61055f + origin.x, 0.03f, -50.63494f + origin.z);
-                            angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc = 51;
                             // The random angle just above is always replaced here, so this
                             // corner's own placement is a fixed half turn.
@@ -259,7 +259,7 @@ public partial class LoadingWorldManager : LoadingObject
                         {
                             position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             DFEA26_dc509c549868e05fe12f25eec0573f172af8da9b = DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318 - DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c;
-                            angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_0588ce27ca4b8bb31eb697ef4c8f919bdcd89a75 = 169;
                             pivot = new Vector3(100.6f, 0, 100.1f);
                             DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c = 13 - DFEA26_0588ce27ca4b8bb31eb697ef4c8f919bdcd89a75;

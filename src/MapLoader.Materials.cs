@@ -320,7 +320,7 @@ public partial class MapLoader : LoadingWorldManager
                 for (;;)
                 {
                     DFEA26_d115600dd679180437d118115077735c3922ab7c[i] =
-                        ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,
+                        ReplayRandom.SeededRange(0,
                             UnityScript.Lang.Extensions.get_length(mats) - 1);
                     DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = -37;
                     // Only an index not yet taken ends the retry loop, which keeps the mapping
@@ -344,7 +344,7 @@ public partial class MapLoader : LoadingWorldManager
                 // Looks up the renderer's current shared material in the list; -1 means it belongs
                 // to some other category and is left alone.
                 int matIndex =
-                    ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(
+                    ReplayRandom.IndexOfItem(
                         (UnityScript.Lang.Array)(System.Array)mats,
                         UnityRuntimeServices.GetProperty(
                             RuntimeServices.GetSlice(renderers, "", new object[] { i }),
@@ -432,9 +432,9 @@ public partial class MapLoader : LoadingWorldManager
             RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i,
                 UnityRuntimeServices.GetProperty(renderers, "length")));
             i++)
-            if (ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
+            if (ReplayRandom.SeededRange(1, RuntimeServices.UnboxInt32(chance)) == 1)
             {
-                int matIndex = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(
+                int matIndex = ReplayRandom.IndexOfItem(
                     (UnityScript.Lang.Array)(System.Array)mats,
                     UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, "", new object[] { i }),
                         "sharedMaterial"));
@@ -443,7 +443,7 @@ public partial class MapLoader : LoadingWorldManager
                 if (matIndex > -1)
                     RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, "", new object[] { i }),
                         "sharedMaterial",
-                        mats[ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
+                        mats[ReplayRandom.SeededRange(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
             }
     }
 

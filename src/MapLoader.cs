@@ -125,7 +125,7 @@ public partial class MapLoader : LoadingWorldManager
                     var blockKey = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
                     // An index of -1 from the lookup means the key was not found, i.e. this block
                     // has not been loaded yet.
-                    if (((remainingBlocks > 0) && (ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(loadedBlockKeys, blockKey) == (-1))))
+                    if (((remainingBlocks > 0) && (ReplayRandom.IndexOfItem(loadedBlockKeys, blockKey) == (-1))))
                     {
                         loadedBlockKeys.Push(blockKey);
                         string blockLevelName = null;
@@ -196,7 +196,7 @@ public partial class MapLoader : LoadingWorldManager
                             // 47.61055 for the right, a step of about 72.1; z is 21.36634 for the
                             // top row and about -50.634 for the bottom, a step of about 72.0.
                             blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
-                            blockRotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            blockRotation = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = 69;
                             rotationPivot = new Vector3(64.8486f, ((float) 0), 136.0201f);
                             DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 56;
@@ -222,7 +222,7 @@ public partial class MapLoader : LoadingWorldManager
                         if (((tx == 1) && (ty == 0)))
                         {
                             blockPosition = new Vector3((47.61055f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
-                            blockRotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            blockRotation = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 = (int) (DFEA26_79f669dab71c182a9c372c0319f1d264cd428381 + DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a);
                             rotationPivot = new Vector3(136.7946f, ((float) 0), 136.0201f);
                             DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 68.5f + DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0;
@@ -248,7 +248,7 @@ public partial class MapLoader : LoadingWorldManager
                         if (((tx == 0) && (ty == 1)))
                         {
                             blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, ((-50.63365f) + anchorPosition.z));
-                            blockRotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            blockRotation = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b = (-43);
                             rotationPivot = new Vector3(64.8486f, ((float) 0), 63.9866f);
                             DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958 = (int) fillerH;
@@ -276,7 +276,7 @@ public partial class MapLoader : LoadingWorldManager
                             // The z offset here is -50.63494, slightly different from the
                             // -50.63365 used for (0,1).
                             blockPosition = new Vector3((47.61055f + anchorPosition.x), 0.03f, ((-50.63494f) + anchorPosition.z));
-                            blockRotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            blockRotation = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = (int) (DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb - DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d);
                             // Overwrites the random angle just drawn, so a single block in this
                             // sub-cell is always turned 180 degrees.
@@ -310,7 +310,7 @@ public partial class MapLoader : LoadingWorldManager
                         {
                             blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                             DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701 = (int) (DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f + DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb);
-                            blockRotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            blockRotation = ReplayRandom.SeededRange(0, 3) * 90;
                             DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 9.75f;
                             rotationPivot = new Vector3(100.6f, ((float) 0), 100.1f);
                             DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = 65.5f - DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7;

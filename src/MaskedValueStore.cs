@@ -229,7 +229,7 @@ public partial class MaskedValueStore : MonoBehaviour
             // A string that passes this check is treated as a number and scaled like the numeric
             // overloads, so GetValue can read it back the same way. Any other string is encoded
             // instead. This overload uses the multiplier as it stands and never draws one itself.
-            if (ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
+            if (ReplayRandom.IsNumber(value))
             {
                 var scaled = System.Convert.ToDouble(value) + 1;
                 scaled *= valueMultiplier;
@@ -312,7 +312,7 @@ public partial class MaskedValueStore : MonoBehaviour
         {
             string stored = null;
             if (!(loadedValues).TryGetValue(key, out stored)) return HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
-            if (ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(stored))
+            if (ReplayRandom.IsNumber(stored))
             {
                 // This reverses the write side, since (v + 1) * m read back as (s - m) / m gives
                 // v. For example, stored 60 with multiplier 10 gives (60 - 10) / 10 = 5. The

@@ -3,7 +3,7 @@ using static ReplayRandom;
 public partial class MeleeHitZone : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerialized]
     public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
     [System.NonSerialized]
@@ -133,13 +133,13 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
         int index;
         // The candidate list may hold destroyed objects; the bool cast skips them, so indices stay
         // aligned with the parallel flag list used below.
-        for (index = 0; index < DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; index++)
-            if ((bool)DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index])
+        for (index = 0; index < hitCandidates.Count; index++)
+            if ((bool)hitCandidates[index])
             {
                 // Distance is measured on the ground plane as a Manhattan sum of the x and z gaps
                 // to the root, so height is ignored. A candidate at offset (3, 0, 4) counts as 7,
                 // not 5.
-                float distance = UnityEngine.Mathf.Abs(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.x - this.transform.root.position.x) + UnityEngine.Mathf.Abs(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.z - this.transform.root.position.z);
+                float distance = UnityEngine.Mathf.Abs(hitCandidates[index].transform.position.x - this.transform.root.position.x) + UnityEngine.Mathf.Abs(hitCandidates[index].transform.position.z - this.transform.root.position.z);
                 DFEA26_a0d59788b54cecc080ae594c2ef43376126accb7 = (int)(95f - DFEA26_41c50ff46500de29dd724796f7c95ec81c84e66c);
                 if (!(distance >= maxDistance))
                 {
@@ -153,7 +153,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                     // range.
                     if (index < maxTargets)
                     {
-                        targets.Add(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
+                        targets.Add(hitCandidates[index]);
                         DFEA26_272febe62ea30a536434be773b5e30671d7cc59a = 99 + DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf;
                     }
                 }
@@ -180,7 +180,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
             // maxTargets slots.
             if (DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex] == expected)
             {
-                var target = DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].GetComponent<PlayerHandlerScript>();
+                var target = hitCandidates[targetIndex].GetComponent<PlayerHandlerScript>();
                 DFEA26_c1be405f6660db9196b473010fa581b82ae898f3 = 61.5f - DFEA26_ce23b15ecadf4c207e44db22983d6c1b28cda760;
                 // A marked target takes half the base damage. Bandits also receive a directional
                 // hit report pointing back along the target's forward vector.
@@ -195,7 +195,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         hitType = 1;
                         DFEA26_b04b63a3fe6f84dea9533db776cb155d5d135e15 = (int)(DFEA26_d1274446dabc3b2b8fa76bd600401a82fdc780f7 - DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365);
                     }
-                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1, hitType);
+                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitCandidates[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, hitCandidates[targetIndex].transform.forward * -1, hitType);
                     DFEA26_1cd53d7158b1d644d35e3045ae5c212571cfa24a = DFEA26_54493fa29770a3bace54a30d518cec0ee2cdf4ab - DFEA26_a0d59788b54cecc080ae594c2ef43376126accb7;
                 }
                 // Runs only when a non-zero player hits player 0 and the stored timestamp is not

@@ -32,9 +32,9 @@ public partial class MeleeSwingZone : MonoBehaviour
 	}
 
 	[DuckTyped]
-	public static object DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array @this, UnityScript.Lang.Array values, object key)
+	public static object LookupValue(UnityScript.Lang.Array @this, UnityScript.Lang.Array values, object key)
 	{
-		int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(@this, key);
+		int index = IndexOfItem(@this, key);
 		// A missing key yields -1 boxed as object, so a stored value of -1 cannot be told apart
 		// from an absent key.
 		object result = (index == -1) ? (object)(-1) : values[index];
@@ -71,7 +71,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		}
 	}
 
-	public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+	public static bool IsNumber(string @string)
 	{
 		double num = 0.0;
 		// Any comma makes this false before parsing, so grouped numbers like "1,000" are rejected
@@ -104,7 +104,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 	/// Unlike the string overload, this one has no comma check, so "1,000" may pass here depending
 	/// on culture.
 	/// </summary>
-	public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+	public static bool IsNumber(object @string)
 	{
 		double num = 0.0;
 		object value = @string;

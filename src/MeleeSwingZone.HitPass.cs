@@ -39,14 +39,14 @@ public partial class MeleeSwingZone : MonoBehaviour
         }
         int index;
         float distance;
-        for (index = 0; index < DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; index++)
+        for (index = 0; index < hitCandidates.Count; index++)
         {
-            if (DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index])
+            if (hitCandidates[index])
             {
                 // Distance is measured on the ground plane only, as |dx| + |dz| from the root of
                 // this hit object, so height is ignored. A target 3 units along x and 4 along z
                 // counts as 7.
-                distance = Mathf.Abs(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.x - transform.root.position.x) + Mathf.Abs(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.z - transform.root.position.z);
+                distance = Mathf.Abs(hitCandidates[index].transform.position.x - transform.root.position.x) + Mathf.Abs(hitCandidates[index].transform.position.z - transform.root.position.z);
                 DFEA26_a71bc714fb0164afc5d4870ae20151522bfd647e = -70.5f;
                 if (!(distance >= maxDistance))
                 {
@@ -59,7 +59,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                     // earlier slots were out of range or destroyed.
                     if (index < maxTargets)
                     {
-                        targets.Add(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
+                        targets.Add(hitCandidates[index]);
                         DFEA26_0b95536bfd36f5f88e17fe446ffb02fe04040bf1 = (int)(filler1);
                     }
                 }
@@ -102,7 +102,7 @@ public partial class MeleeSwingZone : MonoBehaviour
             // the target list.
             if (DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex] == expectedHit)
             {
-                targetPlayer = DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].GetComponent<PlayerHandlerScript>();
+                targetPlayer = hitCandidates[targetIndex].GetComponent<PlayerHandlerScript>();
                 DFEA26_d59bd13c24276936ec0db196fde0f45af8d479f9 = 165;
                 damageScale = 0.5f;
                 // When the target is a bandit, a hit is reported with the screen position of the
@@ -116,7 +116,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                         bonus = 1;
                         DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 51;
                     }
-                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * -1f, bonus);
+                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitCandidates[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, hitCandidates[targetIndex].transform.forward * -1f, bonus);
                     DFEA26_b5d26aceeb118d00d09a34fa5b9ec951a41521e9 = (int)(filler2);
                 }
                 // This applies only when the local player (0) is hit by another player. A stored
@@ -304,7 +304,7 @@ public partial class MeleeSwingZone : MonoBehaviour
     /// below min, because C# % keeps the sign. When max &lt; min, range is 0 or less, and range 0
     /// throws DivideByZeroException. Example: value 17 with min 2 and max 5 gives 17 % 4 + 2 = 3.
     /// </summary>
-    public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    public static int SeededRange(int min, int max)
     {
         if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
             DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
@@ -359,7 +359,7 @@ public partial class MeleeSwingZone : MonoBehaviour
     /// Linear search with UnityScript equality. Returns the first matching index, or -1 if there is
     /// none or the array is empty.
     /// </summary>
-    public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array items, object value)
+    public static int IndexOfItem(UnityScript.Lang.Array items, object value)
     {
         for (int index = 0; index < items.length; index++)
             if (RuntimeServices.EqualityOperator(value, items[index]))

@@ -52,7 +52,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		DFEA26_67541015dcf8f671e8229041f43030a5ebea239f = RuntimeServices.UnboxSingle(secondValue);
 		DFEA26_bcd5a48b880d638f524d6e57952c1b2a3cf086bb = (int)secondConstant;
 		// Fresh lists on every call drop any entries collected by a previous setup.
-		DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+		hitCandidates = new List<GameObject>();
 		DFEA26_c9baee1d1b4447ce6ddadac5aa55db553a0a73a5 = 84;
 		DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
 		DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 = 146.75f;

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 public partial class MeleeSwingZone : MonoBehaviour
 {
 	[System.NonSerialized]
-	public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	[System.NonSerialized]
 	public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
 	[System.NonSerialized]
@@ -83,9 +83,9 @@ public partial class MeleeSwingZone : MonoBehaviour
 		{
 			// OnTriggerStay fires every physics step while overlapping, so this check keeps each
 			// target to one entry.
-			if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			if (!hitCandidates.Contains(gameObject))
 			{
-				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
+				hitCandidates.Add(gameObject);
 				// The flag list runs parallel to the target list, index for index; false marks the
 				// first tag kind.
 				DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
@@ -94,9 +94,9 @@ public partial class MeleeSwingZone : MonoBehaviour
 		else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && gameObject.transform != base.gameObject.transform.parent.parent)
 		{
 			PlayerHandlerScript target = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
-			if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(gameObject))
+			if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !hitCandidates.Contains(gameObject))
 			{
-				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(gameObject);
+				hitCandidates.Add(gameObject);
 				// True marks a player target; it is added only if the versus check passes.
 				DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
 			}

@@ -61,7 +61,7 @@ public partial class MirrorCreature : HitboxOwner
         }
     }
 
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    public static bool IsNumber(string @string)
     {
         // Any comma rejects the text before parsing, so a value with a thousands separator such as
         // "1,000" returns false even where TryParse would accept it. A null argument throws at
@@ -91,7 +91,7 @@ public partial class MirrorCreature : HitboxOwner
         DFEA26_c093da5fe1d349540c89d8f4222d625a220556e8 = 92.5f - DFEA26_6e95f42b12efa71fbb00880447872c8c971ac2ca;
     }
 
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool IsNumber(object @string)
     {
         double a = default(double);
         object b = @string;

@@ -7,5 +7,5 @@ public class NumberUtil : MaskedValueStore
     public static int Convert(int value) { return Encode(value); }
     public static float Convert(float value) { return Encode(value); }
     public static string Convert(string value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
-    public static bool IsNumeric(string text) { return ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(text); }
+    public static bool IsNumeric(string text) { return ReplayRandom.IsNumber(text); }
 }

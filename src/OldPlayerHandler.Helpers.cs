@@ -31,7 +31,7 @@ using static ReplayRandom;
     [Boo.Lang.DuckTypedAttribute]
     public static   object LookupValue  (UnityScript.Lang.Array keys,UnityScript.Lang.Array values,   object key)    {
         // Returns -1 when the key is absent; the same -1 is the "not found" answer below.
-        int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90 (keys, key);
+        int index = IndexOfItem (keys, key);
         // A missing key yields the boxed int -1, which a caller cannot tell apart from a stored
         // value of -1. Values must have at least index + 1 items, or the lookup fails for a key
         // found near the end of keys.

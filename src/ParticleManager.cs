@@ -432,7 +432,7 @@ public class ParticleManager : MonoBehaviour
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+		explosion.Detonate(0, 0);
 	}
 
 	/// <summary>
@@ -452,7 +452,7 @@ public class ParticleManager : MonoBehaviour
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+		explosion.Detonate(0, 0);
 	}
 
 	/// <summary>
@@ -473,7 +473,7 @@ public class ParticleManager : MonoBehaviour
 		explosion.explosionRange = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range);
 		explosion.explosionEnemyHandlerComponent = enemyHandler;
 		explosion.explosionDamagesInfected = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(damagesInfected);
-		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+		explosion.Detonate(0, 0);
 	}
 
 	/// <summary>

@@ -43,7 +43,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
     /// Returns whether the value, coerced to a string when it is not one already, parses as a
     /// double; the parsed result is discarded.
     /// </summary>
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool IsNumber(object @string)
     {
         double parsed;
         parsed = default(double);

@@ -25,16 +25,16 @@ public class ReplayRandom : JsRandomRange
 
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) { SetSeed(seed); }
 
-    public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max) { return Range(min, max); }
+    public static int SeededRange(int min, int max) { return Range(min, max); }
 
     public static int DFEA26_02ed064849749a994024ccc458232c0a7a68319b(int min, int max) { return (int) Rand(min, max); }
 
-    public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
+    public static int IndexOfItem(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
 
     /// <summary>
     /// A string counts as a number when it parses as one; text with a comma does not.
     /// </summary>
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string text)
+    public static bool IsNumber(string text)
     {
         double parsed;
         return text.IndexOf(",") < 0 && double.TryParse(text, out parsed);

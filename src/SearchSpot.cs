@@ -178,7 +178,7 @@ public class SearchSpot : MonoBehaviour
         // calls.
         gameObject.name = HiddenStringTable.DFEA26_86ac3bc68717d8fae5a56249454864ec1c02266ef() + instanceCount++;
         myBoxCollider = gameObject.GetComponent<BoxCollider>();
-        SearchBoxRegistry.DFEA26_1bf759cfa9b6c1d2e63a41a10ed838895d303e0e( this );
+        SearchBoxRegistry.RegisterBox( this );
     }
 
     public virtual void Register() {
@@ -360,8 +360,8 @@ public class SearchSpot : MonoBehaviour
         // twice.
         if (RuntimeServices.EqualityOperator(restoring, false))
         {
-            if (addToFirstList) SearchBoxRegistry.DFEA26_863fa55c937f57fa7f8627bccb88287830a4007b( this );
-            if (addToSecondList) SearchBoxRegistry.DFEA26_4e6912d4ec19b42c9d28f065896496155ef81f38( this );
+            if (addToFirstList) SearchBoxRegistry.AddToFirstList( this );
+            if (addToSecondList) SearchBoxRegistry.AddToSecondList( this );
         }
         HUDGlobal.DFEA26_28f90007c79afaa9269c77274b35ad56adf0e1c2.Add( this.gameObject );
         HUDGlobal.DFEA26_9c4f1504700821d120eeb261c444a6885b8c1a80.Add( this );
@@ -466,7 +466,7 @@ public class SearchSpot : MonoBehaviour
         }
         if (GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this )  GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
         SetColor( this.transform.parent, new Color( 0.588f, 0.588f, 0.588f ) );
-        SearchBoxRegistry.DFEA26_7efc5dec1a64f7cec17f2069b1cf5d6afb58ab03( this );
+        SearchBoxRegistry.UnregisterBox( this );
     }
 
     public virtual void Finish() {

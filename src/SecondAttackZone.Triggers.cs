@@ -131,7 +131,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		}
 	}
 	
-	public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min,int max)
+	public static int SeededRange(int min,int max)
 	{
 		// The index wraps back by one table length at most once per call, before it is read.
 		if(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1>=UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))

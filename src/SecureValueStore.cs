@@ -57,7 +57,7 @@ public class SecureValueStore : MonoBehaviour
 		// Strings that pass this check get the same arithmetic encoding as ints and floats. All
 		// other strings go through the other transform, and GetValue reverses each path the same
 		// way.
-		if ((ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)))
+		if ((ReplayRandom.IsNumber(value)))
 		{
 			if ((valueMultiplier == 1))
 				valueMultiplier = (int)ReplayRandom.Rand(2, 999);
@@ -83,7 +83,7 @@ public class SecureValueStore : MonoBehaviour
 		return HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
 		// The decoding must mirror the encoding in
 		// DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a.
-		if ((ReplayRandom.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)))
+		if ((ReplayRandom.IsNumber(value)))
 			value = ((System.Convert.ToDouble(value) - valueMultiplier) / valueMultiplier).ToString();
 		else
 			value = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);

@@ -8,18 +8,18 @@ public partial class SirenDamageRing : MonoBehaviour
     /// Trigger handler body: only solid colliders with the player tag are handled, so another
     /// trigger volume on the same object is ignored.
     /// </summary>
-    void DFEA26_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(Collider other)
+    void HandleContact(Collider other)
     {
         if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger)
         {
-            if (DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd)
+            if (woundingOn)
             {
                 bool flag = true;
                 // The five slots form a ring of recently hit objects; an object already in the
                 // ring is not hit again until five newer objects have pushed it out.
                 for (int i = 0; i < 5; i++)
                 {
-                    if (DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[i] == other.gameObject)
+                    if (recentHits[i] == other.gameObject)
                     {
                         flag = false;
                         break;
@@ -28,14 +28,14 @@ public partial class SirenDamageRing : MonoBehaviour
 
                 if (flag)
                 {
-                    DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea] = other.gameObject;
+                    recentHits[nextHitSlot] = other.gameObject;
                     // The write index wraps from 4 back to 0, so the ring keeps the latest five
                     // entries and overwrites the oldest.
-                    DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea++;
+                    nextHitSlot++;
                     DFEA26_8f82d6960918db1b86a01448b917280fa25cac4e = (int) 142.75f;
-                    if (DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea > 4)
+                    if (nextHitSlot > 4)
                     {
-                        DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
+                        nextHitSlot = 0;
                     }
 
                     // The object is recorded in the ring before this check, so an inactive or
@@ -221,7 +221,7 @@ public partial class SirenDamageRing : MonoBehaviour
     /// min 3, max 7 gives range 5, so a table entry of 12 yields 12 % 5 + 3 = 5. max below min
     /// gives a range of zero or less, and zero throws on the modulo.
     /// </summary>
-    public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
+    public static int SeededRange(int min, int max)
     {
         // Wraps the cursor back by one table length only; this holds because the cursor grows by
         // one per call and the seed setter already reduced it below the length.
@@ -274,7 +274,7 @@ public partial class SirenDamageRing : MonoBehaviour
     /// way the script runtime does. Returns the first matching index, or -1 when nothing matches or
     /// the array is empty.
     /// </summary>
-    public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array array, object value)
+    public static int IndexOfItem(UnityScript.Lang.Array array, object value)
     {
         for (int i = 0; i < array.length; i++)
         {
@@ -303,9 +303,9 @@ public partial class SirenDamageRing : MonoBehaviour
     }
 
     [Boo.Lang.DuckTyped]
-    public static object DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object value)
+    public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object value)
     {
-        int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, value);
+        int index = IndexOfItem(keys, value);
         return (index != -1 ? values[index] : -1);
     }
 
@@ -354,7 +354,7 @@ public partial class SirenDamageRing : MonoBehaviour
     /// Numeric-text check that rejects any comma before parsing, so text with a thousands separator
     /// or a comma decimal mark is never taken as a number. A null string throws on IndexOf.
     /// </summary>
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    public static bool IsNumber(string @string)
     {
         double num;
         return  @string.IndexOf(",") <= -1 && double.TryParse(@string, out num);
@@ -364,7 +364,7 @@ public partial class SirenDamageRing : MonoBehaviour
     /// Object overload: non-strings are coerced to string by the script runtime first. Unlike the
     /// string overload it does not reject commas, so the two can disagree on the same text.
     /// </summary>
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+    public static bool IsNumber(object @string) {
         System.Double num;
         object text = @string;
         if (!(@string is string))
@@ -381,10 +381,10 @@ public partial class SirenDamageRing : MonoBehaviour
     SirenAttacks DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
-    bool DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd;
+    bool woundingOn;
     float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
-    GameObject[] DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c = new GameObject[5];
-    int DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea;
+    GameObject[] recentHits = new GameObject[5];
+    int nextHitSlot;
 
     // The seeded draws' table and cursor.
     static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
@@ -401,7 +401,7 @@ public partial class SirenDamageRing : MonoBehaviour
 
     public virtual void OnTriggerStay(Collider other)
     {
-        DFEA26_fbf767a53bf2ff0a57b7efd1ce46340aea891cde(other);
+        HandleContact(other);
     }
 
     // Values that only the obfuscator's filler lines write and read.

@@ -102,7 +102,7 @@ public partial class SirenGrabber : HitboxOwner
 		}
 	}
 
-	public static  System.Int32 DFEA26_e560e9013e738db931379919b54b955cbbc74243 ( System.Int32 min , System.Int32 max )
+	public static  System.Int32 SeededRange ( System.Int32 min , System.Int32 max )
 	{
 		// Wraps the cursor back by one table length before reading, so a cursor left just past the
 		// end by the increment below starts over at the first entry.
@@ -131,7 +131,7 @@ public partial class SirenGrabber : HitboxOwner
 		return value;
 	}
 
-	public static  System.Int32 DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90 ( UnityScript.Lang.Array items , System.Object item )
+	public static  System.Int32 IndexOfItem ( UnityScript.Lang.Array items , System.Object item )
 	{
 		System.Int32 index = 0;
 		// Linear search that stops at the first match, so duplicates after it are never reported.
@@ -143,16 +143,16 @@ public partial class SirenGrabber : HitboxOwner
 	}
 
 	[Boo.Lang.DuckTypedAttribute()]
-	public static  System.Object DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9 ( UnityScript.Lang.Array keys , UnityScript.Lang.Array values , System.Object item )
+	public static  System.Object LookupValue ( UnityScript.Lang.Array keys , UnityScript.Lang.Array values , System.Object item )
 	{
-		System.Int32 index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, item);
+		System.Int32 index = IndexOfItem(keys, item);
 		// Returns the entry in the second list at the same position as the first match in the
 		// first list, or -1 when there is no match. A stored value of -1 therefore looks the same
 		// as "not found".
 		return (  (!(index == -1)) ? values[(System.Int32)(index)] : ((System.Int32)(-1)) );
 	}
 
-	public static  System.Boolean DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02 ( System.String @string )
+	public static  System.Boolean IsNumber ( System.String @string )
 	{
 		System.Boolean isNumber;
 		// Text holding a comma is turned down before parsing, so "1,5" counts as not numeric.
@@ -164,7 +164,7 @@ public partial class SirenGrabber : HitboxOwner
 		return isNumber;
 	}
 
-	public static  System.Boolean DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02 ( System.Object @string )
+	public static  System.Boolean IsNumber ( System.Object @string )
 	{
 		System.Double parsed;
 		System.Object text = @string;

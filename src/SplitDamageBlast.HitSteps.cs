@@ -40,7 +40,7 @@ public partial class SplitDamageBlast : ExplosionBase
 				this.bqv = 5;
 				// Only the first five targets count toward the damage split. For example, eight
 				// targets still give a divisor of 5.
-				this.bqw = Mathf.Min(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count, this.bqv);
+				this.bqw = Mathf.Min(explosion.hitCandidates.Count, this.bqv);
 				// A unique attribute can override the split with a colon-separated list indexed by
 				// hit count. An entry of "e" means an even split, and any other entry is parsed as
 				// the multiplier itself. For example, "1:0.6:e" with three targets gives 1/3.
@@ -94,9 +94,9 @@ public partial class SplitDamageBlast : ExplosionBase
 					this.bqu = 1f / (float)this.bqw;
 					SplitDamageBlast.DFEA26_4e7266638c9cbf93ba140bbd4473743ab9109493 = 182;
 				}
-				if (explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count > 0 && explosion.pWeapon)
+				if (explosion.hitCandidates.Count > 0 && explosion.pWeapon)
 				{
-					this.bqz = explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count;
+					this.bqz = explosion.hitCandidates.Count;
 					// The weapon is told the hit count, capped at five just like the divisor.
 					if (this.bqz > 5)
 					{
@@ -104,17 +104,17 @@ public partial class SplitDamageBlast : ExplosionBase
 					}
 					explosion.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(this.bqz, explosion.wSelected);
 				}
-				for (this.bra = 0; this.bra < explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; this.bra++)
+				for (this.bra = 0; this.bra < explosion.hitCandidates.Count; this.bra++)
 				{
 					// Destroyed or inactive targets are skipped. Unity's overloaded bool check
 					// treats destroyed objects as false.
-					if (!explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra] || !explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].activeSelf)
+					if (!explosion.hitCandidates[this.bra] || !explosion.hitCandidates[this.bra].activeSelf)
 					{
 						continue;
 					}
 					// Targets without this tag go through the enemy path. Tagged targets go
 					// through the player component below.
-					if (!explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+					if (!explosion.hitCandidates[this.bra].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 					{
 						this.brb = new Vector3(0f, 0f, 0f);
 						this.brc = 0f;
@@ -123,8 +123,8 @@ public partial class SplitDamageBlast : ExplosionBase
 						// fixed explodeDirection, scaled by gKnockbackMulti.
 						if (!explosion.explodeAltFire)
 						{
-							this.brd = explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position.x - explosion.transform.position.x;
-							this.bre = explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position.z - explosion.transform.position.z;
+							this.brd = explosion.hitCandidates[this.bra].transform.position.x - explosion.transform.position.x;
+							this.bre = explosion.hitCandidates[this.bra].transform.position.z - explosion.transform.position.z;
 							if (!(Mathf.Abs(this.brd) <= Mathf.Abs(this.bre)))
 							{
 								this.brd = 1f;
@@ -168,7 +168,7 @@ public partial class SplitDamageBlast : ExplosionBase
 						}
 						// The enemy component is taken as present, because it is dereferenced
 						// without a check.
-						this.bri = (Monster)explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].GetComponent(typeof(Monster));
+						this.bri = (Monster)explosion.hitCandidates[this.bra].GetComponent(typeof(Monster));
 						this.brj = explosion.wElementalType;
 						// Each elemental type turns on the effect and copies the weapon's
 						// duration. Only the first type also sets the target's cryo speed
@@ -209,12 +209,12 @@ public partial class SplitDamageBlast : ExplosionBase
 						this.brk *= 5f;
 						this.brk *= this.bqu;
 						SplitDamageBlast.DFEA26_c1f0ef2bbce2e97f3c418394028ccc8690e1c0f4 = -3.75f;
-						this.bri.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.brk, this.brf, (float)this.brg, 0, false, 1, 1f, this.brh, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), explosion.wElementalDuration, explosion.wElementalAmount, explosion.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), 0f);
+						this.bri.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.brk, this.brf, (float)this.brg, 0, false, 1, 1f, this.brh, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), explosion.wElementalDuration, explosion.wElementalAmount, explosion.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.hitCandidates[this.bra].transform.position), 0f);
 						SplitDamageBlast.DFEA26_cb9a86de7db3ca604fbdf88f99b64d3d93bce243 = (int)(23 + SplitDamageBlast.DFEA26_8af89aecd96c05adc8f0f7cca3575a6080f91a3d);
 					}
 					else
 					{
-						this.brl = (PlayerHandlerScript)explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].GetComponent(typeof(PlayerHandlerScript));
+						this.brl = (PlayerHandlerScript)explosion.hitCandidates[this.bra].GetComponent(typeof(PlayerHandlerScript));
 						// When player 0 is caught by another player's explosion, a stored total is
 						// raised by half the unsplit damage. A stored timestamp throttles this,
 						// and both values are read and written only through the accessor methods.
@@ -241,7 +241,7 @@ public partial class SplitDamageBlast : ExplosionBase
 								// number also pops up at their screen position.
 								this.brl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosion.explosionDamage * 5f * this.bqu * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
 								SplitDamageBlast.DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad = 84.25f;
-								ParticleManager.ShowDamageNumber(explosion.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[this.bra].transform.forward * -1f, 0);
+								ParticleManager.ShowDamageNumber(explosion.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.hitCandidates[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.hitCandidates[this.bra].transform.forward * -1f, 0);
 								SplitDamageBlast.DFEA26_1f58baea7fcd49dfc3ece9370aa27ba1c2aa804b = 112.5f;
 							}
 							else

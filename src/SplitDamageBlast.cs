@@ -307,7 +307,7 @@ public partial class SplitDamageBlast : ExplosionBase
     /// <summary>
     /// The hit coroutine of this blast.
     /// </summary>
-    public override System.Collections.IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
+    public override System.Collections.IEnumerator HitRoutine()
     {
         return new js(this).GetEnumerator();
     }

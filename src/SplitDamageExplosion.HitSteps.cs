@@ -32,7 +32,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 						btl = 5;
 						// Damage share is computed for at most btl (5) targets; with more targets
 						// the share still uses 5, e.g. 8 targets give btm 5.
-						btm = Mathf.Min(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count,btl);
+						btm = Mathf.Min(bud.hitCandidates.Count,btl);
 						if ( bud.wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_176cc91a10bd7be87bb521401e71f93cb18de5b1f()) && btm >= 1 )
 						{
 							btn = bud.wUniqueAttributes[HiddenStringTable.DFEA26_176cc91a10bd7be87bb521401e71f93cb18de5b1f()].Split(':');
@@ -71,27 +71,27 @@ public partial class SplitDamageExplosion : ExplosionBase
 						{
 							btk = 1f/btm;
 						}
-						if ( bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count > 0 && bud.pWeapon )
+						if ( bud.hitCandidates.Count > 0 && bud.pWeapon )
 						{
-							btp = bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count;
+							btp = bud.hitCandidates.Count;
 							// Same five-target cap as btl, passed on with the selected weapon.
 							if ( btp > 5 )
 								btp = 5;
 							bud.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(btp,bud.wSelected);
 						}
 						btq = 0;
-						while ( btq < bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count )
+						while ( btq < bud.hitCandidates.Count )
 						{
-							if ( bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq] && bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].activeSelf )
+							if ( bud.hitCandidates[btq] && bud.hitCandidates[btq].activeSelf )
 							{
-								if ( !(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())) )
+								if ( !(bud.hitCandidates[btq].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())) )
 								{
 									btr = default(Vector3);
 									bts = default(float);
 									if ( !(bud.explodeAltFire) )
 									{
-										btt = bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position.x-bud.transform.position.x;
-										btu = bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position.z-bud.transform.position.z;
+										btt = bud.hitCandidates[btq].transform.position.x-bud.transform.position.x;
+										btu = bud.hitCandidates[btq].transform.position.z-bud.transform.position.z;
 										// Normalises the horizontal offset so the larger axis
 										// becomes ±1, e.g. offset (4, 2) becomes (1, 0.5).
 										if ( !(Mathf.Abs(btt) <= Mathf.Abs(btu)) )
@@ -132,7 +132,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 									// compared value.
 									if ( !(bud.maxDamStamp <= MaskedValueStore.DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2-0.1f) && !(bud.maxDamStamp >= MaskedValueStore.DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2+0.1f) )
 										btx = true;
-									bty = (Monster)bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].GetComponent(typeof(Monster));
+									bty = (Monster)bud.hitCandidates[btq].GetComponent(typeof(Monster));
 									btz = bud.wElementalType;
 									if ( btz == HiddenStringTable.DFEA26_475f15cf347e57859c18f5ac7cb6a3bb92b94efff() )
 									{
@@ -160,11 +160,11 @@ public partial class SplitDamageExplosion : ExplosionBase
 									// on 2 targets gives 10 × 5 × 0.4 = 20 each.
 									bua *= 5;
 									bua *= btk;
-									bty.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bua,btv,btw,0,false,1,1f,btx,false,HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(),bud.wElementalDuration,bud.wElementalAmount,bud.wUniqueAttributes,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),0);
+									bty.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bua,btv,btw,0,false,1,1f,btx,false,HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(),bud.wElementalDuration,bud.wElementalAmount,bud.wUniqueAttributes,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.hitCandidates[btq].transform.position),0);
 								}
 								else
 								{
-									bub = (PlayerHandlerScript)bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].GetComponent(typeof(PlayerHandlerScript));
+									bub = (PlayerHandlerScript)bud.hitCandidates[btq].GetComponent(typeof(PlayerHandlerScript));
 									// Stats are recorded only when player 0 is hit by another
 									// player's explosion, and only once the stored time has
 									// passed.
@@ -180,7 +180,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 										if ( bub.isABandit )
 										{
 											bub.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bud.explosionDamage*5*btk*buc,0,false,bud.memberID,bud.playerNum,false);
-											ParticleManager.ShowDamageNumber(bud.playerNum,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[btq].transform.forward*-1,0);
+											ParticleManager.ShowDamageNumber(bud.playerNum,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.hitCandidates[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.hitCandidates[btq].transform.forward*-1,0);
 										}
 										else
 										{

@@ -141,7 +141,7 @@ public partial class SplitDamageExplosion : ExplosionBase {
 	/// <summary>
 	/// The hit coroutine of this blast.
 	/// </summary>
-	public override global::System.Collections.IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1() {
+	public override global::System.Collections.IEnumerator HitRoutine() {
 		return new ke(this).GetEnumerator();
 	}
 

@@ -52,7 +52,7 @@ public partial class TableRandom : MonoBehaviour {
 			break;
 		}
 	}
-	public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
+	public static int SeededRange(int min, int max) {
 		// Only one table length is taken off here, so this assumes the position has already been
 		// brought under twice the table length.
 		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
@@ -76,7 +76,7 @@ public partial class TableRandom : MonoBehaviour {
 		if (value == max + 1) value = max;
 		return value;
 	}
-	public static int DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array list, object item) {
+	public static int IndexOfItem(UnityScript.Lang.Array list, object item) {
 		// Compares with the Boo runtime's equality operator, so loosely typed values are compared
 		// dynamically. The first match wins, and -1 means no match.
 		for (int index = 0; index < list.length; index++) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(item, list[index])) {
@@ -85,13 +85,13 @@ public partial class TableRandom : MonoBehaviour {
 		return -1;
 	}
 	[DuckTyped()]
-	public static object DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item) {
-		int index = DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(keys, item);
+	public static object LookupValue(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object item) {
+		int index = IndexOfItem(keys, item);
 		// Matches a key by its position in the values list. A missing key gives -1, which cannot
 		// be told apart from a stored -1.
 		return (index != -1 ? values[index] : -1);
 	}
-	public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string) {
+	public static bool IsNumber(string @string) {
 		bool result;
 		// Text containing a comma is turned away before parsing.
 		if (@string.IndexOf(",") > -1) result = false; else {
@@ -100,7 +100,7 @@ public partial class TableRandom : MonoBehaviour {
 		}
 		return result;
 	}
-	public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string) {
+	public static bool IsNumber(object @string) {
 		double parsed;
 		object text = @string;
 		// Values that are not already strings are coerced to text before the numeric check.

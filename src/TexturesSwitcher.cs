@@ -145,7 +145,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 				// so the last slots take more tries as mats grows. Empty mats leaves seq empty.
 				do
 				{
-					seq[i] = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
+					seq[i] = ReplayRandom.SeededRange(0, mats.Length - 1);
 				}
 				while(usedMatIndexes[seq[i]] == true);
 				
@@ -160,7 +160,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 			if (!sw[i]) 
 			{
 				Renderer renderer = (Renderer)rendererList[i];
-				var index = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial);
+				var index = ReplayRandom.IndexOfItem(mats, renderer.sharedMaterial);
 				if (index > -1) 
 				{
 					sw[i] = true;
@@ -188,8 +188,8 @@ public partial class TexturesSwitcher : MonoBehaviour {
 		for (var i = 0; i < rendererList.Count; i++)
 		{
 			Renderer renderer = (Renderer)rendererList[i];
-			if (ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(materialSlot)) == 1 && ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(mats, renderer.sharedMaterial) > -1)
-				renderer.sharedMaterial = mats[ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)];
+			if (ReplayRandom.SeededRange(1, RuntimeServices.UnboxInt32(materialSlot)) == 1 && ReplayRandom.IndexOfItem(mats, renderer.sharedMaterial) > -1)
+				renderer.sharedMaterial = mats[ReplayRandom.SeededRange(0, mats.Length - 1)];
 		}
 	}
 }

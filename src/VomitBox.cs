@@ -52,10 +52,10 @@ public partial class VomitBox : MonoBehaviour
         float limitX = -24.25f;
         DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9 = 0;
         DFEA26_57e6d1b096fb927b612ffd11244b558d7c3a1732 = (int) limitX;
-        for (int i = 0; i < 5; i++) DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[i] = null;
-        DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
+        for (int i = 0; i < 5; i++) recentHits[i] = null;
+        nextHitSlot = 0;
         DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903 = 14 + DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13;
-        DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd = false;
+        woundingOn = false;
         DFEA26_c543a196c31ea9d747792eee46508ff4e7e01e3e = 89f - DFEA26_0bda39558b3413d8035d3512d682c0622ff87907;
     }
 
@@ -76,10 +76,10 @@ public partial class VomitBox : MonoBehaviour
         float offsetValue = -5.75f;
         // The history is cleared on every start, so a new activation can hit characters that were
         // hit in the previous one.
-        for (int i = 0; i < 5; i++) DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[i] = null;
-        DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
+        for (int i = 0; i < 5; i++) recentHits[i] = null;
+        nextHitSlot = 0;
         DFEA26_0183233a711cd6fae5a1d3a9eb81c13d3f99d01d = (int) startValue;
-        DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd = true;
+        woundingOn = true;
         DFEA26_7f82129a25606b702b486d761e2b282db5509a31 = (int) offsetValue;
         // UnboxSingle also converts other boxed numeric types, and throws if the value is not
         // numeric.
@@ -92,7 +92,7 @@ public partial class VomitBox : MonoBehaviour
     /// </summary>
     public virtual void DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(object value, object temp)
     {
-        DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd = false;
+        woundingOn = false;
         DFEA26_3d3e2deb21071bc4bbe02f0a22ae0b4b887b7d06 = 39;
     }
 
@@ -118,13 +118,13 @@ public partial class VomitBox : MonoBehaviour
             // Damage is dealt only between the start call (line 53) and the stop call (line 73),
             // which set and clear this flag. The shared flag on line 167 is set on every matching
             // contact, even while wounding is off.
-            if (DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd)
+            if (woundingOn)
             {
                 bool isNewTarget = true;
                 // Linear scan of the five-slot history. A character is skipped while it is still
                 // in any slot, not only the last one, so it can be hit again only after five other
                 // hits push it out.
-                for (int i = 0; i < 5; i++) if (DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[i] == ((Component) other).gameObject)
+                for (int i = 0; i < 5; i++) if (recentHits[i] == ((Component) other).gameObject)
                     {
                         isNewTarget = false;
                         DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81 = (int) duplicateMark;
@@ -145,16 +145,16 @@ public partial class VomitBox : MonoBehaviour
                     // The target is recorded before the null and active checks below. So a
                     // character that is inactive at this point still takes a slot and deals no
                     // damage.
-                    DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea] = ((Component) other).gameObject;
+                    recentHits[nextHitSlot] = ((Component) other).gameObject;
                     DFEA26_b425f1aaca8efcc24711d2e05699bca2090e8113 = -72f;
-                    DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea++;
+                    nextHitSlot++;
                     DFEA26_9242de486e80b2b7a71622da5549f98e8120315d = DFEA26_0b6f89057399ebbb105d6c55871a4023e6cecda1 + DFEA26_c22ddb747d88ae45cbe56542f8385c70afe1e9b9;
                     // The write index wraps from 5 back to 0, keeping it in the range 0 to 4. For
                     // example, after hits in slots 0, 1, 2, 3 and 4 the next hit overwrites slot
                     // 0, the oldest entry.
-                    if (DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea > 4)
+                    if (nextHitSlot > 4)
                     {
-                        DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea = 0;
+                        nextHitSlot = 0;
                         DFEA26_f1fada931afbd7fdda564365262f7918e12538f8 =
                             (int) (DFEA26_dc98bc6842ab7118dd821ca590a7e200169d086f - DFEA26_7def8279060397b914108bf8ce88b0d2f5322194);
                     }
@@ -231,10 +231,10 @@ public partial class VomitBox : MonoBehaviour
     EnemyLocomotion DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
-    bool DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd;
+    bool woundingOn;
     float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
-    GameObject[] DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c = new GameObject[5];
-    int DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea;
+    GameObject[] recentHits = new GameObject[5];
+    int nextHitSlot;
     // The buffer of the seven-part join.
     static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
 

@@ -288,7 +288,7 @@ public partial class WeaponBase : WeaponController
 	{
 		string[] parts = value.Split(',');
 		if (parts.Length < 3) return fallback;
-		for (int i = 0; i < parts.Length; i++) if (!MeleeSwingZone.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(parts[i].Trim())) return fallback;
+		for (int i = 0; i < parts.Length; i++) if (!MeleeSwingZone.IsNumber(parts[i].Trim())) return fallback;
 		return new Color(UnityBuiltins.parseFloat(parts[0]), UnityBuiltins.parseFloat(parts[1]), UnityBuiltins.parseFloat(parts[2]), parts.Length > 3 ? UnityBuiltins.parseFloat(parts[3]) : 1f);
 	}
 

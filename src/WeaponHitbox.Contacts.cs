@@ -5,7 +5,7 @@ using UnityEngine;
 public partial class WeaponHitbox : MonoBehaviour
 {
     [System.NonSerialized]
-    public System.Collections.Generic.List<UnityEngine.GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+    public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerialized]
     public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
     [System.NonSerialized]
@@ -92,9 +92,9 @@ public partial class WeaponHitbox : MonoBehaviour
         {
             // The touched list is shared with characters below, so an object is recorded at most
             // once per activation.
-            if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(hitObject))
+            if (!hitCandidates.Contains(hitObject))
             {
-                DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(hitObject);
+                hitCandidates.Add(hitObject);
                 DFEA26_5460573b1919bd20968471c62c7cf291069cd5f2 = DFEA26_ce5e9a46ad75734230654e61b378b28b5709f25a + DFEA26_f1d423a63ec87a11daca697c2258abd07885ebe7;
                 // This flag list runs parallel to the touched list: false marks a solid object,
                 // true a character, and both lists must grow together.
@@ -115,10 +115,10 @@ public partial class WeaponHitbox : MonoBehaviour
             if (
                 PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(
                     hitTarget, pvpStatus, playerNum
-                ) && !DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(hitObject)
+                ) && !hitCandidates.Contains(hitObject)
             )
             {
-                DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(hitObject);
+                hitCandidates.Add(hitObject);
                 DFEA26_6c717af96eb8a8ea7b5bdb71f25a7ddf9a65c213 = (int)(39.5f + DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230);
                 DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
                 DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e = DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81 + DFEA26_91c0af2c7e311c061739beca22976afde3f5448a;

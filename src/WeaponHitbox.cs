@@ -45,7 +45,7 @@ public partial class WeaponHitbox : MonoBehaviour
         DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e = DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81 + DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81;
     }
 
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
+    public static bool IsNumber(string @string)
     {
         // A comma always gives false, even where double.TryParse would read it as a group or
         // decimal separator, so "1,000" and "1,5" are rejected. Any other text is parsed with the
@@ -73,7 +73,7 @@ public partial class WeaponHitbox : MonoBehaviour
         DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230 = -18.5f;
     }
 
-    public static bool DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(object @string)
+    public static bool IsNumber(object @string)
     {
         object text = @string;
         // Strings go straight to parsing. Any other value is first coerced to a string by the Boo
@@ -145,7 +145,7 @@ public partial class WeaponHitbox : MonoBehaviour
         DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 = 3;
         attacker = source;
         stunDuration = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(stun);
-        DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new System.Collections.Generic.List<GameObject>();
+        hitCandidates = new System.Collections.Generic.List<GameObject>();
         DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
         chainsawLevel = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         piercing = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(pierce);
@@ -169,7 +169,7 @@ public partial class WeaponHitbox : MonoBehaviour
     /// </summary>
     protected virtual void DFEA26_9f8c908a423a98c262fee91659b19885f89179ea()
     {
-        HandOnHits(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4, DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
+        HandOnHits(hitCandidates, DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
     }
 
     /// <summary>

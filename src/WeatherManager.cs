@@ -124,7 +124,7 @@ public class WeatherManager : MonoBehaviour
 			WindowLightCycle[] resources = (WindowLightCycle[])UnityEngine.Object.FindObjectsOfType(typeof(WindowLightCycle));
 			foreach (WindowLightCycle resource in resources)
 			{
-				resource.DFEA26_0863c4d25481d9360d04e112c11f1659a064e195();
+				resource.ApplyWindowPreset();
 			}
 		}
 		// At quality levels 0 and 1, every light except the sun light and the few excluded by tag

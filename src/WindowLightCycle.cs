@@ -33,7 +33,7 @@ public class WindowLightCycle : MonoBehaviour
     /// the last settled one. Unmatched phases only set a grey glass tint and leave the light
     /// targets as they were.
     /// </summary>
-    public virtual void DFEA26_0863c4d25481d9360d04e112c11f1659a064e195()
+    public virtual void ApplyWindowPreset()
     {
         tempWindowModelRenderer = this.gameObject.GetComponent<Renderer>();
 

@@ -121,7 +121,7 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
             string tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(type, "4");
             // Random range here is taken to give 0 to 3, so rotation is one of 0, 90, 180 or 270;
             // the straight pieces below use range (0, 1) to pick 0 or 180.
-            int rotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+            int rotation = ReplayRandom.SeededRange(0, 3) * 90;
             // The four patterns with exactly three connected sides use the "3" piece. Rotation
             // turns the missing side: 0 when west is open, 90 north, 180 east, 270 south.
             if (north == 1 && east == 1 && south == 1 && west == 0)
@@ -188,14 +188,14 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
             if (north == 1 && east == 0 && south == 1 && west == 0)
             {
                 tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(type, HiddenStringTable.DFEA26_bc01745505f90ce2050da666f61e989074f643d2f());
-                rotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 0;
+                rotation = ReplayRandom.SeededRange(0, 1) * 180 + 0;
                 DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a = 124.25f;
             }
 
             if (north == 0 && east == 1 && south == 0 && west == 1)
             {
                 tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(type, HiddenStringTable.DFEA26_bc01745505f90ce2050da666f61e989074f643d2f());
-                rotation = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 90;
+                rotation = ReplayRandom.SeededRange(0, 1) * 180 + 90;
                 DFEA26_08fc3e47def9cf67c44ad585839b7179b4f591bf = (int)weightA;
             }
 

@@ -102,7 +102,7 @@ public partial class WorldMap : MonoBehaviour
                             // that keep the default are all neighbours filled and no neighbours
                             // filled.
                             this.sd = RuntimeServices.op_Addition(this.sc, "4");
-                            this.se = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            this.se = ReplayRandom.SeededRange(0, 3) * 90;
                             // Three filled neighbours use piece "3". The rotation follows which
                             // side is open: the sb side gives 0, ry gives 90, sa gives 180, and rz
                             // gives 270.
@@ -163,13 +163,13 @@ public partial class WorldMap : MonoBehaviour
                             if (this.ry == 1 && this.sa == 0 && this.rz == 1 && this.sb == 0)
                             {
                                 this.sd = RuntimeServices.op_Addition(this.sc, HiddenStringTable.DFEA26_bc01745505f90ce2050da666f61e989074f643d2f());
-                                this.se = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 0;
+                                this.se = ReplayRandom.SeededRange(0, 1) * 180 + 0;
                                 WorldMap.DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a = 124.25f;
                             }
                             if (this.ry == 0 && this.sa == 1 && this.rz == 0 && this.sb == 1)
                             {
                                 this.sd = RuntimeServices.op_Addition(this.sc, HiddenStringTable.DFEA26_bc01745505f90ce2050da666f61e989074f643d2f());
-                                this.se = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 90;
+                                this.se = ReplayRandom.SeededRange(0, 1) * 180 + 90;
                                 WorldMap.DFEA26_08fc3e47def9cf67c44ad585839b7179b4f591bf = (int) paddingA;
                             }
                             // A single filled neighbour uses piece "1", rotated to face it: ry

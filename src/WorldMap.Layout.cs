@@ -165,7 +165,7 @@ public partial class WorldMap : MonoBehaviour
 		if (DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count == 0) return HiddenStringTable.DFEA26_fa47a8dd56342e96c3ac001a8797b573c1c22e74f();
 		// The bounds given are 0 and Count-1, so whether the last entry can ever be picked depends
 		// on whether the called range treats its upper bound as inclusive.
-		int index = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243 (0, DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count-1);
+		int index = ReplayRandom.SeededRange (0, DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count-1);
 		string picked = DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b[index];
 		// Removing the entry means each pooled value is handed out at most once, until the pool
 		// runs out.

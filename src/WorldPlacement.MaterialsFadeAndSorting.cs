@@ -21,13 +21,13 @@ public partial class WorldPlacement : MonoBehaviour
         // Late-bound loop: renderers can be any object exposing "length" and an indexer, so a
         // wrong type fails at run time, not compile time.
         for (int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++)
-            if ((ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1))
+            if ((ReplayRandom.SeededRange(1, RuntimeServices.UnboxInt32(chance)) == 1))
             {
                 // Index of the renderer's current shared material within mats, or -1 if absent;
                 // only renderers already using one of the set's materials are swapped.
-                int num2 = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+                int num2 = ReplayRandom.IndexOfItem((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
                 if (num2 > -1)
-                    RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)]);
+                    RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[ReplayRandom.SeededRange(0, mats.Length - 1)]);
             }
     }
     

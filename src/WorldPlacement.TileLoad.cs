@@ -118,7 +118,7 @@ public partial class WorldPlacement : MonoBehaviour
                             // loads once. It is placed from the first cell that reaches it, in the
                             // order (0,0), (0,1), (1,0), (1,1). blocksAllowed is never decremented
                             // here, so only the duplicate test skips cells.
-                            if (blocksAllowed <= 0 || ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(placedBlocks, blockName) != -1)
+                            if (blocksAllowed <= 0 || ReplayRandom.IndexOfItem(placedBlocks, blockName) != -1)
                             {
                                 continue;
                             }
@@ -186,7 +186,7 @@ public partial class WorldPlacement : MonoBehaviour
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                 // RandomRange on ints excludes the upper bound here if it follows
                                 // Unity's int overload, giving 0, 90 or 180 degrees.
-                                angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                angle = ReplayRandom.SeededRange(0, 3) * 90;
                                 pivot = new Vector3(64.8486f, ((float) 0), 136.0201f);
                                 // A block that also fills the cell to its right or below spans two
                                 // cells. It is then placed from the tile origin and turned about
@@ -208,7 +208,7 @@ public partial class WorldPlacement : MonoBehaviour
                             if (column == 1 && row == 0)
                             {
                                 position = new Vector3(47.61055f + anchor.x, 0.03f, 21.36634f + anchor.z);
-                                angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                angle = ReplayRandom.SeededRange(0, 3) * 90;
                                 pivot = new Vector3(136.7946f, ((float) 0), 136.0201f);
                                 // If the block equals its right-hand neighbour, it spans that pair
                                 // and is placed at the shared tile origin. If it also equals the
@@ -230,7 +230,7 @@ public partial class WorldPlacement : MonoBehaviour
                             if (column == 0 && row == 1)
                             {
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, -50.63365f + anchor.z);
-                                angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                angle = ReplayRandom.SeededRange(0, 3) * 90;
                                 pivot = new Vector3(64.8486f, ((float) 0), 63.9866f);
                                 if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 0] == blockName)
                                 {
@@ -248,7 +248,7 @@ public partial class WorldPlacement : MonoBehaviour
                             if (column == 1 && row == 1)
                             {
                                 position = new Vector3(47.61055f + anchor.x, 0.03f, -50.63494f + anchor.z);
-                                angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                angle = ReplayRandom.SeededRange(0, 3) * 90;
                                 // This fixed 180 overrides the random angle drawn just above, so a
                                 // lone bottom-right block always faces the same way. The random
                                 // call still advances the random sequence.
@@ -273,7 +273,7 @@ public partial class WorldPlacement : MonoBehaviour
                             if (blockSize == 4)
                             {
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
-                                angle = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                                angle = ReplayRandom.SeededRange(0, 3) * 90;
                                 pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                             }
 

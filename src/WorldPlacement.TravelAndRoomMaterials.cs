@@ -415,7 +415,7 @@ public partial class WorldPlacement : MonoBehaviour
 				// because only a few free indices remain.
 				while (true)
 				{
-					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = ReplayRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, global::UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
+					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = ReplayRandom.SeededRange(0, global::UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
 					DFEA26_468b412431cb6e1499f62507c232580b3e53a131 = (int)offset;
 					// The used array rejects duplicates. Without it, two source materials could
 					// map to the same target and some targets would never appear.
@@ -440,7 +440,7 @@ public partial class WorldPlacement : MonoBehaviour
 			{
 				// Finds where the renderer's current shared material sits in mats. Minus one means
 				// it is not in the list.
-				int matIndex = ReplayRandom.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((global::UnityScript.Lang.Array)(System.Array)mats, global::UnityScript.Lang.UnityRuntimeServices.GetProperty(global::Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial"));
+				int matIndex = ReplayRandom.IndexOfItem((global::UnityScript.Lang.Array)(System.Array)mats, global::UnityScript.Lang.UnityRuntimeServices.GetProperty(global::Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial"));
 				if (matIndex > -1)
 				{
 					assigned[j] = true;

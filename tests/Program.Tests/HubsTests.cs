@@ -82,7 +82,7 @@ public partial class HubsTests
 		int[] first = { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) };
 
 		TableRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(7);
-		int[] again = { TableRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), TableRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100), TableRandom.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100) };
+		int[] again = { TableRandom.SeededRange(1, 100), TableRandom.SeededRange(1, 100), TableRandom.SeededRange(1, 100) };
 
 		Assert.Equal(first, again);
 		Assert.All(first, value => Assert.InRange(value, 1, 100));
