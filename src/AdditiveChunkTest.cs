@@ -375,7 +375,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
         // Collection runs after the batch of additive loads and before the minimap render.
         GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
         placementDelay = frameBudget - blockCounter;
-        HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+        HUDGlobal.RetakeMapSnapshot();
 
         blockCounter = 114;
         madeMinimapTexture = false;

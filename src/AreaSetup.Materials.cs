@@ -34,7 +34,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
         DFEA26_4e5dd85896d8943957636047f369f4179d42ac35 = DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e - DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa;
         yield return new UnityEngine.WaitForSeconds(1.5f);
         DFEA26_310af647799d9efee0ddf326eddae77605647a4a = 85;
-        HUDGlobal.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+        HUDGlobal.ClearScreenFade();
         DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 = 58 - DFEA26_b5a83e236d3f671f1e997afb17b07cc56e21f30c;
         // Polls once per frame with no timeout. If the flag never becomes 1, the body stays
         // kinematic and the coroutine runs until its owner is disabled or destroyed.

@@ -275,7 +275,7 @@ public partial class Armor : MonoBehaviour {
 
 	public static void PlayButtonSound()
 	{
-		HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+		HUDGlobal.PlayClick();
 	}
 
 	/// <summary>

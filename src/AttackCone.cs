@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public partial class AttackCone {
 
-    public override void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp) {
+    public override void ReceivePvpStatus(object temp) {
         pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
     }
     public override void Awake() {
@@ -14,8 +14,8 @@ public partial class AttackCone {
         // Places the cone on physics layer 10.
         gameObject.layer = 10;
         // Keeps the scale and position as set in the editor.
-        DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff = transform.localScale;
-        DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502 = transform.localPosition;
+        baseScale = transform.localScale;
+        basePosition = transform.localPosition;
     }
     public override void FixedUpdate() {
         UpdateTimer();
@@ -33,8 +33,8 @@ public partial class AttackCone {
             // The wind-up calls run only when the cone was active at expiry, so an already
             // disabled cone is switched off again without repeating them.
             if (gameObject.activeSelf) {
-                DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
-                DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+                SizeZone();
+                ResolveSwing();
             }
             gameObject.SetActive(false);
         }
@@ -56,7 +56,7 @@ public partial class AttackCone {
                     // The object list and this flag list are appended together so that index i in
                     // one always matches index i in the other; objects with the first tag get
                     // false.
-                    DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+                    targetMarked.Add(false);
                 }
         }
         else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && go.transform != gameObject.transform.parent.parent) {
@@ -65,11 +65,11 @@ public partial class AttackCone {
             // player number, and only once.
             if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !hitCandidates.Contains(go)){
                 hitCandidates.Add(go);
-                DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+                targetMarked.Add(true);
             }
         }
     }
-    public override void DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth) {
+    public override void BeginSwing(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth) {
         DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
     }
 }

@@ -184,7 +184,7 @@ public partial class BabyScreaming : HitboxOwner
                     // at 10 or more is never hit. Equal distances count as blocked.
                     if (!(obstacleDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
                     {
-                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(
+                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(
                             MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1
                                 (self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                     }
@@ -219,7 +219,7 @@ public partial class BabyScreaming : HitboxOwner
                 self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
                     1.75f;
-                self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
                 BabyScreaming.DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239 =
                     -53.75f;
                 self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
@@ -564,7 +564,7 @@ public partial class BabyScreaming : HitboxOwner
     {
         if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
         {
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])

@@ -344,7 +344,7 @@ public partial class BordelloAreaController : MonoBehaviour
     private System.Collections.IEnumerator ReleasePlayer(GameObject player)
     {
         yield return new WaitForSeconds(1.5f);
-        HUDGlobal.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+        HUDGlobal.ClearScreenFade();
         while (true)
         {
             yield return null;

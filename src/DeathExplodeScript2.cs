@@ -64,8 +64,8 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-                        HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+                        HUDGlobal.PlayClick();
+                        HUDGlobal.StartScreenFade();
                         return Yield(3, new WaitForSeconds(1.5f));
                     case 3:
                         GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;

@@ -12,7 +12,7 @@ public class EnemyLootMapMarker : MonoBehaviour
   private object currentTarget;
   public virtual void Awake()
   {
-    DFEA26_d666e462a6f6bcd487fc21d0d7f414190e523e13();
+    CreateMarkers();
   }
   public virtual void Update()
   {
@@ -20,16 +20,16 @@ public class EnemyLootMapMarker : MonoBehaviour
     // enemy hides this component.
     if((UnityEngine.Object)enemyRagdoll==(UnityEngine.Object)null)
     {
-      DFEA26_ffe19276acd197b8ab01f105bcd2c583d96a8768();
+      HideMarkers();
     }
     // Once a target and ragdoll are set, the markers are re-placed every frame so they follow the
     // target's movement.
     if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(currentTarget,(object)null)&&(UnityEngine.Object)enemyRagdoll!=(UnityEngine.Object)null)
     {
-      DFEA26_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab(currentTarget,(object)enemyRagdoll);
+      ShowMarkers(currentTarget,(object)enemyRagdoll);
     }
   }
-  public virtual void DFEA26_d666e462a6f6bcd487fc21d0d7f414190e523e13()
+  public virtual void CreateMarkers()
   {
     enemyLootMarker=(GameObject)UnityEngine.Object.Instantiate(HUDGlobal.mapMarkerCirclePrefab,this.transform.position,UnityEngine.Quaternion.identity);
     enemyLootMarkerOutline=(GameObject)UnityEngine.Object.Instantiate(HUDGlobal.mapMarkerCirclePrefab,this.transform.position,UnityEngine.Quaternion.identity);
@@ -44,7 +44,7 @@ public class EnemyLootMapMarker : MonoBehaviour
     // scale is flattened to 0.1.
     enemyLootMarkerOutline.transform.localScale=new UnityEngine.Vector3(enemyLootMarkerOutline.transform.localScale.x*1.4f,0.1f,enemyLootMarkerOutline.transform.localScale.z*1.4f);
   }
-  public virtual void DFEA26_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab(object target,object ragdoll)
+  public virtual void ShowMarkers(object target,object ragdoll)
   {
     currentTarget=target;
     enemyLootMarker.gameObject.SetActive(true);
@@ -69,7 +69,7 @@ public class EnemyLootMapMarker : MonoBehaviour
     // positioned.
     this.enemyRagdoll=(RagdollCorpse)ragdollValue;
   }
-  public virtual void DFEA26_ffe19276acd197b8ab01f105bcd2c583d96a8768()
+  public virtual void HideMarkers()
   {
     enemyLootMarker.gameObject.SetActive(false);
     enemyLootMarkerOutline.gameObject.SetActive(false);

@@ -94,7 +94,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				// counts as clear.
 				if (!(playerDistance <= nozzleDistance) && !(nozzleDistance >= theVomitRadius * 2.5f))
 				{
-					nurseAudio.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nurseSquirtSound), 0);
+					nurseAudio.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nurseSquirtSound), 0);
 				}
 			}
 			attackStepCounter++;
@@ -113,7 +113,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			nextSpitTime = -36;
 			previousTimeScale = timeScaleFromConverter;
 			deathFadeDuration = (int)cooldown;
-			nurseAudio.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+			nurseAudio.StopWounding(0, 0);
 			enemyOldFragrance = 89f;
 			noseLine.emit = false;
 			spitMinDistance = (int)(nozzleTimeRemaining + movementSpeedConversion);
@@ -326,7 +326,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 		float reset = 103.25f;
 		if ((bool)vomitAttackTrigger && vomitAttackTrigger.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
 		{
-			nurseAudio.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+			nurseAudio.StopWounding(0, 0);
 			disappointmentAmount = attackAnimationLength + disappointmentAnimationActiveDuration;
 			noseLine.emit = false;
 			attackAnimationActiveDuration = (int)(22.75f - deathFadeDuration);

@@ -180,7 +180,7 @@ public partial class ForestSiren : MonoBehaviour
 				// within that distance, and is never hit at 10 or more.
 				if (!(a <= b) && !(b >= theVomitRadius * 2.5f))
 				{
-					playerStatus.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(SecureValue.Get(vomitDamage), 0);
+					playerStatus.BeginWounding(SecureValue.Get(vomitDamage), 0);
 				}
 			}
 			toPlaySounds++;
@@ -195,7 +195,7 @@ public partial class ForestSiren : MonoBehaviour
 			counter = 13 - recoverTime;
 			prevVolume = sense;
 			remainingDuration = 69f - smellingDetectionTimer;
-			playerStatus.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0, 0);
+			playerStatus.StopWounding (0, 0);
 			remainingDuration = 11.25f - normalForce;
 			vomitEmitter.emit = false;
 			angularSpeed = -71;
@@ -407,7 +407,7 @@ public partial class ForestSiren : MonoBehaviour
 	{
 		if (screamSettings && screamSettings.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
 		{
-			playerStatus.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0, 0);
+			playerStatus.StopWounding (0, 0);
 			vomitEmitter.emit = false;
 			isAttacking = false;
 			movementComp.target = screamSettings.targetBeforeStun;

@@ -63,7 +63,7 @@ public partial class FrostbiteSiren
         if ((bool)(UnityEngine.Object) DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
         {
             // Called with zero arguments first, before animation and movement are restored below.
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             DFEA26_98e77fa35053dd0153ba84b4677fb7079d5afb59 = DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7 + DFEA26_d6c3b44ab4d3eca73b7e0d9946ca75ffffd884d0;
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40 = (int)(19.25f + DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b);

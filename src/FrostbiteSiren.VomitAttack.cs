@@ -103,7 +103,7 @@ public partial class FrostbiteSiren
                             // The hit box starts wounding only if nothing blocks the path before the target
                             // and the target is within 2.5 radii. With radius 4, a target 9 away
                             // qualifies and one 10 away does not.
-                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                         }
                         self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         vomitDamageDuration = -46;
@@ -122,7 +122,7 @@ public partial class FrostbiteSiren
                         gunScreenFXCloseDelay = (int)go;
                         self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                         vomiterOriginalAngle = 79 + vomiterAngleOffset;
-                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
                         vomiterOriginalDuration = 130.25f;
                         self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
                         vomitOriginalRange = 68 + vomitRangeOffset;

@@ -1,5 +1,5 @@
 public partial class GameBootstrap : UnityEngine.MonoBehaviour {
-    private System.Collections.IEnumerator DFEA26_36fc08efd73d48a1b09e3979d51efb26fb60df5e() {
+    private System.Collections.IEnumerator TimedSendRoutine() {
         while (true) {
             yield return new UnityEngine.WaitForSeconds(1f);
             bool sent = false;
@@ -32,7 +32,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
         // No file shows its work; the follow-up itself goes out at the next tick, above.
         yield break;
     }
-    private System.Collections.IEnumerator DFEA26_ec39ed2369a483419c95bd39fe281bbe7ce1b373() {
+    private System.Collections.IEnumerator StatusRefreshRoutine() {
         while (true) {
             yield return new UnityEngine.WaitForSeconds(5f);
             // Runs only while the parsed stored value is below 1, using the same flag conditions
@@ -47,17 +47,17 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
                     HUDManager.instance.playerBoostsUI.UpdateStatuses();
                     HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
-                HUDGlobal.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
+                HUDGlobal.RefreshStatusLines();
             }
         }
     }
-    private System.Collections.IEnumerator DFEA26_a632d04890094d094d26def4f2ac9b62f7e64f8d() {
+    private System.Collections.IEnumerator HealthRefreshRoutine() {
         while (true) {
             // Runs about three times a second while both flags read 1.
             yield return new UnityEngine.WaitForSeconds(0.3f);
             if (GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1
                 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1) {
-                HUDGlobal.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
+                HUDGlobal.RefreshHealthBar();
                 if (HUDManager.instance != null) {
                     HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
                     HUDManager.instance.playerCharacterInfoUI.RefreshEnergy();
@@ -65,7 +65,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             }
         }
     }
-    private System.Collections.IEnumerator DFEA26_48e57d5e70fd0c60434ff422d59826b4254e6901() {
+    private System.Collections.IEnumerator MessageQueueRoutine() {
         while (true) {
             BackendMessage message = null;
             if (BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Count > 0) {
@@ -101,7 +101,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
                 // The clamped value is written back before the UI refresh so the status bars show
                 // the new value.
                 MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), remaining);
-                HUDGlobal.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
+                HUDGlobal.RefreshFoodBar();
                 if (HUDManager.instance != null) {
                     HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
                 }

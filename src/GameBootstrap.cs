@@ -306,7 +306,7 @@ public partial class GameBootstrap : MonoBehaviour
 		SessionAddresses.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 = BootDefaults.DFEA26_e9e6b43113f1ffaa4f87e1ce2ceecc2c45fcebf2;
 		DFEA26_ca39510810a5f7c6369a1d0f270d9577d0158216 = (int)valueH;
 		// This stores the second session field from the settings source before login begins.
-		SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = HiddenStringTable.DFEA26_a38a14e7214e4a0f5c1bb62e2ebd690266afe820f();
+		SessionAddresses.avatarServer = HiddenStringTable.DFEA26_a38a14e7214e4a0f5c1bb62e2ebd690266afe820f();
 		DFEA26_761b6a36d6bc3495dc8f66cca57c92b3d601810a = 96f;
 		DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2 = DFEA26_2bca40fcaf1d15c28d1ec361f00768f89bdbc4eb - DFEA26_2bca40fcaf1d15c28d1ec361f00768f89bdbc4eb;
 		string keyText = HiddenStringTable.DFEA26_fe11ea4d7662aaf0243c27468d08fd2c42ba2525f();
@@ -328,7 +328,7 @@ public partial class GameBootstrap : MonoBehaviour
 		// below.
 		MPScript = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		DFEA26_786a190068fc8e5e043fb84045b4edec1abe9210 = 11 + DFEA26_cc8ead11bba5d606711766608fb429550a63f1ec;
-		HUDGlobal.DFEA26_11bc5e92eb4e019a988ae49cc7181796e903158d();
+		HUDGlobal.SetupOnce();
 		DFEA26_2d8a93fff7432ae4b9875fc185cf19d4e9837f0b = 73.25f;
 		string unusedText = HiddenStringTable.DFEA26_06a25ebf7052848e1fca8c092bf001fb74ed4207f();
 		// The launch argument is read only in Windows and macOS standalone players. Every other
@@ -425,12 +425,12 @@ public partial class GameBootstrap : MonoBehaviour
 			}
 		}
 		StartCoroutine(DFEA26_b144215c5aea9a7e6390483341b2178ce667ef32(null, null));
-		StartCoroutine(DFEA26_ec39ed2369a483419c95bd39fe281bbe7ce1b373());
-		StartCoroutine(DFEA26_a632d04890094d094d26def4f2ac9b62f7e64f8d());
+		StartCoroutine(StatusRefreshRoutine());
+		StartCoroutine(HealthRefreshRoutine());
 		StartCoroutine(CounterDecayRoutine());
-		StartCoroutine(DFEA26_36fc08efd73d48a1b09e3979d51efb26fb60df5e());
+		StartCoroutine(TimedSendRoutine());
 		// The back-end queue goes out from here, one message at a time.
-		StartCoroutine(DFEA26_48e57d5e70fd0c60434ff422d59826b4254e6901());
+		StartCoroutine(MessageQueueRoutine());
 		// This runs on every platform, whether or not the standalone branch above was taken.
 		Application.ExternalEval(HiddenStringTable.DFEA26_42be188136800976ace18198167649afb596134bf());
 	}

@@ -148,7 +148,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			// This z-below-13 exit can be refused. When the flag is set and the parsed value is
 			// below 75, a message is shown for 1.35 seconds instead, and no area change is made.
 			if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f ())) < 75) {
-				HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875 (HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f (), 1.35f);
+				HUDGlobal.ShowPrompt (HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f (), 1.35f);
 				DFEA26_275a13bd67027af5702f559e3b0733df6410b49b = 60;
 			}
 			else {

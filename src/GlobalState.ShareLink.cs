@@ -65,7 +65,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
             if (InventoryPopup.instance != null) {
                 InventoryPopup.instance.InventoryPopupResult("0");
             } else {
-                HUDGlobal.DFEA26_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
+                HUDGlobal.OpenInventory();
             }
         } else UnityEngine.Application.ExternalEval(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(HiddenStringTable.DFEA26_9c20caded77f56d9e23ed44e1d514792c96a015df(), url), HiddenStringTable.DFEA26_91fe9cd40d12588c3932e7074ee6326f1ce24930f()), encodedSuffix), HiddenStringTable.DFEA26_78c356fddee8a176ec85db2b62f2d2c74dcc7b85f()));
     }

@@ -170,7 +170,7 @@ public partial class GlobalStateHelpers : GlobalState {
             // UnityScript rules, so a string it cannot parse yields its fallback rather than
             // throwing.
             if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75) {
-                HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
+                HUDGlobal.ShowPrompt(HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
                 DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b = -26;
             } else {
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) {

@@ -266,7 +266,7 @@ public class HUD : MonoBehaviour
 
     public static void SetInfoHidden(bool hide) { infoHidden = hide; }
 
-    public static void ShowMessage(string text, float seconds) { hudGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, seconds); }
+    public static void ShowMessage(string text, float seconds) { hudGlobal.ShowPrompt(text, seconds); }
 
     /// <summary>
     /// Travel is chosen on the enlarged map.
@@ -304,8 +304,8 @@ public class HUD : MonoBehaviour
 
     static class serverConfig
     {
-        public static string avatarServerUrl { get { return SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45; } }
-        public static string gameVersion { get { return SessionAddresses.DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2; } }
+        public static string avatarServerUrl { get { return SessionAddresses.avatarServer; } }
+        public static string gameVersion { get { return SessionAddresses.clientVersion; } }
     }
 
     static class serverUtils

@@ -10,7 +10,7 @@ public partial class HUDGlobal : MonoBehaviour
     /// Draws the item-use dialog with IMGUI. It runs on every OnGUI event, so all layout is rebuilt
     /// each call and any change to GUI state here must be undone before the next control.
     /// </summary>
-    public static void DFEA26_dff7df88cfa1ddb42ded53f8065d02fc2488542c()
+    public static void DrawItemUseDialog()
     {
         float filler1 = 85f;
         float filler2 = -96.75f;
@@ -23,7 +23,7 @@ public partial class HUDGlobal : MonoBehaviour
         float filler9 = 13.25f;
         if (DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba == 1 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1)
         {
-            DFEA26_719fffbcd55eb806cd95b4f6da43697087dbc03f();
+            OpenBagInventory();
             DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 122f;
         }
         if (DFEA26_ec452cffe210c3934ae51b178b327bdab7be53aa == 1)
@@ -109,7 +109,7 @@ public partial class HUDGlobal : MonoBehaviour
                         DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = DFEA26_0828cf20e86bf726b7faa23395912dba11749887 - DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41;
                         SecurePrefs.Set(HiddenStringTable.DFEA26_afe383e7bab93c4fd73bab34af5ee8382d086488f(), "0", true);
                         DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 37.5f + DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70;
-                        DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        PlayClick();
                         DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df = (int)(21 - DFEA26_c1e838572f63600db27b68f3de0a90403986de99);
                     }
                 // The alternative and bag buttons are hidden while this flag is set. The final
@@ -136,7 +136,7 @@ public partial class HUDGlobal : MonoBehaviour
                         {
                             GlobalState.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
                             DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 147.75f;
-                            DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                            PlayClick();
                             DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b = (int)(29.25f + DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76);
                             DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba = 1;
                             DFEA26_c1e838572f63600db27b68f3de0a90403986de99 = 11.75f;
@@ -198,7 +198,7 @@ public partial class HUDGlobal : MonoBehaviour
                     {
                         GlobalState.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
                         DFEA26_377f64a16d62873881720942874163581c95a6f1 = 41 + DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455;
-                        DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        PlayClick();
                         DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d = (int)(DFEA26_326e4debf142befae072a5ced06dce2aec730e53 - DFEA26_56c9f254a6291f22c78e3131936736026c3d60d4);
                     }
                 if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
@@ -218,7 +218,7 @@ public partial class HUDGlobal : MonoBehaviour
                         {
                             GlobalState.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
                             DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175 = 90.75f + DFEA26_326e4debf142befae072a5ced06dce2aec730e53;
-                            DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                            PlayClick();
                             DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = (int)filler5;
                             DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba = 1;
                             DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = (int)filler6;
@@ -281,7 +281,7 @@ public partial class HUDGlobal : MonoBehaviour
                 DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = (int)filler9;
             }
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
-                DFEA26_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
+                ShowDialogCursor();
         }
     }
 
@@ -296,22 +296,22 @@ public partial class HUDGlobal : MonoBehaviour
     /// <summary>
     /// Runs once, guarded by the bool that is set to true below, and later calls do nothing.
     /// </summary>
-    public static void DFEA26_11bc5e92eb4e019a988ae49cc7181796e903158d()
+    public static void SetupOnce()
     {
-        if (!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
+        if (!setupDone)
         {
             GameObject player = GlobalObjectCache.instance.cached_player0;
             // The (bool) casts use Unity's object test, so a destroyed player or one without a
             // Rigidbody is skipped rather than throwing.
             if ((bool)player && (bool)player.GetComponent<Rigidbody>())
                 player.GetComponent<Rigidbody>().mass = 99999;
-            DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
+            EnsureMinimap();
             DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 98.75f;
             MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(23.25f + DFEA26_79b518ca45826bd24500882d48fbfe952f37a849);
             // The guard is set after the setup calls. If one of them throws, the next call tries
             // the whole setup again.
-            DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = true;
+            setupDone = true;
             DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = 74 - DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455;
             DFEA26_95c319363cc1866d2269dcad1574df999c1af276 = 1;
             DFEA26_4c1d0148bff1666efb8f1a9c747255245c5bdaa0 = 109.5f;

@@ -37,7 +37,7 @@ public partial class HUDGlobal : MonoBehaviour
     /// Draws one row holding a single button that is centred vertically. It returns true only on
     /// the frame in which Unity reports the click. The z component of size is never read.
     /// </summary>
-    public static bool DFEA26_1f543dcebacec633b7b59960a430d7f06146d02c(Vector3 size, string buttonText)
+    public static bool ButtonRow(Vector3 size, string buttonText)
     {
         // Every Begin call below must be matched by its End call in the same order on every frame.
         // IMGUI's layout and repaint passes must see identical groups, or Unity raises a layout
@@ -91,7 +91,7 @@ public partial class HUDGlobal : MonoBehaviour
     /// Draws one row with a caption in the left two thirds and a button in the right third. It
     /// returns the button's click for this frame.
     /// </summary>
-    public static bool DFEA26_c48910f069abb43f98f55d41502a8c2b3e0f4573(Vector3 size, string label, string buttonText)
+    public static bool LabelButtonRow(Vector3 size, string label, string buttonText)
     {
         float seed = -32f;
         // This changes the alignment on the shared skin's label style, not a copy. The setting
@@ -166,7 +166,7 @@ public partial class HUDGlobal : MonoBehaviour
     /// Draws one row with a caption and a text field. The caller must store the returned string and
     /// pass it back in as text on the next frame, or the typing is lost.
     /// </summary>
-    public static string DFEA26_05fd27cab041105d0fc8341faebcd40cd1693e0f(Vector3 size, string label, string text, int maxLength)
+    public static string LabelTextFieldRow(Vector3 size, string label, string text, int maxLength)
     {
         float alpha = 70.25f;
         float beta = 55.75f;

@@ -8,7 +8,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// then projects the markers to GUI points held inside a central panel. GUI colour, fonts and
 	/// label alignment are changed during the pass and put back before it returns.
 	/// </summary>
-	public static void DFEA26_bf73b88a684c988fa62c72bbdb59fbf34b6b5a48 ()
+	public static void DrawCornerMapMarkers ()
 	{
 		{
 			float value1 = 72f;

@@ -80,7 +80,7 @@ public partial class HUDGlobal : MonoBehaviour
                 {
                     UIManager.instance.toggleMinimap();
                     DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 57 - DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d;
-                    DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    PlayClick();
                     DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 66;
                 }
                 // The button is placed relative to the screen centre: 255 below it on tall screens
@@ -91,7 +91,7 @@ public partial class HUDGlobal : MonoBehaviour
                     {
                         UIManager.instance.toggleMinimap();
                         DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = (int)(DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de - DFEA26_8126847c93aa04f59987968808771867393d153b);
-                        DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        PlayClick();
                         DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = 59.5f - DFEA26_377f64a16d62873881720942874163581c95a6f1;
                     }
                 }
@@ -99,7 +99,7 @@ public partial class HUDGlobal : MonoBehaviour
                 {
                     UIManager.instance.toggleMinimap();
                     DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)(DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 - DFEA26_326e4debf142befae072a5ced06dce2aec730e53);
-                    DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    PlayClick();
                     DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = (int)(85 - DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e);
                 }
             }

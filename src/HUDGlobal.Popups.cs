@@ -5,7 +5,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// call, this only works when invoked from an OnGUI pass. It runs each frame the flag stays
 	/// set.
 	/// </summary>
-	public static void DFEA26_a9d43849c155edc6f9cbdbc426eec0ce9976ea60()
+	public static void DrawBlockedPopup()
     {
         float firstValue = -25f;
         if (DFEA26_626bf32b726b3cdf5aa37117535f628b707e2ca2 == (1))
@@ -29,7 +29,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
                 // button nor the key can retry again.
                 if (DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == (0))
                 {
-                    DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    PlayClick();
                     GlobalState.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
                     DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (-79);
                 }
@@ -56,7 +56,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             // appears on every screen here.
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
             {
-                DFEA26_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
+                ShowDialogCursor();
             }
         }
     }
@@ -72,11 +72,11 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// Opens the inventory only while this flag is 0. It also sets the flag that shows the screen
 	/// drawn further down, so that screen appears once this runs.
 	/// </summary>
-	public static void DFEA26_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b()
+	public static void OpenInventory()
     {
         if (DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == (0))
         {
-            DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            PlayClick();
             DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = (DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a + DFEA26_2bed1a4556bc8d9417bcb674175658f4bd911efa);
             UnityEngine.GameObject player = GlobalObjectCache.instance.cached_player0;
             DFEA26_475e03191dd604fcedd56796a18efe4f27273262 = (87 - DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3);
@@ -89,7 +89,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
                 // here restores the previous mass.
                 player.GetComponent<UnityEngine.Rigidbody>().mass = (99999);
             }
-            DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
+            EnsureMinimap();
             DFEA26_326e4debf142befae072a5ced06dce2aec730e53 = (129);
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
             {
@@ -99,7 +99,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             }
             // Setting this flag makes the open routine further down a no-op until something clears
             // it.
-            DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = (true);
+            setupDone = (true);
             DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002 = (1);
             DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d = (int)(DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de + DFEA26_0828cf20e86bf726b7faa23395912dba11749887);
         }
@@ -136,7 +136,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// Draws the 300x160 notice while this flag is 1. Its single button is centred at width/2 - 50,
 	/// so a 100-wide button straddles the middle of the screen.
 	/// </summary>
-	public static void DFEA26_87100eddfb453744548bf677950c01b5fe427172()
+	public static void DrawNotice()
     {
         if (DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002 == (1))
         {
@@ -164,7 +164,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             DFEA26_8960f8f38b81031c7403607c5e6f772b08dad075 = (146.75f);
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
             {
-                DFEA26_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
+                ShowDialogCursor();
             }
         }
     }
@@ -200,7 +200,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// </summary>
 	public static void DFEA26_f0ce32b3a7026c5e7ddcef515a23f66dc8ed6a9e()
     {
-        if (!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
+        if (!setupDone)
         {
             UnityEngine.GameObject player = GlobalObjectCache.instance.cached_player0;
             // The null checks work as in the other open routine, and so does the mass value, which
@@ -209,13 +209,13 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             {
                 player.GetComponent<UnityEngine.Rigidbody>().mass = (99999);
             }
-            DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
+            EnsureMinimap();
             DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = 30.25f + DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358;
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
             {
                 MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), (1));
             }
-            DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = (true);
+            setupDone = (true);
             // Raises the flag that shows the waiting notice drawn below.
             DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a = (1);
             DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = (30.5f);
@@ -243,7 +243,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// Shows the waiting notice while its flag is 1. There is no button here, so the notice stays
 	/// until the flag is cleared elsewhere.
 	/// </summary>
-	public static void DFEA26_1924204ed9e71fa738802ce0ee42403e9ae9923e()
+	public static void DrawWaitingNotice()
     {
         if (DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a == (1))
         {
@@ -254,7 +254,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = (16f + DFEA26_4c1d0148bff1666efb8f1a9c747255245c5bdaa0);
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
             {
-                DFEA26_d2acfef21a06646b36cec5fdd13d9c3a4b657eec();
+                ShowDialogCursor();
             }
         }
     }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public partial class HUDGlobal : MonoBehaviour
 {
-    public static bool DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf (Vector3 size, String label, bool value)
+    public static bool LabelToggleRow (Vector3 size, String label, bool value)
     {            
         float baseValue = 74.25f; 
         float offsetValue = 79.75f; 

@@ -24,7 +24,7 @@ public partial class HUDGlobal : MonoBehaviour {
         DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d = (int)(29.5f + DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76);
     }
 	
-	public static void DFEA26_08dda4974e03f136b79f6d8d570f1703678f4dd5() {
+	public static void DrawWorldLabels() {
 		
 		float screenWidth = 128.75f;
 		
@@ -38,13 +38,13 @@ public partial class HUDGlobal : MonoBehaviour {
 				// so labels are drawn only while that instance is absent or destroyed.
 				if(!HUDManager.instance)
 				{	
-					DFEA26_de2f371c9d036f43b49d1a66f2ec2b9c8c5ffa69();
+					DrawEntityLabels();
 					DFEA26_0828cf20e86bf726b7faa23395912dba11749887 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_0828cf20e86bf726b7faa23395912dba11749887;
 					DFEA26_e1254d8ad31312ced432d60e3d536fe4da15b410();
 					DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (int)screenWidth;
-					DFEA26_256bf2dc8d54001e97a772ad8f4036b26e83a099();
+					DrawWorldTexts();
 					DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a = 41;
-					DFEA26_f4637be0616cad886fa7f391c33a1284005a0f5d();
+					DrawUnitLabels();
 					DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 86.5f-DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7;
 				}
 			}
@@ -69,7 +69,7 @@ public partial class HUDGlobal : MonoBehaviour {
 		DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af-DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d;
 	}
 	
-	public static void DFEA26_de2f371c9d036f43b49d1a66f2ec2b9c8c5ffa69()
+	public static void DrawEntityLabels()
 	{
         float screenWidth = 15.25f;
 		

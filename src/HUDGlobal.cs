@@ -53,7 +53,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// A static cache shared by every instance and scene, keyed by string. Adding a key that is
 	/// already present with Add throws, while the indexer overwrites it.
 	/// </summary>
-	public static Dictionary<string, GUIStyle> DFEA26_54ed296f01d8e6674a60c56e4fbcedda72f3a443 = new Dictionary<string, GUIStyle>();
+	public static Dictionary<string, GUIStyle> labelStyles = new Dictionary<string, GUIStyle>();
 
 
 	public static float DFEA26_04aeffc715b6330a589f08ed1ee184fb127bce9b = 100f; // z
@@ -286,9 +286,9 @@ public partial class HUDGlobal : MonoBehaviour
 	public static UnityScript.Lang.Array DFEA26_e9e72c13f6ac104838600c8a962f4068c63055f0 = new UnityScript.Lang.Array( 30 );
 	public static UnityScript.Lang.Array DFEA26_66d3c6bb176d04c6d3a786be5d13849475cdcebd = new UnityScript.Lang.Array( 30 );
 	
-	public static string[] DFEA26_06b333a99764286afaaee9a96863dd2409739246 = new string[30];
+	public static string[] speechLines = new string[30];
 	public static string[] DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94 = new string[30];
-	public static float[] DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76 = new float[30];
+	public static float[] speechTimers = new float[30];
 
 	public static List<GameObject> DFEA26_28f90007c79afaa9269c77274b35ad56adf0e1c2 = new List<GameObject>();
 	public static List<SearchSpot> DFEA26_9c4f1504700821d120eeb261c444a6885b8c1a80 = new List<SearchSpot>();
@@ -420,7 +420,7 @@ public partial class HUDGlobal : MonoBehaviour
 	public static float screenFade;
 	public static float screenFadeTarget;
 
-	// The prompt line (DFEA26_612f73b4…) and how long it still shows.
+	// The prompt line (ShowPrompt) and how long it still shows.
 	public static string promptText = string.Empty;
 	public static float promptTime;
 
@@ -474,10 +474,10 @@ public partial class HUDGlobal : MonoBehaviour
 	public static GUIStyle Set_GUI_Style_to_label(string name)
 	{
 		GUIStyle style;
-		if (!DFEA26_54ed296f01d8e6674a60c56e4fbcedda72f3a443.TryGetValue(name, out style))
+		if (!labelStyles.TryGetValue(name, out style))
 		{
 			style = new GUIStyle(GUI.skin.label);
-			DFEA26_54ed296f01d8e6674a60c56e4fbcedda72f3a443[name] = style;
+			labelStyles[name] = style;
 		}
 		return style;
 	}
@@ -485,7 +485,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// Shows a prompt line above the bottom of the screen for the given seconds.
 	/// </summary>
-	public static void DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string text, float seconds)
+	public static void ShowPrompt(string text, float seconds)
 	{
 		promptText = text;
 		promptTime = seconds;
@@ -504,7 +504,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// A travel with a fade darkens the screen first; once the player is placed it clears again.
 	/// </summary>
-	public static void DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b()
+	public static void StartScreenFade()
 	{
 		screenFadeTarget = 1f;
 	}
@@ -514,7 +514,7 @@ public partial class HUDGlobal : MonoBehaviour
 		screenFadeTarget = 0f;
 	}
 
-	public static void DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b()
+	public static void ClearScreenFade()
 	{
 		screenFadeTarget = 0f;
 	}
@@ -536,17 +536,17 @@ public partial class HUDGlobal : MonoBehaviour
 	/// A player says a line: it is kept for that player for 5 seconds and shows in the message list.
 	/// The player's timer runs on below zero, so a speaker waits until it is under -2 to speak again.
 	/// </summary>
-	public static void DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(int playerNum, string line)
+	public static void SayLine(int playerNum, string line)
 	{
-		DFEA26_06b333a99764286afaaee9a96863dd2409739246[playerNum] = line;
-		DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] = 5f;
+		speechLines[playerNum] = line;
+		speechTimers[playerNum] = 5f;
 		addChatMessage(line, 0);
 	}
 
 	/// <summary>
 	/// The click of a HUD button, played on the main camera.
 	/// </summary>
-	public static void DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2()
+	public static void PlayClick()
 	{
 		GlobalObjectCache.instance.cached_mainCameraAudioSource.Play();
 	}
@@ -554,7 +554,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// Dialogs need the mouse, so the cursor is shown while one is open.
 	/// </summary>
-	static void DFEA26_d2acfef21a06646b36cec5fdd13d9c3a4b657eec()
+	static void ShowDialogCursor()
 	{
 		Screen.showCursor = true;
 	}
@@ -562,16 +562,16 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// Opens the inventory that the bag button asked for.
 	/// </summary>
-	public static void DFEA26_719fffbcd55eb806cd95b4f6da43697087dbc03f()
+	public static void OpenBagInventory()
 	{
 		DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba = 0;
-		DFEA26_3e8943b5fd6d320cb8b6e63bbac2e3401c09a61b();
+		OpenInventory();
 	}
 
 	/// <summary>
 	/// The one-time set-up builds the minimap unless the HUD already did.
 	/// </summary>
-	public static void DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6()
+	public static void EnsureMinimap()
 	{
 		if (!DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd) CreateMinimap();
 	}
@@ -579,12 +579,12 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// The label passes for world texts and for the player's units.
 	/// </summary>
-	static void DFEA26_256bf2dc8d54001e97a772ad8f4036b26e83a099()
+	static void DrawWorldTexts()
 	{
 		drawtext_in_world_space();
 	}
 
-	static void DFEA26_f4637be0616cad886fa7f391c33a1284005a0f5d()
+	static void DrawUnitLabels()
 	{
 		floatingspritehud();
 	}
@@ -592,7 +592,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// The time of day or weather changed: the minimap icons follow.
 	/// </summary>
-	public static void DFEA26_dec7cd67e97b7ea4dca6a31950d100976dba1c39()
+	public static void RefreshTimeAndWeatherIcons()
 	{
 		UpdateTimeAndWeatherIcons();
 	}
@@ -601,7 +601,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// The level changed, so the map is photographed again: the snapshot coroutine runs on the HUD
 	/// object.
 	/// </summary>
-	public static void DFEA26_2824301d40c44b614fcad21bd70d04d68830a893()
+	public static void RetakeMapSnapshot()
 	{
 		GlobalObjectCache.instance.cached_hud.StartCoroutine(new ff().GetEnumerator());
 	}
@@ -609,7 +609,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// Draws a label with the style, or the skin's label style when there is none.
 	/// </summary>
-	public static void DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(Rect rect, string text, GUIStyle style)
+	public static void DrawLabel(Rect rect, string text, GUIStyle style)
 	{
 		if (style == null) GUI.Label(rect, text);
 		else GUI.Label(rect, text, style);
@@ -635,14 +635,14 @@ public partial class HUDGlobal : MonoBehaviour
 	/// </summary>
 	public static void DrawHud()
 	{
-		for (int i = 0; i < DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76.Length; i++) DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] -= Time.deltaTime;
+		for (int i = 0; i < speechTimers.Length; i++) speechTimers[i] -= Time.deltaTime;
 		if (hideHud) return;
-		DFEA26_08dda4974e03f136b79f6d8d570f1703678f4dd5();
-		DFEA26_a9485726b602363c3c07d856a15fd6834a1da71c(10f, 180f, false);
-		DFEA26_dff7df88cfa1ddb42ded53f8065d02fc2488542c();
-		DFEA26_a9d43849c155edc6f9cbdbc426eec0ce9976ea60();
-		DFEA26_87100eddfb453744548bf677950c01b5fe427172();
-		DFEA26_1924204ed9e71fa738802ce0ee42403e9ae9923e();
+		DrawWorldLabels();
+		DrawStatusLines(10f, 180f, false);
+		DrawItemUseDialog();
+		DrawBlockedPopup();
+		DrawNotice();
+		DrawWaitingNotice();
 		MPMenu.DrawOptionsMenu();
 		Armor.DrawMenu();
 		draw_hud_messages();
@@ -680,7 +680,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// The food bar follows the stored food, which the hunger timer has just lowered; food is kept
 	/// as a percentage.
 	/// </summary>
-	public static void DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0()
+	public static void RefreshFoodBar()
 	{
 		foodBarValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
 	}
@@ -688,7 +688,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// The health bar follows the stored health, as a whole percentage of its maximum.
 	/// </summary>
-	public static void DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba()
+	public static void RefreshHealthBar()
 	{
 		float current = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.HealthCurrentKey()));
 		playerHealthBarValue = UnityScript.Lang.UnityBuiltins.parseInt(current / UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.GetValue(GameStrings.HealthMaxKey())) * 100f);
@@ -699,7 +699,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// shows while its value is not 1, as a signed percentage and the boost's name. Damage reduction
 	/// below 1 is a boost, so it is mirrored around 1.
 	/// </summary>
-	public static void DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f()
+	public static void RefreshStatusLines()
 	{
 		PlayerLogic_Fields boosts = PlayerLogic_Fields.matchSelectedCharacter;
 		SetStatusLine(ref DFEA26_60481378244711afca0021689717891cb8c2a8a9, ref DFEA26_69c24c5f3028dff1976d9be0ebec41f44355028a, boosts.speed.modifier, boosts.speed.name);
@@ -753,7 +753,7 @@ public partial class HUDGlobal : MonoBehaviour
 	public static void enableBigMapSceneLite() { }
 
 	// ---- Hashed state of the HUD pieces that no file held. ----
-	// The item-use dialog (DFEA26_dff7df…): shown while 1, the choice latch, the remaining count,
+	// The item-use dialog (DrawItemUseDialog): shown while 1, the choice latch, the remaining count,
 	// the stack size, the icon and its shape, the extra row and the bag request.
 	public static int DFEA26_ec452cffe210c3934ae51b178b327bdab7be53aa;
 	public static int DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a;
@@ -766,14 +766,14 @@ public partial class HUDGlobal : MonoBehaviour
 	public static bool DFEA26_2f8fc40fe4ba370a9e8dcdc224260697f843c309;
 	public static int DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba;
 	// The one-time set-up's guard and the flag it raises.
-	public static bool DFEA26_469ac1119d18b0f04add46da7613162ad34acc98;
+	public static bool setupDone;
 	public static int DFEA26_95c319363cc1866d2269dcad1574df999c1af276;
 	// The notices of the other piece: popup blocked, notice, waiting.
 	public static int DFEA26_626bf32b726b3cdf5aa37117535f628b707e2ca2;
 	public static int DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002;
 	public static int DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a;
 	// The status lines' top and indent.
-	public static float DFEA26_1e534338a1d43d51bc82aefc780761ab6c83cefe;
+	public static float statusLinesTop;
 	public static float DFEA26_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
 	public static int DFEA26_ac9b3d518d2e496e0688753ce06cc001969a7f14;
 	// The minimap: map, its material and snapshot textures, the camera object and camera, the
@@ -812,7 +812,7 @@ public partial class HUDGlobal : MonoBehaviour
 	public static int DFEA26_d7e59d503257f4a8d7a6876987687dea4fd9074e;
 	public static int DFEA26_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef;
 	// Outlined labels draw their outline while this is set.
-	public static bool DFEA26_c4d0485a68789de76a7869278992055b1b335524 = true;
+	public static bool drawOutlines = true;
 	// Read by the level loaders: the minimap texture is made again, the time of the last notice
 	// and the settings flag.
 	public static bool DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9;

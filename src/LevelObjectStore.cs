@@ -6,7 +6,7 @@ public class LevelObjectStore
 {
 	public static LevelObjectStore instance = new LevelObjectStore();
 
-	public virtual void DFEA26_707dbfcb0817229285753e8cfc44d4746294b3e6()
+	public virtual void Clear()
 	{
 	}
 }

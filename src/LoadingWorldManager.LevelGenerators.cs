@@ -158,7 +158,7 @@ public partial class LoadingWorldManager : LoadingObject
 						// for the newly loaded and possibly rotated level, not reused from a
 						// previous map.
 						self_.madeMinimapTexture = false;
-						HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+						HUDGlobal.RetakeMapSnapshot();
 						LoadingWorldManager.DFEA26_11b7a08efec99db4ee6ada4f642426527c545345 = -52;
 						// The level build in state 4 runs only after this coroutine finishes,
 						// because the outer enumerator resumes only when the started coroutine

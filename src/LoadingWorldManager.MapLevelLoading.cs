@@ -159,7 +159,7 @@ public partial class LoadingWorldManager : LoadingObject {
 		// run.
 		madeMinimapTexture = false;
 		
-		HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+		HUDGlobal.RetakeMapSnapshot();
 		
 		DFEA26_11b7a08efec99db4ee6ada4f642426527c545345 = -52;
 		

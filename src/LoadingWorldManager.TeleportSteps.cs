@@ -196,7 +196,7 @@ using UnityScript.Lang;
                     // Without a fade, scene preparation happens in this same frame with no yield.
                     if(!RuntimeServices.ToBool(fadeArg))
                         return PrepareScene();
-                    HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+                    HUDGlobal.StartScreenFade();
                     LoadingWorldManager.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917 = LoadingWorldManager.DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f - LoadingWorldManager.DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d;
                     return YieldDefault(2);
                 }
@@ -234,7 +234,7 @@ using UnityScript.Lang;
                     LoadingWorldManager.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = LoadingWorldManager.DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 - LoadingWorldManager.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917;
                     PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
                     LoadingWorldManager.DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf = ((int) (99.5F - LoadingWorldManager.DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d));
-                    HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                    HUDGlobal.PlayClick();
                     LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c = 56 + LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c;
                     HUDGlobal.DFEA26_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
                     LoadingWorldManager.DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22 = 36;

@@ -325,7 +325,7 @@ public partial class LoadingWorldManager : LoadingObject
         DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d + DFEA26_07f6ada04934db3d0227b31c0a98ef26cba43a87);
         GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
         DFEA26_3b4fba4222c0b88a022651b9a1dc6d4ed24551dd = (int)96.5f;
-        HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+        HUDGlobal.RetakeMapSnapshot();
         DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = 112.25f;
         // Clearing the flag makes the minimap texture be built again for the new tile.
         madeMinimapTexture = false;

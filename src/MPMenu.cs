@@ -159,7 +159,7 @@ public partial class MPMenu : HUDGlobal
 				// Top→4→3→2→1→0, and 0 wraps back to the top level. difficultyText is not changed
 				// inside these blocks, so exactly one of the following ifs matches per click.
 				// Clicks are ignored while showbutton is non-zero.
-				if (MPMenu.DFEA26_c48910f069abb43f98f55d41502a8c2b3e0f4573(rowSize, MPMenu.lang.difficultyLabel(), difficultyText) && (MPMenu.showbutton == 0))
+				if (MPMenu.LabelButtonRow(rowSize, MPMenu.lang.difficultyLabel(), difficultyText) && (MPMenu.showbutton == 0))
 				{
 					if ((difficultyText == MPMenu.lang.difficultyLevel0()))
 					{
@@ -207,7 +207,7 @@ public partial class MPMenu : HUDGlobal
 					}
 				}
 				oldHideBackpack = MPMenu.hideBackpack;
-				MPMenu.hideBackpack = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.backpackOn(), MPMenu.hideBackpack);
+				MPMenu.hideBackpack = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.backpackOn(), MPMenu.hideBackpack);
 				if ((oldHideBackpack != MPMenu.hideBackpack))
 				{
 					MPMenu.SetHideBackpack(MPMenu.hideBackpack);
@@ -216,7 +216,7 @@ public partial class MPMenu : HUDGlobal
 				oldFilmGrain = GameSettings.instance.filmGrainOn;
 				// The noise effect is switched immediately as well as saved, so the change is
 				// visible without reopening the camera.
-				GameSettings.instance.filmGrainOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.grainOn(), GameSettings.instance.filmGrainOn);
+				GameSettings.instance.filmGrainOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.grainOn(), GameSettings.instance.filmGrainOn);
 				if ((oldFilmGrain != GameSettings.instance.filmGrainOn))
 				{
 					if (GameSettings.instance.filmGrainOn)
@@ -241,7 +241,7 @@ public partial class MPMenu : HUDGlobal
 					MPMenu.iconOffsetX = (int)offset6;
 				}
 				oldShakeCam = MPMenu.shakeCam;
-				MPMenu.shakeCam = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.shakeOn(), MPMenu.shakeCam);
+				MPMenu.shakeCam = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.shakeOn(), MPMenu.shakeCam);
 				if ((oldShakeCam != MPMenu.shakeCam))
 				{
 					MPMenu.SetShakeCam(MPMenu.shakeCam);
@@ -318,7 +318,7 @@ public partial class MPMenu : HUDGlobal
 					MPMenu.boxOffsetY = 54 + MPMenu.startingX;
 				}
 				oldSinglePlayer = MPMenu.singlePlayerOn;
-				MPMenu.singlePlayerOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.soloGame(), MPMenu.singlePlayerOn);
+				MPMenu.singlePlayerOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.soloGame(), MPMenu.singlePlayerOn);
 				if ((oldSinglePlayer != MPMenu.singlePlayerOn))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.soloStatus(), MPMenu.singlePlayerOn);
@@ -335,7 +335,7 @@ public partial class MPMenu : HUDGlobal
 				UnityEngine.GUI.enabled = wasEnabled;
 				MPMenu.iconOffsetX = (int)offset9;
 				oldTempNV = MPMenu.tempNV;
-				MPMenu.tempNV = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.tempNVText(), MPMenu.tempNV);
+				MPMenu.tempNV = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.tempNVText(), MPMenu.tempNV);
 				if ((oldTempNV != MPMenu.tempNV))
 				{
 					MPMenu.SetTempNV(MPMenu.tempNV);
@@ -349,7 +349,7 @@ public partial class MPMenu : HUDGlobal
 					MPMenu.labelPosX = (int)(MPMenu.projMisslebaseY - MPMenu.labelSpacing);
 				}
 				oldWeaponScroll = GameSettings.instance.weaponScrollOn;
-				GameSettings.instance.weaponScrollOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.weaponBar(), GameSettings.instance.weaponScrollOn);
+				GameSettings.instance.weaponScrollOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.weaponBar(), GameSettings.instance.weaponScrollOn);
 				if ((oldWeaponScroll != GameSettings.instance.weaponScrollOn))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.weaponBarStatus(), GameSettings.instance.weaponScrollOn);
@@ -366,19 +366,19 @@ public partial class MPMenu : HUDGlobal
 				UnityEngine.GUILayout.Space(5f);
 				MPMenu.labelCustomScaleY = (int)(28.25f + MPMenu.labelCustomScaleY);
 				oldShowCrosshair = MPMenu.showCrosshair;
-				MPMenu.showCrosshair = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.showCrosshair(), MPMenu.showCrosshair);
+				MPMenu.showCrosshair = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.showCrosshair(), MPMenu.showCrosshair);
 				if ((oldShowCrosshair != MPMenu.showCrosshair))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.crosshairStatus(), MPMenu.showCrosshair);
 				}
 				oldOnlyInFPS = MPMenu.crosshairOnlyInFPS;
-				MPMenu.crosshairOnlyInFPS = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.crosshairFPSOnly(), MPMenu.crosshairOnlyInFPS);
+				MPMenu.crosshairOnlyInFPS = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.crosshairFPSOnly(), MPMenu.crosshairOnlyInFPS);
 				if ((oldOnlyInFPS != MPMenu.crosshairOnlyInFPS))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.crosshairOnlyInFPS(), MPMenu.crosshairOnlyInFPS);
 				}
 				oldConsumables = MPMenu.consumablesOn;
-				MPMenu.consumablesOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.consumablesEnabled(), MPMenu.consumablesOn);
+				MPMenu.consumablesOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.consumablesEnabled(), MPMenu.consumablesOn);
 				if ((oldConsumables != MPMenu.consumablesOn))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.consumablesStatLabel(), MPMenu.consumablesOn);
@@ -394,7 +394,7 @@ public partial class MPMenu : HUDGlobal
 				// straight after, so other text fields in the skin keep their font.
 				oldFont = UnityEngine.GUI.skin.textField.font;
 				UnityEngine.GUI.skin.textField.font = MPMenu.arialFont;
-				MPMenu.privateKeywordInput = MPMenu.DFEA26_05fd27cab041105d0fc8341faebcd40cd1693e0f(rowSize, MPMenu.lang.privateInstance(), MPMenu.privateKeywordInput, 3);
+				MPMenu.privateKeywordInput = MPMenu.LabelTextFieldRow(rowSize, MPMenu.lang.privateInstance(), MPMenu.privateKeywordInput, 3);
 				MPMenu.projMisslebaseY = 70.25f;
 				UnityEngine.GUI.skin.textField.font = oldFont;
 				MPMenu.mapScreenMarginBoost = -38f;
@@ -427,7 +427,7 @@ public partial class MPMenu : HUDGlobal
 					MPMenu.petDrawerPosX = (int)(36 - MPMenu.mapScreenScale);
 				}
 				oldMuteInactive = MPMenu.muteInactive;
-				MPMenu.muteInactive = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.muteInactive(), MPMenu.muteInactive);
+				MPMenu.muteInactive = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.muteInactive(), MPMenu.muteInactive);
 				if ((oldMuteInactive != MPMenu.muteInactive))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.muteInactiveStatus(), MPMenu.muteInactive);
@@ -444,7 +444,7 @@ public partial class MPMenu : HUDGlobal
 				UnityEngine.GUI.color = MPMenu.Colour_white100;
 				MPMenu.displayTextureY = (int)(MPMenu.mapScreenMarginBoost + MPMenu.projWeaponCustomScaleY);
 				oldHideHud = MPMenu.hideHud;
-				MPMenu.hideHud = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.hideHud(), MPMenu.hideHud);
+				MPMenu.hideHud = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.hideHud(), MPMenu.hideHud);
 				if ((oldHideHud != MPMenu.hideHud))
 				{
 					MPMenu.SetHideHud(MPMenu.hideHud);
@@ -468,49 +468,49 @@ public partial class MPMenu : HUDGlobal
 					MPMenu.startingY = (int)offset16;
 				}
 				oldBossHealthBars = GameSettings.instance.bossHealthBarsOn;
-				GameSettings.instance.bossHealthBarsOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.bossHealthBars(), GameSettings.instance.bossHealthBarsOn);
+				GameSettings.instance.bossHealthBarsOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.bossHealthBars(), GameSettings.instance.bossHealthBarsOn);
 				if ((oldBossHealthBars != GameSettings.instance.bossHealthBarsOn))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.bossHealthBarStatus(), GameSettings.instance.bossHealthBarsOn);
 					MPMenu.mapPaddingX = MPMenu.projMisslebaseY + MPMenu.sliderOffset;
 				}
 				oldDamageNumbers = GameSettings.instance.damageNumbersOn;
-				GameSettings.instance.damageNumbersOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.damageNumbersOn(), GameSettings.instance.damageNumbersOn);
+				GameSettings.instance.damageNumbersOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.damageNumbersOn(), GameSettings.instance.damageNumbersOn);
 				if ((oldDamageNumbers != GameSettings.instance.damageNumbersOn))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.damageNumberStatus(), GameSettings.instance.damageNumbersOn);
 					MPMenu.star2LocalPosX = -27;
 				}
 				oldTracers = GameSettings.instance.tracersOn;
-				GameSettings.instance.tracersOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.tracersOn(), GameSettings.instance.tracersOn);
+				GameSettings.instance.tracersOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.tracersOn(), GameSettings.instance.tracersOn);
 				if ((oldTracers != GameSettings.instance.tracersOn))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.tracersStatus(), GameSettings.instance.tracersOn);
 					MPMenu.labelCustomScaleX = 54.75f;
 				}
 				oldProgressBars = GameSettings.instance.progressBarsOn;
-				GameSettings.instance.progressBarsOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.progressBarsOn(), GameSettings.instance.progressBarsOn);
+				GameSettings.instance.progressBarsOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.progressBarsOn(), GameSettings.instance.progressBarsOn);
 				if ((oldProgressBars != GameSettings.instance.progressBarsOn))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.progressBarsStatus(), GameSettings.instance.progressBarsOn);
 					MPMenu.petDrawerPosX = (MPMenu.labelPosX - MPMenu.buttonSpacing);
 				}
 				oldInventoryCount = GameSettings.instance.inventoryCountHUDOn;
-				GameSettings.instance.inventoryCountHUDOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.inventoryCountHUDOn(), GameSettings.instance.inventoryCountHUDOn);
+				GameSettings.instance.inventoryCountHUDOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.inventoryCountHUDOn(), GameSettings.instance.inventoryCountHUDOn);
 				if ((oldInventoryCount != GameSettings.instance.inventoryCountHUDOn))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.inventoryCountHUDStatus(), GameSettings.instance.inventoryCountHUDOn);
 					MPMenu.displayTextureY = (int)offset17;
 				}
 				oldBoostsInHUD = GameSettings.instance.displayBoostsInHUD;
-				GameSettings.instance.displayBoostsInHUD = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.boostsDisplayInHUD(), GameSettings.instance.displayBoostsInHUD);
+				GameSettings.instance.displayBoostsInHUD = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.boostsDisplayInHUD(), GameSettings.instance.displayBoostsInHUD);
 				if ((oldBoostsInHUD != GameSettings.instance.displayBoostsInHUD))
 				{
 					GameSettings.instance.SaveBool(MPMenu.lang.displayBoostsInHUDStatus(), GameSettings.instance.displayBoostsInHUD);
 					MPMenu.projectWeaponLabelCustomScaleX = (int)offset18;
 				}
 				oldExtraOption = MPMenu.extraOptionOn;
-				MPMenu.extraOptionOn = MPMenu.DFEA26_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(rowSize, MPMenu.lang.extraOption(), MPMenu.extraOptionOn);
+				MPMenu.extraOptionOn = MPMenu.LabelToggleRow(rowSize, MPMenu.lang.extraOption(), MPMenu.extraOptionOn);
 				if ((oldExtraOption != MPMenu.extraOptionOn))
 				{
 					MPMenu.options.SaveSetting(MPMenu.lang.extraOptionStatus(), MPMenu.extraOptionOn);
@@ -518,7 +518,7 @@ public partial class MPMenu : HUDGlobal
 				}
 				// Opening the crosshair editor closes this menu first, so only one of the two
 				// menus is drawn at a time.
-				if (MPMenu.DFEA26_1f543dcebacec633b7b59960a430d7f06146d02c(rowSize, MPMenu.lang.editCrosshair()))
+				if (MPMenu.ButtonRow(rowSize, MPMenu.lang.editCrosshair()))
 				{
 					MPMenu.inGameMenuOpen = 0;
 					MPMenu.petDrawerPosX = -14;
@@ -529,7 +529,7 @@ public partial class MPMenu : HUDGlobal
 				// editor.
 				if (((UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsPlayer) || (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsEditor)))
 				{
-					if (MPMenu.DFEA26_1f543dcebacec633b7b59960a430d7f06146d02c(rowSize, MPMenu.lang.windowsToggle()))
+					if (MPMenu.ButtonRow(rowSize, MPMenu.lang.windowsToggle()))
 					{
 						WindowsOptions.Toggle();
 					}

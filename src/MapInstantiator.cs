@@ -122,7 +122,7 @@ public partial class MapInstantiator : LoadingWorldManager
 		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		// Clearing this flag makes the minimap texture get rebuilt for the new interior.
 		madeMinimapTexture = false;
-		HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+		HUDGlobal.RetakeMapSnapshot();
 		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true));
 		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
 		else

@@ -172,7 +172,7 @@ public partial class MapLoader : LoadingWorldManager
                 // Without it, arrival is prepared right away in the same call.
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(fade))
                 {
-                    HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+                    HUDGlobal.StartScreenFade();
                     MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = (int) (MapLoader.DFEA26_fa1328938d23e634324de50c7f1e0599d871447e + MapLoader.DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a);
                     return YieldDefault(2);
                 }
@@ -197,7 +197,7 @@ public partial class MapLoader : LoadingWorldManager
                 MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 32.5f + MapLoader.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7;
                 PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
                 MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = 70 + MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c;
-                HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                HUDGlobal.PlayClick();
                 MapLoader.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = 28;
                 HUDGlobal.DFEA26_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
                 MapLoader.DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = (int) (MapLoader.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 - MapLoader.DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb);

@@ -21,7 +21,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2 = -51;
         yield return new WaitForSeconds(1.5f);
         DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b = (int)value1;
-        HUDGlobal.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+        HUDGlobal.ClearScreenFade();
         DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb = 25.25f;
         do
         {

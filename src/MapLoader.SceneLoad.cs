@@ -152,7 +152,7 @@ public partial class MapLoader : LoadingWorldManager {
     }
     // Clearing this flag makes the minimap coroutine below build a fresh texture for the new map.
     this.self.madeMinimapTexture = false;
-    HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+    HUDGlobal.RetakeMapSnapshot();
     DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = 81;
     // Terrain setup waits for the minimap coroutine to complete first.
     return this.Yield(4, this.self.StartCoroutine_Auto(this.self.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true)));

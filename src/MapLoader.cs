@@ -375,7 +375,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701 = (-73);
         GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
         DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 160.5f;
-        HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+        HUDGlobal.RetakeMapSnapshot();
         DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 = 87f - DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
         // Clearing this flag makes the minimap texture be redrawn so it shows the new tile.
         madeMinimapTexture = false;

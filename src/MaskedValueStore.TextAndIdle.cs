@@ -55,7 +55,7 @@ public partial class MaskedValueStore : MonoBehaviour {
 	private static void DisablePlayersAfterDistance()
 	{
 		float marker = 99f;
-		if (HUDGlobal.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 || GameGlobals.DFEA26_c93d920c82e06c86802066214fec8e826de55ab7) { DFEA26_e100af63059d1baeb999f4b74b55d3abb31d033b(); return; }
+		if (HUDGlobal.setupDone || GameGlobals.DFEA26_c93d920c82e06c86802066214fec8e826de55ab7) { DFEA26_e100af63059d1baeb999f4b74b55d3abb31d033b(); return; }
 		if (!mainPlayer) mainPlayer=GlobalObjectCache.instance.cached_player0;
 		if (mainPlayer && mainPlayer.activeSelf)
 		{

@@ -20,6 +20,6 @@ public class MeleeBox : MeleeSwingZone
 
 	public virtual void Swing(object damage, object force, object count, object grantExp, object firstFlag, object payload, object pvp, object pNum, object member, object secondValue, object chainsaw, object secondFlag, object wsel, object factor, object unusedValue, object thirdValue)
 	{
-		DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(damage, force, count, grantExp, firstFlag, payload, pvp, pNum, member, secondValue, chainsaw, secondFlag, wsel, factor, unusedValue, thirdValue);
+		BeginSwing(damage, force, count, grantExp, firstFlag, payload, pvp, pNum, member, secondValue, chainsaw, secondFlag, wsel, factor, unusedValue, thirdValue);
 	}
 }

@@ -5,9 +5,9 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerialized]
-    public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+    public System.Collections.Generic.List<bool> targetMarked = new System.Collections.Generic.List<bool>();
     [System.NonSerialized]
-    public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+    public UnityEngine.Vector3 baseScale;
     private static void DFEA26_e1a4bdf1849b7ec09ad1d5a4f14b0cd05089c06c(object DFEA26_b2f3cf980e44066f72375ab38075e1eab2e63a73, object DFEA26_0210dcb03384262680f89d65f58e1c261a910ec4, object DFEA26_dfc2690fa5209434f643a4fe8f7380fad827b67b, object DFEA26_7a79e39975fa0fada2be815cd24b93aca8ced149, object DFEA26_1f3d4cdeedbb476d3cf130649f8f52d6e8e4f4b9)
     {
         float lowValue = -49.25f;
@@ -48,15 +48,15 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
     /// repeated sizing never compounds on the last result. Width and depth start at the base x and
     /// z and are replaced only by the attributes found.
     /// </summary>
-    private void DFEA26_174a743420aa4ae8b544bfb17838487ce0967039()
+    private void SizeZone()
     {
         float seedValue = 26f;
-        this.transform.localScale = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+        this.transform.localScale = baseScale;
         DFEA26_cd0c634e97baebdfbf8ca19c3503d3b82806e265 = 144.5f;
-        this.transform.localPosition = DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+        this.transform.localPosition = basePosition;
         DFEA26_fd9ef5b6ad821b1bceffa538211f1ebc534092a5 = (int)(seedValue);
-        float width = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.x;
-        float depth = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.z;
+        float width = baseScale.x;
+        float depth = baseScale.z;
         // A width attribute, when present, is parsed as a float and overrides the base width.
         // Parsing follows UnityScript parseFloat rules, so the stored value is a string or
         // something convertible to one.
@@ -73,7 +73,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
         // When the flag field is non-zero and no depth attribute exists, both width and depth fall
         // back to a fixed 1.65 square. This happens after the width attribute check, so it
         // discards any width attribute too; only a depth attribute prevents it.
-        if (DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_3897b25eb069935db5100a3f46cb1a11fbcb56daf()))
+        if (chainsawMode != 0 && !wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_3897b25eb069935db5100a3f46cb1a11fbcb56daf()))
         {
             width = 1.65f;
             DFEA26_d88a7695f7fab8aba15b595abe05c4b34684688f = (int)(DFEA26_fd9ef5b6ad821b1bceffa538211f1ebc534092a5 - DFEA26_f989710ad4b577f461fd82438db80546fd49b152);
@@ -86,7 +86,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
         // reads the position reset above, so the offset is never added twice.
         this.transform.localPosition = new UnityEngine.Vector3(this.transform.localPosition.x, this.transform.localPosition.y, this.transform.localPosition.z + depth / 2 - 0.5f);
         DFEA26_54493fa29770a3bace54a30d518cec0ee2cdf4ab = 2 - DFEA26_c1be405f6660db9196b473010fa581b82ae898f3;
-        this.transform.localScale = new UnityEngine.Vector3(width, DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.y, depth);
+        this.transform.localScale = new UnityEngine.Vector3(width, baseScale.y, depth);
         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365 - DFEA26_74a2e190cf230563ea6eeb986ec6406fb2487c6d;
     }
 
@@ -109,7 +109,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
     /// candidates are hit. Every path that gets past the first blocking check ends by deactivating
     /// this object, but that early return leaves it active.
     /// </summary>
-    private void DFEA26_9f8c908a423a98c262fee91659b19885f89179ea()
+    private void ResolveSwing()
     {
         float seedValue = 55.75f;
         bool expected = true;
@@ -178,7 +178,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
             }
             // A marked target takes the single-hit branch even if it lies beyond the first
             // maxTargets slots.
-            if (DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex] == expected)
+            if (targetMarked[targetIndex] == expected)
             {
                 var target = hitCandidates[targetIndex].GetComponent<PlayerHandlerScript>();
                 DFEA26_c1be405f6660db9196b473010fa581b82ae898f3 = 61.5f - DFEA26_ce23b15ecadf4c207e44db22983d6c1b28cda760;
@@ -195,7 +195,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         hitType = 1;
                         DFEA26_b04b63a3fe6f84dea9533db776cb155d5d135e15 = (int)(DFEA26_d1274446dabc3b2b8fa76bd600401a82fdc780f7 - DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365);
                     }
-                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitCandidates[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, hitCandidates[targetIndex].transform.forward * -1, hitType);
+                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitCandidates[targetIndex].transform.position), swingDamage * damageScale, hitCandidates[targetIndex].transform.forward * -1, hitType);
                     DFEA26_1cd53d7158b1d644d35e3045ae5c212571cfa24a = DFEA26_54493fa29770a3bace54a30d518cec0ee2cdf4ab - DFEA26_a0d59788b54cecc080ae594c2ef43376126accb7;
                 }
                 // Runs only when a non-zero player hits player 0 and the stored timestamp is not
@@ -205,10 +205,10 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 {
                     MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
                     DFEA26_ce23b15ecadf4c207e44db22983d6c1b28cda760 = 71.75f - DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7;
-                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * 0.5f));
+                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365 = -52.25f;
                 }
-                target.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
+                target.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
                 DFEA26_1c5dbda69e0e4b58b64b8dad43960ec46d3ebf5f += DFEA26_1c5dbda69e0e4b58b64b8dad43960ec46d3ebf5f;
                 if (playerNum == 0)
                     GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
@@ -253,7 +253,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                     // The flag list is indexed by the loop position inside targets, not by the
                     // candidate's source index. The two line up only while no earlier candidate
                     // was filtered out.
-                    if (!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[current])
+                    if (!targetMarked[current])
                     {
                         // Player 0 landing a type-1 hit increments an accumulated counter held in
                         // the encoded form used by that class.
@@ -262,7 +262,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                             MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_6ca79dc882c3a9dd2494ac8c51b1452994e3e0c5 = 99f - DFEA26_81ec7c60697f9a003619160067318aeef030db8e;
                         }
-                        ((Monster)targets[current].GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((Monster)targets[current].GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = -33.75f;
                         if (playerNum == 0)
                         {

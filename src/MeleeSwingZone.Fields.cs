@@ -68,19 +68,19 @@ public partial class MeleeSwingZone : MonoBehaviour
 	public int pvpStatus;
 	[System.NonSerialized]
 	public int willGrantExp;
-	float DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137;
+	float swingDamage;
 	Vector3 DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc;
 	int DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53;
 	bool DFEA26_173450901646f3b415a04da5abefa37679a65c3e;
 	object DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd;
 	float DFEA26_67541015dcf8f671e8229041f43030a5ebea239f;
-	int DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d;
+	int chainsawMode;
 	bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
 	float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
 	float DFEA26_1c7536da9710d1be828e5fd9dbb709409ad9251d = 1f;
 	// Physics steps left before the swing lands and the zone's resting position.
 	int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
-	Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+	Vector3 basePosition;
 
 	static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
 }

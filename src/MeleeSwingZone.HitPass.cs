@@ -13,7 +13,7 @@ public partial class MeleeSwingZone : MonoBehaviour
     /// damages either one flagged target or up to maxTargets targets, and always ends by
     /// deactivating this GameObject.
     /// </summary>
-    private void DFEA26_9f8c908a423a98c262fee91659b19885f89179ea()
+    private void ResolveSwing()
     {
         float filler1 = 74.5f;
         bool expectedHit = true;
@@ -100,7 +100,7 @@ public partial class MeleeSwingZone : MonoBehaviour
             // If the flag for targetIndex is set, only that single target is damaged at half
             // damage. Otherwise the multi-target path runs. This array must be at least as long as
             // the target list.
-            if (DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex] == expectedHit)
+            if (targetMarked[targetIndex] == expectedHit)
             {
                 targetPlayer = hitCandidates[targetIndex].GetComponent<PlayerHandlerScript>();
                 DFEA26_d59bd13c24276936ec0db196fde0f45af8d479f9 = 165;
@@ -116,7 +116,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                         bonus = 1;
                         DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 51;
                     }
-                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitCandidates[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, hitCandidates[targetIndex].transform.forward * -1f, bonus);
+                    ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hitCandidates[targetIndex].transform.position), swingDamage * damageScale, hitCandidates[targetIndex].transform.forward * -1f, bonus);
                     DFEA26_b5d26aceeb118d00d09a34fa5b9ec951a41521e9 = (int)(filler2);
                 }
                 // This applies only when the local player (0) is hit by another player. A stored
@@ -126,12 +126,12 @@ public partial class MeleeSwingZone : MonoBehaviour
                 {
                     MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
                     DFEA26_0b95536bfd36f5f88e17fe446ffb02fe04040bf1 = (int)(filler3);
-                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * 0.5f));
+                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 15 + DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7;
                 }
                 // Damage here is 0.5 × base. The value is passed through parseFloat before being
                 // applied.
-                targetPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityBuiltins.parseFloat(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
+                targetPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
                 DFEA26_dc267cc01adc7c3710f7c928c69327efadaa807f = (int)(DFEA26_560a00df2dcf279d4deb92d35fcdc72c0ab1660a - DFEA26_52b2888c665a1c90a8ba997764cb486438a6e9b3);
                 // Statistics are recorded only when the attacker is the local player.
                 if (playerNum == 0)
@@ -181,7 +181,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                     // Targets whose flag is set are skipped on this path. The flag is looked up by
                     // the position in targets, which lines up with the original index only while
                     // no earlier entry was dropped.
-                    if (!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[targetNumber])
+                    if (!targetMarked[targetNumber])
                     {
                         // This counter is bumped only for the local player while the shared field
                         // equals 1.
@@ -190,7 +190,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                             MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7 = (int)(filler4);
                         }
-                        ((Monster)targets[targetNumber].GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((Monster)targets[targetNumber].GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_897cdaf57452c9bf83efd7c4a16443dcbb29f72a = 70f;
                         if (playerNum == 0)
                         {

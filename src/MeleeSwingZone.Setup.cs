@@ -20,7 +20,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		// entry; the object is activated further down either way.
 		if (((Component)this).gameObject.activeSelf == active)
 		{
-			self.DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+			self.ResolveSwing();
 			DFEA26_bb3a17f0d071b180fbd5a54515b08d7bf9a81d94 = (int)(DFEA26_62fdc29a97efc1501a8c61818212a3256f6f2fa9 + DFEA26_d496000dcebb89e81c5b4ba9777a79fb1c7101e6);
 		}
 		// ApplyScale runs before the chainsaw argument is stored below, so the size check inside
@@ -37,7 +37,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		DFEA26_62fdc29a97efc1501a8c61818212a3256f6f2fa9 = -43.25f;
 		DFEA26_173450901646f3b415a04da5abefa37679a65c3e = RuntimeServices.UnboxBoolean(firstFlag);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = 36f - DFEA26_b160bd741691a461a21361057056fb1fc259e192;
-		DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 = RuntimeServices.UnboxSingle(baseValue);
+		swingDamage = RuntimeServices.UnboxSingle(baseValue);
 		DFEA26_7db9703e9976b78ac776c55398d91c52b9d97e98 = DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 + DFEA26_7db9703e9976b78ac776c55398d91c52b9d97e98;
 		DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc = (Vector3)offset;
 		DFEA26_94b1ab3f79d0b1090730162f5907b7242a867ccd = 116;
@@ -54,9 +54,9 @@ public partial class MeleeSwingZone : MonoBehaviour
 		// Fresh lists on every call drop any entries collected by a previous setup.
 		hitCandidates = new List<GameObject>();
 		DFEA26_c9baee1d1b4447ce6ddadac5aa55db553a0a73a5 = 84;
-		DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
+		targetMarked = new List<bool>();
 		DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 = 146.75f;
-		DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
+		chainsawMode = RuntimeServices.UnboxInt32(chainsaw);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = DFEA26_6231a6c00b8be3cbe5f4bbb8b2df660a686b2ed7 - DFEA26_0ca81426c7cda041a28992504ee006b964b08e8b;
 		DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = RuntimeServices.UnboxBoolean(secondFlag);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = 96.75f;
@@ -109,12 +109,12 @@ public partial class MeleeSwingZone : MonoBehaviour
 	private void ApplyScale()
 	{
 		float marker = -46.75f;
-		((Component)this).transform.localScale = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+		((Component)this).transform.localScale = baseScale;
 		DFEA26_3b954047ca7fd2458b2b921a3d1904fcdc273aeb = 1.5f + DFEA26_a80cd1101e1436bb528550a8645fd17a89f263a5;
-		((Component)this).transform.localPosition = DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+		((Component)this).transform.localPosition = basePosition;
 		DFEA26_33425c7a0baecddebb98e02ef22bf28cbfbb3be3 = 80 + DFEA26_26a73ab615e14d9b8f8bd3d957fee3322ccaae17;
-		float x = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.x;
-		float z = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.z;
+		float x = baseScale.x;
+		float z = baseScale.z;
 		// Each size attribute is optional; a missing key keeps the matching axis of the base
 		// scale.
 		if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_3a3a2c0359f520370be25ad840c3eaa9aebb1fa4f()))
@@ -132,7 +132,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		// The fixed 1.65 x/z size applies only when the field read from chainsaw is non-zero and
 		// no attribute under the second key is present; an attribute under that key always wins,
 		// and a lone first-key width is still overwritten here.
-		if (DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d != 0 && !wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_3897b25eb069935db5100a3f46cb1a11fbcb56daf()))
+		if (chainsawMode != 0 && !wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_3897b25eb069935db5100a3f46cb1a11fbcb56daf()))
 		{
 			x = 1.65f;
 			DFEA26_356d9f1808254f938860886aeb44dbe75e0df0fb = 34;
@@ -141,7 +141,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		}
 		((Component)this).transform.localPosition = new Vector3(((Component)this).transform.localPosition.x, ((Component)this).transform.localPosition.y, ((Component)this).transform.localPosition.z + z / 2f - 0.5f);
 		DFEA26_bb3a17f0d071b180fbd5a54515b08d7bf9a81d94 = -3;
-		((Component)this).transform.localScale = new Vector3(x, DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff.y, z);
+		((Component)this).transform.localScale = new Vector3(x, baseScale.y, z);
 		DFEA26_560a00df2dcf279d4deb92d35fcdc72c0ab1660a = DFEA26_7cdaec19afcbcabac93d6c57975deae3c99b2433 + DFEA26_26a73ab615e14d9b8f8bd3d957fee3322ccaae17;
 	}
 

@@ -9,9 +9,9 @@ public partial class MeleeSwingZone : MonoBehaviour
 	[System.NonSerialized]
 	public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	[System.NonSerialized]
-	public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+	public System.Collections.Generic.List<bool> targetMarked = new System.Collections.Generic.List<bool>();
 	[System.NonSerialized]
-	public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
+	public UnityEngine.Vector3 baseScale;
 	public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
 	{
 		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
@@ -26,7 +26,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		return result;
 	}
 
-	public virtual void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
+	public virtual void ReceivePvpStatus(object temp)
 	{
 		// Throws if the value cannot be unboxed as an int.
 		pvpStatus = RuntimeServices.UnboxInt32(temp);
@@ -38,8 +38,8 @@ public partial class MeleeSwingZone : MonoBehaviour
 		// first.
 		gameObject.SetActive(false);
 		gameObject.layer = 10;
-		DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff = transform.localScale;
-		DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502 = transform.localPosition;
+		baseScale = transform.localScale;
+		basePosition = transform.localPosition;
 	}
 
 	public virtual void FixedUpdate()
@@ -60,7 +60,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 			if (gameObject.activeSelf == flag)
 			{
 				self.ApplyScale();
-				self.DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+				self.ResolveSwing();
 			}
 			// Runs even when already inactive, so the zone stays off after expiry.
 			gameObject.SetActive(false);
@@ -88,7 +88,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 				hitCandidates.Add(gameObject);
 				// The flag list runs parallel to the target list, index for index; false marks the
 				// first tag kind.
-				DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+				targetMarked.Add(false);
 			}
 		}
 		else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && gameObject.transform != base.gameObject.transform.parent.parent)
@@ -98,12 +98,12 @@ public partial class MeleeSwingZone : MonoBehaviour
 			{
 				hitCandidates.Add(gameObject);
 				// True marks a player target; it is added only if the versus check passes.
-				DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+				targetMarked.Add(true);
 			}
 		}
 	}
 
-	public virtual void DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object pvp, object pNum, object arg9, object arg10, object chainsaw, object arg12, object wsel, object arg14, object arg15, object arg16)
+	public virtual void BeginSwing(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object pvp, object pNum, object arg9, object arg10, object chainsaw, object arg12, object wsel, object arg14, object arg15, object arg16)
 	{
 		MeleeSwingZone self = this;
 		self.Setup(arg1, arg2, arg3, arg4, arg5, arg6, pvp, pNum, arg9, arg10, chainsaw, arg12, wsel, arg14, arg15, arg16);

@@ -165,7 +165,7 @@ public partial class MirrorCreature : HitboxOwner
                     // 2.5 times theVomitRadius. With a radius of 4, a player 9 units away is hit
                     // only if no wall is at 9 or less. The player is not tested to lie on the ray,
                     // only compared against it.
-                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 DFEA26_ef8ea6246482fa27cf8e88aeb4f0dc3e9231f696 = 36;
@@ -189,7 +189,7 @@ public partial class MirrorCreature : HitboxOwner
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = 13 - DFEA26_81e3e94c63f8dbc53000ec9599e836ee3017afa0;
                 owner.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 69f - DFEA26_a64689b6ddd79ed3bb2a2f9b2d4d65e97a8d380a;
-                owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+                owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 11.25f - DFEA26_ca13311b14a50753af6a5ddd9f646e5c388e6dc2;
                 // Stops emission but leaves the particle object active, so particles already
                 // emitted can finish.

@@ -137,11 +137,11 @@ public partial class NS_main : MonoBehaviour {
 		// rather than C# operators.
 		if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))){ if (global_variables.vollume1 &&
 			UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
+			HUDGlobal.ShowPrompt(StringTable.BoundaryMessage(),1.35f);
 			head2 = (int)(52.75f - wheeldirection);
 		}
 		else if (global_variables.vollume && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-				HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageAlt(), 1.35f);
+				HUDGlobal.ShowPrompt(StringTable.BoundaryMessageAlt(), 1.35f);
 				ddh = 13 - floor_items;
 			}
 			else {
@@ -157,7 +157,7 @@ public partial class NS_main : MonoBehaviour {
 				chamber2 = (int)(68.75f + reverb_scale);
 			}
         }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))){ if (global_variables.bulb_green2 && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
+			HUDGlobal.ShowPrompt(StringTable.BoundaryMessage(),1.35f);
 			_context = 85.75f - golden_multiplier;
 		}
 			else {
@@ -168,7 +168,7 @@ public partial class NS_main : MonoBehaviour {
 				golden_multiplier = 54.25f;
 			}
         }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))){ if (global_variables.no_hand && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessage(),1.35f);
+			HUDGlobal.ShowPrompt(StringTable.BoundaryMessage(),1.35f);
 			df = 119;
 		}
 			else {
@@ -180,11 +180,11 @@ public partial class NS_main : MonoBehaviour {
 				visited_set = -30;
 			}
         }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))){ if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-			HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageLow(),1.35f);
+			HUDGlobal.ShowPrompt(StringTable.BoundaryMessageLow(),1.35f);
 			_context = 19.5f;
 		}
 		else if (global_variables.simple && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
-				HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringTable.BoundaryMessageLowAlt(), 1.35f);
+				HUDGlobal.ShowPrompt(StringTable.BoundaryMessageLowAlt(), 1.35f);
 				speed = head2 - reverb_scale;
 			}
 			else {

@@ -267,7 +267,7 @@ public class NpcAI : MonoBehaviour {
 				lookAngle = lookAngleMin;
 				lookSpeed *= -1;
 			}
-			if(!nearPlayer || !(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]>0)) {
+			if(!nearPlayer || !(HUDGlobal.speechTimers[playerNum]>0)) {
 				movementComponent.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(lookAngle,0);
 			}
 		}
@@ -284,7 +284,7 @@ public class NpcAI : MonoBehaviour {
 		}
 		this.SetAttackMode(attackMode);
 		if(nearPlayer) {
-			if(!(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]<=0))
+			if(!(HUDGlobal.speechTimers[playerNum]<=0))
 			movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(mainPlayer.transform.position,0);
 			// Scripted lines are spoken in order, one per qualifying step, and take priority over
 			// random lines. Reaching the end of the array starts the coroutine only when
@@ -292,16 +292,16 @@ public class NpcAI : MonoBehaviour {
 			bool scripted = false;
 			if(DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362!=null && DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849<DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849].Length>0) {
 				scripted = true;
-				if(!(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]>-2f) && !(idleTime<=0.35f) && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf()))!=1) {
-					HUDGlobal.DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum,DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849]);
+				if(!(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=0.35f) && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf()))!=1) {
+					HUDGlobal.SayLine(playerNum,DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849]);
 					DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849++;
 					if(DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849>=DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9>0) StartCoroutine(DFEA26_04c855ec0f0256ff3605a5e7324a3cc5085a7c11());
 				}
 			}
 			// The upper bound of the roll scales with the fixed step, which keeps the per-second
 			// chance roughly constant. At 0.02 s the roll range is 0 to 500.
-			if(DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d!=null && DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length>0 && !scripted && !(HUDGlobal.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum]>-2f) && !(idleTime<=1f) && ReplayRandom.Rand(0,(int)Mathf.Round(10f/Time.fixedDeltaTime))==1) {
-				HUDGlobal.DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d[(int)ReplayRandom.Rand(0,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length-1)]);
+			if(DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d!=null && DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length>0 && !scripted && !(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=1f) && ReplayRandom.Rand(0,(int)Mathf.Round(10f/Time.fixedDeltaTime))==1) {
+				HUDGlobal.SayLine(playerNum,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d[(int)ReplayRandom.Rand(0,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length-1)]);
 			}
 		}
 	}

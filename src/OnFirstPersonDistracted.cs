@@ -37,7 +37,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
         {
             text = getOnFirstPersonDistractedGUI.allInputDown();
 
-            HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 1.35f);
+            HUDGlobal.ShowPrompt(text, 1.35f);
             accelerated = -30.5f;
 
             if (Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction()) && ClientManager.boolOfAllWindowVisible == 0 && !bIsThrow)
@@ -95,7 +95,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                     barricadeHintOffset = -33f;
                 }
             }
-            HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text2, 1.35f);
+            HUDGlobal.ShowPrompt(text2, 1.35f);
             sectionHeight = 96.5f;
             // Exit is refused while a repair is in progress, meaning once the repair timer has
             // passed 0.01 seconds.
@@ -144,7 +144,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 {
                     // Breaking takes 5 seconds. For example, 2.5 seconds held shows 2.5 / 5 * 100
                     // = 50%.
-                    HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.aidingShowTime(), (exitNumAndTimer / 5 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
+                    HUDGlobal.ShowPrompt(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.aidingShowTime(), (exitNumAndTimer / 5 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
                     exitSailableTimer = last_exitNumAndTimer - sandbagTimer;
                     // The loop sound starts only on the first frame of a break, while the timer is
                     // still exactly zero.
@@ -177,7 +177,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                             objectBarricade.barricadeSoundComp.PlayFinishSound();
                         }
 
-                        HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.DetectThrow(), 1.35f);
+                        HUDGlobal.ShowPrompt(getOnFirstPersonDistractedGUI.DetectThrow(), 1.35f);
 
                         panelXPos = (int)flashbackDotX;
                         // The log key is three door features and the exit number joined by "_". A
@@ -194,7 +194,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                 {
                     // Repairing takes 10 seconds. For example, 4 seconds held shows 4 / 10 * 100 =
                     // 40%.
-                    HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.repairShowTime(), (HeadHeightOffset / 10 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
+                    HUDGlobal.ShowPrompt(getOnFirstPersonDistractedGUI.getListOfEvidences(getOnFirstPersonDistractedGUI.repairShowTime(), (HeadHeightOffset / 10 * 100).ToString(getOnFirstPersonDistractedGUI.percentFormat()), "%"), 1.35f);
                     deviceReturnAngle = 91 - lightLevel;
                     // The loop sound starts only when the repair timer is exactly zero, meaning on
                     // the first frame of the repair.
@@ -233,7 +233,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
                         detourRestTime = rightRotation - deviceLampColorTimer;
                         BuildingManager.IfBarricadedPermitExitBuilding(false);
                         offsetN = 28.5f - lightLevel;
-                        HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.repairedText(), 1.35f);
+                        HUDGlobal.ShowPrompt(getOnFirstPersonDistractedGUI.repairedText(), 1.35f);
 
                         hurtFrameRestTime = 15 + repairFixdRestTime;
                         // A repaired barricade is logged with a random value from 1 to 9999, so it
@@ -276,7 +276,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
 
         if (licensePrice > 0 && firstPersonLookAtRestTime == 0 && !ClientManager.allWindowInputsDisabled && playerReady == 1 && triggering == 1)
         {
-            HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.gasMaskHint(), 1.35f);
+            HUDGlobal.ShowPrompt(getOnFirstPersonDistractedGUI.gasMaskHint(), 1.35f);
             if (Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction()) && ClientManager.boolOfAllWindowVisible == 0 && !bIsThrow)
             {
                 bIsThrow = true;
@@ -293,7 +293,7 @@ public partial class OnFirstPersonDistracted : MonoBehaviour
 
         if (BridgeValue > 0 && firstPersonLookAtRestTime == 0 && !ClientManager.allWindowInputsDisabled && playerReady == 1 && triggering == 1)
         {
-            HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(getOnFirstPersonDistractedGUI.FirstPersonVelocity(), 1.35f);
+            HUDGlobal.ShowPrompt(getOnFirstPersonDistractedGUI.FirstPersonVelocity(), 1.35f);
             if (Input.GetButton(getOnFirstPersonDistractedGUI.FirstPersonAction()) && ClientManager.boolOfAllWindowVisible == 0 && !bIsThrow)
             {
                 bIsThrow = true;

@@ -131,7 +131,7 @@ public partial class PlayerController : MonoBehaviour {
 	}
 	
 	// The avatar's broadcast of a changed pvp status reaches the player under this name.
-	public virtual void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp) {
+	public virtual void ReceivePvpStatus(object temp) {
 		SetPvpStatus(temp);
 	}
 

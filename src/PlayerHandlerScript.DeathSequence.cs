@@ -126,9 +126,9 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     case 2:
                     {
                         PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507 - PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507;
-                        HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+                        HUDGlobal.PlayClick();
                         PlayerHandlerScript.DFEA26_5f19620ff100d480d4e4e6a9a5f306a0cadc1764 = (int)(19 + PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef);
-                        HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+                        HUDGlobal.StartScreenFade();
                         PlayerHandlerScript.DFEA26_2d6fd13e22597da714c019ce704611dd5be422a2 = PlayerHandlerScript.DFEA26_5f8d5ba35dfc2b9ceb07cb0ab3d8f3d385ca147b - PlayerHandlerScript.DFEA26_3f323802a0e0642874faea101b21894a8af1940f;
                         return Yield(3, new WaitForSeconds(1.5f));
                     }

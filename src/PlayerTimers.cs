@@ -54,7 +54,7 @@ public partial class PlayerTimers : MonoBehaviour
                 }
 
                 SecureValueStore.SetValue(PrefKeys.FoodKey(), (object)food);
-                HUDGlobal.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
+                HUDGlobal.RefreshFoodBar();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
                     HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();
@@ -105,7 +105,7 @@ public partial class PlayerTimers : MonoBehaviour
                     HUDManager.instance.playerCharacterInfoUI.RefreshCharacter();
                 }
 
-                HUDGlobal.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
+                HUDGlobal.RefreshStatusLines();
             }
         }
     }
@@ -118,7 +118,7 @@ public partial class PlayerTimers : MonoBehaviour
             // Unlike the other loops, this one still runs while the player is blocked.
             if (GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1)
             {
-                HUDGlobal.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
+                HUDGlobal.RefreshHealthBar();
                 if ((Object)HUDManager.instance != (Object)null)
                 {
                     HUDManager.instance.playerCharacterInfoUI.RefreshHealth();

@@ -107,7 +107,7 @@ public class RagdollCorpse : MonoBehaviour
 				}, typeof(MonoBehaviour));
 				// The marker follows the third bone, so a looted ragdoll needs at least three
 				// entries in bones.
-				UnityRuntimeServices.Invoke(enemyLootMarker, "DFEA26_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab", new object[]
+				UnityRuntimeServices.Invoke(enemyLootMarker, "ShowMarkers", new object[]
 				{
 					bones[2].transform,
 					gameObject.GetComponent("RagdollCorpse")
@@ -243,7 +243,7 @@ public class RagdollCorpse : MonoBehaviour
 	{
 		if (!RuntimeServices.EqualityOperator(enemyLootMarker, null))
 		{
-			UnityRuntimeServices.Invoke(enemyLootMarker, "DFEA26_ffe19276acd197b8ab01f105bcd2c583d96a8768", new object[0], typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(enemyLootMarker, "HideMarkers", new object[0], typeof(MonoBehaviour));
 			enemyLootMarker = null;
 		}
 		if (GraphicsQuality.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || slowDeath)

@@ -175,7 +175,7 @@ public class RemoteAvatar : MonoBehaviour
 			pvpStatus = (int) System.Convert.ChangeType(MPScript.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[playerNum], typeof(int));
 			if (previousPvpStatus != pvpStatus)
 			{
-				BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab", pvpStatus);
+				BroadcastMessage("ReceivePvpStatus", pvpStatus);
 			}
 			if (System.Convert.ToInt32(MPScript.DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3[playerNum]) == 1)
 			{

@@ -138,7 +138,7 @@ public class SearchSpot : MonoBehaviour
         if (result) result = IsActiveTarget();
         if (result) result = (HUDGlobal.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0);
         if (result) result = (GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0);
-        if (result) result = ( !HUDGlobal.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98);
+        if (result) result = ( !HUDGlobal.setupDone);
         if (result) result = ( GlobalState.DFEA26_e618edb62b4d29db138475f6329ca5760ab7c740 == System.String.Empty );
         if (result) result = (GlobalState.DFEA26_89f5935f3ea55f273f2fc7fd80c3999faa21294c == 0);
         if (result) result = (GlobalState.DFEA26_703af94f0a56caca523c904ce15de4a7ade02218 == 0);
@@ -234,7 +234,7 @@ public class SearchSpot : MonoBehaviour
         float
             percent = ( searchProgress / searchDuration ) * 100;
         if ( percent > 0 )  prompt = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( HiddenStringTable.DFEA26_eb989bae3e965a36d6798332241aa3595d7cee3ef(), Mathf.Ceil(percent).ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()), "%" );
-        HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875( prompt, 1.35f);
+        HUDGlobal.ShowPrompt( prompt, 1.35f);
     }
 
     public virtual void UpdateSearch() {
@@ -263,7 +263,7 @@ public class SearchSpot : MonoBehaviour
             if (IsOpenable())  FinishSearch( true, true );
             else
             {
-                HUDGlobal.DFEA26_719fffbcd55eb806cd95b4f6da43697087dbc03f();
+                HUDGlobal.OpenBagInventory();
                 searchProgress = 0;
             }
         }
@@ -284,23 +284,23 @@ public class SearchSpot : MonoBehaviour
             // nothing.
             int pick =
                 (int)ReplayRandom.Rand(1, 5);
-                if (pick == 1)  HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(
+                if (pick == 1)  HUDGlobal.ShowPrompt(
                     HiddenStringTable.DFEA26_0204d9d6aba08e64598808caf4f8d15db0ba7330f(),
                     2
                 );
-                if (pick == 2)  HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(
+                if (pick == 2)  HUDGlobal.ShowPrompt(
                     HiddenStringTable.DFEA26_4eb164259ca5f1e3eb0a6d580e84e39a8813e49bf(),
                     2
                 );
-                if (pick == 3)  HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(
+                if (pick == 3)  HUDGlobal.ShowPrompt(
                     HiddenStringTable.DFEA26_bf3e6be1977f1541ab19cb377a4682fd27b34dd4f(),
                     2
                 );
-                if (pick == 4)  HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(
+                if (pick == 4)  HUDGlobal.ShowPrompt(
                     HiddenStringTable.DFEA26_e25735f77d5db3a50b37a4507fdde5d9a63e4614f(),
                     2
                 );
-                if (pick == 5)  HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(
+                if (pick == 5)  HUDGlobal.ShowPrompt(
                     HiddenStringTable.DFEA26_3a62ac8462b10ef335f22be383faefa03fb8b148f(),
                     2
                 );

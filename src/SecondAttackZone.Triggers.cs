@@ -46,7 +46,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		// handlers fail when they use it.
 		DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72=(SirenAttacks)this.transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
 		DFEA26_5ce4b9f8237295d4bebdd59f98c92c62aee26a5e=(float)(DFEA26_40e85e0ab5ac9a9329b333634c81daafc59ed8be+DFEA26_81990dddb8978e5ab59114f2c52af700cfdfde5d);
-		DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5=(EnemyLocomotion)this.transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
+		parentLocomotion=(EnemyLocomotion)this.transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
 		DFEA26_6f5c355b3ee6c5b50653a581c00039ece3d55e29=(float)(116.25f);
 	}
 	
@@ -57,7 +57,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		// All three tests must pass. The collider carries the looked-up tag, it is a solid
 		// collider rather than another trigger zone, and its object is the player the parent is
 		// chasing. Any other body in the zone leaves the flag untouched.
-		if((other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !(other.isTrigger) && (other).gameObject==(UnityEngine.Object)DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5.targetPlayer)
+		if((other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !(other.isTrigger) && (other).gameObject==(UnityEngine.Object)parentLocomotion.targetPlayer)
 		{
 			DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1++;
 			DFEA26_bd294ed9e44a7134e1feca5dfe51298bd90b4794=(float)(6.25f);
@@ -84,7 +84,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 	{
 		DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1=0;
 		DFEA26_14bf82315ea85539d3481515f8e7b7c1b4da1a05=(float)(24);
-		if((other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !(other.isTrigger) && (other).gameObject==(UnityEngine.Object)DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5.targetPlayer)
+		if((other).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !(other.isTrigger) && (other).gameObject==(UnityEngine.Object)parentLocomotion.targetPlayer)
 		{
 			DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1++;
 			DFEA26_d14aedebe64f42493df713eed08c220a99c29178=(float)(DFEA26_1a7d908aa631a70c03f083325bb1a3a609e10185+DFEA26_6d94e8a9b4faca545c9beb7c837d7106a57efec4);

@@ -26,7 +26,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 
     private SirenAttacks DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 
-    private EnemyLocomotion DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+    private EnemyLocomotion parentLocomotion;
 
     private int DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;
 

@@ -7,11 +7,11 @@ public class SessionAddresses
 {
 	public static string DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 = string.Empty;
 
-	public static string DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = string.Empty;
+	public static string avatarServer = string.Empty;
 
 	public static string DFEA26_1bb5d61041ad11972a54a819878441a3923f2d8a = string.Empty;
 
 	public static string DFEA26_fd70e1969c09080d4d0bf9f9b5041439c5876187 = string.Empty;
 
-	public static string DFEA26_b8dcf8673d6b9a96766c368b37fcc3579080e0f2 = string.Empty;
+	public static string clientVersion = string.Empty;
 }

@@ -156,7 +156,7 @@ public partial class SirenAttacks : HitboxOwner
 							// Applies only when the first solid hit lies beyond the target, or
 							// nothing was hit, and the target is closer than 2.5 times the radius.
 							// Radius 4 gives a 10-unit limit.
-							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
 						}
 						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 						SirenAttacks.DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871 = (int) scratchE;
@@ -175,7 +175,7 @@ public partial class SirenAttacks : HitboxOwner
 						SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) (52 + SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4);
 						owner.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 						SirenAttacks.DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64 = 106f;
-						owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+						owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
 						SirenAttacks.DFEA26_2d48d122abaed7fc10b6f373bdc3431be313cb50 = 62.25f - SirenAttacks.DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c;
 						owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d - SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d;

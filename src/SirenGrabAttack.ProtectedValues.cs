@@ -13,7 +13,7 @@ public partial class SirenGrabAttack : MonoBehaviour {
             // For player 0 the mass is restored only while the flag on the other object is false.
             // For any other player it is restored whenever a Rigidbody exists.
             if (DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.playerNum == 0) {
-                if (! HUDGlobal.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 && (bool) (UnityEngine.Object) body) body.mass = ((float) 20);
+                if (! HUDGlobal.setupDone && (bool) (UnityEngine.Object) body) body.mass = ((float) 20);
             } else if ( (bool) (UnityEngine.Object) body) body.mass = ((float) 20);
 
             // This runs before the reference is nulled below, because the flag is reached through

@@ -207,7 +207,7 @@ public partial class SirenGrabber : HitboxOwner
             Rigidbody body = DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
             if (DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.playerNum == 0)
             {
-                if (!HUDGlobal.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 && (bool)body) body.mass = 20;
+                if (!HUDGlobal.setupDone && (bool)body) body.mass = 20;
             }
             else if ((bool)body) body.mass = 20;
             DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;

@@ -78,7 +78,7 @@ public partial class SirenGrabber : HitboxOwner
                 // forward ray, and the player within 2.5 times the vomit radius. With a radius of
                 // 4, that means a player up to 10 units away (x plus z distance) who stands in
                 // front of any wall.
-                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
             }
             DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             valueC = 68;
@@ -91,7 +91,7 @@ public partial class SirenGrabber : HitboxOwner
             valueJ = -38.25f;
             // Damage, the particle and the busy flags are cleared in every completed run,
             // including runs where a stun already cleared them.
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             counterD = (int)tempB;
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             counterF = (int)tempC;
@@ -248,7 +248,7 @@ public partial class SirenGrabber : HitboxOwner
         // Stopping damage and the particle and clearing DFEA26_47c56b486515b8a1bade745c301fc79528869549 here is what cuts the attack
         // short. The coroutine itself keeps running to its end.
         if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             counterM = (int)(valueL - valueI);
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
             counterB = 31 - counterE;

@@ -142,7 +142,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				// Sight then counts as clear whenever the player is within 2.5 times the radius.
 				if (distanceBetweenPlayer > pDistance && pDistance < theVomitRadius * 2.5f)
 				{
-					sirenAnimation.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f (SecureValue.Get (stunAnimation),0);
+					sirenAnimation.BeginWounding (SecureValue.Get (stunAnimation),0);
 				}
 			}
 			killed = killed + 1;
@@ -158,7 +158,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			cooldownValF = -36;
 			talkTarget = defaultTalkTarget;
 			cValACp = (int)129.5f;
-			sirenAnimation.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0,0);
+			sirenAnimation.StopWounding (0,0);
 			totalCount = 89f;
 			convTalkObject.emit = false;
 			cValBcp = (int)(cooldownValD + cMultcp);
@@ -274,7 +274,7 @@ public partial class Siren_Attack : MonoBehaviour {
 	{
 		if (smashDamage && smashDamage.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
 		{
-			sirenAnimation.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e (0,0);
+			sirenAnimation.StopWounding (0,0);
 			convTalkObject.emit = false;
 			killOnce = false;
 			movementComp.target = smashDamage.targetBeforeStun;

@@ -74,7 +74,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 // player is closer than 2.5 times the vomit radius.
                 if (!(obstacleDistance <= playerDistance))
                     if (!(playerDistance >= theVomitRadius * 2.5f))
-                        vomitDamageZone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
+                        vomitDamageZone.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
@@ -84,7 +84,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 yield return new WaitForSeconds(1);
             CheckStunned();
             attackCooldown = vomitCooldown;
-            vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            vomitDamageZone.StopWounding(0, 0);
             vomitEmitter.emit = false;
             if (attackWhileMoving && movementComp)
                 movementComp.state = previousState;
@@ -166,7 +166,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
     {
         if (enemyController && enemyController.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
         {
-            vomitDamageZone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+            vomitDamageZone.StopWounding(0, 0);
             vomitEmitter.emit = false;
             isAttacking = false;
             if (animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])

@@ -86,8 +86,8 @@ public partial class TargetHealth : MonoBehaviour {
 		if (playerNum == 0) {
 			// Waits 3 seconds before the death screen and 1.5 more before resetting the heartbeat.
 			yield return new WaitForSeconds(3);
-			HUDGlobal.DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
-			HUDGlobal.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b();
+			HUDGlobal.PlayClick();
+			HUDGlobal.StartScreenFade();
 			yield return new WaitForSeconds(1.5f);
 			GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
 		} else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);

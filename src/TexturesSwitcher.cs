@@ -34,7 +34,7 @@ public partial class TexturesSwitcher : MonoBehaviour {
 	{
 		yield return new WaitForSeconds(1.5f);
 
-		HUDGlobal.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+		HUDGlobal.ClearScreenFade();
 
 		// Polls once per frame until paintMode becomes 1, and only then releases the body.
 		for (; true; )

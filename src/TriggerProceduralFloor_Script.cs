@@ -152,7 +152,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 		// Clearing the flag before the minimap coroutine makes the texture be built for the new
 		// floor rather than kept from the previous one.
 		madeMinimapTexture = false;
-		HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+		HUDGlobal.RetakeMapSnapshot();
 		DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7 = (int)(DFEA26_f883b8896372af3499e03bef7e133791de6c355b + DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b);
 		yield return StartCoroutine(UpdateMinimapTexture(true));
 		DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7 = (int)(42 + DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a);

@@ -40,7 +40,7 @@ public partial class VomitBox : MonoBehaviour
         // reference will no longer match it.
         DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (HitboxOwner) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(HitboxOwner));
         DFEA26_cd660156ef3d233ddab1b4a0abf8a7b29067b994 = (int) (DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855 + DFEA26_f567b17b3ad08c852a197cad6faec2d89fb58d04);
-        DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (EnemyLocomotion) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(EnemyLocomotion));
+        parentLocomotion = (EnemyLocomotion) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(EnemyLocomotion));
         DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13 = 35.25f + DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903;
     }
 
@@ -63,7 +63,7 @@ public partial class VomitBox : MonoBehaviour
     /// Starts wounding with the given damage. The damage argument must be a boxed value that Boo's
     /// runtime can unbox to a float.
     /// </summary>
-    public virtual void DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(object damage, object temp)
+    public virtual void BeginWounding(object damage, object temp)
     {
         VomitBox self = this;
         self.StartWounding(damage, temp);
@@ -90,7 +90,7 @@ public partial class VomitBox : MonoBehaviour
     /// <summary>
     /// Stops wounding. The arguments are not used, and the history is kept until the next start.
     /// </summary>
-    public virtual void DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(object value, object temp)
+    public virtual void StopWounding(object value, object temp)
     {
         woundingOn = false;
         DFEA26_3d3e2deb21071bc4bbe02f0a22ae0b4b887b7d06 = 39;
@@ -228,7 +228,7 @@ public partial class VomitBox : MonoBehaviour
     // The parent's attack component (whichever special attacker carries the box) and movement,
     // taken in Awake.
     HitboxOwner DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
-    EnemyLocomotion DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+    EnemyLocomotion parentLocomotion;
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
     bool woundingOn;

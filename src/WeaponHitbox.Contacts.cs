@@ -7,10 +7,10 @@ public partial class WeaponHitbox : MonoBehaviour
     [System.NonSerialized]
     public System.Collections.Generic.List<UnityEngine.GameObject> hitCandidates = new System.Collections.Generic.List<UnityEngine.GameObject>();
     [System.NonSerialized]
-    public System.Collections.Generic.List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+    public System.Collections.Generic.List<bool> targetMarked = new System.Collections.Generic.List<bool>();
     [System.NonSerialized]
-    public UnityEngine.Vector3 DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
-    public virtual void DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
+    public UnityEngine.Vector3 baseScale;
+    public virtual void ReceivePvpStatus(object temp)
     {
         // Throws if temp is not a boxed int.
         pvpStatus = RuntimeServices.UnboxInt32(temp);
@@ -28,9 +28,9 @@ public partial class WeaponHitbox : MonoBehaviour
         gameObject.layer = 10;
         DFEA26_ba9f1e288916378d80436c5fdec46b1052e30605 = (int)firstValue;
         // Scale and position are captured here, before anything else can move the hitbox.
-        DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff = transform.localScale;
+        baseScale = transform.localScale;
         DFEA26_fa7560afbd2c9ed4357936c9678ff9a3789e8683 = 76;
-        DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502 = transform.localPosition;
+        basePosition = transform.localPosition;
         DFEA26_bff072f593c338c77b79b9cfc6a525874d93271b = (int)secondValue;
     }
 
@@ -56,11 +56,11 @@ public partial class WeaponHitbox : MonoBehaviour
             // already off does no processing.
             if (gameObject.activeSelf == true)
             {
-                self.DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
+                self.SizeZone();
                 DFEA26_1d6f68a8be6280ef9227434008169612af2ab4d2 = (int)(
                     DFEA26_f4ef545f05ae10471565c2953d80600077e67b38 - DFEA26_d2363f250f46d568c34b6062b93cb0a5fd288301
                 );
-                self.DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
+                self.ResolveSwing();
                 DFEA26_dd22867384ccf87a602aecd838a4960c02c2a6cc = 23.25f;
             }
 
@@ -98,7 +98,7 @@ public partial class WeaponHitbox : MonoBehaviour
                 DFEA26_5460573b1919bd20968471c62c7cf291069cd5f2 = DFEA26_ce5e9a46ad75734230654e61b378b28b5709f25a + DFEA26_f1d423a63ec87a11daca697c2258abd07885ebe7;
                 // This flag list runs parallel to the touched list: false marks a solid object,
                 // true a character, and both lists must grow together.
-                DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(false);
+                targetMarked.Add(false);
                 DFEA26_dd22867384ccf87a602aecd838a4960c02c2a6cc =
                     DFEA26_d2363f250f46d568c34b6062b93cb0a5fd288301 - DFEA26_6c717af96eb8a8ea7b5bdb71f25a7ddf9a65c213;
             }
@@ -120,13 +120,13 @@ public partial class WeaponHitbox : MonoBehaviour
             {
                 hitCandidates.Add(hitObject);
                 DFEA26_6c717af96eb8a8ea7b5bdb71f25a7ddf9a65c213 = (int)(39.5f + DFEA26_b31c1c3a34cc96fd27f2cc54f2f8b87afb9b7230);
-                DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Add(true);
+                targetMarked.Add(true);
                 DFEA26_2b47a4d7172cf543061c54109c43ba4d1d578f7e = DFEA26_2ca5e7b5b3675b70b620289da6552dd93eb11d81 + DFEA26_91c0af2c7e311c061739beca22976afde3f5448a;
             }
         }
     }
 
-    public virtual void DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(
+    public virtual void BeginSwing(
         object arg1,
         object arg2,
         object arg3,

@@ -123,7 +123,7 @@ public partial class WeaponHitbox : MonoBehaviour
     [System.NonSerialized]
     public int wSelected;
     // The resting local position, and the physics steps the hitbox stays open.
-    protected Vector3 DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+    protected Vector3 basePosition;
     protected int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
 
     /// <summary>
@@ -132,8 +132,8 @@ public partial class WeaponHitbox : MonoBehaviour
     /// </summary>
     protected virtual void DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(object damageValue, object direction, object type, object grantExp, object critical, object source, object pvp, object pNum, object member, object stun, object chainsaw, object pierce, object wsel, object multiplier, object extra, object power)
     {
-        if (gameObject.activeSelf) DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
-        DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
+        if (gameObject.activeSelf) ResolveSwing();
+        SizeZone();
         memberID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(member);
         playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum);
         pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pvp);
@@ -146,7 +146,7 @@ public partial class WeaponHitbox : MonoBehaviour
         attacker = source;
         stunDuration = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(stun);
         hitCandidates = new System.Collections.Generic.List<GameObject>();
-        DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new System.Collections.Generic.List<bool>();
+        targetMarked = new System.Collections.Generic.List<bool>();
         chainsawLevel = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         piercing = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(pierce);
         gameObject.SetActive(true);
@@ -158,18 +158,18 @@ public partial class WeaponHitbox : MonoBehaviour
     /// <summary>
     /// Puts the hitbox back to the scale and position it woke with.
     /// </summary>
-    protected virtual void DFEA26_174a743420aa4ae8b544bfb17838487ce0967039()
+    protected virtual void SizeZone()
     {
-        transform.localScale = DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff;
-        transform.localPosition = DFEA26_bac3994dc9b211b0a4d6cd43eacd04a43b6e3502;
+        transform.localScale = baseScale;
+        transform.localPosition = basePosition;
     }
 
     /// <summary>
     /// Hands the swing to each body recorded while open and still there.
     /// </summary>
-    protected virtual void DFEA26_9f8c908a423a98c262fee91659b19885f89179ea()
+    protected virtual void ResolveSwing()
     {
-        HandOnHits(hitCandidates, DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
+        HandOnHits(hitCandidates, targetMarked, damage, hitDirection, knockbackPower, attackType, isCritical, willGrantExp, stunDuration, memberID, playerNum);
     }
 
     /// <summary>

@@ -144,7 +144,7 @@ public class WeatherManager : MonoBehaviour
 		// This runs after the target values are set but reads the current ambientOffset, which
 		// UpdateTransition moves only gradually.
 		ApplyAmbientLight();
-		HUDGlobal.DFEA26_dec7cd67e97b7ea4dca6a31950d100976dba1c39();
+		HUDGlobal.RefreshTimeAndWeatherIcons();
 		// These fields are recorded only after everything has been applied, so the early-return
 		// check compares against what was actually used.
 		currentTimeOfDay = (string)timeOfDay;

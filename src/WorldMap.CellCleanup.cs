@@ -45,7 +45,7 @@ public partial class WorldMap : MonoBehaviour {
 			UnityEngine.Object.Destroy( ( (UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty( decalColliders[ k ], "parent" ) ) );
 			DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786 = -44;
 		}
-		LevelObjectStore.instance.DFEA26_707dbfcb0817229285753e8cfc44d4746294b3e6();
+		LevelObjectStore.instance.Clear();
 		DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753 = DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a + DFEA26_3ef0aa8d26575b154bbbc104f22615600e126796;
 		SearchBoxRegistry.ClearAll();
 		DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4 = DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a - DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a;

@@ -318,7 +318,7 @@ public partial class WorldPlacement : MonoBehaviour
                 combined.AddComponent(typeof(CombineChildren));
                 combined.name = GameStrings.CombinedRootName();
                 GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
-                HUDGlobal.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+                HUDGlobal.RetakeMapSnapshot();
                 // Clearing the flag makes the minimap texture be built again for the new tile
                 // rather than reused.
                 gameManager.madeMinimapTexture = false;

@@ -167,7 +167,7 @@ public partial class WorldPlacement : MonoBehaviour
 		// There is always a fixed pause of 1.5 seconds before polling starts.
 		yield return new WaitForSeconds(1.5f);
 		DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 = (int)(48.5f - DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687);
-		HUDGlobal.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+		HUDGlobal.ClearScreenFade();
 		DFEA26_3965c1d228ea0a88ba3be87c4b5b1b9f27bc0b50 = (int)scale;
 		// Checks once per frame and yields first, so the earliest the flag can be seen is the
 		// frame after the pause. If the flag never becomes 1, this coroutine never finishes and

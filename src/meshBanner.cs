@@ -10,26 +10,26 @@ public class meshBanner : UnityEngine.MonoBehaviour {
         // side of the text.
         float a = size * 0.5f;
         UnityEngine.Color b = UnityEngine.GUI.color;
-        if (HUDGlobal.DFEA26_c4d0485a68789de76a7869278992055b1b335524) {
+        if (HUDGlobal.drawOutlines) {
             UnityEngine.GUI.color = outlineColor;
             rect.x = rect.x - a;
-            HUDGlobal.DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(rect, text, style);
+            HUDGlobal.DrawLabel(rect, text, style);
             rect.x = rect.x + size;
-            HUDGlobal.DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(rect, text, style);
+            HUDGlobal.DrawLabel(rect, text, style);
             // This brings x back to its starting value before the vertical shifts, so the up and
             // down copies are not offset sideways.
             rect.x = rect.x - a;
             rect.y = rect.y - a;
-            HUDGlobal.DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(rect, text, style);
+            HUDGlobal.DrawLabel(rect, text, style);
             rect.y = rect.y + size;
-            HUDGlobal.DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(rect, text, style);
+            HUDGlobal.DrawLabel(rect, text, style);
             // This restores y, so the final draw lands on the caller's original rect.
             rect.y = rect.y - a;
         }
         // This puts back the colour saved on entry, so the top layer and any later GUI drawing do
         // not keep the outline colour.
         UnityEngine.GUI.color = b;
-        HUDGlobal.DFEA26_121d2d148888e3532e27ebba3b3a131a8a5b163f(rect, text, style);
+        HUDGlobal.DrawLabel(rect, text, style);
     }
     public virtual void Main() {
     }

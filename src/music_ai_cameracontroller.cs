@@ -117,14 +117,14 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 	public static void Finish()
 	{ 
 		// The flag set at the end makes Finish run once; later calls do nothing.
-		if(!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98)
+		if(!setupDone)
 		{  
 			GameObject obj = GlobalObjectCache.instance.cached_player0;
 			// Raising the mass makes the body effectively immovable by collisions without
 			// disabling physics.
 			if((bool)obj && (bool)obj.GetComponent<Rigidbody>())
 				obj.GetComponent<Rigidbody>().mass = 99999;
-			DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
+			EnsureMinimap();
 			DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41 = (int)-3.75f;
 			
 			// Only the completion record is skipped when stats are suppressed; freezing and
@@ -132,7 +132,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 			if(!music_ai_session.suppressStats)
 				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1); 
 			
-			DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = true;
+			setupDone = true;
 			DFEA26_d7e59d503257f4a8d7a6876987687dea4fd9074e=1;
 			DFEA26_475e03191dd604fcedd56796a18efe4f27273262 = -63.75f;
 			DFEA26_ad8a89f339a81ad51c32c3ac6742c20573599d94 = false;

@@ -88,7 +88,7 @@ public class outpost_door : MonoBehaviour
                     accTime += Time.deltaTime;
                 }
 
-                HUDGlobal.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(vector.Compose(vector.doorTimerPrefix, (actionDuration - accTime).ToString(vector.numDecimalsOut), vector.doorTimerSuffix), 1.35f);
+                HUDGlobal.ShowPrompt(vector.Compose(vector.doorTimerPrefix, (actionDuration - accTime).ToString(vector.numDecimalsOut), vector.doorTimerSuffix), 1.35f);
             }
 
             // Single-player skips the countdown: the first Update that reaches this branch closes

@@ -364,12 +364,12 @@ public class DamageTests
 		EngineLoop.Step(5);
 		Assert.Equal(0f, DamageTaken());
 
-		box.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+		box.BeginWounding(5f, 0);
 		EngineLoop.Step(20);
 		Assert.Equal(5f, DamageTaken());
-		box.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(0, 0);
+		box.StopWounding(0, 0);
 		EngineLoop.Step(5);
-		box.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+		box.BeginWounding(5f, 0);
 		EngineLoop.Step(20);
 		Assert.Equal(10f, DamageTaken());
 		Assert.False(EngineLoop.Quit);
@@ -466,12 +466,12 @@ public class DamageTests
 		Monster enemy = Enemy(new Vector3(0, 0, 1), 100);
 		EngineLoop.Step(2);
 
-		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
+		hitbox.BeginSwing(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
 		EngineLoop.Step(10);
 		Assert.Equal(80f, Health(enemy), 3);
 		Assert.False(box.activeSelf);
 
-		hitbox.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
+		hitbox.BeginSwing(20f, Vector3.forward, 0, 1, false, wielder, 0, 0, 0, 0f, 0, false, 1, -1, null, 0f);
 		EngineLoop.Step(10);
 		Assert.Equal(60f, Health(enemy), 3);
 	}

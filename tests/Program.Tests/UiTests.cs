@@ -40,7 +40,7 @@ public class UiTests {
     public void HudDrawsTheTextLinesPromptAndMessagesEachPass() {
         StartScene();
         D95.hudTextLine1 = "line one";
-        D95.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875("press E", 1f);
+        D95.ShowPrompt("press E", 1f);
         D95.addChatMessage("hello", 1);
         EngineLoop.Step(1);
         Assert.Contains("line one", EngineLoop.Labels);
@@ -66,10 +66,10 @@ public class UiTests {
     public void OutlinedTextIsDrawnWithFourOutlineCopiesUnlessOutlinesAreOff() {
         meshBanner.DrawOutline(new Rect(0, 0, 100, 20), "banner", Color.black, Color.white, 2f);
         Assert.Equal(5, EngineLoop.Labels.Count(l => l == "banner"));
-        D95.DFEA26_c4d0485a68789de76a7869278992055b1b335524 = false;
+        D95.drawOutlines = false;
         EngineLoop.Labels.Clear();
         meshBanner.DrawOutline(new Rect(0, 0, 100, 20), "banner", Color.black, Color.white, 2f);
-        D95.DFEA26_c4d0485a68789de76a7869278992055b1b335524 = true;
+        D95.drawOutlines = true;
         Assert.Single(EngineLoop.Labels);
     }
 
@@ -79,9 +79,9 @@ public class UiTests {
         WebStandIn.WebServer server = HostProgram.WebServer("127.0.0.1", HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
         HUD hud = GlobalObjectCache.instance.cached_hud;
         var avatar = new Texture2D(1, 1);
-        SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = server.Address;
+        SessionAddresses.avatarServer = server.Address;
         hud.StartCoroutine(hud.LoadCustomAvatar(avatar, "avatar"));
-        SessionAddresses.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = "http://127.0.0.1:1/";
+        SessionAddresses.avatarServer = "http://127.0.0.1:1/";
         bool refused = false;
         System.Collections.IEnumerator Refused() { yield return hud.StartCoroutine(hud.LoadCustomAvatar(new Texture2D(1, 1), "unreachable")); refused = true; }
         hud.StartCoroutine(Refused());
@@ -97,7 +97,7 @@ public class UiTests {
     public void MapSnapshotIsRenderedOntoTheMinimapAndTheTemporaryCameraGoes() {
         StartScene();
         int cameras = Object.FindObjectsOfType(typeof(Camera)).Length;
-        D95.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+        D95.RetakeMapSnapshot();
         EngineLoop.Step(2);
         Texture2D snapshot = D95.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
         Assert.NotNull(snapshot);
@@ -160,9 +160,9 @@ public class UiTests {
         StoreHealthAndFood("37", "40");
         PlayerLogic_Fields boosts = PlayerLogic_Fields.matchSelectedCharacter;
         boosts.speed.modifier = 1.15f;
-        D95.DFEA26_8de07d7308f6161d758cd885c14fb3863ada0de0();
-        D95.DFEA26_8bbf462c6f234e2550664f2427cef15620f429ba();
-        D95.DFEA26_c5340d990ce6fcd8916e5bb0ef10b3d74f74e74f();
+        D95.RefreshFoodBar();
+        D95.RefreshHealthBar();
+        D95.RefreshStatusLines();
         boosts.speed.modifier = 1f;
         EngineLoop.Step(1);
         Assert.Equal(40f, D95.foodBarValue);
