@@ -124,7 +124,7 @@ public partial class ActiveObject : MonoBehaviour
                     }
                 }
 
-                closestUnit.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(power * strengthMod, attackType, attackVariant, memberID, playerNum, false);
+                closestUnit.TakeHit(power * strengthMod, attackType, attackVariant, memberID, playerNum, false);
 
                 if (playerNum == 0)
                 {
@@ -178,7 +178,7 @@ public partial class ActiveObject : MonoBehaviour
                         {
                             SecureStats.playerMeleeHits = SecureStats.Encode(SecureStats.Decode(SecureStats.playerMeleeHits) + 1);
                         }
-                        multipleTargets[i].GetComponent<Monster>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
+                        multipleTargets[i].GetComponent<Monster>().TakeHit(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
 
                         if (playerNum == 0)
                         {

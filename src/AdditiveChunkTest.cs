@@ -41,7 +41,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
         // The internal chunk scene is only loaded when internal chunks are not in use.
         if (WorldMap.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313 == false)
         {
-            Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y] );
+            Application.LoadLevelAdditive(WorldMap.cellSceneNames[x, y] );
             loadCounter = 167;
         }
 
@@ -89,7 +89,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
 
 
 
-                    string prefabName = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, curChunkX, curChunkY];
+                    string prefabName = WorldMap.cellBlockNames[x, y, curChunkX, curChunkY];
                     if (numRotates > 0 && GameUtils.IndexOf(used, prefabName) == -1)
                     {
 
@@ -178,7 +178,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                             tempRotPos = new Vector3(64.8486f, 0, 136.0201f);
                             rotationSteps = 61;
 
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 1, 0] == prefabName)
                             {
 
 
@@ -190,7 +190,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                                 positionFlag = (int)(spawnHeight - spawnBase);
                             }
 
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 0, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 rotationHint = 45f;
@@ -209,7 +209,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                             tempRotPos = new Vector3(136.7946f, 0, 136.0201f);
                             rowIndex = 169;
 
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 0, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 edgeWidth = 61.25f - edgeOffset;
@@ -219,7 +219,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                                 rotationHint = 43;
                             }
 
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 1, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 
@@ -242,7 +242,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
 
 
                             
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 0, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 edgeOffset = gridOrigin - gridSpacing;
@@ -251,7 +251,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                                 tempPerch = 90;
                                 loadOffset = 86.5f - districtScale;
                             }
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 1, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 loadCounter = (int)(86 + blockOffset);
@@ -274,7 +274,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                             tempRotPos = new Vector3(136.7946f, 0, 63.9866f);
                             layoutValue += rotationCount;
 
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 1, 0] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 tileCounter = (int)(62 + waitTicks);
@@ -283,7 +283,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
                                 tempPerch = 180;
                                 roadSegments = 113;
                             }
-                            if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == prefabName)
+                            if (WorldMap.cellBlockNames[x, y, 0, 1] == prefabName)
                             {
                                 tempPos = new Vector3(-24.5f + chunkPos.x, 0.03f, 21.36634f + chunkPos.z);
                                 tileScale = 30 - gridSpacing;
@@ -384,7 +384,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
         positionFlag = -9;
         // Terrain loading is awaited before unloading, so the old terrain is only released once
         // the new terrain is in place.
-        yield return StartCoroutine(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x,y, true, true, true, false, 0));
+        yield return StartCoroutine(PopulateCell(x,y, true, true, true, false, 0));
         terrainMarker = 74;
         yield return StartCoroutine(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
 

@@ -49,7 +49,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		{
 			// Creates one copy per pass, 700 in all. Any copy that comes back null or destroyed is
 			// filtered out in the next loop.
-			spawned.Add(WorldMap.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+			spawned.Add(WorldMap.PlaceObject(prefab, 0, false));
 			i++;
 		}
 		yield return null;
@@ -175,18 +175,18 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(SearchSpot box)
 	{
-		bool outside = ((UnityEngine.Component)box).transform.position.x < WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+		bool outside = ((UnityEngine.Component)box).transform.position.x < WorldMap.mapMinX;
 		if (!outside)
 		{
-			outside = ((UnityEngine.Component)box).transform.position.x > WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941;
+			outside = ((UnityEngine.Component)box).transform.position.x > WorldMap.mapMaxX;
 		}
 		if (!outside)
 		{
-			outside = ((UnityEngine.Component)box).transform.position.z < WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919;
+			outside = ((UnityEngine.Component)box).transform.position.z < WorldMap.mapMinZ;
 		}
 		if (!outside)
 		{
-			outside = ((UnityEngine.Component)box).transform.position.z > WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+			outside = ((UnityEngine.Component)box).transform.position.z > WorldMap.mapMaxZ;
 		}
 		return outside;
 	}

@@ -267,7 +267,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     }
     public virtual void DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(object renderers, UnityEngine.Material[] mats, object chance) {
         AreaSetup self = this;
-        self.DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats, chance);
+        self.SwapRandomMaterials(renderers, mats, chance);
         DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633 = -82.5f;
     }
     private static void DFEA26_57e638ae76a1fe9dd0eb15adbd757d446e5f49d1(object first, object second, object third, object fourth, object fifth) {
@@ -291,7 +291,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     /// renderers that shared a material may diverge, and a pick can land on the same material it
     /// already had.
     /// </summary>
-    private void DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, UnityEngine.Material[] mats, object chance) {
+    private void SwapRandomMaterials(object renderers, UnityEngine.Material[] mats, object chance) {
         // The draw from 1 to chance selects which renderers are considered at all. A chance of 1
         // means every renderer whose material is in mats is swapped.
         for (int index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", (object)index, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); index++) if (ReplayRandom.SeededRange(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1) {

@@ -138,7 +138,7 @@ public partial class @AreaSetup : MonoBehaviour
 							if (exit.exitNum == WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
 							{
 								delay = 1f;
-								self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, delay);
+								self.SendPlayerBeside(exit, player, delay);
 								UnityRuntimeServices.Update(exitEnumerator, exit);
 								@AreaSetup.DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 = (int)exitValue;
 								placed = true;
@@ -159,7 +159,7 @@ public partial class @AreaSetup : MonoBehaviour
 							if (entranceArray[entranceIndex].entranceNum == WorldMap.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceArray[entranceIndex].buildingID == WorldMap.DFEA26_88733e92e5c4743768dea4fe69caac00203a3ccd)
 							{
 								delay = 1f;
-								self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceArray[entranceIndex], player, delay);
+								self.SendPlayerBeside(entranceArray[entranceIndex], player, delay);
 								@AreaSetup.DFEA26_ac38fa283e60a77fd266d8c014ae00c94582f1ad = 171.25f;
 								placed = true;
 								@AreaSetup.DFEA26_355fc6218214aeb74a413533bc0809ebde445372 = (int)entranceValue;
@@ -194,7 +194,7 @@ public partial class @AreaSetup : MonoBehaviour
 									}
 									placed = true;
 									@AreaSetup.DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da = 46 + @AreaSetup.DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7;
-									self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnArray[spawnIndex], player, delay);
+									self.SendPlayerBeside(spawnArray[spawnIndex], player, delay);
 									@AreaSetup.DFEA26_310af647799d9efee0ddf326eddae77605647a4a = (int)(47 - @AreaSetup.DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15);
 									// Stop after the chosen point so the player is placed only
 									// once.

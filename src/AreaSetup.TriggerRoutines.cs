@@ -80,7 +80,7 @@ public partial class AreaSetup : MonoBehaviour
                         {
                             // A strength of 1f applies the item in full. The call runs on self, so
                             // it shares self's state with the other item routines.
-                            self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(item, player, 1f);
+                            self.SendPlayerBeside(item, player, 1f);
                             AreaSetup.DFEA26_fd1f815e33317a113438a50f7d1909e880b388cf = 98.25f;
                         }
                         // The follow-up routine starts even when player is null or destroyed, so
@@ -158,7 +158,7 @@ public partial class AreaSetup : MonoBehaviour
                         // below still starts.
                         if (player)
                         {
-                            self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(item, player, 1f);
+                            self.SendPlayerBeside(item, player, 1f);
                             AreaSetup.DFEA26_4e5dd85896d8943957636047f369f4179d42ac35 = 23 - AreaSetup.DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85;
                         }
                         // Starts even with no player present and is not awaited.
@@ -227,7 +227,7 @@ public partial class AreaSetup : MonoBehaviour
                         // starts regardless.
                         if (player)
                         {
-                            self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(item, player, 1f);
+                            self.SendPlayerBeside(item, player, 1f);
                             AreaSetup.DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6 = 89f;
                         }
                         // Not awaited. This routine ends right after starting it.
@@ -295,7 +295,7 @@ public partial class AreaSetup : MonoBehaviour
                         // null.
                         if (player)
                         {
-                            self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(item, player, 1f);
+                            self.SendPlayerBeside(item, player, 1f);
                             AreaSetup.DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57 = 43 + AreaSetup.DFEA26_355fc6218214aeb74a413533bc0809ebde445372;
                         }
                         // Runs with whatever player value was read, including null.
@@ -362,7 +362,7 @@ public partial class AreaSetup : MonoBehaviour
                         player = GlobalObjectCache.instance.cached_player0;
                         if (player)
                         {
-                            self.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(item, player, 1f);
+                            self.SendPlayerBeside(item, player, 1f);
                             AreaSetup.DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a = AreaSetup.DFEA26_2eae9ea1cc458e700fb7c86137fc8bcf12b214af - AreaSetup.DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa;
                         }
                         // Starts without waiting, with a player that may be null.

@@ -125,7 +125,7 @@ public partial class AreaSetup : MonoBehaviour
 	/// Starts the routine as a coroutine on this component, so it stops if this component's
 	/// GameObject is disabled or destroyed. A non-string text is coerced to string first.
 	/// </summary>
-	public virtual void DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object text, object extra)
+	public virtual void LoadMapLevel(object x, object y, object text, object extra)
 	{
 		AreaSetup self = this;
 		AreaSetup runner = this;
@@ -134,24 +134,24 @@ public partial class AreaSetup : MonoBehaviour
 		object label = text;
 		if (!(text is string))
 			label = RuntimeServices.Coerce(label, typeof(string));
-		self.StartCoroutine_Auto(runner.DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(first, second, (string)label, extra));
+		self.StartCoroutine_Auto(runner.LoadMapLevelRoutine(first, second, (string)label, extra));
 		DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43 = 87 - DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
 	}
 
 	// The interiors piece shares the loading object with the world manager and the loading
 	// controller; the level load, the move to a spot and the placement beside a spawn object are
 	// theirs.
-	private System.Collections.IEnumerator DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(object x, object y, string levelName, object rotation)
+	private System.Collections.IEnumerator LoadMapLevelRoutine(object x, object y, string levelName, object rotation)
 	{
-		GetComponent<LoadingWorldManager>().DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(x, y, levelName, rotation);
+		GetComponent<LoadingWorldManager>().LoadMapLevel(x, y, levelName, rotation);
 		yield break;
 	}
 	internal System.Collections.IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination) { return GetComponent<WorldPlacement>().DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(destination); }
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairLanding obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(BuildingEntrance obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ArrivalSpawnPoint obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+	public virtual void SendPlayerBeside(ExitTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+	public virtual void SendPlayerBeside(StairLanding obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+	public virtual void SendPlayerBeside(StairTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+	public virtual void SendPlayerBeside(BuildingEntrance obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+	public virtual void SendPlayerBeside(ArrivalSpawnPoint obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
 	// The tile follow-up, the twin of the world manager's ic.
 	internal sealed class ah : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{

@@ -2,7 +2,7 @@
 public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized] public static UnityEngine.GameObject cam;
-    [System.NonSerialized] public static UnityEngine.Camera DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247;
+    [System.NonSerialized] public static UnityEngine.Camera renderCamera;
     [System.NonSerialized] public static UnityEngine.RenderTexture DFEA26_d83e1733b4bb9c9fed65cb5ff564d305d11450c1;
     [System.NonSerialized] public static UnityEngine.GameObject quad;
     [System.NonSerialized] public static UnityEngine.Material[] DFEA26_7fd24fb9b587b6e71b8509429e1e1d1c565e57a9;
@@ -19,7 +19,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
             UnityEngine.Object.Destroy(gameObject);
         }
     }
-    public static UnityEngine.Texture2D DFEA26_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(UnityEngine.Texture2D tex1, UnityEngine.Texture2D tex2, object size)
+    public static UnityEngine.Texture2D BlendTextures(UnityEngine.Texture2D tex1, UnityEngine.Texture2D tex2, object size)
     {
         if (!tex1 || !tex2)
         {
@@ -54,11 +54,11 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         result.Apply();
         return result;
     }
-    public virtual System.Collections.IEnumerator DFEA26_1b6fee50cfc44b0d5619191e234f716bb01efd3b(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>> materialSettings)
+    public virtual System.Collections.IEnumerator RenderPreview(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>> materialSettings)
     {
         UnityEngine.RenderTexture renderTexture = new UnityEngine.RenderTexture(256, 256, 24);
         renderTexture.Create();
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture = renderTexture;
+        renderCamera.targetTexture = renderTexture;
         UnityEngine.Renderer quadRenderer = quad.GetComponent<UnityEngine.Renderer>();
         // Reading Renderer.materials hands back instance copies, so they are destroyed before the
         // slot array is replaced to avoid piling up materials on every preview.
@@ -95,7 +95,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
             }
         quadRenderer.materials = materials;
         // The camera is disabled, so it only draws when Render is called explicitly.
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.Render();
+        renderCamera.Render();
         // The read-back waits for the end of the frame so the render has finished before
         // ReadPixels copies it.
         yield return new UnityEngine.WaitForEndOfFrame();
@@ -112,13 +112,13 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         // manually reads Current after the final MoveNext.
         yield return preview;
     }
-    public virtual System.Collections.IEnumerator DFEA26_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(PlayerAvatar target, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>> materialSettings)
+    public virtual System.Collections.IEnumerator RenderPreviewTo(PlayerAvatar target, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>> materialSettings)
     {
         UnityEngine.Shader texturedShader = GlobalPlayerManifest.DFEA26_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19;
         UnityEngine.Shader plainShader = GlobalPlayerManifest.DFEA26_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
         UnityEngine.RenderTexture renderTexture = new UnityEngine.RenderTexture(256, 256, 24);
         renderTexture.Create();
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture = renderTexture;
+        renderCamera.targetTexture = renderTexture;
         UnityEngine.Renderer quadRenderer = quad.GetComponent<UnityEngine.Renderer>();
         UnityEngine.Material[] oldMaterials = quadRenderer.materials;
         // Unlike the other renderer, null slots are skipped here because earlier runs may have
@@ -184,7 +184,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
             }
         }
         quadRenderer.materials = materials;
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.Render();
+        renderCamera.Render();
         yield return new UnityEngine.WaitForEndOfFrame();
         UnityEngine.RenderTexture previousActive = UnityEngine.RenderTexture.active;
         UnityEngine.RenderTexture.active = renderTexture;
@@ -200,7 +200,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
             target.DFEA26_0052834fa5b5e9b29567b8df4dac03029b213a24(false);
         }
     }
-    public static void DFEA26_cde3d4a5573ed75c5d55df51e0ae682cf26b8368()
+    public static void SetupPreviewCamera()
     {
         DFEA26_10e39782c0ebdd897411fe3aa0d64fb9c9207c22 = GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c;
         // Created once for the shared setup; the preview methods allocate their own 256 by 256
@@ -209,7 +209,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         DFEA26_d83e1733b4bb9c9fed65cb5ff564d305d11450c1.Create();
         cam = new UnityEngine.GameObject();
         cam.name = HiddenStringTable.DFEA26_e489205812ae7012227473db0ed7cd2ffc1a14c5f();
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247 = cam.AddComponent<UnityEngine.Camera>();
+        renderCamera = cam.AddComponent<UnityEngine.Camera>();
         // The camera sits far from the play area at 0.11 above the quad, looking straight down, so
         // only the quad lies between the 0.1 and 10 clip planes.
         cam.transform.position = new UnityEngine.Vector3(30000f, 30000.11f, 30000f);
@@ -218,15 +218,15 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         eulerAngles.x = 90;
         rotation.eulerAngles = eulerAngles;
         cam.transform.rotation = rotation;
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.orthographic = true;
+        renderCamera.orthographic = true;
         // An orthographic size of 0.5 frames exactly one world unit, matching the unit-scale quad.
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.orthographicSize = 0.5f;
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.backgroundColor = new UnityEngine.Color(0f, 0f, 0f, 1f);
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.clearFlags = UnityEngine.CameraClearFlags.SolidColor;
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.farClipPlane = 10f;
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.nearClipPlane = 0.1f;
+        renderCamera.orthographicSize = 0.5f;
+        renderCamera.backgroundColor = new UnityEngine.Color(0f, 0f, 0f, 1f);
+        renderCamera.clearFlags = UnityEngine.CameraClearFlags.SolidColor;
+        renderCamera.farClipPlane = 10f;
+        renderCamera.nearClipPlane = 0.1f;
         // Disabled so it renders only on demand, not every frame.
-        DFEA26_b80e7d2e58fab968670b9276d72d537a38ac9247.enabled = false;
+        renderCamera.enabled = false;
         quad = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(GlobalObjectCache.instance.cached_hud.textureQuad, new UnityEngine.Vector3(30000f, 30000f, 30000f), UnityEngine.Quaternion.identity);
         quad.name = HiddenStringTable.DFEA26_03944db9a1779b0bcf7580e72c66c06ed281341cf();
         quad.transform.localScale = new UnityEngine.Vector3(1f, 1f, 1f);

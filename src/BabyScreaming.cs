@@ -95,10 +95,10 @@ public partial class BabyScreaming : HitboxOwner
                 }
 
                 if ((bool) ((UnityEngine.Object)
-                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
                             .GetEffects()))
                 {
-                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
                         .GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6
                         ();
                 }
@@ -343,10 +343,10 @@ public partial class BabyScreaming : HitboxOwner
                     EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 
                 if ((bool) ((UnityEngine.Object)
-                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
                             .GetEffects()))
                 {
-                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
                         .GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d
                         ();
                 }
@@ -562,7 +562,7 @@ public partial class BabyScreaming : HitboxOwner
     /// </summary>
     private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
     {
-        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {
             DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;

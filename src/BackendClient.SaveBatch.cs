@@ -63,7 +63,7 @@ public partial class BackendClient {
 		// an empty batch, and so do the refresh, timestamp and flag steps that follow.
 		MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 		DFEA26_5c49fa955e3e0a8bdae2e341a48356df94a31b5f = (float)(109);
-		AppearanceData.DFEA26_2fa8c3b7df6e5bbfa80cbc64e040425024867a78();
+		AppearanceData.RefreshTables();
 		DFEA26_6eb52fa5ee58755037f5920bb9c0e9c36311406e = (float)(4);
 		// The timestamp is taken only while the flag is still 0, so it records the first batch
 		// ever flushed. This test must stay before the next line, which sets the flag to 1.

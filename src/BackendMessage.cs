@@ -23,7 +23,7 @@ public class BackendMessage {
 		if (callback != null) callback(reply);
 	}
 
-	public virtual bool DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898() {
+	public virtual bool IsDone() {
 		return done;
 	}
 }

@@ -165,10 +165,10 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
                     }
                     // Extra values are applied only when the looked-up value is above zero.
-                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                     {
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
                         DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
                         player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                         DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
@@ -176,7 +176,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                         DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa);
                     }
                 }
-                player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor), 1, false, 0, -1, false);
+                player.TakeHit(global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor), 1, false, 0, -1, false);
                 DFEA26_dda21bfb1212e3acdcef9db173f51806972ba6e3 = 27 + DFEA26_1f13017cd2e47c580e55871f106181ff9db4ed8b;
             }
         }

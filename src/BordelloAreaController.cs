@@ -331,11 +331,11 @@ public partial class BordelloAreaController : MonoBehaviour
     }
 
     // The player is placed beside the entrance by the world manager on the same object.
-    private void AlignPlayerWith(ExitTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-    private void AlignPlayerWith(StairLanding obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-    private void AlignPlayerWith(StairTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-    private void AlignPlayerWith(BuildingEntrance obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
-    private void AlignPlayerWith(ArrivalSpawnPoint obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, range); }
+    private void AlignPlayerWith(ExitTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+    private void AlignPlayerWith(StairLanding obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+    private void AlignPlayerWith(StairTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+    private void AlignPlayerWith(BuildingEntrance obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
+    private void AlignPlayerWith(ArrivalSpawnPoint obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
 
     /// <summary>
     /// Hands the player back to physics once the arrival is shown: a fixed pause, the HUD's

@@ -119,7 +119,7 @@ public partial class CharacterAttributes : MonoBehaviour
 					maxAngleTemp = 36.0f;
 				}
 
-				TargetScript.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(damage * mult), modifierToPerformBlock, expTruelyAwarded, memberID, playerNum, false);
+				TargetScript.TakeHit(UnityScript.Lang.UnityBuiltins.parseFloat(damage * mult), modifierToPerformBlock, expTruelyAwarded, memberID, playerNum, false);
 				rotationTemp = custSeed + angleCalcTemp;
 
 				if (playerNum == 0)
@@ -172,7 +172,7 @@ public partial class CharacterAttributes : MonoBehaviour
 							rotationOffset = (int)(sortedArrayShort - levelOffset);
 						}
 
-						lifeList[j].GetComponent<Monster>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
+						lifeList[j].GetComponent<Monster>().TakeHit(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
 						rotationTemp = (int)(expLevelTemp - guardBonus);
 
 						if (playerNum == 0)

@@ -25,7 +25,7 @@ public partial class CharacterStatus_Monster_NPC_MrBones_ME : MonoBehaviour
 
         if (vBox)
         {
-            vBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+            vBox.ClearState();
         }
 
         _isStunned = false;

@@ -124,7 +124,7 @@ public partial class CityMaker : LoadingWorldManager
                             if (exit.exitNum == WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
                             {
                                 offset = 1f;
-                                owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, offset);
+                                owner.SendPlayerBeside(exit, player, offset);
                                 // Writes the element back through the UnityScript iterator helper
                                 // after the teleport call.
                                 UnityScript.Lang.UnityRuntimeServices.Update(exitIterator, exit);
@@ -147,7 +147,7 @@ public partial class CityMaker : LoadingWorldManager
                             if (triggerArray[triggerIndex].entranceNum == WorldMap.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && triggerArray[triggerIndex].buildingID == WorldMap.DFEA26_88733e92e5c4743768dea4fe69caac00203a3ccd)
                             {
                                 offset = 1f;
-                                owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(triggerArray[triggerIndex], player, offset);
+                                owner.SendPlayerBeside(triggerArray[triggerIndex], player, offset);
                                 CityMaker.numShopEmployees = 63.75f;
                                 placed = true;
                                 CityMaker.chnce = 10 + CityMaker.variedMin;
@@ -184,7 +184,7 @@ public partial class CityMaker : LoadingWorldManager
                                     }
                                     placed = true;
                                     CityMaker.maxOfficeWorkers = 35.25f;
-                                    owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(storeArray[storeArrayIndex], player, offset);
+                                    owner.SendPlayerBeside(storeArray[storeArrayIndex], player, offset);
                                     CityMaker.maxHQWorkers = 16f;
                                     break;
                                 }

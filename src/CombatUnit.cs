@@ -15,7 +15,7 @@ public class CombatUnit : PlayerHandlerScript
 
 	public virtual void TakeDamage(float amount, int kind, bool flag, int id, int pn, bool extra)
 	{
-		DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(amount, kind, flag, id, pn, extra);
+		TakeHit(amount, kind, flag, id, pn, extra);
 	}
 
 	// The status and the HUD of the unit are its own.

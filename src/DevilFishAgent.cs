@@ -126,7 +126,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackDistance)
 		{
 			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
-			if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
+			if (hitPlayer) hitPlayer.TakeHit(attackDamage, 1, true, 0, -1, false);
 		}
 		attackInProgress = false;
 		attackCooldown = 1f;

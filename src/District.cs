@@ -6,8 +6,8 @@
 public class District
 {
 	public static int[,] mapGrid { get { return WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa; } }
-	public static string[,,,] mapGridConnections { get { return WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa; } }
-	public static string[,] innerPlanTypes { get { return WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9; } }
+	public static string[,,,] mapGridConnections { get { return WorldMap.cellBlockNames; } }
+	public static string[,] innerPlanTypes { get { return WorldMap.cellSceneNames; } }
 	public static int[,] innerPlanRotations { get { return WorldMap.DFEA26_3e9133c200d1740a8b76f0a86ec8ee9718ee8106; } }
 	public static int fortPastorX;
 	public static int fortPastorY;

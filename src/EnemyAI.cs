@@ -38,7 +38,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
         self = ((EnemyLocomotion)(this));
         // A dead enemy is forced into the Dead state every tick, before the interval check. Its
         // death animation is restarted only when the animation has a clip under that name.
-        if (((UnityEngine.Object)(this.enemyComponents.GetHealth())) != null && ((bool)(this.enemyComponents.GetHealth().DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)))
+        if (((UnityEngine.Object)(this.enemyComponents.GetHealth())) != null && ((bool)(this.enemyComponents.GetHealth().hasDied)))
         {
             this.state = SyncKeys.Dead();
             this.scratchValueA = ((int)(constA));

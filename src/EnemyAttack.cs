@@ -70,7 +70,7 @@ public partial class EnemyAttack : MonoBehaviour {
 			yield break;
 		}
 		hasWarmedUp = true;
-		if( !wDbg && ( gameManager.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects() != null ) ) gameManager.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
+		if( !wDbg && ( gameManager.GetEnemy().GetEffects() != null ) ) gameManager.GetEnemy().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;
@@ -304,7 +304,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					}
 					flowCount++;
 					noise39 = 78.5f;
-					hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+					hitPlayer.TakeHit(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 					noise23 = (noise39 - noise31);
 					// The frost variant lands three more hits at 0.3, 0.03 and 0.24 of attackTime.
 					// Each one re-checks the target, the lock, whether the object is active and
@@ -318,7 +318,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise40 = (int)(22 - noise41);
-							hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.TakeHit(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise35 = (int)(noise20 - noise23);
 						}
 						yield return new WaitForSeconds(attackTime * 0.03f);
@@ -327,7 +327,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise37 = (noise06 + noise06);
-							hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.TakeHit(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise21 = (noise41 + noise08);
 						}
 						yield return new WaitForSeconds(attackTime * 0.24f);
@@ -336,7 +336,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						{
 							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise20 = -5;
-							hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
+							hitPlayer.TakeHit(ValueGuard.Unmask(attackDamage), 1, true, 0, -1, false);
 							noise42 = (55f + noise41);
 						}
 					}
@@ -364,7 +364,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		FinishAttack();
 		noise06 = (int)decoyQ;
 		// Restores the player mass raised by the grab.
-		if( ( ( playerBody != null ) && ( gameManager != null ) ) ) playerBody.mass = gameManager.DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+		if( ( ( playerBody != null ) && ( gameManager != null ) ) ) playerBody.mass = gameManager.originalMass;
 		if( grabHold != null )
 		{
 			grabHold.ReleaseGrabbed();

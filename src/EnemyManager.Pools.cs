@@ -132,9 +132,9 @@ public partial class EnemyManager : MonoBehaviour
 
 	private static void DFEA26_791d0387a1e02b7635ef2b20f5515bb68822ca89(PooledEnemy enemy) {
 		// Shortcuts
-		int poolIndex = enemy.DFEA26_1a51f8813ac1831f44c1170ea636d2d458316a35;
-		int prefabIndex = enemy.DFEA26_76c481941027bb256bce0829598d9c3fd4a35282;
-		int slotIndex = enemy.DFEA26_a7969379801ad989a9be8ee58bb752ff7b2bcf15;
+		int poolIndex = enemy.cloneNumber;
+		int prefabIndex = enemy.prefabId;
+		int slotIndex = enemy.spawnSlot;
 		// The enemy's own stored indices choose the pool entry to deactivate. The prefab index
 		// picks the pool and the pool index picks the clone, so both must match what was recorded
 		// when it spawned.

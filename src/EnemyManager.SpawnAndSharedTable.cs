@@ -139,9 +139,9 @@ public partial class EnemyManager : MonoBehaviour
             if (DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.TryGetValue(id, out pool)) clone = System.Array.FindIndex(pool, o => !o.activeSelf);
             if (clone > -1 && living > -1) {
                 PooledEnemy handler = DFEA26_2b0fe58224fb722b387537dc4914b463e352fd5a[id][clone];
-                handler.DFEA26_1a51f8813ac1831f44c1170ea636d2d458316a35 = clone;
-                handler.DFEA26_76c481941027bb256bce0829598d9c3fd4a35282 = id;
-                handler.DFEA26_a7969379801ad989a9be8ee58bb752ff7b2bcf15 = living;
+                handler.cloneNumber = clone;
+                handler.prefabId = id;
+                handler.spawnSlot = living;
                 pool[clone].transform.position = position;
                 pool[clone].transform.rotation = rotation;
                 pool[clone].SetActive(true);
@@ -149,7 +149,7 @@ public partial class EnemyManager : MonoBehaviour
                 DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[living] = DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone];
                 DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc[living] = handler;
                 DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2[pool[clone].GetInstanceID()] = handler;
-                DFEA26_c53b5a0ffcf1ba40c5560bc448a8e424a0a40878[id][clone].DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+                DFEA26_c53b5a0ffcf1ba40c5560bc448a8e424a0a40878[id][clone].ClearState();
                 DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone].Initialize();
                 // It lives in the record's state, which the wave's radius clear (Game_Controller) reads off it.
                 DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone].state = state;

@@ -49,9 +49,9 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			{
 				animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 			}
-			if ((bool)player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+			if ((bool)player.GetEnemy().GetEffects())
 			{
-				player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+				player.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
 			}
 			noseLine.gameObject.SetActive(true);
 			attackAnimationLength = (int)(90.25f + vomitRadius);
@@ -222,9 +222,9 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				movementComp.SetMovementEnabled(false, 0);
 			}
 			animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-			if ((bool)player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+			if ((bool)player.GetEnemy().GetEffects())
 			{
-				player.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+				player.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
 			}
 			vomitStepCounter++;
 			attackAnimationWaitForSeconds = (int)anger;
@@ -324,7 +324,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 	{
 		float num = -36.25f;
 		float reset = 103.25f;
-		if ((bool)vomitAttackTrigger && vomitAttackTrigger.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+		if ((bool)vomitAttackTrigger && vomitAttackTrigger.hasDied)
 		{
 			nurseAudio.StopWounding(0, 0);
 			disappointmentAmount = attackAnimationLength + disappointmentAnimationActiveDuration;

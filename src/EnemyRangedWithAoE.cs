@@ -124,9 +124,9 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 			{
 				animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 			}
-			if(enemyHandler.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+			if(enemyHandler.GetEnemy().GetEffects())
 			{
-				enemyHandler.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+				enemyHandler.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
 			}
 			
 			yield return new WaitForSeconds(specialAttackAnimDuration);

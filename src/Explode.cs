@@ -145,7 +145,7 @@ public partial class ExplosionScript : MonoBehaviour {
                 float damage = explosionDamage;
                 damage *= 5;
                 damage *= damageScale;
-                enemy.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, knockback, (float)grantExp, 0, false, 1, 1f, isMaxDamage, false, StringTable.ExplosionHitType(), wElementalDuration, wElementalAmount, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), 0f);
+                enemy.TakeHit(damage, knockback, (float)grantExp, 0, false, 1, 1f, isMaxDamage, false, StringTable.ExplosionHitType(), wElementalDuration, wElementalAmount, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), 0f);
             }
             else
             {
@@ -162,14 +162,14 @@ public partial class ExplosionScript : MonoBehaviour {
                 {
                     if (player.isABandit)
                     {
-                        player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
+                        player.TakeHit(explosionDamage * 5 * damageScale * playerDamageScale, 0, false, memberID, playerNum, false);
                         ParticleManager.ShowDamageNumber(playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), explosionDamage * 5 * damageScale * playerDamageScale, target.transform.forward * -1f, 0);
                     }
                     else
                     {
                         // Players who are not bandits take a fixed fifth of the damage, with no
                         // target-count scaling.
-                        player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosionDamage / 5 * playerDamageScale, 0, false, memberID, playerNum, false);
+                        player.TakeHit(explosionDamage / 5 * playerDamageScale, 0, false, memberID, playerNum, false);
                     }
                 }
                 if (playerNum == 0)

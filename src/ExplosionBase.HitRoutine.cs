@@ -207,7 +207,7 @@ public partial class ExplosionBase : MonoBehaviour
 							ExplosionBase.DFEA26_6deefac0ec54af27f80d87003a223bc9fc5b47a3 = (int)scratchD;
 							if (ctj >= cte)
 								ctt = 0;
-							ctr.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctt, cto, ctp, 0, false, 1, 1f, ctq, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), ctw.wElementalDuration, ctw.wElementalAmount, ctw.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.hitCandidates[ctj].transform.position), 0);
+							ctr.TakeHit(ctt, cto, ctp, 0, false, 1, 1f, ctq, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), ctw.wElementalDuration, ctw.wElementalAmount, ctw.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.hitCandidates[ctj].transform.position), 0);
 							ExplosionBase.DFEA26_d6b679961fd3c2cc8ba63e7aa2f1b8e3cc6c9bc9 = ExplosionBase.DFEA26_8547e736dacf489999fb5f82488f04579764f7ca + ExplosionBase.DFEA26_d6b679961fd3c2cc8ba63e7aa2f1b8e3cc6c9bc9;
 						}
 						else
@@ -238,7 +238,7 @@ public partial class ExplosionBase : MonoBehaviour
 								// reversed facing.
 								if (ctu.isABandit)
 								{
-									ctu.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctw.explosionDamage * 5 * ctd * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
+									ctu.TakeHit(ctw.explosionDamage * 5 * ctd * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
 									ExplosionBase.DFEA26_370916ba4b2a73e06f7202983d88f702353a30f1 = 58.5f + ExplosionBase.DFEA26_55958c909c25218590818ca24c0720747289baae;
 									ParticleManager.ShowDamageNumber(ctw.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(ctw.hitCandidates[ctj].transform.position), ctw.explosionDamage * 5 * ctd * ctv, ctw.hitCandidates[ctj].transform.forward * (-1), 0);
 									ExplosionBase.DFEA26_ea38a1ad7dba69a74994c7bd1e9940c3bbb629e9 = (int)(69f + ExplosionBase.DFEA26_856a378d368e0f0c21abc22beca775aab20d42ef);
@@ -247,7 +247,7 @@ public partial class ExplosionBase : MonoBehaviour
 								{
 									// Other opposing players take only explosionDamage / 5 * 0.5
 									// whatever the hit count, so damage 10 gives 1.
-									ctu.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ctw.explosionDamage / 5 * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
+									ctu.TakeHit(ctw.explosionDamage / 5 * ctv, 0, false, ctw.memberID, ctw.playerNum, false);
 									ExplosionBase.DFEA26_f748bd08602f7ad834c5083799d9db491ec3c84c = 38f + ExplosionBase.DFEA26_ebcb4323fd54bd51cf98cf5beefd4f3f6c0a5ae7;
 								}
 							}

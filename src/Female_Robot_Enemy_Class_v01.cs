@@ -88,7 +88,7 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
 		{
 			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
-			if (hitPlayer) hitPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(attackDamage, 1, true, 0, -1, false);
+			if (hitPlayer) hitPlayer.TakeHit(attackDamage, 1, true, 0, -1, false);
 		}
 		isAttackActive = false;
 		attackCooldown = 1f;

@@ -168,15 +168,15 @@ public partial class FireDecal : Decal{
 	/// limit counts as inside.
 	/// </summary>
 	public override bool placeEvent(SearchSpot vEvent){
-		bool outOfBounds = vEvent.transform.position.x < WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+		bool outOfBounds = vEvent.transform.position.x < WorldMap.mapMinX;
 		if(!outOfBounds){
-			outOfBounds = vEvent.transform.position.x > WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941;
+			outOfBounds = vEvent.transform.position.x > WorldMap.mapMaxX;
 		}
 		if(!outOfBounds){
-			outOfBounds = vEvent.transform.position.z < WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919;
+			outOfBounds = vEvent.transform.position.z < WorldMap.mapMinZ;
 		}
 		if(!outOfBounds){
-			outOfBounds = vEvent.transform.position.z > WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+			outOfBounds = vEvent.transform.position.z > WorldMap.mapMaxZ;
 		}
 		return outOfBounds;
 	}

@@ -60,7 +60,7 @@ public partial class FrostbiteSiren
         float resetValue = -13f;
         // Recovery runs only when the referenced component exists as a live Unity object and its
         // flag is set; a destroyed object tests false through the Unity Object bool conversion.
-        if ((bool)(UnityEngine.Object) DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        if ((bool)(UnityEngine.Object) DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {
             // Called with zero arguments first, before animation and movement are restored below.
             DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);

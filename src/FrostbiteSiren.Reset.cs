@@ -131,7 +131,7 @@ public partial class FrostbiteSiren : SirenCore {
 			filler23 = (int) seedA;
 		}
 		
-		if (DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+		if (DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.ClearState();
 		flagA = false;
 		filler14 = (int) (filler10 + filler40);
 		flagB = false;

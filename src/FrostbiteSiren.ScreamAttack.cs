@@ -118,9 +118,9 @@ public partial class FrostbiteSiren
                     bqo.movementComp.SetMovementEnabled(false, 0);
                 }
                 bqo.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if (bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+                if (bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
                 {
-                    bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+                    bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
                 }
                 ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac = DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9 + DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404;

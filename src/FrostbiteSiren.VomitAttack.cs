@@ -175,7 +175,7 @@ public partial class FrostbiteSiren
                         if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                         // The handler is used here without a presence check, unlike the fade test
                         // above.
-                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
                         self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
                         vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
                         self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;

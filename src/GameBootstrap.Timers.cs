@@ -73,7 +73,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
                 GlobalObjectCache.instance.cached_dfServerObject.DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(message);
                 // Waits frame by frame until this message reports completion, so only one queued
                 // message is in flight at a time; a message that never completes stops the queue.
-                while (!message.DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898()) {
+                while (!message.IsDone()) {
                     yield return null;
                 }
             }

@@ -14,7 +14,7 @@ public class GameStarter : MonoBehaviour {
 		GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
 		Main.ConnectToServer();
 		LoadingWorldManager world = GlobalObjectCache.instance.cached_loadingObject;
-		world.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(0, 0, Config.startMap, 0);
+		world.LoadMapLevel(0, 0, Config.startMap, 0);
 		FindObjectsOfType<GameStartup>()[0].Begin(null, null, null);
 		StartCoroutine(EnterMap(world.GetComponent<WorldPlacement>()));
 	}

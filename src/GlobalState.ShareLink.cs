@@ -19,8 +19,8 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Forwards all five arguments unchanged to the cached loading object on the shared instance.
     /// </summary>
-    public static void DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(object fade, object x, object z, object angle, object extra) {
-        GlobalObjectCache.instance.cached_loadingObject.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, extra);
+    public static void TeleportPlayer(object fade, object x, object z, object angle, object extra) {
+        GlobalObjectCache.instance.cached_loadingObject.TeleportPlayer(fade, x, z, angle, extra);
     }
     public static void DFEA26_e57784809103d987d2a431605bb2772526ca41bb() {
         GrantRewardOnce();

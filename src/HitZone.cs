@@ -68,7 +68,7 @@ public partial class HitZone : MonoBehaviour {
                             SessionStats.lastDamageTime = SessionStats.Encode(Time.realtimeSinceStartup);
                             SessionStats.damageTaken = SessionStats.Encode(SessionStats.Decode(SessionStats.damageTaken) + damage);
                         }
-                        health.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, false, 0, -1, false);
+                        health.TakeHit(damage, 1, false, 0, -1, false);
                     }
                 }
             }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Cleared with the level's objects (WorldMap.DFEA26_ec951477…). What it holds is in no
+/// Cleared with the level's objects (WorldMap.ClearCellObjects). What it holds is in no
 /// file, so clearing it has nothing to remove.
 /// </summary>
 public class LevelObjectStore

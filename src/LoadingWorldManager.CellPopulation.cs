@@ -267,7 +267,7 @@ public partial class LoadingWorldManager : LoadingObject
 			/// </summary>
 			private GameObject SpawnFromPool(GameObject[] pool, int spawnMode)
 			{
-				return WorldMap.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(pool[RandomRange(0, pool.Length - 1)], (object)spawnMode, false);
+				return WorldMap.PlaceObject(pool[RandomRange(0, pool.Length - 1)], (object)spawnMode, false);
 			}
 
 			/// <summary>
@@ -415,7 +415,7 @@ public partial class LoadingWorldManager : LoadingObject
 				{
 					bmb = blr[blx];
 				}
-				bmc = WorldMap.DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(UnityBuiltins.parseInt(bln[blx]), blo[blx], blp[blx], bls, bma, bmb, bli, blj, blk);
+				bmc = WorldMap.SpawnVehicle(UnityBuiltins.parseInt(bln[blx]), blo[blx], blp[blx], bls, bma, bmb, bli, blj, blk);
 				return Yield(2, new WaitForSeconds(Time.fixedDeltaTime * 3.5f));
 			}
 
@@ -516,12 +516,12 @@ public partial class LoadingWorldManager : LoadingObject
 				while (blx < bmd)
 				{
 					bme = blu[RandomRange(1, blu.Length) - 1];
-					object r = WorldMap.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7[(object)bme];
+					object r = WorldMap.exteriorPrefabs[(object)bme];
 					if (!(r is GameObject))
 					{
 						r = RuntimeServices.Coerce(r, typeof(GameObject));
 					}
-					bmf = WorldMap.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)r, 0, true, bli, blj, blk);
+					bmf = WorldMap.PlaceObject((GameObject)r, 0, true, bli, blj, blk);
 					// When blw is set but no anchor exists yet, the first object that spawns
 					// pauses the loop. After the wait, ContinueLinkedObject makes that object's
 					// position the anchor with blk = 20, so the rest of the objects cluster around
@@ -846,7 +846,7 @@ public partial class LoadingWorldManager : LoadingObject
 				{
 					x = RuntimeServices.Coerce(x, typeof(GameObject));
 				}
-				bmq = WorldMap.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)x, 1, false);
+				bmq = WorldMap.PlaceObject((GameObject)x, 1, false);
 			}
 
 			/// <summary>

@@ -172,13 +172,13 @@ public partial class LoadingWorldManager : LoadingObject
 						{
 							// In this mode the build uses fixed flags and a final argument of 0
 							// instead of a value read from settings.
-							return Yield(5, self_.StartCoroutine_Auto(self_.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
+							return Yield(5, self_.StartCoroutine_Auto(self_.PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
 						}
 						// The stored setting is parsed as an integer and handed to the build as
 						// its last argument; parseInt decides what a missing or non-numeric value
 						// turns into.
 						savedValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
-						return Yield(6, self_.StartCoroutine_Auto(self_.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, savedValue)));
+						return Yield(6, self_.StartCoroutine_Auto(self_.PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, savedValue)));
 					}
 					// Both build paths join here, so the mode check is repeated to pick the
 					// matching frame-time cap and finishing call.
@@ -333,7 +333,7 @@ public partial class LoadingWorldManager : LoadingObject
 						// Exactly 700 instances are made, counting from 1 to 700 inclusive.
 						for (; spawnIndex <= 700; spawnIndex++)
 						{
-							spawned.Add(WorldMap.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+							spawned.Add(WorldMap.PlaceObject(prefab, 0, false));
 						}
 						// Yielding one frame here lets the new instances finish initialising
 						// before they are filtered and deactivated.

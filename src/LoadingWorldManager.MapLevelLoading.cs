@@ -1,6 +1,6 @@
 public partial class LoadingWorldManager : LoadingObject {
 	
-	private System.Collections.IEnumerator DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(
+	private System.Collections.IEnumerator LoadMapLevelRoutine(
 			object x,
 			object y,
 			string levelName,
@@ -174,7 +174,7 @@ public partial class LoadingWorldManager : LoadingObject {
 		// and the final argument is 0 in this mode or the stored number in the other.
 		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 			yield return 
-					StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(
+					StartCoroutine_Auto(PopulateCell(
 						Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
 						x)
 						, 
@@ -191,7 +191,7 @@ public partial class LoadingWorldManager : LoadingObject {
 						HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
 			
 			yield return 
-						StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(
+						StartCoroutine_Auto(PopulateCell(
 							Boo.Lang.Runtime.RuntimeServices.UnboxInt32(
 							x)
 							, 
@@ -288,7 +288,7 @@ public partial class LoadingWorldManager : LoadingObject {
 	/// flags is off, when the stored event name is empty or equals the excluded value, when the
 	/// target is already met, or when no candidates are left.
 	/// </summary>
-	public int DFEA26_4695ce1203a8621bb48a4fa334002df101842088()
+	public int ActivateEventObjects()
 	{
 		int result;
 		

@@ -9,7 +9,7 @@ public partial class LoadingWorldManager : LoadingObject
 	/// components named on the player get the same integer heading, so they agree on facing; range
 	/// is taken but not read here.
 	/// </summary>
-	public virtual void DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(Vector3 position, GameObject player, float range, float angle)
+	public virtual void MovePlayerTo(Vector3 position, GameObject player, float range, float angle)
 	{
 		float num2 = 42.75f;
 		float y = 29.75f;
@@ -76,7 +76,7 @@ public partial class LoadingWorldManager : LoadingObject
 	/// heading. The overloads that follow differ only in the spawn object's type and share this
 	/// body, so a change to one should be made in all.
 	/// </summary>
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range)
+	public virtual void SendPlayerBeside(ExitTrigger obj, GameObject player, float range)
 	{
 		// Rand(1, 1000) - 500 is then multiplied by range / 1000, which gives a sideways offset of
 		// about plus or minus half the range. For example, with range 20 a roll of 750 gives 250 *
@@ -89,7 +89,7 @@ public partial class LoadingWorldManager : LoadingObject
 		Vector3 vector = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(num, 0f, 0f));
 		// Only the yaw, eulerAngles.y, is passed on as the heading, so any pitch or roll on the
 		// spawn object is ignored.
-		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(vector, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(vector, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void Noise2(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -107,11 +107,11 @@ public partial class LoadingWorldManager : LoadingObject
 		DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 58f;
 	}
 
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairLanding obj, GameObject player, float range)
+	public virtual void SendPlayerBeside(StairLanding obj, GameObject player, float range)
 	{
 		float num = UnityBuiltins.parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000f));
 		Vector3 vector = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(num, 0f, 0f));
-		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(vector, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(vector, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void Noise3(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -127,11 +127,11 @@ public partial class LoadingWorldManager : LoadingObject
 		}
 	}
 
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairTrigger obj, GameObject player, float range)
+	public virtual void SendPlayerBeside(StairTrigger obj, GameObject player, float range)
 	{
 		float num = UnityBuiltins.parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000f));
 		Vector3 vector = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(num, 0f, 0f));
-		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(vector, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(vector, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void Noise4(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -151,11 +151,11 @@ public partial class LoadingWorldManager : LoadingObject
 		DFEA26_3267a7b54a242a34af424e687b22a24fee2f799d = -6f;
 	}
 
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(BuildingEntrance obj, GameObject player, float range)
+	public virtual void SendPlayerBeside(BuildingEntrance obj, GameObject player, float range)
 	{
 		float num = UnityBuiltins.parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000f));
 		Vector3 vector = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(num, 0f, 0f));
-		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(vector, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(vector, player, range, obj.transform.eulerAngles.y);
 	}
 
 	private static void Noise5(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -170,14 +170,14 @@ public partial class LoadingWorldManager : LoadingObject
 		DFEA26_202cb907251130f5fdef96b5209b84012eb05b21 = (int)num;
 	}
 
-	public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ArrivalSpawnPoint obj, GameObject player, float range)
+	public virtual void SendPlayerBeside(ArrivalSpawnPoint obj, GameObject player, float range)
 	{
 		float num = -41.75f;
 		// Same random sideways offset as in the other overloads: roughly plus or minus range / 2
 		// along the object's local x axis.
 		float num2 = UnityBuiltins.parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000f));
 		Vector3 vector = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(num2, 0f, 0f));
-		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(vector, player, range, obj.transform.eulerAngles.y);
+		MovePlayerTo(vector, player, range, obj.transform.eulerAngles.y);
 		DFEA26_c92c17bd54047fff34db71033fea8b68f89b43ed = (int)num;
 	}
 
@@ -226,7 +226,7 @@ public partial class LoadingWorldManager : LoadingObject
 	/// Returns the enumerator of ii for use as a coroutine. Only the first six object arguments and
 	/// this are handed on; the last parameter is not passed to ii.
 	/// </summary>
-	public virtual IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object DFEA26_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object DFEA26_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, object DFEA26_c9c840f0bc8de0b9b0cabbdd6fcb5f48d0396434)
+	public virtual IEnumerator PopulateCell(int x, int y, object cars, object misc, object DFEA26_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object DFEA26_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, object DFEA26_c9c840f0bc8de0b9b0cabbdd6fcb5f48d0396434)
 	{
 		return new ii(x, y, cars, misc, DFEA26_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, DFEA26_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, this).GetEnumerator();
 	}

@@ -15,7 +15,7 @@ using UnityScript.Lang;
         /// sharedMaterial is found in mats. The replacement is picked from all of mats, so it can
         /// be the same material it already had.
         /// </summary>
-        private void DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, Material[] mats, object odds)
+        private void SwapRandomMaterials(object renderers, Material[] mats, object odds)
         {
             // The loop bound is re-read every pass through the runtime, so renderers must keep a
             // "length" property for the whole loop.
@@ -370,7 +370,7 @@ using UnityScript.Lang;
                 /// </summary>
                 private bool Finish()
                 {
-                    owner.StartCoroutine(WorldMap.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(RuntimeServices.UnboxInt32(xArg), targetZ));
+                    owner.StartCoroutine(WorldMap.LoadCell(RuntimeServices.UnboxInt32(xArg), targetZ));
                     LoadingWorldManager.DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e = LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c + LoadingWorldManager.DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24;
                     YieldDefault(1);
                     return false;

@@ -8,7 +8,7 @@ public partial class LoadingWorldManager : LoadingObject
     /// scenes, then merges the pieces and runs the follow-up loading steps. rotation is unboxed as
     /// a float, so it must hold a boxed single.
     /// </summary>
-    IEnumerator DFEA26_6185e2049d54592bf52506509f754c774f9e9c71(int x, int y, string sceneName, object rotation)
+    IEnumerator BuildTileRoutine(int x, int y, string sceneName, object rotation)
     {
         Application.LoadLevelAdditive(sceneName);
         DFEA26_0e9f6ad8c16848eb3c4620b4104aeface946194d = DFEA26_c92c17bd54047fff34db71033fea8b68f89b43ed - DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740;
@@ -30,7 +30,7 @@ public partial class LoadingWorldManager : LoadingObject
         // either way.
         if(!WorldMap.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
         {
-            Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y]);
+            Application.LoadLevelAdditive(WorldMap.cellSceneNames[x, y]);
             DFEA26_39e340d81e8cce7063501ba5f463585ba203a60f = (int)62.5f;
         }
         Vector3 origin;
@@ -63,7 +63,7 @@ public partial class LoadingWorldManager : LoadingObject
             {
                 for(int ty = 0; ty <= 1; ty++)
                 {
-                    string blockName = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
+                    string blockName = WorldMap.cellBlockNames[x, y, tx, ty];
                     // A block name already in loadedBlocks is skipped, so a block shared by two or
                     // more corners is loaded only once; the first corner to reach it decides its
                     // placement. blockLimit is never lowered here, so it does not cut the count
@@ -144,7 +144,7 @@ public partial class LoadingWorldManager : LoadingObject
                             // If this block also fills the next corner along x, it is treated as
                             // spanning both: fixed angle 0 and the tile-wide pivot instead of this
                             // corner's own pivot.
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 1, 0] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_0e9f6ad8c16848eb3c4620b4104aeface946194d = 92 + DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24;
@@ -155,7 +155,7 @@ public partial class LoadingWorldManager : LoadingObject
                             }
                             // Checked after the x-neighbour test, so a block shared on both sides
                             // ends with angle 270 from this branch.
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 0, 1] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 116.25f;
@@ -175,7 +175,7 @@ public partial class LoadingWorldManager : LoadingObject
                             // Corner (1,0) rarely gets here, since a block shared with (0,0) was
                             // already loaded and skipped at that corner. The checks order sets
                             // which angle wins.
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 0, 0] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_e8b25be3e48a7999547852dec577b948eba42288 = 42.75f;
@@ -184,7 +184,7 @@ public partial class LoadingWorldManager : LoadingObject
                                 pivot = new Vector3(100.6f, 0, 100.1f);
                                 DFEA26_f0a6b4bb2a0d78e6f5bd0c41d470d4e661f393fb = 106f;
                             }
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 1, 1] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_3b4fba4222c0b88a022651b9a1dc6d4ed24551dd = (int)131f;
@@ -202,7 +202,7 @@ public partial class LoadingWorldManager : LoadingObject
                             DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532 = DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 - DFEA26_11b7a08efec99db4ee6ada4f642426527c545345;
                             pivot = new Vector3(64.8486f, 0, 63.9866f);
                             DFEA26_f77ddd0cb939cc7634247c502bc74e5652919d12 = 93 - DFEA26_2f4a7b48106829db54416022bcb874f1f9c8b226;
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 0, 0] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 = (int)(DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740 + DFEA26_f0a6b4bb2a0d78e6f5bd0c41d470d4e661f393fb);
@@ -211,7 +211,7 @@ public partial class LoadingWorldManager : LoadingObject
                                 angle = 90;
                                 DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc = (int)(9.25f - DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c);
                             }
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 1, 1] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e = 104.25f;
@@ -232,7 +232,7 @@ public partial class LoadingWorldManager : LoadingObject
                             DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f = (int)142f;
                             pivot = new Vector3(136.7946f, 0, 63.9866f);
                             DFEA26_ea51a9d1fa294f9767c7758225535a5e7cad8946 = 50.75f - DFEA26_202cb907251130f5fdef96b5209b84012eb05b21;
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 1, 0] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc = (int)142.5f;
@@ -241,7 +241,7 @@ public partial class LoadingWorldManager : LoadingObject
                                 angle = 180;
                                 DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22 = (int)(DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 - DFEA26_d5df5fbd3e4ece6f647ab0b65647358f083cbcf3);
                             }
-                            if(WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockName)
+                            if(WorldMap.cellBlockNames[x, y, 0, 1] == blockName)
                             {
                                 position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                                 DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c = 69;
@@ -333,7 +333,7 @@ public partial class LoadingWorldManager : LoadingObject
         DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
         DFEA26_0588ce27ca4b8bb31eb697ef4c8f919bdcd89a75 = (int)104.25f;
         // The follow-up steps run in order; each yield waits for the previous coroutine to finish.
-        yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, true, true, true, false, 0));
+        yield return StartCoroutine_Auto(PopulateCell(x, y, true, true, true, false, 0));
         DFEA26_67455abd1604767fe5a0850a93210ab2f0529426 = (int)6.25f;
         yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
         DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e - DFEA26_f77ddd0cb939cc7634247c502bc74e5652919d12;

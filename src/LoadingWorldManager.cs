@@ -213,9 +213,9 @@ public partial class LoadingWorldManager : LoadingObject {
 	/// Unity runs the coroutine up to its first yield before StartCoroutine returns, so that part
 	/// runs before the assignment below.
 	/// </summary>
-	public virtual void DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8 (object fade, object x, object z, object angle, object DFEA26_0b28fc82d8ec406461a7eb67d73756a2dea1b63e)
+	public virtual void TeleportPlayer (object fade, object x, object z, object angle, object DFEA26_0b28fc82d8ec406461a7eb67d73756a2dea1b63e)
 	{
-		StartCoroutine (DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403 (fade, x, z, angle, DFEA26_0b28fc82d8ec406461a7eb67d73756a2dea1b63e));
+		StartCoroutine (TeleportPlayerRoutine (fade, x, z, angle, DFEA26_0b28fc82d8ec406461a7eb67d73756a2dea1b63e));
 		// Writes a static field, so every instance of this component sees the new value. With the
 		// initial values it is 41 + 76.75 = 117.75.
 		DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = DFEA26_07f6ada04934db3d0227b31c0a98ef26cba43a87 + DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d;
@@ -239,21 +239,21 @@ public partial class LoadingWorldManager : LoadingObject {
 	/// <summary>
 	/// Builds the map tile that the cell loader chose for grid cell x, y, turned by rotation.
 	/// </summary>
-	public virtual void DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03 (object x, object y, object tileName, object rotation)
+	public virtual void LoadTile (object x, object y, object tileName, object rotation)
 	{
-		StartCoroutine_Auto (DFEA26_6185e2049d54592bf52506509f754c774f9e9c71 (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (y), (string)Boo.Lang.Runtime.RuntimeServices.Coerce (tileName, typeof(string)), rotation));
+		StartCoroutine_Auto (BuildTileRoutine (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (y), (string)Boo.Lang.Runtime.RuntimeServices.Coerce (tileName, typeof(string)), rotation));
 	}
 	/// <summary>
 	/// Loads the map level that the cell loader chose for grid cell x, y.
 	/// </summary>
-	public virtual void DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e (object x, object y, object levelName, object rotation)
+	public virtual void LoadMapLevel (object x, object y, object levelName, object rotation)
 	{
-		StartCoroutine_Auto (DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa (x, y, (string)Boo.Lang.Runtime.RuntimeServices.Coerce (levelName, typeof(string)), rotation));
+		StartCoroutine_Auto (LoadMapLevelRoutine (x, y, (string)Boo.Lang.Runtime.RuntimeServices.Coerce (levelName, typeof(string)), rotation));
 	}
 	/// <summary>
 	/// The fade-and-place coroutine (its steps are the generator hu).
 	/// </summary>
-	public virtual System.Collections.IEnumerator DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403 (object fade, object x, object z, object angle, object option)
+	public virtual System.Collections.IEnumerator TeleportPlayerRoutine (object fade, object x, object z, object angle, object option)
 	{
 		return new hu (fade, x, z, angle, option, this).GetEnumerator ();
 	}
@@ -296,7 +296,7 @@ public partial class LoadingWorldManager : LoadingObject {
 					System.Collections.Generic.IEnumerator<object> pool = new ia (self_).GetEnumerator ();
 					while (pool.MoveNext ()) yield return null;
 				}
-				if (topUp) self_.DFEA26_4695ce1203a8621bb48a4fa334002df101842088 ();
+				if (topUp) self_.ActivateEventObjects ();
 			}
 		}
 	}

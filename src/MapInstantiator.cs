@@ -124,13 +124,13 @@ public partial class MapInstantiator : LoadingWorldManager
 		madeMinimapTexture = false;
 		HUDGlobal.RetakeMapSnapshot();
 		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true));
-		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
+		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) yield return StartCoroutine_Auto(PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
 		else
 		{
 			// The rand value is used only by this branch's LoadCell call. The other branch passes
 			// 0.
 			int rand = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
-			yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, rand));
+			yield return StartCoroutine_Auto(PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, rand));
 		}
 		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 		{

@@ -324,7 +324,7 @@ public partial class MapLoader : LoadingWorldManager
             {
                 // The load runs as a separate coroutine on the owner. It uses the int form of x
                 // and savedZ, so both must have been set in PlacePlayer.
-                owner.StartCoroutine(WorldMap.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), savedZ));
+                owner.StartCoroutine(WorldMap.LoadCell(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), savedZ));
                 MapLoader.DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f = (int) (MapLoader.DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b + MapLoader.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7);
                 // Moves to state 1, so any later MoveNext returns false at once. The false
                 // returned here ends the current enumeration.

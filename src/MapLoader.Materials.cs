@@ -390,7 +390,7 @@ public partial class MapLoader : LoadingWorldManager
         object chance)
     {
         MapLoader self = this;
-        self.DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(renderers, mats,
+        self.SwapRandomMaterials(renderers, mats,
             chance);
         DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 =
             DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e + DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2;
@@ -426,7 +426,7 @@ public partial class MapLoader : LoadingWorldManager
     /// material from the list, independently of all others. With chance 2 about half the matching
     /// renderers change; a renderer picked this way can still end up with its own material again.
     /// </summary>
-    private void DFEA26_03b4e62a216da5f33d63225bf3548907c7452505(object renderers, Material[] mats, object chance)
+    private void SwapRandomMaterials(object renderers, Material[] mats, object chance)
     {
         for (int i = 0;
             RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i,

@@ -8,7 +8,7 @@ public partial class MapLoader : LoadingWorldManager
     /// Places the player at position facing angle and restarts its physics. The range argument is
     /// accepted but not read here.
     /// </summary>
-    public override void DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(Vector3 position, GameObject player, float range, float angle)
+    public override void MovePlayerTo(Vector3 position, GameObject player, float range, float angle)
     {
         float firstValue = -7.25f;
         float secondValue = 112f;
@@ -42,7 +42,7 @@ public partial class MapLoader : LoadingWorldManager
         PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
         DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 - DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26;
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ExitTrigger obj, GameObject player, float range)
+    public override void SendPlayerBeside(ExitTrigger obj, GameObject player, float range)
     {
         // Rand(1, 1000) - 500 gives -499..499, scaled by range/1000, so the offset stays just
         // inside half the range either side; with range 10 it spans -4.99 to 4.99. A range of zero
@@ -53,33 +53,33 @@ public partial class MapLoader : LoadingWorldManager
         // 0.1 plus yHeightBonus.
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
         // Only the marker's yaw is passed on; pitch and roll of the marker never reach the car.
-        this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
+        this.MovePlayerTo(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairLanding obj, GameObject player, float range)
+    public override void SendPlayerBeside(StairLanding obj, GameObject player, float range)
     {
         float xOff = parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (parseFloat(range) / 1000));
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
-        this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
+        this.MovePlayerTo(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(StairTrigger obj, GameObject player, float range)
+    public override void SendPlayerBeside(StairTrigger obj, GameObject player, float range)
     {
         float xOff = parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (parseFloat(range) / 1000));
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
-        this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
+        this.MovePlayerTo(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(BuildingEntrance obj, GameObject player, float range)
+    public override void SendPlayerBeside(BuildingEntrance obj, GameObject player, float range)
     {
         float xOff = parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (parseFloat(range) / 1000));
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
-        this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
+        this.MovePlayerTo(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
     }
-    public override void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ArrivalSpawnPoint obj, GameObject player, float range)
+    public override void SendPlayerBeside(ArrivalSpawnPoint obj, GameObject player, float range)
     {
         float resetValue = 76.25f;
         // Same placement as the other overloads; this one also resets a field afterwards.
         float xOff = parseFloat((ReplayRandom.Rand(1, 1000) - 500) * (parseFloat(range) / 1000));
         Vector3 spawnLocation = new Vector3(obj.gameObject.transform.position.x, 0.1f + obj.yHeightBonus, obj.gameObject.transform.position.z) + obj.gameObject.transform.TransformDirection(new Vector3(xOff, 0, 0));
-        this.DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
+        this.MovePlayerTo(spawnLocation, player, range, obj.gameObject.transform.eulerAngles.y);
         DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = parseInt(resetValue);
     }
     /// <summary>
@@ -117,7 +117,7 @@ public partial class MapLoader : LoadingWorldManager
     /// <summary>
     /// Coroutine that prepares team cars for grid cell x, y.
     /// </summary>
-    public override System.Collections.IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extraA, object extraB, object extraC)
+    public override System.Collections.IEnumerator PopulateCell(int x, int y, object cars, object misc, object extraA, object extraB, object extraC)
     {
         {
             print((("teamcars at " + x) + ", ") + y);

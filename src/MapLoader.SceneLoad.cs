@@ -162,12 +162,12 @@ public partial class MapLoader : LoadingWorldManager {
     // In this mode terrain is started with no saved number. Otherwise a stored value is parsed and
     // passed in.
     if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) {
-     return this.Yield(5, this.self.StartCoroutine_Auto(this.self.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, true, true, false, 0)));
+     return this.Yield(5, this.self.StartCoroutine_Auto(this.self.PopulateCell(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, true, true, false, 0)));
     }
     // parseInt is used on the stored string, so a missing or non-numeric value still yields an
     // int.
     this.savedNumber = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
-    return this.Yield(6, this.self.StartCoroutine_Auto(this.self.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, false, true, true, this.savedNumber)));
+    return this.Yield(6, this.self.StartCoroutine_Auto(this.self.PopulateCell(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, false, true, true, this.savedNumber)));
    }
    private void ApplyTimeSettings() {
     if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) {
@@ -283,7 +283,7 @@ public partial class MapLoader : LoadingWorldManager {
     // Always instantiates 700 inactive-candidate copies of the prefab in one frame. The random
     // subset is taken from these.
     for (this.spawnIndex = 1; this.spawnIndex <= 700; this.spawnIndex++) {
-     this.spawned.Add(WorldMap.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(this.prefab, 0, false));
+     this.spawned.Add(WorldMap.PlaceObject(this.prefab, 0, false));
     }
     return this.YieldDefault(3);
    }

@@ -63,7 +63,7 @@ public partial class MapLoader : LoadingWorldManager
             // case the interaction and its counter update are skipped.
             if (this.player)
             {
-              owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
+              owner.SendPlayerBeside(this.target, this.player, 1f);
               MapLoader.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = MapLoader.DFEA26_e902fad6e33a5bf923e4b1e000b56a2660f303fa - MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c;
             }
             // This runs even when there is no player, so the follow-up coroutine must accept a
@@ -126,7 +126,7 @@ public partial class MapLoader : LoadingWorldManager
             this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
-              owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
+              owner.SendPlayerBeside(this.target, this.player, 1f);
               // 91.25f truncates to 91.
               MapLoader.DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 = (int)b;
             }
@@ -182,7 +182,7 @@ public partial class MapLoader : LoadingWorldManager
             this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
-              owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
+              owner.SendPlayerBeside(this.target, this.player, 1f);
               // TargetRoutineE later reads this counter, so its result depends on whether
               // TargetRoutineC has already run.
               MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 27;
@@ -241,7 +241,7 @@ public partial class MapLoader : LoadingWorldManager
             this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
-              owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
+              owner.SendPlayerBeside(this.target, this.player, 1f);
               // 1.75f truncates to 1.
               MapLoader.DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e = (int)b;
             }
@@ -299,7 +299,7 @@ public partial class MapLoader : LoadingWorldManager
             this.player = GlobalObjectCache.instance.cached_player0;
             if (this.player)
             {
-              owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(this.target, this.player, 1f);
+              owner.SendPlayerBeside(this.target, this.player, 1f);
               // The subtrahend is the counter TargetRoutineC sets to 27. Before that routine has
               // run, it holds whatever value it had earlier.
               MapLoader.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = MapLoader.DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a - MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed;

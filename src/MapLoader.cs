@@ -42,7 +42,7 @@ public partial class MapLoader : LoadingWorldManager
     /// places up to four block scenes, merges meshes and runs the follow-up loading steps.
     /// rotationAngle must unbox to a float, since it goes through UnboxSingle.
     /// </summary>
-    System.Collections.IEnumerator DFEA26_6185e2049d54592bf52506509f754c774f9e9c71(int x, int y, string sceneName, object rotationAngle)
+    System.Collections.IEnumerator BuildTileRoutine(int x, int y, string sceneName, object rotationAngle)
     {
         var fillerA = 99.5f;
         var fillerB = -85.5f;
@@ -81,7 +81,7 @@ public partial class MapLoader : LoadingWorldManager
         // flag is false; the block stage below is also skipped under the same flag.
         if (!WorldMap.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
         {
-            Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y]);
+            Application.LoadLevelAdditive(WorldMap.cellSceneNames[x, y]);
             DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b = (int) fillerC;
         }
         Vector3 anchorPosition;
@@ -122,7 +122,7 @@ public partial class MapLoader : LoadingWorldManager
                 int ty = 0;
                 while (ty <= 1)
                 {
-                    var blockKey = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
+                    var blockKey = WorldMap.cellBlockNames[x, y, tx, ty];
                     // An index of -1 from the lookup means the key was not found, i.e. this block
                     // has not been loaded yet.
                     if (((remainingBlocks > 0) && (ReplayRandom.IndexOfItem(loadedBlockKeys, blockKey) == (-1))))
@@ -200,7 +200,7 @@ public partial class MapLoader : LoadingWorldManager
                             DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = 69;
                             rotationPivot = new Vector3(64.8486f, ((float) 0), 136.0201f);
                             DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 56;
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 1, 0] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 = DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 + DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7;
@@ -209,7 +209,7 @@ public partial class MapLoader : LoadingWorldManager
                                 rotationPivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                 DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958 = 92 + DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39;
                             }
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 0, 1] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2 = (int) fillerE;
@@ -226,7 +226,7 @@ public partial class MapLoader : LoadingWorldManager
                             DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 = (int) (DFEA26_79f669dab71c182a9c372c0319f1d264cd428381 + DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a);
                             rotationPivot = new Vector3(136.7946f, ((float) 0), 136.0201f);
                             DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 68.5f + DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0;
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 0, 0] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = (int) fillerG;
@@ -235,7 +235,7 @@ public partial class MapLoader : LoadingWorldManager
                                 rotationPivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                 DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = (-11f);
                             }
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 1, 1] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb = 99f - DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5;
@@ -252,7 +252,7 @@ public partial class MapLoader : LoadingWorldManager
                             DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b = (-43);
                             rotationPivot = new Vector3(64.8486f, ((float) 0), 63.9866f);
                             DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958 = (int) fillerH;
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 0, 0] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a = (int) fillerI;
@@ -261,7 +261,7 @@ public partial class MapLoader : LoadingWorldManager
                                 blockRotation = 90;
                                 DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = 36f - DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a;
                             }
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 1, 1] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f = DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c + DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
@@ -284,7 +284,7 @@ public partial class MapLoader : LoadingWorldManager
                             DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032 -= DFEA26_6294989ef34ef78adc1d02e558674f45e843850d;
                             rotationPivot = new Vector3(136.7946f, ((float) 0), 63.9866f);
                             DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = (int) fillerR;
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 1, 0] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a = 4 - DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed;
@@ -293,7 +293,7 @@ public partial class MapLoader : LoadingWorldManager
                                 blockRotation = 180;
                                 DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 5;
                             }
-                            if ((WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == blockKey))
+                            if ((WorldMap.cellBlockNames[x, y, 0, 1] == blockKey))
                             {
                                 blockPosition = new Vector3((-24.5f + anchorPosition.x), 0.03f, (21.36634f + anchorPosition.z));
                                 DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b = (int) fillerG;
@@ -384,7 +384,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037 + DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f;
         // Each follow-up step is awaited in turn, so the second one starts only after the first
         // coroutine has finished.
-        yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, (System.Object) true, (System.Object) true, (System.Object) true, (System.Object) false, (System.Object) 0));
+        yield return StartCoroutine_Auto(PopulateCell(x, y, (System.Object) true, (System.Object) true, (System.Object) true, (System.Object) false, (System.Object) 0));
         DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5 = (int) fillerAs;
         yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f((System.Object) false));
         DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) (DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 + DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa);

@@ -208,7 +208,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                     MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365 = -52.25f;
                 }
-                target.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
+                target.TakeHit(UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
                 DFEA26_1c5dbda69e0e4b58b64b8dad43960ec46d3ebf5f += DFEA26_1c5dbda69e0e4b58b64b8dad43960ec46d3ebf5f;
                 if (playerNum == 0)
                     GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
@@ -262,7 +262,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                             MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_6ca79dc882c3a9dd2494ac8c51b1452994e3e0c5 = 99f - DFEA26_81ec7c60697f9a003619160067318aeef030db8e;
                         }
-                        ((Monster)targets[current].GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((Monster)targets[current].GetComponent(typeof(Monster))).TakeHit(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = -33.75f;
                         if (playerNum == 0)
                         {

@@ -131,7 +131,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                 }
                 // Damage here is 0.5 × base. The value is passed through parseFloat before being
                 // applied.
-                targetPlayer.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
+                targetPlayer.TakeHit(UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
                 DFEA26_dc267cc01adc7c3710f7c928c69327efadaa807f = (int)(DFEA26_560a00df2dcf279d4deb92d35fcdc72c0ab1660a - DFEA26_52b2888c665a1c90a8ba997764cb486438a6e9b3);
                 // Statistics are recorded only when the attacker is the local player.
                 if (playerNum == 0)
@@ -190,7 +190,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                             MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7 = (int)(filler4);
                         }
-                        ((Monster)targets[targetNumber].GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((Monster)targets[targetNumber].GetComponent(typeof(Monster))).TakeHit(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_897cdaf57452c9bf83efd7c4a16443dcbb29f72a = 70f;
                         if (playerNum == 0)
                         {

@@ -158,7 +158,7 @@ public partial class MirrorCreature : HitboxOwner
     /// </summary>
     private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
     {
-        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {
             DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;

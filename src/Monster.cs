@@ -163,7 +163,7 @@ public partial class Monster : MonoBehaviour
 		/// <summary>
 		/// This is a one-way latch set on first death so that the death increment runs only once.
 		/// </summary>
-		[System.NonSerialized] public bool				DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d						= false; //Set to True after first dying so it doesn't run enemyScript.deathIncrement(); more than once
+		[System.NonSerialized] public bool				hasDied						= false; //Set to True after first dying so it doesn't run enemyScript.deathIncrement(); more than once
 		[System.NonSerialized] public bool				DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05				= false; //Set to True after first dying so it doesn't prompt the DFEA26_c50de29e1638f82469d3b4ecec7b9ed9a509fdce to spin around during death like it usually does
 		private Rigidbody bodyRigidbody;
 		
@@ -247,10 +247,10 @@ public partial class Monster : MonoBehaviour
 	/// registry with a boxed 1. Moving the reset after the setup call would make that report fire
 	/// every time.
 	/// </summary>
-	public virtual void DFEA26_99771e223d871844ec9a78c9f12c42b90725173e() {
+	public virtual void ClearState() {
 		//Usual Starting Settings
 		MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
-		DFEA26_a9377ac82bc7d9c5513282e152559b48bd9c64ab ();
+		ResetStartingSettings ();
 		
 		// This reads the same static field that was reset above. Any other instance starting
 		// between the reset and this check can change the result, since the field belongs to the
@@ -263,7 +263,7 @@ public partial class Monster : MonoBehaviour
 	/// Usual starting settings: limbs whole and the death latches open. It counts itself in the
 	/// shared setup counter that the start check reads.
 	/// </summary>
-	private void DFEA26_a9377ac82bc7d9c5513282e152559b48bd9c64ab() {
+	private void ResetStartingSettings() {
 		MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901++;
 		leftLegDamage = 0;
 		rightLegDamage = 0;
@@ -272,7 +272,7 @@ public partial class Monster : MonoBehaviour
 		leftSideCrippled = false;
 		rightSideCrippled = false;
 		isStunned = false;
-		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = false;
+		hasDied = false;
 		DFEA26_49b7f770d473fe18d12c24bedb74eb92818dfb05 = false;
 		isDestroying = false;
 	}
@@ -283,14 +283,14 @@ public partial class Monster : MonoBehaviour
 	/// resistance. The hit that empties the health runs the death once: the death latch is set and
 	/// the enemy dies (KillEnemy, Monster.Death.cs), its elemental amount scaling the death force.
 	/// </summary>
-	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float stagger = 0f) {
-		if (DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) return;
+	public virtual void TakeHit(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float stagger = 0f) {
+		if (hasDied) return;
 		float health = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHealth) - damage;
 		currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
 		float resistance = Mathf.Max(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance), 1f);
 		if (GetComponent<Rigidbody>()) GetComponent<Rigidbody>().AddForce(force / resistance);
 		if (health > 0) return;
-		DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+		hasDied = true;
 		KillEnemy(force, (int)damage, (int)elementalAmount);
 	}
 

@@ -26,7 +26,7 @@ public partial class NPCVomitAttack : MonoBehaviour
 		}
 		if ((bool)vomitBox)
 		{
-			vomitBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+			vomitBox.ClearState();
 		}
 		stateFlag1 = false;
 		pad10 = 150.5f;

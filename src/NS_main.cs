@@ -10,7 +10,7 @@ public partial class NS_main : MonoBehaviour {
 	static string key_count_stage2 = "NS_main.key_count_stage2";
 
 	/// <summary>
-	/// Counts DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87s not marked exemptFromChecks and stores it as a new record only when
+	/// Counts SearchSpots not marked exemptFromChecks and stores it as a new record only when
 	/// strictly greater than the saved value; equal counts leave the record unchanged.
 	/// </summary>
 	public static void CountObjects(){

@@ -29,9 +29,9 @@ public class PenetrationHitHandler : MonoBehaviour
 			// through another.
 			MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 		}
-		Monster receiver = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetState();
-		EnemyLocomotion info = target.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetController();
-		receiver.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), damageType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);
+		Monster receiver = target.GetEnemy().GetState();
+		EnemyLocomotion info = target.GetEnemy().GetController();
+		receiver.TakeHit(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (Vector3)penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), damageType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);
 		// Only player index 0 triggers this call with the target's info.
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))
 		{

@@ -168,8 +168,8 @@ if(typeCF == "USERHAIR")
 {
     string bodyHair404 = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f()));
     string skinHair404 = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df()));
-    if (globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(AppearanceData.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(bodyHair404).ToLower())
-         || globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(AppearanceData.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(skinHair404).ToLower()))
+    if (globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(AppearanceData.GetItemModelName(bodyHair404).ToLower())
+         || globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(AppearanceData.GetItemModelName(skinHair404).ToLower()))
       submittedName = "TEMPLATEBALD";
 
     if (submittedName == "TEMPLATEMALE01" || submittedName == "TEMPLATEBALD")

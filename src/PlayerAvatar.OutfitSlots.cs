@@ -50,7 +50,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         // An id containing a comma is reduced by a helper first. IndexOf returns -1 when the comma
         // is absent, hence the > -1 test.
         if (itemId.IndexOf(",", 0) > 0 - 1) itemId = DFEA26_87a923b49eedc7b1924b7c673f34b17e1c172dce(itemId);
-        System.String itemName = AppearanceData.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(itemId);
+        System.String itemName = AppearanceData.GetItemModelName(itemId);
         // When the name lookup returns that fixed value, the name falls back to the part of the id
         // before the first underscore, e.g. "coat_02" becomes "coat".
         if (((System.String)itemName) == ((System.String)HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())) itemName = itemId.Split(new System.Char[] { "_"[0] })[0];
@@ -60,7 +60,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         // and the name.
         itemName = itemName.ToLower();
         DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7 = 67 - DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98;
-        System.String itemColor = AppearanceData.DFEA26_1e7bd0e5ae4e392976e7254af4e5c3b6956de076(itemId);
+        System.String itemColor = AppearanceData.GetItemColor(itemId);
         itemColor = AppearanceData.NormalizeSymbol(itemColor);
         if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()))
         {

@@ -198,7 +198,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 		AvatarTextureRenderer renderer = AvatarTextureRenderer.instance;
 		if (DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1) {
 			DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = false;
-			renderer.StartCoroutine(renderer.DFEA26_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79(this, new List<KeyValuePair<Material,float[]>>(DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c)));
+			renderer.StartCoroutine(renderer.RenderPreviewTo(this, new List<KeyValuePair<Material,float[]>>(DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c)));
 		}
 		else isUpdatingAvatar = false;
 		Show(0, 0);

@@ -100,7 +100,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     /// <summary>
     /// A hit on this character: the kill handling, with the amount, effect and attacker.
     /// </summary>
-    public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float amount, int kind, bool flag, int id, int pn, bool extra)
+    public virtual void TakeHit(float amount, int kind, bool flag, int id, int pn, bool extra)
     {
         DFEA26_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(amount, kind, flag, id, pn, extra);
     }

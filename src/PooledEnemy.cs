@@ -11,19 +11,19 @@ public class PooledEnemy : MonoBehaviour
 	/// Clone number within the pool of its prefab.
 	/// </summary>
 	[System.NonSerialized]
-	public int DFEA26_1a51f8813ac1831f44c1170ea636d2d458316a35;
+	public int cloneNumber;
 
 	/// <summary>
 	/// Index of the prefab the enemy was cloned from.
 	/// </summary>
 	[System.NonSerialized]
-	public int DFEA26_76c481941027bb256bce0829598d9c3fd4a35282;
+	public int prefabId;
 
 	/// <summary>
 	/// Spawn slot the enemy occupies.
 	/// </summary>
 	[System.NonSerialized]
-	public int DFEA26_a7969379801ad989a9be8ee58bb752ff7b2bcf15;
+	public int spawnSlot;
 
 	/// <summary>
 	/// 1 when fully visible; enemies attack only then.
@@ -36,7 +36,7 @@ public class PooledEnemy : MonoBehaviour
 	/// end of the attack puts this back.
 	/// </summary>
 	[System.NonSerialized]
-	public float DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+	public float originalMass;
 
 	private Enemy components;
 
@@ -44,13 +44,13 @@ public class PooledEnemy : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123 = GetComponent<Rigidbody>().mass;
+		originalMass = GetComponent<Rigidbody>().mass;
 	}
 
 	/// <summary>
 	/// The enemy's component container on the same object, found on first use.
 	/// </summary>
-	public virtual Enemy DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+	public virtual Enemy GetEnemy()
 	{
 		if (!(bool)components)
 			components = GetComponent<Enemy>();

@@ -374,7 +374,7 @@ public partial class Projectile : WeaponBase
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(enemyInfo.enemyType);
 			}
-			enemyHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyHealth.TakeHit(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
 			if (hitCount >= projectileHitCap)
 			{

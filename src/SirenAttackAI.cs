@@ -74,9 +74,9 @@ public partial class SirenAttackAI : MonoBehaviour
 			yield break;
 		}
 		hasAttacked = true;
-		if (!wDbg && enemyBody && enemyBody.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+		if (!wDbg && enemyBody && enemyBody.GetEnemy().GetEffects())
 		{
-			enemyBody.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+			enemyBody.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
 		}
 		isAttacking = true;
 		string anim = string.Empty;
@@ -294,7 +294,7 @@ public partial class SirenAttackAI : MonoBehaviour
 				{
 					pierce = true;
 				}
-				player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(SecureValue.Get(damage), 1, true, 0, -1, pierce);
+				player.TakeHit(SecureValue.Get(damage), 1, true, 0, -1, pierce);
 				if (isFrostbiteSiren)
 				{
 					hitLanded = true;
@@ -306,7 +306,7 @@ public partial class SirenAttackAI : MonoBehaviour
 						// full visibility, because the enemy may have changed during the wait.
 						if (targetName == SecureValue.Set(targetPlayer.name) && canHit && gameObject.activeSelf && !(visibility < 1f))
 						{
-							player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(SecureValue.Get(damage), 1, true, 0, -1, false);
+							player.TakeHit(SecureValue.Get(damage), 1, true, 0, -1, false);
 						}
 					}
 				}
@@ -315,7 +315,7 @@ public partial class SirenAttackAI : MonoBehaviour
 		OnAttackFinished();
 		if (selfBody && enemyBody)
 		{
-			selfBody.mass = enemyBody.DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+			selfBody.mass = enemyBody.originalMass;
 		}
 		if (grabHold)
 		{

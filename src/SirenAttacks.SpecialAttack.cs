@@ -112,9 +112,9 @@ public partial class SirenAttacks : HitboxOwner
                                     owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                                     SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 52.5f + SirenAttacks.DFEA26_d44c5886ef1c900c32dc7f3a12eadbce1c5706aa;
                                 }
-                                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
+                                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
                                 {
-                                    owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                                    owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
                                     SirenAttacks.DFEA26_0d09f1a916b239466335f8f69de378e642546c09 = -12.25f;
                                 }
                                 // The projectile is fired only after specialAttackAnimDuration

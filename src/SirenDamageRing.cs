@@ -73,7 +73,7 @@ public partial class SirenDamageRing : MonoBehaviour
 
                         // Applied to every newly recorded active object whether or not the timer
                         // was extended.
-                        target.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(
+                        target.TakeHit(
                             DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd, 1, false, 0, -1, false);
                         DFEA26_616ccf371b194a9bff6793cbd1f2a67aab661710 = (int) -3.25f;
                     }

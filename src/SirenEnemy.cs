@@ -274,7 +274,7 @@ public partial class SirenEnemy : MonoBehaviour
 		}
 		if (vomitBox)
 		{
-			vomitBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+			vomitBox.ClearState();
 		}
 		stateFlag1 = false;
 		scratch18 = scratch20 - scratch06;

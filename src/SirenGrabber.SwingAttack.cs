@@ -53,7 +53,7 @@ public partial class SirenGrabber : HitboxOwner
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)RepeatMarker;
-                            bve.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 = (int)(57.75f + global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015);
                         }
                         // The gap before the third tick is 3% of bup. For example, with bup =
@@ -66,7 +66,7 @@ public partial class SirenGrabber : HitboxOwner
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa = 105.75f;
-                            bve.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = 49;
                         }
                         // The gap before the last tick is 24% of bup. For bup = 2.025 that is
@@ -80,7 +80,7 @@ public partial class SirenGrabber : HitboxOwner
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::SirenGrabber.DFEA26_d307428abeec8a0eb5030ae854dd1d9543ca09d4 - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
-                            bve.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = 89;
                         }
                         return FinishHit();
@@ -110,7 +110,7 @@ public partial class SirenGrabber : HitboxOwner
                 // clip, if the clip exists, and stops. No damage, no grab and no movement changes
                 // happen, and the busy flag is never set. The flag is tested here, before the busy
                 // guard below.
-                if ((bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+                if ((bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
                 {
                     if ((bool)bvg.animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()]) { bvg.animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()); global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)PlayMarker; }
                     return false;
@@ -164,7 +164,7 @@ public partial class SirenGrabber : HitboxOwner
                 // This flag is set once the enemy has really begun a swing. From then on the 0.25
                 // s first-attack delay is skipped.
                 bvg.DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
+                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
                 bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                 global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c - global::SirenGrabber.DFEA26_c57a75db09c667a4c8e105d3ac28fd824fd02e6a);
                 // buk holds the name of the attack clip. It starts empty and stays empty if none
@@ -253,7 +253,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // The special clip overrides the chosen attack clip whenever the flag is set on
                 // the linked object.
-                if ((bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+                if ((bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
                 {
                     buk = HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df();
                     global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5 = global::SirenGrabber.DFEA26_40ead251daee1605ba3f219bdef7faa7cca21355 - global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063;
@@ -469,7 +469,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2 = (int)(global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 + global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
                 // This is the main damage call. The damage value is the same one that the state 6
                 // to 8 ticks repeat.
-                bve.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                 global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 13.75f;
                 if (!bvg.isFrostbiteSiren)
                 {
@@ -502,7 +502,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 + global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5;
                 // The body mass is restored only when both components exist. Otherwise the 99999
                 // set by a grab remains.
-                if ((bool)(UnityEngine.Object)bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa) if ((bool)(UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+                if ((bool)(UnityEngine.Object)bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa) if ((bool)(UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.originalMass;
                 if ((bool)(UnityEngine.Object)bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5)
                 {
                     bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ReleaseGrabbed();

@@ -37,7 +37,7 @@ public partial class SirenGrabber : HitboxOwner
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
             counterB = 61;
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
             valueD = counterC + counterD;
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
@@ -174,7 +174,7 @@ public partial class SirenGrabber : HitboxOwner
             }
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
             DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {
@@ -247,7 +247,7 @@ public partial class SirenGrabber : HitboxOwner
         float tempValue = 83.5f;
         // Stopping damage and the particle and clearing DFEA26_47c56b486515b8a1bade745c301fc79528869549 here is what cuts the attack
         // short. The coroutine itself keeps running to its end.
-        if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d) {
+        if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied) {
             DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
             counterM = (int)(valueL - valueI);
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;

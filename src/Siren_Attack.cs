@@ -101,7 +101,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			killOnce = true;
 			iChargemp = (int)100.25f;
 			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-			if (fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
+			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
 			convTalkObject.gameObject.SetActive (true);
 			cLimit = (int)(90.25f + cooldownValA);
 			convTalkObject.emit = true;
@@ -212,7 +212,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			}
 			if (movementComp) movementComp.SetMovementEnabled (false,0);
 			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-			if (fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects()) fader.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
+			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
 			sirenIndex = sirenIndex + 1;
 			talkSeriesSize = (int)45.25f;
 			if (isFrostbiteSiren)
@@ -272,7 +272,7 @@ public partial class Siren_Attack : MonoBehaviour {
 	/// </summary>
 	void talkConv ()
 	{
-		if (smashDamage && smashDamage.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+		if (smashDamage && smashDamage.hasDied)
 		{
 			sirenAnimation.StopWounding (0,0);
 			convTalkObject.emit = false;

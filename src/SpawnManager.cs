@@ -9,7 +9,7 @@ public class SpawnManager : WorldMap
 {
 	public static int spawnAttemptCounter { get { return DFEA26_f78a032148c77f0a20b39b4438419f4ec664d980; } set { DFEA26_f78a032148c77f0a20b39b4438419f4ec664d980 = value; } }
 	public static int staticObjectsSpawned { get { return DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa; } }
-	public static Hashtable prefabLookup { get { return DFEA26_7700dc89a9614443283016c809a4d664a822d4c7; } }
+	public static Hashtable prefabLookup { get { return exteriorPrefabs; } }
 	public static bool deathRowBool { get { return DFEA26_1c9c789948345521f25b5590e717c5dfd6dfb917; } }
 	public static bool reducedSpawnsBool { get { return DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47; } }
 	public static bool wastelandsBool { get { return DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894; } }
@@ -21,9 +21,9 @@ public class SpawnManager : WorldMap
 	public static bool interiorBool { get { return DFEA26_5a184b14bb632da732125dc43b67aedaf5906330; } }
 	public static bool interiorCustomBool { get { return DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313; } }
 
-	public static GameObject SpawnObject(GameObject obj, int source, bool isPlacementObject) { return DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(obj, source, isPlacementObject); }
+	public static GameObject SpawnObject(GameObject obj, int source, bool isPlacementObject) { return PlaceObject(obj, source, isPlacementObject); }
 
-	public static GameObject SpawnObject(GameObject obj, int source, bool isPlacementObject, float x, float z, float anchor) { return DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(obj, source, isPlacementObject, x, z, anchor); }
+	public static GameObject SpawnObject(GameObject obj, int source, bool isPlacementObject, float x, float z, float anchor) { return PlaceObject(obj, source, isPlacementObject, x, z, anchor); }
 
-	public static GameObject SpawnDrivableVehicle(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor) { return DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(type, variant, condition, settings, optionA, optionB, x, z, anchor); }
+	public static GameObject SpawnDrivableVehicle(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor) { return SpawnVehicle(type, variant, condition, settings, optionA, optionB, x, z, anchor); }
 }

@@ -32,8 +32,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             isAttacking = true;
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
                 animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-            if (enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
-                enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+            if (enemyBase.GetEnemy().GetEffects())
+                enemyBase.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
             vomitEmitter.gameObject.SetActive(true);
             vomitEmitter.emit = requiredState;
             // Stun is checked before and after each wait; a stun clears the damage zone and
@@ -119,8 +119,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             if (movementComp)
                 movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-            if (enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects())
-                enemyBase.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+            if (enemyBase.GetEnemy().GetEffects())
+                enemyBase.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
@@ -164,7 +164,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
     }
     private void CheckStunned()
     {
-        if (enemyController && enemyController.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+        if (enemyController && enemyController.hasDied)
         {
             vomitDamageZone.StopWounding(0, 0);
             vomitEmitter.emit = false;

@@ -209,7 +209,7 @@ public partial class SplitDamageBlast : ExplosionBase
 						this.brk *= 5f;
 						this.brk *= this.bqu;
 						SplitDamageBlast.DFEA26_c1f0ef2bbce2e97f3c418394028ccc8690e1c0f4 = -3.75f;
-						this.bri.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(this.brk, this.brf, (float)this.brg, 0, false, 1, 1f, this.brh, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), explosion.wElementalDuration, explosion.wElementalAmount, explosion.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.hitCandidates[this.bra].transform.position), 0f);
+						this.bri.TakeHit(this.brk, this.brf, (float)this.brg, 0, false, 1, 1f, this.brh, false, HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(), explosion.wElementalDuration, explosion.wElementalAmount, explosion.wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.hitCandidates[this.bra].transform.position), 0f);
 						SplitDamageBlast.DFEA26_cb9a86de7db3ca604fbdf88f99b64d3d93bce243 = (int)(23 + SplitDamageBlast.DFEA26_8af89aecd96c05adc8f0f7cca3575a6080f91a3d);
 					}
 					else
@@ -239,7 +239,7 @@ public partial class SplitDamageBlast : ExplosionBase
 								// Bandits take the full split damage at half strength. For
 								// example, 10 × 5 × 0.4 × 0.5 = 10 with two targets. A damage
 								// number also pops up at their screen position.
-								this.brl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosion.explosionDamage * 5f * this.bqu * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
+								this.brl.TakeHit(explosion.explosionDamage * 5f * this.bqu * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
 								SplitDamageBlast.DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad = 84.25f;
 								ParticleManager.ShowDamageNumber(explosion.playerNum, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(explosion.hitCandidates[this.bra].transform.position), explosion.explosionDamage * 5f * this.bqu * this.brm, explosion.hitCandidates[this.bra].transform.forward * -1f, 0);
 								SplitDamageBlast.DFEA26_1f58baea7fcd49dfc3ece9370aa27ba1c2aa804b = 112.5f;
@@ -248,7 +248,7 @@ public partial class SplitDamageBlast : ExplosionBase
 							{
 								// Other players take explosionDamage / 5 × 0.5 with no split
 								// multiplier. For example, 10 damage gives 1.
-								this.brl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(explosion.explosionDamage / 5f * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
+								this.brl.TakeHit(explosion.explosionDamage / 5f * this.brm, 0, false, explosion.memberID, explosion.playerNum, false);
 								SplitDamageBlast.DFEA26_43057d8fe10220665e091b2632e341247d552429 = SplitDamageBlast.DFEA26_65c1a2388fb31280a3e2763ce1f3386d3a8fb1e5 - SplitDamageBlast.DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad;
 							}
 						}

@@ -160,7 +160,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 									// on 2 targets gives 10 × 5 × 0.4 = 20 each.
 									bua *= 5;
 									bua *= btk;
-									bty.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bua,btv,btw,0,false,1,1f,btx,false,HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(),bud.wElementalDuration,bud.wElementalAmount,bud.wUniqueAttributes,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.hitCandidates[btq].transform.position),0);
+									bty.TakeHit(bua,btv,btw,0,false,1,1f,btx,false,HiddenStringTable.DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f(),bud.wElementalDuration,bud.wElementalAmount,bud.wUniqueAttributes,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.hitCandidates[btq].transform.position),0);
 								}
 								else
 								{
@@ -179,12 +179,12 @@ public partial class SplitDamageExplosion : ExplosionBase
 									if ( bub.playerNum != bud.playerNum )
 										if ( bub.isABandit )
 										{
-											bub.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bud.explosionDamage*5*btk*buc,0,false,bud.memberID,bud.playerNum,false);
+											bub.TakeHit(bud.explosionDamage*5*btk*buc,0,false,bud.memberID,bud.playerNum,false);
 											ParticleManager.ShowDamageNumber(bud.playerNum,GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(bud.hitCandidates[btq].transform.position),bud.explosionDamage*5*btk*buc,bud.hitCandidates[btq].transform.forward*-1,0);
 										}
 										else
 										{
-											bub.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bud.explosionDamage/5*buc,0,false,bud.memberID,bud.playerNum,false);
+											bub.TakeHit(bud.explosionDamage/5*buc,0,false,bud.memberID,bud.playerNum,false);
 										}
 									if ( bud.playerNum == 0 )
 										GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(bub.playerNum);

@@ -31,7 +31,7 @@ public partial class TableRandom : MonoBehaviour {
 		DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = (int)(saved);
 		DFEA26_4c83b8c20b079fe3d6d6cc6703a03ce41d80c8ac = 1;
 	}
-	public virtual void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float amount, int kind, bool flag, int id, int pn, bool extra) {
+	public virtual void TakeHit(float amount, int kind, bool flag, int id, int pn, bool extra) {
 		TableRandom self = this;
 		self.DFEA26_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(amount,kind,flag,id,pn,extra);
 		DFEA26_243be7df36e43a2e32576dad5dba97da393a361a = -61f;

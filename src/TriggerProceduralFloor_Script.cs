@@ -321,6 +321,6 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 	// The minimap, the floor's generation and the placement of its objects are the world manager's,
 	// beside this script on the loading object.
 	private IEnumerator UpdateMinimapTexture(object forceRandom) { return GetComponent<LoadingWorldManager>().DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(forceRandom); }
-	private IEnumerator GenerateFloor(int x, int y, object cars, object misc, object ground, object extra, object theme) { return GetComponent<LoadingWorldManager>().DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, cars, misc, ground, extra, theme); }
+	private IEnumerator GenerateFloor(int x, int y, object cars, object misc, object ground, object extra, object theme) { return GetComponent<LoadingWorldManager>().PopulateCell(x, y, cars, misc, ground, extra, theme); }
 	private void PlaceFloorObjects(object x, object y, object first, object second, object third) { GetComponent<LoadingWorldManager>().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, first, second, third); }
 }

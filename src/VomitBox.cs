@@ -47,7 +47,7 @@ public partial class VomitBox : MonoBehaviour
     /// <summary>
     /// Clears the history and write index and turns wounding off without dealing damage.
     /// </summary>
-    public virtual void DFEA26_99771e223d871844ec9a78c9f12c42b90725173e()
+    public virtual void ClearState()
     {
         float limitX = -24.25f;
         DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9 = 0;
@@ -213,7 +213,7 @@ public partial class VomitBox : MonoBehaviour
                         }
                         // The damage goes to every matching character, player 0 included, once per
                         // new hit.
-                        target.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd,
+                        target.TakeHit(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd,
                             1, false, 0, -1, false);
                         DFEA26_f567b17b3ad08c852a197cad6faec2d89fb58d04 = DFEA26_882b98c33937e585882ec48a6d1e56f91b8e8fb6 - DFEA26_b19830ed6b95391adfa4aee745cac151d5d56686;
                     }

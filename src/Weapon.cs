@@ -50,7 +50,7 @@ public partial class Weapon : WeaponBase
 		// Otherwise they are looked up on the collider's own object.
 		if ((bool)((UnityEngine.Object)((Component)hit.collider).transform.parent))
 		{
-			((Monster)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((Monster)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(Monster))).TakeHit(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
 				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
@@ -59,7 +59,7 @@ public partial class Weapon : WeaponBase
 		}
 		else
 		{
-			((Monster)((Component)hit.collider).gameObject.GetComponent(typeof(Monster))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
+			((Monster)((Component)hit.collider).gameObject.GetComponent(typeof(Monster))).TakeHit(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
 				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);

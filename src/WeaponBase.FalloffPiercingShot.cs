@@ -70,7 +70,7 @@ public partial class WeaponBase : WeaponController
 				// must pass the same argument list.
 				if(RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent")))
 				{
-					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponSource, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "TakeHit", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponSource, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
 					DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 179.25f;
 					if(playerNum == 0)
 					{
@@ -80,7 +80,7 @@ public partial class WeaponBase : WeaponController
 				}
 				else
 				{
-					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponSource, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "TakeHit", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponSource, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
 					DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 11.25f;
 					if(playerNum == 0)
 					{
@@ -147,7 +147,7 @@ public partial class WeaponBase : WeaponController
 				}
 				// The damage sent here must match what was added to the accumulator above:
 				// adjustedAmount multiplied by wFriendlyFireMod.
-				UnityRuntimeServices.Invoke(wPlayer, "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[]{ (UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod), crit, true, memberID, playerNum, false }, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(wPlayer, "TakeHit", new object[]{ (UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod), crit, true, memberID, playerNum, false }, typeof(MonoBehaviour));
 				DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 25.25f;
 				DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 				DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f = 11 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;

@@ -167,7 +167,7 @@ public partial class WeaponBase : WeaponController
                                 new object[1] { typeof(Monster) },
                                 typeof(MonoBehaviour)
                             ),
-                            "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e",
+                            "TakeHit",
                             new object[13]
                             {
                                 hitDamage,
@@ -237,7 +237,7 @@ public partial class WeaponBase : WeaponController
                                 new object[1] { typeof(Monster) },
                                 typeof(MonoBehaviour)
                             ),
-                            "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e",
+                            "TakeHit",
                             new object[13]
                             {
                                 hitDamage,
@@ -415,7 +415,7 @@ public partial class WeaponBase : WeaponController
                     // has to match the target's method.
                     UnityRuntimeServices.Invoke(
                         target,
-                        "DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e",
+                        "TakeHit",
                         new object[6]
                         {
                             UnityBuiltins.parseFloat(hitDamage) * damageScale,

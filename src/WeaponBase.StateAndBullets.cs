@@ -184,7 +184,7 @@ public partial class WeaponBase : WeaponController
 		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
 		{
 			Monster health = target.GetComponent<Monster>();
-			health.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), shotInfo, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes);
+			health.TakeHit(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), shotInfo, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes);
 			DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			return true;
 		}
@@ -193,7 +193,7 @@ public partial class WeaponBase : WeaponController
 			PlayerHandlerScript player = hit.collider.gameObject.GetComponent<PlayerHandlerScript>();
 			if (hit.collider.gameObject == gameObject) return false;
 			if (!BanditStatus.isABandit && !PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
-			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
+			player.TakeHit(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
 			return true;
 		}

@@ -185,12 +185,12 @@ public partial class WeaponHitbox : MonoBehaviour
             if (isPlayer[i])
             {
                 PlayerHandlerScript player = target.GetComponent<PlayerHandlerScript>();
-                player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
+                player.TakeHit(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
                 if (playerNum == 0) GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
             }
             else
             {
-                target.GetComponent<Monster>().DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, hitDirection, (float)willGrantExp, attackType, isCritical, 1, stunDuration, true, true, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), knockbackPower);
+                target.GetComponent<Monster>().TakeHit(damage, hitDirection, (float)willGrantExp, attackType, isCritical, 1, stunDuration, true, true, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position), knockbackPower);
             }
         }
     }

@@ -25,7 +25,7 @@ public partial class WorldLoader : LoadingWorldManager
 		// The cell's terrain scene loads only outdoors; dungeon, house and interior loads skip it.
 		if (!WorldData.LoadedDungeon && !WorldData.LoadedHouse && !WorldData.LoadedInterior)
 		{
-			Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[x, y]);
+			Application.LoadLevelAdditive(WorldMap.cellSceneNames[x, y]);
 		}
 		if (WorldData.LoadedHouse)
 		{
@@ -65,7 +65,7 @@ public partial class WorldLoader : LoadingWorldManager
 			{
 				for (int ty = 0; ty <= 1; ty++)
 				{
-					string text = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
+					string text = WorldMap.cellBlockNames[x, y, tx, ty];
 					if (blocksLeft > 0 && ScriptUtils.IndexOf(usedNames, text) == -1)
 					{
 						usedNames.Push(text);
@@ -131,13 +131,13 @@ public partial class WorldLoader : LoadingWorldManager
 							// When a neighbouring quadrant repeats this name, the block is placed
 							// at the first quadrant's spot and turned about the cell pivot with a
 							// fixed angle instead of a random one.
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
+							if (WorldMap.cellBlockNames[x, y, 1, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 0;
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 							}
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
+							if (WorldMap.cellBlockNames[x, y, 0, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 270;
@@ -149,13 +149,13 @@ public partial class WorldLoader : LoadingWorldManager
 							position = new Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							pivot = new Vector3(136.7946f, 0f, 136.0201f);
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
+							if (WorldMap.cellBlockNames[x, y, 0, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								angle = 0;
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 							}
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
+							if (WorldMap.cellBlockNames[x, y, 1, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -167,13 +167,13 @@ public partial class WorldLoader : LoadingWorldManager
 							position = new Vector3(-24.5f + origin.x, 0.03f, -50.63365f + origin.z);
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							pivot = new Vector3(64.8486f, 0f, 63.9866f);
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 0] == text)
+							if (WorldMap.cellBlockNames[x, y, 0, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 								angle = 90;
 							}
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 1] == text)
+							if (WorldMap.cellBlockNames[x, y, 1, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -186,13 +186,13 @@ public partial class WorldLoader : LoadingWorldManager
 							angle = ScriptUtils.RandomInt(0, 3) * 90;
 							angle = 180;
 							pivot = new Vector3(136.7946f, 0f, 63.9866f);
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 1, 0] == text)
+							if (WorldMap.cellBlockNames[x, y, 1, 0] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
 								angle = 180;
 							}
-							if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, 0, 1] == text)
+							if (WorldMap.cellBlockNames[x, y, 0, 1] == text)
 							{
 								position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								pivot = new Vector3(100.6f, 0f, 100.1f);
@@ -257,7 +257,7 @@ public partial class WorldLoader : LoadingWorldManager
 		DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
 		// Population runs to completion before the final load step, and the exterior state is
 		// updated only after both.
-		yield return StartCoroutine_Auto(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, true, true, true, false, 0));
+		yield return StartCoroutine_Auto(PopulateCell(x, y, true, true, true, false, 0));
 		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
 		DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
 	}

@@ -77,14 +77,14 @@ public partial class WorldManager : MonoBehaviour
     public virtual void TeleportPlayer(object fade, object x, object z, object angle, object option)
     {
         WorldManager self = this;
-        StartCoroutine_Auto(self.DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(fade, x, z, angle, option));
+        StartCoroutine_Auto(self.TeleportPlayerRoutine(fade, x, z, angle, option));
     }
 
     /// <summary>
     /// Freezes the player, waits a frame, then places it
     /// 0.1 above the ground at x, z facing angle and hands it back to physics.
     /// </summary>
-    public virtual System.Collections.IEnumerator DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object option)
+    public virtual System.Collections.IEnumerator TeleportPlayerRoutine(object fade, object x, object z, object angle, object option)
     {
         return PlacePlayer(x, z, angle);
     }

@@ -12,7 +12,7 @@ public partial class WorldMap : MonoBehaviour {
 	/// is deferred to the end of the frame, so the objects removed here are still present until the
 	/// first yield.
 	/// </summary>
-	public static System.Collections.IEnumerator DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772 (){
+	public static System.Collections.IEnumerator ClearCellObjects (){
 		UnityEngine.GameObject found = UnityEngine.GameObject.Find( HiddenStringTable.DFEA26_bb994e9ab5da3f12f10b2c5132b0251623f20ce4f() );
 		// Find returns null when no active object has the name, so each lookup is guarded.
 		if( found )

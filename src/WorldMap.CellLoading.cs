@@ -9,7 +9,7 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
     /// is no lower clamp, so inputs below the expected offset reach the grid and seed with small or
     /// negative values.
     /// </summary>
-    public static IEnumerator DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(int x, int y)
+    public static IEnumerator LoadCell(int x, int y)
     {
         float weightA = 77.25f;
         float weightB = 95f;
@@ -26,11 +26,11 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
         DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 = (int)(20f + DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3);
         // The cell's work is deferred until this routine, run on the main loop's cached coroutine
         // host, completes; everything after the yield runs only once it has finished.
-        CoroutineRunner waitRoutine = new CoroutineRunner(GlobalObjectCache.instance.cached_mainLoop, DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
+        CoroutineRunner waitRoutine = new CoroutineRunner(GlobalObjectCache.instance.cached_mainLoop, ClearCellObjects());
         yield return waitRoutine.coroutineObject;
         EnemyManager.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
         DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 75 - DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;
-        DFEA26_ca2a354a097e1c9572c69be6d8f7530c62eec819(x, y);
+        SetCellFlags(x, y);
         DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a = 34f;
         EnemyManager.DFEA26_17c098048ce016235c5fdc87829c32e228f21f21 = false;
         DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc = 76 + DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
@@ -302,14 +302,14 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
 
             // Placement uses the clamped x and y, so out-of-range inputs land on the edge cell
             // instead of failing.
-            GlobalObjectCache.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(x, y, tileName, rotation);
+            GlobalObjectCache.instance.cached_loadingObject.LoadTile(x, y, tileName, rotation);
             DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1 = 74.5f + DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
         }
         else
         {
             // Object cells skip neighbour analysis entirely. They are placed with the same clamped
             // coordinates.
-            GlobalObjectCache.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(x, y, DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
+            GlobalObjectCache.instance.cached_loadingObject.LoadMapLevel(x, y, DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
             DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a = (int)(DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 + DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1);
         }
     }
@@ -335,9 +335,9 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
     /// <summary>
     /// Overload that places with a zero offset on all three axes.
     /// </summary>
-    public static UnityEngine.GameObject DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(UnityEngine.GameObject obj, object source, object isPlacementObject)
+    public static UnityEngine.GameObject PlaceObject(UnityEngine.GameObject obj, object source, object isPlacementObject)
     {
-        return DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(obj, source, isPlacementObject, 0f, 0f, 0f);
+        return PlaceObject(obj, source, isPlacementObject, 0f, 0f, 0f);
     }
 
     private static void DFEA26_6cbfdfaf605115a62c15a2b31907c2212968e5e5(object first, object second, object third, object fourth, object fifth)
@@ -356,8 +356,8 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
     /// <summary>
     /// Forwards unchanged to the placement routine, including the offsets.
     /// </summary>
-    public static UnityEngine.GameObject DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(UnityEngine.GameObject obj, object source, object isPlacementObject, float offsetX, float offsetY, float offsetZ)
+    public static UnityEngine.GameObject PlaceObject(UnityEngine.GameObject obj, object source, object isPlacementObject, float offsetX, float offsetY, float offsetZ)
     {
-        return DFEA26_35e8ea0436b59f4e15908a75f8f71ee807d14915(obj, source, isPlacementObject, offsetX, offsetY, offsetZ);
+        return PlaceCopy(obj, source, isPlacementObject, offsetX, offsetY, offsetZ);
     }
 }

@@ -37,7 +37,7 @@ public partial class WorldMap : MonoBehaviour
                         GlobalState.DFEA26_c8814ec56b1b105bf1a9eb847731bc6887dceda8 = 0;
                         WorldMap.DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 = (int) (20f + WorldMap.DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3);
                         
-                        rx = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, WorldMap.DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
+                        rx = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, WorldMap.ClearCellObjects());
 
                         // Yield sets the next state to 2 and hands the inner coroutine to Unity,
                         // so this step resumes only after that routine completes.
@@ -47,7 +47,7 @@ public partial class WorldMap : MonoBehaviour
                     {
                         EnemyManager.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
                         WorldMap.DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 75 - WorldMap.DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;
-                        WorldMap.DFEA26_ca2a354a097e1c9572c69be6d8f7530c62eec819(this.sf, this.sg);
+                        WorldMap.SetCellFlags(this.sf, this.sg);
                         WorldMap.DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a = 34f;
                         EnemyManager.DFEA26_17c098048ce016235c5fdc87829c32e228f21f21 = false;
                         WorldMap.DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc = 76 + WorldMap.DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
@@ -268,7 +268,7 @@ public partial class WorldMap : MonoBehaviour
                             // The loader receives the cell coordinates, the piece name and the
                             // rotation in degrees. It runs only after every override above has had
                             // its chance to change sd and se.
-                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03((object) this.sf, (object) this.sg, (object) this.sd, (object) this.se);
+                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.LoadTile((object) this.sf, (object) this.sg, (object) this.sd, (object) this.se);
                             WorldMap.DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1 = 74.5f + WorldMap.DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
                         }
                         else
@@ -276,7 +276,7 @@ public partial class WorldMap : MonoBehaviour
                             // Marked cells skip the neighbour counting. The loader gets the
                             // coordinates and two stored values instead of a computed piece and
                             // rotation.
-                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e((object) this.sf, (object) this.sg, (object) WorldMap.DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, (object) WorldMap.DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
+                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.LoadMapLevel((object) this.sf, (object) this.sg, (object) WorldMap.DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, (object) WorldMap.DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
                             WorldMap.DFEA26_72dac10ec66535458a7bc431bf4b2d6422c4fc2a = (int)(WorldMap.DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 + WorldMap.DFEA26_4d3de1de1fb7a3c80a838470a0967b511619e2b1);
                         }
                          

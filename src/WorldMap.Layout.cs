@@ -59,9 +59,9 @@ public partial class WorldMap : MonoBehaviour
 		DFEA26_69dea493b44f88d6d5bf88ce1c38ac1cbe40e77a = (int)(77+DFEA26_3f4c318d9efe19ab34481c1244ebf72131326de7);
 		DFEA26_00a49220e312a655f06e0445f963ddeaa5d0740b = DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2-DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4;
 	}
-	public static void DFEA26_2644bb27c62693662e610d3b72d8b30d5bb141ef()
+	public static void GenerateBlockLayout()
 	{
-		DFEA26_d497dd911cb2d6a6b048c26c6815c7abb527ce2a();
+		PrepareBlockPool();
 		DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a = 23.5f;
 		var savedState = ReplayRandom.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
 		// The random state is saved first and then seeded with 999, so the same layout is
@@ -80,7 +80,7 @@ public partial class WorldMap : MonoBehaviour
 				var needsRandom = true;
 				// The first listed position that falls inside this 7x7 block sets the block's
 				// content. Any other positions in the same block are ignored.
-				foreach (var entry in DFEA26_cdec1332873064ffb218254849251182f31d7b5b)
+				foreach (var entry in listedBlocks)
 				{
 					var position = entry.Key;
 					if (position.x >= blockX && position.x < blockX+7 
@@ -94,7 +94,7 @@ public partial class WorldMap : MonoBehaviour
 				}
 				// Only blocks with no listed position draw from the random pool. Each draw removes
 				// an entry, so the order of the blocks decides which block gets which entry.
-				if (needsRandom) blockValue = DFEA26_f417d516bb6335eef0986ac496351c9aee0ffc86();
+				if (needsRandom) blockValue = TakeFromBlockPool();
 				for (int offsetX = 0; offsetX < 7; offsetX++)
 				{
 					for (int offsetY = 0; offsetY < 7; offsetY++)
@@ -159,17 +159,17 @@ public partial class WorldMap : MonoBehaviour
 		DFEA26_c8719578eca6f6e083b75f81fc5972281995483b = (int)(14-DFEA26_00a49220e312a655f06e0445f963ddeaa5d0740b);
 		DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a += DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2;
 	}
-	public static string DFEA26_f417d516bb6335eef0986ac496351c9aee0ffc86()
+	public static string TakeFromBlockPool()
 	{
 		// An empty pool returns a fixed fallback instead of indexing an empty list.
-		if (DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count == 0) return HiddenStringTable.DFEA26_fa47a8dd56342e96c3ac001a8797b573c1c22e74f();
+		if (blockPool.Count == 0) return HiddenStringTable.DFEA26_fa47a8dd56342e96c3ac001a8797b573c1c22e74f();
 		// The bounds given are 0 and Count-1, so whether the last entry can ever be picked depends
 		// on whether the called range treats its upper bound as inclusive.
-		int index = ReplayRandom.SeededRange (0, DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count-1);
-		string picked = DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b[index];
+		int index = ReplayRandom.SeededRange (0, blockPool.Count-1);
+		string picked = blockPool[index];
 		// Removing the entry means each pooled value is handed out at most once, until the pool
 		// runs out.
-		DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.RemoveAt(index);
+		blockPool.RemoveAt(index);
 		return picked;
 	}
 	static void DFEA26_b42cb34d792ccc4855c482cf8ebcd33c9914b86a(object first, object second, object third, object fourth, object fifth)
@@ -180,12 +180,12 @@ public partial class WorldMap : MonoBehaviour
 		DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4 = DFEA26_3f4c318d9efe19ab34481c1244ebf72131326de7-DFEA26_03fdc145d575ea078ed73b6eb5835e67ee737532;
 		DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2 = 123;
 	}
-	public static void DFEA26_0deafd8101dac022492bc827e07a3ba3fc65b1f2()
+	public static void RegisterExteriorObjects()
     {
     	var level = 84.25f;
     	// This registers every exterior object from the cached manifest before anything else is
     	// done.
-    	DFEA26_9cd26931889ada2e12e07c5662a63fb92629b472();
+    	RegisterManifestObjects();
     	DFEA26_d4c846ba652422c47dcc79040741326ad047fa3d = (int)level;
     }
     static void DFEA26_8043da77c12eba28e87ee76149423a07bc8b3460(object first, object second, object third, object fourth, object fifth)
@@ -195,61 +195,61 @@ public partial class WorldMap : MonoBehaviour
 		DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4 = 17.5f;
 		DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a = 31-DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786;
 	}
-	static void DFEA26_9cd26931889ada2e12e07c5662a63fb92629b472() 
+	static void RegisterManifestObjects() 
 	{
 		var manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
 		// Each manifest category is registered in the order listed. Because registration is keyed
 		// by name, an object that appears in a later category replaces an earlier object with the
 		// same name.
-		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesUrban); index++) DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesUrban[index]);
+		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesUrban); index++) RegisterExteriorObject(manifest.randomVehiclesUrban[index]);
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesUrbanCrashed); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesUrbanCrashed[index]);
+			RegisterExteriorObject(manifest.randomVehiclesUrbanCrashed[index]);
 			DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2 = 86-DFEA26_3ef0aa8d26575b154bbbc104f22615600e126796;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesSuburban); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesSuburban[index]);
+			RegisterExteriorObject(manifest.randomVehiclesSuburban[index]);
 			DFEA26_08fc3e47def9cf67c44ad585839b7179b4f591bf = -11;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesSuburbanCrashed); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesSuburbanCrashed[index]);
+			RegisterExteriorObject(manifest.randomVehiclesSuburbanCrashed[index]);
 			DFEA26_03fdc145d575ea078ed73b6eb5835e67ee737532 = -47.25f;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesServices); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesServices[index]);
+			RegisterExteriorObject(manifest.randomVehiclesServices[index]);
 			DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1 = 11;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesServicesCrashed); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesServicesCrashed[index]);
+			RegisterExteriorObject(manifest.randomVehiclesServicesCrashed[index]);
 			DFEA26_50931d89720d2dd395ddaf0cf51e4587d49b0786 = (int)(34.25f-DFEA26_3ef0aa8d26575b154bbbc104f22615600e126796);
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesMilitary); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesMilitary[index]);
+			RegisterExteriorObject(manifest.randomVehiclesMilitary[index]);
 			DFEA26_03fdc145d575ea078ed73b6eb5835e67ee737532 = 159.5f;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesMilitaryCrashed); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomVehiclesMilitaryCrashed[index]);
+			RegisterExteriorObject(manifest.randomVehiclesMilitaryCrashed[index]);
 			DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2 = 93f;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomBodies); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomBodies[index]);
+			RegisterExteriorObject(manifest.randomBodies[index]);
 			DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a = 22f;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.randomMisc); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.randomMisc[index]);
+			RegisterExteriorObject(manifest.randomMisc[index]);
 			DFEA26_f7b15db028c47dc4c2a4d822cddf561652354904 = -26.5f;
 		}
 		for (int index = 0; index < UnityScript.Lang.Extensions.get_length(manifest.otherObjects); index++)
 		{
-			DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(manifest.otherObjects[index]);
+			RegisterExteriorObject(manifest.otherObjects[index]);
 			DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a = DFEA26_12cf7ea5509781f566f517922f34d4124aa0c5d1+DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395;
 		}
 	}
@@ -260,11 +260,11 @@ public partial class WorldMap : MonoBehaviour
 		DFEA26_4fbac9f943292d625b961023cebca533a05a6bee = (int)(DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395+DFEA26_4675da7007bfe786d2c6c0a0200eac46a5411350);
 		DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395 = 110.5f;
 	}
-	public static void DFEA26_c9c77705dcf45929b38442c407bd6c2d0343b071(GameObject obj)
+	public static void RegisterExteriorObject(GameObject obj)
     {
     	// The indexer assigns rather than adds, so a duplicate name overwrites the earlier entry
     	// instead of throwing. A null obj throws when its name is read.
-    	DFEA26_7700dc89a9614443283016c809a4d664a822d4c7[obj.name] = obj;
+    	exteriorPrefabs[obj.name] = obj;
     	DFEA26_ca134bc572792924e1f9b83ec3ecb49c184d64cc = 376-280+DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2;
     }
     static void DFEA26_17fec9583a940daf83a3f31aff0ddefc01a30b46(object first, object second, object third, object fourth, object fifth)
@@ -293,9 +293,9 @@ public partial class WorldMap : MonoBehaviour
 		DFEA26_d4c846ba652422c47dcc79040741326ad047fa3d = (int)level;
 		DFEA26_d4c846ba652422c47dcc79040741326ad047fa3d = (int)(72+DFEA26_3ef0aa8d26575b154bbbc104f22615600e126796);
 	}
-	public static void DFEA26_90874b82c386b9060b4e591aa6fd84d94032756f()
+	public static void GenerateRandomMap()
 	{
-		DFEA26_6637574e5a4d51869d44f7c4144a02c335d47fb8();
+		RunMapGenerator();
 		DFEA26_90a23fd8225b0abcc8f2d1875ecccb271477a8c2 = DFEA26_4675da7007bfe786d2c6c0a0200eac46a5411350-DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3;
 	}
 	static void DFEA26_dda46aad39fcc5706948d0acb679ab6e4d341fd4(object first, object second, object third, object fourth, object fifth)

@@ -106,7 +106,7 @@ public partial class WorldMap : MonoBehaviour
     /// This non-generic table stores keys and values as object. Value types are boxed on insert,
     /// and readers must cast back to the stored type.
     /// </summary>
-    [NonSerialized] public static Hashtable DFEA26_7700dc89a9614443283016c809a4d664a822d4c7 = new Hashtable();
+    [NonSerialized] public static Hashtable exteriorPrefabs = new Hashtable();
     /// <summary>
     /// This grid is one row shorter in its first dimension than the grids below (60 against 61). An
     /// index valid for those grids can therefore throw IndexOutOfRangeException here.
@@ -117,12 +117,12 @@ public partial class WorldMap : MonoBehaviour
     /// Out-of-range access throws rather than clamping.
     /// </summary>
     [NonSerialized] public static int[,] DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa = new int[61, 57];
-    [NonSerialized] public static string[,] DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9 = new string[61, 57];
+    [NonSerialized] public static string[,] cellSceneNames = new string[61, 57];
     /// <summary>
     /// The last two dimensions have length 2, so each cell holds a 2 by 2 block of strings
     /// addressed with indices 0 or 1.
     /// </summary>
-    [NonSerialized] public static string[,,,] DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa = new string[61, 57, 2, 2];
+    [NonSerialized] public static string[,,,] cellBlockNames = new string[61, 57, 2, 2];
     [NonSerialized] public static int DFEA26_78c58c8a1bdc8c3309893fd718b421fb29e9bdaa = 1;
     [NonSerialized] public static int DFEA26_01edda9edb655e11477d7d4b892c29a01dd7ee8f = 20;
     [NonSerialized] public static string DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
@@ -132,17 +132,17 @@ public partial class WorldMap : MonoBehaviour
     /// </summary>
     [NonSerialized] public static Dictionary<string, int> DFEA26_bc6ba31a4994b9066de45cb0bf899da85d02dc29 = new Dictionary<string, int>();
     [NonSerialized] public static string DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb = string.Empty;
-    [NonSerialized] public static float DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0 = 20f;
-    [NonSerialized] public static float DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
-    [NonSerialized] public static float DFEA26_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
-    [NonSerialized] public static float DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
-    [NonSerialized] public static List<string> DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b = new List<string>();
+    [NonSerialized] public static float mapMinX = 20f;
+    [NonSerialized] public static float mapMinZ = 20f;
+    [NonSerialized] public static float mapMaxX = 180f;
+    [NonSerialized] public static float mapMaxZ = 180f;
+    [NonSerialized] public static List<string> blockPool = new List<string>();
     /// <summary>
     /// Keys are compared by exact float equality. A lookup only hits when it uses the same
     /// integer-valued coordinates that were stored, such as those produced by the conversion
     /// helpers.
     /// </summary>
-    [NonSerialized] public static Dictionary<Vector2, string> DFEA26_cdec1332873064ffb218254849251182f31d7b5b = new Dictionary<Vector2, string>();
+    [NonSerialized] public static Dictionary<Vector2, string> listedBlocks = new Dictionary<Vector2, string>();
     [NonSerialized] public static Dictionary<string, string> DFEA26_efe26ed2ba09b228125d3e29ea4e2562147078de = new Dictionary<string, string>();
     [NonSerialized] public static Dictionary<string, string> DFEA26_12ac730d0cc484051cd71cae76bcb5ebbb651221 = new Dictionary<string, string>();
     public static bool DFEA26_58e017ed425bd22f96c2d8d29d55efe54017aa82()
@@ -156,14 +156,14 @@ public partial class WorldMap : MonoBehaviour
         }
         return result;
     }
-    public static Vector2 DFEA26_1d9bcf1dd548866bf32ddc973435e1171fb1cc2a(int xPos, int yPos)
+    public static Vector2 GridToWorld(int xPos, int yPos)
     {
         // Shifts a grid position into world coordinates by adding 999 on x and 980 on y, so grid
         // (0, 0) maps to (999, 980) and grid (5, 3) maps to (1004, 983). The offsets must stay
         // equal and opposite to those in the inverse below, or a round trip will drift.
         return new Vector2(xPos + 1000 - 1, yPos + 1000 - 20);
     }
-    public static Vector2 DFEA26_432b6885f8488ee614785413d4ad26003976de2f(int xPos, int yPos)
+    public static Vector2 WorldToGrid(int xPos, int yPos)
     {
         // This is the exact inverse of the method above: world (1004, 983) maps back to grid (5,
         // 3). Integers up to 16,777,216 in magnitude are exact in a float, so the round trip loses
@@ -176,9 +176,9 @@ public partial class WorldMap : MonoBehaviour
     /// check on a child removes the copy if it lands on something solid (a vehicle when source is
     /// 1); a placement object counts in DFEA26_0cf13a1c… until then.
     /// </summary>
-    static GameObject DFEA26_35e8ea0436b59f4e15908a75f8f71ee807d14915(GameObject obj, object source, object isPlacementObject, float offsetX, float offsetY, float offsetZ)
+    static GameObject PlaceCopy(GameObject obj, object source, object isPlacementObject, float offsetX, float offsetY, float offsetZ)
     {
-        Vector3 position = new Vector3(UnityEngine.Random.Range(DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, DFEA26_55b9297a763b64e9470d495aab1e97ef44752941), 0f, UnityEngine.Random.Range(DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488));
+        Vector3 position = new Vector3(UnityEngine.Random.Range(mapMinX, mapMaxX), 0f, UnityEngine.Random.Range(mapMinZ, mapMaxZ));
         if (offsetZ > 0)
             position = new Vector3(offsetX + UnityEngine.Random.Range(-offsetZ, offsetZ), 0f, offsetY + UnityEngine.Random.Range(-offsetZ, offsetZ));
         GameObject copy = (GameObject)UnityEngine.Object.Instantiate(obj, position, Quaternion.Euler(0f, UnityEngine.Random.Range(0f, 360f), 0f));
@@ -200,7 +200,7 @@ public partial class WorldMap : MonoBehaviour
     /// Spawns the drivable vehicle of a level entry at the anchor. The vehicle table it reads is in
     /// no file, so no vehicle is spawned and the entry counts as not placed.
     /// </summary>
-    public static GameObject DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor)
+    public static GameObject SpawnVehicle(int type, string variant, string condition, int settings, string optionA, string optionB, float x, float z, float anchor)
     {
         return null;
     }
@@ -208,18 +208,18 @@ public partial class WorldMap : MonoBehaviour
     /// Sets the cell flags and object level for the cell at x, y before the cell is chosen. The
     /// tables it reads are in no file, so every cell keeps the plain tile flags.
     /// </summary>
-    static void DFEA26_ca2a354a097e1c9572c69be6d8f7530c62eec819(int x, int y)
+    static void SetCellFlags(int x, int y)
     {
     }
     /// <summary>
     /// Readies the pool and the listed positions for the block layout; their contents are in no
     /// file, so the layout draws from the pool as it stands.
     /// </summary>
-    static void DFEA26_d497dd911cb2d6a6b048c26c6815c7abb527ce2a()
+    static void PrepareBlockPool()
     {
     }
     // The random map layout (its readable copy is MapGenerator).
-    static void DFEA26_6637574e5a4d51869d44f7c4144a02c335d47fb8()
+    static void RunMapGenerator()
     {
         MapGenerator.GenerateMap();
     }

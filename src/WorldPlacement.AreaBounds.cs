@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 [System.Serializable]
 public partial class WorldPlacement : MonoBehaviour
 {
-	public virtual System.Collections.IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object groupA, object groupB, object context)
+	public virtual System.Collections.IEnumerator PopulateCell(int x, int y, object cars, object misc, object groupA, object groupB, object context)
 	{
 		// Each call builds a fresh enumerator, so every started coroutine has its own state.
 		return new WorldPlacement.ga(x, y, cars, misc, groupA, groupB, this).GetEnumerator();
@@ -27,13 +27,13 @@ public partial class WorldPlacement : MonoBehaviour
 		
 		// Default corners 20..180 on x and z, a 160-unit span, stay in effect when no marker of a
 		// kind is found.
-		WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0 = 20f;
+		WorldMap.mapMinX = 20f;
 		DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687 = ((int) (initialValue));
-		WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
+		WorldMap.mapMinZ = 20f;
 		DFEA26_fab0d4b344994ae8609a6e52676c6a3b65964667 = 193;
-		WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
+		WorldMap.mapMaxX = 180f;
 		DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687 = ((int) (nextValue));
-		WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
+		WorldMap.mapMaxZ = 180f;
 		DFEA26_17e25f363bd8d351c5c8a5b4da70cfe1f8e0caae = -82.5f;
 		PlayAreaStartMarker[] startMarkers = ((PlayAreaStartMarker[]) (UnityEngine.Object.FindObjectsOfType(typeof(PlayAreaStartMarker))));
 		// With several start markers, the last live one in the returned array sets the corner;
@@ -43,9 +43,9 @@ public partial class WorldPlacement : MonoBehaviour
 			// Unity object truthiness skips destroyed markers still held in the array.
 			if (startMarker)
 			{
-				WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0 = startMarker.transform.position.x;
+				WorldMap.mapMinX = startMarker.transform.position.x;
 				DFEA26_24aecfd07035c636e88b08536e36f991a16a2a65 = 130.5f;
-				WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919 = startMarker.transform.position.z;
+				WorldMap.mapMinZ = startMarker.transform.position.z;
 				DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 = ((int) ((12.5f - DFEA26_195600c304c1683781533a3605d308a41f8172ac)));
 			}
 		}
@@ -55,27 +55,27 @@ public partial class WorldPlacement : MonoBehaviour
 		{
 			if (endMarker)
 			{
-				WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941 = endMarker.transform.position.x;
+				WorldMap.mapMaxX = endMarker.transform.position.x;
 				DFEA26_b494e673bbeed9d948195f7f9b9704d86f4b1001 = 39;
-				WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = endMarker.transform.position.z;
+				WorldMap.mapMaxZ = endMarker.transform.position.z;
 				DFEA26_0a9d9d80e5276563e3b39d43e447253ba169b008 = -26;
 			}
 		}
 		// If the markers are placed the other way round, swap so the first x is never greater than
 		// the second; the area product depends on this ordering.
-		if (!(WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0 <= WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941))
+		if (!(WorldMap.mapMinX <= WorldMap.mapMaxX))
 		{
-			float swapX = WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
-			WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0 = WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941;
-			WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941 = swapX;
+			float swapX = WorldMap.mapMinX;
+			WorldMap.mapMinX = WorldMap.mapMaxX;
+			WorldMap.mapMaxX = swapX;
 			DFEA26_97c4d8740d50706370949de8da46d5fc16ef196f = ((int) ((DFEA26_022da75a6c846f08100e678bd34cd9962c8ce4d8 - DFEA26_468b412431cb6e1499f62507c232580b3e53a131)));
 		}
 		// Same ordering rule for z, so both spans in the area product are non-negative.
-		if (!(WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919 <= WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488))
+		if (!(WorldMap.mapMinZ <= WorldMap.mapMaxZ))
 		{
-			float swapZ = WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919;
-			WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919 = WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
-			WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = swapZ;
+			float swapZ = WorldMap.mapMinZ;
+			WorldMap.mapMinZ = WorldMap.mapMaxZ;
+			WorldMap.mapMaxZ = swapZ;
 			DFEA26_dbb5996b636855e5a43a90dc410108f92ce0758c = ((int) ((68 - DFEA26_3279be2b3f5caec47ba303bc64669d6c5d2652d6)));
 		}
 		
@@ -100,7 +100,7 @@ public partial class WorldPlacement : MonoBehaviour
 		{
 			// Area is the corner span in x times the span in z, scaled by 1.5 and truncated to
 			// int. Example: corners 20..180 on both axes give 160*160*1.5 = 38400.
-			area = ((int) ((WorldMap.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941 - WorldMap.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0) * (WorldMap.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488 - WorldMap.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919) * 1.5f));
+			area = ((int) ((WorldMap.mapMaxX - WorldMap.mapMinX) * (WorldMap.mapMaxZ - WorldMap.mapMinZ) * 1.5f));
 		}
 		
 		// Ratio of the measured area to the 160x160 default; with the flag off the ratio is

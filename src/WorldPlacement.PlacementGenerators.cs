@@ -101,7 +101,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 							if (exit.exitNum == WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219)
 							{
 								offset = 1f;
-								owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(exit, player, offset);
+								owner.SendPlayerBeside(exit, player, offset);
 								UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, (object)exit);
 								WorldPlacement.DFEA26_90444c55952f368de9dcd0be6a667a1068f765c8 = WorldPlacement.DFEA26_98850036bf833fae1c06634936068cd15ff6768a + WorldPlacement.DFEA26_28a2d51064ada69fbe6ea87819ea5e597987184e;
 								placed = true;
@@ -123,7 +123,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 						if (entranceArray[entranceIndex].entranceNum == WorldMap.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 && entranceArray[entranceIndex].buildingID == WorldMap.DFEA26_88733e92e5c4743768dea4fe69caac00203a3ccd)
 						{
 							offset = 1f;
-							owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(entranceArray[entranceIndex], player, offset);
+							owner.SendPlayerBeside(entranceArray[entranceIndex], player, offset);
 							WorldPlacement.DFEA26_5b176b1f563a7e83ca5281790ee367d1a44d5775 = (int)entranceMarker;
 							placed = true;
 							WorldPlacement.DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab = WorldPlacement.DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 - WorldPlacement.DFEA26_aff3b3986e509c9559ddd9dfb458f5a7751e5f51;
@@ -158,7 +158,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 								offset = 0.5f;
 							placed = true;
 							WorldPlacement.DFEA26_e41e8f2ee1b52d2cdeb4420aa138d19904f159ca = (int)randomMarker;
-							owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawnArray[spawnArrayIndex], player, offset);
+							owner.SendPlayerBeside(spawnArray[spawnArrayIndex], player, offset);
 							WorldPlacement.DFEA26_42a8a69bb47782c1b0b8a3975713f047b6e16f7c = 89.75f;
 							break;
 						}

@@ -84,7 +84,7 @@ public partial class WorldPlacement : MonoBehaviour
 
                 if (!WorldMap.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313)
                 {
-                    Application.LoadLevelAdditive(WorldMap.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[tileX, tileY]);
+                    Application.LoadLevelAdditive(WorldMap.cellSceneNames[tileX, tileY]);
                 }
                 // The wait runs even when the ground load was skipped, which costs at least one
                 // frame.
@@ -113,7 +113,7 @@ public partial class WorldPlacement : MonoBehaviour
                     {
                         for (int row = 0; row <= 1; row++)
                         {
-                            string blockName = WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, column, row];
+                            string blockName = WorldMap.cellBlockNames[tileX, tileY, column, row];
                             // Skips a name already placed, so a block shared by several cells
                             // loads once. It is placed from the first cell that reaches it, in the
                             // order (0,0), (0,1), (1,0), (1,1). blocksAllowed is never decremented
@@ -192,13 +192,13 @@ public partial class WorldPlacement : MonoBehaviour
                                 // cells. It is then placed from the tile origin and turned about
                                 // the tile centre rather than its own cell centre. When both
                                 // neighbours match, the later test wins.
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 0] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 1, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     angle = 0;
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                 }
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 1] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 0, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     angle = 270;
@@ -214,13 +214,13 @@ public partial class WorldPlacement : MonoBehaviour
                                 // and is placed at the shared tile origin. If it also equals the
                                 // cell below, that later test wins, with the block turned 90
                                 // degrees instead of 0.
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 0] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 0, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     angle = 0;
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                 }
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 1] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 1, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
@@ -232,13 +232,13 @@ public partial class WorldPlacement : MonoBehaviour
                                 position = new Vector3(-24.5f + anchor.x, 0.03f, -50.63365f + anchor.z);
                                 angle = ReplayRandom.SeededRange(0, 3) * 90;
                                 pivot = new Vector3(64.8486f, ((float) 0), 63.9866f);
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 0] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 0, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                     angle = 90;
                                 }
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 1] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 1, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
@@ -254,13 +254,13 @@ public partial class WorldPlacement : MonoBehaviour
                                 // call still advances the random sequence.
                                 angle = 180;
                                 pivot = new Vector3(136.7946f, ((float) 0), 63.9866f);
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 1, 0] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 1, 0] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
                                     angle = 180;
                                 }
-                                if (WorldMap.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[tileX, tileY, 0, 1] == blockName)
+                                if (WorldMap.cellBlockNames[tileX, tileY, 0, 1] == blockName)
                                 {
                                     position = new Vector3(-24.5f + anchor.x, 0.03f, 21.36634f + anchor.z);
                                     pivot = new Vector3(100.6f, ((float) 0), 100.1f);
@@ -325,7 +325,7 @@ public partial class WorldPlacement : MonoBehaviour
                 gameManager.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
                 // The tile preparation and finishing coroutines run in sequence. Zones load only
                 // after both have completed.
-                yield return gameManager.StartCoroutine_Auto(gameManager.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(tileX, tileY, true, true, true, false, 0));
+                yield return gameManager.StartCoroutine_Auto(gameManager.PopulateCell(tileX, tileY, true, true, true, false, 0));
                 yield return gameManager.StartCoroutine_Auto(gameManager.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
                 gameManager.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(tileX, tileY, true, true, false);
             }

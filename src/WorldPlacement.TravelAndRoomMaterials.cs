@@ -71,7 +71,7 @@ public partial class WorldPlacement : MonoBehaviour
 		// a null reference.
 		if ((bool)player)
 		{
-			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+			SendPlayerBeside(obj, player, 1f);
 			DFEA26_97c4d8740d50706370949de8da46d5fc16ef196f = 80 + DFEA26_9058ea41dfeccacde3e55f4658ff036bdca01fa8;
 		}
 		// The release coroutine starts even when no player was found. It does its own check before
@@ -85,7 +85,7 @@ public partial class WorldPlacement : MonoBehaviour
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
-			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+			SendPlayerBeside(obj, player, 1f);
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
 	}
 
@@ -94,7 +94,7 @@ public partial class WorldPlacement : MonoBehaviour
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
-			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+			SendPlayerBeside(obj, player, 1f);
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
 	}
 
@@ -103,7 +103,7 @@ public partial class WorldPlacement : MonoBehaviour
 		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
-			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+			SendPlayerBeside(obj, player, 1f);
 		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
 	}
 

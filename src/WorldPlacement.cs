@@ -182,7 +182,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
     /// Places the player at position, turns it to angle degrees of yaw and resets its Rigidbody.
     /// The player must carry a Rigidbody, or the body assignments below throw.
     /// </summary>
-    public virtual void DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+    public virtual void MovePlayerTo(
         UnityEngine.Vector3 position,
         UnityEngine.GameObject player,
         float range,
@@ -320,7 +320,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
         }
     }
 
-    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void SendPlayerBeside(
         ExitTrigger source,
         UnityEngine.GameObject player,
         float range)
@@ -350,7 +350,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 
         // The source's yaw is passed as the heading, so the player faces the same way as the spawn
         // point.
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+        MovePlayerTo(
             spawnPosition,
             player,
             range,
@@ -396,7 +396,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
         DFEA26_e3b65dfc8dba49ae05e04e7afb567db3b6e4ad9a = -8f;
     }
 
-    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void SendPlayerBeside(
         StairLanding source,
         UnityEngine.GameObject player,
         float range)
@@ -423,7 +423,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
                     (float)0,
                     (float)0));
 
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+        MovePlayerTo(
             spawnPosition,
             player,
             range,
@@ -468,7 +468,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
             DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284 + DFEA26_4fa28e0f8709b45980c1da729cd6f081efe21923;
     }
 
-    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void SendPlayerBeside(
         StairTrigger source,
         UnityEngine.GameObject player,
         float range)
@@ -493,7 +493,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
                     (float)0,
                     (float)0));
 
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+        MovePlayerTo(
             spawnPosition,
             player,
             range,
@@ -561,7 +561,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
             (int)(16.25f + DFEA26_679a5c8bc3948f79d4fdc53e62bb99dae5294cdf);
     }
 
-    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void SendPlayerBeside(
         BuildingEntrance source,
         UnityEngine.GameObject player,
         float range)
@@ -586,7 +586,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
                     (float)0,
                     (float)0));
 
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+        MovePlayerTo(
             spawnPosition,
             player,
             range,
@@ -624,7 +624,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
             (int)value;
     }
 
-    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
+    public virtual void SendPlayerBeside(
         ArrivalSpawnPoint source,
         UnityEngine.GameObject player,
         float range)
@@ -651,7 +651,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
                     (float)0,
                     (float)0));
 
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+        MovePlayerTo(
             spawnPosition,
             player,
             range,

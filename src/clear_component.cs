@@ -132,7 +132,7 @@ public class clear_component : MonoBehaviour {
 				if (decoupleLevel >= 1f) {
 					decouple = true;
 				}
-				GlobalObjectCache.instance.cached_player0Handler.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e (pushForce, 0, true, 0, -1, decouple); //hazard force
+				GlobalObjectCache.instance.cached_player0Handler.TakeHit (pushForce, 0, true, 0, -1, decouple); //hazard force
 			}
 			// A speed of exactly 1 means no change, so the speed, knock and position/rotation
 			// resync are skipped; zero or negative values are skipped too.

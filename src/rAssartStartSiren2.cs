@@ -108,7 +108,7 @@ public partial class rAssartStartSiren2 : HideMonoBehaviour
 			cachedEmitter.gameObject.SetActive(false);
 		}
 		if (cachedBox)
-			cachedBox.DFEA26_99771e223d871844ec9a78c9f12c42b90725173e();
+			cachedBox.ClearState();
 		stateFlag1 = false;
 		stateFlag2 = false;
 		stateFlag3 = false;

@@ -80,7 +80,7 @@ public class AppearanceTests {
         hud.SetActive(false);
         GlobalObjectCache.instance.cached_hud = hud.AddComponent<HUD>();
         GlobalObjectCache.instance.cached_hud.textureQuad = Model("quad", true);
-        TextureRenderer.DFEA26_cde3d4a5573ed75c5d55df51e0ae682cf26b8368();
+        TextureRenderer.SetupPreviewCamera();
         return new GameObject("renderer").AddComponent<TextureRenderer>();
     }
 
@@ -259,7 +259,7 @@ public class AppearanceTests {
             new KeyValuePair<Material, float[]>(textured, new float[] { 0, 255, 0, 0 }),
             new KeyValuePair<Material, float[]>(new Material((Shader)null), null),
         };
-        System.Collections.IEnumerator preview = renderer.DFEA26_1b6fee50cfc44b0d5619191e234f716bb01efd3b(settings);
+        System.Collections.IEnumerator preview = renderer.RenderPreview(settings);
         object last = null;
         while (preview.MoveNext()) last = preview.Current;
         Assert.Equal(Table.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), ((Texture2D)last).name);

@@ -88,13 +88,13 @@ public class AudioEnvironmentTests {
         // Winter, in the save slot that the start opened.
         SecurePrefs.Set(StringTable.SeasonPrefKey(), StringTable.WinterSeason(), true);
         SeasonalTextureSwitcher seasons = GlobalObjectCache.instance.cached_seasonalMaterialEdits;
-        GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1000, 1000));
+        GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.LoadCell(1000, 1000));
         EngineLoop.Step(10);
         Assert.Same(seasons.winterTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
         // Indoors the cell takes the plain textures whatever the season.
         MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
         try {
-            GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1000, 1000));
+            GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.LoadCell(1000, 1000));
             EngineLoop.Step(10);
         } finally {
             MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;

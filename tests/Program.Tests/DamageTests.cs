@@ -105,7 +105,7 @@ public class DamageTests
 		PlayerHandlerScript victim = Character(1);
 
 		// A critical hit (effect 1) by player 2.
-		victim.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+		victim.TakeHit(10f, 1, false, 0, 2, false);
 
 		Assert.InRange(BloodSprays(), 3, 4);
 		Assert.True(Cries(victim));
@@ -120,7 +120,7 @@ public class DamageTests
 		Scene();
 		PlayerHandlerScript shielded = Character(0);
 		shielded.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
-		shielded.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+		shielded.TakeHit(10f, 1, false, 0, 2, false);
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(shielded));
 		Assert.Equal(999999f, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
@@ -129,7 +129,7 @@ public class DamageTests
 		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
 		try
 		{
-			player.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 1, false, 0, 2, false);
+			player.TakeHit(10f, 1, false, 0, 2, false);
 		}
 		finally
 		{
@@ -506,7 +506,7 @@ public class DamageTests
 		EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
 		try
 		{
-			stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(50f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>());
+			stats.TakeHit(50f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>());
 			// The scene's blast and its copy over the body.
 			BloodExplosion[] blasts = Object.FindObjectsOfType<BloodExplosion>();
 			Assert.Equal(2, blasts.Length);

@@ -123,7 +123,7 @@ public class EnemiesTests {
         Spawns.rushSize = 5;
 
         EnemyStats stats = killed.GetComponent<EnemyStats>();
-        stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ValueGuard.Read(stats.currentHealth) + 1f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>());
+        stats.TakeHit(ValueGuard.Read(stats.currentHealth) + 1f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>());
         Assert.False(killed.activeSelf);
         Assert.True(CustomStoryHandler.instance.IsSpawnQueued());
 
@@ -600,12 +600,12 @@ public class EnemiesTests {
         var none = new Dictionary<string, string>();
         try {
             // The hit's last value is its stagger (the projectile's stagger power), which takes no health.
-            stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
+            stats.TakeHit(10f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none, Vector3.zero, 5f);
             Assert.Equal(20f, ValueGuard.Read(stats.currentHealth), 3);
             Assert.True(enemy.activeSelf);
 
-            stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(20f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
-            Assert.True(stats.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+            stats.TakeHit(20f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+            Assert.True(stats.hasDied);
             Assert.False(enemy.activeSelf);
             Assert.Equal(3, Spawns.rushSize);
             Transform body = GameObject.Find(GameStrings.RagdollName()).transform;
@@ -616,7 +616,7 @@ public class EnemiesTests {
             Assert.Equal(1.2f, voice.pitch);
 
             // A dead enemy takes no further hit and dies only once.
-            stats.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
+            stats.TakeHit(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
             Assert.Equal(0f, ValueGuard.Read(stats.currentHealth), 3);
             Assert.Equal(3, Spawns.rushSize);
         } finally {

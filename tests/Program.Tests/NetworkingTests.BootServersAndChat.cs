@@ -509,7 +509,7 @@ public partial class NetworkingTests
 		EngineLoop.Log.Clear();
 		Main.SendFilesUrl("http://127.0.0.1:9/");
 		var message = (BackendMessage)BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
-		StepUntil(() => message.DFEA26_7cb30c8ea7f0bf16c08163e0170222e1d91c0898());
+		StepUntil(() => message.IsDone());
 		Assert.False(string.IsNullOrEmpty(message.reply.error));
 		Assert.Contains(message.reply.error, EngineLoop.Log);
 		Assert.False(EngineLoop.Quit);

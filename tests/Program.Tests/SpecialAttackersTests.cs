@@ -287,7 +287,7 @@ public class SpecialAttackersTests
 		Assert.True(swinger.vEm.emit);
 		var state = body.GetComponent<Monster>();
 		state.targetBeforeStun = player;
-		state.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+		state.hasDied = true;
 		EngineLoop.Step(50);
 		Assert.False(swinger.vEm.emit);
 		Assert.Same(player, body.GetComponent<EnemyLocomotion>().target);

@@ -34,10 +34,10 @@ public class WorldMapTests
 	static string Cell()
 	{
 		string block = Table.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df();
-		Map.DFEA26_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[5, 10] = "CellGround";
+		Map.cellSceneNames[5, 10] = "CellGround";
 		for (int tx = 0; tx <= 1; tx++)
 			for (int ty = 0; ty <= 1; ty++)
-				Map.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[5, 10, tx, ty] = block;
+				Map.cellBlockNames[5, 10, tx, ty] = block;
 		Level(block, Table.DFEA26_2d384f8c88e30da6cf55170e7acd2dd7c30a81c7f(), Vector3.zero);
 		return block;
 	}
@@ -54,7 +54,7 @@ public class WorldMapTests
 		string block = Cell();
 		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 
-		loading.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 10, "Tile", 90);
+		loading.LoadTile(5, 10, "Tile", 90);
 		EngineLoop.Step(10);
 
 		// The base level, the cell's ground and the block shared by all four quarters, once.
@@ -80,7 +80,7 @@ public class WorldMapTests
 		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
 		Map.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
 
-		loading.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(5, 10, "Tile", 90);
+		loading.LoadTile(5, 10, "Tile", 90);
 		EngineLoop.Step(60);
 
 		Assert.Equal(3, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
@@ -88,8 +88,8 @@ public class WorldMapTests
 		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
 		// The top-up turns on the pool's hidden boxes up to a raised count, and none once it is reached.
 		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
-		Assert.Equal(2, loading.DFEA26_4695ce1203a8621bb48a4fa334002df101842088());
-		Assert.Equal(0, loading.DFEA26_4695ce1203a8621bb48a4fa334002df101842088());
+		Assert.Equal(2, loading.ActivateEventObjects());
+		Assert.Equal(0, loading.ActivateEventObjects());
 		Assert.Equal(5, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
 	}
 
@@ -104,7 +104,7 @@ public class WorldMapTests
 		string tile = Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df() + "3";
 		Level(tile, Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 
-		loading.StartCoroutine(Map.DFEA26_b60a7a1cf9e6955a41a4a4bc293f83b261ffad8f(1004, 990));
+		loading.StartCoroutine(Map.LoadCell(1004, 990));
 		EngineLoop.Step(10);
 
 		Assert.Contains(tile, EngineLoop.LoadedLevels);
@@ -118,7 +118,7 @@ public class WorldMapTests
 		Level("Level", Table.DFEA26_baa3432419ef0992a2a7ae42d030f5b2855aed4af(), new Vector3(100.6f, 0, 0));
 		loading.madeMinimapTexture = true;
 
-		loading.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(5, 10, "Level", 180);
+		loading.LoadMapLevel(5, 10, "Level", 180);
 		EngineLoop.Step(5);
 
 		GameObject root = GameObject.Find(Table.DFEA26_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f());
@@ -132,7 +132,7 @@ public class WorldMapTests
 	{
 		Loader loading = Start();
 
-		loading.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 40f, 60f, 90, false);
+		loading.TeleportPlayer(false, 40f, 60f, 90, false);
 		EngineLoop.Step(3);
 
 		Assert.Equal(Table.DFEA26_571b35ac5dd2d7ada22effadc73b90974f85bf3af(), EngineLoop.LoadedLevels.Last());
@@ -144,7 +144,7 @@ public class WorldMapTests
 		Loader loading = Start();
 
 		// Misc only: 250 + 5 x 30 (cell (5, 10) is 15 from the start, raised to the floor of 30).
-		loading.StartCoroutine(loading.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(5, 10, false, true, false, false, 0));
+		loading.StartCoroutine(loading.PopulateCell(5, 10, false, true, false, false, 0));
 		EngineLoop.Step(200);
 
 		Assert.Equal(400, Copies("randomMisc"));
@@ -156,7 +156,7 @@ public class WorldMapTests
 	{
 		int[,] grid = Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
 		JsRandomRange.SetSeed(0);
-		Map.DFEA26_90874b82c386b9060b4e591aa6fd84d94032756f();
+		Map.GenerateRandomMap();
 
 		Assert.Equal(1, grid[Map.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1, Map.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c]);
 		Assert.Equal(1, grid[Map.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54, Map.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8]);
@@ -168,7 +168,7 @@ public class WorldMapTests
 
 		System.Array.Clear(grid, 0, grid.Length);
 		JsRandomRange.SetSeed(0);
-		Map.DFEA26_90874b82c386b9060b4e591aa6fd84d94032756f();
+		Map.GenerateRandomMap();
 		Assert.Equal(first, grid);
 	}
 
@@ -181,8 +181,8 @@ public class WorldMapTests
 		solid.transform.position = new Vector3(100, 0, 100);
 		solid.AddComponent<BoxCollider>().size = new Vector3(10, 10, 10);
 
-		GameObject onSolid = Map.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, true, 100f, 100f, 0.5f);
-		GameObject inTheOpen = Map.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, true, 150f, 150f, 0.5f);
+		GameObject onSolid = Map.PlaceObject(prefab, 0, true, 100f, 100f, 0.5f);
+		GameObject inTheOpen = Map.PlaceObject(prefab, 0, true, 150f, 150f, 0.5f);
 		Assert.Equal(2, Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
 		EngineLoop.Step(5);
 
