@@ -11,6 +11,6 @@ public class Active : MonoBehaviour
 
 	public static object encrypt(float value)
 	{
-		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.MaskValue(value);
 	}
 }

@@ -373,7 +373,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
       
         blockCounter = 72;
         // Collection runs after the batch of additive loads and before the minimap render.
-        GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+        GameGlobals.CollectMemory();
         placementDelay = frameBudget - blockCounter;
         HUDGlobal.RetakeMapSnapshot();
 

@@ -10,7 +10,7 @@ public partial class AppearanceData
     /// </summary>
     public static int DFEA26_5e104ef60bb027c9598991b62be4186ba119fcea(string key)
     {
-        return (DFEA26_bbbc8d431eecb6b6fcbf6ae9cbcaa2a3e66f2875.ContainsKey(key) ? MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_bbbc8d431eecb6b6fcbf6ae9cbcaa2a3e66f2875[key]) : (-1));
+        return (DFEA26_bbbc8d431eecb6b6fcbf6ae9cbcaa2a3e66f2875.ContainsKey(key) ? MaskedValueStore.UnmaskValue(DFEA26_bbbc8d431eecb6b6fcbf6ae9cbcaa2a3e66f2875[key]) : (-1));
     }
 
     /// <summary>
@@ -19,7 +19,7 @@ public partial class AppearanceData
     /// </summary>
     public static float DFEA26_e5b9ba93a26e7d2f97cc9cdc7505c1aff85580df(string key)
     {
-        return (DFEA26_8708253659197ab4ccc3d85ceb0629e7cb9a1f93.ContainsKey(key) ? MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_8708253659197ab4ccc3d85ceb0629e7cb9a1f93[key]) : (-1f));
+        return (DFEA26_8708253659197ab4ccc3d85ceb0629e7cb9a1f93.ContainsKey(key) ? MaskedValueStore.UnmaskValue(DFEA26_8708253659197ab4ccc3d85ceb0629e7cb9a1f93[key]) : (-1f));
     }
 
     /// <summary>

@@ -186,16 +186,16 @@ public partial class AppearanceData
                 else
                 {
                     if (tSplit[0] == "g")
-                        tSplit[0] = tSplit[0].Replace("g", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
+                        tSplit[0] = tSplit[0].Replace("g", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
                     // A segment equal to "g" is swapped for the lookup text. Replace on a string
                     // that is exactly "g" yields just the looked-up value.
                     if (tSplit[1] == "g")
-                        tSplit[1] = tSplit[1].Replace("g", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()));
+                        tSplit[1] = tSplit[1].Replace("g", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()));
                     // Only the first three segments are used. In "12_3_5_7" the "7" is dropped.
                     if (tSplit.Length >= 3)
                     {
                         if (tSplit[2] == "g")
-                            tSplit[2] = tSplit[2].Replace("g", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
+                            tSplit[2] = tSplit[2].Replace("g", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
                         // A third segment of "0", or equal to the reserved value, is treated as
                         // absent, so "12_3_0" builds the same label as "12_3".
                         if (!(tSplit[2] == "0" || tSplit[2] == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()))

@@ -15,7 +15,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		float startValue = -11.5f;
 		float midValue = 32.75f;
 		float endValue = 51.25f;
-		string exteriorId = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+		string exteriorId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 		DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
 		if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
 		{
@@ -36,7 +36,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		if (!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777) yield break;
 		// parseInt turns the looked-up text into the number of boxes to turn on. A value of zero
 		// or less turns none on, and every spare copy then goes through cleanup.
-		int spawnCount = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+		int spawnCount = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 		System.Collections.Generic.List<UnityEngine.GameObject> spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		UnityEngine.GameObject prefab = null;
 		// Stops without building anything when the catalogue has no entry for this exterior, so a

@@ -35,13 +35,13 @@ public partial class AttackZoneRelay : UnityEngine.MonoBehaviour
 
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(other);
+        parentAttacker.HandleZoneStay(other);
         DFEA26_16122273e737e2eeba46027d663a3473f5ae9d9d = -4;
     }
 
     public virtual void OnTriggerExit(UnityEngine.Collider other)
     {
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(other);
+        parentAttacker.HandleZoneExit(other);
         DFEA26_1d4a79a522df34338bcf5b5783e77190085c01f1 = 80;
     }
 

@@ -15,7 +15,7 @@ public partial class AttackZoneRelay : UnityEngine.MonoBehaviour
     /// Private fields without SerializeField are not saved by Unity, so these start empty or zero
     /// on each load.
     /// </summary>
-    SirenAttacks DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    SirenAttacks parentAttacker;
     EnemyLocomotion target;
     int stateIndex;
     int counter;
@@ -26,7 +26,7 @@ public partial class AttackZoneRelay : UnityEngine.MonoBehaviour
     public virtual void Awake()
     {
         gameObject.layer = 10;
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (SirenAttacks)transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
+        parentAttacker = (SirenAttacks)transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
         target = (EnemyLocomotion)transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
     }
 }

@@ -99,7 +99,7 @@ public partial class BabyScreaming : HitboxOwner
                             .GetEffects()))
                 {
                     self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
-                        .GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6
+                        .GetEffects().PlaySprayCue
                         ();
                 }
 
@@ -113,7 +113,7 @@ public partial class BabyScreaming : HitboxOwner
                 BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c =
                     (int) (90 -
                     BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25);
-                self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                self.StopVomitIfDead();
                 BabyScreaming.DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa =
                     (int) (80.75f -
                     BabyScreaming.DFEA26_4276c75306ec20438abaf7361c08b4e3c944f5c2);
@@ -123,7 +123,7 @@ public partial class BabyScreaming : HitboxOwner
 
                 BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 =
                     -17;
-                self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                self.StopVomitIfDead();
                 BabyScreaming.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e = 55f;
 
                 // The object is checked for being active again because it can be deactivated
@@ -185,7 +185,7 @@ public partial class BabyScreaming : HitboxOwner
                     if (!(obstacleDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
                     {
                         self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(
-                            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1
+                            MaskedValueStore.UnmaskValue
                                 (self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                     }
                 }
@@ -212,7 +212,7 @@ public partial class BabyScreaming : HitboxOwner
                     yield return new UnityEngine.WaitForSeconds(1);
                 }
 
-                self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                self.StopVomitIfDead();
                 BabyScreaming.DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d =
                     (int) (41 +
                     BabyScreaming.DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239);
@@ -347,7 +347,7 @@ public partial class BabyScreaming : HitboxOwner
                             .GetEffects()))
                 {
                     self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
-                        .GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d
+                        .GetEffects().PlayScreamCue
                         ();
                 }
 
@@ -375,11 +375,11 @@ public partial class BabyScreaming : HitboxOwner
                     // One burst fires 0.15 s after the effect starts, before the loop, so the
                     // frost variant gives five bursts in all. Each burst is skipped when the
                     // computed damage is 0 or less, and its radius is 4.
-                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                    if (MaskedValueStore.UnmaskValue(
                             self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
                         ParticleManager.SpawnScreamExplosion(
                             self.transform.position, 0, MaskedValueStore
-                                .DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                .UnmaskValue(
                                     self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
                             self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
 
@@ -387,11 +387,11 @@ public partial class BabyScreaming : HitboxOwner
                     // wait below comes on top of it.
                     for (int pulse = 0; pulse < 4; pulse++)
                     {
-                        if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                        if (MaskedValueStore.UnmaskValue(
                                 self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
                             ParticleManager.SpawnScreamExplosion(
                                 self.transform.position, 0, MaskedValueStore
-                                    .DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                    .UnmaskValue(
                                         self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
                                 self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                         yield return new UnityEngine.WaitForSeconds(pulseInterval);
@@ -560,7 +560,7 @@ public partial class BabyScreaming : HitboxOwner
     /// stops, the emitter stops, the attack lock is released, and movement goes back to the
     /// target it had before. As in the twin FrostbiteSiren.
     /// </summary>
-    private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+    private void StopVomitIfDead()
     {
         if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {

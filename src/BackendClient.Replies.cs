@@ -180,7 +180,7 @@ public partial class BackendClient
 						// Each of the three fields is decoded with its own second argument (-13
 						// here, -29 for ports, -11 for the cd ports). These must match how the
 						// server encodes each field.
-						string newIps = MaskedValueStore.DFEA26_f826a0092563102e86507dcff6b821e3682d0089(serverIpsValue, -13);
+						string newIps = MaskedValueStore.ShiftChars(serverIpsValue, -13);
 						DFEA26_42ce55c3dfd04dc3873186e48731d051cadc6276 = DFEA26_a2854716254f5876cfa7ec2b144dd93de00dae23 + DFEA26_42ce55c3dfd04dc3873186e48731d051cadc6276;
 						if (currentIps != newIps)
 						{
@@ -198,7 +198,7 @@ public partial class BackendClient
 						DFEA26_c68e143b9acb439ca972735ebd08ef9787b2d18d = DFEA26_add822b7fa5ea5f39c95938cf647d0f55ea555af + DFEA26_1458f070aec7e323f5e168f223627d9049618a94;
 						// Same rule as the IP list: an empty value keeps the current ports, and a
 						// change is detected by comparing the joined strings.
-						string newPorts = MaskedValueStore.DFEA26_f826a0092563102e86507dcff6b821e3682d0089(serverPortsValue, -29);
+						string newPorts = MaskedValueStore.ShiftChars(serverPortsValue, -29);
 						DFEA26_ca0cab8e9e61645f43257daf59bcc528a8c62ea0 = DFEA26_f5d5d7e8fe1f234224e982818cba1bc0787379a6 + DFEA26_5c49fa955e3e0a8bdae2e341a48356df94a31b5f;
 						if (currentPorts != newPorts)
 						{
@@ -213,7 +213,7 @@ public partial class BackendClient
 						string currentCdPorts = string.Join(",", cached_sfsMultiplayer.cdPorts, 0, cached_sfsMultiplayer.cdPorts.Length);
 						DFEA26_975416ab6577a1dde190cad107d8c19a09deb618 = (int)fillerA;
 						// Same rule again for the cd ports list.
-						string newCdPorts = MaskedValueStore.DFEA26_f826a0092563102e86507dcff6b821e3682d0089(cdPortsValue, -11);
+						string newCdPorts = MaskedValueStore.ShiftChars(cdPortsValue, -11);
 						DFEA26_1fc0ee27a6ede6ad5b5daa2e6eadb21bd03eed37 = (int)(21 - DFEA26_8ddc4caec09400ee88009cd976a3d0dac877a85f);
 						if (currentCdPorts != newCdPorts)
 						{

@@ -157,18 +157,18 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                 {
                     // This part runs only when the stored time is earlier than now; the stored
                     // time is then set to now and the running total grows by the damage amount.
-                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= global::UnityEngine.Time.realtimeSinceStartup))
+                    if (!(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= global::UnityEngine.Time.realtimeSinceStartup))
                     {
-                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(global::UnityEngine.Time.realtimeSinceStartup);
+                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(global::UnityEngine.Time.realtimeSinceStartup);
                         DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(57f - DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9);
-                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
+                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
                         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
                     }
                     // Extra values are applied only when the looked-up value is above zero.
-                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                    if (!(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                     {
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
+                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
                         DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
                         player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                         DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;

@@ -80,8 +80,8 @@ public partial class BordelloAreaController : MonoBehaviour
         // coordinates. Then send the state once before the player is touched.
         if (!HUDGlobal.singlePlayerOn)
         {
-            NetworkSync.encodedX = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(destination.position.x);
-            NetworkSync.encodedZ = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(destination.position.z);
+            NetworkSync.encodedX = MaskedValueStore.MaskValue(destination.position.x);
+            NetworkSync.encodedZ = MaskedValueStore.MaskValue(destination.position.z);
             scratch02 = 26;
             NetworkSync.positionX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(NetworkSync.ToWorldCoordinate(destination.position.x));
             scratch14 = (int)v;
@@ -108,9 +108,9 @@ public partial class BordelloAreaController : MonoBehaviour
             scratch17 = (int)z;
             // This records the player's current position, not the destination. The destination was
             // encoded in the multiplayer branch above, and these lines overwrite those values.
-            NetworkSync.encodedX = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.x);
+            NetworkSync.encodedX = MaskedValueStore.MaskValue(player.transform.position.x);
             scratch06 = 17;
-            NetworkSync.encodedZ = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(player.transform.position.z);
+            NetworkSync.encodedZ = MaskedValueStore.MaskValue(player.transform.position.z);
             scratch04 = 16f;
             NetworkSync.positionX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(NetworkSync.ToWorldCoordinate(player.transform.position.x));
             scratch10 = 159;

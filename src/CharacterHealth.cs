@@ -41,7 +41,7 @@ public partial class CharacterHealth : MonoBehaviour {
             masterBandit lootInfo = GetLootInfo();
             // Loot rolls when the individual share meets its threshold or the group share is at or
             // above the group threshold; it drops only if a ragdoll exists.
-            if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
+            if (MaskedValueStore.UnmaskValue(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
             // This reassigns source to a new AudioSource on the ragdoll, so the later lines
             // configure the body's sound, not the voice.
             source = dead.gameObject.AddComponent<AudioSource>();
@@ -64,7 +64,7 @@ public partial class CharacterHealth : MonoBehaviour {
             PlayerWeapon weapon = lastHitByPlayerGO.GetComponent<PlayerWeapon>();
             // The push applies only to a blast-type gun fired at least 50 units of shot time ago,
             // with ammo present and the current slot not empty.
-            if ((UnityEngine.Object)weapon != (UnityEngine.Object)null && (UnityEngine.Object)weapon.gNozz != (UnityEngine.Object)null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wGunType) == Keys.BlastGunType() && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object)weapon.ammoTypes, (object)null) && weapon.ammoTypes[weapon.currentSlot] != Keys.EmptySlot()) {
+            if ((UnityEngine.Object)weapon != (UnityEngine.Object)null && (UnityEngine.Object)weapon.gNozz != (UnityEngine.Object)null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && MaskedValueStore.UnmaskValue(weapon.wGunType) == Keys.BlastGunType() && !(MaskedValueStore.UnmaskValue(weapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator((object)weapon.ammoTypes, (object)null) && weapon.ammoTypes[weapon.currentSlot] != Keys.EmptySlot()) {
                 // Local forward of the nozzle gives the shot direction in world space.
                 Vector3 direction = weapon.gNozz.transform.TransformDirection(new Vector3((float)0, (float)0, (float)1));
                 if ((bool)ragdoll) ragdoll.ApplyForce(direction, 26000f);
@@ -76,10 +76,10 @@ public partial class CharacterHealth : MonoBehaviour {
         if ((bool)GetFourthListener()) GetFourthListener().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)Keys.TargetDied());
         // The stored checksum is the vault death code passed through Encode, so CheckIntegrity can
         // recompute it later and compare.
-        deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))));
+        deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))));
         isDead = true;
         PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
-        PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))));
+        PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))));
         // Player zero is the local player and gets the death screen; only numbers 1 to 19 are
         // reported over the network.
         if (playerNum == 0) {
@@ -94,7 +94,7 @@ public partial class CharacterHealth : MonoBehaviour {
         CharacterHealth self = this;
         int mismatch = 0;
         // Only a dead character is checked; a living one never reports a mismatch.
-        if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.DeathCode()))))) mismatch = 1;
+        if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))))) mismatch = 1;
         if (mismatch > 0) {
             CheckErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
             CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(Keys.TamperMessage());

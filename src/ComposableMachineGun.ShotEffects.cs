@@ -24,6 +24,6 @@ public partial class ComposableMachineGun : WeaponBase
 
 	void fireWithoutHit(object launchPlayerNum, object launchPersonalID)
 	{
-		DFEA26_80930dcad81ceafa26b3620d817fecc7cc64d10a(null, null, true);
+		EndHitStreak(null, null, true);
 	}
 }

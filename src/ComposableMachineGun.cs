@@ -21,18 +21,18 @@ public partial class ComposableMachineGun : WeaponBase
 			{
 				// The first impact is pushed past the hit point along the raw, unnormalized
 				// direction by wShotSize / 40. With a shot size of 20, that is half of direction.
-				ParticleManager.SpawnGrenadeExplosion(RuntimeServices.InvokeBinaryOperator("op_Addition", raycastHit.point, RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize))), 40f)), 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, true, direction, recoilForce);
+				ParticleManager.SpawnGrenadeExplosion(RuntimeServices.InvokeBinaryOperator("op_Addition", raycastHit.point, RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize))), 40f)), 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, true, direction, recoilForce);
 				// The loop starts at 2 because the first shot was already spawned above. If
 				// wShotsFired is 1 or less, no extra shots are made.
-				for (num5 = 2; num5 <= MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); num5++)
+				for (num5 = 2; num5 <= MaskedValueStore.UnmaskValue(wShotsFired); num5++)
 				{
 					// Extra shots scatter around the fixed hit point on x and z only, with y held
 					// at 1. With fAccuracy 2 the offset is Rand(0, 14) - 2, times 0.12, so it
 					// starts at -0.24. A larger fAccuracy widens the spread.
-					float x = raycastHit.point.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f;
+					float x = raycastHit.point.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f;
 					float num6 = 1;
 					Vector3 point = raycastHit.point;
-					ParticleManager.SpawnGrenadeExplosion(new Vector3(x, num6, point.z + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f), 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, true, direction, recoilForce);
+					ParticleManager.SpawnGrenadeExplosion(new Vector3(x, num6, point.z + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f), 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, true, direction, recoilForce);
 				}
 				return;
 			}
@@ -53,13 +53,13 @@ public partial class ComposableMachineGun : WeaponBase
 					// The trail for a ricochet starts at the wall and is as long as the distance
 					// to the target.
 					ParticleManager.ShowTracer(RuntimeServices.UnboxInt32(launchPersonalID), raycastHit.point, vector, Vector3.Distance(raycastHit2.point, raycastHit.point), id.trailElementalType(), id.trailElementalDuration());
-					ParticleManager.SpawnGrenadeExplosion(raycastHit2.point, 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, true, vector, recoilForce);
-					for (num5 = 2; num5 <= MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); num5++)
+					ParticleManager.SpawnGrenadeExplosion(raycastHit2.point, 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, true, vector, recoilForce);
+					for (num5 = 2; num5 <= MaskedValueStore.UnmaskValue(wShotsFired); num5++)
 					{
-						float x2 = raycastHit2.point.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f;
+						float x2 = raycastHit2.point.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f;
 						float num6 = 1;
 						Vector3 point2 = raycastHit2.point;
-						ParticleManager.SpawnGrenadeExplosion(new Vector3(x2, num6, point2.z + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f), 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, true, vector, recoilForce);
+						ParticleManager.SpawnGrenadeExplosion(new Vector3(x2, num6, point2.z + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f), 0.01f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, true, vector, recoilForce);
 					}
 					return;
 				}
@@ -72,17 +72,17 @@ public partial class ComposableMachineGun : WeaponBase
 				// Shots that land rather than strike a target pass wExplosive / 30 instead of
 				// 0.01. They also pass false, Vector3.zero and 1 where target hits pass true,
 				// their direction and recoilForce.
-				ParticleManager.SpawnGrenadeExplosion(vector2, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
-				for (num5 = 2; num5 <= MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); num5++)
+				ParticleManager.SpawnGrenadeExplosion(vector2, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+				for (num5 = 2; num5 <= MaskedValueStore.UnmaskValue(wShotsFired); num5++)
 				{
-					float x4 = vector2.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f;
+					float x4 = vector2.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f;
 					float y = 1;
 					float z = vector2.z;
 					// vector2 is overwritten each pass, so every extra shot is scattered from the
 					// previous one, not from the landing point. The offsets add up like a random
 					// walk.
-					vector2 = new Vector3(x4, y, z + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f);
-					ParticleManager.SpawnGrenadeExplosion(vector2, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+					vector2 = new Vector3(x4, y, z + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f);
+					ParticleManager.SpawnGrenadeExplosion(vector2, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 				}
 				return;
 			}
@@ -91,11 +91,11 @@ public partial class ComposableMachineGun : WeaponBase
 			// vector * range / 2.2, with y set to 1.
 			Vector3 vector3 = (Vector3)RuntimeServices.InvokeBinaryOperator("op_Addition", raycastHit.point, RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Multiply", vector, range), 2.2f));
 			vector3.y = 1;
-			ParticleManager.SpawnGrenadeExplosion(vector3, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
-			for (num5 = 2; num5 <= MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); num5++)
+			ParticleManager.SpawnGrenadeExplosion(vector3, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+			for (num5 = 2; num5 <= MaskedValueStore.UnmaskValue(wShotsFired); num5++)
 			{
-				vector3 = new Vector3(vector3.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f, (float)1, vector3.z + (float)(ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 7) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.12f);
-				ParticleManager.SpawnGrenadeExplosion(vector3, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+				vector3 = new Vector3(vector3.x + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f, (float)1, vector3.z + (float)(ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(fAccuracy) * 7) - MaskedValueStore.UnmaskValue(fAccuracy)) * 0.12f);
+				ParticleManager.SpawnGrenadeExplosion(vector3, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wExplosive)) / 30f, launchPlayerNum, launchPersonalID, UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotSize)) / 40f, playerNum, memberID, pvpStatus, WeaponStats.positionOffset, wRotOffset, wSpreadHolder, this, robot.isABandit, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalAmount), MaskedValueStore.UnmaskValue(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 			}
 			return;
 		}

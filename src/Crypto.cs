@@ -5,9 +5,9 @@
 public class Crypto
 {
     // A key part is the value stored under its key, as the log's other readers build it.
-    public static string encode(string key) { return MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+    public static string encode(string key) { return MaskedValueStore.ReadValue(key); }
 
-    public static int toInt(int value) { return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
+    public static int toInt(int value) { return MaskedValueStore.UnmaskValue(value); }
 
     public static string Decrypt(string value) { return value; }
 }

@@ -110,7 +110,7 @@ public class DFHUDWeaponScript : MonoBehaviour
             {
                 // A new sprite is built from the matching texture every frame. A selection outside
                 // 0 to 3 leaves the current sprite in place.
-                switch (playerWeaponScriptUI.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
+                switch (playerWeaponScriptUI.SelectedSlot)
                 {
                     case 0:
                         weaponImage.sprite = Sprite.Create(weaponImage0, new Rect(0, 0, weaponImage0.width, weaponImage0.height), new Vector2(0, 0));
@@ -137,16 +137,16 @@ public class DFHUDWeaponScript : MonoBehaviour
                 {
 
                     // Slots with an empty name hide their text.
-                    if (playerWeaponScriptUI.DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[i].Length > 0)
+                    if (playerWeaponScriptUI.slotWeaponNames[i].Length > 0)
                     {
                         weaponNameTexts[i - 1].gameObject.SetActive(true);
-                        weaponNameTexts[i - 1].text = string.Concat(i.ToString(), " - ", playerWeaponScriptUI.DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[i]);
+                        weaponNameTexts[i - 1].text = string.Concat(i.ToString(), " - ", playerWeaponScriptUI.slotWeaponNames[i]);
                  
                         weaponNameTexts[i - 1].color = HUDManager.instance.Colour_white100;
 
                         // Red marks the selected slot. When the crosshair manager exists and its
                         // toggle is on, the crosshair colour replaces the red.
-                        if (i == playerWeaponScriptUI.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
+                        if (i == playerWeaponScriptUI.SelectedSlot)
                         {
                             weaponNameTexts[i - 1].color = HUDManager.instance.Colour_red100;
 

@@ -119,7 +119,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     // Loot needs enough kill participation or a winning loot roll, and then also
                     // passes the separate CanReceiveLoot check. Both protected values are read
                     // through SecureValue rather than used directly.
-                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
+                    if (MaskedValueStore.UnmaskValue(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
                     {
                         if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, wPI) && gibScript)
                         {
@@ -158,8 +158,8 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 {
                     LevelManager = owner.lastHitByPlayerGO.GetComponent<WeaponController>();
                     if (LevelManager != null && LevelManager.gNozz != null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
-                        && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wGunType) == StringTable.BlastGunType()
-                        && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LevelManager.wShotTime) >= 50f
+                        && MaskedValueStore.UnmaskValue(LevelManager.wGunType) == StringTable.BlastGunType()
+                        && MaskedValueStore.UnmaskValue(LevelManager.wShotTime) >= 50f
                         && LevelManager.ammoTypes != null
                         && LevelManager.ammoTypes[LevelManager.currentSlot] != StringTable.NoAmmoType())
                     {

@@ -117,12 +117,12 @@ public class DistChecker : MonoBehaviour
                         {
                             objimgarr[ct].SetActive(true);
                             // Lights are set only when an object turns on, so a change to
-                            // GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 reaches objects already active only after
+                            // GraphicsQuality.currentTier reaches objects already active only after
                             // they leave range and come back.
                             Light[] lights = objimgarr[ct].GetComponentsInChildren<Light>();
                             foreach (Light light in lights)
                             {
-                                if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1)
+                                if (GraphicsQuality.currentTier > 1)
                                     light.enabled = true;
                                 else
                                     light.enabled = false;
@@ -154,7 +154,7 @@ public class DistChecker : MonoBehaviour
                             Light[] lights2 = objimgarr2[ct2].GetComponentsInChildren<Light>();
                             foreach (Light light2 in lights2)
                             {
-                                if (PerformanceMode.IsEnabled() || GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 <= 1)
+                                if (PerformanceMode.IsEnabled() || GraphicsQuality.currentTier <= 1)
                                     light2.enabled = false;
                                 else
                                     light2.enabled = true;

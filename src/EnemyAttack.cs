@@ -70,7 +70,7 @@ public partial class EnemyAttack : MonoBehaviour {
 			yield break;
 		}
 		hasWarmedUp = true;
-		if( !wDbg && ( gameManager.GetEnemy().GetEffects() != null ) ) gameManager.GetEnemy().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
+		if( !wDbg && ( gameManager.GetEnemy().GetEffects() != null ) ) gameManager.GetEnemy().GetEffects().PlaySwingCue();
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;

@@ -51,7 +51,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			if ((bool)player.GetEnemy().GetEffects())
 			{
-				player.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+				player.GetEnemy().GetEffects().PlaySprayCue();
 			}
 			noseLine.gameObject.SetActive(true);
 			attackAnimationLength = (int)(90.25f + vomitRadius);
@@ -94,7 +94,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				// counts as clear.
 				if (!(playerDistance <= nozzleDistance) && !(nozzleDistance >= theVomitRadius * 2.5f))
 				{
-					nurseAudio.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nurseSquirtSound), 0);
+					nurseAudio.BeginWounding(MaskedValueStore.UnmaskValue(nurseSquirtSound), 0);
 				}
 			}
 			attackStepCounter++;
@@ -224,7 +224,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 			if ((bool)player.GetEnemy().GetEffects())
 			{
-				player.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+				player.GetEnemy().GetEffects().PlayScreamCue();
 			}
 			vomitStepCounter++;
 			attackAnimationWaitForSeconds = (int)anger;
@@ -240,15 +240,15 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				yield return new WaitForSeconds(0.15f);
 				// One blast fires immediately and four more fire in the loop, so five blasts occur
 				// whenever explodeDamage is positive.
-				if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage) > 0)
+				if (MaskedValueStore.UnmaskValue(vomitAttackTrigger.explodeDamage) > 0)
 				{
-					ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage), 4f, true, player);
+					ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.UnmaskValue(vomitAttackTrigger.explodeDamage), 4f, true, player);
 				}
 				for (int i = 0; i < 4; i++)
 				{
-					if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage) > 0)
+					if (MaskedValueStore.UnmaskValue(vomitAttackTrigger.explodeDamage) > 0)
 					{
-						ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitAttackTrigger.explodeDamage), 4f, true, player);
+						ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.UnmaskValue(vomitAttackTrigger.explodeDamage), 4f, true, player);
 					}
 					yield return new WaitForSeconds(num2);
 				}

@@ -126,7 +126,7 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 			}
 			if(enemyHandler.GetEnemy().GetEffects())
 			{
-				enemyHandler.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+				enemyHandler.GetEnemy().GetEffects().PlaySprayCue();
 			}
 			
 			yield return new WaitForSeconds(specialAttackAnimDuration);

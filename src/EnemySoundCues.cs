@@ -27,7 +27,7 @@ public class EnemySoundCues : MonoBehaviour
 	/// <summary>
 	/// The spray (vomit) begins.
 	/// </summary>
-	public virtual void DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6()
+	public virtual void PlaySprayCue()
 	{
 		PlayCue(sprayClip);
 	}
@@ -35,7 +35,7 @@ public class EnemySoundCues : MonoBehaviour
 	/// <summary>
 	/// The scream (taunt) begins.
 	/// </summary>
-	public virtual void DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d()
+	public virtual void PlayScreamCue()
 	{
 		PlayCue(screamClip);
 	}
@@ -43,7 +43,7 @@ public class EnemySoundCues : MonoBehaviour
 	/// <summary>
 	/// A melee swing begins.
 	/// </summary>
-	public virtual void DFEA26_35779be25f3255191290501484c71cb23b3e6fc8()
+	public virtual void PlaySwingCue()
 	{
 		PlayCue(swingClip);
 	}
@@ -51,7 +51,7 @@ public class EnemySoundCues : MonoBehaviour
 	/// <summary>
 	/// A shot is fired.
 	/// </summary>
-	public virtual void DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e()
+	public virtual void PlayShotCue()
 	{
 		PlayCue(shotClip);
 	}

@@ -26,16 +26,16 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 	public virtual void SetBarricade(object barricaded, object moo)
 	{
 		if (RuntimeServices.ToBool(barricaded))
-			isBarricaded = ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			isBarricaded = ValueGuard.MaskValue(1);
 		else
-			isBarricaded = (int)ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(RandomUtil.Rand(100, 1000));
+			isBarricaded = (int)ValueGuard.MaskValue(RandomUtil.Rand(100, 1000));
 		RefreshBarricade();
 	}
 	public virtual void SetHealth(object hp, object moo)
 	{
 		encodedHealth = RuntimeServices.UnboxSingle(
 			UnityRuntimeServices.Invoke(typeof(ValueGuard),
-				"DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { hp}, typeof(MonoBehaviour)));
+				"MaskValue", new object[] { hp}, typeof(MonoBehaviour)));
 		// Health at or below zero opens the barricade, so a call with 0 clears it.
 		if (!(ValueGuard.Decode(encodedHealth) > 0))
 			SetBarricade(false, 0);
@@ -78,8 +78,8 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 	{
 		gameObject.tag = Tags.ExitTag();
 		// Starts open, with a random value rather than a fixed one, while health starts at zero.
-		isBarricaded = (int)ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(RandomUtil.Rand(100, 1000));
-		encodedHealth = ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0F);
+		isBarricaded = (int)ValueGuard.MaskValue(RandomUtil.Rand(100, 1000));
+		encodedHealth = ValueGuard.MaskValue(0F);
 		// The barricade state is applied before registering, so the registry never sees this exit
 		// in an unset state.
 		RefreshBarricade();

@@ -13,13 +13,13 @@ public partial class ExplosionBase : MonoBehaviour
 	/// </summary>
 	public static void Seed(int seed)
 	{
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		drawCursor = seed;
 		DFEA26_e2ce985475cce64c1bc6d8fc2f599f95bbe9d556 = 17f;
 		for (int i = 1; i <= 1000; i++)
 		{
-			if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
+			if (drawCursor >= drawTable.Length)
 			{
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+				drawCursor -= drawTable.Length;
 				continue;
 			}
 			break;
@@ -29,15 +29,15 @@ public partial class ExplosionBase : MonoBehaviour
 	public static int SeededRand(int min, int max)
 	{
 		// One subtraction wraps the position after it runs past the last entry.
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
+		if (drawCursor >= drawTable.Length)
 		{
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			drawCursor -= drawTable.Length;
 		}
 		int num = max - min + 1;
 		// Result lies in min..max only for non-negative table entries; max below min gives a zero
 		// or negative divisor.
-		int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int result = drawTable[drawCursor] % num + min;
+		drawCursor++;
 		return result;
 	}
 
@@ -99,8 +99,8 @@ public partial class ExplosionBase : MonoBehaviour
 	}
 
 	// The seeded draws' table and cursor.
-	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
-	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+	static int[] drawTable = new int[0];
+	static int drawCursor;
 
 	// Values that only the obfuscator's filler lines write and read.
 	private static float DFEA26_111d29f57c30912c35eae91805fcadc122d83edd;

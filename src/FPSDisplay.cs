@@ -68,7 +68,7 @@ public class FPSDisplay : MonoBehaviour
 				// frameCount is at least 1 here because it was incremented just above, so the
 				// division is never by zero.
 				fpsText = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, (frameRateSum / (float)frameCount).ToString(GameStrings.FpsFormat()));
-				GraphicsQuality.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(frameRateSum / (float)frameCount, updateInterval);
+				GraphicsQuality.AddFrameRateSample(frameRateSum / (float)frameCount, updateInterval);
 				timeLeft = updateInterval;
 				frameRateSum = 0f;
 				frameCount = 0;

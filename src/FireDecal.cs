@@ -17,8 +17,8 @@ public partial class FireDecal : Decal{
 		if(!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777){
 			return 0;
 		}
-		string objToSummon = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
-		int objAmount = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+		string objToSummon = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+		int objAmount = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 		
 		int placed = 0;
 		
@@ -65,7 +65,7 @@ public partial class FireDecal : Decal{
 	/// returning zero.
 	/// </summary>
 	public override IEnumerator summonObjects(){
-		string objToSummon = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+		string objToSummon = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 		placedCount = 0;
 		
 		//Check if there's still candles active on the map
@@ -87,7 +87,7 @@ public partial class FireDecal : Decal{
 		if(!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777){
 			yield break;
 		}
-		int objAmount = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+		int objAmount = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 		
 		System.Collections.Generic.List<GameObject> candles = new System.Collections.Generic.List<GameObject>();
 		GameObject ourCandleToSummon = null;

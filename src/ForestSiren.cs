@@ -129,7 +129,7 @@ public partial class ForestSiren : MonoBehaviour
 			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 
 
-			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
+			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlaySprayCue ();
 
 			vomitEmitter.gameObject.SetActive (true);
 			reverseRushSpeed = (int)emitValue;
@@ -290,7 +290,7 @@ public partial class ForestSiren : MonoBehaviour
 
 			if (movementComp) movementComp.SetMovementEnabled (false, 0);
 			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
+			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlayScreamCue ();
 			redundantTimer++;
 			screamPhase = (int)(remainingDuration - chargeBase);
 

@@ -55,7 +55,7 @@ public partial class FrostbiteSiren
     [System.NonSerialized] public static float DFEA26_effb659848df586bb925acdbcb8534f2bc4af2e3;
     [System.NonSerialized] public static float DFEA26_f3ec088826b3294a36bea7ccd67eb6f06f1c0efe;
     [System.NonSerialized] public static float DFEA26_fcf72f2af97a101ffcf09da84202c2cbb840114a;
-    private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+    private void StopVomitIfDead()
     {
         float resetValue = -13f;
         // Recovery runs only when the referenced component exists as a live Unity object and its
@@ -149,7 +149,7 @@ public partial class FrostbiteSiren
         return (value - offset + 1) * 66;
     }
 
-    public virtual void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(UnityEngine.Collider other)
+    public virtual void HandleZoneStay(UnityEngine.Collider other)
     {
         float resetValue = 33.5f;
         FrostbiteSiren self = this;
@@ -169,7 +169,7 @@ public partial class FrostbiteSiren
             {
                 // Stores the lookup result for the target's name; the exit handler below compares
                 // against this stored value.
-                DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name);
+                DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(((UnityEngine.Object)targetPlayer).name);
                 DFEA26_070b004d6c07bebeb1cdaebfce43b64c7b16718d = (int)(DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404 + DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b);
                 DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
                 DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941 = (int)resetValue;
@@ -185,11 +185,11 @@ public partial class FrostbiteSiren
     {
     }
 
-    public virtual void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(UnityEngine.Collider other)
+    public virtual void HandleZoneExit(UnityEngine.Collider other)
     {
         // Resets the stored value only when the object leaving has the same lookup result as the
         // one recorded on entry, so other objects leaving leave it unchanged.
-        if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name)) DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+        if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name)) DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
     }
 
     private static void DFEA26_e51e6775b7a64cccd693e8dc83802651aac029d5(object unusedA, object unusedB, object unusedC, object unusedD, object unusedE)
@@ -233,14 +233,14 @@ public partial class FrostbiteSiren
         DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952 = (int)third;
     }
 
-    public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void SeedWithValue(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        drawCursor = seed;
         DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac = DFEA26_d9aacbe67574a6ae11fa21afddb2b6bc195c1263 - DFEA26_764dac26c98025c61fa30b44c5d5a78a21c7d936;
         // Reduces the seed into table range by repeated subtraction, capped at 1000 passes; a seed
         // larger than 1000 table lengths is left out of range after the loop. A negative seed is
         // never raised, since the test only catches values at or above the length.
-        for (int attempt = 1; attempt <= 1000; attempt++) if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length; else
+        for (int attempt = 1; attempt <= 1000; attempt++) if (drawCursor >= UnityScript.Lang.Extensions.get_length((System.Array) drawTable)) drawCursor -= ((System.Array)drawTable).Length; else
         {
             break;
         }
@@ -268,17 +268,17 @@ public partial class FrostbiteSiren
         // Wraps the stored index back by one table length before reading, so a counter left just
         // past the end restarts at the front. It only subtracts once, so an index two or more
         // lengths past the end, or a negative one, still indexes outside the table.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+        if (drawCursor >= UnityScript.Lang.Extensions.get_length((System.Array) drawTable)) drawCursor -= ((System.Array)drawTable).Length;
         // Inclusive span: min 3, max 5 gives 3 values. If max is below min the span is zero or
         // negative; zero makes the modulo throw a DivideByZeroException.
         int range = max - min + 1;
         // The result lands in min..max only when the table entry is non-negative; C# % keeps the
         // sign of the left operand, so a negative entry gives a value below min. Example: entry
         // 17, min 3, max 5 gives 17 % 3 + 3 = 5.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        int result = drawTable[drawCursor] % range + min;
         // Advancing after the read means each call consumes one table entry, so the same seed
         // replays the same sequence of results.
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        drawCursor++;
         return result;
     }
 

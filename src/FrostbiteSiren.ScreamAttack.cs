@@ -120,7 +120,7 @@ public partial class FrostbiteSiren
                 bqo.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
                 if (bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
                 {
-                    bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+                    bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
                 }
                 ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac = DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9 + DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404;
@@ -146,9 +146,9 @@ public partial class FrostbiteSiren
             {
                 // Nothing is dealt when the damage value is zero or below. The radius of 4 is
                 // fixed here.
-                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                if (MaskedValueStore.UnmaskValue(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
                 {
-                    ParticleManager.SpawnScreamExplosion(bqo.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ParticleManager.SpawnScreamExplosion(bqo.transform.position, 0, MaskedValueStore.UnmaskValue(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                 }
             }
 

@@ -71,7 +71,7 @@ public partial class FrostbiteSiren
                     case 2:
                     {
                         vomitDamageDuration = traceCheckInterval - traceCheckOffset;
-                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                        self.StopVomitIfDead();
                         gunScreenFXCloseTweenTime = (int)(vomitOriginalRange - vomitRangeReduction);
                         if (!self.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && self.gameObject.activeSelf)
                         {
@@ -103,7 +103,7 @@ public partial class FrostbiteSiren
                             // The hit box starts wounding only if nothing blocks the path before the target
                             // and the target is within 2.5 radii. With radius 4, a target 9 away
                             // qualifies and one 10 away does not.
-                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                         }
                         self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         vomitDamageDuration = -46;
@@ -118,7 +118,7 @@ public partial class FrostbiteSiren
                     case 3:
                     case 4:
                     {
-                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                        self.StopVomitIfDead();
                         gunScreenFXCloseDelay = (int)go;
                         self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                         vomiterOriginalAngle = 79 + vomiterAngleOffset;
@@ -175,12 +175,12 @@ public partial class FrostbiteSiren
                         if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                         // The handler is used here without a presence check, unlike the fade test
                         // above.
-                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
                         self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
                         vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
                         self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
                         vomitMarkerDuration = 90.5f + findTargetDelay;
-                        self.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                        self.StopVomitIfDead();
                         turretAnimTime = 27.75f + unPanTime;
                         // Spraying has started. The hit check in state 2 runs 0.9 s later.
                         return Yield(2, new WaitForSeconds(0.9f));

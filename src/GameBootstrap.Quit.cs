@@ -58,7 +58,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             // Immediately overwritten by -33 two steps later, so only the call in between can see
             // 81.
             DFEA26_50f9201e9dc656356ffc27d1a3524dd316a1da79 = (int)fifthConstant;
-            MaskedValueStore.DFEA26_eb388371333ba0d08ba655642ecc3eaf97ca2819();
+            MaskedValueStore.RunIdleCheck();
             DFEA26_50f9201e9dc656356ffc27d1a3524dd316a1da79 = (int)sixthConstant;
         }
     }

@@ -19,11 +19,11 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             // A separate 30-second check on another stored time; when a send happened in this same
             // tick the follow-up is deferred by starting a coroutine with 10 seconds instead of
             // being called directly.
-            if (!(UnityEngine.Time.realtimeSinceStartup - GameGlobals.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 < 30)) {
+            if (!(UnityEngine.Time.realtimeSinceStartup - GameGlobals.followUpTime < 30)) {
                 if (sent) {
                     StartCoroutine(DFEA26_2df4031d5cecad1b724a6ed0af48aa089585c3ab(10f));
                 } else {
-                    GameGlobals.DFEA26_e0702e1cd226e29d0a30aa04b1336b0424de6d37();
+                    GameGlobals.MarkFollowUp();
                 }
             }
         }
@@ -37,7 +37,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             yield return new UnityEngine.WaitForSeconds(5f);
             // Runs only while the parsed stored value is below 1, using the same flag conditions
             // as the decay routine.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1
+            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1
                 && GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1
                 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1
                 && GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0) {
@@ -85,13 +85,13 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
         while (true) {
             yield return new UnityEngine.WaitForSeconds(120f);
             // Every 120 seconds; uses the same gate as the 5-second check above.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1
+            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1
                 && GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1
                 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1
                 && GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0) {
                 // Reads the stored counter and lowers it by one; a stored value of 0 gives -1,
                 // which is clamped below.
-                int remaining = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f())) - 1;
+                int remaining = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f())) - 1;
                 if (remaining < 0) {
                     // Runs only when the counter was already at zero or below before this tick;
                     // the counter is then written back as 0, never negative.
@@ -100,7 +100,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
                 }
                 // The clamped value is written back before the UI refresh so the status bars show
                 // the new value.
-                MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), remaining);
+                MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f(), remaining);
                 HUDGlobal.RefreshFoodBar();
                 if (HUDManager.instance != null) {
                     HUDManager.instance.playerStatusBarsUI.UpdateHungerStatus();

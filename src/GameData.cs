@@ -3,5 +3,5 @@
 /// </summary>
 public class GameData : MaskedValueStore
 {
-    public static string Get(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+    public static string Get(string key) { return ReadValue(key); }
 }

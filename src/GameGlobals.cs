@@ -10,7 +10,7 @@ public partial class GameGlobals : MonoBehaviour {
 	/// reset when a new scene loads.
 	/// </summary>
 	[System.NonSerialized]
-	public static MusicPlayer DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173;
+	public static MusicPlayer musicPlayer;
 
 	[System.NonSerialized]
 	private static int DFEA26_881898224fecf8a8443593ba9bbb089b0adefb80 = 39;
@@ -101,7 +101,7 @@ public partial class GameGlobals : MonoBehaviour {
 	[System.NonSerialized]
 	public static float DFEA26_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7;
 	[System.NonSerialized]
-	public static float DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64;
+	public static float followUpTime;
 	/// <summary>
 	/// Fixed at 100 slots, indexed 0 to 99. Writing at 100 or above throws
 	/// IndexOutOfRangeException. Unwritten slots hold null, not an empty string.
@@ -217,8 +217,8 @@ public partial class GameGlobals : MonoBehaviour {
 	/// realtimeSinceStartup ignores Time.timeScale, so this mark keeps advancing while the game is
 	/// paused.
 	/// </summary>
-	public static void DFEA26_e0702e1cd226e29d0a30aa04b1336b0424de6d37 () {
-		DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = UnityEngine.Time.realtimeSinceStartup;
+	public static void MarkFollowUp () {
+		followUpTime = UnityEngine.Time.realtimeSinceStartup;
 		DFEA26_2e6da4782e473586178b399a3af30e10e003fe4a = (int)(41.50f + DFEA26_5abc83c151d9a4113712decd15e68fe9cd215fc4);
 		// Both arguments are boxed to object. The receiver must unbox them to the matching types,
 		// or it will throw an InvalidCastException.
@@ -252,7 +252,7 @@ public partial class GameGlobals : MonoBehaviour {
 	/// </summary>
 	public static void DFEA26_6f97f494ae5b364526851f49a61e57df494a257a () {
 		if (DFEA26_293c4515783c98ec88d9b672e6f60b6b91ecd432)
-			DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+			CollectMemory();
 		DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff(true);
 		DFEA26_6d5e554d783073f7df670ef95378619cc3d93669 = DFEA26_9fd25f9bbcbf24352942d9f02b53c4a5fe57cde7 + DFEA26_c7eb2c768b73ae2a4ff8be4225cd2a385b5420f7;
 	}
@@ -377,7 +377,7 @@ public partial class GameGlobals : MonoBehaviour {
 	}
 	// After a batch of level loads: the memory collection (MemoryCleaner.Collect in the readable
 	// chunk loader), unused assets first, then the managed heap.
-	public static void DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2() {
+	public static void CollectMemory() {
 		UnityEngine.Resources.UnloadUnusedAssets();
 		System.GC.Collect();
 	}

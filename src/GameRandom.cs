@@ -4,5 +4,5 @@
 /// </summary>
 public class GameRandom : ReplayRandom
 {
-    public static int State { get { return DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1; } }
+    public static int State { get { return drawCursor; } }
 }

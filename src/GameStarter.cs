@@ -29,7 +29,7 @@ public class GameStarter : MonoBehaviour {
 	IEnumerator EnterMap(WorldPlacement placement) {
 		yield return placement.StartCoroutine(placement.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GlobalObjectCache.instance.cached_player0));
 		HUDGlobal.setupDone = false;
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		player.GetComponent<Rigidbody>().mass = 20;
 		player.GetComponent<PlayerAvatar>().enabled = true;

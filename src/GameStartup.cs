@@ -27,7 +27,7 @@ public class GameStartup : UnityEngine.MonoBehaviour {
         // Runs on every platform, after the web-only check.
         CheckErrorHandler.Init();
         Protection.Init();
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ValueGuard), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ProtectedStrings.StorageKey(), 1}, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ValueGuard), "StageValue", new object[]{ProtectedStrings.StorageKey(), 1}, typeof(UnityEngine.MonoBehaviour));
         ValueGuard.Initialize();
         PrefsGuard.Load(ProtectedStrings.StorageKey(), 1, 1);
         PrefsGuard.Initialize();

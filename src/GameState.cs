@@ -143,7 +143,7 @@ public class GameState
 	/// </summary>
 	public static int inOutpost;
 	public static int currentOutpost;
-	public static int currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+	public static int currentOutpostPacked = MaskedValueStore.MaskValue(0);
 
 	public static object GetOutpost(int outpostNum)
 	{

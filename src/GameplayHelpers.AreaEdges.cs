@@ -11,7 +11,7 @@ public partial class GameplayHelpers : GlobalState {
 }
 	private static void DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6 (bool flag) {
 	// The key is produced by two nested calls, and the flag is stored or applied under that key.
-	BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1 (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f ()), flag);
+	BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1 (MaskedValueStore.ReadValue (HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f ()), flag);
 		DFEA26_30c869889c30820f054123bd17c2c9e263269f50 = DFEA26_7828072f967fc7c22bdf7381638b12af8237ac27 + DFEA26_8db376b6bcae824c04d3f838456b552004810f4f;
 }
 	private static void DFEA26_502b1d4e6a28ba0750299cec94f6738f3f230441 (object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -147,7 +147,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 		else if (! WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", z, 13))) {
 			// This z-below-13 exit can be refused. When the flag is set and the parsed value is
 			// below 75, a message is shown for 1.35 seconds instead, and no area change is made.
-			if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f ())) < 75) {
+			if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt (MaskedValueStore.ReadValue (HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f ())) < 75) {
 				HUDGlobal.ShowPrompt (HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f (), 1.35f);
 				DFEA26_275a13bd67027af5702f559e3b0733df6410b49b = 60;
 			}

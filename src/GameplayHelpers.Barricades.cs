@@ -87,7 +87,7 @@ public partial class GameplayHelpers : GlobalState
             exit = (ExitTrigger)exitCurrent;
             // An exit is considered only when the call on its isBarricaded does not return 1.
             // Other exits never compete for nearest.
-            if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) != 1) {
+            if (MaskedValueStore.UnmaskValue(exit.isBarricaded) != 1) {
                 position = exit.transform.position;
                 UnityScript.Lang.UnityRuntimeServices.Update(exitEnumerator, exit);
                 distance = UnityEngine.Mathf.Abs(position.x - playerPosition.x) + UnityEngine.Mathf.Abs(position.z - playerPosition.z);
@@ -164,7 +164,7 @@ public partial class GameplayHelpers : GlobalState
                 // The lookup key joins three location parts, each converted by the same call, and
                 // the exit number, all separated by "_". This key must be built the same way
                 // wherever entries are written, or lookups will miss.
-                object count = barricadeLog[(object) HiddenStringTable.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", exit.exitNum.ToString())];
+                object count = barricadeLog[(object) HiddenStringTable.JoinSevenParts(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", exit.exitNum.ToString())];
                 // A missing key gives null from the Hashtable, and the exit is left untouched. A
                 // present key sets barricaded when its count is above 0 and cleared when it is 0
                 // or less.
@@ -244,7 +244,7 @@ public partial class GameplayHelpers : GlobalState
             // Entrance keys use only two location parts plus building ID and entrance number. They
             // share the same first two parts as exit keys, which is the prefix the save trim
             // matches on.
-            count = barricadeLog[(object) HiddenStringTable.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", entrances[(int)index].buildingID.ToString(), "_", entrances[(int)index].entranceNum.ToString())];
+            count = barricadeLog[(object) HiddenStringTable.JoinSevenParts(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", entrances[(int)index].buildingID.ToString(), "_", entrances[(int)index].entranceNum.ToString())];
             // As with exits, a missing key leaves isBarricaded unchanged. Only a present key with
             // a count of 0 or less clears it.
             if (!(count == null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", count, 0))) {
@@ -292,7 +292,7 @@ public partial class GameplayHelpers : GlobalState
             enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(barricadeLog);
             while (enumerator.MoveNext()) {
                 entry = enumerator.Current;
-                if ((UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_")) > -1) {
+                if ((UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_")) > -1) {
                     filtered[UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityScript.Lang.UnityRuntimeServices.Update(enumerator, entry);
                 }

@@ -9,7 +9,7 @@ public partial class GameplayHelpers : GlobalState {
 		float offset = 20.75f;
 		int result;
 		if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) result = 0; else {
-			int level = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+			int level = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
 			float multiplier = 1.5f;
 			// Thresholds are checked in rising strictness so the last match wins: level 80 gives
 			// 1.5, 60 gives 1.2, 30 gives 0.9, 10 gives 0.6.
@@ -27,16 +27,16 @@ public partial class GameplayHelpers : GlobalState {
 			}
 			// The scaled value is truncated to an int, so 7 points at 0.9 gives 6.
 			int scaled = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(amount) * multiplier);
-			int total = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled;
+			int total = MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled;
 			// The stored total is decoded, increased and re-encoded; the decoded value plus scaled
 			// is recomputed here rather than reusing total.
-			DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled);
+			DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled);
 			result = scaled;
 		}
 		return result;
 	}
 
-	public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
+	public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
 
 	public static void DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3() {
 		GameObject player = GlobalObjectCache.instance.cached_player0;

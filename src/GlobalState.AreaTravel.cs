@@ -78,7 +78,7 @@ public partial class GlobalState : MonoBehaviour
 			// On the south edge, if the flag is set and the parsed value is under 75, the special
 			// event starts instead of a move to the next area. The player is not repositioned in
 			// that case.
-			if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75)
+			if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75)
 			{
 				HUDGlobal.ShowPrompt(HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
 				DFEA26_da299bb467a05cb09345381b02dad9e7647b5a09 = (int)(92.25f + DFEA26_d0710e11c57c5e8412eb50cc800b5819aae0a59e);

@@ -216,7 +216,7 @@ public partial class GlobalState : MonoBehaviour
         // The level arrives as a string and goes through parseInt, so text that does not parse as
         // a number yields whatever parseInt returns for it, and the lowest band below then
         // applies.
-        var level = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+        var level = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
         float multiplier;
         // Level bands are half-open: 0–24 gives 0.6, 25–49 gives 0.9, 50–74 gives 1.2, and 75 or
         // above gives 1.5. A boundary level such as 25 falls into the higher band. A negative
@@ -253,7 +253,7 @@ public partial class GlobalState : MonoBehaviour
         {
             // The report carries the expected and the reported value joined by "_", with the
             // expected value first. For example, expected 90 and reported 120 produce "90_120".
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(expected.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(expected.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             DFEA26_c369c86874c23040fa74fb563d0e6d9a4b6873dc = 33 + DFEA26_a568324f59df23647908b366db169ca241edd9d3;
         }
         DFEA26_f9b8ce07ba7c9b1f21b3960d4e296832a93c26a0 = 93 - DFEA26_1b053742c8fc26d2bf95927ab531408d096ab306;

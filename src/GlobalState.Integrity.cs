@@ -42,19 +42,19 @@ public partial class GlobalState : MonoBehaviour
 		// Floats pass within a band of ±0.5 around the stored checksum, and both ends count as a
 		// pass because the comparisons are strict. For example, stored 10.0 accepts keyed values
 		// from 9.5 to 10.5.
-		bool tooHigh = Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)(stored + 0.5f)));
-		return tooHigh || Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)(stored - 0.5f)));
+		bool tooHigh = Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(value)), (object)(stored + 0.5f)));
+		return tooHigh || Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(value)), (object)(stored - 0.5f)));
 	}
 	/// <summary>
 	/// The keyed value is boxed and compared through the Boo runtime's equality, so the int, bool
 	/// and string overloads all compare against an int checksum.
 	/// </summary>
 	private static bool Differs(int value, int stored)
-		=> !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)stored);
+		=> !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(value)), (object)stored);
 	private static bool Differs(bool value, int stored)
-		=> !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)stored);
+		=> !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(value)), (object)stored);
 	private static bool Differs(string value, int stored)
-		=> !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value)), (object)stored);
+		=> !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(value)), (object)stored);
 	[Boo.Lang.DuckTypedAttribute]
 	public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int value)
 		=> ApplyKey((object)value);
@@ -90,5 +90,5 @@ public partial class GlobalState : MonoBehaviour
 	}
 	[Boo.Lang.DuckTypedAttribute]
 	public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(bool flag)
-		=> !flag ? ApplyKey((object)(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())) * 3)) : ApplyKey((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())));
+		=> !flag ? ApplyKey((object)(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())) * 3)) : ApplyKey((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf())));
 }

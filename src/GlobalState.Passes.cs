@@ -15,7 +15,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 		float value = 115.25f;
 		DFEA26_9dd1dca4b41328ca4df0ad93d08d89a716e16c29 = RuntimeServices.UnboxInt32(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(true));
 		DFEA26_e790a168b25d048ad91ce4591df82968fab68d32 = 53.25f;
-		DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(true);
+		DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.MaskValue(true);
 		DFEA26_0cbc0d38c353dd3d2b15173b405c862f4c14e687 = DFEA26_01ead7c7a0c6cc062d32d6ca134879eb6016a514 - DFEA26_e790a168b25d048ad91ce4591df82968fab68d32;
 		DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
 		// The cast truncates toward zero: 115.25f becomes 115.

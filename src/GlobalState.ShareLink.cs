@@ -28,11 +28,11 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
     private static void GrantRewardOnce() {
         // Returns early if the in-memory flag is already 1 or if the stored value parses to 1, so
         // the reward is granted at most once even after a restart clears the static flag.
-        if (DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) == 1) return;
+        if (DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 1 || UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) == 1) return;
         // The in-memory flag is set before the store is written, so a second call during this one
         // returns early instead of granting twice.
         DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-        MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821f(), 1);
+        MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821f(), 1);
         HUDGlobal.DFEA26_f0ce32b3a7026c5e7ddcef515a23f66dc8ed6a9e();
         BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727(HiddenStringTable.DFEA26_99ef871791022d2338b65cfb2742efd268d5038bf(), 0);
     }
@@ -50,7 +50,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
         // Sets the same flag GrantRewardOnce checks, so opening the page this way also stops that
         // method from granting the reward later in this session.
         DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
-        string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_ea213867ec2aaad340ae94b6c8da8a1a4ab57e5ef())), HiddenStringTable.DFEA26_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df());
+        string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_ea213867ec2aaad340ae94b6c8da8a1a4ab57e5ef())), HiddenStringTable.DFEA26_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df());
         // The joined value is passed through the same transform as the suffix on the next line
         // before it goes into the URL.
         encodedValue = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(encodedValue);
@@ -81,7 +81,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
         BackendClient.DFEA26_324f700e29fa8a694180db9db46efd8caa029d57 = 1;
         DFEA26_1d5659234e112d1782b1d04d653cecff035d2039 = false;
         DFEA26_c1ff792206d526538d49b0e6caa04a5ca8d375cf = true;
-        BackendClient.DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4(0, 0, MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_508be7164e6a93a6347bab29ec7d37236c7ea965f()), true, true);
+        BackendClient.DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4(0, 0, MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_508be7164e6a93a6347bab29ec7d37236c7ea965f()), true, true);
     }
     public static void DFEA26_c72a4c9085b4b5035c9223da5b53e06f6da42111() {
         DFEA26_73646d7bfe486d81eb0bcdde4b5e4f5396e72b92();

@@ -38,7 +38,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (System.Object)(trackedObject));
                 // Builds the record head from three descriptive values, each converted to text and
                 // followed by a single space, for example "a b c ".
-                System.String prefix = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f())), " "), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()))), " "), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()))), " ");
+                System.String prefix = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f())), " "), MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()))), " "), MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()))), " ");
                 // The position is read again for each axis; all three reads happen in one call
                 // with no frame in between, so they give the same position.
                 UnityEngine.Vector3 positionX = trackedObject.transform.position;
@@ -95,18 +95,18 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
         }
         // The stored value is converted to a 64-bit integer for comparison; the count is stored
         // only when it is strictly greater, so equal counts leave the stored high unchanged.
-        if((((System.Boolean)(count > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53))))))))
+        if((((System.Boolean)(count > System.Convert.ToInt64(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53))))))))
         {
             // Stores the new high under the same key that was just read, so the next call compares
             // against this count.
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (System.Object)(count));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (System.Object)(count));
             DFEA26_7c117fb5b437e8afda29dc1eec8088367e158cda = (System.Int32)(DFEA26_f2b09c2c7cd76c46738ad2ecb608bcd5f58b10fc - DFEA26_dcb85b3d259c6070a6cf98db17b774cbc1200147);
         }
         // The second statistic is updated only when the flag on the other class is set, and it
         // keeps its own high separately from the first.
-        if((((System.Boolean)(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1))))))))
+        if((((System.Boolean)(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1))))))))
         {
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (System.Object)(count));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (System.Object)(count));
             DFEA26_d466c641b0ad2950dd4490005fcb1ecb6ae8135e = (System.Single)(45.25f);
         }
     }
@@ -172,7 +172,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
     {
         // Forwards the enabled flag under a key built from a descriptive value, so the receiver
         // stores or applies it under that name.
-        BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab((System.Object)(HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f())), (System.Boolean)(enabled));
+        BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f())), (System.Boolean)(enabled));
         DFEA26_4ac4c6614cc7a62689b96e2cd72721c6abd26a11 = (System.Int32)(22);
     }
     private static void DFEA26_ef4d567848c864c97caaea06293a4101348547cb(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)

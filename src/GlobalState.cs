@@ -19,10 +19,10 @@ public partial class GlobalState : MonoBehaviour
             result = 0;
         else
         {
-            int current = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+            int current = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
             // Maximum is 50 plus 1.5 times the second stat, floored. For example, a stat of 20
             // gives 80.
-            float maximum = 50 + Mathf.Floor(UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_bc7018b1a1dfbdbc93159b521fff19ae3678567bf())) * 1.5f);
+            float maximum = 50 + Mathf.Floor(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_bc7018b1a1dfbdbc93159b521fff19ae3678567bf())) * 1.5f);
             float factor = 1.5f;
             // The checks run from highest to lowest threshold, and each later match overwrites the
             // factor. The lowest bracket reached therefore wins, so this order must be kept.
@@ -49,17 +49,17 @@ public partial class GlobalState : MonoBehaviour
             // The product is truncated to an int. For example, 100 × 0.9 gives 90, and 5 × 0.9
             // gives 4.
             int scaled = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(amount) * factor);
-            int total = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled;
+            int total = MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled;
             // The stored total is decoded, increased by the scaled amount and encoded again before
             // being kept.
-            DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled);
+            DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled);
             result = scaled;
         }
 
         return result;
     }
 
-    public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
+    public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
 
     /// <summary>
     /// Does nothing when there is no cached player or the player lacks the component.

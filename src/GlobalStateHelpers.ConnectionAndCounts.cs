@@ -14,7 +14,7 @@ public partial class GlobalStateHelpers : GlobalState {
     {
         DFEA26_9dd1dca4b41328ca4df0ad93d08d89a716e16c29 = System.Convert.ToInt32(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(true));
         DFEA26_4ec15b8e8a6c1aa5d21241df165d9c750f319768 = 141.75f;
-        DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(true);
+        DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.MaskValue(true);
         DFEA26_7ebcd043813f05b1c9d0864821cbeeb59433dca6 = 174;
         DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
         DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050 = 6.25f;

@@ -12,16 +12,16 @@ public partial class GlobalStateHelpers : GlobalState {
         // The limit is read through a lookup and converted with Convert.ToInt64, so a stored
         // string or number both work. The test is strict: a count equal to the limit is not
         // reported.
-        if (attackerCount > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
+        if (attackerCount > System.Convert.ToInt64(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
             // The report passes the same key used for the limit together with the actual count, so
             // whoever receives it can see how far over the count is.
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)attackerCount);
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)attackerCount);
             DFEA26_d6c62ca150976543d0818bee6771aec770da3cc0 = 128;
         }
         // The second limit is checked only when the flag is set. It is independent of the first,
         // so a single call can report against both limits.
-        if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && attackerCount > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (object)attackerCount);
+        if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && attackerCount > System.Convert.ToInt64(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (object)attackerCount);
             DFEA26_98e1183691fd8718e3b0a0d2d913316d6d83ce38 = 169f;
         }
     }
@@ -81,7 +81,7 @@ public partial class GlobalStateHelpers : GlobalState {
     private static void ApplyIdle(bool idle) {
         // The target is looked up on every call, so a change to the looked-up key takes effect on
         // the next idle change.
-        BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f()), idle);
+        BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f()), idle);
         // Every call adds 18, so the field grows with the number of idle changes and is never
         // reset in this class.
         DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e = 18f + DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e;
@@ -169,7 +169,7 @@ public partial class GlobalStateHelpers : GlobalState {
             // spawned. The other component is called with 1.35 instead. parseInt follows
             // UnityScript rules, so a string it cannot parse yields its fallback rather than
             // throwing.
-            if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75) {
+            if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_59c8ba6e54e2c533d642f28c6993c5468e2414a1f())) < 75) {
                 HUDGlobal.ShowPrompt(HiddenStringTable.DFEA26_07d21b862191596d9948380a5777a606dab78e25f(), 1.35f);
                 DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b = -26;
             } else {

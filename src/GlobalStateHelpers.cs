@@ -157,7 +157,7 @@ public partial class GlobalStateHelpers : GlobalState
         if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) return;
         // int.Parse throws on an empty or non-numeric string. The exception leaves the method
         // before the comparison, so nothing is reported for that call.
-        int level = int.Parse(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
+        int level = int.Parse(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
         float factor = 0;
         // The level tiers are: below 25 gives 0.6, 25 to 49 gives 0.9, 50 to 74 gives 1.2, and 75
         // or above gives 1.5. The bounds are checked in rising order, so each else-branch may rely
@@ -194,7 +194,7 @@ public partial class GlobalStateHelpers : GlobalState
         {
             // Both values are turned to text and joined with "_", scaled value first and expected
             // value second. Any change to this order changes what the receiving side gets.
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(scaled.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(scaled.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c = 76 - DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420;
         }
         DFEA26_7624f0944c14475a7730b37e916a8a5e41c52889 = (int)(27.5f + DFEA26_c3b9995e6b94eeea952a8c03e32ebfe072a0b009);

@@ -40,7 +40,7 @@ public class GoliathSac : MonoBehaviour {
 		
 		// The explosion is centred on sac 1's world x and z with y fixed at 1. Shrinking the scale
 		// first does not move this point.
-		ParticleManager.SpawnBloodExplosion(new Vector3(goliathLeaperSac1.position.x, 1,goliathLeaperSac1.position.z), 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(goliathLeaperGraphics.explodeDamage), 3.5f, false, goliathLeaperState);
+		ParticleManager.SpawnBloodExplosion(new Vector3(goliathLeaperSac1.position.x, 1,goliathLeaperSac1.position.z), 0, MaskedValueStore.UnmaskValue(goliathLeaperGraphics.explodeDamage), 3.5f, false, goliathLeaperState);
 	}
 	
 	/// <summary>

@@ -14,16 +14,16 @@ public class GraphicsQuality : MonoBehaviour
 	public static bool DFEA26_b4da3bd2dcb2cd1ab39872af6fbbb3ca6f2e21ac;
 
 	[NonSerialized]
-	public static bool DFEA26_f53468764f723ecfdc64d287b428d6b9653d7eb3;
+	public static bool shaderUnsupported;
 
 	[NonSerialized]
-	public static bool DFEA26_1f4c814ffc4146428b31c12da90251a791062cd8;
+	public static bool lowPerformance;
 
 	[NonSerialized]
-	public static float DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff;
+	public static float sampleCount;
 
 	[NonSerialized]
-	public static float DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea;
+	public static float frameRateTotal;
 
 	[NonSerialized]
 	public static Shader DFEA26_dc5f598456e854520a1c2c7a510f5e89acf7049e;
@@ -32,13 +32,13 @@ public class GraphicsQuality : MonoBehaviour
 	public static Shader DFEA26_191c829e6c74c3d3aa7625b9bc371e263511fb9f;
 
 	[NonSerialized]
-	public static GameObject DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351;
+	public static GameObject mainCameraObject;
 
 	[NonSerialized]
-	public static GameObject DFEA26_fb36901079f275097dcc21539cece07a09649cae;
+	public static GameObject playerLightObject;
 
 	[NonSerialized]
-	public static Light DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a;
+	public static Light playerLight;
 
 	[NonSerialized]
 	public static GameObject sun;
@@ -166,10 +166,10 @@ public class GraphicsQuality : MonoBehaviour
 	/// saved tier of 3 counts as unchanged.
 	/// </summary>
 	[NonSerialized]
-	public static int DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 3;
+	public static int currentTier = 3;
 
 	[NonSerialized]
-	public static bool DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
+	public static bool autoAdjust = true;
 
 	[NonSerialized]
 	public static bool DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = true;
@@ -193,7 +193,7 @@ public class GraphicsQuality : MonoBehaviour
 	public static bool DFEA26_668771e250376b126f766925f8111bfde97570a8 = true;
 
 	[NonSerialized]
-	public static QualityLevel DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e = QualityLevel.Simple;
+	public static QualityLevel engineQualityLevel = QualityLevel.Simple;
 
 	[NonSerialized]
 	public static bool DFEA26_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c = true;
@@ -208,7 +208,7 @@ public class GraphicsQuality : MonoBehaviour
 	/// Average frame rate of the last sampling window. It is only recomputed when a window closes.
 	/// </summary>
 	[NonSerialized]
-	public static float DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e = 60f;
+	public static float averageFrameRate = 60f;
 
 	[NonSerialized]
 	public static float DFEA26_2b6ba59a9a630476f9f66d0156685fc718a7e605 = 0.035f;
@@ -220,21 +220,21 @@ public class GraphicsQuality : MonoBehaviour
 	public static float DFEA26_0b30f120f8da76a3c2a3d02724d1ba556da4e058 = 0.035f;
 
 	[NonSerialized]
-	public static int DFEA26_9a31a45f1ccac261b0093494ed2d176900313229 = 1;
+	public static int physicsStepMultiplier = 1;
 
 	/// <summary>
 	/// Seconds left in the current sampling window. The first window is 10 s and every later window
 	/// is 15 s.
 	/// </summary>
 	[NonSerialized]
-	public static float DFEA26_73482cc53bf0b2c9cb19ad90aa3a834be6c97930 = 10f;
+	public static float sampleTimeLeft = 10f;
 
 	/// <summary>
 	/// Sets the tier and the per-tier flags. Lights are reapplied and the tier is saved only when
 	/// the clamped tier differs from the current one. Pass isRuntimeChange false at start-up, which
 	/// also sets the engine quality level, and true for frame-rate driven changes.
 	/// </summary>
-	public static void DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(int level, bool isRuntimeChange)
+	public static void SetTier(int level, bool isRuntimeChange)
 	{
 		float fillerA = 4.75f;
 		float fillerB = 7.25f;
@@ -263,16 +263,16 @@ public class GraphicsQuality : MonoBehaviour
 		}
 		// Compared after clamping, so asking for a tier above 4 while already at 4 changes nothing
 		// and saves nothing.
-		if (level != DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8)
+		if (level != currentTier)
 		{
 			levelChanged = true;
 		}
-		DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = level;
+		currentTier = level;
 		filler03 = -23.25f;
 		// The tier maps to the engine quality level as follows: 4 is Fantastic, 3 is Good, 2 is
 		// Simple, 1 is Fast and 0 is Fastest. Each block sets every flag, so the outcome never
 		// depends on the previous tier.
-		if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 4)
+		if (currentTier == 4)
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
 			filler12 = 34.25f;
@@ -292,10 +292,10 @@ public class GraphicsQuality : MonoBehaviour
 			filler29 = filler30 + filler34;
 			DFEA26_51b3f6a6c0ea516abccd8ccb0795146cf06caf67 = true;
 			filler37 = (int)(filler01 + filler24);
-			DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e = QualityLevel.Fantastic;
+			engineQualityLevel = QualityLevel.Fantastic;
 			filler09 = (int)(filler18 + filler33);
 		}
-		if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 3)
+		if (currentTier == 3)
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
 			filler05 = (int)fillerA;
@@ -315,10 +315,10 @@ public class GraphicsQuality : MonoBehaviour
 			filler29 = -11.5f;
 			DFEA26_51b3f6a6c0ea516abccd8ccb0795146cf06caf67 = true;
 			filler10 = 129.25f;
-			DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e = QualityLevel.Good;
+			engineQualityLevel = QualityLevel.Good;
 			filler38 = filler15 - filler01;
 		}
-		if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 2)
+		if (currentTier == 2)
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
 			filler22 = (int)(62 - filler13);
@@ -338,10 +338,10 @@ public class GraphicsQuality : MonoBehaviour
 			filler19 = (int)fillerG;
 			DFEA26_51b3f6a6c0ea516abccd8ccb0795146cf06caf67 = false;
 			filler38 = 56.5f;
-			DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e = QualityLevel.Simple;
+			engineQualityLevel = QualityLevel.Simple;
 			filler32 = 45;
 		}
-		if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1)
+		if (currentTier == 1)
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = true;
 			filler11 = (int)fillerH;
@@ -361,10 +361,10 @@ public class GraphicsQuality : MonoBehaviour
 			filler12 = 38.75f;
 			DFEA26_51b3f6a6c0ea516abccd8ccb0795146cf06caf67 = false;
 			filler11 = filler26 + filler33;
-			DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e = QualityLevel.Fast;
+			engineQualityLevel = QualityLevel.Fast;
 			filler02 = 38f + filler13;
 		}
-		if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+		if (currentTier == 0)
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
 			filler26 = (int)fillerJ;
@@ -386,13 +386,13 @@ public class GraphicsQuality : MonoBehaviour
 			filler27 = (int)(filler13 - filler05);
 			DFEA26_51b3f6a6c0ea516abccd8ccb0795146cf06caf67 = false;
 			filler29 = 52.5f;
-			DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e = QualityLevel.Fastest;
+			engineQualityLevel = QualityLevel.Fastest;
 			filler15 = filler18 - filler21;
 		}
 		// This runs after the tier blocks on purpose. When the frame-rate check has raised its
 		// low-performance flag, these two features stay off on every tier below 4, even though the
 		// block above just switched them on.
-		if (DFEA26_1f4c814ffc4146428b31c12da90251a791062cd8 == expected && DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 < 4)
+		if (lowPerformance == expected && currentTier < 4)
 		{
 			DFEA26_c8332761baccb8c06c1c67f6b4753095bda31881 = false;
 			DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
@@ -400,7 +400,7 @@ public class GraphicsQuality : MonoBehaviour
 		}
 		// Once a shader was found unsupported, this flag stays cleared whenever a tier is
 		// reapplied.
-		if (DFEA26_f53468764f723ecfdc64d287b428d6b9653d7eb3)
+		if (shaderUnsupported)
 		{
 			DFEA26_b4da3bd2dcb2cd1ab39872af6fbbb3ca6f2e21ac = false;
 		}
@@ -408,10 +408,10 @@ public class GraphicsQuality : MonoBehaviour
 		// automatic-adjustment flag, which is read back at start-up.
 		if (levelChanged)
 		{
-			DFEA26_2969c1012b1d1483c0dc2f92cac612d1e234edcf(isRuntimeChange);
-			SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+			ApplyLights(isRuntimeChange);
+			SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), currentTier);
 			filler20 = (int)fillerM;
-			SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25f(), DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1);
+			SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25f(), autoAdjust);
 			filler34 = 90.25f;
 		}
 	}
@@ -420,21 +420,21 @@ public class GraphicsQuality : MonoBehaviour
 	/// Start-up path. This reads the saved flags and the saved tier, applies the tier without
 	/// runtime handling, and then syncs the grain effect.
 	/// </summary>
-	public static void DFEA26_a4e2529e32d40a46e1bccf81055acba5e0c4fb6a()
+	public static void RestoreSavedTier()
 	{
 		DFEA26_b4da3bd2dcb2cd1ab39872af6fbbb3ca6f2e21ac = SecurePrefs.GetGlobalBool(HiddenStringTable.DFEA26_d50816ce588b8f8dd7af351f048e9525cf92ed8df(), false);
 		filler04 = (int)(filler08 + filler18);
 		int num = SecurePrefs.GetGlobalInt(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff());
-		DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = SecurePrefs.GetGlobalBool(HiddenStringTable.DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25f(), true);
+		autoAdjust = SecurePrefs.GetGlobalBool(HiddenStringTable.DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25f(), true);
 		// -1 means no tier has been saved yet, so the highest tier is used.
 		if (num == -1)
 		{
 			num = 4;
 		}
-		DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(num, false);
+		SetTier(num, false);
 		DFEA26_e6d03857cb933fbe5aae7d9470cdccd76a8907b4 = num;
 		filler27 = (int)(filler01 - filler10);
-		DFEA26_2459c14aa89a8e7150f734cc4d460d2769b0a373();
+		ApplyFilmGrain();
 		filler38 = filler07 - filler15;
 	}
 
@@ -442,7 +442,7 @@ public class GraphicsQuality : MonoBehaviour
 	/// Pushes the current flags to the scene lights and the camera. Light references are looked up
 	/// lazily and cached in static fields, and this step is skipped when they are not found yet.
 	/// </summary>
-	public static void DFEA26_2969c1012b1d1483c0dc2f92cac612d1e234edcf(bool isRuntimeChange)
+	public static void ApplyLights(bool isRuntimeChange)
 	{
 		float fillerA = -50f;
 		float fillerB = 24f;
@@ -450,25 +450,25 @@ public class GraphicsQuality : MonoBehaviour
 		float fillerD = 131f;
 		// The light on the player handler is cached once. Its Light component is read only when
 		// the object exists.
-		if (!DFEA26_fb36901079f275097dcc21539cece07a09649cae && GlobalObjectCache.instance.cached_player0Handler)
+		if (!playerLightObject && GlobalObjectCache.instance.cached_player0Handler)
 		{
-			DFEA26_fb36901079f275097dcc21539cece07a09649cae = GlobalObjectCache.instance.cached_player0Handler.sL;
+			playerLightObject = GlobalObjectCache.instance.cached_player0Handler.sL;
 			filler30 = (int)fillerA;
-			if (DFEA26_fb36901079f275097dcc21539cece07a09649cae != null)
+			if (playerLightObject != null)
 			{
-				DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a = DFEA26_fb36901079f275097dcc21539cece07a09649cae.GetComponent<Light>();
+				playerLight = playerLightObject.GetComponent<Light>();
 			}
 		}
-		if (DFEA26_fb36901079f275097dcc21539cece07a09649cae != null)
+		if (playerLightObject != null)
 		{
 			if (DFEA26_5b44358a6328be364cb16637150e71cb710d95e5)
 			{
-				DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a.shadows = LightShadows.Hard;
+				playerLight.shadows = LightShadows.Hard;
 				filler35 = (int)fillerB;
 			}
 			else
 			{
-				DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a.shadows = LightShadows.None;
+				playerLight.shadows = LightShadows.None;
 				filler13 = 84 + filler16;
 			}
 		}
@@ -495,7 +495,7 @@ public class GraphicsQuality : MonoBehaviour
 				filler05 = (int)fillerD;
 			}
 		}
-		DFEA26_2459c14aa89a8e7150f734cc4d460d2769b0a373();
+		ApplyFilmGrain();
 		filler32 = (int)(92 + filler14);
 		// Only the non-runtime path changes the engine quality level and turns off scene lights.
 		// Engine quality is left alone during frame-rate driven changes.
@@ -503,7 +503,7 @@ public class GraphicsQuality : MonoBehaviour
 		{
 			// On tier 0, every light is disabled except the sun and lights matched by the excluded
 			// tag or names. This is one-way: raising the tier later does not re-enable them.
-			if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+			if (currentTier == 0)
 			{
 				Light[] array = UnityEngine.Object.FindObjectsOfType<Light>();
 				int i = 0;
@@ -519,7 +519,7 @@ public class GraphicsQuality : MonoBehaviour
 				}
 			}
 			// The QualityLevel value is cast to its index in the engine's quality list.
-			QualitySettings.SetQualityLevel((int)DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e);
+			QualitySettings.SetQualityLevel((int)engineQualityLevel);
 			filler17 = 37 - filler24;
 			WeatherManager.SetConditions(WeatherManager.currentTimeOfDay, WeatherManager.appliedWeather, WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
 			filler18 = -69;
@@ -529,7 +529,7 @@ public class GraphicsQuality : MonoBehaviour
 			// The runtime path resets the ambient colour to a grey level, and tier 0 adds an extra
 			// colour on top.
 			RenderSettings.ambientLight = new Color(HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
-			if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+			if (currentTier == 0)
 			{
 				RenderSettings.ambientLight += WeatherManager.ambientOffset;
 			}
@@ -541,7 +541,7 @@ public class GraphicsQuality : MonoBehaviour
 	/// the tier by one step, and sets a physics step multiplier. It returns early, leaving the
 	/// window open, under either of the two guard conditions.
 	/// </summary>
-	public static void DFEA26_ab296dfbcf24cec0b2673f999e729be2733a5fa8()
+	public static void CloseSampleWindow()
 	{
 		bool expected = true;
 		float fillerA = 6.25f;
@@ -551,19 +551,19 @@ public class GraphicsQuality : MonoBehaviour
 		}
 		// Average equals the summed rates divided by the sample count. For example, 300 samples
 		// summing to 5400 give 18 fps.
-		DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e = DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea / DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff;
+		averageFrameRate = frameRateTotal / sampleCount;
 		filler38 = 75 + filler27;
-		DFEA26_73482cc53bf0b2c9cb19ad90aa3a834be6c97930 = 15f;
+		sampleTimeLeft = 15f;
 		filler27 = (int)(31.25f - filler08);
-		DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff = 0;
+		sampleCount = 0;
 		filler18 = -24f;
-		DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea = 0;
+		frameRateTotal = 0;
 		filler29 = -17.5f;
 		// Low-performance flag: set when the average is at most 20 fps, the other counter is above
 		// 20, and the tier is below 4. It is cleared otherwise.
-		if (!(DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e > 20f) && EnemyManager.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d > 20 && DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 < 4)
+		if (!(averageFrameRate > 20f) && EnemyManager.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d > 20 && currentTier < 4)
 		{
-			DFEA26_1f4c814ffc4146428b31c12da90251a791062cd8 = true;
+			lowPerformance = true;
 			filler13 = 26 - filler31;
 			DFEA26_c8332761baccb8c06c1c67f6b4753095bda31881 = false;
 			filler16 = -6.75f;
@@ -572,51 +572,51 @@ public class GraphicsQuality : MonoBehaviour
 		}
 		else
 		{
-			DFEA26_1f4c814ffc4146428b31c12da90251a791062cd8 = false;
+			lowPerformance = false;
 		}
 		// The tier is only adjusted when automatic adjustment is enabled.
-		if (DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 == expected)
+		if (autoAdjust == expected)
 		{
 			// The thresholds lower the tier by one step. Below 15 fps, tiers 2..4 drop. Between 15
 			// and 20 fps, only tiers 3..4 drop. For example, 18 fps drops tier 3 to 2 but leaves
 			// tier 2. Above 45 fps the tier rises by one, and the clamp keeps it at 4 or below.
-			if (DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 15f && DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 > 1)
+			if (averageFrameRate < 15f && currentTier > 1)
 			{
-				DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 - 1, true);
+				SetTier(currentTier - 1, true);
 			}
-			else if (DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 20f && DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 > 2)
+			else if (averageFrameRate < 20f && currentTier > 2)
 			{
-				DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 - 1, true);
+				SetTier(currentTier - 1, true);
 			}
-			else if (DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e > 45f)
+			else if (averageFrameRate > 45f)
 			{
-				DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 + 1, true);
+				SetTier(currentTier + 1, true);
 			}
 			else
 			{
 				// Reapplying the same tier is still called so the low-performance override takes
 				// effect, although lights only update on an actual change.
-				DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8, true);
+				SetTier(currentTier, true);
 			}
-			DFEA26_e6d03857cb933fbe5aae7d9470cdccd76a8907b4 = DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
+			DFEA26_e6d03857cb933fbe5aae7d9470cdccd76a8907b4 = currentTier;
 			filler08 = -53.75f;
 		}
-		DFEA26_9a31a45f1ccac261b0093494ed2d176900313229 = 1;
+		physicsStepMultiplier = 1;
 		filler09 = (int)fillerA;
 		// On tiers 0..1, the multiplier becomes 2 when the frame time is above 0.07 s, that is,
 		// below about 14.3 fps. For example, at 12 fps the frame time is 0.083 s, so the
 		// multiplier is 2.
-		if (DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 < 2)
+		if (currentTier < 2)
 		{
-			float num = 1f / DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e;
+			float num = 1f / averageFrameRate;
 			if (!(num <= 0.07f))
 			{
-				DFEA26_9a31a45f1ccac261b0093494ed2d176900313229 = 2;
+				physicsStepMultiplier = 2;
 			}
 		}
 		// This interval equals the fixed step times the multiplier. The other two intervals always
 		// equal the fixed step.
-		DFEA26_2b6ba59a9a630476f9f66d0156685fc718a7e605 = Time.fixedDeltaTime * (float)DFEA26_9a31a45f1ccac261b0093494ed2d176900313229;
+		DFEA26_2b6ba59a9a630476f9f66d0156685fc718a7e605 = Time.fixedDeltaTime * (float)physicsStepMultiplier;
 		filler09 = (int)(filler23 - filler05);
 		DFEA26_0b2344c2d82199342f78661c89a596a124178473 = Time.fixedDeltaTime;
 		filler03 = 41.5f + filler07;
@@ -628,7 +628,7 @@ public class GraphicsQuality : MonoBehaviour
 	/// Called per sample with the current frame rate and the elapsed time. It accumulates the
 	/// window and closes it when the countdown reaches zero.
 	/// </summary>
-	public static void DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(float fps, float time)
+	public static void AddFrameRateSample(float fps, float time)
 	{
 		float fillerA = 90.25f;
 		if (DFEA26_191c829e6c74c3d3aa7625b9bc371e263511fb9f == null)
@@ -645,21 +645,21 @@ public class GraphicsQuality : MonoBehaviour
 		{
 			DFEA26_b4da3bd2dcb2cd1ab39872af6fbbb3ca6f2e21ac = false;
 			filler20 = (int)(filler34 - filler27);
-			DFEA26_f53468764f723ecfdc64d287b428d6b9653d7eb3 = true;
+			shaderUnsupported = true;
 			filler01 = 36 + filler02;
-			DFEA26_2969c1012b1d1483c0dc2f92cac612d1e234edcf(true);
+			ApplyLights(true);
 			filler04 = (int)fillerA;
 		}
 		// The sample count and the summed rate are reset to zero only when a window closes.
-		DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff += 1;
+		sampleCount += 1;
 		filler09 = 23;
-		DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea += fps;
+		frameRateTotal += fps;
 		filler01 = 114.5f;
-		DFEA26_73482cc53bf0b2c9cb19ad90aa3a834be6c97930 -= time;
+		sampleTimeLeft -= time;
 		filler34 = 81.75f;
-		if (DFEA26_73482cc53bf0b2c9cb19ad90aa3a834be6c97930 <= 0f)
+		if (sampleTimeLeft <= 0f)
 		{
-			DFEA26_ab296dfbcf24cec0b2673f999e729be2733a5fa8();
+			CloseSampleWindow();
 		}
 	}
 
@@ -667,14 +667,14 @@ public class GraphicsQuality : MonoBehaviour
 	/// Enables or disables the camera noise effect according to the film grain setting. The main
 	/// camera object is cached on first use.
 	/// </summary>
-	public static void DFEA26_2459c14aa89a8e7150f734cc4d460d2769b0a373()
+	public static void ApplyFilmGrain()
 	{
 		float fillerA = 107.5f;
-		if (DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 == null)
+		if (mainCameraObject == null)
 		{
-			DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 = GlobalObjectCache.instance.cached_mainCamera.gameObject;
+			mainCameraObject = GlobalObjectCache.instance.cached_mainCamera.gameObject;
 		}
-		if (DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 != null)
+		if (mainCameraObject != null)
 		{
 			if (GameSettings.instance.filmGrainOn)
 			{
@@ -694,7 +694,7 @@ public class GraphicsQuality : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		DFEA26_a4e2529e32d40a46e1bccf81055acba5e0c4fb6a();
+		RestoreSavedTier();
 	}
 
 	public virtual void Main()

@@ -307,7 +307,7 @@ public partial class HUDGlobal : MonoBehaviour
                 player.GetComponent<Rigidbody>().mass = 99999;
             EnsureMinimap();
             DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 98.75f;
-            MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(23.25f + DFEA26_79b518ca45826bd24500882d48fbfe952f37a849);
             // The guard is set after the setup calls. If one of them throws, the next call tries
             // the whole setup again.

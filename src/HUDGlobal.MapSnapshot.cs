@@ -54,7 +54,7 @@ public partial class HUDGlobal : MonoBehaviour
                     // size is fixed by the setting at first creation, so changing the setting
                     // later does not resize it.
                     if (!HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e) {
-                        apa = GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
+                        apa = GraphicsQuality.currentTier;
                         // Setting 4 or 3 gives 1024x1024, 2 or 1 gives 512x512, and 0 gives
                         // 256x256. Any other value falls back to 512x512. The depth buffer is
                         // always 24 bits.
@@ -277,7 +277,7 @@ public partial class HUDGlobal : MonoBehaviour
                 // snapshot.
                 if (aox) {
                     aox.SetActive(aoz);
-                    if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0) {
+                    if (GraphicsQuality.currentTier == 0) {
                         aox.SetActive(false);
                         HUDGlobal.DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = (int)(28.25f - HUDGlobal.DFEA26_71277f2718432973ad26e41bd870b77be91a1c73);
                     }

@@ -95,7 +95,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             {
                 // The page is notified with the value from that method and 1. This is skipped
                 // under the same shared flag as the other calls.
-                MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), (1));
+                MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), (1));
             }
             // Setting this flag makes the open routine further down a no-op until something clears
             // it.
@@ -213,7 +213,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = 30.25f + DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358;
             if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
             {
-                MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), (1));
+                MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), (1));
             }
             setupDone = (true);
             // Raises the flag that shows the waiting notice drawn below.

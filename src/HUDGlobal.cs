@@ -682,7 +682,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// </summary>
 	public static void RefreshFoodBar()
 	{
-		foodBarValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
+		foodBarValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f()));
 	}
 
 	/// <summary>

@@ -1200,7 +1200,7 @@ public partial class HiddenStringTable : MonoBehaviour
     public static string DFEA26_b19d376d141171ad7047a16349141fd15151a35c = string.Empty;
     public static string DFEA26_b19d376d141171ad7047a16349141fd15151a35cf() { return (DFEA26_b19d376d141171ad7047a16349141fd15151a35c != string.Empty) ? DFEA26_b19d376d141171ad7047a16349141fd15151a35c : (DFEA26_b19d376d141171ad7047a16349141fd15151a35c = "DFEA26_b19d376d141171ad7047a16349141fd15151a35cf"); }
     public static string DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(string a, string b) { return StringJoiner.Concat(a, b); }
-    public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string a, string b, string c, string d, string e, string f, string g) { return StringJoiner.Join(new string[] { a, b, c, d, e, f, g }); }
+    public static string JoinSevenParts(string a, string b, string c, string d, string e, string f, string g) { return StringJoiner.Join(new string[] { a, b, c, d, e, f, g }); }
     public static string DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 = string.Empty;
     public static string DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f() { return (DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 != string.Empty) ? DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 : (DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 = "DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f"); }
     public static string DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5 = string.Empty;

@@ -10,13 +10,13 @@ public class IntegrityMonitor : MaskedValueStore
         set { DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = value; }
     }
 
-    public static void ReportMismatch(string tag, string values) { DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(tag, values); }
+    public static void ReportMismatch(string tag, string values) { SetAndCommit(tag, values); }
 
     // A new (2), changed (1) or vanished (3) method is logged and kept under the violation name.
     public static void ReportViolation(string name, int code)
     {
         CheckErrorHandler.Err(name, " " + code);
-        DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(name, code);
+        SetAndCommit(name, code);
     }
 
     // No file shows another form of the names that the scanner keys and logs.

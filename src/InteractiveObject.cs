@@ -196,7 +196,7 @@ public partial class InteractiveObject : WeaponController
         // The chainsaw loop is set up only when the clip differs from the default chainsaw clip.
         // This keeps repeated StartFiring calls from restarting the sound while it is already
         // assigned.
-        if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.ChainsawSoundPath()))
+        if(MaskedValueStore.UnmaskValue(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.ChainsawSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_AudioDelay = -7;
@@ -222,7 +222,7 @@ public partial class InteractiveObject : WeaponController
         }
         // This block follows the chainsaw block. If both tools are equipped, the flamethrower clip
         // and its volume of 1.5 are applied last and win.
-        if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.FlamethrowerSoundPath()))
+        if(MaskedValueStore.UnmaskValue(wFlamethrower)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.FlamethrowerSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_ReachOffset = 0;
@@ -242,7 +242,7 @@ public partial class InteractiveObject : WeaponController
         // Crossfade time is 0.15 s scaled by (1 - speed/2), with speed parsed from the weapon's
         // speed entry. Speed 0 gives 0.15 s, speed 1 gives 0.075 s, and speed 2 gives 0, an
         // instant cut.
-        animationMesh.CrossFade(currentPose, 0.15f*(1-UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Join(currentWeaponKey, StringTable.SpeedKeySuffix())))/2));
+        animationMesh.CrossFade(currentPose, 0.15f*(1-UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(StringTable.Join(currentWeaponKey, StringTable.SpeedKeySuffix())))/2));
         LOOK_ArmAngle = -64;
     }
     

@@ -12,16 +12,16 @@ public partial class JsRandomHelpers : MonoBehaviour
 	{
 		// The index is wrapped back by one array length, so the sequence repeats from the start
 		// once it runs out.
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
+		if (drawCursor >= drawTable.Length)
 		{
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+			drawCursor -= ((Array) drawTable).Length;
 		}
 		int num = max - min + 1;
 		// The stored value is reduced modulo the span, then shifted by min; with min 3, max 5 and
 		// a stored 7, the span is 3 and the result is 7 % 3 + 3 = 4. A negative stored value would
 		// give a result below min.
-		int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int result = drawTable[drawCursor] % num + min;
+		drawCursor++;
 		return result;
 	}
 

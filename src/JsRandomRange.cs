@@ -11,11 +11,11 @@ public partial class JsRandomRange : MonoBehaviour {
 	{
 		// Subtracts the table length until the seed lands inside the table, stopping after at most
 		// 1000 passes.
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		drawCursor = seed;
 		for (int i = 1; i <= 1000; i++)
 		{
-			if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			if (drawCursor >= drawTable.Length)
+				drawCursor -= drawTable.Length;
 			else
 				break;
 		}
@@ -25,14 +25,14 @@ public partial class JsRandomRange : MonoBehaviour {
 	public static int Range(int min, int max)
 	{
 		// Wraps the position back into the table when earlier draws have walked it past the end.
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+		if (drawCursor >= drawTable.Length)
+			drawCursor -= drawTable.Length;
 		
 		int num = (max - min + 1);
 		// Picks the table value at the current position and maps it into min..max inclusive; with
 		// num = 6 and min = 1, a value of 14 gives 14 % 6 + 1 = 3.
-		int randomNumber = (DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num) + min;
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int randomNumber = (drawTable[drawCursor] % num) + min;
+		drawCursor++;
 		return randomNumber;
 	}
 	

@@ -645,8 +645,8 @@ public partial class LoadingWorldManager : LoadingObject
 				// The value is read first, set from bms + bmt for the draws of bmi, bmj and bmk,
 				// and then written back. Moving a draw outside this span changes which value it
 				// runs under.
-				bmh = ReplayRandom.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
-				ReplayRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(bms + bmt);
+				bmh = ReplayRandom.drawCursor;
+				ReplayRandom.SeedWithValue(bms + bmt);
 				bmi = RandomRange(5, 15);
 				bmj = RandomRange(5, 10);
 				bmk = RandomRange(0, 100);
@@ -669,7 +669,7 @@ public partial class LoadingWorldManager : LoadingObject
 					bml = 6;
 					LoadingWorldManager.DFEA26_828b8350d0dce90ea4ae09cca216f7972ad9c8c6 = (int)(LoadingWorldManager.DFEA26_d5df5fbd3e4ece6f647ab0b65647358f083cbcf3 + LoadingWorldManager.DFEA26_04542772169cee754f18759709b7a3f56f7c2190);
 				}
-				ReplayRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(bmh);
+				ReplayRandom.SeedWithValue(bmh);
 				LoadingWorldManager.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318 = 7.75f;
 				SpawnManyFromPool(bld.ashwoodsCabins, bml, 0);
 				bmy.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();

@@ -152,7 +152,7 @@ public partial class LoadingWorldManager : LoadingObject
 						}
 						if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 						{
-							GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+							GameGlobals.CollectMemory();
 						}
 						// Cleared before the minimap refresh so the minimap texture is made again
 						// for the newly loaded and possibly rotated level, not reused from a
@@ -177,7 +177,7 @@ public partial class LoadingWorldManager : LoadingObject
 						// The stored setting is parsed as an integer and handed to the build as
 						// its last argument; parseInt decides what a missing or non-numeric value
 						// turns into.
-						savedValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
+						savedValue = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
 						return Yield(6, self_.StartCoroutine_Auto(self_.PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, savedValue)));
 					}
 					// Both build paths join here, so the mode check is repeated to pick the
@@ -194,11 +194,11 @@ public partial class LoadingWorldManager : LoadingObject
 							LoadingWorldManager.DFEA26_c92c17bd54047fff34db71033fea8b68f89b43ed = (int)editorStartValue;
 							GlobalState.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
 							LoadingWorldManager.DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 51.25F;
-							GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+							GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.MaskValue(1);
 							LoadingWorldManager.DFEA26_2356eded6b74d2c06814a85ee59d25c6c211cb86 = (int)(LoadingWorldManager.DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22 - LoadingWorldManager.DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690);
 							GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1F));
 							LoadingWorldManager.DFEA26_e8b25be3e48a7999547852dec577b948eba42288 = -42;
-							GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1F);
+							GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1F);
 							LoadingWorldManager.DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(27.75F + LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c);
 							self_.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, false, false, true);
 							LoadingWorldManager.DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532 = 72.5F;
@@ -320,7 +320,7 @@ public partial class LoadingWorldManager : LoadingObject
 						}
 						// targetCount may be larger than the pool; the activation loop below stops
 						// once the candidates run out.
-						targetCount = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+						targetCount = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 						spawned = new System.Collections.Generic.List<UnityEngine.GameObject>();
 						prefab = null;
 						if (!GlobalObjectCache.instance.cached_globalExteriorManifest.seasonalBoxes.ContainsKey(prefabKey))
@@ -424,7 +424,7 @@ public partial class LoadingWorldManager : LoadingObject
 						// Boxes left in the reserve list from an earlier run are destroyed and the
 						// counter is reset before anything new is spawned, so pools from different
 						// runs do not pile up.
-						prefabKey = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+						prefabKey = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 						self_.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
 						if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
 						{

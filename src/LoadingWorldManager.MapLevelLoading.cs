@@ -153,7 +153,7 @@ public partial class LoadingWorldManager : LoadingObject {
 		
 		
 		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
-			GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+			GameGlobals.CollectMemory();
 		
 		// The minimap is rebuilt for the new level, so the flag is reset before the setup routines
 		// run.
@@ -187,7 +187,7 @@ public partial class LoadingWorldManager : LoadingObject {
 			// parseInt turns the stored string into an int, which becomes the routine's last
 			// argument.
 			var storedNumber = UnityScript.Lang.UnityBuiltins.parseInt(
-						MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+						MaskedValueStore.ReadValue(
 						HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
 			
 			yield return 
@@ -219,7 +219,7 @@ public partial class LoadingWorldManager : LoadingObject {
 			DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 51.25f;
 			
 			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a
-						= MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+						= MaskedValueStore.MaskValue(1);
 			DFEA26_2356eded6b74d2c06814a85ee59d25c6c211cb86 = (int)(DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22 - DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690);
 			
 			GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912
@@ -229,7 +229,7 @@ public partial class LoadingWorldManager : LoadingObject {
 			DFEA26_e8b25be3e48a7999547852dec577b948eba42288 = -42;
 			
 			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b
-						= MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+						= MaskedValueStore.MaskValue(0.1f);
 			DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(27.75f + DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c);
 			
 			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(
@@ -301,13 +301,13 @@ public partial class LoadingWorldManager : LoadingObject {
 					WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777) result = 0;
 		
 		else {
-			var eventName = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+			var eventName = MaskedValueStore.ReadValue(
 						HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 
 			// The stored count is parsed as an int. Only the gap between it and the running total
 			// is activated, so a target of 5 with 3 already counted activates 2.
 			var targetCount = UnityScript.Lang.UnityBuiltins.parseInt(
-						MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+						MaskedValueStore.ReadValue(
 						HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
 			int spawned = 0;
 			

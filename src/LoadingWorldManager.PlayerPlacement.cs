@@ -27,9 +27,9 @@ public partial class LoadingWorldManager : LoadingObject
 		GlobalState.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
 		// parseInt turns the float heading into a whole number of degrees before it is passed on,
 		// so a fractional heading is lost here; for example 90.7 may arrive as 90 rather than 91.
-		player.GetComponent<PlayerMotor>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerMotor>().SetFacingAngle(UnityBuiltins.parseInt(angle));
 		DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = 29f;
-		player.GetComponent<PlayerAnimationRelay>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerAnimationRelay>().SetFacingAngle(UnityBuiltins.parseInt(angle));
 		DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22 = (int)(49f - DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740);
 		// The cast assumes the player carries a Rigidbody; if it has none, the cast yields null
 		// and setting its position below throws.

@@ -152,14 +152,14 @@ using UnityScript.Lang;
                 private bool Begin()
                 {
                     float offset = -(0.5F);
-                    GlobalState.DFEA26_18c5ce93fe0818456ef62590da1e06120e095896 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                    GlobalState.DFEA26_18c5ce93fe0818456ef62590da1e06120e095896 = MaskedValueStore.MaskValue(0);
                     LoadingWorldManager.DFEA26_0e9f6ad8c16848eb3c4620b4104aeface946194d = 82.25F;
                     GameGlobals.DFEA26_aa5e4c37f3aaf9a0fc9616658daaca3bc33b8f1d = 0;
                     LoadingWorldManager.DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f = 28;
                     hasPendingData = false;
                     // A non-empty stored string marks pending data. PlacePlayer then refuses the
                     // saved position even when x and z are both 0.
-                    if(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_92e247d3c29bc8fd63d501602041ebf1bcb82271f()).Length > 0)
+                    if(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_92e247d3c29bc8fd63d501602041ebf1bcb82271f()).Length > 0)
                         hasPendingData = true;
                     // This block runs only when more than 15 real-time seconds have passed since
                     // the last run and the owner's flag is not set. Runs closer together than that
@@ -260,7 +260,7 @@ using UnityScript.Lang;
                     // The saved position is used only when the caller passed 0 for both x and z,
                     // both saved values match the stored integers, and no pending data was found
                     // in Begin. In every other case the caller's x and z are used as given.
-                    if(RuntimeServices.EqualityOperator(xArg, 0) && RuntimeServices.EqualityOperator(zArg, 0) && SecurePrefs.GetInt(HiddenStringTable.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f())) && SecurePrefs.GetInt(HiddenStringTable.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())) && !hasPendingData)
+                    if(RuntimeServices.EqualityOperator(xArg, 0) && RuntimeServices.EqualityOperator(zArg, 0) && SecurePrefs.GetInt(HiddenStringTable.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f())) && SecurePrefs.GetInt(HiddenStringTable.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())) && !hasPendingData)
                     {
                         spawnX = SecurePrefs.GetFloat(HiddenStringTable.DFEA26_a996d883b5262c60e74a2f0d683c65fb3707ec70f(), false);
                         spawnZ = SecurePrefs.GetFloat(HiddenStringTable.DFEA26_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f(), false);
@@ -303,9 +303,9 @@ using UnityScript.Lang;
                         // The same heading is applied to both handlers so that they agree after
                         // the teleport. The angle is unboxed as an int, so fractional headings are
                         // truncated.
-                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angleArg));
+                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetFacingAngle(RuntimeServices.UnboxInt32(angleArg));
                         LoadingWorldManager.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = LoadingWorldManager.DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae - LoadingWorldManager.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318;
-                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angleArg));
+                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().SetFacingAngle(RuntimeServices.UnboxInt32(angleArg));
                         LoadingWorldManager.DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740 = LoadingWorldManager.DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f + LoadingWorldManager.DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532;
                         // The player is kept kinematic after placement. Physics stays off until
                         // later code re-enables it.
@@ -318,9 +318,9 @@ using UnityScript.Lang;
                         PlayerTables.DFEA26_5749797e865328a0a5775d655c4425b7b7a762e0(0, spawnX, spawnZ, angleArg);
                     // From this point xArg holds the stored integer and no longer holds the
                     // caller's x. Finish passes this stored value onward.
-                    xArg = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
+                    xArg = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
                     LoadingWorldManager.DFEA26_c92c17bd54047fff34db71033fea8b68f89b43ed = ((int) (82.25F + LoadingWorldManager.DFEA26_e8b25be3e48a7999547852dec577b948eba42288));
-                    targetZ = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()));
+                    targetZ = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()));
                     // When both stored values are 0 there is nowhere to resume, so the start level
                     // is loaded. The coroutine ends here without reaching Finish.
                     if(RuntimeServices.EqualityOperator(xArg, 0) && targetZ == 0)

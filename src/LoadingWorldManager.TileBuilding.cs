@@ -323,7 +323,7 @@ public partial class LoadingWorldManager : LoadingObject
         DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690 = 64 - DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532;
         temp.name = HiddenStringTable.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f();
         DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d + DFEA26_07f6ada04934db3d0227b31c0a98ef26cba43a87);
-        GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+        GameGlobals.CollectMemory();
         DFEA26_3b4fba4222c0b88a022651b9a1dc6d4ed24551dd = (int)96.5f;
         HUDGlobal.RetakeMapSnapshot();
         DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = 112.25f;

@@ -119,7 +119,7 @@ public partial class MapInstantiator : LoadingWorldManager
 		// If no object named by loadBuildingName was found, freeFormBuilding is null here and a
 		// nonzero rot throws. A rot of 0 skips the rotation entirely.
 		if (!RuntimeServices.EqualityOperator(rot,0)) freeFormBuilding.transform.RotateAround(new Vector3(100.6f,0,100.1f),Vector3.up,RuntimeServices.UnboxSingle(rot));
-		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) GameGlobals.CollectMemory();
 		// Clearing this flag makes the minimap texture get rebuilt for the new interior.
 		madeMinimapTexture = false;
 		HUDGlobal.RetakeMapSnapshot();
@@ -129,7 +129,7 @@ public partial class MapInstantiator : LoadingWorldManager
 		{
 			// The rand value is used only by this branch's LoadCell call. The other branch passes
 			// 0.
-			int rand = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
+			int rand = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
 			yield return StartCoroutine_Auto(PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, rand));
 		}
 		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
@@ -137,9 +137,9 @@ public partial class MapInstantiator : LoadingWorldManager
 			Time.maximumDeltaTime = .33f;
 			HUDGlobal.DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
 			GlobalState.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
-			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.MaskValue(1);
 			GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
-			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1f);
 			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, false, false, true);
 		}
 		else

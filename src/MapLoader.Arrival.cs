@@ -120,14 +120,14 @@ public partial class MapLoader : LoadingWorldManager
                 float valueA = 50f;
                 float valueB = 7f;
 
-                GlobalState.DFEA26_18c5ce93fe0818456ef62590da1e06120e095896 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                GlobalState.DFEA26_18c5ce93fe0818456ef62590da1e06120e095896 = MaskedValueStore.MaskValue(0);
                 MapLoader.DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) ((MapLoader.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d + MapLoader.DFEA26_79f669dab71c182a9c372c0319f1d264cd428381));
                 GameGlobals.DFEA26_aa5e4c37f3aaf9a0fc9616658daaca3bc33b8f1d = 0;
                 MapLoader.DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = 5.25f - MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39;
                 pending = false;
                 // pending is set when the read string is non-empty. It later blocks using the
                 // saved position in PlacePlayer.
-                if (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_92e247d3c29bc8fd63d501602041ebf1bcb82271f()).Length > 0)
+                if (MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_92e247d3c29bc8fd63d501602041ebf1bcb82271f()).Length > 0)
                 {
                     pending = true;
                 }
@@ -226,7 +226,7 @@ public partial class MapLoader : LoadingWorldManager
                 // The saved spot is used only when both given coordinates are 0, both stored
                 // values match their parsed stored counterparts, and nothing is pending. In every
                 // other case the given x and z are used as they are.
-                if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, 0)) && ((SecurePrefs.GetInt(HiddenStringTable.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()))) && (SecurePrefs.GetInt(HiddenStringTable.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())))) && (!pending))
+                if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, 0)) && ((SecurePrefs.GetInt(HiddenStringTable.DFEA26_0caf1dc3e9ed2f5cc3c50e3d3a4b57639c002615f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()))) && (SecurePrefs.GetInt(HiddenStringTable.DFEA26_ec62039296dc7e4ee2d367e953efa592dbb83088f(), false) == UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf())))) && (!pending))
                 {
                     posX = SecurePrefs.GetFloat(HiddenStringTable.DFEA26_a996d883b5262c60e74a2f0d683c65fb3707ec70f(), false);
                     posZ = SecurePrefs.GetFloat(HiddenStringTable.DFEA26_8bcea499dcf69b0b8b54d05e268ed0d94382ea89f(), false);
@@ -265,9 +265,9 @@ public partial class MapLoader : LoadingWorldManager
                     MapLoader.DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb = MapLoader.DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e + MapLoader.DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a;
                     // The same angle is applied to two handler parts. angle must unbox to an int
                     // or this throws.
-                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetFacingAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = (int) valueH;
-                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().SetFacingAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     MapLoader.DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 97;
                     // The body is kept kinematic after the move, so physics stays off when this
                     // step ends.
@@ -282,9 +282,9 @@ public partial class MapLoader : LoadingWorldManager
                 }
                 // x is reused here to hold the stored value parsed as an int. From this point on,
                 // x no longer holds the argument.
-                x = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
+                x = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
                 MapLoader.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = (int) (MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed - MapLoader.DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037);
-                savedZ = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()));
+                savedZ = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()));
                 // When both stored values are 0, the start level is loaded and the routine ends.
                 // Returning false without setting a state stops enumeration here.
                 if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, 0) && (0 == savedZ))

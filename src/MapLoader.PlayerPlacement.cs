@@ -22,9 +22,9 @@ public partial class MapLoader : LoadingWorldManager
         GlobalState.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
         // The angle is truncated by parseInt before both components receive it, so fractional
         // degrees are dropped.
-        player.GetComponent<PlayerMotor>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(parseInt(angle));
+        player.GetComponent<PlayerMotor>().SetFacingAngle(parseInt(angle));
         DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = 35.5f;
-        player.GetComponent<PlayerAnimationRelay>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(parseInt(angle));
+        player.GetComponent<PlayerAnimationRelay>().SetFacingAngle(parseInt(angle));
         DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa - DFEA26_79f669dab71c182a9c372c0319f1d264cd428381;
         Rigidbody rigidbody = (Rigidbody)player.GetComponent(typeof(Rigidbody));
         DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = -10.5f;

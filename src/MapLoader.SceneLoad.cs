@@ -148,7 +148,7 @@ public partial class MapLoader : LoadingWorldManager {
      this.loadedRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(this.rotation));
     }
     if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) {
-     GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+     GameGlobals.CollectMemory();
     }
     // Clearing this flag makes the minimap coroutine below build a fresh texture for the new map.
     this.self.madeMinimapTexture = false;
@@ -166,7 +166,7 @@ public partial class MapLoader : LoadingWorldManager {
     }
     // parseInt is used on the stored string, so a missing or non-numeric value still yields an
     // int.
-    this.savedNumber = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
+    this.savedNumber = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()));
     return this.Yield(6, this.self.StartCoroutine_Auto(this.self.PopulateCell(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, false, true, true, this.savedNumber)));
    }
    private void ApplyTimeSettings() {
@@ -178,11 +178,11 @@ public partial class MapLoader : LoadingWorldManager {
      DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 = 91f + DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b;
      GlobalState.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
      DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int)(72 - DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed);
-     GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+     GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.MaskValue(1);
      DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a = 11 - DFEA26_fa1328938d23e634324de50c7f1e0599d871447e;
      GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
      DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037 + DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958;
-     GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+     GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1f);
      DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = (int)(DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 - DFEA26_e902fad6e33a5bf923e4b1e000b56a2660f303fa);
      this.self.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(this.x, this.y, false, false, true);
      DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = (int)(DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a + DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e);
@@ -245,7 +245,7 @@ public partial class MapLoader : LoadingWorldManager {
     }
    }
    private bool ClearBoxes() {
-    this.exteriorKey = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
+    this.exteriorKey = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
     // This counter is reset here and rises by one per activated box. It ends equal to the number
     // activated.
     this.self.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
@@ -271,7 +271,7 @@ public partial class MapLoader : LoadingWorldManager {
     if (!WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777) {
      return false;
     }
-    this.targetCount = UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
+    this.targetCount = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f()));
     this.spawned = new List<GameObject>();
     this.prefab = null;
     // An exterior key with no prefab in the manifest also ends the run with no boxes spawned.

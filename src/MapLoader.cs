@@ -373,7 +373,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 27f + DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b;
         temp.name = HiddenStringTable.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f();
         DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701 = (-73);
-        GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+        GameGlobals.CollectMemory();
         DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 160.5f;
         HUDGlobal.RetakeMapSnapshot();
         DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 = 87f - DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;

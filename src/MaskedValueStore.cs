@@ -237,7 +237,7 @@ public partial class MaskedValueStore : MonoBehaviour
                 value = scaled.ToString();
                 noiseInt6 = (int) (92.5f + noiseFloat2);
             }
-            else value = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+            else value = MaskValue(value);
             SetRawValue(key, value);
             noiseFloat15 = noiseInt4 + noiseFloat5;
         }
@@ -254,7 +254,7 @@ public partial class MaskedValueStore : MonoBehaviour
         {
             // The date is stored as its culture-formatted text, encoded like any non-numeric
             // string. Reading it back returns that text, not a DateTime.
-            var encoded = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value.ToString());
+            var encoded = MaskValue(value.ToString());
             noiseFloat6 = 170.5f;
             SetRawValue(key, encoded);
             noiseInt4 = 54;
@@ -321,7 +321,7 @@ public partial class MaskedValueStore : MonoBehaviour
                 stored = ((System.Convert.ToDouble(stored) - valueMultiplier) / (double) valueMultiplier).ToString();
                 noiseFloat7 = 77f;
             }
-            else stored = DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(stored);
+            else stored = UnmaskValue(stored);
             return stored != (string) null ? stored : HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
         }
 
@@ -349,28 +349,28 @@ public partial class MaskedValueStore : MonoBehaviour
         /// </summary>
         public static void Commit()
         {
-            DFEA26_79ffd06db40108b0b45a7aa4cc0d116b0e543858();
+            ApplyPending();
             noiseFloat5 = noiseFloat1 - noiseFloat5;
         }
 
         // In-memory masking: numbers are kept as (v + 1) * multiplier, strings shifted by a fixed
         // offset. The multiplier is drawn once per session.
         [NonSerialized]
-        public static int DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int) ReplayRandom.Rand(2, 999);
+        public static int maskFactor = (int) ReplayRandom.Rand(2, 999);
         [NonSerialized]
-        private static int DFEA26_484597b54c174602d108b7e9242c0f058c06eff2 = 7;
+        private static int textMaskShift = 7;
         [NonSerialized]
         private static int DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = -7;
         // Masked combat stats and report values shared by the weapon and enemy scripts: the time of
         // the last damage to the local player and its total, its crit count and distance travelled.
         [NonSerialized]
-        public static float DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        public static float DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskValue(0f);
         [NonSerialized]
-        public static float DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        public static float DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskValue(0f);
         [NonSerialized]
-        public static int DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        public static int DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskValue(0);
         [NonSerialized]
-        public static float DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+        public static float DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = MaskValue(0f);
         [NonSerialized]
         public static float DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28;
         [NonSerialized]
@@ -386,19 +386,19 @@ public partial class MaskedValueStore : MonoBehaviour
         public static int DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901;
 
 
-        public static int DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(int value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }
-        public static long DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(long value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }
-        public static float DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(float value) { return (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5; }
-        public static bool DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bool value) { return value; }
-        public static string DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string value) { return Shift(value, DFEA26_484597b54c174602d108b7e9242c0f058c06eff2); }
-        public static int DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(int value) { return value / DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1; }
-        public static long DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(long value) { return value / DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1; }
-        public static float DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(float value) { return value / DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 - 1; }
-        public static bool DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bool value) { return value; }
-        public static string DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(string value) { return Shift(value, -DFEA26_484597b54c174602d108b7e9242c0f058c06eff2); }
+        public static int MaskValue(int value) { return (value + 1) * maskFactor; }
+        public static long MaskValue(long value) { return (value + 1) * maskFactor; }
+        public static float MaskValue(float value) { return (value + 1) * maskFactor; }
+        public static bool MaskValue(bool value) { return value; }
+        public static string MaskValue(string value) { return Shift(value, textMaskShift); }
+        public static int UnmaskValue(int value) { return value / maskFactor - 1; }
+        public static long UnmaskValue(long value) { return value / maskFactor - 1; }
+        public static float UnmaskValue(float value) { return value / maskFactor - 1; }
+        public static bool UnmaskValue(bool value) { return value; }
+        public static string UnmaskValue(string value) { return Shift(value, -textMaskShift); }
 
         // The char-shift of the login argument and the server lists, and the digest that signs a report.
-        public static string DFEA26_f826a0092563102e86507dcff6b821e3682d0089(string value, int offset) { return Shift(value, offset); }
+        public static string ShiftChars(string value, int offset) { return Shift(value, offset); }
         private static string Shift(string value, int offset)
         {
             char[] chars = value.ToCharArray();
@@ -408,42 +408,42 @@ public partial class MaskedValueStore : MonoBehaviour
         public static string DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(string value) { return HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(value); }
 
         // The store under its hashed names: read, set and commit, stage, commit.
-        public static string DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(object key) { return GetValue(key.ToString()); }
-        public static void DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(string key, object value)
+        public static string ReadValue(object key) { return GetValue(key.ToString()); }
+        public static void SetAndCommit(string key, object value)
         {
-            DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value, null);
+            StageValue(key, value, null);
             Commit();
         }
-        public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, object value) { DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value, null); }
-        public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, object value, object extra)
+        public static void StageValue(string key, object value) { StageValue(key, value, null); }
+        public static void StageValue(string key, object value, object extra)
         {
             if (value is int || value is long) SetValue(key, System.Convert.ToInt64(value));
             else if (value is float || value is double) SetValue(key, System.Convert.ToSingle(value));
             else SetValue(key, value.ToString());
         }
         public static void DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a() { Commit(); }
-        private static void DFEA26_79ffd06db40108b0b45a7aa4cc0d116b0e543858()
+        private static void ApplyPending()
         {
             foreach (KeyValuePair<string, string> entry in pendingValues) loadedValues[entry.Key] = entry.Value;
             pendingValues.Clear();
         }
 
         // Puts the masked combat stats at their masked zero before use and after a death.
-        public static void DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca()
+        public static void ResetCombatStats()
         {
-            DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-            DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-            DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
-            DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskValue(0f);
+            DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskValue(0f);
+            DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskValue(0);
+            DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = MaskValue(0f);
         }
 
         // The same masking under the readable names that the masked-value classes call.
-        public static int Encode(int value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
-        public static long Encode(long value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
-        public static float Encode(float value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
+        public static int Encode(int value) { return MaskValue(value); }
+        public static long Encode(long value) { return MaskValue(value); }
+        public static float Encode(float value) { return MaskValue(value); }
         public static bool Encode(bool value) { return value; }
-        public static int Decode(int value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
-        public static float Decode(float value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
+        public static int Decode(int value) { return UnmaskValue(value); }
+        public static float Decode(float value) { return UnmaskValue(value); }
         public static bool Decode(bool value) { return value; }
         public static void ClearPendingValues() { pendingValues.Clear(); }
     }

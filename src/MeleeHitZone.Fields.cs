@@ -57,7 +57,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
 	object DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd;
 	float DFEA26_67541015dcf8f671e8229041f43030a5ebea239f;
 	int chainsawMode;
-	bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
+	bool holderFacesEnemy;
 	float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
 	// The zone's resting position.
 	Vector3 basePosition;

@@ -31,16 +31,16 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
     {
         // Once the cursor reaches the table length, it wraps back by one table length, so the
         // table's values repeat in order.
-        if ((DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(((System.Array)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)))))
+        if ((drawCursor >= UnityScript.Lang.Extensions.get_length(((System.Array)(drawTable)))))
         {
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (int)(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 - ((System.Array)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length);
+            drawCursor = (int)(drawCursor - ((System.Array)(drawTable)).Length);
         }
         
         int span = (int)(max - min + 1);
         // The table value is reduced modulo the span and shifted by min. For example, min 2 and
         // max 5 give a span of 4, so a table value of 10 yields 10 % 4 + 2 = 4.
-        int result = (int)(((int)DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % span) + min);
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = (int)(((int)drawTable[drawCursor] % span) + min);
+        drawCursor++;
         return result;
     }
     

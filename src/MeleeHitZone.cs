@@ -163,7 +163,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
             // The blocking check runs only when the origin object exists and the second flag is
             // false. The ray length equals the zone depth, so it tests the same reach the zone
             // covers.
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd) && !DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74)
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd) && !holderFacesEnemy)
             {
                 object forward = UnityScript.Lang.UnityRuntimeServices.Invoke(DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "TransformDirection", new object[] { new UnityEngine.Vector3(0, 0, 1) }, typeof(UnityEngine.MonoBehaviour));
                 DFEA26_2a899f11f7e166c8439e5aacb3d24cfe22fd492d = DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf - DFEA26_043a778b694e0f4c9543e8b6f4ab0820a920f801;
@@ -201,11 +201,11 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 // Runs only when a non-zero player hits player 0 and the stored timestamp is not
                 // still in the future. It then stamps the current real time and adds half the
                 // damage to a running total, so one hit is counted per time window.
-                if (target.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
+                if (target.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
                 {
-                    MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
+                    MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                     DFEA26_ce23b15ecadf4c207e44db22983d6c1b28cda760 = 71.75f - DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7;
-                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * 0.5f));
+                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365 = -52.25f;
                 }
                 target.TakeHit(UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
@@ -259,7 +259,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         // the encoded form used by that class.
                         if (DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0)
                         {
-                            MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
+                            MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_6ca79dc882c3a9dd2494ac8c51b1452994e3e0c5 = 99f - DFEA26_81ec7c60697f9a003619160067318aeef030db8e;
                         }
                         ((Monster)targets[current].GetComponent(typeof(Monster))).TakeHit(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
@@ -330,14 +330,14 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
     /// seed more than 1000 lengths too large stays out of range. A negative seed is returned
     /// unchanged.
     /// </summary>
-    public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void SeedWithValue(int seed)
     {
         float seedValue = 81.75f;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        drawCursor = seed;
         DFEA26_272febe62ea30a536434be773b5e30671d7cc59a = (int)(seedValue);
         for (int attempt = 1; attempt <= 1000; attempt++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+            if (drawCursor >= UnityScript.Lang.Extensions.get_length((System.Array)drawTable))
+                drawCursor -= ((System.Array)drawTable).Length;
             else
                 break;
     }

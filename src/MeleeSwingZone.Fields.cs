@@ -75,12 +75,12 @@ public partial class MeleeSwingZone : MonoBehaviour
 	object DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd;
 	float DFEA26_67541015dcf8f671e8229041f43030a5ebea239f;
 	int chainsawMode;
-	bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
+	bool holderFacesEnemy;
 	float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
 	float DFEA26_1c7536da9710d1be828e5fd9dbb709409ad9251d = 1f;
 	// Physics steps left before the swing lands and the zone's resting position.
 	int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
 	Vector3 basePosition;
 
-	static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+	static string[] joinParts = new string[7];
 }

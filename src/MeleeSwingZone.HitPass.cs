@@ -84,7 +84,7 @@ public partial class MeleeSwingZone : MonoBehaviour
             // The wall check runs only when the reference object exists and the flag is off. A
             // solid, non-trigger hit within the hit object's z scale aborts the whole swing, so
             // the gameObject.SetActive(false) at the end is skipped as well.
-            if (RuntimeServices.ToBool(DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd) && !DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74)
+            if (RuntimeServices.ToBool(DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd) && !holderFacesEnemy)
             {
                 forward = UnityRuntimeServices.Invoke(DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd, "TransformDirection", new object[]{new Vector3(0f, 0f, 1f)}, typeof(MonoBehaviour));
                 DFEA26_d59bd13c24276936ec0db196fde0f45af8d479f9 = 81;
@@ -122,11 +122,11 @@ public partial class MeleeSwingZone : MonoBehaviour
                 // This applies only when the local player (0) is hit by another player. A stored
                 // timestamp limits it to once per period, and the halved damage is added to a
                 // running total read back as a float.
-                if (targetPlayer.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
+                if (targetPlayer.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
                 {
-                    MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
+                    MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                     DFEA26_0b95536bfd36f5f88e17fe446ffb02fe04040bf1 = (int)(filler3);
-                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(swingDamage * 0.5f));
+                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 15 + DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7;
                 }
                 // Damage here is 0.5 × base. The value is passed through parseFloat before being
@@ -187,7 +187,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                         // equals 1.
                         if (DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0)
                         {
-                            MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
+                            MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7 = (int)(filler4);
                         }
                         ((Monster)targets[targetNumber].GetComponent(typeof(Monster))).TakeHit(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[targetNumber].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
@@ -277,13 +277,13 @@ public partial class MeleeSwingZone : MonoBehaviour
     /// Sets the table cursor and wraps it into range by repeated subtraction. This stops after 1000
     /// subtractions, so a very large seed can leave the cursor out of range.
     /// </summary>
-    public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void SeedWithValue(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        drawCursor = seed;
         DFEA26_9179079ce3eb80203402f6b33c40a0a8ceb4b831 = 179;
         for (int attempt = 1; attempt <= 1000; attempt++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (drawCursor >= drawTable.Length)
+                drawCursor -= drawTable.Length;
             else
                 break;
     }
@@ -306,11 +306,11 @@ public partial class MeleeSwingZone : MonoBehaviour
     /// </summary>
     public static int SeededRange(int min, int max)
     {
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (drawCursor >= drawTable.Length)
+            drawCursor -= drawTable.Length;
         int range = max - min + 1;
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = drawTable[drawCursor] % range + min;
+        drawCursor++;
         return result;
     }
     private static void DFEA26_57ac1193096fe79965f60914190abd116f22f763(object arg1, object arg2, object arg3, object arg4, object arg5)

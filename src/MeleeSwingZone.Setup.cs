@@ -58,7 +58,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 = 146.75f;
 		chainsawMode = RuntimeServices.UnboxInt32(chainsaw);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = DFEA26_6231a6c00b8be3cbe5f4bbb8b2df660a686b2ed7 - DFEA26_0ca81426c7cda041a28992504ee006b964b08e8b;
-		DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = RuntimeServices.UnboxBoolean(secondFlag);
+		holderFacesEnemy = RuntimeServices.UnboxBoolean(secondFlag);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = 96.75f;
 		((Component)this).gameObject.SetActive(true);
 		DFEA26_26a73ab615e14d9b8f8bd3d957fee3322ccaae17 = (int)(73 + DFEA26_52b2888c665a1c90a8ba997764cb486438a6e9b3);

@@ -12,17 +12,17 @@ public partial class MeleeSwingZone : MonoBehaviour
 	public System.Collections.Generic.List<bool> targetMarked = new System.Collections.Generic.List<bool>();
 	[System.NonSerialized]
 	public UnityEngine.Vector3 baseScale;
-	public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
+	public static string JoinSevenParts(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
 	{
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part3;
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part4;
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part5;
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part6;
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part7;
+		joinParts[0] = part1;
+		joinParts[1] = part2;
+		joinParts[2] = part3;
+		joinParts[3] = part4;
+		joinParts[4] = part5;
+		joinParts[5] = part6;
+		joinParts[6] = part7;
 		// Null parts join as empty text.
-		string result = string.Join(string.Empty, DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+		string result = string.Join(string.Empty, joinParts, 0, 7);
 		return result;
 	}
 

@@ -113,12 +113,12 @@ public partial class MirrorCreature : HitboxOwner
                 // CrossFade is only called when the mesh has that clip. CheckAndHit repeats the
                 // check to choose its wait.
                 if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
                 ((Component)owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e).gameObject.SetActive(true);
                 DFEA26_69d0a364e680d60b1c301a6b43e9a5fb231cc2bb = (int)_counter;
                 owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
                 DFEA26_4da607ebdaf4f850e9d1a2b983e7d8ff72da724d = (int)(DFEA26_624b8667601a280de8b8038ae44b94653e51eec4 + DFEA26_b24a5e19f3ae3b0103b4cca743b6c0e0f6b373b1);
-                owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                owner.StopVomitIfDead();
                 DFEA26_4da607ebdaf4f850e9d1a2b983e7d8ff72da724d = (int)(1.5f + DFEA26_93fcecc63f41a33aa967d9fec2ab8e2db9a9fb09);
                 // Waits 0.9 seconds before the hit test, then resumes in state 2.
                 return Yield(2, new WaitForSeconds(0.9f));
@@ -129,7 +129,7 @@ public partial class MirrorCreature : HitboxOwner
                 float _theCounter1 = 44f;
 
                 DFEA26_b01b4d3d98eb2ccc999141f515a36e48a3387186 = 158.25f;
-                owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                owner.StopVomitIfDead();
                 DFEA26_ca8386510574b53b4778160f5599892cd4a747f4 = DFEA26_1663c231c30a71e02ca43dc74e55867ecac9680e - DFEA26_4a83c6ae0a8cf9a5611ef157f2d366723a7e1845;
                 // Skipped entirely if the flag is set or the object was disabled during the first
                 // wait. Recover still runs afterwards either way.
@@ -165,7 +165,7 @@ public partial class MirrorCreature : HitboxOwner
                     // 2.5 times theVomitRadius. With a radius of 4, a player 9 units away is hit
                     // only if no wall is at 9 or less. The player is not tested to lie on the ray,
                     // only compared against it.
-                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 DFEA26_ef8ea6246482fa27cf8e88aeb4f0dc3e9231f696 = 36;
@@ -185,7 +185,7 @@ public partial class MirrorCreature : HitboxOwner
             /// </summary>
             private bool Recover()
             {
-                owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+                owner.StopVomitIfDead();
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = 13 - DFEA26_81e3e94c63f8dbc53000ec9599e836ee3017afa0;
                 owner.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 69f - DFEA26_a64689b6ddd79ed3bb2a2f9b2d4d65e97a8d380a;
@@ -305,7 +305,7 @@ public partial class MirrorCreature : HitboxOwner
                     bte.movementComp.SetMovementEnabled(false, 0);
                 bte.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
                 if ((bool)bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
-                    bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+                    bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
                 ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 if (bte.isFrostbiteSiren)
                 {
@@ -320,8 +320,8 @@ public partial class MirrorCreature : HitboxOwner
 
             private void DealDamage()
             {
-                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
-                    ParticleManager.SpawnScreamExplosion(bte.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                if (MaskedValueStore.UnmaskValue(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                    ParticleManager.SpawnScreamExplosion(bte.transform.position, 0, MaskedValueStore.UnmaskValue(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
             }
 
             private bool NextPulse()

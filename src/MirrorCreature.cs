@@ -156,7 +156,7 @@ public partial class MirrorCreature : HitboxOwner
     /// stops, the emitter stops, the attack lock is released, and movement goes back to the
     /// target it had before. As in the twin FrostbiteSiren.
     /// </summary>
-    private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+    private void StopVomitIfDead()
     {
         if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {

@@ -255,7 +255,7 @@ public partial class Monster : MonoBehaviour
 		// This reads the same static field that was reset above. Any other instance starting
 		// between the reset and this check can change the result, since the field belongs to the
 		// type and not to this enemy.
-		if (MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 == 0) MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_079be079ca191cf215fb2e3bae082700dc5c9f78f(), 1);
+		if (MaskedValueStore.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 == 0) MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_079be079ca191cf215fb2e3bae082700dc5c9f78f(), 1);
 	
 	}
 	
@@ -285,9 +285,9 @@ public partial class Monster : MonoBehaviour
 	/// </summary>
 	public virtual void TakeHit(float damage, Vector3 force, float grantExp, object attackKind, object critical, object shots, object hitPart, bool showHit, bool localHit, object elementalType, float elementalDuration, float elementalAmount, Dictionary<string, string> uniqueAttributes, Vector3 screenPoint = default(Vector3), float stagger = 0f) {
 		if (hasDied) return;
-		float health = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(currentHealth) - damage;
-		currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
-		float resistance = Mathf.Max(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance), 1f);
+		float health = MaskedValueStore.UnmaskValue(currentHealth) - damage;
+		currentHealth = MaskedValueStore.MaskValue(health);
+		float resistance = Mathf.Max(MaskedValueStore.UnmaskValue(zedKnockbackResistance), 1f);
 		if (GetComponent<Rigidbody>()) GetComponent<Rigidbody>().AddForce(force / resistance);
 		if (health > 0) return;
 		hasDied = true;

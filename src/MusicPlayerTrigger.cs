@@ -16,20 +16,20 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		// The name is recorded before the player lookup, so it still counts as current even when
 		// no player is found.
 		DFEA26_68ac7467ef31c3b72a4cd1ee565873543cb44f1a = (string)trackName;
-		if (!DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173)
+		if (!musicPlayer)
 		{
 			// The player is looked up only while none is cached, so the scene search runs until
 			// one is found.
 			GameObject holder = GameObject.Find(EncodedStrings.MusicPlayerObject());
-			if (holder) DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173 = holder.GetComponent(typeof(MusicPlayer)) as MusicPlayer;
+			if (holder) musicPlayer = holder.GetComponent(typeof(MusicPlayer)) as MusicPlayer;
 		}
-		if (!DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173) return;
+		if (!musicPlayer) return;
 		// Volume is dropped first; only a non-empty name raises it back to 0.5 below.
-		DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173.targetVolume = 0;
+		musicPlayer.targetVolume = 0;
 		if (DFEA26_68ac7467ef31c3b72a4cd1ee565873543cb44f1a.Length > 0)
 		{
-			DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173.targetVolume = 0.5f;
-			MusicPlayer player = DFEA26_5cf51b27f313e4751544a885b61125ae0e4f6173;
+			musicPlayer.targetVolume = 0.5f;
+			MusicPlayer player = musicPlayer;
 			object playName = track;
 			if (!(track is string)) playName = Boo.Lang.Runtime.RuntimeServices.Coerce(playName, typeof(string));
 			player.PlayEventMusic((string)playName);
@@ -50,7 +50,7 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		int index = 0;
 		for (; ; )
 		{
-			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
+			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
 			if (entryId < 0) return;
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
@@ -59,7 +59,7 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 				string valueKey = EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), (string)fieldName);
 				// A missing or unparsable value goes through parseInt before the add, so the count
 				// starts from that result plus one.
-				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(valueKey, (object)(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(valueKey)) + 1));
+				MaskedValueStore.SetAndCommit(valueKey, (object)(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(valueKey)) + 1));
 				break;
 			}
 			index++;
@@ -76,11 +76,11 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		int index = 0;
 		for (; ; )
 		{
-			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
+			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
 			if (entryId < 0) return;
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
-				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), state);
+				MaskedValueStore.SetAndCommit(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), state);
 				break;
 			}
 			index++;
@@ -97,12 +97,12 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		int index = 0;
 		for (; ; )
 		{
-			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
+			int entryId = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.IdSuffix())));
 			if (entryId < 0) return;
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(id, (object)entryId))
 			{
 				// Completion writes the state value 2.
-				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), 2);
+				MaskedValueStore.SetAndCommit(EncodedStrings.Join(EncodedStrings.EntryPrefix(), index.ToString(), EncodedStrings.StateSuffix()), 2);
 				break;
 			}
 			index++;

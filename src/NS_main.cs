@@ -25,14 +25,14 @@ public partial class NS_main : MonoBehaviour {
 		}
 		// The stored record is converted with Convert.ToInt64, so it must hold a numeric value or
 		// a numeric string.
-		if (min > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(key_prefix, key_count)))) {
-			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Combine(key_prefix, key_count), min);
+		if (min > System.Convert.ToInt64(MaskedValueStore.ReadValue(StringTable.Combine(key_prefix, key_count)))) {
+			MaskedValueStore.SetAndCommit(StringTable.Combine(key_prefix, key_count), min);
 			chamber_count = (int)chamber_size;
 		}
 		// The separate stage-2 record is only compared and updated while the stage2_to_3
 		// transition flag is set.
-		if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && min > System.Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Combine(key_prefix, key_count_stage2)))) {
-			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Combine(key_prefix, key_count_stage2), min);
+		if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && min > System.Convert.ToInt64(MaskedValueStore.ReadValue(StringTable.Combine(key_prefix, key_count_stage2)))) {
+			MaskedValueStore.SetAndCommit(StringTable.Combine(key_prefix, key_count_stage2), min);
 			chamber2 = verbose_log - floor_items;
 		}
 	}
@@ -64,7 +64,7 @@ public partial class NS_main : MonoBehaviour {
 	}
 	private static void ApplyOption(bool enabled)
  {
-		BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.OptionKey()), enabled);
+		BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1(MaskedValueStore.ReadValue(StringTable.OptionKey()), enabled);
 		block3 = (int)(speed - verbose_log);
 	}
 	private static void RecalculateC(object x, object z, object col, object head, object angle)
@@ -136,11 +136,11 @@ public partial class NS_main : MonoBehaviour {
 		// x and z are untyped objects, so comparisons go through the Boo runtime operator dispatch
 		// rather than C# operators.
 		if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))){ if (global_variables.vollume1 &&
-			UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+			UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
 			HUDGlobal.ShowPrompt(StringTable.BoundaryMessage(),1.35f);
 			head2 = (int)(52.75f - wheeldirection);
 		}
-		else if (global_variables.vollume && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+		else if (global_variables.vollume && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
 				HUDGlobal.ShowPrompt(StringTable.BoundaryMessageAlt(), 1.35f);
 				ddh = 13 - floor_items;
 			}
@@ -156,7 +156,7 @@ public partial class NS_main : MonoBehaviour {
 				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1),0,20,z,90);
 				chamber2 = (int)(68.75f + reverb_scale);
 			}
-        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))){ if (global_variables.bulb_green2 && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))){ if (global_variables.bulb_green2 && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
 			HUDGlobal.ShowPrompt(StringTable.BoundaryMessage(),1.35f);
 			_context = 85.75f - golden_multiplier;
 		}
@@ -167,7 +167,7 @@ public partial class NS_main : MonoBehaviour {
 				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1),0,182,z,270);
 				golden_multiplier = 54.25f;
 			}
-        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))){ if (global_variables.no_hand && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))){ if (global_variables.no_hand && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
 			HUDGlobal.ShowPrompt(StringTable.BoundaryMessage(),1.35f);
 			df = 119;
 		}
@@ -179,11 +179,11 @@ public partial class NS_main : MonoBehaviour {
 				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),-1,x,20,0);
 				visited_set = -30;
 			}
-        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))){ if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+        }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))){ if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
 			HUDGlobal.ShowPrompt(StringTable.BoundaryMessageLow(),1.35f);
 			_context = 19.5f;
 		}
-		else if (global_variables.simple && UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ProgressKey())) < 75) {
+		else if (global_variables.simple && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
 				HUDGlobal.ShowPrompt(StringTable.BoundaryMessageLowAlt(), 1.35f);
 				speed = head2 - reverb_scale;
 			}

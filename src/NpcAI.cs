@@ -179,19 +179,19 @@ public class NpcAI : MonoBehaviour {
 		MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8 = 0;
 		this.UpdateAI();
 		if(MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8==0)
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_da2d71cd81002c28f30b5d51f2442be634089650f(),1);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_da2d71cd81002c28f30b5d51f2442be634089650f(),1);
 	}
 	
 	/// <summary>
 	/// Runs the AI only on one fixed step out of every N, where N is
-	/// GraphicsQuality.DFEA26_9a31a45f1ccac261b0093494ed2d176900313229.
+	/// GraphicsQuality.physicsStepMultiplier.
 	/// With N = 3 the counter goes 1, 2, 3, and only the step that finds 3 resets it to 1 and runs
 	/// the update. isDisabled stops all of this for good, because nothing in this class clears it.
 	/// </summary>
 	void UpdateAI() {
 		MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8 = 1;
 		if(isDisabled) return;
-		if(DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9<GraphicsQuality.DFEA26_9a31a45f1ccac261b0093494ed2d176900313229) {
+		if(DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9<GraphicsQuality.physicsStepMultiplier) {
 			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9++;
 		}
 		else {
@@ -218,7 +218,7 @@ public class NpcAI : MonoBehaviour {
 		// A zombie with a melee weapon chases its target only while the target stays inside a
 		// 10-by-10 box centred on the wander point. Outside that box it keeps heading to the
 		// wander point.
-		if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==1 && DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
+		if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==1 && DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
 			goalX = target.transform.position.x;
 			goalZ = target.transform.position.z;
 		}
@@ -274,7 +274,7 @@ public class NpcAI : MonoBehaviour {
 		else {
 			// Without a melee weapon the zombie attacks at any range. With one, it attacks only
 			// when the target is within 1 unit on both x and z.
-			if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==0) {
+			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==0) {
 				attackMode = 1;
 			}
 			else if(!(transform.position.x>=target.transform.position.x+1f)) if(!(transform.position.x<=target.transform.position.x-1f)) if(!(transform.position.z>=target.transform.position.z+1f)) if(!(transform.position.z<=target.transform.position.z-1f)) {
@@ -292,7 +292,7 @@ public class NpcAI : MonoBehaviour {
 			bool scripted = false;
 			if(DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362!=null && DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849<DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849].Length>0) {
 				scripted = true;
-				if(!(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=0.35f) && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf()))!=1) {
+				if(!(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=0.35f) && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf()))!=1) {
 					HUDGlobal.SayLine(playerNum,DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849]);
 					DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849++;
 					if(DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849>=DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9>0) StartCoroutine(DFEA26_04c855ec0f0256ff3605a5e7324a3cc5085a7c11());
@@ -336,7 +336,7 @@ public class NpcAI : MonoBehaviour {
 		// Bandit states are 0 for watch, 1 for aim and 2 for fire. State 0 refills banditAimTimer
 		// on every update, so the aim countdown starts fresh each time state 1 is entered.
 		if(banditState==0) {
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.PlayWeaponClip(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
 			this.SetAttackMode(0);
 			this.SweepLook();
 			banditAimTimer = Random.Range(4.5f,6f);
@@ -361,13 +361,13 @@ public class NpcAI : MonoBehaviour {
 			this.SetAttackMode(1);
 			this.TrackTarget();
 			// Tracking speed follows the gun type, and the first match in this order wins.
-			if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
+			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
 				banditTrackTargetPositionSpeed = banditTrackSpeed1;
 			}
-			else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1) {
+			else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1) {
 				banditTrackTargetPositionSpeed = banditTrackSpeed2;
 			}
-			else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
+			else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
 				banditTrackTargetPositionSpeed = banditTrackSpeed3;
 			}
 			else {
@@ -422,7 +422,7 @@ public class NpcAI : MonoBehaviour {
 				pendingBanditState = banditState;
 				DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
 			}
-			if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wFlamethrower)!=1) {
+			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wFlamethrower)!=1) {
 				// With this gun type, unless a flamethrower is fitted, the bandit aims at
 				// banditGrenadePosition instead of the target.
 				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(banditGrenadePosition,0,0,banditTrackTargetPositionSpeed);
@@ -443,19 +443,19 @@ public class NpcAI : MonoBehaviour {
 		float offsetZ = Random.Range(-3,3);
 		// Depending on the gun type the new point is biased 3 to 4.5 units toward the target on
 		// each axis, away from it, or left at the random offset.
-		if(DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45) if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
+		if(DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45) if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
 			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(3f,4.5f);
 			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(3f,4.5f);
 			if(!(target.transform.position.z>transform.position.z)) offsetZ = Random.Range(-3f,-4.5f);
 		}
-		else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wExplosive)==1) {
+		else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wExplosive)==1) {
 			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(3f,4.5f);
 			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.z>transform.position.z)) offsetZ = Random.Range(3f,4.5f);
 		}
-		else if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1 || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
+		else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
 			offsetX = Random.Range(-3,3);
 			offsetZ = Random.Range(-3,3);
 		}
@@ -589,7 +589,7 @@ public class NpcAI : MonoBehaviour {
 					direction = rayOrigin.transform.TransformDirection(direction);
 					// With this gun type a bandit takes the candidate on distance alone, without a
 					// line-of-sight ray.
-					if(forBandit && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
+					if(forBandit && MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
 						closest = distance;
 						found = e;
 					}

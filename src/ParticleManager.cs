@@ -399,7 +399,7 @@ public class ParticleManager : MonoBehaviour
 		// defaults. Keep this order in mind before moving any assignment.
 		explosion.StartExplosion(0, 0);
 		explosion.isABandit = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(isABandit);
-		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(MaskedValueStore), "DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1", new object[] { knockbackSource }, typeof(MonoBehaviour)));
+		explosion.gKnockbackMulti = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(MaskedValueStore), "UnmaskValue", new object[] { knockbackSource }, typeof(MonoBehaviour)));
 		object elementName = elementalType;
 		if (!(elementalType is string)) elementName = Boo.Lang.Runtime.RuntimeServices.Coerce(elementName, typeof(string));
 		explosion.wElementalType = (string)elementName;

@@ -27,7 +27,7 @@ public class PenetrationHitHandler : MonoBehaviour
 		{
 			// The counter is read back through one helper, incremented by one, and stored again
 			// through another.
-			MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
+			MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 		}
 		Monster receiver = target.GetEnemy().GetState();
 		EnemyLocomotion info = target.GetEnemy().GetController();
@@ -40,7 +40,7 @@ public class PenetrationHitHandler : MonoBehaviour
 		// This is a late-bound property access, so the object passed in must expose
 		// currentWeaponHitCount or the call fails at runtime.
 		Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));
-		UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1", new object[2] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9") }, typeof(MonoBehaviour));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1", new object[2] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "SelectedSlot") }, typeof(MonoBehaviour));
 	}
 
 	public virtual void Main()

@@ -8,6 +8,6 @@ public class PerformanceMode : MonoBehaviour
 {
 	public static bool IsEnabled()
 	{
-		return GraphicsQuality.DFEA26_1f4c814ffc4146428b31c12da90251a791062cd8;
+		return GraphicsQuality.lowPerformance;
 	}
 }

@@ -69,14 +69,14 @@ public partial class PlayerMove : MonoBehaviour {
     /// the streak and the perfect flag.
     /// </summary>
     public virtual void awakeStats() {
-        if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.streakKey())) < 1) {
+        if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.streakKey())) < 1) {
             GameStats.trueStreak[0] = 0;
             GameStats.strikePerfect[0] = false;
         }
         else {
             // The streak is looked up from the parsed place and unboxed as a 64-bit integer,
             // so streakForPlace must return a boxed long.
-            GameStats.trueStreak[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(GameStats.streakForPlace(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.placeKey()))));
+            GameStats.trueStreak[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(GameStats.streakForPlace(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.placeKey()))));
             GameStats.strikePerfect[0] = true;
         }
     }

@@ -14,17 +14,17 @@ public class PlayerAnimationRelay : MonoBehaviour
 		return GetComponent<PlayerModelAnimation>();
 	}
 
-	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+	public virtual void SetFacingAngle(int angle)
 	{
-		Model().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(angle);
+		Model().SetFacingAngle(angle);
 	}
 
-	public virtual void DFEA26_3570b9ff04943c22527eacc46c07302765eb6267(int direction)
+	public virtual void SetMoveDirection(int direction)
 	{
 		Model().SetDirection(direction);
 	}
 
-	public virtual void DFEA26_c1b7f1f3709cf2d88c3b51dbb5720eef44306456(Transform direction)
+	public virtual void SetLookTransform(Transform direction)
 	{
 		Model().SetLookTarget(direction);
 	}

@@ -186,15 +186,15 @@ public partial class PlayerAvatar : MonoBehaviour {
 		DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Clear();
 		HideAllParts();
 		ShowBasePart();
-		DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39("USERSKIN");
-		DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39("USERHAIR");
-		DFEA26_9a6ebe6781fe309e7319abae043238c274db6d39("USERBEARD");
-		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(HiddenStringTable.DFEA26_03d6421a6fdff80588d965a8c47bdd0f51338894f());
-		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(HiddenStringTable.DFEA26_488b2cb6da9431681782036b0470d236597a1fc9f());
-		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf());
-		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(HiddenStringTable.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df());
-		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af());
-		DFEA26_5530d0d7089e55b64bf0b425cff0a1dacbd18d77(HiddenStringTable.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf());
+		ApplyAvatarPart("USERSKIN");
+		ApplyAvatarPart("USERHAIR");
+		ApplyAvatarPart("USERBEARD");
+		ApplyOutfitSlot(HiddenStringTable.DFEA26_03d6421a6fdff80588d965a8c47bdd0f51338894f());
+		ApplyOutfitSlot(HiddenStringTable.DFEA26_488b2cb6da9431681782036b0470d236597a1fc9f());
+		ApplyOutfitSlot(HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf());
+		ApplyOutfitSlot(HiddenStringTable.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df());
+		ApplyOutfitSlot(HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af());
+		ApplyOutfitSlot(HiddenStringTable.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf());
 		AvatarTextureRenderer renderer = AvatarTextureRenderer.instance;
 		if (DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1) {
 			DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = false;

@@ -261,29 +261,29 @@ public partial class PlayerCharacter : MonoBehaviour
     }
     // Every stat is written under a key with this character's prefix. Rank and max health are
     // ints, so they go through the dynamic Invoke path instead.
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.DamageFactorStatKey()), damageFactor);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.DamageFactorStatKey()), damageFactor);
     fillerY = (int)fillerConst4;
-    global::UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(LocalPlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]
+    global::UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(LocalPlayerStats), "StageValue", new object[]
         {
           KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.RankStatKey()), 
           (object)rank
         }, typeof(MonoBehaviour));
     fillerE = 28f;
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.WalkSpeedStatKey()), walkSpeed);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.WalkSpeedStatKey()), walkSpeed);
     fillerS = (int)(fillerL + fillerO);
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.RunSpeedStatKey()), runSpeed);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.RunSpeedStatKey()), runSpeed);
     fillerB = 60.25f - fillerJ;
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.SpreadStatKey()), spread);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.SpreadStatKey()), spread);
     fillerI = fillerW + fillerL;
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.AimStatKey()), aimRating);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.AimStatKey()), aimRating);
     fillerW = 58.25f - fillerI;
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.ReloadStatKey()), reloadTime);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.ReloadStatKey()), reloadTime);
     fillerS = (int)fillerConst5;
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.CritStatKey()), critChance);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.CritStatKey()), critChance);
     fillerJ = (int)(76 + fillerI);
-    LocalPlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.PerceptionStatKey()), perceptionBonus);
+    LocalPlayerStats.StageValue(KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.PerceptionStatKey()), perceptionBonus);
     fillerG = (int)(35 - fillerE);
-    global::UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(LocalPlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]
+    global::UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(LocalPlayerStats), "StageValue", new object[]
         {
           KeyStrings.BuildKey(characterKeyPrefix, KeyStrings.MaxHealthStatKey()), 
           (object)maxHealth

@@ -42,7 +42,7 @@ public partial class PlayerCharacter : MonoBehaviour
 		int filled = 1;
 		for ( int slotIndex = 1 ; slotIndex <= 3 ; slotIndex++ )
 		{
-			string item = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.SlotKey( ownName, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Item() ) );
+			string item = MaskedValueStore.ReadValue( KeyNames.SlotKey( ownName, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Item() ) );
 			if ( GameSetup.presetLoadouts[playerNum].Length > 0 && item.IndexOf( (string)",", 0 ) > -1 )
 			{
 				string[] options = item.Split( new char[]{ (char)RuntimeServices.UnboxChar( listSeparator ) } );
@@ -77,7 +77,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				}
 				else
 				{
-					loadout.itemSkins[filled] = (string)MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.SlotKey( ownName, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Skin() ) );
+					loadout.itemSkins[filled] = (string)MaskedValueStore.ReadValue( KeyNames.SlotKey( ownName, KeyNames.Slot(), slotIndex.ToString(), KeyNames.Skin() ) );
 				}
 				loadout.itemNames[filled] = ItemNames.GetDisplayName( item );
 				loadout.itemSlots[filled] = slotIndex;
@@ -87,9 +87,9 @@ public partial class PlayerCharacter : MonoBehaviour
 		if ( isABandit && (bool)GetBanditBrain() ) 
 		{
 			gameObject.layer = (int)LayerMask.NameToLayer( (string)KeyNames.BanditLayer() );
-			GetBanditBrain().setBanditStats( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.MaxHealth() ) ), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditDamage() ) ), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditRange() ) ), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditFireRate() ) ), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditReaction() ) ), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditVision() ) ), MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.BanditLoot() ) ) );
+			GetBanditBrain().setBanditStats( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.MaxHealth() ) ), MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.BanditDamage() ) ), MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.BanditRange() ) ), MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.BanditFireRate() ) ), MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.BanditReaction() ) ), MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.BanditVision() ) ), MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.BanditLoot() ) ) );
 		}
-		string gearData = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Gear() ) );
+		string gearData = MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Gear() ) );
 		if ( gearData.IndexOf( (string)KeyNames.BonusMarker(), 0 ) > -1 ) 
 		{
 			int markerIndex = gearData.IndexOf( (string)KeyNames.BonusMarker(), 0 );
@@ -98,27 +98,27 @@ public partial class PlayerCharacter : MonoBehaviour
 			speedBonus += UnityBuiltins.parseInt( (string)gearData.Substring( markerIndex + 6, 2 ) );
 			jumpBonus += UnityBuiltins.parseInt( (string)gearData.Substring( markerIndex + 6 + 2, 2 ) );
 		}
-		int loadStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Load() ) ) ) ;
+		int loadStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Load() ) ) ) ;
 		if ( loadStat < 0 ) 
 		{
 			loadStat = 0;
 		}
-		int jumpStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Jump() ) ) ) + jumpBonus;
-		int speedStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Speed() ) ) ) + speedBonus;
-		int stabilityStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Stability() ) ) ) + stabilityBonus;
-		int controlStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Control() ) ) ) + controlBonus;
-		int aimStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Aim() ) ) ) + aimBonus;
-		int resistStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Resist() ) ) );
-		int stealthStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Stealth() ) ) );
-		int currentHealth = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Health() ) ) );
+		int jumpStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Jump() ) ) ) + jumpBonus;
+		int speedStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Speed() ) ) ) + speedBonus;
+		int stabilityStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Stability() ) ) ) + stabilityBonus;
+		int controlStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Control() ) ) ) + controlBonus;
+		int aimStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Aim() ) ) ) + aimBonus;
+		int resistStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Resist() ) ) );
+		int stealthStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Stealth() ) ) );
+		int currentHealth = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Health() ) ) );
 		if ( playerNum == 0 )
 		{
 			// Player 0 takes current health from SecureStats rather than from the per-character
 			// data.
 			currentHealth = UnityBuiltins.parseInt( SecureStats.GetString( KeyNames.CurrentHealth() ) ) ;
 		}
-		int maxHealth = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.MaxHealth() ) ) );
-		int extraStat = UnityBuiltins.parseInt( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.Extra() ) ) );
+		int maxHealth = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.MaxHealth() ) ) );
+		int extraStat = UnityBuiltins.parseInt( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.Extra() ) ) );
 		// Below a quarter of max health, every stat except jump, load and extra is halved and
 		// rounded. For example, with maxHealth 90 the threshold is Mathf.Round(22.5), which is 22
 		// because Mathf.Round rounds halves to even, so 21 health triggers it and 22 does not.
@@ -152,9 +152,9 @@ public partial class PlayerCharacter : MonoBehaviour
 		// The speed factor is kept encoded between its read and its use, and it defaults to 1 when
 		// the stored value equals Unset.
 		float speedFactor = SecureStats.Encode( 1f );
-		if ( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.SpeedFactor() ) ).ToString() !=  KeyNames.Unset() )
+		if ( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.SpeedFactor() ) ).ToString() !=  KeyNames.Unset() )
 		{
-			speedFactor = SecureStats.Encode( UnityBuiltins.parseFloat( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( KeyNames.StatKey( ownName, KeyNames.SpeedFactor() ) ) ) );
+			speedFactor = SecureStats.Encode( UnityBuiltins.parseFloat( MaskedValueStore.ReadValue( KeyNames.StatKey( ownName, KeyNames.SpeedFactor() ) ) ) );
 		}
 		// For example, speedStat 50 and factor 1 give a walk speed of 2.3 × 1.3 × 1.35 ≈ 4.04 and
 		// a run speed of 3.6 × 1.3 × 1.35 ≈ 6.32.
@@ -204,16 +204,16 @@ public partial class PlayerCharacter : MonoBehaviour
 			SecureStats.BeginUpdate();
 			SecureStats.topSpeed = SecureStats.Encode( UnityBuiltins.parseFloat( (float)4.5 * ( 1f + 0.005f * speedStat ) * 1.2f * SecureStats.Decode( speedFactor ) ) );
 		}
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.HealthRatio() ), healthRatio );
-		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ KeyNames.StatKey( ownName, KeyNames.ActiveExtra() ), (object)extraStat }, typeof( MonoBehaviour ) );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.WalkSpeed() ), walkSpeed );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.RunSpeed() ), runSpeed );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Spread() ), spread );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Accuracy() ), accuracy );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Recoil() ), recoil );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.Resistance() ), resistance );
-		SecureStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a( KeyNames.StatKey( ownName, KeyNames.StealthLevel() ), stealth );
-		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{ KeyNames.StatKey( ownName, KeyNames.ActiveMaxHealth() ), (object)maxHealth }, typeof( MonoBehaviour ) );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.HealthRatio() ), healthRatio );
+		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "StageValue", new object[]{ KeyNames.StatKey( ownName, KeyNames.ActiveExtra() ), (object)extraStat }, typeof( MonoBehaviour ) );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.WalkSpeed() ), walkSpeed );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.RunSpeed() ), runSpeed );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.Spread() ), spread );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.Accuracy() ), accuracy );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.Recoil() ), recoil );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.Resistance() ), resistance );
+		SecureStats.StageValue( KeyNames.StatKey( ownName, KeyNames.StealthLevel() ), stealth );
+		UnityRuntimeServices.Invoke( (object)typeof( SecureStats ), "StageValue", new object[]{ KeyNames.StatKey( ownName, KeyNames.ActiveMaxHealth() ), (object)maxHealth }, typeof( MonoBehaviour ) );
 		// Save runs after every value has been stored, so the stored values are written out
 		// together.
 		SecureStats.Save();

@@ -29,8 +29,8 @@ public static class PlayerFactory {
 		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;
 		PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
-		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)vehicleId);
-		GlobalObjectCache.instance.cached_sfsHandler.vehicleModels[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((long)UnityScript.Lang.UnityBuiltins.parseInt(vehicleModel));
+		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = MaskedValueStore.MaskValue((long)vehicleId);
+		GlobalObjectCache.instance.cached_sfsHandler.vehicleModels[slot] = MaskedValueStore.MaskValue((long)UnityScript.Lang.UnityBuiltins.parseInt(vehicleModel));
 		player.SetActive(true);
 	}
 }

@@ -204,7 +204,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     // Loot is considered when either the tracker's own participation reaches its
                     // individual threshold or the shared value reaches its threshold; both sides
                     // go through the same conversion before comparing.
-                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
+                    if (MaskedValueStore.UnmaskValue(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
                     {
                         // The ragdoll script may be absent from the prefab, so it is null-checked
                         // before loot is attached.
@@ -254,7 +254,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     // global flag set, the matching gun type, a converted shot time of at least
                     // 50, and a non-null array whose current slot differs from the compared value;
                     // the array is checked for null before indexing.
-                    if (null != (UnityEngine.Object)attackerWeapon && null != (UnityEngine.Object)attackerWeapon.gNozz && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackerWeapon.wGunType) == HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf() && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(attackerWeapon.ammoTypes, null) && attackerWeapon.ammoTypes[attackerWeapon.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9] != HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f())
+                    if (null != (UnityEngine.Object)attackerWeapon && null != (UnityEngine.Object)attackerWeapon.gNozz && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && MaskedValueStore.UnmaskValue(attackerWeapon.wGunType) == HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf() && !(MaskedValueStore.UnmaskValue(attackerWeapon.wShotTime) < 50f) && !RuntimeServices.EqualityOperator(attackerWeapon.ammoTypes, null) && attackerWeapon.ammoTypes[attackerWeapon.SelectedSlot] != HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f())
                     {
                         // The push direction is the nozzle's local forward axis (0,0,1) turned
                         // into world space, so the ragdoll is thrown along the barrel.
@@ -277,7 +277,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 // The death time is parsed from a string and run through a conversion; the owner
                 // keeps it as an int while the shared per-player table below keeps the same
                 // derivation as a long.
-                owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
                 PlayerHandlerScript.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = 45.25f;
                 owner.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
                 PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - PlayerHandlerScript.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
@@ -285,7 +285,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 // must lie within both tables.
                 PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
                 PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507 = (int)fillerD;
-                PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
                 PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 2.75f;
                 // A nonzero playerNum ends the coroutine here; the server notice is sent only for
                 // numbers 1 to 19, so a negative or larger number finishes without it.

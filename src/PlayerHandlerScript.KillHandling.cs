@@ -13,11 +13,11 @@ public partial class PlayerHandlerScript : MonoBehaviour {
         // A protected character is never killed here. Player 0 gets the value returned for
         // 999999f, and the counter is forced to 4 instead of being advanced.
         if (DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e) {
-            if (playerNum == 0) MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
+            if (playerNum == 0) MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(999999f);
             DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
-        else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) > 0) {
-            MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+        else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) > 0) {
+            MaskedValueStore.ResetCombatStats();
             DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         } else {
             // The death path resets the shared counter on the other object to 0 before anything

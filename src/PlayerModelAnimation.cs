@@ -524,7 +524,7 @@ public class PlayerModelAnimation : MonoBehaviour
 	/// <summary>
 	/// Faces the model the heading it is placed with (as the movement does on a teleport).
 	/// </summary>
-	public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(int angle)
+	public virtual void SetFacingAngle(int angle)
 	{
 		targetRotation = Quaternion.Euler(0, angle, 0);
 		if (animationBody) animationBody.rotation = targetRotation;

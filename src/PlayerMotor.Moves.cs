@@ -253,12 +253,12 @@ public partial class PlayerMotor: MonoBehaviour
 	// The character's speeds, kept masked as Awake keeps them.
 	public virtual void SetWalkSpeed (float speed, float temp)
 	{
-		hidden_walkSpeed = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(speed);
+		hidden_walkSpeed = MaskedValueStore.MaskValue(speed);
 	}
 
 	public virtual void SetRunSpeed (float speed, float temp)
 	{
-		hidden_runSpeed = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(speed);
+		hidden_runSpeed = MaskedValueStore.MaskValue(speed);
 	}
 
 	// The body does not jump: no file shows what the jump force does to it.
@@ -277,12 +277,12 @@ public partial class PlayerMotor: MonoBehaviour
 	/// </summary>
 	float GetWalkSpeed ()
 	{
-		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed);
+		return MaskedValueStore.UnmaskValue(hidden_walkSpeed);
 	}
 
 	float GetRunSpeed ()
 	{
-		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed);
+		return MaskedValueStore.UnmaskValue(hidden_runSpeed);
 	}
 
 	/// <summary>

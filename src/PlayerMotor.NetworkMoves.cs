@@ -14,7 +14,7 @@ public partial class PlayerMotor : MonoBehaviour
 		// value is left unchanged.
 		if (StoredSettings.IndexOf(SecureValueStore.GetValue(CharacterSettings.GetSettingKey())) > -1) {
 			int index = StoredSettings.IndexOf(SecureValueStore.GetValue(CharacterSettings.GetSettingKey()));
-			DFEA26_977702d6540dc51ab282fb4ad682956272995f1f = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(CharacterSettings.Concat(CharacterSettings.GetSettingPrefix(), index.ToString(), CharacterSettings.GetSettingSuffix()))));
+			DFEA26_977702d6540dc51ab282fb4ad682956272995f1f = MaskedValueStore.MaskValue(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(CharacterSettings.Concat(CharacterSettings.GetSettingPrefix(), index.ToString(), CharacterSettings.GetSettingSuffix()))));
 		}
 	}
 
@@ -41,16 +41,16 @@ public partial class PlayerMotor : MonoBehaviour
 		{
 			// Each countdown drops by the frame time while positive. Once it runs out and the
 			// stored value is still non-zero, it is reset to zero a single time.
-			if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) > 0){
-				SetCollisionTime(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0.0f);
-			} else if (DFEA26_db4b357fdba51589b6a254986a57e83e5889387e != MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.0f)) {
+			if (MaskedValueStore.UnmaskValue(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) > 0){
+				SetCollisionTime(MaskedValueStore.UnmaskValue(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0.0f);
+			} else if (DFEA26_db4b357fdba51589b6a254986a57e83e5889387e != MaskedValueStore.MaskValue(0.0f)) {
 				ApplyCollision(0.0f, 0.0f);
 				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = true;
 			}
 			
-			if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) > 0){
-				SetKnockBackTime(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0.0f);
-			} else if (DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 != MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.0f)) {
+			if (MaskedValueStore.UnmaskValue(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) > 0){
+				SetKnockBackTime(MaskedValueStore.UnmaskValue(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0.0f);
+			} else if (DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 != MaskedValueStore.MaskValue(0.0f)) {
 				ApplyKnockBack(0.0f, 0.0f);
 				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = true;
 			}
@@ -143,19 +143,19 @@ public partial class PlayerMotor : MonoBehaviour
 
 	// The countdowns of a collision and of a knockback, and the size of each, kept masked.
 	void SetCollisionTime (float time, float temp){
-		DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(time);
+		DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = MaskedValueStore.MaskValue(time);
 	}
 
 	void ApplyCollision (float value, float temp){
-		DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = MaskedValueStore.MaskValue(value);
 	}
 
 	void SetKnockBackTime (float time, float temp){
-		DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(time);
+		DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = MaskedValueStore.MaskValue(time);
 	}
 
 	void ApplyKnockBack (float value, float temp){
-		DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = MaskedValueStore.MaskValue(value);
 	}
 
 	/// <summary>
@@ -190,10 +190,10 @@ public partial class PlayerMotor : MonoBehaviour
 		PlayerMoveToPreview(targetRotation, targetX, targetZ, timePast);
 	}
 
-	private float DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-	private float DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-	private float DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
-	private float DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+	private float DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = MaskedValueStore.MaskValue(0f);
+	private float DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = MaskedValueStore.MaskValue(0f);
+	private float DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = MaskedValueStore.MaskValue(0f);
+	private float DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = MaskedValueStore.MaskValue(0f);
 	// Set when a countdown ends, so the animation speeds are refreshed once.
 	private bool DFEA26_6c9d976a4869be61a2001546438c85f9e380141e;
 	// The stored setting, masked.

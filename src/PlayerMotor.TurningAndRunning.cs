@@ -28,7 +28,7 @@ public partial class PlayerMotor : MonoBehaviour {
         // Base step is speed times time, e.g. speed 5 over 0.02 s gives 0.1; Slerp clamps anything
         // above 1 to a full turn.
         turnStep = torsoRotationSpeed * time;
-        turnMultiplier = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f.wTurnSpeedMulti);
+        turnMultiplier = MaskedValueStore.UnmaskValue(DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f.wTurnSpeedMulti);
         // A result of -1 skips the multiplier, leaving the base step unchanged.
         if (turnMultiplier != -1f) {
             // Multipliers below 0.15 are raised to 0.15, so a step of 0.1 never drops under 0.015
@@ -41,15 +41,15 @@ public partial class PlayerMotor : MonoBehaviour {
             DFEA26_9efde5621c2e129a640d0652dc1743a1e06787c7 = (int)(DFEA26_36e558cf5e5acb6dc4b62eb38456cc19d9c1aac2 - DFEA26_aafe46ed0e7825c81bb196e0b67fe23f448def9f);
         }
         // The penalty factor is applied in every case, including when the multiplier was skipped.
-        playerDirectionObject.rotation = Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, turnStep * MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f.wTurnSpeedPenalty));
+        playerDirectionObject.rotation = Quaternion.Slerp(playerDirectionObject.rotation, playerMathObject.rotation, turnStep * MaskedValueStore.UnmaskValue(DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f.wTurnSpeedPenalty));
         DFEA26_f2011e55c700ae25a6ad73bf8b161c9adbe96799 = 75 - DFEA26_8096c88080802817721c069bdfd3cc5ab96a1efc;
         // Turn animation gets 1 when the requested angle is greater than the starting angle,
         // otherwise -1; raw euler values are compared, with no wrap at 360.
         if (!(angle <= currentAngle))
-            animationComponent.DFEA26_3570b9ff04943c22527eacc46c07302765eb6267(1);
+            animationComponent.SetMoveDirection(1);
         else
-            animationComponent.DFEA26_3570b9ff04943c22527eacc46c07302765eb6267(-1);
-        animationComponent.DFEA26_c1b7f1f3709cf2d88c3b51dbb5720eef44306456(playerDirectionObject);
+            animationComponent.SetMoveDirection(-1);
+        animationComponent.SetLookTransform(playerDirectionObject);
         DFEA26_0d6aa9edcb4f145af380b268a3ab643fc866c565 = (int)(DFEA26_dc71d06c749d81070356341a49b2251411999adb + DFEA26_aafe46ed0e7825c81bb196e0b67fe23f448def9f);
     }
 
@@ -75,7 +75,7 @@ public partial class PlayerMotor : MonoBehaviour {
                 runOn = false;
                 if (playerNum == 0) {
                     GlobalState.DFEA26_1e9b4a3bf41a8cfef771f1bbf330e336b9854c5b = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
-                    GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                    GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.MaskValue(0);
                 }
                 return;
             }
@@ -85,7 +85,7 @@ public partial class PlayerMotor : MonoBehaviour {
                 runOn = false;
                 if (playerNum == 0) {
                     GlobalState.DFEA26_1e9b4a3bf41a8cfef771f1bbf330e336b9854c5b = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
-                    GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+                    GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.MaskValue(0);
                 }
                 return;
             }
@@ -95,11 +95,11 @@ public partial class PlayerMotor : MonoBehaviour {
         // The indicator for player 0 is updated to the final running state.
         if (playerNum == 0 && runOn == trueValue) {
             GlobalState.DFEA26_1e9b4a3bf41a8cfef771f1bbf330e336b9854c5b = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
-            GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+            GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.MaskValue(1);
         }
         if (playerNum == 0 && !runOn) {
             GlobalState.DFEA26_1e9b4a3bf41a8cfef771f1bbf330e336b9854c5b = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
-            GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            GlobalState.DFEA26_a71f9b9c6670b3924d6a756dc725f702463a091c = MaskedValueStore.MaskValue(0);
         }
     }
 
@@ -122,7 +122,7 @@ public partial class PlayerMotor : MonoBehaviour {
         DFEA26_f2011e55c700ae25a6ad73bf8b161c9adbe96799 = 85 + DFEA26_5e056544711cfc3a7ea1e25f33e36b04fb3f80d0;
     }
 
-    public virtual void DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(
+    public virtual void SetFacingAngle(
         int angle) {
         DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(angle);
         DFEA26_7dc1c15b9007071452b2c11616eb6f60af3993c6 = 11;

@@ -129,7 +129,7 @@ public partial class  PlayerMotor : MonoBehaviour {
     public virtual void Awake ()
     {
         PlayerMotor self = this;
-        protectedZero = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        protectedZero = MaskedValueStore.MaskValue(0);
         // The protected copies must be taken from the plain field values before the reassignments
         // below overwrite those fields. Swapping the order would build the copies from already
         // converted values.
@@ -139,12 +139,12 @@ public partial class  PlayerMotor : MonoBehaviour {
         protectedValueB = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(valueB);
         // From here on these fields hold the converted form, not the plain speeds. Code reading
         // them directly gets the converted value.
-        hidden_walkSpeed = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_walkSpeed);
-        hidden_runSpeed = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hidden_runSpeed);
-        valueA = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueA);
-        valueB = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueB);
-        valueC = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueC);
-        valueD = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(valueD);
+        hidden_walkSpeed = MaskedValueStore.MaskValue(hidden_walkSpeed);
+        hidden_runSpeed = MaskedValueStore.MaskValue(hidden_runSpeed);
+        valueA = MaskedValueStore.MaskValue(valueA);
+        valueB = MaskedValueStore.MaskValue(valueB);
+        valueC = MaskedValueStore.MaskValue(valueC);
+        valueD = MaskedValueStore.MaskValue(valueD);
         movementVector = new Vector3(0f, 0f, 0f);
         self.DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
         animationComponent = (PlayerAnimationRelay) GetComponent(typeof(PlayerAnimationRelay));
@@ -159,7 +159,7 @@ public partial class  PlayerMotor : MonoBehaviour {
         globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
         // Replaces the default of 6 with a value from settings. parseFloat needs the setting to
         // hold a number.
-        configValueB = UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_2e400b4e977a7aae47dfd8b29768c3a3cc65c590f()));
+        configValueB = UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_2e400b4e977a7aae47dfd8b29768c3a3cc65c590f()));
         playerRigidBody = (Rigidbody) GetComponent(typeof(Rigidbody));
         playerCollider = (Collider) GetComponent(typeof(Collider));
         DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = (WeaponController) GetComponent(typeof(WeaponController));
@@ -176,6 +176,6 @@ public partial class  PlayerMotor : MonoBehaviour {
     public virtual void Start ()
     {
         // This is read in Start rather than Awake, one step later than configValueB.
-        configValueA = UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_489aaf0dff1a97227d228314960ecc9b514c0780f()));
+        configValueA = UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_489aaf0dff1a97227d228314960ecc9b514c0780f()));
     }
 }

@@ -27,7 +27,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
             // A parsed value below 1 takes the first branch. That branch resets slot 0 of the
             // shared array to 0 and clears the flag in slot 0. Otherwise slot 0 gets the unboxed
             // 64-bit result and the flag is set, so the two slots are always written together.
-            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1)
+            if (UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) < 1)
             {
                 PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
                 DFEA26_40bc0df3dfbdd5e9c50b25befd71b774a76844b6 = 42;
@@ -39,7 +39,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 // UnboxInt64 throws if the returned object is not a boxed long. Changing the
                 // return type of the called member would break this line at runtime, not at
                 // compile time.
-                PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+                PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
 
                 DFEA26_8758e0a59db70c60775a2ad276fc4b9c020cf7be = DFEA26_6a3ecf79b70709cfd13893fccc90a3b5d4bba906 - DFEA26_fb41711f05db72fa8ead1e3796384fcc65278dc4;
                 PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
@@ -193,16 +193,16 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         if (playerNum == 0)
         {
             GlobalState.DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
-            if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GlobalState.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((UnityEngine.Component)this).gameObject.transform.position.x || MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GlobalState.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != ((UnityEngine.Component)this).gameObject.transform.position.z)
+            if (MaskedValueStore.UnmaskValue(GlobalState.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((UnityEngine.Component)this).gameObject.transform.position.x || MaskedValueStore.UnmaskValue(GlobalState.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != ((UnityEngine.Component)this).gameObject.transform.position.z)
             {
                 GlobalState.DFEA26_824ccb49871cf7a6096a9fb0f2170d6431babe5e = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((UnityEngine.Component)this).gameObject.transform.position.x));
                 GlobalState.DFEA26_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((UnityEngine.Component)this).gameObject.transform.position.z));
                 DFEA26_4be3b3d8db473d2453f28f6030fe013ff13a2526 = 62 - DFEA26_2c832834af95f6b4099767d0555b5a6f5096c56e;
                 // The stored comparison values are refreshed here. The next frame compares against
                 // these values, not against the published ones.
-                GlobalState.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Component)this).gameObject.transform.position.x);
+                GlobalState.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = MaskedValueStore.MaskValue(((UnityEngine.Component)this).gameObject.transform.position.x);
                 DFEA26_2c832834af95f6b4099767d0555b5a6f5096c56e = (int)(DFEA26_0a3298c5b66dfa8bd9729014d3c5cbf923797c63 - DFEA26_776161763a8572277c881610be06d350d83ae5ef);
-                GlobalState.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Component)this).gameObject.transform.position.z);
+                GlobalState.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = MaskedValueStore.MaskValue(((UnityEngine.Component)this).gameObject.transform.position.z);
                 DFEA26_0f9bbca456f014aaa016adf233910ac2f3659a5a = -21;
                 // The property is set by name at runtime, so a rename of mainPlayerX or
                 // mainPlayerZ on the target shows up only as a runtime error.

@@ -19,7 +19,7 @@ public partial class PlayerSpawner : UnityEngine.MonoBehaviour
 		// The angle is passed through parseInt, so controller and camera receive the same integer
 		// heading.
 		player.GetComponent<PlayerController>().SetHeading(UnityScript.Lang.UnityBuiltins.parseInt(angle));
-		player.GetComponent<PlayerAnimationRelay>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+		player.GetComponent<PlayerAnimationRelay>().SetFacingAngle(UnityScript.Lang.UnityBuiltins.parseInt(angle));
 		UnityEngine.Rigidbody body = (UnityEngine.Rigidbody)player.GetComponent(typeof(UnityEngine.Rigidbody));
 		// Copies the new transform position onto the body so the body does not keep acting from
 		// where the player was before.

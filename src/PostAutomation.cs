@@ -24,16 +24,16 @@ public partial class PostAutomation : MonoBehaviour {
 
 		// The stored value is a running maximum: it is only raised, never lowered, so a scene with
 		// fewer non-exempt cubes leaves it unchanged.
-		if(numNonExempt > Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix))))
+		if(numNonExempt > Convert.ToInt64(MaskedValueStore.ReadValue(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix))))
 		{
-			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix), numNonExempt);
+			MaskedValueStore.SetAndCommit(StringTable.Key(maxStairKeyPrefix, maxStairKeySuffix), numNonExempt);
 		}
 
 		// The edit-mode maximum is tracked under its own key and only updated while level edit
 		// mode is on.
-		if(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && numNonExempt > Convert.ToInt64(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix))))
+		if(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && numNonExempt > Convert.ToInt64(MaskedValueStore.ReadValue(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix))))
 		{
-			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix), numNonExempt);
+			MaskedValueStore.SetAndCommit(StringTable.Key(maxStairKeyPrefix, editModeKeySuffix), numNonExempt);
 		}
 	}
 #endregion
@@ -118,7 +118,7 @@ public partial class PostAutomation : MonoBehaviour {
 
 			// The key joins three stored name parts and the object's x, y, z in a fixed format, so
 			// the same position always yields the same key.
-			string key = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartA()) + " " + MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartB()) + " " + MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.NamePartC()) + " "
+			string key = MaskedValueStore.ReadValue(StringTable.NamePartA()) + " " + MaskedValueStore.ReadValue(StringTable.NamePartB()) + " " + MaskedValueStore.ReadValue(StringTable.NamePartC()) + " "
 				+ go.transform.position.x.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.y.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.z.ToString(StringTable.CoordinateFormat());

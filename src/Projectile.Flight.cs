@@ -374,7 +374,7 @@ public partial class Projectile : WeaponBase
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(enemyInfo.enemyType);
 			}
-			enemyHealth.TakeHit(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+			enemyHealth.TakeHit(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, MaskedValueStore.UnmaskValue(sourceWeapon.wElementalType), MaskedValueStore.UnmaskValue(sourceWeapon.wElementalDuration), MaskedValueStore.UnmaskValue(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
 			if (hitCount >= projectileHitCap)
 			{
@@ -418,10 +418,10 @@ public partial class Projectile : WeaponBase
 		playerDamage *= damageMultiplier;
 		// Host damage from other players is added to a running total only when the stored time is
 		// not ahead of the current real time.
-		if (target.playerNum == 0 && ownerPlayerNum != 0 && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+		if (target.playerNum == 0 && ownerPlayerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 		{
-			MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-			MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(playerDamage));
+			MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+			MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(playerDamage));
 		}
 		target.TakeDamage(UnityBuiltins.parseFloat(playerDamage), 0, true, memberId, ownerPlayerNum, false);
 		if (ownerPlayerNum == 0)
@@ -447,27 +447,27 @@ public partial class Projectile : WeaponBase
 	/// </summary>
 	private void ApplyElementalEffect(Monster enemyHealth)
 	{
-		string elementalType = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalType);
+		string elementalType = MaskedValueStore.UnmaskValue(sourceWeapon.wElementalType);
 		if (elementalType == GameStrings.CryoElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
-			enemyHealth.movementComp.cryoSpeedMulti = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalAmount);
+			enemyHealth.elementalDurationTimer = MaskedValueStore.UnmaskValue(sourceWeapon.wElementalDuration);
+			enemyHealth.movementComp.cryoSpeedMulti = MaskedValueStore.UnmaskValue(sourceWeapon.wElementalAmount);
 		}
 		else if (elementalType == GameStrings.SecondElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
+			enemyHealth.elementalDurationTimer = MaskedValueStore.UnmaskValue(sourceWeapon.wElementalDuration);
 		}
 		else if (elementalType == GameStrings.ThirdElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
+			enemyHealth.elementalDurationTimer = MaskedValueStore.UnmaskValue(sourceWeapon.wElementalDuration);
 		}
 		else if (elementalType == GameStrings.FourthElement())
 		{
 			enemyHealth.elementalEffectActive = true;
-			enemyHealth.elementalDurationTimer = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sourceWeapon.wElementalDuration);
+			enemyHealth.elementalDurationTimer = MaskedValueStore.UnmaskValue(sourceWeapon.wElementalDuration);
 		}
 	}
 }

@@ -21,16 +21,16 @@ public partial class Projectile : WeaponBase
 	// weapon resolves them.
 	void ReactToFire(RaycastHit hit, Vector3 direction, bool multi = false)
 	{
-		DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(hit.point, direction);
+		SpawnHitImpact(hit.point, direction);
 	}
 
 	bool ReactToHit(RaycastHit hit, Vector3 direction, float damage, float force, int giveXP, float crit, float range, float offsetz, LayerMask layerMask, string extra)
 	{
-		return DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(hit, direction, damage, direction * force, giveXP, (int)crit, range, offsetz, (int)layerMask, extra);
+		return DamageRayHit(hit, direction, damage, direction * force, giveXP, (int)crit, range, offsetz, (int)layerMask, extra);
 	}
 
 	void ReactToMiss(Vector3 direction, float range, bool multi = false)
 	{
-		DFEA26_80930dcad81ceafa26b3620d817fecc7cc64d10a(direction, range, true);
+		EndHitStreak(direction, range, true);
 	}
 }

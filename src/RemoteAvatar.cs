@@ -136,8 +136,8 @@ public class RemoteAvatar : MonoBehaviour
 	{
 		SmartFoxHandler handler = MPScript ? MPScript : GlobalObjectCache.instance.cached_sfsHandler;
 		if (playerNum >= handler.playerTargetPlayerIndex.Length) return;
-		handler.playerTargetPlayerIndex[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer > 0 ? targetPlayer : -1);
-		handler.playerTargetObjectId[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetObject > 0 ? targetObject : -1);
+		handler.playerTargetPlayerIndex[playerNum] = MaskedValueStore.MaskValue(targetPlayer > 0 ? targetPlayer : -1);
+		handler.playerTargetObjectId[playerNum] = MaskedValueStore.MaskValue(targetObject > 0 ? targetObject : -1);
 	}
 
 	public virtual void FixedUpdate()
@@ -152,7 +152,7 @@ public class RemoteAvatar : MonoBehaviour
 		// This counter throttles syncing. Shared state is read only when it reaches the shared
 		// limit, then it restarts at 1, so with a limit of 3 a read happens on every third physics
 		// step.
-		if (DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < GraphicsQuality.DFEA26_9a31a45f1ccac261b0093494ed2d176900313229)
+		if (DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < GraphicsQuality.physicsStepMultiplier)
 		{
 			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = checked(DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 + 1);
 		}
@@ -226,7 +226,7 @@ public class RemoteAvatar : MonoBehaviour
 			{
 				blocking = true;
 				PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
-				PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
+				PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
 				DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.ShowTranslucent(0, 0);
 			}
 			else if (System.Convert.ToInt32(MPScript.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && blocking == flagSet)
@@ -385,7 +385,7 @@ public class RemoteAvatar : MonoBehaviour
 			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StopFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 		}
 		DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = actionState;
-		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
+		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = false;
 		var targetPlayer = Convert.ToInt32(MPScript.DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]);
 		var targetEntity = Convert.ToInt32(MPScript.DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]);
 		// A target player takes priority over a target entity. Facing the player also requires the
@@ -399,7 +399,7 @@ public class RemoteAvatar : MonoBehaviour
 				{
 					movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer].transform.position, 0, 0);
 					useLookTarget = false;
-					DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
+					DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = false;
 				}
 			}
 		}
@@ -409,13 +409,13 @@ public class RemoteAvatar : MonoBehaviour
 			{
 				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
 				useLookTarget = false;
-				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
+				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = true;
 			}
 			else if (EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 			{
 				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
 				useLookTarget = false;
-				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = true;
+				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = true;
 			}
 		}
 		if (useLookTarget)

@@ -12,8 +12,8 @@ public class ReplayRandom : JsRandomRange
     // The table's values are in no file. Its length is what its callers need: the cell loader seeds
     // ((x - 1) * 49 + y) * 350 + n, up to about 1,014,000, and SetSeed brings a seed into the table in at
     // most 1000 passes; MapGenerator's stages start 4503 and 9120 past the base seed.
-    public static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = Table(10000);
-    public static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+    public static int[] drawTable = Table(10000);
+    public static int drawCursor;
 
     static int[] Table(int length)
     {
@@ -23,7 +23,7 @@ public class ReplayRandom : JsRandomRange
         return table;
     }
 
-    public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) { SetSeed(seed); }
+    public static void SeedWithValue(int seed) { SetSeed(seed); }
 
     public static int SeededRange(int min, int max) { return Range(min, max); }
 

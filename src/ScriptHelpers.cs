@@ -8,15 +8,15 @@ public partial class ScriptHelpers : MonoBehaviour
     {
         // The cursor wraps back by one table length only once, so it stays in range only if it is
         // never more than a table length past the end.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= (
-            DFEA26_560579669cb9d23b541e1220be531652f273f5c9
+        if (drawCursor >= drawTable.Length) drawCursor -= (
+            drawTable
         ).Length;
         int range = (max - min) + 1;
         // The table value is not checked for sign, and C# % keeps the dividend's sign, so a
         // negative entry can give a result below min. Example: entry 17, min 3, max 5 gives 17 % 3
         // + 3 = 5.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = drawTable[drawCursor] % range + min;
+        drawCursor++;
         return result;
     }
 

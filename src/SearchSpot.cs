@@ -119,10 +119,10 @@ public class SearchSpot : MonoBehaviour
 
     public virtual bool IsVerified() {
         string
-            expectedCode = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+            expectedCode = MaskedValueStore.ReadValue(
                 HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f()
             ),
-            expectedKey = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(
+            expectedKey = MaskedValueStore.ReadValue(
                 HiddenStringTable.DFEA26_a7aaecc1927b5180597f2777ab0b880b4ebc879ff()
             );
         return ( secondCode == expectedCode && keyValue == expectedKey );
@@ -205,7 +205,7 @@ public class SearchSpot : MonoBehaviour
                 speed = 1;
             // The parsed multiplier scales speed unless it equals -1, which means speed stays at
             // 1. For example, a multiplier of 2 fills the default 3-second search in 1.5 seconds.
-            float multiplier = UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_58034720309de0824d620dd76ac311a5dc224620f()));
+            float multiplier = UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_58034720309de0824d620dd76ac311a5dc224620f()));
             if (multiplier != -1)  speed *= multiplier;
             searchProgress += (Time.deltaTime * speed);
             // Progress is clamped to searchDuration, so the prompt never shows more than 100%.
@@ -342,7 +342,7 @@ public class SearchSpot : MonoBehaviour
             this.ragdollBodyRagdollComp = ragdollBody.GetComponent<RagdollCorpse>();
         }
         string
-            key = ( MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()) + " " + MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()) + " " + MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()) + " " + this.gameObject.transform.position.x.ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()) + " " + this.gameObject.transform.position.y.ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()) + " " + this.gameObject.transform.position.z.ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()) );
+            key = ( MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()) + " " + MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()) + " " + MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()) + " " + this.gameObject.transform.position.x.ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()) + " " + this.gameObject.transform.position.y.ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()) + " " + this.gameObject.transform.position.z.ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()) );
         this.searchId = key;
         // A spot already recorded as searched is finished at once, silently and without saving,
         // but only when the caller is not restoring. Otherwise it is coloured and added to the

@@ -9,7 +9,7 @@ using static ReplayRandom;
 
 public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 {
-	public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part0,string part1,string part2,string part3,string part4,string part5,string part6)
+	public static string JoinSevenParts(string part0,string part1,string part2,string part3,string part4,string part5,string part6)
 	{
 		float valueA=28.5f;
 		float valueB=26;
@@ -17,21 +17,21 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		// Fills slots 0 to 6 of a shared static array and then joins exactly those seven. The
 		// array must hold at least seven entries. Calls running at the same time would overwrite
 		// each other's parts.
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0]=part0;
+		joinParts[0]=part0;
 		DFEA26_95f1b9e07689aa0464094b3a871d95c8e2b6fbb2=(int)(valueA);
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1]=part1;
+		joinParts[1]=part1;
 		DFEA26_c05539da9fb799bc0edcd5ccec3c06be8364315f=(int)(valueB);
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2]=part2;
+		joinParts[2]=part2;
 		DFEA26_1a7d908aa631a70c03f083325bb1a3a609e10185=(float)(34.25f+DFEA26_c74c3bd24df212c41d06814c4c5b0238f0eabad0);
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3]=part3;
+		joinParts[3]=part3;
 		DFEA26_95f1b9e07689aa0464094b3a871d95c8e2b6fbb2=(float)(DFEA26_81990dddb8978e5ab59114f2c52af700cfdfde5d-DFEA26_1b5dd06b02519b8be92301ceb06e1fd3abc12967);
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4]=part4;
+		joinParts[4]=part4;
 		DFEA26_873f8f9038a5031db814fd733b11482eed0c40f3=(int)(valueC);
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5]=part5;
+		joinParts[5]=part5;
 		DFEA26_14304f12ab4bc3817d08397f062de9b7a471609d=(int)(DFEA26_8d95a7d7de3a071d528dd0b03914a0133ffed002+DFEA26_0bb8141d811bc030ceae848b012c8416d24b2923);
-		DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6]=part6;
+		joinParts[6]=part6;
 		DFEA26_bd294ed9e44a7134e1feca5dfe51298bd90b4794=64.25f;
-		string joined=string.Join(string.Empty,DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c,0,7);
+		string joined=string.Join(string.Empty,joinParts,0,7);
 		DFEA26_9663e8b9d6ee711c6da46947872c860ca4d08a0f=(int)(DFEA26_46330e61eec8e6c0436d344d121e0ce776049965+DFEA26_6f5c355b3ee6c5b50653a581c00039ece3d55e29);
 		return joined;
 	}
@@ -44,7 +44,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		// Both components are read from the direct parent, so this zone must sit one level below
 		// the enemy. If either component is missing, GetComponent gives null and the trigger
 		// handlers fail when they use it.
-		DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72=(SirenAttacks)this.transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
+		parentAttacker=(SirenAttacks)this.transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
 		DFEA26_5ce4b9f8237295d4bebdd59f98c92c62aee26a5e=(float)(DFEA26_40e85e0ab5ac9a9329b333634c81daafc59ed8be+DFEA26_81990dddb8978e5ab59114f2c52af700cfdfde5d);
 		parentLocomotion=(EnemyLocomotion)this.transform.parent.gameObject.GetComponent(typeof(EnemyLocomotion));
 		DFEA26_6f5c355b3ee6c5b50653a581c00039ece3d55e29=(float)(116.25f);
@@ -64,7 +64,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 			// The flag is set by name at run time, so the parent's component must expose a
 			// writable attackOn2 property. Renaming that property breaks this call only when it
 			// runs, not when it compiles.
-			Boo.Lang.Runtime.RuntimeServices.SetProperty(DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72,"attackOn2",true);
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(parentAttacker,"attackOn2",true);
 			DFEA26_e8ead066dbb05aa8fde91520a028ab6b345873e0=(int)(49);
 			DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1++;
 			DFEA26_97bccb50711a4fdc707f8feaf440673f8d6d8c3a=(int)(77-DFEA26_40e85e0ab5ac9a9329b333634c81daafc59ed8be);
@@ -90,9 +90,9 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 			DFEA26_d14aedebe64f42493df713eed08c220a99c29178=(float)(DFEA26_1a7d908aa631a70c03f083325bb1a3a609e10185+DFEA26_6d94e8a9b4faca545c9beb7c837d7106a57efec4);
 			// Attack is turned off only when the chased player itself leaves. Other colliders
 			// leaving the zone do not stop the attack.
-			Boo.Lang.Runtime.RuntimeServices.SetProperty(DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72,"attackOn2",false);
+			Boo.Lang.Runtime.RuntimeServices.SetProperty(parentAttacker,"attackOn2",false);
 			DFEA26_40e85e0ab5ac9a9329b333634c81daafc59ed8be=(float)(121.25f);
-			DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1=(bool)(false);
+			parentAttacker.DFEA26_61f4ad3a75ec5795a60c6269a61d0fa7eac370b1=(bool)(false);
 			DFEA26_bd294ed9e44a7134e1feca5dfe51298bd90b4794=(float)(93);
 			DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1++;
 			DFEA26_076dd3275c5056d26e0a053d37d5a1c524696b8c=(float)(DFEA26_81990dddb8978e5ab59114f2c52af700cfdfde5d+DFEA26_873f8f9038a5031db814fd733b11482eed0c40f3);
@@ -112,17 +112,17 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 	{
 	}
 	
-	public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+	public static void SeedWithValue(int seed)
 	{
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1=(int)(seed);
+		drawCursor=(int)(seed);
 		DFEA26_52572ac8a8ebe8c2071357585d9b4be9540b6f56=(int)(2);
 		// Subtracts the table length from the seed until it lands inside the table, stopping after
 		// 1000 subtractions.
 		for(int attempt=(int)(1);attempt<=(int)(1000);attempt++)
 		{
-			if(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1>=UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+			if(drawCursor>=UnityScript.Lang.Extensions.get_length((System.Array)drawTable))
 			{
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1-=DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+				drawCursor-=drawTable.Length;
 			}
 			else
 			{
@@ -134,17 +134,17 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 	public static int SeededRange(int min,int max)
 	{
 		// The index wraps back by one table length at most once per call, before it is read.
-		if(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1>=UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+		if(drawCursor>=UnityScript.Lang.Extensions.get_length((System.Array)drawTable))
 		{
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1-=DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			drawCursor-=drawTable.Length;
 		}
 		int range=(int)(max-min+1);
 		// The table entry is folded into the inclusive range min..max. With min 3 and max 5 the
 		// range is 3, so an entry of 7 gives 7 % 3 + 3 = 4. A negative entry gives a value below
 		// min, because C# % keeps the sign of the left operand.
-		int value=(int)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1]%range+min);
+		int value=(int)(drawTable[drawCursor]%range+min);
 		// The index moves on after each draw, so the same seed always gives the same sequence.
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		drawCursor++;
 		return value;
 	}
 	
@@ -162,11 +162,11 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 	}
 
 	// The seeded draws' table and cursor.
-	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
-	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+	static int[] drawTable = new int[0];
+	static int drawCursor;
 
 	// The buffer of the seven-part join.
-	static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+	static string[] joinParts = new string[7];
 
 	// Values that only the obfuscator's filler lines write and read.
 	private static float DFEA26_076dd3275c5056d26e0a053d37d5a1c524696b8c;

@@ -24,7 +24,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 
     public UnityEngine.Transform animationTorso;
 
-    private SirenAttacks DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    private SirenAttacks parentAttacker;
 
     private EnemyLocomotion parentLocomotion;
 

@@ -406,6 +406,6 @@ public class SecurePrefs {
     }
 
     public static string Wrap(string value) {
-        return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+        return MaskedValueStore.MaskValue(value);
     }
 }

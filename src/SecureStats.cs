@@ -9,8 +9,8 @@ public class SecureStats : MaskedValueStore
     public static float playerMeleeHits = Encode(0f);
     public static float topSpeed = Encode(0f);
 
-    public static string GetString(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
-    public static void SetValue(string key, object value) { DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value); }
+    public static string GetString(string key) { return ReadValue(key); }
+    public static void SetValue(string key, object value) { SetAndCommit(key, value); }
     public static void BeginUpdate() { ClearPendingValues(); }
     public static void Save() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
 }

@@ -12,8 +12,8 @@ public class SecureValue : MaskedValueStore
     public static float playerDamageTaken { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
     public static int critHitCount { get { return DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413; } set { DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = value; } }
 
-    public static new string Encode(string value) { return DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
-    public static new string Decode(string value) { return DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
+    public static new string Encode(string value) { return MaskValue(value); }
+    public static new string Decode(string value) { return UnmaskValue(value); }
     public static int Get(int value) { return Decode(value); }
     public static float Get(float value) { return Decode(value); }
     public static string Get(string value) { return Decode(value); }
@@ -21,5 +21,5 @@ public class SecureValue : MaskedValueStore
     public static float Set(float value) { return Encode(value); }
     public static string Set(string value) { return Encode(value); }
     public static string GetText(string value) { return Decode(value); }
-    public static string GetString(string key) { return DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key); }
+    public static string GetString(string key) { return ReadValue(key); }
 }

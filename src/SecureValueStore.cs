@@ -31,7 +31,7 @@ public class SecureValueStore : MonoBehaviour
 	public static System.Collections.Generic.List<System.String>
 		ValueList = new System.Collections.Generic.List<System.String>();
 
-	public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a
+	public static void StageValue
 		(string key, int value, object extra) {
 		// The multiplier is static and is chosen once, on the first numeric store, so every
 		// encoded number shares it. Changing it later would make already stored numbers decode
@@ -44,7 +44,7 @@ public class SecureValueStore : MonoBehaviour
 		SetPendingValue(key, (object)value, extra);
 	}
 
-	public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a
+	public static void StageValue
 		(string key, float value, object extra) {
 		if ((valueMultiplier == 1))
 			valueMultiplier = (int)ReplayRandom.Rand(2, 999);
@@ -52,7 +52,7 @@ public class SecureValueStore : MonoBehaviour
 		SetPendingValue(key, (object)value, extra);
 	}
 
-	public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a
+	public static void StageValue
 		(string key, string value, object extra) {
 		// Strings that pass this check get the same arithmetic encoding as ints and floats. All
 		// other strings go through the other transform, and GetValue reverses each path the same
@@ -66,7 +66,7 @@ public class SecureValueStore : MonoBehaviour
 			value = number.ToString();
 		}
 		else
-			value = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+			value = MaskedValueStore.MaskValue(value);
 		SetPendingValue(key, value, extra);
 	}
 
@@ -82,11 +82,11 @@ public class SecureValueStore : MonoBehaviour
 		if ((!committedValues.TryGetValue(key, out value)))
 		return HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf();
 		// The decoding must mirror the encoding in
-		// DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a.
+		// StageValue.
 		if ((ReplayRandom.IsNumber(value)))
 			value = ((System.Convert.ToDouble(value) - valueMultiplier) / valueMultiplier).ToString();
 		else
-			value = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value);
+			value = MaskedValueStore.UnmaskValue(value);
 		// A null result falls back to the same default as a missing key.
 		return ((value == (string)null) ? HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf() : value);
 	}
@@ -190,7 +190,7 @@ public class SecureValueStore : MonoBehaviour
 		ClearPendingValues();
 		// The method is found by its name string, and the overload is chosen from the runtime type
 		// of value. Renaming that method breaks this call.
-		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValueStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { key, value, 0 }, typeof(UnityEngine.MonoBehaviour));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureValueStore), "StageValue", new object[] { key, value, 0 }, typeof(UnityEngine.MonoBehaviour));
 		Save();
 	}
 

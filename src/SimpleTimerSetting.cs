@@ -203,6 +203,6 @@ public partial class SimpleTimerSetting : MonoBehaviour
     // The episode checkpoints are kept in the secure store.
     private static string ReadStored(string key)
     {
-        return MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
+        return MaskedValueStore.ReadValue(key);
     }
 }

@@ -76,7 +76,7 @@ public partial class SirenAttackAI : MonoBehaviour
 		hasAttacked = true;
 		if (!wDbg && enemyBody && enemyBody.GetEnemy().GetEffects())
 		{
-			enemyBody.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+			enemyBody.GetEnemy().GetEffects().PlaySprayCue();
 		}
 		isAttacking = true;
 		string anim = string.Empty;

@@ -114,7 +114,7 @@ public partial class SirenAttacks : HitboxOwner
                                 }
                                 if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
                                 {
-                                    owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                                    owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
                                     SirenAttacks.DFEA26_0d09f1a916b239466335f8f69de378e642546c09 = -12.25f;
                                 }
                                 // The projectile is fired only after specialAttackAnimDuration

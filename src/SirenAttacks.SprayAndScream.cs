@@ -100,12 +100,12 @@ public partial class SirenAttacks : HitboxOwner
 						// The indexer is null when the clip is missing, so the crossfade only runs
 						// when the clip exists.
 						if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-						if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+						if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
 						owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = (int) scratchA;
 						owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
 						SirenAttacks.DFEA26_e6bd6b8b59586c18c2be37287b38efb36de97626 = (int) scratchB;
-						owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+						owner.StopVomitIfDead();
 						SirenAttacks.DFEA26_bd81dd1d9d85d166e1342edd7dd001a6f9d82e85 = (int) scratchC;
 						if (owner.isHalloweenMother && owner.DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae != (UnityEngine.Object) null)
 						{
@@ -123,7 +123,7 @@ public partial class SirenAttacks : HitboxOwner
 					case 2:
 					{
 						SirenAttacks.DFEA26_dca2d8e268885e5b1223f6f19e97a0f3518e6e8a = 46.75f;
-						owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+						owner.StopVomitIfDead();
 						SirenAttacks.DFEA26_efe2aa079696ad7db84b98ac4da46949a858cd28 = 164.5f;
 						if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.gameObject.activeSelf)
 						{
@@ -156,7 +156,7 @@ public partial class SirenAttacks : HitboxOwner
 							// Applies only when the first solid hit lies beyond the target, or
 							// nothing was hit, and the target is closer than 2.5 times the radius.
 							// Radius 4 gives a 10-unit limit.
-							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
 						}
 						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 						SirenAttacks.DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871 = (int) scratchE;
@@ -171,7 +171,7 @@ public partial class SirenAttacks : HitboxOwner
 					case 3:
 					case 4:
 					{
-						owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
+						owner.StopVomitIfDead();
 						SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) (52 + SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4);
 						owner.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
 						SirenAttacks.DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64 = 106f;
@@ -298,7 +298,7 @@ public partial class SirenAttacks : HitboxOwner
 						// The first explosion comes 0.15 seconds into the scream, followed by four
 						// more pulses. That makes five damage calls in all when the damage is
 						// above zero.
-						if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+						if (MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
 						// Reset here rather than in the constructor, because only the Frostbite
 						// path reaches the pulses.
 						pulseIndex = 0;
@@ -336,7 +336,7 @@ public partial class SirenAttacks : HitboxOwner
 			{
 				if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 				owner.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-				if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+				if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
 				owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
 				SirenAttacks.DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163 = 77;
 				if (owner.isFrostbiteSiren)
@@ -361,7 +361,7 @@ public partial class SirenAttacks : HitboxOwner
 				// and the summon follows the last wait.
 				if (pulseIndex < 4)
 				{
-					if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+					if (MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
 					return Yield(5, new WaitForSeconds(pulseDelay));
 				}
 				return Summon();

@@ -308,7 +308,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// stops, the emitter stops, the attack lock is released, and movement goes back to the
 	/// target it had before. As in the frost twin FrostbiteSiren.
 	/// </summary>
-	private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
+	private void StopVomitIfDead()
 	{
 		if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
 		{
@@ -354,14 +354,14 @@ public partial class SirenAttacks : HitboxOwner
 	/// A contact forwarded by the child zone: the target player touching it with a solid collider
 	/// and the player tag is recorded (masked name). As in FrostbiteSiren.
 	/// </summary>
-	public virtual void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(Collider other)
+	public virtual void HandleZoneStay(Collider other)
 	{
 		DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
 		if (!(bool)targetPlayer)
 			return;
 		if (!other.isTrigger && other.gameObject.name == targetPlayer.name && other.tag == HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())
 		{
-			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(targetPlayer.name);
 			DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
 		}
 	}
@@ -369,10 +369,10 @@ public partial class SirenAttacks : HitboxOwner
 	/// <summary>
 	/// The recorded player leaving the zone clears the record.
 	/// </summary>
-	public virtual void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(Collider other)
+	public virtual void HandleZoneExit(Collider other)
 	{
-		if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
-			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+		if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(other.gameObject.name))
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
 	}
 
 	/// <summary>

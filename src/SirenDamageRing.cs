@@ -54,18 +54,18 @@ public partial class SirenDamageRing : MonoBehaviour
                         // stored times are read and written through the pair of conversion helpers
                         // rather than assigned directly.
                         if (target.playerNum == 0 &&
-                            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                            MaskedValueStore.UnmaskValue(
                                 MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) <
                             Time.realtimeSinceStartup)
                         {
                             MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 =
-                                MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
+                                MaskedValueStore.MaskValue(
                                     Time.realtimeSinceStartup);
                             // The new end time is the previous end time plus the same amount used
                             // as the hit value below, not the current time plus that amount.
                             MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad =
-                                MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
-                                    MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                MaskedValueStore.MaskValue(
+                                    MaskedValueStore.UnmaskValue(
                                         MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) +
                                     DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
                             DFEA26_5e00a6038ba3379a8c54f821d8fbdc9ceb2347c4 = (int) 119.25f;
@@ -83,7 +83,7 @@ public partial class SirenDamageRing : MonoBehaviour
             // Set on every contact with a solid player-tagged collider, even when no new hit
             // happens; FixedUpdate clears it, so it reads true only for a physics step that had
             // such contact.
-            DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
+            parentAttacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
             DFEA26_616ccf371b194a9bff6793cbd1f2a67aab661710 = 123;
         }
     }
@@ -92,7 +92,7 @@ public partial class SirenDamageRing : MonoBehaviour
     {
         // Clears the contact flag at the start of each physics step so the trigger handler sets it
         // again only while contact continues.
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
+        parentAttacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
         DFEA26_b5fef283a1b1449fa408e1a4dde7197af7a73aac = (int) (75f + DFEA26_ba744a46033cb5a67fb39c0c404211e463f89641);
     }
 
@@ -179,15 +179,15 @@ public partial class SirenDamageRing : MonoBehaviour
     /// times, so a large seed lands on a valid index. Example: table length 100 and seed 250 ends
     /// at 50.
     /// </summary>
-    public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
+    public static void SeedWithValue(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed; // Just make sure seed is correctly set
+        drawCursor = seed; // Just make sure seed is correctly set
         DFEA26_616ccf371b194a9bff6793cbd1f2a67aab661710 = (int) (46.75f - DFEA26_62d809ddfdfb83c9d9062d1ac66f101aef41f8bf);
         // The loop stops early once the cursor is below the length; a seed more than 1000 lengths
         // too large stays out of range for the next pick. A negative seed is left as is.
         for (int i = 1; i <= 1000; i++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (drawCursor >= drawTable.Length)
+                drawCursor -= drawTable.Length;
             else
                 break;
     }
@@ -225,14 +225,14 @@ public partial class SirenDamageRing : MonoBehaviour
     {
         // Wraps the cursor back by one table length only; this holds because the cursor grows by
         // one per call and the seed setter already reduced it below the length.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (drawCursor >= drawTable.Length)
+            drawCursor -= drawTable.Length;
 
         int range = max - min + 1;
         int result =
-            (DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] %
+            (drawTable[drawCursor] %
              range) + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        drawCursor++;
         return result;
     }
 
@@ -378,7 +378,7 @@ public partial class SirenDamageRing : MonoBehaviour
     }
 
     // The parent's attack component and movement, taken in Awake.
-    SirenAttacks DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    SirenAttacks parentAttacker;
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
     bool woundingOn;
@@ -387,8 +387,8 @@ public partial class SirenDamageRing : MonoBehaviour
     int nextHitSlot;
 
     // The seeded draws' table and cursor.
-    static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
-    static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+    static int[] drawTable = new int[0];
+    static int drawCursor;
 
     /// <summary>
     /// The ring sits on layer 10 and reports to the attack component on its parent.
@@ -396,7 +396,7 @@ public partial class SirenDamageRing : MonoBehaviour
     public virtual void Awake()
     {
         gameObject.layer = 10;
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (SirenAttacks)transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
+        parentAttacker = (SirenAttacks)transform.parent.gameObject.GetComponent(typeof(SirenAttacks));
     }
 
     public virtual void OnTriggerStay(Collider other)

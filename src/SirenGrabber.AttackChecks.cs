@@ -46,7 +46,7 @@ public partial class SirenGrabber : HitboxOwner
             && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7])
         {
             // The stored key must equal the save string kept under the target's name.
-            if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+            if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
             {
                 // AttackRoutine must raise this counter before its first yield, because
                 // StartCoroutine runs up to that point before the check below.

@@ -26,7 +26,7 @@ public partial class SirenGrabber : HitboxOwner
 		return (value - baseIndex + 1) * 66;
 	}
 
-	public virtual  void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1 ( UnityEngine.Collider other )
+	public virtual  void HandleZoneStay ( UnityEngine.Collider other )
 	{
 		System.Single resetValue = -20.75f;
 		SirenGrabber self = this;
@@ -48,7 +48,7 @@ public partial class SirenGrabber : HitboxOwner
 			// shares the player's name does not count.
 			if ( isTargetPlayer && ((UnityEngine.Component)(other)).tag == HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() )
 			{
-				DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)(this.targetPlayer)).name);
+				DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(((UnityEngine.Object)(this.targetPlayer)).name);
 				DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = -4.25f;
 				DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
 				DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 35+DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7;
@@ -58,12 +58,12 @@ public partial class SirenGrabber : HitboxOwner
 		
 	}
 
-	public virtual  void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31 ( UnityEngine.Collider other )
+	public virtual  void HandleZoneExit ( UnityEngine.Collider other )
 	{
 		// Only the object that was recorded on entry clears the stored value when it leaves. Other
 		// objects leaving the zone change nothing.
-		if ( DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)(((UnityEngine.Component)other).gameObject)).name) )
-			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+		if ( DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(((UnityEngine.Object)(((UnityEngine.Component)other).gameObject)).name) )
+			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
 	}
 
 	/// <summary>
@@ -73,30 +73,30 @@ public partial class SirenGrabber : HitboxOwner
 	/// </summary>
 	public virtual void OnTriggerStay(UnityEngine.Collider other)
 	{
-		DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(other);
+		HandleZoneStay(other);
 	}
 
 	public virtual void OnTriggerExit(UnityEngine.Collider other)
 	{
-		DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(other);
+		HandleZoneExit(other);
 	}
 
 	public static  void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5(  )
 	{
 	}
 
-	public static  void DFEA26_95ab4250885e7692b667fbf22488597900f91aab ( System.Int32 seed )
+	public static  void SeedWithValue ( System.Int32 seed )
 	{
 		System.Single initialValue = -41.25f;
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		drawCursor = seed;
 		DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = ((System.Int32)initialValue);
 		// Takes whole table lengths off the seed until it fits inside the table. A seed of 25 on a
 		// table of 10 entries ends at 5. The loop stops after 1000 passes, so a very large seed
 		// can still be left past the end.
 		for ( System.Int32 attempt = ((System.Int32)1); attempt <= 1000; attempt++ )
 		{
-			if ( DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((System.Array)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length )
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+			if ( drawCursor >= ((System.Array)(drawTable)).Length )
+				drawCursor -= ((System.Array)drawTable).Length;
 			else
 				break;
 		}
@@ -106,15 +106,15 @@ public partial class SirenGrabber : HitboxOwner
 	{
 		// Wraps the cursor back by one table length before reading, so a cursor left just past the
 		// end by the increment below starts over at the first entry.
-		if ( DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((System.Array)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length )
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+		if ( drawCursor >= ((System.Array)(drawTable)).Length )
+			drawCursor -= ((System.Array)drawTable).Length;
 			
 		System.Int32 range = max-min+1;
 		// Picks the table entry at the cursor, folded into [min, max] by modulo. With min 3 and
 		// max 5 the range is 3, so an entry of 10 gives 10 % 3 + 3 = 4. A negative entry gives a
 		// result below min.
-		System.Int32 value = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1)]%range+min;
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		System.Int32 value = drawTable[(drawCursor)]%range+min;
+		drawCursor++;
 		return value;
 	}
 

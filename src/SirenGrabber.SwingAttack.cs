@@ -49,11 +49,11 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_c09dc91c9e2f6d633e71ce2311736c121234b688 = -61;
                         // If any condition has failed since the previous tick, the damage is
                         // skipped but the wait still runs. The swing keeps its timing either way.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)RepeatMarker;
-                            bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 = (int)(57.75f + global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015);
                         }
                         // The gap before the third tick is 3% of bup. For example, with bup =
@@ -62,11 +62,11 @@ public partial class SirenGrabber : HitboxOwner
                     case 7:
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(18.25f - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
                         // This is the third tick, with the same re-check as state 6.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa = 105.75f;
-                            bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = 49;
                         }
                         // The gap before the last tick is 24% of bup. For bup = 2.025 that is
@@ -76,11 +76,11 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa + global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f;
                         // This is the fourth and last tick. After it, FinishHit and the recovery
                         // run.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::SirenGrabber.DFEA26_d307428abeec8a0eb5030ae854dd1d9543ca09d4 - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
-                            bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = 89;
                         }
                         return FinishHit();
@@ -118,9 +118,9 @@ public partial class SirenGrabber : HitboxOwner
                 // The combo length is read from the unique attributes only while it is still zero.
                 // After that, it is cached on the enemy for later attacks. parseInt is applied to
                 // the attribute text as it is stored.
-                if (global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()))
+                if (global::MaskedValueStore.UnmaskValue(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()))
                 {
-                    bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseInt(bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()]));
+                    bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133 = MaskedValueStore.MaskValue(UnityBuiltins.parseInt(bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()]));
                     global::SirenGrabber.DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7 = (int)ComboMarker;
                 }
                 // buj counts steps in this run of the attack. EndAttack reads it at the very end,
@@ -131,7 +131,7 @@ public partial class SirenGrabber : HitboxOwner
                 // This guard allows only one attack at a time per enemy. If one is already
                 // running, or the damage value is not positive, the coroutine ends before the busy
                 // flag is set.
-                if (bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
+                if (bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
                 {
                     bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
                     return false;
@@ -155,7 +155,7 @@ public partial class SirenGrabber : HitboxOwner
                 // If the stored name no longer matches the current target's name, the attack is
                 // dropped. The busy flag is cleared here, because EndAttack will not run on this
                 // path. A null target does not trigger this check and passes on into the swing.
-                if ((UnityEngine.Object)bvg.targetPlayer != (UnityEngine.Object)null && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.targetPlayer.name))
+                if ((UnityEngine.Object)bvg.targetPlayer != (UnityEngine.Object)null && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != MaskedValueStore.MaskValue(bvg.targetPlayer.name))
                 {
                     bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
                     bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
@@ -164,7 +164,7 @@ public partial class SirenGrabber : HitboxOwner
                 // This flag is set once the enemy has really begun a swing. From then on the 0.25
                 // s first-attack delay is skipped.
                 bvg.DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
+                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySwingCue();
                 bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                 global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c - global::SirenGrabber.DFEA26_c57a75db09c667a4c8e105d3ac28fd824fd02e6a);
                 // buk holds the name of the attack clip. It starts empty and stays empty if none
@@ -186,9 +186,9 @@ public partial class SirenGrabber : HitboxOwner
                 // With a combo length set, the random pick is replaced by a fixed cycle. Step 1, 2
                 // and 3 each use one of the three clips, and any higher step reuses the step-1
                 // clip.
-                if (global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0)
+                if (global::MaskedValueStore.UnmaskValue(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0)
                 {
-                    bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
+                    bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = global::MaskedValueStore.UnmaskValue(bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
                     global::SirenGrabber.DFEA26_65402f0ea1b4e98654a5a6a854d9d91bccbc1036 = global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015 - global::SirenGrabber.DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7;
                     bum = bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
                     if (bum == 1)
@@ -214,12 +214,12 @@ public partial class SirenGrabber : HitboxOwner
                     // The cycle wraps once the step reaches the combo length. For example, with a
                     // length of 3 the steps run 1, 2, 3, and the counter is then reset to 0, so
                     // the next attack is step 1 again. With a length of 1, every attack is step 1.
-                    if (bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133))
+                    if (bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= global::MaskedValueStore.UnmaskValue(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133))
                     {
                         bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
                         global::SirenGrabber.DFEA26_c9c6d750beab672f97f9963838fc85018ed93f95 = 68.75f - global::SirenGrabber.DFEA26_39febaed99d6e19f1f410cfe519942fa3a158a37;
                     }
-                    bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = global::MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
+                    bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = global::MaskedValueStore.MaskValue(bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
                     global::SirenGrabber.DFEA26_65402f0ea1b4e98654a5a6a854d9d91bccbc1036 = 32.5f + global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a;
                 }
                 // bun defaults to 1 when there is no fade source. Every hit check later requires
@@ -295,7 +295,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(88.5f - global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2);
                 // A grab needs the same conditions as a hit. It also requires that the extra flag
                 // is false and that the value cleared at the start of the swing is still zero.
-                if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.targetPlayer.name) && !bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && !bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                 {
                     // Both distances start at 9999. If there is no nozzle, bur <= bus stays true
                     // and no grab happens.
@@ -384,7 +384,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // Every condition is checked again after the wait, because the target, the flags,
                 // or the fade may have changed in the meantime.
-                if (!(bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(bvg.targetPlayer.name)) || bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 || bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != ExpectedFlag || bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !((UnityEngine.Component)bvg).gameObject.activeSelf || bun < 1f)
+                if (!(bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name)) || bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 || bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != ExpectedFlag || bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !((UnityEngine.Component)bvg).gameObject.activeSelf || bun < 1f)
                 {
                     buj += 3;
                     global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)BlockedMarker;
@@ -437,11 +437,11 @@ public partial class SirenGrabber : HitboxOwner
                     // Only player number 0 is affected here. The stored time stamp is advanced to
                     // now, and the damage total is accumulated, only when the stamp is not already
                     // ahead of the current real time.
-                    if (!(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
+                    if (!(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
                     {
-                        global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = global::MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
+                        global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = global::MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)TimeMarker;
-                        global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = global::MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67));
+                        global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = global::MaskedValueStore.MaskValue(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67));
                         global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c + global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664);
                     }
                     // When this unique attribute exists, it is read as a float and passed on to
@@ -454,10 +454,10 @@ public partial class SirenGrabber : HitboxOwner
                     // This status effect applies only when its stored value is above zero. It is
                     // applied with 0, a second value is applied with 1, and both results are then
                     // passed on.
-                    if (!(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
+                    if (!(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
                     {
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
+                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
+                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
                         global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a = 19;
                         bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                         global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c = 146.25f;
@@ -469,7 +469,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2 = (int)(global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 + global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
                 // This is the main damage call. The damage value is the same one that the state 6
                 // to 8 ticks repeat.
-                bve.TakeHit(global::MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
                 global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 13.75f;
                 if (!bvg.isFrostbiteSiren)
                 {

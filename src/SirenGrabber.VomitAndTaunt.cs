@@ -37,7 +37,7 @@ public partial class SirenGrabber : HitboxOwner
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
             counterB = 61;
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
             valueD = counterC + counterD;
             DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
@@ -78,7 +78,7 @@ public partial class SirenGrabber : HitboxOwner
                 // forward ray, and the player within 2.5 times the vomit radius. With a radius of
                 // 4, that means a player up to 10 units away (x plus z distance) who stands in
                 // front of any wall.
-                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
             }
             DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             valueC = 68;
@@ -174,7 +174,7 @@ public partial class SirenGrabber : HitboxOwner
             }
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
             DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {
@@ -188,9 +188,9 @@ public partial class SirenGrabber : HitboxOwner
                 yield return new WaitForSeconds(0.15f);
                 // This blast fires at once, and then the loop fires 4 more, so there are 5 in
                 // total. Blasts are skipped when the scaled damage is zero or less.
-                if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                if (!(MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                 for (int i = 0; i < 4; ++i) {
-                    if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    if (!(MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
                     yield return new WaitForSeconds(frostbiteSnowScreamExplodeOffset);
                 }
             } else {

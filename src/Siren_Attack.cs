@@ -101,7 +101,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			killOnce = true;
 			iChargemp = (int)100.25f;
 			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6 ();
+			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlaySprayCue ();
 			convTalkObject.gameObject.SetActive (true);
 			cLimit = (int)(90.25f + cooldownValA);
 			convTalkObject.emit = true;
@@ -212,7 +212,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			}
 			if (movementComp) movementComp.SetMovementEnabled (false,0);
 			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d ();
+			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlayScreamCue ();
 			sirenIndex = sirenIndex + 1;
 			talkSeriesSize = (int)45.25f;
 			if (isFrostbiteSiren)

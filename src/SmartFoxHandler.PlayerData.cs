@@ -12,28 +12,28 @@ public partial class SmartFoxHandler : MonoBehaviour
     /// </summary>
     public void SetPlayerData(int playerNum, Hashtable playerData)
     {
-        playersDBId[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.DbId()]));
-        playerBodies[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Body()].ToString());
-        playerPositionsX[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]));
-        playerPositionsY[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]));
-        playerAppearances[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Appearance()].ToString());
-        playerTargets[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Target()].ToString());
-        playerEyes[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Eyes()]));
-        playerNoses[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Nose()]));
-        playerExtras1[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra1()]));
-        playerExtras2[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra2()]));
-        playerExtras3[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra3()]));
-        playerExtras4[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra4()]));
-        playerExtras5[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra5()]));
-        playerExtras6[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra6()]));
-        playerExtras7[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra7()]));
+        playersDBId[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.DbId()]));
+        playerBodies[playerNum] = MaskedValueStore.MaskValue(playerData[PlayerDataKeys.Body()].ToString());
+        playerPositionsX[playerNum] = MaskedValueStore.MaskValue(Convert.ToSingle(playerData[PlayerDataKeys.PositionX()]));
+        playerPositionsY[playerNum] = MaskedValueStore.MaskValue(Convert.ToSingle(playerData[PlayerDataKeys.PositionY()]));
+        playerAppearances[playerNum] = MaskedValueStore.MaskValue(playerData[PlayerDataKeys.Appearance()].ToString());
+        playerTargets[playerNum] = MaskedValueStore.MaskValue(playerData[PlayerDataKeys.Target()].ToString());
+        playerEyes[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Eyes()]));
+        playerNoses[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Nose()]));
+        playerExtras1[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra1()]));
+        playerExtras2[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra2()]));
+        playerExtras3[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra3()]));
+        playerExtras4[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra4()]));
+        playerExtras5[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra5()]));
+        playerExtras6[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra6()]));
+        playerExtras7[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra7()]));
         // Extra8 is encoded through a runtime dynamic call instead of a typed call, and the result
         // is coerced to string when it is not one already.
-        object extra8 = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(MaskedValueStore), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { playerData[PlayerDataKeys.Extra8()] }, typeof(MonoBehaviour));
+        object extra8 = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(MaskedValueStore), "MaskValue", new object[] { playerData[PlayerDataKeys.Extra8()] }, typeof(MonoBehaviour));
         if (!(extra8 is string)) extra8 = Boo.Lang.Runtime.RuntimeServices.Coerce(extra8, typeof(string));
         playerExtras8[playerNum] = (string)extra8;
-        playerExtras9[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra9()]));
-        playerExtras10[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt32(playerData[PlayerDataKeys.Extra10()]));
+        playerExtras9[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra9()]));
+        playerExtras10[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt32(playerData[PlayerDataKeys.Extra10()]));
         playerLastUpdate[playerNum] = DateTime.Now;
         long effectValue;
         if (playerData.ContainsKey("DFEA26_00fcf36f1a2e31a399be3e66683eb5c2d1492685"))
@@ -66,23 +66,23 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (durability < 0) durability = 0;
         if (maxDurability > 100) maxDurability = 100;
         if (maxDurability < 0) maxDurability = 0;
-        playerOutfitDurability[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(durability);
-        playerOutfitMaxDurability[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(maxDurability);
-        playerOutfitLightPercentage[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(lightPercentage);
+        playerOutfitDurability[playerNum] = MaskedValueStore.MaskValue(durability);
+        playerOutfitMaxDurability[playerNum] = MaskedValueStore.MaskValue(maxDurability);
+        playerOutfitLightPercentage[playerNum] = MaskedValueStore.MaskValue(lightPercentage);
         playerEyeDisplays[playerNum] = ResolveDisplayValue((float)Convert.ToInt64(playerData[PlayerDataKeys.Eyes()]));
         playerTargetDisplays[playerNum] = ResolveDisplayValue(playerData[PlayerDataKeys.Target()].ToString());
         playerExtra5Displays[playerNum] = ResolveDisplayValue((float)Convert.ToInt64(playerData[PlayerDataKeys.Extra5()]));
-        playerExtras14[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(playerData[PlayerDataKeys.Extra14()].ToString());
-        playerExtras15[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(playerData[PlayerDataKeys.Extra15()]));
+        playerExtras14[playerNum] = MaskedValueStore.MaskValue(playerData[PlayerDataKeys.Extra14()].ToString());
+        playerExtras15[playerNum] = MaskedValueStore.MaskValue(Convert.ToInt64(playerData[PlayerDataKeys.Extra15()]));
         // Positions arrive scaled up by ten and are stored raw first, then decoded, divided and
         // re-encoded here; a server value of 1234 becomes 123.4. Moving this rescale above the
         // earlier store would scale the wrong value.
-        playerPositionsX[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.Decode(playerPositionsX[playerNum])) * 0.1f);
-        playerPositionsY[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.Decode(playerPositionsY[playerNum])) * 0.1f);
+        playerPositionsX[playerNum] = MaskedValueStore.MaskValue(UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.Decode(playerPositionsX[playerNum])) * 0.1f);
+        playerPositionsY[playerNum] = MaskedValueStore.MaskValue(UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.Decode(playerPositionsY[playerNum])) * 0.1f);
         // Both follow targets are reset to -1 first, so an empty, unknown or non-positive target
         // leaves this player following nothing.
-        playerTargetPlayerIndex[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
-        playerTargetObjectId[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+        playerTargetPlayerIndex[playerNum] = MaskedValueStore.MaskValue(-1);
+        playerTargetObjectId[playerNum] = MaskedValueStore.MaskValue(-1);
         string target = MaskedValueStore.Decode(playerTargets[playerNum]);
         if (target.Length > 0)
         {
@@ -98,18 +98,18 @@ public partial class SmartFoxHandler : MonoBehaviour
                 if (targetName == AccountData.accountName) targetIndex = 0;
                 if (targetIndex > -1)
                 {
-                    playerTargetPlayerIndex[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetIndex);
+                    playerTargetPlayerIndex[playerNum] = MaskedValueStore.MaskValue(targetIndex);
                 }
             }
             else
             {
                 int targetId = UnityScript.Lang.UnityBuiltins.parseInt(target);
-                if (targetId > 0) playerTargetObjectId[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetId);
+                if (targetId > 0) playerTargetObjectId[playerNum] = MaskedValueStore.MaskValue(targetId);
             }
         }
         // Speed and scale are not part of the profile and are reset to fixed defaults on every
         // update.
-        playerSpeeds[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.35f);
-        playerScales[playerNum] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+        playerSpeeds[playerNum] = MaskedValueStore.MaskValue(0.35f);
+        playerScales[playerNum] = MaskedValueStore.MaskValue(1f);
     }
 }

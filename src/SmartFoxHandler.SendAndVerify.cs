@@ -318,6 +318,6 @@ public partial class SmartFoxHandler : MonoBehaviour
 	{
 		// False resolves three times the configured multiplier and true resolves the multiplier
 		// itself.
-		return (!@bool) ? ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())) * 3) : ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetStrings.MultiplierSettingKey())));
+		return (!@bool) ? ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(NetStrings.MultiplierSettingKey())) * 3) : ResolveValue(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(NetStrings.MultiplierSettingKey())));
 	}
 }

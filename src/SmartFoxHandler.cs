@@ -404,8 +404,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>An accepted update fills the slot's profile; its sequence and skin are kept for the slot (masked), so an older update is dropped and another skin makes the player again.</summary>
 	void ApplyPlayerData(int slot, System.Collections.Hashtable parameters) {
-		lastSequence[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SequenceKey()]));
-		skinIds[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt64(parameters[TextKeys.SkinIdKey()]));
+		lastSequence[slot] = MaskedValueStore.MaskValue(Convert.ToInt64(parameters[TextKeys.SequenceKey()]));
+		skinIds[slot] = MaskedValueStore.MaskValue(Convert.ToInt64(parameters[TextKeys.SkinIdKey()]));
 		SetPlayerData(slot, parameters);
 	}
 
@@ -423,13 +423,13 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>A saved sync for a player slot: its next update is taken whatever sequence it carries.</summary>
 	public virtual void SyncSlot(int slot) {
-		lastSequence[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1L);
+		lastSequence[slot] = MaskedValueStore.MaskValue(-1L);
 	}
 
 	/// <summary>A player slot's dead flag, plain and masked, as the player list and the name labels read it.</summary>
 	public virtual void DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(int slot, bool dead) {
 		cached_dead[slot] = dead ? 1 : 0;
-		DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(cached_dead[slot]);
+		DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot] = MaskedValueStore.MaskValue(cached_dead[slot]);
 	}
 
 	/// <summary>A notice for the player (its text and colour) in the chat box.</summary>
@@ -499,11 +499,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>The value a profile field shows: its masked form, as the other profile tables keep it.</summary>
 	float ResolveDisplayValue(float value) {
-		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.MaskValue(value);
 	}
 
 	string ResolveDisplayValue(string value) {
-		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.MaskValue(value);
 	}
 
 	/// <summary>When a slot's hold timer runs out, the player slot it held is shown again.</summary>

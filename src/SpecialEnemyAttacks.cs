@@ -33,7 +33,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
                 animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
             if (enemyBase.GetEnemy().GetEffects())
-                enemyBase.GetEnemy().GetEffects().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+                enemyBase.GetEnemy().GetEffects().PlaySprayCue();
             vomitEmitter.gameObject.SetActive(true);
             vomitEmitter.emit = requiredState;
             // Stun is checked before and after each wait; a stun clears the damage zone and
@@ -74,7 +74,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 // player is closer than 2.5 times the vomit radius.
                 if (!(obstacleDistance <= playerDistance))
                     if (!(playerDistance >= theVomitRadius * 2.5f))
-                        vomitDamageZone.BeginWounding(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitDamage), 0);
+                        vomitDamageZone.BeginWounding(MaskedValueStore.UnmaskValue(vomitDamage), 0);
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
@@ -120,7 +120,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
             if (enemyBase.GetEnemy().GetEffects())
-                enemyBase.GetEnemy().GetEffects().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+                enemyBase.GetEnemy().GetEffects().PlayScreamCue();
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
@@ -131,12 +131,12 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 yield return new WaitForSeconds(0.15f);
                 // One blast fires before the loop, so five blasts go off in all when the scaled
                 // damage is above zero.
-                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
-                    ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                if (MaskedValueStore.UnmaskValue(enemyController.explodeDamage) > 0)
+                    ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
-                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage) > 0)
-                        ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyController.explodeDamage), 4f, requiredState, enemyBase);
+                    if (MaskedValueStore.UnmaskValue(enemyController.explodeDamage) > 0)
+                        ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                     yield return new WaitForSeconds(pulseDelay);
                 }
             }

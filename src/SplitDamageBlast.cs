@@ -43,17 +43,17 @@ public partial class SplitDamageBlast : ExplosionBase
         // The cursor is wound back by one table length once it reaches the end, so draws cycle
         // through the table in order. A single subtraction is enough only while the cursor never
         // exceeds twice the length; an empty table leaves it unchanged and the index below throws.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+        if (drawCursor >= UnityScript.Lang.Extensions.get_length((Array)drawTable))
+            drawCursor -= ((Array)drawTable).Length;
         int a = max - min + 1;
         // The table entry is reduced modulo the span, then shifted by min. With min 1 and max 6
         // the span is 6, so an entry of 14 gives 14 % 6 + 1 = 3. A negative entry yields a
         // negative remainder and can land below min; a span of zero (max equal to min - 1) throws
         // on the division.
-        int b = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min;
+        int b = drawTable[drawCursor] % a + min;
         // Advancing after the read means each call consumes exactly one table entry, and two calls
         // with the same cursor state return the same number.
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        drawCursor++;
         return b;
     }
 
@@ -301,8 +301,8 @@ public partial class SplitDamageBlast : ExplosionBase
     }
 
     // The seeded draws' table and cursor.
-    static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
-    static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+    static int[] drawTable = new int[0];
+    static int drawCursor;
 
     /// <summary>
     /// The hit coroutine of this blast.

@@ -54,11 +54,11 @@ public partial class SplitDamageExplosion : ExplosionBase {
 	/// out of range.
 	/// </summary>
 	public static void SetSeed(int seed) {
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		drawCursor = seed;
 		DFEA26_8470db8c164a5fde22d719667576f7275a1bb612 = (float)21;
 		for (int i = 1; i <= 1000; i++) {
-			if ((((int) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1)) >= ((int) (DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length))) {
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (int)(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 - ((int)DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length));
+			if ((((int) drawCursor)) >= ((int) (drawTable.Length))) {
+				drawCursor = (int)(drawCursor - ((int)drawTable.Length));
 			} else {
 				break;
 			}
@@ -68,15 +68,15 @@ public partial class SplitDamageExplosion : ExplosionBase {
 	public static int SeededRange(int min, int max) {
 		// Wraps the cursor once, so it only keeps a valid index if SetSeed brought it into range
 		// first.
-		if ((((int) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1)) >= ((int) DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)) {
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (int)(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 - DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length);
+		if ((((int) drawCursor)) >= ((int) drawTable.Length)) {
+			drawCursor = (int)(drawCursor - drawTable.Length);
 		}
 		int range = (int)(max - min + 1);
 		// With min 1 and max 6 the range is 6, so a table value of 14 gives 14 % 6 + 1 = 3. A
 		// negative table value would give a result below min.
-		int result = (int)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min);
+		int result = (int)(drawTable[drawCursor] % range + min);
 		// Each call moves one step along the table, so the same seed gives the same sequence.
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		drawCursor++;
 		return result;
 	}
 	
@@ -135,8 +135,8 @@ public partial class SplitDamageExplosion : ExplosionBase {
 	}
 
 	// The seeded draws' table and cursor.
-	static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
-	static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+	static int[] drawTable = new int[0];
+	static int drawCursor;
 
 	/// <summary>
 	/// The hit coroutine of this blast.

@@ -42,28 +42,28 @@ public partial class TableRandom : MonoBehaviour {
 		DFEA26_3f8ce08f417e4f59f510477323de5672e8af6093 = (int)(DFEA26_1d00caac981caaab6c1cf3aa9952c56e00c18fa9-DFEA26_4c83b8c20b079fe3d6d6cc6703a03ce41d80c8ac);
 	}
 	public static void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5() {}
-	public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+	public static void SeedWithValue(int seed) {
+		drawCursor = seed;
 		DFEA26_3f8ce08f417e4f59f510477323de5672e8af6093 = 151;
 		// Brings the seed into the table's bounds by taking off one table length per pass, capped
 		// at 1000 passes. A seed of 25 with a 10-entry table settles on 5.
 		for (int attempt = 1; attempt <= 1000; attempt++)
-			if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+			if (drawCursor >= UnityScript.Lang.Extensions.get_length(drawTable)) drawCursor -= drawTable.Length; else {
 			break;
 		}
 	}
 	public static int SeededRange(int min, int max) {
 		// Only one table length is taken off here, so this assumes the position has already been
 		// brought under twice the table length.
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+		if (drawCursor >= UnityScript.Lang.Extensions.get_length(drawTable)) drawCursor -= drawTable.Length;
 		int range = max-min+1;
 		// Picks the table entry at the current position and folds it into [min, max] by remainder.
 		// With min 3, max 7 the range is 5, so an entry of 12 gives 12 % 5 + 3 = 5. A negative
 		// entry gives a result below min.
-		int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+		int result = drawTable[drawCursor] % range + min;
 		// Moves one step along the table, so repeating the same seed gives the same sequence of
 		// numbers.
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		drawCursor++;
 		return result;
 	}
 	public static float Rand(int min, int max) {

@@ -35,8 +35,8 @@ public partial class TargetHealth : MonoBehaviour {
 			masterBandit loot = GetLootSettings();
 			// Loot is possible if this kill's participation meets the individual threshold, or
 			// group participation is at or above the group threshold.
-			if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
-				|| !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
+			if (MaskedValueStore.UnmaskValue(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
+				|| !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
 				if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
 			}
 			// The corpse gets its own death sound, but only when loot settings exist.
@@ -60,8 +60,8 @@ public partial class TargetHealth : MonoBehaviour {
 			// The corpse is pushed only on a shotgun kill with shot time of at least 50 and ammo
 			// in the current slot, along the muzzle's forward axis.
 			if (weapons != null && weapons.gNozz != null && WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330
-				&& MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wGunType) == GameStrings.ShotgunType()
-				&& !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapons.wShotTime) < 50f)
+				&& MaskedValueStore.UnmaskValue(weapons.wGunType) == GameStrings.ShotgunType()
+				&& !(MaskedValueStore.UnmaskValue(weapons.wShotTime) < 50f)
 				&& weapons.ammoTypes != null
 				&& weapons.ammoTypes[weapons.currentSlot] != GameStrings.EmptyAmmo()) {
 				Vector3 pushDirection = weapons.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));

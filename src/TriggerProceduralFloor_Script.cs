@@ -147,7 +147,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 		// The load list is switched on only outside the dungeon, before floor generation starts.
 		if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
 		{
-			GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+			GameGlobals.CollectMemory();
 		}
 		// Clearing the flag before the minimap coroutine makes the texture be built for the new
 		// floor rather than kept from the previous one.
@@ -164,7 +164,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 		}
 		else
 		{
-			int num = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.FloorThemeKey()));
+			int num = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(RTEffects.FloorThemeKey()));
 			yield return StartCoroutine(GenerateFloor(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, num));
 		}
 		// Generation must finish (the yields above) before objects are placed, because placement
@@ -179,11 +179,11 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 			// them.
 			GlobalState.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
 			DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 = 19.25f;
-			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.MaskValue(1);
 			DFEA26_cf0970af2a8e468efb40c495a2059fb90f4edb25 = (int)(14 + DFEA26_a7cd73e61271c9945bd229631406b4e869118472);
 			GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
 			DFEA26_e0d414ae30ed46e8ba09720d63dc5ba62a87d0f6 = 84 - DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
-			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1f);
 			DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45 = 21;
 			PlaceFloorObjects(x, y, false, false, true);
 			DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85 = (int)(94.5f + DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43);
@@ -232,8 +232,8 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 			}
 			else
 			{
-				string str = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.MaxEventFloorsKey());
-				int num = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RTEffects.MaxEventBoxesKey()));
+				string str = MaskedValueStore.ReadValue(RTEffects.MaxEventFloorsKey());
+				int num = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(RTEffects.MaxEventBoxesKey()));
 				int num1 = 0;
 				if (string.IsNullOrEmpty(str) || str == RTEffects.EmptyValue())
 				{

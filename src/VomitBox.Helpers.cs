@@ -9,7 +9,7 @@ using static ReplayRandom;
 public partial class VomitBox : MonoBehaviour {
     public virtual void FixedUpdate() {
         float resetValue = 4f;
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
+        parentAttacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
         DFEA26_cd660156ef3d233ddab1b4a0abf8a7b29067b994 = (int)resetValue;
     }
     public static void Noop() {
@@ -19,21 +19,21 @@ public partial class VomitBox : MonoBehaviour {
     /// 1000 table lengths stays out of range.
     /// </summary>
     public static void SetSeed(int seed) {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        drawCursor = seed;
         DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81 = (int)(70f - DFEA26_f917958ba2b0b8b81dc8168de61a837c8b9cc47f);
-        for (int attempt = 1; attempt <= 1000; attempt++) if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+        for (int attempt = 1; attempt <= 1000; attempt++) if (drawCursor >= drawTable.Length) drawCursor -= drawTable.Length; else {
             break;
         }
     }
     public static int SeededRange(int min, int max) {
         // Only one wrap is done here, which relies on SetSeed and the increment below keeping the
         // position at most one length past the end.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (drawCursor >= drawTable.Length) drawCursor -= drawTable.Length;
         int range = max - min + 1;
         // Example: min 2, max 5 gives range 4; a table entry of 10 yields 10 % 4 + 2 = 4. A range
         // of zero throws DivideByZeroException.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = drawTable[drawCursor] % range + min;
+        drawCursor++;
         return result;
     }
     public static float Rand(int min, int max) {
@@ -78,6 +78,6 @@ public partial class VomitBox : MonoBehaviour {
     }
 
     // The seeded draws' table and cursor.
-    static int[] DFEA26_560579669cb9d23b541e1220be531652f273f5c9 = new int[0];
-    static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+    static int[] drawTable = new int[0];
+    static int drawCursor;
 }

@@ -7,23 +7,23 @@ public partial class VomitBox : MonoBehaviour
     /// Joins exactly seven parts in order through a shared static buffer. Because the buffer is
     /// shared, calls from different threads at the same time could mix their parts.
     /// </summary>
-    public static string DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
+    public static string JoinSevenParts(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
     {
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[0] = part1;
+        joinParts[0] = part1;
         DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13 = -18f;
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[1] = part2;
+        joinParts[1] = part2;
         DFEA26_4d1262b37f97931515e9ca65eed5835c10133f98 = 19 + DFEA26_0183233a711cd6fae5a1d3a9eb81c13d3f99d01d;
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[2] = part3;
+        joinParts[2] = part3;
         DFEA26_7def8279060397b914108bf8ce88b0d2f5322194 = DFEA26_0bda39558b3413d8035d3512d682c0622ff87907 + DFEA26_ce70a55d4d2dc88ed5f272b93f7c897361207d0a;
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[3] = part4;
+        joinParts[3] = part4;
         DFEA26_b425f1aaca8efcc24711d2e05699bca2090e8113 = -36.5f;
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[4] = part5;
+        joinParts[4] = part5;
         DFEA26_882b98c33937e585882ec48a6d1e56f91b8e8fb6 = (int) (71f + DFEA26_882b98c33937e585882ec48a6d1e56f91b8e8fb6);
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[5] = part6;
+        joinParts[5] = part6;
         DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855 = DFEA26_57e6d1b096fb927b612ffd11244b558d7c3a1732 - DFEA26_dbf59029ba24103487a2149afed0064b7832f404;
-        DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c[6] = part7;
+        joinParts[6] = part7;
         DFEA26_5908a36187f62606f65b97a82f471ea15d007136 = DFEA26_ddbd6ae92f99978f8d74b8cdff6a2328ed49a8d2 + DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81;
-        string ret = string.Join(string.Empty, DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c, 0, 7);
+        string ret = string.Join(string.Empty, joinParts, 0, 7);
         DFEA26_801104d97320738ad9890ab88f9d79c0432e86fd = 106;
         return ret;
     }
@@ -38,7 +38,7 @@ public partial class VomitBox : MonoBehaviour
         DFEA26_4d1262b37f97931515e9ca65eed5835c10133f98 = DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855 + DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903;
         // The component is cached once at wake. If it is replaced on the parent later, this
         // reference will no longer match it.
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (HitboxOwner) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(HitboxOwner));
+        parentAttacker = (HitboxOwner) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(HitboxOwner));
         DFEA26_cd660156ef3d233ddab1b4a0abf8a7b29067b994 = (int) (DFEA26_68d1e77c3210d76e2dd98287ca63a7d8f24f9855 + DFEA26_f567b17b3ad08c852a197cad6faec2d89fb58d04);
         parentLocomotion = (EnemyLocomotion) (object) ((Component) ((Component) this).transform.parent).gameObject.GetComponent(typeof(EnemyLocomotion));
         DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13 = 35.25f + DFEA26_f5a01d5131f82421c73d365b60043a65c7cbc903;
@@ -134,7 +134,7 @@ public partial class VomitBox : MonoBehaviour
                 // When the parent component reports a hit within its radius, this contact is
                 // treated as already handled. Then the history is not updated and no damage is
                 // dealt.
-                if (DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.theVomitRadius))
+                if (parentAttacker.DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(parentAttacker.theVomitRadius))
                 {
                     isNewTarget = false;
                     DFEA26_7f82129a25606b702b486d761e2b282db5509a31 = (int) vomitMark;
@@ -173,32 +173,32 @@ public partial class VomitBox : MonoBehaviour
                             // The timer is extended only when the stored time is not ahead of the
                             // current real time. This limits the extension to one per contact
                             // window rather than one per physics step.
-                            if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                            if (!(MaskedValueStore.UnmaskValue(
                                       MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
                             {
                                 // Real time is used rather than game time, so pausing or time
                                 // scaling does not change how these timestamps compare.
                                 MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 =
-                                    MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                                    MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
                                 DFEA26_24701ed13eb012dddeb405b1ca7876e71c21adec = (int) (11 - DFEA26_5f0e67ffabe8df5c84d826653a5f9367de12880c);
                                 // The damage amount is also added as extra duration. For example,
                                 // with a damage of 5 a stored value of 12 becomes 17.
                                 MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad =
-                                    MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
-                                        MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                                    MaskedValueStore.MaskValue(
+                                        MaskedValueStore.UnmaskValue(
                                             MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
                                 DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81 = -68;
                             }
 
                             // Feedback is shown only when the value read from the parent is
                             // positive, so a zero value leaves the screen alone.
-                            if (!(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
-                                      DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                            if (!(MaskedValueStore.UnmaskValue(
+                                      parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                             {
                                 target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(
-                                    MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 1f);
+                                    MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 1f);
                                 target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(
-                                    MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()),
+                                    MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()),
                                     (float) 0);
                                 DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = (int) (2.25f + DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13);
                                 target.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
@@ -220,14 +220,14 @@ public partial class VomitBox : MonoBehaviour
                 }
             }
 
-            DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
+            parentAttacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
             DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = 53 - DFEA26_4cab55c9ef967bb512301f934010727d23350df8;
         }
     }
 
     // The parent's attack component (whichever special attacker carries the box) and movement,
     // taken in Awake.
-    HitboxOwner DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    HitboxOwner parentAttacker;
     EnemyLocomotion parentLocomotion;
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
@@ -236,7 +236,7 @@ public partial class VomitBox : MonoBehaviour
     GameObject[] recentHits = new GameObject[5];
     int nextHitSlot;
     // The buffer of the seven-part join.
-    static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
+    static string[] joinParts = new string[7];
 
     // Values that only the obfuscator's filler lines write and read.
     private static float DFEA26_0183233a711cd6fae5a1d3a9eb81c13d3f99d01d;

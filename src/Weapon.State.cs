@@ -101,8 +101,8 @@ public partial class Weapon : WeaponBase
 	public bool isAiControlled;
 	public bool ownerTeam
 	{
-		get { return DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74; }
-		set { DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = value; }
+		get { return holderFacesEnemy; }
+		set { holderFacesEnemy = value; }
 	}
 	[System.NonSerialized]
 	public object teamId;
@@ -173,20 +173,20 @@ public partial class Weapon : WeaponBase
 
 	public int shotMode
 	{
-		get { return DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e; }
-		set { DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = value; }
+		get { return maskedShotMode; }
+		set { maskedShotMode = value; }
 	}
 
 	public int spread
 	{
-		get { return DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2; }
-		set { DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = value; }
+		get { return maskedSpread; }
+		set { maskedSpread = value; }
 	}
 
 	public bool isBursting
 	{
-		get { return DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6; }
-		set { DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = value; }
+		get { return burstRunning; }
+		set { burstRunning = value; }
 	}
 
 	/// <summary>
@@ -205,22 +205,22 @@ public partial class Weapon : WeaponBase
 
 	GameObject GetMuzzle()
 	{
-		return DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2();
+		return GetMuzzleBlast();
 	}
 
 	void PlayFireEffect()
 	{
-		DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536();
+		StartMuzzleBlast();
 	}
 
 	float VolumeForDistance(float distance)
 	{
-		return DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(distance);
+		return ApplyReduction(distance);
 	}
 
 	void OnFired()
 	{
-		DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+		AbortReload(true);
 	}
 
 	/// <summary>
@@ -228,7 +228,7 @@ public partial class Weapon : WeaponBase
 	/// </summary>
 	void RefreshSlot(int slot)
 	{
-		DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1);
+		slotAmmo[slot] = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(slotAmmo[slot]) - 1);
 	}
 
 	float GetDamageScale(float level)
@@ -238,7 +238,7 @@ public partial class Weapon : WeaponBase
 
 	Vector3 BuildShotData(int shots, float damageScale, Vector3 direction, int critLevel, string gunType)
 	{
-		return DFEA26_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(shots, damageScale, direction, critLevel, gunType);
+		return KnockbackForce(shots, damageScale, direction, critLevel, gunType);
 	}
 
 	bool GetHitSound(AudioSource source)
@@ -248,7 +248,7 @@ public partial class Weapon : WeaponBase
 
 	int GetFlameColor(int pvp, string elementalType, bool team)
 	{
-		return DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(pvp, elementalType, team);
+		return BuildTargetMask(pvp, elementalType, team);
 	}
 
 	/// <summary>
@@ -256,12 +256,12 @@ public partial class Weapon : WeaponBase
 	/// </summary>
 	void FireFlame(Vector3 direction, float damage, int shooter, float range, int layerMask)
 	{
-		DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(direction, damage, Vector3.zero, shooter, 0, range, 1f, layerMask);
+		FirePiercingShot(direction, damage, Vector3.zero, shooter, 0, range, 1f, layerMask);
 	}
 
 	void FireShot(Vector3 direction, float damage, Vector3 shotData, int shooter, int critical, float range, float shotFactor, bool extraPellet)
 	{
-		DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, damage, shotData, shooter, critical, range, shotFactor, extraPellet);
+		ShootBullet(direction, damage, shotData, shooter, critical, range, shotFactor, extraPellet);
 	}
 
 	IEnumerator BurstFire(Vector3 direction, float damage, Vector3 shotData, int shooter, int critical, float range, float shotFactor)
@@ -273,7 +273,7 @@ public partial class Weapon : WeaponBase
 	/// A ray's hit, as this script resolves it: on an enemy, on a player, or on an object that
 	/// takes hits.
 	/// </summary>
-	public override bool DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(RaycastHit hit, object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, object layerMask, object extra)
+	public override bool DamageRayHit(RaycastHit hit, object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, object layerMask, object extra)
 	{
 		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
 			return HitEnemy(hit, direction, damage, force, extraForce, crit, shotInfo, extra, layerMask);

@@ -44,7 +44,7 @@ public partial class Weapon : WeaponBase
 		// don't inflate the count.
 		if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0 && !RuntimeServices.ToBool(isSecondaryHit))
 		{
-			SecureValue.critHitCount = SecureValue.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(SecureValue.Decode(SecureValue.critHitCount) + 1);
+			SecureValue.critHitCount = SecureValue.MaskValue(SecureValue.Decode(SecureValue.critHitCount) + 1);
 		}
 		// When the collider has a parent, EnemyHealth and EnemyInfo are looked up on the parent.
 		// Otherwise they are looked up on the collider's own object.
@@ -116,8 +116,8 @@ public partial class Weapon : WeaponBase
 			// value.
 			if (b.playerNum == 0 && playerNum != 0 && !(SecureValue.Decode(SecureValue.lastPlayerHitTime) >= Time.realtimeSinceStartup))
 			{
-				SecureValue.lastPlayerHitTime = SecureValue.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-				SecureValue.playerDamageTaken = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValue), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { RuntimeServices.InvokeBinaryOperator("op_Addition", (object)SecureValue.Decode(SecureValue.playerDamageTaken), RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), (object)c)) }, typeof(MonoBehaviour)));
+				SecureValue.lastPlayerHitTime = SecureValue.MaskValue(Time.realtimeSinceStartup);
+				SecureValue.playerDamageTaken = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValue), "MaskValue", new object[] { RuntimeServices.InvokeBinaryOperator("op_Addition", (object)SecureValue.Decode(SecureValue.playerDamageTaken), RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), (object)c)) }, typeof(MonoBehaviour)));
 			}
 			if (playerNum == 0)
 			{

@@ -11,7 +11,7 @@ public partial class WeaponBase : WeaponController
 	/// Fires one ray through everything in range, works through the hits from nearest to farthest,
 	/// and damages each one with a penalty that grows with the number of hits counted before it.
 	/// </summary>
-	private void DFEA26_920d01b89184c5c4086661b89f3d5d5045361718(object direction,object amount,object force,object impact,object crit,object range,object weaponSource,object layerMask)
+	private void FireFalloffPiercingShot(object direction,object amount,object force,object impact,object crit,object range,object weaponSource,object layerMask)
 	{
 		var x = this;
 		var y = -35f;
@@ -62,7 +62,7 @@ public partial class WeaponBase : WeaponController
 				// The crit counter only goes up for playerNum 0, and only when crit is exactly 1.
 				if(RuntimeServices.EqualityOperator(crit, 1) && (playerNum == 0))
 				{
-					MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
+					MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 					DFEA26_0547bb664d298b5363771f57b1ab9867f23983fb = -82;
 				}
 				// If the collider has a parent, the damage component is looked up on the parent
@@ -70,23 +70,23 @@ public partial class WeaponBase : WeaponController
 				// must pass the same argument list.
 				if(RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent")))
 				{
-					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "TakeHit", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponSource, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "TakeHit", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.UnmaskValue(wShotsFired), weaponSource, true, false, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalDuration), MaskedValueStore.UnmaskValue(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
 					DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 179.25f;
 					if(playerNum == 0)
 					{
 						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
 					}
-					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, SelectedSlot);
 				}
 				else
 				{
-					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "TakeHit", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), weaponSource, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
+					UnityRuntimeServices.Invoke(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(Monster) }, typeof(MonoBehaviour)), "TakeHit", new object[]{ adjustedAmount, force, impact, crit, true, MaskedValueStore.UnmaskValue(wShotsFired), weaponSource, true, false, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalDuration), MaskedValueStore.UnmaskValue(wElementalAmount), wUniqueAttributes }, typeof(MonoBehaviour));
 					DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 11.25f;
 					if(playerNum == 0)
 					{
 						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
 					}
-					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, SelectedSlot);
 				}
 			}
 			else if(RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "CompareTag", new object[]{ HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() }, typeof(MonoBehaviour))))
@@ -126,18 +126,18 @@ public partial class WeaponBase : WeaponController
 				// flag equals 1. A second hit of 100 (50 after falloff) therefore deals 25, or
 				// 12.5.
 				float wFriendlyFireMod = 0.5f;
-				if(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e) == 1)
+				if(MaskedValueStore.UnmaskValue(maskedShotMode) == 1)
 				{
 					wFriendlyFireMod = 0.25f;
 				}
 				// The accumulator is only updated when the target is playerNum 0, the shooter is
 				// not, and the stored time is earlier than the current real time. The stored time
 				// is then set to now before the amount is added.
-				if(RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(wPlayer, "playerNum"), 0) && (playerNum != 0) && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+				if(RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(wPlayer, "playerNum"), 0) && (playerNum != 0) && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 				{
-					MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+					MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
 					DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = DFEA26_4c1c8113297af892fa8cdc096fc1bdf745c35c85 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
-					MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod);
+					MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod);
 					DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33 = DFEA26_fd27c0b7cdcbe60021c2658df5b945c2e541fade + DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9;
 				}
 				if(playerNum == 0)
@@ -149,14 +149,14 @@ public partial class WeaponBase : WeaponController
 				// adjustedAmount multiplied by wFriendlyFireMod.
 				UnityRuntimeServices.Invoke(wPlayer, "TakeHit", new object[]{ (UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod), crit, true, memberID, playerNum, false }, typeof(MonoBehaviour));
 				DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 25.25f;
-				DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+				DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, SelectedSlot);
 				DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f = 11 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
 			}
 			else
 			{
 				// This runs for every hit that carries neither tag, so one shot can reach this
 				// call more than once. A shot that hits nothing never reaches it.
-				ParticleManager.ShowTracer(playerNum, x.DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, ((Vector3)(direction)), RuntimeServices.UnboxSingle(range), x.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), x.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ParticleManager.ShowTracer(playerNum, x.GetMuzzleBlast().transform.position, ((Vector3)(direction)), RuntimeServices.UnboxSingle(range), x.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), x.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1());
 				DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(42.25f - DFEA26_c90c7419b12319afe845f00c571f89542d24485a);
 			}
 		}

@@ -60,7 +60,7 @@ public partial class WeaponBase : WeaponController
 					// 2.
 					return YieldDefault(2);
 				}
-				self.DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+				self.PlayWeaponClip(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 				WeaponBase.DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2 = -7.25f;
 				// This only moves the state to 1 and its result is dropped. The coroutine ends
 				// here.

@@ -52,7 +52,7 @@ public partial class WeaponBase : WeaponController
         foreach (RaycastHit wallHit in wallHits)
         {
             if (!wallHit .collider)continue;
-            DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(wallHit.point, (Vector3)direction);
+            SpawnHitImpact(wallHit.point, (Vector3)direction);
         }
         //Now continue the spherecast to apply damage
         int hitMask = 135168;
@@ -101,12 +101,12 @@ public partial class WeaponBase : WeaponController
         {
             // The same hit-limit conversion of weaponHitAmount is used for both hardMultiHit and
             // multiHit.
-            max = (int)MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount);
+            max = (int)MaskedValueStore.UnmaskValue(weaponHitAmount);
             DFEA26_e201c092efe718d6f1e1bb05ffcb8ea5e2a29f45 = (int)valueA;
         }
         else if (RuntimeServices.ToBool(multiHit))
         {
-            max = (int)MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount);
+            max = (int)MaskedValueStore.UnmaskValue(weaponHitAmount);
             DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33 = DFEA26_c21d78646fca4f903dd6c76b2e012e7c962d5fbb - DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb;
         }
         else
@@ -179,11 +179,11 @@ public partial class WeaponBase : WeaponController
                 hitDamage *= Mathf.Pow(falloff, hitsBefore);
                 DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 = 79.75f;
             }
-            DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(hit.point, (Vector3)direction);
+            SpawnHitImpact(hit.point, (Vector3)direction);
             DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 = DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb - DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
             // A false result from the hit handler ends the shot, so later targets are not damaged
             // and currentWeaponHitCount is not raised for this hit.
-            if (owner.DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(hit, direction, hitDamage, force, hitSource, crit, range, hitInfo, layerMask, hitEffect) == false)break;
+            if (owner.DamageRayHit(hit, direction, hitDamage, force, hitSource, crit, range, hitInfo, layerMask, hitEffect) == false)break;
             currentWeaponHitCount++;
             DFEA26_a3f621a237f66cf8312e2f710b781381ffb407aa = 81.75f - DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875;
             //Stop after first hit, if not multihit hard or ability for anchor
@@ -193,9 +193,9 @@ public partial class WeaponBase : WeaponController
         //Create visual for wall hit
         if (validHits.Count == 0)
         {
-            DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), null, false);
+            FireTracer(origin, (Vector3)direction, RuntimeServices.UnboxSingle(range), null, false);
             DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47 = 117f;
-            owner.DFEA26_80930dcad81ceafa26b3620d817fecc7cc64d10a(direction, range, true);
+            owner.EndHitStreak(direction, range, true);
             DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = 56.75f;
         }
         //Create visual for enemy hit
@@ -206,7 +206,7 @@ public partial class WeaponBase : WeaponController
             Vector3 endPoint = validHits.Count > 0 ? validHits[validHits.Count - 1].point : origin + (Vector3)direction * RuntimeServices.UnboxSingle(range);
             DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = DFEA26_d5ac899204fe02b9b4d6e730b6324154161ccafb - DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1;
             float visualDistance = Vector3.Distance(origin, endPoint);
-            DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(origin, (Vector3)direction, visualDistance, null, false);
+            FireTracer(origin, (Vector3)direction, visualDistance, null, false);
             DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int)valueC;
             // The count is reset here only when something was hit. A miss leaves it at 0, since it
             // was already reset at the start of the shot.

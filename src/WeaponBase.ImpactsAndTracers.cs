@@ -8,7 +8,7 @@ public partial class WeaponBase : WeaponController {
     /// turns its forward axis to the surface normal. It then tints the particles, light and
     /// renderer with the weapon colours, replacing any per-attribute colour overrides.
     /// </summary>
-    public virtual void DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3 hitPosition, Vector3 hitNormal) {
+    public virtual void SpawnHitImpact(Vector3 hitPosition, Vector3 hitNormal) {
         var weapon = this;
         string effectType = HiddenStringTable.DFEA26_33cd7dc5c71e8fde2aee64c2a9241519937d2e35f();
         // Impacts are spawned only for weapons that define this attribute. Without it, no effect
@@ -99,7 +99,7 @@ public partial class WeaponBase : WeaponController {
     /// Fires one tracer from the muzzle using the weapon's effect style, width and colours. When
     /// forceElectric is true, the lightning style is used whatever the weapon's attributes say.
     /// </summary>
-    public virtual void DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3 startPosTracer, Vector3 directionTracer, float distanceTracer, Transform lockTransform, bool forceElectric) {
+    public virtual void FireTracer(Vector3 startPosTracer, Vector3 directionTracer, float distanceTracer, Transform lockTransform, bool forceElectric) {
         var weapon = this;
         float tracerWidth = (float)0.05;
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f())) {

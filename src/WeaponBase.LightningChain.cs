@@ -13,7 +13,7 @@ public partial class WeaponBase : WeaponController
     /// with a delay before each jump. It ends early if the first raycast misses, the holder is
     /// gone, or the first hit is rejected.
     /// </summary>
-    public virtual IEnumerator DFEA26_35b29d0fdf1ef75c8ecd12047e29245031df24b0(object direction, object damage, object force, object effectArg, object crit, object range, object ownerArg, object layerMask, object extraArg)
+    public virtual IEnumerator LightningShotRoutine(object direction, object damage, object force, object effectArg, object crit, object range, object ownerArg, object layerMask, object extraArg)
     {
         float noiseA = -0.25f;
         float noiseB = 28.5f;
@@ -24,15 +24,15 @@ public partial class WeaponBase : WeaponController
         WeaponBase.nv firstHit = new WeaponBase.nv();
         // Empties the set of root objects already struck, so each shot starts with nothing
         // excluded.
-        DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Clear();
+        chainStruckRoots.Clear();
         DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875 = 70;
         firstHit.cmd = default(RaycastHit);
         float hitDamage = RuntimeServices.UnboxSingle(damage);
-        float chainRange = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainRange);
+        float chainRange = MaskedValueStore.UnmaskValue(wTeslaChainRange);
         // The delay is shortened by the parsed fraction. For example, a delay of 0.5 with a value
         // of 0.2 gives 0.4 seconds.
-        float chainDelay = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
-        float chainForceMulti = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wTeslaChainForceMulti);
+        float chainDelay = MaskedValueStore.UnmaskValue(wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
+        float chainForceMulti = MaskedValueStore.UnmaskValue(wTeslaChainForceMulti);
         float baseRange = RuntimeServices.UnboxSingle(range);
         // The attribute replaces only the range of the first raycast. The original range stays in
         // baseRange and is what the hit handler receives.
@@ -50,9 +50,9 @@ public partial class WeaponBase : WeaponController
             // 2, direction x 0.6 and range 10 give x 8.
             Vector3 missPoint = new Vector3(RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", gNozz.transform.position.x, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(direction, "x"), range))), 1.5f, RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Addition", gNozz.transform.position.z, RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.GetProperty(direction, "z"), range))));
             DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = -1.25f;
-            DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(missPoint, (Vector3)direction);
+            SpawnHitImpact(missPoint, (Vector3)direction);
             DFEA26_2dfde73c3da90f801bc0568a8ad44c13c3d47243 = (int)noiseA;
-            DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, missPoint), DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
+            FireTracer(holderObject.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, missPoint), holderObject.transform, true);
             DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47 = 133.75f;
             yield break;
         }
@@ -66,37 +66,37 @@ public partial class WeaponBase : WeaponController
         }
 
         // Stops if the holder was destroyed, since the beam below needs its transform.
-        if (DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a == null) yield break;
+        if (holderObject == null) yield break;
         // The beam length is measured to the hit collider's transform, not to the exact hit point.
-        DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, firstHit.cmd.collider.transform.position), DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
+        FireTracer(holderObject.transform.position, (Vector3)direction, Vector3.Distance(gNozz.transform.position, firstHit.cmd.collider.transform.position), holderObject.transform, true);
         DFEA26_a4a727cbc4a1599f445715c2079dc15ed901e0e1 = (int)(DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2 + DFEA26_c90c7419b12319afe845f00c571f89542d24485a);
         Vector3 impactPoint = new Vector3(firstHit.cmd.collider.transform.position.x, 1.5f, firstHit.cmd.collider.transform.position.z);
         DFEA26_1a025815d5f6c64b2909aa55452ff7f6d6a25c2f = DFEA26_c21d78646fca4f903dd6c76b2e012e7c962d5fbb - DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d;
-        DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(impactPoint, (Vector3)direction);
+        SpawnHitImpact(impactPoint, (Vector3)direction);
         DFEA26_c21d78646fca4f903dd6c76b2e012e7c962d5fbb = 57f;
         // If the handler rejects the first hit, nothing is recorded and no chain starts.
-        if (!DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(firstHit.cmd, direction, hitDamage, force, effectArg, crit, baseRange, ownerArg, layerMask, extraArg)) yield break;
+        if (!DamageRayHit(firstHit.cmd, direction, hitDamage, force, effectArg, crit, baseRange, ownerArg, layerMask, extraArg)) yield break;
         // The root object is stored, so any collider under the same root counts as already struck.
-        DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(firstHit.cmd.collider.transform.root.gameObject);
+        chainStruckRoots.Add(firstHit.cmd.collider.transform.root.gameObject);
         DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47 = 54 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
         bool chaining = true;
         Vector3 chainOrigin = firstHit.cmd.point;
-        int hitAmount = (int)MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount);
-        DFEA26_f6271ceddc54188519b0b17314180a7cecd64927 = true;
+        int hitAmount = (int)MaskedValueStore.UnmaskValue(weaponHitAmount);
+        chainRunning = true;
         DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339 = (int)(DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 - DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb);
-        string weaponName = DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9];
+        string weaponName = DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[SelectedSlot];
         int jump = 0;
         // hitAmount includes the first hit, so 3 allows at most 2 jumps, and 1 or less allows
         // none. The loop also ends when the shared flag is cleared.
-        while (jump < hitAmount - 1 && (chaining && DFEA26_f6271ceddc54188519b0b17314180a7cecd64927))
+        while (jump < hitAmount - 1 && (chaining && chainRunning))
         {
             // The wait comes before every jump, including the first one.
             yield return new WaitForSeconds(chainDelay);
             DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = 164;
             // Switching weapons or losing the holder stops the chain at the next jump.
-            if (weaponName != DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9] || DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a == null)
+            if (weaponName != DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[SelectedSlot] || holderObject == null)
             {
-                DFEA26_f6271ceddc54188519b0b17314180a7cecd64927 = false;
+                chainRunning = false;
                 DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33 = DFEA26_f5c80592e33bf02bbef73c19a1227386cada8086 - DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2;
             }
             else
@@ -120,7 +120,7 @@ public partial class WeaponBase : WeaponController
                     {
                         GameObject candidate = nearby[index].transform.root.gameObject;
                         // Targets already struck are skipped so the chain never returns to them.
-                        if (DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Contains(candidate))
+                        if (chainStruckRoots.Contains(candidate))
                         {
                         }
                         else
@@ -147,7 +147,7 @@ public partial class WeaponBase : WeaponController
                                 DFEA26_a4a727cbc4a1599f445715c2079dc15ed901e0e1 = (int)noiseE;
                                 // Struck targets in the path are passed over as if they were not
                                 // there.
-                                if (DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Contains(hit.collider.transform.root.gameObject))
+                                if (chainStruckRoots.Contains(hit.collider.transform.root.gameObject))
                                 {
                                     continue;
                                 }
@@ -180,18 +180,18 @@ public partial class WeaponBase : WeaponController
                             // Chain hits use force scaled by chainForceMulti and receive
                             // chainRange as their range. If the handler rejects a hit, the next
                             // candidate is tried.
-                            if (!DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(hit, toCandidate, hitDamage, RuntimeServices.InvokeBinaryOperator("op_Multiply", force, chainForceMulti), effectArg, crit, chainRange, ownerArg, layerMask, extraArg)) continue;
+                            if (!DamageRayHit(hit, toCandidate, hitDamage, RuntimeServices.InvokeBinaryOperator("op_Multiply", force, chainForceMulti), effectArg, crit, chainRange, ownerArg, layerMask, extraArg)) continue;
                             Vector3 candidatePoint = new Vector3(hit.collider.transform.position.x, 1.5f, hit.collider.transform.position.z);
                             DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 65 + DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd;
-                            DFEA26_68253e26cf73e519d416e2acae6cf1c24fcd3473(candidatePoint, toCandidate);
+                            SpawnHitImpact(candidatePoint, toCandidate);
                             DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1 = -1f;
                             // The target is marked only after it is accepted, so a rejected one
                             // can still be picked on a later jump.
-                            DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(candidate);
+                            chainStruckRoots.Add(candidate);
                             DFEA26_6c55343069169a6902e7940f052e898a610bd3d9 = (int)(DFEA26_f5c80592e33bf02bbef73c19a1227386cada8086 - DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607);
                             // A null transform here, unlike the first beam, draws from chainOrigin
                             // rather than following the holder.
-                            DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(chainOrigin, toCandidate, Vector3.Distance(chainOrigin, hit.point), null, true);
+                            FireTracer(chainOrigin, toCandidate, Vector3.Distance(chainOrigin, hit.point), null, true);
                             DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int)(DFEA26_e201c092efe718d6f1e1bb05ffcb8ea5e2a29f45 + DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb);
                             // The next search and raycasts start from this hit point, so the chain
                             // travels from target to target.
@@ -219,7 +219,7 @@ public partial class WeaponBase : WeaponController
         // leave both untouched.
         currentWeaponHitCount = 0;
         DFEA26_c90c7419b12319afe845f00c571f89542d24485a = 160.25f;
-        DFEA26_f6271ceddc54188519b0b17314180a7cecd64927 = false;
+        chainRunning = false;
         DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f = 132.5f;
     }
 
@@ -244,7 +244,7 @@ public partial class WeaponBase : WeaponController
     /// Picks the shot direction by auto-aiming at the first visible collider in the forward cone
     /// around the muzzle, then starts the shot coroutine.
     /// </summary>
-    public virtual void DFEA26_0ab7f2f1b6244698b8bba283a8d2d4b12fe8e56c(object aimDirection, object damage, object force, object effectArg, object crit, object range, object ownerArg, object layerMask, object extraArg)
+    public virtual void FireLightningShot(object aimDirection, object damage, object force, object effectArg, object crit, object range, object ownerArg, object layerMask, object extraArg)
     {
         float noise = -47.5f;
         Vector3 aim;
@@ -292,7 +292,7 @@ public partial class WeaponBase : WeaponController
             break;
         }
 
-        StartCoroutine(DFEA26_35b29d0fdf1ef75c8ecd12047e29245031df24b0(chosenDirection, damage, force, effectArg, crit, range, ownerArg, layerMask, extraArg));
+        StartCoroutine(LightningShotRoutine(chosenDirection, damage, force, effectArg, crit, range, ownerArg, layerMask, extraArg));
         DFEA26_6c55343069169a6902e7940f052e898a610bd3d9 = (int)(DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 - DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c);
     }
 }

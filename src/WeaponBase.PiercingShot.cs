@@ -5,7 +5,7 @@ using UnityScript.Lang;
 
 public partial class WeaponBase : WeaponController
 {
-    protected void DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(
+    protected void FirePiercingShot(
         object direction,
         object damage,
         object force,
@@ -128,8 +128,8 @@ public partial class WeaponBase : WeaponController
                     // as the other stored stats.
                     if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
                     {
-                        MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
-                            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413)
+                        MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(
+                            MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413)
                             + 1
                         );
                         DFEA26_91ab3aafeaa22b2005165bf3b87977ae6c82110f = (int)(83f
@@ -175,13 +175,13 @@ public partial class WeaponBase : WeaponController
                                 extraForce,
                                 crit,
                                 true,
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired),
+                                MaskedValueStore.UnmaskValue(wShotsFired),
                                 shotInfo,
                                 true,
                                 false,
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType),
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration),
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount),
+                                MaskedValueStore.UnmaskValue(wElementalType),
+                                MaskedValueStore.UnmaskValue(wElementalDuration),
+                                MaskedValueStore.UnmaskValue(wElementalAmount),
                                 wUniqueAttributes
                             },
                             typeof(MonoBehaviour)
@@ -219,7 +219,7 @@ public partial class WeaponBase : WeaponController
                         // passes through three creatures calls it three times.
                         shooter.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(
                             1,
-                            DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9
+                            SelectedSlot
                         );
                     }
                     else
@@ -245,13 +245,13 @@ public partial class WeaponBase : WeaponController
                                 extraForce,
                                 crit,
                                 true,
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired),
+                                MaskedValueStore.UnmaskValue(wShotsFired),
                                 shotInfo,
                                 true,
                                 false,
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType),
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration),
-                                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount),
+                                MaskedValueStore.UnmaskValue(wElementalType),
+                                MaskedValueStore.UnmaskValue(wElementalDuration),
+                                MaskedValueStore.UnmaskValue(wElementalAmount),
                                 wUniqueAttributes
                             },
                             typeof(MonoBehaviour)
@@ -279,7 +279,7 @@ public partial class WeaponBase : WeaponController
                         }
                         shooter.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(
                             1,
-                            DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9
+                            SelectedSlot
                         );
                     }
                 }
@@ -374,7 +374,7 @@ public partial class WeaponBase : WeaponController
                     // Damage to players is cut to half, or to a quarter when the stored flag reads
                     // 1. For example, a share of 40 deals 20, or 10 with the flag set.
                     float damageScale = 0.5f;
-                    if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e) == 1)
+                    if (MaskedValueStore.UnmaskValue(maskedShotMode) == 1)
                     {
                         damageScale = 0.25f;
                     }
@@ -388,17 +388,17 @@ public partial class WeaponBase : WeaponController
                             0
                         )
                         && playerNum != 0
-                        && !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)
+                        && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)
                     )
                     {
-                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
+                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(
                             Time.realtimeSinceStartup
                         );
                         DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47 = 74;
                         // The scaled amount is added to the running damage-taken total. This is
                         // the same value that is passed to the target below.
-                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
-                            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad)
+                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(
+                            MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad)
                             + UnityBuiltins.parseFloat(hitDamage) * damageScale
                         );
                         DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = 30.75f;
@@ -430,7 +430,7 @@ public partial class WeaponBase : WeaponController
                     DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(79.5f - DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339);
                     // Runs once per player hit that reaches this point. It does not run for hits
                     // skipped by the PvP check.
-                    DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+                    DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, SelectedSlot);
                     DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int)markerB;
                 }
                 else
@@ -439,7 +439,7 @@ public partial class WeaponBase : WeaponController
                     // the muzzle. This happens for each such hit, not once per shot.
                     ParticleManager.ShowTracer(
                         playerNum,
-                        DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position,
+                        GetMuzzleBlast().transform.position,
                         (Vector3)direction,
                         RuntimeServices.UnboxSingle(range),
                         DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),

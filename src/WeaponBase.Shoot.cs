@@ -8,46 +8,46 @@ public partial class WeaponBase : WeaponController
 	public IEnumerator Shoot(object direction, object damage, object force, object forceUp, object range, object armorPenetration, object layerMask)
 	{
 		float fireAmount = wSelectiveFireAmount;
-		var shotFlashName = DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9];
+		var shotFlashName = DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[SelectedSlot];
 		string[] split = null;
 		if (wSelectiveFireSplit != string.Empty) split = wSelectiveFireSplit.Split(";"[0]);
 		// Damage is shared evenly across the burst; for example, 30 over 3 rounds gives 10 per
 		// round.
 		var shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", damage, fireAmount));
 
-		while (DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6)
+		while (burstRunning)
 		{
 			// The burst stops if the ammunition selection changed or the flash object is gone.
-			if (shotFlashName != DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9] || DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a == null)
+			if (shotFlashName != DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[SelectedSlot] || holderObject == null)
 			{
-				DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+				burstShotCount = 0;
 				DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
-				DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+				burstRunning = false;
 				yield break;
 			}
 			if (wSelectiveFireSplit != string.Empty)
-				shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, UnityBuiltins.parseFloat(split[DFEA26_6654d26a497917c836db4579d13f08da009f2fe0])));
-			DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 += 1;
+				shotDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, UnityBuiltins.parseFloat(split[burstShotCount])));
+			burstShotCount += 1;
 			// Only rounds after the first check ammunition, abort a reload, spawn the flash and
 			// play the sound; the first round skips all of these.
-			if (DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
+			if (burstShotCount > 1)
 			{
-				if (DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9] <= 0)
+				if (slotAmmo[SelectedSlot] <= 0)
 				{
-					DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
-					DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+					PlayWeaponClip(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+					burstShotCount = 0;
 					DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
-					DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+					burstRunning = false;
 					yield break;
 				}
-				DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+				AbortReload(true);
 				direction = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
-				if (DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e == -1)
+				if (maskedShotMode == -1)
 				{
-					DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536();
+					StartMuzzleBlast();
 					if (shotFlash)
 					{
-						shotFlash.transform.position = DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
+						shotFlash.transform.position = GetMuzzleBlast().transform.position;
 						shotFlash.gameObject.SetActive(true);
 						shotFlash.Fire(false);
 					}
@@ -55,17 +55,17 @@ public partial class WeaponBase : WeaponController
 				if (gNozzAudioSource != null)
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-					gNozzAudioSource.volume = DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position));
+					gNozzAudioSource.volume = ApplyReduction(GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position));
 					gNozzAudioSource.Play();
 				}
 			}
 			var currentYRotation = gNozz.transform.rotation.eulerAngles.y;
-			if (DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 > 1) DFEA26_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
-			DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, force, forceUp, range, armorPenetration, layerMask, false);
+			if (burstShotCount > 1) TakeRoundFromMagazine(SelectedSlot);
+			ShootBullet(direction, shotDamage, force, forceUp, range, armorPenetration, layerMask, false);
 			for (var shot = 2; shot <= wShotsFired; shot++)
 			{
-				// The offset falls in ±2×DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 degrees; for example, 3 gives -6 to 6.
-				var spread = ReplayRandom.Rand(0, DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 * 4) - DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 * 2;
+				// The offset falls in ±2×maskedSpread degrees; for example, 3 gives -6 to 6.
+				var spread = ReplayRandom.Rand(0, maskedSpread * 4) - maskedSpread * 2;
 				var rotation = gNozz.transform.rotation;
 				var eulerAngles = rotation.eulerAngles;
 				// The yaw is reset to the value captured before the rays, so spread does not add
@@ -75,21 +75,21 @@ public partial class WeaponBase : WeaponController
 				gNozz.transform.rotation = rotation;
 				gNozz.transform.Rotate(Vector3.up, spread);
 				direction = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
-				DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, force, forceUp, range, armorPenetration, layerMask, true);
+				ShootBullet(direction, shotDamage, force, forceUp, range, armorPenetration, layerMask, true);
 			}
 			// The burst ends once wSelectiveFireAmount rounds have fired.
-			if (!(DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 < wSelectiveFireAmount))
+			if (!(burstShotCount < wSelectiveFireAmount))
 			{
-				DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+				burstShotCount = 0;
 				DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
-				DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+				burstRunning = false;
 				yield break;
 			}
 			float fixedInterval = wSelectiveFireDuration;
 			if (DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 && wHasAltFire == 1 && DFEA26_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == HiddenStringTable.DFEA26_9039a772ebed275e74c720f08c736073779a221ef() && wAltFireAttributes.ContainsKey(HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()))
 			{
 				// Perk strength shortens the interval; for example, 0.5 × (1 − 0.2) = 0.4 seconds.
-				fixedInterval = UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
+				fixedInterval = UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
 				if (wSelectiveFireType == HiddenStringTable.DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() && !(wShotTime >= fixedInterval / Time.fixedDeltaTime * wSelectiveFireAmount))
 				{
 					fixedInterval = wShotTime / 60 / wSelectiveFireAmount;

@@ -18,11 +18,11 @@ public partial class WeaponBase : WeaponController
     /// Convenience overload. It passes the current pvpStatus and the looked-up elemental type, and
     /// never applies the override.
     /// </summary>
-    private int DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6()
+    private int BuildTargetMask()
     {
         var self = this;
-        return self.DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(pvpStatus,
-            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), false);
+        return self.BuildTargetMask(pvpStatus,
+            MaskedValueStore.UnmaskValue(wElementalType), false);
     }
 
     private static void DFEA26_5edd4087ff37fda3dbee72f9757fd03818c4a2e2(object unused1, object unused2, object unused3, object unused4, object unused5)
@@ -45,7 +45,7 @@ public partial class WeaponBase : WeaponController
     /// Builds the targeting mask. Bits are set or cleared in num, and the value returned is its
     /// bitwise complement, so every bit left set in num ends up cleared in the result.
     /// </summary>
-    protected int DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(object pvpStatus, object elementType,
+    protected int BuildTargetMask(object pvpStatus, object elementType,
         object overrideMask)
     {
         // Starting bit set, before the element, duel and outlaw rules adjust it.
@@ -110,7 +110,7 @@ public partial class WeaponBase : WeaponController
     /// Launches a projectile by dispatching on the weapon kind looked up for this weapon. The three
     /// special kinds get their own launchers; every other kind goes through the general spawn call.
     /// </summary>
-    private void DFEA26_71167a2f8b62f19a437b8fd2dcf7ab4095ef0506(object projectileName, object projectileMoveDirection,
+    private void LaunchProjectile(object projectileName, object projectileMoveDirection,
         object projectileSpeed, object projectileForce, object projectileGiveXP, object projectileCrit, object projectileRange,
         object projectilePosition, object projectileUniqueParams, object projectileDamage,
         object projectileLayerType, object projectileWeaponRef, object projectileMemberID, object tempIsAdditionalProjectile, object tempSpecialMulti)
@@ -119,8 +119,8 @@ public partial class WeaponBase : WeaponController
         float secondMarker = 79.75f;
         float thirdMarker = -32.75f;
         var self = this;
-        var weaponKind = DFEA26_d3427f7e4be59d573751fa5fa803466d5a81141e[
-            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e)];
+        var weaponKind = slotWeaponKinds[
+            MaskedValueStore.UnmaskValue(DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e)];
         // The kind is compared with == on whatever type the lookup table holds. If that type is
         // object, this is a reference comparison, not a value comparison.
         if (weaponKind == HiddenStringTable.DFEA26_fa74f2714cae365bee49f9bb3adf559bfb37641ef())
@@ -166,11 +166,11 @@ public partial class WeaponBase : WeaponController
             self.DFEA26_9876691b41efb2f08ce15370d25d13f22c3a38c1(projectileName, projectileMoveDirection,
                 projectileSpeed,
                 projectileForce, projectileGiveXP, projectileCrit, projectileRange,
-                DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, projectileUniqueParams,
+                holderObject.transform.position, projectileUniqueParams,
                 HiddenStringTable.DFEA26_341d668a0d96df990b338a77613c4ac4b7705a2ff(), this,
                 projectileMemberID, projectileUniqueParams,
-                DFEA26_d3427f7e4be59d573751fa5fa803466d5a81141e[
-                    MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e)]);
+                slotWeaponKinds[
+                    MaskedValueStore.UnmaskValue(DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e)]);
             DFEA26_f5c80592e33bf02bbef73c19a1227386cada8086 = -39;
         }
     }
@@ -227,7 +227,7 @@ public partial class WeaponBase : WeaponController
     /// start 10, halfLife 20, distance 30 gives 100 * 0.5 = 50. At distance 70 the raw value is
     /// 12.5; with minFactor 0.25 it is clamped to 25.
     /// </summary>
-    private float DFEA26_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26(float baseValue, float distance,
+    private float DistanceFalloff(float baseValue, float distance,
         float minFactor, float falloffStart, float halfLife)
     {
         // The comparison is strict, so at exactly falloffStart the full value applies. If halfLife
@@ -280,7 +280,7 @@ public partial class WeaponBase : WeaponController
     /// Knockback force vector. Direction is scaled by the level factor, the force multiplier, 800,
     /// a physics-timestep correction and the weapon's knockback and attribute factors.
     /// </summary>
-    protected Vector3 DFEA26_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(int shotType, float level, Vector3 direction,
+    protected Vector3 KnockbackForce(int shotType, float level, Vector3 direction,
         int forceMultiplier, string weaponName)
     {
         // Shot type 1 starts from a factor of 2; every other type starts from 1.
@@ -293,7 +293,7 @@ public partial class WeaponBase : WeaponController
             ? 1f
             : 0.85f;
         var flameFactor =
-            MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+            MaskedValueStore.UnmaskValue(
                 wFlamethrower) <= 0
                 ? 1f
                 : 0.25f;
@@ -301,8 +301,8 @@ public partial class WeaponBase : WeaponController
         // The lookup returns -1 when no knockback value is set, and the factor then stays at 1.
         // Any other value, including 0 or a negative number, is used directly, so 0 cancels the
         // knockback entirely.
-        if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa) != -1)
-            knockbackFactor = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa);
+        if (MaskedValueStore.UnmaskValue(DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa) != -1)
+            knockbackFactor = MaskedValueStore.UnmaskValue(DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa);
         // If the attribute key is absent, this factor is 1. If it is present, its string is parsed
         // as a float, so a malformed entry feeds whatever parseFloat yields into the force.
         var attributeFactor = !wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_9e1768c8724ad5e9832592e28aa7c983aaf63edef())
@@ -365,7 +365,7 @@ public partial class WeaponBase : WeaponController
     /// 0.15)), so a reduction of 0.15 leaves the value unchanged. Example: reduction 0.35 on 100
     /// gives 80.
     /// </summary>
-    protected float DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(float value)
+    protected float ApplyReduction(float value)
     {
         // With no reduction attribute the reduction is 0, which makes the multiplier 1.15, so an
         // absent attribute raises the value by 15%. A reduction above 1.15 makes the result

@@ -41,33 +41,33 @@ public partial class WeaponBase : WeaponController
 
 	// Slot state: the selected slot (0 to 3), and per slot the weapon names, kinds and loaded ammo.
 	// Values the code reads through the secure value store are kept masked.
-	public int DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9
+	public int SelectedSlot
 	{
 		get { return currentSlot; }
 		set { currentSlot = value; }
 	}
 	[NonSerialized]
-	public string[] DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246 = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
+	public string[] slotWeaponNames = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[NonSerialized]
 	public string[] DFEA26_0f305969e6cfa82274b29a37273cd04995d72247 = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[NonSerialized]
-	public string[] DFEA26_d3427f7e4be59d573751fa5fa803466d5a81141e = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
+	public string[] slotWeaponKinds = new string[] { string.Empty, string.Empty, string.Empty, string.Empty };
 	[NonSerialized]
-	public int[] DFEA26_4bef1d19013c08043050efae6384aa8d183eea13 = new int[] { MaskedValueStore.Encode(0), MaskedValueStore.Encode(0), MaskedValueStore.Encode(0), MaskedValueStore.Encode(0) };
+	public int[] slotAmmo = new int[] { MaskedValueStore.Encode(0), MaskedValueStore.Encode(0), MaskedValueStore.Encode(0), MaskedValueStore.Encode(0) };
 	[NonSerialized]
 	public int DFEA26_9048aa1fcb0b864d8bf441b40318186c57ff562e = MaskedValueStore.Encode(0);
 	// Shot mode (-1 shows the muzzle flash), spread in degrees, knockback (-1: none set).
 	[NonSerialized]
-	public int DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = MaskedValueStore.Encode(-1);
+	public int maskedShotMode = MaskedValueStore.Encode(-1);
 	[NonSerialized]
-	public int DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = MaskedValueStore.Encode(0);
+	public int maskedSpread = MaskedValueStore.Encode(0);
 	[NonSerialized]
 	public float DFEA26_00f217410a945edb7cf3de99675bdc8e934c31aa = MaskedValueStore.Encode(-1f);
 	// Burst: running flag, shot counter and state.
 	[NonSerialized]
-	public bool DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6;
+	public bool burstRunning;
 	[NonSerialized]
-	public int DFEA26_6654d26a497917c836db4579d13f08da009f2fe0;
+	public int burstShotCount;
 	[NonSerialized]
 	public int DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a;
 	// Alternate fire: on, the experience pivot it needs, and the perk section of its strength.
@@ -78,13 +78,13 @@ public partial class WeaponBase : WeaponController
 	[NonSerialized]
 	public string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Empty;
 	// The object that holds the weapon, and the lightning chain: running flag and roots already struck.
-	public GameObject DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a;
+	public GameObject holderObject;
 	[NonSerialized]
-	public bool DFEA26_f6271ceddc54188519b0b17314180a7cecd64927;
+	public bool chainRunning;
 	// Set while the holder faces an enemy rather than a player: its melee swings skip the wall check.
 	[NonSerialized]
-	public bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74;
-	HashSet<GameObject> DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new HashSet<GameObject>();
+	public bool holderFacesEnemy;
+	HashSet<GameObject> chainStruckRoots = new HashSet<GameObject>();
 
 	Comparison<RaycastHit> clz = nearestFirst;
 	Comparison<RaycastHit> cma = nearestFirst;
@@ -155,22 +155,22 @@ public partial class WeaponBase : WeaponController
 	/// Fires one bullet: lightning weapons auto-aim and chain, weapons with a hitbox size sweep
 	/// through their targets, others cut through everything on the ray.
 	/// </summary>
-	public virtual void DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, bool scattered)
+	public virtual void ShootBullet(object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, bool scattered)
 	{
-		int layerMask = DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6();
+		int layerMask = BuildTargetMask();
 		string effectType = wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()) ? wUniqueAttributes[HiddenStringTable.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()] : string.Empty;
 		if (effectType == HiddenStringTable.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f() || effectType == HiddenStringTable.DFEA26_f9949292971d690c170550fcb420087c754ea0bff())
 		{
-			DFEA26_0ab7f2f1b6244698b8bba283a8d2d4b12fe8e56c(direction, damage, force, extraForce, crit, range, shotInfo, layerMask, scattered);
+			FireLightningShot(direction, damage, force, extraForce, crit, range, shotInfo, layerMask, scattered);
 		}
 		else if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()))
 		{
 			if (!rayOrigin) rayOrigin = gNozz;
-			PerformWeaponHit(direction, damage, force, extraForce, crit, range, shotInfo, layerMask, scattered, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) > 1);
+			PerformWeaponHit(direction, damage, force, extraForce, crit, range, shotInfo, layerMask, scattered, MaskedValueStore.UnmaskValue(weaponHitAmount) > 1);
 		}
 		else
 		{
-			DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(direction, damage, force, extraForce, crit, range, shotInfo, layerMask);
+			FirePiercingShot(direction, damage, force, extraForce, crit, range, shotInfo, layerMask);
 		}
 	}
 
@@ -178,14 +178,14 @@ public partial class WeaponBase : WeaponController
 	/// Damages what one ray hit: an enemy through its health component, a player after the
 	/// versus check at half damage. False when nothing was damaged, which ends a sweep.
 	/// </summary>
-	public virtual bool DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(RaycastHit hit, object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, object layerMask, object extra)
+	public virtual bool DamageRayHit(RaycastHit hit, object direction, object damage, object force, object extraForce, object crit, object range, object shotInfo, object layerMask, object extra)
 	{
 		GameObject target = hit.collider.transform.parent ? hit.collider.transform.parent.gameObject : hit.collider.gameObject;
 		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()))
 		{
 			Monster health = target.GetComponent<Monster>();
-			health.TakeHit(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), shotInfo, true, false, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes);
-			DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+			health.TakeHit(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, MaskedValueStore.UnmaskValue(wShotsFired), shotInfo, true, false, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalDuration), MaskedValueStore.UnmaskValue(wElementalAmount), wUniqueAttributes);
+			DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, SelectedSlot);
 			return true;
 		}
 		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
@@ -194,7 +194,7 @@ public partial class WeaponBase : WeaponController
 			if (hit.collider.gameObject == gameObject) return false;
 			if (!BanditStatus.isABandit && !PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
 			player.TakeHit(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
-			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, SelectedSlot);
 			return true;
 		}
 		return false;
@@ -203,7 +203,7 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// A shot that reached no target: the weapon's hit streak ends.
 	/// </summary>
-	public virtual void DFEA26_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range, bool missed)
+	public virtual void EndHitStreak(object direction, object range, bool missed)
 	{
 		if (missed) hitRegistered = false;
 	}
@@ -211,7 +211,7 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// Plays a clip on the weapon's animation; an empty name plays nothing.
 	/// </summary>
-	public virtual void DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(string clipName, int layer)
+	public virtual void PlayWeaponClip(string clipName, int layer)
 	{
 		if (animationMesh && clipName != string.Empty) animationMesh.CrossFade(clipName);
 	}
@@ -219,7 +219,7 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// Firing cuts a running reload short.
 	/// </summary>
-	public virtual void DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(bool aborted)
+	public virtual void AbortReload(bool aborted)
 	{
 		if (aborted) weaponIsReloading = false;
 	}
@@ -227,7 +227,7 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// The small muzzle blast, where the flash of a shot is shown; the nozzle when there is none.
 	/// </summary>
-	public virtual GameObject DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2()
+	public virtual GameObject GetMuzzleBlast()
 	{
 		return sMB ? sMB : gNozz;
 	}
@@ -235,7 +235,7 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// Starts the muzzle blast of a shot.
 	/// </summary>
-	public virtual void DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536()
+	public virtual void StartMuzzleBlast()
 	{
 		if (sMB) sMB.SetActive(true);
 	}
@@ -254,10 +254,10 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// A later round of a burst takes one round from the slot's magazine.
 	/// </summary>
-	public virtual void DFEA26_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(int slot)
+	public virtual void TakeRoundFromMagazine(int slot)
 	{
 		DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 1;
-		DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1);
+		slotAmmo[slot] = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(slotAmmo[slot]) - 1);
 	}
 
 	/// <summary>
@@ -268,7 +268,7 @@ public partial class WeaponBase : WeaponController
 	{
 		Dictionary<string, Color> colours = playerNum == 0 ? viewWeaponTracerColours : aiWeaponTracerColours;
 		Color colour;
-		return colours.TryGetValue(DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9], out colour) ? colour : Color.white;
+		return colours.TryGetValue(slotWeaponNames[SelectedSlot], out colour) ? colour : Color.white;
 	}
 
 	/// <summary>

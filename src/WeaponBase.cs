@@ -19,12 +19,12 @@ public partial class WeaponBase : WeaponController {
         float yPosition = 176.5f;
         float fireRateOffset = .5f;
 
-        float selectiveFireAmount = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount);
-        string weaponName = DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9];
-        string singularWeaponName = DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9];
+        float selectiveFireAmount = MaskedValueStore.UnmaskValue(wSelectiveFireAmount);
+        string weaponName = slotWeaponNames[SelectedSlot];
+        string singularWeaponName = DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[SelectedSlot];
 
-        if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit) != string.Empty)
-            selectiveFireSplit = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit).Split(";"[0]);
+        if (MaskedValueStore.UnmaskValue(wSelectiveFireSplit) != string.Empty)
+            selectiveFireSplit = MaskedValueStore.UnmaskValue(wSelectiveFireSplit).Split(";"[0]);
 
         // Default damage is shared evenly across the burst. Example: 30 damage with a selective
         // fire amount of 3 gives 10 per shot. An amount of zero gives an infinite float rather
@@ -33,53 +33,53 @@ public partial class WeaponBase : WeaponController {
 
         // Loops once per shot while the fired flag stays set. Every exit path clears that flag, so
         // a later trigger press must set it again before this routine fires anything.
-        while (DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 /*fired*/) {
+        while (burstRunning /*fired*/) {
             // The weapon name was captured when the routine started. If the current slot now maps
             // to a different name, or the reference is null, the weapon was switched mid-burst.
             // The burst counter is reset so the next weapon starts a fresh burst.
-            if (singularWeaponName != DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9] ||
-                DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a == null) {
-                DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+            if (singularWeaponName != DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[SelectedSlot] ||
+                holderObject == null) {
+                burstShotCount = 0;
                 DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c = -1;
                 DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
                 DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 45 - DFEA26_6c55343069169a6902e7940f052e898a610bd3d9;
-                DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+                burstRunning = false;
                 DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f = 60 + DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2;
                 break;
             }
-            if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireSplit) != string.Empty) {
+            if (MaskedValueStore.UnmaskValue(wSelectiveFireSplit) != string.Empty) {
                 // With a per-shot split, each shot's damage is base damage times the entry indexed
                 // by the burst counter. This replaces the even split computed before the loop. The
                 // lookup happens before the counter is incremented, so the first shot reads entry
                 // 0. The split needs at least as many entries as the burst length, or the index
                 // runs past the end.
-                shotDamage = System.Convert.ToSingle(damage) * UnityScript.Lang.UnityBuiltins.parseFloat(selectiveFireSplit[DFEA26_6654d26a497917c836db4579d13f08da009f2fe0]);
+                shotDamage = System.Convert.ToSingle(damage) * UnityScript.Lang.UnityBuiltins.parseFloat(selectiveFireSplit[burstShotCount]);
                 DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33 = 97.5f + DFEA26_4c1c8113297af892fa8cdc096fc1bdf745c35c85;
             }
 
-            DFEA26_6654d26a497917c836db4579d13f08da009f2fe0++;
+            burstShotCount++;
             DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33 = 40f;
             // The counter was incremented above, so this branch runs only from the second pass of
             // a burst onward. The flash, sound and ammo check happen here, not on the first pass.
-            if (DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 > 1) {
+            if (burstShotCount > 1) {
                 // If ammo is zero or below, the burst ends before anything is fired. The counter
                 // and fired flag are cleared so the next trigger press starts from the beginning.
-                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9]) <= 0) {
+                if (MaskedValueStore.UnmaskValue(slotAmmo[SelectedSlot]) <= 0) {
                     DFEA26_6c55343069169a6902e7940f052e898a610bd3d9 = (int) distanceMultiplier;
-                    DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(
+                    PlayWeaponClip(
                         HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f()
                         ,0);
                     DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875 = 91 - DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339;
-                    DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+                    burstShotCount = 0;
                     DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 = -84;
                     DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
                     DFEA26_91ab3aafeaa22b2005165bf3b87977ae6c82110f = (int) yPositionOfTip;
-                    DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+                    burstRunning = false;
                     DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int) zPositionOfTip;
                     yield break;
                 }
 
-                DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+                AbortReload(true);
                 DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1 = DFEA26_1a025815d5f6c64b2909aa55452ff7f6d6a25c2f + DFEA26_fd27c0b7cdcbe60021c2658df5b945c2e541fade;
                 
                 // The first shot of each pass always goes straight along the nozzle's forward
@@ -91,12 +91,12 @@ public partial class WeaponBase : WeaponController {
                 // The flash is shown only when this value equals -1. The flash is moved to the
                 // returned transform before it is activated, so it never appears at its old
                 // position.
-                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e) == -1) {
-                    DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536();
+                if (MaskedValueStore.UnmaskValue(maskedShotMode) == -1) {
+                    StartMuzzleBlast();
 
                     DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = 162;
                     if (shotFlash) {
-                        shotFlash.gameObject.transform.position = DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position;
+                        shotFlash.gameObject.transform.position = GetMuzzleBlast().transform.position;
                         DFEA26_9632bcbcec7a40f1700a092f1e056260002355f2 = 33;
                         shotFlash.gameObject.SetActive(true);
                         DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1 = 79.25f;
@@ -111,7 +111,7 @@ public partial class WeaponBase : WeaponController {
                     DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = -75.25f;
                     // Volume is set from the distance-based result just before Play, so each
                     // shot's loudness matches where the weapon is at that moment.
-                    gNozzAudioSource.volume = DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position));
+                    gNozzAudioSource.volume = ApplyReduction(GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position));
                     DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d = DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 + DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd;
 
                     gNozzAudioSource.Play();
@@ -124,10 +124,10 @@ public partial class WeaponBase : WeaponController {
             float baseYaw = gNozz.transform.rotation.eulerAngles.y;
 
             // This call is skipped on the first pass, matching the flash and sound gating above.
-            if (DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
-                DFEA26_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
+            if (burstShotCount > 1)
+                TakeRoundFromMagazine(SelectedSlot);
 
-            DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(
+            ShootBullet(
                 direction,
                 shotDamage,
                 force,
@@ -144,10 +144,10 @@ public partial class WeaponBase : WeaponController {
             // Extra pellets run from index 2 up to the shot count, so a count of 1 or less fires
             // only the centred shot. The final argument true marks these as scattered shots,
             // unlike the first call's false.
-            for (i = 2; i <= MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); ++i) {
+            for (i = 2; i <= MaskedValueStore.UnmaskValue(wShotsFired); ++i) {
                 // Offset is uniform in [0, 4s) minus 2s, which gives a yaw within ±2s of centre.
                 // Example: s = 5 gives degrees between -10 and +10.
-                float offset = ReplayRandom.Rand(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 4) - MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 2;
+                float offset = ReplayRandom.Rand(0, MaskedValueStore.UnmaskValue(maskedSpread) * 4) - MaskedValueStore.UnmaskValue(maskedSpread) * 2;
                 
                 DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int) (7 - DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1);
 
@@ -168,7 +168,7 @@ public partial class WeaponBase : WeaponController {
 
                 DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d = (int) fireRateOffset;
 
-                DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(
+                ShootBullet(
                     direction,
                     shotDamage,
                     force,
@@ -184,31 +184,31 @@ public partial class WeaponBase : WeaponController {
 
             // Once the counter reaches the selective fire amount, the burst is complete. The
             // counter and fired flag are cleared and the routine ends without waiting.
-            if (!(DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 < MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount))) {
-                DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 = 0;
+            if (!(burstShotCount < MaskedValueStore.UnmaskValue(wSelectiveFireAmount))) {
+                burstShotCount = 0;
                 DFEA26_1a025815d5f6c64b2909aa55452ff7f6d6a25c2f = -7;
                 DFEA26_0def1a45d2b7f893ffe04ac0dd445b107305385a = 0;
                 DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 = DFEA26_f5c80592e33bf02bbef73c19a1227386cada8086 - DFEA26_15d674a2ecf8ed0c411ada8fd86fb191be124875;
-                DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
+                burstRunning = false;
                 DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c + DFEA26_c90c7419b12319afe845f00c571f89542d24485a;
 
                 yield break;
             }
 
             // The wait between shots defaults to the selective fire duration.
-            float fireRate = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireDuration);
+            float fireRate = MaskedValueStore.UnmaskValue(wSelectiveFireDuration);
 
             // The alt fire rate applies only when all four conditions hold. Otherwise the default
             // duration above is kept.
             if (DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 /*altFire*/ &&
-                MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) == 1 && 
+                MaskedValueStore.UnmaskValue(wHasAltFire) == 1 && 
                 DFEA26_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == HiddenStringTable.DFEA26_9039a772ebed275e74c720f08c736073779a221ef() &&
                 wAltFireAttributes.ContainsKey(HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff())) {
 
                 // The alt rate is the attribute value scaled by (1 - r), where r is the parsed
                 // modifier. Example: 0.2 with r = 0.25 gives 0.15 seconds. An r of 1 or more makes
                 // the wait zero or negative.
-                fireRate = UnityScript.Lang.UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
+                fireRate = UnityScript.Lang.UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
                 
                 DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int) (DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f + DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b);
                 
@@ -216,10 +216,10 @@ public partial class WeaponBase : WeaponController {
                 // amount, the rate is recomputed as shotTime / 60 / amount. This treats shotTime
                 // as a count of 1/60 s ticks spread over the burst. Example: 30 ticks over 3 shots
                 // gives about 0.167 s.
-                if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireType) == HiddenStringTable.DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() &&
-                    !(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) >= fireRate / UnityEngine.Time.fixedDeltaTime * MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount)))
+                if (MaskedValueStore.UnmaskValue(wSelectiveFireType) == HiddenStringTable.DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() &&
+                    !(MaskedValueStore.UnmaskValue(wShotTime) >= fireRate / UnityEngine.Time.fixedDeltaTime * MaskedValueStore.UnmaskValue(wSelectiveFireAmount)))
                 {
-                    fireRate = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) / 60 / MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount);
+                    fireRate = MaskedValueStore.UnmaskValue(wShotTime) / 60 / MaskedValueStore.UnmaskValue(wSelectiveFireAmount);
                     DFEA26_a4a727cbc4a1599f445715c2079dc15ed901e0e1 = (int)(DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 - DFEA26_dc6eba972d27f039239c8b8371671ca10125dbc1);
                 }
                 DFEA26_f5c80592e33bf02bbef73c19a1227386cada8086 = 83.75f;

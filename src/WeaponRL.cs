@@ -18,7 +18,7 @@ public partial class WeaponRL : WeaponController
         // The clip comparison stops a caller that sets the mode every tick from restarting the
         // chainsaw loop. When GunSound2 replaces the clip, the comparison never matches, so that
         // sound restarts on every call.
-        if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
+        if (MaskedValueStore.UnmaskValue(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
@@ -38,7 +38,7 @@ public partial class WeaponRL : WeaponController
 
         // This runs after the chainsaw branch, so when both weapons are held the flamethrower clip
         // ends up playing.
-        if (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3FlamethrowerStart"))
+        if (MaskedValueStore.UnmaskValue(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3FlamethrowerStart"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
@@ -100,7 +100,7 @@ public partial class WeaponRL : WeaponController
             {
                 // The growth rate is (1 + attribute) / 2 times real time on top of the base rate.
                 // With attribute 1 it is twice real time.
-                clipAnimationTime += Time.unscaledDeltaTime + ((1 + UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(RNG.combine(wWeaponAttributes, wCurrentFiringMode)))) / 2) * Time.unscaledDeltaTime;
+                clipAnimationTime += Time.unscaledDeltaTime + ((1 + UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(RNG.combine(wWeaponAttributes, wCurrentFiringMode)))) / 2) * Time.unscaledDeltaTime;
                 // Once past 0.15 the timer jumps to 8, so the easing out afterwards lasts about 8
                 // real seconds.
                 if ((clipAnimationTime >= 0.15f)) clipAnimationTime = 8;
@@ -109,7 +109,7 @@ public partial class WeaponRL : WeaponController
         else
         {
             // The fade-out is frozen while wInvActive is positive.
-            if ((clipAnimationTime > 0 && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wInvActive) <= 0))
+            if ((clipAnimationTime > 0 && MaskedValueStore.UnmaskValue(wInvActive) <= 0))
             {
                 clipAnimationTime -= Time.unscaledDeltaTime;
                 if ((clipAnimationTime <= 0))
@@ -142,12 +142,12 @@ public partial class WeaponRL : WeaponController
                 if ((facingLeft))
                 {
                     gBoomerGameObject2.reloadAnimState = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(1));
-                    gBoomerGameObject2.reloadAnimStateValue = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+                    gBoomerGameObject2.reloadAnimStateValue = MaskedValueStore.MaskValue(1);
                 }
                 else
                 {
                     gBoomerGameObject2.reloadAnimState = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(2));
-                    gBoomerGameObject2.reloadAnimStateValue = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+                    gBoomerGameObject2.reloadAnimStateValue = MaskedValueStore.MaskValue(2);
                 }
 
                 rocketThrowTime -= Time.unscaledDeltaTime;
@@ -158,24 +158,24 @@ public partial class WeaponRL : WeaponController
                     // When the throw timer expires, the sync fields are reset with an empty
                     // string.
                     gBoomerGameObject2.reloadWeapon = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(string.Empty));
-                    gBoomerGameObject2.reloadWeaponValue = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+                    gBoomerGameObject2.reloadWeaponValue = MaskedValueStore.MaskValue(string.Empty);
                 }
             }
 
-            if ((isFiring == true && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wInvActive) <= 0))
+            if ((isFiring == true && MaskedValueStore.UnmaskValue(wInvActive) <= 0))
             {
-                if (((MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0) || (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAlternativeWeapons).Length <= 0) || (MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAlternativeWeaponIDs[currentAlternativeWeanponNum]) > 0)))
+                if (((MaskedValueStore.UnmaskValue(wMeleeWeapon) > 0) || (MaskedValueStore.UnmaskValue(wAlternativeWeapons).Length <= 0) || (MaskedValueStore.UnmaskValue(wAlternativeWeaponIDs[currentAlternativeWeanponNum]) > 0)))
                 {
                     // The second line overwrites the first. The result converts shot time from
                     // frames at 60 per second and pads it by 20%. For example, 30 frames gives 0.6
                     // s.
-                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)) / 60.0f;
-                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)) / 60.0f * 1.20f;
+                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotTime)) / 60.0f;
+                    rocketThrowTime = UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.UnmaskValue(wShotTime)) / 60.0f * 1.20f;
                 }
             }
 
             gBoomerGameObject2.weaponKey = System.Convert.ToInt32(gBoomerGameObject2.BoxValue(currentAlternativeWeanponNum));
-            gBoomerGameObject2.weaponKeyValue = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(currentAlternativeWeanponNum);
+            gBoomerGameObject2.weaponKeyValue = MaskedValueStore.MaskValue(currentAlternativeWeanponNum);
         }
     }
 }

@@ -70,7 +70,7 @@ public partial class Weapon_Shoot : WeaponController
 
 	float ToSecureNumber(float value)
 	{
-		return MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
+		return MaskedValueStore.MaskValue(value);
 	}
 
 	/// <summary>

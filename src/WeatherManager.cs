@@ -118,7 +118,7 @@ public class WeatherManager : MonoBehaviour
 		{
 			isTransitioning = true;
 		}
-		if (WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 >= 2)
+		if (WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && GraphicsQuality.currentTier >= 2)
 		{
 			interiorTimeOfDay = (string)timeOfDay;
 			WindowLightCycle[] resources = (WindowLightCycle[])UnityEngine.Object.FindObjectsOfType(typeof(WindowLightCycle));
@@ -129,7 +129,7 @@ public class WeatherManager : MonoBehaviour
 		}
 		// At quality levels 0 and 1, every light except the sun light and the few excluded by tag
 		// or name is disabled. Nothing here turns them back on at a higher level.
-		if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0 || GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 1)
+		if (GraphicsQuality.currentTier == 0 || GraphicsQuality.currentTier == 1)
 		{
 			Light[] lights = (Light[])UnityEngine.Object.FindObjectsOfType(typeof(Light));
 			for (int i = 0; i < lights.Length; i++)
@@ -192,7 +192,7 @@ public class WeatherManager : MonoBehaviour
 			}
 		}
 		// When this setting matches, it overrides every area rule above.
-		if (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf())
+		if (MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf())
 		{
 			result = HiddenStringTable.DFEA26_48d93be72ac85cc1a93aec050041874ea6d78837f();
 		}
@@ -219,7 +219,7 @@ public class WeatherManager : MonoBehaviour
 			targetSunIntensity = 0f;
 		}
 		RenderSettings.ambientLight = new Color(HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, HUDGlobal.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d, 1f);
-		if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 == 0)
+		if (GraphicsQuality.currentTier == 0)
 		{
 			RenderSettings.ambientLight += ambientOffset;
 		}
@@ -279,7 +279,7 @@ public class WeatherManager : MonoBehaviour
 			timeSunIntensity = 0.9f;
 			// With this setting, daytime sun is reduced by 0.3 and floored at 0. For example, 0.9
 			// becomes 0.6.
-			if (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				timeSunIntensity -= 0.3f;
 				if (!(timeSunIntensity >= 0f))
@@ -312,7 +312,7 @@ public class WeatherManager : MonoBehaviour
 			GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
 			timeSunColor = new Color(1f, 1f, 0.7f, 1f);
 			timeSunIntensity = 0.9f;
-			if (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				timeSunIntensity -= 0.3f;
 				if (!(timeSunIntensity >= 0f))
@@ -346,7 +346,7 @@ public class WeatherManager : MonoBehaviour
 			GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
 			timeSunColor = new Color(1f, 0.37f, 0f, 1f);
 			timeSunIntensity = 0.9f;
-			if (MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
+			if (MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f()) == HiddenStringTable.DFEA26_52aa682e93b6c24d7508ef9462d3af955f71892bf() && !WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				timeSunIntensity -= 0.3f;
 				if (!(timeSunIntensity >= 0f))
@@ -644,7 +644,7 @@ public class WeatherManager : MonoBehaviour
 
 	public static void CheckWeatherSetting()
 	{
-		string setting = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f());
+		string setting = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f10841b2f92b1116556233454d8bcad388e855a0f());
 		if (setting == HiddenStringTable.DFEA26_091a05935e0825203ca4fb182fb7480e1d9c4424f())
 		{
 			return;

@@ -56,7 +56,7 @@ public class WindSway : UnityEngine.MonoBehaviour
 	
 	void CheckSwayEnabled ()
 	{
-		if (GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8==DetailLevels.GetHighest()) {
+		if (GraphicsQuality.currentTier==DetailLevels.GetHighest()) {
 			swayEnabled=true;
 		} else {
 			swayEnabled=false;

@@ -251,7 +251,7 @@ public partial class WorldLoader : LoadingWorldManager
 		}
 		temp.AddComponent(typeof(CombineChildren));
 		temp.name = "ExteriorRoads";
-		GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+		GameGlobals.CollectMemory();
 		GlobalObjectCache.instance.CacheObjects();
 		madeMinimapTexture = false;
 		DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();

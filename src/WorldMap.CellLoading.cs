@@ -62,7 +62,7 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
         // the same string always produces the same random rotations. Example: x = 2, y = 20 gives
         // ((1 * 49) + 20) * 350 = 24150 before the parsed value is added. parseInt must succeed on
         // that string or the seed is affected.
-        ReplayRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(((x - 1) * 49 + y) * 350 + UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df())));
+        ReplayRandom.SeedWithValue(((x - 1) * 49 + y) * 350 + UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df())));
         DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395 = 20.75f + DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4;
         // Cells where this flag is false are placed as a tile chosen from their neighbours;
         // otherwise the cell is placed as an object instead.

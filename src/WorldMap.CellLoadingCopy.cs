@@ -70,7 +70,7 @@ public partial class WorldMap : MonoBehaviour
                         // The cell position is folded into one number before the call: ((sf - 1) *
                         // 49 + sg) * 350, plus the parsed integer. For sf 2 and sg 3 that is (49 +
                         // 3) * 350 = 18200, plus the parsed value.
-                        ReplayRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(((this.sf - 1) * 49 + this.sg) * 350 + UnityBuiltins.parseInt(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df())));
+                        ReplayRandom.SeedWithValue(((this.sf - 1) * 49 + this.sg) * 350 + UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df())));
                         WorldMap.DFEA26_6ef083db0334aacbb83a66bf9735f84aa9e61395 = 20.75f + WorldMap.DFEA26_9e933c53207dd31d811bd9c4ca71e63d0acf18e4;
                         // Unmarked cells get a piece chosen from their neighbours. Marked cells
                         // take the else branch and are placed from stored values.

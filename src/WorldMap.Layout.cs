@@ -63,12 +63,12 @@ public partial class WorldMap : MonoBehaviour
 	{
 		PrepareBlockPool();
 		DFEA26_afa09fb9f3141e1f3b7bcd188fb57c0ec8352f9a = 23.5f;
-		var savedState = ReplayRandom.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+		var savedState = ReplayRandom.drawCursor;
 		// The random state is saved first and then seeded with 999, so the same layout is
 		// generated every time. It is put back at the end so that callers' randomness is not
 		// changed. Anything added between these two points uses up the fixed sequence and shifts
 		// every later pick.
-		ReplayRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(1000-1);
+		ReplayRandom.SeedWithValue(1000-1);
 		// Blocks are 7 cells wide. blockX takes the values 1000, 1007 and so on up to 1056, so the
 		// last block reaches x = 1062. blockY starts at 981 and runs while it is under 1022,
 		// giving 981, 988 and so on up to 1016, with the top row at 1022.
@@ -146,7 +146,7 @@ public partial class WorldMap : MonoBehaviour
 				}
 			}
 		}
-		ReplayRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(savedState);
+		ReplayRandom.SeedWithValue(savedState);
 		DFEA26_bd0e6bc60feb37d369a45556c8742d0cd09820d9 = 46.5f;
 	}
 	static void DFEA26_5ca4b75f8a207c336e0a036a628288f071d43bce(object first, object second, object third, object fourth, object fifth)

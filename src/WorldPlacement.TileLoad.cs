@@ -317,7 +317,7 @@ public partial class WorldPlacement : MonoBehaviour
                     GameObject.Find(GameStrings.SecondCombineName()).transform.parent = combined.transform;
                 combined.AddComponent(typeof(CombineChildren));
                 combined.name = GameStrings.CombinedRootName();
-                GameGlobals.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+                GameGlobals.CollectMemory();
                 HUDGlobal.RetakeMapSnapshot();
                 // Clearing the flag makes the minimap texture be built again for the new tile
                 // rather than reused.

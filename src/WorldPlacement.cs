@@ -206,13 +206,13 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
         // parseInt drops the fraction of the angle, so 359.8 degrees is passed as 359. Both
         // components get the same whole-degree heading.
         player.GetComponent<PlayerMotor>()
-              .DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(
+              .SetFacingAngle(
                   UnityScript.Lang.UnityBuiltins.parseInt(angle));
 
         DFEA26_468b412431cb6e1499f62507c232580b3e53a131 = 78;
 
         player.GetComponent<PlayerAnimationRelay>()
-              .DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(
+              .SetFacingAngle(
                   UnityScript.Lang.UnityBuiltins.parseInt(angle));
 
         DFEA26_8e1cc86a96ff0921f4d5f028f852508acea1e052 = 111;

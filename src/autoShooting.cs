@@ -70,7 +70,7 @@ public partial class autoShooting : MonoBehaviour
 							age = 0;
 							if ((bool)(Object)agf.enemyComponents.GetState() && !agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
 							{
-								age = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(agf.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+								age = MaskedValueStore.UnmaskValue(agf.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = -69.25f;
 							}
 							// Fire from the tracked transform's position and rotation, passing agb
@@ -79,7 +79,7 @@ public partial class autoShooting : MonoBehaviour
 							autoShooting.DFEA26_501ef087d6a715042b08f0accb4c63c9ca868c57 = 52f;
 							EnemyManager.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
 							autoShooting.DFEA26_b69ca5decd5fbb7095fd4ae19eb526beb5d06241 = autoShooting.DFEA26_5dae80cfd1ef1001dc78627161d30ad482826204 + autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f;
-							agf.enemyComponents.GetEffects().DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e();
+							agf.enemyComponents.GetEffects().PlayShotCue();
 							autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f = -19;
 							EnemyManager.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(agf.enemyComponents.GetMovement());
 							autoShooting.DFEA26_a70c305c06cd21522292dd193e4a4a2b0566317b = 25;

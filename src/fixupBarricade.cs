@@ -35,7 +35,7 @@ public partial class fixupBarricade : UnityEngine.MonoBehaviour {
         if (GameplayHelpers.barricadeLog.Keys.Count > 10) {
             System.Collections.Hashtable kept = new System.Collections.Hashtable();
             foreach (System.Collections.DictionaryEntry entry in GameplayHelpers.barricadeLog) {
-                if (entry.Key.ToString().IndexOf(Strings.Concat(MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.KeyPartA()), "_", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.KeyPartB()), "_")) > -1) {
+                if (entry.Key.ToString().IndexOf(Strings.Concat(MaskedValueStore.ReadValue(Strings.KeyPartA()), "_", MaskedValueStore.ReadValue(Strings.KeyPartB()), "_")) > -1) {
                     kept[entry.Key] = entry.Value;
                 }
             }

@@ -178,7 +178,7 @@ public partial class handleKeys : MonoBehaviour {
 				if (barricade) {
 					// The log key joins the encoded save parts with the barricade's exit number,
 					// using "_" between them.
-					object value = barricadeLog[HiddenStringTable.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
+					object value = barricadeLog[HiddenStringTable.JoinSevenParts(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
 					Crypto.encode(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", barricade.exitNum.ToString())];
 					// Barricades with no entry in the log keep their current state and health.
 					if (value != null) {
@@ -271,7 +271,7 @@ public partial class handleKeys : MonoBehaviour {
 			if (entranceList[y]) {
 				// Unlike the barricade key, buildingID is added as plain text here and not passed
 				// through Crypto.encode.
-				result = barricadeLog[HiddenStringTable.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
+				result = barricadeLog[HiddenStringTable.JoinSevenParts(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", 
 				entranceList[y].buildingID.ToString(), "_", entranceList[y].entranceNum.ToString())];
 				
 				// Entrances with no log entry keep their current isBarricaded value.

@@ -38,7 +38,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		else
 			QualitySettings.vSyncCount = 0;
 		
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(music_ai_keys.VSyncKey(), DFEA26_34b105fe04132e34fe826fdd89db4e38aebf5f1c);
+		MaskedValueStore.SetAndCommit(music_ai_keys.VSyncKey(), DFEA26_34b105fe04132e34fe826fdd89db4e38aebf5f1c);
 		
 		DFEA26_56c9f254a6291f22c78e3131936736026c3d60d4 = (int)14.25f;
 	}
@@ -48,7 +48,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		DFEA26_4c1d0148bff1666efb8f1a9c747255245c5bdaa0 = 40;
 		Application.targetFrameRate = DFEA26_2f7cba800d2e355a1234dcacf79878df778672f3;
 		DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = 96.75f;
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(music_ai_keys.FpsKey(), DFEA26_2f7cba800d2e355a1234dcacf79878df778672f3);
+		MaskedValueStore.SetAndCommit(music_ai_keys.FpsKey(), DFEA26_2f7cba800d2e355a1234dcacf79878df778672f3);
 		DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 - DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb;
 	}
 
@@ -69,7 +69,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		
 		DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a + DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3;
 		
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(music_ai_keys.VolumeKey(), DFEA26_775a81322a7a28600897d87f927365d116e7ac80);
+		MaskedValueStore.SetAndCommit(music_ai_keys.VolumeKey(), DFEA26_775a81322a7a28600897d87f927365d116e7ac80);
 		DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41 = (int)(DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 - DFEA26_3842104baf730690d4f6f11e9864678c314c6083);
 	}
 
@@ -84,11 +84,11 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 		
 		// In exposure mode zero the saved value stays the raw brightness; only the applied ambient
 		// colour gets the offset.
-		if(GraphicsQuality.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8==0)
+		if(GraphicsQuality.currentTier==0)
 			RenderSettings.ambientLight += WeatherManager.ambientOffset;
 		
 		DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d = brightness;
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(music_ai_keys.AmbientKey(), brightness);
+		MaskedValueStore.SetAndCommit(music_ai_keys.AmbientKey(), brightness);
 		DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a = (int)(86 - DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab);
 	}
 	
@@ -110,7 +110,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 			DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = -6.5f;
 		}
 		
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(music_ai_keys.NoiseEffectKey(), GameSettings.instance.filmGrainOn);
+		MaskedValueStore.SetAndCommit(music_ai_keys.NoiseEffectKey(), GameSettings.instance.filmGrainOn);
 		DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 101.75f;
 	}
 
@@ -130,7 +130,7 @@ public partial class music_ai_cameracontroller : MonoBehaviour
 			// Only the completion record is skipped when stats are suppressed; freezing and
 			// unloading still happen.
 			if(!music_ai_session.suppressStats)
-				MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1); 
+				MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1); 
 			
 			setupDone = true;
 			DFEA26_d7e59d503257f4a8d7a6876987687dea4fd9074e=1;

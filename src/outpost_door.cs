@@ -110,7 +110,7 @@ public class outpost_door : MonoBehaviour
         accTime = 0;
         state = 0;
         GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(0));
-        GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+        GameState.currentOutpostPacked = MaskedValueStore.MaskValue(0);
 
         if (!HUDGlobal.singlePlayerOn)
         {
@@ -122,24 +122,24 @@ public class outpost_door : MonoBehaviour
     {
         // Entry counts only while no outpost is stored in the packed value, so a player already
         // inside another outpost cannot start this door.
-        if (other.CompareTag(Tags.PlayerTag()) && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
+        if (other.CompareTag(Tags.PlayerTag()) && MaskedValueStore.UnmaskValue(GameState.currentOutpostPacked) == 0 &&
             other.gameObject.name == Tags.PlayerName())
         {
             GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(outpostNum));
-            GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
+            GameState.currentOutpostPacked = MaskedValueStore.MaskValue(outpostNum);
             state = 1;
         }
     }
 
     public virtual void OnTriggerStay(Collider other)
     {
-        if (other.CompareTag(Tags.PlayerTag()) && MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked) == 0 &&
+        if (other.CompareTag(Tags.PlayerTag()) && MaskedValueStore.UnmaskValue(GameState.currentOutpostPacked) == 0 &&
             other.gameObject.name == Tags.PlayerName())
         {
             // Repeats the OnTriggerEnter work each physics step so a door entered while another
             // outpost was stored is claimed once that clears.
             GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(outpostNum));
-            GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(outpostNum);
+            GameState.currentOutpostPacked = MaskedValueStore.MaskValue(outpostNum);
             state = 1;
             if (!HUDGlobal.singlePlayerOn) DoorOpenMessage.instance.isLeaving = true;
         }
@@ -151,7 +151,7 @@ public class outpost_door : MonoBehaviour
         {
             state = 0;
             GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.GetOutpost(0));
-            GameState.currentOutpostPacked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            GameState.currentOutpostPacked = MaskedValueStore.MaskValue(0);
             accTime = 0;
         }
     }

@@ -93,26 +93,26 @@ public partial class playerWeapons : WeaponBase
 	// The hashed weapon's slot, shot mode, spread and burst flag under this script's names.
 	public int wID
 	{
-		get { return DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9; }
-		set { DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = value; }
+		get { return SelectedSlot; }
+		set { SelectedSlot = value; }
 	}
 
 	public int wShotMode
 	{
-		get { return DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e; }
-		set { DFEA26_3040e74e532e6902061d215f0d498ffafd4b535e = value; }
+		get { return maskedShotMode; }
+		set { maskedShotMode = value; }
 	}
 
 	public int wSpread
 	{
-		get { return DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2; }
-		set { DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = value; }
+		get { return maskedSpread; }
+		set { maskedSpread = value; }
 	}
 
 	public bool burstFiring
 	{
-		get { return DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6; }
-		set { DFEA26_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = value; }
+		get { return burstRunning; }
+		set { burstRunning = value; }
 	}
 
 	/// <summary>
@@ -131,22 +131,22 @@ public partial class playerWeapons : WeaponBase
 
 	GameObject nozzleParent()
 	{
-		return DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2();
+		return GetMuzzleBlast();
 	}
 
 	void NotifyShotFired()
 	{
-		DFEA26_3f88e2c010042e849ca6374c55f76b8cfa6ce536();
+		StartMuzzleBlast();
 	}
 
 	float VolumeForDistance(float distance)
 	{
-		return DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(distance);
+		return ApplyReduction(distance);
 	}
 
 	void PrepareShot()
 	{
-		DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+		AbortReload(true);
 	}
 
 	/// <summary>
@@ -154,7 +154,7 @@ public partial class playerWeapons : WeaponBase
 	/// </summary>
 	void RegisterShot(int slot)
 	{
-		DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1);
+		slotAmmo[slot] = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(slotAmmo[slot]) - 1);
 	}
 
 	float ApplyDamageModifiers(float damage)
@@ -164,7 +164,7 @@ public partial class playerWeapons : WeaponBase
 
 	Vector3 CalculateRunnerAccuracy(int shots, float damage, Vector3 direction, int critModifier, string gunType)
 	{
-		return DFEA26_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(shots, damage, direction, critModifier, gunType);
+		return KnockbackForce(shots, damage, direction, critModifier, gunType);
 	}
 
 	bool IsSourceBusy(AudioSource source)
@@ -174,7 +174,7 @@ public partial class playerWeapons : WeaponBase
 
 	int BuildHitInfo(int pvp, string elementalType, bool overrideMask)
 	{
-		return DFEA26_878822e188a68df04ebda0cf4fd42b906040dea6(pvp, elementalType, overrideMask);
+		return BuildTargetMask(pvp, elementalType, overrideMask);
 	}
 
 	/// <summary>
@@ -182,12 +182,12 @@ public partial class playerWeapons : WeaponBase
 	/// </summary>
 	void LaunchProjectile(Vector3 direction, float damage, int shooter, float range, int layerMask)
 	{
-		DFEA26_1f6f3c803bcab6b5f7f4694706bdcd650c31d737(direction, damage, Vector3.zero, shooter, 0, range, 1f, layerMask);
+		FirePiercingShot(direction, damage, Vector3.zero, shooter, 0, range, 1f, layerMask);
 	}
 
 	void FireBullet(Vector3 direction, float damage, Vector3 force, int shooter, int crit, float range, float shotSize, bool extraBullet)
 	{
-		DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, damage, force, shooter, crit, range, shotSize, extraBullet);
+		ShootBullet(direction, damage, force, shooter, crit, range, shotSize, extraBullet);
 	}
 
 	IEnumerator BurstFire(Vector3 direction, float damage, Vector3 force, int shooter, int crit, float range, float shotSize)

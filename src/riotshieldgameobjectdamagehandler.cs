@@ -24,7 +24,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 	{
 		this.networkGameServerScript = this.GetComponent<NetworkGameServer>();
 
-		this.currentArmourHealth = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.maxArmourHealth);
+		this.currentArmourHealth = MaskedValueStore.UnmaskValue(this.maxArmourHealth);
 	}
 
 	public virtual void Damage(object damage)
@@ -42,7 +42,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 
 		// A single hit above armourInstaBreak breaks the shield outright and skips subtracting
 		// health.
-		bool flag6 = Convert.ToSingle(damage) > MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.armourInstaBreak);
+		bool flag6 = Convert.ToSingle(damage) > MaskedValueStore.UnmaskValue(this.armourInstaBreak);
 		if (flag6)
 		{
 			BreakArmourCall();
@@ -64,7 +64,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 	{
 		this.armourBroken = false;
 		riotShieldGO.SetActive(true);
-		this.currentArmourHealth = MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.maxArmourHealth);
+		this.currentArmourHealth = MaskedValueStore.UnmaskValue(this.maxArmourHealth);
 		if (this.extraShieldGOs.Count > 0)
 		{
 			for (int i = 0; i < this.extraShieldGOs.Count; i++)

@@ -43,7 +43,7 @@ public class AppearanceTests {
 
     // The player's saved outfit value under the avatar's stats prefix.
     static void Save(string key, string value) {
-        Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("MainPlayerStats_", key), value);
+        Store.SetAndCommit(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("MainPlayerStats_", key), value);
     }
 
     static string PartKey(string name) {

@@ -311,7 +311,7 @@ public class AudioEnvironmentTests {
 
     // The tier and the weather a fresh game starts with, before it is in game (all keep their state in statics).
     static void FreshGame() {
-        Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 3;
+        Tiers.currentTier = 3;
         Weather.currentWeather = Weather.currentTimeOfDay = "-1";
         Weather.appliedWeather = string.Empty;
         Weather.sun = null;
@@ -331,7 +331,7 @@ public class AudioEnvironmentTests {
         new GameObject("tiers").AddComponent<Tiers>();
         EngineLoop.Step(1);
         // Tier 1 is the engine's Fast level: no shadows, and every light but the sun goes off.
-        Assert.Equal(1, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        Assert.Equal(1, Tiers.currentTier);
         Assert.Equal((int)QualityLevel.Fast, QualitySettings.GetQualityLevel());
         Assert.Equal(LightShadows.None, cache.cached_sunLight.shadows);
         Assert.False(lamp.enabled);
@@ -365,17 +365,17 @@ public class AudioEnvironmentTests {
         EngineLoop.Reset();
         SceneCache();
         GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-        Tiers.DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
-        Tiers.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(3, true);
+        Tiers.autoAdjust = true;
+        Tiers.SetTier(3, true);
         // The first window is 10 seconds: 12 fps drops the tier by one step.
-        for (int i = 0; i < 20; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(12, 0.5f);
-        Assert.Equal(2, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        for (int i = 0; i < 20; i++) Tiers.AddFrameRateSample(12, 0.5f);
+        Assert.Equal(2, Tiers.currentTier);
         Assert.Equal(2, SecurePrefs.GetGlobalInt(Table.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff()));
         // Between 15 and 20 fps only tiers 3 and 4 drop; over 45 fps the tier rises.
-        for (int i = 0; i < 30; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(18, 0.5f);
-        Assert.Equal(2, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
-        for (int i = 0; i < 30; i++) Tiers.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(60, 0.5f);
-        Assert.Equal(3, Tiers.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+        for (int i = 0; i < 30; i++) Tiers.AddFrameRateSample(18, 0.5f);
+        Assert.Equal(2, Tiers.currentTier);
+        for (int i = 0; i < 30; i++) Tiers.AddFrameRateSample(60, 0.5f);
+        Assert.Equal(3, Tiers.currentTier);
         Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_sunLight.shadows);
         GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
     }
@@ -388,7 +388,7 @@ public class AudioEnvironmentTests {
         GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
         // The start's display feeds the 50 frames a second that the engine stand-in runs; the window closes with their average.
         EngineLoop.Step(50 * 16);
-        Assert.Equal(50f, Tiers.DFEA26_d2970ddb7a92a00a001913a4c84ae3e1d272e03e, 1);
+        Assert.Equal(50f, Tiers.averageFrameRate, 1);
     }
 
     // The scene's effect manager on the effect manifest, with the prefabs of its pools; its Start

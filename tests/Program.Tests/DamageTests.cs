@@ -123,21 +123,21 @@ public class DamageTests
 		shielded.TakeHit(10f, 1, false, 0, 2, false);
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(shielded));
-		Assert.Equal(999999f, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+		Assert.Equal(999999f, MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
 
 		PlayerHandlerScript player = Character(0);
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
 		try
 		{
 			player.TakeHit(10f, 1, false, 0, 2, false);
 		}
 		finally
 		{
-			MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+			MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		}
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(player));
-		Assert.Equal(0f, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+		Assert.Equal(0f, MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
 	}
 
 	// The gender's ragdoll in the player manifest, as its asset library holds it: a body skin and
@@ -249,13 +249,13 @@ public class DamageTests
 		enemy.AddComponent<BoxCollider>();
 		enemy.AddComponent<Rigidbody>().isKinematic = true;
 		var handler = enemy.AddComponent<Monster>();
-		handler.currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health);
+		handler.currentHealth = MaskedValueStore.MaskValue(health);
 		return handler;
 	}
 
 	static float Health(Monster enemy)
 	{
-		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.currentHealth);
+		return MaskedValueStore.UnmaskValue(enemy.currentHealth);
 	}
 
 	[Fact]
@@ -275,7 +275,7 @@ public class DamageTests
 		Monster next = Enemy(new Vector3(0, 0, 2), 100);
 		Monster far = Enemy(new Vector3(20, 0, 0), 100);
 
-		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f));
+		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, MaskedValueStore.MaskValue(1f));
 		ExplosionScript blast = null;
 		foreach (ExplosionScript e in Object.FindObjectsOfType<ExplosionScript>()) if (e.gameObject != prefab) blast = e;
 		EngineLoop.Step(20);
@@ -340,14 +340,14 @@ public class DamageTests
 
 	internal static float DamageTaken()
 	{
-		return MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+		return MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
 	}
 
 	[Fact]
 	public void AWoundBoxHurtsAPlayerInItOnceEachTimeItIsStarted()
 	{
 		Scene();
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		// The wound box as an attacker's child, with the attacker and its movement on the parent.
 		var attacker = new GameObject("attacker");
 		attacker.SetActive(false);
@@ -501,8 +501,8 @@ public class DamageTests
 		enemy.AddComponent<Enemy>();
 		enemy.SetActive(true);
 		stats.animationMesh = enemy.GetComponent<Animation>();
-		stats.currentHealth = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(30f);
-		stats.explodeDamage = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(20f);
+		stats.currentHealth = MaskedValueStore.MaskValue(30f);
+		stats.explodeDamage = MaskedValueStore.MaskValue(20f);
 		EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
 		try
 		{

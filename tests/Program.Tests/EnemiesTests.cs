@@ -378,8 +378,8 @@ public class EnemiesTests {
         // Session statics an earlier test may have left: the masked combat stats back at their start, as the
         // boot script sets them (a later hit time gates the count), and the store's mark that turns player
         // 0's death into a restart (the start scene sets it) cleared.
-        MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
-        MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+        MaskedValueStore.ResetCombatStats();
+        MaskedValueStore.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
         PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
         movement.targetPlayer = player;

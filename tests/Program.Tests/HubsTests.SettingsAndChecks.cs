@@ -136,9 +136,9 @@ public partial class HubsTests
 	{
 		FieldInfo value = GlobalField(ShadowPairs[pair, 0]);
 		FieldInfo stored = GlobalField(ShadowPairs[pair, 1]);
-		if (value.FieldType == typeof(int)) value.SetValue(null, MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((int)plain));
-		else if (value.FieldType == typeof(float)) value.SetValue(null, MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float)plain));
-		else if (value.FieldType == typeof(string)) value.SetValue(null, MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((string)plain));
+		if (value.FieldType == typeof(int)) value.SetValue(null, MaskedValueStore.MaskValue((int)plain));
+		else if (value.FieldType == typeof(float)) value.SetValue(null, MaskedValueStore.MaskValue((float)plain));
+		else if (value.FieldType == typeof(string)) value.SetValue(null, MaskedValueStore.MaskValue((string)plain));
 		else value.SetValue(null, plain);
 		object checksum = plain is int ? GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d((int)plain)
 			: plain is float ? GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d((float)plain)
@@ -164,8 +164,8 @@ public partial class HubsTests
 			Assert.False(EngineLoop.Quit);
 
 			// A float a little off its checksum still passes; a changed count does not.
-			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.4f);
-			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.4f);
+			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.MaskValue(2);
 			GlobalState.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
 
 			Assert.True(EngineLoop.Quit);

@@ -18,18 +18,18 @@ public partial class HubsTests
 	public void StoredValuesAreMaskedAndReadBackOnlyAfterTheCommit()
 	{
 		// The boot script registers its defaults this way; they are staged until the commit.
-		MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("level", 12);
-		MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("rate", 0.25f);
-		MaskedValueStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("name", "Ann");
-		Assert.Equal(Missing, MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("level"));
+		MaskedValueStore.StageValue("level", 12);
+		MaskedValueStore.StageValue("rate", 0.25f);
+		MaskedValueStore.StageValue("name", "Ann");
+		Assert.Equal(Missing, MaskedValueStore.ReadValue("level"));
 
 		MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 
 		Assert.Equal("12", MaskedValueStore.GetValue("level"));
 		Assert.Equal("0.25", MaskedValueStore.GetValue("rate"));
-		Assert.Equal("Ann", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("name"));
+		Assert.Equal("Ann", MaskedValueStore.ReadValue("name"));
 		// A report is written straight through.
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("report", "90_120");
+		MaskedValueStore.SetAndCommit("report", "90_120");
 		Assert.Equal("90_120", MaskedValueStore.GetValue("report"));
 	}
 
@@ -37,9 +37,9 @@ public partial class HubsTests
 	public void AMaskedZeroDiffersFromThePlainZeroAndDecodesBack()
 	{
 		// Round trips of other values are met by every masked stat; only zero could pass unmasked.
-		int masked = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		int masked = MaskedValueStore.MaskValue(0);
 		Assert.NotEqual(0, masked);
-		Assert.Equal(0, MaskedValueStore.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(masked));
+		Assert.Equal(0, MaskedValueStore.UnmaskValue(masked));
 	}
 
 	[Fact]
@@ -81,7 +81,7 @@ public partial class HubsTests
 		JsRandomRange.SetSeed(7);
 		int[] first = { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) };
 
-		TableRandom.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(7);
+		TableRandom.SeedWithValue(7);
 		int[] again = { TableRandom.SeededRange(1, 100), TableRandom.SeededRange(1, 100), TableRandom.SeededRange(1, 100) };
 
 		Assert.Equal(first, again);

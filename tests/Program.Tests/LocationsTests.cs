@@ -150,10 +150,10 @@ public class LocationsTests
 		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
 		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
 		Global.searchedObjects.Clear();
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
+		Store.SetAndCommit(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
 		// The player's saved count of boxes in a level, which the first step of a search compares with.
 		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
+		Store.SetAndCommit(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
 		SearchBox box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;
@@ -237,7 +237,7 @@ public class LocationsTests
 		exit.SetBarricade(false, 0);
 		handleKeys.barricadesList = new[] { exitObject };
 		// The session logs it barricaded, under the key its readers build, and saves the log.
-		GameplayHelpers.barricadeLog[Table.DFEA26_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
+		GameplayHelpers.barricadeLog[Table.JoinSevenParts(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
 			Crypto.encode(Table.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(Table.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
 		GameplayHelpers.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
 		GameplayHelpers.barricadeLog.Clear();
@@ -303,7 +303,7 @@ public class LocationsTests
 		Assert.False(door.activeSelf);
 		Assert.True(PlayerState.isInputLocked);
 		// Leaving resets the door's stored outpost.
-		Assert.Equal(0, Store.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.currentOutpostPacked));
+		Assert.Equal(0, Store.UnmaskValue(GameState.currentOutpostPacked));
 	}
 
 	[Fact]

@@ -67,7 +67,7 @@ public partial class NetworkingTests
 		Assert.False(EngineLoop.Quit);
 
 		// The key the start-up stored is changed: the next check, 5.5 s after the first, ends the game.
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ProtectedStrings.StorageKey(), 2);
+		MaskedValueStore.SetAndCommit(ProtectedStrings.StorageKey(), 2);
 		EngineLoop.Step(260);
 		Assert.False(EngineLoop.Quit);
 		EngineLoop.Step(20);
@@ -157,11 +157,11 @@ public partial class NetworkingTests
 	{
 		StartGame("127.0.0.1", "9");
 		string food = HiddenStringTable.DFEA26_32d090ee9bc6c6b1c18b06a63916e404706f6594f();
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(food, 40);
+		MaskedValueStore.SetAndCommit(food, 40);
 		EngineLoop.Step(5950);
-		Assert.Equal("40", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
+		Assert.Equal("40", MaskedValueStore.ReadValue(food));
 		EngineLoop.Step(60);
-		Assert.Equal("39", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(food));
+		Assert.Equal("39", MaskedValueStore.ReadValue(food));
 		Assert.Equal(39f, HUDGlobal.foodBarValue);
 	}
 
@@ -426,7 +426,7 @@ public partial class NetworkingTests
 			GameSave.Set(SaveKeys.Stat1(), 0, 0);
 			GameSave.Set(SaveKeys.Stat2(), 0, 0);
 			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
-			string servers = HiddenStringTable.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + MaskedValueStore.DFEA26_f826a0092563102e86507dcff6b821e3682d0089("127.0.0.1,127.0.0.2", 13);
+			string servers = HiddenStringTable.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + MaskedValueStore.ShiftChars("127.0.0.1,127.0.0.2", 13);
 			ServerForms.Send(backEnd.Address, ServerForms.ParseQuery(FormKeys.UserField() + "=7&" + servers), null);
 			BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
 			BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 4);
@@ -476,7 +476,7 @@ public partial class NetworkingTests
 	[Fact]
 	public void InGameTheBackEndGetsAReportWithTheLoginAfterThirtyQuietSecondsAndOneFollowUp()
 	{
-		BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = GameGlobals.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64 = 0;
+		BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = GameGlobals.followUpTime = 0;
 		WebStandIn.WebServer backEnd = BackEnd(HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
 		try
 		{
@@ -486,7 +486,7 @@ public partial class NetworkingTests
 			EngineLoop.Step(60);
 			Assert.NotEqual(0f, BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
 			EngineLoop.Step(60);
-			Assert.NotEqual(0f, GameGlobals.DFEA26_e8857c64234a9564307a0537edfc6e76ea39ed64);
+			Assert.NotEqual(0f, GameGlobals.followUpTime);
 			// Nothing more goes out in the next 12 s.
 			float last = BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
 			EngineLoop.Step(720);
@@ -632,13 +632,13 @@ public partial class NetworkingTests
 	{
 		Scene();
 		GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		string granted = HiddenStringTable.DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821f();
 		GlobalState.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
-		Assert.Equal("1", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(granted));
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(granted, 0);
+		Assert.Equal("1", MaskedValueStore.ReadValue(granted));
+		MaskedValueStore.SetAndCommit(granted, 0);
 		GlobalState.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
-		Assert.Equal("0", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(granted));
+		Assert.Equal("0", MaskedValueStore.ReadValue(granted));
 
 		GlobalState.DFEA26_8b1e00d37b7e2375858bda42d79314fe274662df();
 		GlobalState.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();

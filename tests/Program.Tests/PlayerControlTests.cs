@@ -319,7 +319,7 @@ public class PlayerControlTests
 	{
 		PlayerMotor movement = MovementBody();
 		// The turn penalty that a weapon's aim file gives (masked), which no file reads in: at its default of 0 no body turns.
-		movement.GetComponent<WeaponController>().wTurnSpeedPenalty = MaskedValueStore.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		movement.GetComponent<WeaponController>().wTurnSpeedPenalty = MaskedValueStore.MaskValue(1f);
 		for (int i = 0; i < 60; i++)
 		{
 			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
@@ -327,7 +327,7 @@ public class PlayerControlTests
 		}
 		Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 1);
 
-		movement.DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(200);
+		movement.SetFacingAngle(200);
 		Assert.Equal(200f, movement.playerDirectionObject.eulerAngles.y, 1);
 	}
 
@@ -352,12 +352,12 @@ public class PlayerControlTests
 	{
 		Player player = MovementBody().GetComponent<Player>();
 		string report = StringTable.WalkCheckTag();
-		string before = MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report);
+		string before = MaskedValueStore.ReadValue(report);
 		// Level 0, no speed modifier stored: 2.3 x 1.1 x 1.35.
 		player.VerifySpeed(2.3f * 1.1f * 1.35f, false);
-		Assert.Equal(before, MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+		Assert.Equal(before, MaskedValueStore.ReadValue(report));
 		player.VerifySpeed(6f, false);
-		Assert.EndsWith("_6", MaskedValueStore.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(report));
+		Assert.EndsWith("_6", MaskedValueStore.ReadValue(report));
 	}
 
 	// A player's mover as its prefab holds it (body, the global manager child with its source),
@@ -667,7 +667,7 @@ public class PlayerControlTests
 		stair.transform.eulerAngles = new Vector3(0, 30, 0);
 		ExitTrigger closed = new GameObject("closed").AddComponent<ExitTrigger>();
 		closed.transform.position = new Vector3(1, 0, 0);
-		closed.isBarricaded = ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+		closed.isBarricaded = ValueGuard.MaskValue(1);
 		ExitTrigger open = new GameObject("open").AddComponent<ExitTrigger>();
 		open.transform.position = new Vector3(-2, 0, 3);
 		open.transform.eulerAngles = new Vector3(0, 60, 0);

@@ -111,7 +111,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SirenSpraysThePlayerInItsHitBoxAlongAClearRay()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var siren = body.AddComponent<ScreamingSiren>();
@@ -217,7 +217,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerHitsThePlayerInItsZone()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		Swinger(player, false);
 
@@ -252,7 +252,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerOutOfReachDoesNotHit()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		var swinger = Swinger(player, false);
 		swinger.transform.position = new Vector3(6, 0, 0);
@@ -264,7 +264,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void HarpoonStunBreaksOffTheSwingersSprayAndItChasesAgain()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		SecurePrefs.OpenSlot("p6");
 		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
 		SecurePrefs.Set("sprays", 1, false);
@@ -339,7 +339,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void CreatureSpraysThePlayerInItsHitBoxOnceSpraysAreOn()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var creature = body.AddComponent<MirrorCreature>();
@@ -369,7 +369,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void ReadableSprayerHitsThePlayerInItsHitBox()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
@@ -392,7 +392,7 @@ public class SpecialAttackersTests
 	[Fact]
 	public void NurseSquirtsThePlayerInItsHitBox()
 	{
-		MaskedValueStore.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
+		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
 		var nurse = body.AddComponent<EnemyMannequinNurse>();

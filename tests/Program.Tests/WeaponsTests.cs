@@ -39,20 +39,20 @@ public class WeaponsTests
 		nozzle.transform.localPosition = new Vector3(0, 1, 0);
 		T weapon = player.AddComponent<T>();
 		weapon.gNozz = nozzle;
-		weapon.DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a = nozzle;
+		weapon.holderObject = nozzle;
 		weapon.animationMesh = player.AddComponent<Animation>();
 		weapon.gNozzAudioSource = player.AddComponent<AudioSource>();
 		weapon.wMeleeWeapon = Store.Encode(0);
 		weapon.wDB = Store.Encode(1f);
 		weapon.wCDB = Store.Encode(1f);
-		weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0] = Store.Encode(10);
+		weapon.slotAmmo[0] = Store.Encode(10);
 		return weapon;
 	}
 
 	// Player 0 in versus mode, hostile to the others, with no damage taken yet and no spare life.
 	static void Rival(Vector3 position, int layer)
 	{
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
+		Store.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
 		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
 		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
 		PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
@@ -77,7 +77,7 @@ public class WeaponsTests
 
 	static int Ammo(WeaponBase weapon)
 	{
-		return Store.Decode(weapon.DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[0]);
+		return Store.Decode(weapon.slotAmmo[0]);
 	}
 
 	[Fact]
@@ -159,7 +159,7 @@ public class WeaponsTests
 		weapon.wUniqueAttributes[Table.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()] = Table.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
 		weapon.wUniqueAttributes[Table.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()] = "0,0,1";
 		// The chain's perk strength, as the player's store holds it.
-		Store.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(weapon.DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, Table.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
+		Store.SetAndCommit(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(weapon.DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, Table.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(30);

@@ -76,8 +76,8 @@ public class WorldMapTests
 		Cell();
 		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 		// The stored season (one of the manifest's, whose box the start gives) and count, and the boxes switched on.
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
+		MaskedValueStore.SetAndCommit(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
+		MaskedValueStore.SetAndCommit(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
 		Map.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
 
 		loading.LoadTile(5, 10, "Tile", 90);
@@ -87,7 +87,7 @@ public class WorldMapTests
 		Assert.True(loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchSpot>().eventBox));
 		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
 		// The top-up turns on the pool's hidden boxes up to a raised count, and none once it is reached.
-		MaskedValueStore.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
+		MaskedValueStore.SetAndCommit(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
 		Assert.Equal(2, loading.ActivateEventObjects());
 		Assert.Equal(0, loading.ActivateEventObjects());
 		Assert.Equal(5, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
