@@ -17,7 +17,7 @@ public class AcidProjectile : MonoBehaviour
 	/// Launches the shot from where the caller placed it; the owner and its state are the
 	/// shooter's.
 	/// </summary>
-	public virtual void DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(Vector3 newDirection, float newDamage, float newSpeed, float duration, float size, GameObject owner, Monster ownerState)
+	public virtual void Launch(Vector3 newDirection, float newDamage, float newSpeed, float duration, float size, GameObject owner, Monster ownerState)
 	{
 		direction = newDirection;
 		damage = newDamage;

@@ -25,11 +25,11 @@ public partial class AttackCone {
     /// and the cone is disabled.
     /// </summary>
     private void UpdateTimer() {
-        DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655--;
+        openSteps--;
         // The counter is decremented on every physics step, even while the cone is inactive, so it
         // keeps falling below zero; the check uses <= 0 rather than == 0 so an expired timer still
         // disables the cone.
-        if (DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 <= 0) {
+        if (openSteps <= 0) {
             // The wind-up calls run only when the cone was active at expiry, so an already
             // disabled cone is switched off again without repeating them.
             if (gameObject.activeSelf) {
@@ -70,6 +70,6 @@ public partial class AttackCone {
         }
     }
     public override void BeginSwing(object first, object second, object third, object fourth, object fifth, object sixth, object pvp, object pNum, object ninth, object tenth, object chainsaw, object twelfth, object wsel, object fourteenth, object fifteenth, object sixteenth) {
-        DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
+        OpenSwing(first, second, third, fourth, fifth, sixth, pvp, pNum, ninth, tenth, chainsaw, twelfth, wsel, fourteenth, fifteenth, sixteenth);
     }
 }

@@ -5,14 +5,14 @@ public partial class BabyScreaming : HitboxOwner
 {
     private void TryScream()
     {
-        if (targetPlayer != null && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+        if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
         {
             // The && binds tighter than ||, so the very first scream is forced unless
             // skipFirstScream is set; otherwise the chance is one in screamRatio.
             if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !skipFirstScream)
             {
-                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a && targetPlayer != null && targetPlayer.activeSelf &&
-                    !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid && targetPlayer != null && targetPlayer.activeSelf &&
+                    !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     StartCoroutine_Auto(new ScreamAttackRoutine(this).GetEnumerator());
                 }
@@ -25,11 +25,11 @@ public partial class BabyScreaming : HitboxOwner
         if (targetPlayer != null)
         {
             // A head scaled to 0.01 or less blocks vomiting.
-            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
             {
                 // Player index 0 additionally needs the vomit item and no tutorial mode before any
                 // vomit check runs.
-                if (DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 == 0)
+                if (targetPlayerNum == 0)
                 {
                     if (GameFlags.suppressVomit || SaveData.GetInt(PrefKeys.vomitTarget) == 0)
                     {
@@ -37,9 +37,9 @@ public partial class BabyScreaming : HitboxOwner
                     }
                 }
                 if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitItemKey) <= 0) &&
-                    !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && DFEA26_d376247830ec781d5fcc59fde63715118ec6704e != null && lookNozzle != null && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 &&
-                    !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a && targetPlayer.activeSelf && targetPlayer != null &&
-                    !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                    !(vomitCooldown > 0) && vomitEmitter != null && lookNozzle != null && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 &&
+                    !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid && targetPlayer.activeSelf && targetPlayer != null &&
+                    !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     // Vomit only starts when the target is within theVomitRadius.
                     if (!IsTargetBeyond((object)theVomitRadius))
@@ -88,28 +88,28 @@ public partial class BabyScreaming : HitboxOwner
                 {
                     TryVomit();
                 }
-                // DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a is set after TryScream and TryVomit run, so both act on the value
+                // targetValid is set after TryScream and TryVomit run, so both act on the value
                 // from the previous tick; on the first tick it holds whatever it started with.
-                if (targetPlayer != null && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+                if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
                 {
-                    if (targetPlayer != null && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] &&
-                        !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && isAwake && !inScream)
+                    if (targetPlayer != null && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] &&
+                        !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && isAwake && !inScream)
                     {
-                        DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
+                        targetValid = true;
                     }
                     else
                     {
-                        DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+                        targetValid = false;
                     }
                 }
                 else
                 {
-                    DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+                    targetValid = false;
                 }
             }
             else
             {
-                DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+                targetValid = false;
             }
         }
     }
@@ -160,11 +160,11 @@ public partial class BabyScreaming : HitboxOwner
     /// </summary>
     private void UpdateTarget()
     {
-        if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
-            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f / checkSpeed;
+        if (vomitCooldown > 0)
+            vomitCooldown -= 0.35f / checkSpeed;
         if ((bool)movementComp)
             targetPlayer = movementComp.targetPlayer;
         PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
-        DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+        targetPlayerNum = (bool)player ? player.playerNum : -1;
     }
 }

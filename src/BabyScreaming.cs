@@ -48,7 +48,7 @@ public partial class BabyScreaming : HitboxOwner
             // inactive, or while the enemy is partly faded. A missing fade component counts as
             // fully opaque.
             bool blocked = self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 ||
-                           self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != enabledFlag ||
+                           self.targetValid != enabledFlag ||
                            self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != enabledFlag ||
                            !self.gameObject.activeSelf ||
                            fadeAlpha < 1f;
@@ -105,11 +105,11 @@ public partial class BabyScreaming : HitboxOwner
 
                 // The emitter is activated before emit is turned on, and emit is turned off again
                 // after the final wait. Nothing turns the GameObject back off.
-                self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+                self.vomitEmitter.gameObject.SetActive(true);
                 BabyScreaming.DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86 =
                     (int) (BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 +
                     BabyScreaming.DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3);
-                self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                self.vomitEmitter.emit = true;
                 BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c =
                     (int) (90 -
                     BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25);
@@ -184,7 +184,7 @@ public partial class BabyScreaming : HitboxOwner
                     // at 10 or more is never hit. Equal distances count as blocked.
                     if (!(obstacleDistance <= targetDistance) && !(targetDistance >= self.theVomitRadius * 2.5f))
                     {
-                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(
+                        self.vomitHitBox.BeginWounding(
                             MaskedValueStore.UnmaskValue
                                 (self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                     }
@@ -216,13 +216,13 @@ public partial class BabyScreaming : HitboxOwner
                 BabyScreaming.DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d =
                     (int) (41 +
                     BabyScreaming.DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239);
-                self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+                self.vomitCooldown = self.vomitCooldownTime;
                 BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
                     1.75f;
-                self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+                self.vomitHitBox.StopWounding(0, 0);
                 BabyScreaming.DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239 =
                     -53.75f;
-                self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                self.vomitEmitter.emit = false;
                 BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
                     BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504 -
                     BabyScreaming.DFEA26_b097ff554610f962120df47d91481b174404fbd2;
@@ -299,7 +299,7 @@ public partial class BabyScreaming : HitboxOwner
                                self.animationMesh[
                                    EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae])) ||
                            self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 ||
-                           self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != enabledFlag ||
+                           self.targetValid != enabledFlag ||
                            !self.gameObject.activeSelf ||
                            fadeAlpha < 1f;
 
@@ -420,14 +420,14 @@ public partial class BabyScreaming : HitboxOwner
                 // applied twice for each scream.
                 EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(
                     self.targetPlayer, 30f,
-                    self.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                    self.targetPlayerNum);
 
                 BabyScreaming.DFEA26_9b95909477342fdd25064df66e272adcf9480a7b =
                     108;
 
                 EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(
                     self.targetPlayer, 30f,
-                    self.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                    self.targetPlayerNum);
 
                 BabyScreaming.DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a =
                     (int) (41.5f -
@@ -491,7 +491,7 @@ public partial class BabyScreaming : HitboxOwner
     [NonSerialized]
     public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
     [NonSerialized]
-    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    public bool targetValid;
     [NonSerialized]
     public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
     [NonSerialized]
@@ -509,14 +509,14 @@ public partial class BabyScreaming : HitboxOwner
     private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
     private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
     private Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
-    private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
-    private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private VomitBox vomitHitBox;
+    private ParticleEmitter vomitEmitter;
     private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
     private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
     private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
-    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
-    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
-    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    private int targetPlayerNum = -1;
+    private float vomitCooldownTime = 10f;
+    private float vomitCooldown;
     private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
     private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
     private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
@@ -531,8 +531,8 @@ public partial class BabyScreaming : HitboxOwner
     /// </summary>
     public virtual void Awake()
     {
-        DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
-        DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+        vomitEmitter = vEm;
+        vomitHitBox = vBx;
         DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
         DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
         theVomitRadius = vRad;
@@ -543,8 +543,8 @@ public partial class BabyScreaming : HitboxOwner
         EnemyAnimation source = GetComponent<EnemyAnimation>();
         if ((bool)source)
             animationMesh = source.animationMesh;
-        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+        if ((bool)vomitEmitter)
+            vomitEmitter.emit = false;
     }
 
     /// <summary>
@@ -564,8 +564,8 @@ public partial class BabyScreaming : HitboxOwner
     {
         if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            vomitHitBox.StopWounding(0, 0);
+            vomitEmitter.emit = false;
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
                 animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());

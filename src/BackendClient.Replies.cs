@@ -8,7 +8,7 @@ using UnityScript.Lang;
 public partial class BackendClient
 {
 	// KeyValuePair containing server keys and values returned from server
-	private static KeyValuePair<List<string>, List<string>> DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(WWW www)
+	private static KeyValuePair<List<string>, List<string>> ParseReply(WWW www)
 	{
 		float fillerA = 89.75f;
 		float fillerB = 5.25f;
@@ -79,9 +79,9 @@ public partial class BackendClient
 			string queryString = string.Empty;
 			// The builder is a shared static, so setting Length to 0 clears the previous reply's
 			// contents before it is reused.
-			DFEA26_a31d1172c0170ab5d1080a427d8a7d6181658491.Length = 0;
+			queryBuilder.Length = 0;
 			DFEA26_a2854716254f5876cfa7ec2b144dd93de00dae23 = (int)(DFEA26_5c49fa955e3e0a8bdae2e341a48356df94a31b5f + DFEA26_b1d512c33e312e784b00186758ee2ee3f186f95f);
-			DFEA26_a31d1172c0170ab5d1080a427d8a7d6181658491.Capacity = 2000;
+			queryBuilder.Capacity = 2000;
 			DFEA26_d39a23d4869228a25775be15a71348019fcc07ec = (int)(DFEA26_55f1df83b0d474c117410268c55d93a9ecc644c0 + DFEA26_271b9aa8de04f0f09ba4bf761cf3c4b0c3e7e0f9);
 			// Rebuilds the signed string from every pair except the hash key, in reply order, with
 			// each pair followed by "&" (including the last one). For example, keys a, h, b with
@@ -93,11 +93,11 @@ public partial class BackendClient
 				{
 					continue;
 				}
-				DFEA26_a31d1172c0170ab5d1080a427d8a7d6181658491.Append(mainDictionary.Key[keyIndex]).Append("=").Append(mainDictionary.Value[keyIndex])
+				queryBuilder.Append(mainDictionary.Key[keyIndex]).Append("=").Append(mainDictionary.Value[keyIndex])
 					.Append("&");
 				DFEA26_d7d1639a6005ea339b169773e4819df13a96a984 = DFEA26_abf0ff9d409211831c629ea6ed1ea7d28d2b898f + DFEA26_fd3f7ba2ef4e5bf73213031ecdd7cf7879ed4794;
 			}
-			queryString = DFEA26_a31d1172c0170ab5d1080a427d8a7d6181658491.ToString();
+			queryString = queryBuilder.ToString();
 			DFEA26_42ce55c3dfd04dc3873186e48731d051cadc6276 = 88;
 			// A reject value, or a missing hash or id, yields the (null, null) result with no
 			// error handling and no signature check.
@@ -126,17 +126,17 @@ public partial class BackendClient
 				}
 				if (errorAction == HiddenStringTable.DFEA26_24e565e00f7c651c78c3b0ce7cb3ab3c4cf8cc39f())
 				{
-					DFEA26_8fd004aee78c61973279ee59a5dad497f77fe327();
+					QuitGame();
 					DFEA26_0fdb5f050b84113daeedd9e3b7906dcda878aef0 = (int)(84f + DFEA26_84ae80bfeb93ef53cfa3d2203ace2d51dfdc8514);
 				}
 				else if (errorAction == HiddenStringTable.DFEA26_c9ff42451ad39a150c7b49beec58cdf06bc4c5aff())
 				{
-					DFEA26_f40ecffaf00c14305040d64c59cd3cb98ee68fc8();
+					Reconnect();
 					DFEA26_1458f070aec7e323f5e168f223627d9049618a94 = 51;
 				}
 				else if (errorAction == HiddenStringTable.DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03f())
 				{
-					DFEA26_8cb2c4a38bc5fb6eb5bc84765f4c6f1bf9561a46();
+					ShowDisconnected();
 				}
 				else if (errorAction == HiddenStringTable.DFEA26_791d4996f3c61b26741dfa34acd5be01a49ed8b8f())
 				{
@@ -283,7 +283,7 @@ public partial class BackendClient
 	}
 
 	// For creating form with array values
-	public static WWWForm DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, UnityScript.Lang.Array keyValuePairKeys, UnityScript.Lang.Array keyValuePairValues)
+	public static WWWForm CreateForm(string url, UnityScript.Lang.Array keyValuePairKeys, UnityScript.Lang.Array keyValuePairValues)
 	{
 		// Overload for UnityScript arrays. It only forwards to the array-based builder, so the
 		// keys and values must line up by index.
@@ -308,7 +308,7 @@ public partial class BackendClient
 	}
 
 	// For creating form with List values
-	public static WWWForm DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, List<string> keyValuePairKeys, List<string> keyValuePairValues)
+	public static WWWForm CreateForm(string url, List<string> keyValuePairKeys, List<string> keyValuePairValues)
 	{
 		// Overload for string lists. It only forwards to the list-based builder, with the same
 		// index pairing of keys and values.

@@ -26,7 +26,7 @@ public partial class BackendClient
     /// Hands the pair on unchanged; only the loosely typed value is converted, through the
     /// UnityScript parseInt builtin invoked at run time, before the handler sees it.
     /// </summary>
-    public static void DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> pair, object value)
+    public static void ApplySaveReply(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> pair, object value)
     {
         float stateValue = 108.25f;
         // The dynamic call returns object, so the result is unboxed to Int32; a call result that

@@ -13,8 +13,8 @@ public partial class BackendClient {
 	/// Public entry point for a batch write. It runs the store-and-flush work first and only then
 	/// updates the derived counter.
 	/// </summary>
-	public static void DFEA26_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>> entries) {
-		DFEA26_0e09cc4ccfab5564e659b6d65005b3025e14b3fe(entries);
+	public static void StoreBatch(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>> entries) {
+		StoreAndFlushBatch(entries);
 		DFEA26_5b609cf9e7ae5aa719a0a6e6f043c049d92fc2c8 = (int)(DFEA26_abf0ff9d409211831c629ea6ed1ea7d28d2b898f-DFEA26_4973f1c2cb426265cdd4746bd92043936e2b6d55);
 	}
 	
@@ -37,7 +37,7 @@ public partial class BackendClient {
 	/// state and updates the timers. Keys and values are matched by position. Duplicate keys are
 	/// written in list order, so the later value is written last.
 	/// </summary>
-	private static void DFEA26_0e09cc4ccfab5564e659b6d65005b3025e14b3fe(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>> entries) {
+	private static void StoreAndFlushBatch(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>> entries) {
 		float valueA = 90f;
 		float valueB = 131.5f;
 		float valueC = -25.75f;
@@ -49,7 +49,7 @@ public partial class BackendClient {
 			// index. The Value list must be at least as long as the Key list, or indexing throws
 			// partway through. Entries stored before the failure stay pending, because the flush
 			// below is never reached.
-			MaskedValueStore.StageValue(DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(prefix, entries.Key[index]), entries.Value[index], (object)(1));
+			MaskedValueStore.StageValue(JoinKey(prefix, entries.Key[index]), entries.Value[index], (object)(1));
 			DFEA26_9c1a94991a0cbba01aed9b4a4cccdadb59bda730 = (int)(valueA);
 			// The double negation makes this a plain AND. It matches only the first key that
 			// contains the marker, and only when the flag was already 1 when this call began.
@@ -107,7 +107,7 @@ public partial class BackendClient {
 	/// below. Every value is separated by "^". Any reader that checks this string must rebuild the
 	/// same fields in the same order, or valid data will fail to match.
 	/// </summary>
-	public static string DFEA26_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d() {
+	public static string BuildSaveSignature() {
 		float valueA = 17.75f;
 		float valueB = 122.75f;
 		string separator = "^";

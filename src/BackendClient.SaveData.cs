@@ -23,9 +23,9 @@ public partial class BackendClient
             // Keys with the shared prefix go under the shared root, not the slot prefix, with
             // their first 5 characters removed.
             if (SaveKeys.StartsWith(data.Key[entry], SaveKeys.SharedPrefix()))
-                GameSave.Set(DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(SaveKeys.SharedRoot(), data.Key[entry].Substring(5)), data.Value[entry], 0);
+                GameSave.Set(JoinKey(SaveKeys.SharedRoot(), data.Key[entry].Substring(5)), data.Value[entry], 0);
             else
-                GameSave.Set(DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(prefix, data.Key[entry]), data.Value[entry], 0);
+                GameSave.Set(JoinKey(prefix, data.Key[entry]), data.Value[entry], 0);
         }
         // Everything is flushed before any flag is read, so the checks below only see the values
         // just written.

@@ -13,7 +13,7 @@ public partial class BackendClient
     [System.NonSerialized]
     public static bool DFEA26_b2f239140e60a1b01eb9364f0a36dee2d8d8698b;
     [System.NonSerialized]
-    public static float DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
+    public static float lastRequestTime;
     /// <summary>
     /// Scratch target for the section lookup in the cached-text getter. Every call overwrites it,
     /// so it only holds the inner table of the last section looked up.
@@ -41,14 +41,14 @@ public partial class BackendClient
     public static System.Collections.Generic.Queue<int> DFEA26_b18cf2f796637936b7408b83aeef0d16b2506dea = new System.Collections.Generic.Queue<int>();
     
     [System.NonSerialized]
-    public static System.Collections.Generic.Queue<BackendMessage> DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa = new System.Collections.Generic.Queue<BackendMessage>();
+    public static System.Collections.Generic.Queue<BackendMessage> requestQueue = new System.Collections.Generic.Queue<BackendMessage>();
     
     /// <summary>
     /// Text cache keyed first by section, then by key. Inner tables are created empty on first
     /// access to a section and filled one key at a time.
     /// </summary>
     [System.NonSerialized]
-    public static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> DFEA26_8421dff71bbb7f217cb85575d3beeed4791e6966 = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+    public static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> joinedKeys = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
     /// <summary>
     /// Scratch target for the key lookup in the cached-text getter; it also holds the last fetched
     /// value. Every call overwrites it.
@@ -59,7 +59,7 @@ public partial class BackendClient
     /// 10000 is only the starting capacity; the builder grows past it when more is appended.
     /// </summary>
     [System.NonSerialized]
-    public static System.Text.StringBuilder DFEA26_a31d1172c0170ab5d1080a427d8a7d6181658491 = new System.Text.StringBuilder(10000);
+    public static System.Text.StringBuilder queryBuilder = new System.Text.StringBuilder(10000);
     /// <summary>
     /// 250 is only the starting capacity; appending more text grows it.
     /// </summary>
@@ -233,7 +233,7 @@ public partial class BackendClient
         DFEA26_cea045c82e48ce270f59784eecb2bd661f995737 = (int)second;
     }
 
-    public static string DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(string section, string tKey)
+    public static string JoinKey(string section, string tKey)
     {
         string result;
         // Looks up a text value by section and key, fetching it through
@@ -242,18 +242,18 @@ public partial class BackendClient
         // stored. The next request for the same key takes the second branch, fetches again and
         // caches it. So the first call for a new section always fetches, even for a key that is
         // requested again.
-        if (!DFEA26_8421dff71bbb7f217cb85575d3beeed4791e6966.TryGetValue(section, out DFEA26_adb1100bf851868833af67b470185964ec2487fb))
+        if (!joinedKeys.TryGetValue(section, out DFEA26_adb1100bf851868833af67b470185964ec2487fb))
         {
-            DFEA26_8421dff71bbb7f217cb85575d3beeed4791e6966[section] = new System.Collections.Generic.Dictionary<string, string>();
+            joinedKeys[section] = new System.Collections.Generic.Dictionary<string, string>();
             result = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
         }
-        else if (!DFEA26_8421dff71bbb7f217cb85575d3beeed4791e6966[section].TryGetValue(tKey, out DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a))
+        else if (!joinedKeys[section].TryGetValue(tKey, out DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a))
         {
             // The value returned by the fetch is stored as is, null included. A null is then found
             // by later lookups and returned without fetching again.
             DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
             DFEA26_3d973aa781164ec60d9760dae64d323fe0a540a4 = (int)(2.25f - DFEA26_cd9b26d822cc9b0c942953b91e961c39779ac9ff);
-            DFEA26_8421dff71bbb7f217cb85575d3beeed4791e6966[section][tKey] = DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
+            joinedKeys[section][tKey] = DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
             DFEA26_4973f1c2cb426265cdd4746bd92043936e2b6d55 = -64.25f;
             result = DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
         }
@@ -292,7 +292,7 @@ public partial class BackendClient
     /// All work is done by the private parser it forwards to.
     /// </summary>
     public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> DFEA26_68e5caf080df4810b24ddc25da9a59d41c5aafaa(UnityEngine.WWW www) =>
-        DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(www);
+        ParseReply(www);
 
     private static void DFEA26_6eb412d802efb9122e7ed65091386af52cf51ed6(object arg1, object arg2, object arg3, object arg4, object arg5)
     {
@@ -329,17 +329,17 @@ public partial class BackendClient
         }
         BackendMessage message = new BackendMessage();
         message.url = Main.filesUrl + action;
-        message.form = DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(message.url, names, data);
+        message.form = CreateForm(message.url, names, data);
         // A reply that fails the check has ended the game (the fatal error is set) and hands nothing on.
-        message.callback = reply => { var pair = DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(reply); if (pair.Key != null && CheckErrorHandler.fatalMessage.Length == 0) DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(pair, 0); };
+        message.callback = reply => { var pair = ParseReply(reply); if (pair.Key != null && CheckErrorHandler.fatalMessage.Length == 0) ApplySaveReply(pair, 0); };
         // The boot script's 30-second check counts from the last request made.
-        DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = UnityEngine.Time.realtimeSinceStartup;
-        DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);
+        lastRequestTime = UnityEngine.Time.realtimeSinceStartup;
+        requestQueue.Enqueue(message);
         return message;
     }
 
     // The back-end requests of the game; each is named by its own entry point.
-    public static object DFEA26_4810693981e067765f669be4e5809e0d6315b727(object action, int count)
+    public static object RequestAction(object action, int count)
     {
         return Request(action.ToString(), count);
     }
@@ -371,17 +371,17 @@ public partial class BackendClient
 
 
     // What a reply's error action asks for, after the player was removed and the connection closed.
-    private static void DFEA26_8fd004aee78c61973279ee59a5dad497f77fe327()
+    private static void QuitGame()
     {
         UnityEngine.Application.Quit();
     }
 
-    private static void DFEA26_f40ecffaf00c14305040d64c59cd3cb98ee68fc8()
+    private static void Reconnect()
     {
         Main.ConnectToServer();
     }
 
-    private static void DFEA26_8cb2c4a38bc5fb6eb5bc84765f4c6f1bf9561a46()
+    private static void ShowDisconnected()
     {
         MultiplayerGui.OnDisconnected();
     }

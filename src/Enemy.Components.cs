@@ -156,7 +156,7 @@ public partial class Enemy : MonoBehaviour
 		// once, so later changes in the provider are not reflected.
 		if ((UnityEngine.Object)boxProvider != (UnityEngine.Object)null)
 		{
-			box = boxProvider.DFEA26_ca5e82659d5e00afe89dca3173b0b98ee3418ce2();
+			box = boxProvider.GetHitBox();
 		}
 	}
 }

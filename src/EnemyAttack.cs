@@ -293,12 +293,12 @@ public partial class EnemyAttack : MonoBehaviour {
 						}
 						if( !( SecureValue.Decode(frostAmount) <= 0 ) )
 						{
-							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(SecureValue.Decode(frostAmount), 0f);
-							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(SecureValue.Decode(frostDuration), 1f);
+							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(SecureValue.Decode(frostAmount), 0f);
+							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(SecureValue.Decode(frostDuration), 1f);
 							noise37 = (96f + noise38);
-							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
 							noise19 = (int)decoyM;
-							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
 							noise25 = -28.75f;
 						}
 					}

@@ -192,7 +192,7 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 					
 					if (theBullet != null)
 					{
-						theBullet.DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(directionToShoot, specialAttackDamage, specialAttackSpeed, specialAttackDuration, specialAttackSize, gameObject, enemyState);
+						theBullet.Launch(directionToShoot, specialAttackDamage, specialAttackSpeed, specialAttackDuration, specialAttackSize, gameObject, enemyState);
 					}
 					
 				}

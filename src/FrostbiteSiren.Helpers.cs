@@ -63,9 +63,9 @@ public partial class FrostbiteSiren
         if ((bool)(UnityEngine.Object) DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {
             // Called with zero arguments first, before animation and movement are restored below.
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+            vomitHitBox.StopWounding(0, 0);
             DFEA26_98e77fa35053dd0153ba84b4677fb7079d5afb59 = DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7 + DFEA26_d6c3b44ab4d3eca73b7e0d9946ca75ffffd884d0;
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            vomitEmitter.emit = false;
             DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40 = (int)(19.25f + DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b);
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9 = 44.75f + DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94;

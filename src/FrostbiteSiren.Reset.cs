@@ -124,14 +124,14 @@ public partial class FrostbiteSiren : SirenCore {
 		integrityCounter++;
 		filler21 = filler36 - filler08;
 		
-		if (DFEA26_d376247830ec781d5fcc59fde63715118ec6704e) {
-			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		if (vomitEmitter) {
+			vomitEmitter.emit = false;
 			filler36 = 2 + filler39;
-			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(false);
+			vomitEmitter.gameObject.SetActive(false);
 			filler23 = (int) seedA;
 		}
 		
-		if (DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.ClearState();
+		if (vomitHitBox) vomitHitBox.ClearState();
 		flagA = false;
 		filler14 = (int) (filler10 + filler40);
 		flagB = false;

@@ -84,7 +84,7 @@ public partial class FrostbiteSiren
                 // Bail out if there is no scream clip, a scream is already running, the flag
                 // differs from true, the object is inactive, or the fade is under way. Finish
                 // still runs, so its counter moves even on an aborted attempt.
-                if (!bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bqo.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || bqo.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expected || !bqo.gameObject.activeSelf || bql < 1f)
+                if (!bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bqo.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || bqo.targetValid != expected || !bqo.gameObject.activeSelf || bql < 1f)
                 {
                     return Finish();
                 }
@@ -173,9 +173,9 @@ public partial class FrostbiteSiren
                 {
                     EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
                 }
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bqo.targetPlayer, 30f, bqo.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
                 DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952 = DFEA26_d7ee64dcc0757862c64482b38f2f847d992ece14 - DFEA26_95c239283a43da7d4b7e813710d32ee56db14fe7;
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bqo.targetPlayer, 30f, bqo.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
                 DFEA26_effb659848df586bb925acdbcb8534f2bc4af2e3 = DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941 - DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40;
                 // The start effect is turned off again here too, in case it was still active.
                 if (bqo.isFrostbiteSiren)

@@ -103,7 +103,7 @@ public partial class FrostbiteSiren
                             // The hit box starts wounding only if nothing blocks the path before the target
                             // and the target is within 2.5 radii. With radius 4, a target 9 away
                             // qualifies and one 10 away does not.
-                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                         }
                         self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         vomitDamageDuration = -46;
@@ -120,11 +120,11 @@ public partial class FrostbiteSiren
                     {
                         self.StopVomitIfDead();
                         gunScreenFXCloseDelay = (int)go;
-                        self.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = self.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+                        self.vomitCooldown = self.vomitCooldownTime;
                         vomiterOriginalAngle = 79 + vomiterAngleOffset;
-                        self.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+                        self.vomitHitBox.StopWounding(0, 0);
                         vomiterOriginalDuration = 130.25f;
-                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                        self.vomitEmitter.emit = false;
                         vomitOriginalRange = 68 + vomitRangeOffset;
                         // Restores the movement state saved at entry. This only has an effect when
                         // attack-while-moving replaced that state.
@@ -151,7 +151,7 @@ public partial class FrostbiteSiren
                         // target is not valid, the target is not in the hit box, the siren is hidden,
                         // or the enemy has not fully faded in. fadeAlpha defaults to 1 when there is
                         // no handler, so only the handler can block the run.
-                        if (self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || self.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                        if (self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || self.targetValid != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
                             self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                             findTargetDelay = 44.25f;
@@ -176,9 +176,9 @@ public partial class FrostbiteSiren
                         // The handler is used here without a presence check, unlike the fade test
                         // above.
                         if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
-                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+                        self.vomitEmitter.gameObject.SetActive(true);
                         vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
-                        self.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                        self.vomitEmitter.emit = true;
                         vomitMarkerDuration = 90.5f + findTargetDelay;
                         self.StopVomitIfDead();
                         turretAnimTime = 27.75f + unPanTime;

@@ -33,8 +33,8 @@ public partial class FrostbiteSiren
 	private int DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133 = 0;
 	private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
 	private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
-	private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
-	private UnityEngine.ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+	private VomitBox vomitHitBox;
+	private UnityEngine.ParticleEmitter vomitEmitter;
 	private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
 	private UnityEngine.Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
 	private string DFEA26_6a98becaffef65fbdae57ae3153397a2e165b778 = string.Empty;
@@ -88,7 +88,7 @@ public partial class FrostbiteSiren
 	[System.NonSerialized]
 	
 	public UnityEngine.GameObject targetPlayer;
-	private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+	private int targetPlayerNum = -1;
 	private float fadeAlpha = 1f;
 	private int fadeDirection;
 	private bool DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
@@ -118,7 +118,7 @@ public partial class FrostbiteSiren
 	public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0 = false;
 	[System.NonSerialized]
 	
-	public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+	public bool targetValid = false;
 	[System.NonSerialized]
 	
 	public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
@@ -155,8 +155,8 @@ public partial class FrostbiteSiren
 	/// 1.
 	/// </summary>
 	public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
-	private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
-	private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+	private float vomitCooldownTime = 10f;
+	private float vomitCooldown;
 	/// <summary>
 	/// Field initializers run when Unity constructs the component, before Awake and possibly during
 	/// deserialization, where most Unity API calls are not allowed. The method called here runs
@@ -183,8 +183,8 @@ public partial class FrostbiteSiren
 	/// </summary>
 	public virtual void Awake()
 	{
-		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
-		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		vomitEmitter = vEm;
+		vomitHitBox = vBx;
 		DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
 		DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
 		theVomitRadius = vRad;
@@ -195,8 +195,8 @@ public partial class FrostbiteSiren
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if ((bool)source)
 			animationMesh = source.animationMesh;
-		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
-			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		if ((bool)vomitEmitter)
+			vomitEmitter.emit = false;
 	}
 
 	/// <summary>
@@ -220,15 +220,15 @@ public partial class FrostbiteSiren
 			yield return new WaitForSeconds(0.35f);
 			if (!gameObject.activeSelf)
 				continue;
-			if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
-				DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f;
+			if (vomitCooldown > 0)
+				vomitCooldown -= 0.35f;
 			if ((bool)movementComp)
 				targetPlayer = movementComp.targetPlayer;
 			PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
-			DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+			targetPlayerNum = (bool)player ? player.playerNum : -1;
 			TryScream();
 			TryVomit();
-			DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+			targetValid = (bool)targetPlayer && targetPlayer.activeSelf;
 		}
 	}
 
@@ -247,7 +247,7 @@ public partial class FrostbiteSiren
 	/// </summary>
 	private void TryVomit()
 	{
-		if ((bool)targetPlayer && (bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+		if ((bool)targetPlayer && (bool)vomitEmitter && !(vomitCooldown > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
 			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
 	}
 }

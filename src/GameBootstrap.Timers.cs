@@ -5,7 +5,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             bool sent = false;
             // Sends only once at least 30 seconds of real time have passed since the stored time,
             // and only while both flags read 1 and the other three read 0.
-            if (!(UnityEngine.Time.realtimeSinceStartup - BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da < 30)
+            if (!(UnityEngine.Time.realtimeSinceStartup - BackendClient.lastRequestTime < 30)
                 && GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1
                 && GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1
                 && GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb == 0
@@ -13,7 +13,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
                 && GlobalState.DFEA26_22b3bbc77d93e439e7d60e3c0d499281333db348 == 0) {
                 // The second argument is passed as 1 here; the value this returns is not
                 // inspected.
-                BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727(HiddenStringTable.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df(), 1);
+                BackendClient.RequestAction(HiddenStringTable.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df(), 1);
                 sent = true;
             }
             // A separate 30-second check on another stored time; when a send happened in this same
@@ -68,8 +68,8 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
     private System.Collections.IEnumerator MessageQueueRoutine() {
         while (true) {
             BackendMessage message = null;
-            if (BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Count > 0) {
-                message = BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Dequeue();
+            if (BackendClient.requestQueue.Count > 0) {
+                message = BackendClient.requestQueue.Dequeue();
                 GlobalObjectCache.instance.cached_dfServerObject.DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(message);
                 // Waits frame by frame until this message reports completion, so only one queued
                 // message is in flight at a time; a message that never completes stops the queue.

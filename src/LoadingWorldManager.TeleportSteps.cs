@@ -341,7 +341,7 @@ using UnityScript.Lang;
                     GlobalState.DFEA26_601d7a30a821bd81d23ca774812d6af3a90e160c = 1;
                     GlobalState.DFEA26_bac87725c1512c12c4cbb17485a6c34202520ebd = 1;
                     LoadingWorldManager.DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc = 148;
-                    BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727(
+                    BackendClient.RequestAction(
                         HiddenStringTable.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df(), 0);
                     LoadingWorldManager.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = 11F + LoadingWorldManager.DFEA26_0e9f6ad8c16848eb3c4620b4104aeface946194d;
                     return WaitForFlags();

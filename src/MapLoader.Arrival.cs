@@ -304,7 +304,7 @@ public partial class MapLoader : LoadingWorldManager
                 GlobalState.DFEA26_601d7a30a821bd81d23ca774812d6af3a90e160c = 1;
                 GlobalState.DFEA26_bac87725c1512c12c4cbb17485a6c34202520ebd = 1;
                 MapLoader.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = (int) (MapLoader.DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa - MapLoader.DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369);
-                BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727((object) HiddenStringTable.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df(), 0);
+                BackendClient.RequestAction((object) HiddenStringTable.DFEA26_9a6fc37460507dd55ba6517407476f8a79459a8df(), 0);
                 MapLoader.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = MapLoader.DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b - MapLoader.DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f;
                 return WaitForTransition();
             }

@@ -79,7 +79,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 	float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
 	float DFEA26_1c7536da9710d1be828e5fd9dbb709409ad9251d = 1f;
 	// Physics steps left before the swing lands and the zone's resting position.
-	int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
+	int openSteps;
 	Vector3 basePosition;
 
 	static string[] joinParts = new string[7];

@@ -45,7 +45,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		DFEA26_b5d26aceeb118d00d09a34fa5b9ec951a41521e9 = -10;
 		willGrantExp = RuntimeServices.UnboxInt32(grantExp);
 		DFEA26_62fdc29a97efc1501a8c61818212a3256f6f2fa9 = DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 - DFEA26_62fdc29a97efc1501a8c61818212a3256f6f2fa9;
-		DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 = 3;
+		openSteps = 3;
 		DFEA26_488949b3a8e6ed6375cae905ce9f2e259bf43440 = 73 - DFEA26_bb3a17f0d071b180fbd5a54515b08d7bf9a81d94;
 		DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd = payload;
 		DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 = 132;

@@ -54,8 +54,8 @@ public partial class MeleeSwingZone : MonoBehaviour
 		MeleeSwingZone self = this;
 		// Counts down once per physics step. At zero or below, results are handed off only while
 		// still active, then the zone turns off.
-		DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655--;
-		if (DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 <= 0)
+		openSteps--;
+		if (openSteps <= 0)
 		{
 			if (gameObject.activeSelf == flag)
 			{

@@ -88,7 +88,7 @@ public partial class MirrorCreature : HitboxOwner
                 // Bails out without touching movement, animation or particles when a spew is
                 // already in progress, either readiness flag is false, the object is inactive, or
                 // the fade is below full opacity. End still marks the routine finished.
-                if (owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != isTrueBool || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
+                if (owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.targetValid != isTrueBool || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
                     owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                     DFEA26_4a83c6ae0a8cf9a5611ef157f2d366723a7e1845 = (int)(59 + DFEA26_ac80677b74f0fc636b599d53d5a147085d0686c1);
                     return End();
@@ -114,9 +114,9 @@ public partial class MirrorCreature : HitboxOwner
                 // check to choose its wait.
                 if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                 if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
-                ((Component)owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e).gameObject.SetActive(true);
+                ((Component)owner.vomitEmitter).gameObject.SetActive(true);
                 DFEA26_69d0a364e680d60b1c301a6b43e9a5fb231cc2bb = (int)_counter;
-                owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+                owner.vomitEmitter.emit = true;
                 DFEA26_4da607ebdaf4f850e9d1a2b983e7d8ff72da724d = (int)(DFEA26_624b8667601a280de8b8038ae44b94653e51eec4 + DFEA26_b24a5e19f3ae3b0103b4cca743b6c0e0f6b373b1);
                 owner.StopVomitIfDead();
                 DFEA26_4da607ebdaf4f850e9d1a2b983e7d8ff72da724d = (int)(1.5f + DFEA26_93fcecc63f41a33aa967d9fec2ab8e2db9a9fb09);
@@ -165,7 +165,7 @@ public partial class MirrorCreature : HitboxOwner
                     // 2.5 times theVomitRadius. With a radius of 4, a player 9 units away is hit
                     // only if no wall is at 9 or less. The player is not tested to lie on the ray,
                     // only compared against it.
-                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
                 }
                 owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 DFEA26_ef8ea6246482fa27cf8e88aeb4f0dc3e9231f696 = 36;
@@ -187,13 +187,13 @@ public partial class MirrorCreature : HitboxOwner
             {
                 owner.StopVomitIfDead();
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = 13 - DFEA26_81e3e94c63f8dbc53000ec9599e836ee3017afa0;
-                owner.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+                owner.vomitCooldown = owner.vomitCooldownTime;
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 69f - DFEA26_a64689b6ddd79ed3bb2a2f9b2d4d65e97a8d380a;
-                owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+                owner.vomitHitBox.StopWounding(0, 0);
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 11.25f - DFEA26_ca13311b14a50753af6a5ddd9f646e5c388e6dc2;
                 // Stops emission but leaves the particle object active, so particles already
                 // emitted can finish.
-                owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+                owner.vomitEmitter.emit = false;
                 DFEA26_85c90d638bf57df9b341482240cf3bc27227dc5b = -71;
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
                 // Movement is resumed even when attackWhileMoving already re-enabled it in Begin.
@@ -285,7 +285,7 @@ public partial class MirrorCreature : HitboxOwner
                 ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 // No scream clip, a scream or spray already running, an invalid target, an
                 // inactive object or a fade under way: nothing happens.
-                if (!bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !bte.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a || !bte.gameObject.activeSelf || btb < 1f)
+                if (!bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !bte.targetValid || !bte.gameObject.activeSelf || btb < 1f)
                     return Finish();
                 ++bte.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
                 bte.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
@@ -338,8 +338,8 @@ public partial class MirrorCreature : HitboxOwner
             {
                 if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
                     EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.targetPlayerNum);
+                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.targetPlayerNum);
                 if (bte.isFrostbiteSiren)
                 {
                     bte.snowScreamStart.SetActive(false);

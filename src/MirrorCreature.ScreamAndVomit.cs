@@ -57,13 +57,13 @@ public partial class MirrorCreature : HitboxOwner
 		// the guard if it ends below 2, so every path must reach both increments.
 		screamCheckGuard++;
 		filler26 = 20 + filler27;
-		if (targetPlayer && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+		if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 		{
 			// && binds tighter than ||, so this passes on a random roll of 1, or when nothing has
 			// been screamed yet and screaming is not suppressed.
 			if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !screamSuppressed)
 			{
-				if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+				if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 				{
 					// StartCoroutine runs ScreamRoutine up to its first yield before returning.
 					// The check below expects that part to raise DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8.
@@ -101,11 +101,11 @@ public partial class MirrorCreature : HitboxOwner
 		if (targetPlayer)
 		{
 			// A head scaled down to 0.01 or less on x skips vomiting for this tick.
-			if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+			if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 			{
 				// This early return skips the exit increment at the end of the method, so it
 				// increments here to keep the total at 2.
-				if (DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 == 0 && (SessionState.holdFlag || Settings.GetInt(PrefKeys.vomitTarget) == 0))
+				if (targetPlayerNum == 0 && (SessionState.holdFlag || Settings.GetInt(PrefKeys.vomitTarget) == 0))
 				{
 					vomitCheckGuard++;
 					filler34 = (int)skipValue;
@@ -113,7 +113,7 @@ public partial class MirrorCreature : HitboxOwner
 				}
 				else
 				{
-					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && lookNozzle && canAttack && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && canAttack && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 					{
 						// Reset so the check below only sees increments made by this call's
 						// VomitRoutine start.
@@ -248,7 +248,7 @@ public partial class MirrorCreature : HitboxOwner
 			// The timestamp uses real time, so it keeps advancing while Time.timeScale is 0.
 			lastTickTime = Time.realtimeSinceStartup;
 			filler20 = filler48 + filler27;
-			// Each branch below that sets DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a also increments this, so a pass that sets
+			// Each branch below that sets targetValid also increments this, so a pass that sets
 			// none of them trips the guard.
 			int branchCount = 0;
 			if (gameObject.activeSelf)
@@ -279,34 +279,34 @@ public partial class MirrorCreature : HitboxOwner
 				}
 				// The index is range-checked against flagsA before flagsA and flagsB are read.
 				// Both arrays are indexed with the same bound.
-				if (targetPlayer && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+				if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 				{
 					// A suspended creature, or a target out of view, makes the target invalid.
 					// TryScream and TryVomit read this flag on the next pass.
-					if (targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && targetInView && !suspended)
+					if (targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && targetInView && !suspended)
 					{
-						DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = true;
+						targetValid = true;
 						filler01 = (int)(filler26 - filler50);
 						branchCount++;
 						filler38 = 4.75f;
 					}
 					else
 					{
-						DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+						targetValid = false;
 						branchCount++;
 						filler31 = filler26 + filler08;
 					}
 				}
 				else
 				{
-					DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+					targetValid = false;
 					branchCount++;
 					filler09 = 26 + filler33;
 				}
 			}
 			else
 			{
-				DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = false;
+				targetValid = false;
 				branchCount++;
 				filler16 = (int)valueC;
 			}
@@ -360,8 +360,8 @@ public partial class MirrorCreature : HitboxOwner
 	/// </summary>
 	public virtual void Awake()
 	{
-		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
-		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		vomitEmitter = vEm;
+		vomitHitBox = vBx;
 		cachedTransform = animationTorso;
 		attackRadius = aRad;
 		theVomitRadius = vRad;
@@ -372,8 +372,8 @@ public partial class MirrorCreature : HitboxOwner
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if ((bool)source)
 			animationMesh = source.animationMesh;
-		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
-			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		if ((bool)vomitEmitter)
+			vomitEmitter.emit = false;
 	}
 
 	/// <summary>
@@ -390,11 +390,11 @@ public partial class MirrorCreature : HitboxOwner
 	/// </summary>
 	private void Tick()
 	{
-		if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
-			DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f / tickRate;
+		if (vomitCooldown > 0)
+			vomitCooldown -= 0.35f / tickRate;
 		if ((bool)movementComp)
 			targetPlayer = movementComp.targetPlayer;
 		PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
-		DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+		targetPlayerNum = (bool)player ? player.playerNum : -1;
 	}
 }

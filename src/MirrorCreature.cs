@@ -24,8 +24,8 @@ public partial class MirrorCreature : HitboxOwner
     private int attackState;
     private int attackStep;
     private PlayerHandlerScript controller;
-    private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
-    private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private VomitBox vomitHitBox;
+    private ParticleEmitter vomitEmitter;
     private float attackRadius = 1f;
     private Transform cachedTransform;
     private bool isAttacking;
@@ -79,7 +79,7 @@ public partial class MirrorCreature : HitboxOwner
     /// Starts at -1, a value no index of zero or more can equal, so the first attack never counts
     /// as a repeat of the last one.
     /// </summary>
-    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+    private int targetPlayerNum = -1;
     /// <summary>
     /// Starts at 1 with fadeDirection 0, so a new instance begins fully shown and not fading.
     /// </summary>
@@ -109,7 +109,7 @@ public partial class MirrorCreature : HitboxOwner
     [NonSerialized]
     public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
     [NonSerialized]
-    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    public bool targetValid;
     [NonSerialized]
     public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
     [NonSerialized]
@@ -136,8 +136,8 @@ public partial class MirrorCreature : HitboxOwner
     /// of 1.
     /// </summary>
     public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
-    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
-    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    private float vomitCooldownTime = 10f;
+    private float vomitCooldown;
     /// <summary>
     /// A field initializer runs when the component object is constructed, before Awake or Start.
     /// </summary>
@@ -160,8 +160,8 @@ public partial class MirrorCreature : HitboxOwner
     {
         if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
         {
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            vomitHitBox.StopWounding(0, 0);
+            vomitEmitter.emit = false;
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
                 animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());

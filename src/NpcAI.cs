@@ -167,7 +167,7 @@ public class NpcAI : MonoBehaviour {
 		}
 	}
 	
-	public virtual void DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(object temp,object unused) {
+	public virtual void AssignPlayerNum(object temp,object unused) {
 		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}
 	
@@ -243,7 +243,7 @@ public class NpcAI : MonoBehaviour {
 		if(!(deltaX>=-0.25f)) moveX = -1;
 		if(!(deltaZ<=0.25f)) moveZ = 1;
 		if(!(deltaZ>=-0.25f)) moveZ = -1;
-		movementComponent.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
+		movementComponent.MoveStep(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
 		if(!this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() || !target.activeSelf) {
 			idleTime += Time.fixedDeltaTime;
 		}
@@ -268,7 +268,7 @@ public class NpcAI : MonoBehaviour {
 				lookSpeed *= -1;
 			}
 			if(!nearPlayer || !(HUDGlobal.speechTimers[playerNum]>0)) {
-				movementComponent.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(lookAngle,0);
+				movementComponent.TurnTo(lookAngle,0);
 			}
 		}
 		else {
@@ -280,12 +280,12 @@ public class NpcAI : MonoBehaviour {
 			else if(!(transform.position.x>=target.transform.position.x+1f)) if(!(transform.position.x<=target.transform.position.x-1f)) if(!(transform.position.z>=target.transform.position.z+1f)) if(!(transform.position.z<=target.transform.position.z-1f)) {
 				attackMode = 1;
 			}
-			movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position,0);
+			movementComponent.TurnTowards(target.transform.position,0);
 		}
 		this.SetAttackMode(attackMode);
 		if(nearPlayer) {
 			if(!(HUDGlobal.speechTimers[playerNum]<=0))
-			movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(mainPlayer.transform.position,0);
+			movementComponent.TurnTowards(mainPlayer.transform.position,0);
 			// Scripted lines are spoken in order, one per qualifying step, and take priority over
 			// random lines. Reaching the end of the array starts the coroutine only when
 			// DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9 is above 0.
@@ -316,7 +316,7 @@ public class NpcAI : MonoBehaviour {
 			lookAngle = lookAngleMin;
 			lookSpeed *= -1;
 		}
-		movementComponent.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(lookAngle,0);
+		movementComponent.TurnTo(lookAngle,0);
 	}
 	
 	void UpdateBandit() {
@@ -330,7 +330,7 @@ public class NpcAI : MonoBehaviour {
 		if(!(deltaX>=-0.25f)) moveX = -1;
 		if(!(deltaZ<=0.25f)) moveZ = 1;
 		if(!(deltaZ>=-0.25f)) moveZ = -1;
-		movementComponent.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
+		movementComponent.MoveStep(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
 		this.UpdateWanderTimer();
 		this.UpdateTargetLoseTimer();
 		// Bandit states are 0 for watch, 1 for aim and 2 for fire. State 0 refills banditAimTimer
@@ -341,7 +341,7 @@ public class NpcAI : MonoBehaviour {
 			this.SweepLook();
 			banditAimTimer = Random.Range(4.5f,6f);
 			if(hasTarget && target && target.gameObject.activeSelf) {
-				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position,0,0,2.5f);
+				movementComponent.TurnTowards(target.transform.position,0,0,2.5f);
 			}
 		}
 		// State 1 refills the fire timer and targetLoseTimer on every update. The target is
@@ -425,10 +425,10 @@ public class NpcAI : MonoBehaviour {
 			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wFlamethrower)!=1) {
 				// With this gun type, unless a flamethrower is fitted, the bandit aims at
 				// banditGrenadePosition instead of the target.
-				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(banditGrenadePosition,0,0,banditTrackTargetPositionSpeed);
+				movementComponent.TurnTowards(banditGrenadePosition,0,0,banditTrackTargetPositionSpeed);
 			}
 			else {
-				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position,0,0,banditTrackTargetPositionSpeed);
+				movementComponent.TurnTowards(target.transform.position,0,0,banditTrackTargetPositionSpeed);
 			}
 		}
 		else {

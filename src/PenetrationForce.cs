@@ -20,6 +20,6 @@ public class PenetrationForce : MonoBehaviour
         // Vector3, so any other type throws. Only colliders tagged as castle objects pass the hit
         // on.
         if (Physics.Raycast((Vector3)penetrationOrigin, (Vector3)penetrationDirection, out penetrationHit, 9f, ignoredLayers) && penetrationHit.collider.CompareTag(SharedData.GetTagCastleNetworkThings()))
-            PenetrationHitHandler.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(penetrationHit, penetrationParam1, penetrationParam2, penetrationParam3, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+            PenetrationHitHandler.ApplyPenetrationHit(penetrationHit, penetrationParam1, penetrationParam2, penetrationParam3, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
     }
 }

@@ -8,7 +8,7 @@ public class PenetrationHitHandler : MonoBehaviour
 	{
 	}
 
-	public static void DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(RaycastHit hit, object playerIndex, object damage, object damageType, object hitDirection, object penetrationForce, object penetrationGiveXP, object penetrationShotFired, object penetrationSpecialMulti, object penetrationPlayerWeapons, object newsUniqueAttributes)
+	public static void ApplyPenetrationHit(RaycastHit hit, object playerIndex, object damage, object damageType, object hitDirection, object penetrationForce, object penetrationGiveXP, object penetrationShotFired, object penetrationSpecialMulti, object penetrationPlayerWeapons, object newsUniqueAttributes)
 	{
 		// The registry is keyed by the collider's parent when it has one, so hits on child
 		// colliders resolve to the parent's entry.

@@ -21,9 +21,9 @@ public static class PlayerFactory {
 		PlayerHandlerScript handler = player.GetComponent<PlayerHandlerScript>();
 		handler.playerNum = slot;
 		handler.playerName = player.name;
-		player.GetComponent<PlayerMotor>().DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, 0f);
+		player.GetComponent<PlayerMotor>().AssignPlayerNum(slot, 0f);
 		RemoteAvatar remote = player.AddComponent<RemoteAvatar>();
-		remote.DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(slot, null);
+		remote.AssignPlayerNum(slot, null);
 		remote.networkId = player.name;
 		remote.DFEA26_578caca1c8788c3a1e31e8391c0f3d641259eb9e();
 		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;

@@ -209,27 +209,27 @@ public partial class PlayerMotor: MonoBehaviour
 	#endregion
 
 	// The hashed names under which the enemy and network code move, turn and aim this body.
-	public virtual void DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b (Vector3 moveDirection, float temp, float time)
+	public virtual void MoveStep (Vector3 moveDirection, float temp, float time)
 	{
 		Move (moveDirection, temp, time);
 	}
 
-	public virtual void DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16 (float angle, float temp)
+	public virtual void TurnTo (float angle, float temp)
 	{
 		mod_Turn (angle, temp);
 	}
 
-	public virtual void DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b (Vector3 targetPosition, float temp)
+	public virtual void TurnTowards (Vector3 targetPosition, float temp)
 	{
 		mod_Update (targetPosition, temp);
 	}
 
-	public virtual void DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b (Vector3 targetPosition, float temp, float time)
+	public virtual void TurnTowards (Vector3 targetPosition, float temp, float time)
 	{
 		mod_Update (targetPosition, temp, time);
 	}
 
-	public virtual void DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b (Vector3 targetPosition, float temp, float time, float speed)
+	public virtual void TurnTowards (Vector3 targetPosition, float temp, float time, float speed)
 	{
 		mod_Update (targetPosition, temp, time, speed);
 	}

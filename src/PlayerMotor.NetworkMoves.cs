@@ -14,7 +14,7 @@ public partial class PlayerMotor : MonoBehaviour
 		// value is left unchanged.
 		if (StoredSettings.IndexOf(SecureValueStore.GetValue(CharacterSettings.GetSettingKey())) > -1) {
 			int index = StoredSettings.IndexOf(SecureValueStore.GetValue(CharacterSettings.GetSettingKey()));
-			DFEA26_977702d6540dc51ab282fb4ad682956272995f1f = MaskedValueStore.MaskValue(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(CharacterSettings.Concat(CharacterSettings.GetSettingPrefix(), index.ToString(), CharacterSettings.GetSettingSuffix()))));
+			storedSetting = MaskedValueStore.MaskValue(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValueStore.GetValue(CharacterSettings.Concat(CharacterSettings.GetSettingPrefix(), index.ToString(), CharacterSettings.GetSettingSuffix()))));
 		}
 	}
 
@@ -41,27 +41,27 @@ public partial class PlayerMotor : MonoBehaviour
 		{
 			// Each countdown drops by the frame time while positive. Once it runs out and the
 			// stored value is still non-zero, it is reset to zero a single time.
-			if (MaskedValueStore.UnmaskValue(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) > 0){
-				SetCollisionTime(MaskedValueStore.UnmaskValue(DFEA26_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0.0f);
-			} else if (DFEA26_db4b357fdba51589b6a254986a57e83e5889387e != MaskedValueStore.MaskValue(0.0f)) {
+			if (MaskedValueStore.UnmaskValue(collisionTime) > 0){
+				SetCollisionTime(MaskedValueStore.UnmaskValue(collisionTime) - Time.deltaTime, 0.0f);
+			} else if (collisionAmount != MaskedValueStore.MaskValue(0.0f)) {
 				ApplyCollision(0.0f, 0.0f);
-				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = true;
+				refreshAnimationSpeeds = true;
 			}
 			
-			if (MaskedValueStore.UnmaskValue(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) > 0){
-				SetKnockBackTime(MaskedValueStore.UnmaskValue(DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0.0f);
-			} else if (DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 != MaskedValueStore.MaskValue(0.0f)) {
+			if (MaskedValueStore.UnmaskValue(knockBackTime) > 0){
+				SetKnockBackTime(MaskedValueStore.UnmaskValue(knockBackTime) - Time.deltaTime, 0.0f);
+			} else if (knockBackAmount != MaskedValueStore.MaskValue(0.0f)) {
 				ApplyKnockBack(0.0f, 0.0f);
-				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = true;
+				refreshAnimationSpeeds = true;
 			}
 			
 			// The flag is raised only when a countdown has just finished. Walk and run animation
 			// speeds are then refreshed once and the flag is cleared, so this does not repeat
 			// every frame.
-			if (DFEA26_6c9d976a4869be61a2001546438c85f9e380141e) {
+			if (refreshAnimationSpeeds) {
 				animationComponent.setWalkSpeed(GetWalkSpeed());
 				animationComponent.setRunSpeed(GetRunSpeed());
-				DFEA26_6c9d976a4869be61a2001546438c85f9e380141e = false;
+				refreshAnimationSpeeds = false;
 			}
 		#endregion
 		}
@@ -113,7 +113,7 @@ public partial class PlayerMotor : MonoBehaviour
 		}
 		
 		Vector3 characterPosition = this.transform.position;
-		DFEA26_157ed9143d9d94f62f88cdd88c8d9e557c668a49 = targetPosition;
+		lastSentPosition = targetPosition;
 
 		float diagonalFactor = 1f;
 
@@ -125,11 +125,11 @@ public partial class PlayerMotor : MonoBehaviour
 
         // If the step ends farther than the threshold from the sent position on x or z, the body
         // snaps straight to the sent position instead of stepping.
-        if (Mathf.Abs(target.x - targetPosition.x) > DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553 || Mathf.Abs(target.z - targetPosition.z) > DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553) {
+        if (Mathf.Abs(target.x - targetPosition.x) > snapDistance || Mathf.Abs(target.z - targetPosition.z) > snapDistance) {
             target = targetPosition;
            }
         playerRigidBody.MovePosition(target);
-		DFEA26_7f2ac0523317635dad8f2f1c9d32019a9cfb2430 = characterPosition;
+		stepStartPosition = characterPosition;
     
 	animationComponent.rotateRun(direction);  
 	}
@@ -143,19 +143,19 @@ public partial class PlayerMotor : MonoBehaviour
 
 	// The countdowns of a collision and of a knockback, and the size of each, kept masked.
 	void SetCollisionTime (float time, float temp){
-		DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = MaskedValueStore.MaskValue(time);
+		collisionTime = MaskedValueStore.MaskValue(time);
 	}
 
 	void ApplyCollision (float value, float temp){
-		DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = MaskedValueStore.MaskValue(value);
+		collisionAmount = MaskedValueStore.MaskValue(value);
 	}
 
 	void SetKnockBackTime (float time, float temp){
-		DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = MaskedValueStore.MaskValue(time);
+		knockBackTime = MaskedValueStore.MaskValue(time);
 	}
 
 	void ApplyKnockBack (float value, float temp){
-		DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = MaskedValueStore.MaskValue(value);
+		knockBackAmount = MaskedValueStore.MaskValue(value);
 	}
 
 	/// <summary>
@@ -186,21 +186,21 @@ public partial class PlayerMotor : MonoBehaviour
 		playerRigidBody.rotation = rotation;
 	}
 
-	public virtual void DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827 (Vector3 targetRotation, float targetX, float targetZ, int timePast){
+	public virtual void NetworkMoveTo (Vector3 targetRotation, float targetX, float targetZ, int timePast){
 		PlayerMoveToPreview(targetRotation, targetX, targetZ, timePast);
 	}
 
-	private float DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = MaskedValueStore.MaskValue(0f);
-	private float DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = MaskedValueStore.MaskValue(0f);
-	private float DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = MaskedValueStore.MaskValue(0f);
-	private float DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = MaskedValueStore.MaskValue(0f);
+	private float collisionTime = MaskedValueStore.MaskValue(0f);
+	private float collisionAmount = MaskedValueStore.MaskValue(0f);
+	private float knockBackTime = MaskedValueStore.MaskValue(0f);
+	private float knockBackAmount = MaskedValueStore.MaskValue(0f);
 	// Set when a countdown ends, so the animation speeds are refreshed once.
-	private bool DFEA26_6c9d976a4869be61a2001546438c85f9e380141e;
+	private bool refreshAnimationSpeeds;
 	// The stored setting, masked.
-	private float DFEA26_977702d6540dc51ab282fb4ad682956272995f1f;
+	private float storedSetting;
 	// The last position sent by the network, the body's position before the step towards it, and
 	// how far off a step may end before the body snaps to the sent position.
-	private Vector3 DFEA26_157ed9143d9d94f62f88cdd88c8d9e557c668a49;
-	private Vector3 DFEA26_7f2ac0523317635dad8f2f1c9d32019a9cfb2430;
-	public float DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553;
+	private Vector3 lastSentPosition;
+	private Vector3 stepStartPosition;
+	public float snapDistance;
 }

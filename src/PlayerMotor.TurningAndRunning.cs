@@ -56,7 +56,7 @@ public partial class PlayerMotor : MonoBehaviour {
     /// <summary>
     /// Forwards to SetRunning.
     /// </summary>
-    public virtual void DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(int running) {
+    public virtual void RequestRunning(int running) {
         float fieldValue = 111f;
         PlayerMotor self = this;
         self.SetRunning(running);
@@ -124,11 +124,11 @@ public partial class PlayerMotor : MonoBehaviour {
 
     public virtual void SetFacingAngle(
         int angle) {
-        DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(angle);
+        SnapToAngle(angle);
         DFEA26_7dc1c15b9007071452b2c11616eb6f60af3993c6 = 11;
     }
 
-    public virtual void DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(
+    public virtual void SnapToAngle(
         int angle) {
         PlayerMotor self = this;
         // The angle is already an int, so parsing keeps its value.
@@ -149,11 +149,11 @@ public partial class PlayerMotor : MonoBehaviour {
         DFEA26_df9698ac1b8a20af669afac52bf9dba8ced62ed4 = 33 - DFEA26_9efde5621c2e129a640d0652dc1743a1e06787c7;
     }
 
-    public virtual void DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(
+    public virtual void SetRunEnergy(
         float value,
         float temp) {
         PlayerMotor self = this;
-        self.DFEA26_ac8408a9aff1375525dc6e5484e0571e091919f6(value, temp);
+        self.StoreRunEnergy(value, temp);
         DFEA26_81f26686885f3cebe51cf46eb62564b6844d7d26 = -57;
     }
 
@@ -168,7 +168,7 @@ public partial class PlayerMotor : MonoBehaviour {
     /// <summary>
     /// Starts the movement timers afresh.
     /// </summary>
-    private void DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed() {
+    private void ResetMovementTimers() {
         timerA = 0f;
         timerB = 0f;
         timerC = 0f;
@@ -178,7 +178,7 @@ public partial class PlayerMotor : MonoBehaviour {
     /// <summary>
     /// Sets the stamina left, beside SetMaxRunEnergy which sets its cap.
     /// </summary>
-    private void DFEA26_ac8408a9aff1375525dc6e5484e0571e091919f6(float value, float temp) {
+    private void StoreRunEnergy(float value, float temp) {
         runEnergy = value;
     }
 
@@ -227,19 +227,19 @@ public partial class PlayerMotor : MonoBehaviour {
     // No file shows what a slowing attack does to the player.
     public virtual void DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float amount) { }
 
-    public virtual void DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(float amount, float temp) {
+    public virtual void AddFrostAmount(float amount, float temp) {
         frostAmount += amount;
     }
 
-    public virtual void DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(float time, float temp) {
+    public virtual void AddFrostTime(float time, float temp) {
         frostTime += time;
     }
 
-    public virtual float DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac() {
+    public virtual float GetFrostAmount() {
         return frostAmount;
     }
 
-    public virtual float DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103() {
+    public virtual float GetFrostTime() {
         return frostTime;
     }
 }

@@ -121,7 +121,7 @@ public partial class  PlayerMotor : MonoBehaviour {
     /// <summary>
     /// This stores only the player number that later code works with.
     /// </summary>
-    public virtual void DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704 (int  pNum, float  temp)
+    public virtual void AssignPlayerNum (int  pNum, float  temp)
     {
         playerNum = pNum;
     }
@@ -146,7 +146,7 @@ public partial class  PlayerMotor : MonoBehaviour {
         valueC = MaskedValueStore.MaskValue(valueC);
         valueD = MaskedValueStore.MaskValue(valueD);
         movementVector = new Vector3(0f, 0f, 0f);
-        self.DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
+        self.ResetMovementTimers();
         animationComponent = (PlayerAnimationRelay) GetComponent(typeof(PlayerAnimationRelay));
         // transform.Find returns null when no child has that name, so a missing child makes this
         // line throw and Awake stops before the later fields are set.

@@ -126,7 +126,7 @@ public class RemoteAvatar : MonoBehaviour
 	/// Only the first argument is used. It must unbox to an int and becomes the index into every
 	/// per-player table.
 	/// </summary>
-	public virtual void DFEA26_2fce297b9730c0f3765f97fcdc3fe9457b755704(object temp, object extra)
+	public virtual void AssignPlayerNum(object temp, object extra)
 	{
 		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}
@@ -282,7 +282,7 @@ public class RemoteAvatar : MonoBehaviour
 							}
 						}
 					}
-					movementComponent.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6((int) System.Convert.ChangeType(MPScript.DFEA26_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum], typeof(int)));
+					movementComponent.RequestRunning((int) System.Convert.ChangeType(MPScript.DFEA26_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum], typeof(int)));
 					var deltaX = targetX - gameObject.transform.position.x;
 					var deltaZ = (float) (targetZ - gameObject.transform.position.z);
 					var snapDistance = 3;
@@ -348,7 +348,7 @@ public class RemoteAvatar : MonoBehaviour
 					{
 						speedLevel = 0;
 					}
-					movementComponent.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(new Vector3((float) directionX, 0f, (float) directionZ), targetX, targetZ, speedLevel);
+					movementComponent.NetworkMoveTo(new Vector3((float) directionX, 0f, (float) directionZ), targetX, targetZ, speedLevel);
 				}
 			}
 		}
@@ -397,7 +397,7 @@ public class RemoteAvatar : MonoBehaviour
 			{
 				if (!(DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
 				{
-					movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer].transform.position, 0, 0);
+					movementComponent.TurnTowards(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer].transform.position, 0, 0);
 					useLookTarget = false;
 					DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = false;
 				}
@@ -407,13 +407,13 @@ public class RemoteAvatar : MonoBehaviour
 		{
 			if (EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 			{
-				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
+				movementComponent.TurnTowards(EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
 				useLookTarget = false;
 				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = true;
 			}
 			else if (EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 			{
-				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
+				movementComponent.TurnTowards(EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
 				useLookTarget = false;
 				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = true;
 			}
@@ -435,7 +435,7 @@ public class RemoteAvatar : MonoBehaviour
 				}
 			}
 			var lookTarget = new Vector3(lookX, 0f, lookZ);
-			movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(lookTarget, 0, 0);
+			movementComponent.TurnTowards(lookTarget, 0, 0);
 		}
 	}
 	

@@ -140,6 +140,6 @@ public partial class ServerForms {
 		message.url = target.ToString();
 		message.form = form;
 		message.callback = callback as Action<WWW>;
-		BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(message);
+		BackendClient.requestQueue.Enqueue(message);
 	}
 }

@@ -275,18 +275,18 @@ public partial class SirenAttackAI : MonoBehaviour
 						{
 							// Presence of the freeze key alone is checked; the amount and time
 							// keys are read directly and must also exist.
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
-							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
-							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
+							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
+							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
+							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
 						}
 					}
 					if (!(SecureValue.Get(poisonDamage) <= 0))
 					{
-						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(SecureValue.Get(poisonDamage), 0f);
-						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(SecureValue.Get(poisonTime), 1f);
-						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
-						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(SecureValue.Get(poisonDamage), 0f);
+						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(SecureValue.Get(poisonTime), 1f);
+						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
+						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
 					}
 				}
 				bool pierce = false;

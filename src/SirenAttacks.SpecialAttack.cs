@@ -70,12 +70,12 @@ public partial class SirenAttacks : HitboxOwner
                         // The attack only starts when the busy flag is clear, the enable flag is
                         // true and the game object is active. If any of these fails, the
                         // enumerator moves to the finished state and yields nothing.
-                        if (!(owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549) && owner.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == enabledFlag && ((UnityEngine.Component)owner).gameObject.activeSelf)
+                        if (!(owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549) && owner.targetValid == enabledFlag && ((UnityEngine.Component)owner).gameObject.activeSelf)
                         {
                             // Passing 12 to either check is enough to cancel the attack. This
                             // returns false without changing the state, so a later MoveNext runs
                             // the same checks again.
-                            if (!(owner.DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(12f) || owner.DFEA26_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(12f)))
+                            if (!(owner.DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(12f) || owner.TargetBeyondRange(12f)))
                             {
                                 if (owner.movementComp)
                                 {
@@ -200,7 +200,7 @@ public partial class SirenAttacks : HitboxOwner
                                 // placed but is never configured.
                                 if (projectileComponent != null)
                                 {
-                                    projectileComponent.DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, ((UnityEngine.Component)owner).gameObject, owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
+                                    projectileComponent.Launch(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, ((UnityEngine.Component)owner).gameObject, owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
                                     SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = -25f;
                                 }
                             }

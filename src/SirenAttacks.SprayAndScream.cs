@@ -71,7 +71,7 @@ public partial class SirenAttacks : HitboxOwner
 						// Stops before anything is touched if an attack is already running, either
 						// flag differs from true, the object is inactive, or the fade is below
 						// full. Nothing is paused then, so no cleanup is needed.
-						if (owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expected || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+						if (owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.targetValid != expected || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
 							owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 							SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) scratchF;
@@ -101,15 +101,15 @@ public partial class SirenAttacks : HitboxOwner
 						// when the clip exists.
 						if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
 						if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
-						owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+						owner.vomitEmitter.gameObject.SetActive(true);
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = (int) scratchA;
-						owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+						owner.vomitEmitter.emit = true;
 						SirenAttacks.DFEA26_e6bd6b8b59586c18c2be37287b38efb36de97626 = (int) scratchB;
 						owner.StopVomitIfDead();
 						SirenAttacks.DFEA26_bd81dd1d9d85d166e1342edd7dd001a6f9d82e85 = (int) scratchC;
-						if (owner.isHalloweenMother && owner.DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae != (UnityEngine.Object) null)
+						if (owner.isHalloweenMother && owner.halloweenMotherHazards != (UnityEngine.Object) null)
 						{
-							owner.DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae.DFEA26_62e34628bfde6cfc573297839294d75c0afdacae();
+							owner.halloweenMotherHazards.DFEA26_62e34628bfde6cfc573297839294d75c0afdacae();
 							SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 = (int) scratchD;
 						}
 						// Waits 0.9 seconds before the hit check, which gives the spray time to
@@ -156,7 +156,7 @@ public partial class SirenAttacks : HitboxOwner
 							// Applies only when the first solid hit lies beyond the target, or
 							// nothing was hit, and the target is closer than 2.5 times the radius.
 							// Radius 4 gives a 10-unit limit.
-							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
 						}
 						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 						SirenAttacks.DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871 = (int) scratchE;
@@ -173,11 +173,11 @@ public partial class SirenAttacks : HitboxOwner
 					{
 						owner.StopVomitIfDead();
 						SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) (52 + SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4);
-						owner.DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = owner.DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+						owner.vomitCooldown = owner.vomitCooldownTime;
 						SirenAttacks.DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64 = 106f;
-						owner.DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+						owner.vomitHitBox.StopWounding(0, 0);
 						SirenAttacks.DFEA26_2d48d122abaed7fc10b6f373bdc3431be313cb50 = 62.25f - SirenAttacks.DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c;
-						owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+						owner.vomitEmitter.emit = false;
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d - SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d;
 						// Restored before movement is re-enabled, so the saved state is in effect
 						// when movement resumes.
@@ -257,7 +257,7 @@ public partial class SirenAttacks : HitboxOwner
 						// Unlike the spray attack, this one also stops when the scream clip is
 						// missing, because StartScream crossfades and times its waits on that clip
 						// with no check.
-						if (!owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+						if (!owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.targetValid != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
 							break;
 						}
@@ -376,9 +376,9 @@ public partial class SirenAttacks : HitboxOwner
 				// to reach the new ones.
 				if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15 && WorldMap.DFEA26_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
 				// Called twice in a row with the same target, 30-unit range and value.
-				EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.targetPlayerNum);
 				SirenAttacks.DFEA26_8f9c9688bba7da90a9ff877a3b7802084cd6453f = (int) scratchC;
-				EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+				EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.targetPlayerNum);
 				SirenAttacks.DFEA26_0e0d75d0908bbff466ae0b89924313702e691563 = -34;
 				if (owner.isFrostbiteSiren)
 				{

@@ -32,7 +32,7 @@ public partial class SirenAttacks : HitboxOwner
 
 	public bool isHalloweenMother;
 
-	private HalloweenMotherHazards DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae;
+	private HalloweenMotherHazards halloweenMotherHazards;
 
 	public bool isFrostbiteSiren;
 
@@ -46,9 +46,9 @@ public partial class SirenAttacks : HitboxOwner
 
 	private PlayerHandlerScript ownerComponent;
 
-	private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+	private VomitBox vomitHitBox;
 
-	private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+	private ParticleEmitter vomitEmitter;
 
 	/// <summary>
 	/// Private fields are not serialized by Unity, so this starts at 1 on every load, whatever vRad
@@ -140,7 +140,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// Starts at -1 instead of the default 0, so the initial value cannot be mistaken for an id of
 	/// zero.
 	/// </summary>
-	private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+	private int targetPlayerNum = -1;
 
 	private float fadeAlpha = 1f;
 
@@ -175,7 +175,7 @@ public partial class SirenAttacks : HitboxOwner
 	public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
 
 	[System.NonSerialized]
-	public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+	public bool targetValid;
 
 	[System.NonSerialized]
 	public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
@@ -244,9 +244,9 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
 
-	private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
+	private float vomitCooldownTime = 10f;
 
-	private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+	private float vomitCooldown;
 
 	/// <summary>
 	/// Field initializers run when Unity constructs the component, before Awake and not necessarily
@@ -312,8 +312,8 @@ public partial class SirenAttacks : HitboxOwner
 	{
 		if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
 		{
-			DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
-			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+			vomitHitBox.StopWounding(0, 0);
+			vomitEmitter.emit = false;
 			DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
 			if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
 				animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
@@ -326,7 +326,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// True when there is no target to move to, or it lies farther than the range from the nozzle
 	/// (measured |dx| + |dz|).
 	/// </summary>
-	public virtual bool DFEA26_bceb54cd38100f15b04f62efe7d38a79a98dfb1e(float range)
+	public virtual bool TargetBeyondRange(float range)
 	{
 		if (!(bool)movementComp || !(bool)movementComp.target)
 			return true;
@@ -337,7 +337,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// <summary>
 	/// The hit box that the enemy's component container hands out.
 	/// </summary>
-	public virtual VomitBox DFEA26_ca5e82659d5e00afe89dca3173b0b98ee3418ce2()
+	public virtual VomitBox GetHitBox()
 	{
 		return vBx;
 	}
@@ -382,8 +382,8 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	public virtual void Awake()
 	{
-		DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
-		DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+		vomitEmitter = vEm;
+		vomitHitBox = vBx;
 		cachedTransform = animationTorso;
 		vomitRadius = aRad;
 		theVomitRadius = vRad;
@@ -392,12 +392,12 @@ public partial class SirenAttacks : HitboxOwner
 		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
 		cachedRigidbody = GetComponent<Rigidbody>();
 		if (isHalloweenMother)
-			DFEA26_fe8a27c7185707436cb1c72a2729953d78df37ae = GetComponent<HalloweenMotherHazards>();
+			halloweenMotherHazards = GetComponent<HalloweenMotherHazards>();
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if ((bool)source)
 			animationMesh = source.animationMesh;
-		if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
-			DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+		if ((bool)vomitEmitter)
+			vomitEmitter.emit = false;
 	}
 
 	/// <summary>
@@ -421,8 +421,8 @@ public partial class SirenAttacks : HitboxOwner
 			yield return new WaitForSeconds(0.35f);
 			if (!gameObject.activeSelf)
 				continue;
-			if (DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0)
-				DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c -= 0.35f;
+			if (vomitCooldown > 0)
+				vomitCooldown -= 0.35f;
 			if (hasSpecialAttack && (specialAttackTimer += 0.35f) >= specialAttackCooldown)
 			{
 				specialAttackTimer = 0;
@@ -431,10 +431,10 @@ public partial class SirenAttacks : HitboxOwner
 			if ((bool)movementComp)
 				targetPlayer = movementComp.targetPlayer;
 			PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
-			DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+			targetPlayerNum = (bool)player ? player.playerNum : -1;
 			TryScream();
 			TryVomit();
-			DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+			targetValid = (bool)targetPlayer && targetPlayer.activeSelf;
 		}
 	}
 
@@ -453,7 +453,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	private void TryVomit()
 	{
-		if ((bool)targetPlayer && (bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+		if ((bool)targetPlayer && (bool)vomitEmitter && !(vomitCooldown > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
 			StartCoroutine(new eh(this).GetEnumerator());
 	}
 }

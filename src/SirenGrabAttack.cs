@@ -22,8 +22,8 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     private int DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133;
     private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
     private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
-    private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
-    private UnityEngine.ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private VomitBox vomitHitBox;
+    private UnityEngine.ParticleEmitter vomitEmitter;
     private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1;
     [System.NonSerialized]
     public float theVomitRadius = 1;
@@ -74,7 +74,7 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     private object DFEA26_4ebfb1083134ef5cc1ae49f0d595d879a591493e;
     [System.NonSerialized]
     public UnityEngine.GameObject targetPlayer;
-    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+    private int targetPlayerNum = -1;
     /// <summary>
     /// The alpha starts at 1, and fadeDirection starts at 0.
     /// </summary>
@@ -100,7 +100,7 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
     [System.NonSerialized]
-    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    public bool targetValid;
     [System.NonSerialized]
     public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
     [System.NonSerialized]
@@ -125,8 +125,8 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     /// Public and serialized, so the Inspector value takes precedence over the default of 1.
     /// </summary>
     public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1;
-    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10;
-    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    private float vomitCooldownTime = 10;
+    private float vomitCooldown;
     /// <summary>
     /// A field initializer runs in the constructor, which Unity may call during deserialization.
     /// The called method must not use Unity objects or scene APIs at that point.

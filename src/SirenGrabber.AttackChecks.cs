@@ -15,9 +15,9 @@ public partial class SirenGrabber : HitboxOwner
         scratch3 = 70.5f;
         // The cooldown only counts down while vomit is unlocked and still positive, so it can end
         // slightly below zero by up to one frame's deltaTime.
-        if (!(SaveData.GetInt(vomitUnlockKey) <= 0) && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c <= 0))
+        if (!(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown <= 0))
         {
-            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c - Time.deltaTime;
+            vomitCooldown = vomitCooldown - Time.deltaTime;
             scratch4 = (93.5f - scratch5);
         }
         // CheckAttack has no early return and always adds 3 to this counter, so fewer than 3 means
@@ -42,11 +42,11 @@ public partial class SirenGrabber : HitboxOwner
         scratch26 = 36;
         // Attacks need the fade fully finished (alpha at 1, direction 0) and a live, active,
         // non-incapacitated target whose id is within the registry arrays.
-        if (targetPlayer != null && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0
-            && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7])
+        if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0
+            && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum])
         {
             // The stored key must equal the save string kept under the target's name.
-            if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+            if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
             {
                 // AttackRoutine must raise this counter before its first yield, because
                 // StartCoroutine runs up to that point before the check below.
@@ -107,13 +107,13 @@ public partial class SirenGrabber : HitboxOwner
         SirenGrabber a = this;
         screamCheckCounter = (screamCheckCounter + 1);
         scratch11 = (int)(scratch13 + scratch14);
-        if (targetPlayer && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+        if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
         {
             // && binds tighter than ||, so the random roll alone is enough, and screamLocked only
             // gates the first scream (DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 0).
             if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !screamLocked)
             {
-                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
                     scratch15 = scratch12 - scratch16;
@@ -137,9 +137,9 @@ public partial class SirenGrabber : HitboxOwner
         if (targetPlayer)
         {
             // A head scaled to 0.01 or below blocks vomiting.
-            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 > -1 && DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
             {
-                if (DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 == 0)
+                if (targetPlayerNum == 0)
                 {
                     if (GameFlags.suppressVomit || SaveData.GetInt(PrefKeys.vomitTarget) == 0)
                     {
@@ -148,7 +148,7 @@ public partial class SirenGrabber : HitboxOwner
                         return;
                     }
                 }
-                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c > 0) && DFEA26_d376247830ec781d5fcc59fde63715118ec6704e && lookNozzle && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == c && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
                     scratch21 = (int)(38.75f - scratch7);
@@ -226,8 +226,8 @@ public partial class SirenGrabber : HitboxOwner
     /// </summary>
     public virtual void Awake()
     {
-        DFEA26_d376247830ec781d5fcc59fde63715118ec6704e = vEm;
-        DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af = vBx;
+        vomitEmitter = vEm;
+        vomitHitBox = vBx;
         DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
         DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
         theVomitRadius = vRad;
@@ -238,8 +238,8 @@ public partial class SirenGrabber : HitboxOwner
         EnemyAnimation source = GetComponent<EnemyAnimation>();
         if ((bool)source)
             animationMesh = source.animationMesh;
-        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+        if ((bool)vomitEmitter)
+            vomitEmitter.emit = false;
         lastCheckTime = Time.realtimeSinceStartup;
     }
 
@@ -262,7 +262,7 @@ public partial class SirenGrabber : HitboxOwner
                 continue;
             CheckScream();
             CheckVomit();
-            DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a = (bool)targetPlayer && targetPlayer.activeSelf;
+            targetValid = (bool)targetPlayer && targetPlayer.activeSelf;
         }
     }
 
@@ -275,7 +275,7 @@ public partial class SirenGrabber : HitboxOwner
         if ((bool)movementComp)
             targetPlayer = movementComp.targetPlayer;
         PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
-        DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = (bool)player ? player.playerNum : -1;
+        targetPlayerNum = (bool)player ? player.playerNum : -1;
         if ((bool)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
             fadeAlpha = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
         lastCheckTime = Time.realtimeSinceStartup;

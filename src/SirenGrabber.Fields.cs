@@ -32,8 +32,8 @@ public partial class SirenGrabber : HitboxOwner
     private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
 
     private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
-    private VomitBox DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
-    private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
+    private VomitBox vomitHitBox;
+    private ParticleEmitter vomitEmitter;
     private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
 
     private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
@@ -105,7 +105,7 @@ public partial class SirenGrabber : HitboxOwner
     [System.NonSerialized]
     public GameObject targetPlayer;
 
-    private int DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = -1;
+    private int targetPlayerNum = -1;
     /// <summary>
     /// Fading starts at full alpha with no direction set, so the enemy is drawn fully visible until
     /// some code sets a fade direction.
@@ -139,7 +139,7 @@ public partial class SirenGrabber : HitboxOwner
     [System.NonSerialized]
     public bool DFEA26_bdb534b48eed70310c1079a460621570b8f9d5c0;
     [System.NonSerialized]
-    public bool DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a;
+    public bool targetValid;
     [System.NonSerialized]
     public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
     [System.NonSerialized]
@@ -165,8 +165,8 @@ public partial class SirenGrabber : HitboxOwner
     public Animation animationMesh;
 
     public float DFEA26_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 1f;
-    private float DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b = 10f;
-    private float DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c;
+    private float vomitCooldownTime = 10f;
+    private float vomitCooldown;
     /// <summary>
     /// Field initializers run when Unity constructs the component, before Awake and possibly off
     /// the main thread. Any call placed here must not touch the Unity API.

@@ -49,7 +49,7 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_c09dc91c9e2f6d633e71ce2311736c121234b688 = -61;
                         // If any condition has failed since the previous tick, the damage is
                         // skipped but the wait still runs. The swing keeps its timing either way.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)RepeatMarker;
@@ -62,7 +62,7 @@ public partial class SirenGrabber : HitboxOwner
                     case 7:
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(18.25f - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
                         // This is the third tick, with the same re-check as state 6.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa = 105.75f;
@@ -76,7 +76,7 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa + global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f;
                         // This is the fourth and last tick. After it, FinishHit and the recovery
                         // run.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::SirenGrabber.DFEA26_d307428abeec8a0eb5030ae854dd1d9543ca09d4 - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
@@ -295,7 +295,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(88.5f - global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2);
                 // A grab needs the same conditions as a hit. It also requires that the extra flag
                 // is false and that the value cleared at the start of the swing is still zero.
-                if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && !bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && !bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && bvg.targetValid == ExpectedFlag && bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                 {
                     // Both distances start at 9999. If there is no nozzle, bur <= bus stays true
                     // and no grab happens.
@@ -384,7 +384,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // Every condition is checked again after the wait, because the target, the flags,
                 // or the fade may have changed in the meantime.
-                if (!(bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name)) || bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 || bvg.DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a != ExpectedFlag || bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !((UnityEngine.Component)bvg).gameObject.activeSelf || bun < 1f)
+                if (!(bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name)) || bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 || bvg.targetValid != ExpectedFlag || bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !((UnityEngine.Component)bvg).gameObject.activeSelf || bun < 1f)
                 {
                     buj += 3;
                     global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)BlockedMarker;
@@ -456,12 +456,12 @@ public partial class SirenGrabber : HitboxOwner
                     // passed on.
                     if (!(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
                     {
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
+                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
+                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
                         global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a = 19;
-                        bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
                         global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c = 146.25f;
-                        bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)StatusMarker;
                     }
                 }

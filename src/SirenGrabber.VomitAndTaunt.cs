@@ -22,7 +22,7 @@ public partial class SirenGrabber : HitboxOwner
         }
         // Attacks only when not already attacking, both flags are true, the object is active and
         // no screen fade is in progress; a fadeAlpha below 1 skips the attack entirely.
-        if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
+        if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             // The state is saved here so it can be restored after the attack when attacking while
@@ -38,9 +38,9 @@ public partial class SirenGrabber : HitboxOwner
             counterB = 61;
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
             if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
+            vomitEmitter.gameObject.SetActive(true);
             valueD = counterC + counterD;
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
+            vomitEmitter.emit = true;
             valueE = -9;
             CheckHarpoonStun();
             valueD = counterE - valueF;
@@ -78,7 +78,7 @@ public partial class SirenGrabber : HitboxOwner
                 // forward ray, and the player within 2.5 times the vomit radius. With a radius of
                 // 4, that means a player up to 10 units away (x plus z distance) who stands in
                 // front of any wall.
-                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.BeginWounding(MaskedValueStore.UnmaskValue(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
             }
             DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             valueC = 68;
@@ -87,13 +87,13 @@ public partial class SirenGrabber : HitboxOwner
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f); else yield return new WaitForSeconds(1.0f);
             CheckHarpoonStun();
             valueB = counterG - valueG;
-            DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c = DFEA26_eeb39f671383df6eb092b4ee306b93799c9d0d0b;
+            vomitCooldown = vomitCooldownTime;
             valueJ = -38.25f;
             // Damage, the particle and the busy flags are cleared in every completed run,
             // including runs where a stun already cleared them.
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+            vomitHitBox.StopWounding(0, 0);
             counterD = (int)tempB;
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            vomitEmitter.emit = false;
             counterF = (int)tempC;
             if (attackWhileMoving && movementComp) movementComp.state = stateBefore;
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
@@ -154,7 +154,7 @@ public partial class SirenGrabber : HitboxOwner
         }
         // The taunt needs its animation clip to exist; without it nothing happens. Unlike the
         // vomit, the stun flag is not checked.
-        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == expected && gameObject.activeSelf && !(num < 1.0f)) {
+        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && gameObject.activeSelf && !(num < 1.0f)) {
             DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
             counterD = (int)(83.75f + counterH);
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
@@ -199,9 +199,9 @@ public partial class SirenGrabber : HitboxOwner
             }
             // Rush grows by 3 only while below 15, so it can reach at most 17.
             if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, targetPlayerNum);
             counterM = (int)(valueE - counterF);
-            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, targetPlayerNum);
             counterI = 71 + counterM;
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(false);
@@ -248,9 +248,9 @@ public partial class SirenGrabber : HitboxOwner
         // Stopping damage and the particle and clearing DFEA26_47c56b486515b8a1bade745c301fc79528869549 here is what cuts the attack
         // short. The coroutine itself keeps running to its end.
         if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied) {
-            DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af.StopWounding(0, 0);
+            vomitHitBox.StopWounding(0, 0);
             counterM = (int)(valueL - valueI);
-            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
+            vomitEmitter.emit = false;
             counterB = 31 - counterE;
             DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
             counterE = (int)(62.5f + valueA);

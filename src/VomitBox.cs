@@ -195,19 +195,19 @@ public partial class VomitBox : MonoBehaviour
                             if (!(MaskedValueStore.UnmaskValue(
                                       parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                             {
-                                target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(
+                                target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(
                                     MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 1f);
-                                target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(
+                                target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(
                                     MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()),
                                     (float) 0);
                                 DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = (int) (2.25f + DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13);
                                 target.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
                                     .DFEA26_249a84a71416bdc701871df3c2687d271006a32b(target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()
-                                        .DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                                        .GetFrostAmount());
                                 DFEA26_98d15e874a3a261536c0e89471facb7b4380274b = 41 + DFEA26_b19830ed6b95391adfa4aee745cac151d5d56686;
                                 target.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
                                     .DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()
-                                        .DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                                        .GetFrostTime());
                                 DFEA26_57bc4210977e2c8b6c33188d93a9a7498a0eb8d1 = 136;
                             }
                         }

@@ -48,9 +48,9 @@ public partial class WeaponHitbox : MonoBehaviour
         WeaponHitbox self = this;
         // Counts down once per physics step; the hitbox stays live until this reaches zero or
         // below.
-        DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655--;
+        openSteps--;
         DFEA26_6e0de7d5ac49ce016570b08a5f8cc29584ad20a7 = 52 + DFEA26_6e0de7d5ac49ce016570b08a5f8cc29584ad20a7;
-        if (DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 <= 0)
+        if (openSteps <= 0)
         {
             // Hits are handed on only if the object is still active, so a second expiry while
             // already off does no processing.
@@ -147,7 +147,7 @@ public partial class WeaponHitbox : MonoBehaviour
     {
         WeaponHitbox self = this;
         // All sixteen arguments are passed on unchanged and in the same order.
-        self.DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(
+        self.OpenSwing(
             arg1,
             arg2,
             arg3,

@@ -124,13 +124,13 @@ public partial class WeaponHitbox : MonoBehaviour
     public int wSelected;
     // The resting local position, and the physics steps the hitbox stays open.
     protected Vector3 basePosition;
-    protected int DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655;
+    protected int openSteps;
 
     /// <summary>
     /// Opens the hitbox for three physics steps with a new swing. A swing still open is resolved
     /// with its own hits first.
     /// </summary>
-    protected virtual void DFEA26_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(object damageValue, object direction, object type, object grantExp, object critical, object source, object pvp, object pNum, object member, object stun, object chainsaw, object pierce, object wsel, object multiplier, object extra, object power)
+    protected virtual void OpenSwing(object damageValue, object direction, object type, object grantExp, object critical, object source, object pvp, object pNum, object member, object stun, object chainsaw, object pierce, object wsel, object multiplier, object extra, object power)
     {
         if (gameObject.activeSelf) ResolveSwing();
         SizeZone();
@@ -142,7 +142,7 @@ public partial class WeaponHitbox : MonoBehaviour
         hitDirection = (Vector3)direction;
         attackType = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(type);
         willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(grantExp);
-        DFEA26_52f9ca8c39c41fb21289b4b75807152cc659d655 = 3;
+        openSteps = 3;
         attacker = source;
         stunDuration = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(stun);
         hitCandidates = new System.Collections.Generic.List<GameObject>();

@@ -108,7 +108,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 		bool flag = Physics.Raycast((Vector3)penetrationOrigin, (Vector3)penetrationRaycastDir, out raycastHit, 2f, layerMask) && raycastHit.collider.CompareTag(TagManager.playerBody());
 		if (flag)
 		{
-			PenetrationHitHandler.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(raycastHit, direction, hitArea, armour, penetrationRaycastDir, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+			PenetrationHitHandler.ApplyPenetrationHit(raycastHit, direction, hitArea, armour, penetrationRaycastDir, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
 		}
 	}
 }

@@ -107,7 +107,7 @@ public class EnemiesTests {
             player.transform.position = new Vector3(350, 0, 300);
             RaycastHit hit;
             Assert.True(Physics.Raycast(enemy.transform.position + Vector3.up * 9, -Vector3.up, out hit, 9f));
-            PenetrationHitHandler.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
+            PenetrationHitHandler.ApplyPenetrationHit(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
             Assert.False(enemy.activeSelf);
             Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
             Assert.False(Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.GetInstanceID()));

@@ -47,7 +47,7 @@ public partial class HubsTests
 		cache.cached_loadingObject = cache.gameObject.AddComponent<LoadingWorldManager>();
 		var data = new KeyValuePair<List<string>, List<string>>(new List<string> { SaveKeys.RestartFlag() }, new List<string> { "1" });
 
-		BackendClient.DFEA26_15c03d388484486ff6f4725381ab8809c80a0200(data, "0");
+		BackendClient.ApplySaveReply(data, "0");
 		EngineLoop.Step(1);
 
 		Assert.False(cache.cached_sfsMultiplayer.isConnected);

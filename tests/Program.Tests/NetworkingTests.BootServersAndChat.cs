@@ -390,7 +390,7 @@ public partial class NetworkingTests
 	static WebStandIn.WebServer BackEnd(string key)
 	{
 		WebStandIn.WebServer backEnd = HostProgram.WebServer("127.0.0.1", key);
-		BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+		BackendClient.requestQueue.Clear();
 		Scene();
 		GlobalObjectCache.instance.cached_dfServerObject.SendUserID("7");
 		GlobalObjectCache.instance.cached_dfServerObject.SendPassword("pw");
@@ -401,7 +401,7 @@ public partial class NetworkingTests
 	/// <summary>What the replies stored under a field in the main slot.</summary>
 	static string Stored(string field)
 	{
-		return GameSave.Get(BackendClient.DFEA26_143be3fd189f98b50cc796675506fcbb1f5a382f(SaveKeys.DefaultPrefix(), field));
+		return GameSave.Get(BackendClient.JoinKey(SaveKeys.DefaultPrefix(), field));
 	}
 
 	/// <summary>Steps frames until the condition holds (the back-end answers in real time), at most 20 s.</summary>
@@ -428,8 +428,8 @@ public partial class NetworkingTests
 			GlobalObjectCache.instance.cached_sfsHandler.serverIndex = 1;
 			string servers = HiddenStringTable.DFEA26_4ab9409e24d3549e4e6730717b8520f4e739f701f() + "=" + MaskedValueStore.ShiftChars("127.0.0.1,127.0.0.2", 13);
 			ServerForms.Send(backEnd.Address, ServerForms.ParseQuery(FormKeys.UserField() + "=7&" + servers), null);
-			BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
-			BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 4);
+			BackendClient.RequestAction("act", 3);
+			BackendClient.RequestAction("act", 4);
 			StepUntil(() => Stored("0") == "3");
 
 			Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, GlobalObjectCache.instance.cached_sfsMultiplayer.serverIPs);
@@ -457,7 +457,7 @@ public partial class NetworkingTests
 			GlobalState.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
 			string id = HiddenStringTable.DFEA26_036f0e92ccb8639310bbaae5eac61a1f053bdb2bf();
 			string before = Stored(id);
-			BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+			BackendClient.RequestAction("act", 3);
 			StepUntil(() => EngineLoop.Quit);
 			Assert.True(EngineLoop.Quit);
 			Assert.Equal(before, Stored(id));
@@ -476,21 +476,21 @@ public partial class NetworkingTests
 	[Fact]
 	public void InGameTheBackEndGetsAReportWithTheLoginAfterThirtyQuietSecondsAndOneFollowUp()
 	{
-		BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da = GameGlobals.followUpTime = 0;
+		BackendClient.lastRequestTime = GameGlobals.followUpTime = 0;
 		WebStandIn.WebServer backEnd = BackEnd(HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
 		try
 		{
 			GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
 			EngineLoop.Step(1450);
-			Assert.Equal(0f, BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
+			Assert.Equal(0f, BackendClient.lastRequestTime);
 			EngineLoop.Step(60);
-			Assert.NotEqual(0f, BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
+			Assert.NotEqual(0f, BackendClient.lastRequestTime);
 			EngineLoop.Step(60);
 			Assert.NotEqual(0f, GameGlobals.followUpTime);
 			// Nothing more goes out in the next 12 s.
-			float last = BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da;
+			float last = BackendClient.lastRequestTime;
 			EngineLoop.Step(720);
-			Assert.Equal(last, BackendClient.DFEA26_5c8edcec402ae8f3b87939ac66f8091cb728c3da);
+			Assert.Equal(last, BackendClient.lastRequestTime);
 			StepUntil(() => Stored(FormKeys.UserField()) == "7");
 			Assert.Equal("pw", Stored(FormKeys.TokenField()));
 		}
@@ -503,12 +503,12 @@ public partial class NetworkingTests
 	[Fact]
 	public void ABackEndThatCannotBeReachedGivesWWWsErrorAndTheGameGoesOn()
 	{
-		BackendClient.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+		BackendClient.requestQueue.Clear();
 		Scene();
 		// What the start logged (the crosshair editor's hidden default numbers) is not this request's.
 		EngineLoop.Log.Clear();
 		Main.SendFilesUrl("http://127.0.0.1:9/");
-		var message = (BackendMessage)BackendClient.DFEA26_4810693981e067765f669be4e5809e0d6315b727("act", 3);
+		var message = (BackendMessage)BackendClient.RequestAction("act", 3);
 		StepUntil(() => message.IsDone());
 		Assert.False(string.IsNullOrEmpty(message.reply.error));
 		Assert.Contains(message.reply.error, EngineLoop.Log);

@@ -262,7 +262,7 @@ public class PlayerControlTests
 	{
 		for (int i = 0; i < steps; i++)
 		{
-			movement.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(direction, 0, 0);
+			movement.MoveStep(direction, 0, 0);
 			EngineLoop.Step(1);
 		}
 	}
@@ -271,8 +271,8 @@ public class PlayerControlTests
 	public void ARunGoesAtRunSpeedOnStaminaAndAnEmptyBarPlaysItsSound()
 	{
 		PlayerMotor movement = MovementBody();
-		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3.6f, 0);
-		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		movement.SetRunEnergy(3.6f, 0);
+		movement.RequestRunning(1);
 		Assert.True(movement.runOn);
 
 		MoveAlong(movement, Vector3.forward, 50);
@@ -290,7 +290,7 @@ public class PlayerControlTests
 	public void ARestingBodyRefillsItsBarUpToTheCap()
 	{
 		PlayerMotor movement = MovementBody();
-		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(34f, 0);
+		movement.SetRunEnergy(34f, 0);
 		EngineLoop.Step(50);
 		// A second at rest would give 1.5 back; the bar stops at its cap of 34.8.
 		Assert.Equal(34.8f, movement.runEnergy, 3);
@@ -300,17 +300,17 @@ public class PlayerControlTests
 	public void ANewRunNeedsATenthOfTheBarButARunningBodyKeepsGoing()
 	{
 		PlayerMotor movement = MovementBody();
-		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
-		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		movement.SetRunEnergy(3f, 0);
+		movement.RequestRunning(1);
 		Assert.False(movement.runOn);
 
-		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(4f, 0);
-		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
-		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(3f, 0);
-		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		movement.SetRunEnergy(4f, 0);
+		movement.RequestRunning(1);
+		movement.SetRunEnergy(3f, 0);
+		movement.RequestRunning(1);
 		Assert.True(movement.runOn);
-		movement.DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(0.001f, 0);
-		movement.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
+		movement.SetRunEnergy(0.001f, 0);
+		movement.RequestRunning(1);
 		Assert.False(movement.runOn);
 	}
 
@@ -322,7 +322,7 @@ public class PlayerControlTests
 		movement.GetComponent<WeaponController>().wTurnSpeedPenalty = MaskedValueStore.MaskValue(1f);
 		for (int i = 0; i < 60; i++)
 		{
-			movement.DFEA26_3770f0caf16221cf8904089433b3b526dd23cb16(90, 0);
+			movement.TurnTo(90, 0);
 			EngineLoop.Step(1);
 		}
 		Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 1);
@@ -395,14 +395,14 @@ public class PlayerControlTests
 	public void AnotherPlayersBodyStepsTowardsTheSentPlaceAndSnapsWhenFarOff()
 	{
 		PlayerMotor movement = MovementBody();
-		movement.DFEA26_8ab26458f519afb49b872d5df71d23f313c0e553 = 1f;
-		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 0.5f, 0);
+		movement.snapDistance = 1f;
+		movement.NetworkMoveTo(Vector3.forward, 0, 0.5f, 0);
 		EngineLoop.Step(1);
 		// One frame at walk speed 3, with the walk clip on the body's model.
 		Assert.Equal(0.06f, movement.transform.position.z, 3);
 		Assert.True(movement.GetComponent<PlayerModelAnimation>().animationMesh.IsPlaying(CharacterSettings.GetWal()));
 
-		movement.DFEA26_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.forward, 0, 5f, 0);
+		movement.NetworkMoveTo(Vector3.forward, 0, 5f, 0);
 		EngineLoop.Step(1);
 		Assert.Equal(5f, movement.transform.position.z, 3);
 	}
