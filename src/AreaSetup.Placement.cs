@@ -121,7 +121,7 @@ public partial class @AreaSetup : MonoBehaviour
 					// when no exit number is set.
 					if (WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219 > 0)
 					{
-						exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+						exits = TriggerRegistry.GetExitTriggers();
 						exitEnumerator = UnityRuntimeServices.GetEnumerator(exits);
 						// The loop does not stop at the first match. If several exits share the
 						// number, each one is applied in turn and the last one decides.
@@ -203,7 +203,7 @@ public partial class @AreaSetup : MonoBehaviour
 							}
 						}
 					}
-					PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					PlayerTables.StopWalkCount(0);
 					@AreaSetup.DFEA26_fe5b6e7213215da8eec028a5da83b5aebae9c92c = @AreaSetup.DFEA26_a7cd73e61271c9945bd229631406b4e869118472 - @AreaSetup.DFEA26_b06e12a056ec5ca8b16b66728541c1373adf11e6;
 					// Final fallback when nothing above placed the player.
 					if (!placed)
@@ -236,7 +236,7 @@ public partial class @AreaSetup : MonoBehaviour
 					// could carry the player back toward the old body position on its next step.
 					body.position = player.transform.position;
 					@AreaSetup.DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b = -45.25f;
-					PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+					PlayerTables.RestartWalkCount(0);
 					@AreaSetup.DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a = @AreaSetup.DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633 - @AreaSetup.DFEA26_6113d8825e11faa75a8aa0c9969487245cfa4f7f;
 					// Sets the state to 1 so the next call ends. This call already reports
 					// completion by returning false.
@@ -244,7 +244,7 @@ public partial class @AreaSetup : MonoBehaviour
 					return false;
 				}
 				default:
-					PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					PlayerTables.StopWalkCount(0);
 					@AreaSetup.DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b = @AreaSetup.DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 + @AreaSetup.DFEA26_5234bc31b2623ee4294baa6aef60f6c1cc31d272;
 					// The player is read from a cached instance. If that instance is missing, the
 					// steps below fail.
@@ -268,7 +268,7 @@ public partial class @AreaSetup : MonoBehaviour
 					// player back down during the wait frames.
 					body.position = player.transform.position;
 					@AreaSetup.DFEA26_b5a83e236d3f671f1e997afb17b07cc56e21f30c = @AreaSetup.DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e - @AreaSetup.DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45;
-					PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+					PlayerTables.RestartWalkCount(0);
 					@AreaSetup.DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da = @AreaSetup.DFEA26_a7cd73e61271c9945bd229631406b4e869118472 - @AreaSetup.DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81;
 					// Continues in state 2 on the next frame.
 					return YieldDefault(2);

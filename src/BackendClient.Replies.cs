@@ -161,7 +161,7 @@ public partial class BackendClient
 				{
 					CheckErrorHandler.Err(HiddenStringTable.DFEA26_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f(), string.Empty);
 					DFEA26_c68e143b9acb439ca972735ebd08ef9787b2d18d = 12f;
-					CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+					CheckErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 					DFEA26_fd3f7ba2ef4e5bf73213031ecdd7cf7879ed4794 = 30f;
 				}
 				else

@@ -97,7 +97,7 @@ public partial class CharacterHealth : MonoBehaviour {
         if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))))) mismatch = 1;
         if (mismatch > 0) {
             CheckErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
-            CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(Keys.TamperMessage());
+            CheckErrorHandler.Fatal(Keys.TamperMessage());
         }
     }
     [Boo.Lang.DuckTypedAttribute]

@@ -28,7 +28,7 @@ public class CheckErrorHandler : MonoBehaviour
         Debug.LogError(message + detail);
     }
 
-    public static void DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(object message)
+    public static void Fatal(object message)
     {
         fatalMessage = message + string.Empty;
         Debug.LogError(fatalMessage);
@@ -41,15 +41,15 @@ public class CheckErrorHandler : MonoBehaviour
     public static void DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc()
     {
         Err(nameof(DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc), string.Empty);
-        DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+        Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
     }
 
-    public static byte[] DFEA26_29b098b2a36e1cca6b64759caab58992f1985cd8(byte[] data)
+    public static byte[] Md5(byte[] data)
     {
         return MD5.HashData(data);
     }
 
-    public static byte[] DFEA26_b4628692d36daa1eaaf04acab8d9b87a22862035(byte[] data)
+    public static byte[] Sha1(byte[] data)
     {
         return SHA1.HashData(data);
     }

@@ -109,7 +109,7 @@ public partial class CityMaker : LoadingWorldManager
                     // when path is zero or below.
                     if (WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219 > 0)
                     {
-                        exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+                        exits = TriggerRegistry.GetExitTriggers();
                         exitIterator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
                         while (exitIterator.MoveNext())
                         {
@@ -193,7 +193,7 @@ public partial class CityMaker : LoadingWorldManager
                     }
                     // Citizen scripts are removed before the fallback move and restored
                     // afterwards, the same bracket used around the parking step.
-                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                    PlayerTables.StopWalkCount(0);
                     // residentWorkers is 5, so this stores 5.
                     CityMaker.maxResidentWorkers = (int)residentWorkers;
                     if (!placed)
@@ -223,7 +223,7 @@ public partial class CityMaker : LoadingWorldManager
                     // it.
                     body.position = player.transform.position;
                     CityMaker.diffMax = 8 - CityMaker.chnce;
-                    PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                    PlayerTables.RestartWalkCount(0);
                     CityMaker.maxandvariedmin = 85 + CityMaker.numOfficeEmployees;
                     // The yield result is discarded and false is returned, so enumeration ends
                     // here; state 1 also returns false.
@@ -233,7 +233,7 @@ public partial class CityMaker : LoadingWorldManager
                 // First call (state 0): remember where the player stands, park the player far
                 // above the city at (50, 999, 50), then yield. States 2 and 3 each wait one more
                 // step, so placement in state 4 happens only after those waits.
-                PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                PlayerTables.StopWalkCount(0);
                 CityMaker.maxOfficeWorkers = 84 - CityMaker.minOfficeWorkers;
                 player = GlobalObjectCache.instance.cached_player0;
                 savedPosition = player.transform.position;
@@ -252,7 +252,7 @@ public partial class CityMaker : LoadingWorldManager
                 body.position = player.transform.position;
                 // The cast drops the fraction: 78.75 becomes 78.
                 CityMaker.numOfficeEmployees = (int)officeEmployees;
-                PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                PlayerTables.RestartWalkCount(0);
                 CityMaker.maxRetailWorkers = 114;
                 return YieldDefault(2);
             }

@@ -176,7 +176,7 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 					Vector3 directionToShoot = tempPosition - tempPosition2;
 					directionToShoot.y = 0; directionToShoot.Normalize();
 					
-					GameObject newSpecials = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.enemyAcidProjectilePool, PoolManager.instance.enemyAcidProjectilePrefab, PoolManager.instance.DFEA26_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
+					GameObject newSpecials = PoolManager.instance.GetPooledObject(PoolManager.instance.enemyAcidProjectilePool, PoolManager.instance.enemyAcidProjectilePrefab, PoolManager.instance.enemyAcidProjectilePoolHolder);
 					
 					newSpecials.transform.position = tempPosition2;
 					

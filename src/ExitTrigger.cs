@@ -83,7 +83,7 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 		// The barricade state is applied before registering, so the registry never sees this exit
 		// in an unset state.
 		RefreshBarricade();
-		TriggerRegistry.DFEA26_6faf57eae416ad1158b89a24e41b3e6313fc1c96(this);
+		TriggerRegistry.AddExitTrigger(this);
 	}
 	public virtual void Update()
 	{
@@ -129,7 +129,7 @@ public class ExitTrigger : UnityEngine.MonoBehaviour
 	}
 	public virtual void OnDestroy()
 	{
-		TriggerRegistry.DFEA26_2f26cb79a216186a07129bee3d4498ede54b43fc(this);
+		TriggerRegistry.RemoveExitTrigger(this);
 	}
 	public virtual void Main()
 	{

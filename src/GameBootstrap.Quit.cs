@@ -22,7 +22,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             // loop over about two seconds of scaled game time.
             yield return new UnityEngine.WaitForSeconds(0.5f);
             DFEA26_85ae2a80ce3f1a7cfd6405c14d166495cd8f8b35 = 109.5f;
-            PlayerTables.DFEA26_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            PlayerTables.CountWalkDistance();
             // The cast truncates toward zero, so 58.75 becomes 58; likewise 96.75 becomes 96,
             // 15.25 becomes 15, 81 stays 81 and -3.5 becomes -3.
             DFEA26_def24e5aa251d20efa6f197e6c23645388707d66 = (int)firstConstant;
@@ -30,17 +30,17 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             // This reads a field that the end of the previous pass set to -33, so only the first
             // pass sees any other value here.
             DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2 = DFEA26_ca39510810a5f7c6369a1d0f270d9577d0158216 - DFEA26_50f9201e9dc656356ffc27d1a3524dd316a1da79;
-            PlayerTables.DFEA26_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            PlayerTables.CountWalkDistance();
             DFEA26_78e6f1c2e32850b93ae994d71776115c49dc45c9 = (int)(DFEA26_07a34d2f18945d18420263dab8d7262e2bbec122 - DFEA26_b4a584943451c280f8f8231c36aee35f20c3e111);
             yield return new UnityEngine.WaitForSeconds(0.5f);
             DFEA26_b0dfbea7915e0d41ec2e8a1aae237a0ea35e4b2b = 91 - DFEA26_3fc79155ab8c58684b3696200c7a8415d05b852a;
-            PlayerTables.DFEA26_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            PlayerTables.CountWalkDistance();
             // Uses the result written at the line 26 step of this same pass, so these two steps
             // must stay in this order.
             DFEA26_b4a584943451c280f8f8231c36aee35f20c3e111 = (int)(58f - DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2);
             yield return new UnityEngine.WaitForSeconds(0.5f);
             DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd = DFEA26_78e6f1c2e32850b93ae994d71776115c49dc45c9 + DFEA26_def24e5aa251d20efa6f197e6c23645388707d66;
-            PlayerTables.DFEA26_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2();
+            PlayerTables.CountWalkDistance();
             DFEA26_e2a0ab323bad9ad2abfafda294f9fb1bada35ae7 = (int)secondConstant;
             PlayerTables.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
             DFEA26_85ae2a80ce3f1a7cfd6405c14d166495cd8f8b35 = 135;

@@ -19,7 +19,7 @@ public class GameStartup : UnityEngine.MonoBehaviour {
                 // only when both exist.
                 if (multiplayer != null && multiplayer.smartFox != null) multiplayer.DisconnectFromMP();
                 CheckErrorHandler.Err(ProtectedStrings.SiteLockError(), string.Empty);
-                CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(ProtectedStrings.SiteLockMessage());
+                CheckErrorHandler.Fatal(ProtectedStrings.SiteLockMessage());
             }
             // This runs whether or not the site was blocked, because nothing above returns early.
             UnityEngine.Application.ExternalEval(ProtectedStrings.PageScript());

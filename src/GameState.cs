@@ -16,7 +16,7 @@ public class GameState
 	/// The players in play: the objects in the player tables' slots, the local player's (slot 0)
 	/// among them.
 	/// </summary>
-	public static int playerCount { get { return System.Array.FindAll(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601, player => (bool)player).Length; } }
+	public static int playerCount { get { return System.Array.FindAll(PlayerTables.playerSlotObjects, player => (bool)player).Length; } }
 
 	public static int isOnlineMode;
 

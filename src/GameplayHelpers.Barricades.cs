@@ -23,8 +23,8 @@ public partial class GameplayHelpers : GlobalState
         // Unity's bool conversion is false for both null and destroyed objects. If there is no
         // first element, the method returns early and the timestamp is not refreshed, so the next
         // call tries again right away.
-        if (!((bool) ((UnityEngine.Object) PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[(int)0]))) return;
-        UnityEngine.Vector3 playerPosition = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[(int)0].transform.position;
+        if (!((bool) ((UnityEngine.Object) PlayerTables.playerSlotObjects[(int)0]))) return;
+        UnityEngine.Vector3 playerPosition = PlayerTables.playerSlotObjects[(int)0].transform.position;
         System.Collections.Generic.List<StairTrigger> firstList = TriggerRegistry.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
         StairTrigger firstItem;
         UnityEngine.Vector3 position;
@@ -78,7 +78,7 @@ public partial class GameplayHelpers : GlobalState
                 DFEA26_6ec638fea0394b31e9965ecfd35631f1c6ebbd60 = (float)-16.75F;
             }
         }
-        System.Collections.Generic.List<ExitTrigger> exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+        System.Collections.Generic.List<ExitTrigger> exits = TriggerRegistry.GetExitTriggers();
         ExitTrigger exit;
         System.Collections.IEnumerator exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(exits);
         while (exitEnumerator.MoveNext()) {

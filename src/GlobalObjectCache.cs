@@ -133,7 +133,7 @@ public class GlobalObjectCache : MonoBehaviour
                 cached_player0Collider = cached_player0.GetComponent<Collider>();
                 cached_player0Handler = cached_player0.GetComponent<PlayerHandlerScript>();
                 cached_player0Handler.playerNum = 0;
-                PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = cached_player0;
+                PlayerTables.playerSlotObjects[0] = cached_player0;
                 PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = cached_player0Handler;
             }
         }

@@ -55,7 +55,7 @@ public class HexHasher : MonoBehaviour
 	{
 		System.Text.UTF8Encoding encoding = GetEncoding();
 		byte[] bytes = encoding.GetBytes(input);
-		byte[] array = CheckErrorHandler.DFEA26_29b098b2a36e1cca6b64759caab58992f1985cd8(bytes);
+		byte[] array = CheckErrorHandler.Md5(bytes);
 		System.Text.StringBuilder stringBuilder = GetStringBuilder();
 		string text = string.Empty;
 		for (int i = 0; i < array.Length; i++)
@@ -89,7 +89,7 @@ public class HexHasher : MonoBehaviour
 		System.Text.UTF8Encoding encoding = GetEncoding();
 		byte[] bytes = encoding.GetBytes(input);
 		// The formatting below matches ComputeHexHash; only this digest call differs.
-		byte[] array = CheckErrorHandler.DFEA26_b4628692d36daa1eaaf04acab8d9b87a22862035(bytes);
+		byte[] array = CheckErrorHandler.Sha1(bytes);
 		System.Text.StringBuilder stringBuilder = GetStringBuilder();
 		string text = string.Empty;
 		for (int i = 0; i < array.Length; i++)

@@ -17,7 +17,7 @@ public partial class LoadingWorldManager : LoadingObject
 		// This call with 0 is paired with the second call on the same object with 0 at the end of
 		// the method, so the teleport sits between the two; keep them as a pair if steps are added
 		// or moved.
-		PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+		PlayerTables.StopWalkCount(0);
 		DFEA26_dc509c549868e05fe12f25eec0573f172af8da9b = 62f + DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a;
 		// The transform moves first, and the body position below is copied from it, so the two
 		// cannot disagree after the jump.
@@ -47,7 +47,7 @@ public partial class LoadingWorldManager : LoadingObject
 		// the jump; angular velocity is not touched here.
 		body.velocity = new Vector3(0f, 0f, 0f);
 		DFEA26_987c3e4658a3d3f067a41ecf3399c58d7e518767 = DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f + DFEA26_987c3e4658a3d3f067a41ecf3399c58d7e518767;
-		PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+		PlayerTables.RestartWalkCount(0);
 		DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e = (float)(6 - DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf);
 	}
 

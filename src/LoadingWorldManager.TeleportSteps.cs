@@ -221,11 +221,11 @@ using UnityScript.Lang;
                 {
                     // This extra step runs only when the object exists and the draw over 1..7
                     // returns 1.
-                    if(TravelExtraSteps.DFEA26_020d6296c657e389db326520dada5f7dd3cd5967 != null && ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(1, 7) == 1)
+                    if(TravelExtraSteps.active != null && ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(1, 7) == 1)
                     {
-                        TravelExtraSteps.DFEA26_020d6296c657e389db326520dada5f7dd3cd5967.DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9();
+                        TravelExtraSteps.active.DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9();
                         LoadingWorldManager.DFEA26_e8b25be3e48a7999547852dec577b948eba42288 = 144.75F;
-                        TravelExtraSteps.DFEA26_020d6296c657e389db326520dada5f7dd3cd5967.DFEA26_9ba37c68085878203b539324132f31e626048488();
+                        TravelExtraSteps.active.DFEA26_9ba37c68085878203b539324132f31e626048488();
                         LoadingWorldManager.DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c -= LoadingWorldManager.DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22;
                     }
                     WorldMap.DFEA26_9a25a94c36d7d9930880e7a55405af077b414180 = false;
@@ -292,7 +292,7 @@ using UnityScript.Lang;
                     // destroyed cached player takes the else branch. It is not dereferenced.
                     if(((bool) GlobalObjectCache.instance.cached_player0))
                     {
-                        PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        PlayerTables.StopWalkCount(0);
                         // The transform and the rigidbody are both set to the same point, 0.1
                         // above the ground plane. This keeps physics from restoring the
                         // rigidbody's old position on the next step.
@@ -311,7 +311,7 @@ using UnityScript.Lang;
                         // later code re-enables it.
                         GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic = true;
                         LoadingWorldManager.DFEA26_04542772169cee754f18759709b7a3f56f7c2190 = 82;
-                        PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(0);
+                        PlayerTables.RestartWalkCountAfterPlacement(0);
                         LoadingWorldManager.DFEA26_987c3e4658a3d3f067a41ecf3399c58d7e518767 = 87;
                     }
                     else

@@ -27,7 +27,7 @@ public class LocalPlayer
 	/// </summary>
 	public static void UpdatePosition()
 	{
-		GameObject player = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
+		GameObject player = PlayerTables.playerSlotObjects[0];
 		posX = player.transform.position.x;
 		posZ = player.transform.position.z;
 		rotationY = player.transform.eulerAngles.y;

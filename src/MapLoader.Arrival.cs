@@ -184,11 +184,11 @@ public partial class MapLoader : LoadingWorldManager
                 float valueC = -24.25f;
                 float valueD = 16.5f;
 
-                if ((TravelExtraSteps.DFEA26_020d6296c657e389db326520dada5f7dd3cd5967 != null) && (ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(1, 7) == 1))
+                if ((TravelExtraSteps.active != null) && (ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(1, 7) == 1))
                 {
-                    TravelExtraSteps.DFEA26_020d6296c657e389db326520dada5f7dd3cd5967.DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9();
+                    TravelExtraSteps.active.DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9();
                     MapLoader.DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) valueC;
-                    TravelExtraSteps.DFEA26_020d6296c657e389db326520dada5f7dd3cd5967.DFEA26_9ba37c68085878203b539324132f31e626048488();
+                    TravelExtraSteps.active.DFEA26_9ba37c68085878203b539324132f31e626048488();
                     MapLoader.DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = (int) valueD;
                 }
                 WorldMap.DFEA26_9a25a94c36d7d9930880e7a55405af077b414180 = false;
@@ -256,7 +256,7 @@ public partial class MapLoader : LoadingWorldManager
                 // angle are handed to another routine in the else branch.
                 if (GlobalObjectCache.instance.cached_player0 != null)
                 {
-                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                    PlayerTables.StopWalkCount(0);
                     // Sets both the transform and the rigidbody position so the two agree. Setting
                     // only one could let the physics step snap the player back.
                     GlobalObjectCache.instance.cached_player0.transform.position = new Vector3(posX, 0.1f, posZ);
@@ -273,7 +273,7 @@ public partial class MapLoader : LoadingWorldManager
                     // step ends.
                     GlobalObjectCache.instance.cached_player0Rigidbody.isKinematic = true;
                     MapLoader.DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f = 103f;
-                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(0);
+                    PlayerTables.RestartWalkCountAfterPlacement(0);
                     MapLoader.DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 = 97;
                 }
                 else

@@ -13,7 +13,7 @@ public partial class MapLoader : LoadingWorldManager
         float firstValue = -7.25f;
         float secondValue = 112f;
         float thirdValue = 3.5f;
-        PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        PlayerTables.StopWalkCount(0);
         DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a = parseInt(firstValue);
         // The transform is moved before the rigidbody is read, so the rigidbody copy taken below
         // matches the new spot.
@@ -39,7 +39,7 @@ public partial class MapLoader : LoadingWorldManager
         // Clears leftover motion so the car does not carry speed from before the move.
         rigidbody.velocity = new Vector3(0, 0, 0);
         DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 - DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab;
-        PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        PlayerTables.RestartWalkCount(0);
         DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 - DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26;
     }
     public override void SendPlayerBeside(ExitTrigger obj, GameObject player, float range)

@@ -551,7 +551,7 @@ public class NpcAI : MonoBehaviour {
 		int found = -1;
 		GameObject[] candidates = EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
 		if(forBandit) {
-			candidates = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+			candidates = PlayerTables.playerSlotObjects;
 			closest = 15f;
 		}
 		// found, hasTarget and, for bandits, banditState are all assigned inside this loop, once

@@ -735,9 +735,9 @@ public class ParticleManager : MonoBehaviour
 			// A regular bolt is always taken from the pool first. If ammoName starts with the
 			// flaming prefix, a flaming bolt is taken as well and replaces it, leaving the regular
 			// bolt unused.
-			GameObject bolt = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.crossbowBoltPool, PoolManager.instance.crossbowBoltPrefab, PoolManager.instance.crossbowBoltPoolHolder);
+			GameObject bolt = PoolManager.instance.GetPooledObject(PoolManager.instance.crossbowBoltPool, PoolManager.instance.crossbowBoltPrefab, PoolManager.instance.crossbowBoltPoolHolder);
 			if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.Invoke(ammoName, "IndexOf", new object[] { StringTable.FlamingAmmoPrefix(), 0 }, typeof(MonoBehaviour)), 0))
-				bolt = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.crossbowBoltFlamingPool, PoolManager.instance.crossbowBoltFlamingPrefab, PoolManager.instance.crossbowBoltFlamingPoolHolder);
+				bolt = PoolManager.instance.GetPooledObject(PoolManager.instance.crossbowBoltFlamingPool, PoolManager.instance.crossbowBoltFlamingPrefab, PoolManager.instance.crossbowBoltFlamingPoolHolder);
 			if ((Object)bolt != (Object)null)
 			{
 				bolt.gameObject.SetActive(true);

@@ -14,7 +14,7 @@ public static class PlayerFactory {
 	}
 
 	public static void Spawn(int slot, int vehicleId, string vehicleModel, bool respawn) {
-		GameObject old = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
+		GameObject old = PlayerTables.playerSlotObjects[slot];
 		if (old) Object.Destroy(old);
 		GameObject player = (GameObject)Object.Instantiate(GlobalObjectCache.instance.cached_globalPlayerManifest.mainPlayerPrefab);
 		player.name = GlobalObjectCache.instance.cached_sfsHandler.playerNames[slot];
@@ -26,7 +26,7 @@ public static class PlayerFactory {
 		remote.AssignPlayerNum(slot, null);
 		remote.networkId = player.name;
 		remote.DFEA26_578caca1c8788c3a1e31e8391c0f3d641259eb9e();
-		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] = player;
+		PlayerTables.playerSlotObjects[slot] = player;
 		PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
 		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = MaskedValueStore.MaskValue((long)vehicleId);

@@ -66,7 +66,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
                 // lastHitByPlayerGO then keeps its previous value, and the death is still reported
                 // on the next line.
                 try {
-                    lastHitByPlayerGO = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
+                    lastHitByPlayerGO = PlayerTables.playerSlotObjects[attackerNum];
                     DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99 = 96 - DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
                 } catch (System.Exception) {
                 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Which player slots are in play, and the state text of each. The player objects themselves
-/// are kept in PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.
+/// are kept in PlayerTables.playerSlotObjects.
 /// </summary>
 [System.Serializable]
 public class PlayerList
@@ -19,7 +19,7 @@ public class PlayerList
 	/// </summary>
 	public static void Refresh()
 	{
-		GameObject[] objects = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+		GameObject[] objects = PlayerTables.playerSlotObjects;
 		for (int i = 0; i < isActive.Length; i++)
 			isActive[i] = i < objects.Length && (bool)objects[i] && objects[i].activeSelf;
 	}

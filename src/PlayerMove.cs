@@ -129,7 +129,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 {
                     // Each clamp is wrapped by these two calls with the same arguments. Keep them
                     // paired around the position change.
-                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.StopWalkCount(playerNum, (object)wDbg);
                     maxX = 192;
                     posMaxX = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMaxX;
@@ -140,7 +140,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     // only the transform would let the next physics step pull the body back
                     // outside.
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
 
                 // The axes are checked one after another, so a corner overshoot is fixed in two
@@ -148,7 +148,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 // Because 10 < 192, at most one bound fires per axis.
                 if (!(((UnityEngine.Component)this).gameObject.transform.position.z <= 192))
                 {
-                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.StopWalkCount(playerNum, (object)wDbg);
                     maxZ = 192;
                     posMaxZ = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMaxZ;
@@ -156,12 +156,12 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     UnityEngine.Vector3 newPosMaxZ;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMaxZ = posMaxZ;
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
 
                 if (!(((UnityEngine.Component)this).gameObject.transform.position.x >= 10))
                 {
-                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.StopWalkCount(playerNum, (object)wDbg);
                     minX = 10;
                     posMinX = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMinX;
@@ -169,12 +169,12 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     UnityEngine.Vector3 newPosMinX;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMinX = posMinX;
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
 
                 if (!(((UnityEngine.Component)this).gameObject.transform.position.z >= 10))
                 {
-                    PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
+                    PlayerTables.StopWalkCount(playerNum, (object)wDbg);
                     minZ = 10;
                     posMinZ = ((UnityEngine.Component)this).gameObject.transform.position;
                     float newMinZ;
@@ -182,7 +182,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     UnityEngine.Vector3 newPosMinZ;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMinZ = posMinZ;
                     DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
-                    PlayerTables.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
+                    PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
             }
 
@@ -215,7 +215,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
 
         // A player object that is not the one registered in the array slot for its playerNum
         // removes itself. This keeps one live object per player. Debug mode exempts it.
-        if (!wDbg && (UnityEngine.Object)PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != (UnityEngine.Object)((UnityEngine.Component)this).gameObject)
+        if (!wDbg && (UnityEngine.Object)PlayerTables.playerSlotObjects[playerNum] != (UnityEngine.Object)((UnityEngine.Component)this).gameObject)
             UnityEngine.Object.Destroy((UnityEngine.Object)((UnityEngine.Component)this).gameObject);
         // Destroy is deferred until the end of the frame, so this call still runs on an object
         // that was just marked for removal.

@@ -6,12 +6,12 @@ public partial class PlayerTables : MonoBehaviour
     {
         // Only the first slot of each array is read here.
         int index = 0;
-        if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[index] && DFEA26_3f2f32019af75329330d0208485c70e11ed99273 != Vector3.zero && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index] != null)
+        if (walkCounted[index] && walkStartPosition != Vector3.zero && lastVelocity[index] != null)
         {
-            Rigidbody body = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[index].GetComponent<Rigidbody>();
+            Rigidbody body = playerSlotObjects[index].GetComponent<Rigidbody>();
             // Every axis must lie strictly inside -0.01 to 0.01, so a value of exactly 0.01 fails
             // the check.
-            if (DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].x < 0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].z < 0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].y < 0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].x > -0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].z > -0.01f && DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[index].y > -0.01f)
+            if (lastVelocity[index].x < 0.01f && lastVelocity[index].z < 0.01f && lastVelocity[index].y < 0.01f && lastVelocity[index].x > -0.01f && lastVelocity[index].z > -0.01f && lastVelocity[index].y > -0.01f)
             {
                 float distanceX;
                 float distanceZ;
@@ -27,8 +27,8 @@ public partial class PlayerTables : MonoBehaviour
                                     {
                                         // Height is ignored; only the x and z offsets from the
                                         // reference point are measured.
-                                        distanceX = Mathf.Abs(body.position.x - DFEA26_3f2f32019af75329330d0208485c70e11ed99273.x);
-                                        distanceZ = Mathf.Abs(body.position.z - DFEA26_3f2f32019af75329330d0208485c70e11ed99273.z);
+                                        distanceX = Mathf.Abs(body.position.x - walkStartPosition.x);
+                                        distanceZ = Mathf.Abs(body.position.z - walkStartPosition.z);
                                         distance = distanceX;
                                         if (distanceZ > distance)
                                             distance = distanceZ;
@@ -45,7 +45,7 @@ public partial class PlayerTables : MonoBehaviour
     }
 
     /// <summary>The walking-distance count of the local player, run on the boot script's half-second tick.</summary>
-    public static void DFEA26_1a0525d33f3efe3d846e83f3dfa7b2d5035b0cf2()
+    public static void CountWalkDistance()
     {
         DFEA26_745983725204096198ac494c6ed9967b55b8d15e();
     }
@@ -53,46 +53,46 @@ public partial class PlayerTables : MonoBehaviour
     /// <summary>A slot is counted only while its player object is there and active.</summary>
     public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
     {
-        for (int i = 0; i < DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
-            if (!DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] || !DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf) DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[i] = false;
+        for (int i = 0; i < playerSlotObjects.Length; i++)
+            if (!playerSlotObjects[i] || !playerSlotObjects[i].activeSelf) walkCounted[i] = false;
     }
 
     /// <summary>Keeps each counted slot's last velocity, which the count requires to be still.</summary>
     public static void DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
     {
-        for (int i = 0; i < DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
-            if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[i] && DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Rigidbody>())
-                DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[i] = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Rigidbody>().velocity;
+        for (int i = 0; i < playerSlotObjects.Length; i++)
+            if (walkCounted[i] && playerSlotObjects[i].GetComponent<Rigidbody>())
+                lastVelocity[i] = playerSlotObjects[i].GetComponent<Rigidbody>().velocity;
     }
 
     /// <summary>Before a slot's player is moved by a jump (teleport, travel): the jump is not counted as walked.</summary>
-    public static void DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(int slot)
+    public static void StopWalkCount(int slot)
     {
-        DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = false;
+        walkCounted[slot] = false;
     }
 
-    public static void DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(int slot, object reason)
+    public static void StopWalkCount(int slot, object reason)
     {
-        DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(slot);
+        StopWalkCount(slot);
     }
 
     /// <summary>After the jump: counting starts again from where the player now stands.</summary>
-    public static void DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(int slot)
+    public static void RestartWalkCount(int slot)
     {
-        GameObject player = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
-        if (slot == 0) DFEA26_3f2f32019af75329330d0208485c70e11ed99273 = player.transform.position;
-        DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[slot] = true;
+        GameObject player = playerSlotObjects[slot];
+        if (slot == 0) walkStartPosition = player.transform.position;
+        walkCounted[slot] = true;
     }
 
     /// <summary>After a placement that may keep the player still (a clamp at the map's edge, a spawn): counting starts again as after a jump.</summary>
-    public static void DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int slot)
+    public static void RestartWalkCountAfterPlacement(int slot)
     {
-        DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(slot);
+        RestartWalkCount(slot);
     }
 
-    public static void DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(int slot, object reason)
+    public static void RestartWalkCountAfterPlacement(int slot, object reason)
     {
-        DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(slot);
+        RestartWalkCount(slot);
     }
 
     /// <summary>The keyed check copy of a value (see GlobalState).</summary>
@@ -104,7 +104,7 @@ public partial class PlayerTables : MonoBehaviour
     /// <summary>Places a non-player character of a slot: its object goes to x, z facing angle and takes its name.</summary>
     private static void DFEA26_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int npcSlot, object x, object z, object angle, object npcType, object npcId, object npcName, object npcData, object npcArgs, object npcOption)
     {
-        GameObject npc = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[npcSlot];
+        GameObject npc = playerSlotObjects[npcSlot];
         npc.transform.position = new Vector3(UnityScript.Lang.UnityBuiltins.parseFloat(x.ToString()), npc.transform.position.y, UnityScript.Lang.UnityBuiltins.parseFloat(z.ToString()));
         npc.transform.rotation = Quaternion.Euler(0f, UnityScript.Lang.UnityBuiltins.parseFloat(angle.ToString()), 0f);
         if (!string.IsNullOrEmpty(npcName as string)) npc.name = (string)npcName;

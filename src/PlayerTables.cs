@@ -15,7 +15,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static System.Object DFEA26_39ca68651855f42e62e8ef8194ff6cf13c6589df;
     [System.NonSerialized]
-    public static UnityEngine.Vector3 DFEA26_3f2f32019af75329330d0208485c70e11ed99273;
+    public static UnityEngine.Vector3 walkStartPosition;
     [System.NonSerialized]
     public static SmartFoxHandler MPScript;
     /// <summary>
@@ -91,7 +91,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// Any code indexing them by playerNum or npcSlot has to stay in that range.
     /// </summary>
     [System.NonSerialized]
-    public static UnityEngine.GameObject[] DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 = new UnityEngine.GameObject[99];
+    public static UnityEngine.GameObject[] playerSlotObjects = new UnityEngine.GameObject[99];
     [System.NonSerialized]
     public static RemoteAvatar[] DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new RemoteAvatar[99];
     [System.NonSerialized]
@@ -139,9 +139,9 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static float[] DFEA26_3e4327ee93cf7f4f98ef12488c06bd311895279f = new float[99];
     [System.NonSerialized]
-    public static UnityEngine.Vector3[] DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e = new UnityEngine.Vector3[99];
+    public static UnityEngine.Vector3[] lastVelocity = new UnityEngine.Vector3[99];
     [System.NonSerialized]
-    public static bool[] DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc = new bool[99];
+    public static bool[] walkCounted = new bool[99];
     private static void DFEA26_e428c3a3064b4a6d766eea8e410977478d53a845(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
     {
         DFEA26_9e20bae718e6a8025daba765f000898819872001 = 55;

@@ -30,7 +30,7 @@ public partial class PlayerTravelScript : MonoBehaviour
         float height = 0;
         if (TravelState.exitNum > 0)
         {
-            List<ExitTrigger> exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+            List<ExitTrigger> exits = TriggerRegistry.GetExitTriggers();
             // No break here, so if several exits share the number the last match wins.
             foreach (ExitTrigger exit in exits)
             {

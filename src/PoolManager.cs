@@ -14,15 +14,15 @@ public class PoolManager : MonoBehaviour
 
 	public List<GameObject> enemyAcidProjectilePool = new List<GameObject>();
 	public GameObject enemyAcidProjectilePrefab;
-	public GameObject DFEA26_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb;
+	public GameObject enemyAcidProjectilePoolHolder;
 
 	public List<GameObject> lightningHitPool = new List<GameObject>();
 	public GameObject lightningHitPrefab;
-	public GameObject DFEA26_19e19faf792daf4555e981609001e2a76e56aea0;
+	public GameObject lightningHitPoolHolder;
 
 	public List<GameObject> laserHitPool = new List<GameObject>();
 	public GameObject laserHitPrefab;
-	public GameObject DFEA26_325ac12a3983cb2bd77d6b9e4ac465082376fb7f;
+	public GameObject laserHitPoolHolder;
 
 	public List<GameObject> cryostormHitPool = new List<GameObject>();
 	public GameObject cryostormHitPrefab;
@@ -34,15 +34,15 @@ public class PoolManager : MonoBehaviour
 
 	public List<GameObject> lightningTracerPool = new List<GameObject>();
 	public GameObject lightningTracerPrefab;
-	public GameObject DFEA26_3c0a21555db29f8cfbea35343e29883ea2caef7f;
+	public GameObject lightningTracerPoolHolder;
 
 	public List<GameObject> cryostormTracerPool = new List<GameObject>();
 	public GameObject cryostormTracerPrefab;
-	public GameObject DFEA26_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac;
+	public GameObject cryostormTracerPoolHolder;
 
 	public List<GameObject> laserTracerPool = new List<GameObject>();
 	public GameObject laserTracerPrefab;
-	public GameObject DFEA26_dd946eda4e246e313a2991a34bf524974bd8068d;
+	public GameObject laserTracerPoolHolder;
 
 	public List<GameObject> lootMarkerPool = new List<GameObject>();
 	public GameObject lootMarkerPrefab;
@@ -73,7 +73,7 @@ public class PoolManager : MonoBehaviour
 	/// The first inactive object of the pool, or a new one from the prefab, parented to the
 	/// holder and added to the pool. Null when the pool is empty and there is no prefab.
 	/// </summary>
-	public virtual GameObject DFEA26_9327aa8533876a70240ade82d1446782a4380417(List<GameObject> pool, GameObject prefab, GameObject holder)
+	public virtual GameObject GetPooledObject(List<GameObject> pool, GameObject prefab, GameObject holder)
 	{
 		for (int i = 0; i < pool.Count; i++)
 			if ((bool)pool[i] && !pool[i].activeSelf)
@@ -91,9 +91,9 @@ public class PoolManager : MonoBehaviour
 	/// <summary>
 	/// A loot marker from its pool, which the caller activates and points at a looted body.
 	/// </summary>
-	public virtual EnemyLootMapMarker DFEA26_419a9df9d23c3991c10b34306e15349220eea05f()
+	public virtual EnemyLootMapMarker GetLootMarker()
 	{
-		GameObject marker = DFEA26_9327aa8533876a70240ade82d1446782a4380417(lootMarkerPool, lootMarkerPrefab, lootMarkerPoolHolder);
+		GameObject marker = GetPooledObject(lootMarkerPool, lootMarkerPrefab, lootMarkerPoolHolder);
 		return (bool)marker ? marker.GetComponent<EnemyLootMapMarker>() : null;
 	}
 
@@ -102,7 +102,7 @@ public class PoolManager : MonoBehaviour
 	/// </summary>
 	public virtual FloatingDamageNumber GetDamageNumber()
 	{
-		GameObject number = DFEA26_9327aa8533876a70240ade82d1446782a4380417(damageNumberPool, damageNumberPrefab, damageNumberPoolHolder);
+		GameObject number = GetPooledObject(damageNumberPool, damageNumberPrefab, damageNumberPoolHolder);
 		return (bool)number ? number.GetComponent<FloatingDamageNumber>() : null;
 	}
 
@@ -111,7 +111,7 @@ public class PoolManager : MonoBehaviour
 	/// </summary>
 	public virtual ShotTracer GetTracer()
 	{
-		GameObject tracer = DFEA26_9327aa8533876a70240ade82d1446782a4380417(tracerPool, tracerPrefab, tracerPoolHolder);
+		GameObject tracer = GetPooledObject(tracerPool, tracerPrefab, tracerPoolHolder);
 		return (bool)tracer ? tracer.GetComponent<ShotTracer>() : null;
 	}
 }

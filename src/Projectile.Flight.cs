@@ -156,21 +156,21 @@ public partial class Projectile : WeaponBase
 		proximityCheckTimer -= Time.deltaTime;
 		if (proximityCheckTimer <= 0f)
 		{
-			for (int i = 0; i < PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
+			for (int i = 0; i < PlayerTables.playerSlotObjects.Length; i++)
 			{
-				if ((UnityEngine.Object)PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] == (UnityEngine.Object)null)
+				if ((UnityEngine.Object)PlayerTables.playerSlotObjects[i] == (UnityEngine.Object)null)
 				{
 					continue;
 				}
-				if (!PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf)
+				if (!PlayerTables.playerSlotObjects[i].activeSelf)
 				{
 					continue;
 				}
 				// Players within one unit on x and z, with height ignored, get the same handling
 				// as a trigger contact, which catches overlaps the trigger may miss.
-				if (!(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x > base.transform.position.x + 1f) && !(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x < base.transform.position.x - 1f) && !(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z > base.transform.position.z + 1f) && !(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z < base.transform.position.z - 1f))
+				if (!(PlayerTables.playerSlotObjects[i].transform.position.x > base.transform.position.x + 1f) && !(PlayerTables.playerSlotObjects[i].transform.position.x < base.transform.position.x - 1f) && !(PlayerTables.playerSlotObjects[i].transform.position.z > base.transform.position.z + 1f) && !(PlayerTables.playerSlotObjects[i].transform.position.z < base.transform.position.z - 1f))
 				{
-					Collider component = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Collider>();
+					Collider component = PlayerTables.playerSlotObjects[i].GetComponent<Collider>();
 					if ((bool)(UnityEngine.Object)component)
 					{
 						OnTriggerStay(component);

@@ -100,7 +100,7 @@ public class RagdollCorpse : MonoBehaviour
 			bodyMaterial.color = new Color(1f, 0.84f, 0, 1f);
 			if ((Object)PoolManager.instance != null)
 			{
-				enemyLootMarker = PoolManager.instance.DFEA26_419a9df9d23c3991c10b34306e15349220eea05f();
+				enemyLootMarker = PoolManager.instance.GetLootMarker();
 				UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[]
 				{
 					true

@@ -260,10 +260,10 @@ public class RemoteAvatar : MonoBehaviour
 						// Z stay in place.
 						if (targetPlayer > -1 && System.Convert.ToInt32(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
 						{
-							if (PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer])
+							if (PlayerTables.playerSlotObjects[targetPlayer])
 							{
-								targetX = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer].transform.position.x;
-								targetZ = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer].transform.position.z;
+								targetX = PlayerTables.playerSlotObjects[targetPlayer].transform.position.x;
+								targetZ = PlayerTables.playerSlotObjects[targetPlayer].transform.position.z;
 							}
 						}
 						else if (targetEntity > -1 && System.Convert.ToInt32(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
@@ -292,7 +292,7 @@ public class RemoteAvatar : MonoBehaviour
 					if (Mathf.Abs(deltaX) > snapDistance || !(Mathf.Abs(deltaZ) <= snapDistance))
 					if (!(movementComponent.stuckTime <= 1))
 					{
-						PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum);
+						PlayerTables.StopWalkCount(playerNum);
 						var newX = targetX;
 						var positionX = gameObject.transform.position;
 						float assignedX;
@@ -317,7 +317,7 @@ public class RemoteAvatar : MonoBehaviour
 						// The rigidbody is moved to the transform's new position so physics starts
 						// from the snapped spot rather than the old one.
 						gameObject.GetComponent<Rigidbody>().MovePosition(gameObject.transform.position);
-						PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(playerNum);
+						PlayerTables.RestartWalkCount(playerNum);
 						// After a snap this step does no steering; normal movement resumes on the
 						// next sync step.
 						return;
@@ -393,11 +393,11 @@ public class RemoteAvatar : MonoBehaviour
 		// instead.
 		if (targetPlayer > -1)
 		{
-			if (PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer])
+			if (PlayerTables.playerSlotObjects[targetPlayer])
 			{
 				if (!(DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
 				{
-					movementComponent.TurnTowards(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[targetPlayer].transform.position, 0, 0);
+					movementComponent.TurnTowards(PlayerTables.playerSlotObjects[targetPlayer].transform.position, 0, 0);
 					useLookTarget = false;
 					DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = false;
 				}

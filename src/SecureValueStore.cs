@@ -102,7 +102,7 @@ public class SecureValueStore : MonoBehaviour
 		{
 			checkCounter += 3;
 			CheckErrorHandler.Err(HiddenStringTable.DFEA26_3bd24bdb431790de75e71eeeb100d0bd3af70e41f(), string.Empty);
-			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+			CheckErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 		}
 		else
 			checkCounter += 3;
@@ -170,7 +170,7 @@ public class SecureValueStore : MonoBehaviour
 		if ((UnityScript.Lang.UnityBuiltins.parseInt(GetValue(HiddenStringTable.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f())) != 1 || !(bool)(UnityEngine.Object) GlobalObjectCache.instance.cached_securityChecker || !(bool)(UnityEngine.Object) GameObject.Find(HiddenStringTable.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df())))
 		{
 			CheckErrorHandler.Err(HiddenStringTable.DFEA26_26e28d895e05a1f32521c04c30f8aabed12f822af(), string.Empty);
-			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+			CheckErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 		}
 	}
 

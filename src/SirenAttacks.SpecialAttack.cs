@@ -182,7 +182,7 @@ public partial class SirenAttacks : HitboxOwner
                                 direction.y = 0;
                                 direction.Normalize();
                                 SirenAttacks.DFEA26_dca2d8e268885e5b1223f6f19e97a0f3518e6e8a = -51f;
-                                projectile = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.enemyAcidProjectilePool, PoolManager.instance.enemyAcidProjectilePrefab, PoolManager.instance.DFEA26_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
+                                projectile = PoolManager.instance.GetPooledObject(PoolManager.instance.enemyAcidProjectilePool, PoolManager.instance.enemyAcidProjectilePrefab, PoolManager.instance.enemyAcidProjectilePoolHolder);
                                 SirenAttacks.DFEA26_0e0d75d0908bbff466ae0b89924313702e691563 = (int) (SirenAttacks.DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4 - SirenAttacks.DFEA26_06dd5d426a082ad4b49259105c5fcd8edb09ee42);
                                 projectile.transform.position = spawnPosition;
                                 SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = -37.5f;

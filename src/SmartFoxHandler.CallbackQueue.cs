@@ -237,7 +237,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         // playerNum indexes playerObjects directly and must be within its bounds. Duplicates are
         // not checked, so adding the same number twice stores the entry twice until the next
         // reset.
-        NPCgameObjects.Add(PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]);
+        NPCgameObjects.Add(PlayerTables.playerSlotObjects[playerNum]);
         processPlayer(playerNum);
     }
 #region Callback methods from SmartFoxServer

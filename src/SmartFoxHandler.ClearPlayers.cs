@@ -49,7 +49,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             playerUpdateCounts[pNum] = playerUpdateCounts[pNum] + 1;
         }
 
-        GameObject PlayerGameObject = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[pNum];
+        GameObject PlayerGameObject = PlayerTables.playerSlotObjects[pNum];
         // When switching server the object is destroyed instead of being renamed to a free name
         // and having its target reset.
         if (PlayerGameObject && !isSwitchingServer)

@@ -213,7 +213,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			CheckErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
 			noise01 = 4f;
 			// The error with the failing category is logged before the fatal mismatch is raised.
-			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(NetStrings.ValueMismatchMessage());
+			CheckErrorHandler.Fatal(NetStrings.ValueMismatchMessage());
 			noise26 = (int)(noise24 - noise37);
 		}
 	}

@@ -71,7 +71,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
         int slot = GameUtils.IndexOfItem((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
         if (slot == -1)
         {
-            for (int i = 1; i <= 19; i++) if (playerNames[i] == string.Empty || playerNames[i] == null) if (!(UnityEngine.Object)PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i])
+            for (int i = 1; i <= 19; i++) if (playerNames[i] == string.Empty || playerNames[i] == null) if (!(UnityEngine.Object)PlayerTables.playerSlotObjects[i])
                     {
                         slot = i;
                         break;

@@ -443,7 +443,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>Shows or hides the object of a player slot.</summary>
 	void SetPlayerActive(int slot, bool active) {
-		GameObject player = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot];
+		GameObject player = PlayerTables.playerSlotObjects[slot];
 		if (player) player.SetActive(active);
 	}
 

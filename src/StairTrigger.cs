@@ -13,7 +13,7 @@ public class StairTrigger : MonoBehaviour
 	public void Awake()
 	{
 		gameObject.tag = StringTable.StairTag();
-		TriggerRegistry.DFEA26_de0a9700f0150a96a02b8f33b12c21e7f235f8f1(this);
+		TriggerRegistry.AddStairTrigger(this);
 	}
 
 	public void OnTriggerEnter(Collider other)
@@ -52,6 +52,6 @@ public class StairTrigger : MonoBehaviour
 
 	public void OnDestroy()
 	{
-		TriggerRegistry.DFEA26_19ca5c9b5ab7ee35feb65ce794b4b05a51592de5(this);
+		TriggerRegistry.RemoveStairTrigger(this);
 	}
 }

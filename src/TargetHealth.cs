@@ -99,7 +99,7 @@ public partial class TargetHealth : MonoBehaviour {
 		if (killCountStored && killCountChecksum != System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))))) mismatch = 1;
 		if (mismatch > 0) {
 			CheckErrorHandler.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 " + mismatch, string.Empty);
-			CheckErrorHandler.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(GameStrings.TamperReason());
+			CheckErrorHandler.Fatal(GameStrings.TamperReason());
 		}
 	}
 

@@ -4,7 +4,7 @@
 /// </summary>
 public class TravelExtraSteps
 {
-	public static TravelExtraSteps DFEA26_020d6296c657e389db326520dada5f7dd3cd5967;
+	public static TravelExtraSteps active;
 
 	public virtual void DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9()
 	{

@@ -36,16 +36,16 @@ public class TriggerRegistry
         DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7() => secondRegistry;
 
     public static System.Collections.Generic.List<ExitTrigger>
-        DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762() => firstRegistry;
+        GetExitTriggers() => firstRegistry;
 
-    public static void DFEA26_6faf57eae416ad1158b89a24e41b3e6313fc1c96(
+    public static void AddExitTrigger(
         ExitTrigger item)
     {
         // Duplicates are kept; adding an item twice stores two entries.
         firstRegistry.Add(item);
     }
 
-    public static void DFEA26_de0a9700f0150a96a02b8f33b12c21e7f235f8f1(
+    public static void AddStairTrigger(
         StairTrigger item)
     {
         secondRegistry.Add(item);
@@ -57,14 +57,14 @@ public class TriggerRegistry
         thirdRegistry.Add(item);
     }
 
-    public static void DFEA26_2f26cb79a216186a07129bee3d4498ede54b43fc(
+    public static void RemoveExitTrigger(
         ExitTrigger item)
     {
         // Removes only the first matching entry and does nothing if the item is absent.
         firstRegistry.Remove(item);
     }
 
-    public static void DFEA26_19ca5c9b5ab7ee35feb65ce794b4b05a51592de5(
+    public static void RemoveStairTrigger(
         StairTrigger item)
     {
         secondRegistry.Remove(item);

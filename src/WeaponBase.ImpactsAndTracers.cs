@@ -29,7 +29,7 @@ public partial class WeaponBase : WeaponController {
         // Both of these effect types share the lightning pools. The tracer method branches the
         // same way.
         if (effectType == HiddenStringTable.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f() || effectType == HiddenStringTable.DFEA26_f9949292971d690c170550fcb420087c754ea0bff()) {
-            hitEffect = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.lightningHitPool, PoolManager.instance.lightningHitPrefab, PoolManager.instance.DFEA26_19e19faf792daf4555e981609001e2a76e56aea0);
+            hitEffect = PoolManager.instance.GetPooledObject(PoolManager.instance.lightningHitPool, PoolManager.instance.lightningHitPrefab, PoolManager.instance.lightningHitPoolHolder);
         }
         else if (effectType == HiddenStringTable.DFEA26_475f15cf347e57859c18f5ac7cb6a3bb92b94efff()) {
             PoolManager pools = PoolManager.instance;
@@ -38,10 +38,10 @@ public partial class WeaponBase : WeaponController {
             List<GameObject> cryostormHitPool = (List<GameObject>)UnityRuntimeServices.GetProperty(pools, "cryostormHitPool");
             GameObject cryostormHitPrefab = (GameObject)UnityRuntimeServices.GetProperty(pools, "cryostormHitPrefab");
             GameObject cryostormHitPoolHolder = (GameObject)UnityRuntimeServices.GetProperty(pools, "cryostormHitPoolHolder");
-            hitEffect = pools.DFEA26_9327aa8533876a70240ade82d1446782a4380417(cryostormHitPool, cryostormHitPrefab, cryostormHitPoolHolder);
+            hitEffect = pools.GetPooledObject(cryostormHitPool, cryostormHitPrefab, cryostormHitPoolHolder);
         }
         else if (effectType == HiddenStringTable.DFEA26_8d06216e82ec0a26567534fd6dfcb020964d6132f()) {
-            hitEffect = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.laserHitPool, PoolManager.instance.laserHitPrefab, PoolManager.instance.DFEA26_325ac12a3983cb2bd77d6b9e4ac465082376fb7f);
+            hitEffect = PoolManager.instance.GetPooledObject(PoolManager.instance.laserHitPool, PoolManager.instance.laserHitPrefab, PoolManager.instance.laserHitPoolHolder);
         }
         else {
             PoolManager pools = PoolManager.instance;
@@ -50,7 +50,7 @@ public partial class WeaponBase : WeaponController {
             List<GameObject> defaultHitPool = (List<GameObject>)UnityRuntimeServices.GetProperty(pools, "defaultHitPool");
             GameObject defaultHitPrefab = (GameObject)UnityRuntimeServices.GetProperty(pools, "defaultHitPrefab");
             GameObject defaultHitPoolHolder = (GameObject)UnityRuntimeServices.GetProperty(pools, "defaultHitPoolHolder");
-            hitEffect = pools.DFEA26_9327aa8533876a70240ade82d1446782a4380417(defaultHitPool, defaultHitPrefab, defaultHitPoolHolder);
+            hitEffect = pools.GetPooledObject(defaultHitPool, defaultHitPrefab, defaultHitPoolHolder);
         }
         hitEffect.SetActive(true);
         hitEffect.transform.position = hitPosition;
@@ -128,7 +128,7 @@ public partial class WeaponBase : WeaponController {
             effectType = wUniqueAttributes[HiddenStringTable.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()];
         }
         if (effectType == HiddenStringTable.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f() || effectType == HiddenStringTable.DFEA26_f9949292971d690c170550fcb420087c754ea0bff()) {
-            GameObject lightningTracerObject = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.lightningTracerPool, PoolManager.instance.lightningTracerPrefab, PoolManager.instance.DFEA26_3c0a21555db29f8cfbea35343e29883ea2caef7f);
+            GameObject lightningTracerObject = PoolManager.instance.GetPooledObject(PoolManager.instance.lightningTracerPool, PoolManager.instance.lightningTracerPrefab, PoolManager.instance.lightningTracerPoolHolder);
             LaserBeamRenderer lightningTracer = (LaserBeamRenderer)lightningTracerObject.GetComponent(typeof(LaserBeamRenderer));
             // Position, width and colours are set before the tracer is started, so the pooled
             // object never starts with the settings from its last use.
@@ -141,7 +141,7 @@ public partial class WeaponBase : WeaponController {
             lightningTracer.ShowBeam(startPosTracer, directionTracer, distanceTracer, lockTransform);
         }
         else if (effectType == HiddenStringTable.DFEA26_475f15cf347e57859c18f5ac7cb6a3bb92b94efff()) {
-            GameObject cryostormTracerObject = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.cryostormTracerPool, PoolManager.instance.cryostormTracerPrefab, PoolManager.instance.DFEA26_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+            GameObject cryostormTracerObject = PoolManager.instance.GetPooledObject(PoolManager.instance.cryostormTracerPool, PoolManager.instance.cryostormTracerPrefab, PoolManager.instance.cryostormTracerPoolHolder);
             LaserBeamRenderer cryostormTracer = (LaserBeamRenderer)cryostormTracerObject.GetComponent(typeof(LaserBeamRenderer));
             cryostormTracerObject.SetActive(true);
             cryostormTracerObject.transform.position = startPosTracer;
@@ -150,7 +150,7 @@ public partial class WeaponBase : WeaponController {
             cryostormTracer.ShowBeam(startPosTracer, directionTracer, distanceTracer, lockTransform);
         }
         else if (effectType == HiddenStringTable.DFEA26_8d06216e82ec0a26567534fd6dfcb020964d6132f()) {
-            GameObject laserTracerObject = PoolManager.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(PoolManager.instance.laserTracerPool, PoolManager.instance.laserTracerPrefab, PoolManager.instance.DFEA26_dd946eda4e246e313a2991a34bf524974bd8068d);
+            GameObject laserTracerObject = PoolManager.instance.GetPooledObject(PoolManager.instance.laserTracerPool, PoolManager.instance.laserTracerPrefab, PoolManager.instance.laserTracerPoolHolder);
             LaserBeamRenderer laserTracer = (LaserBeamRenderer)laserTracerObject.GetComponent(typeof(LaserBeamRenderer));
             laserTracerObject.SetActive(true);
             laserTracerObject.transform.position = startPosTracer;

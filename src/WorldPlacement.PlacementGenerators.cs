@@ -49,7 +49,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 				switch (_state)
 				{
 				default:
-					PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					PlayerTables.StopWalkCount(0);
 					WorldPlacement.DFEA26_6f5668aeb2695b14c58613cb6fd23459cd69b6cf = 19 + WorldPlacement.DFEA26_b7fc7d765f5c1f614d9d3f31f7cd6f82e084c348;
 					player = GlobalObjectCache.instance.cached_player0;
 					savedPosition = player.transform.position;
@@ -67,7 +67,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 					// transform leaves the body at its old place until physics syncs.
 					body.position = player.transform.position;
 					WorldPlacement.DFEA26_e3b65dfc8dba49ae05e04e7afb567db3b6e4ad9a = -33.75f;
-					PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+					PlayerTables.RestartWalkCount(0);
 					WorldPlacement.DFEA26_b494e673bbeed9d948195f7f9b9704d86f4b1001 = WorldPlacement.DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687 + WorldPlacement.DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4;
 					return YieldDefault(2);
 				case 2:
@@ -84,7 +84,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 					// no exit number is set. Zero or a negative value means no exit is wanted.
 					if (WorldMap.DFEA26_919fd792283665101e9385cc384fb8b6560e4219 > 0)
 					{
-						exits = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+						exits = TriggerRegistry.GetExitTriggers();
 						exitEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)exits);
 						while (exitEnumerator.MoveNext())
 						{
@@ -163,7 +163,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 							break;
 						}
 					}
-					PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					PlayerTables.StopWalkCount(0);
 					WorldPlacement.DFEA26_0a9d9d80e5276563e3b39d43e447253ba169b008 = 4.5f;
 					// A player still unplaced goes to the fixed street spot only while the shared
 					// flag is true; otherwise the saved position is restored.
@@ -192,7 +192,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 					// not carry the player back to the parking spot on the next step.
 					body.position = player.transform.position;
 					WorldPlacement.DFEA26_e41e8f2ee1b52d2cdeb4420aa138d19904f159ca = (int)finalMarker;
-					PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+					PlayerTables.RestartWalkCount(0);
 					WorldPlacement.DFEA26_dbb5996b636855e5a43a90dc410108f92ce0758c = -10;
 					// The state is set to finished before returning false, so further MoveNext
 					// calls fall to case 1 and also return false.

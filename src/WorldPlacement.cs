@@ -190,7 +190,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
     {
         // This call with 0 comes before any change to the player. A matching call with 0 follows
         // once the body is reset, so the whole move sits between the two calls.
-        PlayerTables.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        PlayerTables.StopWalkCount(0);
 
         DFEA26_8e1cc86a96ff0921f4d5f028f852508acea1e052 = 53;
 
@@ -255,7 +255,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
 
         // This call closes the pair begun with the first call, now that position, heading and body
         // are all settled.
-        PlayerTables.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        PlayerTables.RestartWalkCount(0);
 
         DFEA26_0ecef461cde3a943c75427407beff8fe6817e904 =
             80.5f;

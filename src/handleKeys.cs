@@ -25,9 +25,9 @@ public partial class handleKeys : MonoBehaviour {
 		var closest = 999999f;
 		// Without a player there is nothing to measure from, and timeSinceSortDown is left alone
 		// so the next call retries at once.
-		if (!PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]) {return;}
+		if (!PlayerTables.playerSlotObjects[0]) {return;}
 		
-		var player = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
+		var player = PlayerTables.playerSlotObjects[0].transform.position;
 		
 		var enList = TriggerRegistry.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
 		Vector3 loc;
@@ -67,7 +67,7 @@ public partial class handleKeys : MonoBehaviour {
 			}
 		}
 		
-		var barList = TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762();
+		var barList = TriggerRegistry.GetExitTriggers();
 		foreach (ExitTrigger barAspect in barList) {
 			// Only barricades not set to barricaded count as targets.
 			if (Crypto.toInt(barAspect.isBarricaded) != 1) {

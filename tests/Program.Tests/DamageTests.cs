@@ -101,7 +101,7 @@ public class DamageTests
 	{
 		Scene();
 		var killer = new GameObject("killer");
-		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = killer;
+		PlayerTables.playerSlotObjects[2] = killer;
 		PlayerHandlerScript victim = Character(1);
 
 		// A critical hit (effect 1) by player 2.
@@ -111,7 +111,7 @@ public class DamageTests
 		Assert.True(Cries(victim));
 		Assert.Same(killer, victim.lastHitByPlayerGO);
 		Assert.False(EngineLoop.Quit);
-		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+		PlayerTables.playerSlotObjects[2] = null;
 	}
 
 	[Fact]

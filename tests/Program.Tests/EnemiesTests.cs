@@ -381,7 +381,7 @@ public class EnemiesTests {
         MaskedValueStore.ResetCombatStats();
         MaskedValueStore.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
-        PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+        PlayerTables.playerSlotObjects[0] = player;
         movement.targetPlayer = player;
         movement.playerNum = 0;
 
@@ -406,7 +406,7 @@ public class EnemiesTests {
             players[i] = player.AddComponent<PlayerHandlerScript>();
             players[i].playerNum = i + 1;
             players[i].DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
-            PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i + 1] = player;
+            PlayerTables.playerSlotObjects[i + 1] = player;
         }
         EngineLoop.Step(1);
         for (int i = 0; i < 4; i++) {
@@ -421,7 +421,7 @@ public class EnemiesTests {
 
         // Each player took a blow: a protected character's hit leaves its check count at 4.
         foreach (var player in players) Assert.Equal(4, player.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
-        for (int i = 1; i <= 4; i++) PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] = null;
+        for (int i = 1; i <= 4; i++) PlayerTables.playerSlotObjects[i] = null;
     }
 
     [Fact]

@@ -186,7 +186,7 @@ public partial class NetworkingTests
 		// Player 1, "bob", whom the owner's enemy hunts.
 		var bob = new GameObject("bob");
 		bob.transform.position = new Vector3(30, 0, 0);
-		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1] = bob;
+		PlayerTables.playerSlotObjects[1] = bob;
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<PlayerHandlerScript>();
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1].playerName = "bob";
 		EnemyMovement owner = NetworkedEnemy(7, new Vector3(12.5f, 0, -4));
@@ -243,7 +243,7 @@ public partial class NetworkingTests
 			other.SetUserVariables(variables);
 			EngineLoop.Step(60);
 
-			GameObject[] players = PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+			GameObject[] players = PlayerTables.playerSlotObjects;
 			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
 			Assert.Equal("8", players[1].name);
 			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);

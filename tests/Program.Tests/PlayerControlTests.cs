@@ -384,7 +384,7 @@ public class PlayerControlTests
 	public void TheMoverPutsThePlayerBackInsideTheGroundsAndPublishesWhereItStands()
 	{
 		PlayerMove mover = Mover(new Vector3(200, 0, 5));
-		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = mover.gameObject;
+		PlayerTables.playerSlotObjects[0] = mover.gameObject;
 		EngineLoop.Step(2);
 		Assert.Equal(new Vector3(192, 0, 10), mover.transform.position);
 		Assert.Equal(192f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerX);
@@ -438,7 +438,7 @@ public class PlayerControlTests
 
 		EngineLoop.Step(3);
 
-		Assert.Equal(2, PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1].GetComponent<PlayerController>().pvpStatus);
+		Assert.Equal(2, PlayerTables.playerSlotObjects[1].GetComponent<PlayerController>().pvpStatus);
 	}
 
 	[Fact]
@@ -659,10 +659,10 @@ public class PlayerControlTests
 	{
 		handleKeys.timeSinceSortDown = -3f;
 		// The registries keep what earlier scenes registered.
-		TriggerRegistry.DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762().Clear();
+		TriggerRegistry.GetExitTriggers().Clear();
 		TriggerRegistry.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79().Clear();
 		var player = new GameObject("player");
-		PlayerTables.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+		PlayerTables.playerSlotObjects[0] = player;
 		StairTrigger stair = Stair(1, new Vector3(3, 0, -4));
 		stair.transform.eulerAngles = new Vector3(0, 30, 0);
 		ExitTrigger closed = new GameObject("closed").AddComponent<ExitTrigger>();
