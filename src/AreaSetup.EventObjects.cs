@@ -210,7 +210,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		AreaSetup self = this;
 		// x and y must hold boxed ints, because UnboxInt32 would throw on any other value. The
 		// other three values are passed on unchanged.
-		StartCoroutine_Auto(self.DFEA26_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), data1, data2, data3));
+		StartCoroutine_Auto(self.LoadTileRoutine(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), data1, data2, data3));
 		DFEA26_2eae9ea1cc458e700fb7c86137fc8bcf12b214af = (int)(84.75f + DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da);
 	}
 
@@ -228,7 +228,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		DFEA26_83ae967a0b19093257d1454ad00d090c7e034364 = (int)(DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81 - DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e);
 	}
 
-	private System.Collections.IEnumerator DFEA26_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(int x, int y, object data1, object data2, object data3)
+	private System.Collections.IEnumerator LoadTileRoutine(int x, int y, object data1, object data2, object data3)
 	{
 		return new AreaSetup.ah(x, y, data1, data2, data3, this).GetEnumerator();
 	}
@@ -270,7 +270,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 	/// Comparison for sorting left to right by world X. Ties return 0, so objects at the same X
 	/// keep no fixed order under List.Sort. Neither argument may be null.
 	/// </summary>
-	public virtual int DFEA26_18f626d606f54c9f20c3da1009d92c43a1869695(UnityEngine.GameObject o1, UnityEngine.GameObject o2)
+	public virtual int CompareByX(UnityEngine.GameObject o1, UnityEngine.GameObject o2)
 	{
 		UnityEngine.Vector3 position = o1.transform.position;
 		return position.x.CompareTo(o2.transform.position.x);

@@ -29,8 +29,8 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     /// waits 1.5 seconds, then checks the flag once per frame, so there is at least one frame
     /// between the wait and the release.
     /// </summary>
-    private System.Collections.IEnumerator DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(UnityEngine.GameObject body) {
-        EnemyManager.DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+    private System.Collections.IEnumerator ReleasePlayer(UnityEngine.GameObject body) {
+        EnemyManager.ClearEnemySlots(0, 500);
         DFEA26_4e5dd85896d8943957636047f369f4179d42ac35 = DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e - DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa;
         yield return new UnityEngine.WaitForSeconds(1.5f);
         DFEA26_310af647799d9efee0ddf326eddae77605647a4a = 85;
@@ -67,9 +67,9 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     /// Entry point for restyling. A true keepRoomMaterials skips only the per-room pass; the
     /// building-wide random pass below always runs.
     /// </summary>
-    public virtual void DFEA26_2fb8f67b7a847ec7b23f43e2334088be064765da(object keepRoomMaterials) {
+    public virtual void RestyleRooms(object keepRoomMaterials) {
         AreaSetup self = this;
-        self.DFEA26_7d757ff67fcc1827720c171f8095facae97d197f(keepRoomMaterials);
+        self.ShuffleRoomMaterials(keepRoomMaterials);
         DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b = 93.5f + DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a;
     }
     private static void DFEA26_2916c58ae4bfb52545bb1386333893f095238114(object first, object second, object third, object fourth, object fifth) {
@@ -83,7 +83,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     /// Two passes. The numbered rooms get a consistent remap of each material list. The whole
     /// building then gets an independent per-renderer swap with a one-in-chance draw.
     /// </summary>
-    private void DFEA26_7d757ff67fcc1827720c171f8095facae97d197f(object keepRoomMaterials) {
+    private void ShuffleRoomMaterials(object keepRoomMaterials) {
         float valueA = 45f;
         float valueB = 106.25f;
         float valueC = 179.25f;

@@ -65,7 +65,7 @@ public partial class AreaSetup : MonoBehaviour
                             // resume this routine only after the move has finished. Every later
                             // step depends on that ordering. item must be non-null here because
                             // its transform is read on the first step.
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(item.transform)));
+                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                             return result;
                         }
                     // This state is resumed once the move routine is done. The player is looked up
@@ -86,7 +86,7 @@ public partial class AreaSetup : MonoBehaviour
                         // The follow-up routine starts even when player is null or destroyed, so
                         // it has to handle an absent player itself. It is started but not yielded,
                         // so this routine does not wait for it and both run on their own.
-                        self.StartCoroutine_Auto(self.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+                        self.StartCoroutine_Auto(self.ReleasePlayer(player));
                         AreaSetup.DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 = (int)(15.25f + AreaSetup.DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da);
                         // This stores a default value and moves to state 1. Returning false ends
                         // the enumeration at once, so Unity never resumes this routine after the
@@ -148,7 +148,7 @@ public partial class AreaSetup : MonoBehaviour
                         {
                             // Waits for the item's move routine to complete before anything else
                             // happens. The item must be non-null when the routine first runs.
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(item.transform)));
+                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                             return result;
                         }
                     case 2:
@@ -162,7 +162,7 @@ public partial class AreaSetup : MonoBehaviour
                             AreaSetup.DFEA26_4e5dd85896d8943957636047f369f4179d42ac35 = 23 - AreaSetup.DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85;
                         }
                         // Starts even with no player present and is not awaited.
-                        self.StartCoroutine_Auto(self.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+                        self.StartCoroutine_Auto(self.ReleasePlayer(player));
                         AreaSetup.DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e = (int)num;
                         YieldDefault(1);
                         return false;
@@ -217,7 +217,7 @@ public partial class AreaSetup : MonoBehaviour
                         {
                             // The item is read when the routine first advances, not when it is
                             // created, so it must still exist at that point.
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(item.transform)));
+                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                             return result;
                         }
                     case 2:
@@ -231,7 +231,7 @@ public partial class AreaSetup : MonoBehaviour
                             AreaSetup.DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6 = 89f;
                         }
                         // Not awaited. This routine ends right after starting it.
-                        self.StartCoroutine_Auto(self.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+                        self.StartCoroutine_Auto(self.ReleasePlayer(player));
                         AreaSetup.DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b = 32 - AreaSetup.DFEA26_4e5dd85896d8943957636047f369f4179d42ac35;
                         YieldDefault(1);
                         return false;
@@ -285,7 +285,7 @@ public partial class AreaSetup : MonoBehaviour
                 {
                     default:
                         {
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(item.transform)));
+                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                             return result;
                         }
                     case 2:
@@ -299,7 +299,7 @@ public partial class AreaSetup : MonoBehaviour
                             AreaSetup.DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57 = 43 + AreaSetup.DFEA26_355fc6218214aeb74a413533bc0809ebde445372;
                         }
                         // Runs with whatever player value was read, including null.
-                        self.StartCoroutine_Auto(self.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+                        self.StartCoroutine_Auto(self.ReleasePlayer(player));
                         AreaSetup.DFEA26_310af647799d9efee0ddf326eddae77605647a4a = (int)num;
                         YieldDefault(1);
                         return false;
@@ -352,7 +352,7 @@ public partial class AreaSetup : MonoBehaviour
                 {
                     default:
                         {
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(item.transform)));
+                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                             return result;
                         }
                     case 2:
@@ -366,7 +366,7 @@ public partial class AreaSetup : MonoBehaviour
                             AreaSetup.DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a = AreaSetup.DFEA26_2eae9ea1cc458e700fb7c86137fc8bcf12b214af - AreaSetup.DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa;
                         }
                         // Starts without waiting, with a player that may be null.
-                        self.StartCoroutine_Auto(self.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+                        self.StartCoroutine_Auto(self.ReleasePlayer(player));
                         AreaSetup.DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b = 139.5f;
                         YieldDefault(1);
                         return false;

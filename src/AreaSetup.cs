@@ -146,7 +146,7 @@ public partial class AreaSetup : MonoBehaviour
 		GetComponent<LoadingWorldManager>().LoadMapLevel(x, y, levelName, rotation);
 		yield break;
 	}
-	internal System.Collections.IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination) { return GetComponent<WorldPlacement>().DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(destination); }
+	internal System.Collections.IEnumerator FreezePlayer(Transform destination) { return GetComponent<WorldPlacement>().FreezePlayer(destination); }
 	public virtual void SendPlayerBeside(ExitTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
 	public virtual void SendPlayerBeside(StairLanding obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }
 	public virtual void SendPlayerBeside(StairTrigger obj, GameObject player, float range) { GetComponent<LoadingWorldManager>().SendPlayerBeside(obj, player, range); }

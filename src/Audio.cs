@@ -33,7 +33,7 @@ public class Audio : MonoBehaviour
 		{
 			// Pitch moves up from 0.95 in steps of 0.025; a roll of 2 gives exactly 1.0.
 			intervalAudioSource.pitch = 0.95f + RandomHelper.Rand(0, 4)*0.025f;
-			intervalAudioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position)*
+			intervalAudioSource.volume = GlobalState.VolumeForPosition(transform.position)*
 			                             intervalSoundVolMulti;
 			
 			intervalAudioSource.PlayOneShot(intervalSoundClip);

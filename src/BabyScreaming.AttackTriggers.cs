@@ -9,7 +9,7 @@ public partial class BabyScreaming : HitboxOwner
         {
             // The && binds tighter than ||, so the very first scream is forced unless
             // skipFirstScream is set; otherwise the chance is one in screamRatio.
-            if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !skipFirstScream)
+            if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !skipFirstScream)
             {
                 if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid && targetPlayer != null && targetPlayer.activeSelf &&
                     !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
@@ -25,7 +25,7 @@ public partial class BabyScreaming : HitboxOwner
         if (targetPlayer != null)
         {
             // A head scaled to 0.01 or less blocks vomiting.
-            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
             {
                 // Player index 0 additionally needs the vomit item and no tutorial mode before any
                 // vomit check runs.

@@ -35,9 +35,9 @@ public partial class BabyScreaming : HitboxOwner
             // fadeAlpha stays 1 when the component is missing, so a missing component never blocks
             // the attack on its own.
             if ((bool) ((UnityEngine.Object)
-                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377))
+                    self.pooledEnemy))
             {
-                fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                fadeAlpha = self.pooledEnemy.fadeAlpha;
                 BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504 =
                     BabyScreaming.DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa -
                     BabyScreaming.DFEA26_f54e468287e7a4a9e941958f174e015340715084;
@@ -47,7 +47,7 @@ public partial class BabyScreaming : HitboxOwner
             // and cleared only at the end), when either required flag is off, when the object is
             // inactive, or while the enemy is partly faded. A missing fade component counts as
             // fully opaque.
-            bool blocked = self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 ||
+            bool blocked = self.attackInProgress ||
                            self.targetValid != enabledFlag ||
                            self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != enabledFlag ||
                            !self.gameObject.activeSelf ||
@@ -80,7 +80,7 @@ public partial class BabyScreaming : HitboxOwner
                     BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504;
                 // Marks an attack as running so that this routine and the scream routine refuse to
                 // start until it is cleared at the end of this branch.
-                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                self.attackInProgress = true;
                 BabyScreaming.DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21 +=
                     BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25;
 
@@ -95,10 +95,10 @@ public partial class BabyScreaming : HitboxOwner
                 }
 
                 if ((bool) ((UnityEngine.Object)
-                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
+                        self.pooledEnemy.GetEnemy()
                             .GetEffects()))
                 {
-                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
+                    self.pooledEnemy.GetEnemy()
                         .GetEffects().PlaySprayCue
                         ();
                 }
@@ -186,7 +186,7 @@ public partial class BabyScreaming : HitboxOwner
                     {
                         self.vomitHitBox.BeginWounding(
                             MaskedValueStore.UnmaskValue
-                                (self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                                (self.vomitHitDamage), 0);
                     }
                 }
 
@@ -238,7 +238,7 @@ public partial class BabyScreaming : HitboxOwner
                 // Both flags are cleared only on this path. If the coroutine is stopped during a
                 // wait, they stay set and later attacks keep being skipped.
                 self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                self.attackInProgress = false;
                 BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c = 125;
             }
             else
@@ -281,9 +281,9 @@ public partial class BabyScreaming : HitboxOwner
             float fadeAlpha = 1f;
 
             if ((bool) ((UnityEngine.Object)
-                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377))
+                    self.pooledEnemy))
             {
-                fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                fadeAlpha = self.pooledEnemy.fadeAlpha;
                 BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
                     106.25f;
             }
@@ -298,14 +298,14 @@ public partial class BabyScreaming : HitboxOwner
             bool blocked = !((bool) ((UnityEngine.TrackedReference)
                                self.animationMesh[
                                    EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae])) ||
-                           self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 ||
+                           self.attackInProgress ||
                            self.targetValid != enabledFlag ||
                            !self.gameObject.activeSelf ||
                            fadeAlpha < 1f;
 
             if (!blocked)
             {
-                self.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 = self.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
+                self.screamCount = self.screamCount + 1;
                 BabyScreaming.DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea =
                     100f;
                 self.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
@@ -314,7 +314,7 @@ public partial class BabyScreaming : HitboxOwner
                 self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                 BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
                     63f;
-                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                self.attackInProgress = true;
                 BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
                     108.75f;
 
@@ -343,10 +343,10 @@ public partial class BabyScreaming : HitboxOwner
                     EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
 
                 if ((bool) ((UnityEngine.Object)
-                        self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
+                        self.pooledEnemy.GetEnemy()
                             .GetEffects()))
                 {
-                    self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy()
+                    self.pooledEnemy.GetEnemy()
                         .GetEffects().PlayScreamCue
                         ();
                 }
@@ -376,24 +376,24 @@ public partial class BabyScreaming : HitboxOwner
                     // frost variant gives five bursts in all. Each burst is skipped when the
                     // computed damage is 0 or less, and its radius is 4.
                     if (MaskedValueStore.UnmaskValue(
-                            self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                            self.monsterScript.explodeDamage) > 0)
                         ParticleManager.SpawnScreamExplosion(
                             self.transform.position, 0, MaskedValueStore
                                 .UnmaskValue(
-                                    self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
-                            self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                                    self.monsterScript.explodeDamage), 4f, true,
+                            self.pooledEnemy);
 
                     // The loop waits after every pulse, including the last one, so the 30% tail
                     // wait below comes on top of it.
                     for (int pulse = 0; pulse < 4; pulse++)
                     {
                         if (MaskedValueStore.UnmaskValue(
-                                self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                                self.monsterScript.explodeDamage) > 0)
                             ParticleManager.SpawnScreamExplosion(
                                 self.transform.position, 0, MaskedValueStore
                                     .UnmaskValue(
-                                        self.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true,
-                                self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                                        self.monsterScript.explodeDamage), 4f, true,
+                                self.pooledEnemy);
                         yield return new UnityEngine.WaitForSeconds(pulseInterval);
                     }
                 }
@@ -418,14 +418,14 @@ public partial class BabyScreaming : HitboxOwner
 
                 // This call is made twice in a row with the same arguments, so its effect is
                 // applied twice for each scream.
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(
+                EnemyManager.AlertEnemiesNear(
                     self.targetPlayer, 30f,
                     self.targetPlayerNum);
 
                 BabyScreaming.DFEA26_9b95909477342fdd25064df66e272adcf9480a7b =
                     108;
 
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(
+                EnemyManager.AlertEnemiesNear(
                     self.targetPlayer, 30f,
                     self.targetPlayerNum);
 
@@ -462,7 +462,7 @@ public partial class BabyScreaming : HitboxOwner
                 // As in the spit attack, the running flags are cleared only when the routine
                 // reaches this point, so stopping it early leaves the enemy unable to attack.
                 self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-                self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                self.attackInProgress = false;
                 BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
                     BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 -
                     BabyScreaming.DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9;
@@ -489,13 +489,13 @@ public partial class BabyScreaming : HitboxOwner
     [NonSerialized]
     public Animation animationMesh;
     [NonSerialized]
-    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    public float vomitHitDamage;
     [NonSerialized]
     public bool targetValid;
     [NonSerialized]
     public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
     [NonSerialized]
-    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+    public bool attackInProgress;
 
     public float aRad = 1f;
     public Transform animationTorso;
@@ -506,22 +506,22 @@ public partial class BabyScreaming : HitboxOwner
     private int fadeDirection;
     private bool DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
     private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
-    private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
-    private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
-    private Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+    private Transform torsoTransform;
+    private float attackRadius = 1f;
+    private Rigidbody enemyBody;
     private VomitBox vomitHitBox;
     private ParticleEmitter vomitEmitter;
     private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
     private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
-    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int screamCount;
     private int targetPlayerNum = -1;
     private float vomitCooldownTime = 10f;
     private float vomitCooldown;
     private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
     private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
-    private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private PooledEnemy pooledEnemy;
     private EnemyLocomotion movementComp;
-    private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private Monster monsterScript;
     private static int DFEA26_193b0275e6d6f6ae72f3ccbf61c136b4ffa816aa, DFEA26_20650248529af9a89803c5082c00dfbeb97d034c, DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86, DFEA26_75b2cb2270acb854a2f2b9e4e1e35a40e4f5763d, DFEA26_82e9f084f43f9c931766a2329f36983784383428, DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2, DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a;
     private static float DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332, DFEA26_4276c75306ec20438abaf7361c08b4e3c944f5c2, DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25, DFEA26_5e0929dabf9260d795c40b2d05724a97a66fe7b3, DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21, DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e, DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504, DFEA26_9b95909477342fdd25064df66e272adcf9480a7b, DFEA26_a9cc38fe0ea8381ae3f5f68e9cee03de9fd9a0ea, DFEA26_b097ff554610f962120df47d91481b174404fbd2, DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9, DFEA26_cafa1d294e645ed5cf4851ffe51acc750b899e91, DFEA26_e1ce00370476f7e170b5ca06db4a4a55a3f44239, DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9, DFEA26_f54e468287e7a4a9e941958f174e015340715084, DFEA26_fb26b70328394d8ce6761614c3416f071044c143;
     /// <summary>
@@ -533,13 +533,13 @@ public partial class BabyScreaming : HitboxOwner
     {
         vomitEmitter = vEm;
         vomitHitBox = vBx;
-        DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
-        DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+        torsoTransform = animationTorso;
+        attackRadius = aRad;
         theVomitRadius = vRad;
-        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+        pooledEnemy = GetComponent<PooledEnemy>();
         movementComp = GetComponent<EnemyLocomotion>();
-        DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
-        DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+        monsterScript = GetComponent<Monster>();
+        enemyBody = GetComponent<Rigidbody>();
         EnemyAnimation source = GetComponent<EnemyAnimation>();
         if ((bool)source)
             animationMesh = source.animationMesh;
@@ -562,15 +562,15 @@ public partial class BabyScreaming : HitboxOwner
     /// </summary>
     private void StopVomitIfDead()
     {
-        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
+        if ((bool)monsterScript && monsterScript.hasDied)
         {
             vomitHitBox.StopWounding(0, 0);
             vomitEmitter.emit = false;
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            attackInProgress = false;
             if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
                 animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
-            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
-            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+            monsterScript.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            movementComp.target = monsterScript.targetBeforeStun;
         }
     }
 }

@@ -157,7 +157,7 @@ public partial class BackendClient
 			{
 				// The hash is recomputed over the query string built above. Changing how that
 				// string is built, or the pair order, breaks the match with the server's hash.
-				if (responseHash != HexHasher.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(StringJoiner.Concat(queryString, HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf())) || responseId.Length == 0)
+				if (responseHash != HexHasher.Sha1Hex(StringJoiner.Concat(queryString, HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf())) || responseId.Length == 0)
 				{
 					CheckErrorHandler.Err(HiddenStringTable.DFEA26_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f(), string.Empty);
 					DFEA26_c68e143b9acb439ca972735ebd08ef9787b2d18d = 12f;

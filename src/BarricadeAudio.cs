@@ -67,7 +67,7 @@ public class BarricadeAudio : MonoBehaviour
     /// </summary>
     public virtual void UpdateSound()
     {
-        audioComponent.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+        audioComponent.volume = GlobalState.VolumeForPosition(transform.position);
     }
 
     public virtual void Main()

@@ -76,7 +76,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
         if (audioSource != null)
         {
             // Volume depends on where the explosion sits, worked out from its world position.
-            audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((global::UnityEngine.Component)this).transform.position);
+            audioSource.volume = GlobalState.VolumeForPosition(((global::UnityEngine.Component)this).transform.position);
             DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(DFEA26_e323cf20331b4482eefcd09b4cab064a693ee99a + DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0);
             // Rand(0, 4) scaled by 0.1 gives a pitch from 0.8 upward; if its upper bound is
             // exclusive the values are 0.8, 0.9, 1.0 and 1.1.
@@ -167,12 +167,12 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                     // Extra values are applied only when the looked-up value is above zero.
                     if (!(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                     {
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
-                        player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
+                        player.GetMotor().AddFrostAmount(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
+                        player.GetMotor().AddFrostTime(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
                         DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
-                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
+                        player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
                         DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
-                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
+                        player.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.GetMotor().GetFrostTime());
                         DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa);
                     }
                 }

@@ -328,8 +328,8 @@ public partial class CameraRotationAndPlayerHandling : MonoBehaviour {
 
     // The handled players and enemies: the 100 living-enemy slots (the enemy handler
     // EnemyManager's tables), the numbered player slots, and the remote players by number.
-    public static GameObject[] enemyArray = EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
-    public static object[] enemyControllerArray = EnemyManager.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21;
+    public static GameObject[] enemyArray = EnemyManager.livingObjects;
+    public static object[] enemyControllerArray = EnemyManager.livingLocomotion;
     public static int[] amnumbers = new int[100];
     public static bool[] cstatus = new bool[100];
     public static bool[] cdeadcheck = new bool[100];

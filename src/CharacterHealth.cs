@@ -25,7 +25,7 @@ public partial class CharacterHealth : MonoBehaviour {
         if (!(clip is AudioClip)) clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
         target.clip = (AudioClip)clip;
         source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-        source.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+        source.volume = GlobalState.VolumeForPosition(transform.position);
         source.Play();
         Transform model = GetModels().mainFemale;
         if (gender == Keys.Male()) {
@@ -41,7 +41,7 @@ public partial class CharacterHealth : MonoBehaviour {
             masterBandit lootInfo = GetLootInfo();
             // Loot rolls when the individual share meets its threshold or the group share is at or
             // above the group threshold; it drops only if a ragdoll exists.
-            if (MaskedValueStore.UnmaskValue(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
+            if (MaskedValueStore.UnmaskValue(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (EnemyManager.RollLoot(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
             // This reassigns source to a new AudioSource on the ragdoll, so the later lines
             // configure the body's sound, not the voice.
             source = dead.gameObject.AddComponent<AudioSource>();
@@ -51,12 +51,12 @@ public partial class CharacterHealth : MonoBehaviour {
             if (!(bodyClip is AudioClip)) bodyClip = RuntimeServices.Coerce(bodyClip, typeof(AudioClip));
             bodyTarget.clip = (AudioClip)bodyClip;
             source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-            source.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            source.volume = GlobalState.VolumeForPosition(transform.position);
             source.Play();
         }
         // The pose must be copied before the model is hidden and its body destroyed, or the
         // ragdoll would spawn in a default pose.
-        EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(model, dead);
+        EnemyManager.CopyPose(model, dead);
         model.gameObject.SetActive(false);
         Destroy((UnityEngine.Object)GetBody());
         Destroy((UnityEngine.Object)GetCollider());
@@ -70,10 +70,10 @@ public partial class CharacterHealth : MonoBehaviour {
                 if ((bool)ragdoll) ragdoll.ApplyForce(direction, 26000f);
             }
         }
-        if ((bool)GetFirstListener()) GetFirstListener().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)Keys.TargetDied());
-        if ((bool)GetSecondListener()) GetSecondListener().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)Keys.TargetDied());
-        if ((bool)GetThirdListener()) GetThirdListener().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)Keys.TargetDied());
-        if ((bool)GetFourthListener()) GetFourthListener().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object)Keys.TargetDied());
+        if ((bool)GetFirstListener()) GetFirstListener().DisableWithKey((object)Keys.TargetDied());
+        if ((bool)GetSecondListener()) GetSecondListener().DisableWithKey((object)Keys.TargetDied());
+        if ((bool)GetThirdListener()) GetThirdListener().DisableWithKey((object)Keys.TargetDied());
+        if ((bool)GetFourthListener()) GetFourthListener().DisableWithKey((object)Keys.TargetDied());
         // The stored checksum is the vault death code passed through Encode, so CheckIntegrity can
         // recompute it later and compare.
         deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))));

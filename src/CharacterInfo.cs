@@ -20,7 +20,7 @@ public partial class CharacterInfo : MonoBehaviour
 	[NonSerialized]
 	public string DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = string.Empty;
 	[NonSerialized]
-	public string DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b = string.Empty;
+	public string groupTag = string.Empty;
 	/// <summary>
 	/// These field initializers run when the object is constructed, before Awake or Start, so their
 	/// values are already set when any Unity callback runs.
@@ -31,7 +31,7 @@ public partial class CharacterInfo : MonoBehaviour
 	object stateData;
 	GameObject linkedObject;
 	[NonSerialized]
-	public bool DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e;
+	public bool deathSequenceRan;
 	int stateIndex;
 	[NonSerialized]
 	public int pvpStatus;

@@ -114,7 +114,7 @@ public class CryoEffect : MonoBehaviour
 
         if (soundSource)
         {
-            soundSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            soundSource.volume = GlobalState.VolumeForPosition(transform.position);
             // Pitch is 0.9 plus a tenth of the random pick, so it steps in tenths.
             soundSource.pitch = 0.9f + RandomHelper.Rand(0, 4) * 0.1f;
             soundSource.Play();

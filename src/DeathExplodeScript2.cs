@@ -90,7 +90,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 }
                 expSrc.clip = (AudioClip)deathClip;
                 expSrc.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                expSrc.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
+                expSrc.volume = GlobalState.VolumeForPosition(owner.transform.position);
                 expSrc.Play();
 
                 // The female rig is the default. Any gender other than the male value keeps it.
@@ -121,7 +121,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     // through SecureValue rather than used directly.
                     if (MaskedValueStore.UnmaskValue(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
                     {
-                        if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, wPI) && gibScript)
+                        if (EnemyManager.RollLoot(999, wPI) && gibScript)
                         {
                             gibScript.SetLootId(StringTable.Concat(StringTable.LootPrefix(), StringTable.LootSuffix()));
                         }
@@ -137,13 +137,13 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     }
                     expSrc.clip = (AudioClip)lootClip;
                     expSrc.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                    expSrc.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(owner.transform.position);
+                    expSrc.volume = GlobalState.VolumeForPosition(owner.transform.position);
                     expSrc.Play();
                 }
 
                 // The pose is copied onto the pieces before the rig is hidden, so the pieces start
                 // exactly where the body was.
-                EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(targetTransform, clone);
+                EnemyManager.CopyPose(targetTransform, clone);
                 targetTransform.gameObject.SetActive(false);
                 // Destroying the Rigidbody and collider leaves the dead character with no physics,
                 // so only the pieces react from here on. The body was made kinematic at the start,
@@ -175,19 +175,19 @@ public partial class DeathExplodeScript2 : MonoBehaviour
 
                 if (owner.GetEquipmentSlot1())
                 {
-                    owner.GetEquipmentSlot1().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
+                    owner.GetEquipmentSlot1().DisableWithKey(StringTable.DeathState());
                 }
                 if (owner.GetEquipmentSlot2())
                 {
-                    owner.GetEquipmentSlot2().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
+                    owner.GetEquipmentSlot2().DisableWithKey(StringTable.DeathState());
                 }
                 if (owner.GetEquipmentSlot3())
                 {
-                    owner.GetEquipmentSlot3().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
+                    owner.GetEquipmentSlot3().DisableWithKey(StringTable.DeathState());
                 }
                 if (owner.GetEquipmentSlot4())
                 {
-                    owner.GetEquipmentSlot4().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(StringTable.DeathState());
+                    owner.GetEquipmentSlot4().DisableWithKey(StringTable.DeathState());
                 }
 
                 // Both death counters are rebuilt from the saved score value plus one, not from

@@ -209,10 +209,10 @@ public partial class EnemyAttack : MonoBehaviour {
 							PlayerHandlerScript grabTarget = targetPlayer.GetComponent<PlayerHandlerScript>();
 							if( grabTarget != null )
 							{
-								Rigidbody grabBody = grabTarget.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+								Rigidbody grabBody = grabTarget.GetBody();
 								if( ( grabTarget.playerNum == 0 ) && ( grabBody != null ) )
 								{
-									grabTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
+									grabTarget.GetMotor().isGrabbed = true;
 									noise28 = (int)decoyCam;
 									// Very large masses pin the grabbed player in place. The
 									// player mass is reset after the hit phase.
@@ -270,7 +270,7 @@ public partial class EnemyAttack : MonoBehaviour {
 				if( !( obstacleDist <= playerDist ) && !( playerDist >= (attackRange * 2.5f) ) )
 				{
 					PlayerHandlerScript hitPlayer = (PlayerHandlerScript)targetPlayer.GetComponent(typeof(PlayerHandlerScript));
-					Rigidbody hitBody = hitPlayer.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+					Rigidbody hitBody = hitPlayer.GetBody();
 					// damageCheck is reset before each TakeDamage. The report below fires unless
 					// the calls raised it to at least 4.
 					hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
@@ -288,17 +288,17 @@ public partial class EnemyAttack : MonoBehaviour {
 						}
 						if( enemyStats.eUniqueAttributes.ContainsKey(StringTable.SlowKey()) )
 						{
-							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[StringTable.SlowKey()]));
+							hitPlayer.GetMotor().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[StringTable.SlowKey()]));
 							noise15 = (int)(noise31 - noise16);
 						}
 						if( !( SecureValue.Decode(frostAmount) <= 0 ) )
 						{
-							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(SecureValue.Decode(frostAmount), 0f);
-							hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(SecureValue.Decode(frostDuration), 1f);
+							hitPlayer.GetMotor().AddFrostAmount(SecureValue.Decode(frostAmount), 0f);
+							hitPlayer.GetMotor().AddFrostTime(SecureValue.Decode(frostDuration), 1f);
 							noise37 = (96f + noise38);
-							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
+							hitPlayer.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitPlayer.GetMotor().GetFrostAmount());
 							noise19 = (int)decoyM;
-							hitPlayer.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitPlayer.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
+							hitPlayer.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitPlayer.GetMotor().GetFrostTime());
 							noise25 = -28.75f;
 						}
 					}

@@ -3,8 +3,8 @@ public partial class EnemyManager : UnityEngine.MonoBehaviour
     /// <summary>
     /// Writes one field of an entry in the shared object table, as the field write does.
     /// </summary>
-    public static void DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(int id, string key, object value) {
-        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, key, value);
+    public static void SetTableField(int id, string key, object value) {
+        WriteTableField(id, key, value);
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ public partial class EnemyManager : UnityEngine.MonoBehaviour
     /// </summary>
     public static void SpawnAnEnemy(UnityEngine.GameObject near, float radius, int type) {
         UnityEngine.Vector3 position = near.transform.position + new UnityEngine.Vector3(UnityEngine.Random.Range(-radius, radius), 0f, UnityEngine.Random.Range(-radius, radius));
-        DFEA26_870d469c3678452ff98be6edea128a88e5e38302(type, position, UnityEngine.Quaternion.AngleAxis(UnityEngine.Random.Range(0f, 360f), UnityEngine.Vector3.up), spawnEngine.cache_allive(), 0, false, 0f, false, false);
+        SpawnNewEnemy(type, position, UnityEngine.Quaternion.AngleAxis(UnityEngine.Random.Range(0f, 360f), UnityEngine.Vector3.up), spawnEngine.cache_allive(), 0, false, 0f, false, false);
     }
 
     // No file shows which enemy is picked as the victim whose ragdoll is used.

@@ -7,12 +7,12 @@ public partial class EnemyManager : MonoBehaviour
 	/// Builds every pool once. Each object is created inactive so that only objects handed out
 	/// later become visible.
 	/// </summary>
-	private static void DFEA26_1768ffe36559548ed6833dd21c2cd6d7b5128f99 () {
-		for (int slot = 0; slot < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; slot++) {
-			DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot] = new GameObject();
-			DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot].name = HiddenStringTable.DFEA26_77fdad3e2613dd428992bb3b9e18e8d17583973ff();
-			DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[slot] = false;
-			DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot].SetActive (false);
+	private static void BuildPools () {
+		for (int slot = 0; slot < recordObjects.Length; slot++) {
+			recordObjects[slot] = new GameObject();
+			recordObjects[slot].name = HiddenStringTable.DFEA26_77fdad3e2613dd428992bb3b9e18e8d17583973ff();
+			recordInUse[slot] = false;
+			recordObjects[slot].SetActive (false);
 		}
 
 		var gem = GlobalObjectCache.instance;
@@ -100,14 +100,14 @@ public partial class EnemyManager : MonoBehaviour
 		GlobalState.DFEA26_56648f4f959f10c1809408093b44b07cb705411f = 1;
 	}
 
-	public static PooledGorePiece DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(object goreKind) {
-		return DFEA26_bbbbaf5ac811fb422e6ef639675f3e8041003019(goreKind);
+	public static PooledGorePiece GetGorePiece(object goreKind) {
+		return FindFreeGorePiece(goreKind);
 	}
 
 	/* -----
 	Finds an inactive piece in the pool of the given kind and reuses it.
 	----- */
-	private static PooledGorePiece DFEA26_bbbbaf5ac811fb422e6ef639675f3e8041003019(object goreKind) {
+	private static PooledGorePiece FindFreeGorePiece(object goreKind) {
 		// Boo callers may pass the kind as any object, so a non-string is coerced to a string
 		// before it is used as the pool key. An unknown key makes the dictionary lookup throw.
 		string poolKey = goreKind as string ?? (string)RuntimeServices.Coerce(goreKind, typeof(string));
@@ -126,11 +126,11 @@ public partial class EnemyManager : MonoBehaviour
 		return null;
 	}
 
-	public static void DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(PooledEnemy enemy) {
-		DFEA26_791d0387a1e02b7635ef2b20f5515bb68822ca89(enemy);
+	public static void ReturnToPool(PooledEnemy enemy) {
+		ReturnEnemyToPool(enemy);
 	}
 
-	private static void DFEA26_791d0387a1e02b7635ef2b20f5515bb68822ca89(PooledEnemy enemy) {
+	private static void ReturnEnemyToPool(PooledEnemy enemy) {
 		// Shortcuts
 		int poolIndex = enemy.cloneNumber;
 		int prefabIndex = enemy.prefabId;
@@ -140,9 +140,9 @@ public partial class EnemyManager : MonoBehaviour
 		// when it spawned.
 		DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[prefabIndex][poolIndex].SetActive(false);
 		// This clears the enemy's slot in the shared table, freeing it for the next spawn.
-		DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[slotIndex] = null;
+		livingObjects[slotIndex] = null;
 		// The entry is removed only if present, so returning an enemy that was never registered
 		// does not throw.
-		if (DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.gameObject.GetInstanceID())) DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.Remove(enemy.gameObject.GetInstanceID());
+		if (handlersByInstanceId.ContainsKey(enemy.gameObject.GetInstanceID())) handlersByInstanceId.Remove(enemy.gameObject.GetInstanceID());
 	}
 }

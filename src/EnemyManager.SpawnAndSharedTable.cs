@@ -2,23 +2,23 @@ using UnityEngine;
 
 public partial class EnemyManager : MonoBehaviour
 {
-    public static void DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(object state) {
+    public static void InitializeManifest(object state) {
         // Find the global enemy manifest instance if it is not cached yet
         if(!DFEA26_e41a5a10ca932acb069e86740f534880efce30e7) DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalEnemyManifest;
         // Initialize the games enemy manifest
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(state);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.InitializeManifest(state);
         // The pools are built once, from the manifest just set up.
-        if (!DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[0]) DFEA26_1768ffe36559548ed6833dd21c2cd6d7b5128f99();
+        if (!recordObjects[0]) BuildPools();
     }
     // Spawn an enemy, use default HP
-    public static void DFEA26_870d469c3678452ff98be6edea128a88e5e38302(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey) {
+    public static void SpawnNewEnemy(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey) {
         // Zero hp is passed as the default; the cast through float leaves it unchanged.
         int hp = 0;
-        DFEA26_870d469c3678452ff98be6edea128a88e5e38302(id, position, rotation, state, connectionId, isWaveEnemy, songInstance, isBoss, hasKey, (int)((float)hp));
+        SpawnNewEnemy(id, position, rotation, state, connectionId, isWaveEnemy, songInstance, isBoss, hasKey, (int)((float)hp));
         DFEA26_28a7d130a0d36bc22543ad55639bc4628e7d5c32 = 54f;
     }
     // Spawn an enemy with a given number of hp defined by the hp argument
-    public static void DFEA26_870d469c3678452ff98be6edea128a88e5e38302(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey, int hp) {
+    public static void SpawnNewEnemy(int id, Vector3 position, Quaternion rotation, string state, int connectionId, bool isWaveEnemy, float songInstance, bool isBoss, bool hasKey, int hp) {
         SpawnEnemy(id, position, rotation, state, connectionId, isWaveEnemy, songInstance, isBoss, hasKey, hp);
         DFEA26_5566290b41a026acfa2e4a20d2d88eabc228e7fd = DFEA26_013ff7c0654611c2cc9cb1009ebe2a606f6ba982 + DFEA26_7457a13d872a1ac11d3d4a354bbdd1f4b084cc37;
     }
@@ -51,7 +51,7 @@ public partial class EnemyManager : MonoBehaviour
         int slot = -1;
         // First pass takes the first slot whose in-use flag is clear; a free slot always wins over
         // taking over an occupied one.
-        for(int i = 0; i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) if(!DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i]) {
+        for(int i = 0; i < recordObjects.Length; i++) if(!recordInUse[i]) {
             slot = i;
             found = true;
             DFEA26_be82c8f45cb7c143d08f66bc41c882dbcf5d22ad = 121;
@@ -62,8 +62,8 @@ public partial class EnemyManager : MonoBehaviour
             // take over the first slot not marked as a wave slot, so wave spawns never displace
             // other wave enemies.
             if (isWaveEnemy || DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id)) {
-                for(int i = 0; i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) {
-                    if(!DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i]){
+                for(int i = 0; i < recordObjects.Length; i++) {
+                    if(!recordIsWave[i]){
                         slot = i;
                         found = true;
                         DFEA26_cb2ea0030987b3bfa71656ca1ac49c1b743a9089 = (int) tempB;
@@ -80,11 +80,11 @@ public partial class EnemyManager : MonoBehaviour
         // up-count is below one, with connection id zero and not a wave slot. If this also fails,
         // nothing is spawned and the call returns silently.
         if (!found && upCount > 0) {
-            for(int i = 0; i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) {
-                if(DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] == active
-                   && DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5[i] < 1
-                   && DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] == 0
-                   && !DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i]) {
+            for(int i = 0; i < recordObjects.Length; i++) {
+                if(recordInUse[i] == active
+                   && recordUpCount[i] < 1
+                   && recordConnectionId[i] == 0
+                   && !recordIsWave[i]) {
                     slot = i;
                     found = true;
                     DFEA26_38215f9e2d07d810d6f0d1ff22dfe6310dd20c6f = DFEA26_1faf42c740a41e210412cb93b2e0cbc3a4af094e - DFEA26_2c07168e444acfa9d69384269123b69c49ef15d7;
@@ -98,44 +98,44 @@ public partial class EnemyManager : MonoBehaviour
             int i = slot;
             // The object is activated before its name, tag and transform are set, so these values
             // are written onto a live object.
-            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].SetActive(true);
+            recordObjects[i].SetActive(true);
             DFEA26_1faf42c740a41e210412cb93b2e0cbc3a4af094e = (int) tempC;
-            DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] = true;
+            recordInUse[i] = true;
             DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b = (int) tempD;
-            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].name = HiddenStringTable.DFEA26_77fdad3e2613dd428992bb3b9e18e8d17583973ff();
+            recordObjects[i].name = HiddenStringTable.DFEA26_77fdad3e2613dd428992bb3b9e18e8d17583973ff();
             DFEA26_5566290b41a026acfa2e4a20d2d88eabc228e7fd = (int) tempE;
-            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].tag = HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf();
+            recordObjects[i].tag = HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf();
             DFEA26_67f8d8af93d931345a798668fb288d43609946f6 = (int) tempF;
-            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].transform.position = position;
+            recordObjects[i].transform.position = position;
             DFEA26_2b5068a8686bbb25121eaf14924e6d154ca5b169 = 28 + DFEA26_67f8d8af93d931345a798668fb288d43609946f6;
-            DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].transform.rotation = rotation;
+            recordObjects[i].transform.rotation = rotation;
             DFEA26_296dbe79ae73364bd32158e5a25058c3fdce963e = 142.75F;
-            DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1[i] = isBoss;
+            recordIsBoss[i] = isBoss;
             DFEA26_67f8d8af93d931345a798668fb288d43609946f6 = 2 - DFEA26_013ff7c0654611c2cc9cb1009ebe2a606f6ba982;
-            DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[i] = hp;
+            recordHp[i] = hp;
             DFEA26_296dbe79ae73364bd32158e5a25058c3fdce963e = -2F;
-            DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[i] = hasKey;
+            recordHasKey[i] = hasKey;
             DFEA26_2ccfe052e32f94a3645c7c0c3ff055e71d6d58cc = (int) (DFEA26_63c46f165a4ef5fa7e08d06ba4fac5923f2a4575 - DFEA26_56d22c8aab4d2d430faef627578fa66f319d6aba);
-            DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[i] = state;
+            recordState[i] = state;
             DFEA26_7a691b7f4e42b6b9c58c57e56dd52130918a02e2 = 2.75F + DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b;
-            DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7[i] = id;
+            recordEnemyId[i] = id;
             DFEA26_be82c8f45cb7c143d08f66bc41c882dbcf5d22ad = -31.75F;
-            DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] = connectionId;
+            recordConnectionId[i] = connectionId;
             DFEA26_b1df750054e2ddcaffb82f648aa87d71bdb03958 = 136.5F;
-            DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i] = isWaveEnemy;
+            recordIsWave[i] = isWaveEnemy;
             DFEA26_b9dcb7acb1233b9a6ffece5296d9d5b81270fc86 = (int) (25.5F + DFEA26_28a7d130a0d36bc22543ad55639bc4628e7d5c32);
 
-            DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5[i] = upCount;
+            recordUpCount[i] = upCount;
             DFEA26_a87a3778333a7d13bb13a3a87cce04595507f172 = 19;
             // The song timing is truncated to an int, so fractional song positions are lost; for
             // example 12.9 is stored as 12.
-            DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b[i] = (int) songInstance;
+            recordSongInstance[i] = (int) songInstance;
             DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b = (int) (DFEA26_eb3fa014a0572057a826406b6ebe65623d4c182b + DFEA26_56d22c8aab4d2d430faef627578fa66f319d6aba);
             // The record takes a living copy from its prefab's pool (the pools are kept at the prefab's
             // index): the first clone not out, placed as the record and set up, in the first free living
-            // slot and the enemy registry, with the indices its return (DFEA26_791d03…) reads.
+            // slot and the enemy registry, with the indices its return (ReturnEnemyToPool) reads.
             GameObject[] pool;
-            int clone = -1, living = System.Array.FindIndex(DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, o => !o);
+            int clone = -1, living = System.Array.FindIndex(livingObjects, o => !o);
             if (DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.TryGetValue(id, out pool)) clone = System.Array.FindIndex(pool, o => !o.activeSelf);
             if (clone > -1 && living > -1) {
                 PooledEnemy handler = DFEA26_2b0fe58224fb722b387537dc4914b463e352fd5a[id][clone];
@@ -145,32 +145,32 @@ public partial class EnemyManager : MonoBehaviour
                 pool[clone].transform.position = position;
                 pool[clone].transform.rotation = rotation;
                 pool[clone].SetActive(true);
-                DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[living] = pool[clone];
-                DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[living] = DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone];
-                DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc[living] = handler;
-                DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2[pool[clone].GetInstanceID()] = handler;
+                livingObjects[living] = pool[clone];
+                livingLocomotion[living] = DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone];
+                livingHandlers[living] = handler;
+                handlersByInstanceId[pool[clone].GetInstanceID()] = handler;
                 DFEA26_c53b5a0ffcf1ba40c5560bc448a8e424a0a40878[id][clone].ClearState();
                 DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone].Initialize();
                 // It lives in the record's state, which the wave's radius clear (Game_Controller) reads off it.
                 DFEA26_61454fb4abc74183f3f99109987da33d41fb6a28[id][clone].state = state;
-                DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d++;
+                livingEnemyCount++;
             }
             // Only positive connection ids are handed on; a plain networked enemy goes through
             // this routine, while wave enemies use the two calls below instead. Bosses that are
             // not wave enemies are never handed on.
-            if (connectionId > 0 && !isWaveEnemy && !isBoss) DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(connectionId, HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), i);
+            if (connectionId > 0 && !isWaveEnemy && !isBoss) PassTableValue(connectionId, HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), i);
 
             if (connectionId > 0 && isWaveEnemy == active) {
                 // The order of these two calls is kept: the first sends the value 1, the second
                 // sends the slot index.
-                DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(connectionId, HiddenStringTable.DFEA26_41f8ce7972316487a34f448d839c3897a53cb5b3f(), 1);
-                DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(connectionId, HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), i);
+                WriteTableField(connectionId, HiddenStringTable.DFEA26_41f8ce7972316487a34f448d839c3897a53cb5b3f(), 1);
+                WriteTableField(connectionId, HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), i);
                 DFEA26_b72bc6237f8d4cca1c445eee05d53a143b078177 = -37F;
             }
         }
     }
-    public static void DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(int id, int connectionId) {
-        DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(id, connectionId);
+    public static void ClearEnemySlots(int id, int connectionId) {
+        TakeBackEnemies(id, connectionId);
         DFEA26_05df644c6fe9d304c8d63bae11cfdbbd87a47359 = -60F;
     }
 
@@ -178,71 +178,71 @@ public partial class EnemyManager : MonoBehaviour
     /// Writes one field of an entry in the object table shared with the server. Ids written here
     /// are listed with the table's ids.
     /// </summary>
-    public static void DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(int id, string key, object value) {
-        System.Collections.Hashtable entry = DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[id] as System.Collections.Hashtable;
+    public static void WriteTableField(int id, string key, object value) {
+        System.Collections.Hashtable entry = sharedObjectTable[id] as System.Collections.Hashtable;
         if (entry == null) {
             entry = new System.Collections.Hashtable();
-            DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[id] = entry;
+            sharedObjectTable[id] = entry;
         }
         entry[key] = value;
-        DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9[id] = id;
+        sharedTableIds[id] = id;
     }
     /// <summary>
     /// Hands a value on to an entry of the shared object table, the same way as a field write.
     /// </summary>
-    public static void DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(int id, string key, object value) {
-        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, key, value);
+    public static void PassTableValue(int id, string key, object value) {
+        WriteTableField(id, key, value);
     }
     /// <summary>
     /// Takes back every enemy in the slots from first up to end (not included): the objects are
     /// switched off and the slots freed.
     /// </summary>
-    private static void DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(int first, int end) {
-        for (int i = Mathf.Max(first, 0); i < end && i < DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length; i++) {
-            if (DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i]) DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[i].SetActive(false);
-            DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] = false;
-            DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[i] = false;
-            DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5[i] = 0;
-            DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[i] = 0;
+    private static void TakeBackEnemies(int first, int end) {
+        for (int i = Mathf.Max(first, 0); i < end && i < recordObjects.Length; i++) {
+            if (recordObjects[i]) recordObjects[i].SetActive(false);
+            recordInUse[i] = false;
+            recordIsWave[i] = false;
+            recordUpCount[i] = 0;
+            recordConnectionId[i] = 0;
         }
     }
     private static object ReadTableField(int id, string key) {
-        System.Collections.Hashtable entry = DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[id] as System.Collections.Hashtable;
+        System.Collections.Hashtable entry = sharedObjectTable[id] as System.Collections.Hashtable;
         return entry == null ? null : entry[key];
     }
     /// <summary>
     /// Reads a field of a shared-table entry as text; a field never written reads as empty.
     /// </summary>
-    public static string DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(int id, string key) {
+    public static string ReadTableText(int id, string key) {
         object value = ReadTableField(id, key);
         return value == null ? string.Empty : value.ToString();
     }
     /// <summary>
     /// Reads a field of a shared-table entry as the scene object it holds, or null.
     /// </summary>
-    public static GameObject DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(int id, string key) {
+    public static GameObject ReadTableObject(int id, string key) {
         return ReadTableField(id, key) as GameObject;
     }
-    public static GameObject DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(int id, string key) {
-        return DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(id, key);
+    public static GameObject GetTableObject(int id, string key) {
+        return ReadTableObject(id, key);
     }
     /// <summary>
     /// Reads a field of a shared-table entry as a number; a field never written reads as 0.
     /// </summary>
-    public static float DFEA26_dab15417d7a05f9c7d9eec886963b7f83c155ca7(int id, string key) {
+    public static float ReadTableNumber(int id, string key) {
         object value = ReadTableField(id, key);
         return value == null || value is Object ? 0f : System.Convert.ToSingle(value);
     }
-    public static float DFEA26_cad6909d671d89737ba6ead15671f00af3a9b8d0(int id, string key) {
-        return DFEA26_dab15417d7a05f9c7d9eec886963b7f83c155ca7(id, key);
+    public static float GetTableNumber(int id, string key) {
+        return ReadTableNumber(id, key);
     }
     /// <summary>
     /// Drops an entry from the shared table.
     /// </summary>
-    public static void DFEA26_02348d454bad03e11d42e1ef463c8154dbef0fb8(object id) {
+    public static void RemoveTableEntry(object id) {
         int key = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
-        DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4.Remove(key);
-        DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Remove(key);
+        sharedObjectTable.Remove(key);
+        sharedTableIds.Remove(key);
     }
 
     /// <summary>
@@ -255,11 +255,11 @@ public partial class EnemyManager : MonoBehaviour
     /// This client takes an entry of the shared table over: it becomes the entry's owner and the
     /// entry's time is stamped now, so the expiry pass counts from the takeover.
     /// </summary>
-    public static void DFEA26_2b026241e94399a2357ab987ae1fc6b9b3cccaff(object id) {
+    public static void TakeOverEntry(object id) {
         int key = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
         SFSMultiplayer link = GlobalObjectCache.instance ? GlobalObjectCache.instance.cached_sfsMultiplayer : null;
-        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(key, HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f(), link ? link.accountName : string.Empty);
-        DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(key, HiddenStringTable.DFEA26_6a6dc1119b6059b306abfb210448c2ae3a690d62f(), Time.realtimeSinceStartup);
+        WriteTableField(key, HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f(), link ? link.accountName : string.Empty);
+        WriteTableField(key, HiddenStringTable.DFEA26_6a6dc1119b6059b306abfb210448c2ae3a690d62f(), Time.realtimeSinceStartup);
     }
     /// <summary>
     /// With the server link gone, every entry of the shared table is taken over by this client,
@@ -267,61 +267,61 @@ public partial class EnemyManager : MonoBehaviour
     /// its readable twin).
     /// </summary>
     public static void ConvertAllToLocal() {
-        foreach (int id in new System.Collections.Generic.List<int>(DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys)) DFEA26_2b026241e94399a2357ab987ae1fc6b9b3cccaff(id);
-        DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Clear();
+        foreach (int id in new System.Collections.Generic.List<int>(sharedTableIds.Keys)) TakeOverEntry(id);
+        sharedTableIds.Clear();
     }
     /// <summary>
     /// Refreshes the list of shared-table ids in the 100 id slots: the ids in order, 0 after them.
     /// </summary>
-    public static void DFEA26_288c602e8a7d42f9391a96868e75d939870c27c7() {
+    public static void RefreshTableIds() {
         int slot = 0;
-        foreach (int id in DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys) if (slot < DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e.Length) DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[slot++] = id;
-        for (; slot < DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e.Length; slot++) DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[slot] = 0;
+        foreach (int id in sharedTableIds.Keys) if (slot < sharedIdSlots.Length) sharedIdSlots[slot++] = id;
+        for (; slot < sharedIdSlots.Length; slot++) sharedIdSlots[slot] = 0;
     }
     /// <summary>
     /// A scream or noise near a player alerts the enemies within the radius of that player
     /// (CameraRotationAndPlayerHandling.RotationAndHandlePlayers is its readable twin, on these
     /// tables).
     /// </summary>
-    public static void DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float radius, int playerNum) {
+    public static void AlertEnemiesNear(GameObject player, float radius, int playerNum) {
         CameraRotationAndPlayerHandling.RotationAndHandlePlayers(player, radius, playerNum);
     }
     /// <summary>
     /// Copies a body's pose onto its ragdoll (CameraRotationAndPlayerHandling.setAnimationFromSource
     /// is its readable twin).
     /// </summary>
-    public static void DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(Transform source, Transform target) {
+    public static void CopyPose(Transform source, Transform target) {
         CameraRotationAndPlayerHandling.setAnimationFromSource(source, target);
     }
     /// <summary>
     /// The loot roll of a kill: it passes with the given chance in a thousand.
     /// </summary>
-    public static bool DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(int chance, masterBandit lootInfo) {
+    public static bool RollLoot(int chance, masterBandit lootInfo) {
         return Random.Range(0, 1000) < chance;
     }
     /// <summary>
     /// A new map cell: the living enemies leave the scene and their slots are freed.
     /// </summary>
-    public static void DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a() {
-        for (int i = 0; i < DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length; i++) {
-            if (DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i]) DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i].SetActive(false);
+    public static void ClearLivingEnemies() {
+        for (int i = 0; i < livingObjects.Length; i++) {
+            if (livingObjects[i]) livingObjects[i].SetActive(false);
             FreeLivingSlot(i);
         }
-        DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d = 0;
+        livingEnemyCount = 0;
     }
     /// <summary>
     /// Leaving the area (travel, quit): the living enemies go, and with the flag set the stored
     /// enemy records are freed too.
     /// </summary>
-    public static void DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(bool records) {
-        DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
-        if (records) DFEA26_6cfdd3d05d566b2a9958ac9ccf04775f1f691dc1(0, DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length);
+    public static void ClearEnemiesOnLeave(bool records) {
+        ClearLivingEnemies();
+        if (records) TakeBackEnemies(0, recordObjects.Length);
     }
     /// <summary>
     /// The boot set-up: the session starts with no enemies, living or stored.
     /// </summary>
-    public static void DFEA26_f3b24ba1c2ba07083cf75446ed022c1c4c63c40a() {
-        DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+    public static void ResetEnemies() {
+        ClearEnemiesOnLeave(true);
     }
     /// <summary>
     /// The boot script's half-second tick: the queued spawns come near the main player (the scene's
@@ -334,15 +334,15 @@ public partial class EnemyManager : MonoBehaviour
             SpawnAnEnemy(mainPlayer, 30f, queuedSpawns.Dequeue());
         }
         int count = 0;
-        for (int i = 0; i < DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length; i++) {
-            if (DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i] && DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i].activeSelf) { count++; continue; }
+        for (int i = 0; i < livingObjects.Length; i++) {
+            if (livingObjects[i] && livingObjects[i].activeSelf) { count++; continue; }
             FreeLivingSlot(i);
         }
-        DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d = count;
+        livingEnemyCount = count;
     }
     private static void FreeLivingSlot(int i) {
-        DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[i] = null;
-        DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[i] = null;
-        DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc[i] = null;
+        livingObjects[i] = null;
+        livingLocomotion[i] = null;
+        livingHandlers[i] = null;
     }
 }

@@ -13,7 +13,7 @@ public partial class EnemyManager : MonoBehaviour
 	[System.NonSerialized]
 	public static GameObject mainPlayer;
 	[System.NonSerialized]
-	public static int DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d;
+	public static int livingEnemyCount;
 	[System.NonSerialized]
 	public static SmartFoxHandler DFEA26_efd7ecfd144c296caa1105c60a3970310f567536;
 	[System.NonSerialized]
@@ -121,46 +121,46 @@ public partial class EnemyManager : MonoBehaviour
     [System.NonSerialized]
     public static int DFEA26_825236f32404f12c326791f7e6d907fb52fea593 = 1;
     [System.NonSerialized]
-    public static GameObject[] DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c = new GameObject[500];
+    public static GameObject[] recordObjects = new GameObject[500];
     [System.NonSerialized]
-    public static bool[] DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205 = new bool[500];
+    public static bool[] recordInUse = new bool[500];
     [System.NonSerialized]
-    public static string[] DFEA26_420055a98f3a00b093daad6acc9feba63e39d436 = new string[500];
+    public static string[] recordState = new string[500];
     [System.NonSerialized]
-    public static int[] DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7 = new int[500];
+    public static int[] recordEnemyId = new int[500];
     [System.NonSerialized]
-    public static int[] DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3 = new int[500];
+    public static int[] recordConnectionId = new int[500];
     [System.NonSerialized]
-    public static double[] DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065 = new double[500];
+    public static double[] recordHp = new double[500];
     [System.NonSerialized]
-    public static bool[] DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b = new bool[500];
+    public static bool[] recordIsWave = new bool[500];
     [System.NonSerialized]
-    public static bool[] DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1 = new bool[500];
+    public static bool[] recordIsBoss = new bool[500];
     [System.NonSerialized]
-    public static int[] DFEA26_a95530a74cd17226cb6de17f267e99b88018ece5 = new int[500];
+    public static int[] recordUpCount = new int[500];
     [System.NonSerialized]
-    public static bool[] DFEA26_f03a0681a467878b664aa9aacd32762d018ee706 = new bool[500];
+    public static bool[] recordHasKey = new bool[500];
     [System.NonSerialized]
-    public static int[] DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b = new int[500];
+    public static int[] recordSongInstance = new int[500];
     /// <summary>
     /// These tables hold 100 slots, so indexes must stay in 0 to 99.
     /// </summary>
     [System.NonSerialized]
-    public static GameObject[] DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2 = new GameObject[100];
+    public static GameObject[] livingObjects = new GameObject[100];
     [System.NonSerialized]
-    public static EnemyLocomotion[] DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21 = new EnemyLocomotion[100];
+    public static EnemyLocomotion[] livingLocomotion = new EnemyLocomotion[100];
     [System.NonSerialized]
-    public static PooledEnemy[] DFEA26_64bfe3b6427d6eda649c37a520e6723ff55785cc = new PooledEnemy[100];
+    public static PooledEnemy[] livingHandlers = new PooledEnemy[100];
     [System.NonSerialized]
-    public static System.Collections.Generic.Dictionary<int, PooledEnemy> DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2 = new System.Collections.Generic.Dictionary<int, PooledEnemy>();
+    public static System.Collections.Generic.Dictionary<int, PooledEnemy> handlersByInstanceId = new System.Collections.Generic.Dictionary<int, PooledEnemy>();
     [System.NonSerialized]
     public static int DFEA26_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 = 1;
     [System.NonSerialized]
     public static int[] DFEA26_861294c4426b026d7b9e61b92d4f4ce2fdccd76d = new int[50];
 	[System.NonSerialized]
-	public static int[] DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e = new int[100];
+	public static int[] sharedIdSlots = new int[100];
     [System.NonSerialized]
-    public static System.Collections.Generic.Dictionary<int, int> DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9 = new System.Collections.Generic.Dictionary<int, int>();
+    public static System.Collections.Generic.Dictionary<int, int> sharedTableIds = new System.Collections.Generic.Dictionary<int, int>();
     /// <summary>
     /// These tables hold 200 slots. Code that indexes several of them with the same index relies on
     /// them keeping the same length.
@@ -318,7 +318,7 @@ public partial class EnemyManager : MonoBehaviour
     /// A non-generic Hashtable returns object values, so readers must cast each value.
     /// </summary>
     [System.NonSerialized]
-    public static System.Collections.Hashtable DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4 = new System.Collections.Hashtable();
+    public static System.Collections.Hashtable sharedObjectTable = new System.Collections.Hashtable();
     [System.NonSerialized]
     public static float[] DFEA26_3abb2695b991ae3aa756eac4a7e5ad31b3d65a09 = new float[100];
     [System.NonSerialized]

@@ -40,9 +40,9 @@ public class EnemyManifest : MonoBehaviour
 
 	public virtual void Start()
 	{
-		EnemyManager.DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(null);
+		EnemyManager.InitializeManifest(null);
 	}
 
 	// No file shows what setting the manifest up for a game state does.
-	public virtual void DFEA26_92fab3b4a06ea452e0ae8a2f250ec37f85bac04c(object state) { }
+	public virtual void InitializeManifest(object state) { }
 }

@@ -264,9 +264,9 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			{
 				EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
 			}
-			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, clipLevelLastUsed);
+			EnemyManager.AlertEnemiesNear(targetPlayer, 30f, clipLevelLastUsed);
 			audibilityVolume = 137f;
-			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, clipLevelLastUsed);
+			EnemyManager.AlertEnemiesNear(targetPlayer, 30f, clipLevelLastUsed);
 			vomitState = 53;
 			if (isFrostbiteSiren)
 			{

@@ -264,7 +264,7 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.7f);
 		if(!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
 			EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-		EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, targetPlayerIndex);
+		EnemyManager.AlertEnemiesNear(targetPlayer, 30f, targetPlayerIndex);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.3f);
 		if(movementComp) movementComp.SetMovementEnabled(true,0);
 	}

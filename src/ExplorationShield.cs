@@ -55,7 +55,7 @@ public partial class ExplorationShield : MonoBehaviour {
 		detonator.Explode();
 		
 		if (audioComponent) {
-			audioComponent.volume=GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			audioComponent.volume=GlobalState.VolumeForPosition(transform.position);
 			// Pitch is 0.8 plus a tenth of the random value, e.g. 2 gives 1.0.
 			audioComponent.pitch=.8f+(ReplayRandom.Rand(0,4)*.1f);
 			audioComponent.Play();

@@ -35,7 +35,7 @@ public partial class ExplosionBase : MonoBehaviour
 		detonator.Explode();
 		if (audioComponent)
 		{
-			audioComponent.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			audioComponent.volume = GlobalState.VolumeForPosition(transform.position);
 			// Pitch is 0.8 plus a tenth of Rand(0, 4), e.g. a roll of 2 gives 1.0.
 			audioComponent.pitch = 0.8f + ReplayRandom.Rand(0, 4) * 0.1f;
 			audioComponent.Play();

@@ -27,7 +27,7 @@ public partial class ExplosionScript : MonoBehaviour
 			this.autoDetonator.Explode();
 			if (this.audioComponent)
 			{
-				this.audioComponent.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+				this.audioComponent.volume = GlobalState.VolumeForPosition(this.transform.position);
 				// Rand(0, 4) scaled by 0.1 gives pitches starting at 0.8 in steps of 0.1.
 				this.audioComponent.pitch = 0.8f + ReplayRandom.Rand(0, 4) * 0.1f;
 				this.audioComponent.Play();

@@ -25,7 +25,7 @@ public class ExplosionSound : MonoBehaviour
 		// Without an AudioSource the explosion still happens, but silently.
 		if (audioComponent)
 		{
-			audioComponent.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position);
+			audioComponent.volume = GlobalState.VolumeForPosition(base.transform.position);
 			// The pitch starts at 0.8 and rises in 0.1 steps; for example, a roll of 2 gives 1.0.
 			audioComponent.pitch = 0.8f + ReplayRandom.Rand(0, 4) * 0.1f;
 			audioComponent.Play();

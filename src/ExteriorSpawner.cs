@@ -93,7 +93,7 @@ public partial class ExteriorSpawner : MonoBehaviour
 
             private void PrepareArea()
             {
-                spawner.DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
+                spawner.UpdateAreaBounds();
                 manifest = GlobalObjectCache.instance.cached_globalExteriorManifest;
                 // This is a distance from a point offset by 20 on Z, kept within 30..70. Example:
                 // areaX 10 and areaZ 50 give 10 + 30 = 40. areaX 60 and areaZ 70 give 110, which
@@ -540,7 +540,7 @@ public partial class ExteriorSpawner : MonoBehaviour
                 {
                     if (!RuntimeServices.ToBool(enabled)) return false;
                     amount = baseAmount + sinisterMeter * 5;
-                    amount = (int)spawner.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(amount);
+                    amount = (int)spawner.ScaleCountByArea(amount);
                     loopIndex = 1;
                 }
                 while (loopIndex <= amount)

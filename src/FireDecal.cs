@@ -36,7 +36,7 @@ public partial class FireDecal : Decal{
 		
 		// Example: number 10 with placedCount 7 shows up to 3 more.
 		for(int i=0;i<objAmount - placedCount;i++){
-			int c = ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0,referencedObjects.Count-1);
+			int c = ReplayRandom.UnseededRange(0,referencedObjects.Count-1);
 			GameObject candle = referencedObjects[c];
 			//Skip candles that are gone or already in the scene
 			while(!candle || candle.activeSelf){
@@ -44,7 +44,7 @@ public partial class FireDecal : Decal{
 				if(referencedObjects.Count <= 0){
 					return placed;
 				}
-				c = ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0,referencedObjects.Count-1);
+				c = ReplayRandom.UnseededRange(0,referencedObjects.Count-1);
 				candle = referencedObjects[c];
 			}
 			candle.SetActive(true);

@@ -330,9 +330,9 @@ public partial class ForestSiren : MonoBehaviour
 
 			}
 
-			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
+			EnemyManager.AlertEnemiesNear (targetPlayer, 30f, chaseTimer);
 			reverseRushcharge = (int)(chargeOffset + heldTime);
-			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer, 30f, chaseTimer);
+			EnemyManager.AlertEnemiesNear (targetPlayer, 30f, chaseTimer);
 				
 			normalForce = 81 - rushBase;
 

@@ -60,14 +60,14 @@ public partial class FrostbiteSiren
         float resetValue = -13f;
         // Recovery runs only when the referenced component exists as a live Unity object and its
         // flag is set; a destroyed object tests false through the Unity Object bool conversion.
-        if ((bool)(UnityEngine.Object) DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
+        if ((bool)(UnityEngine.Object) monsterScript && monsterScript.hasDied)
         {
             // Called with zero arguments first, before animation and movement are restored below.
             vomitHitBox.StopWounding(0, 0);
             DFEA26_98e77fa35053dd0153ba84b4677fb7079d5afb59 = DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7 + DFEA26_d6c3b44ab4d3eca73b7e0d9946ca75ffffd884d0;
             vomitEmitter.emit = false;
             DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40 = (int)(19.25f + DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b);
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            attackInProgress = false;
             DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9 = 44.75f + DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94;
             // Plays the clip only when the Animation component holds a state under the returned
             // name; the indexer yields null for an unknown name, and playing a missing clip is
@@ -80,11 +80,11 @@ public partial class FrostbiteSiren
 
             // The current movement state is stored on the stunned component before the target is
             // restored below.
-            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            monsterScript.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
             DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40 = DFEA26_dce347d1e25fa27d7b8a81fea46147abe573ecfe - DFEA26_b3f5c1d23143f305330e7b38d2617baa6f0542c5;
             // Movement resumes toward the target saved when the stun began, so that field must be
             // set by the time this runs.
-            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+            movementComp.target = monsterScript.targetBeforeStun;
             DFEA26_aabf3a63b57062d16d149ae3a87fe6d5f4e2c33b = (int)(22.5f + DFEA26_dce347d1e25fa27d7b8a81fea46147abe573ecfe);
         }
     }
@@ -169,7 +169,7 @@ public partial class FrostbiteSiren
             {
                 // Stores the lookup result for the target's name; the exit handler below compares
                 // against this stored value.
-                DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(((UnityEngine.Object)targetPlayer).name);
+                targetNameKey = MaskedValueStore.MaskValue(((UnityEngine.Object)targetPlayer).name);
                 DFEA26_070b004d6c07bebeb1cdaebfce43b64c7b16718d = (int)(DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404 + DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b);
                 DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
                 DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941 = (int)resetValue;
@@ -189,7 +189,7 @@ public partial class FrostbiteSiren
     {
         // Resets the stored value only when the object leaving has the same lookup result as the
         // one recorded on entry, so other objects leaving leave it unchanged.
-        if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name)) DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+        if (targetNameKey == MaskedValueStore.MaskValue(((UnityEngine.Object)((UnityEngine.Component)other).gameObject).name)) targetNameKey = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
     }
 
     private static void DFEA26_e51e6775b7a64cccd693e8dc83802651aac029d5(object unusedA, object unusedB, object unusedC, object unusedD, object unusedE)

@@ -62,7 +62,7 @@ public partial class FrostbiteSiren : SirenCore {
 		FrostbiteSiren self = this;
 		// The encoded value and its check are written as a pair, so both setters must update both
 		// fields together.
-		DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 = ValueGuard.Encode(value);
+		attackDamage = ValueGuard.Encode(value);
 		filler09 = 38 - filler10;
 		DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a = self.DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(value);
 		filler11 = (int) (97f - filler12);
@@ -70,15 +70,15 @@ public partial class FrostbiteSiren : SirenCore {
 	
 	public override void SetSecondaryValue(float value) {
 		FrostbiteSiren self = this;
-		DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Encode(value);
+		vomitHitDamage = ValueGuard.Encode(value);
 		filler18 = filler13 + filler14;
 		DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 = self.DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(value);
 		filler19 = (int) (76 + filler20);
 	}
 	
-	public override float GetPrimaryValue() => ValueGuard.Decode(DFEA26_166f69f221761f884df67256be78cd8c76ca6f67);
+	public override float GetPrimaryValue() => ValueGuard.Decode(attackDamage);
 	
-	public override float GetSecondaryValue() => ValueGuard.Decode(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
+	public override float GetSecondaryValue() => ValueGuard.Decode(vomitHitDamage);
 	
 	public override void Reinitialize() {
 		float frostSeed = 93.75f;
@@ -140,7 +140,7 @@ public partial class FrostbiteSiren : SirenCore {
 		filler35 = (int) seedB;
 		flagD = false;
 		filler39 = (int) seedC;
-		DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ValueGuard.Encode(SirenKeys.InitialValue());
+		targetNameKey = ValueGuard.Encode(SirenKeys.InitialValue());
 		filler16 = 55 - filler14;
 		encodedZeroA = ValueGuard.Encode(0);
 		filler32 = 10;

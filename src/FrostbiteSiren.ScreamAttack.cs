@@ -74,9 +74,9 @@ public partial class FrostbiteSiren
                 bql = 1f;
                 // fadeAlpha starts at 1 and drops below 1 only when this reference is set; any
                 // value under 1 aborts the scream in the check below.
-                if (bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+                if (bqo.pooledEnemy)
                 {
-                    bql = bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                    bql = bqo.pooledEnemy.fadeAlpha;
                     DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94 = -86.5f;
                 }
                 ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
@@ -84,11 +84,11 @@ public partial class FrostbiteSiren
                 // Bail out if there is no scream clip, a scream is already running, the flag
                 // differs from true, the object is inactive, or the fade is under way. Finish
                 // still runs, so its counter moves even on an aborted attempt.
-                if (!bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bqo.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || bqo.targetValid != expected || !bqo.gameObject.activeSelf || bql < 1f)
+                if (!bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bqo.attackInProgress || bqo.targetValid != expected || !bqo.gameObject.activeSelf || bql < 1f)
                 {
                     return Finish();
                 }
-                ++bqo.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+                ++bqo.screamCount;
                 DFEA26_b3f5c1d23143f305330e7b38d2617baa6f0542c5 = DFEA26_c776079ccaaa15210389db9480eaba325cd037d8 - DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7;
                 bqo.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94 = 68 - DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952;
@@ -96,7 +96,7 @@ public partial class FrostbiteSiren
                 DFEA26_d7ee64dcc0757862c64482b38f2f847d992ece14 = (int)(DFEA26_057cb7429b87dd91bf7974824d9a31e5487418dd + DFEA26_d0dc4c14bd538f85650078813149144c25d5906e);
                 // Set before any yield so a second coroutine started during the wind-up fails the
                 // check above and cannot stack screams.
-                bqo.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                bqo.attackInProgress = true;
                 DFEA26_9c15c8f10b0bdb1bfd62a178928dd1bea14f92f8 = -19.25f;
                 if (bqo.isFrostbiteSiren)
                 {
@@ -118,9 +118,9 @@ public partial class FrostbiteSiren
                     bqo.movementComp.SetMovementEnabled(false, 0);
                 }
                 bqo.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if (bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
+                if (bqo.pooledEnemy.GetEnemy().GetEffects())
                 {
-                    bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
+                    bqo.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
                 }
                 ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac = DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9 + DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404;
@@ -146,9 +146,9 @@ public partial class FrostbiteSiren
             {
                 // Nothing is dealt when the damage value is zero or below. The radius of 4 is
                 // fixed here.
-                if (MaskedValueStore.UnmaskValue(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
+                if (MaskedValueStore.UnmaskValue(bqo.monsterScript.explodeDamage) > 0)
                 {
-                    ParticleManager.SpawnScreamExplosion(bqo.transform.position, 0, MaskedValueStore.UnmaskValue(bqo.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bqo.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    ParticleManager.SpawnScreamExplosion(bqo.transform.position, 0, MaskedValueStore.UnmaskValue(bqo.monsterScript.explodeDamage), 4f, true, bqo.pooledEnemy);
                 }
             }
 
@@ -173,9 +173,9 @@ public partial class FrostbiteSiren
                 {
                     EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
                 }
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
+                EnemyManager.AlertEnemiesNear(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
                 DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952 = DFEA26_d7ee64dcc0757862c64482b38f2f847d992ece14 - DFEA26_95c239283a43da7d4b7e813710d32ee56db14fe7;
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
+                EnemyManager.AlertEnemiesNear(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
                 DFEA26_effb659848df586bb925acdbcb8534f2bc4af2e3 = DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941 - DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40;
                 // The start effect is turned off again here too, in case it was still active.
                 if (bqo.isFrostbiteSiren)
@@ -199,7 +199,7 @@ public partial class FrostbiteSiren
                 // Clearing the screaming flag here is what lets the next scream pass the guard in
                 // Begin.
                 bqo.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-                bqo.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                bqo.attackInProgress = false;
                 DFEA26_1dd9cac1d5e423cb5f2e081ef7835982ccbab7d8 = (int)(DFEA26_6d4784d931484da58832509aaf71fa349de10c4f + DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40);
                 return Finish();
             }

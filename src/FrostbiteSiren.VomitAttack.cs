@@ -103,7 +103,7 @@ public partial class FrostbiteSiren
                             // The hit box starts wounding only if nothing blocks the path before the target
                             // and the target is within 2.5 radii. With radius 4, a target 9 away
                             // qualifies and one 10 away does not.
-                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(self.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                            if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(self.vomitHitDamage), 0);
                         }
                         self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         vomitDamageDuration = -46;
@@ -132,7 +132,7 @@ public partial class FrostbiteSiren
                         if ((bool)self.movementComp) self.movementComp.SetMovementEnabled(true, 0);
                         // Clearing these flags is what lets the next run pass the entry guard.
                         self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-                        self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                        self.attackInProgress = false;
                         findTargetDelay = 43f + firingTime;
                         FinishRun();
                         return false;
@@ -142,16 +142,16 @@ public partial class FrostbiteSiren
                         self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         animTime = (int)(firingDelay + firingTime);
                         fadeAlpha = 1f;
-                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+                        if ((bool)self.pooledEnemy)
                         {
-                            fadeAlpha = self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                            fadeAlpha = self.pooledEnemy.fadeAlpha;
                             gunScreenFXCloseTime = gunScreenFXCloseDelay - gunScreenFXCloseTweenTime;
                         }
                         // The run ends without firing if an attack is already running, if the
                         // target is not valid, the target is not in the hit box, the siren is hidden,
                         // or the enemy has not fully faded in. fadeAlpha defaults to 1 when there is
                         // no handler, so only the handler can block the run.
-                        if (self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || self.targetValid != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                        if (self.attackInProgress || self.targetValid != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
                             self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                             findTargetDelay = 44.25f;
@@ -170,12 +170,12 @@ public partial class FrostbiteSiren
                         }
                         self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                         vomitDamageDuration = 85.5f - vomitDamageDurationReduction;
-                        self.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                        self.attackInProgress = true;
                         turretAnimTime = 32 + stepReloadTime;
                         if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                         // The handler is used here without a presence check, unlike the fade test
                         // above.
-                        if ((bool)self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) self.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
+                        if ((bool)self.pooledEnemy.GetEnemy().GetEffects()) self.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                         self.vomitEmitter.gameObject.SetActive(true);
                         vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
                         self.vomitEmitter.emit = true;

@@ -30,13 +30,13 @@ public partial class FrostbiteSiren
 	public bool isFrostbiteSiren;
 	public UnityEngine.GameObject snowScreamStart;
 	public UnityEngine.GameObject snowScreamCurrent;
-	private int DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133 = 0;
-	private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
-	private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+	private int comboLength = 0;
+	private int comboStep = 0;
+	private PlayerHandlerScript grabbedPlayer;
 	private VomitBox vomitHitBox;
 	private UnityEngine.ParticleEmitter vomitEmitter;
-	private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
-	private UnityEngine.Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+	private float attackRadius = 1f;
+	private UnityEngine.Transform torsoTransform;
 	private string DFEA26_6a98becaffef65fbdae57ae3153397a2e165b778 = string.Empty;
 	private string DFEA26_81e54fe2ac2b25b916591e6bac1bca0c9e36cc9a = "a";
 	private bool DFEA26_85fbec0b27485d9cde0e846f8ef6023287bbd788 = false;
@@ -65,7 +65,7 @@ public partial class FrostbiteSiren
 	private int DFEA26_eb76db52be51de5d3e877f9aa276201010a4978a = 0;
 	private int DFEA26_eb545be1a3ac262cd63fcec919af310cfa1618cc = 0;
 	private int DFEA26_0eaaa07450d08a4a567d4583c897d96d9400dd14 = 0;
-	private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 = 0;
+	private int screamCount = 0;
 	/// <summary>
 	/// Because this is not serialized, inspector edits cannot reach it and every instance starts at
 	/// 30; only code that assigns it at runtime can change it.
@@ -95,13 +95,13 @@ public partial class FrostbiteSiren
 	private bool DFEA26_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa = false;
 	[System.NonSerialized]
 	
-	public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+	public float attackDamage;
 	[System.NonSerialized]
 	
 	public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
 	[System.NonSerialized]
 	
-	public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+	public float vomitHitDamage;
 	[System.NonSerialized]
 	
 	public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
@@ -139,7 +139,7 @@ public partial class FrostbiteSiren
 	public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
 	[System.NonSerialized]
 	
-	public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+	public bool attackInProgress = false;
 	/// <summary>
 	/// Declared as System.Object, so any use of this field needs a cast to the concrete player type
 	/// first.
@@ -162,19 +162,19 @@ public partial class FrostbiteSiren
 	/// deserialization, where most Unity API calls are not allowed. The method called here runs
 	/// once for every instance created.
 	/// </summary>
-	private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+	private string targetNameKey = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
 	private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 = false;
 	private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
 	private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2 = false;
-	private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+	private PooledEnemy pooledEnemy;
 	/// <summary>
 	/// This reference and the other private component links below start as null, because they are
 	/// private, unserialized and have no initializer.
 	/// </summary>
 	private EnemyLocomotion movementComp;
-	private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+	private Monster monsterScript;
 	private EnemyBrain DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
-	private UnityEngine.Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+	private UnityEngine.Rigidbody enemyBody;
 
 	/// <summary>
 	/// Takes the parts the attacks use, as the readable twins' Awake does: the emitter, hit box,
@@ -185,13 +185,13 @@ public partial class FrostbiteSiren
 	{
 		vomitEmitter = vEm;
 		vomitHitBox = vBx;
-		DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
-		DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+		torsoTransform = animationTorso;
+		attackRadius = aRad;
 		theVomitRadius = vRad;
-		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+		pooledEnemy = GetComponent<PooledEnemy>();
 		movementComp = GetComponent<EnemyLocomotion>();
-		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
-		DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+		monsterScript = GetComponent<Monster>();
+		enemyBody = GetComponent<Rigidbody>();
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if ((bool)source)
 			animationMesh = source.animationMesh;
@@ -237,7 +237,7 @@ public partial class FrostbiteSiren
 	/// </summary>
 	private void TryScream()
 	{
-		if ((bool)targetPlayer && (Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0))
+		if ((bool)targetPlayer && (Rand(1, screamRatio) == 1 || screamCount == 0))
 			StartCoroutine(new jo(this).GetEnumerator());
 	}
 

@@ -90,7 +90,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
         if (GlobalState.DFEA26_5f7ec4184eff02c7e5697d875e946de968324887 == 1) {
             GameGlobals.DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff(true);
             DFEA26_761b6a36d6bc3495dc8f66cca57c92b3d601810a = 18;
-            EnemyManager.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+            EnemyManager.ClearEnemiesOnLeave(true);
             DFEA26_8012007ac63116764f06f5a1d468554c899e0c0c = 157.25f;
             MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
             DFEA26_1546a6d660aa99321ef4e3cb33a5bbee437d1955 = DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd - DFEA26_5c2e42ee982731af4cc8a6c4c27ed5d749907218;

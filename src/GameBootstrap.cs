@@ -319,7 +319,7 @@ public partial class GameBootstrap : MonoBehaviour
 		// login traffic is sent.
 		AvatarTextureRenderer.SetupPreviewCamera();
 		DFEA26_b0dfbea7915e0d41ec2e8a1aae237a0ea35e4b2b = DFEA26_def24e5aa251d20efa6f197e6c23645388707d66 - DFEA26_50f9201e9dc656356ffc27d1a3524dd316a1da79;
-		EnemyManager.DFEA26_f3b24ba1c2ba07083cf75446ed022c1c4c63c40a();
+		EnemyManager.ResetEnemies();
 		DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2 = (int)(DFEA26_07a34d2f18945d18420263dab8d7262e2bbec122 + DFEA26_5c2e42ee982731af4cc8a6c4c27ed5d749907218);
 		MaskedValueStore.ResetCombatStats();
 		DFEA26_8012007ac63116764f06f5a1d468554c899e0c0c = 133f;

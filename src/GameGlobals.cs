@@ -195,7 +195,7 @@ public partial class GameGlobals : MonoBehaviour {
 	/// use carries over.
 	/// </summary>
 	[System.NonSerialized]
-	public static System.Text.StringBuilder DFEA26_1fb1c8649a370a52106a2276161d5fe694a811e1 = new System.Text.StringBuilder();
+	public static System.Text.StringBuilder sharedBuilder = new System.Text.StringBuilder();
 	[System.NonSerialized]
 	public static float DFEA26_aa5e4c37f3aaf9a0fc9616658daaca3bc33b8f1d;
 	[System.NonSerialized]

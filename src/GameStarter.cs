@@ -27,7 +27,7 @@ public class GameStarter : MonoBehaviour {
 	/// through the avatar texture renderer, which the boot script set up before it started the game.
 	/// </summary>
 	IEnumerator EnterMap(WorldPlacement placement) {
-		yield return placement.StartCoroutine(placement.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GlobalObjectCache.instance.cached_player0));
+		yield return placement.StartCoroutine(placement.ReleasePlayer(GlobalObjectCache.instance.cached_player0));
 		HUDGlobal.setupDone = false;
 		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		GameObject player = GlobalObjectCache.instance.cached_player0;

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class GameUtils : ReplayRandom
 {
-    public static int RandomInt(int min, int max) { return DFEA26_02ed064849749a994024ccc458232c0a7a68319b(min, max); }
+    public static int RandomInt(int min, int max) { return UnseededRange(min, max); }
 
     public static int IndexOfItem(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
 }

@@ -7,15 +7,15 @@ public partial class Game_Controller : UnityEngine.MonoBehaviour {
     public static int numberEnemiesOnScene;
     public static bool checkpoint;
     public static UnityEngine.GameObject mainPlayer;
-    public static UnityEngine.GameObject[] enemyObjects = EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
-    public static EnemyLocomotion[] enemyAIs = EnemyManager.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21;
+    public static UnityEngine.GameObject[] enemyObjects = EnemyManager.livingObjects;
+    public static EnemyLocomotion[] enemyAIs = EnemyManager.livingLocomotion;
     public static EnemySpawnController[] enemyLerps = new EnemySpawnController[100];
     // The pooled tables are the spawner's own: the objects it hands out, their states, which are
     // in use, and the bosses, which a radius clear keeps.
-    private static UnityEngine.GameObject[] pooledObjects = EnemyManager.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
-    private static string[] pooledStates = EnemyManager.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436;
-    private static bool[] pooledActive = EnemyManager.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205;
-    private static bool[] pooledKeepAlive = EnemyManager.DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1;
+    private static UnityEngine.GameObject[] pooledObjects = EnemyManager.recordObjects;
+    private static string[] pooledStates = EnemyManager.recordState;
+    private static bool[] pooledActive = EnemyManager.recordInUse;
+    private static bool[] pooledKeepAlive = EnemyManager.recordIsBoss;
     [System.NonSerialized] public int switchToMadnessNextRound;
     [System.NonSerialized] public bool isSwitchingToNightmare;
     [System.NonSerialized] public bool useNightmare;
@@ -171,7 +171,7 @@ public partial class Game_Controller : UnityEngine.MonoBehaviour {
                     spawnRot = UnityEngine.Quaternion.AngleAxis(RandomUtil.Rand(1, 360),UnityEngine.Vector3.up);
                     filler14 = (int)(34.75f + filler1);
                     var enemyType = spawn_globalEnemies.pickGlobalEnemy();
-                    EnemyManager.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(enemyType, spawnPos, spawnRot, spawnEngine.cache_allive(), 0, false, (float) 0, false, true);
+                    EnemyManager.SpawnNewEnemy(enemyType, spawnPos, spawnRot, spawnEngine.cache_allive(), 0, false, (float) 0, false, true);
                     filler4 = (int) (filler2 + filler15);
                 }
             }

@@ -5,7 +5,7 @@ public partial class GameplayHelpers : GlobalState {
 	/// This passes the on/off setting on, keyed by the string read from the settings call. The work
 	/// is done in the private helper.
 	/// </summary>
-	public static void DFEA26_95e2f87023c3e5c9694ca9e4ae42ad57d34740df (bool flag){
+	public static void SetIdle (bool flag){
 				DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6 (flag);
 		DFEA26_4b64980cd10fb2d675d7401831e49fb59fab8aea = 106.75f;
 }
@@ -81,7 +81,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// Entry point for the edge check, taking x and z as loosely typed objects. They are compared
 	/// and added through Boo runtime operators, so boxed ints and floats both work.
 	/// </summary>
-	public static void DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd (object x, object z){
+	public static void MoveToAdjacentArea (object x, object z){
 				DFEA26_e6a1933b91496342d127d8b9837636e5ec624dbe (x, z);
 		DFEA26_eb8bd6a8993dfcffabb6d7c44699509e9e887b8f = 51 + DFEA26_6fe11247ebefbf34d30be44ceda4e8e5d98cf0bf;
 }
@@ -118,7 +118,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			// A +1 x step enters the next area at x = 20, facing 90. The opposite exit below uses
 			// -1, x = 182 and angle 270, so the entry points sit inside the 13 and 189 trigger
 			// lines and do not fire straight back.
-			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (1, 0, 20, z, 90);
+			PlaceArrival (1, 0, 20, z, 90);
 			DFEA26_cec24db38c33844c8b92fee7b54e77710c7ae7f8 = DFEA26_a551f385a8758e901d5dab2cb2aa727ddea8ea26 + DFEA26_275a13bd67027af5702f559e3b0733df6410b49b;
 		}
 		else if (! WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", x, 13))) {
@@ -128,7 +128,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			else
 				z = 28;
 			z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", z, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
-			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (-1, 0, 182, z, 270);
+			PlaceArrival (-1, 0, 182, z, 270);
 			DFEA26_73ef77470492e367a22946142f7919223fbdbc2e = 46.5f;
 		}
 		else if (! WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", z, 189))) {
@@ -141,7 +141,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", x, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
 			// Crossing z past 189 steps z by -1 and enters at z = 20 facing 0. Crossing below 13
 			// steps +1 and enters at z = 182 facing 180.
-			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (0, -1, x, 20, 0);
+			PlaceArrival (0, -1, x, 20, 0);
 			DFEA26_4b6386474a532f96d878f2a05411c80bf724ce32 = (int)(55 + DFEA26_fc690b44a93040c940f012ceb7e68733667f4ec9);
 		}
 		else if (! WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", z, 13))) {
@@ -158,7 +158,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 				else
 					x = 28;
 				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", x, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (0, 1, x, 182, 180);
+				PlaceArrival (0, 1, x, 182, 180);
 				DFEA26_6986fccde45018effdc26396dbeb450ef2c763d4 = (int)a;
 			}
 		}
@@ -168,7 +168,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 				// 28. The entry line is 15 or 185 instead of 20 or 182.
 				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", z, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
 				DFEA26_d26a058b8624a90761d07c9c00727485015eea9b = 104f;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (1, 0, 15, z, 90);
+				PlaceArrival (1, 0, 15, z, 90);
 				DFEA26_6fe11247ebefbf34d30be44ceda4e8e5d98cf0bf = 73.25f;
 				// Each clamp runs after the move call, so it changes only the local copies, not
 				// what was sent. UnboxInt32 expects a boxed int, but x and z may have become
@@ -181,7 +181,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", x, 13))) {
 				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", z, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
 				DFEA26_05f68805cf850950b0439e5667c0f385865d2ad2 = 91;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (-1, 0, 185, z, 270);
+				PlaceArrival (-1, 0, 185, z, 270);
 				DFEA26_05f68805cf850950b0439e5667c0f385865d2ad2 = DFEA26_e98809714441fb343724d25ea7a32d9da842dab6 + DFEA26_50683c9ed52bf0ac1bca4c98ebd624ca0f763f09;
 				x = UnityEngine.Mathf.Clamp (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), 20, 180);
 				DFEA26_7df8156e15c757064e50c46b6d6ef46e0ddb935a = (int)b;
@@ -191,7 +191,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_GreaterThan", z, 189))) {
 				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", x, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
 				DFEA26_d26a058b8624a90761d07c9c00727485015eea9b = DFEA26_8db376b6bcae824c04d3f838456b552004810f4f + DFEA26_4b64980cd10fb2d675d7401831e49fb59fab8aea;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (0, -1, x, 15, 0);
+				PlaceArrival (0, -1, x, 15, 0);
 				DFEA26_80bb88d7b0fc77d4067d1acd41974eff0c927a9a = (int)e;
 				x = UnityEngine.Mathf.Clamp (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), 20, 180);
 				DFEA26_73ef77470492e367a22946142f7919223fbdbc2e = DFEA26_f65eb9026be38d0a03cb0d8b6a40ba39101570ce - DFEA26_c097efd3dc418c91504cc8cde163772aa5c2c328;
@@ -201,7 +201,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool (Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_LessThan", z, 13))) {
 				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator ("op_Addition", x, ((ReplayRandom.Rand (1, 1000) - 500) * 0.006f));
 				DFEA26_fc690b44a93040c940f012ceb7e68733667f4ec9 = 1 + DFEA26_73ef77470492e367a22946142f7919223fbdbc2e;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (0, 1, x, 185, 180);
+				PlaceArrival (0, 1, x, 185, 180);
 				DFEA26_eb8bd6a8993dfcffabb6d7c44699509e9e887b8f = -72;
 				x = UnityEngine.Mathf.Clamp (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), 20, 180);
 				DFEA26_f65eb9026be38d0a03cb0d8b6a40ba39101570ce = (int)g;
@@ -244,7 +244,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// passes an empty target, 0, 0 and entrance 0 to the shared nine-argument routine, so that
 	/// routine must treat an empty target as "no named destination".
 	/// </summary>
-	public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (object mx, object my, object x, object z, object angle){
+	public static void PlaceArrival (object mx, object my, object x, object z, object angle){
 				DFEA26_617f7abea744db8319f598e2d830b53009425eef (mx, my, x, z, angle, string.Empty, 0, 0, 0);
 		DFEA26_6986fccde45018effdc26396dbeb450ef2c763d4 = (int)(68 + DFEA26_5ffcbfd92b8538fb17757831cb80ad6136bd3cfe);
 }
@@ -264,7 +264,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// and angle at 0, so the nine-argument routine must tell the two kinds of move apart by the
 	/// target.
 	/// </summary>
-	public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (object target, object targetX, object targetZ, object entranceNum){
+	public static void PlaceArrival (object target, object targetX, object targetZ, object entranceNum){
 				DFEA26_617f7abea744db8319f598e2d830b53009425eef (0, 0, 0, 0, 0, target, targetX, targetZ, entranceNum);
 		DFEA26_6f11f33464c60f520b17abf3641f43af2d328f48 = DFEA26_f33b2150bf9de9600949fcf6408764fb40be3fa6 - DFEA26_d134491eb1645f5a9a8f8d5f7d52ef6852af7919;
 }
@@ -272,7 +272,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// All move requests end in this nine-argument form, which lets the two modes be combined in
 	/// one call.
 	/// </summary>
-	public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad (object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum){
+	public static void PlaceArrival (object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum){
 				DFEA26_617f7abea744db8319f598e2d830b53009425eef (mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
 		DFEA26_a9fb5005fef2fdafbb328d055eae561509784dfc = 78f;
 }

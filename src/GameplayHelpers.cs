@@ -219,7 +219,7 @@ public partial class GameplayHelpers : GlobalState
     /// "scaled_stored" string to that class. Nothing is returned and the scaled value is not kept
     /// here.
     /// </summary>
-    public static void DFEA26_649e4ef41faaa269b193da35f5e835886225a826(int amount) {
+    public static void CheckScaledAmount(int amount) {
         
         // While this static flag is false, the whole method does nothing: no level lookup and no
         // comparison.
@@ -291,7 +291,7 @@ public partial class GameplayHelpers : GlobalState
     /// and the given position. Height is ignored, and the distance is the sum of the X and Z gaps,
     /// not the straight-line distance. The result always falls between 0 and 0.35.
     /// </summary>
-    public static float DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3 position) {
+    public static float VolumeForPosition(Vector3 position) {
         float result;
         // With no local player there is no distance to measure, so a fixed 0.3 is returned instead
         // of a faded value.

@@ -38,7 +38,7 @@ public partial class GlobalState : MonoBehaviour
 			z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 			// Crossing the east edge (x > 189) moves one area in +x. The player enters near the
 			// opposite edge at x = 20, facing 90 degrees.
-			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 20, z, 90);
+			PlaceArrival(1, 0, 20, z, 90);
 			DFEA26_d0710e11c57c5e8412eb50cc800b5819aae0a59e = 49f - DFEA26_5560409e42ec8012426980209c96a7e869bd1e48;
 		}
 		else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
@@ -54,7 +54,7 @@ public partial class GlobalState : MonoBehaviour
 			z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 			// Crossing the west edge (x < 13) moves one area in -x. The player enters at x = 182,
 			// facing 270 degrees.
-			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
+			PlaceArrival(-1, 0, 182, z, 270);
 			DFEA26_df3f2a6652d97abaf136bb5396bfc9a3cd4470b6 = 91 - DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f;
 		}
 		else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
@@ -70,7 +70,7 @@ public partial class GlobalState : MonoBehaviour
 			x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 			// Crossing the north edge (z > 189) moves one area in -z. The player enters at z = 20,
 			// facing 0 degrees.
-			DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
+			PlaceArrival(0, -1, x, 20, 0);
 			DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f = 37.75f;
 		}
 		else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
@@ -96,7 +96,7 @@ public partial class GlobalState : MonoBehaviour
 				x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Crossing the south edge (z < 13) moves one area in +z. The player enters at z =
 				// 182, facing 180 degrees.
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 182, 180);
+				PlaceArrival(0, 1, x, 182, 180);
 				DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f = DFEA26_f9b8ce07ba7c9b1f21b3960d4e296832a93c26a0 - DFEA26_4ac4c6614cc7a62689b96e2cd72721c6abd26a11;
 			}
 		}
@@ -108,7 +108,7 @@ public partial class GlobalState : MonoBehaviour
 				DFEA26_1b053742c8fc26d2bf95927ab531408d096ab306 = 66f;
 				// Entry offsets here are 15 and 185 rather than 20 and 182, so the landing spot
 				// sits just outside the 20..180 clamp range applied below.
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 15, z, 90);
+				PlaceArrival(1, 0, 15, z, 90);
 				DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f = 50;
 				// UnboxInt32 needs the boxed value to be an int. Once a float offset has been
 				// added to x or z, this unboxing may fail.
@@ -121,7 +121,7 @@ public partial class GlobalState : MonoBehaviour
 			{
 				z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				DFEA26_fc24075469ed55471659f79874c6e138039a3925 = DFEA26_da299bb467a05cb09345381b02dad9e7647b5a09 - DFEA26_f2b09c2c7cd76c46738ad2ecb608bcd5f58b10fc;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 185, z, 270);
+				PlaceArrival(-1, 0, 185, z, 270);
 				DFEA26_7c117fb5b437e8afda29dc1eec8088367e158cda = 142;
 				x = Mathf.Clamp(RuntimeServices.UnboxInt32(x), 20, 180);
 				DFEA26_27c1327bc85465a4f7107ffdb936e6beea64ef3b = (int)seedA;
@@ -132,7 +132,7 @@ public partial class GlobalState : MonoBehaviour
 			{
 				x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				DFEA26_a568324f59df23647908b366db169ca241edd9d3 = (int)seedB;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 15, 0);
+				PlaceArrival(0, -1, x, 15, 0);
 				DFEA26_f9b8ce07ba7c9b1f21b3960d4e296832a93c26a0 = -20.5f;
 				x = Mathf.Clamp(RuntimeServices.UnboxInt32(x), 20, 180);
 				DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f = DFEA26_85b06ea053aaeeea50b77f8d687297c663dcb40b + DFEA26_c369c86874c23040fa74fb563d0e6d9a4b6873dc;
@@ -143,7 +143,7 @@ public partial class GlobalState : MonoBehaviour
 			{
 				x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				DFEA26_5560409e42ec8012426980209c96a7e869bd1e48 = 141;
-				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 185, 180);
+				PlaceArrival(0, 1, x, 185, 180);
 				DFEA26_cbfb94e03d4d1216c3d54897c3b4c6a46bb8c82f = DFEA26_c369c86874c23040fa74fb563d0e6d9a4b6873dc + DFEA26_df3f2a6652d97abaf136bb5396bfc9a3cd4470b6;
 				x = Mathf.Clamp(RuntimeServices.UnboxInt32(x), 20, 180);
 				DFEA26_503a5391742253c649c74e97516a62116cf64ddd = DFEA26_d466c641b0ad2950dd4490005fcb1ecb6ae8135e - DFEA26_f9b8ce07ba7c9b1f21b3960d4e296832a93c26a0;
@@ -208,7 +208,7 @@ public partial class GlobalState : MonoBehaviour
 	/// Moves to a neighbouring area by direction (mx, my) and places the player at (x, z) with the
 	/// given angle. Empty target fields mean no named target is used.
 	/// </summary>
-	public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object mx, object my, object x, object z, object angle)
+	public static void PlaceArrival(object mx, object my, object x, object z, object angle)
 	{
 		float seedA = 35f;
 		// string.Empty and the zero values fill the target, targetX, targetZ and entrance slots of
@@ -245,7 +245,7 @@ public partial class GlobalState : MonoBehaviour
 	/// Moves to a named target at (targetX, targetZ) through entrance entranceNum. Direction,
 	/// position and angle are all passed as zero.
 	/// </summary>
-	public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object target, object targetX, object targetZ, object entranceNum)
+	public static void PlaceArrival(object target, object targetX, object targetZ, object entranceNum)
 	{
 		DFEA26_617f7abea744db8319f598e2d830b53009425eef(0, 0, 0, 0, 0, target, targetX, targetZ, entranceNum);
 		DFEA26_df3f2a6652d97abaf136bb5396bfc9a3cd4470b6 = DFEA26_1b053742c8fc26d2bf95927ab531408d096ab306 + DFEA26_66c44e613a260d64199d353485e81b0fdcd709fd;
@@ -282,7 +282,7 @@ public partial class GlobalState : MonoBehaviour
 	/// Full form: the other two overloads pass through here with unused fields set to zero or
 	/// empty.
 	/// </summary>
-	public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)
+	public static void PlaceArrival(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)
 	{
 		DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
 		DFEA26_503a5391742253c649c74e97516a62116cf64ddd = DFEA26_f2b09c2c7cd76c46738ad2ecb608bcd5f58b10fc + DFEA26_fc24075469ed55471659f79874c6e138039a3925;

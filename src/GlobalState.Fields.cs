@@ -100,7 +100,7 @@ public partial class GlobalState : MonoBehaviour
     public static int DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8;
     public static float DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912;
     public static GameObject mainPlayer;
-    public static WeaponBase DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+    public static WeaponBase weaponScript;
     public static bool DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933;
     public static bool DFEA26_ed67a3327c5ef4c7ebe763c456af33e1e9b9bebd;
     public static int DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396;
@@ -209,7 +209,7 @@ public partial class GlobalState : MonoBehaviour
     /// is reported, never corrected. Nothing is checked while the static flag tested below is
     /// false.
     /// </summary>
-    public static void DFEA26_649e4ef41faaa269b193da35f5e835886225a826(int amount)
+    public static void CheckScaledAmount(int amount)
     {
         // Return before reading the level, so a disabled check makes no calls at all.
         if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) return;
@@ -288,7 +288,7 @@ public partial class GlobalState : MonoBehaviour
     /// Returns a volume factor for a sound at the given world position, relative to the local
     /// player.
     /// </summary>
-    public static float DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3 position)
+    public static float VolumeForPosition(Vector3 position)
     {
         float result;
         // With no local player, a fixed 0.3 is used instead of a distance-based value. Casting

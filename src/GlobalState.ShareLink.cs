@@ -53,8 +53,8 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
         string encodedValue = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_ea213867ec2aaad340ae94b6c8da8a1a4ab57e5ef())), HiddenStringTable.DFEA26_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df());
         // The joined value is passed through the same transform as the suffix on the next line
         // before it goes into the URL.
-        encodedValue = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(encodedValue);
-        string encodedSuffix = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(Boo.Lang.Runtime.RuntimeServices.op_Addition(SessionAddresses.DFEA26_1bb5d61041ad11972a54a819878441a3923f2d8a, HiddenStringTable.DFEA26_b0bbdb86582e5bf0e0a0767fab01474894f96a8ef()));
+        encodedValue = HexHasher.Md5Hex(encodedValue);
+        string encodedSuffix = HexHasher.Md5Hex(Boo.Lang.Runtime.RuntimeServices.op_Addition(SessionAddresses.DFEA26_1bb5d61041ad11972a54a819878441a3923f2d8a, HiddenStringTable.DFEA26_b0bbdb86582e5bf0e0a0767fab01474894f96a8ef()));
         string url = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(HiddenStringTable.DFEA26_68cd6c8221b6f85cace8ba08b4273f30018a2bd3f(), SessionAddresses.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985), HiddenStringTable.DFEA26_c74479098a85bd4d5a6357da4c90e1e37432e4f6f()), encodedValue), HiddenStringTable.DFEA26_47784ff821e737a03f028c9f31369e0d74b32f74f()), SessionAddresses.DFEA26_fd70e1969c09080d4d0bf9f9b5041439c5876187);
         // Only Windows and macOS standalone players and the editor open the URL themselves; every
         // other platform hands it to page script.

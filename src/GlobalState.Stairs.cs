@@ -20,7 +20,7 @@ public partial class GlobalState : MonoBehaviour {
             if (stair.stairNum == stairNum) {
                 // The matched stair goes to the loading object before the main camera is
                 // refreshed.
-                GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
+                GlobalObjectCache.instance.cached_loadingObject.TravelThrough(stair);
                 GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
                 // The first match wins, so later stairs with a duplicate number are ignored.
                 break;
@@ -39,7 +39,7 @@ public partial class GlobalState : MonoBehaviour {
         for (int count = stairs.Length; index < count; index++) {
             stair = stairs[index];
             if (stair.stairNum == stairNum) {
-                GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stair);
+                GlobalObjectCache.instance.cached_loadingObject.TravelThrough(stair);
                 GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
                 break;
             }

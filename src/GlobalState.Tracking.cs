@@ -78,7 +78,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
         DFEA26_503a5391742253c649c74e97516a62116cf64ddd = (System.Single)(-1.75f);
         DFEA26_fc24075469ed55471659f79874c6e138039a3925 = (System.Single)(134);
     }
-    public static void DFEA26_37266217b1b848f92c53b67597f8d889642383d3()
+    public static void CheckAttackerLimits()
     {
         // Collects every active instance of the marker type in the loaded scenes; an empty scene
         // gives a zero-length array and a count of zero.
@@ -140,7 +140,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
     /// <summary>
     /// Passes the toggle on unchanged; the setting itself is applied by the helper.
     /// </summary>
-    public static void DFEA26_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(System.Boolean DFEA26_b0dc6caf168b01a88a65802dda7212d48834a50c)
+    public static void SetIdle(System.Boolean DFEA26_b0dc6caf168b01a88a65802dda7212d48834a50c)
     {
         DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6(DFEA26_b0dc6caf168b01a88a65802dda7212d48834a50c);
         DFEA26_d0710e11c57c5e8412eb50cc800b5819aae0a59e = (System.Single)(16.75f);
@@ -211,7 +211,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
     /// <summary>
     /// Forwards both values unchanged to the helper in the same order.
     /// </summary>
-    public static void DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(System.Object x, System.Object z)
+    public static void MoveToAdjacentArea(System.Object x, System.Object z)
     {
         HandleMapEdge(x, z);
         DFEA26_85b06ea053aaeeea50b77f8d687297c663dcb40b = (System.Single)(-82);

@@ -1,5 +1,5 @@
 public partial class GlobalStateHelpers : GlobalState {
-    public static void DFEA26_37266217b1b848f92c53b67597f8d889642383d3() {
+    public static void CheckAttackerLimits() {
         // FindObjectsOfType returns only active objects in loaded scenes, so disabled agents never
         // count toward the limits. An empty scene yields an empty array and a count of 0.
         SearchSpot[] attackers = (object)(SearchSpot[])(object)UnityEngine.Object.FindObjectsOfType(typeof(SearchSpot)) as SearchSpot[];
@@ -61,7 +61,7 @@ public partial class GlobalStateHelpers : GlobalState {
     /// <summary>
     /// The idle flag is forwarded unchanged. The field write after it does not depend on the flag.
     /// </summary>
-    public static void DFEA26_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(bool idle) {
+    public static void SetIdle(bool idle) {
         ApplyIdle(idle);
         DFEA26_7624f0944c14475a7730b37e916a8a5e41c52889 = (int)(89.75f - DFEA26_0e7073deb52dfa62afd97ac5679aaa776b1cf9d9);
     }
@@ -94,7 +94,7 @@ public partial class GlobalStateHelpers : GlobalState {
         DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420 = -48;
         DFEA26_8308e36c706967e304f6b03f2b76de9494f73741 = DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c - DFEA26_430d8a2145691b8b239b1b6ea62e6db21f2ef372;
     }
-    public static void DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(object x, object z) {
+    public static void MoveToAdjacentArea(object x, object z) {
         // SpawnAtEdge can return early, but the field update below still runs on every call.
         SpawnAtEdge(x, z);
         DFEA26_9c3aa57189c39ef04a06e999021059999902063a = (int)(DFEA26_87dffda458da64c4ce2ee89b7a93df1801e99608 + DFEA26_87dffda458da64c4ce2ee89b7a93df1801e99608);
@@ -140,7 +140,7 @@ public partial class GlobalStateHelpers : GlobalState {
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
             // Arrivals past the high x edge enter at x = 20 with direction (1, 0) and heading 90.
             // The values passed are fixed, not derived from the caller's x.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 20, z, 90);
+            PlaceArrival(1, 0, 20, z, 90);
             DFEA26_38bf9c13c108f2f31f5edc70d02915b63e93e512 = (int)(43 - DFEA26_518789ad71cb9941da4f022885e3d01556d9f25e);
         } else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) {
@@ -151,7 +151,7 @@ public partial class GlobalStateHelpers : GlobalState {
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
             // This mirrors the high x edge. Entry is at x = 182 with direction (-1, 0) and heading
             // 270.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
+            PlaceArrival(-1, 0, 182, z, 270);
             DFEA26_430d8a2145691b8b239b1b6ea62e6db21f2ef372 = 193f;
         } else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) {
@@ -162,7 +162,7 @@ public partial class GlobalStateHelpers : GlobalState {
             x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
             // Arrivals past the high z edge enter at z = 20 with direction (0, -1) and heading 0.
             // Here x is the lane coordinate, snapped to 172 or 28.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
+            PlaceArrival(0, -1, x, 20, 0);
             DFEA26_3ca849013c592899fcdd2a907ecd950f34646deb = 44.75f;
         } else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
             // On the low z edge, when the flag is set and the parsed value is below 75, nothing is
@@ -181,7 +181,7 @@ public partial class GlobalStateHelpers : GlobalState {
                 x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
                 // Arrivals past the low z edge enter at z = 182 with direction (0, 1) and heading
                 // 180.
-                DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 182, 180);
+                PlaceArrival(0, 1, x, 182, 180);
                 DFEA26_cf41e81312bd090e54ec964b737216529548a45b = 1 + DFEA26_cf41e81312bd090e54ec964b737216529548a45b;
             }
         } else if (WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
@@ -189,7 +189,7 @@ public partial class GlobalStateHelpers : GlobalState {
             DFEA26_a50900278a27f50f9e9f767bc89e01b5374be97f = (int)(57 - DFEA26_b33dfd0b808aba2e90d393f9f7b9f3a135db2b34);
             // The spawn call receives the jittered coordinate before any clamping. The clamps that
             // follow change only the local x and z after the arrival has been placed.
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 15, z, 90);
+            PlaceArrival(1, 0, 15, z, 90);
             DFEA26_8184854613215c70a46f92a306eb0fa1e8b64d9a = (int)(DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf + DFEA26_5448ccd9ae721eb7b05c0016d032fca1723d2d9e);
             // UnboxInt32 expects a boxed integer. z has become a float after the jitter addition,
             // while x here is still whatever the caller passed.
@@ -200,7 +200,7 @@ public partial class GlobalStateHelpers : GlobalState {
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
             z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_6873dfb82fbf1bb19f5c0a6b273218ea5d9400e0 = (int)(38 - DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050);
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 185, z, 270);
+            PlaceArrival(-1, 0, 185, z, 270);
             DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c = DFEA26_1b3c68bd8b3e4f8c6f2e330af71fb2b3abf17d57 - DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420;
             x = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
             DFEA26_5448ccd9ae721eb7b05c0016d032fca1723d2d9e = DFEA26_fed9e24b7eedf16db3a4d086f4c8955c2c8e0f14 - DFEA26_87dffda458da64c4ce2ee89b7a93df1801e99608;
@@ -209,7 +209,7 @@ public partial class GlobalStateHelpers : GlobalState {
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
             x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = DFEA26_9c3aa57189c39ef04a06e999021059999902063a - DFEA26_df35a74769bb77fa178c27e180133b90920626d2;
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 15, 0);
+            PlaceArrival(0, -1, x, 15, 0);
             DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = (int)(79.25f - DFEA26_2792e55b8a996275f2a912cddf8ca68fb9d1ca4b);
             x = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
             DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050 = DFEA26_4ec15b8e8a6c1aa5d21241df165d9c750f319768 + DFEA26_9c3aa57189c39ef04a06e999021059999902063a;
@@ -218,7 +218,7 @@ public partial class GlobalStateHelpers : GlobalState {
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
             x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ReplayRandom.Rand(1, 1000) - 500) * 0.006f));
             DFEA26_d5a0ba97c2074d886c88ad23bc73c1becd4e1002 = -23;
-            DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 185, 180);
+            PlaceArrival(0, 1, x, 185, 180);
             DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c = 40.5f;
             x = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
             DFEA26_9e028a10b3d28060090720814142eabbd8ff7a47 = 37 + DFEA26_6873dfb82fbf1bb19f5c0a6b273218ea5d9400e0;
@@ -246,7 +246,7 @@ public partial class GlobalStateHelpers : GlobalState {
     /// This overload places an arrival by direction, position and heading. It passes an empty label
     /// and zero entrance arguments, so the shared routine receives only one kind of input per call.
     /// </summary>
-    public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object mx, object my, object x, object z, object angle) {
+    public static void PlaceArrival(object mx, object my, object x, object z, object angle) {
         DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, string.Empty, 0, 0, 0);
         // This subtraction runs after every positional spawn call, including edge spawns, so the
         // field drifts with the number of arrivals.
@@ -267,7 +267,7 @@ public partial class GlobalStateHelpers : GlobalState {
     /// This overload places an arrival through a named entrance. All positional arguments are zero,
     /// and the label and entrance number carry the placement.
     /// </summary>
-    public static void DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(object label, object first, object second, object entranceNum) {
+    public static void PlaceArrival(object label, object first, object second, object entranceNum) {
         DFEA26_617f7abea744db8319f598e2d830b53009425eef(0, 0, 0, 0, 0, label, first, second, entranceNum);
         DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = 98 - DFEA26_a50900278a27f50f9e9f767bc89e01b5374be97f;
     }

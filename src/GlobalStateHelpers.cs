@@ -150,7 +150,7 @@ public partial class GlobalStateHelpers : GlobalState
     /// the other class. When the two differ, it passes both to the reporting call. It does nothing
     /// while the flag read on the next line is false. That flag starts true.
     /// </summary>
-    public static void DFEA26_649e4ef41faaa269b193da35f5e835886225a826(int amount)
+    public static void CheckScaledAmount(int amount)
     {
         // This early return skips the level lookup as well, so a level string that cannot be
         // parsed does no harm while the flag is off.
@@ -203,7 +203,7 @@ public partial class GlobalStateHelpers : GlobalState
     /// Gives a sound volume for a world position, based on how far it is from the main player. The
     /// volume runs from 0.35 at the player down to 0 at a distance of 30 or more.
     /// </summary>
-    public static float DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(UnityEngine.Vector3 position)
+    public static float VolumeForPosition(UnityEngine.Vector3 position)
     {
         float result;
         // Unity's bool conversion treats a destroyed GameObject as false, as well as null. With no

@@ -561,7 +561,7 @@ public class GraphicsQuality : MonoBehaviour
 		filler29 = -17.5f;
 		// Low-performance flag: set when the average is at most 20 fps, the other counter is above
 		// 20, and the tier is below 4. It is cleared otherwise.
-		if (!(averageFrameRate > 20f) && EnemyManager.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d > 20 && currentTier < 4)
+		if (!(averageFrameRate > 20f) && EnemyManager.livingEnemyCount > 20 && currentTier < 4)
 		{
 			lowPerformance = true;
 			filler13 = 26 - filler31;

@@ -23,7 +23,7 @@ public partial class Guidance : MonoBehaviour
 		if((AudioSource)this.GetComponent(typeof(AudioSource)))
 		{
 			AudioSource audioSource=(AudioSource)this.GetComponent(typeof(AudioSource));
-			audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+			audioSource.volume = GlobalState.VolumeForPosition(this.transform.position);
 			// Rand(0, 4) scaled by 0.1 gives pitch between 0.8 and 1.2 (or 1.1 if the upper bound
 			// is exclusive).
 			audioSource.pitch = 0.8f + GameUtils.Rand(0, 4) * 0.1f;

@@ -96,7 +96,7 @@ public partial class HUDGlobal : MonoBehaviour
                 if (GUI.Button(new Rect(Screen.width / 2 - 150 + 20, Screen.height / 2 - 100 + 140, 100, 40), HiddenStringTable.DFEA26_739d442a303a36587a84f1fa8681db291e657f14f()) || Input.GetButtonDown(HiddenStringTable.DFEA26_a80083cfe620f624df1c1c9a4434880e7272a5c4f()))
                     if (DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
                     {
-                        GlobalState.DFEA26_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(false);
+                        GlobalState.SetIdle(false);
                         // Setting the flag here makes accept act only once until something outside
                         // this method resets it.
                         DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a = 1;
@@ -124,7 +124,7 @@ public partial class HUDGlobal : MonoBehaviour
                             {
                                 // Same call as accept but with true, and it also sets the choice
                                 // flag. Each of these choices is taken once per dialog.
-                                GlobalState.DFEA26_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
+                                GlobalState.SetIdle(true);
                                 DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (int)filler2;
                                 DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a = 1;
                                 DFEA26_377f64a16d62873881720942874163581c95a6f1 = (int)(DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d + DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175);
@@ -209,7 +209,7 @@ public partial class HUDGlobal : MonoBehaviour
                         if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 - 100 + 140 + 45, 100, 40), HiddenStringTable.DFEA26_64c122cce6d799885493a004a7d8f47f5e77b25cf()) || Input.GetButtonDown(HiddenStringTable.DFEA26_6cac6e87bd60e43a421dbfc93a0d4334321b5577f()))
                             if (DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0)
                             {
-                                GlobalState.DFEA26_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
+                                GlobalState.SetIdle(true);
                                 DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a = 1;
                                 DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = -38.5f;
                             }

@@ -170,14 +170,14 @@ public partial class HUDGlobal : MonoBehaviour {
                                    // array, which must then hold an entry for this slot.
                                    if (PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count])
                                    {
-                                        currentHealth = PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count].DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
-                                        colourCode = PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count].DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb;
+                                        currentHealth = PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count].nameplateStatus;
+                                        colourCode = PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count].showNameplate;
                                        DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df+DFEA26_79b518ca45826bd24500882d48fbfe952f37a849;
                                    }
                                    else
                                    {
-                                        currentHealth = PlayerTables.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[count].DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
-                                        colourCode = PlayerTables.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[count].DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb;
+                                        currentHealth = PlayerTables.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[count].nameplateStatus;
+                                        colourCode = PlayerTables.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[count].showNameplate;
                                        DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f = 132f;
                                    }
 									// When the flag is false, nothing is drawn for this slot: no
@@ -208,7 +208,7 @@ public partial class HUDGlobal : MonoBehaviour {
 									
 										// A group tag is drawn only when it is non-empty and
 										// differs from the returned comparison text.
-										if (PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b != HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())
+										if (PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag.Length > 0 && PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag != HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())
 										{
 											GUI.color = Colour_status_blue;
 											
@@ -216,7 +216,7 @@ public partial class HUDGlobal : MonoBehaviour {
 											
 											// A tag matching this field switches the colour from
 											// blue to cyan.
-											if(PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b == DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832)
+											if(PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag == DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832)
 											{
 												GUI.color = Colour_status_cyan;
 												DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a = (int)screenHeight;
@@ -227,7 +227,7 @@ public partial class HUDGlobal : MonoBehaviour {
 											
                                             // The tag sits 15 px below the name, using the same
                                             // centred 500-wide rect.
-                                            meshBanner.DrawOutline(new Rect(pos.x - 250f, Screen.height - pos.y + 15f, 500f, 50f), PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f, fontStyle);	
+                                            meshBanner.DrawOutline(new Rect(pos.x - 250f, Screen.height - pos.y + 15f, 500f, 50f), PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag, Color.black, Color.white, 2.2f, fontStyle);	
                                             DFEA26_57065eda875d26135d943860393f1546597aef49 = DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 + DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b;	
 										}
 									}

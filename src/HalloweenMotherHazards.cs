@@ -70,7 +70,7 @@ public class HalloweenMotherHazards : MonoBehaviour
 		}
 	}
 	
-	public virtual void DFEA26_62e34628bfde6cfc573297839294d75c0afdacae ()
+	public virtual void SpawnAcidHazard ()
 	{
 		StartCoroutine( SpawnAcidHazardRoutine() );
 	}
@@ -218,14 +218,14 @@ public class HalloweenMotherHazards : MonoBehaviour
 	
 	public virtual void DFEA26_abb4300325c3f9fc8485f288df1786de2b92b93e ()
 	{
-		DFEA26_42148c852f589b6b141d2b241a9579b7004465d7();
+		HideAllHazards();
 	}
 	
 	/// <summary>
 	/// Hides everything active. Running coroutines are not stopped, so they may still explode or
 	/// hide these objects later.
 	/// </summary>
-	public virtual void DFEA26_42148c852f589b6b141d2b241a9579b7004465d7 ()
+	public virtual void HideAllHazards ()
 	{
 		foreach (GameObject item in acidHazardPool)
 		{

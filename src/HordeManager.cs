@@ -14,7 +14,7 @@ public class HordeManager : EnemyManager
 
 	public static void MonsterSleep(int first, int second)
 	{
-		DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(first, second);
+		ClearEnemySlots(first, second);
 	}
 
 	public static void HordeStart(int wave)

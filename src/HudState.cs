@@ -11,7 +11,7 @@ public class HudState : MonoBehaviour
 
 	public static float ListenerDistance(Vector3 position)
 	{
-		return GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(position);
+		return GlobalState.VolumeForPosition(position);
 	}
 
 	public static object Wrap(string value)

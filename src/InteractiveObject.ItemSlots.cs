@@ -74,7 +74,7 @@ public partial class InteractiveObject : WeaponController
 
 	float ScaledVolume(float volume)
 	{
-		return volume * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+		return volume * GlobalState.VolumeForPosition(transform.position);
 	}
 
 	// The item's own loops; their bodies are not in the source.

@@ -289,7 +289,7 @@ public partial class LoadingWorldManager : LoadingObject
 			/// </summary>
 			private bool BeginGeneration()
 			{
-				bmy.DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
+				bmy.UpdateAreaBounds();
 				LoadingWorldManager.DFEA26_dc509c549868e05fe12f25eec0573f172af8da9b = 63.75f + LoadingWorldManager.DFEA26_716be4973e579882b55fcd7714ee1812598e43f3;
 				bld = GlobalObjectCache.instance.cached_globalExteriorManifest;
 				// ble = |bms| + |bmt - 20|, clamped to 30..70. For example, bms = 10 and bmt = 45
@@ -862,7 +862,7 @@ public partial class LoadingWorldManager : LoadingObject
 				}
 				bmr = 250 + ble * 5;
 				LoadingWorldManager.DFEA26_c897a3e00bb7fb27ffbeea92b84ce3ba40c63a28 = -22;
-				bmr = (int)bmy.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b((object)bmr);
+				bmr = (int)bmy.ScaleCountByArea((object)bmr);
 				LoadingWorldManager.DFEA26_0e9f6ad8c16848eb3c4620b4104aeface946194d = -13.5f;
 				blx = 1;
 				return NextMiscObject();
@@ -890,7 +890,7 @@ public partial class LoadingWorldManager : LoadingObject
 				}
 				bmr = 250 + ble * 5;
 				LoadingWorldManager.DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae = LoadingWorldManager.DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf - LoadingWorldManager.DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5;
-				bmr = (int)bmy.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b((object)bmr);
+				bmr = (int)bmy.ScaleCountByArea((object)bmr);
 				LoadingWorldManager.DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f = (int)(LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c + LoadingWorldManager.DFEA26_f0a6b4bb2a0d78e6f5bd0c41d470d4e661f393fb);
 				blx = 1;
 				return NextInteriorObject();
@@ -921,7 +921,7 @@ public partial class LoadingWorldManager : LoadingObject
 				// adjustment by bmy.
 				bmr = 100 + ble * 5;
 				LoadingWorldManager.DFEA26_c92c17bd54047fff34db71033fea8b68f89b43ed = (int)bodyOffset;
-				bmr = (int)bmy.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b((object)bmr);
+				bmr = (int)bmy.ScaleCountByArea((object)bmr);
 				LoadingWorldManager.DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740 = 75 + LoadingWorldManager.DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c;
 				blx = 1;
 				return NextBody();

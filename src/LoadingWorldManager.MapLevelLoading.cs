@@ -321,7 +321,7 @@ public partial class LoadingWorldManager : LoadingObject {
 
 					// The helper is called with Count - 1 as its upper argument. That only covers
 					// the last element if its upper bound is inclusive.
-					var pick = ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+					var pick = ReplayRandom.UnseededRange(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
 
 					UnityEngine.GameObject candidate = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[pick];
 
@@ -340,7 +340,7 @@ public partial class LoadingWorldManager : LoadingObject {
 							result = spawned;
 							goto L0;
 						}
-						pick = ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+						pick = ReplayRandom.UnseededRange(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
 						
 						DFEA26_c897a3e00bb7fb27ffbeea92b84ce3ba40c63a28 = DFEA26_828b8350d0dce90ea4ae09cca216f7972ad9c8c6 + DFEA26_ea51a9d1fa294f9767c7758225535a5e7cad8946;
 						

@@ -239,7 +239,7 @@ public partial class LoadingWorldManager : LoadingObject
 		DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917 = 64f - DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255;
 	}
 
-	public virtual void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
+	public virtual void UpdateAreaBounds()
 	{
 		DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
 		DFEA26_39c588c98b8d51b71902ca684be2a427a8ef71a5 = 31.25f - DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae;

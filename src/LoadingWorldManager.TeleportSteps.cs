@@ -179,7 +179,7 @@ using UnityScript.Lang;
                             EnemyManager.rushSize = 0;
                             LoadingWorldManager.DFEA26_3ab508cddd7346bb222e6050244970ba4a8d5b24 = 38;
                         }
-                        EnemyManager.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+                        EnemyManager.ClearEnemiesOnLeave(true);
                         LoadingWorldManager.DFEA26_2356eded6b74d2c06814a85ee59d25c6c211cb86 = ((int) (46 - LoadingWorldManager.DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae));
                     }
                     // The flag allows only one bypass of the 15-second check. It is cleared here,
@@ -221,7 +221,7 @@ using UnityScript.Lang;
                 {
                     // This extra step runs only when the object exists and the draw over 1..7
                     // returns 1.
-                    if(TravelExtraSteps.active != null && ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(1, 7) == 1)
+                    if(TravelExtraSteps.active != null && ReplayRandom.UnseededRange(1, 7) == 1)
                     {
                         TravelExtraSteps.active.DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9();
                         LoadingWorldManager.DFEA26_e8b25be3e48a7999547852dec577b948eba42288 = 144.75F;
@@ -303,9 +303,9 @@ using UnityScript.Lang;
                         // The same heading is applied to both handlers so that they agree after
                         // the teleport. The angle is unboxed as an int, so fractional headings are
                         // truncated.
-                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetFacingAngle(RuntimeServices.UnboxInt32(angleArg));
+                        GlobalObjectCache.instance.cached_player0Handler.GetModelAnimation().SetFacingAngle(RuntimeServices.UnboxInt32(angleArg));
                         LoadingWorldManager.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = LoadingWorldManager.DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae - LoadingWorldManager.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318;
-                        GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().SetFacingAngle(RuntimeServices.UnboxInt32(angleArg));
+                        GlobalObjectCache.instance.cached_player0Handler.GetMotor().SetFacingAngle(RuntimeServices.UnboxInt32(angleArg));
                         LoadingWorldManager.DFEA26_33c2d22a182f2ced56fe869f4d646751e3023740 = LoadingWorldManager.DFEA26_f6d19cdccd1087b2d4d1bb60b015e0c695c43e6f + LoadingWorldManager.DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532;
                         // The player is kept kinematic after placement. Physics stays off until
                         // later code re-enables it.

@@ -261,11 +261,11 @@ public partial class LoadingWorldManager : LoadingObject {
 	// names: interiors under AreaSetup, the map bounds, area scaling,
 	// stair travel, the player's freeze and placement under WorldPlacement.
 	public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 () { GetComponent<AreaSetup> ().DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 (); }
-	public virtual void DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c () { GetComponent<WorldPlacement> ().DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632 (); }
-	public virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (object count) { return GetComponent<WorldPlacement> ().DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b (count); }
-	public virtual System.Collections.IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa (Transform destination) { return GetComponent<WorldPlacement> ().DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa (destination); }
-	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (StairTrigger stair) { GetComponent<WorldPlacement> ().DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (stair); }
-	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (StairLanding landing) { GetComponent<WorldPlacement> ().DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80 (landing); }
+	public virtual void DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c () { GetComponent<WorldPlacement> ().UpdateAreaBounds (); }
+	public virtual float ScaleCountByArea (object count) { return GetComponent<WorldPlacement> ().ScaleCountByArea (count); }
+	public virtual System.Collections.IEnumerator FreezePlayer (Transform destination) { return GetComponent<WorldPlacement> ().FreezePlayer (destination); }
+	public virtual void TravelThrough (StairTrigger stair) { GetComponent<WorldPlacement> ().TravelThrough (stair); }
+	public virtual void TravelThrough (StairLanding landing) { GetComponent<WorldPlacement> ().TravelThrough (landing); }
 	/// <summary>
 	/// Starts the cell's follow-up steps (the generator ic) once a tile or map level is in place.
 	/// </summary>

@@ -150,7 +150,7 @@ public partial class MapLoader : LoadingWorldManager
                         EnemyManager.rushSize = 0;
                         MapLoader.DFEA26_6294989ef34ef78adc1d02e558674f45e843850d = (int) valueB;
                     }
-                    EnemyManager.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+                    EnemyManager.ClearEnemiesOnLeave(true);
                     MapLoader.DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 = 77;
                 }
                 if (owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
@@ -184,7 +184,7 @@ public partial class MapLoader : LoadingWorldManager
                 float valueC = -24.25f;
                 float valueD = 16.5f;
 
-                if ((TravelExtraSteps.active != null) && (ReplayRandom.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(1, 7) == 1))
+                if ((TravelExtraSteps.active != null) && (ReplayRandom.UnseededRange(1, 7) == 1))
                 {
                     TravelExtraSteps.active.DFEA26_21a2c697d74a80a9d401fa1e0b0854181f57ffc9();
                     MapLoader.DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) valueC;
@@ -265,9 +265,9 @@ public partial class MapLoader : LoadingWorldManager
                     MapLoader.DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb = MapLoader.DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e + MapLoader.DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a;
                     // The same angle is applied to two handler parts. angle must unbox to an int
                     // or this throws.
-                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetFacingAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    GlobalObjectCache.instance.cached_player0Handler.GetModelAnimation().SetFacingAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = (int) valueH;
-                    GlobalObjectCache.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().SetFacingAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+                    GlobalObjectCache.instance.cached_player0Handler.GetMotor().SetFacingAngle(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
                     MapLoader.DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 97;
                     // The body is kept kinematic after the move, so physics stays off when this
                     // step ends.

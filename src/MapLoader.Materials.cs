@@ -12,12 +12,12 @@ public partial class MapLoader : LoadingWorldManager
     /// reaches 1, and only then makes the target's Rigidbody dynamic. The state is set to 1
     /// afterwards.
     /// </summary>
-    private IEnumerator DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GameObject target)
+    private IEnumerator ReleasePlayer(GameObject target)
     {
         float value1 = -23.5f;
         float value2 = 11.5f;
         float value3 = -75.25f;
-        EnemyManager.DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+        EnemyManager.ClearEnemySlots(0, 500);
         DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2 = -51;
         yield return new WaitForSeconds(1.5f);
         DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b = (int)value1;
@@ -53,11 +53,11 @@ public partial class MapLoader : LoadingWorldManager
     /// Entry point for the material pass; skipRooms is read as a UnityScript truth value, so null
     /// or false means rooms are processed.
     /// </summary>
-    public virtual void DFEA26_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms)
+    public virtual void RestyleRooms(object skipRooms)
     {
         float value1 = 111.5f;
         MapLoader self = this;
-        self.DFEA26_7d757ff67fcc1827720c171f8095facae97d197f(skipRooms);
+        self.ShuffleRoomMaterials(skipRooms);
         DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 = (int)value1;
     }
 
@@ -90,7 +90,7 @@ public partial class MapLoader : LoadingWorldManager
     /// name prefix followed by the numbers 1 through 20; missing rooms are skipped, so gaps in the
     /// numbering are harmless.
     /// </summary>
-    private void DFEA26_7d757ff67fcc1827720c171f8095facae97d197f(object skipRooms)
+    private void ShuffleRoomMaterials(object skipRooms)
     {
         float value1 = 35f;
         float value2 = -63.75f;

@@ -141,7 +141,7 @@ public partial class MapLoader : LoadingWorldManager
             print(cars);
         }
     }
-    public override void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
+    public override void UpdateAreaBounds()
     {
         MapLoader self = this;
         self.DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c();

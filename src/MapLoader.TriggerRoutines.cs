@@ -68,7 +68,7 @@ public partial class MapLoader : LoadingWorldManager
             }
             // This runs even when there is no player, so the follow-up coroutine must accept a
             // null or destroyed player.
-            owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(this.player));
+            owner.StartCoroutine_Auto(owner.ReleasePlayer(this.player));
             // The cast truncates toward zero: 125.75f becomes 125.
             MapLoader.DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f = (int)b;
             // State 1 is recorded before returning false, so any further MoveNext ends at once
@@ -80,7 +80,7 @@ public partial class MapLoader : LoadingWorldManager
             // target must still exist here, because reading .transform on a null or destroyed
             // target throws before the effect starts. Yield moves to state 2 and hands the
             // effect's Coroutine to Unity to wait on.
-            return Yield(2, owner.StartCoroutine_Auto(owner.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(this.target.transform)));
+            return Yield(2, owner.StartCoroutine_Auto(owner.FreezePlayer(this.target.transform)));
         }
       }
     }
@@ -130,7 +130,7 @@ public partial class MapLoader : LoadingWorldManager
               // 91.25f truncates to 91.
               MapLoader.DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 = (int)b;
             }
-            owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(this.player));
+            owner.StartCoroutine_Auto(owner.ReleasePlayer(this.player));
             // 111f stores 111. This counter is also written by TargetRoutineE, so whichever
             // routine finishes last decides its value.
             MapLoader.DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032 = (int)c;
@@ -138,7 +138,7 @@ public partial class MapLoader : LoadingWorldManager
             return false;
           }
           default:
-            return Yield(2, owner.StartCoroutine_Auto(owner.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(this.target.transform)));
+            return Yield(2, owner.StartCoroutine_Auto(owner.FreezePlayer(this.target.transform)));
         }
       }
     }
@@ -187,7 +187,7 @@ public partial class MapLoader : LoadingWorldManager
               // TargetRoutineC has already run.
               MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 27;
             }
-            owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(this.player));
+            owner.StartCoroutine_Auto(owner.ReleasePlayer(this.player));
             // This is stored as a float with no truncation, unlike the int casts in the other
             // routines.
             MapLoader.DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = 112.25f;
@@ -195,7 +195,7 @@ public partial class MapLoader : LoadingWorldManager
             return false;
           }
           default:
-            return Yield(2, owner.StartCoroutine_Auto(owner.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(this.target.transform)));
+            return Yield(2, owner.StartCoroutine_Auto(owner.FreezePlayer(this.target.transform)));
         }
       }
     }
@@ -245,7 +245,7 @@ public partial class MapLoader : LoadingWorldManager
               // 1.75f truncates to 1.
               MapLoader.DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e = (int)b;
             }
-            owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(this.player));
+            owner.StartCoroutine_Auto(owner.ReleasePlayer(this.player));
             // 44.75f truncates to 44. This is the same counter TargetRoutineA sets with a
             // difference when a player exists.
             MapLoader.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = (int)c;
@@ -253,7 +253,7 @@ public partial class MapLoader : LoadingWorldManager
             return false;
           }
           default:
-            return Yield(2, owner.StartCoroutine_Auto(owner.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(this.target.transform)));
+            return Yield(2, owner.StartCoroutine_Auto(owner.FreezePlayer(this.target.transform)));
         }
       }
     }
@@ -304,7 +304,7 @@ public partial class MapLoader : LoadingWorldManager
               // run, it holds whatever value it had earlier.
               MapLoader.DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = MapLoader.DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a - MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed;
             }
-            owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(this.player));
+            owner.StartCoroutine_Auto(owner.ReleasePlayer(this.player));
             // 149f stores 149, which overwrites whatever TargetRoutineA or TargetRoutineD left in
             // this counter.
             MapLoader.DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f = (int)b;
@@ -312,7 +312,7 @@ public partial class MapLoader : LoadingWorldManager
             return false;
           }
           default:
-            return Yield(2, owner.StartCoroutine_Auto(owner.DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(this.target.transform)));
+            return Yield(2, owner.StartCoroutine_Auto(owner.FreezePlayer(this.target.transform)));
         }
       }
     }

@@ -405,7 +405,7 @@ public partial class MaskedValueStore : MonoBehaviour
             for (int i = 0; i < chars.Length; i++) chars[i] = (char) (chars[i] + offset);
             return new string(chars);
         }
-        public static string DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(string value) { return HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(value); }
+        public static string DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(string value) { return HexHasher.Md5Hex(value); }
 
         // The store under its hashed names: read, set and commit, stage, commit.
         public static string ReadValue(object key) { return GetValue(key.ToString()); }

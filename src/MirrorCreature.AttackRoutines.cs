@@ -81,14 +81,14 @@ public partial class MirrorCreature : HitboxOwner
                 owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 DFEA26_4a6b4b6f35e055ad3b3b971ed6027cee0878cd49 = (int)_theCounter;
                 fadeAlpha = 1f;
-                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
-                    fadeAlpha = owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                if (owner.pooledEnemy) {
+                    fadeAlpha = owner.pooledEnemy.fadeAlpha;
                     DFEA26_a64689b6ddd79ed3bb2a2f9b2d4d65e97a8d380a = (int)(16 + DFEA26_b01b4d3d98eb2ccc999141f515a36e48a3387186);
                 }
                 // Bails out without touching movement, animation or particles when a spew is
                 // already in progress, either readiness flag is false, the object is inactive, or
                 // the fade is below full opacity. End still marks the routine finished.
-                if (owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.targetValid != isTrueBool || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
+                if (owner.attackInProgress || owner.targetValid != isTrueBool || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
                     owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                     DFEA26_4a83c6ae0a8cf9a5611ef157f2d366723a7e1845 = (int)(59 + DFEA26_ac80677b74f0fc636b599d53d5a147085d0686c1);
                     return End();
@@ -108,12 +108,12 @@ public partial class MirrorCreature : HitboxOwner
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 46f - DFEA26_93fcecc63f41a33aa967d9fec2ab8e2db9a9fb09;
                 // Set before any yield so a second start of this routine during the spew bails out
                 // in Begin. Recover clears it again.
-                owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                owner.attackInProgress = true;
                 DFEA26_a64689b6ddd79ed3bb2a2f9b2d4d65e97a8d380a = (int)(DFEA26_ea17a1c1e3d033c49b44acda6b7fe2d539e51d4f + DFEA26_93fcecc63f41a33aa967d9fec2ab8e2db9a9fb09);
                 // CrossFade is only called when the mesh has that clip. CheckAndHit repeats the
                 // check to choose its wait.
                 if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
+                if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                 ((Component)owner.vomitEmitter).gameObject.SetActive(true);
                 DFEA26_69d0a364e680d60b1c301a6b43e9a5fb231cc2bb = (int)_counter;
                 owner.vomitEmitter.emit = true;
@@ -165,7 +165,7 @@ public partial class MirrorCreature : HitboxOwner
                     // 2.5 times theVomitRadius. With a radius of 4, a player 9 units away is hit
                     // only if no wall is at 9 or less. The player is not tested to lie on the ray,
                     // only compared against it.
-                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                    if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.vomitHitDamage), 0);
                 }
                 owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 DFEA26_ef8ea6246482fa27cf8e88aeb4f0dc3e9231f696 = 36;
@@ -199,7 +199,7 @@ public partial class MirrorCreature : HitboxOwner
                 // Movement is resumed even when attackWhileMoving already re-enabled it in Begin.
                 if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
                 owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-                owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                owner.attackInProgress = false;
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = DFEA26_dba0462f00423019f278a870db0a422d9a68ad28 - DFEA26_4a6b4b6f35e055ad3b3b971ed6027cee0878cd49;
                 return End();
             }
@@ -280,17 +280,17 @@ public partial class MirrorCreature : HitboxOwner
             private bool Begin()
             {
                 btb = 1f;
-                if ((bool)bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
-                    btb = bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                if ((bool)bte.pooledEnemy)
+                    btb = bte.pooledEnemy.fadeAlpha;
                 ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 // No scream clip, a scream or spray already running, an invalid target, an
                 // inactive object or a fade under way: nothing happens.
-                if (!bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !bte.targetValid || !bte.gameObject.activeSelf || btb < 1f)
+                if (!bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bte.attackInProgress || !bte.targetValid || !bte.gameObject.activeSelf || btb < 1f)
                     return Finish();
-                ++bte.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+                ++bte.screamCount;
                 bte.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 bte.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
-                bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                bte.attackInProgress = true;
                 if (bte.isFrostbiteSiren)
                 {
                     bte.snowScreamStart.SetActive(true);
@@ -304,8 +304,8 @@ public partial class MirrorCreature : HitboxOwner
                 if ((bool)bte.movementComp)
                     bte.movementComp.SetMovementEnabled(false, 0);
                 bte.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if ((bool)bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
-                    bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
+                if ((bool)bte.pooledEnemy.GetEnemy().GetEffects())
+                    bte.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
                 ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 if (bte.isFrostbiteSiren)
                 {
@@ -320,8 +320,8 @@ public partial class MirrorCreature : HitboxOwner
 
             private void DealDamage()
             {
-                if (MaskedValueStore.UnmaskValue(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0)
-                    ParticleManager.SpawnScreamExplosion(bte.transform.position, 0, MaskedValueStore.UnmaskValue(bte.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bte.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                if (MaskedValueStore.UnmaskValue(bte.monsterScript.explodeDamage) > 0)
+                    ParticleManager.SpawnScreamExplosion(bte.transform.position, 0, MaskedValueStore.UnmaskValue(bte.monsterScript.explodeDamage), 4f, true, bte.pooledEnemy);
             }
 
             private bool NextPulse()
@@ -338,8 +338,8 @@ public partial class MirrorCreature : HitboxOwner
             {
                 if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
                     EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.targetPlayerNum);
-                EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bte.targetPlayer, 30f, bte.targetPlayerNum);
+                EnemyManager.AlertEnemiesNear(bte.targetPlayer, 30f, bte.targetPlayerNum);
+                EnemyManager.AlertEnemiesNear(bte.targetPlayer, 30f, bte.targetPlayerNum);
                 if (bte.isFrostbiteSiren)
                 {
                     bte.snowScreamStart.SetActive(false);
@@ -353,7 +353,7 @@ public partial class MirrorCreature : HitboxOwner
                 if ((bool)bte.movementComp)
                     bte.movementComp.SetMovementEnabled(true, 0);
                 bte.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-                bte.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                bte.attackInProgress = false;
                 return Finish();
             }
 

@@ -61,9 +61,9 @@ public partial class MirrorCreature : HitboxOwner
 		{
 			// && binds tighter than ||, so this passes on a random roll of 1, or when nothing has
 			// been screamed yet and screaming is not suppressed.
-			if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !screamSuppressed)
+			if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamSuppressed)
 			{
-				if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+				if (!attackInProgress && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 				{
 					// StartCoroutine runs ScreamRoutine up to its first yield before returning.
 					// The check below expects that part to raise DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8.
@@ -101,7 +101,7 @@ public partial class MirrorCreature : HitboxOwner
 		if (targetPlayer)
 		{
 			// A head scaled down to 0.01 or less on x skips vomiting for this tick.
-			if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+			if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
 			{
 				// This early return skips the exit increment at the end of the method, so it
 				// increments here to keep the total at 2.
@@ -113,7 +113,7 @@ public partial class MirrorCreature : HitboxOwner
 				}
 				else
 				{
-					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && canAttack && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && canAttack && !attackInProgress && targetValid == expected && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 					{
 						// Reset so the check below only sees increments made by this call's
 						// VomitRoutine start.
@@ -365,9 +365,9 @@ public partial class MirrorCreature : HitboxOwner
 		cachedTransform = animationTorso;
 		attackRadius = aRad;
 		theVomitRadius = vRad;
-		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+		pooledEnemy = GetComponent<PooledEnemy>();
 		movementComp = GetComponent<EnemyLocomotion>();
-		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
+		monsterScript = GetComponent<Monster>();
 		body = GetComponent<Rigidbody>();
 		EnemyAnimation source = GetComponent<EnemyAnimation>();
 		if ((bool)source)

@@ -56,7 +56,7 @@ public partial class MirrorCreature : HitboxOwner
     private int stateCode15;
     private int stateCode16;
     private int stateCode17;
-    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int screamCount;
     /// <summary>
     /// Not serialized, so every instance starts with 30. Values typed into the inspector are not
     /// kept.
@@ -92,11 +92,11 @@ public partial class MirrorCreature : HitboxOwner
     /// default, 0 or false, on every load.
     /// </summary>
     [NonSerialized]
-    public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+    public float attackDamage;
     [NonSerialized]
     public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
     [NonSerialized]
-    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    public float vomitHitDamage;
     [NonSerialized]
     public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
     private float timerA;
@@ -123,7 +123,7 @@ public partial class MirrorCreature : HitboxOwner
     [NonSerialized]
     public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
     [NonSerialized]
-    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+    public bool attackInProgress;
     /// <summary>
     /// Typed as object like attackTarget, so use of it is late-bound.
     /// </summary>
@@ -145,9 +145,9 @@ public partial class MirrorCreature : HitboxOwner
     private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
     private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
     private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
-    private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private PooledEnemy pooledEnemy;
     private EnemyLocomotion movementComp;
-    private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private Monster monsterScript;
     private EnemyBrain pathComp;
     private Rigidbody body;
 
@@ -158,15 +158,15 @@ public partial class MirrorCreature : HitboxOwner
     /// </summary>
     private void StopVomitIfDead()
     {
-        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
+        if ((bool)monsterScript && monsterScript.hasDied)
         {
             vomitHitBox.StopWounding(0, 0);
             vomitEmitter.emit = false;
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            attackInProgress = false;
             if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
                 animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
-            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
-            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+            monsterScript.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            movementComp.target = monsterScript.targetBeforeStun;
         }
     }
 }

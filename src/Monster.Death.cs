@@ -80,7 +80,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		charHandler.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
+		charHandler.livingEnemyCount--;
 		spawnDelay = (int)(scale - batchScale);
 		// Rush bookkeeping runs only while rushSize is positive, so it never goes below zero from
 		// here.
@@ -111,7 +111,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 		transform2.name = GameStrings.RagdollName();
 		destroyCooldown = (int)num3;
 		UnityEngine.Transform transform3 = transform2.transform;
-		charHandler.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(transform, transform3);
+		charHandler.CopyPose(transform, transform3);
 		spawnEnemyTimer = (int)(raidBonus + ent);
 		RagdollPartHandler ragdollPartHandler = transform3.gameObject.GetComponent<RagdollPartHandler>();
 		if (ragdollPartHandler)
@@ -170,7 +170,7 @@ public partial class Monster : UnityEngine.MonoBehaviour
 		// dying twice.
 		isDestroying = true;
 		ragdollThresh = gainedBonus + lvlBonus;
-		charHandler.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(tagsHandler);
+		charHandler.ReturnToPool(tagsHandler);
 		demonSpawnTime = (int)(rageDepth + splashThisPlayer);
 	}
 

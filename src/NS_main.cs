@@ -153,7 +153,7 @@ public partial class NS_main : MonoBehaviour {
 				z=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Moves to x=20 facing 90, just inside the lower limit of 13 rather than back at
 				// the exceeded edge.
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1),0,20,z,90);
+				GlobalStateHelpers.PlaceArrival((1),0,20,z,90);
 				chamber2 = (int)(68.75f + reverb_scale);
 			}
         }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))){ if (global_variables.bulb_green2 && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
@@ -164,7 +164,7 @@ public partial class NS_main : MonoBehaviour {
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100)))z = 172;else z = 28;
 				z=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Mirror of the x>189 case: moves to x=182 facing 270.
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1),0,182,z,270);
+				GlobalStateHelpers.PlaceArrival((-1),0,182,z,270);
 				golden_multiplier = 54.25f;
 			}
         }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))){ if (global_variables.no_hand && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
@@ -176,7 +176,7 @@ public partial class NS_main : MonoBehaviour {
 				x=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Mirror case for z above 189: moves to z=20 facing 0, x keeps the lane-snapped,
 				// jittered value.
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),-1,x,20,0);
+				GlobalStateHelpers.PlaceArrival((0),-1,x,20,0);
 				visited_set = -30;
 			}
         }else if (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))){ if (WorldMap.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec && UnityBuiltins.parseInt(MaskedValueStore.ReadValue(StringTable.ProgressKey())) < 75) {
@@ -191,14 +191,14 @@ public partial class NS_main : MonoBehaviour {
 				if(Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100)))x = 172;else x = 28;
 				x=Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				// Mirror case for z below 13: moves to z=182 facing 180.
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0),1,x,182,180);
+				GlobalStateHelpers.PlaceArrival((0),1,x,182,180);
 				ddh = 13;
 			}
         }else if (WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b) {
 			if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
 				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				golden_multiplier = 4 + accumulator_2;
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((1), 0, 15, z, 90);
+				GlobalStateHelpers.PlaceArrival((1), 0, 15, z, 90);
 				header1 = block3 - reverb_scale;
 				// UnboxInt32 requires x to hold a boxed int; a boxed float from the jitter
 				// addition would not unbox this way.
@@ -210,7 +210,7 @@ public partial class NS_main : MonoBehaviour {
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
 				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				_context = 9.25f + accumulator_2;
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((-1), 0, 185, z, 270);
+				GlobalStateHelpers.PlaceArrival((-1), 0, 185, z, 270);
 				bottom6 = chamber2 + left_constraints;
 				x = Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
 				header1 = (int)(wheeldirection - df);
@@ -220,7 +220,7 @@ public partial class NS_main : MonoBehaviour {
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
 				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				COMSParams = 110.75f;
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0), -1, x, 15, 0);
+				GlobalStateHelpers.PlaceArrival((0), -1, x, 15, 0);
 				distorition_comp = (int)(floor_items + _context);
 				x = Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
 				left_constraints = head2 - verbose_log;
@@ -230,7 +230,7 @@ public partial class NS_main : MonoBehaviour {
 			else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
 				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ReplayRandom.Rand(1, 1000) - 500) * 0.006f);
 				bottom6 = 20;
-				GlobalStateHelpers.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad((0), 1, x, 185, 180);
+				GlobalStateHelpers.PlaceArrival((0), 1, x, 185, 180);
 				nominal_volume = wheeldirection + nominal_volume;
 				x = Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), 20, 180);
 				reverb_scale = 24;

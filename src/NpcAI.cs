@@ -14,21 +14,21 @@ public class NpcAI : MonoBehaviour {
 	public Transform animationTorso;
 	private GameObject rayOrigin;
 	[System.NonSerialized]
-	public int DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+	public int syncCounter = 1;
 	[System.NonSerialized]
 	public PlayerMotor movementComponent;
 	[System.NonSerialized]
-	public WeaponBase DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+	public WeaponBase weaponScript;
 	[System.NonSerialized]
-	public PlayerAvatar DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0;
+	public PlayerAvatar avatarScript;
 	[System.NonSerialized]
 	public int scriptID;
 	[System.NonSerialized]
 	public int playerNum;
 	[System.NonSerialized]
-	public int DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
+	public int nameplateStatus;
 	[System.NonSerialized]
-	public bool DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb = true;
+	public bool showNameplate = true;
 	[System.NonSerialized]
 	public int pvpStatus;
 	[System.NonSerialized]
@@ -93,7 +93,7 @@ public class NpcAI : MonoBehaviour {
 	[System.NonSerialized]
 	public Vector3 banditGrenadePosition;
 
-	public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password) {
+	public virtual void DisableWithKey(object password) {
 		this.DisableIfKeyMatches(password);
 	}
 	
@@ -145,14 +145,14 @@ public class NpcAI : MonoBehaviour {
 		lookSpeed = (float)ReplayRandom.Rand(10,20)*-1f;
 		NPCType = (string)Boo.Lang.Runtime.RuntimeServices.Coerce(npcType,typeof(string));
 		movementComponent = GetComponent<PlayerMotor>();
-		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 = GetComponent<WeaponBase>();
-		DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0 = GetComponent<PlayerAvatar>();
+		weaponScript = GetComponent<WeaponBase>();
+		avatarScript = GetComponent<PlayerAvatar>();
 		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandlerScript>();
 		// sL and mL are destroyed right after the component is fetched, and each call repeats
 		// this.
 		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.sL);
 		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.mL);
-		DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(this.gameObject,0);
+		SetLayerRecursively(this.gameObject,0);
 		rayOrigin = new GameObject();
 	}
 	
@@ -160,10 +160,10 @@ public class NpcAI : MonoBehaviour {
 	/// Objects with the three excluded names keep their layer, but their children are still visited
 	/// and changed.
 	/// </summary>
-	public virtual void DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(GameObject obj,int layer) {
+	public virtual void SetLayerRecursively(GameObject obj,int layer) {
 		if(obj.name!=HiddenStringTable.DFEA26_850a468abb9d602b7b8c413d0b5a1fb1c99f49fdf() && obj.name!=HiddenStringTable.DFEA26_25b83209fcca3f0d4c94232ed557688cbdcac6edf() && obj.name!=HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf()) obj.layer = layer;
 		foreach ( Transform child in obj.transform ) {
-			DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(child.gameObject, layer);
+			SetLayerRecursively(child.gameObject, layer);
 		}
 	}
 	
@@ -191,11 +191,11 @@ public class NpcAI : MonoBehaviour {
 	void UpdateAI() {
 		MaskedValueStore.DFEA26_70c736504e2770c4352f7230ced228f2e4f245e8 = 1;
 		if(isDisabled) return;
-		if(DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9<GraphicsQuality.physicsStepMultiplier) {
-			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9++;
+		if(syncCounter<GraphicsQuality.physicsStepMultiplier) {
+			syncCounter++;
 		}
 		else {
-			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+			syncCounter = 1;
 			if(!isBandit) {
 				this.UpdateZombie();
 			}
@@ -218,7 +218,7 @@ public class NpcAI : MonoBehaviour {
 		// A zombie with a melee weapon chases its target only while the target stays inside a
 		// 10-by-10 box centred on the wander point. Outside that box it keeps heading to the
 		// wander point.
-		if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==1 && DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
+		if(MaskedValueStore.UnmaskValue(weaponScript.wMeleeWeapon)==1 && DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
 			goalX = target.transform.position.x;
 			goalZ = target.transform.position.z;
 		}
@@ -274,7 +274,7 @@ public class NpcAI : MonoBehaviour {
 		else {
 			// Without a melee weapon the zombie attacks at any range. With one, it attacks only
 			// when the target is within 1 unit on both x and z.
-			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon)==0) {
+			if(MaskedValueStore.UnmaskValue(weaponScript.wMeleeWeapon)==0) {
 				attackMode = 1;
 			}
 			else if(!(transform.position.x>=target.transform.position.x+1f)) if(!(transform.position.x<=target.transform.position.x-1f)) if(!(transform.position.z>=target.transform.position.z+1f)) if(!(transform.position.z<=target.transform.position.z-1f)) {
@@ -336,7 +336,7 @@ public class NpcAI : MonoBehaviour {
 		// Bandit states are 0 for watch, 1 for aim and 2 for fire. State 0 refills banditAimTimer
 		// on every update, so the aim countdown starts fresh each time state 1 is entered.
 		if(banditState==0) {
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.PlayWeaponClip(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+			weaponScript.PlayWeaponClip(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
 			this.SetAttackMode(0);
 			this.SweepLook();
 			banditAimTimer = Random.Range(4.5f,6f);
@@ -361,13 +361,13 @@ public class NpcAI : MonoBehaviour {
 			this.SetAttackMode(1);
 			this.TrackTarget();
 			// Tracking speed follows the gun type, and the first match in this order wins.
-			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
+			if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
 				banditTrackTargetPositionSpeed = banditTrackSpeed1;
 			}
-			else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1) {
+			else if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1) {
 				banditTrackTargetPositionSpeed = banditTrackSpeed2;
 			}
-			else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
+			else if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
 				banditTrackTargetPositionSpeed = banditTrackSpeed3;
 			}
 			else {
@@ -377,7 +377,7 @@ public class NpcAI : MonoBehaviour {
 			// After firing, the look sweep is recentred on the nozzle's current yaw, ±45 degrees,
 			// so watching resumes from where the bandit was aiming.
 			if(banditFireTimer<=0) {
-				lookAngle = DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz.transform.eulerAngles.y;
+				lookAngle = weaponScript.gNozz.transform.eulerAngles.y;
 				lookAngleMax = lookAngle+45;
 				lookAngleMin = lookAngle-45;
 				banditState = 0;
@@ -422,7 +422,7 @@ public class NpcAI : MonoBehaviour {
 				pendingBanditState = banditState;
 				DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
 			}
-			if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wFlamethrower)!=1) {
+			if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.UnmaskValue(weaponScript.wFlamethrower)!=1) {
 				// With this gun type, unless a flamethrower is fitted, the bandit aims at
 				// banditGrenadePosition instead of the target.
 				movementComponent.TurnTowards(banditGrenadePosition,0,0,banditTrackTargetPositionSpeed);
@@ -443,19 +443,19 @@ public class NpcAI : MonoBehaviour {
 		float offsetZ = Random.Range(-3,3);
 		// Depending on the gun type the new point is biased 3 to 4.5 units toward the target on
 		// each axis, away from it, or left at the random offset.
-		if(DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45) if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
+		if(DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && weaponScript) if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
 			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(3f,4.5f);
 			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(3f,4.5f);
 			if(!(target.transform.position.z>transform.position.z)) offsetZ = Random.Range(-3f,-4.5f);
 		}
-		else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wExplosive)==1) {
+		else if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wExplosive)==1) {
 			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(3f,4.5f);
 			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.z>transform.position.z)) offsetZ = Random.Range(3f,4.5f);
 		}
-		else if(MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1 || MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
+		else if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_91107906649dbf06cd9f5ba401bb048d844f6b7af(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_a8f2af305ec6b57288d5d3fa2edc6f2f5c27b7bef(),0)>-1) {
 			offsetX = Random.Range(-3,3);
 			offsetZ = Random.Range(-3,3);
 		}
@@ -467,7 +467,7 @@ public class NpcAI : MonoBehaviour {
 		int mask = ~5888000;
 		// The linecast starts 1.2 units along gNozz's forward. Returning here keeps the old point
 		// and leaves wanderTimer at or below zero, so a new point is tried on the next update.
-		if(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 && DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz && Physics.Linecast(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz.transform.position+DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.gNozz.transform.forward*1.2f,point,mask)) return;
+		if(weaponScript && weaponScript.gNozz && Physics.Linecast(weaponScript.gNozz.transform.position+weaponScript.gNozz.transform.forward*1.2f,point,mask)) return;
 		Collider[] hits = Physics.OverlapSphere(point,2f,mask);
 		bool blocked = false;
 		if(hits.Length-1>0) {
@@ -491,12 +491,12 @@ public class NpcAI : MonoBehaviour {
 	/// </summary>
 	void SetAttackMode(int mode) {
 		if(mode>0&&mode!=lastAttackMode) {
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
-			if(mode==1) DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StartFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+			weaponScript.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
+			if(mode==1) weaponScript.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
+			weaponScript.StartFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
 		}
 		if(mode==0&&mode!=lastAttackMode) {
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StopFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
+			weaponScript.StopFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(),0);
 		}
 		lastAttackMode = mode;
 	}
@@ -549,7 +549,7 @@ public class NpcAI : MonoBehaviour {
 		retargetTimer = 0.2f;
 		float closest = 10f;
 		int found = -1;
-		GameObject[] candidates = EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2;
+		GameObject[] candidates = EnemyManager.livingObjects;
 		if(forBandit) {
 			candidates = PlayerTables.playerSlotObjects;
 			closest = 15f;
@@ -589,7 +589,7 @@ public class NpcAI : MonoBehaviour {
 					direction = rayOrigin.transform.TransformDirection(direction);
 					// With this gun type a bandit takes the candidate on distance alone, without a
 					// line-of-sight ray.
-					if(forBandit && MaskedValueStore.UnmaskValue(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
+					if(forBandit && MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1) {
 						closest = distance;
 						found = e;
 					}

@@ -22,14 +22,14 @@ public partial class OldPlayerHandler : MonoBehaviour
     [NonSerialized]
     public string DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78;
     [NonSerialized]
-    public string DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b;
+    public string groupTag;
     private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
     [NonSerialized]
     public string gender;
     private object DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
     private GameObject DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
     [NonSerialized]
-    public bool DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e;
+    public bool deathSequenceRan;
     private int DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33;
     [NonSerialized]
     public int pvpStatus;
@@ -101,7 +101,7 @@ public partial class OldPlayerHandler : MonoBehaviour
         // Every instance begins with playerNum at 9999 until other code assigns it.
         playerNum = 9999;
         DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = string.Empty;
-        DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b = string.Empty;
+        groupTag = string.Empty;
         // Both helper calls run during construction, so they must work whenever Unity creates the
         // component, not only during play.
         DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();

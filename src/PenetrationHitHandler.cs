@@ -15,7 +15,7 @@ public class PenetrationHitHandler : MonoBehaviour
 		GameObject hitObject = !hit.collider.transform.parent ? hit.collider.gameObject : hit.collider.transform.parent.gameObject;
 		PooledEnemy target = null;
 		// Objects missing from the registry get no popup, no damage and no hit count.
-		if (!EnemyManager.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.TryGetValue(hitObject.GetInstanceID(), out target))
+		if (!EnemyManager.handlersByInstanceId.TryGetValue(hitObject.GetInstanceID(), out target))
 		{
 			return;
 		}

@@ -60,7 +60,7 @@ public partial class Player : Entity
 
     public override void PlayFootstep(float volume)
     {
-        footstepSource.volume = volume * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+        footstepSource.volume = volume * GlobalState.VolumeForPosition(transform.position);
         footstepSource.pitch = 0.8f + RandomUtil.Rand(0, 4) * 0.1f;
         footstepSource.clip = globalManifest.GetAudioClip(StringTable.Concat(StringTable.FootstepClipPrefix(), RandomUtil.Rand(1, 2).ToString()));
         footstepSource.Play();

@@ -332,7 +332,7 @@ public virtual string PickPlayerEntry(string choices ){
     string[] positions = choices.Split(',');
     int targetPos = playerNum;
 
-    if(DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
+    if(DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.GetWeaponBase())
     {
         targetPos = DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65;
         DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65++;

@@ -25,7 +25,7 @@ public static class PlayerFactory {
 		RemoteAvatar remote = player.AddComponent<RemoteAvatar>();
 		remote.AssignPlayerNum(slot, null);
 		remote.networkId = player.name;
-		remote.DFEA26_578caca1c8788c3a1e31e8391c0f3d641259eb9e();
+		remote.SetUpAvatar();
 		PlayerTables.playerSlotObjects[slot] = player;
 		PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;

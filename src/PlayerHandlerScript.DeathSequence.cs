@@ -149,7 +149,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     return false;
                 // Making the body kinematic stops physics moving it between this point and its
                 // destruction below.
-                owner.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8().isKinematic = true;
+                owner.GetBody().isKinematic = true;
                 PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 113;
                 // The sound plays on the living body's source first; a second source is added to
                 // the ragdoll below, so the clip is heard from both when the kill tracker exists.
@@ -168,17 +168,17 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 28.25f;
                 // Volume is derived from the dying character's position, so both sources use the
                 // same distance-based level.
-                audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)owner).transform.position);
+                audioSource.volume = GlobalState.VolumeForPosition(((Component)owner).transform.position);
                 PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 56.25f - PlayerHandlerScript.DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
                 audioSource.Play();
                 PlayerHandlerScript.DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457 = 54.5f;
                 // Defaults to the female model; the male model replaces it only when gender
                 // matches the value checked below, and the ragdoll prefab lookup uses the same
                 // gender.
-                bodyModel = owner.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().mainFemale;
+                bodyModel = owner.GetModelAnimation().mainFemale;
                 if (owner.gender == HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f())
                 {
-                    bodyModel = owner.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().mainMale;
+                    bodyModel = owner.GetModelAnimation().mainMale;
                     PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = PlayerHandlerScript.DFEA26_709eee521f97d62771206ba8930e18a1c027951d + PlayerHandlerScript.DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99;
                 }
 
@@ -198,9 +198,9 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 ragdollScript = ((Component)ragdoll).GetComponent<RagdollCorpse>();
                 // Loot and the ragdoll audio source are handled only when a kill tracker exists;
                 // without one the ragdoll stays silent and gets no loot.
-                if (null != (UnityEngine.Object)owner.DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+                if (null != (UnityEngine.Object)owner.GetMasterBandit())
                 {
-                    killTracker = owner.DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+                    killTracker = owner.GetMasterBandit();
                     // Loot is considered when either the tracker's own participation reaches its
                     // individual threshold or the shared value reaches its threshold; both sides
                     // go through the same conversion before comparing.
@@ -208,7 +208,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     {
                         // The ragdoll script may be absent from the prefab, so it is null-checked
                         // before loot is attached.
-                        if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, killTracker) && null != (UnityEngine.Object)ragdollScript)
+                        if (EnemyManager.RollLoot(999, killTracker) && null != (UnityEngine.Object)ragdollScript)
                             ragdollScript.SetLootId(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(), HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff()));
                     }
 
@@ -227,7 +227,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 27;
                     audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                     PlayerHandlerScript.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = 113.25f;
-                    audioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)owner).transform.position);
+                    audioSource.volume = GlobalState.VolumeForPosition(((Component)owner).transform.position);
                     PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = 53 + PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507;
                     audioSource.Play();
                     PlayerHandlerScript.DFEA26_3f323802a0e0642874faea101b21894a8af1940f = PlayerHandlerScript.DFEA26_7c779c74175ec0668480494cd43999a26f1cc786 - PlayerHandlerScript.DFEA26_614e1e64a6e329182a8767284b89bd0216ba98bb;
@@ -235,15 +235,15 @@ public partial class PlayerHandlerScript : MonoBehaviour
 
                 // This call takes both the old body and the ragdoll, so it must run before the
                 // body is deactivated and the components are destroyed.
-                EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(bodyModel, ragdoll);
+                EnemyManager.CopyPose(bodyModel, ragdoll);
                 PlayerHandlerScript.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = -50;
                 ((Component)bodyModel).gameObject.SetActive(false);
                 PlayerHandlerScript.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1 = -37;
                 // Both components are destroyed only after the ragdoll exists and the body has
                 // been hidden, so nothing is left visible in between.
-                UnityEngine.Object.Destroy((UnityEngine.Object)owner.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8());
+                UnityEngine.Object.Destroy((UnityEngine.Object)owner.GetBody());
                 PlayerHandlerScript.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)fillerB;
-                UnityEngine.Object.Destroy((UnityEngine.Object)owner.DFEA26_de1545667bf3da03389e6b4cc78359f70f153083());
+                UnityEngine.Object.Destroy((UnityEngine.Object)owner.GetCollider());
                 PlayerHandlerScript.DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701 = (int)fillerC;
                 // The push from the killer's gun is skipped for bandits and when no last attacker
                 // object is known.
@@ -266,20 +266,20 @@ public partial class PlayerHandlerScript : MonoBehaviour
 
                 // Each of these four optional components gets the same call with the same
                 // argument, and any that is missing is skipped.
-                if (null != (UnityEngine.Object)owner.DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86())
-                    owner.DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
-                if (null != (UnityEngine.Object)owner.DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
-                    owner.DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
-                if (null != (UnityEngine.Object)owner.DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
-                    owner.DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
-                if (null != (UnityEngine.Object)owner.DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
-                    owner.DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.GetNpcAI())
+                    owner.GetNpcAI().DisableWithKey(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.GetPlayerMotor())
+                    owner.GetPlayerMotor().DisableWithKey(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.GetWeaponBase())
+                    owner.GetWeaponBase().DisableWithKey(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
+                if (null != (UnityEngine.Object)owner.GetRemoteAvatar())
+                    owner.GetRemoteAvatar().DisableWithKey(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f());
                 // The death time is parsed from a string and run through a conversion; the owner
                 // keeps it as an int while the shared per-player table below keeps the same
                 // derivation as a long.
                 owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
                 PlayerHandlerScript.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = 45.25f;
-                owner.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+                owner.deathSequenceRan = true;
                 PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - PlayerHandlerScript.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
                 // The dead flag and the death time are both indexed by playerNum, so playerNum
                 // must lie within both tables.

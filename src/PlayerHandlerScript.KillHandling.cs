@@ -6,13 +6,13 @@ public partial class PlayerHandlerScript : MonoBehaviour {
     /// restored, player 0 spends a spare life, or the death goes through with effect, cry, credit
     /// and round check.
     /// </summary>
-    private void DFEA26_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(float amount, int effectId, bool effectFlag, int hitKind, int attackerNum, bool isSpecial) {
+    private void HandleKill(float amount, int effectId, bool effectFlag, int hitKind, int attackerNum, bool isSpecial) {
         float y = 91f;
         DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
         DFEA26_88606be7993b46d09f6ab289367645fe55633e25 = -8;
         // A protected character is never killed here. Player 0 gets the value returned for
         // 999999f, and the counter is forced to 4 instead of being advanced.
-        if (DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e) {
+        if (deathSequenceRan) {
             if (playerNum == 0) MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(999999f);
             DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
@@ -50,7 +50,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
                 DFEA26_88606be7993b46d09f6ab289367645fe55633e25 = 95;
                 // Volume comes from the character's position, so it must be set before Play()
                 // starts the clip.
-                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = GlobalState.VolumeForPosition(transform.position);
                 DFEA26_9584f166590ba061318500089e553af62fc23507 = -52;
                 DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
                 DFEA26_9584f166590ba061318500089e553af62fc23507 = UnityScript.Lang.UnityBuiltins.parseInt(y);
@@ -60,7 +60,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
             // Bandits only credit the killer. Damage goes to the object returned by the lookup,
             // and only when attacker number 0 landed the kill and that lookup gives a live object.
             if (isABandit) {
-                if ((attackerNum == 0) && DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()) DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6().DFEA26_8f5c84dc8f828a441f477332906c9b1db716da97(amount);
+                if ((attackerNum == 0) && GetMasterBandit()) GetMasterBandit().DFEA26_8f5c84dc8f828a441f477332906c9b1db716da97(amount);
             } else {
                 // If attackerNum does not index a valid entry, the exception is swallowed.
                 // lastHitByPlayerGO then keeps its previous value, and the death is still reported
@@ -98,9 +98,9 @@ public partial class PlayerHandlerScript : MonoBehaviour {
     /// <summary>
     /// Calls the toggle with false on this instance.
     /// </summary>
-    public virtual void DFEA26_24eae402f24cd97a65efe8e8a737094422ab019a() {
+    public virtual void DisableHandler() {
         PlayerHandlerScript a = this;
-        a.DFEA26_5246bda0072e8722d61c679aaeb467401571600c(false);
+        a.SetHandlerEnabled(false);
         DFEA26_a0fca476fe404e35cf528f57215a6765901f825f = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_3f323802a0e0642874faea101b21894a8af1940f + DFEA26_9584f166590ba061318500089e553af62fc23507);
     }
     /// <summary>
@@ -125,9 +125,9 @@ public partial class PlayerHandlerScript : MonoBehaviour {
     /// <summary>
     /// Calls the toggle with true on this instance, mirroring the method above that passes false.
     /// </summary>
-    public virtual void DFEA26_2a7bab72ed8b422b0e60a815e8a7023d6470f3d5() {
+    public virtual void EnableHandler() {
         PlayerHandlerScript a = this;
-        a.DFEA26_5246bda0072e8722d61c679aaeb467401571600c(true);
+        a.SetHandlerEnabled(true);
         DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99 = 16.75f;
     }
     /// <summary>

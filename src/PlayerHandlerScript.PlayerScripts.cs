@@ -6,7 +6,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     /// The player's group tag, shown under the name above the player.
     /// </summary>
     [System.NonSerialized]
-    public string DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b = string.Empty;
+    public string groupTag = string.Empty;
 
     /// <summary>
     /// The player's script and bandit script on the player's object, or null.
@@ -17,7 +17,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     }
 
     /// <summary>Whether the player's bandit script marks it a bandit (the hostility check reads it).</summary>
-    public virtual bool DFEA26_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f()
+    public virtual bool IsBandit()
     {
         PlayerBandit bandit = GetBanditScript();
         return bandit && bandit.isBandit;

@@ -93,7 +93,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
 
     // Set when the death sequence has run, with the death time's check value beside it.
     [System.NonSerialized]
-    public bool DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e;
+    public bool deathSequenceRan;
     [System.NonSerialized]
     public int DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33;
 
@@ -102,57 +102,57 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void TakeHit(float amount, int kind, bool flag, int id, int pn, bool extra)
     {
-        DFEA26_d1a6a1d77ddaa060852a81c16f368cbf6b1f8bf1(amount, kind, flag, id, pn, extra);
+        HandleKill(amount, kind, flag, id, pn, extra);
     }
 
     // The character's own components, looked up once on first use.
-    public virtual masterBandit DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()
+    public virtual masterBandit GetMasterBandit()
     {
         if (!linkedScript1) linkedScript1 = GetComponent<masterBandit>();
         return linkedScript1;
     }
 
-    public virtual NpcAI DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86()
+    public virtual NpcAI GetNpcAI()
     {
         if (!linkedScript2) linkedScript2 = GetComponent<NpcAI>();
         return linkedScript2;
     }
 
-    public virtual PlayerMotor DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()
+    public virtual PlayerMotor GetPlayerMotor()
     {
         if (!linkedScript3) linkedScript3 = GetComponent<PlayerMotor>();
         return linkedScript3;
     }
 
-    public virtual PlayerMotor DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()
+    public virtual PlayerMotor GetMotor()
     {
-        return DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
+        return GetPlayerMotor();
     }
 
-    public virtual WeaponBase DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02()
+    public virtual WeaponBase GetWeaponBase()
     {
         if (!linkedScript4) linkedScript4 = GetComponent<WeaponBase>();
         return linkedScript4;
     }
 
-    public virtual RemoteAvatar DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8()
+    public virtual RemoteAvatar GetRemoteAvatar()
     {
         if (!linkedScript5) linkedScript5 = GetComponent<RemoteAvatar>();
         return linkedScript5;
     }
 
-    public virtual PlayerModelAnimation DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
+    public virtual PlayerModelAnimation GetModelAnimation()
     {
         return GetComponent<PlayerModelAnimation>();
     }
 
-    public virtual Rigidbody DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8()
+    public virtual Rigidbody GetBody()
     {
         if (!playerBody) playerBody = GetComponent<Rigidbody>();
         return playerBody;
     }
 
-    public virtual Collider DFEA26_de1545667bf3da03389e6b4cc78359f70f153083()
+    public virtual Collider GetCollider()
     {
         if (!playerCollider) playerCollider = GetComponent<Collider>();
         return playerCollider;
@@ -178,7 +178,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     /// <summary>
     /// Turns this component on or off (the pair of public calls above hands it false and true).
     /// </summary>
-    public virtual void DFEA26_5246bda0072e8722d61c679aaeb467401571600c(bool on)
+    public virtual void SetHandlerEnabled(bool on)
     {
         enabled = on;
     }
@@ -197,7 +197,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
 
     public virtual PlayerMotor movement()
     {
-        return DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0();
+        return GetPlayerMotor();
     }
 
     /// <summary>

@@ -46,7 +46,7 @@ public partial class PlayerMotor: MonoBehaviour
 				{
 					if (!energyDepleteEffect.isPlaying)
 					{
-						energyDepleteEffect.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+						energyDepleteEffect.volume = GlobalState.VolumeForPosition(this.transform.position);
 						energyDepleteEffect.Play();
 					}
 					runEnergy = 0.0012f;

@@ -220,7 +220,7 @@ public partial class PlayerMotor : MonoBehaviour {
     /// The death notice of the player's handler: with the shared key the movement stops, as the
     /// other parts of the player stop on it; any other argument is ignored.
     /// </summary>
-    public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password) {
+    public virtual void DisableWithKey(object password) {
         if (object.Equals(password, HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f())) enabled = false;
     }
 

@@ -166,7 +166,7 @@ public partial class  PlayerMotor : MonoBehaviour {
         controllerComponent = (PlayerHandlerScript) GetComponent(typeof(PlayerHandlerScript));
         // This needs the controller component on the same GameObject. Without it, GetComponent
         // yields null and this call throws.
-        controllerData = controllerComponent.DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8();
+        controllerData = controllerComponent.GetRemoteAvatar();
     }
     
     /// <summary>

@@ -157,7 +157,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
         // when both their pvpStatus and the given pvpLevel are at least 2 and their slot in the
         // bool table at line 103 is false. The final localPlayerNum comparison yields 0 on both
         // branches, so it never changes the result.
-        return (!(player.DFEA26_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f() || player.isABandit) ? !(player.pvpStatus >= 2 && pvpLevel >= 2 && !DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[player.playerNum]) ? localPlayerNum != player.playerNum ? 0 : 0 : 1 : 1) != 0;
+        return (!(player.IsBandit() || player.isABandit) ? !(player.pvpStatus >= 2 && pvpLevel >= 2 && !DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[player.playerNum]) ? localPlayerNum != player.playerNum ? 0 : 0 : 1 : 1) != 0;
     }
     private static void DFEA26_73957aadb30f09bee8b80784f48ccb857e325cb2(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
     {

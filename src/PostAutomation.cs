@@ -51,7 +51,7 @@ public partial class PostAutomation : MonoBehaviour {
 		{
 			if(s.stairNum == stairNum)
 			{
-				GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(s);
+				GlobalObjectCache.instance.cached_loadingObject.TravelThrough(s);
 				GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
 				break;
 			}
@@ -70,7 +70,7 @@ public partial class PostAutomation : MonoBehaviour {
 		{
 			if(l.stairNum == stairNum)
 			{
-				GlobalObjectCache.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(l);
+				GlobalObjectCache.instance.cached_loadingObject.TravelThrough(l);
 				GlobalObjectCache.instance.cached_mainCameraComponent.Reset();
 				break;
 			}

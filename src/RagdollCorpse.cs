@@ -227,11 +227,11 @@ public class RagdollCorpse : MonoBehaviour
 			lootClaimed = true;
 			// A count of zero or a missing entry tests false, so only a positive count is
 			// decremented, and the floor at zero guards the stored value.
-			if (RuntimeServices.ToBool(EnemyManager.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId]))
+			if (RuntimeServices.ToBool(EnemyManager.sharedObjectTable[(object)lootId]))
 			{
-				EnemyManager.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId] = (System.Convert.ToInt32(EnemyManager.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId]) - 1);
-				if (System.Convert.ToInt32(EnemyManager.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId]) < 0)
-					EnemyManager.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4[(object)lootId] = 0;
+				EnemyManager.sharedObjectTable[(object)lootId] = (System.Convert.ToInt32(EnemyManager.sharedObjectTable[(object)lootId]) - 1);
+				if (System.Convert.ToInt32(EnemyManager.sharedObjectTable[(object)lootId]) < 0)
+					EnemyManager.sharedObjectTable[(object)lootId] = 0;
 			}
 		}
 	}

@@ -3,5 +3,5 @@
 /// </summary>
 public class RandomUtil : ReplayRandom
 {
-    public static int ReturnRandomIntEx(int min, int max) { return DFEA26_02ed064849749a994024ccc458232c0a7a68319b(min, max); }
+    public static int ReturnRandomIntEx(int min, int max) { return UnseededRange(min, max); }
 }

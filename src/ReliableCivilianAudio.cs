@@ -116,7 +116,7 @@ public class ReliableCivilianAudio : MonoBehaviour
             a = globalPlayerManifest.GetAudioClip(SoundKeys.OtherGenderClip());
         }
         voiceSource.pitch = voicePitch;
-        voiceSource.volume = voiceVolumeMulti * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position) * 2f;
+        voiceSource.volume = voiceVolumeMulti * GlobalState.VolumeForPosition(base.transform.position) * 2f;
         voiceSource.clip = a;
         voiceSource.Play();
     }
@@ -129,7 +129,7 @@ public class ReliableCivilianAudio : MonoBehaviour
         voiceSource.pitch = 1f;
         // A loud line uses a fixed pitch of 1 and twice the volume factor of normal lines, which
         // use 4 against 2.
-        voiceSource.volume = voiceVolumeMulti * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position) * 4f;
+        voiceSource.volume = voiceVolumeMulti * GlobalState.VolumeForPosition(base.transform.position) * 4f;
         voiceSource.clip =
             globalPlayerManifest.GetAudioClip(SoundKeys.LoudVoiceClip());
         voiceSource.Play();
@@ -145,7 +145,7 @@ public class ReliableCivilianAudio : MonoBehaviour
         b.PrepareSource(footstepSource);
         // Final loudness is the gait volume times the multiplier times distance falloff. For
         // example, running at 0.7 with multiplier 1 at a falloff of 0.5 gives 0.35.
-        footstepSource.volume = volume * footstepVolumeMulti * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position);
+        footstepSource.volume = volume * footstepVolumeMulti * GlobalState.VolumeForPosition(base.transform.position);
         // Pitch is a base of 0.8 times footstepPitch plus a random number of 0.1 steps. With
         // footstepPitch 1 and a roll of 2, this gives 0.8 + 0.2 = 1.0.
         footstepSource.pitch = footstepPitch * 0.8f + RandomUtil.Rand(1, 4) * (footstepPitch * 0.1f);
@@ -171,7 +171,7 @@ public class ReliableCivilianAudio : MonoBehaviour
         if (voiceSource.isPlaying) return;
         a.EnsureManifest();
         a.PrepareSource(voiceSource);
-        voiceSource.volume = voiceVolumeMulti * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position) * 2f;
+        voiceSource.volume = voiceVolumeMulti * GlobalState.VolumeForPosition(base.transform.position) * 2f;
         voiceSource.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
         voiceSource.clip =
             a.PickVoiceClip(enemyComponents.GetIdentity().gender,
@@ -184,7 +184,7 @@ public class ReliableCivilianAudio : MonoBehaviour
         ReliableCivilianAudio a = this;
         a.EnsureManifest();
         a.PrepareSource(voiceSource);
-        voiceSource.volume = voiceVolumeMulti * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position) * 2f;
+        voiceSource.volume = voiceVolumeMulti * GlobalState.VolumeForPosition(base.transform.position) * 2f;
         voiceSource.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
         voiceSource.clip =
             a.PickVoiceClip(enemyComponents.GetIdentity().gender,
@@ -197,7 +197,7 @@ public class ReliableCivilianAudio : MonoBehaviour
         ReliableCivilianAudio a = this;
         a.EnsureManifest();
         a.PrepareSource(voiceSource);
-        voiceSource.volume = voiceVolumeMulti * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(base.transform.position) * 2f;
+        voiceSource.volume = voiceVolumeMulti * GlobalState.VolumeForPosition(base.transform.position) * 2f;
         voiceSource.pitch = voicePitch * 0.8f + RandomUtil.Rand(1, 4) * (voicePitch * 0.1f);
         voiceSource.clip =
             a.PickVoiceClip(enemyComponents.GetIdentity().gender,

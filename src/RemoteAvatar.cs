@@ -17,28 +17,28 @@ public class RemoteAvatar : MonoBehaviour
 	[NonSerialized]
 	public SmartFoxHandler MPScript;
 	[NonSerialized]
-	public PlayerHandlerScript DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0;
+	public PlayerHandlerScript playerHandler;
 	[NonSerialized]
 	public PlayerMotor movementComponent;
 	[NonSerialized]
-	public WeaponBase DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45;
+	public WeaponBase weaponScript;
 	[NonSerialized]
-	public PlayerAvatar DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0;
+	public PlayerAvatar avatarScript;
 	[NonSerialized]
 	public int playerNum;
 	// The name this player is known by on the network.
 	[NonSerialized]
 	public string networkId;
 	[NonSerialized]
-	public int DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+	public int syncCounter = 1;
 	[NonSerialized]
-	public int DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = -1;
+	public int syncedWeaponId = -1;
 	[NonSerialized]
-	public object DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9;
+	public object lastActionState;
 	[NonSerialized]
-	public int DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
+	public int nameplateStatus;
 	[NonSerialized]
-	public bool DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb = false;
+	public bool showNameplate = false;
 	[NonSerialized]
 	public int pvpStatus = 0;
 	private bool blocking = false;
@@ -52,7 +52,7 @@ public class RemoteAvatar : MonoBehaviour
 	/// This entry point stops syncing only when the argument equals the shared value; any other
 	/// argument is ignored.
 	/// </summary>
-	public virtual void DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object password)
+	public virtual void DisableWithKey(object password)
 	{
 		RemoteAvatar self = this;
 		self.CheckPassword(password);
@@ -67,7 +67,7 @@ public class RemoteAvatar : MonoBehaviour
 		syncStopped = true;
 	}
 	
-	public virtual void DFEA26_578caca1c8788c3a1e31e8391c0f3d641259eb9e()
+	public virtual void SetUpAvatar()
 	{
 		RemoteAvatar self = this;
 		self.Initialize();
@@ -80,27 +80,27 @@ public class RemoteAvatar : MonoBehaviour
 	void Initialize()
 	{
 		movementComponent = (PlayerMotor) GetComponent(typeof(PlayerMotor));
-		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 = (WeaponBase) GetComponent(typeof(WeaponBase));
-		DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0 = (PlayerAvatar) GetComponent(typeof(PlayerAvatar));
-		DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = (PlayerHandlerScript) GetComponent(typeof(PlayerHandlerScript));
+		weaponScript = (WeaponBase) GetComponent(typeof(WeaponBase));
+		avatarScript = (PlayerAvatar) GetComponent(typeof(PlayerAvatar));
+		playerHandler = (PlayerHandlerScript) GetComponent(typeof(PlayerHandlerScript));
 		MPScript = GlobalObjectCache.instance.cached_sfsHandler;
 		// Both objects referenced by the sibling component are destroyed here, so this avatar runs
 		// without them.
-		UnityEngine.Object.Destroy(DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.sL);
-		UnityEngine.Object.Destroy(DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.mL);
+		UnityEngine.Object.Destroy(playerHandler.sL);
+		UnityEngine.Object.Destroy(playerHandler.mL);
 		int layer = 12;
 		if (System.Convert.ToInt32(GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a) != 3)
 		{
 			layer = 15;
 		}
-		DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(gameObject, layer);
+		SetLayerRecursively(gameObject, layer);
 	}
 	
 	/// <summary>
 	/// Applies the layer to this object and to all of its descendants, depth first. Objects with
 	/// any of the three excluded names keep their own layer, but their children are still visited.
 	/// </summary>
-	public virtual void DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(GameObject obj, int layer)
+	public virtual void SetLayerRecursively(GameObject obj, int layer)
 	{
 		if (obj.name != HiddenStringTable.DFEA26_850a468abb9d602b7b8c413d0b5a1fb1c99f49fdf() && obj.name != HiddenStringTable.DFEA26_25b83209fcca3f0d4c94232ed557688cbdcac6edf() && obj.name != HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf())
 		{
@@ -117,7 +117,7 @@ public class RemoteAvatar : MonoBehaviour
 				current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(Transform));
 			}
 			child = (Transform) current;
-			DFEA26_423e7cb83d3977297e3db690e491f90dc2141ae0(child.gameObject, layer);
+			SetLayerRecursively(child.gameObject, layer);
 			UnityScript.Lang.UnityRuntimeServices.Update(enumerator, child);
 		}
 	}
@@ -152,13 +152,13 @@ public class RemoteAvatar : MonoBehaviour
 		// This counter throttles syncing. Shared state is read only when it reaches the shared
 		// limit, then it restarts at 1, so with a limit of 3 a read happens on every third physics
 		// step.
-		if (DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 < GraphicsQuality.physicsStepMultiplier)
+		if (syncCounter < GraphicsQuality.physicsStepMultiplier)
 		{
-			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = checked(DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 + 1);
+			syncCounter = checked(syncCounter + 1);
 		}
 		else
 		{
-			DFEA26_bb957793526a0a278311e9d2cd2eb7fe5c6388c9 = 1;
+			syncCounter = 1;
 			// A stopped or timed-out avatar still advances the counter but never reads shared
 			// state again. Neither flag is cleared in this class.
 			if (syncStopped == flagSet)
@@ -179,11 +179,11 @@ public class RemoteAvatar : MonoBehaviour
 			}
 			if (System.Convert.ToInt32(MPScript.DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3[playerNum]) == 1)
 			{
-				DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 4;
+				nameplateStatus = 4;
 			}
 			else
 			{
-				DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 0;
+				nameplateStatus = 0;
 			}
 			// In modes 2 and 3 the combat status 1 to 3 is copied through. In other modes any of
 			// those statuses becomes 1. A status outside 1 to 3 keeps the 4 or 0 that was set just
@@ -192,33 +192,33 @@ public class RemoteAvatar : MonoBehaviour
 			{
 				if (pvpStatus == 3)
 				{
-					DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 3;
+					nameplateStatus = 3;
 				}
 				if (pvpStatus == 2)
 				{
-					DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 2;
+					nameplateStatus = 2;
 				}
 				if (pvpStatus == 1)
 				{
-					DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 1;
+					nameplateStatus = 1;
 				}
 			}
 			else
 			{
 				if (pvpStatus == 3)
 				{
-					DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 1;
+					nameplateStatus = 1;
 				}
 				if (pvpStatus == 2)
 				{
-					DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 1;
+					nameplateStatus = 1;
 				}
 				if (pvpStatus == 1)
 				{
-					DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6 = 1;
+					nameplateStatus = 1;
 				}
 			}
-			DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb = true;
+			showNameplate = true;
 			// Blocking only reacts to changes. Going from 0 to 1 sets it up, going from 1 to 0
 			// clears it, and any other case falls through to position syncing. So the step in
 			// which blocking changes does not move the avatar.
@@ -227,14 +227,14 @@ public class RemoteAvatar : MonoBehaviour
 				blocking = true;
 				PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
 				PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
-				DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.ShowTranslucent(0, 0);
+				avatarScript.ShowTranslucent(0, 0);
 			}
 			else if (System.Convert.ToInt32(MPScript.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && blocking == flagSet)
 			{
 				blocking = false;
 				PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = false;
 				PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = 0;
-				DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.ShowOpaque(0, 0);
+				avatarScript.ShowOpaque(0, 0);
 			}
 			else
 			{
@@ -258,7 +258,7 @@ public class RemoteAvatar : MonoBehaviour
 						// The target player's index is only used when the melee value is exactly
 						// 1, and only if that slot holds an object. Otherwise the networked X and
 						// Z stay in place.
-						if (targetPlayer > -1 && System.Convert.ToInt32(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
+						if (targetPlayer > -1 && System.Convert.ToInt32(weaponScript.wMeleeWeapon) == 1)
 						{
 							if (PlayerTables.playerSlotObjects[targetPlayer])
 							{
@@ -266,19 +266,19 @@ public class RemoteAvatar : MonoBehaviour
 								targetZ = PlayerTables.playerSlotObjects[targetPlayer].transform.position.z;
 							}
 						}
-						else if (targetEntity > -1 && System.Convert.ToInt32(DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.wMeleeWeapon) == 1)
+						else if (targetEntity > -1 && System.Convert.ToInt32(weaponScript.wMeleeWeapon) == 1)
 						{
 							// The two lookups for an entity target are tried in order. The first
 							// one that returns an object supplies the position.
-							if (EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
+							if (EnemyManager.GetTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 							{
-								targetX = EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.x;
-								targetZ = EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.z;
+								targetX = EnemyManager.GetTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.x;
+								targetZ = EnemyManager.GetTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.z;
 							}
-							else if (EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
+							else if (EnemyManager.ReadTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 							{
-								targetX = EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.x;
-								targetZ = EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.z;
+								targetX = EnemyManager.ReadTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.x;
+								targetZ = EnemyManager.ReadTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position.z;
 							}
 						}
 					}
@@ -362,30 +362,30 @@ public class RemoteAvatar : MonoBehaviour
 	{
 		// The value is applied only when it differs from the last one applied, which starts at -1,
 		// so the first frame always applies it.
-		if (DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != System.Convert.ToInt32(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
+		if (syncedWeaponId != System.Convert.ToInt32(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.InitWeapon((int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int)), 0);
-			DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int));
+			weaponScript.InitWeapon((int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int)), 0);
+			syncedWeaponId = (int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int));
 		}
 		var useLookTarget = true;
 		// Nonzero and zero action states each fire their handler only when the state changes. The
 		// previous state is stored as a boxed object for the comparison.
 		var actionState = System.Convert.ToInt64(MPScript.DFEA26_d45461490a43a7ec15523a52e7f7056fd5ad8ab4[playerNum]);
-		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
+		weaponScript.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
 		if (actionState == 1)
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
+			weaponScript.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
 		}
-		if (actionState > 0 && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
+		if (actionState > 0 && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, lastActionState))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StartFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+			weaponScript.StartFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 		}
-		if ((int) actionState == 0 && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9))
+		if ((int) actionState == 0 && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(actionState, lastActionState))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.StopFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
+			weaponScript.StopFiring(HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(), 0);
 		}
-		DFEA26_4ef1d220aa3933bf4c3775fbdfc4d6439cdf31c9 = actionState;
-		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = false;
+		lastActionState = actionState;
+		weaponScript.holderFacesEnemy = false;
 		var targetPlayer = Convert.ToInt32(MPScript.DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]);
 		var targetEntity = Convert.ToInt32(MPScript.DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]);
 		// A target player takes priority over a target entity. Facing the player also requires the
@@ -395,27 +395,27 @@ public class RemoteAvatar : MonoBehaviour
 		{
 			if (PlayerTables.playerSlotObjects[targetPlayer])
 			{
-				if (!(DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0.fadeAlpha < 1f))
+				if (!(avatarScript.fadeAlpha < 1f))
 				{
 					movementComponent.TurnTowards(PlayerTables.playerSlotObjects[targetPlayer].transform.position, 0, 0);
 					useLookTarget = false;
-					DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = false;
+					weaponScript.holderFacesEnemy = false;
 				}
 			}
 		}
 		else if (targetEntity > -1)
 		{
-			if (EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
+			if (EnemyManager.GetTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 			{
-				movementComponent.TurnTowards(EnemyManager.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
+				movementComponent.TurnTowards(EnemyManager.GetTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
 				useLookTarget = false;
-				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = true;
+				weaponScript.holderFacesEnemy = true;
 			}
-			else if (EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
+			else if (EnemyManager.ReadTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()))
 			{
-				movementComponent.TurnTowards(EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
+				movementComponent.TurnTowards(EnemyManager.ReadTableObject(targetEntity, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()).transform.position, 0, 0);
 				useLookTarget = false;
-				DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.holderFacesEnemy = true;
+				weaponScript.holderFacesEnemy = true;
 			}
 		}
 		if (useLookTarget)

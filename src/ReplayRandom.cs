@@ -27,7 +27,7 @@ public class ReplayRandom : JsRandomRange
 
     public static int SeededRange(int min, int max) { return Range(min, max); }
 
-    public static int DFEA26_02ed064849749a994024ccc458232c0a7a68319b(int min, int max) { return (int) Rand(min, max); }
+    public static int UnseededRange(int min, int max) { return (int) Rand(min, max); }
 
     public static int IndexOfItem(UnityScript.Lang.Array list, object item) { return IndexOf(list, item); }
 

@@ -5,6 +5,6 @@ public class SaveHasher
 {
     public static string Hash(string text)
     {
-        return HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(text);
+        return HexHasher.Md5Hex(text);
     }
 }

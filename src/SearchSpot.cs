@@ -249,7 +249,7 @@ public class SearchSpot : MonoBehaviour
         if (searchProgress > searchDuration * 0.2f && GetSearchState() == 0)
         {
             GlobalState.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
-            GlobalState.DFEA26_37266217b1b848f92c53b67597f8d889642383d3();
+            GlobalState.CheckAttackerLimits();
             GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = this;
             BeginSearch();
             GlobalState.DFEA26_de845e0db4c3bd60e558e46f49792920313155cd();

@@ -133,7 +133,7 @@ public class SecureValueStore : MonoBehaviour
 		// Reordering these steps would compare the state against its own checksum.
 		object state = ComputeState(true);
 		if (!(state is System.String)) state = RuntimeServices.Coerce(state, typeof(System.String));
-		stateChecksum = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26((string) state);
+		stateChecksum = HexHasher.Md5Hex((string) state);
 		foreach (System.Collections.Generic.KeyValuePair<string, string> entry in pendingValues)
 		committedValues[entry.Key] = pendingValues[entry.Key];
 		pendingValues.Clear();
@@ -154,7 +154,7 @@ public class SecureValueStore : MonoBehaviour
 		() {
 		object state = ComputeState(false);
 		if (!(state is System.String)) state = RuntimeServices.Coerce(state, typeof(System.String));
-		string checksum = HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26((string) state);
+		string checksum = HexHasher.Md5Hex((string) state);
 		return ((checksum != stateChecksum) ? 1 : 0);
 	}
 

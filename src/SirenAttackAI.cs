@@ -209,10 +209,10 @@ public partial class SirenAttackAI : MonoBehaviour
 						PlayerHandlerScript pinned = targetPlayer.GetComponent<PlayerHandlerScript>();
 						if (pinned)
 						{
-							Rigidbody pinnedBody = pinned.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+							Rigidbody pinnedBody = pinned.GetBody();
 							if (pinned.playerNum == 0 && pinnedBody)
 							{
-								pinned.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
+								pinned.GetMotor().isGrabbed = true;
 								// Both bodies are made very heavy so neither can push the other
 								// while pinned; selfBody mass is reset to defaultMass after the
 								// attack.
@@ -269,24 +269,24 @@ public partial class SirenAttackAI : MonoBehaviour
 					{
 						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.SlowKey()))
 						{
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
+							player.GetMotor().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
 						}
 						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.FreezeKey()))
 						{
 							// Presence of the freeze key alone is checked; the amount and time
 							// keys are read directly and must also exist.
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
-							player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
-							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
-							player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
+							player.GetMotor().AddFrostAmount(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
+							player.GetMotor().AddFrostTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
+							player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
+							player.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.GetMotor().GetFrostTime());
 						}
 					}
 					if (!(SecureValue.Get(poisonDamage) <= 0))
 					{
-						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(SecureValue.Get(poisonDamage), 0f);
-						player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(SecureValue.Get(poisonTime), 1f);
-						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
-						player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
+						player.GetMotor().AddFrostAmount(SecureValue.Get(poisonDamage), 0f);
+						player.GetMotor().AddFrostTime(SecureValue.Get(poisonTime), 1f);
+						player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
+						player.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.GetMotor().GetFrostTime());
 					}
 				}
 				bool pierce = false;

@@ -70,7 +70,7 @@ public partial class SirenAttacks : HitboxOwner
                         // The attack only starts when the busy flag is clear, the enable flag is
                         // true and the game object is active. If any of these fails, the
                         // enumerator moves to the finished state and yields nothing.
-                        if (!(owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549) && owner.targetValid == enabledFlag && ((UnityEngine.Component)owner).gameObject.activeSelf)
+                        if (!(owner.attackInProgress) && owner.targetValid == enabledFlag && ((UnityEngine.Component)owner).gameObject.activeSelf)
                         {
                             // Passing 12 to either check is enough to cancel the attack. This
                             // returns false without changing the state, so a later MoveNext runs
@@ -103,7 +103,7 @@ public partial class SirenAttacks : HitboxOwner
                                 SirenAttacks.DFEA26_cb5c30c506cb4cad12dd6ac481544baaa5b1fd1a = -45f;
                                 // Setting the busy flag here keeps any other run of this attack
                                 // from starting until state 3 or 4 clears it.
-                                owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                                owner.attackInProgress = true;
                                 SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 = (int) (SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 - SirenAttacks.DFEA26_b262703e6e3c5bed77801054c101508cba44183c);
                                 // The crossfade is only played when the animation clip exists. If
                                 // it is missing, the wait below still happens.
@@ -112,9 +112,9 @@ public partial class SirenAttacks : HitboxOwner
                                     owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
                                     SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 52.5f + SirenAttacks.DFEA26_d44c5886ef1c900c32dc7f3a12eadbce1c5706aa;
                                 }
-                                if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())
+                                if (owner.pooledEnemy.GetEnemy().GetEffects())
                                 {
-                                    owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
+                                    owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                                     SirenAttacks.DFEA26_0d09f1a916b239466335f8f69de378e642546c09 = -12.25f;
                                 }
                                 // The projectile is fired only after specialAttackAnimDuration
@@ -200,7 +200,7 @@ public partial class SirenAttacks : HitboxOwner
                                 // placed but is never configured.
                                 if (projectileComponent != null)
                                 {
-                                    projectileComponent.Launch(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, ((UnityEngine.Component)owner).gameObject, owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
+                                    projectileComponent.Launch(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, ((UnityEngine.Component)owner).gameObject, owner.monsterScript);
                                     SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = -25f;
                                 }
                             }
@@ -243,7 +243,7 @@ public partial class SirenAttacks : HitboxOwner
                         SirenAttacks.DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4 = (int) thirdValue;
                         // Clearing the busy flag last lets the attack start again only after
                         // movement has been fully restored.
-                        owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                        owner.attackInProgress = false;
                         SirenAttacks.DFEA26_fa52f795e0a238eef53d0ff118b0cee154b003bf = (int) fourthValue;
                         YieldDefault(1);
                         return false;

@@ -63,15 +63,15 @@ public partial class SirenAttacks : HitboxOwner
 						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 						SirenAttacks.DFEA26_06dd5d426a082ad4b49259105c5fcd8edb09ee42 = 23.5f + SirenAttacks.DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01;
 						fadeAlpha = 1f;
-						if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+						if (owner.pooledEnemy)
 						{
-							fadeAlpha = owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+							fadeAlpha = owner.pooledEnemy.fadeAlpha;
 							SirenAttacks.DFEA26_32dc62952e2c03bc1d659bb0e0ad692d1375d5b3 = 61 + SirenAttacks.DFEA26_090e93c43efd3a1566cd0ab4d9eabfd7f3b95dd5;
 						}
 						// Stops before anything is touched if an attack is already running, either
 						// flag differs from true, the object is inactive, or the fade is below
 						// full. Nothing is paused then, so no cleanup is needed.
-						if (owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.targetValid != expected || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+						if (owner.attackInProgress || owner.targetValid != expected || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
 							owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 							SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) scratchF;
@@ -95,12 +95,12 @@ public partial class SirenAttacks : HitboxOwner
 						SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 61;
 						// Set before the first yield so a second start during the wait stops at
 						// the entry check above.
-						owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+						owner.attackInProgress = true;
 						SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 = (int) (SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 + SirenAttacks.DFEA26_efe2aa079696ad7db84b98ac4da46949a858cd28);
 						// The indexer is null when the clip is missing, so the crossfade only runs
 						// when the clip exists.
 						if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-						if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
+						if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
 						owner.vomitEmitter.gameObject.SetActive(true);
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = (int) scratchA;
 						owner.vomitEmitter.emit = true;
@@ -109,7 +109,7 @@ public partial class SirenAttacks : HitboxOwner
 						SirenAttacks.DFEA26_bd81dd1d9d85d166e1342edd7dd001a6f9d82e85 = (int) scratchC;
 						if (owner.isHalloweenMother && owner.halloweenMotherHazards != (UnityEngine.Object) null)
 						{
-							owner.halloweenMotherHazards.DFEA26_62e34628bfde6cfc573297839294d75c0afdacae();
+							owner.halloweenMotherHazards.SpawnAcidHazard();
 							SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 = (int) scratchD;
 						}
 						// Waits 0.9 seconds before the hit check, which gives the spray time to
@@ -156,7 +156,7 @@ public partial class SirenAttacks : HitboxOwner
 							// Applies only when the first solid hit lies beyond the target, or
 							// nothing was hit, and the target is closer than 2.5 times the radius.
 							// Radius 4 gives a 10-unit limit.
-							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.vomitHitDamage), 0);
 						}
 						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 						SirenAttacks.DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871 = (int) scratchE;
@@ -186,7 +186,7 @@ public partial class SirenAttacks : HitboxOwner
 						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
 						// Cleared last, so a new attack cannot start until the emitter is off and
 						// movement is back.
-						owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+						owner.attackInProgress = false;
 						SirenAttacks.DFEA26_090e93c43efd3a1566cd0ab4d9eabfd7f3b95dd5 = 84f;
 						break;
 					}
@@ -247,9 +247,9 @@ public partial class SirenAttacks : HitboxOwner
 					default:
 					{
 						fadeAlpha = 1f;
-						if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
+						if (owner.pooledEnemy)
 						{
-							fadeAlpha = owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+							fadeAlpha = owner.pooledEnemy.fadeAlpha;
 							SirenAttacks.DFEA26_090e93c43efd3a1566cd0ab4d9eabfd7f3b95dd5 = 36.5f + SirenAttacks.DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64;
 						}
 						owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
@@ -257,17 +257,17 @@ public partial class SirenAttacks : HitboxOwner
 						// Unlike the spray attack, this one also stops when the scream clip is
 						// missing, because StartScream crossfades and times its waits on that clip
 						// with no check.
-						if (!owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || owner.targetValid != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+						if (!owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.attackInProgress || owner.targetValid != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
 							break;
 						}
-						owner.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 = owner.DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
+						owner.screamCount = owner.screamCount + 1;
 						SirenAttacks.DFEA26_e6bd6b8b59586c18c2be37287b38efb36de97626 = (int) scratchA;
 						owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 -= SirenAttacks.DFEA26_fa52f795e0a238eef53d0ff118b0cee154b003bf;
 						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
 						SirenAttacks.DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01 = (int) scratchB;
-						owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+						owner.attackInProgress = true;
 						SirenAttacks.DFEA26_6fffd0b3f16c8f652c49c5f027e6d4243f484b68 = SirenAttacks.DFEA26_0d09f1a916b239466335f8f69de378e642546c09 + SirenAttacks.DFEA26_2d48d122abaed7fc10b6f373bdc3431be313cb50;
 						if (owner.isFrostbiteSiren)
 						{
@@ -298,7 +298,7 @@ public partial class SirenAttacks : HitboxOwner
 						// The first explosion comes 0.15 seconds into the scream, followed by four
 						// more pulses. That makes five damage calls in all when the damage is
 						// above zero.
-						if (MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+						if (MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage), 4f, true, owner.pooledEnemy);
 						// Reset here rather than in the constructor, because only the Frostbite
 						// path reaches the pulses.
 						pulseIndex = 0;
@@ -321,7 +321,7 @@ public partial class SirenAttacks : HitboxOwner
 						// pause is undone.
 						if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
 						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-						owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+						owner.attackInProgress = false;
 						SirenAttacks.DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c = (int) scratchE;
 						break;
 					}
@@ -336,7 +336,7 @@ public partial class SirenAttacks : HitboxOwner
 			{
 				if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 				owner.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-				if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
+				if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
 				owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
 				SirenAttacks.DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163 = 77;
 				if (owner.isFrostbiteSiren)
@@ -361,7 +361,7 @@ public partial class SirenAttacks : HitboxOwner
 				// and the summon follows the last wait.
 				if (pulseIndex < 4)
 				{
-					if (MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+					if (MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage), 4f, true, owner.pooledEnemy);
 					return Yield(5, new WaitForSeconds(pulseDelay));
 				}
 				return Summon();
@@ -376,9 +376,9 @@ public partial class SirenAttacks : HitboxOwner
 				// to reach the new ones.
 				if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15 && WorldMap.DFEA26_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
 				// Called twice in a row with the same target, 30-unit range and value.
-				EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.targetPlayerNum);
+				EnemyManager.AlertEnemiesNear(owner.targetPlayer, 30f, owner.targetPlayerNum);
 				SirenAttacks.DFEA26_8f9c9688bba7da90a9ff877a3b7802084cd6453f = (int) scratchC;
-				EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(owner.targetPlayer, 30f, owner.targetPlayerNum);
+				EnemyManager.AlertEnemiesNear(owner.targetPlayer, 30f, owner.targetPlayerNum);
 				SirenAttacks.DFEA26_0e0d75d0908bbff466ae0b89924313702e691563 = -34;
 				if (owner.isFrostbiteSiren)
 				{

@@ -114,7 +114,7 @@ public partial class SirenAttacks : HitboxOwner
 
 	private int stateValue17;
 
-	private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+	private int screamCount;
 
 	/// <summary>
 	/// This and the other NonSerialized defaults are never saved with the prefab and do not appear
@@ -151,13 +151,13 @@ public partial class SirenAttacks : HitboxOwner
 	private bool hasTarget;
 
 	[System.NonSerialized]
-	public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+	public float attackDamage;
 
 	[System.NonSerialized]
 	public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
 
 	[System.NonSerialized]
-	public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+	public float vomitHitDamage;
 
 	[System.NonSerialized]
 	public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
@@ -200,7 +200,7 @@ public partial class SirenAttacks : HitboxOwner
 	public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
 
 	[System.NonSerialized]
-	public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+	public bool attackInProgress;
 
 	[System.NonSerialized]
 	public object mainPlayer;
@@ -252,7 +252,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// Field initializers run when Unity constructs the component, before Awake and not necessarily
 	/// on the main thread, so this call runs then and not in a lifecycle method.
 	/// </summary>
-	private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+	private string targetNameKey = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
 
 	private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635;
 
@@ -260,11 +260,11 @@ public partial class SirenAttacks : HitboxOwner
 
 	private bool isPaused;
 
-	private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+	private PooledEnemy pooledEnemy;
 
 	private EnemyLocomotion movementComp;
 
-	private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+	private Monster monsterScript;
 
 	private EnemyBrain targetingComponent;
 
@@ -310,15 +310,15 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	private void StopVomitIfDead()
 	{
-		if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
+		if ((bool)monsterScript && monsterScript.hasDied)
 		{
 			vomitHitBox.StopWounding(0, 0);
 			vomitEmitter.emit = false;
-			DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+			attackInProgress = false;
 			if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
 				animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
-			DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
-			movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+			monsterScript.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+			movementComp.target = monsterScript.targetBeforeStun;
 		}
 	}
 
@@ -361,7 +361,7 @@ public partial class SirenAttacks : HitboxOwner
 			return;
 		if (!other.isTrigger && other.gameObject.name == targetPlayer.name && other.tag == HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())
 		{
-			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(targetPlayer.name);
+			targetNameKey = MaskedValueStore.MaskValue(targetPlayer.name);
 			DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
 		}
 	}
@@ -371,8 +371,8 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	public virtual void HandleZoneExit(Collider other)
 	{
-		if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(other.gameObject.name))
-			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+		if (targetNameKey == MaskedValueStore.MaskValue(other.gameObject.name))
+			targetNameKey = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
 	}
 
 	/// <summary>
@@ -387,9 +387,9 @@ public partial class SirenAttacks : HitboxOwner
 		cachedTransform = animationTorso;
 		vomitRadius = aRad;
 		theVomitRadius = vRad;
-		DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+		pooledEnemy = GetComponent<PooledEnemy>();
 		movementComp = GetComponent<EnemyLocomotion>();
-		DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
+		monsterScript = GetComponent<Monster>();
 		cachedRigidbody = GetComponent<Rigidbody>();
 		if (isHalloweenMother)
 			halloweenMotherHazards = GetComponent<HalloweenMotherHazards>();
@@ -443,7 +443,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	private void TryScream()
 	{
-		if ((bool)targetPlayer && (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0))
+		if ((bool)targetPlayer && (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0))
 			StartCoroutine(new ej(this).GetEnumerator());
 	}
 

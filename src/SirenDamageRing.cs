@@ -67,14 +67,14 @@ public partial class SirenDamageRing : MonoBehaviour
                                 MaskedValueStore.MaskValue(
                                     MaskedValueStore.UnmaskValue(
                                         MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) +
-                                    DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
+                                    vomitHitDamage);
                             DFEA26_5e00a6038ba3379a8c54f821d8fbdc9ceb2347c4 = (int) 119.25f;
                         }
 
                         // Applied to every newly recorded active object whether or not the timer
                         // was extended.
                         target.TakeHit(
-                            DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd, 1, false, 0, -1, false);
+                            vomitHitDamage, 1, false, 0, -1, false);
                         DFEA26_616ccf371b194a9bff6793cbd1f2a67aab661710 = (int) -3.25f;
                     }
                 }
@@ -382,7 +382,7 @@ public partial class SirenDamageRing : MonoBehaviour
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
     bool woundingOn;
-    float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    float vomitHitDamage;
     GameObject[] recentHits = new GameObject[5];
     int nextHitSlot;
 

@@ -8,21 +8,21 @@ public partial class SirenGrabAttack : MonoBehaviour {
         float grabMarker = 32.5f;
         // The cast to UnityEngine.Object also treats a destroyed held object as absent, so a
         // destroyed target skips the whole release.
-        if ( (bool) (UnityEngine.Object) DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50) {
-            UnityEngine.Rigidbody body = DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+        if ( (bool) (UnityEngine.Object) grabbedPlayer) {
+            UnityEngine.Rigidbody body = grabbedPlayer.GetBody();
             // For player 0 the mass is restored only while the flag on the other object is false.
             // For any other player it is restored whenever a Rigidbody exists.
-            if (DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.playerNum == 0) {
+            if (grabbedPlayer.playerNum == 0) {
                 if (! HUDGlobal.setupDone && (bool) (UnityEngine.Object) body) body.mass = ((float) 20);
             } else if ( (bool) (UnityEngine.Object) body) body.mass = ((float) 20);
 
             // This runs before the reference is nulled below, because the flag is reached through
             // that reference.
-            DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
+            grabbedPlayer.GetMotor().isGrabbed = false;
             // The cast truncates, so this stores 116. The refresh step reads this field at its
             // start and then sets it to -36.
             DFEA26_43d4ebcd3ea6f4aa7e79086d9c1c9ccaaaae2a14 = ((int) releaseMarker);
-            DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = null;
+            grabbedPlayer = null;
             // Truncates to 32.
             DFEA26_5b6b0f3e3b45af204b42fceb3ad599ba92e7cf78 = ((int) grabMarker);
         }
@@ -57,13 +57,13 @@ public partial class SirenGrabAttack : MonoBehaviour {
         float fifthConstant = 160.5f;
         // Each saved/read/write-back/restore group leaves its field holding the value it had on
         // entry.
-        float savedFirst = DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+        float savedFirst = attackDamage;
         SirenGrabAttack firstOwner;
         firstOwner = this;
         float firstCurrent;
-        firstCurrent = firstOwner.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
-        firstOwner.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 = firstCurrent;
-        DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 = savedFirst;
+        firstCurrent = firstOwner.attackDamage;
+        firstOwner.attackDamage = firstCurrent;
+        attackDamage = savedFirst;
         // This reads the field before it is set to -36 further down. After one step it is -36 plus
         // the field set from firstConstant (38), unless a release has stored 116 in between.
         DFEA26_b3c786d11a56599e3ca665571d219c10b24d0761 = DFEA26_43d4ebcd3ea6f4aa7e79086d9c1c9ccaaaae2a14 + DFEA26_e2d0eed7fd72639e300c57dc4c42b68c63596c48;
@@ -80,15 +80,15 @@ public partial class SirenGrabAttack : MonoBehaviour {
         // 6da54... is only set to 47.5 further down. After the first step this gives (int)(65.25 -
         // 47.5) = 17.
         DFEA26_3d0a08d89517e09202a1cba20aaae3b11052afc1 = ((int) (65.25f - DFEA26_6da54ea4ba84d66244d52d8b24dd0de4e15dca65));
-        float savedThird = DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+        float savedThird = vomitHitDamage;
         DFEA26_5700dcd4ded0c363fc8673cf51981a5cd3ed5c06 = 57.25f;
         DFEA26_0aa9fde39c40c9b20f2dc3baa3a461fc869add8c = 20.5f + DFEA26_26e577d948389eba8f35b9a8d39b89dfa7178fba;
         SirenGrabAttack thirdOwner;
         thirdOwner = this;
         float thirdCurrent;
-        thirdCurrent = thirdOwner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
-        thirdOwner.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = thirdCurrent;
-        DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = savedThird;
+        thirdCurrent = thirdOwner.vomitHitDamage;
+        thirdOwner.vomitHitDamage = thirdCurrent;
+        vomitHitDamage = savedThird;
         // This is set only after line 52 has already read it, so the new value takes effect on the
         // next step.
         DFEA26_08ac3aa9c5ce54eb29a6255cb892488a61ad33f2 = 14.5f;
@@ -159,8 +159,8 @@ public partial class SirenGrabAttack : MonoBehaviour {
     void VerifyProtectedValues() {
         SirenGrabAttack self = this;
         int mismatch = 0;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_166f69f221761f884df67256be78cd8c76ca6f67)) < DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_166f69f221761f884df67256be78cd8c76ca6f67)) <= DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a + 0.1f) ) mismatch = 1;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd)) < DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd)) <= DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 + 0.1f) ) mismatch = 2;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) < DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) <= DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a + 0.1f) ) mismatch = 1;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) < DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) <= DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 + 0.1f) ) mismatch = 2;
         if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_6772dacdc839f84837781d01674c92a4b77ef490)) < DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_6772dacdc839f84837781d01674c92a4b77ef490)) <= DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 + 0.1f) ) mismatch = 3;
         if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692)) < DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692)) <= DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 + 0.1f) ) mismatch = 4;
         if (mismatch > 0) {

@@ -19,15 +19,15 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     public bool isFrostbiteSiren;
     public UnityEngine.GameObject snowScreamStart;
     public UnityEngine.GameObject snowScreamCurrent;
-    private int DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133;
-    private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
-    private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+    private int comboLength;
+    private int comboStep;
+    private PlayerHandlerScript grabbedPlayer;
     private VomitBox vomitHitBox;
     private UnityEngine.ParticleEmitter vomitEmitter;
-    private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1;
+    private float attackRadius = 1;
     [System.NonSerialized]
     public float theVomitRadius = 1;
-    private UnityEngine.Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+    private UnityEngine.Transform torsoTransform;
     private bool DFEA26_85fbec0b27485d9cde0e846f8ef6023287bbd788;
     private int DFEA26_b4d8a7b1e71dcc5003951f7e9708028c08b261b2;
     private bool DFEA26_61e378d716f73df5dc80beb43b3f717adc9ab776;
@@ -56,7 +56,7 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     private int DFEA26_eb76db52be51de5d3e877f9aa276201010a4978a;
     private int DFEA26_eb545be1a3ac262cd63fcec919af310cfa1618cc;
     private int DFEA26_0eaaa07450d08a4a567d4583c897d96d9400dd14;
-    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int screamCount;
     [System.NonSerialized]
     public int screamRatio = 30;
     [System.NonSerialized]
@@ -83,11 +83,11 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     private bool DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 = true;
     private bool DFEA26_f0639ae9a90f7778ced0d3a4eaf040dca766eeaa;
     [System.NonSerialized]
-    public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+    public float attackDamage;
     [System.NonSerialized]
     public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
     [System.NonSerialized]
-    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    public float vomitHitDamage;
     [System.NonSerialized]
     public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
     private float DFEA26_efaeb32965c49752280a76794b6645f404f112cf;
@@ -116,7 +116,7 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
     [System.NonSerialized]
-    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+    public bool attackInProgress = false;
     [System.NonSerialized]
     public object mainPlayer;
     [System.NonSerialized]
@@ -131,17 +131,17 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     /// A field initializer runs in the constructor, which Unity may call during deserialization.
     /// The called method must not use Unity objects or scene APIs at that point.
     /// </summary>
-    private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+    private string targetNameKey = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
     private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 = false;
     private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d;
     private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2 = false;
-    private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private PooledEnemy pooledEnemy;
     /// <summary>
     /// Private and not serialized, so none of these component references (122 to 125) can be set in
     /// the Inspector. They stay null until code assigns them.
     /// </summary>
     private EnemyLocomotion movementComp;
-    private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private Monster monsterScript;
     private EnemyBrain DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
-    private UnityEngine.Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+    private UnityEngine.Rigidbody enemyBody;
 }

@@ -46,13 +46,13 @@ public partial class SirenGrabber : HitboxOwner
             && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum])
         {
             // The stored key must equal the save string kept under the target's name.
-            if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+            if (targetNameKey == MaskedValueStore.MaskValue(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
             {
                 // AttackRoutine must raise this counter before its first yield, because
                 // StartCoroutine runs up to that point before the check below.
                 DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = 0;
                 scratch6 = (15 + scratch7);
-                if (!IsBlockedAhead(DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e))
+                if (!IsBlockedAhead(attackRadius))
                 {
                     StartCoroutine_Auto(new ki(b).GetEnumerator());
                     scratch8 = 5f;
@@ -110,8 +110,8 @@ public partial class SirenGrabber : HitboxOwner
         if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
         {
             // && binds tighter than ||, so the random roll alone is enough, and screamLocked only
-            // gates the first scream (DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 0).
-            if (RandomHelper.Rand(1, screamRatio) == 1 || DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4 == 0 && !screamLocked)
+            // gates the first scream (screamCount 0).
+            if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamLocked)
             {
                 if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
@@ -137,7 +137,7 @@ public partial class SirenGrabber : HitboxOwner
         if (targetPlayer)
         {
             // A head scaled to 0.01 or below blocks vomiting.
-            if (!(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
             {
                 if (targetPlayerNum == 0)
                 {
@@ -228,13 +228,13 @@ public partial class SirenGrabber : HitboxOwner
     {
         vomitEmitter = vEm;
         vomitHitBox = vBx;
-        DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc = animationTorso;
-        DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = aRad;
+        torsoTransform = animationTorso;
+        attackRadius = aRad;
         theVomitRadius = vRad;
-        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<PooledEnemy>();
+        pooledEnemy = GetComponent<PooledEnemy>();
         movementComp = GetComponent<EnemyLocomotion>();
-        DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<Monster>();
-        DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa = GetComponent<Rigidbody>();
+        monsterScript = GetComponent<Monster>();
+        enemyBody = GetComponent<Rigidbody>();
         EnemyAnimation source = GetComponent<EnemyAnimation>();
         if ((bool)source)
             animationMesh = source.animationMesh;
@@ -276,8 +276,8 @@ public partial class SirenGrabber : HitboxOwner
             targetPlayer = movementComp.targetPlayer;
         PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
         targetPlayerNum = (bool)player ? player.playerNum : -1;
-        if ((bool)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
-            fadeAlpha = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        if ((bool)pooledEnemy)
+            fadeAlpha = pooledEnemy.fadeAlpha;
         lastCheckTime = Time.realtimeSinceStartup;
     }
 

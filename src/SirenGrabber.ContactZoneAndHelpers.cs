@@ -48,7 +48,7 @@ public partial class SirenGrabber : HitboxOwner
 			// shares the player's name does not count.
 			if ( isTargetPlayer && ((UnityEngine.Component)(other)).tag == HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() )
 			{
-				DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(((UnityEngine.Object)(this.targetPlayer)).name);
+				targetNameKey = MaskedValueStore.MaskValue(((UnityEngine.Object)(this.targetPlayer)).name);
 				DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = -4.25f;
 				DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
 				DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 35+DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7;
@@ -62,8 +62,8 @@ public partial class SirenGrabber : HitboxOwner
 	{
 		// Only the object that was recorded on entry clears the stored value when it leaves. Other
 		// objects leaving the zone change nothing.
-		if ( DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(((UnityEngine.Object)(((UnityEngine.Component)other).gameObject)).name) )
-			DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
+		if ( targetNameKey == MaskedValueStore.MaskValue(((UnityEngine.Object)(((UnityEngine.Component)other).gameObject)).name) )
+			targetNameKey = MaskedValueStore.MaskValue(HiddenStringTable.DFEA26_7e4a160bdab687100a4e51b47f5963e64e948e8cf());
 	}
 
 	/// <summary>

@@ -28,15 +28,15 @@ public partial class SirenGrabber : HitboxOwner
     public GameObject snowScreamStart;
     public GameObject snowScreamCurrent;
 
-    private int DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133 = 0;
-    private int DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+    private int comboLength = 0;
+    private int comboStep;
 
-    private PlayerHandlerScript DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
+    private PlayerHandlerScript grabbedPlayer;
     private VomitBox vomitHitBox;
     private ParticleEmitter vomitEmitter;
-    private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
+    private float attackRadius = 1f;
 
-    private Transform DFEA26_65f88e8ab01b0de1673cb5172c1988a1c7a590bc;
+    private Transform torsoTransform;
     private bool DFEA26_85fbec0b27485d9cde0e846f8ef6023287bbd788 = false;
     private int DFEA26_b4d8a7b1e71dcc5003951f7e9708028c08b261b2 = 0;
     private bool DFEA26_61e378d716f73df5dc80beb43b3f717adc9ab776;
@@ -77,7 +77,7 @@ public partial class SirenGrabber : HitboxOwner
     private int DFEA26_eb545be1a3ac262cd63fcec919af310cfa1618cc;
 
     private int DFEA26_0eaaa07450d08a4a567d4583c897d96d9400dd14;
-    private int DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4;
+    private int screamCount;
 
     /// <summary>
     /// The starting value of 30 comes only from this initializer. A value typed into an inspector
@@ -120,11 +120,11 @@ public partial class SirenGrabber : HitboxOwner
     /// (0 for floats, false for bools) whatever a prefab held.
     /// </summary>
     [System.NonSerialized]
-    public float DFEA26_166f69f221761f884df67256be78cd8c76ca6f67;
+    public float attackDamage;
     [System.NonSerialized]
     public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
     [System.NonSerialized]
-    public float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    public float vomitHitDamage;
     [System.NonSerialized]
     public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
 
@@ -153,7 +153,7 @@ public partial class SirenGrabber : HitboxOwner
     [System.NonSerialized]
     public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
     [System.NonSerialized]
-    public bool DFEA26_47c56b486515b8a1bade745c301fc79528869549;
+    public bool attackInProgress;
 
     /// <summary>
     /// Typed as object, so every use needs a cast to the actual player type. A wrong cast fails at
@@ -171,21 +171,21 @@ public partial class SirenGrabber : HitboxOwner
     /// Field initializers run when Unity constructs the component, before Awake and possibly off
     /// the main thread. Any call placed here must not touch the Unity API.
     /// </summary>
-    private string DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
+    private string targetNameKey = HiddenStringTable.DFEA26_4aa1f0c7f6a58f4a1c8b9acd77460c4648cf54b9f();
 
     private bool DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 = false;
     private int DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
     private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2 = false;
 
-    private PooledEnemy DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377;
+    private PooledEnemy pooledEnemy;
     private EnemyLocomotion movementComp;
-    private Monster DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1;
+    private Monster monsterScript;
     private SirenGrabAttack DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5;
     /// <summary>
     /// Component references declared without initializers stay null until this class's other parts
     /// assign them. Any use before that point throws a NullReferenceException.
     /// </summary>
-    private Rigidbody DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa;
+    private Rigidbody enemyBody;
 
     /// <summary>
     /// Called first on every contact that the child zone forwards; as in the twins
@@ -202,16 +202,16 @@ public partial class SirenGrabber : HitboxOwner
     /// </summary>
     public virtual void DFEA26_908f03c628d632c73b9f89d06115d05ea079eca0()
     {
-        if ((bool)(UnityEngine.Object)DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50)
+        if ((bool)(UnityEngine.Object)grabbedPlayer)
         {
-            Rigidbody body = DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
-            if (DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.playerNum == 0)
+            Rigidbody body = grabbedPlayer.GetBody();
+            if (grabbedPlayer.playerNum == 0)
             {
                 if (!HUDGlobal.setupDone && (bool)body) body.mass = 20;
             }
             else if ((bool)body) body.mass = 20;
-            DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
-            DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = null;
+            grabbedPlayer.GetMotor().isGrabbed = false;
+            grabbedPlayer = null;
         }
     }
 }

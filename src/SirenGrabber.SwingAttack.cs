@@ -49,11 +49,11 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_c09dc91c9e2f6d633e71ce2311736c121234b688 = -61;
                         // If any condition has failed since the previous tick, the damage is
                         // skipped but the wait still runs. The swing keeps its timing either way.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)RepeatMarker;
-                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.attackDamage), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 = (int)(57.75f + global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015);
                         }
                         // The gap before the third tick is 3% of bup. For example, with bup =
@@ -62,11 +62,11 @@ public partial class SirenGrabber : HitboxOwner
                     case 7:
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(18.25f - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
                         // This is the third tick, with the same re-check as state 6.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa = 105.75f;
-                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.attackDamage), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = 49;
                         }
                         // The gap before the last tick is 24% of bup. For bup = 2.025 that is
@@ -76,11 +76,11 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa + global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f;
                         // This is the fourth and last tick. After it, FinishHit and the recovery
                         // run.
-                        if (bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if (bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::SirenGrabber.DFEA26_d307428abeec8a0eb5030ae854dd1d9543ca09d4 - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
-                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                            bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.attackDamage), 1, true, 0, -1, false);
                             global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = 89;
                         }
                         return FinishHit();
@@ -110,7 +110,7 @@ public partial class SirenGrabber : HitboxOwner
                 // clip, if the clip exists, and stops. No damage, no grab and no movement changes
                 // happen, and the busy flag is never set. The flag is tested here, before the busy
                 // guard below.
-                if ((bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
+                if ((bool)((UnityEngine.Object)bvg.monsterScript) && bvg.monsterScript.hasDied)
                 {
                     if ((bool)bvg.animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()]) { bvg.animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()); global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)PlayMarker; }
                     return false;
@@ -118,9 +118,9 @@ public partial class SirenGrabber : HitboxOwner
                 // The combo length is read from the unique attributes only while it is still zero.
                 // After that, it is cached on the enemy for later attacks. parseInt is applied to
                 // the attribute text as it is stored.
-                if (global::MaskedValueStore.UnmaskValue(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && (bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()))
+                if (global::MaskedValueStore.UnmaskValue(bvg.comboLength) == 0 && (bool)((UnityEngine.Object)bvg.monsterScript) && bvg.monsterScript.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()))
                 {
-                    bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133 = MaskedValueStore.MaskValue(UnityBuiltins.parseInt(bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()]));
+                    bvg.comboLength = MaskedValueStore.MaskValue(UnityBuiltins.parseInt(bvg.monsterScript.eUniqueAttributes[HiddenStringTable.DFEA26_dca36c94daf598b1a74f0ccef3f1d151be1fe324f()]));
                     global::SirenGrabber.DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7 = (int)ComboMarker;
                 }
                 // buj counts steps in this run of the attack. EndAttack reads it at the very end,
@@ -131,14 +131,14 @@ public partial class SirenGrabber : HitboxOwner
                 // This guard allows only one attack at a time per enemy. If one is already
                 // running, or the damage value is not positive, the coroutine ends before the busy
                 // flag is set.
-                if (bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 || !(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
+                if (bvg.attackInProgress || !(global::MaskedValueStore.UnmaskValue(bvg.attackDamage) > 0))
                 {
                     bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
                     return false;
                 }
                 // The busy flag is set before any wait. A second attack started while this one is
                 // suspended therefore stops at the guard above.
-                bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+                bvg.attackInProgress = true;
                 global::SirenGrabber.DFEA26_39febaed99d6e19f1f410cfe519942fa3a158a37 = global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c + global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5;
                 // On the first attack of this enemy, the swing is held back for 0.25 s. Later
                 // attacks go straight into the swing.
@@ -155,16 +155,16 @@ public partial class SirenGrabber : HitboxOwner
                 // If the stored name no longer matches the current target's name, the attack is
                 // dropped. The busy flag is cleared here, because EndAttack will not run on this
                 // path. A null target does not trigger this check and passes on into the swing.
-                if ((UnityEngine.Object)bvg.targetPlayer != (UnityEngine.Object)null && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != MaskedValueStore.MaskValue(bvg.targetPlayer.name))
+                if ((UnityEngine.Object)bvg.targetPlayer != (UnityEngine.Object)null && bvg.targetNameKey != MaskedValueStore.MaskValue(bvg.targetPlayer.name))
                 {
-                    bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                    bvg.attackInProgress = false;
                     bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
                     return false;
                 }
                 // This flag is set once the enemy has really begun a swing. From then on the 0.25
                 // s first-attack delay is skipped.
                 bvg.DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects())) bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySwingCue();
+                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.pooledEnemy.GetEnemy().GetEffects())) bvg.pooledEnemy.GetEnemy().GetEffects().PlaySwingCue();
                 bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
                 global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c - global::SirenGrabber.DFEA26_c57a75db09c667a4c8e105d3ac28fd824fd02e6a);
                 // buk holds the name of the attack clip. It starts empty and stays empty if none
@@ -179,18 +179,18 @@ public partial class SirenGrabber : HitboxOwner
                     for (bul = 1; bul <= 100; bul++)
                     {
                         if ((bool)bvg.animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && bvg.monsterScript.leftArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && bvg.monsterScript.rightArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
                     }
                 }
                 // With a combo length set, the random pick is replaced by a fixed cycle. Step 1, 2
                 // and 3 each use one of the three clips, and any higher step reuses the step-1
                 // clip.
-                if (global::MaskedValueStore.UnmaskValue(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0)
+                if (global::MaskedValueStore.UnmaskValue(bvg.comboLength) > 0)
                 {
-                    bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = global::MaskedValueStore.UnmaskValue(bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
+                    bvg.comboStep = global::MaskedValueStore.UnmaskValue(bvg.comboStep) + 1;
                     global::SirenGrabber.DFEA26_65402f0ea1b4e98654a5a6a854d9d91bccbc1036 = global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015 - global::SirenGrabber.DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7;
-                    bum = bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+                    bum = bvg.comboStep;
                     if (bum == 1)
                     {
                         buk = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
@@ -214,20 +214,20 @@ public partial class SirenGrabber : HitboxOwner
                     // The cycle wraps once the step reaches the combo length. For example, with a
                     // length of 3 the steps run 1, 2, 3, and the counter is then reset to 0, so
                     // the next attack is step 1 again. With a length of 1, every attack is step 1.
-                    if (bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= global::MaskedValueStore.UnmaskValue(bvg.DFEA26_7134dd6eb96eb67c7da846897a76a6bba2340133))
+                    if (bvg.comboStep >= global::MaskedValueStore.UnmaskValue(bvg.comboLength))
                     {
-                        bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
+                        bvg.comboStep = 0;
                         global::SirenGrabber.DFEA26_c9c6d750beab672f97f9963838fc85018ed93f95 = 68.75f - global::SirenGrabber.DFEA26_39febaed99d6e19f1f410cfe519942fa3a158a37;
                     }
-                    bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = global::MaskedValueStore.MaskValue(bvg.DFEA26_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
+                    bvg.comboStep = global::MaskedValueStore.MaskValue(bvg.comboStep);
                     global::SirenGrabber.DFEA26_65402f0ea1b4e98654a5a6a854d9d91bccbc1036 = 32.5f + global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a;
                 }
                 // bun defaults to 1 when there is no fade source. Every hit check later requires
                 // bun to be at least 1, so any fade alpha below 1 blocks both grabs and damage.
                 bun = 1f;
-                if ((bool)((UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377))
+                if ((bool)((UnityEngine.Object)bvg.pooledEnemy))
                 {
-                    bun = bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                    bun = bvg.pooledEnemy.fadeAlpha;
                     global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015 = -31;
                 }
                 bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
@@ -253,7 +253,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // The special clip overrides the chosen attack clip whenever the flag is set on
                 // the linked object.
-                if ((bool)((UnityEngine.Object)bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1) && bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied)
+                if ((bool)((UnityEngine.Object)bvg.monsterScript) && bvg.monsterScript.hasDied)
                 {
                     buk = HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df();
                     global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5 = global::SirenGrabber.DFEA26_40ead251daee1605ba3f219bdef7faa7cca21355 - global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063;
@@ -295,7 +295,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(88.5f - global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2);
                 // A grab needs the same conditions as a hit. It also requires that the extra flag
                 // is false and that the value cleared at the start of the swing is still zero.
-                if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && !bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && bvg.targetValid == ExpectedFlag && bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && !bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && bvg.targetValid == ExpectedFlag && bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                 {
                     // Both distances start at 9999. If there is no nozzle, bur <= bus stays true
                     // and no grab happens.
@@ -317,7 +317,7 @@ public partial class SirenGrabber : HitboxOwner
                         // The ray reaches 1.5 times the reach value. Trigger colliders and the two
                         // tagged kinds do not count as blockers. When nothing counts, bur stays
                         // 9999 and the path is treated as clear.
-                        if (UnityEngine.Physics.Raycast(bvg.lookNozzle.transform.position, but, out buu, bvg.DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5f, buv) && !buu.collider.isTrigger && !((UnityEngine.Component)buu.collider).CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !((UnityEngine.Component)buu.collider).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+                        if (UnityEngine.Physics.Raycast(bvg.lookNozzle.transform.position, but, out buu, bvg.attackRadius * 1.5f, buv) && !buu.collider.isTrigger && !((UnityEngine.Component)buu.collider).CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !((UnityEngine.Component)buu.collider).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                         {
                             bur = UnityEngine.Mathf.Abs(buu.point.x - bvg.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(buu.point.z - bvg.lookNozzle.transform.position.z);
                             global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5 = global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 - global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063;
@@ -326,17 +326,17 @@ public partial class SirenGrabber : HitboxOwner
                     // The grab happens only if any blocker is farther away than the target and the
                     // target is within 2.5 times the reach. For example, with a reach of 2, the
                     // target must be closer than 5.
-                    if (!(bur <= bus) && !(bus >= bvg.DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 2.5f)) if ((bool)(UnityEngine.Object)bvg.targetPlayer)
+                    if (!(bur <= bus) && !(bus >= bvg.attackRadius * 2.5f)) if ((bool)(UnityEngine.Object)bvg.targetPlayer)
                     {
                             buw = (global::PlayerHandlerScript)bvg.targetPlayer.GetComponent<global::PlayerHandlerScript>();
                             if ((bool)(UnityEngine.Object)buw)
                             {
-                                bux = buw.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+                                bux = buw.GetBody();
                                 // Only player number 0 can be grabbed, and only when that player
                                 // has the fetched component.
                                 if (buw.playerNum == 0 && (bool)(UnityEngine.Object)bux)
                                 {
-                                    buw.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
+                                    buw.GetMotor().isGrabbed = true;
                                     global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5 - global::SirenGrabber.DFEA26_23016813c789a8bc91b558ac76755925dd6f9913);
                                     // The grabbed body and the enemy's own body, if it has one,
                                     // are set to mass 99999 so they hold against each other.
@@ -346,9 +346,9 @@ public partial class SirenGrabber : HitboxOwner
                                     global::SirenGrabber.DFEA26_c9c6d750beab672f97f9963838fc85018ed93f95 = 119.75f;
                                     // The grabbed player is stored on the enemy, so later code can
                                     // reach it.
-                                    bvg.DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = buw;
+                                    bvg.grabbedPlayer = buw;
                                     global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(15.25f - global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
-                                    if ((bool)((UnityEngine.Object)bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa)) bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = 99999;
+                                    if ((bool)((UnityEngine.Object)bvg.enemyBody)) bvg.enemyBody.mass = 99999;
                                 }
                             }
                         }
@@ -384,7 +384,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // Every condition is checked again after the wait, because the target, the flags,
                 // or the fade may have changed in the meantime.
-                if (!(bvg.DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == MaskedValueStore.MaskValue(bvg.targetPlayer.name)) || bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 || bvg.targetValid != ExpectedFlag || bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !((UnityEngine.Component)bvg).gameObject.activeSelf || bun < 1f)
+                if (!(bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name)) || bvg.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 || bvg.targetValid != ExpectedFlag || bvg.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !((UnityEngine.Component)bvg).gameObject.activeSelf || bun < 1f)
                 {
                     buj += 3;
                     global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)BlockedMarker;
@@ -405,7 +405,7 @@ public partial class SirenGrabber : HitboxOwner
                     bvd = ~bvd;
                     buj++;
                     global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)RayMarker;
-                    if (UnityEngine.Physics.Raycast(bvg.lookNozzle.transform.position, bvb, out bvc, bvg.DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5f, bvd) && !bvc.collider.isTrigger && !((UnityEngine.Component)bvc.collider).CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !((UnityEngine.Component)bvc.collider).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+                    if (UnityEngine.Physics.Raycast(bvg.lookNozzle.transform.position, bvb, out bvc, bvg.attackRadius * 1.5f, bvd) && !bvc.collider.isTrigger && !((UnityEngine.Component)bvc.collider).CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !((UnityEngine.Component)bvc.collider).CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                     {
                         buz = UnityEngine.Mathf.Abs(bvc.point.x - bvg.lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(bvc.point.z - bvg.lookNozzle.transform.position.z);
                         global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = 47 + global::SirenGrabber.DFEA26_740e2c9a79936ab5aada39ec400825c1ebbad05f;
@@ -418,7 +418,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // This is a miss: something solid is at least as close as the target, or the
                 // target is 2.5 times the reach or farther away.
-                if (buz <= bva || bva >= bvg.DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 2.5f)
+                if (buz <= bva || bva >= bvg.attackRadius * 2.5f)
                 {
                     buj++;
                     global::SirenGrabber.DFEA26_40ead251daee1605ba3f219bdef7faa7cca21355 = (int)MissMarker;
@@ -427,7 +427,7 @@ public partial class SirenGrabber : HitboxOwner
                 // The target must carry this component. It is cast without a null check, and
                 // everything below uses it.
                 bve = ((global::PlayerHandlerScript)(bvg.targetPlayer.GetComponent(typeof(global::PlayerHandlerScript))));
-                bvf = bve.DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8();
+                bvf = bve.GetBody();
                 // This field is cleared before the damage call. FinishHit later tests it against
                 // 4.
                 bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
@@ -441,14 +441,14 @@ public partial class SirenGrabber : HitboxOwner
                     {
                         global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = global::MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)TimeMarker;
-                        global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = global::MaskedValueStore.MaskValue(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67));
+                        global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = global::MaskedValueStore.MaskValue(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::MaskedValueStore.UnmaskValue(bvg.attackDamage));
                         global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c + global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664);
                     }
                     // When this unique attribute exists, it is read as a float and passed on to
                     // the player.
-                    if (bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()))
+                    if (bvg.monsterScript.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()))
                     {
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(bvg.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()]));
+                        bve.GetMotor().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(bvg.monsterScript.eUniqueAttributes[HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()]));
                         global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 = (int)(58f - global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2);
                     }
                     // This status effect applies only when its stored value is above zero. It is
@@ -456,12 +456,12 @@ public partial class SirenGrabber : HitboxOwner
                     // passed on.
                     if (!(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
                     {
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
-                        bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
+                        bve.GetMotor().AddFrostAmount(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
+                        bve.GetMotor().AddFrostTime(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
                         global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a = 19;
-                        bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostAmount());
+                        bve.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.GetMotor().GetFrostAmount());
                         global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c = 146.25f;
-                        bve.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(bve.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().GetFrostTime());
+                        bve.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(bve.GetMotor().GetFrostTime());
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)StatusMarker;
                     }
                 }
@@ -469,7 +469,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2 = (int)(global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 + global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
                 // This is the main damage call. The damage value is the same one that the state 6
                 // to 8 ticks repeat.
-                bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+                bve.TakeHit(global::MaskedValueStore.UnmaskValue(bvg.attackDamage), 1, true, 0, -1, false);
                 global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 13.75f;
                 if (!bvg.isFrostbiteSiren)
                 {
@@ -502,7 +502,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 + global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5;
                 // The body mass is restored only when both components exist. Otherwise the 99999
                 // set by a grab remains.
-                if ((bool)(UnityEngine.Object)bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa) if ((bool)(UnityEngine.Object)bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) bvg.DFEA26_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = bvg.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.originalMass;
+                if ((bool)(UnityEngine.Object)bvg.enemyBody) if ((bool)(UnityEngine.Object)bvg.pooledEnemy) bvg.enemyBody.mass = bvg.pooledEnemy.originalMass;
                 if ((bool)(UnityEngine.Object)bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5)
                 {
                     bvg.DFEA26_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ReleaseGrabbed();
@@ -548,7 +548,7 @@ public partial class SirenGrabber : HitboxOwner
                 bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
                 global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 = (int)(12 - global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c);
                 // Clearing the busy flag lets the next attack pass the guard at the start.
-                bvg.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+                bvg.attackInProgress = false;
                 global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 = (int)ResetMarker;
                 // This runs only when fewer than three steps were counted in buj. The early-exit
                 // paths add 3, so they never reach this call.

@@ -16,13 +16,13 @@ public partial class SirenGrabber : HitboxOwner
         DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
         valueA = 60.75f;
         float num = 1.0f;
-        if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
-            num = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        if (pooledEnemy) {
+            num = pooledEnemy.fadeAlpha;
             valueB = 60.5f;
         }
         // Attacks only when not already attacking, both flags are true, the object is active and
         // no screen fade is in progress; a fadeAlpha below 1 skips the attack entirely.
-        if (!DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
+        if (!attackInProgress && targetValid == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             // The state is saved here so it can be restored after the attack when attacking while
@@ -34,10 +34,10 @@ public partial class SirenGrabber : HitboxOwner
             }
             DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
             valueC = 25.75f + counterB;
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+            attackInProgress = true;
             counterB = 61;
             if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlaySprayCue();
+            if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
             vomitEmitter.gameObject.SetActive(true);
             valueD = counterC + counterD;
             vomitEmitter.emit = true;
@@ -78,7 +78,7 @@ public partial class SirenGrabber : HitboxOwner
                 // forward ray, and the player within 2.5 times the vomit radius. With a radius of
                 // 4, that means a player up to 10 units away (x plus z distance) who stands in
                 // front of any wall.
-                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd), 0);
+                if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(vomitHitDamage), 0);
             }
             DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
             valueC = 68;
@@ -98,7 +98,7 @@ public partial class SirenGrabber : HitboxOwner
             if (attackWhileMoving && movementComp) movementComp.state = stateBefore;
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
             DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            attackInProgress = false;
             counterF = (int)tempD;
         } else {
             DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
@@ -148,20 +148,20 @@ public partial class SirenGrabber : HitboxOwner
         float tempC = 58.25f;
         float tempD = 117.75f;
         float num = 1.0f;
-        if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377) {
-            num = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+        if (pooledEnemy) {
+            num = pooledEnemy.fadeAlpha;
             valueF = valueJ + valueC;
         }
         // The taunt needs its animation clip to exist; without it nothing happens. Unlike the
         // vomit, the stun flag is not checked.
-        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !DFEA26_47c56b486515b8a1bade745c301fc79528869549 && targetValid == expected && gameObject.activeSelf && !(num < 1.0f)) {
-            DFEA26_6edb4344de68f60ca36f3ac98ae25aad015059c4++;
+        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !attackInProgress && targetValid == expected && gameObject.activeSelf && !(num < 1.0f)) {
+            screamCount++;
             counterD = (int)(83.75f + counterH);
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             counterM = (int)tempA;
             DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
             counterJ = (int)(valueJ - valueE);
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = true;
+            attackInProgress = true;
             valueF = 91.5f;
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(true);
@@ -174,7 +174,7 @@ public partial class SirenGrabber : HitboxOwner
             }
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects()) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.GetEnemy().GetEffects().PlayScreamCue();
+            if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
             DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {
@@ -188,9 +188,9 @@ public partial class SirenGrabber : HitboxOwner
                 yield return new WaitForSeconds(0.15f);
                 // This blast fires at once, and then the loop fires 4 more, so there are 5 in
                 // total. Blasts are skipped when the scaled damage is zero or less.
-                if (!(MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                if (!(MaskedValueStore.UnmaskValue(monsterScript.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(monsterScript.explodeDamage), 4.0f, true, pooledEnemy);
                 for (int i = 0; i < 4; ++i) {
-                    if (!(MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4.0f, true, DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377);
+                    if (!(MaskedValueStore.UnmaskValue(monsterScript.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(monsterScript.explodeDamage), 4.0f, true, pooledEnemy);
                     yield return new WaitForSeconds(frostbiteSnowScreamExplodeOffset);
                 }
             } else {
@@ -199,9 +199,9 @@ public partial class SirenGrabber : HitboxOwner
             }
             // Rush grows by 3 only while below 15, so it can reach at most 17.
             if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, targetPlayerNum);
+            EnemyManager.AlertEnemiesNear(targetPlayer, 30.0f, targetPlayerNum);
             counterM = (int)(valueE - counterF);
-            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30.0f, targetPlayerNum);
+            EnemyManager.AlertEnemiesNear(targetPlayer, 30.0f, targetPlayerNum);
             counterI = 71 + counterM;
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(false);
@@ -215,7 +215,7 @@ public partial class SirenGrabber : HitboxOwner
             counterI = (int)(valueE - valueM);
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
             DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            attackInProgress = false;
             valueG = counterG + valueL;
         }
         DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
@@ -245,24 +245,24 @@ public partial class SirenGrabber : HitboxOwner
     private void CheckHarpoonStun()
     {
         float tempValue = 83.5f;
-        // Stopping damage and the particle and clearing DFEA26_47c56b486515b8a1bade745c301fc79528869549 here is what cuts the attack
+        // Stopping damage and the particle and clearing attackInProgress here is what cuts the attack
         // short. The coroutine itself keeps running to its end.
-        if (DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.hasDied) {
+        if (monsterScript && monsterScript.hasDied) {
             vomitHitBox.StopWounding(0, 0);
             counterM = (int)(valueL - valueI);
             vomitEmitter.emit = false;
             counterB = 31 - counterE;
-            DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+            attackInProgress = false;
             counterE = (int)(62.5f + valueA);
             if (animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()]) {
                 animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
                 counterK = -24;
             }
-            DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
+            monsterScript.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
             counterC = (int)tempValue;
             // Restores the target held before the stun, so the movement target set by the attack
             // is discarded.
-            movementComp.target = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.targetBeforeStun;
+            movementComp.target = monsterScript.targetBeforeStun;
             counterM = counterG + counterD;
         }
     }

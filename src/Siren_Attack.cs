@@ -241,9 +241,9 @@ public partial class Siren_Attack : MonoBehaviour {
 			}
 			// Grows the rush by 3 only while it is unlocked and below 15.
 			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
-			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
+			EnemyManager.AlertEnemiesNear (targetPlayer,30f,sirenDetection);
 			cValCcp = 137f;
-			EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58 (targetPlayer,30f,sirenDetection);
+			EnemyManager.AlertEnemiesNear (targetPlayer,30f,sirenDetection);
 			cAdiv = 53;
 			if (isFrostbiteSiren)
 			{

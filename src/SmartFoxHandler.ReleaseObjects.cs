@@ -6,21 +6,21 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour {
         int id;
         // Walks every id key of the shared object table; ids are collected into two lists and only
         // acted on after the loop ends.
-        System.Collections.IEnumerator keys = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)EnemyManager.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys);
+        System.Collections.IEnumerator keys = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)EnemyManager.sharedTableIds.Keys);
         while (keys.MoveNext()) {
             id = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(keys.Current);
             // An object is picked up when its owner equals the leaving user or its owner field is
             // null or empty, so unowned objects are released too.
-            if (EnemyManager.DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(id, HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f()) == userName || string.IsNullOrEmpty(EnemyManager.DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(id, HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f()))) {
+            if (EnemyManager.ReadTableText(id, HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f()) == userName || string.IsNullOrEmpty(EnemyManager.ReadTableText(id, HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f()))) {
                 // The owner is cleared before the object is sorted, so both the live and the stale
                 // path see it without an owner.
-                EnemyManager.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(id, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
+                EnemyManager.WriteTableField(id, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
                 UnityScript.Lang.UnityRuntimeServices.Update(keys, (object)id);
                 DFEA26_7a77862d139a60fe1df8e480891bff76545107c2 = DFEA26_94de62488b76cd5f61454bf6ac42fc4b72a2e9d6 - DFEA26_94de62488b76cd5f61454bf6ac42fc4b72a2e9d6;
                 // Counts as live only if the scene object reference is still a non-null Unity
                 // object and the second field is above zero; zero or below sends it to the stale
                 // list.
-                if ((bool)(UnityEngine.Object)EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(id, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()) && EnemyManager.DFEA26_dab15417d7a05f9c7d9eec886963b7f83c155ca7(id, HiddenStringTable.DFEA26_02c1aed0dbe2cf89bb73c777a89d0cad5166fd40f()) > 0) {
+                if ((bool)(UnityEngine.Object)EnemyManager.ReadTableObject(id, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()) && EnemyManager.ReadTableNumber(id, HiddenStringTable.DFEA26_02c1aed0dbe2cf89bb73c777a89d0cad5166fd40f()) > 0) {
                     liveIds.Push((object)id);
                     UnityScript.Lang.UnityRuntimeServices.Update(keys, (object)id);
                     DFEA26_c5baa866bb274ecb63c9c83e01a6dcbf8e1b424e = (int)factor;
@@ -38,21 +38,21 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour {
         for (; index < liveIds.length; index++) {
             entry = liveIds[index];
             // Sets the owner field to 0 once more, just before the hand-on call for that id.
-            EnemyManager.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entry), HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
+            EnemyManager.WriteTableField(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entry), HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
             DFEA26_7a77862d139a60fe1df8e480891bff76545107c2 = 123;
-            EnemyManager.DFEA26_2b026241e94399a2357ab987ae1fc6b9b3cccaff(entry);
+            EnemyManager.TakeOverEntry(entry);
             DFEA26_b72520bf49639967cddef0d51083c86565ec076f = 31.25f - DFEA26_30eb2891af1ed67b4ecbaf73158df6e074233b93;
         }
         index = 0;
         for (; index < staleIds.length; index++) {
             entry = staleIds[index];
             DFEA26_d2892e6faff377e7724b7ed56abe6a54475c6a19 = 99 - DFEA26_666ef17dd16a0712630f63268c3fa58ec8ed3303;
-            EnemyManager.DFEA26_02348d454bad03e11d42e1ef463c8154dbef0fb8(entry);
+            EnemyManager.RemoveTableEntry(entry);
             DFEA26_c80eba598cb7133da8e4c88eeb9dcb51365e1813 = -37;
         }
         // The shared object list is refreshed once, after all releases and removals, rather than
         // per object.
-        EnemyManager.DFEA26_288c602e8a7d42f9391a96868e75d939870c27c7();
+        EnemyManager.RefreshTableIds();
         DFEA26_cc8121a90c0fb48afa0b7936083959fda8d9f28d = DFEA26_2c58e494c7931408c8d54ff1199471c4b7fb11a3 + DFEA26_b72520bf49639967cddef0d51083c86565ec076f;
     }
     /// <summary>

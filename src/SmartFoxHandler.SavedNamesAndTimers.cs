@@ -69,14 +69,14 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // Keys are only collected while walking the dictionary. Renewing or removing
                     // happens afterwards, because changing the collection during enumeration would
                     // break the enumerator.
-                    keyEnumerator = UnityRuntimeServices.GetEnumerator(EnemyManager.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Keys);
+                    keyEnumerator = UnityRuntimeServices.GetEnumerator(EnemyManager.sharedTableIds.Keys);
                     while (keyEnumerator.MoveNext())
                     {
                         key = RuntimeServices.UnboxInt32(keyEnumerator.Current);
                         // An entry expires once the real time passes its stored time by more than
                         // 4 seconds. It is renewed only if the first check is true and the count
                         // is above zero; otherwise it is dropped.
-                        if (!(UnityEngine.Time.realtimeSinceStartup <= EnemyManager.DFEA26_cad6909d671d89737ba6ead15671f00af3a9b8d0(key, HiddenStringTable.DFEA26_6a6dc1119b6059b306abfb210448c2ae3a690d62f()) + 4)) if (EnemyManager.DFEA26_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(key, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()) && EnemyManager.DFEA26_dab15417d7a05f9c7d9eec886963b7f83c155ca7(key, HiddenStringTable.DFEA26_02c1aed0dbe2cf89bb73c777a89d0cad5166fd40f()) > 0) { toRenew.Push(key); UnityRuntimeServices.Update(keyEnumerator, key); } else { toRemove.Push(key); UnityRuntimeServices.Update(keyEnumerator, key); }
+                        if (!(UnityEngine.Time.realtimeSinceStartup <= EnemyManager.GetTableNumber(key, HiddenStringTable.DFEA26_6a6dc1119b6059b306abfb210448c2ae3a690d62f()) + 4)) if (EnemyManager.ReadTableObject(key, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f()) && EnemyManager.ReadTableNumber(key, HiddenStringTable.DFEA26_02c1aed0dbe2cf89bb73c777a89d0cad5166fd40f()) > 0) { toRenew.Push(key); UnityRuntimeServices.Update(keyEnumerator, key); } else { toRemove.Push(key); UnityRuntimeServices.Update(keyEnumerator, key); }
                     }
                     renewEnumerator = UnityRuntimeServices.GetEnumerator(toRenew);
                     while (renewEnumerator.MoveNext())
@@ -84,9 +84,9 @@ public partial class SmartFoxHandler : MonoBehaviour
                         renewItem = renewEnumerator.Current;
                         // A renewal passes 1 for the given field, then hands the item to the next
                         // call. Keep this order, since the second call sees the updated entry.
-                        EnemyManager.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(RuntimeServices.UnboxInt32(renewItem), HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 1);
+                        EnemyManager.WriteTableField(RuntimeServices.UnboxInt32(renewItem), HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 1);
                         UnityRuntimeServices.Update(renewEnumerator, renewItem);
-                        EnemyManager.DFEA26_2b026241e94399a2357ab987ae1fc6b9b3cccaff(renewItem);
+                        EnemyManager.TakeOverEntry(renewItem);
                         UnityRuntimeServices.Update(renewEnumerator, renewItem);
                         DFEA26_6d7628ed22020895e255043242a821b9005072ab = 68f - DFEA26_0edf5a0e21756f21b0e944c74cdf9f8478905372;
                         changed = true;
@@ -96,21 +96,21 @@ public partial class SmartFoxHandler : MonoBehaviour
                     while (removeEnumerator.MoveNext())
                     {
                         removeItem = removeEnumerator.Current;
-                        EnemyManager.DFEA26_02348d454bad03e11d42e1ef463c8154dbef0fb8(removeItem);
+                        EnemyManager.RemoveTableEntry(removeItem);
                         UnityRuntimeServices.Update(removeEnumerator, removeItem);
                         DFEA26_7a77862d139a60fe1df8e480891bff76545107c2 = (int)removeMarker;
                         // Any slot still holding the removed key is cleared to 0, so no slot
                         // points at an entry that no longer exists. Duplicates are all cleared.
-                        for (index = 0; index < EnemyManager.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e.Length; index++)
+                        for (index = 0; index < EnemyManager.sharedIdSlots.Length; index++)
                         {
-                            if (RuntimeServices.EqualityOperator(EnemyManager.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[index], removeItem)) EnemyManager.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e[index] = 0;
+                            if (RuntimeServices.EqualityOperator(EnemyManager.sharedIdSlots[index], removeItem)) EnemyManager.sharedIdSlots[index] = 0;
                         }
                         changed = true;
                         DFEA26_23dd8286e6cbe68e4deda51c4f26ab479ad8399f = (int)(DFEA26_e3fce55c84afed7db538352d04304205d0559724 + DFEA26_97400f0ad0e7ba0aeb171f3d0fd8e6d9b74a36d6);
                     }
                     // Persist only when at least one entry was renewed or removed, so a pass where
                     // nothing expired writes nothing.
-                    if (changed) EnemyManager.DFEA26_288c602e8a7d42f9391a96868e75d939870c27c7();
+                    if (changed) EnemyManager.RefreshTableIds();
                 }
                 // The check repeats every 0.5 seconds of scaled game time, so an expired entry can
                 // wait up to about half a second beyond its 4-second grace before it is handled.

@@ -38,14 +38,14 @@ public class SmokeMuzzle : MonoBehaviour
 
         if (audioComponent)
         {
-            audioComponent.volume = 1f * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+            audioComponent.volume = 1f * GlobalState.VolumeForPosition(transform.position);
             audioComponent.priority = 128;
 
             // Remote shots play at 65% of the local volume and at the lowest priority, so they are
             // the first voices dropped.
             if (!isLocal)
             {
-                audioComponent.volume = 0.65f * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                audioComponent.volume = 0.65f * GlobalState.VolumeForPosition(transform.position);
                 audioComponent.priority = 255;
             }
 

@@ -147,8 +147,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             // Rush grows by 3 only while under 15, so it can end up as high as 17.
             if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
                 EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
-            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
-            EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(targetPlayer, 30f, alertMask);
+            EnemyManager.AlertEnemiesNear(targetPlayer, 30f, alertMask);
+            EnemyManager.AlertEnemiesNear(targetPlayer, 30f, alertMask);
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);

@@ -20,7 +20,7 @@ public partial class TargetHealth : MonoBehaviour {
 		voice.Stop();
 		voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 		voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-		voice.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+		voice.volume = GlobalState.VolumeForPosition(transform.position);
 		voice.Play();
 
 		Transform body = CharacterModels().mainFemale;
@@ -37,20 +37,20 @@ public partial class TargetHealth : MonoBehaviour {
 			// group participation is at or above the group threshold.
 			if (MaskedValueStore.UnmaskValue(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
 				|| !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
-				if (EnemyManager.DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
+				if (EnemyManager.RollLoot(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
 			}
 			// The corpse gets its own death sound, but only when loot settings exist.
 			voice = dead.gameObject.AddComponent<AudioSource>();
 			voice.Stop();
 			voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 			voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-			voice.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+			voice.volume = GlobalState.VolumeForPosition(transform.position);
 			voice.Play();
 		}
 
 		// The pose is copied before the live model is hidden, so the corpse starts in the same
 		// pose.
-		EnemyManager.DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(body, dead);
+		EnemyManager.CopyPose(body, dead);
 		body.gameObject.SetActive(false);
 		Destroy(CachedRigidbody());
 		Destroy(CachedCollider());
@@ -69,10 +69,10 @@ public partial class TargetHealth : MonoBehaviour {
 			}
 		}
 
-		if (GetMovement()) GetMovement().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
-		if (GetAiming()) GetAiming().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
-		if (GetWeapon()) GetWeapon().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
-		if (GetAnimationState()) GetAnimationState().DFEA26_a1c4d4870c1af34dd619b6221e2b9def9117b14d(GameStrings.DeadState());
+		if (GetMovement()) GetMovement().DisableWithKey(GameStrings.DeadState());
+		if (GetAiming()) GetAiming().DisableWithKey(GameStrings.DeadState());
+		if (GetWeapon()) GetWeapon().DisableWithKey(GameStrings.DeadState());
+		if (GetAnimationState()) GetAnimationState().DisableWithKey(GameStrings.DeadState());
 
 		// Records the checksum of the saved kill count at death; VerifyKillCount compares against
 		// it later.

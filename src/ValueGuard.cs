@@ -31,7 +31,7 @@ public class ValueGuard : MaskedValueStore
     public static float Write(float value) { return Encode(value); }
     public static string GetString(string key) { return ReadValue(key); }
     public static string GetValue(int id) { return ReadValue(id); }
-    public static string Checksum(string value) { return HexHasher.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26(value); }
+    public static string Checksum(string value) { return HexHasher.Md5Hex(value); }
     public static void Report(string key, object value) { SetAndCommit(key, value); }
     public static void ReportTamper(string key, object value) { SetAndCommit(key, value); }
 

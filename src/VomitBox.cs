@@ -83,7 +83,7 @@ public partial class VomitBox : MonoBehaviour
         DFEA26_7f82129a25606b702b486d761e2b282db5509a31 = (int) offsetValue;
         // UnboxSingle also converts other boxed numeric types, and throws if the value is not
         // numeric.
-        DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = RuntimeServices.UnboxSingle(damage);
+        vomitHitDamage = RuntimeServices.UnboxSingle(damage);
         DFEA26_9242de486e80b2b7a71622da5549f98e8120315d = 23;
     }
 
@@ -186,7 +186,7 @@ public partial class VomitBox : MonoBehaviour
                                 MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad =
                                     MaskedValueStore.MaskValue(
                                         MaskedValueStore.UnmaskValue(
-                                            MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
+                                            MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + vomitHitDamage);
                                 DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81 = -68;
                             }
 
@@ -195,25 +195,25 @@ public partial class VomitBox : MonoBehaviour
                             if (!(MaskedValueStore.UnmaskValue(
                                       parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
                             {
-                                target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostAmount(
+                                target.GetMotor().AddFrostAmount(
                                     MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 1f);
-                                target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().AddFrostTime(
+                                target.GetMotor().AddFrostTime(
                                     MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()),
                                     (float) 0);
                                 DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = (int) (2.25f + DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13);
-                                target.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
-                                    .DFEA26_249a84a71416bdc701871df3c2687d271006a32b(target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()
+                                target.GetModelAnimation()
+                                    .DFEA26_249a84a71416bdc701871df3c2687d271006a32b(target.GetMotor()
                                         .GetFrostAmount());
                                 DFEA26_98d15e874a3a261536c0e89471facb7b4380274b = 41 + DFEA26_b19830ed6b95391adfa4aee745cac151d5d56686;
-                                target.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
-                                    .DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()
+                                target.GetModelAnimation()
+                                    .DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.GetMotor()
                                         .GetFrostTime());
                                 DFEA26_57bc4210977e2c8b6c33188d93a9a7498a0eb8d1 = 136;
                             }
                         }
                         // The damage goes to every matching character, player 0 included, once per
                         // new hit.
-                        target.TakeHit(DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd,
+                        target.TakeHit(vomitHitDamage,
                             1, false, 0, -1, false);
                         DFEA26_f567b17b3ad08c852a197cad6faec2d89fb58d04 = DFEA26_882b98c33937e585882ec48a6d1e56f91b8e8fb6 - DFEA26_b19830ed6b95391adfa4aee745cac151d5d56686;
                     }
@@ -232,7 +232,7 @@ public partial class VomitBox : MonoBehaviour
     // Wounding is on between the start and stop calls, with this damage; the last five
     // characters hit, and the slot the next one goes in.
     bool woundingOn;
-    float DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;
+    float vomitHitDamage;
     GameObject[] recentHits = new GameObject[5];
     int nextHitSlot;
     // The buffer of the seven-part join.

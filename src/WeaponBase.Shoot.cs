@@ -55,7 +55,7 @@ public partial class WeaponBase : WeaponController
 				if (gNozzAudioSource != null)
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-					gNozzAudioSource.volume = ApplyReduction(GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position));
+					gNozzAudioSource.volume = ApplyReduction(GlobalState.VolumeForPosition(transform.position));
 					gNozzAudioSource.Play();
 				}
 			}

@@ -111,7 +111,7 @@ public partial class WeaponBase : WeaponController {
                     DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = -75.25f;
                     // Volume is set from the distance-based result just before Play, so each
                     // shot's loudness matches where the weapon is at that moment.
-                    gNozzAudioSource.volume = ApplyReduction(GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position));
+                    gNozzAudioSource.volume = ApplyReduction(GlobalState.VolumeForPosition(transform.position));
                     DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d = DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 + DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd;
 
                     gNozzAudioSource.Play();

@@ -35,7 +35,7 @@ public partial class WeaponRL : WeaponController
 
 	float attenuateNozzSound(float volume)
 	{
-		return volume * GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+		return volume * GlobalState.VolumeForPosition(transform.position);
 	}
 
 	// Steps of the weapon's update whose bodies are not in the source.

@@ -43,7 +43,7 @@ public partial class Weapon_Shoot : WeaponController
                         reloadAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[GameStrings.ReloadSoundKey()]);
                         filler1 = (int)(55.5f + filler5);
                   }
-                  reloadAudioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
+                  reloadAudioSource.volume = GlobalState.VolumeForPosition(transform.position);
                   filler2 = (int)(filler6 + filler5);
                   reloadAudioSource.Play();
                   filler5 = filler1 - filler7;

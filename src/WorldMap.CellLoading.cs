@@ -28,7 +28,7 @@ public partial class WorldMap : UnityEngine.MonoBehaviour
         // host, completes; everything after the yield runs only once it has finished.
         CoroutineRunner waitRoutine = new CoroutineRunner(GlobalObjectCache.instance.cached_mainLoop, ClearCellObjects());
         yield return waitRoutine.coroutineObject;
-        EnemyManager.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+        EnemyManager.ClearLivingEnemies();
         DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 75 - DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;
         SetCellFlags(x, y);
         DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a = 34f;

@@ -45,7 +45,7 @@ public partial class WorldMap : MonoBehaviour
                     }
                     case 2:
                     {
-                        EnemyManager.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+                        EnemyManager.ClearLivingEnemies();
                         WorldMap.DFEA26_eff9f8a75b76e98849b3e0b096a1ea8f93f8a6b3 = 75 - WorldMap.DFEA26_517cd4b3162bf3ceebe9ade7826c8399bb92b753;
                         WorldMap.SetCellFlags(this.sf, this.sg);
                         WorldMap.DFEA26_48a4b9aa9e39063160ba1716cb2c3ce45dffe91a = 34f;

@@ -12,7 +12,7 @@ public partial class WorldPlacement : MonoBehaviour
 	}
 	
 	public 
-	virtual void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
+	virtual void UpdateAreaBounds()
 	{
 		WorldPlacement self = this;
 		// Bounds must be computed before any count is scaled, since scaling reads these corners.
@@ -82,7 +82,7 @@ public partial class WorldPlacement : MonoBehaviour
 	}
 	
 	public 
-	virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object count)
+	virtual float ScaleCountByArea(object count)
 	{
 		WorldPlacement self = this;
 		// The count arrives boxed and is unboxed to float before scaling.
@@ -117,27 +117,27 @@ public partial class WorldPlacement : MonoBehaviour
 	}
 	
 	public 
-	virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(ExitTrigger obj)
+	virtual void TravelThrough(ExitTrigger obj)
 	{
 		WorldPlacement self = this;
 		// Each call starts a new, independent coroutine; repeated calls run side by side.
-		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(self.TravelRoutine(obj));
 		DFEA26_97c4d8740d50706370949de8da46d5fc16ef196f = (5 - DFEA26_bd30e2eb13734f970658aa076d8509ee4caac6c0);
 	}
 	
 	public 
-	virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(StairTrigger obj)
+	virtual void TravelThrough(StairTrigger obj)
 	{
 		WorldPlacement self = this;
-		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(self.TravelRoutine(obj));
 		DFEA26_90444c55952f368de9dcd0be6a667a1068f765c8 = -60.5f;
 	}
 	
 	public 
-	virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(StairLanding obj)
+	virtual void TravelThrough(StairLanding obj)
 	{
 		WorldPlacement self = this;
-		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
+		StartCoroutine_Auto(self.TravelRoutine(obj));
 		DFEA26_aff3b3986e509c9559ddd9dfb458f5a7751e5f51 = 39;
 	}
 }

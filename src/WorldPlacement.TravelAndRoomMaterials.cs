@@ -62,9 +62,9 @@ public partial class WorldPlacement : MonoBehaviour
 	/// Runs the coroutine on the object's transform to completion before doing anything else, so
 	/// the later steps start only after that sequence ends.
 	/// </summary>
-	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ArrivalSpawnPoint obj)
+	private IEnumerator TravelRoutine(ArrivalSpawnPoint obj)
 	{
-		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(((Component)obj).transform));
+		yield return StartCoroutine_Auto(FreezePlayer(((Component)obj).transform));
 		DFEA26_8405f5a287b24ca56bfba402b2654499b65e6264 = DFEA26_5d3c8a00d5be850b73d4b1a800b02ec76769a687 + DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab;
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		// The Unity bool check also catches a player that was destroyed during the wait, not just
@@ -76,42 +76,42 @@ public partial class WorldPlacement : MonoBehaviour
 		}
 		// The release coroutine starts even when no player was found. It does its own check before
 		// touching physics.
-		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+		StartCoroutine_Auto(ReleasePlayer(player));
 		DFEA26_24aecfd07035c636e88b08536e36f991a16a2a65 = 87f;
 	}
 
-	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(ExitTrigger obj)
+	private IEnumerator TravelRoutine(ExitTrigger obj)
 	{
-		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+		yield return StartCoroutine_Auto(FreezePlayer(obj.transform));
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 			SendPlayerBeside(obj, player, 1f);
-		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+		StartCoroutine_Auto(ReleasePlayer(player));
 	}
 
-	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(StairTrigger obj)
+	private IEnumerator TravelRoutine(StairTrigger obj)
 	{
-		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+		yield return StartCoroutine_Auto(FreezePlayer(obj.transform));
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 			SendPlayerBeside(obj, player, 1f);
-		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+		StartCoroutine_Auto(ReleasePlayer(player));
 	}
 
-	private IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(StairLanding obj)
+	private IEnumerator TravelRoutine(StairLanding obj)
 	{
-		yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+		yield return StartCoroutine_Auto(FreezePlayer(obj.transform));
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
 			SendPlayerBeside(obj, player, 1f);
-		StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+		StartCoroutine_Auto(ReleasePlayer(player));
 	}
 
 	/// <summary>
 	/// Stops the player where it stands and makes its body kinematic, then waits a frame, so the
 	/// placement that follows starts from rest.
 	/// </summary>
-	internal IEnumerator DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform destination)
+	internal IEnumerator FreezePlayer(Transform destination)
 	{
 		GameObject player = GlobalObjectCache.instance.cached_player0;
 		if ((bool)player)
@@ -158,11 +158,11 @@ public partial class WorldPlacement : MonoBehaviour
 	/// Hands the player back to physics after the sequence ends: fixed delay, then a wait for a
 	/// signal.
 	/// </summary>
-	internal IEnumerator DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(GameObject player)
+	internal IEnumerator ReleasePlayer(GameObject player)
 	{
 		float offset = 134.25f;
 		float scale = 54.75f;
-		EnemyManager.DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+		EnemyManager.ClearEnemySlots(0, 500);
 		DFEA26_394d12aebaf72ec23ffd86f6ca09b68b27d65f7f = (int)offset;
 		// There is always a fixed pause of 1.5 seconds before polling starts.
 		yield return new WaitForSeconds(1.5f);
@@ -207,11 +207,11 @@ public partial class WorldPlacement : MonoBehaviour
 	/// <summary>
 	/// Public entry point that passes skipRooms straight on to the room shuffle.
 	/// </summary>
-	public virtual void DFEA26_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms)
+	public virtual void RestyleRooms(object skipRooms)
 	{
 		float offset = 40.25f;
 		WorldPlacement self = this;
-		self.DFEA26_7d757ff67fcc1827720c171f8095facae97d197f(skipRooms);
+		self.ShuffleRoomMaterials(skipRooms);
 		DFEA26_07b4f9a4d3bc5f3690d17d3a410fff9375b12bc4 = (int)offset;
 	}
 
@@ -232,7 +232,7 @@ public partial class WorldPlacement : MonoBehaviour
 	/// Reshuffles the materials of up to twenty numbered rooms, then of the bedroom. A true
 	/// skipRooms skips only the numbered rooms; the bedroom is always handled if it is found.
 	/// </summary>
-	private void DFEA26_7d757ff67fcc1827720c171f8095facae97d197f(object skipRooms)
+	private void ShuffleRoomMaterials(object skipRooms)
 	{
 		float offset = 138.75f;
 		float scale = 106f;

@@ -97,7 +97,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
     /// The coroutine body lives in TileLoadGenerator. This method only builds it with the arguments and this
     /// instance, and returns its enumerator.
     /// </summary>
-    private System.Collections.IEnumerator DFEA26_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(
+    private System.Collections.IEnumerator LoadTileRoutine(
         int x,
         int y,
         object third,
@@ -136,7 +136,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
     /// Orders two objects by world x only, ascending. Objects with equal x compare as 0 whatever
     /// their y or z. A NaN x sorts before every number.
     /// </summary>
-    public virtual int DFEA26_18f626d606f54c9f20c3da1009d92c43a1869695(
+    public virtual int CompareByX(
         UnityEngine.GameObject o1,
         UnityEngine.GameObject o2)
     {

@@ -46,10 +46,10 @@ public partial class autoShooting : MonoBehaviour
 							if (!agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f && agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 > 0)
 							{
 								agc = null;
-								EnemyManager.DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agc);
-								EnemyManager.DFEA26_89c5fa3d187b88cf134635215e13426d5c57799c(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), EnemyManager.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
+								EnemyManager.PassTableValue(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agc);
+								EnemyManager.SetTableField(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), EnemyManager.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
 								autoShooting.DFEA26_dc576459dc42c12d770bf6a3a3247cff1b83101b = 10 - autoShooting.DFEA26_811e46c29f2c9754f1a683498619b8c40957c2d9;
-								EnemyManager.DFEA26_1d15065ea61e6fae32181c3c7b6a493fdac581dd(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
+								EnemyManager.PassTableValue(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
 								autoShooting.DFEA26_f80c7d1498a7922b30e9cd71516760c14817157b = 71;
 								agb = 3;
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = 98;
@@ -63,7 +63,7 @@ public partial class autoShooting : MonoBehaviour
 							if (agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
 							{
 								agd = null;
-								EnemyManager.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agd);
+								EnemyManager.WriteTableField(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agd);
 							}
 							// The range stays 0 when there is no current enemy, or when the flag
 							// is set.
@@ -75,13 +75,13 @@ public partial class autoShooting : MonoBehaviour
 							}
 							// Fire from the tracked transform's position and rotation, passing agb
 							// as a float and the range as an int.
-							EnemyManager.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, afz, agf.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, agf.state, agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float)agb, false, false, (int)age);
+							EnemyManager.SpawnNewEnemy(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, afz, agf.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, agf.state, agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float)agb, false, false, (int)age);
 							autoShooting.DFEA26_501ef087d6a715042b08f0accb4c63c9ca868c57 = 52f;
-							EnemyManager.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
+							EnemyManager.livingEnemyCount--;
 							autoShooting.DFEA26_b69ca5decd5fbb7095fd4ae19eb526beb5d06241 = autoShooting.DFEA26_5dae80cfd1ef1001dc78627161d30ad482826204 + autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f;
 							agf.enemyComponents.GetEffects().PlayShotCue();
 							autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f = -19;
-							EnemyManager.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(agf.enemyComponents.GetMovement());
+							EnemyManager.ReturnToPool(agf.enemyComponents.GetMovement());
 							autoShooting.DFEA26_a70c305c06cd21522292dd193e4a4a2b0566317b = 25;
 						}
 					}

@@ -35,7 +35,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 			// Pitch is one of five steps from 0.95 to 1.05 if Rand(0, 4) returns 0 to 4 inclusive,
 			// e.g. 2 gives 1.0.
 			armourAudioSource.pitch = 0.95f + ReplayRandom.Rand(0, 4) * 0.025f;
-			armourAudioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * this.armourSoundVolMulti;
+			armourAudioSource.volume = GlobalState.VolumeForPosition(transform.position) * this.armourSoundVolMulti;
 			armourAudioSource.PlayOneShot(this.armourSoundClip);
 		}
 		
@@ -89,7 +89,7 @@ public class RiotShieldGameObjectDamageHandler : MonoBehaviour
 		if (armourBreakSoundClip)
 		{
 			armourAudioSource.pitch = 0.95f + ReplayRandom.Rand(0, 4) * 0.025f;
-			armourAudioSource.volume = GlobalState.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * this.armourSoundVolMulti;
+			armourAudioSource.volume = GlobalState.VolumeForPosition(transform.position) * this.armourSoundVolMulti;
 			armourAudioSource.PlayOneShot(this.armourBreakSoundClip);
 		}
 

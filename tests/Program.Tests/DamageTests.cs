@@ -119,7 +119,7 @@ public class DamageTests
 	{
 		Scene();
 		PlayerHandlerScript shielded = Character(0);
-		shielded.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+		shielded.deathSequenceRan = true;
 		shielded.TakeHit(10f, 1, false, 0, 2, false);
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(shielded));
@@ -182,7 +182,7 @@ public class DamageTests
 		Assert.NotNull(ragdoll);
 		Assert.Equal(new Vector3(4, 0, 5), ragdoll.transform.position);
 		Assert.False(model.gameObject.activeSelf);
-		Assert.True(character.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e);
+		Assert.True(character.deathSequenceRan);
 		Assert.True(PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1]);
 		Assert.Equal(1, cache.cached_sfsHandler.cached_dead[1]);
 

@@ -23,7 +23,7 @@ public class EnemiesTests {
         Spawns.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = manifest;
         spawn_globalEnemies.global_enemyManifest_cache = manifest;
         EngineLoop.Step(1);
-        Spawns.DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+        Spawns.ClearEnemySlots(0, 500);
         return manifest;
     }
 
@@ -42,31 +42,31 @@ public class EnemiesTests {
 
     static List<int> SlotsInUse() {
         var slots = new List<int>();
-        for (int i = 0; i < Spawns.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205.Length; i++)
-            if (Spawns.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i]) slots.Add(i);
+        for (int i = 0; i < Spawns.recordInUse.Length; i++)
+            if (Spawns.recordInUse[i]) slots.Add(i);
         return slots;
     }
 
     [Fact]
     public void EnemySpawnsFromThePoolAtItsPositionWithStateAndHp() {
         StartEnemyPools();
-        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(7, new Vector3(5, 9, 8), Quaternion.identity, "hunting", 0, false, 12.9f, false, true, 40);
+        Spawns.SpawnNewEnemy(7, new Vector3(5, 9, 8), Quaternion.identity, "hunting", 0, false, 12.9f, false, true, 40);
 
         int slot = Assert.Single(SlotsInUse());
-        GameObject enemy = Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot];
+        GameObject enemy = Spawns.recordObjects[slot];
         Assert.True(enemy.activeSelf);
         Assert.Equal(new Vector3(5, 0.3f, 8), enemy.transform.position);
         Assert.Equal(Table.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), enemy.tag);
-        Assert.Equal("hunting", Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[slot]);
-        Assert.Equal(40, Spawns.DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[slot]);
-        Assert.Equal(7, Spawns.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7[slot]);
-        Assert.Equal(12, Spawns.DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b[slot]);
-        Assert.True(Spawns.DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[slot]);
+        Assert.Equal("hunting", Spawns.recordState[slot]);
+        Assert.Equal(40, Spawns.recordHp[slot]);
+        Assert.Equal(7, Spawns.recordEnemyId[slot]);
+        Assert.Equal(12, Spawns.recordSongInstance[slot]);
+        Assert.True(Spawns.recordHasKey[slot]);
 
         // A gore piece comes from its pool switched on, and the next request gets another one.
         string arm = Table.DFEA26_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f();
-        GorePiece first = Spawns.DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(arm);
-        GorePiece second = Spawns.DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(arm);
+        GorePiece first = Spawns.GetGorePiece(arm);
+        GorePiece second = Spawns.GetGorePiece(arm);
         Assert.True(first.gameObject.activeSelf);
         Assert.NotSame(first, second);
     }
@@ -93,13 +93,13 @@ public class EnemiesTests {
         for (int round = 0; round < 2; round++) {
             player.transform.position = new Vector3(300, 0, 300);
             Spawns.SpawnAnEnemy(player, 5f, 0);
-            GameObject enemy = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
+            GameObject enemy = Spawns.livingObjects[0];
             Assert.Same(Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0][0], enemy);
             Assert.True(enemy.activeSelf);
             Assert.InRange(Vector3.Distance(new Vector3(300, 0.3f, 300), enemy.transform.position), 0f, 7.1f);
-            Assert.Same(enemy, Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()].gameObject);
+            Assert.Same(enemy, Spawns.handlersByInstanceId[enemy.GetInstanceID()].gameObject);
             var movement = enemy.GetComponent<EnemyMovement>();
-            Assert.Same(movement, Spawns.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[0]);
+            Assert.Same(movement, Spawns.livingLocomotion[0]);
             Assert.Equal(spawnEngine.cache_allive(), movement.state);
 
             // The player steps aside, so that the hit from straight above finds the enemy even where it spawned within
@@ -109,8 +109,8 @@ public class EnemiesTests {
             Assert.True(Physics.Raycast(enemy.transform.position + Vector3.up * 9, -Vector3.up, out hit, 9f));
             PenetrationHitHandler.ApplyPenetrationHit(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
             Assert.False(enemy.activeSelf);
-            Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] is null);
-            Assert.False(Spawns.DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2.ContainsKey(enemy.GetInstanceID()));
+            Assert.True(Spawns.livingObjects[0] is null);
+            Assert.False(Spawns.handlersByInstanceId.ContainsKey(enemy.GetInstanceID()));
         }
     }
 
@@ -118,7 +118,7 @@ public class EnemiesTests {
     public void AKillInACustomStoryQueuesASpawnThatTheHalfSecondTickBringsNearThePlayer() {
         GameObject player = StartScene();
         Spawns.SpawnAnEnemy(player, 5f, 0);
-        GameObject killed = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
+        GameObject killed = Spawns.livingObjects[0];
         CustomStoryHandler.instance.spawningCustomStory = true;
         Spawns.rushSize = 5;
 
@@ -130,26 +130,26 @@ public class EnemiesTests {
         Spawns.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
 
         Assert.False(CustomStoryHandler.instance.IsSpawnQueued());
-        GameObject spawned = Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0];
+        GameObject spawned = Spawns.livingObjects[0];
         Assert.True(spawned.activeSelf);
         Assert.InRange(Mathf.Abs(spawned.transform.position.x - 300), 0f, 30f);
         Assert.InRange(Mathf.Abs(spawned.transform.position.z - 300), 0f, 30f);
-        Assert.Equal(1, Spawns.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d);
+        Assert.Equal(1, Spawns.livingEnemyCount);
     }
 
     [Fact]
     public void FullPoolLetsAWaveEnemyTakeOverANonWaveSlotWithoutItsKey() {
         StartEnemyPools();
-        int size = Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length;
+        int size = Spawns.recordObjects.Length;
         for (int i = 0; i < size; i++)
-            Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(1, Vector3.zero, Quaternion.identity, "idle", 0, i > 0, 0, false, false);
+            Spawns.SpawnNewEnemy(1, Vector3.zero, Quaternion.identity, "idle", 0, i > 0, 0, false, false);
         // Every slot is taken; slot 0 is the only one not held by a wave enemy.
-        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(2, new Vector3(3, 0, 3), Quaternion.identity, "idle", 0, true, 0, false, true);
-        Assert.Equal(2, Spawns.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7[0]);
-        Assert.False(Spawns.DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[0]);
+        Spawns.SpawnNewEnemy(2, new Vector3(3, 0, 3), Quaternion.identity, "idle", 0, true, 0, false, true);
+        Assert.Equal(2, Spawns.recordEnemyId[0]);
+        Assert.False(Spawns.recordHasKey[0]);
         // A plain spawn finds no slot it may take and spawns nothing.
-        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(3, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
-        Assert.DoesNotContain(3, Spawns.DFEA26_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7);
+        Spawns.SpawnNewEnemy(3, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
+        Assert.DoesNotContain(3, Spawns.recordEnemyId);
     }
 
     [Fact]
@@ -178,17 +178,17 @@ public class EnemiesTests {
         Assert.Equal(17, spawned.Count);
         Assert.Equal(17, Game_Controller.rushSize);
         foreach (int slot in spawned) {
-            Vector3 p = Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[slot].transform.position;
+            Vector3 p = Spawns.recordObjects[slot].transform.position;
             Assert.True(Mathf.Abs(p.x - 100) > 18 || Mathf.Abs(p.z - 100) > 18);
-            Assert.Equal(spawnEngine.cache_allive(), Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[slot]);
+            Assert.Equal(spawnEngine.cache_allive(), Spawns.recordState[slot]);
         }
 
         // A boss is kept; every other live enemy fades out of the scene.
-        Spawns.DFEA26_c65611ddec277d9cb612534ae61872f4da2839b1[spawned[0]] = true;
+        Spawns.recordIsBoss[spawned[0]] = true;
         Game_Controller.Check_immediate_radius_fromPlayer(player, 10f, 0);
-        Assert.Equal(spawnEngine.cache_allive(), Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[spawned[0]]);
-        Assert.Equal(spawnEngine.cache_fading(), Spawns.DFEA26_420055a98f3a00b093daad6acc9feba63e39d436[spawned[1]]);
-        Assert.False(Spawns.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[spawned[1]].activeSelf);
+        Assert.Equal(spawnEngine.cache_allive(), Spawns.recordState[spawned[0]]);
+        Assert.Equal(spawnEngine.cache_fading(), Spawns.recordState[spawned[1]]);
+        Assert.False(Spawns.recordObjects[spawned[1]].activeSelf);
     }
 
     [Fact]
@@ -405,7 +405,7 @@ public class EnemiesTests {
             player.AddComponent<BoxCollider>();
             players[i] = player.AddComponent<PlayerHandlerScript>();
             players[i].playerNum = i + 1;
-            players[i].DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+            players[i].deathSequenceRan = true;
             PlayerTables.playerSlotObjects[i + 1] = player;
         }
         EngineLoop.Step(1);
@@ -627,22 +627,22 @@ public class EnemiesTests {
     [Fact]
     public void TheHalfSecondTickKeepsOnlyLivingEnemiesAndLeavingTheAreaClearsThemAll() {
         StartEnemyPools();
-        Spawns.DFEA26_188f4e4cb3c3f7e8d69659c06e4f493db2f5266a();
+        Spawns.ClearLivingEnemies();
         var living = new GameObject("living");
         var gone = new GameObject("gone");
         gone.SetActive(false);
-        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[3] = living;
-        Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[5] = gone;
+        Spawns.livingObjects[3] = living;
+        Spawns.livingObjects[5] = gone;
 
         Spawns.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
-        Assert.Equal(1, Spawns.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d);
-        Assert.True(Spawns.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[5] is null);
+        Assert.Equal(1, Spawns.livingEnemyCount);
+        Assert.True(Spawns.livingObjects[5] is null);
 
-        Spawns.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(7, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
-        Spawns.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+        Spawns.SpawnNewEnemy(7, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
+        Spawns.ClearEnemiesOnLeave(true);
         Assert.False(living.activeSelf);
         Assert.Empty(SlotsInUse());
-        Assert.Equal(0, Spawns.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d);
+        Assert.Equal(0, Spawns.livingEnemyCount);
     }
 
     [Fact]
@@ -653,16 +653,16 @@ public class EnemiesTests {
         link.accountName = "17";
         GlobalObjectCache.instance.cached_sfsMultiplayer = link;
         string owner = Table.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f();
-        Spawns.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(4, owner, "31");
-        Spawns.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(9, owner, "31");
-        Spawns.DFEA26_288c602e8a7d42f9391a96868e75d939870c27c7();
-        Assert.Contains(4, Spawns.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e);
-        Assert.Contains(9, Spawns.DFEA26_c752c3574f949a58ff607f49c3d252b34fbc938e);
+        Spawns.WriteTableField(4, owner, "31");
+        Spawns.WriteTableField(9, owner, "31");
+        Spawns.RefreshTableIds();
+        Assert.Contains(4, Spawns.sharedIdSlots);
+        Assert.Contains(9, Spawns.sharedIdSlots);
 
         Spawns.ConvertAllToLocal();
 
-        Assert.Equal("17", Spawns.DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(4, owner));
-        Assert.Equal("17", Spawns.DFEA26_8b7784b65a75e3886023fc2984a27bcaf1e762da(9, owner));
-        Assert.Empty(Spawns.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9);
+        Assert.Equal("17", Spawns.ReadTableText(4, owner));
+        Assert.Equal("17", Spawns.ReadTableText(9, owner));
+        Assert.Empty(Spawns.sharedTableIds);
     }
 }

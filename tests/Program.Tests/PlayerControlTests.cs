@@ -522,21 +522,21 @@ public class PlayerControlTests
 		EnemyLocomotion locomotion = enemy.AddComponent<EnemyLocomotion>();
 		locomotion.animationMesh = enemy.AddComponent<Animation>();
 		locomotion.state = state;
-		EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[slot] = enemy;
-		EnemyManager.DFEA26_cb7a5a2aea7dabbda9a3ec4df58164254d2d9d21[slot] = locomotion;
+		EnemyManager.livingObjects[slot] = enemy;
+		EnemyManager.livingLocomotion[slot] = locomotion;
 		return locomotion;
 	}
 
 	[Fact]
 	public void ANoiseAlertsTheIdleEnemiesInRangeAndTurnsAHitOneOnThePlayer()
 	{
-		System.Array.Clear(EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+		System.Array.Clear(EnemyManager.livingObjects, 0, 100);
 		var player = new GameObject("player");
 		EnemyLocomotion idle = ManifestEnemy(0, new Vector3(3, 0, 0), ControllerState.Idle());
 		EnemyLocomotion hit = ManifestEnemy(1, new Vector3(0, 0, 4), ControllerState.Hit());
 		EnemyLocomotion far = ManifestEnemy(2, new Vector3(0, 0, 11), ControllerState.Idle());
 
-		EnemyManager.DFEA26_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 10, 3);
+		EnemyManager.AlertEnemiesNear(player, 10, 3);
 
 		Assert.Equal(ControllerState.Alerted(), idle.state);
 		Assert.Equal(ControllerState.Idle(), hit.state);
@@ -545,7 +545,7 @@ public class PlayerControlTests
 		Assert.False(hit.GetComponent<NewAttackSystem>().gotHit);
 		Assert.Equal(ControllerState.Idle(), far.state);
 		Assert.Null(far.targetPlayer);
-		System.Array.Clear(EnemyManager.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2, 0, 100);
+		System.Array.Clear(EnemyManager.livingObjects, 0, 100);
 	}
 
 	[Fact]

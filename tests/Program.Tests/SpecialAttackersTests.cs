@@ -58,7 +58,7 @@ public class SpecialAttackersTests
 		player.AddComponent<Rigidbody>().mass = 20;
 		var handler = player.AddComponent<PlayerHandlerScript>();
 		handler.playerNum = 0;
-		handler.DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e = true;
+		handler.deathSequenceRan = true;
 		player.AddComponent<PlayerMotor>();
 		player.SetActive(true);
 		return player;
@@ -119,7 +119,7 @@ public class SpecialAttackersTests
 		siren.vBx = box;
 		siren.lookNozzle = nozzle.gameObject;
 		siren.vRad = 4f;
-		siren.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(4f);
+		siren.vomitHitDamage = ValueGuard.Protect(4f);
 		body.SetActive(true);
 		siren.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
@@ -209,7 +209,7 @@ public class SpecialAttackersTests
 		swinger.aRad = 2f;
 		swinger.isFrostbiteSiren = frost;
 		body.SetActive(true);
-		swinger.DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 = ValueGuard.Protect(5f);
+		swinger.attackDamage = ValueGuard.Protect(5f);
 		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
 		return swinger;
 	}
@@ -276,7 +276,7 @@ public class SpecialAttackersTests
 		swinger.lookNozzle = nozzle.gameObject;
 		swinger.vRad = 4f;
 		swinger.vomitUnlockKey = "sprays";
-		swinger.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(3f);
+		swinger.vomitHitDamage = ValueGuard.Protect(3f);
 		body.SetActive(true);
 		swinger.screamRatio = 1000;
 		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
@@ -348,7 +348,7 @@ public class SpecialAttackersTests
 		creature.lookNozzle = nozzle.gameObject;
 		creature.vRad = 4f;
 		creature.vomitSettingKey = "sprays";
-		creature.DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = ValueGuard.Protect(3f);
+		creature.vomitHitDamage = ValueGuard.Protect(3f);
 		body.SetActive(true);
 		creature.screamRatio = 1000;
 		body.GetComponent<EnemyLocomotion>().targetPlayer = player;

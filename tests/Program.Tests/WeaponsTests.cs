@@ -299,7 +299,7 @@ public class WeaponsTests
 		// What it fires comes from the enemy pool: one free slot; the shooter is a pooled enemy too.
 		GameObject shot = new GameObject("shot");
 		shot.SetActive(false);
-		GameObject[] pool = EnemyManager.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
+		GameObject[] pool = EnemyManager.recordObjects;
 		pool[0] = shot;
 		EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new GameObject[] { shooter };
 		EngineLoop.Step(40);
