@@ -133,7 +133,7 @@ public partial class ActiveObject : MonoBehaviour
 
                 if (pWeapon)
                 {
-                    pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+                    pWeapon.CountPlayerHit(1, wSelected);
                 }
             }
             else if (multipleTargets.Count > 0)
@@ -182,12 +182,12 @@ public partial class ActiveObject : MonoBehaviour
 
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(multipleTargets[i].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(multipleTargets[i].GetComponent<EnemyLocomotion>().connectionId);
                         }
 
                         if (pWeapon && i == 0)
                         {
-                            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+                            pWeapon.CountPlayerHit(1, wSelected);
                         }
                     }
                 }

@@ -73,7 +73,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
             else
             {
                 materials[i] = (UnityEngine.Material)UnityEngine.Object.Instantiate(materialSettings[i].Key);
-                materials[i].shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(materialSettings[i].Key);
+                materials[i].shader = GlobalPlayerManifest.PickOpaqueShader(materialSettings[i].Key);
                 // With no settings array, or a material without the texture property, the faded
                 // float is forced to zero.
                 if (materialSettings[i].Value == null)
@@ -114,8 +114,8 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
     }
     public virtual System.Collections.IEnumerator RenderPreviewTo(PlayerAvatar target, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>> materialSettings)
     {
-        UnityEngine.Shader texturedShader = GlobalPlayerManifest.DFEA26_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19;
-        UnityEngine.Shader plainShader = GlobalPlayerManifest.DFEA26_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
+        UnityEngine.Shader texturedShader = GlobalPlayerManifest.shader_composeTextured;
+        UnityEngine.Shader plainShader = GlobalPlayerManifest.shader_composePlain;
         UnityEngine.RenderTexture renderTexture = new UnityEngine.RenderTexture(256, 256, 24);
         renderTexture.Create();
         renderCamera.targetTexture = renderTexture;
@@ -202,7 +202,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
     }
     public static void SetupPreviewCamera()
     {
-        DFEA26_10e39782c0ebdd897411fe3aa0d64fb9c9207c22 = GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c;
+        DFEA26_10e39782c0ebdd897411fe3aa0d64fb9c9207c22 = GlobalPlayerManifest.shader_plainTransparent;
         // Created once for the shared setup; the preview methods allocate their own 256 by 256
         // textures per call.
         DFEA26_d83e1733b4bb9c9fed65cb5ff564d305d11450c1 = new UnityEngine.RenderTexture(128, 128, 24);

@@ -49,7 +49,7 @@ public partial class BabyScreaming : HitboxOwner
             // fully opaque.
             bool blocked = self.attackInProgress ||
                            self.targetValid != enabledFlag ||
-                           self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != enabledFlag ||
+                           self.playerInZone != enabledFlag ||
                            !self.gameObject.activeSelf ||
                            fadeAlpha < 1f;
 

@@ -149,7 +149,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
             // A player is damaged only if it still exists, is active, still has the tag, and fails
             // the range check on its transform, since it may have left the radius or been removed
             // since it was gathered.
-            if (hitCandidates[i] != null && hitCandidates[i].activeSelf && hitCandidates[i].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(explosionRange, hitCandidates[i].transform))
+            if (hitCandidates[i] != null && hitCandidates[i].activeSelf && hitCandidates[i].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !CannotReach(explosionRange, hitCandidates[i].transform))
             {
                 PlayerHandlerScript player = hitCandidates[i].GetComponent<PlayerHandlerScript>();
                 // Player number zero gets the extra effects below before the common damage call.
@@ -165,10 +165,10 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
                     }
                     // Extra values are applied only when the looked-up value is above zero.
-                    if (!(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                    if (!(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostAmount()) <= 0))
                     {
-                        player.GetMotor().AddFrostAmount(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 0f);
-                        player.GetMotor().AddFrostTime(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f);
+                        player.GetMotor().AddFrostAmount(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostAmount()), 0f);
+                        player.GetMotor().AddFrostTime(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostTime()), 1f);
                         DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
                         player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
                         DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
@@ -215,7 +215,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
     /// <summary>
     /// True when the target has left the blast: it lies farther than range from the centre.
     /// </summary>
-    bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range, Transform target)
+    bool CannotReach(float range, Transform target)
     {
         return Vector3.Distance(transform.position, target.position) > range;
     }

@@ -126,7 +126,7 @@ public partial class CharacterAttributes : MonoBehaviour
 					GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(TargetScript.playerNum);
 
 				if (pWeapon)
-					pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+					pWeapon.CountPlayerHit(1, wSelected);
 			}
 			else if (lifeList.Count > 0)
 			{
@@ -177,7 +177,7 @@ public partial class CharacterAttributes : MonoBehaviour
 
 						if (playerNum == 0)
 						{
-							GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(lifeList[j].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+							GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(lifeList[j].GetComponent<EnemyLocomotion>().connectionId);
 							expLevelTemp = (int)(28.0f - speedMod);
 						}
 
@@ -185,7 +185,7 @@ public partial class CharacterAttributes : MonoBehaviour
 						// if that ally was not skipped.
 						if (pWeapon && j == 0)
 						{
-							pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+							pWeapon.CountPlayerHit(1, wSelected);
 							sortedArrayShort = 63.75f;
 						}
 					}

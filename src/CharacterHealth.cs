@@ -21,7 +21,7 @@ public partial class CharacterHealth : MonoBehaviour {
         AudioSource source = voiceObject.GetComponent<AudioSource>();
         source.Stop();
         AudioSource target = source;
-        object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{Keys.Join(gender, Keys.DeathSound())}, typeof(MonoBehaviour));
+        object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "GetNamedAudioClip", new object[]{Keys.Join(gender, Keys.DeathSound())}, typeof(MonoBehaviour));
         if (!(clip is AudioClip)) clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
         target.clip = (AudioClip)clip;
         source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
@@ -31,7 +31,7 @@ public partial class CharacterHealth : MonoBehaviour {
         if (gender == Keys.Male()) {
             model = GetModels().mainMale;
         }
-        object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{Keys.Join(gender, Keys.Ragdoll())}, typeof(MonoBehaviour));
+        object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "GetNamedObject", new object[]{Keys.Join(gender, Keys.Ragdoll())}, typeof(MonoBehaviour));
         if (!(prefab is UnityEngine.Object)) prefab = RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object spawned = Instantiate((UnityEngine.Object)prefab, model.position, model.rotation);
         if (!(spawned is Transform)) spawned = RuntimeServices.Coerce(spawned, typeof(Transform));
@@ -47,7 +47,7 @@ public partial class CharacterHealth : MonoBehaviour {
             source = dead.gameObject.AddComponent<AudioSource>();
             source.Stop();
             AudioSource bodyTarget = source;
-            object bodyClip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{Keys.Join(gender, Keys.DeathSound())}, typeof(MonoBehaviour));
+            object bodyClip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "GetNamedAudioClip", new object[]{Keys.Join(gender, Keys.DeathSound())}, typeof(MonoBehaviour));
             if (!(bodyClip is AudioClip)) bodyClip = RuntimeServices.Coerce(bodyClip, typeof(AudioClip));
             bodyTarget.clip = (AudioClip)bodyClip;
             source.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
@@ -88,7 +88,7 @@ public partial class CharacterHealth : MonoBehaviour {
             HUDGlobal.StartScreenFade();
             yield return new WaitForSeconds(1.5f);
             GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
-        } else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+        } else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
     }
     private void CheckIntegrity() {
         CharacterHealth self = this;

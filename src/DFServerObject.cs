@@ -24,7 +24,7 @@ public class DFServerObject : MonoBehaviour {
 	}
 
 	/// <summary>Sends a queued back-end message; the queue waits until it reports itself done.</summary>
-	public virtual void DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(BackendMessage message) {
+	public virtual void SendBackendMessage(BackendMessage message) {
 		StartCoroutine(message.Send());
 	}
 }

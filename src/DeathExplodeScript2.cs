@@ -83,7 +83,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 owner.GetRigidbody().isKinematic = true;
                 expSrc = owner.audioObject.GetComponent<AudioSource>();
                 expSrc.Stop();
-                object deathClip = UnityRuntimeServices.Invoke(owner.resourceLoader, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { StringTable.Concat(owner.gender, StringTable.DeathSoundSuffix()) }, typeof(MonoBehaviour));
+                object deathClip = UnityRuntimeServices.Invoke(owner.resourceLoader, "GetNamedAudioClip", new object[] { StringTable.Concat(owner.gender, StringTable.DeathSoundSuffix()) }, typeof(MonoBehaviour));
                 if (!(deathClip is AudioClip))
                 {
                     deathClip = RuntimeServices.Coerce(deathClip, typeof(AudioClip));
@@ -100,7 +100,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     targetTransform = owner.GetRig().mainMale;
                 }
 
-                object gibPrefab = UnityRuntimeServices.Invoke(owner.resourceLoader, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[] { StringTable.Concat(owner.gender, StringTable.GibsSuffix()) }, typeof(MonoBehaviour));
+                object gibPrefab = UnityRuntimeServices.Invoke(owner.resourceLoader, "GetNamedObject", new object[] { StringTable.Concat(owner.gender, StringTable.GibsSuffix()) }, typeof(MonoBehaviour));
                 if (!(gibPrefab is UnityEngine.Object))
                 {
                     gibPrefab = RuntimeServices.Coerce(gibPrefab, typeof(UnityEngine.Object));
@@ -130,7 +130,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     // volume taken from the character's position when it died.
                     expSrc = clone.gameObject.AddComponent<AudioSource>();
                     expSrc.Stop();
-                    object lootClip = UnityRuntimeServices.Invoke(owner.resourceLoader, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] { StringTable.Concat(owner.gender, StringTable.DeathSoundSuffix()) }, typeof(MonoBehaviour));
+                    object lootClip = UnityRuntimeServices.Invoke(owner.resourceLoader, "GetNamedAudioClip", new object[] { StringTable.Concat(owner.gender, StringTable.DeathSoundSuffix()) }, typeof(MonoBehaviour));
                     if (!(lootClip is AudioClip))
                     {
                         lootClip = RuntimeServices.Coerce(lootClip, typeof(AudioClip));
@@ -209,7 +209,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // send nothing.
                 if (owner.playerNum < 20 && owner.playerNum > 0)
                 {
-                    GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
+                    GlobalObjectCache.instance.cached_sfsHandler.SetPlayerDead(owner.playerNum, true);
                 }
                 YieldDefault(1);
                 return false;

@@ -336,7 +336,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
     // What the sync reads, under the names the class keeps it by: the enemy's number, the player
     // it targets, its neutral target (made here when setup has not made it), the local account,
     // where it heads and its body. A snapped copy flushes its own record.
-    private int networkId { get { return this.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2; } }
+    private int networkId { get { return this.connectionId; } }
     private int targetPlayerIndex { get { return this.playerNum; } set { this.playerNum = value; } }
     private GameObject targetMarker { get { if (!this.neutralTargetLabel) this.neutralTargetLabel = new GameObject(); return this.neutralTargetLabel; } }
     private SFSMultiplayer localAccount { get { return GlobalObjectCache.instance.cached_sfsMultiplayer; } }

@@ -252,7 +252,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	/// The enemy's number, read by name through the runtime as well as directly.
 	/// </summary>
 	[System.NonSerialized]
-	public int DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2;
+	public int connectionId;
 
 	[System.NonSerialized]
 	public bool movementEnabled = true;
@@ -301,7 +301,7 @@ public partial class EnemyLocomotion : MonoBehaviour
 	public int lvl;
 	[System.NonSerialized]
 	public bool isHuman;
-	public int uniqueID { get { return DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2; } }
+	public int uniqueID { get { return connectionId; } }
 
 	/// <summary>
 	/// A dying enemy lets go of its player target and picks where it heads again.

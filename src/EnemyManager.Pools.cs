@@ -18,8 +18,8 @@ public partial class EnemyManager : MonoBehaviour
 		var gem = GlobalObjectCache.instance;
 		// The manifest is taken from the global instance only when none has been assigned, so a
 		// manifest set beforehand is kept.
-		if (DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 == null)
-			DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = gem.cached_globalEnemyManifest;
+		if (playerManifest == null)
+			playerManifest = gem.cached_globalEnemyManifest;
 		
 		GameObject[] zombieObjects;
 		PooledEnemy[] zombieFirstComponents;
@@ -27,7 +27,7 @@ public partial class EnemyManager : MonoBehaviour
 		Monster[] zombieThirdComponents;
 		// There is one pool of 20 clones per enemy prefab, stored at the prefab's index so an
 		// enemy can be found again by its prefab index and pool index.
-		for (int prefabIndex = 0; prefabIndex < DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.zombiePrefab.Length; prefabIndex++) {
+		for (int prefabIndex = 0; prefabIndex < playerManifest.zombiePrefab.Length; prefabIndex++) {
 			zombieObjects = new GameObject[20];
 			zombieFirstComponents = new PooledEnemy[20];
 			zombieSecondComponents = new EnemyLocomotion[20];
@@ -37,7 +37,7 @@ public partial class EnemyManager : MonoBehaviour
 				// overlap. Prefab 1, clone 3 sits at -10000 + 300 + 30 = -9670 on every axis; each
 				// prefab gets a block of 300 units, which holds 30 clones spaced 10 apart, so the
 				// 20 clones here never reach the next block.
-				zombieObjects[zombieIndex] = Instantiate(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.zombiePrefab[prefabIndex], new Vector3(-10000f + prefabIndex*30*10 + zombieIndex*10, -10000f + prefabIndex*30*10 + zombieIndex*10, -10000f + prefabIndex*30*10 + zombieIndex*10), Quaternion.identity) as GameObject;
+				zombieObjects[zombieIndex] = Instantiate(playerManifest.zombiePrefab[prefabIndex], new Vector3(-10000f + prefabIndex*30*10 + zombieIndex*10, -10000f + prefabIndex*30*10 + zombieIndex*10, -10000f + prefabIndex*30*10 + zombieIndex*10), Quaternion.identity) as GameObject;
 				zombieFirstComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<PooledEnemy>();
 				zombieSecondComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<EnemyLocomotion>();
 				zombieThirdComponents[zombieIndex] = zombieObjects[zombieIndex].GetComponent<Monster>();
@@ -61,24 +61,24 @@ public partial class EnemyManager : MonoBehaviour
 		PooledGorePiece[] torsoGore = new PooledGorePiece[20];
 		PooledGorePiece[] headGore = new PooledGorePiece[20];
 		for (int slot = 0; slot < 20; slot++) {
-			armObjects[slot] = Instantiate(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreArm) as GameObject;
+			armObjects[slot] = Instantiate(playerManifest.goreArm) as GameObject;
 			armGore[slot] = armObjects[slot].GetComponent<PooledGorePiece>();
 			// Each gore piece starts inactive, and its inactive state is what marks a slot as free
 			// for the lookup.
 			armGore[slot].SetActive(false);
 			armObjects[slot].AddComponent<GorePieceMarker>();
 			
-			legObjects[slot] = Instantiate(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreLeg) as GameObject;
+			legObjects[slot] = Instantiate(playerManifest.goreLeg) as GameObject;
 			legGore[slot] = legObjects[slot].GetComponent<PooledGorePiece>();
 			legGore[slot].SetActive(false);
 			legObjects[slot].AddComponent<GorePieceMarker>();
 			
-			torsoObjects[slot] = Instantiate(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreTorso) as GameObject;
+			torsoObjects[slot] = Instantiate(playerManifest.goreTorso) as GameObject;
 			torsoGore[slot] = torsoObjects[slot].GetComponent<PooledGorePiece>();
 			torsoGore[slot].SetActive(false);
 			torsoObjects[slot].AddComponent<GorePieceMarker>();
 			
-			headObjects[slot] = Instantiate(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreHead) as GameObject;
+			headObjects[slot] = Instantiate(playerManifest.goreHead) as GameObject;
 			headGore[slot] = headObjects[slot].GetComponent<PooledGorePiece>();
 			headGore[slot].SetActive(false);
 			headObjects[slot].AddComponent<GorePieceMarker>();

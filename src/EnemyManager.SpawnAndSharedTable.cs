@@ -4,9 +4,9 @@ public partial class EnemyManager : MonoBehaviour
 {
     public static void InitializeManifest(object state) {
         // Find the global enemy manifest instance if it is not cached yet
-        if(!DFEA26_e41a5a10ca932acb069e86740f534880efce30e7) DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalEnemyManifest;
+        if(!playerManifest) playerManifest = GlobalObjectCache.instance.cached_globalEnemyManifest;
         // Initialize the games enemy manifest
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.InitializeManifest(state);
+        playerManifest.InitializeManifest(state);
         // The pools are built once, from the manifest just set up.
         if (!recordObjects[0]) BuildPools();
     }

@@ -9,7 +9,7 @@ public partial class EnemyManager : MonoBehaviour
     /// </summary>
     [System.NonSerialized]
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
-    public static EnemyManifest DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+    public static EnemyManifest playerManifest;
 	[System.NonSerialized]
 	public static GameObject mainPlayer;
 	[System.NonSerialized]
@@ -51,7 +51,7 @@ public partial class EnemyManager : MonoBehaviour
 	[System.NonSerialized]
 	public static int DFEA26_8661573d989a2594a65470fbd10a97fd00457c1c;
 	[System.NonSerialized]
-	public static object DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
+	public static object sfsMultiplayer;
 	[System.NonSerialized]
 	public static bool DFEA26_150e81c6109a7ebb9546168dfd4c60cf38afb857;
 

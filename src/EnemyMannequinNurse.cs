@@ -446,7 +446,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 	/// <summary>
 	/// The player stands in the hit box: the flag the box sets on its owner.
 	/// </summary>
-	public bool attackAllowed { get { return DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20; } }
+	public bool attackAllowed { get { return playerInZone; } }
 
 	[System.NonSerialized]
 	public bool attackStop;

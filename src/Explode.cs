@@ -65,7 +65,7 @@ public partial class ExplosionScript : MonoBehaviour {
             int weaponHits = hitObjects.Count;
             if (weaponHits > maxTargets)
                 weaponHits = maxTargets;
-            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(weaponHits, wSelected);
+            pWeapon.CountPlayerHit(weaponHits, wSelected);
         }
         for (int i = 0; i < hitObjects.Count; i++)
         {

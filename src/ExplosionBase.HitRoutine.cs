@@ -99,7 +99,7 @@ public partial class ExplosionBase : MonoBehaviour
 					// The weapon is told at most five hits, which matches the cte damage cap.
 					if (cti > 5)
 						cti = 5;
-					ctw.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(cti, ctw.wSelected);
+					ctw.pWeapon.CountPlayerHit(cti, ctw.wSelected);
 				}
 				ctj = 0;
 				while (ctj < ctw.hitCandidates.Count)

@@ -151,7 +151,7 @@ public partial class FrostbiteSiren
                         // target is not valid, the target is not in the hit box, the siren is hidden,
                         // or the enemy has not fully faded in. fadeAlpha defaults to 1 when there is
                         // no handler, so only the handler can block the run.
-                        if (self.attackInProgress || self.targetValid != fn || self.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                        if (self.attackInProgress || self.targetValid != fn || self.playerInZone != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
                             self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                             findTargetDelay = 44.25f;

@@ -106,9 +106,9 @@ public partial class FrostbiteSiren
 	
 	public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
 	private float DFEA26_efaeb32965c49752280a76794b6645f404f112cf;
-	private float DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+	private float addedFrostAmount;
 	private float DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
-	private float DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+	private float addedFrostTime;
 	private float DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
 	[System.NonSerialized]
 	
@@ -247,7 +247,7 @@ public partial class FrostbiteSiren
 	/// </summary>
 	private void TryVomit()
 	{
-		if ((bool)targetPlayer && (bool)vomitEmitter && !(vomitCooldown > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+		if ((bool)targetPlayer && (bool)vomitEmitter && !(vomitCooldown > 0) && !CannotReach(theVomitRadius))
 			StartCoroutine(new VomitAttackRoutine(this).GetEnumerator());
 	}
 }

@@ -70,7 +70,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             BackendMessage message = null;
             if (BackendClient.requestQueue.Count > 0) {
                 message = BackendClient.requestQueue.Dequeue();
-                GlobalObjectCache.instance.cached_dfServerObject.DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(message);
+                GlobalObjectCache.instance.cached_dfServerObject.SendBackendMessage(message);
                 // Waits frame by frame until this message reports completion, so only one queued
                 // message is in flight at a time; a message that never completes stops the queue.
                 while (!message.IsDone()) {

@@ -6,10 +6,10 @@ public UnityEngine.AudioClip GetAudioClip(string key){
 return !objectVars.ContainsKey((object)Boo.Lang.Runtime.RuntimeServices.op_Addition(HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f(), key)) ? null : objectVars[(object)Boo.Lang.Runtime.RuntimeServices.op_Addition(HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f(), key)] as UnityEngine.AudioClip;
 }
 // The clip and the prefab kept under a name, as the death sequences ask for them by name.
-public UnityEngine.AudioClip DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(string key){
+public UnityEngine.AudioClip GetNamedAudioClip(string key){
 return objectVars[(object)key] as UnityEngine.AudioClip;
 }
-public UnityEngine.Object DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f(string key){
+public UnityEngine.Object GetNamedObject(string key){
 return objectVars[(object)key] as UnityEngine.Object;
 }
 public bool AssetExists(string key){

@@ -28,13 +28,13 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     public System.Collections.Generic.List<string> headCoveringItems = new System.Collections.Generic.List<string>();
     public System.Collections.Generic.List<string> combinedItems = new System.Collections.Generic.List<string>();
     public System.Collections.Generic.List<string> fixedColourItems = new System.Collections.Generic.List<string>();
-    public bool DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(string itemName) {
+    public bool IsHeadCoveringItem(string itemName) {
         return headCoveringItems.Contains(itemName);
     }
-    public bool DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(string itemName) {
+    public bool IsCombinedItem(string itemName) {
         return combinedItems.Contains(itemName);
     }
-    public bool DFEA26_3354e91cc32bf45230de13d577ec1b0cd2a0c3c7(string itemName) {
+    public bool IsFixedColourItem(string itemName) {
         return fixedColourItems.Contains(itemName);
     }
     public bool IsRegistered(string playerName) {

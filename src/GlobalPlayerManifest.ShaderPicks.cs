@@ -15,7 +15,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// Picks a shader with no alternate mode: the material's own shader if a marker matches,
     /// otherwise the dye or plain unlit transparent shader.
     /// </summary>
-    public static Shader DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(Material material)
+    public static Shader PickUnlitTransparentShader(Material material)
     {
         // The three marker tests run in order and the first match keeps the material's own shader.
         // A null material gets the fallback, and a material with a null shader goes on to the dye
@@ -23,35 +23,35 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         Shader shader = (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_3e0b79a0dea00559321c079ac8b0c078d6fbb7b9f())) ? material.shader
             : (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_e1f2ae1b355cbfcbdb2ce83e1721f0cf16986540f())) ? material.shader
             : (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_e832b21b12353c6f324c500fccd63cf70269ac24f())) ? material.shader
-            : (material == null) ? DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c
-            : (DFEA26_5992b68a517a5f7f9054b0816b50284340888339(material.shader) ? shader_unlitTransparentDye : shader_unlitTransparent);
+            : (material == null) ? shader_plain
+            : (IsDyeShader(material.shader) ? shader_unlitTransparentDye : shader_unlitTransparent);
         return shader;
     }
 
 
-    public static UnityEngine.Shader DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(UnityEngine.Material material)
+    public static UnityEngine.Shader PickOpaqueShader(UnityEngine.Material material)
     {
         UnityEngine.Shader shader;
         var expected = true;
         // !material uses Unity's overloaded bool test, so a destroyed material takes the fallback
         // shader just like a C# null reference.
-        if (!material) shader = DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+        if (!material) shader = shader_plain;
         else if (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_3e0b79a0dea00559321c079ac8b0c078d6fbb7b9f())) shader = material.shader;
         else if (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_e1f2ae1b355cbfcbdb2ce83e1721f0cf16986540f())) shader = material.shader;
         else if (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_e832b21b12353c6f324c500fccd63cf70269ac24f())) shader = material.shader;
         else {
             // The variant is used only when the call returns true and the flag equals true; &&
             // skips reading the flag when the call is false.
-            var useVariant = DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c() && GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
+            var useVariant = AreDetailShadersSupported() && GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
             // Only the dye check picks between the two shader pairs; when material.shader is null,
             // null is passed to it, since every marker test above needs a non-null shader.
-            if (DFEA26_5992b68a517a5f7f9054b0816b50284340888339(material.shader)) shader = useVariant ? DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 : DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e;
-            else shader = useVariant ? DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 : DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+            if (IsDyeShader(material.shader)) shader = useVariant ? shader_detailDye : shader_dye;
+            else shader = useVariant ? shader_detail : shader_plain;
         }
         return shader;
     }
 
-    public static UnityEngine.Shader DFEA26_95a2ca96788b71742718094113cc6077f888e68a(UnityEngine.Material material)
+    public static UnityEngine.Shader PickTransparentShader(UnityEngine.Material material)
     {
         UnityEngine.Shader shader;
         var expected = true;
@@ -61,9 +61,9 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         else if (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_e1f2ae1b355cbfcbdb2ce83e1721f0cf16986540f())) shader = material.shader;
         else if (material != null && material.shader != null && material.shader.name.Contains(HiddenStringTable.DFEA26_e832b21b12353c6f324c500fccd63cf70269ac24f())) shader = material.shader;
         else {
-            var useVariant = DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c() && GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
-            if (DFEA26_5992b68a517a5f7f9054b0816b50284340888339(material.shader)) shader = useVariant ? DFEA26_1e6dba4475695201ba815d42d85313b7faad900a : DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
-            else shader = useVariant ? DFEA26_b5261c9ef027d48d787d705511c384e93462e870 : DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c;
+            var useVariant = AreDetailShadersSupported() && GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expected;
+            if (IsDyeShader(material.shader)) shader = useVariant ? shader_detailDyeTransparent : shader_dyeTransparent;
+            else shader = useVariant ? shader_detailTransparent : shader_plainTransparent;
         }
         return shader;
     }
@@ -74,45 +74,45 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// like the cached shaders in the main piece.
     /// </summary>
     [System.NonSerialized]
-    public static Shader DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+    public static Shader shader_plain;
     [System.NonSerialized]
-    public static Shader DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963;
+    public static Shader shader_detail;
     [System.NonSerialized]
-    public static Shader DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
+    public static Shader shader_detailDye;
     [System.NonSerialized]
-    public static Shader DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e;
+    public static Shader shader_dye;
     [System.NonSerialized]
-    public static Shader DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c;
+    public static Shader shader_plainTransparent;
     [System.NonSerialized]
-    public static Shader DFEA26_b5261c9ef027d48d787d705511c384e93462e870;
+    public static Shader shader_detailTransparent;
     [System.NonSerialized]
-    public static Shader DFEA26_1e6dba4475695201ba815d42d85313b7faad900a;
+    public static Shader shader_detailDyeTransparent;
     [System.NonSerialized]
-    public static Shader DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
+    public static Shader shader_dyeTransparent;
     [System.NonSerialized]
-    public static Shader DFEA26_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19;
+    public static Shader shader_composeTextured;
     [System.NonSerialized]
-    public static Shader DFEA26_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
+    public static Shader shader_composePlain;
     [System.NonSerialized]
-    public static Shader DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428;
+    public static Shader shader_nearBlackDye;
     [System.NonSerialized]
     public static Shader shader_unlit2Colour, shader_unlitDye, shader_unlitCutout, shader_diffuseMetallic, shader_unlitModel1, shader_unlitModel2, shader_unlitModel3, shader_diffuseOnly, shader_diffuseBuildings1, shader_diffuseBuildings2, shader_cutoutDotMap;
 
     /// <summary>
     /// True for the dye shaders, whose materials take a dye colour.
     /// </summary>
-    public static bool DFEA26_5992b68a517a5f7f9054b0816b50284340888339(Shader shader)
+    public static bool IsDyeShader(Shader shader)
     {
-        return shader != null && (shader == DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 || shader == DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e || shader == DFEA26_1e6dba4475695201ba815d42d85313b7faad900a || shader == DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314 || shader == shader_unlitTransparentDye);
+        return shader != null && (shader == shader_detailDye || shader == shader_dye || shader == shader_detailDyeTransparent || shader == shader_dyeTransparent || shader == shader_unlitTransparentDye);
     }
 
     /// <summary>
     /// True when every detail shader is there and supported, so the detail picks can be used.
     /// </summary>
-    public static bool DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c()
+    public static bool AreDetailShadersSupported()
     {
-        return DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 != null && DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963.isSupported && DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 != null && DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64.isSupported
-            && DFEA26_b5261c9ef027d48d787d705511c384e93462e870 != null && DFEA26_b5261c9ef027d48d787d705511c384e93462e870.isSupported && DFEA26_1e6dba4475695201ba815d42d85313b7faad900a != null && DFEA26_1e6dba4475695201ba815d42d85313b7faad900a.isSupported;
+        return shader_detail != null && shader_detail.isSupported && shader_detailDye != null && shader_detailDye.isSupported
+            && shader_detailTransparent != null && shader_detailTransparent.isSupported && shader_detailDyeTransparent != null && shader_detailDyeTransparent.isSupported;
     }
 
     /// <summary>
@@ -120,7 +120,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// </summary>
     public static bool CheckForAlpha(Shader shader)
     {
-        return shader != null && (shader == DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c || shader == DFEA26_b5261c9ef027d48d787d705511c384e93462e870 || shader == DFEA26_1e6dba4475695201ba815d42d85313b7faad900a || shader == DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314);
+        return shader != null && (shader == shader_plainTransparent || shader == shader_detailTransparent || shader == shader_detailDyeTransparent || shader == shader_dyeTransparent);
     }
 
     public static bool CheckMobile()
@@ -134,7 +134,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// </summary>
     public static bool IsEffectEnabled()
     {
-        return DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c() && GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634;
+        return AreDetailShadersSupported() && GraphicsQuality.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634;
     }
 
     /// <summary>
@@ -143,7 +143,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// </summary>
     public static bool IsManagedShader(Shader shader)
     {
-        return shader != null && (shader == DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 || shader == DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64);
+        return shader != null && (shader == shader_detail || shader == shader_detailDye);
     }
 
     public static bool CanReplaceShader(Shader shader)
@@ -153,7 +153,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
 
     public static Shader GetOriginalShader(Shader shader)
     {
-        return shader == DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 ? DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e : DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+        return shader == shader_detailDye ? shader_dye : shader_plain;
     }
 
     public static Shader mainShader;
@@ -165,7 +165,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// </summary>
     public static Shader GetTransparentShader(Material material)
     {
-        return DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(material);
+        return PickUnlitTransparentShader(material);
     }
 
     /// <summary>

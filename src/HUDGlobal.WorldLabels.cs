@@ -195,7 +195,7 @@ public partial class HUDGlobal : MonoBehaviour {
                                         // passed in must have at least 20 entries.
                                         if (count < 20)
                                         {
-                                            if (MaskedValueStore.UnmaskValue(GlobalObjectCache.instance.cached_sfsHandler.DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[count]) == 1)
+                                            if (MaskedValueStore.UnmaskValue(GlobalObjectCache.instance.cached_sfsHandler.cached_deadMasked[count]) == 1)
                                             {
 												GUI.color = Colour_white100;
                                                 DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = (int)(DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70 + DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175);

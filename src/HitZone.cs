@@ -74,7 +74,7 @@ public partial class HitZone : MonoBehaviour {
             }
             // This is set for every non-trigger player contact, even while inactive or when the
             // body was already hit.
-            owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
+            owner.playerInZone = true;
         }
     }
 

@@ -11,7 +11,7 @@ using UnityEngine;
 public class HitboxOwner : MonoBehaviour
 {
 	[System.NonSerialized]
-	public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20;
+	public bool playerInZone;
 
 	/// <summary>
 	/// NonSerialized keeps this public value out of the inspector and saved data, so it resets to 1
@@ -20,16 +20,16 @@ public class HitboxOwner : MonoBehaviour
 	[System.NonSerialized]
 	public float theVomitRadius = 1f;
 
-	private float DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+	private float addedFrostAmount;
 
-	private float DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+	private float addedFrostTime;
 
 	/// <summary>
 	/// True when something solid stands within 1.1 times the range straight ahead: a collider that
 	/// is not a trigger, off the ignored layers, and not tagged as one of the two tags the sight
 	/// checks ignore. The acid shot is not fired then, and the hit box skips its contact.
 	/// </summary>
-	public virtual bool DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(float range)
+	public virtual bool CannotReach(float range)
 	{
 		RaycastHit hit;
 		return Physics.Raycast(transform.position, transform.forward, out hit, range * 1.1f, ~1793024) && !hit.collider.isTrigger && !hit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
@@ -39,16 +39,16 @@ public class HitboxOwner : MonoBehaviour
 	/// The third masked value (checked against DFEA26_fc07e551…): the damage the hit box adds to
 	/// the player it wounds. Masked; the caller decodes it.
 	/// </summary>
-	public virtual float DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()
+	public virtual float GetAddedFrostAmount()
 	{
-		return DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+		return addedFrostAmount;
 	}
 
 	/// <summary>
 	/// The fourth masked value (checked against DFEA26_90f51a6f…): how long that damage lasts.
 	/// </summary>
-	public virtual float DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()
+	public virtual float GetAddedFrostTime()
 	{
-		return DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+		return addedFrostTime;
 	}
 }

@@ -14,7 +14,7 @@ public class MainLoop : MonoBehaviour {
 		frameCount++;
 	}
 
-	public virtual int DFEA26_dda310e6cd24feba5b40e250adfdbbd65021f3ec() {
+	public virtual int GetFrameCount() {
 		return frameCount;
 	}
 }

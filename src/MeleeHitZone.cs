@@ -213,7 +213,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 if (playerNum == 0)
                     GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
                 if ((bool)pWeapon)
-                    pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+                    pWeapon.CountPlayerHit(1, wSelected);
             }
             else if (targets.Count > 0)
             {
@@ -266,7 +266,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = -33.75f;
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[current].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[current].GetComponent<EnemyLocomotion>().connectionId);
                             DFEA26_41c50ff46500de29dd724796f7c95ec81c84e66c = DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7 + DFEA26_fd9ef5b6ad821b1bceffa538211f1ebc534092a5;
                         }
                         // Weapon wear is applied at most once per swing, and only if the first
@@ -274,7 +274,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         // causes no wear.
                         if ((bool)pWeapon && current == 0)
                         {
-                            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+                            pWeapon.CountPlayerHit(1, wSelected);
                             DFEA26_c09e7615e759fe0b12016ab0834e69c61046df0f = 93;
                         }
                     }

@@ -137,7 +137,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                 if (playerNum == 0)
                     GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(targetPlayer.playerNum);
                 if (pWeapon)
-                    pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+                    pWeapon.CountPlayerHit(1, wSelected);
             } else if (targets.Count > 0)
             {
                 damageFactor = 1f;
@@ -194,14 +194,14 @@ public partial class MeleeSwingZone : MonoBehaviour
                         DFEA26_897cdaf57452c9bf83efd7c4a16443dcbb29f72a = 70f;
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[targetNumber].GetComponent<EnemyLocomotion>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[targetNumber].GetComponent<EnemyLocomotion>().connectionId);
                             DFEA26_500f7008d8cbd5f0f482a983e56eff2501f6a8df = DFEA26_a066db13b94c19b46205d3e455b833b5ee916855 - DFEA26_7cdaec19afcbcabac93d6c57975deae3c99b2433;
                         }
                         // Weapon feedback fires at most once per swing, and only when target 0
                         // itself was damaged. If target 0 was blocked, no feedback fires.
                         if (pWeapon && targetNumber == 0)
                         {
-                            pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, wSelected);
+                            pWeapon.CountPlayerHit(1, wSelected);
                             DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7 = DFEA26_2751f914787bcdfed17086117bc4323b9650bffd + DFEA26_bb3a17f0d071b180fbd5a54515b08d7bf9a81d94;
                         }
                     }

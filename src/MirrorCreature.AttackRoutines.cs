@@ -88,7 +88,7 @@ public partial class MirrorCreature : HitboxOwner
                 // Bails out without touching movement, animation or particles when a spew is
                 // already in progress, either readiness flag is false, the object is inactive, or
                 // the fade is below full opacity. End still marks the routine finished.
-                if (owner.attackInProgress || owner.targetValid != isTrueBool || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
+                if (owner.attackInProgress || owner.targetValid != isTrueBool || owner.playerInZone != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
                     owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                     DFEA26_4a83c6ae0a8cf9a5611ef157f2d366723a7e1845 = (int)(59 + DFEA26_ac80677b74f0fc636b599d53d5a147085d0686c1);
                     return End();

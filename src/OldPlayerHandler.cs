@@ -26,8 +26,8 @@ public partial class OldPlayerHandler : MonoBehaviour
     private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
     [NonSerialized]
     public string gender;
-    private object DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
-    private GameObject DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
+    private object playerManifest;
+    private GameObject globalManager;
     [NonSerialized]
     public bool deathSequenceRan;
     private int DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33;
@@ -40,14 +40,14 @@ public partial class OldPlayerHandler : MonoBehaviour
     public Collider DFEA26_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227;
     private object DFEA26_e921d2c31442ca8fc4608b6b381a6c234b653169;
     private int DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65;
-    private object DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
+    private object sfsMultiplayer;
     [NonSerialized]
     public GameObject lastHitByPlayerGO;
     public GameObject mL;
     public GameObject sL;
     public GameObject mFL;
     public GameObject fFL;
-    private AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
+    private AudioSource globalManagerAudio;
     private masterBandit DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
     private NpcAI DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
     private PlayerMotor DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4;
@@ -56,7 +56,7 @@ public partial class OldPlayerHandler : MonoBehaviour
     private PlayerPassHandler DFEA26_1daf979c275bea05048b5224c383ef8ca8088372;
     private PlayerAnimationRelay DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
     private PlayerAvatar DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
-    private Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
+    private Rigidbody playerRigidbody;
     private Collider playerCollider;
     private System.Collections.Generic.Dictionary<string, string> DFEA26_83ba97bc8c6a14b95e4d336eb946012552f5c960;
     [NonSerialized]

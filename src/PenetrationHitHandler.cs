@@ -35,12 +35,12 @@ public class PenetrationHitHandler : MonoBehaviour
 		// Only player index 0 triggers this call with the target's info.
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))
 		{
-			GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(info.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2);
+			GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(info.connectionId);
 		}
 		// This is a late-bound property access, so the object passed in must expose
 		// currentWeaponHitCount or the call fails at runtime.
 		Boo.Lang.Runtime.RuntimeServices.SetProperty(penetrationPlayerWeapons, "currentWeaponHitCount", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "currentWeaponHitCount"), 1));
-		UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1", new object[2] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "SelectedSlot") }, typeof(MonoBehaviour));
+		UnityScript.Lang.UnityRuntimeServices.Invoke(penetrationPlayerWeapons, "CountEnemyHit", new object[2] { 1, UnityScript.Lang.UnityRuntimeServices.GetProperty(penetrationPlayerWeapons, "SelectedSlot") }, typeof(MonoBehaviour));
 	}
 
 	public virtual void Main()

@@ -19,10 +19,10 @@ public partial class PlayerMove : MonoBehaviour {
     private Collider playerCollider;
     // The global manager child and its audio source, and the cached player manifest and
     // multiplayer session, all set in Awake.
-    private GameObject DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
-    private AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-    private GlobalPlayerManifest DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
-    private SFSMultiplayer DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
+    private GameObject globalManager;
+    private AudioSource globalManagerAudio;
+    private GlobalPlayerManifest playerManifest;
+    private SFSMultiplayer sfsMultiplayer;
 
     public virtual void Awake() {
         if (wDbg) {
@@ -35,10 +35,10 @@ public partial class PlayerMove : MonoBehaviour {
         if (!wDbg) {
             // The global manager is looked up as a child of this transform, and the audio source
             // is read from it.
-            DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = this.transform.Find(StringTable.globalManagerName()).gameObject;
-            DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
-            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalPlayerManifest;
-            DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GlobalObjectCache.instance.cached_sfsMultiplayer;
+            globalManager = this.transform.Find(StringTable.globalManagerName()).gameObject;
+            globalManagerAudio = globalManager.gameObject.GetComponent<AudioSource>();
+            playerManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
+            sfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
             awakeStats();
         }
         // The collider is only cached when pSB is assigned.
@@ -51,11 +51,11 @@ public partial class PlayerMove : MonoBehaviour {
         DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = gameObject.GetComponent<playerBall>();
         DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = gameObject.GetComponent<playerSpeed>();
         DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<playerRun>();
-        DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3 = gameObject.GetComponent<Rigidbody>();
+        playerRigidbody = gameObject.GetComponent<Rigidbody>();
         playerCollider = gameObject.GetComponent<Collider>();
         // Multiplies the mass already set on the Rigidbody, so each extra call to Awake would
         // compound it; a mass of 2 becomes 10.
-        DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.mass = DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.mass * 5;
+        playerRigidbody.mass = playerRigidbody.mass * 5;
     }
     public virtual IEnumerator retrieveStats() {
         while (true) {

@@ -80,7 +80,7 @@ if (DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 == submittedName && DFEA26_b
     for (int q = 0; q < materialsToCombineHair.Count; q++)
         DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHair[q]);
     
-    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     // The object lookup may find nothing, so it is only activated when present.
     if (fix) fix.SetActive(true);
     return false;
@@ -110,7 +110,7 @@ if (DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 == submittedName && DFEA26_3
     for (int j = 0; j < materialsToCombineBeard.Count; j++)
         DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineBeard[j]);
     
-    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
     return false;
 }
@@ -137,7 +137,7 @@ if (DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 == submittedName && DFEA26_e
     for (int k = 0; k < materialsToCombineSkin.Count; k++)
         DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineSkin[k]);
     
-    GameObject fix = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
     return false;
 }
@@ -168,8 +168,8 @@ if(typeCF == "USERHAIR")
 {
     string bodyHair404 = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f()));
     string skinHair404 = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df()));
-    if (globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(AppearanceData.GetItemModelName(bodyHair404).ToLower())
-         || globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(AppearanceData.GetItemModelName(skinHair404).ToLower()))
+    if (globalManifest.IsHeadCoveringItem(AppearanceData.GetItemModelName(bodyHair404).ToLower())
+         || globalManifest.IsHeadCoveringItem(AppearanceData.GetItemModelName(skinHair404).ToLower()))
       submittedName = "TEMPLATEBALD";
 
     if (submittedName == "TEMPLATEMALE01" || submittedName == "TEMPLATEBALD")
@@ -201,7 +201,7 @@ if (!string.IsNullOrEmpty(submittedColor))
 // its renderer is used.
 submittedMaterial = SelectMaterial(typeCF,submittedName, submittedColor);
 DFEA26_fcdd2c80d93bfa060c398c097946071a9a537025 = 74.25f + DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98;
-if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(submittedName)) if (submittedMaterial == null)
+if (globalManifest.IsCombinedItem(submittedName)) if (submittedMaterial == null)
                                 {
                                     Debug.Log((submittedName) + HiddenStringTable.DFEA26_5459e493ec3d2ddf4b2c304c3e9ab70d9300643bf());
                                 }
@@ -226,7 +226,7 @@ if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(submittedName
                                 }
 else
 {
-    GameObject loadedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject loadedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     // A missing model object ends the call with nothing added for this part.
     if (!loadedObject) return false;
 
@@ -248,14 +248,14 @@ else
         DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = 22 + DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd;
         // The shader is set again after assignment, so tinting works against the shader the
         // manifest picks, not the one the loaded material came with.
-        renderer.material.shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(renderer.material);
+        renderer.material.shader = GlobalPlayerManifest.PickOpaqueShader(renderer.material);
         DFEA26_6f4490bd46d3908df9519254fc8d377bb568f8c6 = 77.25f;
 
         // Tinting applies only when a palette colour was parsed and the manifest accepts the
         // shader. colorArray must hold at least four values: RGB in 0-255 and a fourth value used
         // for the float below.
         if(paletteFound)
-        if (GlobalPlayerManifest.DFEA26_5992b68a517a5f7f9054b0816b50284340888339(renderer.material.shader))
+        if (GlobalPlayerManifest.IsDyeShader(renderer.material.shader))
         {
             float metallicFix = 0f;
             float defaultSmoothness = 0f;

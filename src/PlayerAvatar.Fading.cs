@@ -66,7 +66,7 @@ public partial class PlayerAvatar : MonoBehaviour
 			{
 				if (visibleRenderers[i].material.shader != shaderAdd)
 				{
-					visibleRenderers[i].material.shader = GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
+					visibleRenderers[i].material.shader = GlobalPlayerManifest.PickTransparentShader(visibleRenderers[i].material);
 				}
 			}
 		}
@@ -87,7 +87,7 @@ public partial class PlayerAvatar : MonoBehaviour
 			{
 				if (visibleRenderers[i].material.shader != shaderAdd)
 				{
-					visibleRenderers[i].material.shader = GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
+					visibleRenderers[i].material.shader = GlobalPlayerManifest.PickTransparentShader(visibleRenderers[i].material);
 				}
 				else
 				{
@@ -110,7 +110,7 @@ public partial class PlayerAvatar : MonoBehaviour
 			{
 				if (visibleRenderers[i].material.shader != shaderAdd)
 				{
-					visibleRenderers[i].material.shader = GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
+					visibleRenderers[i].material.shader = GlobalPlayerManifest.PickTransparentShader(visibleRenderers[i].material);
 					Color color = visibleRenderers[i].material.color;
 					color.a = 0;
 					visibleRenderers[i].material.color = color;
@@ -138,7 +138,7 @@ public partial class PlayerAvatar : MonoBehaviour
 				{
 					if (visibleRenderers[i].material.shader != shaderAdd)
 					{
-						visibleRenderers[i].material.shader = GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(visibleRenderers[i].material);
+						visibleRenderers[i].material.shader = GlobalPlayerManifest.PickTransparentShader(visibleRenderers[i].material);
 						Color color = visibleRenderers[i].material.color;
 						color.a = 0.6f;
 						visibleRenderers[i].material.color = color;
@@ -175,7 +175,7 @@ public partial class PlayerAvatar : MonoBehaviour
 					// keeps the alpha shader.
 					if (maxFade >= 1)
 					{
-						visibleRenderers[i].material.shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(visibleRenderers[i].material);
+						visibleRenderers[i].material.shader = GlobalPlayerManifest.PickOpaqueShader(visibleRenderers[i].material);
 						
 						if (GlobalPlayerManifest.CheckForAlpha(visibleRenderers[i].material.shader) && GlobalPlayerManifest.CheckMobile() && GameSettings.detailMode == true)
 						{

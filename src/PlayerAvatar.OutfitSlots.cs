@@ -79,7 +79,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineHats).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHats[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -109,7 +109,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineMasks).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineMasks[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -135,7 +135,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 System.Int32 j = default(System.Int32);
                 for (j = 0; j < ((int)(materialsToCombineCoats).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineCoats[j]);
             }
-            UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+            UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
             if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
             return;
         }
@@ -164,7 +164,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineShirts).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineShirts[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -191,7 +191,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombinePants).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombinePants[j]);
                 }
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -222,7 +222,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 // Unlike the other slots, the armour model is looked up by the raw item id, not
                 // the normalised lower-case name.
-                UnityEngine.GameObject cachedObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemId));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemId));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -246,7 +246,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         if (((System.String)itemId) == ((System.String)HiddenStringTable.DFEA26_df55ac76bb7b05af0c9402dfce4fae02a1f2feadf()) || ((System.String)itemId) == ((System.String)HiddenStringTable.DFEA26_679059fe8d87cc9aeb874fcf1870e483841d2fdcf()) || ((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df()) && ((System.String)DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081) == ((System.String)"1")) return;
         // The colour is remapped through the manifest only for names the manifest check rejects.
         // This happens before tint parsing, so any tint comes from the remapped string.
-        if (!globalManifest.DFEA26_3354e91cc32bf45230de13d577ec1b0cd2a0c3c7(itemName))
+        if (!globalManifest.IsFixedColourItem(itemName))
         {
             itemColor = globalManifest.GetColourFromStringName(itemColor);
             DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb = (int)(DFEA26_1200d226846917dc9b4951a22a02456b630312e3 - DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf);
@@ -265,16 +265,16 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf = (int)(DFEA26_c7b7811ef1cdc92540371fb694747530043da56e - DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1);
         // A hat is skipped entirely when both it and the currently worn mask pass the same
         // manifest test. The mask id is lower-cased to match the name format.
-        if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()) && globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(itemName))
+        if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()) && globalManifest.IsHeadCoveringItem(itemName))
         {
             System.String maskId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f())).ToLower();
-            if (globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(maskId)) return;
+            if (globalManifest.IsHeadCoveringItem(maskId)) return;
         }
         // The else right after the Debug.Log belongs to the inner null check. The else block after
         // that belongs to this outer test. Flagged items with a material are queued for combining,
         // flagged items without one are only logged, and all other items are applied to their own
         // model below.
-        if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(itemName)) if ((((UnityEngine.Object)itemMaterial) == ((UnityEngine.Object)null))) UnityEngine.Debug.Log((System.Object)Boo.Lang.Runtime.RuntimeServices.op_Addition(itemName, HiddenStringTable.DFEA26_5459e493ec3d2ddf4b2c304c3e9ab70d9300643bf())); else
+        if (globalManifest.IsCombinedItem(itemName)) if ((((UnityEngine.Object)itemMaterial) == ((UnityEngine.Object)null))) UnityEngine.Debug.Log((System.Object)Boo.Lang.Runtime.RuntimeServices.op_Addition(itemName, HiddenStringTable.DFEA26_5459e493ec3d2ddf4b2c304c3e9ab70d9300643bf())); else
         {
             // The entry goes into both the shared combine list and the slot's own list, so a later
             // cache hit can replay it.
@@ -296,7 +296,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         }
         else
         {
-            UnityEngine.GameObject itemObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+            UnityEngine.GameObject itemObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
             // With no model under gender_name there is nothing to show; the slot caches stay empty
             // from the reset above.
             if ((((UnityEngine.Object)itemObject) == ((UnityEngine.Object)null))) return;
@@ -314,9 +314,9 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 DFEA26_65370f031597168471ebc601ad6d8f0157b70f4b = 51.5f;
                 // The shader is replaced through the manifest after assignment. The tint check
                 // below tests that replaced shader, not the one the material came with.
-                itemRenderer.material.shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(itemRenderer.material);
+                itemRenderer.material.shader = GlobalPlayerManifest.PickOpaqueShader(itemRenderer.material);
                 DFEA26_2b9501201c13634eddfee142d9bcea7d674b9df8 = (int)22;
-                if (hasTint && GlobalPlayerManifest.DFEA26_5992b68a517a5f7f9054b0816b50284340888339(itemRenderer.material.shader))
+                if (hasTint && GlobalPlayerManifest.IsDyeShader(itemRenderer.material.shader))
                 {
                     System.Single alpha = 0;
                     System.Single baseAlpha = 0;

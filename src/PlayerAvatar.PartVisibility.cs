@@ -33,13 +33,13 @@ public partial class PlayerAvatar : MonoBehaviour
 
     public virtual void HideAllParts()
     {
-        foreach (string item in DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.objectVars.Keys)
+        foreach (string item in playerManifest.objectVars.Keys)
         {
             // Because the prefix test works both ways, a key shorter than the gender prefix that
             // matches its start is hidden too.
-            if (MatchesPrefix(item, gender + HiddenStringTable.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af()) && DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[item] != null)
+            if (MatchesPrefix(item, gender + HiddenStringTable.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af()) && playerManifest.objectVars[item] != null)
             {
-                DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.objectVars[item].SetActive(false);
+                playerManifest.objectVars[item].SetActive(false);
             }
         }
     }
@@ -61,7 +61,7 @@ public partial class PlayerAvatar : MonoBehaviour
         {
             return;
         }
-        GameObject target = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key);
+        GameObject target = playerManifest.GetObjectVar(key);
         // Unity's bool conversion treats destroyed objects as missing too.
         if (!target)
         {
@@ -71,7 +71,7 @@ public partial class PlayerAvatar : MonoBehaviour
         Material mat = renderer.material;
         Shader shader;
         float alpha;
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key).SetActive(true);
+        playerManifest.GetObjectVar(key).SetActive(true);
         visibleRenderers.Add(renderer);
         if (suffix.Length > 0)
         {
@@ -80,7 +80,7 @@ public partial class PlayerAvatar : MonoBehaviour
         // Both branches use the same alpha; only the shader differs between fading and opaque.
         if (fadeAlpha < 1f)
         {
-            shader = GlobalPlayerManifest.DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(mat);
+            shader = GlobalPlayerManifest.PickUnlitTransparentShader(mat);
             alpha = fadeAlpha;
         }
         else
@@ -106,13 +106,13 @@ public partial class PlayerAvatar : MonoBehaviour
     public virtual void HideBasePart()
     {
         string key = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key).SetActive(false);
+        playerManifest.GetObjectVar(key).SetActive(false);
     }
 
     public virtual void ShowBasePart()
     {
         string key = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(key).SetActive(true);
+        playerManifest.GetObjectVar(key).SetActive(true);
     }
 
     public virtual void OnDestroy()

@@ -22,7 +22,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	private bool DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1;
 	private bool DFEA26_7644c744356ee8386a5789ca88ad97ed22e9c31a;
 	private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = "MainPlayerStats_";
-	private PlayerModelParts DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+	private PlayerModelParts playerManifest;
 	private GlobalPlayerManifest globalManifest;
 	/// <summary>
 	/// Each outfit slot keeps its own renderer list and its own list of materials to combine, so
@@ -158,19 +158,19 @@ public partial class PlayerAvatar : MonoBehaviour {
 	public virtual void Awake() {
 		// Most shaders come from static members of GlobalPlayerManifest, so those members must be
 		// assigned before this component's Awake runs, or the fields stay null.
-		shaderMain = GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
-		shaderDetail = GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963;
-		shaderTrans = GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c;
+		shaderMain = GlobalPlayerManifest.shader_plain;
+		shaderDetail = GlobalPlayerManifest.shader_detail;
+		shaderTrans = GlobalPlayerManifest.shader_plainTransparent;
 		// shaderAdd is looked up by name at runtime; Shader.Find returns null when no shader of
 		// that name is available in the build.
 		shaderAdd = Shader.Find( HiddenStringTable.DFEA26_7881a030aa592cf3df4be8e5495aae68c56c10caf());
-		shaderDetailDye = GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
-		shaderTransDye = GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a;
+		shaderDetailDye = GlobalPlayerManifest.shader_detailDye;
+		shaderTransDye = GlobalPlayerManifest.shader_detailDyeTransparent;
 		// The cached component is taken from this same GameObject and is null if none is attached;
 		// nothing here checks for that.
 		DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<PlayerHandlerScript>();
 		// The model parts sit on the same object; the materials come from the scene's manifest.
-		DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = gameObject.GetComponent<PlayerModelParts>();
+		playerManifest = gameObject.GetComponent<PlayerModelParts>();
 		globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
 	}
 	/// <summary>
@@ -215,7 +215,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// avatar update. Without a base body the texture stays stored.
 	/// </summary>
 	public virtual void DFEA26_0052834fa5b5e9b29567b8df4dac03029b213a24(bool secondary) {
-		GameObject body = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f()));
+		GameObject body = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f()));
 		if (body) {
 			DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = body.GetComponent<Renderer>().material;
 			DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17.mainTexture = secondary ? DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 : DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;

@@ -153,10 +153,10 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 113;
                 // The sound plays on the living body's source first; a second source is added to
                 // the ragdoll below, so the clip is heard from both when the kill tracker exists.
-                audioSource = owner.DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
+                audioSource = owner.globalManager.GetComponent<AudioSource>();
                 audioSource.Stop();
                 AudioSource source = audioSource;
-                object clip = UnityRuntimeServices.Invoke(owner.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+                object clip = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedAudioClip", new object[]
                 {
                     HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
                 }, typeof (MonoBehaviour));
@@ -183,7 +183,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 }
 
                 PlayerHandlerScript.op.Enumerator enumerator = this;
-                object prefab = UnityRuntimeServices.Invoke(owner.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]
+                object prefab = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedObject", new object[]
                 {
                     HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())
                 }, typeof (MonoBehaviour));
@@ -217,7 +217,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     audioSource.Stop();
                     PlayerHandlerScript.DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11 = 91;
                     AudioSource ragdollSource = audioSource;
-                    object ragdollClip = UnityRuntimeServices.Invoke(owner.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]
+                    object ragdollClip = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedAudioClip", new object[]
                     {
                         HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
                     }, typeof (MonoBehaviour));
@@ -292,7 +292,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 if (owner.playerNum != 0)
                 {
                     if (owner.playerNum < 20 && owner.playerNum > 0)
-                        GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(owner.playerNum, true);
+                        GlobalObjectCache.instance.cached_sfsHandler.SetPlayerDead(owner.playerNum, true);
                     YieldDefault(1);
                     return false;
                 }

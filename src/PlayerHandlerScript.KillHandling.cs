@@ -36,23 +36,23 @@ public partial class PlayerHandlerScript : MonoBehaviour {
             }
             // The cry needs both the flag and an audio source. Without a source, the death still
             // completes silently.
-            if (DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && (DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 != null)) {
+            if (globalManager && (globalManagerAudio != null)) {
                 // Stopping first cuts off any sound already playing, so the new clip starts
                 // cleanly.
-                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
+                globalManagerAudio.Stop();
                 DFEA26_4ec56488010720e5e84dba8b416af3f64aa3d928 = UnityScript.Lang.UnityBuiltins.parseInt(52.5f + DFEA26_4ec56488010720e5e84dba8b416af3f64aa3d928);
                 // The clip is looked up by name at run time through a dynamic call, and the result
                 // is coerced to AudioClip. The name is built from gender plus a random variant
                 // from Rand(1, 2), so either variant can play.
-                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.clip = (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, HiddenStringTable.DFEA26_effeb05f4792146a9bbbe553497b537eb4d2b7eff(), ReplayRandom.Rand(1, 2).ToString())}, typeof(MonoBehaviour)), typeof(AudioClip));
+                globalManagerAudio.clip = (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(playerManifest, "GetNamedAudioClip", new object[]{HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, HiddenStringTable.DFEA26_effeb05f4792146a9bbbe553497b537eb4d2b7eff(), ReplayRandom.Rand(1, 2).ToString())}, typeof(MonoBehaviour)), typeof(AudioClip));
                 DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 43 - DFEA26_b1452348ba46ea74d97ba167ac79acbe553da47f;
-                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
+                globalManagerAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 DFEA26_88606be7993b46d09f6ab289367645fe55633e25 = 95;
                 // Volume comes from the character's position, so it must be set before Play()
                 // starts the clip.
-                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = GlobalState.VolumeForPosition(transform.position);
+                globalManagerAudio.volume = GlobalState.VolumeForPosition(transform.position);
                 DFEA26_9584f166590ba061318500089e553af62fc23507 = -52;
-                DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();
+                globalManagerAudio.Play();
                 DFEA26_9584f166590ba061318500089e553af62fc23507 = UnityScript.Lang.UnityBuiltins.parseInt(y);
             }
             DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;

@@ -58,9 +58,9 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     Rigidbody playerBody;
     Collider playerCollider;
     Dictionary<string, string> primaryValues;
-    GameObject DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1;
-    AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-    object DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+    GameObject globalManager;
+    AudioSource globalManagerAudio;
+    object playerManifest;
     Dictionary<string, string> secondaryValues;
     [System.NonSerialized]
     public int ownerId;
@@ -208,9 +208,9 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     {
         if (!wDbg)
         {
-            DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(StringTable.globalManagerName()).gameObject;
-            DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.GetComponent<AudioSource>();
-            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GlobalObjectCache.instance.cached_globalPlayerManifest;
+            globalManager = transform.Find(StringTable.globalManagerName()).gameObject;
+            globalManagerAudio = globalManager.GetComponent<AudioSource>();
+            playerManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
         }
     }
 }

@@ -12,7 +12,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
     public string gender;
     // The player's skin path, chosen in Init by player number.
     private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
-    public UnityEngine.Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
+    public UnityEngine.Rigidbody playerRigidbody;
 
     /// <summary>
     /// Runs for the life of the component, waking every 0.2 seconds. It stops only when the
@@ -139,7 +139,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     // The transform and the rigidbody are both moved to the clamped point. Moving
                     // only the transform would let the next physics step pull the body back
                     // outside.
-                    DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
+                    playerRigidbody.MovePosition(((UnityEngine.Component)this).transform.position);
                     PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
 
@@ -155,7 +155,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     posMaxZ.z = newMaxZ = maxZ;
                     UnityEngine.Vector3 newPosMaxZ;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMaxZ = posMaxZ;
-                    DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
+                    playerRigidbody.MovePosition(((UnityEngine.Component)this).transform.position);
                     PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
 
@@ -168,7 +168,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     posMinX.x = newMinX = minX;
                     UnityEngine.Vector3 newPosMinX;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMinX = posMinX;
-                    DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
+                    playerRigidbody.MovePosition(((UnityEngine.Component)this).transform.position);
                     PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
 
@@ -181,7 +181,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                     posMinZ.z = newMinZ = minZ;
                     UnityEngine.Vector3 newPosMinZ;
                     ((UnityEngine.Component)this).gameObject.transform.position = newPosMinZ = posMinZ;
-                    DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3.MovePosition(((UnityEngine.Component)this).transform.position);
+                    playerRigidbody.MovePosition(((UnityEngine.Component)this).transform.position);
                     PlayerTables.RestartWalkCountAfterPlacement(playerNum, (object)wDbg);
                 }
             }
@@ -206,9 +206,9 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 DFEA26_0f9bbca456f014aaa016adf233910ac2f3659a5a = -21;
                 // The property is set by name at runtime, so a rename of mainPlayerX or
                 // mainPlayerZ on the target shows up only as a runtime error.
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerX", (object)((UnityEngine.Component)this).gameObject.transform.position.x);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(sfsMultiplayer, "mainPlayerX", (object)((UnityEngine.Component)this).gameObject.transform.position.x);
                 DFEA26_fb41711f05db72fa8ead1e3796384fcc65278dc4 = 35;
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0, "mainPlayerZ", (object)((UnityEngine.Component)this).gameObject.transform.position.z);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(sfsMultiplayer, "mainPlayerZ", (object)((UnityEngine.Component)this).gameObject.transform.position.z);
                 DFEA26_776161763a8572277c881610be06d350d83ae5ef = DFEA26_441a20f0f539808ea146c788f69ea8a408121868 - DFEA26_6a3ecf79b70709cfd13893fccc90a3b5d4bba906;
             }
         }

@@ -89,7 +89,7 @@ public class RagdollCorpse : MonoBehaviour
 		{
 			// The search box is spawned at floor height under the first bone, then parented and
 			// moved to this object's position, so the first bone must exist.
-			GameObject searchBox = (GameObject)Instantiate((Object)EnemyManager.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox, new Vector3(bones[0].transform.position.x, 0, bones[0].transform.position.z), Quaternion.identity);
+			GameObject searchBox = (GameObject)Instantiate((Object)EnemyManager.playerManifest.enemySearchBox, new Vector3(bones[0].transform.position.x, 0, bones[0].transform.position.z), Quaternion.identity);
 			SearchSpot search = (SearchSpot)searchBox.GetComponent(typeof(SearchSpot));
 			searchBox.transform.localScale = new Vector3(2f, 1f, 4f);
 			searchBox.transform.parent = transform;
@@ -157,7 +157,7 @@ public class RagdollCorpse : MonoBehaviour
 			// properties onto a new material built from the shared shader source.
 			if (!(Object)fadeMaterial)
 			{
-				fadeMaterial = new Material(GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c);
+				fadeMaterial = new Material(GlobalPlayerManifest.shader_plainTransparent);
 				fadeMaterial.CopyPropertiesFromMaterial(bodyRenderer.material);
 				bodyRenderer.material = fadeMaterial;
 			}

@@ -172,7 +172,7 @@ public class RemoteAvatar : MonoBehaviour
 			int previousPvpStatus = pvpStatus;
 			// The message is broadcast only when the status differs from the last read value.
 			// Because the field starts at 0, a first nonzero status is also broadcast.
-			pvpStatus = (int) System.Convert.ChangeType(MPScript.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[playerNum], typeof(int));
+			pvpStatus = (int) System.Convert.ChangeType(MPScript.playerPvpStatus[playerNum], typeof(int));
 			if (previousPvpStatus != pvpStatus)
 			{
 				BroadcastMessage("ReceivePvpStatus", pvpStatus);
@@ -241,20 +241,20 @@ public class RemoteAvatar : MonoBehaviour
 				// If no update from this player has been stamped for 130 seconds or more, syncing
 				// ends for good. This check only runs when the blocking state did not change this
 				// step.
-				if (!((DateTime.Now - MPScript.DFEA26_33b50e62f47c1cf74d241f4d8014e224769cbc47[playerNum]).TotalSeconds < 130))
+				if (!((DateTime.Now - MPScript.lastUpdateTimes[playerNum]).TotalSeconds < 130))
 				{
 					timedOut = true;
 				}
 				else
 				{
-					var targetX = (float) System.Convert.ChangeType(MPScript.DFEA26_0abc37e6daf875db13192535252fa81486ee7874[playerNum], typeof(float));
-					var targetZ = (float) System.Convert.ChangeType(MPScript.DFEA26_8d4a2e701c59e667d116646965d8e578e61eacad[playerNum], typeof(float));
+					var targetX = (float) System.Convert.ChangeType(MPScript.plainPositionsX[playerNum], typeof(float));
+					var targetZ = (float) System.Convert.ChangeType(MPScript.plainPositionsY[playerNum], typeof(float));
 					// A blocking or stopped avatar keeps the position sent over the network and
 					// does not close in on a combat target.
 					if (!blocking && !syncStopped)
 					{
-						var targetPlayer = Convert.ToInt32(MPScript.DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]);
-						var targetEntity = Convert.ToInt32(MPScript.DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]);
+						var targetPlayer = Convert.ToInt32(MPScript.plainTargetPlayerIndex[playerNum]);
+						var targetEntity = Convert.ToInt32(MPScript.plainTargetObjectId[playerNum]);
 						// The target player's index is only used when the melee value is exactly
 						// 1, and only if that slot holds an object. Otherwise the networked X and
 						// Z stay in place.
@@ -282,7 +282,7 @@ public class RemoteAvatar : MonoBehaviour
 							}
 						}
 					}
-					movementComponent.RequestRunning((int) System.Convert.ChangeType(MPScript.DFEA26_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum], typeof(int)));
+					movementComponent.RequestRunning((int) System.Convert.ChangeType(MPScript.playerMovementModes[playerNum], typeof(int)));
 					var deltaX = targetX - gameObject.transform.position.x;
 					var deltaZ = (float) (targetZ - gameObject.transform.position.z);
 					var snapDistance = 3;
@@ -342,7 +342,7 @@ public class RemoteAvatar : MonoBehaviour
 					{
 						directionZ = -1;
 					}
-					var speedLevel = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{ MPScript.DFEA26_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[playerNum]}, typeof(MonoBehaviour)));
+					var speedLevel = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{ MPScript.plainSpeeds[playerNum]}, typeof(MonoBehaviour)));
 					// A negative speed is clamped to 0 before it is passed on.
 					if (speedLevel < 0)
 					{
@@ -362,10 +362,10 @@ public class RemoteAvatar : MonoBehaviour
 	{
 		// The value is applied only when it differs from the last one applied, which starts at -1,
 		// so the first frame always applies it.
-		if (syncedWeaponId != System.Convert.ToInt32(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
+		if (syncedWeaponId != System.Convert.ToInt32(MPScript.playerWeaponIds[playerNum]))
 		{
-			weaponScript.InitWeapon((int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int)), 0);
-			syncedWeaponId = (int) System.Convert.ChangeType(MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum], typeof(int));
+			weaponScript.InitWeapon((int) System.Convert.ChangeType(MPScript.playerWeaponIds[playerNum], typeof(int)), 0);
+			syncedWeaponId = (int) System.Convert.ChangeType(MPScript.playerWeaponIds[playerNum], typeof(int));
 		}
 		var useLookTarget = true;
 		// Nonzero and zero action states each fire their handler only when the state changes. The
@@ -386,8 +386,8 @@ public class RemoteAvatar : MonoBehaviour
 		}
 		lastActionState = actionState;
 		weaponScript.holderFacesEnemy = false;
-		var targetPlayer = Convert.ToInt32(MPScript.DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a[playerNum]);
-		var targetEntity = Convert.ToInt32(MPScript.DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287[playerNum]);
+		var targetPlayer = Convert.ToInt32(MPScript.plainTargetPlayerIndex[playerNum]);
+		var targetEntity = Convert.ToInt32(MPScript.plainTargetObjectId[playerNum]);
 		// A target player takes priority over a target entity. Facing the player also requires the
 		// fade value to be at least 1. If that check fails, the avatar faces the look position
 		// instead.
@@ -424,14 +424,14 @@ public class RemoteAvatar : MonoBehaviour
 			// The look string is parsed only when it changes, in the form "x_z". Both parts are
 			// scaled by 0.1, so "125_-40" gives a look position of (12.5, 0, -4). A string without
 			// "_" keeps the previous look position.
-			if (lastLookString != Convert.ToString(MPScript.DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[playerNum]))
+			if (lastLookString != Convert.ToString(MPScript.playerLookTargets[playerNum]))
 			{
-				lastLookString = Convert.ToString(MPScript.DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[playerNum]);
-				separatorIndex = Convert.ToString(MPScript.DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[playerNum]).IndexOf("_");
+				lastLookString = Convert.ToString(MPScript.playerLookTargets[playerNum]);
+				separatorIndex = Convert.ToString(MPScript.playerLookTargets[playerNum]).IndexOf("_");
 				if (separatorIndex > -1)
 				{
-					lookX = UnityScript.Lang.UnityBuiltins.parseFloat(Convert.ToString(MPScript.DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[playerNum]).Substring(0, separatorIndex)) * 0.1f;
-					lookZ = UnityScript.Lang.UnityBuiltins.parseFloat(Convert.ToString(MPScript.DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[playerNum]).Substring(separatorIndex + 1, Convert.ToString(MPScript.DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[playerNum]).Length - (separatorIndex + 1))) * 0.1f;
+					lookX = UnityScript.Lang.UnityBuiltins.parseFloat(Convert.ToString(MPScript.playerLookTargets[playerNum]).Substring(0, separatorIndex)) * 0.1f;
+					lookZ = UnityScript.Lang.UnityBuiltins.parseFloat(Convert.ToString(MPScript.playerLookTargets[playerNum]).Substring(separatorIndex + 1, Convert.ToString(MPScript.playerLookTargets[playerNum]).Length - (separatorIndex + 1))) * 0.1f;
 				}
 			}
 			var lookTarget = new Vector3(lookX, 0f, lookZ);

@@ -35,7 +35,7 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
         // tagged as the player are ignored.
         if (((Component) c).CompareTag(Tags.player()) && !c.isTrigger && ((Component) c).gameObject == dropInView.targetPlayer)
         {
-            randomizeSeedNew.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
+            randomizeSeedNew.playerInZone = true;
         }
     }
 
@@ -44,7 +44,7 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
         if (((Component) c).CompareTag(Tags.player()) && !c.isTrigger && ((Component) c).gameObject == dropInView.targetPlayer)
         {
             // Exit clears both flags, while enter sets only the first.
-            randomizeSeedNew.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
+            randomizeSeedNew.playerInZone = false;
             randomizeSeedNew.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
         }
     }

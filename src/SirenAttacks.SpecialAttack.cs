@@ -75,7 +75,7 @@ public partial class SirenAttacks : HitboxOwner
                             // Passing 12 to either check is enough to cancel the attack. This
                             // returns false without changing the state, so a later MoveNext runs
                             // the same checks again.
-                            if (!(owner.DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(12f) || owner.TargetBeyondRange(12f)))
+                            if (!(owner.CannotReach(12f) || owner.TargetBeyondRange(12f)))
                             {
                                 if (owner.movementComp)
                                 {

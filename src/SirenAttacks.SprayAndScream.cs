@@ -71,7 +71,7 @@ public partial class SirenAttacks : HitboxOwner
 						// Stops before anything is touched if an attack is already running, either
 						// flag differs from true, the object is inactive, or the fade is below
 						// full. Nothing is paused then, so no cleanup is needed.
-						if (owner.attackInProgress || owner.targetValid != expected || owner.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+						if (owner.attackInProgress || owner.targetValid != expected || owner.playerInZone != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
 							owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
 							SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) scratchF;

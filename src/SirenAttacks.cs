@@ -453,7 +453,7 @@ public partial class SirenAttacks : HitboxOwner
 	/// </summary>
 	private void TryVomit()
 	{
-		if ((bool)targetPlayer && (bool)vomitEmitter && !(vomitCooldown > 0) && !DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(theVomitRadius))
+		if ((bool)targetPlayer && (bool)vomitEmitter && !(vomitCooldown > 0) && !CannotReach(theVomitRadius))
 			StartCoroutine(new eh(this).GetEnumerator());
 	}
 }

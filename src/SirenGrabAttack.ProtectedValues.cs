@@ -105,16 +105,16 @@ public partial class SirenGrabAttack : MonoBehaviour {
         // Line 89 depends on this intermediate value, so it must stay between the two other
         // assignments.
         DFEA26_9613a33320eaeb36924e13390afbd237f47345a3 = 48 - DFEA26_4f9a84f75fb46a3a31185bfedeb4d8da5b68eabe;
-        float savedFifth = DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+        float savedFifth = addedFrostAmount;
         // The cast truncates toward zero. For example, if 0aa9... is 20.5, then 7 - 20.5 = -13.5,
         // which becomes -13.
         DFEA26_e7c64a20125adc4f28397d2094d2fd9d8a5d9853 = ((int) (7 - DFEA26_0aa9fde39c40c9b20f2dc3baa3a461fc869add8c));
         SirenGrabAttack fifthOwner;
         fifthOwner = this;
         float fifthCurrent;
-        fifthCurrent = fifthOwner.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
-        fifthOwner.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490 = fifthCurrent;
-        DFEA26_6772dacdc839f84837781d01674c92a4b77ef490 = savedFifth;
+        fifthCurrent = fifthOwner.addedFrostAmount;
+        fifthOwner.addedFrostAmount = fifthCurrent;
+        addedFrostAmount = savedFifth;
         DFEA26_4faf72ac9eafb6d4d4fd22752d496fed260f54ec = DFEA26_ffa67f162d41f0dfabbce45829c7c290e07d1873 + DFEA26_9613a33320eaeb36924e13390afbd237f47345a3;
         DFEA26_62ab9857c97936be4bfb321e90e0d1cf44aff908 = 41.5f;
         float savedSixth = DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
@@ -128,14 +128,14 @@ public partial class SirenGrabAttack : MonoBehaviour {
         DFEA26_78455e19eac7f3aacd5ab51b7d64b527e1f8f029 = 89;
         // The result depends on line 89 having run earlier in this same call.
         DFEA26_08e8dbc2b6b841a2e86af3d485a4427e64542c2c = ((int) (DFEA26_3d0a08d89517e09202a1cba20aaae3b11052afc1 - DFEA26_4faf72ac9eafb6d4d4fd22752d496fed260f54ec));
-        float savedSeventh = DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+        float savedSeventh = addedFrostTime;
         DFEA26_43d4ebcd3ea6f4aa7e79086d9c1c9ccaaaae2a14 = -36;
         SirenGrabAttack seventhOwner;
         seventhOwner = this;
         float seventhCurrent;
-        seventhCurrent = seventhOwner.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
-        seventhOwner.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692 = seventhCurrent;
-        DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692 = savedSeventh;
+        seventhCurrent = seventhOwner.addedFrostTime;
+        seventhOwner.addedFrostTime = seventhCurrent;
+        addedFrostTime = savedSeventh;
         DFEA26_7d4bebbee90b8681de031fc4acd78787a2b95b4b = 1.25f;
         DFEA26_6da54ea4ba84d66244d52d8b24dd0de4e15dca65 = 47.5f;
         float savedEighth = DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
@@ -161,8 +161,8 @@ public partial class SirenGrabAttack : MonoBehaviour {
         int mismatch = 0;
         if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) < DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) <= DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a + 0.1f) ) mismatch = 1;
         if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) < DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) <= DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 + 0.1f) ) mismatch = 2;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_6772dacdc839f84837781d01674c92a4b77ef490)) < DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_6772dacdc839f84837781d01674c92a4b77ef490)) <= DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 + 0.1f) ) mismatch = 3;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692)) < DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692)) <= DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 + 0.1f) ) mismatch = 4;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostAmount)) < DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostAmount)) <= DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 + 0.1f) ) mismatch = 3;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) < DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) <= DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 + 0.1f) ) mismatch = 4;
         if (mismatch > 0) {
             // The report carries only the index of the mismatching pair.
             CheckErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ", (object) mismatch), string.Empty);

@@ -91,9 +91,9 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
     private float DFEA26_efaeb32965c49752280a76794b6645f404f112cf;
-    private float DFEA26_6772dacdc839f84837781d01674c92a4b77ef490;
+    private float addedFrostAmount;
     private float DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
-    private float DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
+    private float addedFrostTime;
     private float DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
     [System.NonSerialized]
     public bool DFEA26_669efd5cc637f2e7cb6f2383892e041264dc2094;
@@ -110,7 +110,7 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public bool DFEA26_cb0a916fda4f40e575c42177979be8d57ba25483;
     [System.NonSerialized]
-    public bool DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
+    public bool playerInZone = false;
     [System.NonSerialized]
     public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
     [System.NonSerialized]

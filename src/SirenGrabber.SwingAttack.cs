@@ -454,10 +454,10 @@ public partial class SirenGrabber : HitboxOwner
                     // This status effect applies only when its stored value is above zero. It is
                     // applied with 0, a second value is applied with 1, and both results are then
                     // passed on.
-                    if (!(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
+                    if (!(global::MaskedValueStore.UnmaskValue(bvg.addedFrostAmount) <= 0))
                     {
-                        bve.GetMotor().AddFrostAmount(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
-                        bve.GetMotor().AddFrostTime(global::MaskedValueStore.UnmaskValue(bvg.DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
+                        bve.GetMotor().AddFrostAmount(global::MaskedValueStore.UnmaskValue(bvg.addedFrostAmount), 0f);
+                        bve.GetMotor().AddFrostTime(global::MaskedValueStore.UnmaskValue(bvg.addedFrostTime), 1f);
                         global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a = 19;
                         bve.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.GetMotor().GetFrostAmount());
                         global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c = 146.25f;

@@ -22,7 +22,7 @@ public partial class SirenGrabber : HitboxOwner
         }
         // Attacks only when not already attacking, both flags are true, the object is active and
         // no screen fade is in progress; a fadeAlpha below 1 skips the attack entirely.
-        if (!attackInProgress && targetValid == expected && DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 == expected && gameObject.activeSelf && !(num < 1.0f)) {
+        if (!attackInProgress && targetValid == expected && playerInZone == expected && gameObject.activeSelf && !(num < 1.0f)) {
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             // The state is saved here so it can be restored after the attack when attacking while

@@ -14,5 +14,5 @@ public partial class SmartFoxHandler : MonoBehaviour
 	[System.NonSerialized]
 	public long[] cached_dead = new long[20];
 	[System.NonSerialized]
-	public long[] DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2 = new long[20];
+	public long[] cached_deadMasked = new long[20];
 }

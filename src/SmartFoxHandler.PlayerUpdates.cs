@@ -41,7 +41,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							if (!int.TryParse(playerData[g], out value)) {
 								int instanceIndex = GameUtils.IndexOfItem(instanceNames, userName);
 								if (instanceIndex > -1) {
-									DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList(user.GetId());
+									sfsMultiplayer.RemoveFromInstanceList(user.GetId());
 									RemovePlayer(instanceIndex, false);
 								}
 								DisconnectPlayer(userName);
@@ -107,7 +107,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 					// Breaks in this and the next branches leave the whole enemy loop, so later
 					// records in the message are not processed.
 					if (NetworkStore.GetPreviousValue(enemyId, GameStrings.ActiveKey()) > -1) {
-						if (!NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) || NetworkStore.GetPreviousValue(enemyId, GameStrings.ActiveKey()) == 0 || NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) && NetworkStore.GetValue(enemyId, GameStrings.OwnerIdKey()) > DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.mainUserObj.GetId()) {
+						if (!NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) || NetworkStore.GetPreviousValue(enemyId, GameStrings.ActiveKey()) == 0 || NetworkStore.GetObject(enemyId, GameStrings.ObjectKey()) && NetworkStore.GetValue(enemyId, GameStrings.OwnerIdKey()) > sfsMultiplayer.mainUserObj.GetId()) {
 							NetworkStore.Remove(enemyId);
 							NetworkStore.Commit();
 							break;

@@ -15,13 +15,13 @@ public partial class SmartFoxHandler : MonoBehaviour {
         var user = true;
         var me = this;
         // A result of -1 means the name is not listed, so the whole method does nothing.
-        var index = GameUtils.IndexOfItem( DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 , name );
+        var index = GameUtils.IndexOfItem( slotNames , name );
         if ( index >-1) {
-            DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList( userId );
+            sfsMultiplayer.RemoveFromInstanceList( userId );
             SortNameArr ( index ,   false );
             // A set flag is cleared without announcing the leave; only a clear flag produces the
             // "has left" notice.
-            if ( DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[ index ] == user ) DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[ index ] = false;
+            if ( silentLeave[ index ] == user ) silentLeave[ index ] = false;
             else {
                 SystemMessage ( name + " has left the game!" );
             }
@@ -31,7 +31,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
     private void HandleUserEnterRoom ( int roomId ,   User user )
     {
-        DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.AddToInstanceList( user.GetId() );
+        sfsMultiplayer.AddToInstanceList( user.GetId() );
         SystemMessage ( user.GetName() + " has entered the game!" );
     }
 
@@ -65,7 +65,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
     private void HandleRoomVariablesUpdateHandler ( Hashtable room , int userId )
     {
-        int spot = GameUtils.IndexOfItem( DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 , room[ "RoomName" ] );
+        int spot = GameUtils.IndexOfItem( slotNames , room[ "RoomName" ] );
         if ( spot == -1 ) return ;
         string update_str = string .Empty ;
         // UnboxInt32 requires PlayerAmt to hold a boxed integer; zero or a negative value takes
@@ -81,12 +81,12 @@ public partial class SmartFoxHandler : MonoBehaviour {
             tempMsg = TwitchRadio.instanceByMinDist[ spot ].radioLink;
             holdDatHomeNAME = TwitchRadio.instanceByMinDist[ spot ].shortToString;
         }
-        DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList( userId );
+        sfsMultiplayer.RemoveFromInstanceList( userId );
         TwitchRadio.ChangeRoom( spot );
         var nameValue = room[ "RoomName" ];
         if (! ( nameValue is string ) ) nameValue = RuntimeServices.Coerce ( nameValue , typeof ( string ) );
         SetName ( ( string )nameValue );
-        DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[ spot ] = true;
+        silentLeave[ spot ] = true;
         if ( lastMatch <= 0 ) SystemMessage ( tempMsg + GameText.KilledSuffix() );
         else {
             // Scans slots 1 to 19 only; slot 0 of both arrays is never consulted. The first slot
@@ -101,20 +101,20 @@ public partial class SmartFoxHandler : MonoBehaviour {
             }
             // This runs after the loop, so when PlayerAmt equals the local instance number, the
             // local account name replaces any name the loop found.
-            if ( RuntimeServices.EqualityOperator( room[ "PlayerAmt" ] , ( object )DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.instanceID ) )
+            if ( RuntimeServices.EqualityOperator( room[ "PlayerAmt" ] , ( object )sfsMultiplayer.instanceID ) )
             {
-                update_str = DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName;
+                update_str = sfsMultiplayer.accountName;
             }
             // An empty name means no slot matched PlayerAmt, so the plain killed notice is shown
             // instead of the "is here" message.
             if ( update_str.Length == 0 ) SystemMessage ( tempMsg + GameText.KilledSuffix() );
             else {
-                if ( update_str == DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName ) HandleString ( tempMsg + " is here! " + update_str + "!" , new Color( (float )0.278f , (float )0.580f , (float)0.192f  ) );
+                if ( update_str == sfsMultiplayer.accountName ) HandleString ( tempMsg + " is here! " + update_str + "!" , new Color( (float )0.278f , (float )0.580f , (float)0.192f  ) );
                 else SystemMessage ( tempMsg + " is here! " + update_str + "!" );
                 if ( !GameSettings.autoJoin || !MyEmailLoginHelper.instance ) return ;
                 // The auto-switch only fires when the named player is the local account, compared
                 // case-insensitively.
-                if ( DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.accountName.ToLower() != update_str.ToLower() ) return ;
+                if ( sfsMultiplayer.accountName.ToLower() != update_str.ToLower() ) return ;
 
                 string newChannel = PlayerPrefs.GetString( "AUTO_CHANNEL" );
                 // Skips the switch when the saved channel already matches the nearest radio's

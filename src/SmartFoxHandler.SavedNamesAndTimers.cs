@@ -137,11 +137,11 @@ public partial class SmartFoxHandler : MonoBehaviour
                 if (_state == 2)
                 {
                     DFEA26_f52758ea3d9c45683eb26ea190523c2077a40c82 = (int)marker;
-                    for (slot = 0; slot < owner.DFEA26_c2754c70efe00995902480d8de8e753da20f08f2.Length; slot++)
+                    for (slot = 0; slot < owner.slotNames.Length; slot++)
                     {
                         // Only slots with a non-empty name are processed. Null or empty slots keep
                         // their timers unchanged.
-                        if (owner.DFEA26_c2754c70efe00995902480d8de8e753da20f08f2[slot] != null && owner.DFEA26_c2754c70efe00995902480d8de8e753da20f08f2[slot].Length > 0)
+                        if (owner.slotNames[slot] != null && owner.slotNames[slot].Length > 0)
                         {
                             // Each step subtracts 0.1, matching the 0.1-second wait below, so a
                             // timer counts down roughly in seconds. For example, 2.0 runs out

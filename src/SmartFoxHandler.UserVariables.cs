@@ -55,7 +55,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 if (leavingSlot > -1)
                 {
                     ApplyPlayerData(leavingSlot, parameters);
-                    DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0.RemoveFromInstanceList(userId);
+                    sfsMultiplayer.RemoveFromInstanceList(userId);
                     SetPlayerActive(leavingSlot, false);
                     if (suppressLeaveMessage[leavingSlot] == true) suppressLeaveMessage[leavingSlot] = false;
                     else

@@ -33,7 +33,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	[System.NonSerialized]
-	public SFSMultiplayer DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0;
+	public SFSMultiplayer sfsMultiplayer;
 	public Transform animationTorso;
 	/// <summary>
 	/// NonSerialized fields are left out of Unity serialization, so they start from these
@@ -233,9 +233,9 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	public DateTime[] playerLastUpdate = new DateTime[20];
 	// The hashed code's per-slot names and the timers it counts down (kept masked).
 	[NonSerialized]
-	public string[] DFEA26_c2754c70efe00995902480d8de8e753da20f08f2 = new string[20];
+	public string[] slotNames = new string[20];
 	[NonSerialized]
-	public bool[] DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33 = new bool[20];
+	public bool[] silentLeave = new bool[20];
 	[NonSerialized]
 	public object[] DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3 = new object[20];
 	[NonSerialized]
@@ -263,17 +263,17 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	[NonSerialized]
 	public LoadingObject levelLoader;
 	// The remote avatar (RemoteAvatar) reads a slot's profile under the hashed names: the same tables, unmasked.
-	public float[] DFEA26_0abc37e6daf875db13192535252fa81486ee7874 { get { return Unmasked(playerPositionsX); } }
-	public float[] DFEA26_8d4a2e701c59e667d116646965d8e578e61eacad { get { return Unmasked(playerPositionsY); } }
-	public int[] DFEA26_ab756f9f5cd8b3158f6bae1aef72aa674f00307a { get { return Unmasked(playerTargetPlayerIndex); } }
-	public int[] DFEA26_e510485bd7fcebb8cf3dfaddc671557a99b09287 { get { return Unmasked(playerTargetObjectId); } }
-	public float[] DFEA26_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a { get { return Unmasked(playerSpeeds); } }
-	public DateTime[] DFEA26_33b50e62f47c1cf74d241f4d8014e224769cbc47 { get { return playerLastUpdate; } }
+	public float[] plainPositionsX { get { return Unmasked(playerPositionsX); } }
+	public float[] plainPositionsY { get { return Unmasked(playerPositionsY); } }
+	public int[] plainTargetPlayerIndex { get { return Unmasked(playerTargetPlayerIndex); } }
+	public int[] plainTargetObjectId { get { return Unmasked(playerTargetObjectId); } }
+	public float[] plainSpeeds { get { return Unmasked(playerSpeeds); } }
+	public DateTime[] lastUpdateTimes { get { return playerLastUpdate; } }
 	// Pvp status, flag, movement mode, weapon and look target of each slot, as the avatar reads them.
 	[NonSerialized]
-	public string[] DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3 = Filled("0"), DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3 = Filled("0"),
-		DFEA26_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5 = Filled("0"), DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6 = Filled("0"),
-		DFEA26_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63 = Filled(string.Empty);
+	public string[] playerPvpStatus = Filled("0"), DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3 = Filled("0"),
+		playerMovementModes = Filled("0"), playerWeaponIds = Filled("0"),
+		playerLookTargets = Filled(string.Empty);
 	List<String> tFramP = new List<String>();
 	List<String> aEnA = new List<String>();
 	int stepCounter;
@@ -301,7 +301,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>Takes the multiplayer session from the object cache, whose Awake has run.</summary>
 	public virtual void Setup() {
-		smartFoxScript = mySFS = sfsManager = DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GlobalObjectCache.instance.cached_sfsMultiplayer;
+		smartFoxScript = mySFS = sfsManager = sfsMultiplayer = GlobalObjectCache.instance.cached_sfsMultiplayer;
 		levelLoader = GlobalObjectCache.instance.cached_loadingObject;
 		ChatBox[] chatBoxes = FindObjectsOfType<ChatBox>();
 		if (chatBoxes.Length > 0) chatScript = chatBoxes[0];
@@ -387,19 +387,19 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>Takes a name out of the slot table: the slots after it move up one and the last is emptied.</summary>
 	void SortNameArr(int index, bool keepFlag) {
-		string[] names = DFEA26_c2754c70efe00995902480d8de8e753da20f08f2;
+		string[] names = slotNames;
 		for (int i = index; i < names.Length - 1; i++) {
 			names[i] = names[i + 1];
-			if (!keepFlag) DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[i] = DFEA26_3db595fa2775c02399aa16447f64cdd4a5c84f33[i + 1];
+			if (!keepFlag) silentLeave[i] = silentLeave[i + 1];
 		}
 		names[names.Length - 1] = null;
 	}
 
 	/// <summary>Puts a name in the first free slot of the table, unless it is there already.</summary>
 	public virtual void SetName(string name) {
-		if (GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, name) > -1) return;
-		int free = GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, null);
-		if (free > -1) DFEA26_c2754c70efe00995902480d8de8e753da20f08f2[free] = name;
+		if (GameUtils.IndexOfItem(slotNames, name) > -1) return;
+		int free = GameUtils.IndexOfItem(slotNames, null);
+		if (free > -1) slotNames[free] = name;
 	}
 
 	/// <summary>An accepted update fills the slot's profile; its sequence and skin are kept for the slot (masked), so an older update is dropped and another skin makes the player again.</summary>
@@ -427,9 +427,9 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	/// <summary>A player slot's dead flag, plain and masked, as the player list and the name labels read it.</summary>
-	public virtual void DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(int slot, bool dead) {
+	public virtual void SetPlayerDead(int slot, bool dead) {
 		cached_dead[slot] = dead ? 1 : 0;
-		DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot] = MaskedValueStore.MaskValue(cached_dead[slot]);
+		cached_deadMasked[slot] = MaskedValueStore.MaskValue(cached_dead[slot]);
 	}
 
 	/// <summary>A notice for the player (its text and colour) in the chat box.</summary>
@@ -438,7 +438,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	void OnPlayerLeft(string name) {
-		if (GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, name) > -1) SortNameArr(GameUtils.IndexOfItem(DFEA26_c2754c70efe00995902480d8de8e753da20f08f2, name), false);
+		if (GameUtils.IndexOfItem(slotNames, name) > -1) SortNameArr(GameUtils.IndexOfItem(slotNames, name), false);
 	}
 
 	/// <summary>Shows or hides the object of a player slot.</summary>

@@ -269,7 +269,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
     /// <summary>
     /// The player stands in the hit box: the flag the box sets on its owner.
     /// </summary>
-    public bool canVomit { get { return DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20; } }
+    public bool canVomit { get { return playerInZone; } }
     [System.NonSerialized]
     public bool isAttacking;
     [System.NonSerialized]

@@ -102,7 +102,7 @@ public partial class SplitDamageBlast : ExplosionBase
 					{
 						this.bqz = 5;
 					}
-					explosion.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(this.bqz, explosion.wSelected);
+					explosion.pWeapon.CountPlayerHit(this.bqz, explosion.wSelected);
 				}
 				for (this.bra = 0; this.bra < explosion.hitCandidates.Count; this.bra++)
 				{

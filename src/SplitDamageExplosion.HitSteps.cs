@@ -77,7 +77,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 							// Same five-target cap as btl, passed on with the selected weapon.
 							if ( btp > 5 )
 								btp = 5;
-							bud.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(btp,bud.wSelected);
+							bud.pWeapon.CountPlayerHit(btp,bud.wSelected);
 						}
 						btq = 0;
 						while ( btq < bud.hitCandidates.Count )

@@ -18,7 +18,7 @@ public partial class TargetHealth : MonoBehaviour {
 		CachedRigidbody().isKinematic = true;
 		AudioSource voice = soundObject.GetComponent<AudioSource>();
 		voice.Stop();
-		voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
+		voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "GetNamedAudioClip", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 		voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 		voice.volume = GlobalState.VolumeForPosition(transform.position);
 		voice.Play();
@@ -27,7 +27,7 @@ public partial class TargetHealth : MonoBehaviour {
 		if (gender == GameStrings.Male()) {
 			body = CharacterModels().mainMale;
 		}
-		Object corpsePrefab = (Object)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{ GameStrings.Join(gender, GameStrings.CorpseSuffix()) }, typeof(MonoBehaviour));
+		Object corpsePrefab = (Object)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "GetNamedObject", new object[]{ GameStrings.Join(gender, GameStrings.CorpseSuffix()) }, typeof(MonoBehaviour));
 		Transform dead = (Transform)Instantiate(corpsePrefab, body.position, body.rotation);
 		RagdollCorpse deadBody = dead.GetComponent<RagdollCorpse>();
 
@@ -42,7 +42,7 @@ public partial class TargetHealth : MonoBehaviour {
 			// The corpse gets its own death sound, but only when loot settings exist.
 			voice = dead.gameObject.AddComponent<AudioSource>();
 			voice.Stop();
-			voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
+			voice.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(assets, "GetNamedAudioClip", new object[]{ GameStrings.Join(gender, GameStrings.DeathSoundSuffix()) }, typeof(MonoBehaviour));
 			voice.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 			voice.volume = GlobalState.VolumeForPosition(transform.position);
 			voice.Play();
@@ -90,7 +90,7 @@ public partial class TargetHealth : MonoBehaviour {
 			HUDGlobal.StartScreenFade();
 			yield return new WaitForSeconds(1.5f);
 			GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
-		} else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+		} else if (playerNum < 20 && playerNum > 0) GlobalObjectCache.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
 	}
 
 	private void VerifyKillCount() {

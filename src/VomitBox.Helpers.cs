@@ -9,7 +9,7 @@ using static ReplayRandom;
 public partial class VomitBox : MonoBehaviour {
     public virtual void FixedUpdate() {
         float resetValue = 4f;
-        parentAttacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = false;
+        parentAttacker.playerInZone = false;
         DFEA26_cd660156ef3d233ddab1b4a0abf8a7b29067b994 = (int)resetValue;
     }
     public static void Noop() {

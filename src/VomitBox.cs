@@ -134,7 +134,7 @@ public partial class VomitBox : MonoBehaviour
                 // When the parent component reports a hit within its radius, this contact is
                 // treated as already handled. Then the history is not updated and no damage is
                 // dealt.
-                if (parentAttacker.DFEA26_b56c66db7a7abf2a5cb9fe756c7d24849972c560(parentAttacker.theVomitRadius))
+                if (parentAttacker.CannotReach(parentAttacker.theVomitRadius))
                 {
                     isNewTarget = false;
                     DFEA26_7f82129a25606b702b486d761e2b282db5509a31 = (int) vomitMark;
@@ -193,12 +193,12 @@ public partial class VomitBox : MonoBehaviour
                             // Feedback is shown only when the value read from the parent is
                             // positive, so a zero value leaves the screen alone.
                             if (!(MaskedValueStore.UnmaskValue(
-                                      parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
+                                      parentAttacker.GetAddedFrostAmount()) <= 0))
                             {
                                 target.GetMotor().AddFrostAmount(
-                                    MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), 1f);
+                                    MaskedValueStore.UnmaskValue(parentAttacker.GetAddedFrostAmount()), 1f);
                                 target.GetMotor().AddFrostTime(
-                                    MaskedValueStore.UnmaskValue(parentAttacker.DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()),
+                                    MaskedValueStore.UnmaskValue(parentAttacker.GetAddedFrostTime()),
                                     (float) 0);
                                 DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = (int) (2.25f + DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13);
                                 target.GetModelAnimation()
@@ -220,7 +220,7 @@ public partial class VomitBox : MonoBehaviour
                 }
             }
 
-            parentAttacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20 = true;
+            parentAttacker.playerInZone = true;
             DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = 53 - DFEA26_4cab55c9ef967bb512301f934010727d23350df8;
         }
     }

@@ -286,7 +286,7 @@ public partial class Weapon : WeaponBase
 
 	void RegisterEnemyHit(int count, int marker)
 	{
-		DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(count, marker);
+		CountEnemyHit(count, marker);
 	}
 
 	/// <summary>
@@ -294,11 +294,11 @@ public partial class Weapon : WeaponBase
 	/// </summary>
 	public void RegisterHits(int count, int slot)
 	{
-		DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(count, slot);
+		CountEnemyHit(count, slot);
 	}
 
 	void RegisterPlayerHit(int count, int marker)
 	{
-		DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(count, marker);
+		CountPlayerHit(count, marker);
 	}
 }

@@ -74,9 +74,9 @@ public partial class WeaponBase : WeaponController
 					DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 179.25f;
 					if(playerNum == 0)
 					{
-						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
+						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "connectionId"));
 					}
-					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, SelectedSlot);
+					x.CountEnemyHit(1, SelectedSlot);
 				}
 				else
 				{
@@ -84,9 +84,9 @@ public partial class WeaponBase : WeaponController
 					DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 11.25f;
 					if(playerNum == 0)
 					{
-						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"));
+						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "connectionId"));
 					}
-					x.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, SelectedSlot);
+					x.CountEnemyHit(1, SelectedSlot);
 				}
 			}
 			else if(RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "CompareTag", new object[]{ HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f() }, typeof(MonoBehaviour))))
@@ -149,7 +149,7 @@ public partial class WeaponBase : WeaponController
 				// adjustedAmount multiplied by wFriendlyFireMod.
 				UnityRuntimeServices.Invoke(wPlayer, "TakeHit", new object[]{ (UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod), crit, true, memberID, playerNum, false }, typeof(MonoBehaviour));
 				DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 25.25f;
-				DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, SelectedSlot);
+				CountPlayerHit(1, SelectedSlot);
 				DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f = 11 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
 			}
 			else

@@ -211,13 +211,13 @@ public partial class WeaponBase : WeaponController
                                         new object[1] { typeof(EnemyLocomotion) },
                                         typeof(MonoBehaviour)
                                     ),
-                                    "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"
+                                    "connectionId"
                                 )
                             );
                         }
                         // Both creature paths call this once per damaged hit, so a shot that
                         // passes through three creatures calls it three times.
-                        shooter.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(
+                        shooter.CountEnemyHit(
                             1,
                             SelectedSlot
                         );
@@ -273,11 +273,11 @@ public partial class WeaponBase : WeaponController
                                         new object[1] { typeof(EnemyLocomotion) },
                                         typeof(MonoBehaviour)
                                     ),
-                                    "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2"
+                                    "connectionId"
                                 )
                             );
                         }
-                        shooter.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(
+                        shooter.CountEnemyHit(
                             1,
                             SelectedSlot
                         );
@@ -430,7 +430,7 @@ public partial class WeaponBase : WeaponController
                     DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(79.5f - DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339);
                     // Runs once per player hit that reaches this point. It does not run for hits
                     // skipped by the PvP check.
-                    DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, SelectedSlot);
+                    CountPlayerHit(1, SelectedSlot);
                     DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int)markerB;
                 }
                 else

@@ -185,7 +185,7 @@ public partial class WeaponBase : WeaponController
 		{
 			Monster health = target.GetComponent<Monster>();
 			health.TakeHit(RuntimeServices.UnboxSingle(damage), force, extraForce, crit, true, MaskedValueStore.UnmaskValue(wShotsFired), shotInfo, true, false, MaskedValueStore.UnmaskValue(wElementalType), MaskedValueStore.UnmaskValue(wElementalDuration), MaskedValueStore.UnmaskValue(wElementalAmount), wUniqueAttributes);
-			DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, SelectedSlot);
+			CountEnemyHit(1, SelectedSlot);
 			return true;
 		}
 		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
@@ -194,7 +194,7 @@ public partial class WeaponBase : WeaponController
 			if (hit.collider.gameObject == gameObject) return false;
 			if (!BanditStatus.isABandit && !PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
 			player.TakeHit(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
-			DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, SelectedSlot);
+			CountPlayerHit(1, SelectedSlot);
 			return true;
 		}
 		return false;

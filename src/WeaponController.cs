@@ -298,13 +298,13 @@ public partial class WeaponController : MonoBehaviour
 	/// <summary>
 	/// A hit dealt by the weapon in a slot: on a player, and on an enemy.
 	/// </summary>
-	public virtual void DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int count, int slot)
+	public virtual void CountPlayerHit(int count, int slot)
 	{
 		hitRegistered = true;
 		hitCounter += count;
 	}
 
-	public virtual void DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(int count, int slot)
+	public virtual void CountEnemyHit(int count, int slot)
 	{
 		hitRegistered = true;
 		hitCounter += count;

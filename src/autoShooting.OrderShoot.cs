@@ -19,16 +19,16 @@ public partial class autoShooting : MonoBehaviour
 	// The player it shoots at, the muzzle it shoots from, the enemy it fires as (id, connection,
 	// wave flag), its state and the state a shot switches it to, and its components.
 	public GameObject mainPlayer;
-	public Transform DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4;
+	public Transform muzzleTransform;
 	[System.NonSerialized]
-	public int DFEA26_b751cec29ad3aef441552c26a2af645edd53596c;
+	public int enemyId;
 	[System.NonSerialized]
-	public int DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2;
+	public int connectionId;
 	[System.NonSerialized]
-	public bool DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f;
+	public bool isWaveEnemy;
 	[System.NonSerialized]
 	public string state = string.Empty;
-	public string DFEA26_7871fc8eecbba32349a59d10979acb9237e6229e = string.Empty;
+	public string shotState = string.Empty;
 	[System.NonSerialized]
 	public Enemy enemyComponents;
 
@@ -62,18 +62,18 @@ public partial class autoShooting : MonoBehaviour
 
 		internal sealed partial class OrderShootEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal Vector3 afy;
-			internal Vector3 afz;
-			internal int aga;
+			internal Vector3 playerPosition;
+			internal Vector3 muzzlePosition;
+			internal int fireRange;
 			internal int agb;
 			internal object agc;
 			internal object agd;
 			internal float age;
-			internal autoShooting agf;
+			internal autoShooting owner;
 
 			public OrderShootEnumerator(autoShooting self)
 			{
-				agf = self;
+				owner = self;
 			}
 		}
 	}

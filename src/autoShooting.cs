@@ -19,69 +19,69 @@ public partial class autoShooting : MonoBehaviour
 					autoShooting.DFEA26_77ac37d01d934592221f2c164c99d214abd63937 = autoShooting.DFEA26_1061d8b99e744e145987aaedcbe678018e406c17 - autoShooting.DFEA26_77ac37d01d934592221f2c164c99d214abd63937;
 					// A missing player or an inactive shooter skips the tick but keeps the loop
 					// alive.
-					if ((bool)(Object)agf.mainPlayer && agf.gameObject.activeSelf)
+					if ((bool)(Object)owner.mainPlayer && owner.gameObject.activeSelf)
 					{
-						afy = agf.mainPlayer.transform.position;
-						afz = agf.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.position;
-						aga = 20;
-						if (agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
+						playerPosition = owner.mainPlayer.transform.position;
+						muzzlePosition = owner.muzzleTransform.position;
+						fireRange = 20;
+						if (owner.isWaveEnemy)
 						{
-							aga = 20;
+							fireRange = 20;
 						}
 						// Fire only when the tracked position is within the range box around the
-						// player and no higher than 2 units. With aga at 20, x may differ by up to
+						// player and no higher than 2 units. With fireRange at 20, x may differ by up to
 						// 25 (20 × 1.25), z by up to 20, and a y of 2.5 skips the shot. The
 						// comparisons are strict, so exactly 25 still fires.
-						if (!(Mathf.Abs(afy.x - afz.x) > (float)aga * 1.25f || Mathf.Abs(afy.z - afz.z) > (float)aga || afz.y > 2f))
+						if (!(Mathf.Abs(playerPosition.x - muzzlePosition.x) > (float)fireRange * 1.25f || Mathf.Abs(playerPosition.z - muzzlePosition.z) > (float)fireRange || muzzlePosition.y > 2f))
 						{
 							agb = 0;
 							// An empty value leaves the current state unchanged.
-							if (agf.DFEA26_7871fc8eecbba32349a59d10979acb9237e6229e.Length > 0)
+							if (owner.shotState.Length > 0)
 							{
-								agf.state = agf.DFEA26_7871fc8eecbba32349a59d10979acb9237e6229e;
+								owner.state = owner.shotState;
 							}
 							// This branch runs only when the flag is off and the count is
 							// positive. Its agb of 3 drops back to 0 when the check below
 							// succeeds.
-							if (!agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f && agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 > 0)
+							if (!owner.isWaveEnemy && owner.connectionId > 0)
 							{
 								agc = null;
-								EnemyManager.PassTableValue(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agc);
-								EnemyManager.SetTableField(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), EnemyManager.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
+								EnemyManager.PassTableValue(owner.connectionId, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agc);
+								EnemyManager.SetTableField(owner.connectionId, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), EnemyManager.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));
 								autoShooting.DFEA26_dc576459dc42c12d770bf6a3a3247cff1b83101b = 10 - autoShooting.DFEA26_811e46c29f2c9754f1a683498619b8c40957c2d9;
-								EnemyManager.PassTableValue(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
+								EnemyManager.PassTableValue(owner.connectionId, HiddenStringTable.DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf(), 0);
 								autoShooting.DFEA26_f80c7d1498a7922b30e9cd71516760c14817157b = 71;
 								agb = 3;
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = 98;
-								if (EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, true))
+								if (EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(owner.enemyId, true))
 								{
 									agb = 0;
 								}
 							}
 							// The flag picks the other preparation path, and the two paths never
 							// both run.
-							if (agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
+							if (owner.isWaveEnemy)
 							{
 								agd = null;
-								EnemyManager.WriteTableField(agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agd);
+								EnemyManager.WriteTableField(owner.connectionId, HiddenStringTable.DFEA26_7d3b6d2663a41be7eb619a599384c5fa6f6a7d35f(), agd);
 							}
 							// The range stays 0 when there is no current enemy, or when the flag
 							// is set.
 							age = 0;
-							if ((bool)(Object)agf.enemyComponents.GetState() && !agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f)
+							if ((bool)(Object)owner.enemyComponents.GetState() && !owner.isWaveEnemy)
 							{
-								age = MaskedValueStore.UnmaskValue(agf.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+								age = MaskedValueStore.UnmaskValue(owner.enemyComponents.GetState().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
 								autoShooting.DFEA26_1ec5d4644ee2df8ef083a676186ae51fade59e94 = -69.25f;
 							}
 							// Fire from the tracked transform's position and rotation, passing agb
 							// as a float and the range as an int.
-							EnemyManager.SpawnNewEnemy(agf.DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, afz, agf.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, agf.state, agf.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, agf.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float)agb, false, false, (int)age);
+							EnemyManager.SpawnNewEnemy(owner.enemyId, muzzlePosition, owner.muzzleTransform.rotation, owner.state, owner.connectionId, owner.isWaveEnemy, (float)agb, false, false, (int)age);
 							autoShooting.DFEA26_501ef087d6a715042b08f0accb4c63c9ca868c57 = 52f;
 							EnemyManager.livingEnemyCount--;
 							autoShooting.DFEA26_b69ca5decd5fbb7095fd4ae19eb526beb5d06241 = autoShooting.DFEA26_5dae80cfd1ef1001dc78627161d30ad482826204 + autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f;
-							agf.enemyComponents.GetEffects().PlayShotCue();
+							owner.enemyComponents.GetEffects().PlayShotCue();
 							autoShooting.DFEA26_a70136ab4e955ffb72323051013d3b727bcf426f = -19;
-							EnemyManager.ReturnToPool(agf.enemyComponents.GetMovement());
+							EnemyManager.ReturnToPool(owner.enemyComponents.GetMovement());
 							autoShooting.DFEA26_a70c305c06cd21522292dd193e4a4a2b0566317b = 25;
 						}
 					}

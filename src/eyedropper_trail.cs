@@ -33,7 +33,7 @@ public class eyedropper_trail : MonoBehaviour {
         // brightness.
         if ((originalColor.r <= 0.04f && originalColor.g <= 0.04f && originalColor.b <= 0.04f)
             && r != null && r.material != null) {
-            r.material.shader = GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428;
+            r.material.shader = GlobalPlayerManifest.shader_nearBlackDye;
         }
     }
 }

@@ -84,7 +84,7 @@ public class l : MonoBehaviour
 	public virtual void ApplyShader (Material tmat, float detailScale) {
         // The replacement shader is looked up before the checks, because the first check tests
         // that this shader is a managed one.
-        Shader rle=GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(tmat);
+        Shader rle=GlobalPlayerManifest.PickOpaqueShader(tmat);
         
 		// Only change our shader if we asked for it(the setting) and if the texture not already set to emitting shader
         // Extra check to ensure that only players get effects

@@ -24,11 +24,11 @@ public class AppearanceTests {
         detail = new GameObject("detail").AddComponent<AddDetail>();
         GlobalObjectCache.instance.cached_globalPlayerManifest = manifest;
         GlobalObjectCache.instance.cached_addDetail = detail;
-        GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = null;
-        GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = GlobalPlayerManifest.DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e = null;
-        GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = null;
-        GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c = GlobalPlayerManifest.DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314 = null;
-        GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = null;
+        GlobalPlayerManifest.shader_plain = GlobalPlayerManifest.shader_detail = null;
+        GlobalPlayerManifest.shader_detailDye = GlobalPlayerManifest.shader_dye = null;
+        GlobalPlayerManifest.shader_detailTransparent = GlobalPlayerManifest.shader_detailDyeTransparent = null;
+        GlobalPlayerManifest.shader_plainTransparent = GlobalPlayerManifest.shader_dyeTransparent = null;
+        GlobalPlayerManifest.shader_nearBlackDye = null;
         Colours.DFEA26_adb1100bf851868833af67b470185964ec2487fb = null;
         TextureRenderer.instance = null;
     }
@@ -134,7 +134,7 @@ public class AppearanceTests {
     [Fact]
     public void PaletteColourTintsADyeModelWithItsOpacityAboveTheBase() {
         var dye = Shader.Find("dye");
-        GlobalPlayerManifest.DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e = dye;
+        GlobalPlayerManifest.shader_dye = dye;
         string hatSlot = Table.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af();
         Save(Table.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "cap_red");
         manifest.predefinedColours[PlayerManifestHelper.ColourKey(PlayerManifestHelper.CurrentColourSet(), "red")] = "255^0^51^0.8";
@@ -300,23 +300,23 @@ public class AppearanceTests {
     [Fact]
     public void ShaderPicksKeepMarkedShadersAndChooseTheDyeOrPlainSet() {
         Shader main = Shader.Find("main"), dye = Shader.Find("dye"), trans = Shader.Find("trans"), transDye = Shader.Find("transDye");
-        GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = main;
-        GlobalPlayerManifest.DFEA26_7fabcd9204126900037a2b8eaf290d1bb81b242e = dye;
-        GlobalPlayerManifest.DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c = trans;
-        GlobalPlayerManifest.DFEA26_6d01ef89fc8e4b07c7c2bfb15237366a7f714314 = transDye;
+        GlobalPlayerManifest.shader_plain = main;
+        GlobalPlayerManifest.shader_dye = dye;
+        GlobalPlayerManifest.shader_plainTransparent = trans;
+        GlobalPlayerManifest.shader_dyeTransparent = transDye;
         var marked = Shader.Find("x" + Table.DFEA26_3e0b79a0dea00559321c079ac8b0c078d6fbb7b9f());
-        Assert.Same(marked, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(new Material(marked)));
-        Assert.Same(dye, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(new Material(transDye)));
-        Assert.Same(main, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(new Material(trans)));
-        Assert.Same(main, GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(null));
-        Assert.Same(transDye, GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(new Material(dye)));
-        Assert.Same(trans, GlobalPlayerManifest.DFEA26_95a2ca96788b71742718094113cc6077f888e68a(new Material(main)));
+        Assert.Same(marked, GlobalPlayerManifest.PickOpaqueShader(new Material(marked)));
+        Assert.Same(dye, GlobalPlayerManifest.PickOpaqueShader(new Material(transDye)));
+        Assert.Same(main, GlobalPlayerManifest.PickOpaqueShader(new Material(trans)));
+        Assert.Same(main, GlobalPlayerManifest.PickOpaqueShader(null));
+        Assert.Same(transDye, GlobalPlayerManifest.PickTransparentShader(new Material(dye)));
+        Assert.Same(trans, GlobalPlayerManifest.PickTransparentShader(new Material(main)));
     }
 
     [Fact]
     public void DyeTakesTheParentColourAtFullBrightnessAndNearBlackGetsItsShader() {
         var nearBlack = Shader.Find("nearBlack");
-        GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = nearBlack;
+        GlobalPlayerManifest.shader_nearBlackDye = nearBlack;
         string colour = Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf();
         GameObject parent = Model("jar", true);
         parent.GetComponent<Renderer>().material.SetColor(colour, new Color(0.2f, 0.4f, 0.1f));
@@ -364,9 +364,9 @@ public class AppearanceTests {
     [Fact]
     public void ShaderManagerPutsDetailOnTexturedPlayerMaterialsAndTakesItOff() {
         Shader main = Shader.Find("main"), detailShader = Shader.Find("detail");
-        GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = main;
-        GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = detailShader;
-        GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = Shader.Find("other");
+        GlobalPlayerManifest.shader_plain = main;
+        GlobalPlayerManifest.shader_detail = detailShader;
+        GlobalPlayerManifest.shader_detailDye = GlobalPlayerManifest.shader_detailTransparent = GlobalPlayerManifest.shader_detailDyeTransparent = Shader.Find("other");
         Renderer player = Model("player", true).GetComponent<Renderer>();
         player.material.shader = main;
         player.material.mainTexture = new Texture2D(512, 512);

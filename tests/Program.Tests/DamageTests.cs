@@ -528,15 +528,15 @@ public class DamageTests
 		LocalPlayer(new Vector3(0, 0, 2));
 		attacker.GetComponent<EnemyLocomotion>().targetPlayer = target.gameObject;
 		EngineLoop.Step(2);
-		Assert.False(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		Assert.False(attacker.playerInZone);
 
 		target.transform.position = new Vector3(0, 0, 2);
 		EngineLoop.Step(1);
-		Assert.True(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		Assert.True(attacker.playerInZone);
 		attacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
 		target.transform.position = new Vector3(0, 0, 9);
 		EngineLoop.Step(1);
-		Assert.False(attacker.DFEA26_82f02d799ec8b8bdc53c111c469a1fb081acbc20);
+		Assert.False(attacker.playerInZone);
 		Assert.False(attacker.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
 	}
 }

@@ -20,7 +20,7 @@ public class EnemiesTests {
         manifest.goreLeg = GorePrefab();
         manifest.goreTorso = GorePrefab();
         manifest.goreHead = GorePrefab();
-        Spawns.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = manifest;
+        Spawns.playerManifest = manifest;
         spawn_globalEnemies.global_enemyManifest_cache = manifest;
         EngineLoop.Step(1);
         Spawns.ClearEnemySlots(0, 500);
@@ -582,7 +582,7 @@ public class EnemiesTests {
         var stats = enemy.GetComponent<EnemyStats>();
         stats.animationMesh = enemy.GetComponent<Animation>();
         stats.currentHealth = ValueGuard.Protect(30f);
-        enemy.GetComponent<EnemyMovement>().DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 = 9;
+        enemy.GetComponent<EnemyMovement>().connectionId = 9;
         // What the death needs from the prefab and the scene: a ragdoll with a voice, the tags bone
         // whose cry it takes, the story handler, and the enemy's place in its pool (clone 0 of
         // prefab 0, as its handler says).

@@ -171,7 +171,7 @@ public partial class NetworkingTests
 		enemy.AddComponent<Monster>().currentHealth = ValueGuard.Protect(30f);
 		var movement = enemy.AddComponent<EnemyMovement>();
 		movement.mathObject = new GameObject("math");
-		movement.DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2 = id;
+		movement.connectionId = id;
 		movement.syncDistance = 5f;
 		movement.state = StateNames.Walk();
 		enemy.AddComponent<EnemySpawnController>().fadeDirection = 0;

@@ -434,7 +434,7 @@ public class PlayerControlTests
 	{
 		StartScene();
 		PlayerFactory.Spawn(1, 0, "0", false);
-		GlobalObjectCache.instance.cached_sfsHandler.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[1] = "2";
+		GlobalObjectCache.instance.cached_sfsHandler.playerPvpStatus[1] = "2";
 
 		EngineLoop.Step(3);
 

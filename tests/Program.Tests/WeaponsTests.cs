@@ -295,7 +295,7 @@ public class WeaponsTests
 		muzzle.transform.position = new Vector3(10, 1, 0);
 		autoShooting auto = shooter.AddComponent<autoShooting>();
 		auto.mainPlayer = new GameObject("player");
-		auto.DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4 = muzzle.transform;
+		auto.muzzleTransform = muzzle.transform;
 		// What it fires comes from the enemy pool: one free slot; the shooter is a pooled enemy too.
 		GameObject shot = new GameObject("shot");
 		shot.SetActive(false);
