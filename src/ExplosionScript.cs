@@ -55,7 +55,7 @@ public partial class ExplosionScript : MonoBehaviour
 		}
 		else if (other.CompareTag(TagManager.GetPlayerTag()) && !other.isTrigger)
 		{
-			CharacterInfo character = (CharacterInfo)other.gameObject.GetComponent(typeof(CharacterInfo));
+			CharacterProfile character = (CharacterProfile)other.gameObject.GetComponent(typeof(CharacterProfile));
 			// A bandit's explosion skips other bandits; any other explosion hits a player only if
 			// GameFunction.Check passes.
 			if (this.isABandit && (bool)character.gameObject.GetComponent(typeof(masterBandit)))

@@ -13,7 +13,7 @@ public class masterBandit : MonoBehaviour
     #region Components
 
     private NpcAI banditStateMachine;
-    private CharacterInfo banditCharacter;
+    private CharacterProfile banditCharacter;
     private WeaponController banditWeaponManager;
     private banditSync banditSync;
     private barScript banditHPBar;
@@ -56,7 +56,7 @@ public class masterBandit : MonoBehaviour
     void Awake()
     {
         banditStateMachine = gameObject.GetComponent<NpcAI>();
-        banditCharacter = gameObject.GetComponent<CharacterInfo>();
+        banditCharacter = gameObject.GetComponent<CharacterProfile>();
         banditWeaponManager = gameObject.GetComponent<WeaponController>();
         banditSync = gameObject.GetComponent<banditSync>();
         banditHPBar = gameObject.GetComponent<barScript>();

@@ -276,7 +276,7 @@ public class UiTests {
         // The bandit's machine and character, which its death takes its name and emote from.
         var bandit = new GameObject("bandit");
         bandit.AddComponent<NpcAI>();
-        bandit.AddComponent<CharacterInfo>();
+        bandit.AddComponent<CharacterProfile>();
         masterBandit health = bandit.AddComponent<masterBandit>();
         // Kept out of the frames: the rest of its prefab (weapon, bars, model) is not here.
         bandit.SetActive(false);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 [Serializable]
-public partial class CharacterInfo : MonoBehaviour
+public partial class CharacterProfile : MonoBehaviour
 {
 	public bool wDbg;
 	public bool cCall;
