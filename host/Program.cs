@@ -35,7 +35,7 @@ public static class HostProgram {
         new[] { "GameMain", "GameMain", "GameLogFile" },
         new[] { "GameSettings", "GameSettings" },
         new[] { "GlobalObjectCache", "GlobalObjectCache" },
-        new[] { "GameStartup", "GameStartup", "CheckErrorHandler" },
+        new[] { "GameStartup", "GameStartup", "ErrorHandler" },
         new[] { "GameBootstrap", "GameBootstrap" },
         new[] { "ObjectNames.SmartFox", "SFSMultiplayer", "GameNetworkSync" },
         new[] { "ObjectNames.SmartFoxHandler", "SmartFoxHandler" },
@@ -77,7 +77,7 @@ public static class HostProgram {
     // animation and sounds; then the children the parts find by name (voice, two footstep sources,
     // model group).
     static readonly string[] PlayerBodyParts = {
-        "PlayerHandlerScript", "PlayerMotor", "PlayerAnimationRelay",
+        "PlayerHandler", "PlayerMotor", "PlayerAnimationRelay",
         "PlayerModelParts", "PlayerAvatar", "Weapon",
         "PlayerController", "PlayerCharacter", "PlayerModelAnimation", "Player",
     };

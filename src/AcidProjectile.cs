@@ -39,7 +39,7 @@ public class AcidProjectile : MonoBehaviour
 	{
 		if (other.isTrigger || !other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 			return;
-		other.GetComponent<PlayerHandlerScript>().TakeHit(damage, 1, false, 0, -1, false);
+		other.GetComponent<PlayerHandler>().TakeHit(damage, 1, false, 0, -1, false);
 		gameObject.SetActive(false);
 	}
 }

@@ -99,7 +99,7 @@ public partial class ActiveObject : MonoBehaviour
             }
             if (directHitFlags[closestTarget])
             {
-                PlayerHandlerScript closestUnit = hitTage[closestTarget].GetComponent<PlayerHandlerScript>();
+                PlayerHandler closestUnit = hitTage[closestTarget].GetComponent<PlayerHandler>();
                 float strengthMod = 0.5f;
                 if (closestUnit.isABandit)
                 {

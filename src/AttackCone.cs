@@ -60,7 +60,7 @@ public partial class AttackCone {
                 }
         }
         else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && go.transform != gameObject.transform.parent.parent) {
-            PlayerHandlerScript target = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
+            PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
             // The object is added only if the match rule check allows it for this pvp status and
             // player number, and only once.
             if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !hitCandidates.Contains(go)){

@@ -164,7 +164,7 @@ public partial class BabyScreaming : HitboxOwner
             vomitCooldown -= 0.35f / checkSpeed;
         if ((bool)movementComp)
             targetPlayer = movementComp.targetPlayer;
-        PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+        PlayerHandler player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
         targetPlayerNum = (bool)player ? player.playerNum : -1;
     }
 }

@@ -159,9 +159,9 @@ public partial class BackendClient
 				// string is built, or the pair order, breaks the match with the server's hash.
 				if (responseHash != HexHasher.Sha1Hex(StringJoiner.Concat(queryString, HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf())) || responseId.Length == 0)
 				{
-					CheckErrorHandler.Err(HiddenStringTable.DFEA26_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f(), string.Empty);
+					ErrorHandler.Err(HiddenStringTable.DFEA26_2f6647c07da9a593abb7d05f8f4a6a59f42fa325f(), string.Empty);
 					DFEA26_c68e143b9acb439ca972735ebd08ef9787b2d18d = 12f;
-					CheckErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+					ErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 					DFEA26_fd3f7ba2ef4e5bf73213031ecdd7cf7879ed4794 = 30f;
 				}
 				else

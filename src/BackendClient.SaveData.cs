@@ -384,7 +384,7 @@ public partial class BackendClient
     }
 
     // Shows the version error of a refused load.
-    public static CheckErrorHandler notifier;
+    public static ErrorHandler notifier;
     // Handed to the slot registry with each applied slot.
     public static object slotListener;
     // A reset asked for before the save arrived; consumed by the main-slot load.

@@ -331,7 +331,7 @@ public partial class BackendClient
         message.url = Main.filesUrl + action;
         message.form = CreateForm(message.url, names, data);
         // A reply that fails the check has ended the game (the fatal error is set) and hands nothing on.
-        message.callback = reply => { var pair = ParseReply(reply); if (pair.Key != null && CheckErrorHandler.fatalMessage.Length == 0) ApplySaveReply(pair, 0); };
+        message.callback = reply => { var pair = ParseReply(reply); if (pair.Key != null && ErrorHandler.fatalMessage.Length == 0) ApplySaveReply(pair, 0); };
         // The boot script's 30-second check counts from the last request made.
         lastRequestTime = UnityEngine.Time.realtimeSinceStartup;
         requestQueue.Enqueue(message);

@@ -151,7 +151,7 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
             // since it was gathered.
             if (hitCandidates[i] != null && hitCandidates[i].activeSelf && hitCandidates[i].CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !CannotReach(explosionRange, hitCandidates[i].transform))
             {
-                PlayerHandlerScript player = hitCandidates[i].GetComponent<PlayerHandlerScript>();
+                PlayerHandler player = hitCandidates[i].GetComponent<PlayerHandler>();
                 // Player number zero gets the extra effects below before the common damage call.
                 if (player.playerNum == 0)
                 {

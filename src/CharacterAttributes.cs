@@ -85,7 +85,7 @@ public partial class CharacterAttributes : MonoBehaviour
 			// below. The two lists must line up for these lookups to match.
 			if (sortedArray[index] == reverseSorting)
 			{
-				PlayerHandlerScript TargetScript = partyMembers[index].GetComponent<PlayerHandlerScript>();
+				PlayerHandler TargetScript = partyMembers[index].GetComponent<PlayerHandler>();
 				shockWaveCounter = 33;
 
 				// The single-target branch always applies half the damage. For example, 40 damage

@@ -4,7 +4,7 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 
 public partial class CharacterHealth : MonoBehaviour {
-    // As the hashed character (PlayerHandlerScript) does, the library is the player manifest, taken as it wakes.
+    // As the hashed character (PlayerHandler) does, the library is the player manifest, taken as it wakes.
     public virtual void Awake() {
         assetLibrary = GlobalObjectCache.instance.cached_globalPlayerManifest;
     }
@@ -96,8 +96,8 @@ public partial class CharacterHealth : MonoBehaviour {
         // Only a dead character is checked; a living one never reports a mismatch.
         if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))))) mismatch = 1;
         if (mismatch > 0) {
-            CheckErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
-            CheckErrorHandler.Fatal(Keys.TamperMessage());
+            ErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
+            ErrorHandler.Fatal(Keys.TamperMessage());
         }
     }
     [Boo.Lang.DuckTypedAttribute]

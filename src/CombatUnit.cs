@@ -4,7 +4,7 @@ using UnityEngine;
 /// A player as enemy bullets hit it: the player's health with the debuff that hits leave on it,
 /// and the time it has stood idle.
 /// </summary>
-public class CombatUnit : PlayerHandlerScript
+public class CombatUnit : PlayerHandler
 {
 	[System.NonSerialized]
 	public int idleTimer;

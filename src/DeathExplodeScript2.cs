@@ -235,7 +235,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
     [NonSerialized]
     public int deathCount;
 
-    // As the hashed character (PlayerHandlerScript) does, the library is the player manifest, taken as it wakes.
+    // As the hashed character (PlayerHandler) does, the library is the player manifest, taken as it wakes.
     public virtual void Awake()
     {
         resourceLoader = GlobalObjectCache.instance.cached_globalPlayerManifest;

@@ -125,7 +125,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		if (explosion) explosion.emit = false;
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackDistance)
 		{
-			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
+			PlayerHandler hitPlayer = targetPlayer.GetComponent<PlayerHandler>();
 			if (hitPlayer) hitPlayer.TakeHit(attackDamage, 1, true, 0, -1, false);
 		}
 		attackInProgress = false;

@@ -122,7 +122,7 @@ public partial class Diagonal : MonoBehaviour
         if (trailEmitter) trailEmitter.emit = false;
         if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
         {
-            PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
+            PlayerHandler hitPlayer = targetPlayer.GetComponent<PlayerHandler>();
             if (hitPlayer) hitPlayer.TakeHit(attackDamage, 1, true, 0, -1, false);
         }
         attackActive = false;

@@ -194,7 +194,7 @@ public partial class EnemyAttack : MonoBehaviour
     private int stepCount;
     private float behaviorCountdownStart = -1f;
     private Rigidbody playerBody;
-    private PlayerHandlerScript grabbedPlayer;
+    private PlayerHandler grabbedPlayer;
     private SirenGrabAttack grabHold;
     // The enemy handler on the same object (its fade, its parts, the mass a grab puts back).
     private PooledEnemy gameManager;

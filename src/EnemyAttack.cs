@@ -206,7 +206,7 @@ public partial class EnemyAttack : MonoBehaviour {
 					{
 						if( targetPlayer != null )
 						{
-							PlayerHandlerScript grabTarget = targetPlayer.GetComponent<PlayerHandlerScript>();
+							PlayerHandler grabTarget = targetPlayer.GetComponent<PlayerHandler>();
 							if( grabTarget != null )
 							{
 								Rigidbody grabBody = grabTarget.GetBody();
@@ -269,7 +269,7 @@ public partial class EnemyAttack : MonoBehaviour {
 				}
 				if( !( obstacleDist <= playerDist ) && !( playerDist >= (attackRange * 2.5f) ) )
 				{
-					PlayerHandlerScript hitPlayer = (PlayerHandlerScript)targetPlayer.GetComponent(typeof(PlayerHandlerScript));
+					PlayerHandler hitPlayer = (PlayerHandler)targetPlayer.GetComponent(typeof(PlayerHandler));
 					Rigidbody hitBody = hitPlayer.GetBody();
 					// damageCheck is reset before each TakeDamage. The report below fires unless
 					// the calls raised it to at least 4.

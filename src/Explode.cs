@@ -149,7 +149,7 @@ public partial class ExplosionScript : MonoBehaviour {
             }
             else
             {
-                PlayerHandlerScript player = (PlayerHandlerScript)target.GetComponent(typeof(PlayerHandlerScript));
+                PlayerHandler player = (PlayerHandler)target.GetComponent(typeof(PlayerHandler));
                 // The friendly total is only added to when player 0 is hit by another player and
                 // the stored time has passed.
                 if (player.playerNum == 0 && playerNum != 0 && GameStats.Decode(GameStats.lastFriendlyHitTime) < Time.realtimeSinceStartup)

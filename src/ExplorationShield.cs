@@ -85,7 +85,7 @@ public partial class ExplorationShield : MonoBehaviour {
 			}
 		}
 		else if (other.CompareTag(Tags.playerTag) && !other.isTrigger) {
-			PlayerHandlerScript otherPS = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
+			PlayerHandler otherPS = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
 				
 				//Bandits don't hit other bandits
 				if(isABandit && otherPS.gameObject.GetComponent(typeof(masterBandit))) {return;}

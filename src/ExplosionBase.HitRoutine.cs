@@ -213,7 +213,7 @@ public partial class ExplosionBase : MonoBehaviour
 						else
 						{
 							// This assumes a player target always carries this component.
-							ctu = (PlayerHandlerScript)ctw.hitCandidates[ctj].GetComponent(typeof(PlayerHandlerScript));
+							ctu = (PlayerHandler)ctw.hitCandidates[ctj].GetComponent(typeof(PlayerHandler));
 							// Only hits by a non-zero player on player 0 go through this block.
 							// The stored timestamp acts as a cooldown against the real-time clock.
 							if (ctu.playerNum == 0 && ctw.playerNum != 0)

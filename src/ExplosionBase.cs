@@ -70,7 +70,7 @@ public partial class ExplosionBase : MonoBehaviour
 		}
 		else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger)
 		{
-			PlayerHandlerScript target = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
+			PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
 			// A bandit blast never adds targets that carry this component.
 			if (isABandit && target.gameObject.GetComponent(typeof(masterBandit)))
 			{
@@ -201,7 +201,7 @@ public partial class ExplosionBase : MonoBehaviour
 			internal Monster ctr;
 			internal string cts;
 			internal float ctt;
-			internal PlayerHandlerScript ctu;
+			internal PlayerHandler ctu;
 			internal float ctv;
 			internal ExplosionBase ctw;
 

@@ -87,7 +87,7 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 		if (flameEmitter) flameEmitter.emit = false;
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
 		{
-			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
+			PlayerHandler hitPlayer = targetPlayer.GetComponent<PlayerHandler>();
 			if (hitPlayer) hitPlayer.TakeHit(attackDamage, 1, true, 0, -1, false);
 		}
 		isAttackActive = false;

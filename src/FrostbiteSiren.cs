@@ -32,7 +32,7 @@ public partial class FrostbiteSiren
 	public UnityEngine.GameObject snowScreamCurrent;
 	private int comboLength = 0;
 	private int comboStep = 0;
-	private PlayerHandlerScript grabbedPlayer;
+	private PlayerHandler grabbedPlayer;
 	private VomitBox vomitHitBox;
 	private UnityEngine.ParticleEmitter vomitEmitter;
 	private float attackRadius = 1f;
@@ -224,7 +224,7 @@ public partial class FrostbiteSiren
 				vomitCooldown -= 0.35f;
 			if ((bool)movementComp)
 				targetPlayer = movementComp.targetPlayer;
-			PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+			PlayerHandler player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
 			targetPlayerNum = (bool)player ? player.playerNum : -1;
 			TryScream();
 			TryVomit();

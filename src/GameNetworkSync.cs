@@ -91,7 +91,7 @@ float fillerM = 23.75f;
 						highestDamage = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(damageByPlayer[attackerKey]);
 						UnityRuntimeServices.Update(attackers, attackerKey);
 						string attackerId = string.Empty;
-						if ((UnityEngine.Object)PlayerTables.playerSlotObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))])
+						if ((UnityEngine.Object)PlayerTables.playerObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))])
 						{
 							// Attacker ids are sent with a "P" prefix so they can be told apart
 							// from unit target keys.

@@ -18,14 +18,14 @@ public class GameStartup : UnityEngine.MonoBehaviour {
                 // Either the multiplayer component or its connection may be null, so disconnect
                 // only when both exist.
                 if (multiplayer != null && multiplayer.smartFox != null) multiplayer.DisconnectFromMP();
-                CheckErrorHandler.Err(ProtectedStrings.SiteLockError(), string.Empty);
-                CheckErrorHandler.Fatal(ProtectedStrings.SiteLockMessage());
+                ErrorHandler.Err(ProtectedStrings.SiteLockError(), string.Empty);
+                ErrorHandler.Fatal(ProtectedStrings.SiteLockMessage());
             }
             // This runs whether or not the site was blocked, because nothing above returns early.
             UnityEngine.Application.ExternalEval(ProtectedStrings.PageScript());
         }
         // Runs on every platform, after the web-only check.
-        CheckErrorHandler.Init();
+        ErrorHandler.Init();
         Protection.Init();
         UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ValueGuard), "StageValue", new object[]{ProtectedStrings.StorageKey(), 1}, typeof(UnityEngine.MonoBehaviour));
         ValueGuard.Initialize();

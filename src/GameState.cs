@@ -16,7 +16,7 @@ public class GameState
 	/// The players in play: the objects in the player tables' slots, the local player's (slot 0)
 	/// among them.
 	/// </summary>
-	public static int playerCount { get { return System.Array.FindAll(PlayerTables.playerSlotObjects, player => (bool)player).Length; } }
+	public static int playerCount { get { return System.Array.FindAll(PlayerTables.playerObjects, player => (bool)player).Length; } }
 
 	public static int isOnlineMode;
 

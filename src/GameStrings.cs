@@ -67,7 +67,7 @@ public class GameStrings {
 	// As the tile loader's twin LoadingWorldManager.TileBuilding names it at the same step.
 	public static string CombineSourceName() { return HiddenStringTable.DFEA26_beaae3325292979c5cdc9f680c6a286013b23050f(); }
 	public static string Concat(string a, string b) { return StringJoiner.Concat(a, b); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string CorpseSuffix() { return HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string CritAttribute_ = string.Empty;
 	public static string CritAttribute() { return (CritAttribute_ != string.Empty) ? CritAttribute_ : (CritAttribute_ = "GameStrings.CritAttribute"); }
@@ -83,9 +83,9 @@ public class GameStrings {
 	public static string DeadKey() { return (DeadKey_ != string.Empty) ? DeadKey_ : (DeadKey_ = "GameStrings.DeadKey"); }
 	// The death notice's key, as the hashed death passes it (its listeners check it).
 	public static string DeadState() { return HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string DeathPass() { return HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string DeathSoundSuffix() { return HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	public static string DebuffAmountAttribute_ = string.Empty;
 	public static string DebuffAmountAttribute() { return (DebuffAmountAttribute_ != string.Empty) ? DebuffAmountAttribute_ : (DebuffAmountAttribute_ = "GameStrings.DebuffAmountAttribute"); }
@@ -99,7 +99,7 @@ public class GameStrings {
 	public static string DefaultStatusLabel() { return (DefaultStatusLabel_ != string.Empty) ? DefaultStatusLabel_ : (DefaultStatusLabel_ = "GameStrings.DefaultStatusLabel"); }
 	public static string EasterEventName_ = string.Empty;
 	public static string EasterEventName() { return (EasterEventName_ != string.Empty) ? EasterEventName_ : (EasterEventName_ = "GameStrings.EasterEventName"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string EmptyAmmo() { return HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string EmptyMarker_ = string.Empty;
 	public static string EmptyMarker() { return (EmptyMarker_ != string.Empty) ? EmptyMarker_ : (EmptyMarker_ = "GameStrings.EmptyMarker"); }
@@ -192,7 +192,7 @@ public class GameStrings {
 	public static string KeySuffix() { return (KeySuffix_ != string.Empty) ? KeySuffix_ : (KeySuffix_ = "GameStrings.KeySuffix"); }
 	public static string KillFlagKey_ = string.Empty;
 	public static string KillFlagKey() { return (KillFlagKey_ != string.Empty) ? KillFlagKey_ : (KillFlagKey_ = "GameStrings.KillFlagKey"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string KillsKey() { return HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
 	public static string KnockbackMultiplierKey_ = string.Empty;
 	public static string KnockbackMultiplierKey() { return (KnockbackMultiplierKey_ != string.Empty) ? KnockbackMultiplierKey_ : (KnockbackMultiplierKey_ = "GameStrings.KnockbackMultiplierKey"); }
@@ -202,11 +202,11 @@ public class GameStrings {
 	public static string LoadedBlockName() { return HiddenStringTable.DFEA26_2d384f8c88e30da6cf55170e7acd2dd7c30a81c7f(); }
 	// As the tile loader's twin LoadingWorldManager.TileBuilding names it at the same step.
 	public static string LoadedSceneRoot() { return HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string LootPrefix() { return HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string LootSuffix() { return HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string Male() { return HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MaxScaleKey_ = string.Empty;
 	public static string MaxScaleKey() { return (MaxScaleKey_ != string.Empty) ? MaxScaleKey_ : (MaxScaleKey_ = "GameStrings.MaxScaleKey"); }
@@ -290,7 +290,7 @@ public class GameStrings {
 	public static string SelfDestructTimeKey() { return (SelfDestructTimeKey_ != string.Empty) ? SelfDestructTimeKey_ : (SelfDestructTimeKey_ = "GameStrings.SelfDestructTimeKey"); }
 	public static string Separator_ = string.Empty;
 	public static string Separator() { return (Separator_ != string.Empty) ? Separator_ : (Separator_ = "GameStrings.Separator"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string ShotgunType() { return HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string SinglePrefix_ = string.Empty;
 	public static string SinglePrefix() { return (SinglePrefix_ != string.Empty) ? SinglePrefix_ : (SinglePrefix_ = "GameStrings.SinglePrefix"); }

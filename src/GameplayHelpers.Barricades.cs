@@ -23,8 +23,8 @@ public partial class GameplayHelpers : GlobalState
         // Unity's bool conversion is false for both null and destroyed objects. If there is no
         // first element, the method returns early and the timestamp is not refreshed, so the next
         // call tries again right away.
-        if (!((bool) ((UnityEngine.Object) PlayerTables.playerSlotObjects[(int)0]))) return;
-        UnityEngine.Vector3 playerPosition = PlayerTables.playerSlotObjects[(int)0].transform.position;
+        if (!((bool) ((UnityEngine.Object) PlayerTables.playerObjects[(int)0]))) return;
+        UnityEngine.Vector3 playerPosition = PlayerTables.playerObjects[(int)0].transform.position;
         System.Collections.Generic.List<StairTrigger> firstList = TriggerRegistry.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
         StairTrigger firstItem;
         UnityEngine.Vector3 position;

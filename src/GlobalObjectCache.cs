@@ -31,7 +31,7 @@ public class GlobalObjectCache : MonoBehaviour
     [NonSerialized]
     public Rigidbody cached_player0Rigidbody;
     [NonSerialized]
-    public PlayerHandlerScript cached_player0Handler;
+    public PlayerHandler cached_player0Handler;
     //Misc
     [NonSerialized]
     public DistChecker cached_distanceChecker;
@@ -131,9 +131,9 @@ public class GlobalObjectCache : MonoBehaviour
             {
                 cached_player0Rigidbody = cached_player0.GetComponent<Rigidbody>();
                 cached_player0Collider = cached_player0.GetComponent<Collider>();
-                cached_player0Handler = cached_player0.GetComponent<PlayerHandlerScript>();
+                cached_player0Handler = cached_player0.GetComponent<PlayerHandler>();
                 cached_player0Handler.playerNum = 0;
-                PlayerTables.playerSlotObjects[0] = cached_player0;
+                PlayerTables.playerObjects[0] = cached_player0;
                 PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = cached_player0Handler;
             }
         }

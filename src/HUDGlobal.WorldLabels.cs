@@ -139,26 +139,26 @@ public partial class HUDGlobal : MonoBehaviour {
         // needs at least 30 entries.
         for (int count = 1; count <= 29; count++)
         {
-            if (PlayerTables.playerSlotObjects[count])
+            if (PlayerTables.playerObjects[count])
             {
                 if (PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].playerName.Length > 0)
                 {
                     // This skips slots whose object is inactive. The previous check already
                     // skipped empty names.
-                    if (PlayerTables.playerSlotObjects[count].activeSelf == trueValue)
+                    if (PlayerTables.playerObjects[count].activeSelf == trueValue)
                     {
                         // Objects at or below y = -3 get no label even when they are within range
                         // horizontally.
-                        if (PlayerTables.playerSlotObjects[count].transform.position.y > -3f)
+                        if (PlayerTables.playerObjects[count].transform.position.y > -3f)
                         {
-                            if (Mathf.Abs(PlayerTables.playerSlotObjects[count].transform.position.x - GlobalObjectCache.instance.cached_mainCamera.transform.position.x) < 12)
+                            if (Mathf.Abs(PlayerTables.playerObjects[count].transform.position.x - GlobalObjectCache.instance.cached_mainCamera.transform.position.x) < 12)
                             {
-                                if (Mathf.Abs(PlayerTables.playerSlotObjects[count].transform.position.z - GlobalObjectCache.instance.cached_mainCamera.transform.position.z) < 12)
+                                if (Mathf.Abs(PlayerTables.playerObjects[count].transform.position.z - GlobalObjectCache.instance.cached_mainCamera.transform.position.z) < 12)
                                 {
                                    // The label anchor is a fixed 3 units above the object's
                                    // position, with no parent-based offset as in the
                                    // unidentified-object pass.
-                                   Vector3 pos = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(PlayerTables.playerSlotObjects[count].transform.position + new Vector3(0, 3f, 0));
+                                   Vector3 pos = GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(PlayerTables.playerObjects[count].transform.position + new Vector3(0, 3f, 0));
                                    // Green stays as the colour if the status value falls outside 0
                                    // to 4, because none of the checks below replaces it.
                                    GUI.color = Color.green;

@@ -55,7 +55,7 @@ public class HexHasher : MonoBehaviour
 	{
 		System.Text.UTF8Encoding encoding = GetEncoding();
 		byte[] bytes = encoding.GetBytes(input);
-		byte[] array = CheckErrorHandler.Md5(bytes);
+		byte[] array = ErrorHandler.Md5(bytes);
 		System.Text.StringBuilder stringBuilder = GetStringBuilder();
 		string text = string.Empty;
 		for (int i = 0; i < array.Length; i++)
@@ -89,7 +89,7 @@ public class HexHasher : MonoBehaviour
 		System.Text.UTF8Encoding encoding = GetEncoding();
 		byte[] bytes = encoding.GetBytes(input);
 		// The formatting below matches ComputeHexHash; only this digest call differs.
-		byte[] array = CheckErrorHandler.Sha1(bytes);
+		byte[] array = ErrorHandler.Sha1(bytes);
 		System.Text.StringBuilder stringBuilder = GetStringBuilder();
 		string text = string.Empty;
 		for (int i = 0; i < array.Length; i++)

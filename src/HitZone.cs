@@ -60,7 +60,7 @@ public partial class HitZone : MonoBehaviour {
                     hitIndex++;
                     if (hitIndex > 4) hitIndex = 0;
                     if ((bool)other.gameObject && other.gameObject.activeSelf) {
-                        PlayerHandlerScript health = (PlayerHandlerScript)other.gameObject.GetComponent(typeof(PlayerHandlerScript));
+                        PlayerHandler health = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
                         // Only player 0 updates the session stats, and only if the stored last-hit
                         // time is earlier than now, so at most one record is kept per moment of
                         // real time.

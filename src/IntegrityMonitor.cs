@@ -15,7 +15,7 @@ public class IntegrityMonitor : MaskedValueStore
     // A new (2), changed (1) or vanished (3) method is logged and kept under the violation name.
     public static void ReportViolation(string name, int code)
     {
-        CheckErrorHandler.Err(name, " " + code);
+        ErrorHandler.Err(name, " " + code);
         SetAndCommit(name, code);
     }
 

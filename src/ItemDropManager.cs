@@ -40,14 +40,14 @@ public partial class ItemDropManager : MonoBehaviour
         if (PlayerState.isBusy) return;
 
         int nearbyPlayers = 0;
-        Vector3 playerPos = PlayerTables.playerSlotObjects[0].transform.position;
+        Vector3 playerPos = PlayerTables.playerObjects[0].transform.position;
         // Index 0 is the local player. Another player counts as nearby when within 38 units on x
         // and 30 units on z.
-        for (int p = 1; p < PlayerTables.playerSlotObjects.Length; p++)
+        for (int p = 1; p < PlayerTables.playerObjects.Length; p++)
         {
-            if ((bool)PlayerTables.playerSlotObjects[p] && PlayerList.isActive[p] && (bool)PlayerTables.playerSlotObjects[0])
+            if ((bool)PlayerTables.playerObjects[p] && PlayerList.isActive[p] && (bool)PlayerTables.playerObjects[0])
             {
-                Vector3 otherPos = PlayerTables.playerSlotObjects[p].transform.position;
+                Vector3 otherPos = PlayerTables.playerObjects[p].transform.position;
                 float dx = Mathf.Abs(otherPos.x - playerPos.x);
                 float dz = Mathf.Abs(otherPos.z - playerPos.z);
                 if (!(dx >= 38f) && !(dz >= 30f)) nearbyPlayers++;
@@ -178,9 +178,9 @@ public partial class ItemDropManager : MonoBehaviour
                 // or when the local player is within 14 × 11 of it.
                 if (!isPlacedItem[c] && itemIds[c] == 0 && !wasPulled[c])
                 {
-                    for (int p = 1; p < PlayerTables.playerSlotObjects.Length; p++)
+                    for (int p = 1; p < PlayerTables.playerObjects.Length; p++)
                     {
-                        if ((bool)PlayerTables.playerSlotObjects[p]
+                        if ((bool)PlayerTables.playerObjects[p]
                             && string.IsNullOrEmpty(PlayerList.states[p])
                             && !(Mathf.Abs(itemPos.x - sfsHandler.ChX[p]) >= 24f)
                             && !(Mathf.Abs(itemPos.z - sfsHandler.ChZ[p]) >= 19f))
@@ -189,7 +189,7 @@ public partial class ItemDropManager : MonoBehaviour
                             break;
                         }
                     }
-                    if ((bool)PlayerTables.playerSlotObjects[0] && !(Mathf.Abs(itemPos.x - playerPos.x) >= 14f) && !(Mathf.Abs(itemPos.z - playerPos.z) >= 11f)) keepAway = true;
+                    if ((bool)PlayerTables.playerObjects[0] && !(Mathf.Abs(itemPos.x - playerPos.x) >= 14f) && !(Mathf.Abs(itemPos.z - playerPos.z) >= 11f)) keepAway = true;
                 }
 
                 // Placed items are never pushed away, even when the bag is full or the spot is

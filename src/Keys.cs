@@ -6,7 +6,7 @@ public class Keys {
 	public static string AnyLocation() { return (AnyLocation_ != string.Empty) ? AnyLocation_ : (AnyLocation_ = "Keys.AnyLocation"); }
 	public static string BeastPerSleepIntensity_ = string.Empty;
 	public static string BeastPerSleepIntensity() { return (BeastPerSleepIntensity_ != string.Empty) ? BeastPerSleepIntensity_ : (BeastPerSleepIntensity_ = "Keys.BeastPerSleepIntensity"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string BlastGunType() { return HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string BlueBlood_ = string.Empty;
 	public static string BlueBlood() { return (BlueBlood_ != string.Empty) ? BlueBlood_ : (BlueBlood_ = "Keys.BlueBlood"); }
@@ -48,11 +48,11 @@ public class Keys {
 	public static string DarkWonder() { return (DarkWonder_ != string.Empty) ? DarkWonder_ : (DarkWonder_ = "Keys.DarkWonder"); }
 	public static string DarkWorld_ = string.Empty;
 	public static string DarkWorld() { return (DarkWorld_ != string.Empty) ? DarkWorld_ : (DarkWorld_ = "Keys.DarkWorld"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string DeathCode() { return HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string DeathPass() { return HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string DeathSound() { return HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	public static string DefaultTheme_ = string.Empty;
 	public static string DefaultTheme() { return (DefaultTheme_ != string.Empty) ? DefaultTheme_ : (DefaultTheme_ = "Keys.DefaultTheme"); }
@@ -62,7 +62,7 @@ public class Keys {
 	public static string EliteNameSuffix() { return (EliteNameSuffix_ != string.Empty) ? EliteNameSuffix_ : (EliteNameSuffix_ = "Keys.EliteNameSuffix"); }
 	public static string EliteSuffix_ = string.Empty;
 	public static string EliteSuffix() { return (EliteSuffix_ != string.Empty) ? EliteSuffix_ : (EliteSuffix_ = "Keys.EliteSuffix"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string EmptySlot() { return HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string EndSuffix_ = string.Empty;
 	public static string EndSuffix() { return (EndSuffix_ != string.Empty) ? EndSuffix_ : (EndSuffix_ = "Keys.EndSuffix"); }
@@ -137,13 +137,13 @@ public class Keys {
 	public static string LocationsSuffix() { return (LocationsSuffix_ != string.Empty) ? LocationsSuffix_ : (LocationsSuffix_ = "Keys.LocationsSuffix"); }
 	public static string LockedSuffix_ = string.Empty;
 	public static string LockedSuffix() { return (LockedSuffix_ != string.Empty) ? LockedSuffix_ : (LockedSuffix_ = "Keys.LockedSuffix"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string LootItem() { return HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string LootPrefix() { return HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
 	public static string MajorUpdate_ = string.Empty;
 	public static string MajorUpdate() { return (MajorUpdate_ != string.Empty) ? MajorUpdate_ : (MajorUpdate_ = "Keys.MajorUpdate"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string Male() { return HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MusicAreaActivated_ = string.Empty;
 	public static string MusicAreaActivated() { return (MusicAreaActivated_ != string.Empty) ? MusicAreaActivated_ : (MusicAreaActivated_ = "Keys.MusicAreaActivated"); }
@@ -169,7 +169,7 @@ public class Keys {
 	public static string ProgressPrefix() { return (ProgressPrefix_ != string.Empty) ? ProgressPrefix_ : (ProgressPrefix_ = "Keys.ProgressPrefix"); }
 	public static string ProgressStateSuffix_ = string.Empty;
 	public static string ProgressStateSuffix() { return (ProgressStateSuffix_ != string.Empty) ? ProgressStateSuffix_ : (ProgressStateSuffix_ = "Keys.ProgressStateSuffix"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string Ragdoll() { return HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string RandomMushroom_ = string.Empty;
 	public static string RandomMushroom() { return (RandomMushroom_ != string.Empty) ? RandomMushroom_ : (RandomMushroom_ = "Keys.RandomMushroom"); }

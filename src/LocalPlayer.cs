@@ -27,7 +27,7 @@ public class LocalPlayer
 	/// </summary>
 	public static void UpdatePosition()
 	{
-		GameObject player = PlayerTables.playerSlotObjects[0];
+		GameObject player = PlayerTables.playerObjects[0];
 		posX = player.transform.position.x;
 		posZ = player.transform.position.z;
 		rotationY = player.transform.eulerAngles.y;

@@ -180,7 +180,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
             // maxTargets slots.
             if (targetMarked[targetIndex] == expected)
             {
-                var target = hitCandidates[targetIndex].GetComponent<PlayerHandlerScript>();
+                var target = hitCandidates[targetIndex].GetComponent<PlayerHandler>();
                 DFEA26_c1be405f6660db9196b473010fa581b82ae898f3 = 61.5f - DFEA26_ce23b15ecadf4c207e44db22983d6c1b28cda760;
                 // A marked target takes half the base damage. Bandits also receive a directional
                 // hit report pointing back along the target's forward vector.

@@ -68,7 +68,7 @@ public partial class MeleeSwingZone : MonoBehaviour
         object forward;
         RaycastHit hit;
         int layerMask;
-        PlayerHandlerScript targetPlayer;
+        PlayerHandler targetPlayer;
         float damageScale;
         int bonus;
         float damageFactor;
@@ -102,7 +102,7 @@ public partial class MeleeSwingZone : MonoBehaviour
             // the target list.
             if (targetMarked[targetIndex] == expectedHit)
             {
-                targetPlayer = hitCandidates[targetIndex].GetComponent<PlayerHandlerScript>();
+                targetPlayer = hitCandidates[targetIndex].GetComponent<PlayerHandler>();
                 DFEA26_d59bd13c24276936ec0db196fde0f45af8d479f9 = 165;
                 damageScale = 0.5f;
                 // When the target is a bandit, a hit is reported with the screen position of the

@@ -47,7 +47,7 @@ public partial class MirrorCreature : HitboxOwner
             internal Vector3 bsd;
             internal RaycastHit bse;
             internal int bsf;
-            internal PlayerHandlerScript bsg;
+            internal PlayerHandler bsg;
             internal Rigidbody bsh;
             internal bool bsi;
             internal float bsj;
@@ -55,7 +55,7 @@ public partial class MirrorCreature : HitboxOwner
             internal Vector3 bsl;
             internal RaycastHit bsm;
             internal int bsn;
-            internal PlayerHandlerScript bso;
+            internal PlayerHandler bso;
             internal Rigidbody bsp;
             internal MirrorCreature bsq;
         }

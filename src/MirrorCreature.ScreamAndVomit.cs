@@ -394,7 +394,7 @@ public partial class MirrorCreature : HitboxOwner
 			vomitCooldown -= 0.35f / tickRate;
 		if ((bool)movementComp)
 			targetPlayer = movementComp.targetPlayer;
-		PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+		PlayerHandler player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
 		targetPlayerNum = (bool)player ? player.playerNum : -1;
 	}
 }

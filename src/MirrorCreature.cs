@@ -23,7 +23,7 @@ public partial class MirrorCreature : HitboxOwner
     public GameObject snowScreamCurrent;
     private int attackState;
     private int attackStep;
-    private PlayerHandlerScript controller;
+    private PlayerHandler controller;
     private VomitBox vomitHitBox;
     private ParticleEmitter vomitEmitter;
     private float attackRadius = 1f;

@@ -59,7 +59,7 @@ public class NpcAI : MonoBehaviour {
 	private GameObject mainPlayer;
 	private bool isFleeing;
 	[System.NonSerialized]
-	public PlayerHandlerScript DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245;
+	public PlayerHandler DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245;
 	[System.NonSerialized]
 	public WeaponBase DFEA26_71b7cd280ace81d44d4164e385fead54d655a3d8;
 	public bool isBandit;
@@ -111,7 +111,7 @@ public class NpcAI : MonoBehaviour {
 		wanderZ = this.gameObject.transform.position.z;
 		spawnPosition = transform.position;
 		DFEA26_71b7cd280ace81d44d4164e385fead54d655a3d8 = GetComponent<WeaponBase>();
-		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandlerScript>();
+		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandler>();
 	}
 
 	/// <summary>
@@ -147,7 +147,7 @@ public class NpcAI : MonoBehaviour {
 		movementComponent = GetComponent<PlayerMotor>();
 		weaponScript = GetComponent<WeaponBase>();
 		avatarScript = GetComponent<PlayerAvatar>();
-		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandlerScript>();
+		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandler>();
 		// sL and mL are destroyed right after the component is fetched, and each call repeats
 		// this.
 		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.sL);
@@ -551,7 +551,7 @@ public class NpcAI : MonoBehaviour {
 		int found = -1;
 		GameObject[] candidates = EnemyManager.livingObjects;
 		if(forBandit) {
-			candidates = PlayerTables.playerSlotObjects;
+			candidates = PlayerTables.playerObjects;
 			closest = 15f;
 		}
 		// found, hasTarget and, for bandits, banditState are all assigned inside this loop, once

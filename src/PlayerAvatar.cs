@@ -9,7 +9,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso; 
-	private PlayerHandlerScript DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
+	private PlayerHandler DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
 	private Texture2D DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
 	private Texture2D DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
 	private Material DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
@@ -168,7 +168,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 		shaderTransDye = GlobalPlayerManifest.shader_detailDyeTransparent;
 		// The cached component is taken from this same GameObject and is null if none is attached;
 		// nothing here checks for that.
-		DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<PlayerHandlerScript>();
+		DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<PlayerHandler>();
 		// The model parts sit on the same object; the materials come from the scene's manifest.
 		playerManifest = gameObject.GetComponent<PlayerModelParts>();
 		globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;

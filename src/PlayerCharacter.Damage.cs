@@ -7,6 +7,6 @@ public partial class PlayerCharacter : MonoBehaviour
 	/// </summary>
 	public virtual void ApplyDamage(float amount, int kind, bool flag, int id, int pn, bool extra)
 	{
-		GetComponent<PlayerHandlerScript>().TakeHit(amount, kind, flag, id, pn, extra);
+		GetComponent<PlayerHandler>().TakeHit(amount, kind, flag, id, pn, extra);
 	}
 }

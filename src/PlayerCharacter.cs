@@ -50,7 +50,7 @@ public partial class PlayerCharacter : MonoBehaviour {
 	private AudioSource audioSource;
 	private PlayerMotor motor;
 	private PlayerInventory inventory;
-	private PlayerHandlerScript health;
+	private PlayerHandler health;
 	private PlayerAnimation playerAnimation;
 	private PlayerEquipment equipment;
 	private PlayerChat chat;

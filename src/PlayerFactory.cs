@@ -14,11 +14,11 @@ public static class PlayerFactory {
 	}
 
 	public static void Spawn(int slot, int vehicleId, string vehicleModel, bool respawn) {
-		GameObject old = PlayerTables.playerSlotObjects[slot];
+		GameObject old = PlayerTables.playerObjects[slot];
 		if (old) Object.Destroy(old);
 		GameObject player = (GameObject)Object.Instantiate(GlobalObjectCache.instance.cached_globalPlayerManifest.mainPlayerPrefab);
 		player.name = GlobalObjectCache.instance.cached_sfsHandler.playerNames[slot];
-		PlayerHandlerScript handler = player.GetComponent<PlayerHandlerScript>();
+		PlayerHandler handler = player.GetComponent<PlayerHandler>();
 		handler.playerNum = slot;
 		handler.playerName = player.name;
 		player.GetComponent<PlayerMotor>().AssignPlayerNum(slot, 0f);
@@ -26,7 +26,7 @@ public static class PlayerFactory {
 		remote.AssignPlayerNum(slot, null);
 		remote.networkId = player.name;
 		remote.SetUpAvatar();
-		PlayerTables.playerSlotObjects[slot] = player;
+		PlayerTables.playerObjects[slot] = player;
 		PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
 		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = MaskedValueStore.MaskValue((long)vehicleId);

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Which player slots are in play, and the state text of each. The player objects themselves
-/// are kept in PlayerTables.playerSlotObjects.
+/// are kept in PlayerTables.playerObjects.
 /// </summary>
 [System.Serializable]
 public class PlayerList
@@ -19,7 +19,7 @@ public class PlayerList
 	/// </summary>
 	public static void Refresh()
 	{
-		GameObject[] objects = PlayerTables.playerSlotObjects;
+		GameObject[] objects = PlayerTables.playerObjects;
 		for (int i = 0; i < isActive.Length; i++)
 			isActive[i] = i < objects.Length && (bool)objects[i] && objects[i].activeSelf;
 	}

@@ -70,7 +70,7 @@ public partial class  PlayerMotor : MonoBehaviour {
     [System.NonSerialized]
     public  PlayerAnimationRelay  animationComponent;
     
-    private  PlayerHandlerScript  controllerComponent;
+    private  PlayerHandler  controllerComponent;
     
     private  RemoteAvatar  controllerData;
     
@@ -163,7 +163,7 @@ public partial class  PlayerMotor : MonoBehaviour {
         playerRigidBody = (Rigidbody) GetComponent(typeof(Rigidbody));
         playerCollider = (Collider) GetComponent(typeof(Collider));
         DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = (WeaponController) GetComponent(typeof(WeaponController));
-        controllerComponent = (PlayerHandlerScript) GetComponent(typeof(PlayerHandlerScript));
+        controllerComponent = (PlayerHandler) GetComponent(typeof(PlayerHandler));
         // This needs the controller component on the same GameObject. Without it, GetComponent
         // yields null and this call throws.
         controllerData = controllerComponent.GetRemoteAvatar();

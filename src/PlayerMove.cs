@@ -215,7 +215,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
 
         // A player object that is not the one registered in the array slot for its playerNum
         // removes itself. This keeps one live object per player. Debug mode exempts it.
-        if (!wDbg && (UnityEngine.Object)PlayerTables.playerSlotObjects[playerNum] != (UnityEngine.Object)((UnityEngine.Component)this).gameObject)
+        if (!wDbg && (UnityEngine.Object)PlayerTables.playerObjects[playerNum] != (UnityEngine.Object)((UnityEngine.Component)this).gameObject)
             UnityEngine.Object.Destroy((UnityEngine.Object)((UnityEngine.Component)this).gameObject);
         // Destroy is deferred until the end of the frame, so this call still runs on an object
         // that was just marked for removal.

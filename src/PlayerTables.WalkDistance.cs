@@ -8,7 +8,7 @@ public partial class PlayerTables : MonoBehaviour
         int index = 0;
         if (walkCounted[index] && walkStartPosition != Vector3.zero && lastVelocity[index] != null)
         {
-            Rigidbody body = playerSlotObjects[index].GetComponent<Rigidbody>();
+            Rigidbody body = playerObjects[index].GetComponent<Rigidbody>();
             // Every axis must lie strictly inside -0.01 to 0.01, so a value of exactly 0.01 fails
             // the check.
             if (lastVelocity[index].x < 0.01f && lastVelocity[index].z < 0.01f && lastVelocity[index].y < 0.01f && lastVelocity[index].x > -0.01f && lastVelocity[index].z > -0.01f && lastVelocity[index].y > -0.01f)
@@ -53,16 +53,16 @@ public partial class PlayerTables : MonoBehaviour
     /// <summary>A slot is counted only while its player object is there and active.</summary>
     public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
     {
-        for (int i = 0; i < playerSlotObjects.Length; i++)
-            if (!playerSlotObjects[i] || !playerSlotObjects[i].activeSelf) walkCounted[i] = false;
+        for (int i = 0; i < playerObjects.Length; i++)
+            if (!playerObjects[i] || !playerObjects[i].activeSelf) walkCounted[i] = false;
     }
 
     /// <summary>Keeps each counted slot's last velocity, which the count requires to be still.</summary>
     public static void DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
     {
-        for (int i = 0; i < playerSlotObjects.Length; i++)
-            if (walkCounted[i] && playerSlotObjects[i].GetComponent<Rigidbody>())
-                lastVelocity[i] = playerSlotObjects[i].GetComponent<Rigidbody>().velocity;
+        for (int i = 0; i < playerObjects.Length; i++)
+            if (walkCounted[i] && playerObjects[i].GetComponent<Rigidbody>())
+                lastVelocity[i] = playerObjects[i].GetComponent<Rigidbody>().velocity;
     }
 
     /// <summary>Before a slot's player is moved by a jump (teleport, travel): the jump is not counted as walked.</summary>
@@ -79,7 +79,7 @@ public partial class PlayerTables : MonoBehaviour
     /// <summary>After the jump: counting starts again from where the player now stands.</summary>
     public static void RestartWalkCount(int slot)
     {
-        GameObject player = playerSlotObjects[slot];
+        GameObject player = playerObjects[slot];
         if (slot == 0) walkStartPosition = player.transform.position;
         walkCounted[slot] = true;
     }
@@ -104,7 +104,7 @@ public partial class PlayerTables : MonoBehaviour
     /// <summary>Places a non-player character of a slot: its object goes to x, z facing angle and takes its name.</summary>
     private static void DFEA26_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int npcSlot, object x, object z, object angle, object npcType, object npcId, object npcName, object npcData, object npcArgs, object npcOption)
     {
-        GameObject npc = playerSlotObjects[npcSlot];
+        GameObject npc = playerObjects[npcSlot];
         npc.transform.position = new Vector3(UnityScript.Lang.UnityBuiltins.parseFloat(x.ToString()), npc.transform.position.y, UnityScript.Lang.UnityBuiltins.parseFloat(z.ToString()));
         npc.transform.rotation = Quaternion.Euler(0f, UnityScript.Lang.UnityBuiltins.parseFloat(angle.ToString()), 0f);
         if (!string.IsNullOrEmpty(npcName as string)) npc.name = (string)npcName;

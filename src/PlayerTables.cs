@@ -91,20 +91,20 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// Any code indexing them by playerNum or npcSlot has to stay in that range.
     /// </summary>
     [System.NonSerialized]
-    public static UnityEngine.GameObject[] playerSlotObjects = new UnityEngine.GameObject[99];
+    public static UnityEngine.GameObject[] playerObjects = new UnityEngine.GameObject[99];
     [System.NonSerialized]
     public static RemoteAvatar[] DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new RemoteAvatar[99];
     [System.NonSerialized]
     public static NpcAI[] DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956 = new NpcAI[99];
     [System.NonSerialized]
-    public static PlayerHandlerScript[] DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145 = new PlayerHandlerScript[99];
+    public static PlayerHandler[] DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145 = new PlayerHandler[99];
     /// <summary>
     /// Keyed lookup of the same player type as the 99-entry array above. Reading a missing key
     /// through the indexer throws KeyNotFoundException, so lookups that may miss should use
     /// TryGetValue.
     /// </summary>
     [System.NonSerialized]
-    public static System.Collections.Generic.Dictionary<int, PlayerHandlerScript> DFEA26_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, PlayerHandlerScript>();
+    public static System.Collections.Generic.Dictionary<int, PlayerHandler> DFEA26_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, PlayerHandler>();
     [System.NonSerialized]
     public static UnityEngine.GameObject[] DFEA26_73a94f235fddaec6d7792b590933c152236d81eb = new UnityEngine.GameObject[99];
     [System.NonSerialized]
@@ -150,7 +150,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
         DFEA26_940fa822cc9601f59ae0b69cf731aaf4f4c72616 = -34;
         return;
     }
-    public static System.Boolean DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(PlayerHandlerScript player, System.Int32 pvpLevel, System.Int32 localPlayerNum)
+    public static System.Boolean DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(PlayerHandler player, System.Int32 pvpLevel, System.Int32 localPlayerNum)
     {
         // Hostility check: a player counts as hostile when the method with the long hash name
         // returns true or the player is flagged as a bandit. Failing that, they are hostile only

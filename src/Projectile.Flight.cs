@@ -156,21 +156,21 @@ public partial class Projectile : WeaponBase
 		proximityCheckTimer -= Time.deltaTime;
 		if (proximityCheckTimer <= 0f)
 		{
-			for (int i = 0; i < PlayerTables.playerSlotObjects.Length; i++)
+			for (int i = 0; i < PlayerTables.playerObjects.Length; i++)
 			{
-				if ((UnityEngine.Object)PlayerTables.playerSlotObjects[i] == (UnityEngine.Object)null)
+				if ((UnityEngine.Object)PlayerTables.playerObjects[i] == (UnityEngine.Object)null)
 				{
 					continue;
 				}
-				if (!PlayerTables.playerSlotObjects[i].activeSelf)
+				if (!PlayerTables.playerObjects[i].activeSelf)
 				{
 					continue;
 				}
 				// Players within one unit on x and z, with height ignored, get the same handling
 				// as a trigger contact, which catches overlaps the trigger may miss.
-				if (!(PlayerTables.playerSlotObjects[i].transform.position.x > base.transform.position.x + 1f) && !(PlayerTables.playerSlotObjects[i].transform.position.x < base.transform.position.x - 1f) && !(PlayerTables.playerSlotObjects[i].transform.position.z > base.transform.position.z + 1f) && !(PlayerTables.playerSlotObjects[i].transform.position.z < base.transform.position.z - 1f))
+				if (!(PlayerTables.playerObjects[i].transform.position.x > base.transform.position.x + 1f) && !(PlayerTables.playerObjects[i].transform.position.x < base.transform.position.x - 1f) && !(PlayerTables.playerObjects[i].transform.position.z > base.transform.position.z + 1f) && !(PlayerTables.playerObjects[i].transform.position.z < base.transform.position.z - 1f))
 				{
-					Collider component = PlayerTables.playerSlotObjects[i].GetComponent<Collider>();
+					Collider component = PlayerTables.playerObjects[i].GetComponent<Collider>();
 					if ((bool)(UnityEngine.Object)component)
 					{
 						OnTriggerStay(component);

@@ -17,7 +17,7 @@ public class RemoteAvatar : MonoBehaviour
 	[NonSerialized]
 	public SmartFoxHandler MPScript;
 	[NonSerialized]
-	public PlayerHandlerScript playerHandler;
+	public PlayerHandler playerHandler;
 	[NonSerialized]
 	public PlayerMotor movementComponent;
 	[NonSerialized]
@@ -82,7 +82,7 @@ public class RemoteAvatar : MonoBehaviour
 		movementComponent = (PlayerMotor) GetComponent(typeof(PlayerMotor));
 		weaponScript = (WeaponBase) GetComponent(typeof(WeaponBase));
 		avatarScript = (PlayerAvatar) GetComponent(typeof(PlayerAvatar));
-		playerHandler = (PlayerHandlerScript) GetComponent(typeof(PlayerHandlerScript));
+		playerHandler = (PlayerHandler) GetComponent(typeof(PlayerHandler));
 		MPScript = GlobalObjectCache.instance.cached_sfsHandler;
 		// Both objects referenced by the sibling component are destroyed here, so this avatar runs
 		// without them.
@@ -260,10 +260,10 @@ public class RemoteAvatar : MonoBehaviour
 						// Z stay in place.
 						if (targetPlayer > -1 && System.Convert.ToInt32(weaponScript.wMeleeWeapon) == 1)
 						{
-							if (PlayerTables.playerSlotObjects[targetPlayer])
+							if (PlayerTables.playerObjects[targetPlayer])
 							{
-								targetX = PlayerTables.playerSlotObjects[targetPlayer].transform.position.x;
-								targetZ = PlayerTables.playerSlotObjects[targetPlayer].transform.position.z;
+								targetX = PlayerTables.playerObjects[targetPlayer].transform.position.x;
+								targetZ = PlayerTables.playerObjects[targetPlayer].transform.position.z;
 							}
 						}
 						else if (targetEntity > -1 && System.Convert.ToInt32(weaponScript.wMeleeWeapon) == 1)
@@ -393,11 +393,11 @@ public class RemoteAvatar : MonoBehaviour
 		// instead.
 		if (targetPlayer > -1)
 		{
-			if (PlayerTables.playerSlotObjects[targetPlayer])
+			if (PlayerTables.playerObjects[targetPlayer])
 			{
 				if (!(avatarScript.fadeAlpha < 1f))
 				{
-					movementComponent.TurnTowards(PlayerTables.playerSlotObjects[targetPlayer].transform.position, 0, 0);
+					movementComponent.TurnTowards(PlayerTables.playerObjects[targetPlayer].transform.position, 0, 0);
 					useLookTarget = false;
 					weaponScript.holderFacesEnemy = false;
 				}

@@ -76,7 +76,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		}
 		if(DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1<2)
 		{
-			CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+			ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 	
@@ -104,7 +104,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 		}
 		if(DFEA26_8a3e7fdec94dcec8835b7017fb113c0e5d95f2a1<2)
 		{
-			CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+			ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 	

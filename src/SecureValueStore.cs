@@ -101,8 +101,8 @@ public class SecureValueStore : MonoBehaviour
 		if ((StateChanged() != 0))
 		{
 			checkCounter += 3;
-			CheckErrorHandler.Err(HiddenStringTable.DFEA26_3bd24bdb431790de75e71eeeb100d0bd3af70e41f(), string.Empty);
-			CheckErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+			ErrorHandler.Err(HiddenStringTable.DFEA26_3bd24bdb431790de75e71eeeb100d0bd3af70e41f(), string.Empty);
+			ErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 		}
 		else
 			checkCounter += 3;
@@ -169,8 +169,8 @@ public class SecureValueStore : MonoBehaviour
 		// or if the named GameObject is not in the scene.
 		if ((UnityScript.Lang.UnityBuiltins.parseInt(GetValue(HiddenStringTable.DFEA26_45a2c5e181197efdb601ec2b17fac7ea17c02e54f())) != 1 || !(bool)(UnityEngine.Object) GlobalObjectCache.instance.cached_securityChecker || !(bool)(UnityEngine.Object) GameObject.Find(HiddenStringTable.DFEA26_ab8ae2a5e8106c44e54b22fcb5d411368382ea1df())))
 		{
-			CheckErrorHandler.Err(HiddenStringTable.DFEA26_26e28d895e05a1f32521c04c30f8aabed12f822af(), string.Empty);
-			CheckErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
+			ErrorHandler.Err(HiddenStringTable.DFEA26_26e28d895e05a1f32521c04c30f8aabed12f822af(), string.Empty);
+			ErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 		}
 	}
 

@@ -22,7 +22,7 @@ public partial class Siren : MonoBehaviour
     public GameObject snowScreamCurrent;
     private int wanderInt;
     private int rcdInt;
-    private PlayerHandlerScript sSound;
+    private PlayerHandler sSound;
     private VomitBox vomitBox;
     private ParticleEmitter PE_START;
     /// <summary>

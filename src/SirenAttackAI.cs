@@ -29,7 +29,7 @@ public partial class SirenAttackAI : MonoBehaviour
 	private EnemyLocomotion movementComp;
 	private SirenGrabAttack grabHold;
 	private Rigidbody selfBody;
-	private PlayerHandlerScript grabbedPlayer;
+	private PlayerHandler grabbedPlayer;
 	private string targetName = string.Empty;
 	private float damage;
 	private float poisonDamage;
@@ -206,7 +206,7 @@ public partial class SirenAttackAI : MonoBehaviour
 					// facing ray and within 2.5 times attackRange.
 					if (!(wallReach <= playerReach) && !(playerReach >= attackRange * 2.5f) && targetPlayer)
 					{
-						PlayerHandlerScript pinned = targetPlayer.GetComponent<PlayerHandlerScript>();
+						PlayerHandler pinned = targetPlayer.GetComponent<PlayerHandler>();
 						if (pinned)
 						{
 							Rigidbody pinnedBody = pinned.GetBody();
@@ -255,7 +255,7 @@ public partial class SirenAttackAI : MonoBehaviour
 			}
 			if (!(wallDistance <= playerDistance) && !(playerDistance >= attackRange * 2.5f))
 			{
-				PlayerHandlerScript player = targetPlayer.GetComponent<PlayerHandlerScript>();
+				PlayerHandler player = targetPlayer.GetComponent<PlayerHandler>();
 				if (player.playerNum == 0)
 				{
 					// Damage is added to the running total at most once per realtime instant; a

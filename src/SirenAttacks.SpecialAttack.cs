@@ -286,7 +286,7 @@ public partial class SirenAttacks : HitboxOwner
             internal Vector3 aij;
             internal RaycastHit aik;
             internal int ail;
-            internal PlayerHandlerScript ain;
+            internal PlayerHandler ain;
             internal Rigidbody aio;
             internal bool aip;
             internal float aiq;
@@ -294,7 +294,7 @@ public partial class SirenAttacks : HitboxOwner
             internal Vector3 ais;
             internal RaycastHit ait;
             internal int aiu;
-            internal PlayerHandlerScript aiv;
+            internal PlayerHandler aiv;
             internal Rigidbody aiw;
             internal bool aix;
             internal SirenAttacks aiy;

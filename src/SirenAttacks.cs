@@ -44,7 +44,7 @@ public partial class SirenAttacks : HitboxOwner
 
 	private int snowScreamCount;
 
-	private PlayerHandlerScript ownerComponent;
+	private PlayerHandler ownerComponent;
 
 	private VomitBox vomitHitBox;
 
@@ -430,7 +430,7 @@ public partial class SirenAttacks : HitboxOwner
 			}
 			if ((bool)movementComp)
 				targetPlayer = movementComp.targetPlayer;
-			PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+			PlayerHandler player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
 			targetPlayerNum = (bool)player ? player.playerNum : -1;
 			TryScream();
 			TryVomit();

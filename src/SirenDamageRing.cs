@@ -45,9 +45,9 @@ public partial class SirenDamageRing : MonoBehaviour
                     {
                         // The cast assumes the tagged object carries this component; without it
                         // target is null and the playerNum read throws.
-                        PlayerHandlerScript target = (PlayerHandlerScript)
+                        PlayerHandler target = (PlayerHandler)
                             other.gameObject
-                                .GetComponent(typeof(PlayerHandlerScript));
+                                .GetComponent(typeof(PlayerHandler));
 
                         // Only player number 0 extends the shared timer, and only once the stored
                         // time has passed, so further hits during the window do not stack it. The

@@ -21,7 +21,7 @@ public partial class SirenGrabAttack : UnityEngine.MonoBehaviour {
     public UnityEngine.GameObject snowScreamCurrent;
     private int comboLength;
     private int comboStep;
-    private PlayerHandlerScript grabbedPlayer;
+    private PlayerHandler grabbedPlayer;
     private VomitBox vomitHitBox;
     private UnityEngine.ParticleEmitter vomitEmitter;
     private float attackRadius = 1;

@@ -274,7 +274,7 @@ public partial class SirenGrabber : HitboxOwner
     {
         if ((bool)movementComp)
             targetPlayer = movementComp.targetPlayer;
-        PlayerHandlerScript player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandlerScript>() : null;
+        PlayerHandler player = (bool)targetPlayer ? targetPlayer.GetComponent<PlayerHandler>() : null;
         targetPlayerNum = (bool)player ? player.playerNum : -1;
         if ((bool)pooledEnemy)
             fadeAlpha = pooledEnemy.fadeAlpha;

@@ -212,7 +212,7 @@ public partial class SirenGrabber : HitboxOwner
 			internal UnityEngine.Vector3 but;
 			internal RaycastHit buu;
 			internal System.Int32 buv;
-			internal PlayerHandlerScript buw;
+			internal PlayerHandler buw;
 			internal UnityEngine.Rigidbody bux;
 			internal System.Boolean buy;
 			internal System.Single buz;
@@ -220,7 +220,7 @@ public partial class SirenGrabber : HitboxOwner
 			internal UnityEngine.Vector3 bvb;
 			internal RaycastHit bvc;
 			internal System.Int32 bvd;
-			internal PlayerHandlerScript bve;
+			internal PlayerHandler bve;
 			internal UnityEngine.Rigidbody bvf;
 			internal SirenGrabber bvg;
 

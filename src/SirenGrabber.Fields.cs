@@ -31,7 +31,7 @@ public partial class SirenGrabber : HitboxOwner
     private int comboLength = 0;
     private int comboStep;
 
-    private PlayerHandlerScript grabbedPlayer;
+    private PlayerHandler grabbedPlayer;
     private VomitBox vomitHitBox;
     private ParticleEmitter vomitEmitter;
     private float attackRadius = 1f;

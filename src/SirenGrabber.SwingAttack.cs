@@ -328,7 +328,7 @@ public partial class SirenGrabber : HitboxOwner
                     // target must be closer than 5.
                     if (!(bur <= bus) && !(bus >= bvg.attackRadius * 2.5f)) if ((bool)(UnityEngine.Object)bvg.targetPlayer)
                     {
-                            buw = (global::PlayerHandlerScript)bvg.targetPlayer.GetComponent<global::PlayerHandlerScript>();
+                            buw = (global::PlayerHandler)bvg.targetPlayer.GetComponent<global::PlayerHandler>();
                             if ((bool)(UnityEngine.Object)buw)
                             {
                                 bux = buw.GetBody();
@@ -426,7 +426,7 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 // The target must carry this component. It is cast without a null check, and
                 // everything below uses it.
-                bve = ((global::PlayerHandlerScript)(bvg.targetPlayer.GetComponent(typeof(global::PlayerHandlerScript))));
+                bve = ((global::PlayerHandler)(bvg.targetPlayer.GetComponent(typeof(global::PlayerHandler))));
                 bvf = bve.GetBody();
                 // This field is cleared before the damage call. FinishHit later tests it against
                 // 4.
@@ -485,7 +485,7 @@ public partial class SirenGrabber : HitboxOwner
             {
                 // This runs only while the field cleared before each hit is still below 4 at the
                 // end of the swing.
-                if (bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+                if (bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4) ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
                 return Recover();
             }
 
@@ -552,7 +552,7 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 = (int)ResetMarker;
                 // This runs only when fewer than three steps were counted in buj. The early-exit
                 // paths add 3, so they never reach this call.
-                if (buj < 3) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+                if (buj < 3) ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
                 bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
                 global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2 = (int)(global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f - global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
                 // Setting state 1 makes any further MoveNext return false at once, so the

@@ -237,7 +237,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         // playerNum indexes playerObjects directly and must be within its bounds. Duplicates are
         // not checked, so adding the same number twice stores the entry twice until the next
         // reset.
-        NPCgameObjects.Add(PlayerTables.playerSlotObjects[playerNum]);
+        NPCgameObjects.Add(PlayerTables.playerObjects[playerNum]);
         processPlayer(playerNum);
     }
 #region Callback methods from SmartFoxServer

@@ -49,7 +49,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             playerUpdateCounts[pNum] = playerUpdateCounts[pNum] + 1;
         }
 
-        GameObject PlayerGameObject = PlayerTables.playerSlotObjects[pNum];
+        GameObject PlayerGameObject = PlayerTables.playerObjects[pNum];
         // When switching server the object is destroyed instead of being renamed to a free name
         // and having its target reset.
         if (PlayerGameObject && !isSwitchingServer)

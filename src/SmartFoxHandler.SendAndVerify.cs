@@ -210,10 +210,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// outranks A (1).
 		if (num > 0)
 		{
-			CheckErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
+			ErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF CheckValue SmartFoxHandler ", (object)num), string.Empty);
 			noise01 = 4f;
 			// The error with the failing category is logged before the fatal mismatch is raised.
-			CheckErrorHandler.Fatal(NetStrings.ValueMismatchMessage());
+			ErrorHandler.Fatal(NetStrings.ValueMismatchMessage());
 			noise26 = (int)(noise24 - noise37);
 		}
 	}

@@ -71,7 +71,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
         int slot = GameUtils.IndexOfItem((UnityScript.Lang.Array)(System.Array)playerNames, parameters[TextKeys.PlayerNameKey()]);
         if (slot == -1)
         {
-            for (int i = 1; i <= 19; i++) if (playerNames[i] == string.Empty || playerNames[i] == null) if (!(UnityEngine.Object)PlayerTables.playerSlotObjects[i])
+            for (int i = 1; i <= 19; i++) if (playerNames[i] == string.Empty || playerNames[i] == null) if (!(UnityEngine.Object)PlayerTables.playerObjects[i])
                     {
                         slot = i;
                         break;

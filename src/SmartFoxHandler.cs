@@ -443,7 +443,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 
 	/// <summary>Shows or hides the object of a player slot.</summary>
 	void SetPlayerActive(int slot, bool active) {
-		GameObject player = PlayerTables.playerSlotObjects[slot];
+		GameObject player = PlayerTables.playerObjects[slot];
 		if (player) player.SetActive(active);
 	}
 

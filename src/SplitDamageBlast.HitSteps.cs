@@ -214,7 +214,7 @@ public partial class SplitDamageBlast : ExplosionBase
 					}
 					else
 					{
-						this.brl = (PlayerHandlerScript)explosion.hitCandidates[this.bra].GetComponent(typeof(PlayerHandlerScript));
+						this.brl = (PlayerHandler)explosion.hitCandidates[this.bra].GetComponent(typeof(PlayerHandler));
 						// When player 0 is caught by another player's explosion, a stored total is
 						// raised by half the unsplit damage. A stored timestamp throttles this,
 						// and both values are read and written only through the accessor methods.

@@ -287,7 +287,7 @@ public partial class SplitDamageBlast : ExplosionBase
 
             internal float brk;
 
-            internal PlayerHandlerScript brl;
+            internal PlayerHandler brl;
 
             internal float brm;
 

@@ -164,7 +164,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 								}
 								else
 								{
-									bub = (PlayerHandlerScript)bud.hitCandidates[btq].GetComponent(typeof(PlayerHandlerScript));
+									bub = (PlayerHandler)bud.hitCandidates[btq].GetComponent(typeof(PlayerHandler));
 									// Stats are recorded only when player 0 is hit by another
 									// player's explosion, and only once the stored time has
 									// passed.

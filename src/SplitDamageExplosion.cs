@@ -37,7 +37,7 @@ public partial class SplitDamageExplosion : ExplosionBase {
 			internal Monster bty;
 			internal global::System.String btz;
 			internal float bua;
-			internal PlayerHandlerScript bub;
+			internal PlayerHandler bub;
 			internal float buc;
 			internal SplitDamageExplosion bud;
 			

@@ -25,7 +25,7 @@ public class StringTable {
 	public static string AttackState() { return HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f(); }
 	public static string BaseScaleProperty_ = string.Empty;
 	public static string BaseScaleProperty() { return (BaseScaleProperty_ != string.Empty) ? BaseScaleProperty_ : (BaseScaleProperty_ = "StringTable.BaseScaleProperty"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string BlastGunType() { return HiddenStringTable.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf(); }
 	public static string BoltBodyTag_ = string.Empty;
 	public static string BoltBodyTag() { return (BoltBodyTag_ != string.Empty) ? BoltBodyTag_ : (BoltBodyTag_ = "StringTable.BoltBodyTag"); }
@@ -81,7 +81,7 @@ public class StringTable {
 	public static string CryoElement() { return (CryoElement_ != string.Empty) ? CryoElement_ : (CryoElement_ = "StringTable.CryoElement"); }
 	public static string CryoExplosionValue_ = string.Empty;
 	public static string CryoExplosionValue() { return (CryoExplosionValue_ != string.Empty) ? CryoExplosionValue_ : (CryoExplosionValue_ = "StringTable.CryoExplosionValue"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string DeathSoundSuffix() { return HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af(); }
 	// The death notice's key, as the hashed death passes it (its listeners check it).
 	public static string DeathState() { return HiddenStringTable.DFEA26_39eb331b7f65a24fd1e4edcc124f18dd338abe46f(); }
@@ -117,7 +117,7 @@ public class StringTable {
 	public static string ExitLogMessage() { return (ExitLogMessage_ != string.Empty) ? ExitLogMessage_ : (ExitLogMessage_ = "StringTable.ExitLogMessage"); }
 	public static string ExitState_ = string.Empty;
 	public static string ExitState() { return (ExitState_ != string.Empty) ? ExitState_ : (ExitState_ = "StringTable.ExitState"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string ExplodePass() { return HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf(); }
 	public static string ExplosionAttributeKey_ = string.Empty;
 	public static string ExplosionAttributeKey() { return (ExplosionAttributeKey_ != string.Empty) ? ExplosionAttributeKey_ : (ExplosionAttributeKey_ = "StringTable.ExplosionAttributeKey"); }
@@ -145,7 +145,7 @@ public class StringTable {
 	public static string GetExplodeMessage() { return (GetExplodeMessage_ != string.Empty) ? GetExplodeMessage_ : (GetExplodeMessage_ = "StringTable.GetExplodeMessage"); }
 	public static string GetTargetTag_ = string.Empty;
 	public static string GetTargetTag() { return (GetTargetTag_ != string.Empty) ? GetTargetTag_ : (GetTargetTag_ = "StringTable.GetTargetTag"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string GibsSuffix() { return HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf(); }
 	public static string globalManagerName_ = string.Empty;
 	public static string globalManagerName() { return (globalManagerName_ != string.Empty) ? globalManagerName_ : (globalManagerName_ = "StringTable.globalManagerName"); }
@@ -203,13 +203,13 @@ public class StringTable {
 	public static string KeyName() { return (KeyName_ != string.Empty) ? KeyName_ : (KeyName_ = "StringTable.KeyName"); }
 	public static string LevelKey_ = string.Empty;
 	public static string LevelKey() { return (LevelKey_ != string.Empty) ? LevelKey_ : (LevelKey_ = "StringTable.LevelKey"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string LootPrefix() { return HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string LootSuffix() { return HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff(); }
 	public static string MainTextureName_ = string.Empty;
 	public static string MainTextureName() { return (MainTextureName_ != string.Empty) ? MainTextureName_ : (MainTextureName_ = "StringTable.MainTextureName"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string Male() { return HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
 	public static string MenuStateKey_ = string.Empty;
 	public static string MenuStateKey() { return (MenuStateKey_ != string.Empty) ? MenuStateKey_ : (MenuStateKey_ = "StringTable.MenuStateKey"); }
@@ -221,7 +221,7 @@ public class StringTable {
 	public static string NamePartC() { return (NamePartC_ != string.Empty) ? NamePartC_ : (NamePartC_ = "StringTable.NamePartC"); }
 	public static string NeutralTeam_ = string.Empty;
 	public static string NeutralTeam() { return (NeutralTeam_ != string.Empty) ? NeutralTeam_ : (NeutralTeam_ = "StringTable.NeutralTeam"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string NoAmmoType() { return HiddenStringTable.DFEA26_05cf1f07b95c3e5429e4ac51c691cad733e78824f(); }
 	public static string NoCritGunType_ = string.Empty;
 	public static string NoCritGunType() { return (NoCritGunType_ != string.Empty) ? NoCritGunType_ : (NoCritGunType_ = "StringTable.NoCritGunType"); }
@@ -271,7 +271,7 @@ public class StringTable {
 	public static string SandCosmeticType() { return (SandCosmeticType_ != string.Empty) ? SandCosmeticType_ : (SandCosmeticType_ = "StringTable.SandCosmeticType"); }
 	public static string ScorchingSandsSeason_ = string.Empty;
 	public static string ScorchingSandsSeason() { return (ScorchingSandsSeason_ != string.Empty) ? ScorchingSandsSeason_ : (ScorchingSandsSeason_ = "StringTable.ScorchingSandsSeason"); }
-	// As the hashed death (PlayerHandlerScript) names it at the same step.
+	// As the hashed death (PlayerHandler) names it at the same step.
 	public static string ScoreKey() { return HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf(); }
 	public static string ScoreListKey_ = string.Empty;
 	public static string ScoreListKey() { return (ScoreListKey_ != string.Empty) ? ScoreListKey_ : (ScoreListKey_ = "StringTable.ScoreListKey"); }

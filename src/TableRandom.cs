@@ -123,7 +123,7 @@ public partial class TableRandom : MonoBehaviour {
 	public bool deathSequenceRan;
 	public int DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33;
 	private static float DFEA26_ae60febd56721c853b979ad078d1e9facb5b7e6b, DFEA26_4c83b8c20b079fe3d6d6cc6703a03ce41d80c8ac, DFEA26_41e49fe9ccee929aed92830e5ebfae17c89587f3, DFEA26_f6f2e0c2ce70bb13254acf2d739e9055c12eb554, DFEA26_edd4f4fd653241233d778fe3a62eb8abdf918446, DFEA26_6827ab04163faab2167a7f5d79924679c28699d1, DFEA26_243be7df36e43a2e32576dad5dba97da393a361a, DFEA26_3f8ce08f417e4f59f510477323de5672e8af6093, DFEA26_1d00caac981caaab6c1cf3aa9952c56e00c18fa9, DFEA26_62aa6b2ab551098c95dfdc4c5d0f752b619a1fcd;
-	// The damage this copy hands on is taken by the player's health (PlayerHandlerScript); no file
+	// The damage this copy hands on is taken by the player's health (PlayerHandler); no file
 	// adds this component, and nothing here says what it would take.
 	public virtual void HandleKill(float amount, int kind, bool flag, int id, int pn, bool extra) { }
 	public virtual void DFEA26_dd78621d9bc22730dc10b739de95778dbe2d9274(float amount, int kind, bool flag, int id) { }

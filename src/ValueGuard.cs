@@ -47,10 +47,10 @@ public class ValueGuard : MaskedValueStore
     public static void Register(int id) { registeredChecks.Add(id); }
     public static void Check(int id)
     {
-        if (!registeredChecks.Contains(id)) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+        if (!registeredChecks.Contains(id)) ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }
     public static void Verify()
     {
-        if (UnityBuiltins.parseInt(GetString(storageKey)) != 1) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+        if (UnityBuiltins.parseInt(GetString(storageKey)) != 1) ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }
 }

@@ -163,9 +163,9 @@ public partial class VomitBox : MonoBehaviour
                     // as null, so destroyed characters are not used.
                     if ((bool) (UnityEngine.Object) ((Component) other).gameObject && ((Component) other).gameObject.activeSelf)
                     {
-                        PlayerHandlerScript target =
-                            (PlayerHandlerScript) (object)
-                            ((Component) other).gameObject.GetComponent(typeof(PlayerHandlerScript));
+                        PlayerHandler target =
+                            (PlayerHandler) (object)
+                            ((Component) other).gameObject.GetComponent(typeof(PlayerHandler));
                         // The timer and feedback below apply only to the character with player
                         // number 0. Every other character gets the damage call alone.
                         if (target.playerNum == 0)

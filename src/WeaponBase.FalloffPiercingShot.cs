@@ -99,7 +99,7 @@ public partial class WeaponBase : WeaponController
 				{
 					return;
 				}
-				var wPlayer = UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(PlayerHandlerScript) }, typeof(MonoBehaviour));
+				var wPlayer = UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(PlayerHandler) }, typeof(MonoBehaviour));
 				DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b = 73.5f;
 				if(RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(wPlayer, "isABandit")) && (playerNum == 0))
 				{
@@ -111,11 +111,11 @@ public partial class WeaponBase : WeaponController
 				if(!(BanditStatus.isABandit))
 				{
 					object wCastPlayer = wPlayer;
-					if(!(wPlayer is PlayerHandlerScript))
+					if(!(wPlayer is PlayerHandler))
 					{
-						wCastPlayer = RuntimeServices.Coerce(wCastPlayer, typeof(PlayerHandlerScript));
+						wCastPlayer = RuntimeServices.Coerce(wCastPlayer, typeof(PlayerHandler));
 					}
-					if(!(PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(((PlayerHandlerScript)(wCastPlayer)), pvpStatus, playerNum)))
+					if(!(PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(((PlayerHandler)(wCastPlayer)), pvpStatus, playerNum)))
 					{
 						// This skip comes after wCount was incremented, so a player who is spared
 						// still reduces the damage of the hits behind them.

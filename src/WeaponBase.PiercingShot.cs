@@ -328,7 +328,7 @@ public partial class WeaponBase : WeaponController
                             "gameObject"
                         ),
                         "GetComponent",
-                        new object[1] { typeof(PlayerHandlerScript) },
+                        new object[1] { typeof(PlayerHandler) },
                         typeof(MonoBehaviour)
                     );
                     DFEA26_0fd207f05bba8ceb43e2826c6f0ed658afd2206e = DFEA26_a4a727cbc4a1599f445715c2079dc15ed901e0e1 + DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c;
@@ -354,12 +354,12 @@ public partial class WeaponBase : WeaponController
                     // farther hits. A bandit shooter skips this check.
                     if (!BanditStatus.isABandit)
                     {
-                        PlayerHandlerScript targetScript = target as PlayerHandlerScript;
+                        PlayerHandler targetScript = target as PlayerHandler;
                         if (targetScript == null)
                         {
-                            targetScript = (PlayerHandlerScript)RuntimeServices.Coerce(
+                            targetScript = (PlayerHandler)RuntimeServices.Coerce(
                                 target,
-                                typeof(PlayerHandlerScript)
+                                typeof(PlayerHandler)
                             );
                         }
                         if (!PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(

@@ -190,7 +190,7 @@ public partial class WeaponBase : WeaponController
 		}
 		if (hit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
 		{
-			PlayerHandlerScript player = hit.collider.gameObject.GetComponent<PlayerHandlerScript>();
+			PlayerHandler player = hit.collider.gameObject.GetComponent<PlayerHandler>();
 			if (hit.collider.gameObject == gameObject) return false;
 			if (!BanditStatus.isABandit && !PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
 			player.TakeHit(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);

@@ -108,8 +108,8 @@ public partial class WeaponHitbox : MonoBehaviour
             && hitObject.transform != gameObject.transform.parent.parent
         )
         {
-            PlayerHandlerScript hitTarget = (PlayerHandlerScript)other.gameObject
-                .GetComponent(typeof(PlayerHandlerScript));
+            PlayerHandler hitTarget = (PlayerHandler)other.gameObject
+                .GetComponent(typeof(PlayerHandler));
             // The versus-mode rule decides from the target, pvpStatus and playerNum whether this
             // character may be hit.
             if (

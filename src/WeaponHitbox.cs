@@ -184,7 +184,7 @@ public partial class WeaponHitbox : MonoBehaviour
             if (!target || !target.activeSelf) continue;
             if (isPlayer[i])
             {
-                PlayerHandlerScript player = target.GetComponent<PlayerHandlerScript>();
+                PlayerHandler player = target.GetComponent<PlayerHandler>();
                 player.TakeHit(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
                 if (playerNum == 0) GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
             }

@@ -97,7 +97,7 @@ public partial class boss_bruiser : MonoBehaviour
 		if (attackEmitter) attackEmitter.emit = false;
 		if (targetPlayer && Vector3.Distance(targetPlayer.transform.position, transform.position) <= attackRange)
 		{
-			PlayerHandlerScript hitPlayer = targetPlayer.GetComponent<PlayerHandlerScript>();
+			PlayerHandler hitPlayer = targetPlayer.GetComponent<PlayerHandler>();
 			if (hitPlayer) hitPlayer.TakeHit(attackDamage, 1, true, 0, -1, false);
 		}
 		attackActive = false;

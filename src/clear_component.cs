@@ -57,7 +57,7 @@ public class clear_component : MonoBehaviour {
 		if (hType == "energytransfer" && velOffMag != Vector3.zero) {
 			PlayerMotor movement = GlobalObjectCache.instance.cached_player0Handler.movement ();
 			movement.displaceForce (velOffMag, 0);
-			PlayerHandlerScript handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
+			PlayerHandler handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 			movement.animationComponent.speedForAnims (1.5f);
 			// While knocked, player input is cleared each frame so only the carried offset moves
 			// the player.
@@ -73,7 +73,7 @@ public class clear_component : MonoBehaviour {
 			TriggerOn(other);
 
 			if (hType == "energytransfer") {
-				PlayerHandlerScript handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
+				PlayerHandler handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 				// Each axis gets a nudge in -0.4..0.4, so input (1, 0) yields an x offset between
 				// 0.6 and 1.4.
 				velOffRand = new Vector3 (UnityEngine.Random.Range (-0.4f, 0.4f), 0, UnityEngine.Random.Range (-0.4f, 0.4f));
@@ -144,7 +144,7 @@ public class clear_component : MonoBehaviour {
 			}
 			if (hType == "energytransfer") {
 				knocked = false;
-				PlayerHandlerScript handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
+				PlayerHandler handler = GlobalObjectCache.instance.cached_player0Handler.plHandler ();
 				velOffMag = new Vector3 (handler.xAxis, 0, handler.zAxis);
 				knocked = true;
 			}

@@ -25,9 +25,9 @@ public partial class handleKeys : MonoBehaviour {
 		var closest = 999999f;
 		// Without a player there is nothing to measure from, and timeSinceSortDown is left alone
 		// so the next call retries at once.
-		if (!PlayerTables.playerSlotObjects[0]) {return;}
+		if (!PlayerTables.playerObjects[0]) {return;}
 		
-		var player = PlayerTables.playerSlotObjects[0].transform.position;
+		var player = PlayerTables.playerObjects[0].transform.position;
 		
 		var enList = TriggerRegistry.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
 		Vector3 loc;

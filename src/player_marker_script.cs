@@ -44,7 +44,7 @@ public class player_marker_script : MonoBehaviour
 	public void Update ()
 	{
 		if (!mainPlayer) {
-			mainPlayer = PlayerTables.playerSlotObjects[playerNum];
+			mainPlayer = PlayerTables.playerObjects[playerNum];
 		}
 		// Slot 0 never looks up a player script, so it gets no colour sync.
 		if (mainPlayer && !mainPlayerScript && playerNum > 0) {
@@ -83,7 +83,7 @@ public class player_marker_script : MonoBehaviour
 		// Only the marker of the player whose id matches Globals.targetPlayerId turns cyan; both
 		// ids must be non-empty and not the no-player id. This runs after the colour sync above,
 		// so cyan wins for the frame in which it is set.
-		if (!LocalPlayer.isPaused && playerNum > 0 && PlayerTables.playerSlotObjects[playerNum]
+		if (!LocalPlayer.isPaused && playerNum > 0 && PlayerTables.playerObjects[playerNum]
 			&& PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].playerId.Length > 0
 			&& PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].playerId != StringTable.NoPlayerId()
 			&& Globals.targetPlayerId.Length > 0
@@ -168,7 +168,7 @@ public class player_marker_script : MonoBehaviour
 	public virtual void Init(object pnum)
 	{
 		playerNum = RuntimeServices.UnboxInt32(pnum);
-		mainPlayer = PlayerTables.playerSlotObjects[playerNum];
+		mainPlayer = PlayerTables.playerObjects[playerNum];
 		mainPlayerScript = PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].GetPlayerScript();
 		// The bandit script is bound only once, on the first Init that finds one.
 		if (banditScript == null && PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].GetBanditScript()) {

@@ -63,7 +63,7 @@ public class DamageTests
 
 	// A character as its prefab holds it: the voice child with its source, body, collider, its
 	// character and model (the male model at the model's place) and its handler.
-	static PlayerHandlerScript Character(int playerNum)
+	static PlayerHandler Character(int playerNum)
 	{
 		var body = new GameObject("character " + playerNum);
 		body.SetActive(false);
@@ -78,13 +78,13 @@ public class DamageTests
 		model.mainMale.parent = body.transform;
 		model.mainMale.position = new Vector3(4, 0, 5);
 		model.animationBody = model.mainMale;
-		var handler = body.AddComponent<PlayerHandlerScript>();
+		var handler = body.AddComponent<PlayerHandler>();
 		handler.playerNum = playerNum;
 		body.SetActive(true);
 		return handler;
 	}
 
-	static bool Cries(PlayerHandlerScript character)
+	static bool Cries(PlayerHandler character)
 	{
 		return character.transform.Find(StringTable.globalManagerName()).GetComponent<AudioSource>().isPlaying;
 	}
@@ -101,8 +101,8 @@ public class DamageTests
 	{
 		Scene();
 		var killer = new GameObject("killer");
-		PlayerTables.playerSlotObjects[2] = killer;
-		PlayerHandlerScript victim = Character(1);
+		PlayerTables.playerObjects[2] = killer;
+		PlayerHandler victim = Character(1);
 
 		// A critical hit (effect 1) by player 2.
 		victim.TakeHit(10f, 1, false, 0, 2, false);
@@ -111,21 +111,21 @@ public class DamageTests
 		Assert.True(Cries(victim));
 		Assert.Same(killer, victim.lastHitByPlayerGO);
 		Assert.False(EngineLoop.Quit);
-		PlayerTables.playerSlotObjects[2] = null;
+		PlayerTables.playerObjects[2] = null;
 	}
 
 	[Fact]
 	public void AProtectedCharacterAndAPlayerWithASpareLifeAreNotKilled()
 	{
 		Scene();
-		PlayerHandlerScript shielded = Character(0);
+		PlayerHandler shielded = Character(0);
 		shielded.deathSequenceRan = true;
 		shielded.TakeHit(10f, 1, false, 0, 2, false);
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(shielded));
 		Assert.Equal(999999f, MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
 
-		PlayerHandlerScript player = Character(0);
+		PlayerHandler player = Character(0);
 		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
 		try
 		{
@@ -142,7 +142,7 @@ public class DamageTests
 
 	// The gender's ragdoll in the player manifest, as its asset library holds it: a body skin and
 	// three bones.
-	static GameObject Ragdoll(GlobalObjectCache cache, PlayerHandlerScript character)
+	static GameObject Ragdoll(GlobalObjectCache cache, PlayerHandler character)
 	{
 		var prefab = new GameObject("ragdoll");
 		prefab.transform.position = new Vector3(0, -1000, 0);
@@ -169,7 +169,7 @@ public class DamageTests
 	{
 		GlobalObjectCache cache = Scene();
 		GraphicsQuality.DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = true;
-		PlayerHandlerScript character = Character(1);
+		PlayerHandler character = Character(1);
 		GameObject prefab = Ragdoll(cache, character);
 		Transform model = character.GetComponent<PlayerModelAnimation>().mainMale;
 
@@ -303,8 +303,8 @@ public class DamageTests
 		prefab.AddComponent<AudioSource>();
 		prefab.AddComponent<BloodExplosion>();
 		cache.cached_globalEffectManifest.bloodExplosion = prefab;
-		PlayerHandlerScript near = Character(1);
-		PlayerHandlerScript far = Character(2);
+		PlayerHandler near = Character(1);
+		PlayerHandler far = Character(2);
 		foreach (var player in new[] { near, far }) player.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		near.transform.position = new Vector3(1, 2, 0);
 		far.transform.position = new Vector3(9, 2, 0);
@@ -324,14 +324,14 @@ public class DamageTests
 	}
 
 	// The local player's body as its prefab holds it: tag, collider and handler.
-	static PlayerHandlerScript LocalPlayer(Vector3 position)
+	static PlayerHandler LocalPlayer(Vector3 position)
 	{
 		var body = new GameObject("player");
 		body.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		body.transform.position = position;
 		body.AddComponent<BoxCollider>();
 		body.SetActive(false);
-		var handler = body.AddComponent<PlayerHandlerScript>();
+		var handler = body.AddComponent<PlayerHandler>();
 		handler.wDbg = true;
 		handler.playerNum = 0;
 		body.SetActive(true);
@@ -399,8 +399,8 @@ public class DamageTests
 		Scene();
 		SirenAttacks attacker;
 		AttackerZone<SecondAttackZone>(out attacker);
-		PlayerHandlerScript chased = LocalPlayer(new Vector3(0, 0, 9));
-		PlayerHandlerScript other = LocalPlayer(new Vector3(0, 0, 2));
+		PlayerHandler chased = LocalPlayer(new Vector3(0, 0, 9));
+		PlayerHandler other = LocalPlayer(new Vector3(0, 0, 2));
 		attacker.GetComponent<EnemyLocomotion>().targetPlayer = chased.gameObject;
 		EngineLoop.Step(3);
 		Assert.False(attacker.attackOn2);
@@ -524,7 +524,7 @@ public class DamageTests
 		Scene();
 		SirenAttacks attacker;
 		AttackerZone<Seed_RandomizeSeed>(out attacker);
-		PlayerHandlerScript target = LocalPlayer(new Vector3(0, 0, 9));
+		PlayerHandler target = LocalPlayer(new Vector3(0, 0, 9));
 		LocalPlayer(new Vector3(0, 0, 2));
 		attacker.GetComponent<EnemyLocomotion>().targetPlayer = target.gameObject;
 		EngineLoop.Step(2);

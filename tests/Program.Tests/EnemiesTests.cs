@@ -373,7 +373,7 @@ public class EnemiesTests {
         // The local player (number 0) with its handler, which takes the enemy's hits.
         var player = new GameObject("player");
         player.AddComponent<Rigidbody>();
-        player.AddComponent<PlayerHandlerScript>().playerNum = 0;
+        player.AddComponent<PlayerHandler>().playerNum = 0;
         player.transform.position = new Vector3(0, 0, 1);
         // Session statics an earlier test may have left: the masked combat stats back at their start, as the
         // boot script sets them (a later hit time gates the count), and the store's mark that turns player
@@ -381,7 +381,7 @@ public class EnemiesTests {
         MaskedValueStore.ResetCombatStats();
         MaskedValueStore.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
-        PlayerTables.playerSlotObjects[0] = player;
+        PlayerTables.playerObjects[0] = player;
         movement.targetPlayer = player;
         movement.playerNum = 0;
 
@@ -395,7 +395,7 @@ public class EnemiesTests {
         EngineLoop.Reset();
         var bosses = new[] { typeof(boss_bruiser), typeof(DevilFishAgent), typeof(Diagonal), typeof(Female_Robot_Enemy_Class_v01) };
         var bodies = new GameObject[4];
-        var players = new PlayerHandlerScript[4];
+        var players = new PlayerHandler[4];
         for (int i = 0; i < 4; i++) {
             bodies[i] = EnemyBody(new Vector3(10 * i, 0, 0));
             bodies[i].AddComponent(bosses[i]);
@@ -403,10 +403,10 @@ public class EnemiesTests {
             var player = new GameObject("player " + (i + 1));
             player.transform.position = new Vector3(10 * i + 1.5f, 0, 0);
             player.AddComponent<BoxCollider>();
-            players[i] = player.AddComponent<PlayerHandlerScript>();
+            players[i] = player.AddComponent<PlayerHandler>();
             players[i].playerNum = i + 1;
             players[i].deathSequenceRan = true;
-            PlayerTables.playerSlotObjects[i + 1] = player;
+            PlayerTables.playerObjects[i + 1] = player;
         }
         EngineLoop.Step(1);
         for (int i = 0; i < 4; i++) {
@@ -421,7 +421,7 @@ public class EnemiesTests {
 
         // Each player took a blow: a protected character's hit leaves its check count at 4.
         foreach (var player in players) Assert.Equal(4, player.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
-        for (int i = 1; i <= 4; i++) PlayerTables.playerSlotObjects[i] = null;
+        for (int i = 1; i <= 4; i++) PlayerTables.playerObjects[i] = null;
     }
 
     [Fact]

@@ -150,7 +150,7 @@ public partial class HubsTests
 	[Fact]
 	public void AShadowedValueChangedBehindItsChecksumEndsTheGameWithItsNumber()
 	{
-		CheckErrorHandler.Init();
+		ErrorHandler.Init();
 		for (int pair = 0; pair < ShadowPairs.GetLength(0); pair++)
 		{
 			Type type = GlobalField(ShadowPairs[pair, 0]).FieldType;

@@ -86,7 +86,7 @@ public partial class NetworkingTests
 		GameObject player = GameObject.Find(ObjectNames.Player());
 		Assert.Same(player, cache.cached_player0);
 		Assert.Same(player.GetComponent<Rigidbody>(), cache.cached_player0Rigidbody);
-		Assert.Same(player, PlayerTables.playerSlotObjects[0]);
+		Assert.Same(player, PlayerTables.playerObjects[0]);
 	}
 
 	/// <summary>The process's own command line, which the boot script reads: the program and the launcher's argument.</summary>
@@ -251,7 +251,7 @@ public partial class NetworkingTests
 			var other = OtherUser(server, 9449, "8");
 			other.SetUserVariables(Profile("8", 1, 0, 0));
 			EngineLoop.Step(5);
-			GameObject[] players = PlayerTables.playerSlotObjects;
+			GameObject[] players = PlayerTables.playerObjects;
 			Assert.True(players[1].activeSelf);
 
 			System.Collections.Hashtable leaving = Profile("8", 2, 0, 0);

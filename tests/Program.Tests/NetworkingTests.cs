@@ -186,8 +186,8 @@ public partial class NetworkingTests
 		// Player 1, "bob", whom the owner's enemy hunts.
 		var bob = new GameObject("bob");
 		bob.transform.position = new Vector3(30, 0, 0);
-		PlayerTables.playerSlotObjects[1] = bob;
-		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<PlayerHandlerScript>();
+		PlayerTables.playerObjects[1] = bob;
+		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<PlayerHandler>();
 		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1].playerName = "bob";
 		EnemyMovement owner = NetworkedEnemy(7, new Vector3(12.5f, 0, -4));
 		owner.targetPlayer = bob;
@@ -243,7 +243,7 @@ public partial class NetworkingTests
 			other.SetUserVariables(variables);
 			EngineLoop.Step(60);
 
-			GameObject[] players = PlayerTables.playerSlotObjects;
+			GameObject[] players = PlayerTables.playerObjects;
 			Assert.Same(GlobalObjectCache.instance.cached_player0, players[0]);
 			Assert.Equal("8", players[1].name);
 			Assert.Equal(new Vector3(12.5f, 0, 30), players[1].transform.position);

@@ -384,7 +384,7 @@ public class PlayerControlTests
 	public void TheMoverPutsThePlayerBackInsideTheGroundsAndPublishesWhereItStands()
 	{
 		PlayerMove mover = Mover(new Vector3(200, 0, 5));
-		PlayerTables.playerSlotObjects[0] = mover.gameObject;
+		PlayerTables.playerObjects[0] = mover.gameObject;
 		EngineLoop.Step(2);
 		Assert.Equal(new Vector3(192, 0, 10), mover.transform.position);
 		Assert.Equal(192f, GlobalObjectCache.instance.cached_sfsMultiplayer.mainPlayerX);
@@ -438,7 +438,7 @@ public class PlayerControlTests
 
 		EngineLoop.Step(3);
 
-		Assert.Equal(2, PlayerTables.playerSlotObjects[1].GetComponent<PlayerController>().pvpStatus);
+		Assert.Equal(2, PlayerTables.playerObjects[1].GetComponent<PlayerController>().pvpStatus);
 	}
 
 	[Fact]
@@ -631,7 +631,7 @@ public class PlayerControlTests
 		GameObject body = movement.gameObject;
 		body.name = "LookObject0";
 		body.tag = "Player";
-		PlayerHandlerScript handler = body.GetComponent<PlayerHandlerScript>();
+		PlayerHandler handler = body.GetComponent<PlayerHandler>();
 		GlobalObjectCache.instance.cached_player0Handler = handler;
 		handler.xAxis = 1;
 		body.transform.position = new Vector3(-3, 0, 0);
@@ -662,7 +662,7 @@ public class PlayerControlTests
 		TriggerRegistry.GetExitTriggers().Clear();
 		TriggerRegistry.DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79().Clear();
 		var player = new GameObject("player");
-		PlayerTables.playerSlotObjects[0] = player;
+		PlayerTables.playerObjects[0] = player;
 		StairTrigger stair = Stair(1, new Vector3(3, 0, -4));
 		stair.transform.eulerAngles = new Vector3(0, 30, 0);
 		ExitTrigger closed = new GameObject("closed").AddComponent<ExitTrigger>();

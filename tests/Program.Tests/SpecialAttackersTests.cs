@@ -56,7 +56,7 @@ public class SpecialAttackersTests
 		player.transform.position = new Vector3(0, 0, 1.5f);
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().mass = 20;
-		var handler = player.AddComponent<PlayerHandlerScript>();
+		var handler = player.AddComponent<PlayerHandler>();
 		handler.playerNum = 0;
 		handler.deathSequenceRan = true;
 		player.AddComponent<PlayerMotor>();

@@ -20,7 +20,7 @@ public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 	// the fatal error that ended a game, and the graphics tiers' frame-rate window.
 	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
 		typeof(GameState), typeof(GlobalState), typeof(HUD), typeof(HUDGlobal), typeof(MPMenu), typeof(WorldState), typeof(RunData),
-		typeof(BackendClient), typeof(GameGlobals), typeof(CheckErrorHandler),
+		typeof(BackendClient), typeof(GameGlobals), typeof(ErrorHandler),
 		typeof(GraphicsQuality) };
 
 	static readonly List<(FieldInfo field, object value, object contents)> start = new List<(FieldInfo, object, object)>();

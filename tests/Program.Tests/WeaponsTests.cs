@@ -63,7 +63,7 @@ public class WeaponsTests
 		rival.transform.position = position;
 		rival.AddComponent<BoxCollider>();
 		rival.AddComponent<PlayerCharacter>().playerNum = 0;
-		PlayerHandlerScript handler = rival.AddComponent<PlayerHandlerScript>();
+		PlayerHandler handler = rival.AddComponent<PlayerHandler>();
 		handler.wDbg = true;
 		handler.playerNum = 0;
 		handler.pvpStatus = 2;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
+public partial class PlayerHandler : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// The player's group tag, shown under the name above the player.
@@ -31,7 +31,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     /// <summary>
     /// The main player's handler (for the local player, its own) and the class the player plays.
     /// </summary>
-    public virtual PlayerHandlerScript GetMainPlayerHandler()
+    public virtual PlayerHandler GetMainPlayerHandler()
     {
         return this;
     }

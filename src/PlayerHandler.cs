@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [System.Serializable]
-public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
+public partial class PlayerHandler : UnityEngine.MonoBehaviour
 {
     public bool wDbg;
     public bool cCall;
@@ -71,7 +71,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     /// prefab values for serialized fields such as aRad and vRad are applied after it runs and
     /// replace 1.
     /// </summary>
-    public PlayerHandlerScript()
+    public PlayerHandler()
     {
         aRad = 1f;
         vRad = 1f;
@@ -190,7 +190,7 @@ public partial class PlayerHandlerScript : UnityEngine.MonoBehaviour
     public float zAxis;
 
     // The player's handler is this component; its movement is the movement component above.
-    public virtual PlayerHandlerScript plHandler()
+    public virtual PlayerHandler plHandler()
     {
         return this;
     }

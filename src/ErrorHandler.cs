@@ -3,11 +3,11 @@ using System.Security.Cryptography;
 using UnityEngine;
 
 /// <summary>
-/// Error reporting of the checks (also called ErrorHandler): Err logs a failed check, the fatal
+/// Error reporting of the checks: Err logs a failed check, the fatal
 /// call shows its message and ends the game, and the two digests feed the request and reply
 /// hashes.
 /// </summary>
-public class CheckErrorHandler : MonoBehaviour
+public class ErrorHandler : MonoBehaviour
 {
     // The message of the fatal error that ended the game; empty while none has happened.
     public static string fatalMessage = string.Empty;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerHandlerScript : MonoBehaviour {
+public partial class PlayerHandler : MonoBehaviour {
     /// <summary>
     /// Handles a kill on this character. There are three outcomes: a protected character is
     /// restored, player 0 spends a spare life, or the death goes through with effect, cry, credit
@@ -66,7 +66,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
                 // lastHitByPlayerGO then keeps its previous value, and the death is still reported
                 // on the next line.
                 try {
-                    lastHitByPlayerGO = PlayerTables.playerSlotObjects[attackerNum];
+                    lastHitByPlayerGO = PlayerTables.playerObjects[attackerNum];
                     DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99 = 96 - DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
                 } catch (System.Exception) {
                 }
@@ -77,7 +77,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
             // The end-of-round trigger is called only while the shared counter is below 8. The
             // reset near the start of this branch guarantees this holds at least once per death
             // unless other code raises the counter in between.
-            if (GlobalState.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8) CheckErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
+            if (GlobalState.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8) ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
             DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
             DFEA26_2d6fd13e22597da714c019ce704611dd5be422a2 = -4.75f;
         }
@@ -99,7 +99,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
     /// Calls the toggle with false on this instance.
     /// </summary>
     public virtual void DisableHandler() {
-        PlayerHandlerScript a = this;
+        PlayerHandler a = this;
         a.SetHandlerEnabled(false);
         DFEA26_a0fca476fe404e35cf528f57215a6765901f825f = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_3f323802a0e0642874faea101b21894a8af1940f + DFEA26_9584f166590ba061318500089e553af62fc23507);
     }
@@ -126,7 +126,7 @@ public partial class PlayerHandlerScript : MonoBehaviour {
     /// Calls the toggle with true on this instance, mirroring the method above that passes false.
     /// </summary>
     public virtual void EnableHandler() {
-        PlayerHandlerScript a = this;
+        PlayerHandler a = this;
         a.SetHandlerEnabled(true);
         DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99 = 16.75f;
     }

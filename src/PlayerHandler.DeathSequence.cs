@@ -12,7 +12,7 @@ using UnityEngine.UI;
 
 using UnityScript.Lang;
 
-public partial class PlayerHandlerScript : MonoBehaviour
+public partial class PlayerHandler : MonoBehaviour
 {
     private static void ShuffleCounters(object first, object second, object third, object fourth, object fifth)
     {
@@ -67,9 +67,9 @@ public partial class PlayerHandlerScript : MonoBehaviour
     {
         internal object pass;
 
-        internal PlayerHandlerScript owner;
+        internal PlayerHandler owner;
 
-        public op(object pass, PlayerHandlerScript self_)
+        public op(object pass, PlayerHandler self_)
         {
             this.pass = pass;
             owner = self_;
@@ -99,9 +99,9 @@ public partial class PlayerHandlerScript : MonoBehaviour
 
             internal object pass;
 
-            internal PlayerHandlerScript owner;
+            internal PlayerHandler owner;
 
-            public Enumerator(object pass, PlayerHandlerScript self_)
+            public Enumerator(object pass, PlayerHandler self_)
             {
                 this.pass = pass;
                 owner = self_;
@@ -125,19 +125,19 @@ public partial class PlayerHandlerScript : MonoBehaviour
 
                     case 2:
                     {
-                        PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507 - PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507;
+                        PlayerHandler.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = PlayerHandler.DFEA26_9584f166590ba061318500089e553af62fc23507 - PlayerHandler.DFEA26_9584f166590ba061318500089e553af62fc23507;
                         HUDGlobal.PlayClick();
-                        PlayerHandlerScript.DFEA26_5f19620ff100d480d4e4e6a9a5f306a0cadc1764 = (int)(19 + PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef);
+                        PlayerHandler.DFEA26_5f19620ff100d480d4e4e6a9a5f306a0cadc1764 = (int)(19 + PlayerHandler.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef);
                         HUDGlobal.StartScreenFade();
-                        PlayerHandlerScript.DFEA26_2d6fd13e22597da714c019ce704611dd5be422a2 = PlayerHandlerScript.DFEA26_5f8d5ba35dfc2b9ceb07cb0ab3d8f3d385ca147b - PlayerHandlerScript.DFEA26_3f323802a0e0642874faea101b21894a8af1940f;
+                        PlayerHandler.DFEA26_2d6fd13e22597da714c019ce704611dd5be422a2 = PlayerHandler.DFEA26_5f8d5ba35dfc2b9ceb07cb0ab3d8f3d385ca147b - PlayerHandler.DFEA26_3f323802a0e0642874faea101b21894a8af1940f;
                         return Yield(3, new WaitForSeconds(1.5f));
                     }
 
                     case 3:
                     {
-                        PlayerHandlerScript.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = -78.5f;
+                        PlayerHandler.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = -78.5f;
                         GlobalState.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
-                        PlayerHandlerScript.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)(PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 - PlayerHandlerScript.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1);
+                        PlayerHandler.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)(PlayerHandler.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 - PlayerHandler.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1);
                         YieldDefault(1);
                         return false;
                     }
@@ -150,7 +150,7 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 // Making the body kinematic stops physics moving it between this point and its
                 // destruction below.
                 owner.GetBody().isKinematic = true;
-                PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 113;
+                PlayerHandler.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 113;
                 // The sound plays on the living body's source first; a second source is added to
                 // the ragdoll below, so the clip is heard from both when the kill tracker exists.
                 audioSource = owner.globalManager.GetComponent<AudioSource>();
@@ -163,15 +163,15 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 if (!(clip is AudioClip))
                     clip = RuntimeServices.Coerce(clip, typeof (AudioClip));
                 source.clip = (AudioClip)clip;
-                PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = (int)fillerA;
+                PlayerHandler.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = (int)fillerA;
                 audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 28.25f;
+                PlayerHandler.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 28.25f;
                 // Volume is derived from the dying character's position, so both sources use the
                 // same distance-based level.
                 audioSource.volume = GlobalState.VolumeForPosition(((Component)owner).transform.position);
-                PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 56.25f - PlayerHandlerScript.DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
+                PlayerHandler.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 56.25f - PlayerHandler.DFEA26_1b75031ace0bbae9ec7bacf66c3ff3f03dcb0709;
                 audioSource.Play();
-                PlayerHandlerScript.DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457 = 54.5f;
+                PlayerHandler.DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457 = 54.5f;
                 // Defaults to the female model; the male model replaces it only when gender
                 // matches the value checked below, and the ragdoll prefab lookup uses the same
                 // gender.
@@ -179,10 +179,10 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 if (owner.gender == HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f())
                 {
                     bodyModel = owner.GetModelAnimation().mainMale;
-                    PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = PlayerHandlerScript.DFEA26_709eee521f97d62771206ba8930e18a1c027951d + PlayerHandlerScript.DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99;
+                    PlayerHandler.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = PlayerHandler.DFEA26_709eee521f97d62771206ba8930e18a1c027951d + PlayerHandler.DFEA26_ff6a981180936107fb0bce20b8cbb81495fadf99;
                 }
 
-                PlayerHandlerScript.op.Enumerator enumerator = this;
+                PlayerHandler.op.Enumerator enumerator = this;
                 object prefab = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedObject", new object[]
                 {
                     HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())
@@ -213,9 +213,9 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     }
 
                     audioSource = ((Component)ragdoll).gameObject.AddComponent<AudioSource>();
-                    PlayerHandlerScript.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 44.75f - PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3;
+                    PlayerHandler.DFEA26_0e267e6b25ac9baf1fc14a759c4da3488321c6ef = 44.75f - PlayerHandler.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3;
                     audioSource.Stop();
-                    PlayerHandlerScript.DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11 = 91;
+                    PlayerHandler.DFEA26_64ae212109d0cd520565cb9427a7ebf03cc82a11 = 91;
                     AudioSource ragdollSource = audioSource;
                     object ragdollClip = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedAudioClip", new object[]
                     {
@@ -224,27 +224,27 @@ public partial class PlayerHandlerScript : MonoBehaviour
                     if (!(ragdollClip is AudioClip))
                         ragdollClip = RuntimeServices.Coerce(ragdollClip, typeof (AudioClip));
                     ragdollSource.clip = (AudioClip)ragdollClip;
-                    PlayerHandlerScript.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 27;
+                    PlayerHandler.DFEA26_f30fe08e65f164e8e79a2333aa3bae986959cee8 = 27;
                     audioSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
-                    PlayerHandlerScript.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = 113.25f;
+                    PlayerHandler.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = 113.25f;
                     audioSource.volume = GlobalState.VolumeForPosition(((Component)owner).transform.position);
-                    PlayerHandlerScript.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = 53 + PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507;
+                    PlayerHandler.DFEA26_c550f482bc0bd6ae167483d6c73f4379c2d1edc3 = 53 + PlayerHandler.DFEA26_9584f166590ba061318500089e553af62fc23507;
                     audioSource.Play();
-                    PlayerHandlerScript.DFEA26_3f323802a0e0642874faea101b21894a8af1940f = PlayerHandlerScript.DFEA26_7c779c74175ec0668480494cd43999a26f1cc786 - PlayerHandlerScript.DFEA26_614e1e64a6e329182a8767284b89bd0216ba98bb;
+                    PlayerHandler.DFEA26_3f323802a0e0642874faea101b21894a8af1940f = PlayerHandler.DFEA26_7c779c74175ec0668480494cd43999a26f1cc786 - PlayerHandler.DFEA26_614e1e64a6e329182a8767284b89bd0216ba98bb;
                 }
 
                 // This call takes both the old body and the ragdoll, so it must run before the
                 // body is deactivated and the components are destroyed.
                 EnemyManager.CopyPose(bodyModel, ragdoll);
-                PlayerHandlerScript.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = -50;
+                PlayerHandler.DFEA26_9bcbb8f7c9fe973e19e92afa75ee2d81a0b1bfd5 = -50;
                 ((Component)bodyModel).gameObject.SetActive(false);
-                PlayerHandlerScript.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1 = -37;
+                PlayerHandler.DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1 = -37;
                 // Both components are destroyed only after the ragdoll exists and the body has
                 // been hidden, so nothing is left visible in between.
                 UnityEngine.Object.Destroy((UnityEngine.Object)owner.GetBody());
-                PlayerHandlerScript.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)fillerB;
+                PlayerHandler.DFEA26_4dad2940547c94b4a0be304ae7807fc9944251e0 = (int)fillerB;
                 UnityEngine.Object.Destroy((UnityEngine.Object)owner.GetCollider());
-                PlayerHandlerScript.DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701 = (int)fillerC;
+                PlayerHandler.DFEA26_c922cbf4f98de7b45c9d6c80af30278824e6e701 = (int)fillerC;
                 // The push from the killer's gun is skipped for bandits and when no last attacker
                 // object is known.
                 if (!owner.isABandit && null != (UnityEngine.Object)owner.lastHitByPlayerGO)
@@ -278,15 +278,15 @@ public partial class PlayerHandlerScript : MonoBehaviour
                 // keeps it as an int while the shared per-player table below keeps the same
                 // derivation as a long.
                 owner.DFEA26_349c790ec906a2329c7c56c01fd070f1534cea33 = RuntimeServices.UnboxInt32(owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
-                PlayerHandlerScript.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = 45.25f;
+                PlayerHandler.DFEA26_1e8323e92a4de33c878d240fc1325e7f3f02e33e = 45.25f;
                 owner.deathSequenceRan = true;
-                PlayerHandlerScript.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - PlayerHandlerScript.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
+                PlayerHandler.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - PlayerHandler.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
                 // The dead flag and the death time are both indexed by playerNum, so playerNum
                 // must lie within both tables.
                 PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
-                PlayerHandlerScript.DFEA26_9584f166590ba061318500089e553af62fc23507 = (int)fillerD;
+                PlayerHandler.DFEA26_9584f166590ba061318500089e553af62fc23507 = (int)fillerD;
                 PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
-                PlayerHandlerScript.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 2.75f;
+                PlayerHandler.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 2.75f;
                 // A nonzero playerNum ends the coroutine here; the server notice is sent only for
                 // numbers 1 to 19, so a negative or larger number finishes without it.
                 if (owner.playerNum != 0)
