@@ -65,8 +65,7 @@ public partial class AreaSetup : MonoBehaviour
                             // resume this routine only after the move has finished. Every later
                             // step depends on that ordering. item must be non-null here because
                             // its transform is read on the first step.
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
-                            return result;
+                            return Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                         }
                     // This state is resumed once the move routine is done. The player is looked up
                     // now, not when the routine starts, so a player who left during the move is
@@ -148,8 +147,7 @@ public partial class AreaSetup : MonoBehaviour
                         {
                             // Waits for the item's move routine to complete before anything else
                             // happens. The item must be non-null when the routine first runs.
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
-                            return result;
+                            return Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                         }
                     case 2:
                         AreaSetup.DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa = (int)(1.5f + AreaSetup.DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57);
@@ -217,8 +215,7 @@ public partial class AreaSetup : MonoBehaviour
                         {
                             // The item is read when the routine first advances, not when it is
                             // created, so it must still exist at that point.
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
-                            return result;
+                            return Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                         }
                     case 2:
                         AreaSetup.DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15 = -32f;
@@ -285,8 +282,7 @@ public partial class AreaSetup : MonoBehaviour
                 {
                     default:
                         {
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
-                            return result;
+                            return Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                         }
                     case 2:
                         AreaSetup.DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b = -0.5f;
@@ -352,8 +348,7 @@ public partial class AreaSetup : MonoBehaviour
                 {
                     default:
                         {
-                            bool result = Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
-                            return result;
+                            return Yield(2, self.StartCoroutine_Auto(self.FreezePlayer(item.transform)));
                         }
                     case 2:
                         AreaSetup.DFEA26_b06e12a056ec5ca8b16b66728541c1373adf11e6 = 12f + AreaSetup.DFEA26_355fc6218214aeb74a413533bc0809ebde445372;

@@ -11,8 +11,7 @@ public partial class HitZone : MonoBehaviour {
         joinBuffer[5] = part5;
         joinBuffer[6] = part6;
         // Seven parts always fill the shared buffer, so no stale entries are joined.
-        string result = string.Join(string.Empty, joinBuffer, 0, 7);
-        return result;
+        return string.Join(string.Empty, joinBuffer, 0, 7);
     }
     public virtual void Awake() {
         // The zone is placed on layer 10 when it wakes.

@@ -63,8 +63,7 @@ public class Main
         // cdPorts must be kept in matching order and length; a shorter list throws here.
         var policyIP = cSfsMultiplayer.serverIPs[cSfsHandler.serverIndex];
         var policyPort = UnityBuiltins.parseInt(cSfsMultiplayer.cdPorts[cSfsHandler.serverIndex]);
-        var res = Security.PrefetchSocketPolicy(policyIP, policyPort);
-        return res;
+        return Security.PrefetchSocketPolicy(policyIP, policyPort);
     }
     
     public static void SendMusicVer(object ver) {

@@ -37,8 +37,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		int index = IndexOfItem(@this, key);
 		// A missing key yields -1 boxed as object, so a stored value of -1 cannot be told apart
 		// from an absent key.
-		object result = (index == -1) ? (object)(-1) : values[index];
-		return result;
+		return (index == -1) ? (object)(-1) : values[index];
 	}
 
 	private static void UpdateStateB(object first, object second, object third, object fourth, object fifth)
@@ -77,8 +76,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		// Any comma makes this false before parsing, so grouped numbers like "1,000" are rejected
 		// even where the current culture would accept them; a null string throws here instead of
 		// returning false.
-		bool result = (@string.IndexOf(",") > -1) ? false : double.TryParse(@string, out num);
-		return result;
+		return (@string.IndexOf(",") > -1) ? false : double.TryParse(@string, out num);
 	}
 
 	private static void UpdateStateC(object first, object second, object third, object fourth, object fifth)

@@ -22,8 +22,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		joinParts[5] = part6;
 		joinParts[6] = part7;
 		// Null parts join as empty text.
-		string result = string.Join(string.Empty, joinParts, 0, 7);
-		return result;
+		return string.Join(string.Empty, joinParts, 0, 7);
 	}
 
 	public virtual void ReceivePvpStatus(object temp)

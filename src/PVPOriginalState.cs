@@ -27,16 +27,14 @@ public partial class PVPOriginalState : MonoBehaviour {
 		string[] words = new string[2];
 		words[0] = other1;
 		words[1] = other2;
-		string joined = string.Join(string.Empty,words,0,2);
-		return joined;
+		return string.Join(string.Empty,words,0,2);
 	}
 	public static string Join(string other1, string other2, string other3) {
 		string[] words = new string[3];
 		words[0] = other1;
 		words[1] = other2;
 		words[2] = other3;
-		string joined = string.Join(string.Empty,words,0,3);
-		return joined;
+		return string.Join(string.Empty,words,0,3);
 	}
 	public static string Join(string other1, string other2, string other3, string other4) {
 		string[] words = new string[4];
@@ -44,8 +42,7 @@ public partial class PVPOriginalState : MonoBehaviour {
 		words[1] = other2;
 		words[2] = other3;
 		words[3] = other4;
-		string joined = string.Join(string.Empty,words,0,4);
-		return joined;
+		return string.Join(string.Empty,words,0,4);
 	}
 	public static string Join(string other1, string other2, string other3, string other4, string other5) {
 		string[] words = new string[5];
@@ -54,8 +51,7 @@ public partial class PVPOriginalState : MonoBehaviour {
 		words[2] = other3;
 		words[3] = other4;
 		words[4] = other5;
-		string joined = string.Join(string.Empty,words,0,5);
-		return joined;
+		return string.Join(string.Empty,words,0,5);
 	}
 	public static string Join(string other1, string other2, string other3, string other4, string other5, string other6) {
 		string[] words = new string[6];
@@ -65,8 +61,7 @@ public partial class PVPOriginalState : MonoBehaviour {
 		words[3] = other4;
 		words[4] = other5;
 		words[5] = other6;
-		string joined = string.Join(string.Empty,words,0,6);
-		return joined;
+		return string.Join(string.Empty,words,0,6);
 	}
 	public static string Join(string other1, string other2, string other3, string other4, string other5, string other6, string other7) {
 		string[] words = new string[7];
@@ -77,8 +72,7 @@ public partial class PVPOriginalState : MonoBehaviour {
 		words[4] = other5;
 		words[5] = other6;
 		words[6] = other7;
-		string joined = string.Join(string.Empty,words,0,7);
-		return joined;
+		return string.Join(string.Empty,words,0,7);
 	}
 	/// <summary>
 	/// The response arrives as object and is unboxed to Int32 before being stored, so a value that

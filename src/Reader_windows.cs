@@ -27,23 +27,20 @@ public class Reader_windows : UnityEngine.MonoBehaviour {
         concatBuffer2[1] = second;
         // The result is built before the buffer is reused, so returned strings stay valid after
         // later calls.
-        string result = string.Join(string.Empty, concatBuffer2, 0, 2);
-        return result;
+        return string.Join(string.Empty, concatBuffer2, 0, 2);
     }
     public static string Concat(string first, string second, string third) {
         concatBuffer3[0] = first;
         concatBuffer3[1] = second;
         concatBuffer3[2] = third;
-        string result = string.Join(string.Empty, concatBuffer3, 0, 3);
-        return result;
+        return string.Join(string.Empty, concatBuffer3, 0, 3);
     }
     public static string Concat(string first, string second, string third, string fourth) {
         concatBuffer4[0] = first;
         concatBuffer4[1] = second;
         concatBuffer4[2] = third;
         concatBuffer4[3] = fourth;
-        string result = string.Join(string.Empty, concatBuffer4, 0, 4);
-        return result;
+        return string.Join(string.Empty, concatBuffer4, 0, 4);
     }
     public static string Concat(string first, string second, string third, string fourth, string fifth) {
         concatBuffer5[0] = first;
@@ -51,7 +48,6 @@ public class Reader_windows : UnityEngine.MonoBehaviour {
         concatBuffer5[2] = third;
         concatBuffer5[3] = fourth;
         concatBuffer5[4] = fifth;
-        string result = string.Join(string.Empty, concatBuffer5, 0, 5);
-        return result;
+        return string.Join(string.Empty, concatBuffer5, 0, 5);
     }
 }

@@ -18,8 +18,7 @@ public partial class Seed_RandomizeSeed : MonoBehaviour
         seed[6] = g;
         // Joins the seven parts in order with no separator, so "ab","c","","","","","" gives
         // "abc". The shared static array is overwritten on every call.
-        string outputSeed = string.Join(string.Empty, seed, 0, 7);
-        return outputSeed;
+        return string.Join(string.Empty, seed, 0, 7);
     }
 
     public virtual void Awake()

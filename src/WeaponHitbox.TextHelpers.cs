@@ -32,8 +32,7 @@ public partial class WeaponHitbox : MonoBehaviour
         parts[1] = second;
         // With an empty separator, {"ab", "cd"} yields "abcd"; each fixed-arity overload follows
         // this pattern with its own count.
-        string a = string.Join(string.Empty, parts, 0, 2);
-        return a;
+        return string.Join(string.Empty, parts, 0, 2);
     }
 
     public static string Join(string first, string second, string third)
@@ -42,8 +41,7 @@ public partial class WeaponHitbox : MonoBehaviour
         parts[0] = first;
         parts[1] = second;
         parts[2] = third;
-        string a = string.Join(string.Empty, parts, 0, 3);
-        return a;
+        return string.Join(string.Empty, parts, 0, 3);
     }
 
     public static string Join(string first, string second, string third, string fourth)
@@ -53,8 +51,7 @@ public partial class WeaponHitbox : MonoBehaviour
         parts[1] = second;
         parts[2] = third;
         parts[3] = fourth;
-        string a = string.Join(string.Empty, parts, 0, 4);
-        return a;
+        return string.Join(string.Empty, parts, 0, 4);
     }
 
     public static string Join(string first, string second, string third, string fourth, string fifth)
@@ -65,8 +62,7 @@ public partial class WeaponHitbox : MonoBehaviour
         parts[2] = third;
         parts[3] = fourth;
         parts[4] = fifth;
-        string a = string.Join(string.Empty, parts, 0, 5);
-        return a;
+        return string.Join(string.Empty, parts, 0, 5);
     }
 
     public static string Join(string first, string second, string third, string fourth, string fifth, string sixth)
@@ -78,8 +74,7 @@ public partial class WeaponHitbox : MonoBehaviour
         parts[3] = fourth;
         parts[4] = fifth;
         parts[5] = sixth;
-        string a = string.Join(string.Empty, parts, 0, 6);
-        return a;
+        return string.Join(string.Empty, parts, 0, 6);
     }
 
     public static string Join(string first, string second, string third, string fourth, string fifth, string sixth, string seventh)
@@ -92,7 +87,6 @@ public partial class WeaponHitbox : MonoBehaviour
         parts[4] = fifth;
         parts[5] = sixth;
         parts[6] = seventh;
-        string a = string.Join(string.Empty, parts, 0, 7);
-        return a;
+        return string.Join(string.Empty, parts, 0, 7);
     }
 }
