@@ -128,7 +128,7 @@ public partial class ActiveObject : MonoBehaviour
 
                 if (playerNum == 0)
                 {
-                    GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(closestUnit.playerNum);
+                    GlobalState.TallyPlayerHit(closestUnit.playerNum);
                 }
 
                 if (pWeapon)
@@ -182,7 +182,7 @@ public partial class ActiveObject : MonoBehaviour
 
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(multipleTargets[i].GetComponent<EnemyLocomotion>().connectionId);
+                            GlobalState.TallyEnemyHit(multipleTargets[i].GetComponent<EnemyLocomotion>().connectionId);
                         }
 
                         if (pWeapon && i == 0)

@@ -170,9 +170,9 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                         player.GetMotor().AddFrostAmount(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostAmount()), 0f);
                         player.GetMotor().AddFrostTime(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostTime()), 1f);
                         DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 = DFEA26_cfad78a1e0544be2b98f39e1af4481815044cfa6 - DFEA26_11ae3fc330328eee2cdb63fa70961c160fe7bbf0;
-                        player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
+                        player.GetModelAnimation().SetFrostAmount(player.GetMotor().GetFrostAmount());
                         DFEA26_cb3ae288f5f88f1deb63ef6a02155eb373dc85a3 = DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa;
-                        player.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.GetMotor().GetFrostTime());
+                        player.GetModelAnimation().SetFrostTime(player.GetMotor().GetFrostTime());
                         DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9 - DFEA26_b2d3c42c48a97bc61de9ec9c75b93bd4c7002baa);
                     }
                 }

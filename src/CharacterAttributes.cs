@@ -123,7 +123,7 @@ public partial class CharacterAttributes : MonoBehaviour
 				rotationTemp = custSeed + angleCalcTemp;
 
 				if (playerNum == 0)
-					GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(TargetScript.playerNum);
+					GlobalState.TallyPlayerHit(TargetScript.playerNum);
 
 				if (pWeapon)
 					pWeapon.CountPlayerHit(1, wSelected);
@@ -177,7 +177,7 @@ public partial class CharacterAttributes : MonoBehaviour
 
 						if (playerNum == 0)
 						{
-							GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(lifeList[j].GetComponent<EnemyLocomotion>().connectionId);
+							GlobalState.TallyEnemyHit(lifeList[j].GetComponent<EnemyLocomotion>().connectionId);
 							expLevelTemp = (int)(28.0f - speedMod);
 						}
 

@@ -296,9 +296,9 @@ public partial class EnemyAttack : MonoBehaviour {
 							hitPlayer.GetMotor().AddFrostAmount(SecureValue.Decode(frostAmount), 0f);
 							hitPlayer.GetMotor().AddFrostTime(SecureValue.Decode(frostDuration), 1f);
 							noise37 = (96f + noise38);
-							hitPlayer.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitPlayer.GetMotor().GetFrostAmount());
+							hitPlayer.GetModelAnimation().SetFrostAmount(hitPlayer.GetMotor().GetFrostAmount());
 							noise19 = (int)decoyM;
-							hitPlayer.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitPlayer.GetMotor().GetFrostTime());
+							hitPlayer.GetModelAnimation().SetFrostTime(hitPlayer.GetMotor().GetFrostTime());
 							noise25 = -28.75f;
 						}
 					}

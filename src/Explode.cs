@@ -173,7 +173,7 @@ public partial class ExplosionScript : MonoBehaviour {
                     }
                 }
                 if (playerNum == 0)
-                    GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
+                    GlobalState.TallyPlayerHit(player.playerNum);
             }
         }
         yield return null;

@@ -254,7 +254,7 @@ public partial class ExplosionBase : MonoBehaviour
 							// When the attacker is player 0, the hit player's number is passed on
 							// even if that player is on the same side.
 							if (ctw.playerNum == 0)
-								GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(ctu.playerNum);
+								GlobalState.TallyPlayerHit(ctu.playerNum);
 						}
 					}
 					ctj++;

@@ -100,7 +100,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
         // The dynamic property lookup happens only after MPScript has been converted to true, so a
         // missing MPScript never reaches GetProperty.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(MPScript) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty(MPScript, "smartFox"), (object)null)) {
-            GlobalState.DFEA26_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f();
+            GlobalState.RefreshConnectionStatus();
             // Called by name through the runtime, so renaming DisconnectFromMP on the target
             // script causes a run-time failure here, not a compile error.
             UnityScript.Lang.UnityRuntimeServices.Invoke(MPScript, "DisconnectFromMP", new object[0], typeof(UnityEngine.MonoBehaviour));

@@ -95,7 +95,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
                 if (remaining < 0) {
                     // Runs only when the counter was already at zero or below before this tick;
                     // the counter is then written back as 0, never negative.
-                    GlobalState.DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(1, true, 0, 0, string.Empty);
+                    GlobalState.PenalizePlayer(1, true, 0, 0, string.Empty);
                     remaining = 0;
                 }
                 // The clamped value is written back before the UI refresh so the status bars show

@@ -154,7 +154,7 @@ public partial class GameBootstrap : MonoBehaviour
 		// These two single values are seeded the same way after the per-slot loop.
 		GlobalState.DFEA26_fb84349dd81b286757961e43507c5088499964cd = MaskedValueStore.MaskValue(0.01f);
 		DFEA26_3222770208a1b5a7c45acc2619f5c7fa6f808be6 = (int)(DFEA26_bbbe4a13285b90fd2601ee48c8d4d0ee905629fd + DFEA26_5c2e42ee982731af4cc8a6c4c27ed5d749907218);
-		GlobalState.DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.MaskValue(0);
+		GlobalState.scaledAmountTotal = MaskedValueStore.MaskValue(0);
 		DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd = (int)(DFEA26_8012007ac63116764f06f5a1d468554c899e0c0c + DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2);
 		UnityRuntimeServices.Invoke(typeof(MaskedValueStore), "StageValue", new object[2]
 		{

@@ -6,10 +6,10 @@ public partial class GameplayHelpers : GlobalState {
 	/// is done in the private helper.
 	/// </summary>
 	public static void SetIdle (bool flag){
-				DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6 (flag);
+				ApplyIdle (flag);
 		DFEA26_4b64980cd10fb2d675d7401831e49fb59fab8aea = 106.75f;
 }
-	private static void DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6 (bool flag) {
+	private static void ApplyIdle (bool flag) {
 	// The key is produced by two nested calls, and the flag is stored or applied under that key.
 	BackendClient.DFEA26_2511a669861fe99328d1b9b26f252377216475f1 (MaskedValueStore.ReadValue (HiddenStringTable.DFEA26_1e762f0bf621b5876665a8c81ba7033625a03b54f ()), flag);
 		DFEA26_30c869889c30820f054123bd17c2c9e263269f50 = DFEA26_7828072f967fc7c22bdf7381638b12af8237ac27 + DFEA26_8db376b6bcae824c04d3f838456b552004810f4f;
@@ -245,7 +245,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// routine must treat an empty target as "no named destination".
 	/// </summary>
 	public static void PlaceArrival (object mx, object my, object x, object z, object angle){
-				DFEA26_617f7abea744db8319f598e2d830b53009425eef (mx, my, x, z, angle, string.Empty, 0, 0, 0);
+				PlaceArrivalCore (mx, my, x, z, angle, string.Empty, 0, 0, 0);
 		DFEA26_6986fccde45018effdc26396dbeb450ef2c763d4 = (int)(68 + DFEA26_5ffcbfd92b8538fb17757831cb80ad6136bd3cfe);
 }
 	private static void DFEA26_08d5bbca8e02cf7ed8304a567cf4787ded7af844 (object arg1, object arg2, object arg3, object arg4, object arg5) {
@@ -265,7 +265,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// target.
 	/// </summary>
 	public static void PlaceArrival (object target, object targetX, object targetZ, object entranceNum){
-				DFEA26_617f7abea744db8319f598e2d830b53009425eef (0, 0, 0, 0, 0, target, targetX, targetZ, entranceNum);
+				PlaceArrivalCore (0, 0, 0, 0, 0, target, targetX, targetZ, entranceNum);
 		DFEA26_6f11f33464c60f520b17abf3641f43af2d328f48 = DFEA26_f33b2150bf9de9600949fcf6408764fb40be3fa6 - DFEA26_d134491eb1645f5a9a8f8d5f7d52ef6852af7919;
 }
 	/// <summary>
@@ -273,7 +273,7 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// one call.
 	/// </summary>
 	public static void PlaceArrival (object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum){
-				DFEA26_617f7abea744db8319f598e2d830b53009425eef (mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
+				PlaceArrivalCore (mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
 		DFEA26_a9fb5005fef2fdafbb328d055eae561509784dfc = 78f;
 }
 }

@@ -5,10 +5,10 @@ public partial class GameplayHelpers : GlobalState {
 	/// Awards amount scaled by a level-based multiplier and returns the scaled points; returns 0
 	/// and changes nothing when the enabling flag is false.
 	/// </summary>
-	public static int DFEA26_77f94b64ea31f0cdd258365e095264c8a87ec235(int amount) {
+	public static int AwardScaledAmount(int amount) {
 		float offset = 20.75f;
 		int result;
-		if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) result = 0; else {
+		if (!playerActive) result = 0; else {
 			int level = UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));
 			float multiplier = 1.5f;
 			// Thresholds are checked in rising strictness so the last match wins: level 80 gives
@@ -27,16 +27,16 @@ public partial class GameplayHelpers : GlobalState {
 			}
 			// The scaled value is truncated to an int, so 7 points at 0.9 gives 6.
 			int scaled = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(amount) * multiplier);
-			int total = MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled;
+			int total = MaskedValueStore.UnmaskValue(scaledAmountTotal) + scaled;
 			// The stored total is decoded, increased and re-encoded; the decoded value plus scaled
 			// is recomputed here rather than reusing total.
-			DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled);
+			scaledAmountTotal = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(scaledAmountTotal) + scaled);
 			result = scaled;
 		}
 		return result;
 	}
 
-	public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
+	public static string ScaledAmountTotalText() => MaskedValueStore.UnmaskValue(scaledAmountTotal).ToString();
 
 	public static void DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3() {
 		GameObject player = GlobalObjectCache.instance.cached_player0;
@@ -47,19 +47,19 @@ public partial class GameplayHelpers : GlobalState {
 		if ((bool)(Object)handler) handler.DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3();
 	}
 
-	public static void DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30() {
+	public static void SendGameState() {
 		// The overloads pass false, 0, 0, false as defaults for the omitted arguments.
-		DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, false);
+		SendGameState(false, 0, 0, false);
 		DFEA26_ad942a9a3133105d351bb0a3ed7418ca1461afa6 = 120.25f;
 	}
 
-	public static void DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(object died) {
-		DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(died, 0, 0, false);
+	public static void SendGameState(object died) {
+		SendGameState(died, 0, 0, false);
 		DFEA26_892c27ec124e6fc748bd374bc4dacbdb84385b5f = DFEA26_e98809714441fb343724d25ea7a32d9da842dab6 + DFEA26_f33b2150bf9de9600949fcf6408764fb40be3fa6;
 	}
 
-	public static void DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(object died, object first, object second, object third) {
-		DFEA26_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(died, first, second, third);
+	public static void SendGameState(object died, object first, object second, object third) {
+		ForwardStateSend(died, first, second, third);
 		DFEA26_ad942a9a3133105d351bb0a3ed7418ca1461afa6 = 118f;
 	}
 }

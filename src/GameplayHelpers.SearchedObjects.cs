@@ -6,7 +6,7 @@ public partial class GameplayHelpers : GlobalState {
         searchedObjects.Clear();
         // Blanks the loaded entries in place rather than dropping the array, so its length stays
         // as it was after the last load.
-        for (int index = 0; index < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; index++) DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[index] = string.Empty;
+        for (int index = 0; index < savedSearchKeys.Length; index++) savedSearchKeys[index] = string.Empty;
         SecurePrefs.Set(HiddenStringTable.DFEA26_5f41f6484281b5f286c7b646d0fcb11cc5e6e33ef(), string.Empty, true);
         SecurePrefs.Set(HiddenStringTable.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), 0, true);
     }
@@ -22,10 +22,10 @@ public partial class GameplayHelpers : GlobalState {
         // Split runs only on a non-empty list that differs from the comparison value, so that
         // value is never parsed as an item.
         if (savedList != HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf() && savedList.Length > 0) {
-            DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06 = savedList.Split(new char[]{","[0]});
+            savedSearchKeys = savedList.Split(new char[]{","[0]});
             // Empty pieces from doubled or trailing commas are skipped; duplicates just set the
             // same key again.
-            for (int i = 0; i < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; i++) if (DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i] != (string)null && DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i].Length > 0) searchedObjects[(object)DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i]] = true;
+            for (int i = 0; i < savedSearchKeys.Length; i++) if (savedSearchKeys[i] != (string)null && savedSearchKeys[i].Length > 0) searchedObjects[(object)savedSearchKeys[i]] = true;
         }
     }
     public static void DFEA26_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce() {

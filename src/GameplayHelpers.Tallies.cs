@@ -15,7 +15,7 @@ public partial class GameplayHelpers : GlobalState
 		DFEA26_4b64980cd10fb2d675d7401831e49fb59fab8aea = DFEA26_275a13bd67027af5702f559e3b0733df6410b49b - DFEA26_a9fb5005fef2fdafbb328d055eae561509784dfc;
 		DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.MaskValue(true);
 		DFEA26_05f68805cf850950b0439e5667c0f385865d2ad2 = 16.25f;
-		DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
+		SendGameState(true);
 		DFEA26_73ef77470492e367a22946142f7919223fbdbc2e = 63.25f;
 	}
 
@@ -37,7 +37,7 @@ public partial class GameplayHelpers : GlobalState
 		// The update only runs while the multiplayer connection reports connected.
 		if (SFSObject.isConnected == connectedState) 
 		{
-			DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
+			SendGameState(false, 0, 0, true);
 			DFEA26_ad942a9a3133105d351bb0a3ed7418ca1461afa6 = 59 - DFEA26_5ffcbfd92b8538fb17757831cb80ad6136bd3cfe;
 		}
 	}
@@ -70,7 +70,7 @@ public partial class GameplayHelpers : GlobalState
 
 	public static void Process()
 	{
-		DFEA26_24069d8d0d617c2a1108130a98a921f96de80241();
+		ClearCounters();
 		DFEA26_a9fb5005fef2fdafbb328d055eae561509784dfc = 21f + DFEA26_d26a058b8624a90761d07c9c00727485015eea9b;
 	}
 }

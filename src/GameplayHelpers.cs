@@ -223,7 +223,7 @@ public partial class GameplayHelpers : GlobalState
         
         // While this static flag is false, the whole method does nothing: no level lookup and no
         // comparison.
-        if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) {
+        if (!playerActive) {
             return;
         }
         // The level comes from parsing a string fetched through two other calls, so the branch

@@ -213,7 +213,7 @@ public partial class GlobalState : MonoBehaviour
 		float seedA = 35f;
 		// string.Empty and the zero values fill the target, targetX, targetZ and entrance slots of
 		// the full overload.
-		DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, string.Empty, 0, 0, 0);
+		PlaceArrivalCore(mx, my, x, z, angle, string.Empty, 0, 0, 0);
 		DFEA26_dcb85b3d259c6070a6cf98db17b774cbc1200147 = (int)seedA;
 	}
 
@@ -247,7 +247,7 @@ public partial class GlobalState : MonoBehaviour
 	/// </summary>
 	public static void PlaceArrival(object target, object targetX, object targetZ, object entranceNum)
 	{
-		DFEA26_617f7abea744db8319f598e2d830b53009425eef(0, 0, 0, 0, 0, target, targetX, targetZ, entranceNum);
+		PlaceArrivalCore(0, 0, 0, 0, 0, target, targetX, targetZ, entranceNum);
 		DFEA26_df3f2a6652d97abaf136bb5396bfc9a3cd4470b6 = DFEA26_1b053742c8fc26d2bf95927ab531408d096ab306 + DFEA26_66c44e613a260d64199d353485e81b0fdcd709fd;
 	}
 
@@ -284,7 +284,7 @@ public partial class GlobalState : MonoBehaviour
 	/// </summary>
 	public static void PlaceArrival(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum)
 	{
-		DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
+		PlaceArrivalCore(mx, my, x, z, angle, target, targetX, targetZ, entranceNum);
 		DFEA26_503a5391742253c649c74e97516a62116cf64ddd = DFEA26_f2b09c2c7cd76c46738ad2ecb608bcd5f58b10fc + DFEA26_fc24075469ed55471659f79874c6e138039a3925;
 	}
 

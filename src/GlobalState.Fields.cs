@@ -40,16 +40,16 @@ public partial class GlobalState : MonoBehaviour
     public static bool DFEA26_9e90d51d08564fc44d847bab3a14d3e4256669d7;
     public static bool DFEA26_734d107aac4062bd8be2ed86523eecab2e7dfac3;
     public static int DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018;
-    public static bool DFEA26_1d5659234e112d1782b1d04d653cecff035d2039;
+    public static bool sharePromptOpen;
     public static bool DFEA26_c1ff792206d526538d49b0e6caa04a5ca8d375cf;
     public static bool DFEA26_570b6287ef62420024437f2d9926d932c746bbd6;
     public static bool DFEA26_72da88cb9df66fb48e9cc050a6aba9b6cd184424;
     public static bool DFEA26_42bf745a6137380cb37ecabc937154e7f0cb4fcb;
-    public static int DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a;
+    public static int scaledAmountTotal;
     public static int DFEA26_7e1c293e6ca327d412929632449cfb64ff2c2f2a;
     public static GameObject DFEA26_5ab90dfe9fafe45f66e3508089195bbdf83ced99;
-    public static SearchSpot DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b;
-    public static SearchSpot DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
+    public static SearchSpot activeSearchSpot;
+    public static SearchSpot lastSearchedSpot;
     public static float DFEA26_bf8cc413772de1584adbd51732065da6b4008938;
     public static int DFEA26_c346177477946df893fdfc7202df11c3fce7bd90;
     public static float DFEA26_5acff21e17944eb2a3d13242f8338fa10c195056;
@@ -152,10 +152,10 @@ public partial class GlobalState : MonoBehaviour
     public static GameObject[] DFEA26_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e = new GameObject[3];
     private static string DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323 = "Gamep";
     public static int DFEA26_9bab2952dee5daad1cae4f589dd5137c16831cc6 = 1;
-    public static bool DFEA26_4a3c619a53189b3523cbf0c459359742946912ab = true;
+    public static bool playerActive = true;
     public static string DFEA26_85bac50b915e597b8a2d4d1c6d734565c23a5f99 = string.Empty;
-    public static Dictionary<string, SearchSpot> DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca = new Dictionary<string, SearchSpot>();
-    public static List<SearchSpot> DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new List<SearchSpot>();
+    public static Dictionary<string, SearchSpot> touchingSearchSpots = new Dictionary<string, SearchSpot>();
+    public static List<SearchSpot> touchingSearchSpotList = new List<SearchSpot>();
     public static float DFEA26_fe0e728f7050e032e23e985adde7cfba607f3084 = 0.3f;
     public static string DFEA26_d1a1353559e68f4dc473bc391c61d34f086ddb0d = "0";
     public static string DFEA26_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
@@ -175,7 +175,7 @@ public partial class GlobalState : MonoBehaviour
     /// <summary>
     /// This array has a fixed capacity of 100 entries, and unset slots stay null.
     /// </summary>
-    public static string[] DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06 = new string[100];
+    public static string[] savedSearchKeys = new string[100];
     public static List<GameObject> DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2 = new List<GameObject>();
     /// <summary>
     /// A value of -1 here marks "not yet set", so a real value must never be negative.
@@ -212,7 +212,7 @@ public partial class GlobalState : MonoBehaviour
     public static void CheckScaledAmount(int amount)
     {
         // Return before reading the level, so a disabled check makes no calls at all.
-        if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) return;
+        if (!playerActive) return;
         // The level arrives as a string and goes through parseInt, so text that does not parse as
         // a number yields whatever parseInt returns for it, and the lowest band below then
         // applies.

@@ -17,12 +17,12 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 		DFEA26_e790a168b25d048ad91ce4591df82968fab68d32 = 53.25f;
 		DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.MaskValue(true);
 		DFEA26_0cbc0d38c353dd3d2b15173b405c862f4c14e687 = DFEA26_01ead7c7a0c6cc062d32d6ca134879eb6016a514 - DFEA26_e790a168b25d048ad91ce4591df82968fab68d32;
-		DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
+		SendGameState(true);
 		// The cast truncates toward zero: 115.25f becomes 115.
 		DFEA26_d679b337a4c9089a0f671247d5e1e3ab91f4afb4 = (int) value;
 	}
 	
-	public static void DFEA26_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f()
+	public static void RefreshConnectionStatus()
 	{
 		CheckConnection();
 		DFEA26_c8b5a2804f7ffb6388dc4a450a31350032bbd1e5 = (int) (49.25f + DFEA26_e896b7a2195567f21701665bfd03e63fe96e1a51);
@@ -52,12 +52,12 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 		// else changes.
 		if (SFSObject.isConnected == expected)
 		{
-			DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
+			SendGameState(false, 0, 0, true);
 			DFEA26_d679b337a4c9089a0f671247d5e1e3ab91f4afb4 = (int) value;
 		}
 	}
 	
-	public static void DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(object playerNum)
+	public static void TallyPlayerHit(object playerNum)
 	{
 		IncrementPlayerCount(playerNum);
 		DFEA26_a3d7449307bc7646eb47a4e7de008739789057c7 = 111.75f;
@@ -79,7 +79,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 		}
 	}
 	
-	public static void DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(object key)
+	public static void TallyEnemyHit(object key)
 	{
 		float value = 64f;
 		IncrementCount(key);
@@ -104,7 +104,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 	
 	public static void DFEA26_f4a22941c940ad0bb4652ef7ade64e3143ac3beb()
 	{
-		DFEA26_24069d8d0d617c2a1108130a98a921f96de80241();
+		ClearCounters();
 		DFEA26_bf1e2e6438d8a9e4330f24ef10fb8da93c6d5b87 = 121;
 	}
 
@@ -115,24 +115,24 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 
 	// The state send (action, two arguments, final; its forms default as GameNetworkSync's own call does,
 	// false, 0, 0, false) is the first commit's sender.
-	public static void DFEA26_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(object first, object second, object third, object fourth) { GameNetworkSync.SendState(first, second, third, fourth); }
+	public static void ForwardStateSend(object first, object second, object third, object fourth) { GameNetworkSync.SendState(first, second, third, fourth); }
 
 	// The hashed entry points of this class's passes.
-	public static void DFEA26_24069d8d0d617c2a1108130a98a921f96de80241() { ResetCounters(); }
+	public static void ClearCounters() { ResetCounters(); }
 	public static void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e() { VerifyIntegrity(); }
 
 	/// <summary>
 	/// Saves a finished search under its key: it is marked in the table and kept in the first free
 	/// slot of the list that is saved and restored with it.
 	/// </summary>
-	public static void DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(object key)
+	public static void SaveSearchedKey(object key)
 	{
 		searchedObjects[key] = true;
-		if (System.Array.IndexOf(DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06, key.ToString()) > -1) return;
-		for (int i = 0; i < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; i++)
-			if (string.IsNullOrEmpty(DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i]))
+		if (System.Array.IndexOf(savedSearchKeys, key.ToString()) > -1) return;
+		for (int i = 0; i < savedSearchKeys.Length; i++)
+			if (string.IsNullOrEmpty(savedSearchKeys[i]))
 			{
-				DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i] = key.ToString();
+				savedSearchKeys[i] = key.ToString();
 				return;
 			}
 	}
@@ -146,9 +146,9 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
 	/// handler clears before the call and requires at 8 or more after it; what the penalty takes
 	/// is in no file.
 	/// </summary>
-	public static void DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(object amount, object isSpecial, object hitKind, object playerNum, object name)
+	public static void PenalizePlayer(object amount, object isSpecial, object hitKind, object playerNum, object name)
 	{
 		DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 += 8;
 	}
-	public static void DFEA26_617f7abea744db8319f598e2d830b53009425eef(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum) { }
+	public static void PlaceArrivalCore(object mx, object my, object x, object z, object angle, object target, object targetX, object targetZ, object entranceNum) { }
 }

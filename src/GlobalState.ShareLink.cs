@@ -22,7 +22,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
     public static void TeleportPlayer(object fade, object x, object z, object angle, object extra) {
         GlobalObjectCache.instance.cached_loadingObject.TeleportPlayer(fade, x, z, angle, extra);
     }
-    public static void DFEA26_e57784809103d987d2a431605bb2772526ca41bb() {
+    public static void TryGrantReward() {
         GrantRewardOnce();
     }
     private static void GrantRewardOnce() {
@@ -36,7 +36,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
         HUDGlobal.DFEA26_f0ce32b3a7026c5e7ddcef515a23f66dc8ed6a9e();
         BackendClient.RequestAction(HiddenStringTable.DFEA26_99ef871791022d2338b65cfb2742efd268d5038bf(), 0);
     }
-    public static void DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76() {
+    public static void TryOpenShareLink() {
         OpenShareLink();
     }
     /// <summary>
@@ -44,7 +44,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
     /// closed this can no longer open the page.
     /// </summary>
     private static void OpenShareLink() {
-        if (!DFEA26_1d5659234e112d1782b1d04d653cecff035d2039) return;
+        if (!sharePromptOpen) return;
         // Leaves full screen first, so the page opened next is not hidden behind the game window.
         UnityEngine.Screen.fullScreen = false;
         // Sets the same flag GrantRewardOnce checks, so opening the page this way also stops that
@@ -69,7 +69,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
             }
         } else UnityEngine.Application.ExternalEval(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(HiddenStringTable.DFEA26_9c20caded77f56d9e23ed44e1d514792c96a015df(), url), HiddenStringTable.DFEA26_91fe9cd40d12588c3932e7074ee6326f1ce24930f()), encodedSuffix), HiddenStringTable.DFEA26_78c356fddee8a176ec85db2b62f2d2c74dcc7b85f()));
     }
-    public static void DFEA26_8b1e00d37b7e2375858bda42d79314fe274662df() {
+    public static void CloseSharePrompt() {
         CloseShareLink();
     }
     /// <summary>
@@ -79,16 +79,16 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
     private static void CloseShareLink() {
         UnityEngine.Application.ExternalEval(HiddenStringTable.DFEA26_6666d4ad8df90adba5ecc8d882037f803b283939f());
         BackendClient.DFEA26_324f700e29fa8a694180db9db46efd8caa029d57 = 1;
-        DFEA26_1d5659234e112d1782b1d04d653cecff035d2039 = false;
+        sharePromptOpen = false;
         DFEA26_c1ff792206d526538d49b0e6caa04a5ca8d375cf = true;
         BackendClient.DFEA26_edb43b21d064ad68c161c3a7dfa2239933e1f9d4(0, 0, MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_508be7164e6a93a6347bab29ec7d37236c7ea965f()), true, true);
     }
-    public static void DFEA26_c72a4c9085b4b5035c9223da5b53e06f6da42111() {
-        DFEA26_73646d7bfe486d81eb0bcdde4b5e4f5396e72b92();
+    public static void ShowSharePrompt() {
+        MarkSharePromptShown();
     }
     /// <summary>Shows the share prompt: the share link can be opened until the prompt is closed.</summary>
-    private static void DFEA26_73646d7bfe486d81eb0bcdde4b5e4f5396e72b92() {
-        DFEA26_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+    private static void MarkSharePromptShown() {
+        sharePromptOpen = true;
         DFEA26_c1ff792206d526538d49b0e6caa04a5ca8d375cf = false;
     }
 }

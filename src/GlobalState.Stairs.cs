@@ -5,7 +5,7 @@ using Object = UnityEngine.Object;
 using String = System.String;
 
 public partial class GlobalState : MonoBehaviour {
-    public static void DFEA26_b065f178a42dc3675c3637ce7b43ed540601d957(int stairNum) {
+    public static void GoToStairCube(int stairNum) {
         LoadStairByNumber(stairNum);
     }
     private static void LoadStairByNumber(int stairNum) {
@@ -45,7 +45,7 @@ public partial class GlobalState : MonoBehaviour {
             }
         }
     }
-    public static void DFEA26_50201cb51692d9649440f815c4266af9f805de0b() {
+    public static void RefreshActiveSearchSpot() {
         SelectCurrent();
     }
     private static void ResetCounters() {
@@ -58,13 +58,13 @@ public partial class GlobalState : MonoBehaviour {
     private static void SelectCurrent() {
         // The Unity object test treats destroyed objects as false, so only a live selection is
         // cleared here.
-        if ((UnityEngine.Object)DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b) DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if ((UnityEngine.Object)activeSearchSpot) activeSearchSpot = null;
         // With an empty registry, the selection stays empty.
-        if (DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0) return;
+        if (touchingSearchSpots.Count == 0) return;
         // Element 0 is the default. The remembered entry replaces it only if it is still alive and
         // its GameObject name is a key in the registry.
-        DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
-        if (!(UnityEngine.Object)DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 || !DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(((UnityEngine.Object)(((UnityEngine.Component)DFEA26_90e49e4442b6eb3afe1c281c7348476997105893).gameObject)).name)) return;
-        DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
+        activeSearchSpot = touchingSearchSpotList[0];
+        if (!(UnityEngine.Object)lastSearchedSpot || !touchingSearchSpots.ContainsKey(((UnityEngine.Object)(((UnityEngine.Component)lastSearchedSpot).gameObject)).name)) return;
+        activeSearchSpot = lastSearchedSpot;
     }
 }

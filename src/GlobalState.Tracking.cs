@@ -8,7 +8,7 @@ using Boo.Lang;
 
 public partial class GlobalState : UnityEngine.MonoBehaviour
 {
-    public static void DFEA26_de845e0db4c3bd60e558e46f49792920313155cd()
+    public static void SavePendingSearchSpots()
     {
         UnityEngine.GameObject trackedObject;
         SearchSpot marker;
@@ -54,7 +54,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
                 UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (System.Object)(trackedObject));
                 // The record is handed on before the marker is reset, so the receiver sees the
                 // object in its tracked state.
-                DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(record);
+                SaveSearchedKey(record);
                 // Resets the object through its marker after its record has been written.
                 marker.FinishSearch(false, true);
                 DFEA26_85b06ea053aaeeea50b77f8d687297c663dcb40b = (System.Single)(DFEA26_d466c641b0ad2950dd4490005fcb1ecb6ae8135e + DFEA26_a568324f59df23647908b366db169ca241edd9d3);
@@ -140,9 +140,9 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
     /// <summary>
     /// Passes the toggle on unchanged; the setting itself is applied by the helper.
     /// </summary>
-    public static void SetIdle(System.Boolean DFEA26_b0dc6caf168b01a88a65802dda7212d48834a50c)
+    public static void SetIdle(System.Boolean idle)
     {
-        DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6(DFEA26_b0dc6caf168b01a88a65802dda7212d48834a50c);
+        ApplyIdle(idle);
         DFEA26_d0710e11c57c5e8412eb50cc800b5819aae0a59e = (System.Single)(16.75f);
     }
     private static void DFEA26_254f0e6adcbdc6a2e633f20803a865ce89efe6e5(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
@@ -168,7 +168,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
         }
         DFEA26_f2b09c2c7cd76c46738ad2ecb608bcd5f58b10fc = (System.Single)(72);
     }
-    private static void DFEA26_f72a3f4b066b27ac5fa32e00efb0b0ef70ac89c6(System.Boolean enabled)
+    private static void ApplyIdle(System.Boolean enabled)
     {
         // Forwards the enabled flag under a key built from a descriptive value, so the receiver
         // stores or applies it under that name.

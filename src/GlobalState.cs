@@ -10,12 +10,12 @@ public partial class GlobalState : MonoBehaviour
     /// Scales a gained amount by how full the tracked stat is, adds it to the stored total and
     /// returns the scaled part.
     /// </summary>
-    public static int DFEA26_77f94b64ea31f0cdd258365e095264c8a87ec235(int amount)
+    public static int AwardScaledAmount(int amount)
     {
         int result;
 
         // With the flag off, nothing is scaled or stored and the result is 0.
-        if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab)
+        if (!playerActive)
             result = 0;
         else
         {
@@ -49,17 +49,17 @@ public partial class GlobalState : MonoBehaviour
             // The product is truncated to an int. For example, 100 × 0.9 gives 90, and 5 × 0.9
             // gives 4.
             int scaled = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(amount) * factor);
-            int total = MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled;
+            int total = MaskedValueStore.UnmaskValue(scaledAmountTotal) + scaled;
             // The stored total is decoded, increased by the scaled amount and encoded again before
             // being kept.
-            DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a) + scaled);
+            scaledAmountTotal = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(scaledAmountTotal) + scaled);
             result = scaled;
         }
 
         return result;
     }
 
-    public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef() => MaskedValueStore.UnmaskValue(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
+    public static string ScaledAmountTotalText() => MaskedValueStore.UnmaskValue(scaledAmountTotal).ToString();
 
     /// <summary>
     /// Does nothing when there is no cached player or the player lacks the component.
@@ -72,23 +72,23 @@ public partial class GlobalState : MonoBehaviour
         if ((bool)(Object)component) component.DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3();
     }
 
-    public static void DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30()
+    public static void SendGameState()
     {
         float value = 48.5f;
         // Forwards to the four-argument form with false, 0, 0 and false as the arguments.
-        DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, false);
+        SendGameState(false, 0, 0, false);
         DFEA26_1bb31fd8acd957c4ad1868419b24ad439baa89c5 = (int)value;
     }
 
-    public static void DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(object died)
+    public static void SendGameState(object died)
     {
-        DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(died, 0, 0, false);
+        SendGameState(died, 0, 0, false);
         DFEA26_d679b337a4c9089a0f671247d5e1e3ab91f4afb4 = 43 - DFEA26_1bb31fd8acd957c4ad1868419b24ad439baa89c5;
     }
 
-    public static void DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(object first, object second, object third, object fourth)
+    public static void SendGameState(object first, object second, object third, object fourth)
     {
-        DFEA26_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(first, second, third, fourth);
+        ForwardStateSend(first, second, third, fourth);
         DFEA26_c8b5a2804f7ffb6388dc4a450a31350032bbd1e5 = 7;
     }
 }

@@ -16,7 +16,7 @@ public partial class GlobalStateHelpers : GlobalState {
         DFEA26_4ec15b8e8a6c1aa5d21241df165d9c750f319768 = 141.75f;
         DFEA26_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = MaskedValueStore.MaskValue(true);
         DFEA26_7ebcd043813f05b1c9d0864821cbeeb59433dca6 = 174;
-        DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
+        SendGameState(true);
         DFEA26_11626358e2e2552b0bb61c331e04f4aa8dd5a050 = 6.25f;
     }
 
@@ -42,7 +42,7 @@ public partial class GlobalStateHelpers : GlobalState {
         if (!DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d)
             return;
         if (SFSObject.isConnected == connected) {
-            DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
+            SendGameState(false, 0, 0, true);
             // The int cast truncates toward zero, so -8.75 is stored as -8.
             DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420 = ((int)(offset));
         }
@@ -81,7 +81,7 @@ public partial class GlobalStateHelpers : GlobalState {
 
     public static void Tick ()
     {
-        DFEA26_24069d8d0d617c2a1108130a98a921f96de80241();
+        ClearCounters();
         DFEA26_87dffda458da64c4ce2ee89b7a93df1801e99608 = 38.25f;
     }
 }

@@ -247,7 +247,7 @@ public partial class GlobalStateHelpers : GlobalState {
     /// and zero entrance arguments, so the shared routine receives only one kind of input per call.
     /// </summary>
     public static void PlaceArrival(object mx, object my, object x, object z, object angle) {
-        DFEA26_617f7abea744db8319f598e2d830b53009425eef(mx, my, x, z, angle, string.Empty, 0, 0, 0);
+        PlaceArrivalCore(mx, my, x, z, angle, string.Empty, 0, 0, 0);
         // This subtraction runs after every positional spawn call, including edge spawns, so the
         // field drifts with the number of arrivals.
         DFEA26_8bd71cc3a713c3b9030c3b11123d2cede4d6aebe -= DFEA26_d1f51a2242c2a0ee2e938ceadd2a3b1daabe3f4e;
@@ -268,7 +268,7 @@ public partial class GlobalStateHelpers : GlobalState {
     /// and the label and entrance number carry the placement.
     /// </summary>
     public static void PlaceArrival(object label, object first, object second, object entranceNum) {
-        DFEA26_617f7abea744db8319f598e2d830b53009425eef(0, 0, 0, 0, 0, label, first, second, entranceNum);
+        PlaceArrivalCore(0, 0, 0, 0, 0, label, first, second, entranceNum);
         DFEA26_3d65a6077e7036ce045aa8fedaccaabca487b4bf = 98 - DFEA26_a50900278a27f50f9e9f767bc89e01b5374be97f;
     }
     private static void AdjustStateG(object value1, object value2, object value3, object value4, object value5) {

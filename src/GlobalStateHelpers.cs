@@ -154,7 +154,7 @@ public partial class GlobalStateHelpers : GlobalState
     {
         // This early return skips the level lookup as well, so a level string that cannot be
         // parsed does no harm while the flag is off.
-        if (!DFEA26_4a3c619a53189b3523cbf0c459359742946912ab) return;
+        if (!playerActive) return;
         // int.Parse throws on an empty or non-numeric string. The exception leaves the method
         // before the comparison, so nothing is reported for that call.
         int level = int.Parse(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_5e091828c3613c06f6389c5073615fc9cad3c6f4f()));

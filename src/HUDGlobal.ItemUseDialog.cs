@@ -140,7 +140,7 @@ public partial class HUDGlobal : MonoBehaviour
                             DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b = (int)(29.25f + DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76);
                             DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba = 1;
                             DFEA26_c1e838572f63600db27b68f3de0a90403986de99 = 11.75f;
-                            GlobalState.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
+                            GlobalState.TryGrantReward();
                             DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = 35 + DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834;
                         }
                     // The hover rect matches the bag button above. For example, with a 1920x1080
@@ -222,7 +222,7 @@ public partial class HUDGlobal : MonoBehaviour
                             DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = (int)filler5;
                             DFEA26_9deca78538b569bc7961da11e39e2f5d9ad51aba = 1;
                             DFEA26_655f03f4173e13f8fd6c6f8e85eb86943bcd3455 = (int)filler6;
-                            GlobalState.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
+                            GlobalState.TryGrantReward();
                             DFEA26_3842104baf730690d4f6f11e9864678c314c6083 = DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 - DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70;
                         }
                     // The hover rect matches the bag button at x + 35. For example, on 1920x1080

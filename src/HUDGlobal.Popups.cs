@@ -30,7 +30,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
                 if (DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == (0))
                 {
                     PlayClick();
-                    GlobalState.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+                    GlobalState.TryOpenShareLink();
                     DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (-79);
                 }
             }
@@ -43,7 +43,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
                 // straight after.
                 if (DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == (0))
                 {
-                    GlobalState.DFEA26_8b1e00d37b7e2375858bda42d79314fe274662df();
+                    GlobalState.CloseSharePrompt();
                     DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a = (1);
                     DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d = (int)(30.25f + DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab);
                 }
@@ -155,7 +155,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
                 // clicks, including ones from an earlier frame's state, do nothing.
                 if (DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a == (0))
                 {
-                    GlobalState.DFEA26_8b1e00d37b7e2375858bda42d79314fe274662df();
+                    GlobalState.CloseSharePrompt();
                     DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a = (1);
                     DFEA26_57065eda875d26135d943860393f1546597aef49 = (47 + DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76);
                 }
@@ -221,7 +221,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = (30.5f);
             // Sets a flag on that class alongside opening the window. The other open routine does
             // not set it.
-            GlobalState.DFEA26_1d5659234e112d1782b1d04d653cecff035d2039 = (true);
+            GlobalState.sharePromptOpen = (true);
             DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834 = (38 - DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3);
         }
     }

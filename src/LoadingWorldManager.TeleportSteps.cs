@@ -230,7 +230,7 @@ using UnityScript.Lang;
                     }
                     WorldMap.DFEA26_9a25a94c36d7d9930880e7a55405af077b414180 = false;
                     LoadingWorldManager.DFEA26_39c588c98b8d51b71902ca684be2a427a8ef71a5 = 122.75F;
-                    GlobalState.DFEA26_de845e0db4c3bd60e558e46f49792920313155cd();
+                    GlobalState.SavePendingSearchSpots();
                     LoadingWorldManager.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = LoadingWorldManager.DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 - LoadingWorldManager.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917;
                     PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
                     LoadingWorldManager.DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf = ((int) (99.5F - LoadingWorldManager.DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d));

@@ -193,7 +193,7 @@ public partial class MapLoader : LoadingWorldManager
                 }
                 WorldMap.DFEA26_9a25a94c36d7d9930880e7a55405af077b414180 = false;
                 MapLoader.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 27.75f + MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39;
-                GlobalState.DFEA26_de845e0db4c3bd60e558e46f49792920313155cd();
+                GlobalState.SavePendingSearchSpots();
                 MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 32.5f + MapLoader.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7;
                 PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
                 MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = 70 + MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c;

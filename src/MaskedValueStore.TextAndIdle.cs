@@ -73,11 +73,11 @@ public partial class MaskedValueStore : MonoBehaviour {
 			}
 		}
 		// Set on every call so the check below alone decides when it goes false.
-		GlobalState.DFEA26_4a3c619a53189b3523cbf0c459359742946912ab=true;
+		GlobalState.playerActive=true;
 		DFEA26_efccb1f7fbc8636a8c318e2dd29e815c3875d622 = (int)marker;
 		// Cleared only after 180 s (three minutes) without leaving the 5-unit box; a zero
 		// timestamp means the character has never moved, so the flag stays set.
-		if (Time.realtimeSinceStartup-idleSince>180 && idleSince>0) GlobalState.DFEA26_4a3c619a53189b3523cbf0c459359742946912ab=false;
+		if (Time.realtimeSinceStartup-idleSince>180 && idleSince>0) GlobalState.playerActive=false;
 	}
 	// Idle-box anchor and timer for DisablePlayersAfterDistance.
 	[NonSerialized]

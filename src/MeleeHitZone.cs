@@ -211,7 +211,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 target.TakeHit(UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);
                 DFEA26_1c5dbda69e0e4b58b64b8dad43960ec46d3ebf5f += DFEA26_1c5dbda69e0e4b58b64b8dad43960ec46d3ebf5f;
                 if (playerNum == 0)
-                    GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
+                    GlobalState.TallyPlayerHit(target.playerNum);
                 if ((bool)pWeapon)
                     pWeapon.CountPlayerHit(1, wSelected);
             }
@@ -266,7 +266,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = -33.75f;
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[current].GetComponent<EnemyLocomotion>().connectionId);
+                            GlobalState.TallyEnemyHit(targets[current].GetComponent<EnemyLocomotion>().connectionId);
                             DFEA26_41c50ff46500de29dd724796f7c95ec81c84e66c = DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7 + DFEA26_fd9ef5b6ad821b1bceffa538211f1ebc534092a5;
                         }
                         // Weapon wear is applied at most once per swing, and only if the first

@@ -135,7 +135,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                 DFEA26_dc267cc01adc7c3710f7c928c69327efadaa807f = (int)(DFEA26_560a00df2dcf279d4deb92d35fcdc72c0ab1660a - DFEA26_52b2888c665a1c90a8ba997764cb486438a6e9b3);
                 // Statistics are recorded only when the attacker is the local player.
                 if (playerNum == 0)
-                    GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(targetPlayer.playerNum);
+                    GlobalState.TallyPlayerHit(targetPlayer.playerNum);
                 if (pWeapon)
                     pWeapon.CountPlayerHit(1, wSelected);
             } else if (targets.Count > 0)
@@ -194,7 +194,7 @@ public partial class MeleeSwingZone : MonoBehaviour
                         DFEA26_897cdaf57452c9bf83efd7c4a16443dcbb29f72a = 70f;
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(targets[targetNumber].GetComponent<EnemyLocomotion>().connectionId);
+                            GlobalState.TallyEnemyHit(targets[targetNumber].GetComponent<EnemyLocomotion>().connectionId);
                             DFEA26_500f7008d8cbd5f0f482a983e56eff2501f6a8df = DFEA26_a066db13b94c19b46205d3e455b833b5ee916855 - DFEA26_7cdaec19afcbcabac93d6c57975deae3c99b2433;
                         }
                         // Weapon feedback fires at most once per swing, and only when target 0

@@ -22,6 +22,6 @@ public class NetworkSync
 	/// <summary>The state goes out through the global state's send, the first commit's sender.</summary>
 	public static void SendState(object hasAction)
 	{
-		GlobalState.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(hasAction);
+		GlobalState.SendGameState(hasAction);
 	}
 }

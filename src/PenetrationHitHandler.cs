@@ -35,7 +35,7 @@ public class PenetrationHitHandler : MonoBehaviour
 		// Only player index 0 triggers this call with the target's info.
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(playerIndex, 0))
 		{
-			GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(info.connectionId);
+			GlobalState.TallyEnemyHit(info.connectionId);
 		}
 		// This is a late-bound property access, so the object passed in must expose
 		// currentWeaponHitCount or the call fails at runtime.

@@ -71,7 +71,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 } catch (System.Exception) {
                 }
                 // The death is reported with this character's playerNum and its GameObject name.
-                GlobalState.DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(amount, isSpecial, hitKind, playerNum, gameObject.name);
+                GlobalState.PenalizePlayer(amount, isSpecial, hitKind, playerNum, gameObject.name);
                 DFEA26_f2e7fa9cc97edcc4f7ad57e3de8217c6853262d1 = UnityScript.Lang.UnityBuiltins.parseInt(82 + DFEA26_36fcd7ff905e0f35a325eef3243b16a100c6d457);
             }
             // The end-of-round trigger is called only while the shared counter is below 8. The

@@ -536,6 +536,6 @@ public class PlayerModelAnimation : MonoBehaviour
 	}
 
 	// No file shows how the frost on the player, its amount and time, is shown.
-	public virtual void DFEA26_249a84a71416bdc701871df3c2687d271006a32b(float amount) { }
-	public virtual void DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(float time) { }
+	public virtual void SetFrostAmount(float amount) { }
+	public virtual void SetFrostTime(float time) { }
 }

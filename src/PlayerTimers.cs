@@ -49,7 +49,7 @@ public partial class PlayerTimers : MonoBehaviour
                 int food = UnityBuiltins.parseInt(SecureValueStore.GetValue(PrefKeys.FoodKey())) - 1;
                 if (food < 0)
                 {
-                    GlobalState.DFEA26_5fc05007f9435353009e902e05bbc99bfd3d7e36(1, true, 0, 0, string.Empty);
+                    GlobalState.PenalizePlayer(1, true, 0, 0, string.Empty);
                     food = 0;
                 }
 

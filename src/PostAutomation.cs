@@ -86,20 +86,20 @@ public partial class PostAutomation : MonoBehaviour {
 
 	static void SelectActiveFuzzport()
 	{
-		if(GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b)
+		if(GlobalState.activeSearchSpot)
 		{
-			GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+			GlobalState.activeSearchSpot = null;
 		}
 
-		if(GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0)
+		if(GlobalState.touchingSearchSpots.Count == 0)
 			return;
 		
 		// Falls back to the first listed cube so a scaffold is always active when any exist; the
 		// preferred one wins only if its name is still registered.
-		GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
+		GlobalState.activeSearchSpot = GlobalState.touchingSearchSpotList[0];
 		
-		if(GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name))
-			GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
+		if(GlobalState.lastSearchedSpot && GlobalState.touchingSearchSpots.ContainsKey(GlobalState.lastSearchedSpot.gameObject.name))
+			GlobalState.activeSearchSpot = GlobalState.lastSearchedSpot;
 	}
 #endregion
 
@@ -123,7 +123,7 @@ public partial class PostAutomation : MonoBehaviour {
 				+ go.transform.position.y.ToString(StringTable.CoordinateFormat()) + " "
 				+ go.transform.position.z.ToString(StringTable.CoordinateFormat());
 
-			GlobalState.DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(key);
+			GlobalState.SaveSearchedKey(key);
 
 			pesc.FinishSearch(false, true);
 		}

@@ -372,7 +372,7 @@ public partial class Projectile : WeaponBase
 			if (ownerPlayerNum == 0)
 			{
 				sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
-				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(enemyInfo.enemyType);
+				GlobalState.TallyEnemyHit(enemyInfo.enemyType);
 			}
 			enemyHealth.TakeHit(hitDamage, knockbackForce * knockbackMultiplier, ownerPlayerNum, critical, true, 0, 0f, true, false, MaskedValueStore.UnmaskValue(sourceWeapon.wElementalType), MaskedValueStore.UnmaskValue(sourceWeapon.wElementalDuration), MaskedValueStore.UnmaskValue(sourceWeapon.wElementalAmount), uniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 			ApplyElementalEffect(enemyHealth);
@@ -436,7 +436,7 @@ public partial class Projectile : WeaponBase
 				}
 				ParticleManager.ShowDamageNumber(0, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, critical);
 			}
-			GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(target.playerNum);
+			GlobalState.TallyPlayerHit(target.playerNum);
 			sourceWeapon.RegisterHits(1, sourceWeapon.weaponId);
 		}
 	}

@@ -157,7 +157,7 @@ public class SearchSpot : MonoBehaviour
     /// </summary>
     public virtual bool IsActiveTarget() {
         bool result = this.isCollidingWithPlayer;
-        if (result) result = (GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this);
+        if (result) result = (GlobalState.activeSearchSpot == this);
         return result;
     }
 
@@ -189,7 +189,7 @@ public class SearchSpot : MonoBehaviour
     {
         // The active box is chosen again among those the player touches (nothing else starts the
         // choice).
-        GlobalState.DFEA26_50201cb51692d9649440f815c4266af9f805de0b();
+        GlobalState.RefreshActiveSearchSpot();
         UpdateProgress();
         UpdatePrompt();
         UpdateSearch();
@@ -250,9 +250,9 @@ public class SearchSpot : MonoBehaviour
         {
             GlobalState.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
             GlobalState.CheckAttackerLimits();
-            GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = this;
+            GlobalState.lastSearchedSpot = this;
             BeginSearch();
-            GlobalState.DFEA26_de845e0db4c3bd60e558e46f49792920313155cd();
+            GlobalState.SavePendingSearchSpots();
             BackendClient.DFEA26_6358ea9a9a0530a94fac562266036b6a1a4cd50d( this );
         }
 
@@ -310,7 +310,7 @@ public class SearchSpot : MonoBehaviour
             SetColor( this.gameObject.transform.parent , new Color( 0.588f, 0.588f, 0.588f ));
             // The search is saved under searchId only when saveState is true. A restored spot
             // passes false here so it is not saved a second time.
-            if (saveState) GlobalState.DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18( searchId );
+            if (saveState) GlobalState.SaveSearchedKey( searchId );
             this.Finish();
     }
 
@@ -379,10 +379,10 @@ public class SearchSpot : MonoBehaviour
     public virtual void OnTriggerStay( Collider other ) {
         // The ContainsKey check stops Add from throwing, since OnTriggerStay runs on every physics
         // step while the player stays inside.
-        if ( !GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name) && other.gameObject.name == HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf() )
+        if ( !GlobalState.touchingSearchSpots.ContainsKey(gameObject.name) && other.gameObject.name == HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf() )
         {
-            GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Add( gameObject.name, this );
-            GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Add( this );
+            GlobalState.touchingSearchSpots.Add( gameObject.name, this );
+            GlobalState.touchingSearchSpotList.Add( this );
             isCollidingWithPlayer = true;
         }
         if (hideTouchedObject && other.gameObject.name == "BuildingEntrance" ){
@@ -394,10 +394,10 @@ public class SearchSpot : MonoBehaviour
     public virtual void OnTriggerExit( Collider other ) {
         // The mirror cleanup of OnTriggerStay. Both the dictionary entry and the list entry are
         // removed together, so the two stay in step.
-        if ( GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name) && other.gameObject.name == HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf() )
+        if ( GlobalState.touchingSearchSpots.ContainsKey(gameObject.name) && other.gameObject.name == HiddenStringTable.DFEA26_bf04121154375dbe4843bcb06756d2478288a86cf() )
         {
-            GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove( gameObject.name );
-            GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove( this );
+            GlobalState.touchingSearchSpots.Remove( gameObject.name );
+            GlobalState.touchingSearchSpotList.Remove( this );
             isCollidingWithPlayer = false;
         }
        if (hideTouchedObject && touchedObject != null  ){
@@ -432,7 +432,7 @@ public class SearchSpot : MonoBehaviour
     /// </summary>
     public virtual void BeginSearch() {
         if ( searchType.Length > 0 && this.ragdollBody != null && this.ragdollSearched == false && this.ragdollBodyRagdollComp != null )  this.ragdollBodyRagdollComp.ReleaseLoot();
-        GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = this;
+        GlobalState.lastSearchedSpot = this;
         ragdollSearched = true;
         SetSearchState(1);
     }
@@ -442,14 +442,14 @@ public class SearchSpot : MonoBehaviour
     /// pointing at an inactive spot.
     /// </summary>
     public virtual void OnDisable() {
-        if (GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this)  GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
-        if ( GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey( gameObject.name ))
+        if (GlobalState.activeSearchSpot == this)  GlobalState.activeSearchSpot = null;
+        if ( GlobalState.touchingSearchSpots.ContainsKey( gameObject.name ))
         {
-            GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove( gameObject.name );
-            GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove( this );
+            GlobalState.touchingSearchSpots.Remove( gameObject.name );
+            GlobalState.touchingSearchSpotList.Remove( this );
             isCollidingWithPlayer = false;
         }
-        if (GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this)  GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
+        if (GlobalState.lastSearchedSpot == this)  GlobalState.lastSearchedSpot = null;
     }
 
     /// <summary>
@@ -457,14 +457,14 @@ public class SearchSpot : MonoBehaviour
     /// still runs when Destroy comes from Finish.
     /// </summary>
     public virtual void OnDestroy() {
-        if (GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this)  GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
-        if ( GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey( gameObject.name ))
+        if (GlobalState.activeSearchSpot == this)  GlobalState.activeSearchSpot = null;
+        if ( GlobalState.touchingSearchSpots.ContainsKey( gameObject.name ))
         {
-            GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove( gameObject.name );
-            GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove( this );
+            GlobalState.touchingSearchSpots.Remove( gameObject.name );
+            GlobalState.touchingSearchSpotList.Remove( this );
             isCollidingWithPlayer = false;
         }
-        if (GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this )  GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
+        if (GlobalState.lastSearchedSpot == this )  GlobalState.lastSearchedSpot = null;
         SetColor( this.transform.parent, new Color( 0.588f, 0.588f, 0.588f ) );
         SearchBoxRegistry.UnregisterBox( this );
     }
@@ -478,14 +478,14 @@ public class SearchSpot : MonoBehaviour
         touchedObject.SetActive( true );
         }
 
-        if (GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this)  GlobalState.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
-        if ( GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name) )
+        if (GlobalState.activeSearchSpot == this)  GlobalState.activeSearchSpot = null;
+        if ( GlobalState.touchingSearchSpots.ContainsKey(gameObject.name) )
         {
-            GlobalState.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove(gameObject.name);
-            GlobalState.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove(this);
+            GlobalState.touchingSearchSpots.Remove(gameObject.name);
+            GlobalState.touchingSearchSpotList.Remove(this);
             isCollidingWithPlayer = false;
         }
-        if (GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this )  GlobalState.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
+        if (GlobalState.lastSearchedSpot == this )  GlobalState.lastSearchedSpot = null;
         // The component is disabled before it is destroyed, so Update stops running for the rest
         // of this frame.
         this.enabled = false;

@@ -277,16 +277,16 @@ public partial class SirenAttackAI : MonoBehaviour
 							// keys are read directly and must also exist.
 							player.GetMotor().AddFrostAmount(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeAmountKey()]), 0f);
 							player.GetMotor().AddFrostTime(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.FreezeTimeKey()]), 0f);
-							player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
-							player.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.GetMotor().GetFrostTime());
+							player.GetModelAnimation().SetFrostAmount(player.GetMotor().GetFrostAmount());
+							player.GetModelAnimation().SetFrostTime(player.GetMotor().GetFrostTime());
 						}
 					}
 					if (!(SecureValue.Get(poisonDamage) <= 0))
 					{
 						player.GetMotor().AddFrostAmount(SecureValue.Get(poisonDamage), 0f);
 						player.GetMotor().AddFrostTime(SecureValue.Get(poisonTime), 1f);
-						player.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.GetMotor().GetFrostAmount());
-						player.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.GetMotor().GetFrostTime());
+						player.GetModelAnimation().SetFrostAmount(player.GetMotor().GetFrostAmount());
+						player.GetModelAnimation().SetFrostTime(player.GetMotor().GetFrostTime());
 					}
 				}
 				bool pierce = false;

@@ -459,9 +459,9 @@ public partial class SirenGrabber : HitboxOwner
                         bve.GetMotor().AddFrostAmount(global::MaskedValueStore.UnmaskValue(bvg.addedFrostAmount), 0f);
                         bve.GetMotor().AddFrostTime(global::MaskedValueStore.UnmaskValue(bvg.addedFrostTime), 1f);
                         global::SirenGrabber.DFEA26_f7dbd784444893872797b79eeff5f4554423110a = 19;
-                        bve.GetModelAnimation().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(bve.GetMotor().GetFrostAmount());
+                        bve.GetModelAnimation().SetFrostAmount(bve.GetMotor().GetFrostAmount());
                         global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c = 146.25f;
-                        bve.GetModelAnimation().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(bve.GetMotor().GetFrostTime());
+                        bve.GetModelAnimation().SetFrostTime(bve.GetMotor().GetFrostTime());
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)StatusMarker;
                     }
                 }

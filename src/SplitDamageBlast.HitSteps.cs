@@ -256,7 +256,7 @@ public partial class SplitDamageBlast : ExplosionBase
 						// player number, even when no damage was dealt.
 						if (explosion.playerNum == 0)
 						{
-							GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(this.brl.playerNum);
+							GlobalState.TallyPlayerHit(this.brl.playerNum);
 						}
 					}
 				}

@@ -187,7 +187,7 @@ public partial class SplitDamageExplosion : ExplosionBase
 											bub.TakeHit(bud.explosionDamage/5*buc,0,false,bud.memberID,bud.playerNum,false);
 										}
 									if ( bud.playerNum == 0 )
-										GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(bub.playerNum);
+										GlobalState.TallyPlayerHit(bub.playerNum);
 								}
 							}
 							btq++;

@@ -202,11 +202,11 @@ public partial class VomitBox : MonoBehaviour
                                     (float) 0);
                                 DFEA26_4cab55c9ef967bb512301f934010727d23350df8 = (int) (2.25f + DFEA26_d28e249cdbf1744432342f955bf86c24d6127c13);
                                 target.GetModelAnimation()
-                                    .DFEA26_249a84a71416bdc701871df3c2687d271006a32b(target.GetMotor()
+                                    .SetFrostAmount(target.GetMotor()
                                         .GetFrostAmount());
                                 DFEA26_98d15e874a3a261536c0e89471facb7b4380274b = 41 + DFEA26_b19830ed6b95391adfa4aee745cac151d5d56686;
                                 target.GetModelAnimation()
-                                    .DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.GetMotor()
+                                    .SetFrostTime(target.GetMotor()
                                         .GetFrostTime());
                                 DFEA26_57bc4210977e2c8b6c33188d93a9a7498a0eb8d1 = 136;
                             }

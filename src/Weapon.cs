@@ -53,7 +53,7 @@ public partial class Weapon : WeaponBase
 			((Monster)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(Monster))).TakeHit(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
-				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
+				GlobalState.TallyEnemyHit(((EnemyInfo)((Component)((Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
 			}
 			a.RegisterEnemyHit(1, hitMarkerType);
 		}
@@ -62,7 +62,7 @@ public partial class Weapon : WeaponBase
 			((Monster)((Component)hit.collider).gameObject.GetComponent(typeof(Monster))).TakeHit(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Decode(wShotsFired), bodyPart, true, false, SecureValue.Decode(wElementalType), SecureValue.Decode(wElementalDuration), SecureValue.Decode(wElementalAmount), wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Decode(wBonusDamage));
 			if (playerNum == 0)
 			{
-				GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
+				GlobalState.TallyEnemyHit(((EnemyInfo)((Component)hit.collider).gameObject.GetComponent(typeof(EnemyInfo))).enemyId);
 			}
 			a.RegisterEnemyHit(1, hitMarkerType);
 		}
@@ -121,7 +121,7 @@ public partial class Weapon : WeaponBase
 			}
 			if (playerNum == 0)
 			{
-				GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(b.playerNum);
+				GlobalState.TallyPlayerHit(b.playerNum);
 			}
 			b.ApplyDamage(RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[] { damage }, typeof(MonoBehaviour)), c)), RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 			RegisterPlayerHit(1, hitMarkerType);

@@ -74,7 +74,7 @@ public partial class WeaponBase : WeaponController
 					DFEA26_302ebaa5dc1366d23dfa861b3a4c8fed1c4d5ebb = 179.25f;
 					if(playerNum == 0)
 					{
-						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "connectionId"));
+						GlobalState.TallyEnemyHit(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "connectionId"));
 					}
 					x.CountEnemyHit(1, SelectedSlot);
 				}
@@ -84,7 +84,7 @@ public partial class WeaponBase : WeaponController
 					DFEA26_d0735faaac3037eda6fb048947c83a73d82c0e5c = 11.25f;
 					if(playerNum == 0)
 					{
-						GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "connectionId"));
+						GlobalState.TallyEnemyHit(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(wArray[i], "collider"), "gameObject"), "GetComponent", new object[]{ typeof(EnemyLocomotion) }, typeof(MonoBehaviour)), "connectionId"));
 					}
 					x.CountEnemyHit(1, SelectedSlot);
 				}
@@ -142,7 +142,7 @@ public partial class WeaponBase : WeaponController
 				}
 				if(playerNum == 0)
 				{
-					GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(UnityRuntimeServices.GetProperty(wPlayer, "playerNum"));
+					GlobalState.TallyPlayerHit(UnityRuntimeServices.GetProperty(wPlayer, "playerNum"));
 					DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(z);
 				}
 				// The damage sent here must match what was added to the accumulator above:

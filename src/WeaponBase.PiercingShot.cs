@@ -191,7 +191,7 @@ public partial class WeaponBase : WeaponController
                         // player 0.
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(
+                            GlobalState.TallyEnemyHit(
                                 UnityRuntimeServices.GetProperty(
                                     UnityRuntimeServices.Invoke(
                                         UnityRuntimeServices.GetProperty(
@@ -259,7 +259,7 @@ public partial class WeaponBase : WeaponController
                         DFEA26_fd27c0b7cdcbe60021c2658df5b945c2e541fade = 56;
                         if (playerNum == 0)
                         {
-                            GlobalState.DFEA26_b34478bb0441b823a1df643f9215885bd1189d72(
+                            GlobalState.TallyEnemyHit(
                                 UnityRuntimeServices.GetProperty(
                                     UnityRuntimeServices.Invoke(
                                         UnityRuntimeServices.GetProperty(
@@ -405,7 +405,7 @@ public partial class WeaponBase : WeaponController
                     }
                     if (playerNum == 0)
                     {
-                        GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(
+                        GlobalState.TallyPlayerHit(
                             UnityRuntimeServices.GetProperty(target, "playerNum")
                         );
                         DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9 = 115.5f;

@@ -186,7 +186,7 @@ public partial class WeaponHitbox : MonoBehaviour
             {
                 PlayerHandler player = target.GetComponent<PlayerHandler>();
                 player.TakeHit(damage * 0.5f, attackType, isCritical, memberID, playerNum, false);
-                if (playerNum == 0) GlobalState.DFEA26_92bd2e7eeda65287b6392761232351987c6447ef(player.playerNum);
+                if (playerNum == 0) GlobalState.TallyPlayerHit(player.playerNum);
             }
             else
             {

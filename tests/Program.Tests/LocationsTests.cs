@@ -147,8 +147,8 @@ public class LocationsTests
 	{
 		// The start's player, in the map: the game start has ended the boot's waiting state.
 		PlayerControlTests.ScenePlayer().transform.position = Vector3.zero;
-		Global.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
-		Global.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
+		Global.touchingSearchSpots.Clear();
+		Global.touchingSearchSpotList.Clear();
 		Global.searchedObjects.Clear();
 		Store.SetAndCommit(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
 		// The player's saved count of boxes in a level, which the first step of a search compares with.
@@ -321,7 +321,7 @@ public class LocationsTests
 		stairObject.transform.eulerAngles = new Vector3(0, 90, 0);
 		EngineLoop.Step(1);
 
-		Global.DFEA26_b065f178a42dc3675c3637ce7b43ed540601d957(3);
+		Global.GoToStairCube(3);
 		EngineLoop.Step(3);
 
 		// Up to half the range of 1 along its side (its right is -z), at 0.1 above its height bonus, facing its way.

@@ -634,18 +634,18 @@ public partial class NetworkingTests
 		GlobalState.DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
 		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
 		string granted = HiddenStringTable.DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821f();
-		GlobalState.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
+		GlobalState.TryGrantReward();
 		Assert.Equal("1", MaskedValueStore.ReadValue(granted));
 		MaskedValueStore.SetAndCommit(granted, 0);
-		GlobalState.DFEA26_e57784809103d987d2a431605bb2772526ca41bb();
+		GlobalState.TryGrantReward();
 		Assert.Equal("0", MaskedValueStore.ReadValue(granted));
 
-		GlobalState.DFEA26_8b1e00d37b7e2375858bda42d79314fe274662df();
-		GlobalState.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+		GlobalState.CloseSharePrompt();
+		GlobalState.TryOpenShareLink();
 		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("OpenURL: "));
-		GlobalState.DFEA26_c72a4c9085b4b5035c9223da5b53e06f6da42111();
+		GlobalState.ShowSharePrompt();
 		Screen.fullScreen = true;
-		GlobalState.DFEA26_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+		GlobalState.TryOpenShareLink();
 		Assert.Contains(EngineLoop.Log, line => line.StartsWith("OpenURL: "));
 		Assert.False(Screen.fullScreen);
 
