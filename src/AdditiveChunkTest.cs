@@ -386,7 +386,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
         // the new terrain is in place.
         yield return StartCoroutine(PopulateCell(x,y, true, true, true, false, 0));
         terrainMarker = 74;
-        yield return StartCoroutine(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
+        yield return StartCoroutine(PlaceArrivingPlayer(false));
 
         frameBudget = (int)(gridSpacing - spawnHeight);
         DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);

@@ -16,7 +16,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		float midValue = 32.75f;
 		float endValue = 51.25f;
 		string exteriorId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
-		DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
+		activeEventBoxCount = 0;
 		if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
 		{
 			// Entries may already be destroyed elsewhere. The Unity bool conversion skips those
@@ -105,7 +105,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 			// number of event boxes to the number of live copies.
 			available.RemoveAt(pick);
 			DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0 = (int)(DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57 - DFEA26_355fc6218214aeb74a413533bc0809ebde445372);
-			DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0++;
+			activeEventBoxCount++;
 			DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 = 51.5f + DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763;
 			counter++;
 		}

@@ -49,7 +49,7 @@ public partial class AreaSetup : MonoBehaviour
     [System.NonSerialized] public static float DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81;
     [System.NonSerialized] public static float DFEA26_e0d414ae30ed46e8ba09720d63dc5ba62a87d0f6;
     [System.NonSerialized] public static float DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a;
-    [System.NonSerialized] public static float DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
+    [System.NonSerialized] public static float activeEventBoxCount;
     [System.NonSerialized] public static float DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6;
     [System.NonSerialized] public static float DFEA26_f684beb5ad3b746d59e055a8e6ae56bbaa3df195;
     [System.NonSerialized] public static float DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763;

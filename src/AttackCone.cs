@@ -63,7 +63,7 @@ public partial class AttackCone {
             PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
             // The object is added only if the match rule check allows it for this pvp status and
             // player number, and only once.
-            if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !hitCandidates.Contains(go)){
+            if (PlayerTables.IsHostile(target, pvpStatus, playerNum) && !hitCandidates.Contains(go)){
                 hitCandidates.Add(go);
                 targetMarked.Add(true);
             }

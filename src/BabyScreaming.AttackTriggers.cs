@@ -5,14 +5,14 @@ public partial class BabyScreaming : HitboxOwner
 {
     private void TryScream()
     {
-        if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+        if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
         {
             // The && binds tighter than ||, so the very first scream is forced unless
             // skipFirstScream is set; otherwise the chance is one in screamRatio.
             if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !skipFirstScream)
             {
                 if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid && targetPlayer != null && targetPlayer.activeSelf &&
-                    !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                    !PlayerTables.blockingPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     StartCoroutine_Auto(new ScreamAttackRoutine(this).GetEnumerator());
                 }
@@ -25,7 +25,7 @@ public partial class BabyScreaming : HitboxOwner
         if (targetPlayer != null)
         {
             // A head scaled to 0.01 or less blocks vomiting.
-            if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
             {
                 // Player index 0 additionally needs the vomit item and no tutorial mode before any
                 // vomit check runs.
@@ -39,7 +39,7 @@ public partial class BabyScreaming : HitboxOwner
                 if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitItemKey) <= 0) &&
                     !(vomitCooldown > 0) && vomitEmitter != null && lookNozzle != null && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 &&
                     !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid && targetPlayer.activeSelf && targetPlayer != null &&
-                    !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                    !PlayerTables.blockingPlayers[targetPlayerNum] && !PlayerTables.deadPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     // Vomit only starts when the target is within theVomitRadius.
                     if (!IsTargetBeyond((object)theVomitRadius))
@@ -90,10 +90,10 @@ public partial class BabyScreaming : HitboxOwner
                 }
                 // targetValid is set after TryScream and TryVomit run, so both act on the value
                 // from the previous tick; on the first tick it holds whatever it started with.
-                if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+                if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
                 {
-                    if (targetPlayer != null && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] &&
-                        !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && isAwake && !inScream)
+                    if (targetPlayer != null && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerNum] &&
+                        !PlayerTables.deadPlayers[targetPlayerNum] && isAwake && !inScream)
                     {
                         targetValid = true;
                     }

@@ -141,7 +141,7 @@ public partial class BossController_FireWave : MonoBehaviour
         valueAF = 74.5f;
         if (targetPlayer && rig.HeadBone.localScale.x > 0.01f &&
             playerNumberForTargetingAttack > -1 && playerNumberForTargetingAttack <
-            PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            PlayerTables.deadPlayers.Length)
         {
             // Player 0 is never attacked while attacks are globally disabled or the primary stat
             // is zero.
@@ -161,8 +161,8 @@ public partial class BossController_FireWave : MonoBehaviour
             if (fadeAlpha >= 1f && fadeDirection == 0 && StatStore.Get(vomitStatKey) > 0 &&
                 !(cooldownFrames > 0) && mouth && vomitPrefab && canVomit && !isStunned &&
                 isTargetLocked == expectedLock && targetPlayer.activeSelf && targetPlayer &&
-                !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNumberForTargetingAttack] &&
-                !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNumberForTargetingAttack] &&
+                !PlayerTables.blockingPlayers[playerNumberForTargetingAttack] &&
+                !PlayerTables.deadPlayers[playerNumberForTargetingAttack] &&
                 !isAttacking)
             {
                 // This is cleared before the coroutine starts. If the attack is not launched,
@@ -325,7 +325,7 @@ public partial class BossController_FireWave : MonoBehaviour
         // The player index must be inside the gameManager arrays before playerIsProtected or
         // playerIsDead is indexed.
         if (targetPlayer && playerNumberForTargetingAttack > -1 &&
-            playerNumberForTargetingAttack < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            playerNumberForTargetingAttack < PlayerTables.deadPlayers.Length)
         {
             if (playerNumberForTargetingAttack == 0 &&
                 (GameFlags.attacksDisabled || StatStore.Get(StatKeys.Primary) == 0))
@@ -335,8 +335,8 @@ public partial class BossController_FireWave : MonoBehaviour
 
             if (fadeAlpha >= 1f && fadeDirection == 0 && isTargetLocked == expectedLock &&
                 !isStunned && targetPlayer.activeSelf &&
-                !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNumberForTargetingAttack] &&
-                !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNumberForTargetingAttack] &&
+                !PlayerTables.blockingPlayers[playerNumberForTargetingAttack] &&
+                !PlayerTables.deadPlayers[playerNumberForTargetingAttack] &&
                 !isAttacking && specialAttackTimer <= 0)
             {
                 self.PerformSpecialAttack();
@@ -434,13 +434,13 @@ public partial class BossController_FireWave : MonoBehaviour
                 TrySpecialAttack();
                 valueJ = 145.75f;
                 if (targetPlayer && playerNumberForTargetingAttack > -1 &&
-                    playerNumberForTargetingAttack < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+                    playerNumberForTargetingAttack < PlayerTables.deadPlayers.Length)
                 {
                     // The lock requires an active, unprotected, living target, an aggressive boss
                     // and no suppression. Any failure clears it.
                     if (targetPlayer && targetPlayer.activeSelf &&
-                        !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNumberForTargetingAttack] &&
-                        !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNumberForTargetingAttack] &&
+                        !PlayerTables.blockingPlayers[playerNumberForTargetingAttack] &&
+                        !PlayerTables.deadPlayers[playerNumberForTargetingAttack] &&
                         isAggressive && !attackSuppressed)
                     {
                         isTargetLocked = true;

@@ -78,7 +78,7 @@ public partial class CharacterHealth : MonoBehaviour {
         // recompute it later and compare.
         deathChecksum = RuntimeServices.UnboxInt32(Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))));
         isDead = true;
-        PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+        PlayerTables.deadPlayers[playerNum] = true;
         PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))));
         // Player zero is the local player and gets the death screen; only numbers 1 to 19 are
         // reported over the network.

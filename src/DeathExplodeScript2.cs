@@ -195,7 +195,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                 // number rather than counting on from memory.
                 owner.deathCount = RuntimeServices.UnboxInt32(owner.Increment(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
                 owner.isDead = true;
-                PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
+                PlayerTables.deadPlayers[owner.playerNum] = true;
                 PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(SaveData.GetValue(StringTable.ScoreKey()))));
 
                 // For player 0 the round ends after 3 seconds, then after another 1.5 seconds the

@@ -388,7 +388,7 @@ public partial class DevilFishAgent : MonoBehaviour
 		noise4 = 97.5f;
 		// targetIndex is range-checked before it indexes PlayerState arrays. Attacking also needs
 		// a fully faded-in state: fadeAlpha of 1 and fadeDirection of 0.
-		if ((UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && targetIndex > -1 && targetIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && (UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex])
+		if ((UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && targetIndex > -1 && targetIndex < PlayerTables.deadPlayers.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && (UnityEngine.Object)targetPlayer != (UnityEngine.Object)null && !PlayerTables.deadPlayers[targetIndex] && !PlayerTables.blockingPlayers[targetIndex])
 		{
 			// Attacks only when the stored targetKey matches the encoded name of the current
 			// target, no attack is pending, attacks are enabled and the agent is not disabled.

@@ -376,7 +376,7 @@ public partial class Diagonal : MonoBehaviour
         scratch09 = scratch10 + scratch04;
         // playerIndex is range-checked against PlayerStatus.Disabled before either status array is
         // indexed. Hidden is assumed to be at least as long.
-        if (this.targetPlayer != null && this.playerIndex > -1 && (this.playerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(this.fadeAlpha < 1f)) && this.fadeDirection == 0 && this.targetPlayer.activeSelf && this.targetPlayer != null && (!PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[this.playerIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[this.playerIndex]))
+        if (this.targetPlayer != null && this.playerIndex > -1 && (this.playerIndex < PlayerTables.deadPlayers.Length && !(this.fadeAlpha < 1f)) && this.fadeDirection == 0 && this.targetPlayer.activeSelf && this.targetPlayer != null && (!PlayerTables.deadPlayers[this.playerIndex] && !PlayerTables.blockingPlayers[this.playerIndex]))
         {
             // The target is matched by comparing encoded names, not the raw name.
             if (this.encodedTargetName == ValueGuard.Encode(this.targetPlayer.name) && !this.isAttacking && this.canAttack == flag1 && !this.isStunned)

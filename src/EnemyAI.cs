@@ -157,7 +157,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                         // Slot 0 is the local player and is matched by profile name below, so the
                         // loop starts at 1. If several slots share the name, the last one wins.
                         for (index = ((int)(1L)); index < 30; index++)
-                            if (((UnityEngine.Object)(PlayerTables.playerObjects[index])) != null && PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].playerName == NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()))
+                            if (((UnityEngine.Object)(PlayerTables.playerObjects[index])) != null && PlayerTables.playerHandlers[index].playerName == NetworkStore.GetString(this.networkId, SyncKeys.TargetKey()))
                             {
                                 playerIndex = ((int)(index));
                                 this.scratchValueF = 42.75f + this.scratchValueN;
@@ -237,7 +237,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
             // has any status text.
             if (this.targetPlayerIndex > -1)
             {
-                if (PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[this.targetPlayerIndex] || ((UnityEngine.Object)(PlayerTables.playerObjects[this.targetPlayerIndex])) == null || (bool)(!((bool)(PlayerTables.playerObjects[this.targetPlayerIndex].activeSelf))) || PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[this.targetPlayerIndex] == expectedFlag || PlayerTables.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[this.targetPlayerIndex].Length > 0)
+                if (PlayerTables.deadPlayers[this.targetPlayerIndex] || ((UnityEngine.Object)(PlayerTables.playerObjects[this.targetPlayerIndex])) == null || (bool)(!((bool)(PlayerTables.playerObjects[this.targetPlayerIndex].activeSelf))) || PlayerTables.blockingPlayers[this.targetPlayerIndex] == expectedFlag || PlayerTables.statusTexts[this.targetPlayerIndex].Length > 0)
                 {
                     self.ClearTarget(((object)(0)), ((object)(0)));
                     this.scratchValueJ = 52 - this.scratchValueN;
@@ -273,7 +273,7 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                 // rather than a roster name. An index of -1 leaves the key empty.
                 if (this.targetPlayerIndex > 0)
                 {
-                    targetKey = ((string)(PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[this.targetPlayerIndex].playerName));
+                    targetKey = ((string)(PlayerTables.playerHandlers[this.targetPlayerIndex].playerName));
                     this.scratchValueW = 134;
                 }
                 if (this.targetPlayerIndex == 0)

@@ -23,13 +23,13 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 	{
 		screamAttempts++;
 		// The index is bounds-checked here because it is used to read playerIsDown further down.
-		if(targetPlayer && targetPlayerIndex > -1 && targetPlayerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+		if(targetPlayer && targetPlayerIndex > -1 && targetPlayerIndex < PlayerTables.deadPlayers.Length)
 		{
 			// The first scream is guaranteed while none has happened. After that, a scream happens
 			// only when Rand returns 1.
 			if(RandomUtil.Rand(1, screamRatio) == 1 || (screamCount == 0 && !hasScreamed))
 			{
-				if(!canvomit && isAttacking && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerIndex] && !isDead)
+				if(!canvomit && isAttacking && targetPlayer && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerIndex] && !isDead)
 				{
 					// Scream runs synchronously up to its first yield, so it must raise
 					// screamsPending before the check below; if it did not, the run was tampered with.

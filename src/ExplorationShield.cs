@@ -91,7 +91,7 @@ public partial class ExplorationShield : MonoBehaviour {
 				if(isABandit && otherPS.gameObject.GetComponent(typeof(masterBandit))) {return;}
 				
 				//Otherwise bandits hit anyone, and others only hit unfriendly players
-				if (isABandit || PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(otherPS, pvpStatus, playerNum)) {
+				if (isABandit || PlayerTables.IsHostile(otherPS, pvpStatus, playerNum)) {
 					if(!alreadyHit.Contains(other.gameObject)) {
 						alreadyHit.Add(other.gameObject);
 					}

@@ -78,7 +78,7 @@ public partial class ExplosionBase : MonoBehaviour
 			}
 			// Bandit blasts skip the player-versus-player check; the Contains test keeps each
 			// object listed once.
-			if ((isABandit || PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum)) && !hitCandidates.Contains(other.gameObject))
+			if ((isABandit || PlayerTables.IsHostile(target, pvpStatus, playerNum)) && !hitCandidates.Contains(other.gameObject))
 			{
 				hitCandidates.Add(other.gameObject);
 			}

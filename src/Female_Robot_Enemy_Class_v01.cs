@@ -213,9 +213,9 @@ public partial class Female_Robot_Enemy_Class_v01 : MonoBehaviour
 	private void UpdateAttack ()
 	{
 
-		if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length &&
+		if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerTables.deadPlayers.Length &&
 			fadeAlpha >= 1f && fadeDirection == 0 && targetPlayer.activeSelf &&
-			!PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex]) {
+			!PlayerTables.deadPlayers[playerIndex] && !PlayerTables.blockingPlayers[playerIndex]) {
 
 			if (targetNameHash == ValueCodec.Encode(targetPlayer.name) && !isAttacking && canAttack && !isStunned) {
 

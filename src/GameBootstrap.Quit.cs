@@ -48,7 +48,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             // Reads the value written at the line 36 step just above, and a field that is only set
             // to -32.75 further down, so the first pass may use whatever value it held before.
             DFEA26_07a34d2f18945d18420263dab8d7262e2bbec122 = DFEA26_e2a0ab323bad9ad2abfafda294f9fb1bada35ae7 + DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642;
-            PlayerTables.DFEA26_bd57cb7872bacc45e48566698d8e6491e5e40d0c();
+            PlayerTables.TickTimedEntries();
             DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd = (int)thirdConstant;
             PlayerTables.DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b();
             DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2 = (int)fourthConstant;

@@ -95,7 +95,7 @@ float fillerM = 23.75f;
 						{
 							// Attacker ids are sent with a "P" prefix so they can be told apart
 							// from unit target keys.
-							attackerId = "P" + PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))].networkId;
+							attackerId = "P" + PlayerTables.remoteAvatars[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object []{attackerKey}, typeof(UnityEngine.MonoBehaviour)))].networkId;
 							UnityRuntimeServices.Update(attackers, attackerKey);
 						}
 						targetId = attackerId;

@@ -134,7 +134,7 @@ public class GlobalObjectCache : MonoBehaviour
                 cached_player0Handler = cached_player0.GetComponent<PlayerHandler>();
                 cached_player0Handler.playerNum = 0;
                 PlayerTables.playerObjects[0] = cached_player0;
-                PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = cached_player0Handler;
+                PlayerTables.playerHandlers[0] = cached_player0Handler;
             }
         }
 

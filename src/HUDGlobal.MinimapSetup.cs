@@ -104,7 +104,7 @@ public partial class HUDGlobal : MonoBehaviour
     {
         // Each player number gets at most one marker; if a marker is already stored for pNum, the
         // call returns without creating another. pNum must be a valid index into that array.
-        if (PlayerTables.DFEA26_73a94f235fddaec6d7792b590933c152236d81eb[pNum]) return;
+        if (PlayerTables.playerMarkers[pNum]) return;
         GameObject markerPrefab = mapMarkerPrefab;
         // Player 0 uses the same prefab as the main marker; any other player number uses
         // mapMPMarkerPrefab.
@@ -119,7 +119,7 @@ public partial class HUDGlobal : MonoBehaviour
         DFEA26_3842104baf730690d4f6f11e9864678c314c6083 = DFEA26_326e4debf142befae072a5ced06dce2aec730e53 - DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834;
         // The marker is stored only after it has been created and given its player number, so the
         // check at the top of the method sees it on the next call.
-        PlayerTables.DFEA26_73a94f235fddaec6d7792b590933c152236d81eb[pNum] = marker;
+        PlayerTables.playerMarkers[pNum] = marker;
         DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab = 15.0f + DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f;
     }
     private static void AdjustOffsets(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -141,7 +141,7 @@ public partial class HUDGlobal : MonoBehaviour {
         {
             if (PlayerTables.playerObjects[count])
             {
-                if (PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].playerName.Length > 0)
+                if (PlayerTables.playerHandlers[count].playerName.Length > 0)
                 {
                     // This skips slots whose object is inactive. The previous check already
                     // skipped empty names.
@@ -168,16 +168,16 @@ public partial class HUDGlobal : MonoBehaviour {
                                    // Status and the colour-code flag come from the first array
                                    // when its slot is set. Otherwise they come from the second
                                    // array, which must then hold an entry for this slot.
-                                   if (PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count])
+                                   if (PlayerTables.remoteAvatars[count])
                                    {
-                                        currentHealth = PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count].nameplateStatus;
-                                        colourCode = PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[count].showNameplate;
+                                        currentHealth = PlayerTables.remoteAvatars[count].nameplateStatus;
+                                        colourCode = PlayerTables.remoteAvatars[count].showNameplate;
                                        DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df+DFEA26_79b518ca45826bd24500882d48fbfe952f37a849;
                                    }
                                    else
                                    {
-                                        currentHealth = PlayerTables.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[count].nameplateStatus;
-                                        colourCode = PlayerTables.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[count].showNameplate;
+                                        currentHealth = PlayerTables.npcScripts[count].nameplateStatus;
+                                        colourCode = PlayerTables.npcScripts[count].showNameplate;
                                        DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f = 132f;
                                    }
 									// When the flag is false, nothing is drawn for this slot: no
@@ -188,7 +188,7 @@ public partial class HUDGlobal : MonoBehaviour {
 										if(currentHealth == 2) GUI.color = Colour_status_orange; 
 										if(currentHealth == 3) GUI.color = Colour_status_red; 
 										if(currentHealth == 4) GUI.color = Colour_status_gold;
-										meshBanner.DrawOutline( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].playerName, Color.black, Color.white, 2f, fontStyle);
+										meshBanner.DrawOutline( new Rect(pos.x - 250f, Screen.height - pos.y, 500f, 50f), PlayerTables.playerHandlers[count].playerName, Color.black, Color.white, 2f, fontStyle);
 										
                                         DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = 83.75f;
                                         // The skull check reaches only slots 1 to 19. The array
@@ -208,7 +208,7 @@ public partial class HUDGlobal : MonoBehaviour {
 									
 										// A group tag is drawn only when it is non-empty and
 										// differs from the returned comparison text.
-										if (PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag.Length > 0 && PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag != HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())
+										if (PlayerTables.playerHandlers[count].groupTag.Length > 0 && PlayerTables.playerHandlers[count].groupTag != HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())
 										{
 											GUI.color = Colour_status_blue;
 											
@@ -216,18 +216,18 @@ public partial class HUDGlobal : MonoBehaviour {
 											
 											// A tag matching this field switches the colour from
 											// blue to cyan.
-											if(PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag == DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832)
+											if(PlayerTables.playerHandlers[count].groupTag == DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832)
 											{
 												GUI.color = Colour_status_cyan;
 												DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a = (int)screenHeight;
 											}
 											// This check comes last, so gold overrides both blue
 											// and cyan whenever this slot's entry is non-empty.
-											if(PlayerTables.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[count].Length > 0) GUI.color = Colour_status_gold;	
+											if(PlayerTables.statusTexts[count].Length > 0) GUI.color = Colour_status_gold;	
 											
                                             // The tag sits 15 px below the name, using the same
                                             // centred 500-wide rect.
-                                            meshBanner.DrawOutline(new Rect(pos.x - 250f, Screen.height - pos.y + 15f, 500f, 50f), PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[count].groupTag, Color.black, Color.white, 2.2f, fontStyle);	
+                                            meshBanner.DrawOutline(new Rect(pos.x - 250f, Screen.height - pos.y + 15f, 500f, 50f), PlayerTables.playerHandlers[count].groupTag, Color.black, Color.white, 2.2f, fontStyle);	
                                             DFEA26_57065eda875d26135d943860393f1546597aef49 = DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 + DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b;	
 										}
 									}

@@ -163,7 +163,7 @@ public partial class LoadingWorldManager : LoadingObject
 						// The level build in state 4 runs only after this coroutine finishes,
 						// because the outer enumerator resumes only when the started coroutine
 						// completes.
-						return Yield(4, self_.StartCoroutine_Auto(self_.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true)));
+						return Yield(4, self_.StartCoroutine_Auto(self_.PlaceArrivingPlayer(true)));
 					}
 					case 4:
 					{
@@ -396,7 +396,7 @@ public partial class LoadingWorldManager : LoadingObject
 							}
 							candidates.RemoveAt(pick);
 							LoadingWorldManager.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = 114.25F;
-							self_.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = self_.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 + 1;
+							self_.activeEventBoxCount = self_.activeEventBoxCount + 1;
 							LoadingWorldManager.DFEA26_ea51a9d1fa294f9767c7758225535a5e7cad8946 = 51.75F + LoadingWorldManager.DFEA26_3267a7b54a242a34af424e687b22a24fee2f799d;
 							activated++;
 						}
@@ -425,7 +425,7 @@ public partial class LoadingWorldManager : LoadingObject
 						// counter is reset before anything new is spawned, so pools from different
 						// runs do not pile up.
 						prefabKey = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
-						self_.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
+						self_.activeEventBoxCount = 0;
 						if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
 						{
 							existingIndex = 0;

@@ -166,7 +166,7 @@ public partial class LoadingWorldManager : LoadingObject {
 		// This routine gets true and runs to completion before the mode-specific setup that
 		// follows.
 		yield return 
-					StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true));
+					StartCoroutine_Auto(PlaceArrivingPlayer(true));
 		
 		DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf = (int)clearedValue;
 		
@@ -312,12 +312,12 @@ public partial class LoadingWorldManager : LoadingObject {
 			int spawned = 0;
 			
 			if (string.IsNullOrEmpty(eventName) || eventName == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()) result = 0;
-			else if (targetCount <= DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0) result = 0;
+			else if (targetCount <= activeEventBoxCount) result = 0;
 			else if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) result = 0;
 			else {
 				// The loop runs targetCount minus the running total times, and each pass activates
 				// exactly one object unless the candidate list runs out first.
-				for (var index = 0; index < targetCount - DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0; index++) {
+				for (var index = 0; index < targetCount - activeEventBoxCount; index++) {
 
 					// The helper is called with Count - 1 as its upper argument. That only covers
 					// the last element if its upper bound is inclusive.
@@ -385,7 +385,7 @@ public partial class LoadingWorldManager : LoadingObject {
 				
 				// The running total goes up only after a full pass, so later calls activate only
 				// the remaining gap.
-				DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 += spawned;
+				activeEventBoxCount += spawned;
 				
 				DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e = DFEA26_2356eded6b74d2c06814a85ee59d25c6c211cb86 + DFEA26_67455abd1604767fe5a0850a93210ab2f0529426;
 				

@@ -197,7 +197,7 @@ public partial class LoadingWorldManager : LoadingObject
 	/// Wraps the coroutine object ig for x in an enumerator, which Unity can run with
 	/// StartCoroutine. Its steps do not run until the enumerator is advanced.
 	/// </summary>
-	public virtual IEnumerator DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(object x)
+	public virtual IEnumerator PlaceArrivingPlayer(object x)
 	{
 		return new ig(x, this).GetEnumerator();
 	}
@@ -226,9 +226,9 @@ public partial class LoadingWorldManager : LoadingObject
 	/// Returns the enumerator of ii for use as a coroutine. Only the first six object arguments and
 	/// this are handed on; the last parameter is not passed to ii.
 	/// </summary>
-	public virtual IEnumerator PopulateCell(int x, int y, object cars, object misc, object DFEA26_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, object DFEA26_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, object DFEA26_c9c840f0bc8de0b9b0cabbdd6fcb5f48d0396434)
+	public virtual IEnumerator PopulateCell(int x, int y, object cars, object misc, object bodies, object interior, object DFEA26_c9c840f0bc8de0b9b0cabbdd6fcb5f48d0396434)
 	{
-		return new ii(x, y, cars, misc, DFEA26_eaaa47b3f4879097236c4ed19eaa891c4ff07fba, DFEA26_b126b903bbac8d1eb3f03e71e294d0e6b20d6e00, this).GetEnumerator();
+		return new ii(x, y, cars, misc, bodies, interior, this).GetEnumerator();
 	}
 
 	private static void Noise8(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -241,7 +241,7 @@ public partial class LoadingWorldManager : LoadingObject
 
 	public virtual void UpdateAreaBounds()
 	{
-		DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
+		UpdateWorldPlacementBounds();
 		DFEA26_39c588c98b8d51b71902ca684be2a427a8ef71a5 = 31.25f - DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae;
 	}
 

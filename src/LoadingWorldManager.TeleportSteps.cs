@@ -165,7 +165,7 @@ using UnityScript.Lang;
                     // the last run and the owner's flag is not set. Runs closer together than that
                     // skip it. Real time is used, so a paused or scaled timescale does not affect
                     // the 15 seconds.
-                    if(!((Time.realtimeSinceStartup - owner.DFEA26_1425ec771a0e952518514a0df969da0db2cab175 <= 15) || owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87))
+                    if(!((Time.realtimeSinceStartup - owner.lastTeleportTime <= 15) || owner.firstTeleport))
                     {
                         if(!WorldMap.DFEA26_1c9c789948345521f25b5590e717c5dfd6dfb917 && !WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b)
                         {
@@ -184,9 +184,9 @@ using UnityScript.Lang;
                     }
                     // The flag allows only one bypass of the 15-second check. It is cleared here,
                     // and the timestamp is refreshed, so the next run is measured from now.
-                    if(owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
-                        owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
-                    owner.DFEA26_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
+                    if(owner.firstTeleport)
+                        owner.firstTeleport = false;
+                    owner.lastTeleportTime = Time.realtimeSinceStartup;
                     LoadingWorldManager.DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 = ((int) offset);
                     player = GlobalObjectCache.instance.cached_player0;
                     // The player is made kinematic before it is moved, so physics does not push or
@@ -232,7 +232,7 @@ using UnityScript.Lang;
                     LoadingWorldManager.DFEA26_39c588c98b8d51b71902ca684be2a427a8ef71a5 = 122.75F;
                     GlobalState.SavePendingSearchSpots();
                     LoadingWorldManager.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = LoadingWorldManager.DFEA26_93a644d0e92ba9c6b8851a79255a0ca57179fba5 - LoadingWorldManager.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917;
-                    PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
+                    PlayerTables.ClearPlayersForServerSwitch();
                     LoadingWorldManager.DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf = ((int) (99.5F - LoadingWorldManager.DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d));
                     HUDGlobal.PlayClick();
                     LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c = 56 + LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c;
@@ -315,7 +315,7 @@ using UnityScript.Lang;
                         LoadingWorldManager.DFEA26_987c3e4658a3d3f067a41ecf3399c58d7e518767 = 87;
                     }
                     else
-                        PlayerTables.DFEA26_5749797e865328a0a5775d655c4425b7b7a762e0(0, spawnX, spawnZ, angleArg);
+                        PlayerTables.PlaceCharacter(0, spawnX, spawnZ, angleArg);
                     // From this point xArg holds the stored integer and no longer holds the
                     // caller's x. Finish passes this stored value onward.
                     xArg = UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()));
@@ -330,7 +330,7 @@ using UnityScript.Lang;
                         LoadingWorldManager.DFEA26_07f6ada04934db3d0227b31c0a98ef26cba43a87 = 78;
                         return false;
                     }
-                    PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
+                    PlayerTables.ClearPlayersForServerSwitch();
                     LoadingWorldManager.DFEA26_d5df5fbd3e4ece6f647ab0b65647358f083cbcf3 = -69;
                     // If neither watched value is 1, there is nothing to wait for, and play
                     // resumes right away.

@@ -335,7 +335,7 @@ public partial class LoadingWorldManager : LoadingObject
         // The follow-up steps run in order; each yield waits for the previous coroutine to finish.
         yield return StartCoroutine_Auto(PopulateCell(x, y, true, true, true, false, 0));
         DFEA26_67455abd1604767fe5a0850a93210ab2f0529426 = (int)6.25f;
-        yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
+        yield return StartCoroutine_Auto(PlaceArrivingPlayer(false));
         DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e - DFEA26_f77ddd0cb939cc7634247c502bc74e5652919d12;
         DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921((object)x, (object)y, true, true, false);
         DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690 = 146.5f;

@@ -46,16 +46,16 @@ public partial class LoadingWorldManager : LoadingObject {
 	public Material[] smallWindow3Materials;
 	public string DFEA26_41611b4bfca47eeef36e824088ca23c1a369a834 = string.Empty;
 	[System.NonSerialized]
-	public float DFEA26_1425ec771a0e952518514a0df969da0db2cab175;
+	public float lastTeleportTime;
 	[System.NonSerialized]
 	public float DFEA26_3eddc322d0bda8e3d51066fa0dae512c9fe8607d;
 	/// <summary>
 	/// Starts as true for every new instance.
 	/// </summary>
-	public bool DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = true;
+	public bool firstTeleport = true;
 	public bool madeMinimapTexture;
 	[System.NonSerialized]
-	public int DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
+	public int activeEventBoxCount;
 	/// <summary>
 	/// Both lists are created at field initialisation, so they start empty rather than null.
 	/// Because they are NonSerialized, Unity never fills them from saved data.
@@ -261,7 +261,7 @@ public partial class LoadingWorldManager : LoadingObject {
 	// names: interiors under AreaSetup, the map bounds, area scaling,
 	// stair travel, the player's freeze and placement under WorldPlacement.
 	public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 () { GetComponent<AreaSetup> ().DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 (); }
-	public virtual void DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c () { GetComponent<WorldPlacement> ().UpdateAreaBounds (); }
+	public virtual void UpdateWorldPlacementBounds () { GetComponent<WorldPlacement> ().UpdateAreaBounds (); }
 	public virtual float ScaleCountByArea (object count) { return GetComponent<WorldPlacement> ().ScaleCountByArea (count); }
 	public virtual System.Collections.IEnumerator FreezePlayer (Transform destination) { return GetComponent<WorldPlacement> ().FreezePlayer (destination); }
 	public virtual void TravelThrough (StairTrigger stair) { GetComponent<WorldPlacement> ().TravelThrough (stair); }
@@ -307,7 +307,7 @@ public partial class LoadingWorldManager : LoadingObject {
 		public ig (object randomSpawn, LoadingWorldManager self_) { this.randomSpawn = randomSpawn; owner = self_; }
 		public override System.Collections.Generic.IEnumerator<object> GetEnumerator ()
 		{
-			System.Collections.IEnumerator placement = owner.GetComponent<WorldPlacement> ().DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f (randomSpawn);
+			System.Collections.IEnumerator placement = owner.GetComponent<WorldPlacement> ().PlaceArrivingPlayer (randomSpawn);
 			while (placement.MoveNext ()) yield return placement.Current;
 		}
 	}

@@ -123,7 +123,7 @@ public partial class MapInstantiator : LoadingWorldManager
 		// Clearing this flag makes the minimap texture get rebuilt for the new interior.
 		madeMinimapTexture = false;
 		HUDGlobal.RetakeMapSnapshot();
-		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true));
+		yield return StartCoroutine_Auto(PlaceArrivingPlayer(true));
 		if (WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) yield return StartCoroutine_Auto(PopulateCell(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0));
 		else
 		{

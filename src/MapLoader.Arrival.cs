@@ -134,7 +134,7 @@ public partial class MapLoader : LoadingWorldManager
                 // Runs only when more than 15 real seconds have passed since the last run and the
                 // owner flag is false. realtimeSinceStartup ignores time scale, so pausing the
                 // game does not stretch this window.
-                if (!(Time.realtimeSinceStartup - owner.DFEA26_1425ec771a0e952518514a0df969da0db2cab175 <= 15f) && !owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
+                if (!(Time.realtimeSinceStartup - owner.lastTeleportTime <= 15f) && !owner.firstTeleport)
                 {
                     if ((!WorldMap.DFEA26_1c9c789948345521f25b5590e717c5dfd6dfb917) && (!WorldMap.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b))
                     {
@@ -153,13 +153,13 @@ public partial class MapLoader : LoadingWorldManager
                     EnemyManager.ClearEnemiesOnLeave(true);
                     MapLoader.DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 = 77;
                 }
-                if (owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87)
+                if (owner.firstTeleport)
                 {
-                    owner.DFEA26_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
+                    owner.firstTeleport = false;
                 }
                 // The timestamp is refreshed on every run, so two runs less than 15 seconds apart
                 // never enter the block above.
-                owner.DFEA26_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
+                owner.lastTeleportTime = Time.realtimeSinceStartup;
                 MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = MapLoader.DFEA26_89e6f42e4094a89387e4f376022256de615b5d59 + MapLoader.DFEA26_6294989ef34ef78adc1d02e558674f45e843850d;
                 player = GlobalObjectCache.instance.cached_player0;
                 // Making the body kinematic stops physics from moving the player while it is being
@@ -195,7 +195,7 @@ public partial class MapLoader : LoadingWorldManager
                 MapLoader.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 27.75f + MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39;
                 GlobalState.SavePendingSearchSpots();
                 MapLoader.DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 32.5f + MapLoader.DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7;
-                PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
+                PlayerTables.ClearPlayersForServerSwitch();
                 MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = 70 + MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c;
                 HUDGlobal.PlayClick();
                 MapLoader.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = 28;
@@ -278,7 +278,7 @@ public partial class MapLoader : LoadingWorldManager
                 }
                 else
                 {
-                    PlayerTables.DFEA26_5749797e865328a0a5775d655c4425b7b7a762e0(0, posX, posZ, angle);
+                    PlayerTables.PlaceCharacter(0, posX, posZ, angle);
                 }
                 // x is reused here to hold the stored value parsed as an int. From this point on,
                 // x no longer holds the argument.
@@ -293,7 +293,7 @@ public partial class MapLoader : LoadingWorldManager
                     MapLoader.DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = 30 + MapLoader.DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701;
                     return false;
                 }
-                PlayerTables.DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63();
+                PlayerTables.ClearPlayersForServerSwitch();
                 MapLoader.DFEA26_79f669dab71c182a9c372c0319f1d264cd428381 = 91 - MapLoader.DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f;
                 // If neither value is 1, loading starts at once. Otherwise both are set to 1 and
                 // the routine waits until both change.

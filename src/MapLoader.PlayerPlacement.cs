@@ -86,7 +86,7 @@ public partial class MapLoader : LoadingWorldManager
     /// Coroutine: sends OnBounce to each child, one child per frame, then builds and hands over a
     /// bounce record.
     /// </summary>
-    public override System.Collections.IEnumerator DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(object data)
+    public override System.Collections.IEnumerator PlaceArrivingPlayer(object data)
     {
         {
             print((("bouncing to " + this) + " with spawnOnly ") + (data));
@@ -144,7 +144,7 @@ public partial class MapLoader : LoadingWorldManager
     public override void UpdateAreaBounds()
     {
         MapLoader self = this;
-        self.DFEA26_1eac6674dc73be47d2975b1f64c3d88efe9f603c();
+        self.UpdateWorldPlacementBounds();
         DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = parseInt(35.75f + DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0);
     }
 }

@@ -155,7 +155,7 @@ public partial class MapLoader : LoadingWorldManager {
     HUDGlobal.RetakeMapSnapshot();
     DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = 81;
     // Terrain setup waits for the minimap coroutine to complete first.
-    return this.Yield(4, this.self.StartCoroutine_Auto(this.self.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true)));
+    return this.Yield(4, this.self.StartCoroutine_Auto(this.self.PlaceArrivingPlayer(true)));
    }
    private bool StartTerrain() {
     DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa = 49.75f + DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0;
@@ -248,7 +248,7 @@ public partial class MapLoader : LoadingWorldManager {
     this.exteriorKey = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
     // This counter is reset here and rises by one per activated box. It ends equal to the number
     // activated.
-    this.self.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
+    this.self.activeEventBoxCount = 0;
     if (this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0) {
      for (this.clearIndex = 0; this.clearIndex < this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count; this.clearIndex++) {
       // Entries may already be destroyed, and Unity's null check skips them.
@@ -333,7 +333,7 @@ public partial class MapLoader : LoadingWorldManager {
      // Removing the pick keeps a box from being chosen twice.
      this.candidates.RemoveAt(this.pick);
      DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39 = (int)(49.75f + DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032);
-     this.self.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = this.self.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 + 1;
+     this.self.activeEventBoxCount = this.self.activeEventBoxCount + 1;
      DFEA26_f9bfeefe9869b37e0a6c2e94450829f87488f73f = DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e - DFEA26_4ed6a1308977b76533ae0fe095d48e39a1a23d39;
      this.activatedCount++;
     }

@@ -386,7 +386,7 @@ public partial class MapLoader : LoadingWorldManager
         // coroutine has finished.
         yield return StartCoroutine_Auto(PopulateCell(x, y, (System.Object) true, (System.Object) true, (System.Object) true, (System.Object) false, (System.Object) 0));
         DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5 = (int) fillerAs;
-        yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f((System.Object) false));
+        yield return StartCoroutine_Auto(PlaceArrivingPlayer((System.Object) false));
         DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) (DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 + DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa);
         DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e - DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e;

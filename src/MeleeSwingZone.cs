@@ -93,7 +93,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 		else if (other.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()) && !other.isTrigger && gameObject.transform != base.gameObject.transform.parent.parent)
 		{
 			PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
-			if (PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target, pvpStatus, playerNum) && !hitCandidates.Contains(gameObject))
+			if (PlayerTables.IsHostile(target, pvpStatus, playerNum) && !hitCandidates.Contains(gameObject))
 			{
 				hitCandidates.Add(gameObject);
 				// True marks a player target; it is added only if the versus check passes.

@@ -57,13 +57,13 @@ public partial class MirrorCreature : HitboxOwner
 		// the guard if it ends below 2, so every path must reach both increments.
 		screamCheckGuard++;
 		filler26 = 20 + filler27;
-		if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+		if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
 		{
 			// && binds tighter than ||, so this passes on a random roll of 1, or when nothing has
 			// been screamed yet and screaming is not suppressed.
 			if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamSuppressed)
 			{
-				if (!attackInProgress && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+				if (!attackInProgress && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 				{
 					// StartCoroutine runs ScreamRoutine up to its first yield before returning.
 					// The check below expects that part to raise DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8.
@@ -101,7 +101,7 @@ public partial class MirrorCreature : HitboxOwner
 		if (targetPlayer)
 		{
 			// A head scaled down to 0.01 or less on x skips vomiting for this tick.
-			if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+			if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
 			{
 				// This early return skips the exit increment at the end of the method, so it
 				// increments here to keep the total at 2.
@@ -113,7 +113,7 @@ public partial class MirrorCreature : HitboxOwner
 				}
 				else
 				{
-					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && canAttack && !attackInProgress && targetValid == expected && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+					if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Settings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && canAttack && !attackInProgress && targetValid == expected && targetPlayer.activeSelf && targetPlayer && !PlayerTables.blockingPlayers[targetPlayerNum] && !PlayerTables.deadPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 					{
 						// Reset so the check below only sees increments made by this call's
 						// VomitRoutine start.
@@ -279,11 +279,11 @@ public partial class MirrorCreature : HitboxOwner
 				}
 				// The index is range-checked against flagsA before flagsA and flagsB are read.
 				// Both arrays are indexed with the same bound.
-				if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+				if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
 				{
 					// A suspended creature, or a target out of view, makes the target invalid.
 					// TryScream and TryVomit read this flag on the next pass.
-					if (targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && targetInView && !suspended)
+					if (targetPlayer && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerNum] && !PlayerTables.deadPlayers[targetPlayerNum] && targetInView && !suspended)
 					{
 						targetValid = true;
 						filler01 = (int)(filler26 - filler50);

@@ -32,15 +32,15 @@ public class NpcAI : MonoBehaviour {
 	[System.NonSerialized]
 	public int pvpStatus;
 	[System.NonSerialized]
-	public string[] DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362;
+	public string[] scriptedLines;
 	[System.NonSerialized]
 	public int DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9;
 	[System.NonSerialized]
 	public int DFEA26_6153885800306f12fb11e6ac61e1ea3de6654f72;
 	[System.NonSerialized]
-	public string[] DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d;
+	public string[] randomLines;
 	[System.NonSerialized]
-	public int DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849;
+	public int scriptedLineIndex;
 	private float idleTime;
 	private float wanderX;
 	private float wanderZ;
@@ -59,7 +59,7 @@ public class NpcAI : MonoBehaviour {
 	private GameObject mainPlayer;
 	private bool isFleeing;
 	[System.NonSerialized]
-	public PlayerHandler DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245;
+	public PlayerHandler playerHandler;
 	[System.NonSerialized]
 	public WeaponBase DFEA26_71b7cd280ace81d44d4164e385fead54d655a3d8;
 	public bool isBandit;
@@ -111,7 +111,7 @@ public class NpcAI : MonoBehaviour {
 		wanderZ = this.gameObject.transform.position.z;
 		spawnPosition = transform.position;
 		DFEA26_71b7cd280ace81d44d4164e385fead54d655a3d8 = GetComponent<WeaponBase>();
-		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandler>();
+		playerHandler = GetComponent<PlayerHandler>();
 	}
 
 	/// <summary>
@@ -134,7 +134,7 @@ public class NpcAI : MonoBehaviour {
 	/// Rand(10,20), with a random direction.
 	/// </summary>
 	void Initialize(object npcType,object startAngle) {
-		DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849 = 0;
+		scriptedLineIndex = 0;
 		float angle = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(startAngle);
 		lookAngle = angle;
 		lookAngleMax = angle+45;
@@ -147,11 +147,11 @@ public class NpcAI : MonoBehaviour {
 		movementComponent = GetComponent<PlayerMotor>();
 		weaponScript = GetComponent<WeaponBase>();
 		avatarScript = GetComponent<PlayerAvatar>();
-		DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245 = GetComponent<PlayerHandler>();
+		playerHandler = GetComponent<PlayerHandler>();
 		// sL and mL are destroyed right after the component is fetched, and each call repeats
 		// this.
-		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.sL);
-		Destroy(DFEA26_25f49919aee8e5c5983b180f3a0b2a61d1317245.mL);
+		Destroy(playerHandler.sL);
+		Destroy(playerHandler.mL);
 		SetLayerRecursively(this.gameObject,0);
 		rayOrigin = new GameObject();
 	}
@@ -208,7 +208,7 @@ public class NpcAI : MonoBehaviour {
 	void UpdateZombie() {
 		retargetTimer -= GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473;
 		if(retargetTimer<=0) {
-			DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+			Retarget(isBandit);
 		}
 		if(!mainPlayer) {
 			mainPlayer = GlobalObjectCache.instance.cached_player0;
@@ -218,7 +218,7 @@ public class NpcAI : MonoBehaviour {
 		// A zombie with a melee weapon chases its target only while the target stays inside a
 		// 10-by-10 box centred on the wander point. Outside that box it keeps heading to the
 		// wander point.
-		if(MaskedValueStore.UnmaskValue(weaponScript.wMeleeWeapon)==1 && DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
+		if(MaskedValueStore.UnmaskValue(weaponScript.wMeleeWeapon)==1 && HasTargetObject() && target.activeSelf && !WorldMap.@is) if(!(target.transform.position.x>=goalX+5f)) if(!(target.transform.position.x<=goalX-5f)) if(!(target.transform.position.z>=goalZ+5f)) if(!(target.transform.position.z<=goalZ-5f)) {
 			goalX = target.transform.position.x;
 			goalZ = target.transform.position.z;
 		}
@@ -244,7 +244,7 @@ public class NpcAI : MonoBehaviour {
 		if(!(deltaZ<=0.25f)) moveZ = 1;
 		if(!(deltaZ>=-0.25f)) moveZ = -1;
 		movementComponent.MoveStep(new Vector3(moveX,0,moveZ),0,GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473);
-		if(!this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() || !target.activeSelf) {
+		if(!this.HasTargetObject() || !target.activeSelf) {
 			idleTime += Time.fixedDeltaTime;
 		}
 		else
@@ -256,7 +256,7 @@ public class NpcAI : MonoBehaviour {
 			nearPlayer = true;
 		}
 		int attackMode = 0;
-		if(!this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() || !target.activeSelf) {
+		if(!this.HasTargetObject() || !target.activeSelf) {
 			attackMode = 0;
 			lookAngle += lookSpeed*GraphicsQuality.DFEA26_0b2344c2d82199342f78661c89a596a124178473;
 			if(!(lookAngle<lookAngleMax)) {
@@ -290,18 +290,18 @@ public class NpcAI : MonoBehaviour {
 			// random lines. Reaching the end of the array starts the coroutine only when
 			// DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9 is above 0.
 			bool scripted = false;
-			if(DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362!=null && DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849<DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849].Length>0) {
+			if(scriptedLines!=null && scriptedLineIndex<scriptedLines.Length && scriptedLines[scriptedLineIndex].Length>0) {
 				scripted = true;
 				if(!(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=0.35f) && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf()))!=1) {
-					HUDGlobal.SayLine(playerNum,DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362[DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849]);
-					DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849++;
-					if(DFEA26_156799d3f78b209d237f6b929a2cf2cebc1cc849>=DFEA26_c4e9c4542e684ec647ab863c0a5f2bcca4b5c362.Length && DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9>0) StartCoroutine(DFEA26_04c855ec0f0256ff3605a5e7324a3cc5085a7c11());
+					HUDGlobal.SayLine(playerNum,scriptedLines[scriptedLineIndex]);
+					scriptedLineIndex++;
+					if(scriptedLineIndex>=scriptedLines.Length && DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9>0) StartCoroutine(FleeAfterScriptedLines());
 				}
 			}
 			// The upper bound of the roll scales with the fixed step, which keeps the per-second
 			// chance roughly constant. At 0.02 s the roll range is 0 to 500.
-			if(DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d!=null && DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length>0 && !scripted && !(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=1f) && ReplayRandom.Rand(0,(int)Mathf.Round(10f/Time.fixedDeltaTime))==1) {
-				HUDGlobal.SayLine(playerNum,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d[(int)ReplayRandom.Rand(0,DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length-1)]);
+			if(randomLines!=null && randomLines.Length>0 && !scripted && !(HUDGlobal.speechTimers[playerNum]>-2f) && !(idleTime<=1f) && ReplayRandom.Rand(0,(int)Mathf.Round(10f/Time.fixedDeltaTime))==1) {
+				HUDGlobal.SayLine(playerNum,randomLines[(int)ReplayRandom.Rand(0,randomLines.Length-1)]);
 			}
 		}
 	}
@@ -388,7 +388,7 @@ public class NpcAI : MonoBehaviour {
 	void UpdateWanderTimer() {
 		wanderTimer -= Time.deltaTime;
 		if(wanderTimer<=0) {
-			DFEA26_3783db3ea63f51deb9bb18e8f7f897f872103834();
+			PickWanderPoint();
 		}
 	}
 	
@@ -397,7 +397,7 @@ public class NpcAI : MonoBehaviour {
 		if(targetLoseTimer<=0) {
 			hasTarget = false;
 			target = null;
-			DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+			Retarget(isBandit);
 		}
 	}
 	
@@ -408,19 +408,19 @@ public class NpcAI : MonoBehaviour {
 	/// </summary>
 	void TrackTarget() {
 		if(hasTarget && target && target.gameObject.activeSelf) {
-			if(PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetIndex]) {
+			if(PlayerTables.blockingPlayers[targetIndex]) {
 				banditRetargetTimer -= Time.deltaTime;
 				if(banditRetargetTimer<=0) {
 					banditRetargetTimer = banditRetargetDelay;
 					// The current state is stored before retargeting, so the bandit can return to
 					// it later without restarting the aim.
 					pendingBanditState = banditState;
-					DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+					Retarget(isBandit);
 				}
 			}
-			if(PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetIndex]) {
+			if(PlayerTables.deadPlayers[targetIndex]) {
 				pendingBanditState = banditState;
-				DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
+				Retarget(isBandit);
 			}
 			if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_323ef740fd89e9db044f07b7240c11365a700fd1f(),0)>-1 && MaskedValueStore.UnmaskValue(weaponScript.wFlamethrower)!=1) {
 				// With this gun type, unless a flamethrower is fitted, the bandit aims at
@@ -436,14 +436,14 @@ public class NpcAI : MonoBehaviour {
 		}
 	}
 	
-	public virtual void DFEA26_3783db3ea63f51deb9bb18e8f7f897f872103834() {
+	public virtual void PickWanderPoint() {
 		// Random.Range with int arguments excludes the maximum, so these offsets are whole numbers
 		// from -3 to 2.
 		float offsetX = Random.Range(-3,3);
 		float offsetZ = Random.Range(-3,3);
 		// Depending on the gun type the new point is biased 3 to 4.5 units toward the target on
 		// each axis, away from it, or left at the random offset.
-		if(DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() && weaponScript) if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
+		if(HasTargetObject() && weaponScript) if(MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_ad837d40dd593be45fe9e14c73fdc9371c522246f(),0)>-1 || MaskedValueStore.UnmaskValue(weaponScript.wGunType).IndexOf(HiddenStringTable.DFEA26_a8c52b70a8142b88dd06ee03370c46302b7f6cb3f(),0)>-1) {
 			if(!(target.transform.position.x<=transform.position.x)) offsetX = Random.Range(3f,4.5f);
 			if(!(target.transform.position.x>transform.position.x)) offsetX = Random.Range(-3f,-4.5f);
 			if(!(target.transform.position.z<=transform.position.z)) offsetZ = Random.Range(3f,4.5f);
@@ -505,7 +505,7 @@ public class NpcAI : MonoBehaviour {
 	/// Continues only when the shared state matches this NPC's values. The NPC then flees 5 seconds
 	/// later, and 3 seconds after that it is renamed and the last call is made.
 	/// </summary>
-	public virtual IEnumerator DFEA26_04c855ec0f0256ff3605a5e7324a3cc5085a7c11() {
+	public virtual IEnumerator FleeAfterScriptedLines() {
 		GameGlobals.DFEA26_2dc9389b3edeb672fd0fd361906ba49208fa5579(DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9,DFEA26_6153885800306f12fb11e6ac61e1ea3de6654f72);
 		if(GameGlobals.DFEA26_d819c3cc2c012e924d29a36d1b34c088063c64cf==DFEA26_27feb4948bab9cfb420614a93af8b6cf0148e8e9 && GameGlobals.DFEA26_b7cb6f36e0e77b120987ed7e17cd0b071f368b94==1) {
 			yield return new WaitForSeconds(5);
@@ -521,22 +521,22 @@ public class NpcAI : MonoBehaviour {
 	/// refills the fire timer.
 	/// </summary>
 	public virtual void DFEA26_42c429be75752b87f9d8bede529320d092e59e73() {
-		if(pendingBanditState==1 && banditState!=pendingBanditState && this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd()) {
+		if(pendingBanditState==1 && banditState!=pendingBanditState && this.HasTargetObject()) {
 			targetLoseTimer -= Time.deltaTime;
 			banditState = pendingBanditState;
 		}
-		if(pendingBanditState==2 && banditState!=pendingBanditState && this.DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd()) {
+		if(pendingBanditState==2 && banditState!=pendingBanditState && this.HasTargetObject()) {
 			targetLoseTimer -= Time.deltaTime;
 			banditState = pendingBanditState;
 			banditFireTimer = Random.Range(4f,5.5f);
 		}
 	}
 	
-	public virtual void DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(object forBandit) {
+	public virtual void Retarget(object forBandit) {
 		this.FindTarget(Boo.Lang.Runtime.RuntimeServices.ToBool(forBandit));
 	}
 	
-	public virtual bool DFEA26_e830dfeec1f877eb73b45735f518aa962d8477cd() {
+	public virtual bool HasTargetObject() {
 		return hasTarget && target!=null;
 	}
 	
@@ -560,7 +560,7 @@ public class NpcAI : MonoBehaviour {
 			if(candidates[e] && candidates[e].activeSelf) {
 				// Bandits skip candidates that carry that component or that either per-index flag
 				// marks. Those flags are the same arrays TrackTarget later reads with targetIndex.
-				if(forBandit && (candidates[e].GetComponent<masterBandit>() || PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[e] || PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[e])) continue;
+				if(forBandit && (candidates[e].GetComponent<masterBandit>() || PlayerTables.deadPlayers[e] || PlayerTables.blockingPlayers[e])) continue;
 				GameObject candidate = candidates[e];
 				float distanceX = Mathf.Abs(candidate.transform.position.x-transform.position.x);
 				float distanceZ = Mathf.Abs(candidate.transform.position.z-transform.position.z);

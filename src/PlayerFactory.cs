@@ -27,8 +27,8 @@ public static class PlayerFactory {
 		remote.networkId = player.name;
 		remote.SetUpAvatar();
 		PlayerTables.playerObjects[slot] = player;
-		PlayerTables.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot] = remote;
-		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot] = handler;
+		PlayerTables.remoteAvatars[slot] = remote;
+		PlayerTables.playerHandlers[slot] = handler;
 		GlobalObjectCache.instance.cached_sfsHandler.vehicleIds[slot] = MaskedValueStore.MaskValue((long)vehicleId);
 		GlobalObjectCache.instance.cached_sfsHandler.vehicleModels[slot] = MaskedValueStore.MaskValue((long)UnityScript.Lang.UnityBuiltins.parseInt(vehicleModel));
 		player.SetActive(true);

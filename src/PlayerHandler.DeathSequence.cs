@@ -283,7 +283,7 @@ public partial class PlayerHandler : MonoBehaviour
                 PlayerHandler.DFEA26_da68b6db32d8693bb8d903f03833259587e5a757 = 98.75f - PlayerHandler.DFEA26_a0fca476fe404e35cf528f57215a6765901f825f;
                 // The dead flag and the death time are both indexed by playerNum, so playerNum
                 // must lie within both tables.
-                PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[owner.playerNum] = true;
+                PlayerTables.deadPlayers[owner.playerNum] = true;
                 PlayerHandler.DFEA26_9584f166590ba061318500089e553af62fc23507 = (int)fillerD;
                 PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[owner.playerNum] = RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
                 PlayerHandler.DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 2.75f;

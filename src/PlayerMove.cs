@@ -31,7 +31,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
             {
                 PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
                 DFEA26_40bc0df3dfbdd5e9c50b25befd71b774a76844b6 = 42;
-                PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+                PlayerTables.blockingPlayers[0] = false;
                 DFEA26_3ba79d88fce3e0c8e3142318d26cf4bddd159d29 = (int)(33.5f - DFEA26_6c26cdd921e3b967b0ce2cc1b93075d8b0e4a313);
             }
             else
@@ -42,7 +42,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
                 PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
 
                 DFEA26_8758e0a59db70c60775a2ad276fc4b9c020cf7be = DFEA26_6a3ecf79b70709cfd13893fccc90a3b5d4bba906 - DFEA26_fb41711f05db72fa8ead1e3796384fcc65278dc4;
-                PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
+                PlayerTables.blockingPlayers[0] = true;
                 DFEA26_38857536cfa23f2e93735ba6c8434f092c79a747 = 162;
             }
         }
@@ -66,9 +66,9 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
             StartCoroutine_Auto(PollDevice());
             DFEA26_710153f6193803a5fb4b7e6e439467b6acd7e72d = 20 - DFEA26_55c77eac4787143774b0f681ea4b1b934314eaa8;
         }
-        else if (PlayerTables.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
+        else if (PlayerTables.statusTexts[playerNum].Length != 0)
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
+            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.statusTexts[playerNum].ToString(), "_");
             DFEA26_63b2a9d95d448c293635ecdfba7e05b2b321b284 = -25.5f;
         }
         else

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class PlayerTables : MonoBehaviour
 {
-    private static void DFEA26_745983725204096198ac494c6ed9967b55b8d15e()
+    private static void AddWalkedDistance()
     {
         // Only the first slot of each array is read here.
         int index = 0;
@@ -47,7 +47,7 @@ public partial class PlayerTables : MonoBehaviour
     /// <summary>The walking-distance count of the local player, run on the boot script's half-second tick.</summary>
     public static void CountWalkDistance()
     {
-        DFEA26_745983725204096198ac494c6ed9967b55b8d15e();
+        AddWalkedDistance();
     }
 
     /// <summary>A slot is counted only while its player object is there and active.</summary>
@@ -102,7 +102,7 @@ public partial class PlayerTables : MonoBehaviour
     }
 
     /// <summary>Places a non-player character of a slot: its object goes to x, z facing angle and takes its name.</summary>
-    private static void DFEA26_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int npcSlot, object x, object z, object angle, object npcType, object npcId, object npcName, object npcData, object npcArgs, object npcOption)
+    private static void PlaceCharacterObject(int npcSlot, object x, object z, object angle, object npcType, object npcId, object npcName, object npcData, object npcArgs, object npcOption)
     {
         GameObject npc = playerObjects[npcSlot];
         npc.transform.position = new Vector3(UnityScript.Lang.UnityBuiltins.parseFloat(x.ToString()), npc.transform.position.y, UnityScript.Lang.UnityBuiltins.parseFloat(z.ToString()));

@@ -93,11 +93,11 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static UnityEngine.GameObject[] playerObjects = new UnityEngine.GameObject[99];
     [System.NonSerialized]
-    public static RemoteAvatar[] DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new RemoteAvatar[99];
+    public static RemoteAvatar[] remoteAvatars = new RemoteAvatar[99];
     [System.NonSerialized]
-    public static NpcAI[] DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956 = new NpcAI[99];
+    public static NpcAI[] npcScripts = new NpcAI[99];
     [System.NonSerialized]
-    public static PlayerHandler[] DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145 = new PlayerHandler[99];
+    public static PlayerHandler[] playerHandlers = new PlayerHandler[99];
     /// <summary>
     /// Keyed lookup of the same player type as the 99-entry array above. Reading a missing key
     /// through the indexer throws KeyNotFoundException, so lookups that may miss should use
@@ -106,18 +106,18 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public static System.Collections.Generic.Dictionary<int, PlayerHandler> DFEA26_2db26310aa26700b0e2d7764df16636ae1c6d68a = new System.Collections.Generic.Dictionary<int, PlayerHandler>();
     [System.NonSerialized]
-    public static UnityEngine.GameObject[] DFEA26_73a94f235fddaec6d7792b590933c152236d81eb = new UnityEngine.GameObject[99];
+    public static UnityEngine.GameObject[] playerMarkers = new UnityEngine.GameObject[99];
     [System.NonSerialized]
     public static bool[] DFEA26_0f6488690218dcccc7f714190176da8ade186127 = new bool[99];
     // Each player's status text, empty until a status is set (its readers take its length).
     [System.NonSerialized]
-    public static string[] DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5 = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 99));
+    public static string[] statusTexts = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 99));
     [System.NonSerialized]
     public static long[] DFEA26_73f358ab99eb6a6d1433397c4c5dfad0a8db38f0 = new long[99];
     [System.NonSerialized]
-    public static bool[] DFEA26_0b0b06e0afd420c56834071b626b52b53362947b = new bool[99];
+    public static bool[] blockingPlayers = new bool[99];
     [System.NonSerialized]
-    public static bool[] DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be = new bool[99];
+    public static bool[] deadPlayers = new bool[99];
     [System.NonSerialized]
     public static float[] DFEA26_95de4602f2a521110d2adfa9595b19b8adc4cf84 = new float[99];
     [System.NonSerialized]
@@ -133,7 +133,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// support subtraction by 1 and comparison with 0, because both are dispatched dynamically.
     /// </summary>
     [System.NonSerialized]
-    public static System.Collections.Hashtable DFEA26_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad = new System.Collections.Hashtable();
+    public static System.Collections.Hashtable timedEntries = new System.Collections.Hashtable();
     [System.NonSerialized]
     public static float[] DFEA26_e4ef71470a63536adce14be30ec7752af18c7725 = new float[99];
     [System.NonSerialized]
@@ -150,14 +150,14 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
         DFEA26_940fa822cc9601f59ae0b69cf731aaf4f4c72616 = -34;
         return;
     }
-    public static System.Boolean DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(PlayerHandler player, System.Int32 pvpLevel, System.Int32 localPlayerNum)
+    public static System.Boolean IsHostile(PlayerHandler player, System.Int32 pvpLevel, System.Int32 localPlayerNum)
     {
         // Hostility check: a player counts as hostile when the method with the long hash name
         // returns true or the player is flagged as a bandit. Failing that, they are hostile only
         // when both their pvpStatus and the given pvpLevel are at least 2 and their slot in the
         // bool table at line 103 is false. The final localPlayerNum comparison yields 0 on both
         // branches, so it never changes the result.
-        return (!(player.IsBandit() || player.isABandit) ? !(player.pvpStatus >= 2 && pvpLevel >= 2 && !DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[player.playerNum]) ? localPlayerNum != player.playerNum ? 0 : 0 : 1 : 1) != 0;
+        return (!(player.IsBandit() || player.isABandit) ? !(player.pvpStatus >= 2 && pvpLevel >= 2 && !blockingPlayers[player.playerNum]) ? localPlayerNum != player.playerNum ? 0 : 0 : 1 : 1) != 0;
     }
     private static void DFEA26_73957aadb30f09bee8b80784f48ccb857e325cb2(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
     {
@@ -174,7 +174,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// Asks the shared network handler, cached on the singleton instance, to refresh with the flags
     /// (true, false).
     /// </summary>
-    public static void DFEA26_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63()
+    public static void ClearPlayersForServerSwitch()
     {
         // Throws NullReferenceException if the singleton instance or its cached handler has not
         // been set when this runs, so it must only be called after that instance exists.
@@ -199,9 +199,9 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// no bearing on the pass, so callers get one decrement per call. Calling this N times lowers
     /// every surviving count by N.
     /// </summary>
-    public static void DFEA26_bd57cb7872bacc45e48566698d8e6491e5e40d0c()
+    public static void TickTimedEntries()
     {
-        DFEA26_7b583c3431ea7e5f8f3dc26c80a38ff6c3d8f60e();
+        CountDownTimedEntries();
         DFEA26_65265bcb3c5cf8c97c6670e1d1d23649ca04fd21 = 37 + DFEA26_ac15210e85d6d04dccd5515deaadbe0f3717fa5b;
         return;
     }
@@ -242,7 +242,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// Countdown pass over the static Hashtable: every entry's value is lowered by one, entries at
     /// or below zero are removed, and the rest keep the lowered value.
     /// </summary>
-    private static void DFEA26_7b583c3431ea7e5f8f3dc26c80a38ff6c3d8f60e()
+    private static void CountDownTimedEntries()
     {
         System.Single seed = 79.25f;
         System.Int16 offset = 175;
@@ -252,14 +252,14 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
         // works the same whatever they hold.
         DFEA26_9e20bae718e6a8025daba765f000898819872001 = (int)seed;
         DFEA26_6a8b3b3bd19ea1c77f373c3c1e23952569a64dec = (int)offset;
-        System.Collections.IEnumerator keys = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(DFEA26_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Keys);
+        System.Collections.IEnumerator keys = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(timedEntries.Keys);
         while (keys.MoveNext())
         {
             System.Object key = keys.Current;
             // The subtraction goes through Boo's dynamic operator dispatch because the stored
             // values are untyped objects. Any value type that supports subtraction by 1 works, but
             // a value that does not support it throws at runtime.
-            System.Object count = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", DFEA26_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad[key], 1);
+            System.Object count = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", timedEntries[key], 1);
             UnityScript.Lang.UnityRuntimeServices.Update(keys, key);
             // The test is <= 0, not == 0, so an entry stored with a zero or negative count is
             // dropped on the next pass instead of counting down forever.
@@ -281,7 +281,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
             // Removing a key that is not present does nothing on a Hashtable, so a key that occurs
             // more than once cannot fail here. Keys come from the table's own Keys, so each key is
             // unique anyway.
-            DFEA26_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Remove(key);
+            timedEntries.Remove(key);
             UnityScript.Lang.UnityRuntimeServices.Update(expired, key);
         }
         // Write-back happens only after the removals and only for keys that survived. A key in
@@ -291,7 +291,7 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
         while (kept.MoveNext())
         {
             System.Object key = kept.Current;
-            DFEA26_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad[key] = remaining[key];
+            timedEntries[key] = remaining[key];
             UnityScript.Lang.UnityRuntimeServices.Update(kept, key);
         }
     }
@@ -319,11 +319,11 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// Short overload for spawning an NPC: it fills the optional parameters with String.Empty for
     /// the type and both name/data fields, 0 for the ID and option, and null for npcArgs.
     /// </summary>
-    public static void DFEA26_5749797e865328a0a5775d655c4425b7b7a762e0(System.Int32 npcSlot, System.Object x, System.Object z, System.Object angle)
+    public static void PlaceCharacter(System.Int32 npcSlot, System.Object x, System.Object z, System.Object angle)
     {
         // Only the position, angle and slot differ between callers of this overload. Anything
         // type- or name-specific has to go through the full overload.
-        DFEA26_5749797e865328a0a5775d655c4425b7b7a762e0(npcSlot, x, z, angle, System.String.Empty, 0, System.String.Empty, System.String.Empty, null, 0);
+        PlaceCharacter(npcSlot, x, z, angle, System.String.Empty, 0, System.String.Empty, System.String.Empty, null, 0);
         DFEA26_33623fb405cac9fd1dc5cbe0122c00b59fcf7979 = 109.5f;
     }
     private static void DFEA26_50825ee0a3ee95d9bcb3bbf05122f1554df091b5(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5)
@@ -354,9 +354,9 @@ public partial class PlayerTables : UnityEngine.MonoBehaviour
     /// Most of them are untyped objects, so their types are checked only by that routine at
     /// runtime.
     /// </summary>
-    public static void DFEA26_5749797e865328a0a5775d655c4425b7b7a762e0(System.Int32 npcSlot, System.Object x, System.Object z, System.Object angle, System.Object NPCType, System.Object NPCID, System.Object NPCNewName, System.String NPCNewData, System.String[] npcArgs, System.Object npcOption)
+    public static void PlaceCharacter(System.Int32 npcSlot, System.Object x, System.Object z, System.Object angle, System.Object NPCType, System.Object NPCID, System.Object NPCNewName, System.String NPCNewData, System.String[] npcArgs, System.Object npcOption)
     {
-        DFEA26_9bbace556028a45bc5ae08c8e5c773c6fe835a98(npcSlot, x, z, angle, NPCType, NPCID, NPCNewName, NPCNewData, npcArgs, npcOption);
+        PlaceCharacterObject(npcSlot, x, z, angle, NPCType, NPCID, NPCNewName, NPCNewData, npcArgs, npcOption);
         DFEA26_1891638a9a952ece3732f93abb1dde382ddc9679 = 96;
         return;
     }

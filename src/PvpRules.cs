@@ -10,6 +10,6 @@ public class PvpRules
 {
 	public static bool CanDamage(Component target, object pvpStatus, object playerNum)
 	{
-		return PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(target.GetComponent<PlayerHandler>(), System.Convert.ToInt32(pvpStatus), System.Convert.ToInt32(playerNum));
+		return PlayerTables.IsHostile(target.GetComponent<PlayerHandler>(), System.Convert.ToInt32(pvpStatus), System.Convert.ToInt32(playerNum));
 	}
 }

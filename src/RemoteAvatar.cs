@@ -225,14 +225,14 @@ public class RemoteAvatar : MonoBehaviour
 			if (System.Convert.ToInt32(MPScript.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 1 && !blocking)
 			{
 				blocking = true;
-				PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = true;
+				PlayerTables.blockingPlayers[playerNum] = true;
 				PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_f4b9d6892031e50d6118486000685161f378944cf()))));
 				avatarScript.ShowTranslucent(0, 0);
 			}
 			else if (System.Convert.ToInt32(MPScript.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && blocking == flagSet)
 			{
 				blocking = false;
-				PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = false;
+				PlayerTables.blockingPlayers[playerNum] = false;
 				PlayerTables.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = 0;
 				avatarScript.ShowOpaque(0, 0);
 			}

@@ -495,7 +495,7 @@ public class SearchSpot : MonoBehaviour
         {
             ParticleManager.SpawnCosmeticExplosion(gameObject.transform.parent.position, searchType);
             UnityEngine.Object.Destroy(gameObject.transform.parent.gameObject);
-            if (GlobalObjectCache.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 > 0 )  GlobalObjectCache.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = GlobalObjectCache.instance.cached_loadingObject.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 - 1;
+            if (GlobalObjectCache.instance.cached_loadingObject.activeEventBoxCount > 0 )  GlobalObjectCache.instance.cached_loadingObject.activeEventBoxCount = GlobalObjectCache.instance.cached_loadingObject.activeEventBoxCount - 1;
         } 
         else UnityEngine.Object.Destroy(gameObject);
     }

@@ -42,8 +42,8 @@ public partial class SirenGrabber : HitboxOwner
         scratch26 = 36;
         // Attacks need the fade fully finished (alpha at 1, direction 0) and a live, active,
         // non-incapacitated target whose id is within the registry arrays.
-        if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0
-            && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum])
+        if (targetPlayer != null && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length && !(fadeAlpha < 1f) && fadeDirection == 0
+            && targetPlayer.activeSelf && targetPlayer != null && !PlayerTables.deadPlayers[targetPlayerNum] && !PlayerTables.blockingPlayers[targetPlayerNum])
         {
             // The stored key must equal the save string kept under the target's name.
             if (targetNameKey == MaskedValueStore.MaskValue(targetPlayer.name) && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
@@ -107,13 +107,13 @@ public partial class SirenGrabber : HitboxOwner
         SirenGrabber a = this;
         screamCheckCounter = (screamCheckCounter + 1);
         scratch11 = (int)(scratch13 + scratch14);
-        if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+        if (targetPlayer && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
         {
             // && binds tighter than ||, so the random roll alone is enough, and screamLocked only
             // gates the first scream (screamCount 0).
             if (RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamLocked)
             {
-                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
                     scratch15 = scratch12 - scratch16;
@@ -137,7 +137,7 @@ public partial class SirenGrabber : HitboxOwner
         if (targetPlayer)
         {
             // A head scaled to 0.01 or below blocks vomiting.
-            if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length)
+            if (!(monsterScript.HeadBone.localScale.x <= 0.01f) && targetPlayerNum > -1 && targetPlayerNum < PlayerTables.deadPlayers.Length)
             {
                 if (targetPlayerNum == 0)
                 {
@@ -148,7 +148,7 @@ public partial class SirenGrabber : HitboxOwner
                         return;
                     }
                 }
-                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && targetPlayer.activeSelf && targetPlayer && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerNum] && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
+                if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && targetPlayer.activeSelf && targetPlayer && !PlayerTables.blockingPlayers[targetPlayerNum] && !PlayerTables.deadPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
                     DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
                     scratch21 = (int)(38.75f - scratch7);

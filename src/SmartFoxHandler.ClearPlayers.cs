@@ -98,7 +98,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         for (int index = 1; index <= x; ++index)
         {
             ReleaseIPArray(index, isSwitchingServer);
-            UnityEngine.Object.Destroy(PlayerTables.DFEA26_73a94f235fddaec6d7792b590933c152236d81eb[index]);
+            UnityEngine.Object.Destroy(PlayerTables.playerMarkers[index]);
         }
     }
 

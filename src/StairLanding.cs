@@ -16,11 +16,11 @@ public class StairLanding : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		TriggerRegistry.DFEA26_3678cfa20b71f61305cf9e7844dca984bcd054af(this);
+		TriggerRegistry.AddStairLanding(this);
 	}
 
 	public virtual void OnDestroy()
 	{
-		TriggerRegistry.DFEA26_5bb9b1cbe88a2c16a4dffe888cbd9424c3f8b0f8(this);
+		TriggerRegistry.RemoveStairLanding(this);
 	}
 }

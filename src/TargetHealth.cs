@@ -78,7 +78,7 @@ public partial class TargetHealth : MonoBehaviour {
 		// it later.
 		killCountChecksum = System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
 		killCountStored = true;
-		PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = true;
+		PlayerTables.deadPlayers[playerNum] = true;
 		PlayerTables.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485[playerNum] = System.Convert.ToInt64(PlayerTables.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))));
 
 		// Player 0 is handled locally; players 1 to 19 are reported to the server, and any other

@@ -42,7 +42,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
     [System.NonSerialized] public static float DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81;
     [System.NonSerialized] public static float DFEA26_e0d414ae30ed46e8ba09720d63dc5ba62a87d0f6;
     [System.NonSerialized] public static float DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a;
-    [System.NonSerialized] public static float DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0;
+    [System.NonSerialized] public static float activeEventBoxCount;
     [System.NonSerialized] public static float DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6;
     [System.NonSerialized] public static float DFEA26_f684beb5ad3b746d59e055a8e6ae56bbaa3df195;
     [System.NonSerialized] public static float DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763;
@@ -239,7 +239,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 				{
 					r = 0;
 				}
-				else if (num <= DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0)
+				else if (num <= activeEventBoxCount)
 				{
 					r = 0;
 				}
@@ -251,7 +251,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 				{
 					// Example: a limit of 5 with 2 already active tries 3 more; the running total
 					// is raised by the count actually activated.
-					for (int i = 0; i < num - DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0; i++)
+					for (int i = 0; i < num - activeEventBoxCount; i++)
 					{
 						int num2 = RandomUtil.ReturnRandomIntEx(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
 						GameObject gameObject = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[num2];
@@ -287,7 +287,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 						num1++;
 						DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160 = (int)(DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 - DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b);
 					}
-					DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 + num1;
+					activeEventBoxCount = activeEventBoxCount + num1;
 					DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57 = DFEA26_7a64e9057fa59216b01c80acf2c0fde51f0b9094 - DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7;
 					r = num1;
 				}
@@ -320,7 +320,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 
 	// The minimap, the floor's generation and the placement of its objects are the world manager's,
 	// beside this script on the loading object.
-	private IEnumerator UpdateMinimapTexture(object forceRandom) { return GetComponent<LoadingWorldManager>().DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(forceRandom); }
+	private IEnumerator UpdateMinimapTexture(object forceRandom) { return GetComponent<LoadingWorldManager>().PlaceArrivingPlayer(forceRandom); }
 	private IEnumerator GenerateFloor(int x, int y, object cars, object misc, object ground, object extra, object theme) { return GetComponent<LoadingWorldManager>().PopulateCell(x, y, cars, misc, ground, extra, theme); }
 	private void PlaceFloorObjects(object x, object y, object first, object second, object third) { GetComponent<LoadingWorldManager>().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, first, second, third); }
 }

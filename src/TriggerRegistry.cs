@@ -51,7 +51,7 @@ public class TriggerRegistry
         secondRegistry.Add(item);
     }
 
-    public static void DFEA26_3678cfa20b71f61305cf9e7844dca984bcd054af(
+    public static void AddStairLanding(
         StairLanding item)
     {
         thirdRegistry.Add(item);
@@ -70,7 +70,7 @@ public class TriggerRegistry
         secondRegistry.Remove(item);
     }
 
-    public static void DFEA26_5bb9b1cbe88a2c16a4dffe888cbd9424c3f8b0f8(
+    public static void RemoveStairLanding(
         StairLanding item)
     {
         thirdRegistry.Remove(item);

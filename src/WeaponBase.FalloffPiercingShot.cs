@@ -115,7 +115,7 @@ public partial class WeaponBase : WeaponController
 					{
 						wCastPlayer = RuntimeServices.Coerce(wCastPlayer, typeof(PlayerHandler));
 					}
-					if(!(PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(((PlayerHandler)(wCastPlayer)), pvpStatus, playerNum)))
+					if(!(PlayerTables.IsHostile(((PlayerHandler)(wCastPlayer)), pvpStatus, playerNum)))
 					{
 						// This skip comes after wCount was incremented, so a player who is spared
 						// still reduces the damage of the hits behind them.

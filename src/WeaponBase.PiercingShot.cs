@@ -362,7 +362,7 @@ public partial class WeaponBase : WeaponController
                                 typeof(PlayerHandler)
                             );
                         }
-                        if (!PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(
+                        if (!PlayerTables.IsHostile(
                             targetScript,
                             pvpStatus,
                             playerNum

@@ -192,7 +192,7 @@ public partial class WeaponBase : WeaponController
 		{
 			PlayerHandler player = hit.collider.gameObject.GetComponent<PlayerHandler>();
 			if (hit.collider.gameObject == gameObject) return false;
-			if (!BanditStatus.isABandit && !PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) return false;
+			if (!BanditStatus.isABandit && !PlayerTables.IsHostile(player, pvpStatus, playerNum)) return false;
 			player.TakeHit(RuntimeServices.UnboxSingle(damage) * 0.5f, RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 			CountPlayerHit(1, SelectedSlot);
 			return true;

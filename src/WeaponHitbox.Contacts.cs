@@ -113,7 +113,7 @@ public partial class WeaponHitbox : MonoBehaviour
             // The versus-mode rule decides from the target, pvpStatus and playerNum whether this
             // character may be hit.
             if (
-                PlayerTables.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(
+                PlayerTables.IsHostile(
                     hitTarget, pvpStatus, playerNum
                 ) && !hitCandidates.Contains(hitObject)
             )

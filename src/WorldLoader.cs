@@ -258,7 +258,7 @@ public partial class WorldLoader : LoadingWorldManager
 		// Population runs to completion before the final load step, and the exterior state is
 		// updated only after both.
 		yield return StartCoroutine_Auto(PopulateCell(x, y, true, true, true, false, 0));
-		yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
+		yield return StartCoroutine_Auto(PlaceArrivingPlayer(false));
 		DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
 	}
 }

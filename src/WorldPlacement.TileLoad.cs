@@ -326,7 +326,7 @@ public partial class WorldPlacement : MonoBehaviour
                 // The tile preparation and finishing coroutines run in sequence. Zones load only
                 // after both have completed.
                 yield return gameManager.StartCoroutine_Auto(gameManager.PopulateCell(tileX, tileY, true, true, true, false, 0));
-                yield return gameManager.StartCoroutine_Auto(gameManager.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(false));
+                yield return gameManager.StartCoroutine_Auto(gameManager.PlaceArrivingPlayer(false));
                 gameManager.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(tileX, tileY, true, true, false);
             }
         }

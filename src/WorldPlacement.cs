@@ -695,7 +695,7 @@ public partial class WorldPlacement : UnityEngine.MonoBehaviour
     /// The coroutine body lives in fy. This method builds it with argument and this instance, and
     /// returns its enumerator.
     /// </summary>
-    public virtual System.Collections.IEnumerator DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(
+    public virtual System.Collections.IEnumerator PlaceArrivingPlayer(
         object argument)
     {
         return new fy( argument, this ).GetEnumerator();

@@ -208,7 +208,7 @@ public partial class boss_bruiser : MonoBehaviour
 	{
 		// Attacks only when the target index is inside the player state arrays, the boss is fully
 		// faded in and not fading, and the target is active, not dead and not downed.
-		if (targetPlayer != null && targetPlayerIndex > -1 && targetPlayerIndex < PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && !PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerIndex] && !PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerIndex])
+		if (targetPlayer != null && targetPlayerIndex > -1 && targetPlayerIndex < PlayerTables.deadPlayers.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && !PlayerTables.deadPlayers[targetPlayerIndex] && !PlayerTables.blockingPlayers[targetPlayerIndex])
 		{
 			if (targetNameKey == ValueGuard.Encode(targetPlayer.name) && !isAttacking && canAttack && !attackBlocked)
 			{

@@ -84,11 +84,11 @@ public class player_marker_script : MonoBehaviour
 		// ids must be non-empty and not the no-player id. This runs after the colour sync above,
 		// so cyan wins for the frame in which it is set.
 		if (!LocalPlayer.isPaused && playerNum > 0 && PlayerTables.playerObjects[playerNum]
-			&& PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].playerId.Length > 0
-			&& PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].playerId != StringTable.NoPlayerId()
+			&& PlayerTables.playerHandlers[playerNum].playerId.Length > 0
+			&& PlayerTables.playerHandlers[playerNum].playerId != StringTable.NoPlayerId()
 			&& Globals.targetPlayerId.Length > 0
 			&& Globals.targetPlayerId != StringTable.NoPlayerId()
-			&& PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].playerId == Globals.targetPlayerId
+			&& PlayerTables.playerHandlers[playerNum].playerId == Globals.targetPlayerId
 			&& currentColor != banditScript.playerColour)
 		{
 			RuntimeServices.SetProperty(markerMaterial, "color", Globals.Colour_status_cyan);
@@ -169,10 +169,10 @@ public class player_marker_script : MonoBehaviour
 	{
 		playerNum = RuntimeServices.UnboxInt32(pnum);
 		mainPlayer = PlayerTables.playerObjects[playerNum];
-		mainPlayerScript = PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].GetPlayerScript();
+		mainPlayerScript = PlayerTables.playerHandlers[playerNum].GetPlayerScript();
 		// The bandit script is bound only once, on the first Init that finds one.
-		if (banditScript == null && PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].GetBanditScript()) {
-			banditScript = PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].GetBanditScript();
+		if (banditScript == null && PlayerTables.playerHandlers[playerNum].GetBanditScript()) {
+			banditScript = PlayerTables.playerHandlers[playerNum].GetBanditScript();
 			getPlayerColour = true;
 		}
 	} // Init

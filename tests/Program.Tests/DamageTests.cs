@@ -183,7 +183,7 @@ public class DamageTests
 		Assert.Equal(new Vector3(4, 0, 5), ragdoll.transform.position);
 		Assert.False(model.gameObject.activeSelf);
 		Assert.True(character.deathSequenceRan);
-		Assert.True(PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1]);
+		Assert.True(PlayerTables.deadPlayers[1]);
 		Assert.Equal(1, cache.cached_sfsHandler.cached_dead[1]);
 
 		EngineLoop.Step(2);
@@ -198,7 +198,7 @@ public class DamageTests
 		EngineLoop.Step(310);
 		Assert.True(ragdoll == null);
 		// The player tables outlive the scene.
-		PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = false;
+		PlayerTables.deadPlayers[1] = false;
 	}
 
 	[Fact]
@@ -236,7 +236,7 @@ public class DamageTests
 		Assert.Equal(2, System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "ragdoll(Clone)").Length);
 		Assert.True(dying.GetComponent<Rigidbody>() == null && blown.GetComponent<Rigidbody>() == null);
 		Assert.Equal(new long[] { 1, 1 }, new[] { cache.cached_sfsHandler.cached_dead[1], cache.cached_sfsHandler.cached_dead[2] });
-		PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[1] = PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[2] = false;
+		PlayerTables.deadPlayers[1] = PlayerTables.deadPlayers[2] = false;
 	}
 
 	// An enemy as its prefab holds it: its tag, a solid collider, a body and its handler, with

@@ -66,6 +66,6 @@ public class HiddenStringsTests {
         health.Die(Table.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
         Assert.False(model.mainMale.gameObject.activeSelf);
         Assert.False(weapon.enabled);
-        PlayerTables.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[30] = false;
+        PlayerTables.deadPlayers[30] = false;
     }
 }

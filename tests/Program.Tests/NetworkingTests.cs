@@ -187,8 +187,8 @@ public partial class NetworkingTests
 		var bob = new GameObject("bob");
 		bob.transform.position = new Vector3(30, 0, 0);
 		PlayerTables.playerObjects[1] = bob;
-		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1] = bob.AddComponent<PlayerHandler>();
-		PlayerTables.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[1].playerName = "bob";
+		PlayerTables.playerHandlers[1] = bob.AddComponent<PlayerHandler>();
+		PlayerTables.playerHandlers[1].playerName = "bob";
 		EnemyMovement owner = NetworkedEnemy(7, new Vector3(12.5f, 0, -4));
 		owner.targetPlayer = bob;
 		owner.playerNum = 1;

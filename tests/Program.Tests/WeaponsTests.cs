@@ -55,7 +55,7 @@ public class WeaponsTests
 		Store.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
 		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
 		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
-		PlayerTables.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+		PlayerTables.blockingPlayers[0] = false;
 		GameObject rival = new GameObject("rival");
 		rival.SetActive(false);
 		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
