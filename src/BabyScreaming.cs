@@ -88,10 +88,10 @@ public partial class BabyScreaming : HitboxOwner
                 // The later wait falls back to 1 second when it does not.
                 if ((bool) ((UnityEngine.TrackedReference)
                         self.animationMesh[
-                            EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
+                            EnemyManager.vomitAnim]))
                 {
                     self.animationMesh.CrossFade(
-                        EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                        EnemyManager.vomitAnim);
                 }
 
                 if ((bool) ((UnityEngine.Object)
@@ -197,14 +197,14 @@ public partial class BabyScreaming : HitboxOwner
 
                 if ((bool) ((UnityEngine.TrackedReference)
                         self.animationMesh[
-                            EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]))
+                            EnemyManager.vomitAnim]))
                 {
                     // Waits for the clip length minus 0.35 s, so recovery starts slightly before
                     // the clip ends. A clip shorter than 0.35 s gives a negative wait, which
                     // finishes on the next frame.
                     yield return new UnityEngine.WaitForSeconds(self.animationMesh[
                                                                     EnemyManager
-                                                                        .DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length -
+                                                                        .vomitAnim].length -
                                                                 0.35f);
                 }
                 else
@@ -297,7 +297,7 @@ public partial class BabyScreaming : HitboxOwner
             // directly several times below.
             bool blocked = !((bool) ((UnityEngine.TrackedReference)
                                self.animationMesh[
-                                   EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae])) ||
+                                   EnemyManager.screamAnim])) ||
                            self.attackInProgress ||
                            self.targetValid != enabledFlag ||
                            !self.gameObject.activeSelf ||
@@ -340,7 +340,7 @@ public partial class BabyScreaming : HitboxOwner
                     self.movementComp.SetMovementEnabled(false, 0);
 
                 self.animationMesh.CrossFade(
-                    EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                    EnemyManager.screamAnim);
 
                 if ((bool) ((UnityEngine.Object)
                         self.pooledEnemy.GetEnemy()
@@ -368,7 +368,7 @@ public partial class BabyScreaming : HitboxOwner
                     // a 2 s clip: 0.25 + 2 * 0.7 / 4 = 0.6 s, about 2.4 s for the pulse loop.
                     float pulseInterval = 0.25f +
                                           self.animationMesh[
-                                                  EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]
+                                                  EnemyManager.screamAnim]
                                               .length * 0.7f / 4f;
                     yield return new UnityEngine.WaitForSeconds(0.15f);
 
@@ -402,7 +402,7 @@ public partial class BabyScreaming : HitboxOwner
                     // The plain variant waits 70% of the clip, so the call for help lands at about
                     // the same point as in the frost variant.
                     yield return new UnityEngine.WaitForSeconds(self.animationMesh[
-                            EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]
+                            EnemyManager.screamAnim]
                                 .length * 0.7f);
 
                     BabyScreaming.DFEA26_fb26b70328394d8ce6761614c3416f071044c143 =
@@ -414,7 +414,7 @@ public partial class BabyScreaming : HitboxOwner
                 // flag is false. This keeps repeated screams from growing the rush without limit.
                 if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d &&
                     EnemyManager.rushSize < 15)
-                    EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                    EnemyManager.GrowRush(3);
 
                 // This call is made twice in a row with the same arguments, so its effect is
                 // applied twice for each scream.
@@ -450,7 +450,7 @@ public partial class BabyScreaming : HitboxOwner
                 // The remaining 30% of the clip is waited out before movement comes back, so the
                 // 70% and 30% waits together cover the full clip in the plain variant.
                 yield return new UnityEngine.WaitForSeconds(self.animationMesh[
-                        EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae]
+                        EnemyManager.screamAnim]
                             .length * 0.3f);
 
                 BabyScreaming.DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2 =

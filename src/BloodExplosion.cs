@@ -157,11 +157,11 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                 {
                     // This part runs only when the stored time is earlier than now; the stored
                     // time is then set to now and the running total grows by the damage amount.
-                    if (!(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= global::UnityEngine.Time.realtimeSinceStartup))
+                    if (!(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= global::UnityEngine.Time.realtimeSinceStartup))
                     {
-                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(global::UnityEngine.Time.realtimeSinceStartup);
+                        MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(global::UnityEngine.Time.realtimeSinceStartup);
                         DFEA26_e73aa84340b24dbaca272076473aadcd834ce5b3 = (int)(57f - DFEA26_4181da56ceabed61d2c7589a93cff5122547b6c9);
-                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
+                        MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + global::UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage / damageDivisor));
                         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
                     }
                     // Extra values are applied only when the looked-up value is above zero.

@@ -109,13 +109,13 @@ public partial class CharacterAttributes : MonoBehaviour
 				// Block experience is granted only when the target is player 0 and the attacker is
 				// not player 0. It is also skipped while lastPlayerBlock is at or after the
 				// current real time.
-				if (TargetScript.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+				if (TargetScript.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup))
 				{
-					MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+					MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
 					noticeCounter = (int)noticeRange;
 					// Experience gain is half the raw damage. It is stored through the rounding
 					// helper and read back through its matching reader.
-					MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(damage * 0.5f));
+					MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityScript.Lang.UnityBuiltins.parseFloat(damage * 0.5f));
 					maxAngleTemp = 36.0f;
 				}
 

@@ -41,7 +41,7 @@ public partial class CharacterHealth : MonoBehaviour {
             masterBandit lootInfo = GetLootInfo();
             // Loot rolls when the individual share meets its threshold or the group share is at or
             // above the group threshold; it drops only if a ragdoll exists.
-            if (MaskedValueStore.UnmaskValue(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) if (EnemyManager.RollLoot(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
+            if (MaskedValueStore.UnmaskValue(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(MaskedValueStore.UnmaskValue(GameGlobals.groupParticipationPercentage) < GameGlobals.groupParticipationThreshold)) if (EnemyManager.RollLoot(999, lootInfo) && (bool)ragdoll) ragdoll.SetLootId((object)Keys.Join(Keys.LootPrefix(), Keys.LootItem()));
             // This reassigns source to a new AudioSource on the ragdoll, so the later lines
             // configure the body's sound, not the voice.
             source = dead.gameObject.AddComponent<AudioSource>();

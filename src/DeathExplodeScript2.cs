@@ -119,7 +119,7 @@ public partial class DeathExplodeScript2 : MonoBehaviour
                     // Loot needs enough kill participation or a winning loot roll, and then also
                     // passes the separate CanReceiveLoot check. Both protected values are read
                     // through SecureValue rather than used directly.
-                    if (MaskedValueStore.UnmaskValue(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
+                    if (MaskedValueStore.UnmaskValue(wPI.killParticipationPercentage) >= wPI.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.groupParticipationPercentage) >= GameGlobals.groupParticipationThreshold)
                     {
                         if (EnemyManager.RollLoot(999, wPI) && gibScript)
                         {

@@ -74,16 +74,16 @@ public partial class EnemyAttack : MonoBehaviour {
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;
-		if( !wDbg ) if( ( animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) || ( animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) || ( animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) )
+		if( !wDbg ) if( ( animationMesh[EnemyManager.doubleAttackAnim] != null ) || ( animationMesh[EnemyManager.rightAttackAnim] != null ) || ( animationMesh[EnemyManager.leftAttackAnim] != null ) )
 		{
 			// Each of the 100 rounds may override the pick, so the last accepted candidate wins.
 			// Arm attacks are eligible only while that arm's damage is 0. If no candidate is ever
 			// accepted, anim stays empty.
 			for(int i = 1; i <= 100; i++)
 			{
-				if( ( animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-				if( ( animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null ) && ( enemyStats.leftArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-				if( ( animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] != null ) && ( enemyStats.rightArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+				if( ( animationMesh[EnemyManager.doubleAttackAnim] != null ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.doubleAttackAnim;
+				if( ( animationMesh[EnemyManager.leftAttackAnim] != null ) && ( enemyStats.leftArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.leftAttackAnim;
+				if( ( animationMesh[EnemyManager.rightAttackAnim] != null ) && ( enemyStats.rightArmDamage == 0 ) && ( RandomHelper.Rand(1, 3) == 1 ) ) anim = EnemyManager.rightAttackAnim;
 			}
 		}
 		// comboStep is stored encoded between calls. It is decoded, advanced and re-encoded at the
@@ -96,22 +96,22 @@ public partial class EnemyAttack : MonoBehaviour {
 			int step = comboStep;
 			if( step == 1 )
 			{
-				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.leftAttackAnim;
 				noise05 = noise14 + noise15;
 			}
 			else if( step == 2 )
 			{
-				anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+				anim = EnemyManager.rightAttackAnim;
 				noise16 = 88;
 			}
 			else if( step == 3 )
 			{
-				anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+				anim = EnemyManager.doubleAttackAnim;
 				noise17 = -51;
 			}
 			else
 			{
-				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.leftAttackAnim;
 				noise15 = (int)(noise18 - noise19);
 			}
 			if( comboStep >= SecureValue.Decode(comboLength) )

@@ -332,15 +332,15 @@ public partial class EnemyManager : MonoBehaviour
 	/// must use the exact same text, including the spaces.
 	/// </summary>
 	[System.NonSerialized]
-	public static string DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32 = "left attack";
+	public static string leftAttackAnim = "left attack";
 	[System.NonSerialized]
-	public static string DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11 = "right attack";
+	public static string rightAttackAnim = "right attack";
 	[System.NonSerialized]
-	public static string DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520 = "double attack";
+	public static string doubleAttackAnim = "double attack";
 	[System.NonSerialized]
-	public static string DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae = "scream";
+	public static string screamAnim = "scream";
 	[System.NonSerialized]
-	public static string DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3 = "vomit";
+	public static string vomitAnim = "vomit";
 	/// <summary>
 	/// The starting value of -1 lies outside every array index range here, so it cannot be mistaken
 	/// for a valid slot.
@@ -605,7 +605,7 @@ public partial class EnemyManager : MonoBehaviour
 	/// <summary>
 	/// Extra attackers join the rush: the rush size grows by the count.
 	/// </summary>
-	public static void DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int count)
+	public static void GrowRush(int count)
 	{
 		rushSize += count;
 	}

@@ -45,9 +45,9 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			// until this one clears it or ResetAttackTrigger does.
 			attackStop = true;
 			attackAnimationClipNameLength = (int)wander;
-			if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if (animationMesh[EnemyManager.vomitAnim])
 			{
-				animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+				animationMesh.CrossFade(EnemyManager.vomitAnim);
 			}
 			if ((bool)player.GetEnemy().GetEffects())
 			{
@@ -99,11 +99,11 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			attackStepCounter++;
 			spitAnimationDuration = (int)teleport;
-			if ((bool)animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if ((bool)animationMesh[EnemyManager.vomitAnim])
 			{
 				// The wait ends 0.35 s before the squirt clip finishes. If the clip is missing, a
 				// fixed 1 s wait is used instead.
-				yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+				yield return new WaitForSeconds(animationMesh[EnemyManager.vomitAnim].length - 0.35f);
 			}
 			else
 			{
@@ -196,7 +196,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 		}
 		vomitStepCounter++;
 		attackAnimationWaitForSeconds = (int)num;
-		if ((bool)animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !attackStop && canAttack == attackDone && base.gameObject.activeSelf && !(deathFadeAlpha < 1f))
+		if ((bool)animationMesh[EnemyManager.screamAnim] && !attackStop && canAttack == attackDone && base.gameObject.activeSelf && !(deathFadeAlpha < 1f))
 		{
 			vomitAttackCount++;
 			vomitState = guiAlertLevel3 - disappointmentAmount;
@@ -221,7 +221,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			{
 				movementComp.SetMovementEnabled(false, 0);
 			}
-			animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			animationMesh.CrossFade(EnemyManager.screamAnim);
 			if ((bool)player.GetEnemy().GetEffects())
 			{
 				player.GetEnemy().GetEffects().PlayScreamCue();
@@ -236,7 +236,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				nozzleAnimationDuration = audibilityRing + audibilityAmount;
 				// The blast interval spreads 70% of the clip over four waves plus 0.25 s each. For
 				// example, a 2 s clip gives 0.25 + 1.4 / 4 = 0.6 s.
-				float num2 = 0.25f + animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				float num2 = 0.25f + animationMesh[EnemyManager.screamAnim].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 				// One blast fires immediately and four more fire in the loop, so five blasts occur
 				// whenever explodeDamage is positive.
@@ -255,14 +255,14 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			else
 			{
-				yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+				yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.7f);
 				guiAlertLevel3Color = (int)thawCooldown;
 			}
 			// Rush size grows by 3 per vomit outside alert mode, and growth stops once it reaches
 			// 15 or more.
 			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
 			{
-				EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+				EnemyManager.GrowRush(3);
 			}
 			EnemyManager.AlertEnemiesNear(targetPlayer, 30f, clipLevelLastUsed);
 			audibilityVolume = 137f;
@@ -277,7 +277,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			// The final 30% of the clip plays out before movement resumes, so the total wait
 			// matches the clip length in the non-frost path.
-			yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+			yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.3f);
 			attackAnimationLength = (int)(69 - audibilityVolume);
 			if ((bool)movementComp)
 			{

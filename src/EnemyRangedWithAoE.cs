@@ -120,9 +120,9 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 			// nothing while spraying. Both are cleared at the end.
 			canvomit = true;
 			isCasting = true;
-			if(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if(animationMesh[EnemyManager.vomitAnim])
 			{
-				animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+				animationMesh.CrossFade(EnemyManager.vomitAnim);
 			}
 			if(enemyHandler.GetEnemy().GetEffects())
 			{
@@ -200,8 +200,8 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 			
 			// Wait for the rest of the clip, starting 0.75 seconds early. Clips shorter than 0.75
 			// seconds give a negative wait, which ends at once.
-			if(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-				yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.75f);
+			if(animationMesh[EnemyManager.vomitAnim])
+				yield return new WaitForSeconds(animationMesh[EnemyManager.vomitAnim].length - 0.75f);
 			else
 				yield return new WaitForSeconds(1);
 			
@@ -256,14 +256,14 @@ public partial class EnemyRangedWithAoE : MonoBehaviour {
 	private IEnumerator Scream()
 	{
 		screamsPending++;
-		string clip = EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae;
+		string clip = EnemyManager.screamAnim;
 		if(!animationMesh || !animationMesh[clip]) yield break;
 		screamCount++;
 		if(movementComp) movementComp.SetMovementEnabled(false,0);
 		animationMesh.CrossFade(clip);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.7f);
 		if(!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
-			EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+			EnemyManager.GrowRush(3);
 		EnemyManager.AlertEnemiesNear(targetPlayer, 30f, targetPlayerIndex);
 		yield return new WaitForSeconds(animationMesh[clip].length * 0.3f);
 		if(movementComp) movementComp.SetMovementEnabled(true,0);

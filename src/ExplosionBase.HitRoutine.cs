@@ -218,13 +218,13 @@ public partial class ExplosionBase : MonoBehaviour
 							// The stored timestamp acts as a cooldown against the real-time clock.
 							if (ctu.playerNum == 0 && ctw.playerNum != 0)
 							{
-								if (!(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+								if (!(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup))
 								{
-									MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+									MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
 									// This adds explosionDamage / ctd / 2 to the running total.
 									// Dividing by the share makes the amount larger when the
 									// damage is split among more targets.
-									MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(ctw.explosionDamage / ctd / 2f));
+									MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityBuiltins.parseFloat(ctw.explosionDamage / ctd / 2f));
 									ExplosionBase.DFEA26_ebcb4323fd54bd51cf98cf5beefd4f3f6c0a5ae7 = (int)scratchE;
 								}
 							}

@@ -126,7 +126,7 @@ public partial class ForestSiren : MonoBehaviour
 			remainingDuration = 46f - substitute;
 			isAttacking = true;
 			smellingDetectionTimer = (int)(capacity + substitute);
-			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+			if (animationMesh [EnemyManager.vomitAnim]) animationMesh.CrossFade (EnemyManager.vomitAnim);
 
 
 			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlaySprayCue ();
@@ -187,7 +187,7 @@ public partial class ForestSiren : MonoBehaviour
 			profileCount = 36;
 			// Waits for the rest of the clip, less 0.35 seconds, or one second when there is no
 			// clip, so the emitter stops near the end of the animation.
-			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+			if (animationMesh [EnemyManager.vomitAnim]) yield return new WaitForSeconds(animationMesh [EnemyManager.vomitAnim].length - 0.35f);
 			else yield return new WaitForSeconds(1);
 
 
@@ -268,7 +268,7 @@ public partial class ForestSiren : MonoBehaviour
 
 
 		// Same entry rules as the vomit attack, with the extra need for a scream clip.
-		if (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && playerVisible == playerWasVisible && gameObject.activeSelf && !(fadeAlphaGlue < 1f)) {
+		if (animationMesh [EnemyManager.screamAnim] && !isAttacking && playerVisible == playerWasVisible && gameObject.activeSelf && !(fadeAlphaGlue < 1f)) {
 			screamCount++;
 			counter = baseCounter + chargeOffset;
 			rotationSpeed = 0;
@@ -289,7 +289,7 @@ public partial class ForestSiren : MonoBehaviour
 			}
 
 			if (movementComp) movementComp.SetMovementEnabled (false, 0);
-			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			animationMesh.CrossFade (EnemyManager.screamAnim);
 			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlayScreamCue ();
 			redundantTimer++;
 			screamPhase = (int)(remainingDuration - chargeBase);
@@ -301,7 +301,7 @@ public partial class ForestSiren : MonoBehaviour
 				screamLevel = 39 + profileBase;
 				// Spreads the four repeat blasts over 70% of the clip, plus 0.25 seconds between
 				// each. For a 2 second clip the gap is 0.25 + 1.4 / 4 = 0.6 seconds.
-				float rate = 0.25f + animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				float rate = 0.25f + animationMesh [EnemyManager.screamAnim].length * 0.7f / 4f;
 
 				yield return new WaitForSeconds (0.15f);
 				// A blast is made only while explode damage is above zero, so a setting of zero or
@@ -318,7 +318,7 @@ public partial class ForestSiren : MonoBehaviour
 					yield return new WaitForSeconds (rate);
 				}
 			} else {
-				yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+				yield return new WaitForSeconds (animationMesh [EnemyManager.screamAnim].length * 0.7f);
 				screamValue = (int)screamStart;
 			}
 
@@ -326,7 +326,7 @@ public partial class ForestSiren : MonoBehaviour
 			// The rush grows only while the player is in the air, and only until it reaches 15.
 			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) {
 				
-				EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
+				EnemyManager.GrowRush (3);
 
 			}
 
@@ -346,7 +346,7 @@ public partial class ForestSiren : MonoBehaviour
 			}
 
 			// Waits for the last 30% of the clip; the other 70% was spent above in either branch.
-			yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+			yield return new WaitForSeconds (animationMesh [EnemyManager.screamAnim].length * 0.3f);
 
 			distanceToAttack = 31 + rushSpeed;
 			if (movementComp) movementComp.SetMovementEnabled (true, 0);

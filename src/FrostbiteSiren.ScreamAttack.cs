@@ -84,7 +84,7 @@ public partial class FrostbiteSiren
                 // Bail out if there is no scream clip, a scream is already running, the flag
                 // differs from true, the object is inactive, or the fade is under way. Finish
                 // still runs, so its counter moves even on an aborted attempt.
-                if (!bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bqo.attackInProgress || bqo.targetValid != expected || !bqo.gameObject.activeSelf || bql < 1f)
+                if (!bqo.animationMesh[EnemyManager.screamAnim] || bqo.attackInProgress || bqo.targetValid != expected || !bqo.gameObject.activeSelf || bql < 1f)
                 {
                     return Finish();
                 }
@@ -117,7 +117,7 @@ public partial class FrostbiteSiren
                     // path from here must reach Recover.
                     bqo.movementComp.SetMovementEnabled(false, 0);
                 }
-                bqo.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                bqo.animationMesh.CrossFade(EnemyManager.screamAnim);
                 if (bqo.pooledEnemy.GetEnemy().GetEffects())
                 {
                     bqo.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
@@ -132,14 +132,14 @@ public partial class FrostbiteSiren
                     DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7 = DFEA26_36007ea8a309e8374063458ac776763060f0e146 + DFEA26_f3ec088826b3294a36bea7ccd67eb6f06f1c0efe;
                     // Pulse spacing covers 70% of the clip split over 4 gaps, plus 0.25 s. For a 2
                     // s clip: 0.25 + 2 * 0.7 / 4 = 0.6 s.
-                    bqm = 0.25f + bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                    bqm = 0.25f + bqo.animationMesh[EnemyManager.screamAnim].length * 0.7f / 4f;
                     // The first pulse lands 0.15 s after the scream starts. It is dealt in state
                     // 4, which also resets the counter to 0.
                     return Yield(4, new WaitForSeconds(0.15f));
                 }
                 // The plain variant deals no damage and just waits for 70% of the clip before
                 // ending the scream.
-                return Yield(6, new WaitForSeconds(bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+                return Yield(6, new WaitForSeconds(bqo.animationMesh[EnemyManager.screamAnim].length * 0.7f));
             }
 
             private void DealDamage()
@@ -171,7 +171,7 @@ public partial class FrostbiteSiren
                 // the shown flag is off.
                 if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
                 {
-                    EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                    EnemyManager.GrowRush(3);
                 }
                 EnemyManager.AlertEnemiesNear(bqo.targetPlayer, 30f, bqo.targetPlayerNum);
                 DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952 = DFEA26_d7ee64dcc0757862c64482b38f2f847d992ece14 - DFEA26_95c239283a43da7d4b7e813710d32ee56db14fe7;
@@ -186,7 +186,7 @@ public partial class FrostbiteSiren
                     DFEA26_98e77fa35053dd0153ba84b4677fb7079d5afb59 = (int)num;
                 }
                 // The remaining 30% of the clip plays out before movement resumes.
-                return Yield(7, new WaitForSeconds(bqo.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+                return Yield(7, new WaitForSeconds(bqo.animationMesh[EnemyManager.screamAnim].length * 0.3f));
             }
 
             private bool Recover()

@@ -107,11 +107,11 @@ public partial class FrostbiteSiren
                         }
                         self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
                         vomitDamageDuration = -46;
-                        if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                        if ((bool)self.animationMesh[EnemyManager.vomitAnim])
                         {
                             // The wait ends 0.35 s before the attack clip ends. Without the clip
                             // the wait is a flat 1 s instead.
-                            return Yield(3, new WaitForSeconds(self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+                            return Yield(3, new WaitForSeconds(self.animationMesh[EnemyManager.vomitAnim].length - 0.35f));
                         }
                         return Yield(4, new WaitForSeconds(1f));
                     }
@@ -172,7 +172,7 @@ public partial class FrostbiteSiren
                         vomitDamageDuration = 85.5f - vomitDamageDurationReduction;
                         self.attackInProgress = true;
                         turretAnimTime = 32 + stepReloadTime;
-                        if ((bool)self.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) self.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                        if ((bool)self.animationMesh[EnemyManager.vomitAnim]) self.animationMesh.CrossFade(EnemyManager.vomitAnim);
                         // The handler is used here without a presence check, unlike the fade test
                         // above.
                         if ((bool)self.pooledEnemy.GetEnemy().GetEffects()) self.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();

@@ -10,7 +10,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
     /// Never ends on its own; it runs until the owning MonoBehaviour is disabled or destroyed, or
     /// StopCoroutine is called. Both parameters are ignored.
     /// </summary>
-    public virtual System.Collections.IEnumerator DFEA26_b144215c5aea9a7e6390483341b2178ce667ef32(object temp, object argument) {
+    public virtual System.Collections.IEnumerator HalfSecondTickRoutine(object temp, object argument) {
         float firstConstant = 58.75f;
         float secondConstant = 96.75f;
         float thirdConstant = -3.5f;
@@ -92,7 +92,7 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             DFEA26_761b6a36d6bc3495dc8f66cca57c92b3d601810a = 18;
             EnemyManager.ClearEnemiesOnLeave(true);
             DFEA26_8012007ac63116764f06f5a1d468554c899e0c0c = 157.25f;
-            MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            MaskedValueStore.SaveStore();
             DFEA26_1546a6d660aa99321ef4e3cb33a5bbee437d1955 = DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd - DFEA26_5c2e42ee982731af4cc8a6c4c27ed5d749907218;
             BackendClient.DFEA26_f5eef452d1b8b2f2a999f912f44bf425a5254464(false);
             DFEA26_4f6421fb75497f8f41368b4534e18978b09412b2 = (int)(88 + DFEA26_b0dfbea7915e0d41ec2e8a1aae237a0ea35e4b2b);

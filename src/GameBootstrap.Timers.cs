@@ -21,14 +21,14 @@ public partial class GameBootstrap : UnityEngine.MonoBehaviour {
             // being called directly.
             if (!(UnityEngine.Time.realtimeSinceStartup - GameGlobals.followUpTime < 30)) {
                 if (sent) {
-                    StartCoroutine(DFEA26_2df4031d5cecad1b724a6ed0af48aa089585c3ab(10f));
+                    StartCoroutine(DelayedFollowUpRoutine(10f));
                 } else {
                     GameGlobals.MarkFollowUp();
                 }
             }
         }
     }
-    private System.Collections.IEnumerator DFEA26_2df4031d5cecad1b724a6ed0af48aa089585c3ab(float delay) {
+    private System.Collections.IEnumerator DelayedFollowUpRoutine(float delay) {
         // No file shows its work; the follow-up itself goes out at the next tick, above.
         yield break;
     }

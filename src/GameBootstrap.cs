@@ -295,7 +295,7 @@ public partial class GameBootstrap : MonoBehaviour
 		// a read matters, so reordering them changes the derived values below.
 		DFEA26_cc8ead11bba5d606711766608fb429550a63f1ec = 125;
 		// This runs after all the settings calls above, and before the helpers below are prepared.
-		MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		MaskedValueStore.SaveStore();
 		DFEA26_78e6f1c2e32850b93ae994d71776115c49dc45c9 = 23 - DFEA26_7bfa27e981f3875717e4eb9dbff708d74408b6bd;
 		// This registration uses a value from the settings source and a field of another type. It
 		// happens before the session fields on the next lines are set.
@@ -424,7 +424,7 @@ public partial class GameBootstrap : MonoBehaviour
 				DFEA26_ca39510810a5f7c6369a1d0f270d9577d0158216 = (int)(48 + DFEA26_56c129111a23dac69def4822b1b4f52d6e7b6642);
 			}
 		}
-		StartCoroutine(DFEA26_b144215c5aea9a7e6390483341b2178ce667ef32(null, null));
+		StartCoroutine(HalfSecondTickRoutine(null, null));
 		StartCoroutine(StatusRefreshRoutine());
 		StartCoroutine(HealthRefreshRoutine());
 		StartCoroutine(CounterDecayRoutine());

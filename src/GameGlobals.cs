@@ -93,7 +93,7 @@ public partial class GameGlobals : MonoBehaviour {
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<int,IdTextRecord> DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a = new System.Collections.Generic.Dictionary<int,IdTextRecord>();
 	[System.NonSerialized]
-	public static string DFEA26_68ac7467ef31c3b72a4cd1ee565873543cb44f1a = string.Empty;
+	public static string currentTrackName = string.Empty;
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<string,int> DFEA26_9ce8e668d25fc641ddf1fe03e97c09b94caf9cf5 = new System.Collections.Generic.Dictionary<string,int>();
 	[System.NonSerialized]
@@ -118,7 +118,7 @@ public partial class GameGlobals : MonoBehaviour {
 	[System.NonSerialized]
 	public static int DFEA26_2a66857a6203ba508c2de1d185f5e17834b7463d = 1;
 	[System.NonSerialized]
-	public static string[] DFEA26_bbe2af9f39b8fcf4f2f2a0823f7773d69af6921a = new string[100];
+	public static string[] levelStaticObjectKeys = new string[100];
 	[System.NonSerialized]
 	public static int DFEA26_dd19faf6c75f75c0eaa2dd6597921e1c8385250b;
 	[System.NonSerialized]
@@ -134,11 +134,11 @@ public partial class GameGlobals : MonoBehaviour {
 	[System.NonSerialized]
 	public static int DFEA26_af945b64e9cbc11ad9492acd146e0f7e126fa7de;
 	[System.NonSerialized]
-	public static int DFEA26_e7f30d48d7ce98680c5bc7abe00321b9186dac95;
+	public static int levelStaticObjectCount;
 	[System.NonSerialized]
-	public static bool DFEA26_4ed68144c6cdef88f3dd30a386ba934ebdc40ede;
+	public static bool placeStaticObjectsNearVehicle;
 	[System.NonSerialized]
-	public static bool DFEA26_a5f1a194d8694da32ac42270826162c99b6b6751;
+	public static bool anchorAtFirstLevelVehicle;
 	[System.NonSerialized]
 	public static bool DFEA26_a480b060bc37aa0a68baeb53a710141dab159e1f;
 	[System.NonSerialized]
@@ -167,15 +167,15 @@ public partial class GameGlobals : MonoBehaviour {
 	/// These five arrays each have 10 slots, indexed 0 to 9. Their slots start out null.
 	/// </summary>
 	[System.NonSerialized]
-	public static string[] DFEA26_5f6a99dd7aafa9096c49743cb967160cff33e318 = new string[10];
+	public static string[] levelVehicleTypes = new string[10];
 	[System.NonSerialized]
-	public static string[] DFEA26_7b97ce8198239ac9fb384dda6bdbf8cf40e44926 = new string[10];
+	public static string[] levelVehicleVariants = new string[10];
 	[System.NonSerialized]
-	public static string[] DFEA26_a4a5704472f52a5f3be8e19c258914c5b9a2821d = new string[10];
+	public static string[] levelVehicleOptionsA = new string[10];
 	[System.NonSerialized]
-	public static string[] DFEA26_a71b373fb82ed5e484d5ea510c8e63d5d86bc01d = new string[10];
+	public static string[] levelVehicleOptionsB = new string[10];
 	[System.NonSerialized]
-	public static string[] DFEA26_69288e14eae9898677ce7fed1f44ce41f09adfe3 = new string[10];
+	public static string[] levelVehicleConditions = new string[10];
 	[System.NonSerialized]
 	public static string DFEA26_9cfd8475cc2cace20ca10ced51ddf86beeebca4d = string.Empty;
 	[System.NonSerialized]
@@ -187,7 +187,7 @@ public partial class GameGlobals : MonoBehaviour {
 	[System.NonSerialized]
 	public static bool DFEA26_9331937e68c78544ea3f828452c5b24dad952e4a;
 	[System.NonSerialized]
-	public static float DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b = 15.0f;
+	public static float groupParticipationThreshold = 15.0f;
 	[System.NonSerialized]
 	public static float DFEA26_42975ef935ad67fc7cd7273c39f1af8aacf2b97c = 37.5f;
 	/// <summary>
@@ -203,7 +203,7 @@ public partial class GameGlobals : MonoBehaviour {
 	[System.NonSerialized]
 	public static float DFEA26_04818ed5a53026108b772787ba32a5e67090edc4;
 	[System.NonSerialized]
-	public static float DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75;
+	public static float groupParticipationPercentage;
 	[System.NonSerialized]
 	public static int DFEA26_f06f1e25f28f23212b38f7814a474d37376a1e65;
 	[System.NonSerialized]
@@ -279,7 +279,7 @@ public partial class GameGlobals : MonoBehaviour {
 	/// The bonus step runs first, so the sum below sees any values it changed.
 	/// </summary>
 	public static void DFEA26_801608bc67697de67feccd8b57b475da218d03a4 () {
-		DFEA26_8b46b28815874a5b9af1a2089f74eab7a0573285();
+		ApplyWaveBonus();
 		DFEA26_266a52cfce56d1c780abe835dfadd169622bf87e = DFEA26_ab773b073513ab0cd2fa4683cda196e3f4c891ab + DFEA26_3c76b7ca0f9df50a890d1b4be65d3c3d5cc28d6e;
 	}
 	private static void DFEA26_f32bf14a47de617a66993c6ddebe4e53d7b63cd1 (object first, object second, object third, object fourth, object fifth) {
@@ -314,7 +314,7 @@ public partial class GameGlobals : MonoBehaviour {
 	/// Recomputes a round bonus from the stored count, applies it, then clears the rush size. It
 	/// does nothing when the count is zero or negative.
 	/// </summary>
-	private static void DFEA26_8b46b28815874a5b9af1a2089f74eab7a0573285 () {
+	private static void ApplyWaveBonus () {
 		float b = default(float);
 		
 		float c = default(float);
@@ -328,7 +328,7 @@ public partial class GameGlobals : MonoBehaviour {
 			int a = (int)UnityEngine.Mathf.RoundToInt(((EnemyManager.DFEA26_ae48fc0b2c1c8912e7c2d8de96473502aae25d47 + 10) * (UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_dd19faf6c75f75c0eaa2dd6597921e1c8385250b) * 1f / 6f)));
 			// This reads the current value before applying the bonus. Reordering these two lines
 			// would feed the new value back into the formula.
-			EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(a);
+			EnemyManager.GrowRush(a);
 			DFEA26_6d5e554d783073f7df670ef95378619cc3d93669 = (int)b;
 			// The rush size is cleared only after the bonus is applied. The stored count itself is
 			// left as it is, so calling this again recomputes the bonus from the same count.

@@ -7,5 +7,5 @@ public class GameSave : MaskedValueStore
     public static string Get(string key) { return ReadValue(key); }
     public static void Set(string key, object value, int extra) { StageValue(key, value, extra); }
     public static void Put(string key, int value) { SetAndCommit(key, value); }
-    public static void Save() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
+    public static void Save() { SaveStore(); }
 }

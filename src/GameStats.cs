@@ -5,8 +5,8 @@
 public class GameStats : MaskedValueStore
 {
     public static float damageTimeStamp { get { return DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2; } set { DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2 = value; } }
-    public static float lastFriendlyHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
-    public static float friendlyDamageTotal { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
+    public static float lastFriendlyHitTime { get { return friendlyHitStamp; } set { friendlyHitStamp = value; } }
+    public static float friendlyDamageTotal { get { return friendlyDamageSum; } set { friendlyDamageSum = value; } }
     public static long[] trueStreak = new long[4];
     public static bool[] strikePerfect = new bool[4];
     public static string[] characterNames = { string.Empty, string.Empty, string.Empty, string.Empty };

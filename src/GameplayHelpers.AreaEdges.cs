@@ -82,14 +82,14 @@ private static void DFEA26_9eaf855ac0a8ef88c9b92291557df394ce844864 (object arg1
 	/// and added through Boo runtime operators, so boxed ints and floats both work.
 	/// </summary>
 	public static void MoveToAdjacentArea (object x, object z){
-				DFEA26_e6a1933b91496342d127d8b9837636e5ec624dbe (x, z);
+				HandleMapEdge (x, z);
 		DFEA26_eb8bd6a8993dfcffabb6d7c44699509e9e887b8f = 51 + DFEA26_6fe11247ebefbf34d30be44ceda4e8e5d98cf0bf;
 }
 	/// <summary>
 	/// Moves the player to the adjacent area when x or z passes 13 or 189. One call makes at most
 	/// one move.
 	/// </summary>
-	private static void DFEA26_e6a1933b91496342d127d8b9837636e5ec624dbe (object x, object z) {
+	private static void HandleMapEdge (object x, object z) {
 	float a = 41.75f;
 	float b = -23.75f;
 	float c = 55.5f;

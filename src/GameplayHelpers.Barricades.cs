@@ -264,7 +264,7 @@ public partial class GameplayHelpers : GlobalState
         DFEA26_7df8156e15c757064e50c46b6d6ef46e0ddb935a = (int)valueB;
         DFEA26_7df8156e15c757064e50c46b6d6ef46e0ddb935a = (int)(16 - DFEA26_31e6d68b9018d5aff5cfef9430a3f4d5cd828709);
     }
-    public static void DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa(){
+    public static void TrimAndSaveBarricadeLog(){
         // This is a public entry point that trims and saves the log. It should run after the log
         // has been updated for the current location.
         SaveBarricadeLog();

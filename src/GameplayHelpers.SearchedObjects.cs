@@ -2,7 +2,7 @@ public partial class GameplayHelpers : GlobalState {
     /// <summary>
     /// Clears the table and writes an empty list and a zero count back to storage.
     /// </summary>
-    private static void DFEA26_8d8637193f439bd3f038a20b4b2ffd58ca1053df() {
+    private static void ClearSearchedObjects() {
         searchedObjects.Clear();
         // Blanks the loaded entries in place rather than dropping the array, so its length stays
         // as it was after the last load.
@@ -11,9 +11,9 @@ public partial class GameplayHelpers : GlobalState {
         SecurePrefs.Set(HiddenStringTable.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), 0, true);
     }
     public static void DFEA26_0652978065f6478a24315ca9faeeeac1fb628e5e() {
-        DFEA26_ff926fd8937ca6c80f5e6ae096af6cb3f000defe();
+        LoadSearchedObjects();
     }
-    private static void DFEA26_ff926fd8937ca6c80f5e6ae096af6cb3f000defe() {
+    private static void LoadSearchedObjects() {
         int savedCount = SecurePrefs.GetInt(HiddenStringTable.DFEA26_19b3d6335a168e7e251a6aa22f3163a23399da76f(), true);
         // A stored count of zero or less leaves the current count unchanged, so a reset never
         // lowers it here.
@@ -29,6 +29,6 @@ public partial class GameplayHelpers : GlobalState {
         }
     }
     public static void DFEA26_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce() {
-        DFEA26_8d8637193f439bd3f038a20b4b2ffd58ca1053df();
+        ClearSearchedObjects();
     }
 }

@@ -91,10 +91,10 @@ public partial class Guidance : MonoBehaviour
 			
 			// The cooldown skips damage while the stored last-hit time is at or past the current
 			// real time.
-			if(player.playerNum == 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+			if(player.playerNum == 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup))
 			{
-				MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
-				MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(this.explosionDamage / damageDivisor));
+				MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+				MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityScript.Lang.UnityBuiltins.parseFloat(this.explosionDamage / damageDivisor));
 			}
 		}
 		

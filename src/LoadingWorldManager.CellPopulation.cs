@@ -354,16 +354,16 @@ public partial class LoadingWorldManager : LoadingObject
 				blk = 0;
 				bll = 0;
 				blm = 0;
-				bln = GameGlobals.DFEA26_5f6a99dd7aafa9096c49743cb967160cff33e318;
-				blo = GameGlobals.DFEA26_7b97ce8198239ac9fb384dda6bdbf8cf40e44926;
-				blp = GameGlobals.DFEA26_69288e14eae9898677ce7fed1f44ce41f09adfe3;
-				blq = GameGlobals.DFEA26_a4a5704472f52a5f3be8e19c258914c5b9a2821d;
-				blr = GameGlobals.DFEA26_a71b373fb82ed5e484d5ea510c8e63d5d86bc01d;
+				bln = GameGlobals.levelVehicleTypes;
+				blo = GameGlobals.levelVehicleVariants;
+				blp = GameGlobals.levelVehicleConditions;
+				blq = GameGlobals.levelVehicleOptionsA;
+				blr = GameGlobals.levelVehicleOptionsB;
 				bls = GameGlobals.DFEA26_d819c3cc2c012e924d29a36d1b34c088063c64cf;
-				blt = GameGlobals.DFEA26_a5f1a194d8694da32ac42270826162c99b6b6751;
-				blu = GameGlobals.DFEA26_bbe2af9f39b8fcf4f2f2a0823f7773d69af6921a;
-				blv = GameGlobals.DFEA26_e7f30d48d7ce98680c5bc7abe00321b9186dac95;
-				blw = GameGlobals.DFEA26_4ed68144c6cdef88f3dd30a386ba934ebdc40ede;
+				blt = GameGlobals.anchorAtFirstLevelVehicle;
+				blu = GameGlobals.levelStaticObjectKeys;
+				blv = GameGlobals.levelStaticObjectCount;
+				blw = GameGlobals.placeStaticObjectsNearVehicle;
 				// If the first level entry is empty, no level objects are placed and generation
 				// goes straight to the linked objects.
 				if (string.IsNullOrEmpty(bln[0]))

@@ -19,14 +19,14 @@ public partial class MaskedValueStore : MonoBehaviour {
 	{ 
 		if (string.IsNullOrEmpty(value)) return value; 
 		// The builder is shared and static, so it is emptied before reuse.
-		DFEA26_4ec654757535603772bac509e2edf9bf7b30cecc.Length = 0;
+		decodeBuilder.Length = 0;
 		DFEA26_b56f66fca5f3e0e424c2192525e432d7449e5304 = 67.25f;
-		StringBuilder builder=DFEA26_4ec654757535603772bac509e2edf9bf7b30cecc;
+		StringBuilder builder=decodeBuilder;
 		// The first character is copied unshifted; only the rest are shifted.
 		builder.Append(value[0]);
 		for (int i = 1; i<value.Length; i++)
 		{
-			char shifted = System.Convert.ToChar(System.Convert.ToInt32(value[i])+DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa);
+			char shifted = System.Convert.ToChar(System.Convert.ToInt32(value[i])+decodeShift);
 			builder.Append(shifted);
 		}
 		return builder.ToString();
@@ -89,7 +89,7 @@ public partial class MaskedValueStore : MonoBehaviour {
 	[NonSerialized]
 	private static float DFEA26_0a822df18536b6a15aca5773314584a2233e5e97, DFEA26_15ff8cf5c199a71539665a8dfef7f708ff2b63cf, DFEA26_2618017166e0a50a3bcf85b9d206c77178b599d7, DFEA26_4bf8eca07409aa047be78ae44b8531734c724c28, DFEA26_594e92a5a75ef8d4b3171895261337182eb9458c, DFEA26_6a9cfc8954d0af4cee28896f0860bf27f3333557, DFEA26_903c0fbe8c676cf667168605661dc7b50c38bae6, DFEA26_9c57a1d61af4feb652a7f23fb5b353ccc8c0fc72, DFEA26_b56f66fca5f3e0e424c2192525e432d7449e5304, DFEA26_c85a457946454153dc5accb45ccaa83941509f26, DFEA26_efccb1f7fbc8636a8c318e2dd29e815c3875d622, DFEA26_fe4b8cbacd20f04601948da00ab2806721b066a3;
 	[NonSerialized]
-	private static StringBuilder DFEA26_4ec654757535603772bac509e2edf9bf7b30cecc = new StringBuilder();
+	private static StringBuilder decodeBuilder = new StringBuilder();
 	// The idle check under the name that the periodic checks call.
 	public static void RunIdleCheck() { DisablePlayers(); }
 	// While paused or away from the map the idle timer starts over.

@@ -360,17 +360,17 @@ public partial class MaskedValueStore : MonoBehaviour
         [NonSerialized]
         private static int textMaskShift = 7;
         [NonSerialized]
-        private static int DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = -7;
+        private static int decodeShift = -7;
         // Masked combat stats and report values shared by the weapon and enemy scripts: the time of
         // the last damage to the local player and its total, its crit count and distance travelled.
         [NonSerialized]
-        public static float DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskValue(0f);
+        public static float friendlyHitStamp = MaskValue(0f);
         [NonSerialized]
-        public static float DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskValue(0f);
+        public static float friendlyDamageSum = MaskValue(0f);
         [NonSerialized]
         public static int DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskValue(0);
         [NonSerialized]
-        public static float DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = MaskValue(0f);
+        public static float walkedDistanceTotal = MaskValue(0f);
         [NonSerialized]
         public static float DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28;
         [NonSerialized]
@@ -405,7 +405,7 @@ public partial class MaskedValueStore : MonoBehaviour
             for (int i = 0; i < chars.Length; i++) chars[i] = (char) (chars[i] + offset);
             return new string(chars);
         }
-        public static string DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(string value) { return HexHasher.Md5Hex(value); }
+        public static string Md5Digest(string value) { return HexHasher.Md5Hex(value); }
 
         // The store under its hashed names: read, set and commit, stage, commit.
         public static string ReadValue(object key) { return GetValue(key.ToString()); }
@@ -421,7 +421,7 @@ public partial class MaskedValueStore : MonoBehaviour
             else if (value is float || value is double) SetValue(key, System.Convert.ToSingle(value));
             else SetValue(key, value.ToString());
         }
-        public static void DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a() { Commit(); }
+        public static void SaveStore() { Commit(); }
         private static void ApplyPending()
         {
             foreach (KeyValuePair<string, string> entry in pendingValues) loadedValues[entry.Key] = entry.Value;
@@ -431,10 +431,10 @@ public partial class MaskedValueStore : MonoBehaviour
         // Puts the masked combat stats at their masked zero before use and after a death.
         public static void ResetCombatStats()
         {
-            DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskValue(0f);
-            DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskValue(0f);
+            friendlyHitStamp = MaskValue(0f);
+            friendlyDamageSum = MaskValue(0f);
             DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskValue(0);
-            DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = MaskValue(0f);
+            walkedDistanceTotal = MaskValue(0f);
         }
 
         // The same masking under the readable names that the masked-value classes call.

@@ -8,14 +8,14 @@ public class MeleeBox : MeleeSwingZone
 {
 	public string prefabName
 	{
-		get { return DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77; }
-		set { DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = value; }
+		get { return swingWeaponId; }
+		set { swingWeaponId = value; }
 	}
 
 	public string equipId
 	{
-		get { return DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77; }
-		set { DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = value; }
+		get { return swingWeaponId; }
+		set { swingWeaponId = value; }
 	}
 
 	public virtual void Swing(object damage, object force, object count, object grantExp, object firstFlag, object payload, object pvp, object pNum, object member, object secondValue, object chainsaw, object secondFlag, object wsel, object factor, object unusedValue, object thirdValue)

@@ -120,7 +120,7 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
         // listed key, and a numeric attribute, floored, overrides both. An attribute of 0 or less
         // therefore means no candidate is collected.
         int maxTargets = 3;
-        if (DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(HiddenStringTable.DFEA26_eb001c9fa7abe4e39ea75b4ebb61e9c88bcfb7f9f(), 0) >= 0)
+        if (swingWeaponId.IndexOf(HiddenStringTable.DFEA26_eb001c9fa7abe4e39ea75b4ebb61e9c88bcfb7f9f(), 0) >= 0)
         {
             maxTargets = 2;
             DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf = (int)(DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7 - DFEA26_f989710ad4b577f461fd82438db80546fd49b152);
@@ -201,11 +201,11 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 // Runs only when a non-zero player hits player 0 and the stored timestamp is not
                 // still in the future. It then stamps the current real time and adds half the
                 // damage to a running total, so one hit is counted per time window.
-                if (target.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
+                if (target.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= UnityEngine.Time.realtimeSinceStartup))
                 {
-                    MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
+                    MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                     DFEA26_ce23b15ecadf4c207e44db22983d6c1b28cda760 = 71.75f - DFEA26_a365b9475afdcb6d2db8223e0b7347f63dab78e7;
-                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * 0.5f));
+                    MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_7f0cfee937fcd97c9e697c322edca59ca82c0365 = -52.25f;
                 }
                 target.TakeHit(UnityScript.Lang.UnityBuiltins.parseFloat(swingDamage * damageScale), DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, memberID, playerNum, false);

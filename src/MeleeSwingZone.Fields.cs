@@ -57,7 +57,7 @@ public partial class MeleeSwingZone : MonoBehaviour
 	[System.NonSerialized]
 	public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 	[System.NonSerialized]
-	public string DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77 = string.Empty;
+	public string swingWeaponId = string.Empty;
 	[System.NonSerialized]
 	public int wSelected;
 	[System.NonSerialized]

@@ -25,7 +25,7 @@ public partial class MeleeSwingZone : MonoBehaviour
         List<GameObject> targets = new List<GameObject>();
         int maxTargets = 3;
         // When the selected entry is found in this list, the swing is limited to two targets.
-        if (DFEA26_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(HiddenStringTable.DFEA26_eb001c9fa7abe4e39ea75b4ebb61e9c88bcfb7f9f(), 0) >= 0)
+        if (swingWeaponId.IndexOf(HiddenStringTable.DFEA26_eb001c9fa7abe4e39ea75b4ebb61e9c88bcfb7f9f(), 0) >= 0)
         {
             maxTargets = 2;
             DFEA26_a71bc714fb0164afc5d4870ae20151522bfd647e = DFEA26_560a00df2dcf279d4deb92d35fcdc72c0ab1660a - DFEA26_a80cd1101e1436bb528550a8645fd17a89f263a5;
@@ -122,11 +122,11 @@ public partial class MeleeSwingZone : MonoBehaviour
                 // This applies only when the local player (0) is hit by another player. A stored
                 // timestamp limits it to once per period, and the halved damage is added to a
                 // running total read back as a float.
-                if (targetPlayer.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
+                if (targetPlayer.playerNum == 0 && playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= UnityEngine.Time.realtimeSinceStartup))
                 {
-                    MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
+                    MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                     DFEA26_0b95536bfd36f5f88e17fe446ffb02fe04040bf1 = (int)(filler3);
-                    MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(swingDamage * 0.5f));
+                    MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityBuiltins.parseFloat(swingDamage * 0.5f));
                     DFEA26_b160bd741691a461a21361057056fb1fc259e192 = 15 + DFEA26_ebd372f75ece4f19fe6852672a91693cbdd13bf7;
                 }
                 // Damage here is 0.5 × base. The value is passed through parseFloat before being

@@ -112,7 +112,7 @@ public partial class MirrorCreature : HitboxOwner
                 DFEA26_a64689b6ddd79ed3bb2a2f9b2d4d65e97a8d380a = (int)(DFEA26_ea17a1c1e3d033c49b44acda6b7fe2d539e51d4f + DFEA26_93fcecc63f41a33aa967d9fec2ab8e2db9a9fb09);
                 // CrossFade is only called when the mesh has that clip. CheckAndHit repeats the
                 // check to choose its wait.
-                if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                if (owner.animationMesh[EnemyManager.vomitAnim]) owner.animationMesh.CrossFade(EnemyManager.vomitAnim);
                 if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                 ((Component)owner.vomitEmitter).gameObject.SetActive(true);
                 DFEA26_69d0a364e680d60b1c301a6b43e9a5fb231cc2bb = (int)_counter;
@@ -170,13 +170,13 @@ public partial class MirrorCreature : HitboxOwner
                 owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 DFEA26_ef8ea6246482fa27cf8e88aeb4f0dc3e9231f696 = 36;
                 // Without the clip, recovery follows a fixed 1 second wait.
-                if (!owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                if (!owner.animationMesh[EnemyManager.vomitAnim])
                 {
                     return Yield(4, new WaitForSeconds(1));
                 }
                 // Resumes 0.35 seconds before the clip ends. A clip shorter than 0.35 seconds
                 // gives a non-positive wait.
-                return Yield(3, new WaitForSeconds(owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+                return Yield(3, new WaitForSeconds(owner.animationMesh[EnemyManager.vomitAnim].length - 0.35f));
             }
 
             /// <summary>
@@ -285,7 +285,7 @@ public partial class MirrorCreature : HitboxOwner
                 ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
                 // No scream clip, a scream or spray already running, an invalid target, an
                 // inactive object or a fade under way: nothing happens.
-                if (!bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bte.attackInProgress || !bte.targetValid || !bte.gameObject.activeSelf || btb < 1f)
+                if (!bte.animationMesh[EnemyManager.screamAnim] || bte.attackInProgress || !bte.targetValid || !bte.gameObject.activeSelf || btb < 1f)
                     return Finish();
                 ++bte.screamCount;
                 bte.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
@@ -303,7 +303,7 @@ public partial class MirrorCreature : HitboxOwner
             {
                 if ((bool)bte.movementComp)
                     bte.movementComp.SetMovementEnabled(false, 0);
-                bte.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                bte.animationMesh.CrossFade(EnemyManager.screamAnim);
                 if ((bool)bte.pooledEnemy.GetEnemy().GetEffects())
                     bte.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
                 ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
@@ -312,10 +312,10 @@ public partial class MirrorCreature : HitboxOwner
                     bte.snowScreamStart.SetActive(false);
                     bte.snowScreamCurrent.SetActive(true);
                     // Four gaps over 70% of the clip, plus 0.25 s each.
-                    btc = 0.25f + bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                    btc = 0.25f + bte.animationMesh[EnemyManager.screamAnim].length * 0.7f / 4f;
                     return Yield(4, new WaitForSeconds(0.15f));
                 }
-                return Yield(6, new WaitForSeconds(bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+                return Yield(6, new WaitForSeconds(bte.animationMesh[EnemyManager.screamAnim].length * 0.7f));
             }
 
             private void DealDamage()
@@ -337,7 +337,7 @@ public partial class MirrorCreature : HitboxOwner
             private bool EndScream()
             {
                 if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
-                    EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                    EnemyManager.GrowRush(3);
                 EnemyManager.AlertEnemiesNear(bte.targetPlayer, 30f, bte.targetPlayerNum);
                 EnemyManager.AlertEnemiesNear(bte.targetPlayer, 30f, bte.targetPlayerNum);
                 if (bte.isFrostbiteSiren)
@@ -345,7 +345,7 @@ public partial class MirrorCreature : HitboxOwner
                     bte.snowScreamStart.SetActive(false);
                     bte.snowScreamCurrent.SetActive(false);
                 }
-                return Yield(7, new WaitForSeconds(bte.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+                return Yield(7, new WaitForSeconds(bte.animationMesh[EnemyManager.screamAnim].length * 0.3f));
             }
 
             private bool Recover()

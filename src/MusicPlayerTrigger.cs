@@ -10,12 +10,12 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 	/// </summary>
 	public static void Play(object track)
 	{
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(track, (object)DFEA26_68ac7467ef31c3b72a4cd1ee565873543cb44f1a)) return;
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(track, (object)currentTrackName)) return;
 		object trackName = track;
 		if (!(track is string)) trackName = Boo.Lang.Runtime.RuntimeServices.Coerce(trackName, typeof(string));
 		// The name is recorded before the player lookup, so it still counts as current even when
 		// no player is found.
-		DFEA26_68ac7467ef31c3b72a4cd1ee565873543cb44f1a = (string)trackName;
+		currentTrackName = (string)trackName;
 		if (!musicPlayer)
 		{
 			// The player is looked up only while none is cached, so the scene search runs until
@@ -26,7 +26,7 @@ public partial class MusicPlayerTrigger : MonoBehaviour
 		if (!musicPlayer) return;
 		// Volume is dropped first; only a non-empty name raises it back to 0.5 below.
 		musicPlayer.targetVolume = 0;
-		if (DFEA26_68ac7467ef31c3b72a4cd1ee565873543cb44f1a.Length > 0)
+		if (currentTrackName.Length > 0)
 		{
 			musicPlayer.targetVolume = 0.5f;
 			MusicPlayer player = musicPlayer;

@@ -204,7 +204,7 @@ public partial class PlayerHandler : MonoBehaviour
                     // Loot is considered when either the tracker's own participation reaches its
                     // individual threshold or the shared value reaches its threshold; both sides
                     // go through the same conversion before comparing.
-                    if (MaskedValueStore.UnmaskValue(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) >= GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)
+                    if (MaskedValueStore.UnmaskValue(killTracker.killParticipationPercentage) >= killTracker.individualLootEligibityThreshold || MaskedValueStore.UnmaskValue(GameGlobals.groupParticipationPercentage) >= GameGlobals.groupParticipationThreshold)
                     {
                         // The ragdoll script may be absent from the prefab, so it is null-checked
                         // before loot is attached.

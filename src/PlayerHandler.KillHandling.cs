@@ -13,7 +13,7 @@ public partial class PlayerHandler : MonoBehaviour {
         // A protected character is never killed here. Player 0 gets the value returned for
         // 999999f, and the counter is forced to 4 instead of being advanced.
         if (deathSequenceRan) {
-            if (playerNum == 0) MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(999999f);
+            if (playerNum == 0) MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(999999f);
             DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 4;
         }
         else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf())) > 0) {
@@ -60,7 +60,7 @@ public partial class PlayerHandler : MonoBehaviour {
             // Bandits only credit the killer. Damage goes to the object returned by the lookup,
             // and only when attacker number 0 landed the kill and that lookup gives a live object.
             if (isABandit) {
-                if ((attackerNum == 0) && GetMasterBandit()) GetMasterBandit().DFEA26_8f5c84dc8f828a441f477332906c9b1db716da97(amount);
+                if ((attackerNum == 0) && GetMasterBandit()) GetMasterBandit().KillingHit(amount);
             } else {
                 // If attackerNum does not index a valid entry, the exception is swallowed.
                 // lastHitByPlayerGO then keeps its previous value, and the death is still reported

@@ -37,7 +37,7 @@ public partial class PlayerTables : MonoBehaviour
                                         // The stored total goes through one call, gets the
                                         // distance added, and goes through the other call before
                                         // being written back.
-                                        MaskedValueStore.DFEA26_7537c835303154a7d76a9679bab20aa800e27b30 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_7537c835303154a7d76a9679bab20aa800e27b30) + distance);
+                                        MaskedValueStore.walkedDistanceTotal = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.walkedDistanceTotal) + distance);
                                         DFEA26_1a8893e1f3362279026f5d3aa60dea77af8e9cc2 = DFEA26_835bc8b75020ac8aaa734f489a348c572a76b6a7 - DFEA26_521d3197c4c99452be046ffd9e7ca8582a6e7e5a;
                                     }
             }

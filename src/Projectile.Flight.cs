@@ -418,10 +418,10 @@ public partial class Projectile : WeaponBase
 		playerDamage *= damageMultiplier;
 		// Host damage from other players is added to a running total only when the stored time is
 		// not ahead of the current real time.
-		if (target.playerNum == 0 && ownerPlayerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+		if (target.playerNum == 0 && ownerPlayerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup))
 		{
-			MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
-			MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(playerDamage));
+			MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+			MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityBuiltins.parseFloat(playerDamage));
 		}
 		target.TakeDamage(UnityBuiltins.parseFloat(playerDamage), 0, true, memberId, ownerPlayerNum, false);
 		if (ownerPlayerNum == 0)

@@ -6,5 +6,5 @@ public class SecureSave : MaskedValueStore
     public static new string Encode(string value) { return MaskValue(value); }
     public static string Get(string key) { return ReadValue(key); }
     public static void Set(string key, object value) { StageValue(key, value); }
-    public static void Save() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
+    public static void Save() { SaveStore(); }
 }

@@ -4,12 +4,12 @@
 /// </summary>
 public class SecureValue : MaskedValueStore
 {
-    public static float nextDamageTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
-    public static float lastHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
-    public static float lastPlayerHitTime { get { return DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
-    public static float damageDealt { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
-    public static float totalDamage { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
-    public static float playerDamageTaken { get { return DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
+    public static float nextDamageTime { get { return friendlyHitStamp; } set { friendlyHitStamp = value; } }
+    public static float lastHitTime { get { return friendlyHitStamp; } set { friendlyHitStamp = value; } }
+    public static float lastPlayerHitTime { get { return friendlyHitStamp; } set { friendlyHitStamp = value; } }
+    public static float damageDealt { get { return friendlyDamageSum; } set { friendlyDamageSum = value; } }
+    public static float totalDamage { get { return friendlyDamageSum; } set { friendlyDamageSum = value; } }
+    public static float playerDamageTaken { get { return friendlyDamageSum; } set { friendlyDamageSum = value; } }
     public static int critHitCount { get { return DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413; } set { DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = value; } }
 
     public static new string Encode(string value) { return MaskValue(value); }

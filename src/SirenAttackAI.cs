@@ -80,24 +80,24 @@ public partial class SirenAttackAI : MonoBehaviour
 		}
 		isAttacking = true;
 		string anim = string.Empty;
-		if (!wDbg && (animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] || animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]))
+		if (!wDbg && (animationMesh[EnemyManager.doubleAttackAnim] || animationMesh[EnemyManager.rightAttackAnim] || animationMesh[EnemyManager.leftAttackAnim]))
 		{
 			// The last of 100 rolls decides: each present, usable animation overrides earlier
 			// picks with one-in-three odds. anim can stay empty if every roll fails.
 			for (int tries = 1; tries <= 100; tries++)
 			{
-				if (animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[EnemyManager.doubleAttackAnim] && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+					anim = EnemyManager.doubleAttackAnim;
 				}
 				// An arm with damage recorded is not used for its side attack.
-				if (animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[EnemyManager.leftAttackAnim] && enemyStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+					anim = EnemyManager.leftAttackAnim;
 				}
-				if (animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+				if (animationMesh[EnemyManager.rightAttackAnim] && enemyStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
 				{
-					anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+					anim = EnemyManager.rightAttackAnim;
 				}
 			}
 		}
@@ -110,16 +110,16 @@ public partial class SirenAttackAI : MonoBehaviour
 			switch (step)
 			{
 			case 1:
-				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.leftAttackAnim;
 				break;
 			case 2:
-				anim = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+				anim = EnemyManager.rightAttackAnim;
 				break;
 			case 3:
-				anim = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+				anim = EnemyManager.doubleAttackAnim;
 				break;
 			default:
-				anim = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+				anim = EnemyManager.leftAttackAnim;
 				break;
 			}
 			if (comboIndex >= SecureValue.Get(comboCount))

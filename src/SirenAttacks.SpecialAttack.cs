@@ -107,9 +107,9 @@ public partial class SirenAttacks : HitboxOwner
                                 SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 = (int) (SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 - SirenAttacks.DFEA26_b262703e6e3c5bed77801054c101508cba44183c);
                                 // The crossfade is only played when the animation clip exists. If
                                 // it is missing, the wait below still happens.
-                                if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                                if (owner.animationMesh[EnemyManager.vomitAnim])
                                 {
-                                    owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+                                    owner.animationMesh.CrossFade(EnemyManager.vomitAnim);
                                     SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 52.5f + SirenAttacks.DFEA26_d44c5886ef1c900c32dc7f3a12eadbce1c5706aa;
                                 }
                                 if (owner.pooledEnemy.GetEnemy().GetEffects())
@@ -208,9 +208,9 @@ public partial class SirenAttacks : HitboxOwner
                         // The remaining wait is the clip length minus 0.75 s, because the earlier
                         // wait already covered part of it. If the clip is missing, the fallback is
                         // a flat 1 s wait (state 4).
-                        if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+                        if (owner.animationMesh[EnemyManager.vomitAnim])
                         {
-                            Yield(3, new WaitForSeconds(owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.75f));
+                            Yield(3, new WaitForSeconds(owner.animationMesh[EnemyManager.vomitAnim].length - 0.75f));
                             return true;
                         }
                         Yield(4, new WaitForSeconds((float) 1));

@@ -99,7 +99,7 @@ public partial class SirenAttacks : HitboxOwner
 						SirenAttacks.DFEA26_c0f75545d10e15583c53444bd5b423c4eb048b74 = (int) (SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 + SirenAttacks.DFEA26_efe2aa079696ad7db84b98ac4da46949a858cd28);
 						// The indexer is null when the clip is missing, so the crossfade only runs
 						// when the clip exists.
-						if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+						if (owner.animationMesh[EnemyManager.vomitAnim]) owner.animationMesh.CrossFade(EnemyManager.vomitAnim);
 						if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
 						owner.vomitEmitter.gameObject.SetActive(true);
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = (int) scratchA;
@@ -163,7 +163,7 @@ public partial class SirenAttacks : HitboxOwner
 						// Ends 0.35 seconds before the clip does. Without the clip, a fixed 1
 						// second is used. A clip shorter than 0.35 seconds gives a negative wait,
 						// which ends on the next frame.
-						if (owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) return Yield(3, new WaitForSeconds(owner.animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f));
+						if (owner.animationMesh[EnemyManager.vomitAnim]) return Yield(3, new WaitForSeconds(owner.animationMesh[EnemyManager.vomitAnim].length - 0.35f));
 						return Yield(4, new WaitForSeconds(1f));
 					}
 					// States 3 and 4 share the closing step, so cleanup is the same whether or not
@@ -257,7 +257,7 @@ public partial class SirenAttacks : HitboxOwner
 						// Unlike the spray attack, this one also stops when the scream clip is
 						// missing, because StartScream crossfades and times its waits on that clip
 						// with no check.
-						if (!owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || owner.attackInProgress || owner.targetValid != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
+						if (!owner.animationMesh[EnemyManager.screamAnim] || owner.attackInProgress || owner.targetValid != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
 							break;
 						}
@@ -335,7 +335,7 @@ public partial class SirenAttacks : HitboxOwner
 			private bool StartScream()
 			{
 				if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
-				owner.animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+				owner.animationMesh.CrossFade(EnemyManager.screamAnim);
 				if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
 				owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
 				SirenAttacks.DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163 = 77;
@@ -347,12 +347,12 @@ public partial class SirenAttacks : HitboxOwner
 					SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 17f;
 					// Spreads the pulses over 70% of the clip in four steps, plus 0.25 seconds
 					// each. A 2-second clip gives 0.25 + 1.4 / 4 = 0.6 seconds.
-					pulseDelay = 0.25f + owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+					pulseDelay = 0.25f + owner.animationMesh[EnemyManager.screamAnim].length * 0.7f / 4f;
 					return Yield(4, new WaitForSeconds(0.15f));
 				}
 				// Other monsters skip the pulses and summon once 70% of the clip has played.
 				// Summon then waits the remaining 30%.
-				return Yield(6, new WaitForSeconds(owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+				return Yield(6, new WaitForSeconds(owner.animationMesh[EnemyManager.screamAnim].length * 0.7f));
 			}
 
 			private bool NextPulse()
@@ -374,7 +374,7 @@ public partial class SirenAttacks : HitboxOwner
 				// The extra spawn of 3 happens only below a rushSize of 15, with the flag off and
 				// the counter at or below zero. Spawning before the pull gives the pull a chance
 				// to reach the new ones.
-				if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15 && WorldMap.DFEA26_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+				if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15 && WorldMap.DFEA26_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0) EnemyManager.GrowRush(3);
 				// Called twice in a row with the same target, 30-unit range and value.
 				EnemyManager.AlertEnemiesNear(owner.targetPlayer, 30f, owner.targetPlayerNum);
 				SirenAttacks.DFEA26_8f9c9688bba7da90a9ff877a3b7802084cd6453f = (int) scratchC;
@@ -391,7 +391,7 @@ public partial class SirenAttacks : HitboxOwner
 				}
 				// Waits out the last 30% of the clip, so with the earlier 70% wait the monster
 				// stays paused for the whole clip.
-				return Yield(7, new WaitForSeconds(owner.animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+				return Yield(7, new WaitForSeconds(owner.animationMesh[EnemyManager.screamAnim].length * 0.3f));
 			}
 		}
 	}

@@ -55,18 +55,18 @@ public partial class SirenDamageRing : MonoBehaviour
                         // rather than assigned directly.
                         if (target.playerNum == 0 &&
                             MaskedValueStore.UnmaskValue(
-                                MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) <
+                                MaskedValueStore.friendlyHitStamp) <
                             Time.realtimeSinceStartup)
                         {
-                            MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 =
+                            MaskedValueStore.friendlyHitStamp =
                                 MaskedValueStore.MaskValue(
                                     Time.realtimeSinceStartup);
                             // The new end time is the previous end time plus the same amount used
                             // as the hit value below, not the current time plus that amount.
-                            MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad =
+                            MaskedValueStore.friendlyDamageSum =
                                 MaskedValueStore.MaskValue(
                                     MaskedValueStore.UnmaskValue(
-                                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) +
+                                        MaskedValueStore.friendlyDamageSum) +
                                     vomitHitDamage);
                             DFEA26_5e00a6038ba3379a8c54f821d8fbdc9ceb2347c4 = (int) 119.25f;
                         }

@@ -170,7 +170,7 @@ public partial class SirenGrabber : HitboxOwner
                 // buk holds the name of the attack clip. It starts empty and stays empty if none
                 // of the picks below succeeds.
                 buk = String.Empty;
-                if (!bvg.wDbg && ((bool)bvg.animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] || (bool)bvg.animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] || (bool)bvg.animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32]))
+                if (!bvg.wDbg && ((bool)bvg.animationMesh[EnemyManager.doubleAttackAnim] || (bool)bvg.animationMesh[EnemyManager.rightAttackAnim] || (bool)bvg.animationMesh[EnemyManager.leftAttackAnim]))
                 {
                     // This makes 100 rounds of random picks among the attack clips this mesh has.
                     // The two arm clips are only eligible while the matching arm damage is zero.
@@ -178,9 +178,9 @@ public partial class SirenGrabber : HitboxOwner
                     // last success across all rounds wins.
                     for (bul = 1; bul <= 100; bul++)
                     {
-                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520] && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] && bvg.monsterScript.leftArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-                        if ((bool)bvg.animationMesh[EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11] && bvg.monsterScript.rightArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+                        if ((bool)bvg.animationMesh[EnemyManager.doubleAttackAnim] && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.doubleAttackAnim;
+                        if ((bool)bvg.animationMesh[EnemyManager.leftAttackAnim] && bvg.monsterScript.leftArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.leftAttackAnim;
+                        if ((bool)bvg.animationMesh[EnemyManager.rightAttackAnim] && bvg.monsterScript.rightArmDamage == 0 && ReplayRandom.Rand(1, 3) == 1) buk = EnemyManager.rightAttackAnim;
                     }
                 }
                 // With a combo length set, the random pick is replaced by a fixed cycle. Step 1, 2
@@ -193,22 +193,22 @@ public partial class SirenGrabber : HitboxOwner
                     bum = bvg.comboStep;
                     if (bum == 1)
                     {
-                        buk = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                        buk = EnemyManager.leftAttackAnim;
                         global::SirenGrabber.DFEA26_c09dc91c9e2f6d633e71ce2311736c121234b688 = (int)(16.75f - global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
                     }
                     else if (bum == 2)
                     {
-                        buk = EnemyManager.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;
+                        buk = EnemyManager.rightAttackAnim;
                         global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 30 - global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c;
                     }
                     else if (bum == 3)
                     {
-                        buk = EnemyManager.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+                        buk = EnemyManager.doubleAttackAnim;
                         global::SirenGrabber.DFEA26_740e2c9a79936ab5aada39ec400825c1ebbad05f = 47 - global::SirenGrabber.DFEA26_c9c6d750beab672f97f9963838fc85018ed93f95;
                     }
                     else
                     {
-                        buk = EnemyManager.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+                        buk = EnemyManager.leftAttackAnim;
                         global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315 = global::SirenGrabber.DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7 - global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982;
                     }
                     // The cycle wraps once the step reaches the combo length. For example, with a
@@ -437,11 +437,11 @@ public partial class SirenGrabber : HitboxOwner
                     // Only player number 0 is affected here. The stored time stamp is advanced to
                     // now, and the damage total is accumulated, only when the stamp is not already
                     // ahead of the current real time.
-                    if (!(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= UnityEngine.Time.realtimeSinceStartup))
+                    if (!(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.friendlyHitStamp) >= UnityEngine.Time.realtimeSinceStartup))
                     {
-                        global::MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = global::MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
+                        global::MaskedValueStore.friendlyHitStamp = global::MaskedValueStore.MaskValue(UnityEngine.Time.realtimeSinceStartup);
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)TimeMarker;
-                        global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = global::MaskedValueStore.MaskValue(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + global::MaskedValueStore.UnmaskValue(bvg.attackDamage));
+                        global::MaskedValueStore.friendlyDamageSum = global::MaskedValueStore.MaskValue(global::MaskedValueStore.UnmaskValue(global::MaskedValueStore.friendlyDamageSum) + global::MaskedValueStore.UnmaskValue(bvg.attackDamage));
                         global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c + global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664);
                     }
                     // When this unique attribute exists, it is read as a float and passed on to

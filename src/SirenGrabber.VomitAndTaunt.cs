@@ -36,7 +36,7 @@ public partial class SirenGrabber : HitboxOwner
             valueC = 25.75f + counterB;
             attackInProgress = true;
             counterB = 61;
-            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (animationMesh[EnemyManager.vomitAnim]) animationMesh.CrossFade(EnemyManager.vomitAnim);
             if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
             vomitEmitter.gameObject.SetActive(true);
             valueD = counterC + counterD;
@@ -84,7 +84,7 @@ public partial class SirenGrabber : HitboxOwner
             valueC = 68;
             // Waits until 0.35 s before the clip ends, so damage stops and movement resumes
             // slightly before the animation finishes.
-            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f); else yield return new WaitForSeconds(1.0f);
+            if (animationMesh[EnemyManager.vomitAnim]) yield return new WaitForSeconds(animationMesh[EnemyManager.vomitAnim].length - 0.35f); else yield return new WaitForSeconds(1.0f);
             CheckHarpoonStun();
             valueB = counterG - valueG;
             vomitCooldown = vomitCooldownTime;
@@ -154,7 +154,7 @@ public partial class SirenGrabber : HitboxOwner
         }
         // The taunt needs its animation clip to exist; without it nothing happens. Unlike the
         // vomit, the stun flag is not checked.
-        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !attackInProgress && targetValid == expected && gameObject.activeSelf && !(num < 1.0f)) {
+        if (animationMesh[EnemyManager.screamAnim] && !attackInProgress && targetValid == expected && gameObject.activeSelf && !(num < 1.0f)) {
             screamCount++;
             counterD = (int)(83.75f + counterH);
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
@@ -173,7 +173,7 @@ public partial class SirenGrabber : HitboxOwner
                 counterD = (int)tempC;
             }
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
-            animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            animationMesh.CrossFade(EnemyManager.screamAnim);
             if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
             DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
             counterK = (int)(counterE + valueD);
@@ -184,7 +184,7 @@ public partial class SirenGrabber : HitboxOwner
                 valueE = 26.0f;
                 // Spreads 4 blasts across the first 70% of the clip. For a 2 s clip: 0.25 + 1.4/4
                 // = 0.6 s between blasts.
-                float frostbiteSnowScreamExplodeOffset = 0.25f + animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4.0f;
+                float frostbiteSnowScreamExplodeOffset = 0.25f + animationMesh[EnemyManager.screamAnim].length * 0.7f / 4.0f;
                 yield return new WaitForSeconds(0.15f);
                 // This blast fires at once, and then the loop fires 4 more, so there are 5 in
                 // total. Blasts are skipped when the scaled damage is zero or less.
@@ -194,11 +194,11 @@ public partial class SirenGrabber : HitboxOwner
                     yield return new WaitForSeconds(frostbiteSnowScreamExplodeOffset);
                 }
             } else {
-                yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+                yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.7f);
                 counterF = 12;
             }
             // Rush grows by 3 only while below 15, so it can reach at most 17.
-            if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+            if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.GrowRush(3);
             EnemyManager.AlertEnemiesNear(targetPlayer, 30.0f, targetPlayerNum);
             counterM = (int)(valueE - counterF);
             EnemyManager.AlertEnemiesNear(targetPlayer, 30.0f, targetPlayerNum);
@@ -211,7 +211,7 @@ public partial class SirenGrabber : HitboxOwner
             }
             // The remaining 30% of the clip; together with the earlier 70% wait, the whole taunt
             // animation plays out before movement resumes.
-            yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+            yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.3f);
             counterI = (int)(valueE - valueM);
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
             DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;

@@ -100,7 +100,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			cooldownValE = 53;
 			killOnce = true;
 			iChargemp = (int)100.25f;
-			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) animationMesh.CrossFade (EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+			if (animationMesh [EnemyManager.vomitAnim]) animationMesh.CrossFade (EnemyManager.vomitAnim);
 			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlaySprayCue ();
 			convTalkObject.gameObject.SetActive (true);
 			cLimit = (int)(90.25f + cooldownValA);
@@ -147,10 +147,10 @@ public partial class Siren_Attack : MonoBehaviour {
 			}
 			killed = killed + 1;
 			cRangecp = (int)-67f;
-			if (animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
+			if (animationMesh [EnemyManager.vomitAnim])
 			{
 				// Ends the wait 0.35 s before the attack clip would finish.
-				yield return new WaitForSeconds(animationMesh [EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+				yield return new WaitForSeconds(animationMesh [EnemyManager.vomitAnim].length - 0.35f);
 			}else{
 				yield return new WaitForSeconds(1f);
 			}
@@ -189,7 +189,7 @@ public partial class Siren_Attack : MonoBehaviour {
 		}
 		sirenIndex = sirenIndex + 1;
 		talkSeriesSize = (int)43.5f;
-		if (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !killOnce && animThree == true && gameObject.activeSelf && cCountp >= 1)
+		if (animationMesh [EnemyManager.screamAnim] && !killOnce && animThree == true && gameObject.activeSelf && cCountp >= 1)
 		{
 			sirenKilled = sirenKilled + 1;
 			cAdiv = cDivec - cSubc;
@@ -211,7 +211,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				cValDcp = -58.5f;
 			}
 			if (movementComp) movementComp.SetMovementEnabled (false,0);
-			animationMesh.CrossFade (EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+			animationMesh.CrossFade (EnemyManager.screamAnim);
 			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlayScreamCue ();
 			sirenIndex = sirenIndex + 1;
 			talkSeriesSize = (int)45.25f;
@@ -223,7 +223,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				cooldownValC = cBeginp + cBlowp;
 				// Spaces the four looped blasts across 70% of the clip. For example, a 2 s clip
 				// gives 0.25 + 2 × 0.7 / 4 = 0.6 s.
-				float timeOfCoolDown = 0.25f + animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+				float timeOfCoolDown = 0.25f + animationMesh [EnemyManager.screamAnim].length * 0.7f / 4f;
 				yield return new WaitForSeconds(0.15f);
 				// One blast lands before the loop, so five blasts are dealt in total.
 				if (SecureValue.Get (smashDamage.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion (transform.position,0,SecureValue.Get (smashDamage.explodeDamage),4f,true, fader);
@@ -236,11 +236,11 @@ public partial class Siren_Attack : MonoBehaviour {
 				}
 			}else{
 				// Waits 70% of the clip. The remaining 30% is waited out after the rally.
-				yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+				yield return new WaitForSeconds (animationMesh [EnemyManager.screamAnim].length * 0.7f);
 				cCooldownValA = (int)63.5f;
 			}
 			// Grows the rush by 3 only while it is unlocked and below 15.
-			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6 (3);
+			if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15) EnemyManager.GrowRush (3);
 			EnemyManager.AlertEnemiesNear (targetPlayer,30f,sirenDetection);
 			cValCcp = 137f;
 			EnemyManager.AlertEnemiesNear (targetPlayer,30f,sirenDetection);
@@ -254,7 +254,7 @@ public partial class Siren_Attack : MonoBehaviour {
 				snowScreamCurrent.SetActive(false);
 				inclineSpeed = 6;
 			}
-			yield return new WaitForSeconds (animationMesh [EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+			yield return new WaitForSeconds (animationMesh [EnemyManager.screamAnim].length * 0.3f);
 			cLimit = (int)(69 - cValCcp);
 			if (movementComp) movementComp.SetMovementEnabled (true,0);
 			animationOnce = false;

@@ -15,7 +15,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 if (value > 0 && DebugSettings.logEnabled)
                 {
                     GameplayHelpers.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.IntegrityFlagKey()].ToString())] = ReplayRandom.Rand(1, 9999);
-                    GameplayHelpers.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
+                    GameplayHelpers.TrimAndSaveBarricadeLog();
                     GameState.FlushBarricadeLog();
                     parameters[TextKeys.IntegrityFlagKey()] = 0;
                 }
@@ -26,7 +26,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
                 if (value > 0 && DebugSettings.logEnabled)
                 {
                     GameplayHelpers.barricadeLog[TextKeys.Concat(SecureStore.GetString(TextKeys.RoundKey()), "_", SecureStore.GetString(TextKeys.SeedKey()), "_", SecureStore.GetString(TextKeys.MatchKey()), "_", parameters[TextKeys.TimingFlagKey()].ToString())] = 0;
-                    GameplayHelpers.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
+                    GameplayHelpers.TrimAndSaveBarricadeLog();
                     GameState.FlushBarricadeLog();
                     parameters[TextKeys.TimingFlagKey()] = 0;
                 }

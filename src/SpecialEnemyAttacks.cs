@@ -30,8 +30,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             }
             isBusy = true;
             isAttacking = true;
-            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                animationMesh.CrossFade(EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+            if (animationMesh[EnemyManager.vomitAnim])
+                animationMesh.CrossFade(EnemyManager.vomitAnim);
             if (enemyBase.GetEnemy().GetEffects())
                 enemyBase.GetEnemy().GetEffects().PlaySprayCue();
             vomitEmitter.gameObject.SetActive(true);
@@ -78,8 +78,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             }
             // The remaining wait is the clip length less 0.35 s, with 1 s used when there is no
             // vomit clip.
-            if (animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3])
-                yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.35f);
+            if (animationMesh[EnemyManager.vomitAnim])
+                yield return new WaitForSeconds(animationMesh[EnemyManager.vomitAnim].length - 0.35f);
             else
                 yield return new WaitForSeconds(1);
             CheckStunned();
@@ -103,7 +103,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             alpha = enemyBase.fadeAlpha;
         }
         // Needs a scream clip, because its length sets every wait below.
-        if (animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] && !isAttacking && canAttack == requiredState && gameObject.activeSelf && !(alpha < 1f))
+        if (animationMesh[EnemyManager.screamAnim] && !isAttacking && canAttack == requiredState && gameObject.activeSelf && !(alpha < 1f))
         {
             screamCount++;
             attackTimer = 0;
@@ -118,7 +118,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             }
             if (movementComp)
                 movementComp.SetMovementEnabled(false, 0);
-            animationMesh.CrossFade(EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+            animationMesh.CrossFade(EnemyManager.screamAnim);
             if (enemyBase.GetEnemy().GetEffects())
                 enemyBase.GetEnemy().GetEffects().PlayScreamCue();
             if (isFrostbiteSiren)
@@ -127,7 +127,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 snowScreamCurrent.SetActive(requiredState);
                 // Spreads four pulses over 70% of the clip; e.g. a 2 s clip gives 0.25 + 0.35 =
                 // 0.6 s between pulses.
-                float pulseDelay = 0.25f + animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                float pulseDelay = 0.25f + animationMesh[EnemyManager.screamAnim].length * 0.7f / 4f;
                 yield return new WaitForSeconds(0.15f);
                 // One blast fires before the loop, so five blasts go off in all when the scaled
                 // damage is above zero.
@@ -142,11 +142,11 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             }
             else
             {
-                yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f);
+                yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.7f);
             }
             // Rush grows by 3 only while under 15, so it can end up as high as 17.
             if (!WorldMap.DFEA26_5d8a88ca6f759d19170218eebe782aa7521da73d && EnemyManager.rushSize < 15)
-                EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                EnemyManager.GrowRush(3);
             EnemyManager.AlertEnemiesNear(targetPlayer, 30f, alertMask);
             EnemyManager.AlertEnemiesNear(targetPlayer, 30f, alertMask);
             if (isFrostbiteSiren)
@@ -155,7 +155,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 snowScreamCurrent.SetActive(false);
             }
             // Waits out the last 30% of the clip before movement is allowed again.
-            yield return new WaitForSeconds(animationMesh[EnemyManager.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f);
+            yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.3f);
             if (movementComp)
                 movementComp.SetMovementEnabled(requiredState, 0);
             isBusy = false;

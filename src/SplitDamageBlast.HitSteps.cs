@@ -220,11 +220,11 @@ public partial class SplitDamageBlast : ExplosionBase
 						// and both values are read and written only through the accessor methods.
 						if (this.brl.playerNum == 0 && explosion.playerNum != 0)
 						{
-							float lastStamp = MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728);
+							float lastStamp = MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp);
 							if (!(lastStamp >= Time.realtimeSinceStartup))
 							{
-								MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
-								MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(explosion.explosionDamage / this.bqu / 2f));
+								MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+								MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityBuiltins.parseFloat(explosion.explosionDamage / this.bqu / 2f));
 								SplitDamageBlast.DFEA26_daaec6f9d5a7a421caa4ef7058bcb6ff217c917c = 35f + SplitDamageBlast.DFEA26_be0b2ecefffb9c5ec80588f4515045ee23439113;
 							}
 						}

@@ -168,10 +168,10 @@ public partial class SplitDamageExplosion : ExplosionBase
 									// Stats are recorded only when player 0 is hit by another
 									// player's explosion, and only once the stored time has
 									// passed.
-									if ( bub.playerNum == 0 && bud.playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup) )
+									if ( bub.playerNum == 0 && bud.playerNum != 0 && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup) )
 									{
-										MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
-										MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad)+UnityBuiltins.parseFloat(bud.explosionDamage/btk/2f));
+										MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+										MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum)+UnityBuiltins.parseFloat(bud.explosionDamage/btk/2f));
 									}
 									// Other players take half of the enemy formula; bandits use
 									// the share, others a flat explosionDamage / 5 × 0.5.

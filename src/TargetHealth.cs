@@ -36,7 +36,7 @@ public partial class TargetHealth : MonoBehaviour {
 			// Loot is possible if this kill's participation meets the individual threshold, or
 			// group participation is at or above the group threshold.
 			if (MaskedValueStore.UnmaskValue(loot.killParticipationPercentage) >= loot.individualLootEligibityThreshold
-				|| !(MaskedValueStore.UnmaskValue(GameGlobals.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < GameGlobals.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)) {
+				|| !(MaskedValueStore.UnmaskValue(GameGlobals.groupParticipationPercentage) < GameGlobals.groupParticipationThreshold)) {
 				if (EnemyManager.RollLoot(999, loot) && deadBody) deadBody.SetLootId(GameStrings.Join(GameStrings.LootPrefix(), GameStrings.LootSuffix()));
 			}
 			// The corpse gets its own death sound, but only when loot settings exist.

@@ -10,7 +10,7 @@ public static class UnitManager {
 	public static Dictionary<int, Hashtable> units = new Dictionary<int, Hashtable>();
 	public static int[] counts = new int[0];
 	public static string[] names = new string[0];
-	// The rush is the enemy manager's: its size grows there by extra attackers (DFEA26_054ce52a…) and shrinks by kills (Monster.Death.cs).
+	// The rush is the enemy manager's: its size grows there by extra attackers (GrowRush) and shrinks by kills (Monster.Death.cs).
 	public static int rushSize { get { return EnemyManager.rushSize; } set { EnemyManager.rushSize = value; } }
 	public static int activeCount;
 

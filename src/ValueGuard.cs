@@ -42,8 +42,8 @@ public class ValueGuard : MaskedValueStore
         // The start-up's mark goes to the store that declares this method too, whose environment check reads it.
         SecureValueStore.SetValue(key, value);
     }
-    public static void Initialize() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
-    public static void Flush() { DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a(); }
+    public static void Initialize() { SaveStore(); }
+    public static void Flush() { SaveStore(); }
     public static void Register(int id) { registeredChecks.Add(id); }
     public static void Check(int id)
     {

@@ -174,19 +174,19 @@ public partial class VomitBox : MonoBehaviour
                             // current real time. This limits the extension to one per contact
                             // window rather than one per physics step.
                             if (!(MaskedValueStore.UnmaskValue(
-                                      MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+                                      MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup))
                             {
                                 // Real time is used rather than game time, so pausing or time
                                 // scaling does not change how these timestamps compare.
-                                MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 =
+                                MaskedValueStore.friendlyHitStamp =
                                     MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
                                 DFEA26_24701ed13eb012dddeb405b1ca7876e71c21adec = (int) (11 - DFEA26_5f0e67ffabe8df5c84d826653a5f9367de12880c);
                                 // The damage amount is also added as extra duration. For example,
                                 // with a damage of 5 a stored value of 12 becomes 17.
-                                MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad =
+                                MaskedValueStore.friendlyDamageSum =
                                     MaskedValueStore.MaskValue(
                                         MaskedValueStore.UnmaskValue(
-                                            MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + vomitHitDamage);
+                                            MaskedValueStore.friendlyDamageSum) + vomitHitDamage);
                                 DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81 = -68;
                             }
 

@@ -133,11 +133,11 @@ public partial class WeaponBase : WeaponController
 				// The accumulator is only updated when the target is playerNum 0, the shooter is
 				// not, and the stored time is earlier than the current real time. The stored time
 				// is then set to now before the amount is added.
-				if(RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(wPlayer, "playerNum"), 0) && (playerNum != 0) && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
+				if(RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(wPlayer, "playerNum"), 0) && (playerNum != 0) && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup))
 				{
-					MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
+					MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(Time.realtimeSinceStartup);
 					DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = DFEA26_4c1c8113297af892fa8cdc096fc1bdf745c35c85 + DFEA26_b2409c7f80af34d3296540e062ec7f114bab422c;
-					MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod);
+					MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum) + UnityBuiltins.parseFloat(adjustedAmount) * wFriendlyFireMod);
 					DFEA26_127ba679f66fc1c9b7c21605505b428c08e50a33 = DFEA26_fd27c0b7cdcbe60021c2658df5b945c2e541fade + DFEA26_85c4b43bd4d21b245a3a277920b9cbec4e266da9;
 				}
 				if(playerNum == 0)

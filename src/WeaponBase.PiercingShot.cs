@@ -388,17 +388,17 @@ public partial class WeaponBase : WeaponController
                             0
                         )
                         && playerNum != 0
-                        && !(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)
+                        && !(MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp) >= Time.realtimeSinceStartup)
                     )
                     {
-                        MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = MaskedValueStore.MaskValue(
+                        MaskedValueStore.friendlyHitStamp = MaskedValueStore.MaskValue(
                             Time.realtimeSinceStartup
                         );
                         DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47 = 74;
                         // The scaled amount is added to the running damage-taken total. This is
                         // the same value that is passed to the target below.
-                        MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = MaskedValueStore.MaskValue(
-                            MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad)
+                        MaskedValueStore.friendlyDamageSum = MaskedValueStore.MaskValue(
+                            MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum)
                             + UnityBuiltins.parseFloat(hitDamage) * damageScale
                         );
                         DFEA26_49ede05b7317d53c940c731527d3e2de4b0d7f17 = 30.75f;

@@ -415,7 +415,7 @@ public class masterBandit : MonoBehaviour
     /// <summary>
     /// A kill hit from the local player on this bandit: the same as BulletHit.
     /// </summary>
-    public virtual void DFEA26_8f5c84dc8f828a441f477332906c9b1db716da97(float shotSize)
+    public virtual void KillingHit(float shotSize)
     {
         BulletHit(shotSize);
     }

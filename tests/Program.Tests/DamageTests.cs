@@ -123,7 +123,7 @@ public class DamageTests
 		shielded.TakeHit(10f, 1, false, 0, 2, false);
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(shielded));
-		Assert.Equal(999999f, MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+		Assert.Equal(999999f, MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp));
 
 		PlayerHandler player = Character(0);
 		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 1);
@@ -137,7 +137,7 @@ public class DamageTests
 		}
 		Assert.Equal(0, BloodSprays());
 		Assert.False(Cries(player));
-		Assert.Equal(0f, MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728));
+		Assert.Equal(0f, MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyHitStamp));
 	}
 
 	// The gender's ragdoll in the player manifest, as its asset library holds it: a body skin and
@@ -340,7 +340,7 @@ public class DamageTests
 
 	internal static float DamageTaken()
 	{
-		return MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+		return MaskedValueStore.UnmaskValue(MaskedValueStore.friendlyDamageSum);
 	}
 
 	[Fact]

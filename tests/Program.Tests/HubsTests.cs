@@ -23,7 +23,7 @@ public partial class HubsTests
 		MaskedValueStore.StageValue("name", "Ann");
 		Assert.Equal(Missing, MaskedValueStore.ReadValue("level"));
 
-		MaskedValueStore.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+		MaskedValueStore.SaveStore();
 
 		Assert.Equal("12", MaskedValueStore.GetValue("level"));
 		Assert.Equal("0.25", MaskedValueStore.GetValue("rate"));

@@ -239,7 +239,7 @@ public class LocationsTests
 		// The session logs it barricaded, under the key its readers build, and saves the log.
 		GameplayHelpers.barricadeLog[Table.JoinSevenParts(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
 			Crypto.encode(Table.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(Table.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
-		GameplayHelpers.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
+		GameplayHelpers.TrimAndSaveBarricadeLog();
 		GameplayHelpers.barricadeLog.Clear();
 
 		fixupBarricade.LoadBarricades();

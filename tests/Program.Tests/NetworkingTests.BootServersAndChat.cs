@@ -351,7 +351,7 @@ public partial class NetworkingTests
 			GameNetworkSync.encodedPositionX = SecureValue.Encode(12.5f);
 			GlobalState.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
 			// Extra attackers have grown the enemy rush past 15.
-			EnemyManager.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(16);
+			EnemyManager.GrowRush(16);
 			StartGame("127.0.0.1", "9453");
 			var other = OtherUser(server, 9453, "8");
 			var updates = new System.Collections.Generic.List<string>();

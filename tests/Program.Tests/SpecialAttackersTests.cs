@@ -68,8 +68,8 @@ public class SpecialAttackersTests
 	// nozzle with its emitter on its front, and the trigger box ahead that its sprays wound through.
 	static GameObject SprayingBody(out ParticleEmitter nozzle, out VomitBox box)
 	{
-		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 0.1f);
-		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
+		var body = EnemyBody(SirenClips.screamAnim, 0.1f);
+		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.vomitAnim);
 		nozzle = new GameObject("nozzle").AddComponent<ParticleEmitter>();
 		nozzle.transform.parent = body.transform;
 		var zone = new GameObject("hit box");
@@ -89,7 +89,7 @@ public class SpecialAttackersTests
 	public void SirenScreamsAtItsTargetAndStandsStillForTheClip()
 	{
 		var player = new GameObject("player");
-		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 2f);
+		var body = EnemyBody(SirenClips.screamAnim, 2f);
 		var siren = body.AddComponent<ScreamingSiren>();
 		body.SetActive(true);
 		siren.screamRatio = 1000;
@@ -101,7 +101,7 @@ public class SpecialAttackersTests
 		Assert.True(controller.movementEnabled);
 		EngineLoop.Step(20);
 		Assert.False(controller.movementEnabled);
-		Assert.True(body.GetComponent<Animation>().IsPlaying(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae));
+		Assert.True(body.GetComponent<Animation>().IsPlaying(SirenClips.screamAnim));
 		// 70% of the clip, the summons, then the last 30%: two seconds in all.
 		EngineLoop.Step(100);
 		Assert.True(controller.movementEnabled);
@@ -150,7 +150,7 @@ public class SpecialAttackersTests
 		effects.screamExplosion = blast;
 		ParticleManager.effectManifest = effects;
 		var player = new GameObject("player");
-		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 2f);
+		var body = EnemyBody(SirenClips.screamAnim, 2f);
 		body.GetComponent<Monster>().explodeDamage = ValueGuard.Protect(10f);
 		var siren = body.AddComponent<FrostSiren>();
 		siren.isFrostbiteSiren = true;
@@ -200,7 +200,7 @@ public class SpecialAttackersTests
 	// The grab-and-swing enemy, its contact zone around its front, its reach and its masked damage.
 	static SirenGrabber Swinger(GameObject player, bool frost)
 	{
-		var body = EnemyBody(SirenClips.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520, 1f);
+		var body = EnemyBody(SirenClips.doubleAttackAnim, 1f);
 		var zone = body.AddComponent<BoxCollider>();
 		zone.isTrigger = true;
 		zone.size = new Vector3(2, 2, 4);
@@ -224,9 +224,9 @@ public class SpecialAttackersTests
 		// The watch pass at 0.35 s makes the target valid; the swing waits 0.25 s, then half the
 		// clip.
 		EngineLoop.Step(40);
-		Assert.Equal(0f, ValueGuard.Unmask(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(0f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
 		EngineLoop.Step(40);
-		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
 		Assert.False(EngineLoop.Quit);
 	}
 
@@ -258,7 +258,7 @@ public class SpecialAttackersTests
 		swinger.transform.position = new Vector3(6, 0, 0);
 
 		EngineLoop.Step(120);
-		Assert.Equal(0f, ValueGuard.Unmask(MaskedValueStore.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(0f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
 	}
 
 	[Fact]
@@ -298,7 +298,7 @@ public class SpecialAttackersTests
 	public void CreatureScreamsAtItsTargetAndGrowsTheRush()
 	{
 		var player = PlayerAhead();
-		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 1f);
+		var body = EnemyBody(SirenClips.screamAnim, 1f);
 		var creature = body.AddComponent<MirrorCreature>();
 		body.SetActive(true);
 		creature.screamRatio = 1000;
@@ -320,7 +320,7 @@ public class SpecialAttackersTests
 	public void ScreamingBabyScreamsAtItsTargetFromItsWatchAndGrowsTheRush()
 	{
 		var player = PlayerAhead();
-		var body = EnemyBody(SirenClips.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae, 1f);
+		var body = EnemyBody(SirenClips.screamAnim, 1f);
 		var baby = body.AddComponent<BabyScreaming>();
 		body.SetActive(true);
 		baby.screamRatio = 1000;

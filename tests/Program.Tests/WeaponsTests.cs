@@ -53,8 +53,8 @@ public class WeaponsTests
 	static void Rival(Vector3 position, int layer)
 	{
 		Store.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
-		Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Store.Encode(0f);
-		Store.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Store.Encode(-1f);
+		Store.friendlyDamageSum = Store.Encode(0f);
+		Store.friendlyHitStamp = Store.Encode(-1f);
 		PlayerTables.blockingPlayers[0] = false;
 		GameObject rival = new GameObject("rival");
 		rival.SetActive(false);
@@ -405,12 +405,12 @@ public class WeaponsTests
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
-		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(0f, Store.Decode(Store.friendlyDamageSum));
 
 		weapon.pvpStatus = 2;
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
-		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(5f, Store.Decode(Store.friendlyDamageSum));
 	}
 
 	[Fact]
@@ -437,13 +437,13 @@ public class WeaponsTests
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
-		Assert.Equal(0f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(0f, Store.Decode(Store.friendlyDamageSum));
 
 		weapon.pvpStatus = 2;
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
-		Assert.Equal(5f, Store.Decode(Store.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad));
+		Assert.Equal(5f, Store.Decode(Store.friendlyDamageSum));
 	}
 
 	[Fact]
