@@ -10,7 +10,7 @@ public class AddDetail : MonoBehaviour {
 	// No file shows the detail that is added to a material, dropped, or the block finder it switches.
 	public virtual void AddMaterial(Material material) { }
 	public virtual void DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(Material material) { }
-	public virtual void DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9() { }
+	public virtual void DisableDetail() { }
 	public virtual void EnableBlockFinder() { }
 	public virtual void DisableBlockFinder() { }
 }

@@ -14,12 +14,12 @@ public partial class ComposableMachineGun : WeaponBase
 	// A bullet's trail runs from the weapon colour to its faded end.
 	Color trailElementalType()
 	{
-		return DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		return GetTracerColor();
 	}
 
 	Color trailElementalDuration()
 	{
-		return DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1();
+		return GetTracerEndColor();
 	}
 
 	void fireWithoutHit(object launchPlayerNum, object launchPersonalID)

@@ -89,7 +89,7 @@ public partial class FrostbiteSiren
         }
     }
 
-    public virtual float DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(float num)
+    public virtual float GetScaledOffset(float num)
     {
         FrostbiteSiren self = this; 
         // Forwards to the private scaling helper; the float and int overloads compute the same
@@ -97,7 +97,7 @@ public partial class FrostbiteSiren
         return self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(num);
     }
 
-    public virtual int DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(int num)
+    public virtual int GetScaledOffset(int num)
     {
         FrostbiteSiren self = this;
         return self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(num);

@@ -33,7 +33,7 @@ public partial class GlobalState : UnityEngine.MonoBehaviour {
         // returns early instead of granting twice.
         DFEA26_19b4d923f9fd657d4cab07e5edf82086922d89cb = 1;
         MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_0d2e381caad620d09a9fa27102d389e75b6a1821f(), 1);
-        HUDGlobal.DFEA26_f0ce32b3a7026c5e7ddcef515a23f66dc8ed6a9e();
+        HUDGlobal.OpenInventoryWithWaitNotice();
         BackendClient.RequestAction(HiddenStringTable.DFEA26_99ef871791022d2338b65cfb2742efd268d5038bf(), 0);
     }
     public static void TryOpenShareLink() {

@@ -368,7 +368,7 @@ public class GraphicsQuality : MonoBehaviour
 		{
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
 			filler26 = (int)fillerJ;
-			GlobalObjectCache.instance.cached_addDetail.DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9();
+			GlobalObjectCache.instance.cached_addDetail.DisableDetail();
 			filler06 = (int)fillerK;
 			DFEA26_5b44358a6328be364cb16637150e71cb710d95e5 = false;
 			filler10 = 66.25f;

@@ -239,7 +239,7 @@ public partial class HUDGlobal : MonoBehaviour
     /// Draws one row with a caption and a horizontal slider. The caller must feed the returned
     /// value back in as value each frame.
     /// </summary>
-    public static float DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(Vector3 size, string label, float value, float leftValue, float rightValue)
+    public static float LabelSliderRow(Vector3 size, string label, float value, float leftValue, float rightValue)
     {
         float alpha = 113.5f;
         float beta = 16.25f;

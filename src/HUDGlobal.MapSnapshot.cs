@@ -53,37 +53,37 @@ public partial class HUDGlobal : MonoBehaviour
                     // The render texture is created only once and reused by later snapshots. Its
                     // size is fixed by the setting at first creation, so changing the setting
                     // later does not resize it.
-                    if (!HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e) {
+                    if (!HUDGlobal.mapRenderTexture) {
                         apa = GraphicsQuality.currentTier;
                         // Setting 4 or 3 gives 1024x1024, 2 or 1 gives 512x512, and 0 gives
                         // 256x256. Any other value falls back to 512x512. The depth buffer is
                         // always 24 bits.
                         if (apa == 4) {
-                            HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new RenderTexture(1024, 1024, 24);
+                            HUDGlobal.mapRenderTexture = new RenderTexture(1024, 1024, 24);
                             HUDGlobal.DFEA26_8126847c93aa04f59987968808771867393d153b -= HUDGlobal.DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab;
                         }
                         else {
                             if (apa == 3) {
-                                HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new RenderTexture(1024, 1024, 24);
+                                HUDGlobal.mapRenderTexture = new RenderTexture(1024, 1024, 24);
                                 HUDGlobal.DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41 = (int)(HUDGlobal.DFEA26_4c1d0148bff1666efb8f1a9c747255245c5bdaa0 + HUDGlobal.DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994);
                             }
                             else {
                                 if (apa == 2) {
-                                    HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new RenderTexture(512, 512, 24);
+                                    HUDGlobal.mapRenderTexture = new RenderTexture(512, 512, 24);
                                     HUDGlobal.DFEA26_8960f8f38b81031c7403607c5e6f772b08dad075 = 22;
                                 }
                                 else {
                                     if (apa == 1) {
-                                        HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new RenderTexture(512, 512, 24);
+                                        HUDGlobal.mapRenderTexture = new RenderTexture(512, 512, 24);
                                         HUDGlobal.DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f = -4;
                                     }
                                     else {
                                         if (apa == 0) {
-                                            HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new RenderTexture(256, 256, 24);
+                                            HUDGlobal.mapRenderTexture = new RenderTexture(256, 256, 24);
                                             HUDGlobal.DFEA26_8126847c93aa04f59987968808771867393d153b = (98.25f + HUDGlobal.DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708);
                                         }
                                         else {
-                                            HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e = new RenderTexture(512, 512, 24);
+                                            HUDGlobal.mapRenderTexture = new RenderTexture(512, 512, 24);
                                             HUDGlobal.DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 = 156.5f;
                                         }
                                     }
@@ -93,7 +93,7 @@ public partial class HUDGlobal : MonoBehaviour
                     }
                     // Every size chosen above is a power of two (256, 512 or 1024), so this flag
                     // matches the texture.
-                    HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e.isPowerOfTwo = true;
+                    HUDGlobal.mapRenderTexture.isPowerOfTwo = true;
                     HUDGlobal.DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = -0.5f;
                     // AddComponent already returns the camera; the separate GetComponent call
                     // fetches the same component.
@@ -138,7 +138,7 @@ public partial class HUDGlobal : MonoBehaviour
                     HUDGlobal.DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 = 33 + HUDGlobal.DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a;
                     apc.orthographicSize = 100f;
                     HUDGlobal.DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb = (int)valueB;
-                    apc.targetTexture = HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+                    apc.targetTexture = HUDGlobal.mapRenderTexture;
                     HUDGlobal.DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(HUDGlobal.DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 + HUDGlobal.DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708);
                     // The background is cleared to solid black, so any area with no geometry shows
                     // up black on the map.
@@ -237,20 +237,20 @@ public partial class HUDGlobal : MonoBehaviour
                 HUDGlobal.DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = 143.25f;
                 // The readable copy is created once at the render texture's size, with no mipmaps.
                 // Every later snapshot overwrites the same texture.
-                if (!HUDGlobal.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829) {
-                    HUDGlobal.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829 = new Texture2D(HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e.width, HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e.height, TextureFormat.ARGB32, false);
+                if (!HUDGlobal.mapSnapshot) {
+                    HUDGlobal.mapSnapshot = new Texture2D(HUDGlobal.mapRenderTexture.width, HUDGlobal.mapRenderTexture.height, TextureFormat.ARGB32, false);
                 }
                 // RenderTexture.active is swapped so that ReadPixels reads from the snapshot. The
                 // previous target is put back afterwards, so other rendering is unaffected.
                 apg = RenderTexture.active;
                 HUDGlobal.DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (int)valueF;
-                RenderTexture.active = HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+                RenderTexture.active = HUDGlobal.mapRenderTexture;
                 HUDGlobal.DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a = (int)valueG;
-                HUDGlobal.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829.ReadPixels(new Rect(0f, 0f, HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e.width, HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e.height), 0, 0);
+                HUDGlobal.mapSnapshot.ReadPixels(new Rect(0f, 0f, HUDGlobal.mapRenderTexture.width, HUDGlobal.mapRenderTexture.height), 0, 0);
                 HUDGlobal.DFEA26_377f64a16d62873881720942874163581c95a6f1 = (int)(HUDGlobal.DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 + HUDGlobal.DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb);
                 // Apply uploads the pixels that were read, so materials that sample this texture
                 // see the new image.
-                HUDGlobal.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829.Apply();
+                HUDGlobal.mapSnapshot.Apply();
                 HUDGlobal.DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 67;
                 RenderTexture.active = apg;
                 HUDGlobal.DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 73.25f;
@@ -258,18 +258,18 @@ public partial class HUDGlobal : MonoBehaviour
                 // Texture2D with "as RenderTexture" always gives null, and the display is then
                 // given the render texture itself.
                 if (HUDManager.instance != null) {
-                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)HUDGlobal.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829 as RenderTexture;
+                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object)HUDGlobal.mapSnapshot as RenderTexture;
                     HUDGlobal.DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)(HUDGlobal.DFEA26_3842104baf730690d4f6f11e9864678c314c6083 + HUDGlobal.DFEA26_3fb8852dfa40bba40f581891edaed814efbab38f);
-                    HUDManager.instance.playerMinimapUI.ChangedMap(HUDGlobal.DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+                    HUDManager.instance.playerMinimapUI.ChangedMap(HUDGlobal.mapRenderTexture);
                     HUDGlobal.DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460 = 122.75f;
                 }
                 // The map surface shows the readable copy at full white tint, so the texture
                 // colours are not altered.
-                if (HUDGlobal.DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f) {
-                    aph = ((Renderer)HUDGlobal.DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent(typeof(Renderer))).material;
+                if (HUDGlobal.minimapObject) {
+                    aph = ((Renderer)HUDGlobal.minimapObject.GetComponent(typeof(Renderer))).material;
                     aph.color = new Color(1f, 1f, 1f, 1f);
                     HUDGlobal.DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e = (48.75f + HUDGlobal.DFEA26_57065eda875d26135d943860393f1546597aef49);
-                    aph.mainTexture = HUDGlobal.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
+                    aph.mainTexture = HUDGlobal.mapSnapshot;
                     HUDGlobal.DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)valueH;
                 }
                 // The player object gets its saved active state back. When the setting is 0, it is

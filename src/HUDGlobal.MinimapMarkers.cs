@@ -42,7 +42,7 @@ public partial class HUDGlobal : MonoBehaviour
 				// 200 on 1920x1080, the rect is (1700, 860, 200, 200). The rect is set before any
 				// WorldToScreenPoint call below, so projections use this viewport, not last
 				// frame's.
-				DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect(Screen.width - (UIManager.instance.previousMinimapSize + 20f), Screen.height - (UIManager.instance.previousMinimapSize + 20f), UIManager.instance.previousMinimapSize, UIManager.instance.previousMinimapSize);
+				mapSnippetCamera.pixelRect = new Rect(Screen.width - (UIManager.instance.previousMinimapSize + 20f), Screen.height - (UIManager.instance.previousMinimapSize + 20f), UIManager.instance.previousMinimapSize, UIManager.instance.previousMinimapSize);
 				DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = -57.25f;
 				int panelRight = panelLeft + 600;
 				DFEA26_c79fc5813c277877ddac9c6fc3b9dc52a52be4af = -40;
@@ -56,13 +56,13 @@ public partial class HUDGlobal : MonoBehaviour
 				// within plus or minus 6.308 and z within plus or minus 4.648, a 12.616 by 9.296
 				// world-unit area. The bounds are read once, so every marker this frame is held to
 				// the same box even if the centre moves later.
-				float maxWorldX = DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x + 6.308f;
+				float maxWorldX = mapSnippetCentre.transform.position.x + 6.308f;
 				DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 13.25f;
-				float minWorldX = DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x - 6.308f;
+				float minWorldX = mapSnippetCentre.transform.position.x - 6.308f;
 				DFEA26_fe95df9b264510742e5c372af17dc0f9c2bf96f3 = 1.75f - DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460;
-				float maxWorldZ = DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z + 4.648f;
+				float maxWorldZ = mapSnippetCentre.transform.position.z + 4.648f;
 				DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 65 - DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4;
-				float minWorldZ = DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z - 4.648f;
+				float minWorldZ = mapSnippetCentre.transform.position.z - 4.648f;
 				DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 87.5f;
 
 				// Only the first marker is tested for existence here. When it is absent, its
@@ -135,7 +135,7 @@ public partial class HUDGlobal : MonoBehaviour
 					DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = DFEA26_79b518ca45826bd24500882d48fbfe952f37a849 + DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175;
 					// The marker is projected after it has been clamped, so the screen point
 					// always comes from a position inside the world box.
-					Vector3 screenPos0 = DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint(DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position);
+					Vector3 screenPos0 = mapSnippetCamera.WorldToScreenPoint(DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position);
 					DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df = (int)value2;
 					// WorldToScreenPoint measures y up from the bottom, and GUI measures y down
 					// from the top, so y is flipped. The extra 20 lifts the point 20 pixels. For
@@ -423,7 +423,7 @@ public partial class HUDGlobal : MonoBehaviour
 				// The order of projection is not the order of placement: the marker placed fourth
 				// is projected last. Each one uses the same flip, 20-pixel lift and panel margins
 				// as the first.
-				Vector3 screenPos1 = DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint(DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position);
+				Vector3 screenPos1 = mapSnippetCamera.WorldToScreenPoint(DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position);
 				DFEA26_377f64a16d62873881720942874163581c95a6f1 = (int)value8;
 				screenPos1.y = Screen.height - screenPos1.y - 20;
 				DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = 41.5f;
@@ -431,7 +431,7 @@ public partial class HUDGlobal : MonoBehaviour
 				if (screenPos1.x < panelLeftEdge + 70) screenPos1.x = panelLeftEdge + 70;
 				if (screenPos1.y > panelBottom - 35) screenPos1.y = panelBottom - 35;
 				if (screenPos1.y < panelTopEdge + 35) screenPos1.y = panelTopEdge + 35;
-				Vector3 screenPos2 = DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint(DFEA26_2ddb0799f1c262575401311c21f529811d482ead.transform.position);
+				Vector3 screenPos2 = mapSnippetCamera.WorldToScreenPoint(DFEA26_2ddb0799f1c262575401311c21f529811d482ead.transform.position);
 				DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = (int)(DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 + DFEA26_cfed21c815d3f232606ec97411ca3f706b5515ab);
 				screenPos2.y = Screen.height - screenPos2.y - 20;
 				DFEA26_18a07602b684ed4a5378dfbd3c00860b8988d175 = DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de - DFEA26_18422427a0fcb8f6a0fcc0ee1544e22ebefcaa2e;
@@ -439,7 +439,7 @@ public partial class HUDGlobal : MonoBehaviour
 				if (screenPos2.x < panelLeftEdge + 70) screenPos2.x = panelLeftEdge + 70;
 				if (screenPos2.y > panelBottom - 35) screenPos2.y = panelBottom - 35;
 				if (screenPos2.y < panelTopEdge + 35) screenPos2.y = panelTopEdge + 35;
-				Vector3 screenPos3 = DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint(DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position);
+				Vector3 screenPos3 = mapSnippetCamera.WorldToScreenPoint(DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position);
 				DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d = (int)(49.25f - DFEA26_3842104baf730690d4f6f11e9864678c314c6083);
 				screenPos3.y = Screen.height - screenPos3.y - 20;
 				DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d = (int)value9;
@@ -447,7 +447,7 @@ public partial class HUDGlobal : MonoBehaviour
 				if (screenPos3.x < panelLeftEdge + 70) screenPos3.x = panelLeftEdge + 70;
 				if (screenPos3.y > panelBottom - 35) screenPos3.y = panelBottom - 35;
 				if (screenPos3.y < panelTopEdge + 35) screenPos3.y = panelTopEdge + 35;
-				Vector3 screenPos4 = DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint(DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.transform.position);
+				Vector3 screenPos4 = mapSnippetCamera.WorldToScreenPoint(DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.transform.position);
 				DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 83.75f;
 				screenPos4.y = Screen.height - screenPos4.y - 20;
 				DFEA26_4c1d0148bff1666efb8f1a9c747255245c5bdaa0 = 21f - DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358;
@@ -455,7 +455,7 @@ public partial class HUDGlobal : MonoBehaviour
 				if (screenPos4.x < panelLeftEdge + 70) screenPos4.x = panelLeftEdge + 70;
 				if (screenPos4.y > panelBottom - 35) screenPos4.y = panelBottom - 35;
 				if (screenPos4.y < panelTopEdge + 35) screenPos4.y = panelTopEdge + 35;
-				Vector3 screenPos5 = DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.WorldToScreenPoint(DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position);
+				Vector3 screenPos5 = mapSnippetCamera.WorldToScreenPoint(DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position);
 				DFEA26_a7c852b02d36e6366f1127fcf225449cbafcbd41 = (int)(75.75f - DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a);
 				screenPos5.y = Screen.height - screenPos5.y - 20;
 				DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d = (int)value10;

@@ -21,7 +21,7 @@ public partial class HUDGlobal : MonoBehaviour
         // renders nothing, rather than being disabled.
         if (hideHud || !DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 || DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f)
         {
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(0, 0, 0, 0);
+            minimapViewCamera.pixelRect = new Rect(0, 0, 0, 0);
             DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834 = (int)hiddenValue;
             return;
         }
@@ -67,9 +67,9 @@ public partial class HUDGlobal : MonoBehaviour
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(70.5f + DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460);
             // IMGUI measures y from the top but Camera.pixelRect measures from the bottom. In the
             // centred case both give the same value, so the viewport lines up with the frame.
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f, Screen.height / 2f - UIManager.instance.minimapSize / 2f, UIManager.instance.minimapSize, UIManager.instance.minimapSize);
+            minimapViewCamera.pixelRect = new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f, Screen.height / 2f - UIManager.instance.minimapSize / 2f, UIManager.instance.minimapSize, UIManager.instance.minimapSize);
             DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b = (int)cameraValue;
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
+            minimapViewCamera.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)orthoValue;
             if (UIManager.instance.enlargeMinimapAFKVersion)
             {
@@ -139,9 +139,9 @@ public partial class HUDGlobal : MonoBehaviour
             // Because pixelRect is bottom-origin, Screen.height - size - 21 places the viewport 21
             // pixels below the screen top. This lines it up inside the IMGUI frame that starts at
             // y = 6.
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.pixelRect = new Rect(Screen.width - UIManager.instance.minimapSize - 21, Screen.height - UIManager.instance.minimapSize - 21, UIManager.instance.minimapSize, UIManager.instance.minimapSize);
+            minimapViewCamera.pixelRect = new Rect(Screen.width - UIManager.instance.minimapSize - 21, Screen.height - UIManager.instance.minimapSize - 21, UIManager.instance.minimapSize, UIManager.instance.minimapSize);
             DFEA26_7f90b530175a931f79f5613ae3831d49fd83b1de = 21 + DFEA26_1868b2bb0e35d53919aeb321724653feb9679c4d;
-            DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
+            minimapViewCamera.orthographicSize = UIManager.instance.minimapOrthagraphicSize;
             DFEA26_57065eda875d26135d943860393f1546597aef49 = 127f;
             GUI.skin.label.alignment = TextAnchor.UpperLeft;
             DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834 = 172;
@@ -152,7 +152,7 @@ public partial class HUDGlobal : MonoBehaviour
         DFEA26_475e03191dd604fcedd56796a18efe4f27273262 = 182f;
         // A very large depth makes this camera render after all other cameras, so the minimap
         // draws on top of the scene.
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.depth = 99999999999999;
+        minimapViewCamera.depth = 99999999999999;
         DFEA26_dc6b74c4c54b03fc30e4a162aa06d3a65cf84e5b = (int)(DFEA26_56c9f254a6291f22c78e3131936736026c3d60d4 - DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708);
     }
     static void ShiftLayoutState(object first,

@@ -9,49 +9,49 @@ public partial class HUDGlobal : MonoBehaviour
         {
             // The map is placed at (9900, 10000, 9900), far from the play area, so the minimap
             // camera sees only the map and its markers.
-            DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f = (GameObject)GameObject.Instantiate(mapPrefab, new Vector3(9999 - 99, 9900 + 100, 9999 - 99), Quaternion.identity);
+            minimapObject = (GameObject)GameObject.Instantiate(mapPrefab, new Vector3(9999 - 99, 9900 + 100, 9999 - 99), Quaternion.identity);
             DFEA26_e70adc80de0659e38ab990c1b202901d8a6eaf96 = 63;
-            DFEA26_01de3e35d3ba59368fb630d19d0b2f555bc6a635 = DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f;
+            DFEA26_01de3e35d3ba59368fb630d19d0b2f555bc6a635 = minimapObject;
             DFEA26_04c72426b7bd5072ab6b14c190f34a59c19d84df = (int)markerSeed;
             // The rendered texture is assigned through .material, which gives this renderer its
             // own material instance. The same material is stored below.
-            DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture = DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
+            minimapObject.GetComponent<Renderer>().material.mainTexture = mapRenderTexture;
             DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 99 + DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a;
-            DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05 = ((Renderer)DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent(typeof(Renderer))).material;
+            minimapMaterial = ((Renderer)minimapObject.GetComponent(typeof(Renderer))).material;
             DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 = 69;
         }
         if (mapMarkerPrefab)
         {
             // The main marker is 0.201 above the map surface, so it draws on top of the map and is
             // never hidden inside it.
-            DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0 = (GameObject)GameObject.Instantiate(mapMarkerPrefab, new Vector3(9999, 10000 + 0.201f, 9999), Quaternion.identity);
-            DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0.AddComponent<player_marker_script>();
+            minimapPlayerMarker = (GameObject)GameObject.Instantiate(mapMarkerPrefab, new Vector3(9999, 10000 + 0.201f, 9999), Quaternion.identity);
+            minimapPlayerMarker.AddComponent<player_marker_script>();
             DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = 107.5f;
         }
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd = new GameObject();
+        minimapCameraObject = new GameObject();
         DFEA26_79b518ca45826bd24500882d48fbfe952f37a849 = (int)(DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 - DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd);
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.name = HiddenStringTable.DFEA26_7984c775c83c9bc83ebad9070da977bb054b5a86f();
+        minimapCameraObject.name = HiddenStringTable.DFEA26_7984c775c83c9bc83ebad9070da977bb054b5a86f();
         DFEA26_56059624fb032fa6ef58b1d563b56e988ea781fd = 48 + 13;
         // The camera is created even when mapPrefab or mapMarkerPrefab is missing. In that case
         // its target stays null.
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<Camera>();
+        minimapCameraObject.AddComponent<Camera>();
         DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = 19 + 12;
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf = DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<Camera>();
+        minimapViewCamera = minimapCameraObject.GetComponent<Camera>();
         DFEA26_ae376a5db5551a36dc8d3a02a597ed50f316abc1 = 13.75f + DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0;
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.AddComponent<MinimapController>();
+        minimapCameraObject.AddComponent<MinimapController>();
         DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)cameraSeed;
         // The follow component is given the main marker as its target, so the camera tracks that
         // marker over the map.
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.GetComponent<MinimapController>().target = DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0;
+        minimapCameraObject.GetComponent<MinimapController>().target = minimapPlayerMarker;
 
         DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 = DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d - DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70;
         // The camera sits at (10000, 10005, 10000), 5 units above the map surface at (9900, 10000,
         // 9900). With farClipPlane 10, it renders down to height 9995. That covers the map and
         // markers but nothing in the play area far below.
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.position = new Vector3(9999 + 0 + 1, 10005 - 0, 9999 + 0 + 1);
+        minimapCameraObject.transform.position = new Vector3(9999 + 0 + 1, 10005 - 0, 9999 + 0 + 1);
         DFEA26_c9db31a55766a93c1e9005e6944dad6478d2b994 = DFEA26_c7112b3672ddd156f7834468ac706df5846dba2a + DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3;
         var pitchAngle = 90;
-        Quaternion cameraRotation = DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.rotation;
+        Quaternion cameraRotation = minimapCameraObject.transform.rotation;
         Vector3 cameraEuler = cameraRotation.eulerAngles;
         float assignedPitch;
         // A pitch of 90 degrees points the camera straight down. Changing only x leaves the
@@ -62,22 +62,22 @@ public partial class HUDGlobal : MonoBehaviour
         // written back to transform.rotation for the new rotation to take effect.
         cameraRotation.eulerAngles = assignedEuler = cameraEuler;
         Quaternion assignedRotation;
-        DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd.transform.rotation = assignedRotation = cameraRotation;
+        minimapCameraObject.transform.rotation = assignedRotation = cameraRotation;
 
         DFEA26_f453aad66d1b0e5d8d4d4f833f0b7ad3989d5358 = 39.25f - DFEA26_8fcacd491e2b1a22b57165274351d3c2c1bf9b70;
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographic = true;
+        minimapViewCamera.orthographic = true;
         DFEA26_a3d9e4072e6d436fb179298a5195cedf22aa8834 = DFEA26_377f64a16d62873881720942874163581c95a6f1 - DFEA26_2bed1a4556bc8d9417bcb674175658f4bd911efa;
         // orthographicSize is half the visible height, so the camera shows an area 60 units tall,
         // with the width set by the aspect ratio.
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = 30;
+        minimapViewCamera.orthographicSize = 30;
         DFEA26_57065eda875d26135d943860393f1546597aef49 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_71277f2718432973ad26e41bd870b77be91a1c73;
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.backgroundColor = Colour_black;
+        minimapViewCamera.backgroundColor = Colour_black;
         DFEA26_4c98c5ac8e7cc9a3a348362a1929b110fcd26fcb = 58;
         // The camera clears to the black background colour set above, so any area not covered by
         // the map shows as black.
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.clearFlags = CameraClearFlags.Color;
+        minimapViewCamera.clearFlags = CameraClearFlags.Color;
         DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(DFEA26_56c9f254a6291f22c78e3131936736026c3d60d4 - DFEA26_0828cf20e86bf726b7faa23395912dba11749887);
-        DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.farClipPlane = 10;
+        minimapViewCamera.farClipPlane = 10;
         DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = 138;
     }
     private static void AdjustCounters(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -100,7 +100,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             // Setting this flag makes the open routine further down a no-op until something clears
             // it.
             setupDone = (true);
-            DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002 = (1);
+            noticeShown = (1);
             DFEA26_70cb3be890eb688a29d083574e3feedf8dd58f9d = (int)(DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de + DFEA26_0828cf20e86bf726b7faa23395912dba11749887);
         }
     }
@@ -138,7 +138,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// </summary>
 	public static void DrawNotice()
     {
-        if (DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002 == (1))
+        if (noticeShown == (1))
         {
             UnityEngine.GUI.Box(new UnityEngine.Rect((UnityEngine.Screen.width / (2)) - (150), (UnityEngine.Screen.height / (2)) - (80), (300), (160)), HiddenStringTable.DFEA26_fca9e8cf3554172bb554b218b3ee67b613ce0b5af());
             UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width / (2)) - (130), (UnityEngine.Screen.height / (2)) - (60), (260), (100)), HiddenStringTable.DFEA26_d1bef9df0d06521293c8ee1e0efbcb39f1bb63a8f());
@@ -198,7 +198,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// Opens the window at most once: it runs only while this flag is false and sets it true at the
 	/// end. Repeated calls are ignored until the flag is cleared elsewhere.
 	/// </summary>
-	public static void DFEA26_f0ce32b3a7026c5e7ddcef515a23f66dc8ed6a9e()
+	public static void OpenInventoryWithWaitNotice()
     {
         if (!setupDone)
         {
@@ -217,7 +217,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             }
             setupDone = (true);
             // Raises the flag that shows the waiting notice drawn below.
-            DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a = (1);
+            waitingNoticeShown = (1);
             DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 = (30.5f);
             // Sets a flag on that class alongside opening the window. The other open routine does
             // not set it.
@@ -245,7 +245,7 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
 	/// </summary>
 	public static void DrawWaitingNotice()
     {
-        if (DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a == (1))
+        if (waitingNoticeShown == (1))
         {
             // The 100-high box is centred vertically by the -50 offset. The label starts 20 pixels
             // below its top edge.

@@ -40,7 +40,7 @@ public partial class HUDGlobal : MonoBehaviour {
 				{	
 					DrawEntityLabels();
 					DFEA26_0828cf20e86bf726b7faa23395912dba11749887 = DFEA26_bd5f9500a47b92ea8e4c870751586982f30649b7 - DFEA26_0828cf20e86bf726b7faa23395912dba11749887;
-					DFEA26_e1254d8ad31312ced432d60e3d536fe4da15b410();
+					DrawPlayerLabels();
 					DFEA26_d48321ab8c2731179b1b5650ba8a40375d357fb3 = (int)screenWidth;
 					DrawWorldTexts();
 					DFEA26_bdbf7a99356bd3bbe54d75659c297e9dbbb1023a = 41;
@@ -127,7 +127,7 @@ public partial class HUDGlobal : MonoBehaviour {
     }
 	
 	
-	public static void DFEA26_e1254d8ad31312ced432d60e3d536fe4da15b410()
+	public static void DrawPlayerLabels()
 	{
         bool trueValue = true;	
 		float screenWidth = 120.0f;

@@ -259,7 +259,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// <summary>
 	/// A zero-sized texture created during static initialisation.
 	/// </summary>
-	public static Texture2D DFEA26_fc59c169c2a417fc9774c2a65f83818977854963 = new Texture2D(0,0);
+	public static Texture2D screenFadeTexture = new Texture2D(0,0);
 	/// <summary>
 	/// These level lists read as parallel columns, where index i in each list describes the same
 	/// level. Keep them in the same order and the same length when adding or removing entries.
@@ -509,7 +509,7 @@ public partial class HUDGlobal : MonoBehaviour
 		screenFadeTarget = 1f;
 	}
 
-	public static void DFEA26_da6430f2b28313e56f83a44dc221f7168bbe6ba5()
+	public static void EndScreenFade()
 	{
 		screenFadeTarget = 0f;
 	}
@@ -528,7 +528,7 @@ public partial class HUDGlobal : MonoBehaviour
 		if (screenFade <= 0f) return;
 		Color previous = GUI.color;
 		GUI.color = new Color(0f, 0f, 0f, screenFade);
-		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), DFEA26_fc59c169c2a417fc9774c2a65f83818977854963);
+		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), screenFadeTexture);
 		GUI.color = previous;
 	}
 
@@ -573,7 +573,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// </summary>
 	public static void EnsureMinimap()
 	{
-		if (!DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd) CreateMinimap();
+		if (!minimapCameraObject) CreateMinimap();
 	}
 
 	/// <summary>
@@ -770,29 +770,29 @@ public partial class HUDGlobal : MonoBehaviour
 	public static int DFEA26_95c319363cc1866d2269dcad1574df999c1af276;
 	// The notices of the other piece: popup blocked, notice, waiting.
 	public static int DFEA26_626bf32b726b3cdf5aa37117535f628b707e2ca2;
-	public static int DFEA26_236cd8f9454b5a52715b8832768c63617f5f6002;
-	public static int DFEA26_ad36022d338419859f8a96190c7ef3cc262d1b7a;
+	public static int noticeShown;
+	public static int waitingNoticeShown;
 	// The status lines' top and indent.
 	public static float statusLinesTop;
 	public static float DFEA26_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
 	public static int DFEA26_ac9b3d518d2e496e0688753ce06cc001969a7f14;
 	// The minimap: map, its material and snapshot textures, the camera object and camera, the
 	// player marker.
-	public static GameObject DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f;
+	public static GameObject minimapObject;
 	public static GameObject DFEA26_01de3e35d3ba59368fb630d19d0b2f555bc6a635;
-	public static Material DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05;
-	public static RenderTexture DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e;
-	public static Texture2D DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
-	public static GameObject DFEA26_2b87bfc03a374c89bfb46b827d5554c30a5851fd;
-	public static Camera DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
-	public static GameObject DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0;
+	public static Material minimapMaterial;
+	public static RenderTexture mapRenderTexture;
+	public static Texture2D mapSnapshot;
+	public static GameObject minimapCameraObject;
+	public static Camera minimapViewCamera;
+	public static GameObject minimapPlayerMarker;
 	public static bool DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f;
 	public static Texture2D DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482;
 	public static Texture2D DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409;
 	public static Texture2D DFEA26_628b2b5277d5ac30e7b2ad1891df7cb45d700233;
 	// The map snippet: its camera, the centre object, the markers and their targets.
-	public static Camera DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8;
-	public static GameObject DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103;
+	public static Camera mapSnippetCamera;
+	public static GameObject mapSnippetCentre;
 	public static GameObject DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444;
 	public static GameObject DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4;
 	public static GameObject DFEA26_2ddb0799f1c262575401311c21f529811d482ead;

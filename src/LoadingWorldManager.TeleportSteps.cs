@@ -236,7 +236,7 @@ using UnityScript.Lang;
                     LoadingWorldManager.DFEA26_46a9a92087e49ac66803e755b184c5af47c73fdf = ((int) (99.5F - LoadingWorldManager.DFEA26_523f314fe36404f96c879d2dc8af9abab23dc65d));
                     HUDGlobal.PlayClick();
                     LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c = 56 + LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c;
-                    HUDGlobal.DFEA26_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+                    HUDGlobal.EndScreenFade();
                     LoadingWorldManager.DFEA26_52d32b3be5bfcf2e0d1945be8150c48e72323e22 = 36;
                     return YieldDefault(3);
                 }

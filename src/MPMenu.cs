@@ -234,7 +234,7 @@ public partial class MPMenu : HUDGlobal
 				}
 				oldSkipProp = MPMenu.skipProp;
 				// The skip value is limited to 0.05 to 1.8 and applied only when it changes.
-				MPMenu.skipProp = MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.skipProp(), MPMenu.skipProp, 0.05f, 1.8f);
+				MPMenu.skipProp = MPMenu.LabelSliderRow(rowSize, MPMenu.lang.skipProp(), MPMenu.skipProp, 0.05f, 1.8f);
 				if ((oldSkipProp != MPMenu.skipProp))
 				{
 					MPMenu.SetSkipProp(MPMenu.skipProp);
@@ -252,7 +252,7 @@ public partial class MPMenu : HUDGlobal
 				if (!MPMenu.shakeCam)
 				{
 					oldShakeAmp = MPMenu.shakeAmp;
-					MPMenu.shakeAmp = UnityBuiltins.parseInt(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.shakeAmpStatus(), (object)MPMenu.shakeAmp), MPMenu.lang.valueSuffix()), MPMenu.shakeAmp, 30f, 240f));
+					MPMenu.shakeAmp = UnityBuiltins.parseInt(MPMenu.LabelSliderRow(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.shakeAmpStatus(), (object)MPMenu.shakeAmp), MPMenu.lang.valueSuffix()), MPMenu.shakeAmp, 30f, 240f));
 					if ((oldShakeAmp != MPMenu.shakeAmp))
 					{
 						MPMenu.SetShakeAmp(MPMenu.shakeAmp);
@@ -262,7 +262,7 @@ public partial class MPMenu : HUDGlobal
 				// The slider runs from 1 to the number of logical processors. The core count is
 				// applied and stored whenever it differs from what CpuCores currently has set, not
 				// only when the slider moved.
-				GameSettings.instance.cpuAffinity = UnityBuiltins.parseInt(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.affinityStatus(), (object)GameSettings.instance.cpuAffinity), MPMenu.lang.valueSuffix()), GameSettings.instance.cpuAffinity, 1f, (float)UnityEngine.SystemInfo.processorCount));
+				GameSettings.instance.cpuAffinity = UnityBuiltins.parseInt(MPMenu.LabelSliderRow(rowSize, RuntimeServices.op_Addition(RuntimeServices.op_Addition(MPMenu.lang.affinityStatus(), (object)GameSettings.instance.cpuAffinity), MPMenu.lang.valueSuffix()), GameSettings.instance.cpuAffinity, 1f, (float)UnityEngine.SystemInfo.processorCount));
 				MPMenu.menuHeightBoost = 9.5f + MPMenu.petDrawerPosX;
 				if ((GameSettings.instance.cpuAffinity != GameManager.coresThatAreSet))
 				{
@@ -419,7 +419,7 @@ public partial class MPMenu : HUDGlobal
 				// The volume is compared against the live AudioListener volume rather than the
 				// previous slider value. The value passed on is rounded to two decimals, so 0.456
 				// becomes 0.46.
-				MPMenu.volume = MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.audioVolume(), MPMenu.volume, 0, 1f);
+				MPMenu.volume = MPMenu.LabelSliderRow(rowSize, MPMenu.lang.audioVolume(), MPMenu.volume, 0, 1f);
 				MPMenu.buttonSpacing = (int)offset12;
 				if ((MPMenu.volume != UnityEngine.AudioListener.volume))
 				{
@@ -452,7 +452,7 @@ public partial class MPMenu : HUDGlobal
 				}
 				oldMinimapAlpha = UIManager.instance.minimapTransparencyValue;
 				// The minimap transparency slider is limited to 0.42 to 0.7.
-				UIManager.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.minimapAlpha(), UIManager.instance.minimapTransparencyValue, 0.42f, 0.7f));
+				UIManager.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(MPMenu.LabelSliderRow(rowSize, MPMenu.lang.minimapAlpha(), UIManager.instance.minimapTransparencyValue, 0.42f, 0.7f));
 				if ((oldMinimapAlpha != UIManager.instance.minimapTransparencyValue))
 				{
 					UIManager.instance.setMinimapTransparency(UIManager.instance.minimapTransparencyValue);
@@ -461,7 +461,7 @@ public partial class MPMenu : HUDGlobal
 				// Particle transparency is written straight to PlayerPrefs, not through
 				// SaveSetting like the neighbouring options.
 				oldParticleAlpha = GameSettings.instance.particleTransparency;
-				GameSettings.instance.particleTransparency = UnityBuiltins.parseFloat(MPMenu.DFEA26_4ec2b88b232626da60a058308aac3ab5e5d8c6fb(rowSize, MPMenu.lang.particleAlpha(), GameSettings.instance.particleTransparency, 0, 1f));
+				GameSettings.instance.particleTransparency = UnityBuiltins.parseFloat(MPMenu.LabelSliderRow(rowSize, MPMenu.lang.particleAlpha(), GameSettings.instance.particleTransparency, 0, 1f));
 				if ((oldParticleAlpha != GameSettings.instance.particleTransparency))
 				{
 					UnityEngine.PlayerPrefs.SetFloat(MPMenu.lang.particleAlphaStatus(), GameSettings.instance.particleTransparency);
@@ -777,7 +777,7 @@ public partial class MPMenu : HUDGlobal
 		}
 		UnityEngine.Color previous = UnityEngine.GUI.color;
 		UnityEngine.GUI.color = new UnityEngine.Color(0f, 0f, 0f, fadeAlpha);
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, UnityEngine.Screen.width, UnityEngine.Screen.height), DFEA26_fc59c169c2a417fc9774c2a65f83818977854963);
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, UnityEngine.Screen.width, UnityEngine.Screen.height), screenFadeTexture);
 		UnityEngine.GUI.color = previous;
 	}
 

@@ -199,7 +199,7 @@ public partial class MapLoader : LoadingWorldManager
                 MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = 70 + MapLoader.DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c;
                 HUDGlobal.PlayClick();
                 MapLoader.DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = 28;
-                HUDGlobal.DFEA26_da6430f2b28313e56f83a44dc221f7168bbe6ba5();
+                HUDGlobal.EndScreenFade();
                 MapLoader.DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = (int) (MapLoader.DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 - MapLoader.DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb);
                 // Yields one frame before the player is placed, then resumes in PlacePlayer
                 // through state 3.

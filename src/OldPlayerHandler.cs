@@ -23,7 +23,7 @@ public partial class OldPlayerHandler : MonoBehaviour
     public string DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78;
     [NonSerialized]
     public string groupTag;
-    private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
+    private string statsPrefix;
     [NonSerialized]
     public string gender;
     private object playerManifest;
@@ -104,7 +104,7 @@ public partial class OldPlayerHandler : MonoBehaviour
         groupTag = string.Empty;
         // Both helper calls run during construction, so they must work whenever Unity creates the
         // component, not only during play.
-        DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();
+        statsPrefix = HiddenStringTable.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();
         gender = HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
         // The dictionary starts empty rather than null, so code using it needs no null check.
         DFEA26_83ba97bc8c6a14b95e4d336eb946012552f5c960 = new System.Collections.Generic.Dictionary<string, string>();

@@ -30,7 +30,7 @@ public partial class PlayerMove : MonoBehaviour {
                 playerNum = 97;
             else if (this.gameObject.name == StringTable.secondDebugName())
                 playerNum = 98;
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.debugSkinPath();
+            statsPrefix = StringTable.debugSkinPath();
         }
         if (!wDbg) {
             // The global manager is looked up as a child of this transform, and the audio source
@@ -85,16 +85,16 @@ public partial class PlayerMove : MonoBehaviour {
         // Player 0 is the host: it gets the host skin and is the only player that starts the
         // streak polling.
         if (playerNum == 0) {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.hostSkinPath();
+            statsPrefix = StringTable.hostSkinPath();
             StartCoroutine(retrieveStats());
         }
         else if (GameStats.characterNames[playerNum].Length != 0) {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.concat(StringTable.characterSkinPrefix(), GameStats.characterNames[playerNum].ToString(), "_");
+            statsPrefix = StringTable.concat(StringTable.characterSkinPrefix(), GameStats.characterNames[playerNum].ToString(), "_");
         }
         else {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = StringTable.concat(StringTable.playerSkinPrefix(), playerNum.ToString(), StringTable.playerSkinSuffix());
+            statsPrefix = StringTable.concat(StringTable.playerSkinPrefix(), playerNum.ToString(), StringTable.playerSkinSuffix());
         }
-        DFEA26_148883e9eba38aafe056e37976b8359c959683fd().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+        GetAvatar().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(statsPrefix, 0);
     }
     public virtual void setGender(object temp) {
         object value = temp;

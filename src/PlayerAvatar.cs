@@ -21,7 +21,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	private object DFEA26_64a9190359c0d9eb69016df58fac844fd5954d6c;
 	private bool DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1;
 	private bool DFEA26_7644c744356ee8386a5789ca88ad97ed22e9c31a;
-	private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = "MainPlayerStats_";
+	private string statsPrefix = "MainPlayerStats_";
 	private PlayerModelParts playerManifest;
 	private GlobalPlayerManifest globalManifest;
 	/// <summary>
@@ -227,7 +227,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// given prefix (the player movement picks it by player number).
 	/// </summary>
 	public virtual void DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string prefix, int temp) {
-		DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = prefix;
+		statsPrefix = prefix;
 		OnEnable();
 	}
 }

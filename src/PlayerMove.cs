@@ -11,7 +11,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public string gender;
     // The player's skin path, chosen in Init by player number.
-    private string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221;
+    private string statsPrefix;
     public UnityEngine.Rigidbody playerRigidbody;
 
     /// <summary>
@@ -61,24 +61,24 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         DFEA26_4d62e1ffd07f829153bee2cfd57fd1dfe2276d85 = (int)valueA;
         if (playerNum == 0)
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();
+            statsPrefix = HiddenStringTable.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf();
             DFEA26_f9f92d1f221738e6825b15b1205c7c77bcea4c96 = 75 + DFEA26_12fe6b1f68f9e583a10b5c42be8250fe1f026310;
             StartCoroutine_Auto(PollDevice());
             DFEA26_710153f6193803a5fb4b7e6e439467b6acd7e72d = 20 - DFEA26_55c77eac4787143774b0f681ea4b1b934314eaa8;
         }
         else if (PlayerTables.statusTexts[playerNum].Length != 0)
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.statusTexts[playerNum].ToString(), "_");
+            statsPrefix = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.statusTexts[playerNum].ToString(), "_");
             DFEA26_63b2a9d95d448c293635ecdfba7e05b2b321b284 = -25.5f;
         }
         else
         {
-            DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f(), playerNum.ToString(), HiddenStringTable.DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4f());
+            statsPrefix = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f(), playerNum.ToString(), HiddenStringTable.DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4f());
             DFEA26_0a3298c5b66dfa8bd9729014d3c5cbf923797c63 = (int)valueB;
         }
 
         // Runs for every player after one of the three branches has set the field passed here.
-        DFEA26_148883e9eba38aafe056e37976b8359c959683fd().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+        GetAvatar().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(statsPrefix, 0);
         DFEA26_12fe6b1f68f9e583a10b5c42be8250fe1f026310 = 3;
     }
 
@@ -224,7 +224,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
     }
 
     /// <summary>The player's looks, which load the skin stored under the player's prefix.</summary>
-    private PlayerAvatar DFEA26_148883e9eba38aafe056e37976b8359c959683fd()
+    private PlayerAvatar GetAvatar()
     {
         return GetComponent<PlayerAvatar>();
     }

@@ -6,7 +6,7 @@ using Boo.Lang;
 using static ReplayRandom;
 public partial class SirenGrabber : HitboxOwner
 {
-	public virtual int DFEA26_3db00988f227973cbdcfd8410195260df471e0eb ( System.Int32 num )
+	public virtual int GetScaledOffset ( System.Int32 num )
 	{
 		SirenGrabber self = this;
 		return self.ToScaledOffset(num);

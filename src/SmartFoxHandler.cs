@@ -507,7 +507,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	}
 
 	/// <summary>When a slot's hold timer runs out, the player slot it held is shown again.</summary>
-	void DFEA26_fa0d9866b56fe5e4e98546775576153effa08ea0(float slot) {
+	void ShowPlayerSlot(float slot) {
 		SetPlayerActive((int)slot, true);
 	}
 

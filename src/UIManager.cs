@@ -75,7 +75,7 @@ public class UIManager : MonoBehaviour
 
 	void Start()
 	{
-		buttonManager.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat("_MapAlpha", getMapAlpha(minimapTransparencyValue));
+		buttonManager.minimapMaterial.SetFloat("_MapAlpha", getMapAlpha(minimapTransparencyValue));
 
 		minimapOrthagraphicSize = 32f;
 		minimapSize = 200;
@@ -756,7 +756,7 @@ public class UIManager : MonoBehaviour
 
 	public void setMinimapTransparency(float value)
 	{
-		buttonManager.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.SetFloat("_MapAlpha", getMapAlpha(value));
+		buttonManager.minimapMaterial.SetFloat("_MapAlpha", getMapAlpha(value));
 
 		// Saved under the same key that Awake reads, so the setting carries over to later
 		// sessions.

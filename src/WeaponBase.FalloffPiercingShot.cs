@@ -156,7 +156,7 @@ public partial class WeaponBase : WeaponController
 			{
 				// This runs for every hit that carries neither tag, so one shot can reach this
 				// call more than once. A shot that hits nothing never reaches it.
-				ParticleManager.ShowTracer(playerNum, x.GetMuzzleBlast().transform.position, ((Vector3)(direction)), RuntimeServices.UnboxSingle(range), x.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), x.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1());
+				ParticleManager.ShowTracer(playerNum, x.GetMuzzleBlast().transform.position, ((Vector3)(direction)), RuntimeServices.UnboxSingle(range), x.GetTracerColor(), x.GetTracerEndColor());
 				DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(42.25f - DFEA26_c90c7419b12319afe845f00c571f89542d24485a);
 			}
 		}

@@ -15,15 +15,15 @@ public partial class WeaponBase : WeaponController {
         // is placed at all.
         if (!wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f())) return;
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f())) effectType = wUniqueAttributes[HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()];
-        Color primaryColor = weapon.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+        Color primaryColor = weapon.GetTracerColor();
         // An attribute value overrides the weapon's base primary colour. The current colour is
         // passed in as the fallback, presumably for when the value cannot be used.
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff())) {
-            primaryColor = DFEA26_ecfb132e26420fff338ae2ffdb7e5b86515b75da(wUniqueAttributes[HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()], primaryColor);
+            primaryColor = ParseColor(wUniqueAttributes[HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()], primaryColor);
         }
-        Color secondaryColor = weapon.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1();
+        Color secondaryColor = weapon.GetTracerEndColor();
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_337e9e8b786b4503dab317ad042b9b8d4785b43ff())) {
-            secondaryColor = DFEA26_ecfb132e26420fff338ae2ffdb7e5b86515b75da(wUniqueAttributes[HiddenStringTable.DFEA26_337e9e8b786b4503dab317ad042b9b8d4785b43ff()], secondaryColor);
+            secondaryColor = ParseColor(wUniqueAttributes[HiddenStringTable.DFEA26_337e9e8b786b4503dab317ad042b9b8d4785b43ff()], secondaryColor);
         }
         GameObject hitEffect = null;
         // Both of these effect types share the lightning pools. The tracer method branches the
@@ -110,13 +110,13 @@ public partial class WeaponBase : WeaponController {
         // Keeps every tracer between 0.02 and 0.5 wide. The default of 0.05 is already inside this
         // range.
         tracerWidth = Mathf.Clamp(tracerWidth, (float)0.02, (float)0.5);
-        Color primaryColor = weapon.DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
-        Color secondaryColor = weapon.DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1();
+        Color primaryColor = weapon.GetTracerColor();
+        Color secondaryColor = weapon.GetTracerEndColor();
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff())) {
-            primaryColor = DFEA26_ecfb132e26420fff338ae2ffdb7e5b86515b75da(wUniqueAttributes[HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()], primaryColor);
+            primaryColor = ParseColor(wUniqueAttributes[HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()], primaryColor);
         }
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_337e9e8b786b4503dab317ad042b9b8d4785b43ff())) {
-            secondaryColor = DFEA26_ecfb132e26420fff338ae2ffdb7e5b86515b75da(wUniqueAttributes[HiddenStringTable.DFEA26_337e9e8b786b4503dab317ad042b9b8d4785b43ff()], secondaryColor);
+            secondaryColor = ParseColor(wUniqueAttributes[HiddenStringTable.DFEA26_337e9e8b786b4503dab317ad042b9b8d4785b43ff()], secondaryColor);
         }
         string effectType = HiddenStringTable.DFEA26_33cd7dc5c71e8fde2aee64c2a9241519937d2e35f();
         // forceElectric takes priority over the attribute here, which is why the attribute is only

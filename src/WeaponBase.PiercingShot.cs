@@ -442,8 +442,8 @@ public partial class WeaponBase : WeaponController
                         GetMuzzleBlast().transform.position,
                         (Vector3)direction,
                         RuntimeServices.UnboxSingle(range),
-                        DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(),
-                        DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1()
+                        GetTracerColor(),
+                        GetTracerEndColor()
                     );
                     DFEA26_42c782f3f49b98eea829bc1f5e5b5a3aff213ddd = (int)(DFEA26_c90c7419b12319afe845f00c571f89542d24485a + DFEA26_3d7a9ef1a53683e6315c5967eb9688b74022fe47);
                 }

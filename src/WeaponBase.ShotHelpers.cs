@@ -163,7 +163,7 @@ public partial class WeaponBase : WeaponController
             // The general path takes its spawn position from the transform of the referenced
             // object, not from projectilePosition. It passes projectileUniqueParams in two
             // argument slots and repeats the weapon-kind lookup as the final argument.
-            self.DFEA26_9876691b41efb2f08ce15370d25d13f22c3a38c1(projectileName, projectileMoveDirection,
+            self.SpawnProjectile(projectileName, projectileMoveDirection,
                 projectileSpeed,
                 projectileForce, projectileGiveXP, projectileCrit, projectileRange,
                 holderObject.transform.position, projectileUniqueParams,

@@ -76,7 +76,7 @@ public partial class WeaponBase : WeaponController
 	[NonSerialized]
 	public string DFEA26_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 = string.Empty;
 	[NonSerialized]
-	public string DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Empty;
+	public string statsPrefix = string.Empty;
 	// The object that holds the weapon, and the lightning chain: running flag and roots already struck.
 	public GameObject holderObject;
 	[NonSerialized]
@@ -264,7 +264,7 @@ public partial class WeaponBase : WeaponController
 	/// The weapon's tracer colour (the player's view colours for player 0, the AI colours for
 	/// others), white when none is set.
 	/// </summary>
-	public virtual Color DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2()
+	public virtual Color GetTracerColor()
 	{
 		Dictionary<string, Color> colours = playerNum == 0 ? viewWeaponTracerColours : aiWeaponTracerColours;
 		Color colour;
@@ -274,9 +274,9 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// The far end of the tracer: the weapon colour faded out.
 	/// </summary>
-	public virtual Color DFEA26_bf122f15968b31e301ca134990a27d6df13c3bb1()
+	public virtual Color GetTracerEndColor()
 	{
-		Color colour = DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2();
+		Color colour = GetTracerColor();
 		colour.a = 0;
 		return colour;
 	}
@@ -284,7 +284,7 @@ public partial class WeaponBase : WeaponController
 	/// <summary>
 	/// A colour attribute "r,g,b" or "r,g,b,a" (0 to 1); anything else keeps the fallback.
 	/// </summary>
-	public virtual Color DFEA26_ecfb132e26420fff338ae2ffdb7e5b86515b75da(string value, Color fallback)
+	public virtual Color ParseColor(string value, Color fallback)
 	{
 		string[] parts = value.Split(',');
 		if (parts.Length < 3) return fallback;
@@ -305,7 +305,7 @@ public partial class WeaponBase : WeaponController
 	{
 	}
 
-	void DFEA26_9876691b41efb2f08ce15370d25d13f22c3a38c1(object projectileName, object direction, object speed, object force, object giveXP, object crit, object range, Vector3 position, object uniqueParams, string layerType, WeaponBase weapon, object memberId, object attributes, string kind)
+	void SpawnProjectile(object projectileName, object direction, object speed, object force, object giveXP, object crit, object range, Vector3 position, object uniqueParams, string layerType, WeaponBase weapon, object memberId, object attributes, string kind)
 	{
 	}
 }

@@ -99,9 +99,9 @@ public class UiTests {
         int cameras = Object.FindObjectsOfType(typeof(Camera)).Length;
         D95.RetakeMapSnapshot();
         EngineLoop.Step(2);
-        Texture2D snapshot = D95.DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
+        Texture2D snapshot = D95.mapSnapshot;
         Assert.NotNull(snapshot);
-        Assert.Same(snapshot, D95.DFEA26_190ea94e9fb352326235ecd62820e3218ac7a22f.GetComponent<Renderer>().material.mainTexture);
+        Assert.Same(snapshot, D95.minimapObject.GetComponent<Renderer>().material.mainTexture);
         Assert.Equal(cameras, Object.FindObjectsOfType(typeof(Camera)).Length);
     }
 
@@ -109,12 +109,12 @@ public class UiTests {
     public void MinimapFollowsItsMarkerEnlargesAndKeepsItsTransparency() {
         StartScene();
         UIManager ui = UIManager.instance;
-        Camera map = D95.DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
+        Camera map = D95.minimapViewCamera;
         // The scene's player stands inside the map, as the world places it; its marker follows it.
         GlobalObjectCache.instance.cached_player0.transform.position = new Vector3(100, 0, 100);
         EngineLoop.Step(2);
         Assert.True(map.orthographic);
-        Assert.Equal(D95.DFEA26_7eca893409144afd3c3951a64f79c97e0f056ec0.transform.position.x, map.transform.position.x);
+        Assert.Equal(D95.minimapPlayerMarker.transform.position.x, map.transform.position.x);
         ui.toggleMinimap();
         EngineLoop.Step(2);
         // Enlarged on a 1024 x 768 screen: 450 pixels in the centre, the camera parked over the map.
@@ -122,7 +122,7 @@ public class UiTests {
         Assert.Equal(10000f, map.transform.position.x);
         ui.setMinimapTransparency(0.5f);
         Assert.Equal(0.5f, PlayerPrefs.GetFloat("unitymod.minimapTransparency"));
-        Assert.Equal(0.5f, D95.DFEA26_e19dac88e9c9d090b6b03171d60ce320d017ff05.GetFloat("_MapAlpha"));
+        Assert.Equal(0.5f, D95.minimapMaterial.GetFloat("_MapAlpha"));
         // A dead player cannot toggle the map.
         D95.playerDead = 1;
         ui.toggleMinimap();
