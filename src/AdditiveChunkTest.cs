@@ -380,7 +380,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
         blockCounter = 114;
         madeMinimapTexture = false;
         positionFlag = (int)(27 - minimapScale);
-        DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+        SetUpBuildingInteriors();
         positionFlag = -9;
         // Terrain loading is awaited before unloading, so the old terrain is only released once
         // the new terrain is in place.
@@ -389,7 +389,7 @@ public partial class AdditiveChunkTest : LoadingWorldManager
         yield return StartCoroutine(PlaceArrivingPlayer(false));
 
         frameBudget = (int)(gridSpacing - spawnHeight);
-        DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
+        RefreshEventBoxes(x, y, true, true, false);
         streetIndex = 49 + districtIndex;
     }
 }

@@ -17,15 +17,15 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		float endValue = 51.25f;
 		string exteriorId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 		activeEventBoxCount = 0;
-		if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
+		if (spareEventBoxes.Count > 0)
 		{
 			// Entries may already be destroyed elsewhere. The Unity bool conversion skips those
 			// entries so Destroy is never called on a dead reference.
-			for (int index = 0; index < DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count; index++) if ((bool)(UnityEngine.Object)DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[index]) UnityEngine.Object.Destroy((UnityEngine.Object)DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[index].gameObject);
+			for (int index = 0; index < spareEventBoxes.Count; index++) if ((bool)(UnityEngine.Object)spareEventBoxes[index]) UnityEngine.Object.Destroy((UnityEngine.Object)spareEventBoxes[index].gameObject);
 		}
 		// Clearing the list after the destroy loop matters: the list is filled again below and
 		// must not keep references to destroyed objects.
-		DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Clear();
+		spareEventBoxes.Clear();
 		DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0 = (int)startValue;
 		// Waiting one frame lets the Destroy calls take effect before new copies are made.
 		yield return null;
@@ -68,7 +68,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 			DFEA26_355fc6218214aeb74a413533bc0809ebde445372 = (int)(DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b - DFEA26_cc179c1d3ad024565e4c69ec227b1c67e52d2754);
 			// The list is only added to while it holds 40 or fewer entries, so it can grow to 41
 			// at most; every copy past that is a candidate for destruction below.
-			if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 40) DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Add(spawned[k]);
+			if (spareEventBoxes.Count <= 40) spareEventBoxes.Add(spawned[k]);
 		}
 		int counter = 0;
 		while (counter < spawnCount)
@@ -96,11 +96,11 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 			// exempt from checks.
 			box.Register();
 			DFEA26_aa23f13e494ef5060146a2753b83a7d7680a990e = (int)(90f + DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa);
-			DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
+			activeEventBoxes.Add(available[pick]);
 			DFEA26_cc179c1d3ad024565e4c69ec227b1c67e52d2754 = 57 - DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e;
 			// A copy turned on as an event box is taken out of the kept list, so the cleanup pass
 			// below cannot destroy it and a later rebuild does not treat it as a spare.
-			if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Contains(available[pick])) DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Remove(available[pick]);
+			if (spareEventBoxes.Contains(available[pick])) spareEventBoxes.Remove(available[pick]);
 			// Removing the picked copy means no copy is turned on twice. This also limits the
 			// number of event boxes to the number of live copies.
 			available.RemoveAt(pick);
@@ -114,7 +114,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		{
 			// Pooled copies that were never turned on are destroyed unless they were kept in the
 			// list, so up to 41 inactive copies survive for reuse or cleanup on the next run.
-			if (!DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Contains(available[counter])) UnityEngine.Object.Destroy((UnityEngine.Object)available[counter]);
+			if (!spareEventBoxes.Contains(available[counter])) UnityEngine.Object.Destroy((UnityEngine.Object)available[counter]);
 			counter++;
 		}
 		yield return null;
@@ -140,7 +140,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 	/// Destroys the GameObject of every active instance of this component in the scene, not only
 	/// the ones this object made.
 	/// </summary>
-	public virtual void DFEA26_0590e907b892edf9d3874413379bcaae493966c8()
+	public virtual void DestroySearchSpots()
 	{
 		SearchSpot[] boxes = UnityEngine.Object.FindObjectsOfType<SearchSpot>();
 		for (int index = 0; index < global::System.Linq.Enumerable.Count<SearchSpot>(boxes); index++)
@@ -205,7 +205,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour
 		DFEA26_481834fedc9ea6da4a2420e2740115860c9426ca = 168f;
 	}
 
-	public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object data1, object data2, object data3)
+	public virtual void RefreshEventBoxes(object x, object y, object data1, object data2, object data3)
 	{
 		AreaSetup self = this;
 		// x and y must hold boxed ints, because UnboxInt32 would throw on any other value. The

@@ -1,5 +1,5 @@
 public partial class AreaSetup : UnityEngine.MonoBehaviour {
-	private int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
+	private int[] shuffleOrder;
 	public UnityEngine.Material[] carpetFloorMaterials;
 	public UnityEngine.Material[] tileFloorMaterials;
 	public UnityEngine.Material[] woodenFloorMaterials;
@@ -102,41 +102,41 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
                     // Renderers are collected once per room and reused for every list, so every
                     // list is applied to the same set of renderers.
                     roomRenderers = room.GetComponentsInChildren(typeof(UnityEngine.Renderer));
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, carpetFloorMaterials);
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, tileFloorMaterials);
+                    ShuffleMaterials((object)roomRenderers, carpetFloorMaterials);
+                    ShuffleMaterials((object)roomRenderers, tileFloorMaterials);
                     DFEA26_1c8cbc208aa17e414d0621a00acd85fde3403f1a = DFEA26_310af647799d9efee0ddf326eddae77605647a4a + DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, woodenFloorMaterials);
+                    ShuffleMaterials((object)roomRenderers, woodenFloorMaterials);
                     DFEA26_e95cef142102d0896c79d93cd364ec514d443a2a = -51;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, concreteFloorMaterials);
+                    ShuffleMaterials((object)roomRenderers, concreteFloorMaterials);
                     DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b = 3 + DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, paintedWallMaterials);
+                    ShuffleMaterials((object)roomRenderers, paintedWallMaterials);
                     DFEA26_bb79949b8951b05a8871cdf990dcddf19522bc2b = 100;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, wallpaperWallMaterials);
+                    ShuffleMaterials((object)roomRenderers, wallpaperWallMaterials);
                     DFEA26_1c8cbc208aa17e414d0621a00acd85fde3403f1a = DFEA26_7304c580b94a1e4a958c01526015b08da2932a2e + DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, brickWallMaterials);
+                    ShuffleMaterials((object)roomRenderers, brickWallMaterials);
                     DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15 = 34.5f;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, woodenWallMaterials);
+                    ShuffleMaterials((object)roomRenderers, woodenWallMaterials);
                     DFEA26_f684beb5ad3b746d59e055a8e6ae56bbaa3df195 = (int)valueA;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, sofaMaterials);
+                    ShuffleMaterials((object)roomRenderers, sofaMaterials);
                     DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15 = 120.5f;
                     // Passing true reuses the mapping built by the sofa call just before it, so
                     // armchairs get the same position shift as sofas. This needs armchairMaterials
                     // to be no longer than sofaMaterials, or the lookup runs past the stored
                     // mapping.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, armchairMaterials, true);
+                    ShuffleMaterials((object)roomRenderers, armchairMaterials, true);
                     DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e = 16 - DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, doorMaterials);
+                    ShuffleMaterials((object)roomRenderers, doorMaterials);
                     DFEA26_77064ff0aaa3f1219669ccb2cb47ddf31d4ccadf = DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa - DFEA26_7304c580b94a1e4a958c01526015b08da2932a2e;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, kitchenMaterials);
+                    ShuffleMaterials((object)roomRenderers, kitchenMaterials);
                     DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160 = 20 + DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, shopMaterials);
+                    ShuffleMaterials((object)roomRenderers, shopMaterials);
                     DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e = (int)(4 - DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b);
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, largeWindowMaterials);
+                    ShuffleMaterials((object)roomRenderers, largeWindowMaterials);
                     DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0 = (int)valueB;
                     // Reuses the large-window mapping in the same way, so small windows follow
                     // large ones. This needs smallWindowMaterials to be no longer than
                     // largeWindowMaterials. Moving either call breaks the pairing.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)roomRenderers, smallWindowMaterials, true);
+                    ShuffleMaterials((object)roomRenderers, smallWindowMaterials, true);
                     DFEA26_a7cd73e61271c9945bd229631406b4e869118472 = 3.75f - DFEA26_a7cd73e61271c9945bd229631406b4e869118472;
                 }
             }
@@ -147,23 +147,23 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
             UnityEngine.Component[] buildingRenderers = building.GetComponentsInChildren(typeof(UnityEngine.Renderer));
             // With a chance of 2, each renderer is considered only when a draw from 1 to 2 returns
             // 1. The other half of the draws leave the renderer untouched.
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bedMaterials, 2);
+            RandomizeMaterials((object)buildingRenderers, bedMaterials, 2);
             DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633 = DFEA26_be757d74ed4ca4c6debef9470b4d5aec8cf59c66 + DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, sinkMaterials, 2);
+            RandomizeMaterials((object)buildingRenderers, sinkMaterials, 2);
             DFEA26_7a64e9057fa59216b01c80acf2c0fde51f0b9094 = (int)valueC;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bathMaterials, 2);
+            RandomizeMaterials((object)buildingRenderers, bathMaterials, 2);
             DFEA26_af0b961801b69a77cec0b94edc6bc1ca3e8478da = 103;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow1Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, largeWindow1Materials, 2);
             DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81 = (int)valueD;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow1Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, smallWindow1Materials, 2);
             DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 = 14f + DFEA26_6848e2998b9dd821673e04f61215c5e6aac858d0;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow2Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, largeWindow2Materials, 2);
             DFEA26_310af647799d9efee0ddf326eddae77605647a4a = (int)(DFEA26_f29129047371549f4d44d69cf2b0c1b6271d31b6 + DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e);
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow2Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, smallWindow2Materials, 2);
             DFEA26_6113d8825e11faa75a8aa0c9969487245cfa4f7f = -57.75f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow3Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, largeWindow3Materials, 2);
             DFEA26_481834fedc9ea6da4a2420e2740115860c9426ca = 80.75f + DFEA26_a7cd73e61271c9945bd229631406b4e869118472;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow3Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, smallWindow3Materials, 2);
             DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45 = (int)valueE;
         }
     }
@@ -187,8 +187,8 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Overload that always builds a fresh random mapping (keepOrder false).
     /// </summary>
-    public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, UnityEngine.Material[] mats) {
-        DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
+    public virtual void ShuffleMaterials(object renderers, UnityEngine.Material[] mats) {
+        ShuffleMaterials(renderers, mats, false);
         DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e = (int)(38.75f + DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7);
     }
     private static void DFEA26_b639a9df4373300a18708b4b13d9473b77b36361(object first, object second, object third, object fourth, object fifth) {
@@ -198,9 +198,9 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
         DFEA26_2eae9ea1cc458e700fb7c86137fc8bcf12b214af = (int)(27.25f + DFEA26_cc179c1d3ad024565e4c69ec227b1c67e52d2754);
         if (!(DFEA26_f684beb5ad3b746d59e055a8e6ae56bbaa3df195 < DFEA26_5f95a38b9877e80066c02622fbf7a5239b22077b)) DFEA26_83ae967a0b19093257d1454ad00d090c7e034364 = -73;
     }
-    public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, UnityEngine.Material[] mats, object keepOrder) {
+    public virtual void ShuffleMaterials(object renderers, UnityEngine.Material[] mats, object keepOrder) {
         AreaSetup self = this;
-        self.DFEA26_e1184e50de067eef08863a7f56080452058a8629(renderers, mats, keepOrder);
+        self.RemapMaterials(renderers, mats, keepOrder);
         DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b = (int)(74.25f + DFEA26_79d9604e87d294c8e9839b65a9d97e33dfff4b15);
     }
     private static void DFEA26_813464d0c9c0a73c5f68d378240f7ebd13301469(object first, object second, object third, object fourth, object fifth) {
@@ -213,7 +213,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
     /// shared mapping. All renderers that had the same material end up with the same new one, and
     /// different source materials never collapse into one.
     /// </summary>
-    private void DFEA26_e1184e50de067eef08863a7f56080452058a8629(object renderers, UnityEngine.Material[] mats, object keepOrder) {
+    private void RemapMaterials(object renderers, UnityEngine.Material[] mats, object keepOrder) {
         // One flag per renderer, sized from the renderers' length. It marks a renderer as already
         // replaced during this call.
         bool[] changed = new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))];
@@ -223,17 +223,17 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
         // example, with 3 materials the draws 2, 2, 0, 1 give the mapping [2, 0, 1]. The mapping
         // is stored on the instance so a later call with keepOrder true can reuse it.
         if (!Boo.Lang.Runtime.RuntimeServices.ToBool(keepOrder)) {
-            DFEA26_d115600dd679180437d118115077735c3922ab7c = new int[UnityScript.Lang.Extensions.get_length((System.Array)mats)];
+            shuffleOrder = new int[UnityScript.Lang.Extensions.get_length((System.Array)mats)];
             used = new bool[UnityScript.Lang.Extensions.get_length((System.Array)mats)];
             index = 0;
             // The inner loop ends only when an unused value is drawn. With the bounds 0 and
             // length-1, one always exists while the slot is filled, and the last slot may need
             // many redraws. An empty mats array builds an empty mapping and draws nothing.
             for (; index < UnityScript.Lang.Extensions.get_length((System.Array)mats); index++) for (; ; ) {
-                DFEA26_d115600dd679180437d118115077735c3922ab7c[index] = ReplayRandom.SeededRange(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
+                shuffleOrder[index] = ReplayRandom.SeededRange(0, UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
                 DFEA26_ab1a23fe7d749c49f0883889bc29afc080e04bb7 = (int)(1.5f - DFEA26_9bc2233f1af3310847e76377b7bf6caa08146f57);
-                if (!used[DFEA26_d115600dd679180437d118115077735c3922ab7c[index]]) {
-                    used[DFEA26_d115600dd679180437d118115077735c3922ab7c[index]] = true;
+                if (!used[shuffleOrder[index]]) {
+                    used[shuffleOrder[index]] = true;
                     break;
                 }
             }
@@ -247,7 +247,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
                 changed[index] = true;
                 // Material at position i becomes mats[mapping[i]]. Setting sharedMaterial
                 // reassigns the asset itself rather than creating a per-renderer instance.
-                Boo.Lang.Runtime.RuntimeServices.SetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[DFEA26_d115600dd679180437d118115077735c3922ab7c[materialIndex]]);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty((object)Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{(object)index}), "sharedMaterial", (object)mats[shuffleOrder[materialIndex]]);
                 DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160 = (int)(DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43 + DFEA26_481834fedc9ea6da4a2420e2740115860c9426ca);
             }
         }
@@ -265,7 +265,7 @@ public partial class AreaSetup : UnityEngine.MonoBehaviour {
         DFEA26_b06e12a056ec5ca8b16b66728541c1373adf11e6 = 92.25f + DFEA26_77064ff0aaa3f1219669ccb2cb47ddf31d4ccadf;
         DFEA26_310af647799d9efee0ddf326eddae77605647a4a = 100;
     }
-    public virtual void DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(object renderers, UnityEngine.Material[] mats, object chance) {
+    public virtual void RandomizeMaterials(object renderers, UnityEngine.Material[] mats, object chance) {
         AreaSetup self = this;
         self.SwapRandomMaterials(renderers, mats, chance);
         DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633 = -82.5f;

@@ -6,8 +6,8 @@ public partial class AreaSetup : MonoBehaviour
 {
 	public string[] interiorsComplete;
 	// The spare event-box copies kept for reuse and the boxes turned on, as on the world manager.
-	public System.Collections.Generic.List<GameObject> DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new System.Collections.Generic.List<GameObject>();
-	public System.Collections.Generic.List<GameObject> DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467 = new System.Collections.Generic.List<GameObject>();
+	public System.Collections.Generic.List<GameObject> spareEventBoxes = new System.Collections.Generic.List<GameObject>();
+	public System.Collections.Generic.List<GameObject> activeEventBoxes = new System.Collections.Generic.List<GameObject>();
     [System.NonSerialized] public static float DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
     [System.NonSerialized] public static float DFEA26_0c576c7f66d3790f1b331fb51ce13f61d6b1c5e0;
     [System.NonSerialized] public static float DFEA26_1204ac0faf120475c626e215f76ede3f5efffe45;
@@ -61,7 +61,7 @@ public partial class AreaSetup : MonoBehaviour
 	/// <summary>
 	/// Runs the interior setup once over every building and holder currently active in the scene.
 	/// </summary>
-	public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8()
+	public virtual void SetUpBuildingInteriors()
 	{
 		AreaSetup self = this;
 		self.SetUpInteriors();

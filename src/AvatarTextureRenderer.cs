@@ -196,8 +196,8 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         // Without a target the rendered preview is simply discarded.
         if (target)
         {
-            target.DFEA26_7424b6db74bf45d190d3a5a0a99aaa23ead649ab(preview, false);
-            target.DFEA26_0052834fa5b5e9b29567b8df4dac03029b213a24(false);
+            target.StoreAvatarTexture(preview, false);
+            target.ApplyAvatarTexture(false);
         }
     }
     public static void SetupPreviewCamera()

@@ -364,7 +364,7 @@ public partial class BackendClient
         Request("DFEA26_6358ea9a9a0530a94fac562266036b6a1a4cd50d", searched.name, searched.transform.position.x, searched.transform.position.z);
     }
 
-    public static void DFEA26_b8115c800c49245a82ab75efcd54a708584ef9ab(object action, object count)
+    public static void RequestActionCount(object action, object count)
     {
         Request(action.ToString(), count);
     }

@@ -288,7 +288,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						}
 						if( enemyStats.eUniqueAttributes.ContainsKey(StringTable.SlowKey()) )
 						{
-							hitPlayer.GetMotor().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[StringTable.SlowKey()]));
+							hitPlayer.GetMotor().ApplySlow(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[StringTable.SlowKey()]));
 							noise15 = (int)(noise31 - noise16);
 						}
 						if( !( SecureValue.Decode(frostAmount) <= 0 ) )

@@ -361,7 +361,7 @@ public partial class ExteriorSpawner : MonoBehaviour
                 if (cabinRoll >= 90) numCabins = 6;
                 SeededRandom.SetSeed(savedSeed);
                 SpawnMany(manifest.ashwoodsCabins, numCabins, 0);
-                spawner.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+                spawner.SetUpBuildingInteriors();
                 return YieldDefault(6);
             }
 

@@ -64,7 +64,7 @@ public partial class FrostbiteSiren : SirenCore {
 		// fields together.
 		attackDamage = ValueGuard.Encode(value);
 		filler09 = 38 - filler10;
-		DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a = self.GetScaledOffset(value);
+		attackDamageCheck = self.GetScaledOffset(value);
 		filler11 = (int) (97f - filler12);
 	}
 	
@@ -72,7 +72,7 @@ public partial class FrostbiteSiren : SirenCore {
 		FrostbiteSiren self = this;
 		vomitHitDamage = ValueGuard.Encode(value);
 		filler18 = filler13 + filler14;
-		DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 = self.GetScaledOffset(value);
+		vomitHitDamageCheck = self.GetScaledOffset(value);
 		filler19 = (int) (76 + filler20);
 	}
 	

@@ -222,7 +222,7 @@ public partial class GameGlobals : MonoBehaviour {
 		DFEA26_2e6da4782e473586178b399a3af30e10e003fe4a = (int)(41.50f + DFEA26_5abc83c151d9a4113712decd15e68fe9cd215fc4);
 		// Both arguments are boxed to object. The receiver must unbox them to the matching types,
 		// or it will throw an InvalidCastException.
-		BackendClient.DFEA26_b8115c800c49245a82ab75efcd54a708584ef9ab((object)HiddenStringTable.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef(), 1);
+		BackendClient.RequestActionCount((object)HiddenStringTable.DFEA26_7a48400c776def4ee2aabdf36164e62a0dce55aef(), 1);
 		DFEA26_266a52cfce56d1c780abe835dfadd169622bf87e = (int)(14f - DFEA26_2e3e577a3c386ed73e2bd47cfd55173336d37658);
 	}
 	private static void DFEA26_8fd3dfb73bf1b5d9ffb02d3370fdd1735d239be3 (object first, object second, object third, object fourth, object fifth) {

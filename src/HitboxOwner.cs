@@ -36,7 +36,7 @@ public class HitboxOwner : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The third masked value (checked against DFEA26_fc07e551…): the damage the hit box adds to
+	/// The third masked value (checked against addedFrostAmountCheck): the damage the hit box adds to
 	/// the player it wounds. Masked; the caller decodes it.
 	/// </summary>
 	public virtual float GetAddedFrostAmount()
@@ -45,7 +45,7 @@ public class HitboxOwner : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The fourth masked value (checked against DFEA26_90f51a6f…): how long that damage lasts.
+	/// The fourth masked value (checked against addedFrostTimeCheck): how long that damage lasts.
 	/// </summary>
 	public virtual float GetAddedFrostTime()
 	{

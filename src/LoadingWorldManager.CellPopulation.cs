@@ -672,7 +672,7 @@ public partial class LoadingWorldManager : LoadingObject
 				ReplayRandom.SeedWithValue(bmh);
 				LoadingWorldManager.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318 = 7.75f;
 				SpawnManyFromPool(bld.ashwoodsCabins, bml, 0);
-				bmy.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+				bmy.SetUpBuildingInteriors();
 				LoadingWorldManager.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = 132f;
 				return YieldDefault(6);
 			}

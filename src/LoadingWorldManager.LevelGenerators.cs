@@ -200,13 +200,13 @@ public partial class LoadingWorldManager : LoadingObject
 							LoadingWorldManager.DFEA26_e8b25be3e48a7999547852dec577b948eba42288 = -42;
 							GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1F);
 							LoadingWorldManager.DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(27.75F + LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c);
-							self_.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, false, false, true);
+							self_.RefreshEventBoxes(x, y, false, false, true);
 							LoadingWorldManager.DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532 = 72.5F;
 						}
 						else
 						{
 							UnityEngine.Time.maximumDeltaTime = 0.1F;
-							self_.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, true);
+							self_.RefreshEventBoxes(x, y, true, true, true);
 							LoadingWorldManager.DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c = -31.75F;
 						}
 						YieldDefault(1);
@@ -358,9 +358,9 @@ public partial class LoadingWorldManager : LoadingObject
 							// At most 41 boxes go into this reserve list, because the check allows
 							// adding while the count is still 40 or fewer; this list is what the
 							// next run destroys at its start.
-							if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 40)
+							if (self_.spareEventBoxes.Count <= 40)
 							{
-								self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Add(spawned[candidateIndex]);
+								self_.spareEventBoxes.Add(spawned[candidateIndex]);
 							}
 						}
 						activated = 0;
@@ -385,14 +385,14 @@ public partial class LoadingWorldManager : LoadingObject
 							LoadingWorldManager.DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a = 70.5F;
 							boxComponent.Register();
 							LoadingWorldManager.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = LoadingWorldManager.DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc + LoadingWorldManager.DFEA26_5cab1e4f3ce844bc0ce87c3d32663e60a1a5c917;
-							self_.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(candidates[pick]);
+							self_.activeEventBoxes.Add(candidates[pick]);
 							LoadingWorldManager.DFEA26_b8e370f07fe81dc830ce11cf1ac5a91664261318 = 29.5F;
 							// A box that was turned on is taken out of the reserve list so the
 							// cleanup below keeps it, and the next run does not destroy it as
 							// unused.
-							if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Contains(candidates[pick]))
+							if (self_.spareEventBoxes.Contains(candidates[pick]))
 							{
-								self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Remove(candidates[pick]);
+								self_.spareEventBoxes.Remove(candidates[pick]);
 							}
 							candidates.RemoveAt(pick);
 							LoadingWorldManager.DFEA26_82e2937cdb1d47ac551e4f7d220ade68ee4a0990 = 114.25F;
@@ -403,7 +403,7 @@ public partial class LoadingWorldManager : LoadingObject
 						cleanupIndex = 0;
 						// Any leftover candidate that is still in the reserve list survives,
 						// hidden; every other leftover is destroyed.
-						for (; cleanupIndex < candidates.Count; cleanupIndex++) if (!self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Contains(candidates[cleanupIndex]))
+						for (; cleanupIndex < candidates.Count; cleanupIndex++) if (!self_.spareEventBoxes.Contains(candidates[cleanupIndex]))
 							{
 								UnityEngine.Object.Destroy(candidates[cleanupIndex]);
 							}
@@ -426,15 +426,15 @@ public partial class LoadingWorldManager : LoadingObject
 						// runs do not pile up.
 						prefabKey = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef());
 						self_.activeEventBoxCount = 0;
-						if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
+						if (self_.spareEventBoxes.Count > 0)
 						{
 							existingIndex = 0;
-							for (; existingIndex < self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count; existingIndex++) if (self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[existingIndex])
+							for (; existingIndex < self_.spareEventBoxes.Count; existingIndex++) if (self_.spareEventBoxes[existingIndex])
 									{
-										UnityEngine.Object.Destroy(self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[existingIndex].gameObject);
+										UnityEngine.Object.Destroy(self_.spareEventBoxes[existingIndex].gameObject);
 									}
 						}
-						self_.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Clear();
+						self_.spareEventBoxes.Clear();
 						LoadingWorldManager.DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(LoadingWorldManager.DFEA26_d5df5fbd3e4ece6f647ab0b65647358f083cbcf3 + LoadingWorldManager.DFEA26_3b4fba4222c0b88a022651b9a1dc6d4ed24551dd);
 						return YieldDefault(2);
 					}

@@ -232,7 +232,7 @@ public partial class LoadingWorldManager : LoadingObject {
 						= MaskedValueStore.MaskValue(0.1f);
 			DFEA26_cf5f9e84a7df48a014b794ced1883ca71eb50255 = (int)(27.75f + DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c);
 			
-			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(
+			RefreshEventBoxes(
 						x, y, false, false, true);
 			
 			DFEA26_7b2c61e83b09ae86d6c41070a79a4befc26c2532 = 72.5f;
@@ -242,7 +242,7 @@ public partial class LoadingWorldManager : LoadingObject {
 			// true.
 			UnityEngine.Time.maximumDeltaTime = 0.1f;
 			
-			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(
+			RefreshEventBoxes(
 						x, y, true, true, true);
 			
 			DFEA26_94705b1d77bab2cb673d55d6a589b803e48ed65c = -31.75f;
@@ -313,7 +313,7 @@ public partial class LoadingWorldManager : LoadingObject {
 			
 			if (string.IsNullOrEmpty(eventName) || eventName == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()) result = 0;
 			else if (targetCount <= activeEventBoxCount) result = 0;
-			else if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) result = 0;
+			else if (spareEventBoxes.Count <= 0) result = 0;
 			else {
 				// The loop runs targetCount minus the running total times, and each pass activates
 				// exactly one object unless the candidate list runs out first.
@@ -321,30 +321,30 @@ public partial class LoadingWorldManager : LoadingObject {
 
 					// The helper is called with Count - 1 as its upper argument. That only covers
 					// the last element if its upper bound is inclusive.
-					var pick = ReplayRandom.UnseededRange(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+					var pick = ReplayRandom.UnseededRange(0, spareEventBoxes.Count - 1);
 
-					UnityEngine.GameObject candidate = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[pick];
+					UnityEngine.GameObject candidate = spareEventBoxes[pick];
 
 					// Destroyed or already active candidates are removed and a new pick is made.
 					// Removal shrinks the list, so this loop always ends. If the list empties, the
 					// method returns early with the number activated so far, and the running total
 					// is not increased.
 					while (!(bool)(UnityEngine.Object)candidate || candidate.activeSelf) {
-						DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.
+						spareEventBoxes.
 							RemoveAt(pick);
 						
 						DFEA26_ea51a9d1fa294f9767c7758225535a5e7cad8946 = 67;
 						
 						if (
-									DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) {
+									spareEventBoxes.Count <= 0) {
 							result = spawned;
 							goto L0;
 						}
-						pick = ReplayRandom.UnseededRange(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+						pick = ReplayRandom.UnseededRange(0, spareEventBoxes.Count - 1);
 						
 						DFEA26_c897a3e00bb7fb27ffbeea92b84ce3ba40c63a28 = DFEA26_828b8350d0dce90ea4ae09cca216f7972ad9c8c6 + DFEA26_ea51a9d1fa294f9767c7758225535a5e7cad8946;
 						
-						candidate = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[
+						candidate = spareEventBoxes[
 									pick];
 						
 						DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690 = 140f;
@@ -373,7 +373,7 @@ public partial class LoadingWorldManager : LoadingObject {
 					
 					// Activated objects are recorded in a separate list. They stay in the
 					// candidate list and are rejected on a later pick because they are now active.
-					DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.
+					activeEventBoxes.
 						Add(candidate);
 					
 					DFEA26_bc23f601ac1ec04edc3e98ad1b49bdc8af86a0ae = -19.5f;

@@ -330,14 +330,14 @@ public partial class LoadingWorldManager : LoadingObject
         // Clearing the flag makes the minimap texture be built again for the new tile.
         madeMinimapTexture = false;
         DFEA26_3193ef75675b4e641a8585fbfb76453433efa8fc = (int)(70 - DFEA26_8c3df6cdee32cd43f7e0be8a75d8c47fabd5159a);
-        DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+        SetUpBuildingInteriors();
         DFEA26_0588ce27ca4b8bb31eb697ef4c8f919bdcd89a75 = (int)104.25f;
         // The follow-up steps run in order; each yield waits for the previous coroutine to finish.
         yield return StartCoroutine_Auto(PopulateCell(x, y, true, true, true, false, 0));
         DFEA26_67455abd1604767fe5a0850a93210ab2f0529426 = (int)6.25f;
         yield return StartCoroutine_Auto(PlaceArrivingPlayer(false));
         DFEA26_716be4973e579882b55fcd7714ee1812598e43f3 = DFEA26_81b02c2d03785ff3c1b329f4c01b73eff738279e - DFEA26_f77ddd0cb939cc7634247c502bc74e5652919d12;
-        DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921((object)x, (object)y, true, true, false);
+        RefreshEventBoxes((object)x, (object)y, true, true, false);
         DFEA26_35f50a4b1327694c2eab938a85de7ec54f0b4690 = 146.5f;
     }
 }

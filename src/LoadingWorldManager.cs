@@ -61,10 +61,10 @@ public partial class LoadingWorldManager : LoadingObject {
 	/// Because they are NonSerialized, Unity never fills them from saved data.
 	/// </summary>
 	[System.NonSerialized]
-	public System.Collections.Generic.List<GameObject> DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new System.Collections.Generic.List<GameObject> ();
+	public System.Collections.Generic.List<GameObject> spareEventBoxes = new System.Collections.Generic.List<GameObject> ();
 	[System.NonSerialized]
-	public System.Collections.Generic.List<GameObject> DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467 = new System.Collections.Generic.List<GameObject> ();
-	public int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
+	public System.Collections.Generic.List<GameObject> activeEventBoxes = new System.Collections.Generic.List<GameObject> ();
+	public int[] shuffleOrder;
 	/// <summary>
 	/// Changes only static fields, so its effects are shared by every instance. Each step reads
 	/// fields that earlier steps may have changed, so reordering the blocks changes the results.
@@ -260,7 +260,7 @@ public partial class LoadingWorldManager : LoadingObject {
 	// The world manager's other pieces sit beside it on the loading object under their own hashed
 	// names: interiors under AreaSetup, the map bounds, area scaling,
 	// stair travel, the player's freeze and placement under WorldPlacement.
-	public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 () { GetComponent<AreaSetup> ().DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8 (); }
+	public virtual void SetUpBuildingInteriors () { GetComponent<AreaSetup> ().SetUpBuildingInteriors (); }
 	public virtual void UpdateWorldPlacementBounds () { GetComponent<WorldPlacement> ().UpdateAreaBounds (); }
 	public virtual float ScaleCountByArea (object count) { return GetComponent<WorldPlacement> ().ScaleCountByArea (count); }
 	public virtual System.Collections.IEnumerator FreezePlayer (Transform destination) { return GetComponent<WorldPlacement> ().FreezePlayer (destination); }
@@ -269,14 +269,14 @@ public partial class LoadingWorldManager : LoadingObject {
 	/// <summary>
 	/// Starts the cell's follow-up steps (the generator ic) once a tile or map level is in place.
 	/// </summary>
-	public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921 (object x, object y, object first, object second, object third)
+	public virtual void RefreshEventBoxes (object x, object y, object first, object second, object third)
 	{
 		StartCoroutine_Auto (new ic (Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (y), first, second, third, this).GetEnumerator ());
 	}
 	internal sealed partial class ic
 	{
 		// The cell's follow-up over its event boxes, each step under its flag: the first clears the
-		// boxes left in the scene (AreaSetup's clear, 0590e907…), the second builds this manager's
+		// boxes left in the scene (AreaSetup's clear, DestroySearchSpots), the second builds this manager's
 		// event-box pool anew (ia, which turns the stored count on, then raises the random-events
 		// flag), the third tops the listed boxes up to the stored count once that flag is up (4695ce…).
 		internal sealed class ie : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
@@ -291,7 +291,7 @@ public partial class LoadingWorldManager : LoadingObject {
 			}
 			static System.Collections.Generic.IEnumerator<WaitForSeconds> Steps (bool clear, bool build, bool topUp, LoadingWorldManager self_)
 			{
-				if (clear) self_.GetComponent<AreaSetup> ().DFEA26_0590e907b892edf9d3874413379bcaae493966c8 ();
+				if (clear) self_.GetComponent<AreaSetup> ().DestroySearchSpots ();
 				if (build) {
 					System.Collections.Generic.IEnumerator<object> pool = new ia (self_).GetEnumerator ();
 					while (pool.MoveNext ()) yield return null;

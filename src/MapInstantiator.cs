@@ -140,12 +140,12 @@ public partial class MapInstantiator : LoadingWorldManager
 			GlobalState.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = MaskedValueStore.MaskValue(1);
 			GlobalState.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(GlobalState.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
 			GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1f);
-			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, false, false, true);
+			RefreshEventBoxes(x, y, false, false, true);
 		}
 		else
 		{
 			Time.maximumDeltaTime = .1f;
-			DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, true);
+			RefreshEventBoxes(x, y, true, true, true);
 		}
 	}
 }

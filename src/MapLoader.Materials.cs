@@ -109,39 +109,39 @@ public partial class MapLoader : LoadingWorldManager
                     // All renderers under the room, including nested children, are collected once
                     // and shared by every category pass.
                     Component[] renderers = room.GetComponentsInChildren(typeof(Renderer));
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, carpetFloorMaterials);
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, tileFloorMaterials);
+                    ShuffleMaterials((object)renderers, carpetFloorMaterials);
+                    ShuffleMaterials((object)renderers, tileFloorMaterials);
                     DFEA26_643642f66d3c29ca6b5c89a4fda93ab57283e6bb = 109.75f;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, woodenFloorMaterials);
+                    ShuffleMaterials((object)renderers, woodenFloorMaterials);
                     DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab -= DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, concreteFloorMaterials);
+                    ShuffleMaterials((object)renderers, concreteFloorMaterials);
                     DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958 = (int)value1;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, paintedWallMaterials);
+                    ShuffleMaterials((object)renderers, paintedWallMaterials);
                     DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e = (int)value2;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, wallpaperWallMaterials);
+                    ShuffleMaterials((object)renderers, wallpaperWallMaterials);
                     DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa = 66.5f + DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, brickWallMaterials);
+                    ShuffleMaterials((object)renderers, brickWallMaterials);
                     DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 88.25f;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, woodenWallMaterials);
+                    ShuffleMaterials((object)renderers, woodenWallMaterials);
                     DFEA26_fa26a4eef879e8eab580d3b30e33ed22dadfabd7 = 7 + DFEA26_79f669dab71c182a9c372c0319f1d264cd428381;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, sofaMaterials);
+                    ShuffleMaterials((object)renderers, sofaMaterials);
                     DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701 = 0x34;
                     // Armchairs reuse the permutation just made for sofas, so both have the same
                     // index pattern; this assumes armchairMaterials is no longer than
                     // sofaMaterials.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, armchairMaterials, true);
+                    ShuffleMaterials((object)renderers, armchairMaterials, true);
                     DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a = (int)(74.75f + DFEA26_e902fad6e33a5bf923e4b1e000b56a2660f303fa);
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, doorMaterials);
+                    ShuffleMaterials((object)renderers, doorMaterials);
                     DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 = (int)value3;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, kitchenMaterials);
+                    ShuffleMaterials((object)renderers, kitchenMaterials);
                     DFEA26_c4dab11534c64486751ecce43e463e78b9c9f032 = (int)value4;
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, shopMaterials);
+                    ShuffleMaterials((object)renderers, shopMaterials);
                     DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int)(63 - DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab);
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, largeWindowMaterials);
+                    ShuffleMaterials((object)renderers, largeWindowMaterials);
                     DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5 = -47;
                     // Small windows reuse the large-window permutation in the same way, so the two
                     // window lists should be kept the same length.
-                    DFEA26_9276418492471684d3a5ae9682eab931cf1d813e((object)renderers, smallWindowMaterials, true);
+                    ShuffleMaterials((object)renderers, smallWindowMaterials, true);
                     DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = -3.5f;
                 }
             }
@@ -154,25 +154,25 @@ public partial class MapLoader : LoadingWorldManager
             // Building-wide items use independent random swaps with a 1 in 2 chance per renderer
             // rather than a shared permutation.
             Component[] buildingRenderers = building.GetComponentsInChildren(typeof(Renderer));
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bedMaterials, 2);
+            RandomizeMaterials((object)buildingRenderers, bedMaterials, 2);
             DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 =
                 (int)(DFEA26_fa1328938d23e634324de50c7f1e0599d871447e + DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab);
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, sinkMaterials, 2);
+            RandomizeMaterials((object)buildingRenderers, sinkMaterials, 2);
             DFEA26_d962501a2f255bcc5c46e47362a2bbb5b8d62369 = 91 - DFEA26_4b6948187b6355e9ec680a6ec8462a12a52e9701;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, bathMaterials, 2);
+            RandomizeMaterials((object)buildingRenderers, bathMaterials, 2);
             DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958 -
                                                               DFEA26_89e6f42e4094a89387e4f376022256de615b5d59;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow1Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, largeWindow1Materials, 2);
             DFEA26_79f669dab71c182a9c372c0319f1d264cd428381 = 46 - DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow1Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, smallWindow1Materials, 2);
             DFEA26_dc38bd49c008f11523065371e8a1e29c3c5de3d0 = 141.75f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow2Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, largeWindow2Materials, 2);
             DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 49.75f + DFEA26_124bf329bd87a2c2b930a878745f10994ff0544a;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow2Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, smallWindow2Materials, 2);
             DFEA26_d63d44ab2a99915322d499dca84c23f572756cc2 = 7;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, largeWindow3Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, largeWindow3Materials, 2);
             DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a = -83.25f;
-            DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435((object)buildingRenderers, smallWindow3Materials, 2);
+            RandomizeMaterials((object)buildingRenderers, smallWindow3Materials, 2);
             DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = 138;
         }
     }
@@ -225,9 +225,9 @@ public partial class MapLoader : LoadingWorldManager
     /// <summary>
     /// Convenience form that always builds a fresh permutation instead of reusing one.
     /// </summary>
-    public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats)
+    public virtual void ShuffleMaterials(object renderers, Material[] mats)
     {
-        DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
+        ShuffleMaterials(renderers, mats, false);
         DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 31;
     }
 
@@ -261,10 +261,10 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int)value4;
     }
 
-    public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats, object reuseShuffle)
+    public virtual void ShuffleMaterials(object renderers, Material[] mats, object reuseShuffle)
     {
         MapLoader self = this;
-        self.DFEA26_e1184e50de067eef08863a7f56080452058a8629(renderers, mats, reuseShuffle);
+        self.RemapMaterials(renderers, mats, reuseShuffle);
         DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037 =
             (int)(DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa - DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26);
     }
@@ -296,7 +296,7 @@ public partial class MapLoader : LoadingWorldManager
     /// later list of equal length is remapped with the same index pattern; the first call must not
     /// reuse, or the permutation array is still unset.
     /// </summary>
-    private void DFEA26_e1184e50de067eef08863a7f56080452058a8629(
+    private void RemapMaterials(
         object renderers,
         Material[] mats,
         object reuseShuffle)
@@ -311,7 +311,7 @@ public partial class MapLoader : LoadingWorldManager
             // The permutation is stored in a field, not a local, so a following call with
             // reuseShuffle set can apply it again. A reused permutation shorter than mats would
             // index past its end for materials beyond its length.
-            DFEA26_d115600dd679180437d118115077735c3922ab7c = new int[UnityScript.Lang.Extensions.get_length(mats)];
+            shuffleOrder = new int[UnityScript.Lang.Extensions.get_length(mats)];
             used = new bool[UnityScript.Lang.Extensions.get_length(mats)];
             // Builds a random permutation by redrawing each slot until it hits an unused index.
             // For a list of n materials the last slot may need many redraws, so the expected cost
@@ -319,16 +319,16 @@ public partial class MapLoader : LoadingWorldManager
             for (i = 0; i < UnityScript.Lang.Extensions.get_length(mats); i++)
                 for (;;)
                 {
-                    DFEA26_d115600dd679180437d118115077735c3922ab7c[i] =
+                    shuffleOrder[i] =
                         ReplayRandom.SeededRange(0,
                             UnityScript.Lang.Extensions.get_length(mats) - 1);
                     DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = -37;
                     // Only an index not yet taken ends the retry loop, which keeps the mapping
                     // one-to-one: with three materials the result is some ordering of 0, 1 and 2,
                     // never a repeat.
-                    if (!used[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]])
+                    if (!used[shuffleOrder[i]])
                     {
-                        used[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]] =
+                        used[shuffleOrder[i]] =
                             true;
                         break;
                     }
@@ -358,7 +358,7 @@ public partial class MapLoader : LoadingWorldManager
                     // mats[0] now uses mats[2].
                     RuntimeServices.SetProperty(RuntimeServices.GetSlice(renderers, "", new object[] { i }),
                         "sharedMaterial",
-                        mats[DFEA26_d115600dd679180437d118115077735c3922ab7c[matIndex]]);
+                        mats[shuffleOrder[matIndex]]);
                     DFEA26_7e79a5fcd34b58f70bfee73f1c0fcd74d4e3667b = -34;
                 }
             }
@@ -384,7 +384,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = 1f;
     }
 
-    public virtual void DFEA26_1e6305c0406a6235158ba6e9fe27874a21151435(
+    public virtual void RandomizeMaterials(
         object renderers,
         Material[] mats,
         object chance)

@@ -184,11 +184,11 @@ public partial class MapLoader : LoadingWorldManager {
      DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037 + DFEA26_baa9bf480f15b70bb6e8b03c71828ac7394d6958;
      GlobalState.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = MaskedValueStore.MaskValue(0.1f);
      DFEA26_618c6e82d2e0ca3386ad0d2a813e424bd524c17c = (int)(DFEA26_41ee8ffff53bd5572da897230b5d11a1063b40b0 - DFEA26_e902fad6e33a5bf923e4b1e000b56a2660f303fa);
-     this.self.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(this.x, this.y, false, false, true);
+     this.self.RefreshEventBoxes(this.x, this.y, false, false, true);
      DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 = (int)(DFEA26_4b2246b1b420d6ecfce716bf627e2751fd99300a + DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e);
     } else {
      Time.maximumDeltaTime = 0.1f;
-     this.self.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(this.x, this.y, true, true, true);
+     this.self.RefreshEventBoxes(this.x, this.y, true, true, true);
      DFEA26_eed07383fd443270a7b7e8944263dea6fa4b3c6d = 94.75f;
     }
    }
@@ -249,15 +249,15 @@ public partial class MapLoader : LoadingWorldManager {
     // This counter is reset here and rises by one per activated box. It ends equal to the number
     // activated.
     this.self.activeEventBoxCount = 0;
-    if (this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0) {
-     for (this.clearIndex = 0; this.clearIndex < this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count; this.clearIndex++) {
+    if (this.self.spareEventBoxes.Count > 0) {
+     for (this.clearIndex = 0; this.clearIndex < this.self.spareEventBoxes.Count; this.clearIndex++) {
       // Entries may already be destroyed, and Unity's null check skips them.
-      if (this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[this.clearIndex]) {
-       Object.Destroy(this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[this.clearIndex].gameObject);
+      if (this.self.spareEventBoxes[this.clearIndex]) {
+       Object.Destroy(this.self.spareEventBoxes[this.clearIndex].gameObject);
       }
      }
     }
-    this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Clear();
+    this.self.spareEventBoxes.Clear();
     DFEA26_e950c1a0027d0f2b0d0d7ef8cee4fef169a64d26 = 12;
     return this.YieldDefault(2);
    }
@@ -300,8 +300,8 @@ public partial class MapLoader : LoadingWorldManager {
      // Only the first 41 spawned boxes are tracked in this list (the check runs while Count is
      // still 40 or less). Any box past that is never added, so it is destroyed below if it is not
      // picked.
-     if (this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 40) {
-      this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Add(this.spawned[this.candidateIndex]);
+     if (this.self.spareEventBoxes.Count <= 40) {
+      this.self.spareEventBoxes.Add(this.spawned[this.candidateIndex]);
      }
     }
     this.activatedCount = 0;
@@ -323,12 +323,12 @@ public partial class MapLoader : LoadingWorldManager {
      DFEA26_6294989ef34ef78adc1d02e558674f45e843850d = DFEA26_509cc23e372fe506ad2ca165fa7f3cd0bea183d7 + DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8;
      this.box.Register();
      DFEA26_b17b5aa59da3d699b6c4099fcb8f424ad92d39ed = -30f;
-     this.self.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(this.candidates[this.pick]);
+     this.self.activeEventBoxes.Add(this.candidates[this.pick]);
      DFEA26_ca96599de45fd0c92a61beaace95cf45ffc7e2b7 = 101;
      // Picked boxes leave the tracked list so that a later ClearBoxes does not destroy a box that
      // is live.
-     if (this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Contains(this.candidates[this.pick])) {
-      this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Remove(this.candidates[this.pick]);
+     if (this.self.spareEventBoxes.Contains(this.candidates[this.pick])) {
+      this.self.spareEventBoxes.Remove(this.candidates[this.pick]);
      }
      // Removing the pick keeps a box from being chosen twice.
      this.candidates.RemoveAt(this.pick);
@@ -341,7 +341,7 @@ public partial class MapLoader : LoadingWorldManager {
     // are destroyed by the next ClearBoxes. With 700 spawned and 10 picked, up to 41 stay inactive
     // and the rest are destroyed.
     for (this.destroyIndex = 0; this.destroyIndex < this.candidates.Count; this.destroyIndex++) {
-     if (!this.self.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Contains(this.candidates[this.destroyIndex])) {
+     if (!this.self.spareEventBoxes.Contains(this.candidates[this.destroyIndex])) {
       Object.Destroy(this.candidates[this.destroyIndex]);
      }
     }

@@ -380,7 +380,7 @@ public partial class MapLoader : LoadingWorldManager
         // Clearing this flag makes the minimap texture be redrawn so it shows the new tile.
         madeMinimapTexture = false;
         DFEA26_1d845a11518cc4104ac57c2d9dfddb952b26154b = (int) fillerZ;
-        DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+        SetUpBuildingInteriors();
         DFEA26_1bd95284d3080bec5f0838f46e677f376fc0957e = DFEA26_2c50779c50da52f11fb308c91c0750e3021a4037 + DFEA26_e2dad17fd8f66fbdaafcdc8ffe0a38db5fc8cf5f;
         // Each follow-up step is awaited in turn, so the second one starts only after the first
         // coroutine has finished.
@@ -388,7 +388,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_534e4a9b73352f94f3cc599e5d1104a5944359a5 = (int) fillerAs;
         yield return StartCoroutine_Auto(PlaceArrivingPlayer((System.Object) false));
         DFEA26_02b0f40930d4692bf3bdf1e1a419b4d00e07985c = (int) (DFEA26_c371c92f7d7ef0894a7d37a1a0b0ffbd91fee3b8 + DFEA26_0d56a8ae70b63127960216f3f602d13b8385b7fa);
-        DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
+        RefreshEventBoxes(x, y, true, true, false);
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e - DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e;
     }
     // No file shows what is done with a bounce record handed over.

@@ -94,11 +94,11 @@ public partial class MirrorCreature : HitboxOwner
     [NonSerialized]
     public float attackDamage;
     [NonSerialized]
-    public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+    public float attackDamageCheck;
     [NonSerialized]
     public float vomitHitDamage;
     [NonSerialized]
-    public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+    public float vomitHitDamageCheck;
     private float timerA;
     private float timerB;
     private float timerC;

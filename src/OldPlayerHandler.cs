@@ -39,7 +39,7 @@ public partial class OldPlayerHandler : MonoBehaviour
     [NonSerialized]
     public Collider DFEA26_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227;
     private object DFEA26_e921d2c31442ca8fc4608b6b381a6c234b653169;
-    private int DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65;
+    private int nextEntryIndex;
     private object sfsMultiplayer;
     [NonSerialized]
     public GameObject lastHitByPlayerGO;

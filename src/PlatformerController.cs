@@ -94,7 +94,7 @@ public partial class PlayerMove : MonoBehaviour {
         else {
             statsPrefix = StringTable.concat(StringTable.playerSkinPrefix(), playerNum.ToString(), StringTable.playerSkinSuffix());
         }
-        GetAvatar().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(statsPrefix, 0);
+        GetAvatar().LoadSkin(statsPrefix, 0);
     }
     public virtual void setGender(object temp) {
         object value = temp;

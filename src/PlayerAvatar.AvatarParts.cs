@@ -10,7 +10,7 @@ public partial class PlayerAvatar : MonoBehaviour
 /// <summary>
 /// Applies one avatar part ("USERHAIR", "USERBEARD" or "USERSKIN") and always returns false, so
 /// callers cannot use the result to tell success from a skip. Renderers and materials are appended
-/// to the shared visibleRenderers and DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c lists and also to per-part caches, so an
+/// to the shared visibleRenderers and materialsToCombine lists and also to per-part caches, so an
 /// unchanged selection can be replayed later without reloading.
 /// </summary>
 public virtual bool ApplyAvatarPart( string typeCF)
@@ -71,14 +71,14 @@ if (typeCF == "USERBEARD" && (submittedName == "mm" || gender == "FEMALE"))
 // materials are replayed and the model object is re-enabled, with no reload or re-tint.
 if(typeCF == "USERHAIR")
 {
-if (DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 == submittedName && DFEA26_b42c89f7f0dddaa31947bd8590b3c6988584db3f == submittedColor)
+if (lastHairName == submittedName && lastHairColor == submittedColor)
 {
     for (int i = 0; i < visibleRenderersHair.Count; i++)
         visibleRenderers.Add(visibleRenderersHair[i]);
 
 
     for (int q = 0; q < materialsToCombineHair.Count; q++)
-        DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHair[q]);
+        materialsToCombine.Add(materialsToCombineHair[q]);
     
     GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     // The object lookup may find nothing, so it is only activated when present.
@@ -87,28 +87,28 @@ if (DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 == submittedName && DFEA26_b
 }
 else
 {
-    // On a change, DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 is raised and the part's caches are cleared before the new name
+    // On a change, looksChanged is raised and the part's caches are cleared before the new name
     // and colour are stored, so the rest of the method refills them from scratch.
-    DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+    looksChanged = true;
     visibleRenderersHair.Clear();
     DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(29 - DFEA26_b442830e6b3040fa0739cefa8e5c553b08f1d5db);
     materialsToCombineHair.Clear();
     DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35 = -8;
-    DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 = submittedName;
+    lastHairName = submittedName;
     DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd = (int)(DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf - DFEA26_c7b7811ef1cdc92540371fb694747530043da56e);
-    DFEA26_b42c89f7f0dddaa31947bd8590b3c6988584db3f = submittedColor;
+    lastHairColor = submittedColor;
     DFEA26_08bdd059461640bb17bfbacb189d509d3041ce4c = (int)(DFEA26_65370f031597168471ebc601ad6d8f0157b70f4b - DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749);
 }
 }
 else if(typeCF == "USERBEARD")
 {
-if (DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 == submittedName && DFEA26_393530c5f367c17a01a35adc1709f23c2fa6316e == submittedColor)
+if (lastBeardName == submittedName && lastBeardColor == submittedColor)
 {
     for (int i = 0; i < visibleRenderersBeard.Count; i++)
         visibleRenderers.Add(visibleRenderersBeard[i]);
     
     for (int j = 0; j < materialsToCombineBeard.Count; j++)
-        DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineBeard[j]);
+        materialsToCombine.Add(materialsToCombineBeard[j]);
     
     GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
@@ -116,26 +116,26 @@ if (DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 == submittedName && DFEA26_3
 }
 else
 {
-    DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+    looksChanged = true;
     visibleRenderersBeard.Clear();
     DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb = 30 - DFEA26_2cc38434e338eb41957ebfcf189d3bf44775bf77;
     materialsToCombineBeard.Clear();
     DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = DFEA26_0f08d749d0aff5f51ed1e44843d230f5c23b1019 - DFEA26_fa7debf2172a1a79bba731e80247257f980883ad;
-    DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 = submittedName;
+    lastBeardName = submittedName;
     DFEA26_fcdd2c80d93bfa060c398c097946071a9a537025 = 73.5f;
-    DFEA26_393530c5f367c17a01a35adc1709f23c2fa6316e = submittedColor;
+    lastBeardColor = submittedColor;
     DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b = (int)(DFEA26_fa7debf2172a1a79bba731e80247257f980883ad - DFEA26_65370f031597168471ebc601ad6d8f0157b70f4b);
 }
 }
 else if(typeCF == "USERSKIN")
 {
-if (DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 == submittedName && DFEA26_e2fd0c8475bc29e2f25c34272dfe1523d6292e26 == submittedColor)
+if (lastSkinName == submittedName && lastSkinColor == submittedColor)
 {
     for (int i = 0; i < visibleRenderersSkin.Count; i++)
         visibleRenderers.Add(visibleRenderersSkin[i]);
 
     for (int k = 0; k < materialsToCombineSkin.Count; k++)
-        DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineSkin[k]);
+        materialsToCombine.Add(materialsToCombineSkin[k]);
     
     GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
@@ -143,14 +143,14 @@ if (DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 == submittedName && DFEA26_e
 }
 else
 {
-    DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+    looksChanged = true;
     visibleRenderersSkin.Clear();
     DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd = (int)yIndex;
     materialsToCombineSkin.Clear();
     DFEA26_d84fff8f488dc7be8fc50289c03b3e05b1daa320 = -18.25f;
-    DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 = submittedName;
+    lastSkinName = submittedName;
     DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd = 68;
-    DFEA26_e2fd0c8475bc29e2f25c34272dfe1523d6292e26 = submittedColor;
+    lastSkinColor = submittedColor;
     DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b = (int)(36.5f - DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35);
 }
 }
@@ -209,7 +209,7 @@ if (globalManifest.IsCombinedItem(submittedName)) if (submittedMaterial == null)
                                 {
                                     // The pair goes both to the shared list and to the per-part
                                     // cache, so a later unchanged call can replay it.
-                                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(new KeyValuePair<Material, float[]>(submittedMaterial, colorArray));
+                                    materialsToCombine.Add(new KeyValuePair<Material, float[]>(submittedMaterial, colorArray));
                                     DFEA26_01958b7742f72a709d0523f682b6f93f3a6bf581 = (int)defaultCurrentPosition;
                                     if (typeCF == "USERHAIR")
                                     {
@@ -332,10 +332,10 @@ public virtual string PickPlayerEntry(string choices ){
     string[] positions = choices.Split(',');
     int targetPos = playerNum;
 
-    if(DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.GetWeaponBase())
+    if(playerHandler.GetWeaponBase())
     {
-        targetPos = DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65;
-        DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65++;
+        targetPos = nextEntryIndex;
+        nextEntryIndex++;
         DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35 = DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1 + DFEA26_d3c276ba5f3c28a33c58b71341fd224d2893d74e;
     }
 

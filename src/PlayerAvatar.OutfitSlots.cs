@@ -68,7 +68,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
             // and combine entries stored for the slot are replayed and the model reactivated, with
             // no reload. Nothing is cleared first, so the shared lists gain these entries on top
             // of whatever they already hold.
-            if (((System.String)DFEA26_19d973e144056bfb3c784709b07d0af056871b35) == ((System.String)itemId) && ((System.String)DFEA26_19b6d39eb85dac90bfd5b27096ade0564ff7d24e) == ((System.String)itemColor))
+            if (((System.String)lastHatId) == ((System.String)itemId) && ((System.String)lastHatColor) == ((System.String)itemColor))
             {
                 {
                     System.Int32 i = default(System.Int32);
@@ -77,7 +77,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 {
                     System.Int32 j = default(System.Int32);
-                    for (j = 0; j < ((int)(materialsToCombineHats).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHats[j]);
+                    for (j = 0; j < ((int)(materialsToCombineHats).Count); j++) materialsToCombine.Add(materialsToCombineHats[j]);
                 }
                 UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
@@ -86,19 +86,19 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
             // The new id and colour are recorded before any loading happens. Any early return
             // below (empty id, skipped id, missing model) leaves the slot's caches empty, and the
             // next identical call then takes the cached path and replays nothing.
-            DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+            looksChanged = true;
             visibleRenderersHats.Clear();
             DFEA26_01958b7742f72a709d0523f682b6f93f3a6bf581 = (int)seedC;
             materialsToCombineHats.Clear();
             DFEA26_c9c72ac927734ea36a04b413f41cc77270c2ea5e = (int)(81f + DFEA26_2b9501201c13634eddfee142d9bcea7d674b9df8);
-            DFEA26_19d973e144056bfb3c784709b07d0af056871b35 = (System.String)itemId;
+            lastHatId = (System.String)itemId;
             DFEA26_6f4490bd46d3908df9519254fc8d377bb568f8c6 = -51.5f;
-            DFEA26_19b6d39eb85dac90bfd5b27096ade0564ff7d24e = (System.String)itemColor;
+            lastHatColor = (System.String)itemColor;
             DFEA26_c47f5f8779c6d5b2ba5a2707560fa31c5d313c99 = 35.5f;
         }
         else if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf()))
         {
-            if (((System.String)DFEA26_ba2d9eabed8a754a31ede106b077d7b2da51f708) == ((System.String)itemId) && ((System.String)DFEA26_e6d26452b0b5b3d1f310d02dae668ee7233b4066) == ((System.String)itemColor))
+            if (((System.String)lastMaskId) == ((System.String)itemId) && ((System.String)lastMaskColor) == ((System.String)itemColor))
             {
                 {
                     System.Int32 i = default(System.Int32);
@@ -107,24 +107,24 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 {
                     System.Int32 j = default(System.Int32);
-                    for (j = 0; j < ((int)(materialsToCombineMasks).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineMasks[j]);
+                    for (j = 0; j < ((int)(materialsToCombineMasks).Count); j++) materialsToCombine.Add(materialsToCombineMasks[j]);
                 }
                 UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
-            DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+            looksChanged = true;
             DFEA26_7576c3947510e657acf4e6f48fb49f76ce767e1a = (int)(DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 + DFEA26_dbe475f9bd1d6b192f98575ca1f05d10a5494476);
             visibleRenderersMasks.Clear();
             DFEA26_d3c276ba5f3c28a33c58b71341fd224d2893d74e = DFEA26_3aff8045ce0b8bc87b28e60b6925fba0224189d0 + DFEA26_38426a863e1a3e19df90bbf8326191c09922f790;
             materialsToCombineMasks.Clear();
             DFEA26_ab3726a7ad006bab9a9bff78769e9818d714ca10 = 59.5f - DFEA26_537495b2a19da31dc5052268f9e8094a1df1397a;
-            DFEA26_ba2d9eabed8a754a31ede106b077d7b2da51f708 = (System.String)itemId;
+            lastMaskId = (System.String)itemId;
             DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35 = 20.25f - DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98;
-            DFEA26_e6d26452b0b5b3d1f310d02dae668ee7233b4066 = (System.String)itemColor;
+            lastMaskColor = (System.String)itemColor;
             DFEA26_45b7548679e24cc55d16c113fdd32683f3250e53 = DFEA26_0f08d749d0aff5f51ed1e44843d230f5c23b1019 + DFEA26_250e18923da34a7387c6c8fe951a38b0087f8964;
         }
-        else if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf())) if (((System.String)DFEA26_6e698898929be41a5ead59db6d945cde99e03019) == ((System.String)itemId) && ((System.String)DFEA26_8df0053343a1a8fc1a8e73ff08e1cb7876e7f15d) == ((System.String)itemColor))
+        else if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf())) if (((System.String)lastCoatId) == ((System.String)itemId) && ((System.String)lastCoatColor) == ((System.String)itemColor))
         {
             {
                 System.Int32 i = default(System.Int32);
@@ -133,7 +133,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
             }
             {
                 System.Int32 j = default(System.Int32);
-                for (j = 0; j < ((int)(materialsToCombineCoats).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineCoats[j]);
+                for (j = 0; j < ((int)(materialsToCombineCoats).Count); j++) materialsToCombine.Add(materialsToCombineCoats[j]);
             }
             UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
             if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
@@ -141,19 +141,19 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         }
         else
         {
-            DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+            looksChanged = true;
             visibleRenderersCoats.Clear();
             DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = 22.5f;
             materialsToCombineCoats.Clear();
             DFEA26_2212db16505100afc964ff9e9c9f5ef8f8cb9c98 = DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b - DFEA26_10b4fedaecfeedbffb7fba3f0dd0e1c2754867cd;
-            DFEA26_6e698898929be41a5ead59db6d945cde99e03019 = (System.String)itemId;
+            lastCoatId = (System.String)itemId;
             DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = 4.75f;
-            DFEA26_8df0053343a1a8fc1a8e73ff08e1cb7876e7f15d = (System.String)itemColor;
+            lastCoatColor = (System.String)itemColor;
             DFEA26_c47f5f8779c6d5b2ba5a2707560fa31c5d313c99 = 98f - DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1;
         }
         else if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_488b2cb6da9431681782036b0470d236597a1fc9f()))
         {
-            if (((System.String)DFEA26_3467f48a0d118828b6104d4f3dcd5bc421c3dd7d) == ((System.String)itemId) && ((System.String)DFEA26_aedf41125f99dcd711ed5d6a4a58a02bf3805936) == ((System.String)itemColor))
+            if (((System.String)lastShirtId) == ((System.String)itemId) && ((System.String)lastShirtColor) == ((System.String)itemColor))
             {
                 {
                     System.Int32 i = default(System.Int32);
@@ -162,25 +162,25 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 {
                     System.Int32 j = default(System.Int32);
-                    for (j = 0; j < ((int)(materialsToCombineShirts).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineShirts[j]);
+                    for (j = 0; j < ((int)(materialsToCombineShirts).Count); j++) materialsToCombine.Add(materialsToCombineShirts[j]);
                 }
                 UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
-            DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+            looksChanged = true;
             visibleRenderersShirts.Clear();
             DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(DFEA26_45b7548679e24cc55d16c113fdd32683f3250e53 - DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb);
             materialsToCombineShirts.Clear();
             DFEA26_c47f5f8779c6d5b2ba5a2707560fa31c5d313c99 = 108.25f;
-            DFEA26_3467f48a0d118828b6104d4f3dcd5bc421c3dd7d = (System.String)itemId;
+            lastShirtId = (System.String)itemId;
             DFEA26_2b9501201c13634eddfee142d9bcea7d674b9df8 = (int)(DFEA26_7576c3947510e657acf4e6f48fb49f76ce767e1a - DFEA26_ab3726a7ad006bab9a9bff78769e9818d714ca10);
-            DFEA26_aedf41125f99dcd711ed5d6a4a58a02bf3805936 = (System.String)itemColor;
+            lastShirtColor = (System.String)itemColor;
             DFEA26_fa7debf2172a1a79bba731e80247257f980883ad = DFEA26_b442830e6b3040fa0739cefa8e5c553b08f1d5db + DFEA26_dbe475f9bd1d6b192f98575ca1f05d10a5494476;
         }
         else if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_03d6421a6fdff80588d965a8c47bdd0f51338894f()))
         {
-            if (((System.String)DFEA26_953b6ccfe7f0bc33437ac2342b6f7aa2a646c9fb) == ((System.String)itemId) && ((System.String)DFEA26_9ae33bc520effb6a1bc268d3118b94ed1e05b094) == ((System.String)itemColor))
+            if (((System.String)lastPantsId) == ((System.String)itemId) && ((System.String)lastPantsColor) == ((System.String)itemColor))
             {
                 {
                     System.Int32 i = default(System.Int32);
@@ -189,27 +189,27 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 {
                     System.Int32 j = default(System.Int32);
-                    for (j = 0; j < ((int)(materialsToCombinePants).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombinePants[j]);
+                    for (j = 0; j < ((int)(materialsToCombinePants).Count); j++) materialsToCombine.Add(materialsToCombinePants[j]);
                 }
                 UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
-            DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+            looksChanged = true;
             visibleRenderersPants.Clear();
             DFEA26_08bdd059461640bb17bfbacb189d509d3041ce4c = (int)seedD;
             materialsToCombinePants.Clear();
             DFEA26_6f4490bd46d3908df9519254fc8d377bb568f8c6 = 49.25f;
-            DFEA26_953b6ccfe7f0bc33437ac2342b6f7aa2a646c9fb = (System.String)itemId;
+            lastPantsId = (System.String)itemId;
             DFEA26_bdf13816adabad8663fc7dda7c3da588a60934cf = (int)70;
-            DFEA26_9ae33bc520effb6a1bc268d3118b94ed1e05b094 = (System.String)itemColor;
+            lastPantsColor = (System.String)itemColor;
             DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = 121.25f;
         }
         else if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df()))
         {
             // Armour also has to match a third stored value before the cache is reused. That value
             // is refreshed on a miss at line 225, and line 229 tests it again for the "1" case.
-            if (((System.String)DFEA26_ba6499bf21993344ecacb66e798555766c4aca54) == ((System.String)itemId) && ((System.String)DFEA26_4de689290dc5647f92d8e8b53c971b53b9b23962) == ((System.String)itemColor) && ((System.String)MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()))) == ((System.String)DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081))
+            if (((System.String)lastArmourId) == ((System.String)itemId) && ((System.String)lastArmourColor) == ((System.String)itemColor) && ((System.String)MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()))) == ((System.String)DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081))
             {
                 {
                     System.Int32 i = default(System.Int32);
@@ -218,7 +218,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 {
                     System.Int32 j = default(System.Int32);
-                    for (j = 0; j < ((int)(materialsToCombineArmours).Count); j++) DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineArmours[j]);
+                    for (j = 0; j < ((int)(materialsToCombineArmours).Count); j++) materialsToCombine.Add(materialsToCombineArmours[j]);
                 }
                 // Unlike the other slots, the armour model is looked up by the raw item id, not
                 // the normalised lower-case name.
@@ -226,14 +226,14 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
-            DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
+            looksChanged = true;
             visibleRenderersArmours.Clear();
             DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7 = 53.75f + DFEA26_c9c72ac927734ea36a04b413f41cc77270c2ea5e;
             materialsToCombineArmours.Clear();
             DFEA26_537495b2a19da31dc5052268f9e8094a1df1397a = (int)105;
-            DFEA26_ba6499bf21993344ecacb66e798555766c4aca54 = (System.String)itemId;
+            lastArmourId = (System.String)itemId;
             DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(DFEA26_d3c276ba5f3c28a33c58b71341fd224d2893d74e + DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7);
-            DFEA26_4de689290dc5647f92d8e8b53c971b53b9b23962 = (System.String)itemColor;
+            lastArmourColor = (System.String)itemColor;
             DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb - DFEA26_45b7548679e24cc55d16c113fdd32683f3250e53);
             DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081 = (System.String)MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()));
             DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1 = (int)(DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 + DFEA26_c9c72ac927734ea36a04b413f41cc77270c2ea5e);
@@ -278,7 +278,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         {
             // The entry goes into both the shared combine list and the slot's own list, so a later
             // cache hit can replay it.
-            DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(new System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>(itemMaterial, tint));
+            materialsToCombine.Add(new System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>(itemMaterial, tint));
             DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(91f + DFEA26_68a4c99ff64bfa4335fd69c234f58ec5a3911c5b);
             if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()))
             {

@@ -9,17 +9,17 @@ public partial class PlayerAvatar : MonoBehaviour {
 	public VomitBox vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso; 
-	private PlayerHandler DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1;
-	private Texture2D DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
-	private Texture2D DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
-	private Material DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
+	private PlayerHandler playerHandler;
+	private Texture2D avatarTexture;
+	private Texture2D secondaryAvatarTexture;
+	private Material bodyMaterial;
 	/// <summary>
 	/// Field initializers run when the instance is created, before Awake, so this static call
 	/// happens once per instance at creation time.
 	/// </summary>
 	private string gender = HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
 	private object DFEA26_64a9190359c0d9eb69016df58fac844fd5954d6c;
-	private bool DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1;
+	private bool looksChanged;
 	private bool DFEA26_7644c744356ee8386a5789ca88ad97ed22e9c31a;
 	private string statsPrefix = "MainPlayerStats_";
 	private PlayerModelParts playerManifest;
@@ -71,7 +71,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// Upper limit for fadeAlpha, defaulting to 1.
 	/// </summary>
 	public float maxFade = 1f;
-	private int DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65;
+	private int nextEntryIndex;
 	private object DFEA26_e921d2c31442ca8fc4608b6b381a6c234b653169;
 	private int playerNum = 0;
 
@@ -82,26 +82,26 @@ public partial class PlayerAvatar : MonoBehaviour {
 	[System.NonSerialized]
 	public bool DFEA26_7206ae29ca09eb628cca9d858709a8a7c34bb832 = false;
 	public bool isUpdatingAvatar = false;
-	private string DFEA26_19d973e144056bfb3c784709b07d0af056871b35 = string.Empty;
-	private string DFEA26_19b6d39eb85dac90bfd5b27096ade0564ff7d24e = string.Empty;
-	private string DFEA26_ba2d9eabed8a754a31ede106b077d7b2da51f708 = string.Empty;
-	private string DFEA26_e6d26452b0b5b3d1f310d02dae668ee7233b4066 = string.Empty;
-	private string DFEA26_6e698898929be41a5ead59db6d945cde99e03019 = string.Empty;
-	private string DFEA26_8df0053343a1a8fc1a8e73ff08e1cb7876e7f15d = string.Empty;
-	private string DFEA26_3467f48a0d118828b6104d4f3dcd5bc421c3dd7d = string.Empty;
-	private string DFEA26_aedf41125f99dcd711ed5d6a4a58a02bf3805936 = string.Empty;
-	private string DFEA26_953b6ccfe7f0bc33437ac2342b6f7aa2a646c9fb = string.Empty;
-	private string DFEA26_9ae33bc520effb6a1bc268d3118b94ed1e05b094 = string.Empty;
-	private string DFEA26_65d7bab5393d45d002365623427cb06c4c995ba7 = string.Empty;
-	private string DFEA26_b42c89f7f0dddaa31947bd8590b3c6988584db3f = string.Empty;
-	private string DFEA26_ba6499bf21993344ecacb66e798555766c4aca54 = string.Empty;
-	private string DFEA26_4de689290dc5647f92d8e8b53c971b53b9b23962 = string.Empty;
-	private string DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 = string.Empty;
-	private string DFEA26_393530c5f367c17a01a35adc1709f23c2fa6316e = string.Empty;
-	private string DFEA26_f987ae770b0c487c4d76a6fd834e3d0c1b4981b0 = string.Empty;
-	private string DFEA26_e2fd0c8475bc29e2f25c34272dfe1523d6292e26 = string.Empty;
+	private string lastHatId = string.Empty;
+	private string lastHatColor = string.Empty;
+	private string lastMaskId = string.Empty;
+	private string lastMaskColor = string.Empty;
+	private string lastCoatId = string.Empty;
+	private string lastCoatColor = string.Empty;
+	private string lastShirtId = string.Empty;
+	private string lastShirtColor = string.Empty;
+	private string lastPantsId = string.Empty;
+	private string lastPantsColor = string.Empty;
+	private string lastHairName = string.Empty;
+	private string lastHairColor = string.Empty;
+	private string lastArmourId = string.Empty;
+	private string lastArmourColor = string.Empty;
+	private string lastBeardName = string.Empty;
+	private string lastBeardColor = string.Empty;
+	private string lastSkinName = string.Empty;
+	private string lastSkinColor = string.Empty;
 	private string DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081 = string.Empty;
-	private List<KeyValuePair<Material,float[]>> DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c = new List<KeyValuePair<Material,float[]>>();
+	private List<KeyValuePair<Material,float[]>> materialsToCombine = new List<KeyValuePair<Material,float[]>>();
 	private List<Texture2D> DFEA26_b8926b019f5e7bd5e0961233280b1dfc144e42f3 = new List<Texture2D>();
 	private List<Color> DFEA26_2ffb996051d76b2776e496f4e7b820820969d80f = new List<Color>();
 	/// <summary>
@@ -154,7 +154,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// Reports busy while either the non-serialized flag or isUpdatingAvatar is set; the flag is
 	/// read first, so isUpdatingAvatar is only consulted when the flag is false.
 	/// </summary>
-	public virtual bool DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7() { bool a = DFEA26_7206ae29ca09eb628cca9d858709a8a7c34bb832; if (!a) { a = isUpdatingAvatar; } return a; }
+	public virtual bool IsAvatarBusy() { bool a = DFEA26_7206ae29ca09eb628cca9d858709a8a7c34bb832; if (!a) { a = isUpdatingAvatar; } return a; }
 	public virtual void Awake() {
 		// Most shaders come from static members of GlobalPlayerManifest, so those members must be
 		// assigned before this component's Awake runs, or the fields stay null.
@@ -168,7 +168,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 		shaderTransDye = GlobalPlayerManifest.shader_detailDyeTransparent;
 		// The cached component is taken from this same GameObject and is null if none is attached;
 		// nothing here checks for that.
-		DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1 = gameObject.GetComponent<PlayerHandler>();
+		playerHandler = gameObject.GetComponent<PlayerHandler>();
 		// The model parts sit on the same object; the materials come from the scene's manifest.
 		playerManifest = gameObject.GetComponent<PlayerModelParts>();
 		globalManifest = GlobalObjectCache.instance.cached_globalPlayerManifest;
@@ -177,13 +177,13 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// Builds the avatar from the player's saved outfit whenever it is enabled: every model part is
 	/// hidden, then the base body, the skin, hair and beard and each outfit slot are shown again.
 	/// When a selection changed, the avatar texture renderer draws the materials to combine into a
-	/// texture and hands it back through DFEA26_7424b6db… and DFEA26_0052834f…, which ends the
+	/// texture and hands it back through StoreAvatarTexture and ApplyAvatarTexture, which ends the
 	/// update; otherwise the update ends here.
 	/// </summary>
 	public virtual void OnEnable() {
 		isUpdatingAvatar = true;
 		visibleRenderers.Clear();
-		DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Clear();
+		materialsToCombine.Clear();
 		HideAllParts();
 		ShowBasePart();
 		ApplyAvatarPart("USERSKIN");
@@ -196,9 +196,9 @@ public partial class PlayerAvatar : MonoBehaviour {
 		ApplyOutfitSlot(HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af());
 		ApplyOutfitSlot(HiddenStringTable.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf());
 		AvatarTextureRenderer renderer = AvatarTextureRenderer.instance;
-		if (DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1) {
-			DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = false;
-			renderer.StartCoroutine(renderer.RenderPreviewTo(this, new List<KeyValuePair<Material,float[]>>(DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c)));
+		if (looksChanged) {
+			looksChanged = false;
+			renderer.StartCoroutine(renderer.RenderPreviewTo(this, new List<KeyValuePair<Material,float[]>>(materialsToCombine)));
 		}
 		else isUpdatingAvatar = false;
 		Show(0, 0);
@@ -208,17 +208,17 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// Stores the texture in one of two slots chosen by secondary; the previous texture in that
 	/// slot is replaced, and a null texture is stored as given.
 	/// </summary>
-	public virtual void DFEA26_7424b6db74bf45d190d3a5a0a99aaa23ead649ab( Texture2D texture, bool secondary ) { if (secondary) DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 = texture; else { DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2 = texture; } }
+	public virtual void StoreAvatarTexture( Texture2D texture, bool secondary ) { if (secondary) secondaryAvatarTexture = texture; else { avatarTexture = texture; } }
 
 	/// <summary>
 	/// Puts the stored texture of one of the two slots on the base body's material, which ends an
 	/// avatar update. Without a base body the texture stays stored.
 	/// </summary>
-	public virtual void DFEA26_0052834fa5b5e9b29567b8df4dac03029b213a24(bool secondary) {
+	public virtual void ApplyAvatarTexture(bool secondary) {
 		GameObject body = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f()));
 		if (body) {
-			DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = body.GetComponent<Renderer>().material;
-			DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17.mainTexture = secondary ? DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 : DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
+			bodyMaterial = body.GetComponent<Renderer>().material;
+			bodyMaterial.mainTexture = secondary ? secondaryAvatarTexture : avatarTexture;
 		}
 		isUpdatingAvatar = false;
 	}
@@ -226,7 +226,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// Loads the skin of another player: the looks are read again from the values stored under the
 	/// given prefix (the player movement picks it by player number).
 	/// </summary>
-	public virtual void DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(string prefix, int temp) {
+	public virtual void LoadSkin(string prefix, int temp) {
 		statsPrefix = prefix;
 		OnEnable();
 	}

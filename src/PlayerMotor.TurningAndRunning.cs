@@ -225,7 +225,7 @@ public partial class PlayerMotor : MonoBehaviour {
     }
 
     // No file shows what a slowing attack does to the player.
-    public virtual void DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(float amount) { }
+    public virtual void ApplySlow(float amount) { }
 
     public virtual void AddFrostAmount(float amount, float temp) {
         frostAmount += amount;

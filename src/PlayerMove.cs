@@ -78,7 +78,7 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         }
 
         // Runs for every player after one of the three branches has set the field passed here.
-        GetAvatar().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(statsPrefix, 0);
+        GetAvatar().LoadSkin(statsPrefix, 0);
         DFEA26_12fe6b1f68f9e583a10b5c42be8250fe1f026310 = 3;
     }
 

@@ -269,7 +269,7 @@ public partial class SirenAttackAI : MonoBehaviour
 					{
 						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.SlowKey()))
 						{
-							player.GetMotor().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
+							player.GetMotor().ApplySlow(UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[AttackStrings.SlowKey()]));
 						}
 						if (enemyStats.eUniqueAttributes.ContainsKey(AttackStrings.FreezeKey()))
 						{

@@ -154,13 +154,13 @@ public partial class SirenAttacks : HitboxOwner
 	public float attackDamage;
 
 	[System.NonSerialized]
-	public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+	public float attackDamageCheck;
 
 	[System.NonSerialized]
 	public float vomitHitDamage;
 
 	[System.NonSerialized]
-	public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+	public float vomitHitDamageCheck;
 
 	private float stateTimer1;
 

@@ -67,16 +67,16 @@ public partial class SirenGrabAttack : MonoBehaviour {
         // This reads the field before it is set to -36 further down. After one step it is -36 plus
         // the field set from firstConstant (38), unless a release has stored 116 in between.
         DFEA26_b3c786d11a56599e3ca665571d219c10b24d0761 = DFEA26_43d4ebcd3ea6f4aa7e79086d9c1c9ccaaaae2a14 + DFEA26_e2d0eed7fd72639e300c57dc4c42b68c63596c48;
-        float savedSecond = DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+        float savedSecond = attackDamageCheck;
         // This uses the value from the previous step, which is 14.5 after one step, giving 39.5.
         // It is overwritten twice more below and always ends the method at 108.
         DFEA26_9613a33320eaeb36924e13390afbd237f47345a3 = 54f - DFEA26_08ac3aa9c5ce54eb29a6255cb892488a61ad33f2;
         SirenGrabAttack secondOwner;
         secondOwner = this;
         float secondCurrent;
-        secondCurrent = secondOwner.DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
-        secondOwner.DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a = secondCurrent;
-        DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a = savedSecond;
+        secondCurrent = secondOwner.attackDamageCheck;
+        secondOwner.attackDamageCheck = secondCurrent;
+        attackDamageCheck = savedSecond;
         // 6da54... is only set to 47.5 further down. After the first step this gives (int)(65.25 -
         // 47.5) = 17.
         DFEA26_3d0a08d89517e09202a1cba20aaae3b11052afc1 = ((int) (65.25f - DFEA26_6da54ea4ba84d66244d52d8b24dd0de4e15dca65));
@@ -92,15 +92,15 @@ public partial class SirenGrabAttack : MonoBehaviour {
         // This is set only after line 52 has already read it, so the new value takes effect on the
         // next step.
         DFEA26_08ac3aa9c5ce54eb29a6255cb892488a61ad33f2 = 14.5f;
-        float savedFourth = DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+        float savedFourth = vomitHitDamageCheck;
         DFEA26_4dacd64d807e64da01b021c31d35f3f7d055aafb = 92.25f;
         DFEA26_e2d0eed7fd72639e300c57dc4c42b68c63596c48 = ((int) firstConstant);
         SirenGrabAttack fourthOwner;
         fourthOwner = this;
         float fourthCurrent;
-        fourthCurrent = fourthOwner.DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
-        fourthOwner.DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 = fourthCurrent;
-        DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 = savedFourth;
+        fourthCurrent = fourthOwner.vomitHitDamageCheck;
+        fourthOwner.vomitHitDamageCheck = fourthCurrent;
+        vomitHitDamageCheck = savedFourth;
         DFEA26_1131b31961a8526f91319ffeeb1405842c710688 = ((int) secondConstant);
         // Line 89 depends on this intermediate value, so it must stay between the two other
         // assignments.
@@ -117,14 +117,14 @@ public partial class SirenGrabAttack : MonoBehaviour {
         addedFrostAmount = savedFifth;
         DFEA26_4faf72ac9eafb6d4d4fd22752d496fed260f54ec = DFEA26_ffa67f162d41f0dfabbce45829c7c290e07d1873 + DFEA26_9613a33320eaeb36924e13390afbd237f47345a3;
         DFEA26_62ab9857c97936be4bfb321e90e0d1cf44aff908 = 41.5f;
-        float savedSixth = DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
+        float savedSixth = addedFrostAmountCheck;
         DFEA26_b02d71b60956bc92ce705115ce040745bd28e462 = ((int) thirdConstant);
         SirenGrabAttack sixthOwner;
         sixthOwner = this;
         float sixthCurrent;
-        sixthCurrent = sixthOwner.DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
-        sixthOwner.DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 = sixthCurrent;
-        DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 = savedSixth;
+        sixthCurrent = sixthOwner.addedFrostAmountCheck;
+        sixthOwner.addedFrostAmountCheck = sixthCurrent;
+        addedFrostAmountCheck = savedSixth;
         DFEA26_78455e19eac7f3aacd5ab51b7d64b527e1f8f029 = 89;
         // The result depends on line 89 having run earlier in this same call.
         DFEA26_08e8dbc2b6b841a2e86af3d485a4427e64542c2c = ((int) (DFEA26_3d0a08d89517e09202a1cba20aaae3b11052afc1 - DFEA26_4faf72ac9eafb6d4d4fd22752d496fed260f54ec));
@@ -138,15 +138,15 @@ public partial class SirenGrabAttack : MonoBehaviour {
         addedFrostTime = savedSeventh;
         DFEA26_7d4bebbee90b8681de031fc4acd78787a2b95b4b = 1.25f;
         DFEA26_6da54ea4ba84d66244d52d8b24dd0de4e15dca65 = 47.5f;
-        float savedEighth = DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
+        float savedEighth = addedFrostTimeCheck;
         // Truncation toward zero turns -23.25 into -23, not -24.
         DFEA26_ffb89fffb790e80054b8e8f5dfce751527312fd4 = ((int) fourthConstant);
         SirenGrabAttack eighthOwner;
         eighthOwner = this;
         float eighthCurrent;
-        eighthCurrent = eighthOwner.DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
-        eighthOwner.DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 = eighthCurrent;
-        DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 = savedEighth;
+        eighthCurrent = eighthOwner.addedFrostTimeCheck;
+        eighthOwner.addedFrostTimeCheck = eighthCurrent;
+        addedFrostTimeCheck = savedEighth;
         DFEA26_74aebeae88445085cb77ca64aaa5e87ff02bd621 = ((int) fifthConstant);
         DFEA26_9613a33320eaeb36924e13390afbd237f47345a3 = 108f;
     }
@@ -159,10 +159,10 @@ public partial class SirenGrabAttack : MonoBehaviour {
     void VerifyProtectedValues() {
         SirenGrabAttack self = this;
         int mismatch = 0;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) < DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) <= DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a + 0.1f) ) mismatch = 1;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) < DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) <= DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3 + 0.1f) ) mismatch = 2;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostAmount)) < DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostAmount)) <= DFEA26_fc07e55155f6576387e1cc97c65df9491299b283 + 0.1f) ) mismatch = 3;
-        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) < DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) <= DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52 + 0.1f) ) mismatch = 4;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) < attackDamageCheck - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(attackDamage)) <= attackDamageCheck + 0.1f) ) mismatch = 1;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) < vomitHitDamageCheck - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(vomitHitDamage)) <= vomitHitDamageCheck + 0.1f) ) mismatch = 2;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostAmount)) < addedFrostAmountCheck - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostAmount)) <= addedFrostAmountCheck + 0.1f) ) mismatch = 3;
+        if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) < addedFrostTimeCheck - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) <= addedFrostTimeCheck + 0.1f) ) mismatch = 4;
         if (mismatch > 0) {
             // The report carries only the index of the mismatching pair.
             ErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ", (object) mismatch), string.Empty);

@@ -122,17 +122,17 @@ public partial class SirenGrabber : HitboxOwner
     [System.NonSerialized]
     public float attackDamage;
     [System.NonSerialized]
-    public float DFEA26_adcf4ba9fa9d7b13fc74aa98257b7845a3cf538a;
+    public float attackDamageCheck;
     [System.NonSerialized]
     public float vomitHitDamage;
     [System.NonSerialized]
-    public float DFEA26_c076f98f59099e65be72fc63bb0aa6b5899305c3;
+    public float vomitHitDamageCheck;
 
     private float DFEA26_efaeb32965c49752280a76794b6645f404f112cf;
     private float addedFrostAmount;
-    private float DFEA26_fc07e55155f6576387e1cc97c65df9491299b283;
+    private float addedFrostAmountCheck;
     private float addedFrostTime;
-    private float DFEA26_90f51a6f936ba9c7940e58748c8d56fb57c78e52;
+    private float addedFrostTimeCheck;
 
     [System.NonSerialized]
     public bool DFEA26_669efd5cc637f2e7cb6f2383892e041264dc2094;

@@ -448,7 +448,7 @@ public partial class SirenGrabber : HitboxOwner
                     // the player.
                     if (bvg.monsterScript.eUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()))
                     {
-                        bve.GetMotor().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityBuiltins.parseFloat(bvg.monsterScript.eUniqueAttributes[HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()]));
+                        bve.GetMotor().ApplySlow(UnityBuiltins.parseFloat(bvg.monsterScript.eUniqueAttributes[HiddenStringTable.DFEA26_e2a8fab476e8c52df945c14f0be06bb1bb4bb82af()]));
                         global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224 = (int)(58f - global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2);
                     }
                     // This status effect applies only when its stored value is above zero. It is

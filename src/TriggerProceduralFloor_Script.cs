@@ -52,8 +52,8 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
     [System.NonSerialized] public static float DFEA26_fd1f815e33317a113438a50f7d1909e880b388cf;
 	public bool madeMinimapTexture;
 	// The spare event-box copies kept for reuse and the boxes turned on, as on the world manager.
-	public System.Collections.Generic.List<GameObject> DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new System.Collections.Generic.List<GameObject>();
-	public System.Collections.Generic.List<GameObject> DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467 = new System.Collections.Generic.List<GameObject>();
+	public System.Collections.Generic.List<GameObject> spareEventBoxes = new System.Collections.Generic.List<GameObject>();
+	public System.Collections.Generic.List<GameObject> activeEventBoxes = new System.Collections.Generic.List<GameObject>();
 	private IEnumerator LoadFloorScene(object x, object y, string s, object r)
 	{
 		float single = 122f;
@@ -243,7 +243,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 				{
 					r = 0;
 				}
-				else if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0)
+				else if (spareEventBoxes.Count <= 0)
 				{
 					r = 0;
 				}
@@ -253,22 +253,22 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 					// is raised by the count actually activated.
 					for (int i = 0; i < num - activeEventBoxCount; i++)
 					{
-						int num2 = RandomUtil.ReturnRandomIntEx(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
-						GameObject gameObject = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[num2];
+						int num2 = RandomUtil.ReturnRandomIntEx(0, spareEventBoxes.Count - 1);
+						GameObject gameObject = spareEventBoxes[num2];
 						// Destroyed or already active entries are removed from the pool and
 						// another index is drawn; once the pool runs empty the method returns
 						// early with the count so far, and the running total is not updated.
 						while (!gameObject || gameObject.activeSelf)
 						{
-							DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.RemoveAt(num2);
+							spareEventBoxes.RemoveAt(num2);
 							DFEA26_fa4e507d344a8a8ad2c8332fd9af60762dde576b = (int)(DFEA26_a7cd73e61271c9945bd229631406b4e869118472 - DFEA26_a7cd73e61271c9945bd229631406b4e869118472);
-							if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0)
+							if (spareEventBoxes.Count <= 0)
 							{
 								return num1;
 							}
-							num2 = RandomUtil.ReturnRandomIntEx(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+							num2 = RandomUtil.ReturnRandomIntEx(0, spareEventBoxes.Count - 1);
 							DFEA26_6113d8825e11faa75a8aa0c9969487245cfa4f7f = DFEA26_b5a83e236d3f671f1e997afb17b07cc56e21f30c - DFEA26_aaa9056e92f9df3482e65e577be1dc1e35ab7c85;
-							gameObject = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[num2];
+							gameObject = spareEventBoxes[num2];
 							DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e = 102.75f;
 						}
 						gameObject.SetActive(true);
@@ -282,7 +282,7 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 						component.Register();
 						DFEA26_59a5c15c1645f108728f147a10edd4adfa9f2e43 = DFEA26_f684beb5ad3b746d59e055a8e6ae56bbaa3df195 + DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160;
 						// Activated boxes are kept in a second list, separate from the pool.
-						DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(gameObject);
+						activeEventBoxes.Add(gameObject);
 						DFEA26_d12723f5d96cd9b62fe9094c538d7e60ca50de81 = (int)s;
 						num1++;
 						DFEA26_02e1c1a855028b29942a9bdfad4697d517ad5160 = (int)(DFEA26_f791950c53e080fcf025c7a2394fbbe42acfc763 - DFEA26_a0e52b178885aaa3d52c090ee11c6a582a9b9c1b);
@@ -322,5 +322,5 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 	// beside this script on the loading object.
 	private IEnumerator UpdateMinimapTexture(object forceRandom) { return GetComponent<LoadingWorldManager>().PlaceArrivingPlayer(forceRandom); }
 	private IEnumerator GenerateFloor(int x, int y, object cars, object misc, object ground, object extra, object theme) { return GetComponent<LoadingWorldManager>().PopulateCell(x, y, cars, misc, ground, extra, theme); }
-	private void PlaceFloorObjects(object x, object y, object first, object second, object third) { GetComponent<LoadingWorldManager>().DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, first, second, third); }
+	private void PlaceFloorObjects(object x, object y, object first, object second, object third) { GetComponent<LoadingWorldManager>().RefreshEventBoxes(x, y, first, second, third); }
 }

@@ -254,11 +254,11 @@ public partial class WorldLoader : LoadingWorldManager
 		GameGlobals.CollectMemory();
 		GlobalObjectCache.instance.CacheObjects();
 		madeMinimapTexture = false;
-		DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+		SetUpBuildingInteriors();
 		// Population runs to completion before the final load step, and the exterior state is
 		// updated only after both.
 		yield return StartCoroutine_Auto(PopulateCell(x, y, true, true, true, false, 0));
 		yield return StartCoroutine_Auto(PlaceArrivingPlayer(false));
-		DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(x, y, true, true, false);
+		RefreshEventBoxes(x, y, true, true, false);
 	}
 }

@@ -322,12 +322,12 @@ public partial class WorldPlacement : MonoBehaviour
                 // Clearing the flag makes the minimap texture be built again for the new tile
                 // rather than reused.
                 gameManager.madeMinimapTexture = false;
-                gameManager.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+                gameManager.SetUpBuildingInteriors();
                 // The tile preparation and finishing coroutines run in sequence. Zones load only
                 // after both have completed.
                 yield return gameManager.StartCoroutine_Auto(gameManager.PopulateCell(tileX, tileY, true, true, true, false, 0));
                 yield return gameManager.StartCoroutine_Auto(gameManager.PlaceArrivingPlayer(false));
-                gameManager.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(tileX, tileY, true, true, false);
+                gameManager.RefreshEventBoxes(tileX, tileY, true, true, false);
             }
         }
     }

@@ -4,7 +4,7 @@ using System.Collections;
 public partial class WorldPlacement : MonoBehaviour
 {
 	public bool madeMinimapTexture;
-	private int[] DFEA26_d115600dd679180437d118115077735c3922ab7c;
+	private int[] shuffleOrder;
 	public Material[] carpetFloorMaterials;
 	public Material[] tileFloorMaterials;
 	public Material[] woodenFloorMaterials;
@@ -249,40 +249,40 @@ public partial class WorldPlacement : MonoBehaviour
 					// All renderers are collected once and shared by every list below, so each
 					// list only changes the renderers whose material it contains.
 					Component[] renderers = room.GetComponentsInChildren(typeof(Renderer));
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, carpetFloorMaterials);
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, tileFloorMaterials);
+					ShuffleMaterials(renderers, carpetFloorMaterials);
+					ShuffleMaterials(renderers, tileFloorMaterials);
 					DFEA26_022da75a6c846f08100e678bd34cd9962c8ce4d8 = 39;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, woodenFloorMaterials);
+					ShuffleMaterials(renderers, woodenFloorMaterials);
 					DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284 = DFEA26_3965c1d228ea0a88ba3be87c4b5b1b9f27bc0b50 + DFEA26_aff3b3986e509c9559ddd9dfb458f5a7751e5f51;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, concreteFloorMaterials);
+					ShuffleMaterials(renderers, concreteFloorMaterials);
 					DFEA26_0b3bd864a3bf18a5d4e9e79b12243f52865baecf = -76f;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, paintedWallMaterials);
+					ShuffleMaterials(renderers, paintedWallMaterials);
 					DFEA26_6f5668aeb2695b14c58613cb6fd23459cd69b6cf = (int)offset;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, wallpaperWallMaterials);
+					ShuffleMaterials(renderers, wallpaperWallMaterials);
 					DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284 = -88.5f;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, brickWallMaterials);
+					ShuffleMaterials(renderers, brickWallMaterials);
 					DFEA26_25d3acedbac8fce7d49d85278044add4a3542ed6 = (int)(69 - DFEA26_50f65040dcfe1c0b76532951aeff86f0e56028cb);
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, woodenWallMaterials);
+					ShuffleMaterials(renderers, woodenWallMaterials);
 					DFEA26_2c2a7cc64647e36553ef77aa6ce63458140de9ab = (int)(DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284 - DFEA26_25d3acedbac8fce7d49d85278044add4a3542ed6);
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, sofaMaterials);
+					ShuffleMaterials(renderers, sofaMaterials);
 					DFEA26_0abcaacb827ceeebaccd4fa6553b10f78f627284 = 10f;
 					// keepOrder is true here, so armchairs reuse the sofa shuffle made on the line
 					// above. Sofa entry k maps the same way as armchair entry k, so the sofa call
 					// must stay directly before this one and the two lists must line up.
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, armchairMaterials, true);
+					ShuffleMaterials(renderers, armchairMaterials, true);
 					DFEA26_7c5737ffee70ddf56bfdf1a3826b11ae5c21ec1f = 112.25f;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, doorMaterials);
+					ShuffleMaterials(renderers, doorMaterials);
 					DFEA26_e3b65dfc8dba49ae05e04e7afb567db3b6e4ad9a = 10.75f;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, kitchenMaterials);
+					ShuffleMaterials(renderers, kitchenMaterials);
 					DFEA26_0a9d9d80e5276563e3b39d43e447253ba169b008 = 17.25f + DFEA26_fab0d4b344994ae8609a6e52676c6a3b65964667;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, shopMaterials);
+					ShuffleMaterials(renderers, shopMaterials);
 					DFEA26_90444c55952f368de9dcd0be6a667a1068f765c8 = 13.25f;
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, largeWindowMaterials);
+					ShuffleMaterials(renderers, largeWindowMaterials);
 					DFEA26_25d3acedbac8fce7d49d85278044add4a3542ed6 = 110;
 					// Small windows reuse the large-window shuffle in the same way, keeping the
 					// two window sizes matched. The large-window call must stay directly before
 					// this one.
-					DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, smallWindowMaterials, true);
+					ShuffleMaterials(renderers, smallWindowMaterials, true);
 					DFEA26_dbb5996b636855e5a43a90dc410108f92ce0758c = (int)scale;
 				}
 				checked
@@ -340,9 +340,9 @@ public partial class WorldPlacement : MonoBehaviour
 	/// <summary>
 	/// Overload that always builds a fresh shuffle, because keepOrder is false.
 	/// </summary>
-	public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats)
+	public virtual void ShuffleMaterials(object renderers, Material[] mats)
 	{
-		DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
+		ShuffleMaterials(renderers, mats, false);
 		DFEA26_b318eee8ba612d2d2316889d19e9641271046f92 = 94.5f;
 	}
 
@@ -358,10 +358,10 @@ public partial class WorldPlacement : MonoBehaviour
 	/// Routes to the shuffle routine. keepOrder is passed on untyped and read through the Boo truth
 	/// conversion.
 	/// </summary>
-	public virtual void DFEA26_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats, object keepOrder)
+	public virtual void ShuffleMaterials(object renderers, Material[] mats, object keepOrder)
 	{
 		WorldPlacement self = this;
-		self.DFEA26_e1184e50de067eef08863a7f56080452058a8629(renderers, mats, keepOrder);
+		self.RemapMaterials(renderers, mats, keepOrder);
 		DFEA26_97c4d8740d50706370949de8da46d5fc16ef196f -= DFEA26_3279be2b3f5caec47ba303bc64669d6c5d2652d6;
 	}
 
@@ -390,7 +390,7 @@ public partial class WorldPlacement : MonoBehaviour
 	/// gets mats[2], one showing mats[1] gets mats[0]. Renderers whose material is not in the list
 	/// are left alone.
 	/// </summary>
-	private void DFEA26_e1184e50de067eef08863a7f56080452058a8629(object renderers, Material[] mats, object keepOrder)
+	private void RemapMaterials(object renderers, Material[] mats, object keepOrder)
 	{
 		float offset = -66f;
 		float scale = 27.25f;
@@ -405,7 +405,7 @@ public partial class WorldPlacement : MonoBehaviour
 		{
 			// The shuffle field is replaced here and read again by later keepOrder calls, so the
 			// order of calls matters.
-			DFEA26_d115600dd679180437d118115077735c3922ab7c = new int[global::UnityScript.Lang.Extensions.get_length((System.Array)mats)];
+			shuffleOrder = new int[global::UnityScript.Lang.Extensions.get_length((System.Array)mats)];
 			bool[] used = new bool[global::UnityScript.Lang.Extensions.get_length((System.Array)mats)];
 			int i = 0;
 			while (i < global::UnityScript.Lang.Extensions.get_length((System.Array)mats))
@@ -415,13 +415,13 @@ public partial class WorldPlacement : MonoBehaviour
 				// because only a few free indices remain.
 				while (true)
 				{
-					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = ReplayRandom.SeededRange(0, global::UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
+					shuffleOrder[i] = ReplayRandom.SeededRange(0, global::UnityScript.Lang.Extensions.get_length((System.Array)mats) - 1);
 					DFEA26_468b412431cb6e1499f62507c232580b3e53a131 = (int)offset;
 					// The used array rejects duplicates. Without it, two source materials could
 					// map to the same target and some targets would never appear.
-					if (!used[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]])
+					if (!used[shuffleOrder[i]])
 					{
-						used[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]] = true;
+						used[shuffleOrder[i]] = true;
 						break;
 					}
 				}
@@ -446,7 +446,7 @@ public partial class WorldPlacement : MonoBehaviour
 					assigned[j] = true;
 					// Setting sharedMaterial changes the renderer's material asset, not a
 					// per-renderer copy.
-					global::Boo.Lang.Runtime.RuntimeServices.SetProperty(global::Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial", mats[DFEA26_d115600dd679180437d118115077735c3922ab7c[matIndex]]);
+					global::Boo.Lang.Runtime.RuntimeServices.SetProperty(global::Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { j }), "sharedMaterial", mats[shuffleOrder[matIndex]]);
 					DFEA26_3279be2b3f5caec47ba303bc64669d6c5d2652d6 = (int)scale;
 				}
 			}

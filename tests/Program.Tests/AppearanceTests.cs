@@ -99,7 +99,7 @@ public class AppearanceTests {
         Assert.Equal(new Renderer[] { hair.GetComponent<Renderer>() }, avatar.visibleRenderers);
         Assert.Equal(1f, hair.GetComponent<Renderer>().material.color.a);
         EngineLoop.Step(2);
-        Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+        Assert.False(avatar.IsAvatarBusy());
     }
 
     [Fact]
@@ -114,20 +114,20 @@ public class AppearanceTests {
         ModelParts parts = Parts(avatarObject);
         Avatar avatar = Enable(avatarObject);
 
-        Assert.True(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+        Assert.True(avatar.IsAvatarBusy());
         Assert.Same(coat, Assert.Single(avatar.materialsToCombineCoats).Key);
         EngineLoop.Step(2);
         Texture body = parts.objectVars[BaseKey()].GetComponent<Renderer>().material.mainTexture;
         Assert.Equal(Table.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), body.name);
         Assert.NotNull(TextureRenderer.quad);
         Assert.Single(TextureRenderer.quad.GetComponent<Renderer>().sharedMaterials);
-        Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+        Assert.False(avatar.IsAvatarBusy());
 
         // Enabled again with the same outfit: the coat is replayed from the slot's cache and no
         // new texture is rendered.
         avatarObject.SetActive(false);
         avatarObject.SetActive(true);
-        Assert.False(avatar.DFEA26_02dc2453bf485fb2bbec47e41f8e015904818ea7());
+        Assert.False(avatar.IsAvatarBusy());
         Assert.Same(coat, Assert.Single(avatar.materialsToCombineCoats).Key);
     }
 

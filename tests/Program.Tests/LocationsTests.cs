@@ -272,7 +272,7 @@ public class LocationsTests
 		BuildingEntrances bank = Building("bank", 0, 4);
 		BuildingEntrances house = Building("house", 0, 3);
 
-		interiors.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
+		interiors.SetUpBuildingInteriors();
 
 		Assert.False(shop.isDeactivated);
 		EntranceZone door = shop.entranceBoxes[0].GetComponent<EntranceZone>();

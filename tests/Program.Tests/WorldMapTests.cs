@@ -83,14 +83,14 @@ public class WorldMapTests
 		loading.LoadTile(5, 10, "Tile", 90);
 		EngineLoop.Step(60);
 
-		Assert.Equal(3, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
-		Assert.True(loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchSpot>().eventBox));
+		Assert.Equal(3, loading.activeEventBoxes.Count);
+		Assert.True(loading.activeEventBoxes.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchSpot>().eventBox));
 		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
 		// The top-up turns on the pool's hidden boxes up to a raised count, and none once it is reached.
 		MaskedValueStore.SetAndCommit(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
 		Assert.Equal(2, loading.ActivateEventObjects());
 		Assert.Equal(0, loading.ActivateEventObjects());
-		Assert.Equal(5, loading.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Count);
+		Assert.Equal(5, loading.activeEventBoxes.Count);
 	}
 
 	[Fact]
