@@ -338,7 +338,7 @@ public static class HostProgram {
         model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
         model.SetActive(false);
         string gender = Name("HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f");
-        baseModel.key = (string)Code.GetType("HiddenStringTable").GetMethod("DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0", new[] { typeof(string), typeof(string) })
+        baseModel.key = (string)Code.GetType("HiddenStringTable").GetMethod("JoinTwoParts", new[] { typeof(string), typeof(string) })
             .Invoke(null, new object[] { gender, Name("HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f") });
         baseModel.parts = parts;
         baseModel.model = model;

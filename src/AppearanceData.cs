@@ -199,15 +199,15 @@ public partial class AppearanceData
                         // A third segment of "0", or equal to the reserved value, is treated as
                         // absent, so "12_3_0" builds the same label as "12_3".
                         if (!(tSplit[2] == "0" || tSplit[2] == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf()))
-                            tReturn = HiddenStringTable.DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(tSplit[0], "_", tSplit[1], "_", tSplit[2]);
+                            tReturn = HiddenStringTable.JoinFiveParts(tSplit[0], "_", tSplit[1], "_", tSplit[2]);
                         else 
-                            tReturn = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(tSplit[0], "_", tSplit[1]);
+                            tReturn = HiddenStringTable.JoinThreeParts(tSplit[0], "_", tSplit[1]);
                     }
                     else
                     {
                         // With exactly two segments the label is built from those two, for example
                         // "12_3".
-                        tReturn = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(tSplit[0], "_", tSplit[1]);
+                        tReturn = HiddenStringTable.JoinThreeParts(tSplit[0], "_", tSplit[1]);
                     }
                 }
             }

@@ -27,7 +27,7 @@ public partial class BabyScreaming : HitboxOwner
             float hitValue = 43f;
             float skipValue = 17f;
 
-            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+            self.vomitRoutineSteps = self.vomitRoutineSteps + 1;
             BabyScreaming.DFEA26_5051026eb05bb0f5a2b7b0ec105654bf717f2a25 =
                 -25;
             float fadeAlpha = 1f;
@@ -74,7 +74,7 @@ public partial class BabyScreaming : HitboxOwner
                         HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                 }
 
-                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                self.attackAnimating = true;
                 BabyScreaming.DFEA26_9b95909477342fdd25064df66e272adcf9480a7b =
                     17.75f +
                     BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504;
@@ -190,7 +190,7 @@ public partial class BabyScreaming : HitboxOwner
                     }
                 }
 
-                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+                self.vomitRoutineSteps = self.vomitRoutineSteps + 1;
                 BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
                     92 -
                     BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9;
@@ -237,18 +237,18 @@ public partial class BabyScreaming : HitboxOwner
 
                 // Both flags are cleared only on this path. If the coroutine is stopped during a
                 // wait, they stay set and later attacks keep being skipped.
-                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                self.attackAnimating = false;
                 self.attackInProgress = false;
                 BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c = 125;
             }
             else
             {
-                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+                self.vomitRoutineSteps = self.vomitRoutineSteps + 1;
                 BabyScreaming.DFEA26_20650248529af9a89803c5082c00dfbeb97d034c =
                     (int) skipValue;
             }
 
-            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+            self.vomitRoutineSteps = self.vomitRoutineSteps + 1;
             BabyScreaming.DFEA26_8f20529cd9bbd575d6e33711797cd3df2a8b50d2 = 8;
         }
     }
@@ -288,7 +288,7 @@ public partial class BabyScreaming : HitboxOwner
                     106.25f;
             }
 
-            self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+            self.screamRoutineSteps = self.screamRoutineSteps + 1;
             BabyScreaming.DFEA26_6ff72bcc7b38d2cb5ad242b7cae0d0d248315c86 =
                 (int) (BabyScreaming.DFEA26_8366dfa47fa69ffc80daea8fe88a2de24dc4df21 -
                 BabyScreaming.DFEA26_9100feeb5ecc8ee99c4f6c6638ae3684ba7fd504);
@@ -311,7 +311,7 @@ public partial class BabyScreaming : HitboxOwner
                 self.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
                     -13.25f;
-                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                self.attackAnimating = true;
                 BabyScreaming.DFEA26_190c074d3569768c2142d5a82a741ec3dc4de332 =
                     63f;
                 self.attackInProgress = true;
@@ -351,7 +351,7 @@ public partial class BabyScreaming : HitboxOwner
                         ();
                 }
 
-                self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+                self.screamRoutineSteps = self.screamRoutineSteps + 1;
                 BabyScreaming.DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a =
                     (int) screamValue;
 
@@ -461,14 +461,14 @@ public partial class BabyScreaming : HitboxOwner
 
                 // As in the spit attack, the running flags are cleared only when the routine
                 // reaches this point, so stopping it early leaves the enemy unable to attack.
-                self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                self.attackAnimating = false;
                 self.attackInProgress = false;
                 BabyScreaming.DFEA26_b48528af3d09114b7d57fa3f0ef8bf08b09297a9 =
                     BabyScreaming.DFEA26_82e9f084f43f9c931766a2329f36983784383428 -
                     BabyScreaming.DFEA26_f4f7b84c3b32f04aedeafaef80b63d3f867723d9;
             }
 
-            self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = self.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+            self.screamRoutineSteps = self.screamRoutineSteps + 1;
             BabyScreaming.DFEA26_e8c4ae1e1369bd4015feaea12e9938899405835a =
                 (int) (45.5f +
                 BabyScreaming.DFEA26_8d2e975355ce9f72dad74b3b88c05deb177ac30e);
@@ -493,7 +493,7 @@ public partial class BabyScreaming : HitboxOwner
     [NonSerialized]
     public bool targetValid;
     [NonSerialized]
-    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+    public bool attackAnimating;
     [NonSerialized]
     public bool attackInProgress;
 
@@ -511,8 +511,8 @@ public partial class BabyScreaming : HitboxOwner
     private Rigidbody enemyBody;
     private VomitBox vomitHitBox;
     private ParticleEmitter vomitEmitter;
-    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
-    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+    private int vomitRoutineSteps;
+    private int screamRoutineSteps;
     private int screamCount;
     private int targetPlayerNum = -1;
     private float vomitCooldownTime = 10f;

@@ -245,13 +245,13 @@ public partial class BackendClient
         if (!joinedKeys.TryGetValue(section, out DFEA26_adb1100bf851868833af67b470185964ec2487fb))
         {
             joinedKeys[section] = new System.Collections.Generic.Dictionary<string, string>();
-            result = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
+            result = HiddenStringTable.JoinTwoParts(section, tKey);
         }
         else if (!joinedKeys[section].TryGetValue(tKey, out DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a))
         {
             // The value returned by the fetch is stored as is, null included. A null is then found
             // by later lookups and returned without fetching again.
-            DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(section, tKey);
+            DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a = HiddenStringTable.JoinTwoParts(section, tKey);
             DFEA26_3d973aa781164ec60d9760dae64d323fe0a540a4 = (int)(2.25f - DFEA26_cd9b26d822cc9b0c942953b91e961c39779ac9ff);
             joinedKeys[section][tKey] = DFEA26_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
             DFEA26_4973f1c2cb426265cdd4746bd92043936e2b6d55 = -64.25f;

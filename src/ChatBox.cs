@@ -128,7 +128,7 @@ public class ChatBox : MonoBehaviour
         }
         else
         {
-            newText2.text = HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(HiddenStringTable.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(),sentByName, HiddenStringTable.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(),newText);
+            newText2.text = HiddenStringTable.JoinFourParts(HiddenStringTable.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(),sentByName, HiddenStringTable.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(),newText);
             newText2.color = HUDManager.instance.Colour_white100;
             // Both branches send the raw text to the server, not the formatted line.
             sfsMultiplayerScript.ChatMessage(newText);
@@ -140,7 +140,7 @@ public class ChatBox : MonoBehaviour
     public virtual void HandleString(object sentByName, object newText, Color colour)
     {
         Text line = GetPooledMessage();
-        line.text = string.IsNullOrEmpty((string)sentByName) ? (string)newText : HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(HiddenStringTable.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(), (string)sentByName, HiddenStringTable.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(), (string)newText);
+        line.text = string.IsNullOrEmpty((string)sentByName) ? (string)newText : HiddenStringTable.JoinFourParts(HiddenStringTable.DFEA26_a6ecc2a8dec2f041ea94f9c1e95d32b8a787a320f(), (string)sentByName, HiddenStringTable.DFEA26_37643faa4012bcca40cdeee43d0f6733462a795cf(), (string)newText);
         line.color = colour;
     }
 

@@ -171,7 +171,7 @@ public partial class FrostbiteSiren
                 // against this stored value.
                 targetNameKey = MaskedValueStore.MaskValue(((UnityEngine.Object)targetPlayer).name);
                 DFEA26_070b004d6c07bebeb1cdaebfce43b64c7b16718d = (int)(DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404 + DFEA26_1555c2442768b92869f86f8c6f7d5dead728c19b);
-                DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+                swingBegun = false;
                 DFEA26_12b0650d6eeeded5fa149f305b07fc0c5d221941 = (int)resetValue;
             }
         }

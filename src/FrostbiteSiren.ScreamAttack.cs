@@ -79,7 +79,7 @@ public partial class FrostbiteSiren
                     bql = bqo.pooledEnemy.fadeAlpha;
                     DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94 = -86.5f;
                 }
-                ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                ++bqo.screamRoutineSteps;
                 DFEA26_ce024a674d8fb34b5a3ae6aaaf9e2416c71add81 = (int)(DFEA26_c5f52a52410e6420382c986c819a254af28e4ece + DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952);
                 // Bail out if there is no scream clip, a scream is already running, the flag
                 // differs from true, the object is inactive, or the fade is under way. Finish
@@ -92,7 +92,7 @@ public partial class FrostbiteSiren
                 DFEA26_b3f5c1d23143f305330e7b38d2617baa6f0542c5 = DFEA26_c776079ccaaa15210389db9480eaba325cd037d8 - DFEA26_1674f642391b8aabd4ed2ad32403100a098260e7;
                 bqo.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 DFEA26_5bda7ffc50a2a8319c1da0d084c8ded81c450d94 = 68 - DFEA26_a2cddf782620fff38c6c3159586e61b8b2afd952;
-                bqo.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                bqo.attackAnimating = true;
                 DFEA26_d7ee64dcc0757862c64482b38f2f847d992ece14 = (int)(DFEA26_057cb7429b87dd91bf7974824d9a31e5487418dd + DFEA26_d0dc4c14bd538f85650078813149144c25d5906e);
                 // Set before any yield so a second coroutine started during the wind-up fails the
                 // check above and cannot stack screams.
@@ -122,7 +122,7 @@ public partial class FrostbiteSiren
                 {
                     bqo.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
                 }
-                ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                ++bqo.screamRoutineSteps;
                 DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac = DFEA26_98c4edfeea13763cfc7aeeb860d57d56c0ab7cd9 + DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404;
                 if (bqo.isFrostbiteSiren)
                 {
@@ -198,7 +198,7 @@ public partial class FrostbiteSiren
                 }
                 // Clearing the screaming flag here is what lets the next scream pass the guard in
                 // Begin.
-                bqo.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                bqo.attackAnimating = false;
                 bqo.attackInProgress = false;
                 DFEA26_1dd9cac1d5e423cb5f2e081ef7835982ccbab7d8 = (int)(DFEA26_6d4784d931484da58832509aaf71fa349de10c4f + DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40);
                 return Finish();
@@ -206,7 +206,7 @@ public partial class FrostbiteSiren
 
             private bool Finish()
             {
-                ++bqo.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                ++bqo.screamRoutineSteps;
                 DFEA26_8d81f7cbaf5764a2fac26beaad549ee87c8ce404 = 47 - DFEA26_6a1af2765a16be2b79b5ed99a9256ca348e30b62;
                 // Moves _state to 1 so later MoveNext calls return false at once.
                 YieldDefault(1);

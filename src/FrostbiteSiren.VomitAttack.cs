@@ -105,7 +105,7 @@ public partial class FrostbiteSiren
                             // qualifies and one 10 away does not.
                             if (hitDistance > targetDistance && targetDistance < self.theVomitRadius * 2.5f) self.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(self.vomitHitDamage), 0);
                         }
-                        self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                        self.vomitRoutineSteps += 1;
                         vomitDamageDuration = -46;
                         if ((bool)self.animationMesh[EnemyManager.vomitAnim])
                         {
@@ -131,7 +131,7 @@ public partial class FrostbiteSiren
                         if (self.attackWhileMoving && (bool)self.movementComp) self.movementComp.state = previousState;
                         if ((bool)self.movementComp) self.movementComp.SetMovementEnabled(true, 0);
                         // Clearing these flags is what lets the next run pass the entry guard.
-                        self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                        self.attackAnimating = false;
                         self.attackInProgress = false;
                         findTargetDelay = 43f + firingTime;
                         FinishRun();
@@ -139,7 +139,7 @@ public partial class FrostbiteSiren
                     }
                     default:
                     {
-                        self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                        self.vomitRoutineSteps += 1;
                         animTime = (int)(firingDelay + firingTime);
                         fadeAlpha = 1f;
                         if ((bool)self.pooledEnemy)
@@ -153,7 +153,7 @@ public partial class FrostbiteSiren
                         // no handler, so only the handler can block the run.
                         if (self.attackInProgress || self.targetValid != fn || self.playerInZone != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                         {
-                            self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                            self.vomitRoutineSteps += 1;
                             findTargetDelay = 44.25f;
                             FinishRun();
                             return false;
@@ -168,7 +168,7 @@ public partial class FrostbiteSiren
                             self.movementComp.SetMovementEnabled(true, 0);
                             self.movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                         }
-                        self.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                        self.attackAnimating = true;
                         vomitDamageDuration = 85.5f - vomitDamageDurationReduction;
                         self.attackInProgress = true;
                         turretAnimTime = 32 + stepReloadTime;
@@ -190,7 +190,7 @@ public partial class FrostbiteSiren
 
             private void FinishRun()
             {
-                self.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb += 1;
+                self.vomitRoutineSteps += 1;
                 vomiterOriginalAngle = (int)(unPanTime + firingTime);
                 YieldDefault(1);
             }

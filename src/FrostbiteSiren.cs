@@ -53,11 +53,11 @@ public partial class FrostbiteSiren
 	private int DFEA26_c1ecfb2ed9c22e4fba257f22a9cbd356ab9a0e27 = 0;
 	private int DFEA26_a3c381e3ef6af06b1a1884f247bc96ad5ccf9771 = 0;
 	private int DFEA26_4a2b0ee1506da80b759ec6f7fdb5a28d1492c0c5 = 0;
-	private int DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = 0;
+	private int attackRoutineSteps = 0;
 	private int DFEA26_0f76ba35afbbe67e5ffdfc5e879780a550de1ff8 = 0;
 	private int DFEA26_cd1c3d22975744730e41bc44748ba501c790967f = 0;
-	private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
-	private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
+	private int vomitRoutineSteps = 0;
+	private int screamRoutineSteps = 0;
 	private int DFEA26_57ee8aa2fbb48eeebcc6052830be01e8be98dbca = 0;
 	private int DFEA26_52162eeed19e2e3493c8cfd7b188cf6f0e31ac52 = 0;
 	private int DFEA26_e6432f354ea92c6d1ff8c427ddb6e49958faf17a = 0;
@@ -121,7 +121,7 @@ public partial class FrostbiteSiren
 	public bool targetValid = false;
 	[System.NonSerialized]
 	
-	public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+	public bool swingBegun = false;
 	[System.NonSerialized]
 	
 	public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9 = false;
@@ -136,7 +136,7 @@ public partial class FrostbiteSiren
 	public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
 	[System.NonSerialized]
 	
-	public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+	public bool attackAnimating = false;
 	[System.NonSerialized]
 	
 	public bool attackInProgress = false;

@@ -292,7 +292,7 @@ public partial class GameplayHelpers : GlobalState
             enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(barricadeLog);
             while (enumerator.MoveNext()) {
                 entry = enumerator.Current;
-                if ((UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(HiddenStringTable.DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_")) > -1) {
+                if ((UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")).ToString().IndexOf(HiddenStringTable.JoinFourParts(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_", MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_")) > -1) {
                     filtered[UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Key")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "Value");
                     UnityScript.Lang.UnityRuntimeServices.Update(enumerator, entry);
                 }

@@ -260,7 +260,7 @@ public partial class GameplayHelpers : GlobalState
         if (result < MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 - 0.01f || !(result <= MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 + 0.01f)) {
             // The second argument joins the scaled value and the stored value with an underscore,
             // so the receiver gets both numbers in one string.
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(result.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.JoinThreeParts(result.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             DFEA26_6f11f33464c60f520b17abf3641f43af2d328f48 = 34;
         }
         DFEA26_4b6386474a532f96d878f2a05411c80bf724ce32 = (int)(21.5f + DFEA26_f33b2150bf9de9600949fcf6408764fb40be3fa6);

@@ -69,7 +69,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
         if (string.IsNullOrEmpty(text)) return false; else {
             var prefix = HiddenStringTable.DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0f();
             var lowered = text.ToLower();
-            var found = DFEA26_f3c6784538aad2fd71fa19ec0b67f59b16425a37.Contains(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, lowered));
+            var found = DFEA26_f3c6784538aad2fd71fa19ec0b67f59b16425a37.Contains(HiddenStringTable.JoinTwoParts(prefix, lowered));
             {
                 return found;
             }

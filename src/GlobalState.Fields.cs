@@ -253,7 +253,7 @@ public partial class GlobalState : MonoBehaviour
         {
             // The report carries the expected and the reported value joined by "_", with the
             // expected value first. For example, expected 90 and reported 120 produce "90_120".
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(expected.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.JoinThreeParts(expected.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             DFEA26_c369c86874c23040fa74fb563d0e6d9a4b6873dc = 33 + DFEA26_a568324f59df23647908b366db169ca241edd9d3;
         }
         DFEA26_f9b8ce07ba7c9b1f21b3960d4e296832a93c26a0 = 93 - DFEA26_1b053742c8fc26d2bf95927ab531408d096ab306;

@@ -95,18 +95,18 @@ public partial class GlobalState : UnityEngine.MonoBehaviour
         }
         // The stored value is converted to a 64-bit integer for comparison; the count is stored
         // only when it is strictly greater, so equal counts leave the stored high unchanged.
-        if((((System.Boolean)(count > System.Convert.ToInt64(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53))))))))
+        if((((System.Boolean)(count > System.Convert.ToInt64(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53))))))))
         {
             // Stores the new high under the same key that was just read, so the next call compares
             // against this count.
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (System.Object)(count));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (System.Object)(count));
             DFEA26_7c117fb5b437e8afda29dc1eec8088367e158cda = (System.Int32)(DFEA26_f2b09c2c7cd76c46738ad2ecb608bcd5f58b10fc - DFEA26_dcb85b3d259c6070a6cf98db17b774cbc1200147);
         }
         // The second statistic is updated only when the flag on the other class is set, and it
         // keeps its own high separately from the first.
-        if((((System.Boolean)(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1))))))))
+        if((((System.Boolean)(WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && count > System.Convert.ToInt64(MaskedValueStore.ReadValue((System.Object)(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1))))))))
         {
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (System.Object)(count));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (System.Object)(count));
             DFEA26_d466c641b0ad2950dd4490005fcb1ecb6ae8135e = (System.Single)(45.25f);
         }
     }

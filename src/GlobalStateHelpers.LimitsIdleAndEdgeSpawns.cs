@@ -12,16 +12,16 @@ public partial class GlobalStateHelpers : GlobalState {
         // The limit is read through a lookup and converted with Convert.ToInt64, so a stored
         // string or number both work. The test is strict: a count equal to the limit is not
         // reported.
-        if (attackerCount > System.Convert.ToInt64(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
+        if (attackerCount > System.Convert.ToInt64(MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53)))) {
             // The report passes the same key used for the limit together with the actual count, so
             // whoever receives it can see how far over the count is.
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)attackerCount);
+            MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53), (object)attackerCount);
             DFEA26_d6c62ca150976543d0818bee6771aec770da3cc0 = 128;
         }
         // The second limit is checked only when the flag is set. It is independent of the first,
         // so a single call can report against both limits.
-        if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && attackerCount > System.Convert.ToInt64(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (object)attackerCount);
+        if (WorldMap.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894 && attackerCount > System.Convert.ToInt64(MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1)))) {
+            MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts(DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323, DFEA26_897cc33dc865535188ee4b09190aa4828b80cce1), (object)attackerCount);
             DFEA26_98e1183691fd8718e3b0a0d2d913316d6d83ce38 = 169f;
         }
     }

@@ -194,7 +194,7 @@ public partial class GlobalStateHelpers : GlobalState
         {
             // Both values are turned to text and joined with "_", scaled value first and expected
             // value second. Any change to this order changes what the receiving side gets.
-            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(scaled.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
+            MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_eff154521768fdf51954c075a99894b1fbfa02c8f(), HiddenStringTable.JoinThreeParts(scaled.ToString(), "_", MaskedValueStore.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
             DFEA26_28aaccc7b6cb1fb3e2a3fa08fa348b51b6cdcc8c = 76 - DFEA26_2c0a8cc5d9da924ed72154b1f8b2dff76c8d6420;
         }
         DFEA26_7624f0944c14475a7730b37e916a8a5e41c52889 = (int)(27.5f + DFEA26_c3b9995e6b94eeea952a8c03e32ebfe072a0b009);

@@ -58,11 +58,11 @@ public partial class HUDGlobal : MonoBehaviour
             DFEA26_be83ca7fdbdb99531e24aaeec045c1fe2e2e61a0 = -41.5f;
             // CalcSize must get the same composed string that is drawn next, or the label will not
             // be centred over the frame.
-            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(UIManager.instance.areaTypeText, HiddenStringTable.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), UIManager.instance.areaCoordinateText)));
+            Vector2 calculatedLabelSize = GUI.skin.label.CalcSize(new GUIContent(HiddenStringTable.JoinThreeParts(UIManager.instance.areaTypeText, HiddenStringTable.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), UIManager.instance.areaCoordinateText)));
             // Centres the label on the frame's midpoint: frame left + (size + 20) / 2 - labelWidth
             // / 2. Its top sits at 0.55 of the size above the screen centre, inside the 20-pixel
             // band above the map.
-            GUI.Label(new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f - 10 + (UIManager.instance.minimapSize + 20) / 2 - calculatedLabelSize.x / 2, Screen.height / 2f - UIManager.instance.minimapSize * 0.55f, calculatedLabelSize.x, 20), HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(UIManager.instance.areaTypeText, HiddenStringTable.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), UIManager.instance.areaCoordinateText));
+            GUI.Label(new Rect(Screen.width / 2f - UIManager.instance.minimapSize / 2f - 10 + (UIManager.instance.minimapSize + 20) / 2 - calculatedLabelSize.x / 2, Screen.height / 2f - UIManager.instance.minimapSize * 0.55f, calculatedLabelSize.x, 20), HiddenStringTable.JoinThreeParts(UIManager.instance.areaTypeText, HiddenStringTable.DFEA26_2ac39fbe144a6969b700d4fff9e2998da05f775df(), UIManager.instance.areaCoordinateText));
             GUI.skin = mainSkin;
             DFEA26_0943ddd4eee66e5668dc75882ead216888e8c5d4 = (int)(70.5f + DFEA26_615639994e3d5e13ea110fbdc9f7ebe001ea3460);
             // IMGUI measures y from the top but Camera.pixelRect measures from the bottom. In the

@@ -111,7 +111,7 @@ public partial class HUDGlobal : MonoBehaviour
         // line under the bar.
         meshBanner.DrawOutline(
             new Rect(position.x + 44, position.y + 23, 120, 20),
-            HiddenStringTable.DFEA26_01d24f0260981d4ab3585bfe45886242be427b19(firstText,
+            HiddenStringTable.JoinSixParts(firstText,
                 HiddenStringTable.DFEA26_bd656517bb982b5015af0732334aa26303bb71a4f(), secondText,
                 HiddenStringTable.DFEA26_1a5ad4afe2bf43c30f0de2df3f857938488fae07f(), percentText,
                 HiddenStringTable.DFEA26_a27971a2b72b9995a8d766a50d191fbcd5d0bcdff()

@@ -97,7 +97,7 @@ void Awake () {
 	/// cast to Texture2D, so any other type throws.
 	/// </summary>
 	public virtual IEnumerator LoadImage(object texture, string imageName) {
-		WWW www = new WWW(HiddenStringTable.DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(SessionAddresses.avatarServer, HiddenStringTable.DFEA26_176d3f44108ad495134d1003b8b6ba22b830844df(), imageName, HiddenStringTable.DFEA26_e7090af2a9c1966afb86c074d5b4d8762aa946ecf(), SessionAddresses.clientVersion.ToString()));	
+		WWW www = new WWW(HiddenStringTable.JoinFiveParts(SessionAddresses.avatarServer, HiddenStringTable.DFEA26_176d3f44108ad495134d1003b8b6ba22b830844df(), imageName, HiddenStringTable.DFEA26_e7090af2a9c1966afb86c074d5b4d8762aa946ecf(), SessionAddresses.clientVersion.ToString()));	
 			
 		yield return www;
 		// The texture is only filled when the request has no error, so on failure it keeps

@@ -546,7 +546,7 @@ public partial class HiddenStringTable : MonoBehaviour
     public static string DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef() { return (DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8e != string.Empty) ? DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8e : (DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8e = "DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef"); }
     public static string DFEA26_00b90403581d12bf170c5a87e4161b155461adbb = string.Empty;
     public static string DFEA26_00b90403581d12bf170c5a87e4161b155461adbbf() { return (DFEA26_00b90403581d12bf170c5a87e4161b155461adbb != string.Empty) ? DFEA26_00b90403581d12bf170c5a87e4161b155461adbb : (DFEA26_00b90403581d12bf170c5a87e4161b155461adbb = "DFEA26_00b90403581d12bf170c5a87e4161b155461adbbf"); }
-    public static string DFEA26_01d24f0260981d4ab3585bfe45886242be427b19(string a, string b, string c, string d, string e, string f) { return StringJoiner.Concat(a, b, c, d, e, f); }
+    public static string JoinSixParts(string a, string b, string c, string d, string e, string f) { return StringJoiner.Concat(a, b, c, d, e, f); }
     public static string DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6 = string.Empty;
     public static string DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() { return (DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6 != string.Empty) ? DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6 : (DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6 = "DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f"); }
     public static string DFEA26_0204d9d6aba08e64598808caf4f8d15db0ba7330 = string.Empty;
@@ -649,7 +649,7 @@ public partial class HiddenStringTable : MonoBehaviour
     public static string DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f() { return (DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940 != string.Empty) ? DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940 : (DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940 = "DFEA26_207de46f145ffc5820dcf26b15c2d353a1a98940f"); }
     public static string DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25 = string.Empty;
     public static string DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25f() { return (DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25 != string.Empty) ? DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25 : (DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25 = "DFEA26_209a3ade1044d32e4d3c4bb90c17fe15a8988c25f"); }
-    public static string DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
+    public static string JoinThreeParts(string a, string b, string c) { return StringJoiner.Concat(a, b, c); }
     public static string DFEA26_2145bdb7005a439fd180594c487ad80579298fa9 = string.Empty;
     public static string DFEA26_2145bdb7005a439fd180594c487ad80579298fa9f() { return (DFEA26_2145bdb7005a439fd180594c487ad80579298fa9 != string.Empty) ? DFEA26_2145bdb7005a439fd180594c487ad80579298fa9 : (DFEA26_2145bdb7005a439fd180594c487ad80579298fa9 = "DFEA26_2145bdb7005a439fd180594c487ad80579298fa9f"); }
     public static string DFEA26_2185b387663c4b493721b8252e9d144aabe50f4e = string.Empty;
@@ -894,7 +894,7 @@ public partial class HiddenStringTable : MonoBehaviour
     public static string DFEA26_5cd6bbf226de5069721217eed2b8f0f0c3973ef5f() { return (DFEA26_5cd6bbf226de5069721217eed2b8f0f0c3973ef5 != string.Empty) ? DFEA26_5cd6bbf226de5069721217eed2b8f0f0c3973ef5 : (DFEA26_5cd6bbf226de5069721217eed2b8f0f0c3973ef5 = "DFEA26_5cd6bbf226de5069721217eed2b8f0f0c3973ef5f"); }
     public static string DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cd = string.Empty;
     public static string DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf() { return (DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cd != string.Empty) ? DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cd : (DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cd = "DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf"); }
-    public static string DFEA26_5d444e3d79504e576b4643821c8993a4bd141565(string a, string b, string c, string d) { return StringJoiner.Concat(a, b, c, d); }
+    public static string JoinFourParts(string a, string b, string c, string d) { return StringJoiner.Concat(a, b, c, d); }
     public static string DFEA26_5d70ec84f4d9c049a8a5c15b091556559982dad7 = string.Empty;
     public static string DFEA26_5d70ec84f4d9c049a8a5c15b091556559982dad7f() { return (DFEA26_5d70ec84f4d9c049a8a5c15b091556559982dad7 != string.Empty) ? DFEA26_5d70ec84f4d9c049a8a5c15b091556559982dad7 : (DFEA26_5d70ec84f4d9c049a8a5c15b091556559982dad7 = "DFEA26_5d70ec84f4d9c049a8a5c15b091556559982dad7f"); }
     public static string DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4 = string.Empty;
@@ -1199,7 +1199,7 @@ public partial class HiddenStringTable : MonoBehaviour
     public static string DFEA26_b1929e7a2df2f6d996d32788ed25f53710e9a595f() { return (DFEA26_b1929e7a2df2f6d996d32788ed25f53710e9a595 != string.Empty) ? DFEA26_b1929e7a2df2f6d996d32788ed25f53710e9a595 : (DFEA26_b1929e7a2df2f6d996d32788ed25f53710e9a595 = "DFEA26_b1929e7a2df2f6d996d32788ed25f53710e9a595f"); }
     public static string DFEA26_b19d376d141171ad7047a16349141fd15151a35c = string.Empty;
     public static string DFEA26_b19d376d141171ad7047a16349141fd15151a35cf() { return (DFEA26_b19d376d141171ad7047a16349141fd15151a35c != string.Empty) ? DFEA26_b19d376d141171ad7047a16349141fd15151a35c : (DFEA26_b19d376d141171ad7047a16349141fd15151a35c = "DFEA26_b19d376d141171ad7047a16349141fd15151a35cf"); }
-    public static string DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(string a, string b) { return StringJoiner.Concat(a, b); }
+    public static string JoinTwoParts(string a, string b) { return StringJoiner.Concat(a, b); }
     public static string JoinSevenParts(string a, string b, string c, string d, string e, string f, string g) { return StringJoiner.Join(new string[] { a, b, c, d, e, f, g }); }
     public static string DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 = string.Empty;
     public static string DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f() { return (DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 != string.Empty) ? DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 : (DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84 = "DFEA26_b316b5bb131f18d6661e4e204bbff33501cbdf84f"); }
@@ -1457,7 +1457,7 @@ public partial class HiddenStringTable : MonoBehaviour
     public static string DFEA26_f57b36e5169b1b22266302ad1d52a837d8821bdaf() { return (DFEA26_f57b36e5169b1b22266302ad1d52a837d8821bda != string.Empty) ? DFEA26_f57b36e5169b1b22266302ad1d52a837d8821bda : (DFEA26_f57b36e5169b1b22266302ad1d52a837d8821bda = "DFEA26_f57b36e5169b1b22266302ad1d52a837d8821bdaf"); }
     public static string DFEA26_f765201bf850b0b1b540ab48c8d33303761e749c = string.Empty;
     public static string DFEA26_f765201bf850b0b1b540ab48c8d33303761e749cf() { return (DFEA26_f765201bf850b0b1b540ab48c8d33303761e749c != string.Empty) ? DFEA26_f765201bf850b0b1b540ab48c8d33303761e749c : (DFEA26_f765201bf850b0b1b540ab48c8d33303761e749c = "DFEA26_f765201bf850b0b1b540ab48c8d33303761e749cf"); }
-    public static string DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(string a, string b, string c, string d, string e) { return StringJoiner.Concat(a, b, c, d, e); }
+    public static string JoinFiveParts(string a, string b, string c, string d, string e) { return StringJoiner.Concat(a, b, c, d, e); }
     public static string DFEA26_f9949292971d690c170550fcb420087c754ea0bf = string.Empty;
     public static string DFEA26_f9949292971d690c170550fcb420087c754ea0bff() { return (DFEA26_f9949292971d690c170550fcb420087c754ea0bf != string.Empty) ? DFEA26_f9949292971d690c170550fcb420087c754ea0bf : (DFEA26_f9949292971d690c170550fcb420087c754ea0bf = "DFEA26_f9949292971d690c170550fcb420087c754ea0bff"); }
     public static string DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8 = string.Empty;

@@ -111,7 +111,7 @@ public partial class MapLoader : LoadingWorldManager
         }
         {
             BounceRecord bounceInfo = new BounceRecord();
-            DFEA26_c54ca1e54a611ef6596b6d332d3c9572f2e5f335(bounceInfo);
+            HandOverBounceRecord(bounceInfo);
         }
     }
     /// <summary>

@@ -392,7 +392,7 @@ public partial class MapLoader : LoadingWorldManager
         DFEA26_0012012bc5169e32b98ec7c4bda71ea62ca4f7ab = DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e - DFEA26_433f05d72a5e1171daed44a9712b11c4bae6f38e;
     }
     // No file shows what is done with a bounce record handed over.
-    void DFEA26_c54ca1e54a611ef6596b6d332d3c9572f2e5f335(BounceRecord record) { }
+    void HandOverBounceRecord(BounceRecord record) { }
     /// <summary>
     /// Hands a cell's team cars to the cars list; with no team tables in the files there are none
     /// to add.

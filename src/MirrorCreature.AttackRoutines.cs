@@ -78,7 +78,7 @@ public partial class MirrorCreature : HitboxOwner
                 bool isTrueBool = true;
                 float _counter = -6.5f;
 
-                owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+                owner.vomitRoutineSteps++;
                 DFEA26_4a6b4b6f35e055ad3b3b971ed6027cee0878cd49 = (int)_theCounter;
                 fadeAlpha = 1f;
                 if (owner.pooledEnemy) {
@@ -89,7 +89,7 @@ public partial class MirrorCreature : HitboxOwner
                 // already in progress, either readiness flag is false, the object is inactive, or
                 // the fade is below full opacity. End still marks the routine finished.
                 if (owner.attackInProgress || owner.targetValid != isTrueBool || owner.playerInZone != isTrueBool || !((Component)owner).gameObject.activeSelf || fadeAlpha < 1f) {
-                    owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+                    owner.vomitRoutineSteps++;
                     DFEA26_4a83c6ae0a8cf9a5611ef157f2d366723a7e1845 = (int)(59 + DFEA26_ac80677b74f0fc636b599d53d5a147085d0686c1);
                     return End();
                 }
@@ -104,7 +104,7 @@ public partial class MirrorCreature : HitboxOwner
                     owner.movementComp.SetMovementEnabled(true, 0);
                     owner.movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
                 }
-                owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                owner.attackAnimating = true;
                 DFEA26_f65d9a1008060024cc44a91eec261b506084450f = 46f - DFEA26_93fcecc63f41a33aa967d9fec2ab8e2db9a9fb09;
                 // Set before any yield so a second start of this routine during the spew bails out
                 // in Begin. Recover clears it again.
@@ -167,7 +167,7 @@ public partial class MirrorCreature : HitboxOwner
                     // only compared against it.
                     if (!(hitDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.vomitHitDamage), 0);
                 }
-                owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+                owner.vomitRoutineSteps++;
                 DFEA26_ef8ea6246482fa27cf8e88aeb4f0dc3e9231f696 = 36;
                 // Without the clip, recovery follows a fixed 1 second wait.
                 if (!owner.animationMesh[EnemyManager.vomitAnim])
@@ -198,7 +198,7 @@ public partial class MirrorCreature : HitboxOwner
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
                 // Movement is resumed even when attackWhileMoving already re-enabled it in Begin.
                 if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
-                owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                owner.attackAnimating = false;
                 owner.attackInProgress = false;
                 DFEA26_056a1a00184557287e55bef9b76a5a4b36a9837e = DFEA26_dba0462f00423019f278a870db0a422d9a68ad28 - DFEA26_4a6b4b6f35e055ad3b3b971ed6027cee0878cd49;
                 return End();
@@ -206,7 +206,7 @@ public partial class MirrorCreature : HitboxOwner
 
             private bool End()
             {
-                owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+                owner.vomitRoutineSteps++;
                 DFEA26_81e3e94c63f8dbc53000ec9599e836ee3017afa0 = 87.75f;
                 // Marks state 1 so later MoveNext calls return false.
                 YieldDefault(1);
@@ -282,14 +282,14 @@ public partial class MirrorCreature : HitboxOwner
                 btb = 1f;
                 if ((bool)bte.pooledEnemy)
                     btb = bte.pooledEnemy.fadeAlpha;
-                ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                ++bte.screamRoutineSteps;
                 // No scream clip, a scream or spray already running, an invalid target, an
                 // inactive object or a fade under way: nothing happens.
                 if (!bte.animationMesh[EnemyManager.screamAnim] || bte.attackInProgress || !bte.targetValid || !bte.gameObject.activeSelf || btb < 1f)
                     return Finish();
                 ++bte.screamCount;
                 bte.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-                bte.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                bte.attackAnimating = true;
                 bte.attackInProgress = true;
                 if (bte.isFrostbiteSiren)
                 {
@@ -306,7 +306,7 @@ public partial class MirrorCreature : HitboxOwner
                 bte.animationMesh.CrossFade(EnemyManager.screamAnim);
                 if ((bool)bte.pooledEnemy.GetEnemy().GetEffects())
                     bte.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
-                ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                ++bte.screamRoutineSteps;
                 if (bte.isFrostbiteSiren)
                 {
                     bte.snowScreamStart.SetActive(false);
@@ -352,14 +352,14 @@ public partial class MirrorCreature : HitboxOwner
             {
                 if ((bool)bte.movementComp)
                     bte.movementComp.SetMovementEnabled(true, 0);
-                bte.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                bte.attackAnimating = false;
                 bte.attackInProgress = false;
                 return Finish();
             }
 
             private bool Finish()
             {
-                ++bte.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+                ++bte.screamRoutineSteps;
                 YieldDefault(1);
                 return false;
             }

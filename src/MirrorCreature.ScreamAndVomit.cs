@@ -66,12 +66,12 @@ public partial class MirrorCreature : HitboxOwner
 				if (!attackInProgress && targetValid == expected && targetPlayer && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 				{
 					// StartCoroutine runs ScreamRoutine up to its first yield before returning.
-					// The check below expects that part to raise DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8.
-					DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
+					// The check below expects that part to raise screamRoutineSteps.
+					screamRoutineSteps = 0;
 					filler04 = filler23 - filler08;
 					StartCoroutine_Auto(new ka(self).GetEnumerator());
 					filler28 = 123.75f;
-					if (DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 < 1)
+					if (screamRoutineSteps < 1)
 					{
 						TamperGuard.Trip();
 					}
@@ -117,13 +117,13 @@ public partial class MirrorCreature : HitboxOwner
 					{
 						// Reset so the check below only sees increments made by this call's
 						// VomitRoutine start.
-						DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
+						vomitRoutineSteps = 0;
 						filler35 = 25;
 						if (!IsVomitBlocked(theVomitRadius))
 						{
 							StartCoroutine_Auto(new VomitRoutine(self).GetEnumerator());
 						}
-						if (DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb < 1)
+						if (vomitRoutineSteps < 1)
 						{
 							TamperGuard.Trip();
 						}

@@ -47,8 +47,8 @@ public partial class MirrorCreature : HitboxOwner
     private int stateCode06;
     private int stateCode07;
     private int stateCode08;
-    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
-    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+    private int vomitRoutineSteps;
+    private int screamRoutineSteps;
     private int stateCode11;
     private int stateCode12;
     private int stateCode13;
@@ -111,7 +111,7 @@ public partial class MirrorCreature : HitboxOwner
     [NonSerialized]
     public bool targetValid;
     [NonSerialized]
-    public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
+    public bool swingBegun;
     [NonSerialized]
     public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9;
     [NonSerialized]
@@ -121,7 +121,7 @@ public partial class MirrorCreature : HitboxOwner
     [NonSerialized]
     public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
     [NonSerialized]
-    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+    public bool attackAnimating;
     [NonSerialized]
     public bool attackInProgress;
     /// <summary>

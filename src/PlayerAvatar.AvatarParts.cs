@@ -25,21 +25,21 @@ Material submittedMaterial = null;
 string submittedName = null;
 // The colour defaults to the shared lookup and only the skin case replaces it, so hair and beard
 // share one colour choice.
-string submittedColor = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_e67b706b0d23bfd07d94e7c56e3484a471477177f()));
+string submittedColor = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_e67b706b0d23bfd07d94e7c56e3484a471477177f()));
 switch (typeCF)
 {
     case "USERHAIR":
-        submittedName = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf()));
+        submittedName = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf()));
         DFEA26_8c5a39317b3ac6609c3d33892d37dffbf856a156 = DFEA26_250e18923da34a7387c6c8fe951a38b0087f8964 + DFEA26_0704b44925c3cbc645bc2c0a2cb6573df2dacb35;
         break;
     case "USERSKIN":
         submittedName = "USERSKIN";
         DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 = 96 - DFEA26_2cc38434e338eb41957ebfcf189d3bf44775bf77;
-        submittedColor = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_cd439469fc53c3828111a775b21c74edafd349cef()));
+        submittedColor = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_cd439469fc53c3828111a775b21c74edafd349cef()));
         DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(84f + DFEA26_1200d226846917dc9b4951a22a02456b630312e3);
         break;
     case "USERBEARD":
-        submittedName = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_bd9eca799b73d53f097a779d547481e2180e0f2cf()));
+        submittedName = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_bd9eca799b73d53f097a779d547481e2180e0f2cf()));
         DFEA26_9a77af5c11fe56fe301ef58f624c2614802d42ee = 47 + DFEA26_ab3726a7ad006bab9a9bff78769e9818d714ca10;
         break;
     // An unknown type leaves submittedName null, and the IndexOf call below then throws, so
@@ -80,7 +80,7 @@ if (lastHairName == submittedName && lastHairColor == submittedColor)
     for (int q = 0; q < materialsToCombineHair.Count; q++)
         materialsToCombine.Add(materialsToCombineHair[q]);
     
-    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", submittedName));
     // The object lookup may find nothing, so it is only activated when present.
     if (fix) fix.SetActive(true);
     return false;
@@ -110,7 +110,7 @@ if (lastBeardName == submittedName && lastBeardColor == submittedColor)
     for (int j = 0; j < materialsToCombineBeard.Count; j++)
         materialsToCombine.Add(materialsToCombineBeard[j]);
     
-    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
     return false;
 }
@@ -137,7 +137,7 @@ if (lastSkinName == submittedName && lastSkinColor == submittedColor)
     for (int k = 0; k < materialsToCombineSkin.Count; k++)
         materialsToCombine.Add(materialsToCombineSkin[k]);
     
-    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject fix = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", submittedName));
     if (fix) fix.SetActive(true);
     return false;
 }
@@ -166,8 +166,8 @@ if (string.IsNullOrEmpty(submittedName) || submittedName.Length == 0 || submitte
 // manifest check; in that case nothing is drawn for hair.
 if(typeCF == "USERHAIR")
 {
-    string bodyHair404 = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f()));
-    string skinHair404 = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df()));
+    string bodyHair404 = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f()));
+    string skinHair404 = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df()));
     if (globalManifest.IsHeadCoveringItem(AppearanceData.GetItemModelName(bodyHair404).ToLower())
          || globalManifest.IsHeadCoveringItem(AppearanceData.GetItemModelName(skinHair404).ToLower()))
       submittedName = "TEMPLATEBALD";
@@ -226,7 +226,7 @@ if (globalManifest.IsCombinedItem(submittedName)) if (submittedMaterial == null)
                                 }
 else
 {
-    GameObject loadedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", submittedName));
+    GameObject loadedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", submittedName));
     // A missing model object ends the call with nothing added for this part.
     if (!loadedObject) return false;
 

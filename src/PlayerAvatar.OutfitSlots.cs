@@ -14,32 +14,32 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         System.String currentSlot = slot;
         if (((System.String)currentSlot) == ((System.String)HiddenStringTable.DFEA26_03d6421a6fdff80588d965a8c47bdd0f51338894f()))
         {
-            itemId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_d9a73cf312e4cb8b0b397fbf1a15a768c0ff5b2ef()));
+            itemId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_d9a73cf312e4cb8b0b397fbf1a15a768c0ff5b2ef()));
             DFEA26_6f4490bd46d3908df9519254fc8d377bb568f8c6 = 5.5f;
         }
         else if (((System.String)currentSlot) == ((System.String)HiddenStringTable.DFEA26_488b2cb6da9431681782036b0470d236597a1fc9f()))
         {
-            itemId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_d0c6b348099ccf28194d50878dc31799d324806ff()));
+            itemId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_d0c6b348099ccf28194d50878dc31799d324806ff()));
             DFEA26_d84fff8f488dc7be8fc50289c03b3e05b1daa320 = 17.25f;
         }
         else if (((System.String)currentSlot) == ((System.String)HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()))
         {
-            itemId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df()));
+            itemId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df()));
             DFEA26_fa7debf2172a1a79bba731e80247257f980883ad = 58.5f;
         }
         else if (((System.String)currentSlot) == ((System.String)HiddenStringTable.DFEA26_1428c028c301928b42d1c92b71c7033ee7f6dadcf()))
         {
-            itemId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f()));
+            itemId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f()));
             DFEA26_45b7548679e24cc55d16c113fdd32683f3250e53 = DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb + DFEA26_0f08d749d0aff5f51ed1e44843d230f5c23b1019;
         }
         else if (((System.String)currentSlot) == ((System.String)HiddenStringTable.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df()))
         {
-            itemId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_03c7220bb6c23461dbecce88274860c15b444f2ef()));
+            itemId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_03c7220bb6c23461dbecce88274860c15b444f2ef()));
             DFEA26_9a77af5c11fe56fe301ef58f624c2614802d42ee = 59 - DFEA26_08bdd059461640bb17bfbacb189d509d3041ce4c;
         }
         else if (((System.String)currentSlot) == ((System.String)HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf()))
         {
-            itemId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef()));
+            itemId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef()));
             DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1 = (int)seedA;
         }
         else
@@ -79,7 +79,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineHats).Count); j++) materialsToCombine.Add(materialsToCombineHats[j]);
                 }
-                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -109,7 +109,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineMasks).Count); j++) materialsToCombine.Add(materialsToCombineMasks[j]);
                 }
-                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -135,7 +135,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 System.Int32 j = default(System.Int32);
                 for (j = 0; j < ((int)(materialsToCombineCoats).Count); j++) materialsToCombine.Add(materialsToCombineCoats[j]);
             }
-            UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+            UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
             if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
             return;
         }
@@ -164,7 +164,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineShirts).Count); j++) materialsToCombine.Add(materialsToCombineShirts[j]);
                 }
-                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -191,7 +191,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombinePants).Count); j++) materialsToCombine.Add(materialsToCombinePants[j]);
                 }
-                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -209,7 +209,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         {
             // Armour also has to match a third stored value before the cache is reused. That value
             // is refreshed on a miss at line 225, and line 229 tests it again for the "1" case.
-            if (((System.String)lastArmourId) == ((System.String)itemId) && ((System.String)lastArmourColor) == ((System.String)itemColor) && ((System.String)MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()))) == ((System.String)DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081))
+            if (((System.String)lastArmourId) == ((System.String)itemId) && ((System.String)lastArmourColor) == ((System.String)itemColor) && ((System.String)MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()))) == ((System.String)DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081))
             {
                 {
                     System.Int32 i = default(System.Int32);
@@ -222,7 +222,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                 }
                 // Unlike the other slots, the armour model is looked up by the raw item id, not
                 // the normalised lower-case name.
-                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemId));
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemId));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }
@@ -235,7 +235,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
             DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(DFEA26_d3c276ba5f3c28a33c58b71341fd224d2893d74e + DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7);
             lastArmourColor = (System.String)itemColor;
             DFEA26_f80edd97f41f4899e2543b2298ba5d25f70c9749 = (int)(DFEA26_6e3089195ec382c0a3a0cde6787798a4062dbfdb - DFEA26_45b7548679e24cc55d16c113fdd32683f3250e53);
-            DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081 = (System.String)MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()));
+            DFEA26_2a0a7d1055cad11e9ecdb0b97d46184393559081 = (System.String)MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_050e7c9c869e59fd093d2ac172eeef8564ce0be2f()));
             DFEA26_7703b8bb0c78fff7dbd633b5fb84ea16c015a7e1 = (int)(DFEA26_10c9fdf161f43242a6be5985158c90eb06383518 + DFEA26_c9c72ac927734ea36a04b413f41cc77270c2ea5e);
         }
         // An empty, null or placeholder id ends here after the caches were reset, so the slot is
@@ -267,7 +267,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         // manifest test. The mask id is lower-cased to match the name format.
         if (((System.String)slot) == ((System.String)HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af()) && globalManifest.IsHeadCoveringItem(itemName))
         {
-            System.String maskId = MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f())).ToLower();
+            System.String maskId = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_40e5295f33a992fc6bf13b34a3ec6a8622fcff95f())).ToLower();
             if (globalManifest.IsHeadCoveringItem(maskId)) return;
         }
         // The else right after the Debug.Log belongs to the inner null check. The else block after
@@ -296,7 +296,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         }
         else
         {
-            UnityEngine.GameObject itemObject = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, "_", itemName));
+            UnityEngine.GameObject itemObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
             // With no model under gender_name there is nothing to show; the slot caches stay empty
             // from the reset above.
             if ((((UnityEngine.Object)itemObject) == ((UnityEngine.Object)null))) return;

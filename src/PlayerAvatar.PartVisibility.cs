@@ -56,7 +56,7 @@ public partial class PlayerAvatar : MonoBehaviour
             suffix = stemName.Substring(j + 1, stemName.Length - (j + 1));
             baseName = stemName.Substring(0, j);
         }
-        string key = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, HiddenStringTable.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af(), baseName);
+        string key = HiddenStringTable.JoinThreeParts(gender, HiddenStringTable.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af(), baseName);
         if (baseName == HiddenStringTable.DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf())
         {
             return;
@@ -75,7 +75,7 @@ public partial class PlayerAvatar : MonoBehaviour
         visibleRenderers.Add(renderer);
         if (suffix.Length > 0)
         {
-            mat = globalManifest.GetMaterial(HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(baseName, "_", suffix));
+            mat = globalManifest.GetMaterial(HiddenStringTable.JoinThreeParts(baseName, "_", suffix));
         }
         // Both branches use the same alpha; only the shader differs between fading and opaque.
         if (fadeAlpha < 1f)
@@ -105,13 +105,13 @@ public partial class PlayerAvatar : MonoBehaviour
 
     public virtual void HideBasePart()
     {
-        string key = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
+        string key = HiddenStringTable.JoinTwoParts(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
         playerManifest.GetObjectVar(key).SetActive(false);
     }
 
     public virtual void ShowBasePart()
     {
-        string key = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
+        string key = HiddenStringTable.JoinTwoParts(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
         playerManifest.GetObjectVar(key).SetActive(true);
     }
 

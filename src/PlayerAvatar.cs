@@ -215,7 +215,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 	/// avatar update. Without a base body the texture stays stored.
 	/// </summary>
 	public virtual void ApplyAvatarTexture(bool secondary) {
-		GameObject body = playerManifest.GetObjectVar(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f()));
+		GameObject body = playerManifest.GetObjectVar(HiddenStringTable.JoinTwoParts(gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f()));
 		if (body) {
 			bodyMaterial = body.GetComponent<Renderer>().material;
 			bodyMaterial.mainTexture = secondary ? secondaryAvatarTexture : avatarTexture;

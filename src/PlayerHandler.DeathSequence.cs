@@ -158,7 +158,7 @@ public partial class PlayerHandler : MonoBehaviour
                 AudioSource source = audioSource;
                 object clip = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedAudioClip", new object[]
                 {
-                    HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
+                    HiddenStringTable.JoinTwoParts(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
                 }, typeof (MonoBehaviour));
                 if (!(clip is AudioClip))
                     clip = RuntimeServices.Coerce(clip, typeof (AudioClip));
@@ -185,7 +185,7 @@ public partial class PlayerHandler : MonoBehaviour
                 PlayerHandler.op.Enumerator enumerator = this;
                 object prefab = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedObject", new object[]
                 {
-                    HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())
+                    HiddenStringTable.JoinTwoParts(owner.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())
                 }, typeof (MonoBehaviour));
                 if (!(prefab is UnityEngine.Object))
                     prefab = RuntimeServices.Coerce(prefab, typeof (UnityEngine.Object));
@@ -209,7 +209,7 @@ public partial class PlayerHandler : MonoBehaviour
                         // The ragdoll script may be absent from the prefab, so it is null-checked
                         // before loot is attached.
                         if (EnemyManager.RollLoot(999, killTracker) && null != (UnityEngine.Object)ragdollScript)
-                            ragdollScript.SetLootId(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(), HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff()));
+                            ragdollScript.SetLootId(HiddenStringTable.JoinTwoParts(HiddenStringTable.DFEA26_05bb0976db101fd66360193532fe4f485c1330d1f(), HiddenStringTable.DFEA26_bf2c3f0fb414e0794285b385f0c04f466abe22aff()));
                     }
 
                     audioSource = ((Component)ragdoll).gameObject.AddComponent<AudioSource>();
@@ -219,7 +219,7 @@ public partial class PlayerHandler : MonoBehaviour
                     AudioSource ragdollSource = audioSource;
                     object ragdollClip = UnityRuntimeServices.Invoke(owner.playerManifest, "GetNamedAudioClip", new object[]
                     {
-                        HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
+                        HiddenStringTable.JoinTwoParts(owner.gender, HiddenStringTable.DFEA26_198e4e601f58ffb989522f8c2fa988b333c0de2af())
                     }, typeof (MonoBehaviour));
                     if (!(ragdollClip is AudioClip))
                         ragdollClip = RuntimeServices.Coerce(ragdollClip, typeof (AudioClip));

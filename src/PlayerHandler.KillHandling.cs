@@ -44,7 +44,7 @@ public partial class PlayerHandler : MonoBehaviour {
                 // The clip is looked up by name at run time through a dynamic call, and the result
                 // is coerced to AudioClip. The name is built from gender plus a random variant
                 // from Rand(1, 2), so either variant can play.
-                globalManagerAudio.clip = (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(playerManifest, "GetNamedAudioClip", new object[]{HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, HiddenStringTable.DFEA26_effeb05f4792146a9bbbe553497b537eb4d2b7eff(), ReplayRandom.Rand(1, 2).ToString())}, typeof(MonoBehaviour)), typeof(AudioClip));
+                globalManagerAudio.clip = (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.Invoke(playerManifest, "GetNamedAudioClip", new object[]{HiddenStringTable.JoinThreeParts(gender, HiddenStringTable.DFEA26_effeb05f4792146a9bbbe553497b537eb4d2b7eff(), ReplayRandom.Rand(1, 2).ToString())}, typeof(MonoBehaviour)), typeof(AudioClip));
                 DFEA26_fc725332f3f0b70cffaf39cd42159d69d7a84a53 = 43 - DFEA26_b1452348ba46ea74d97ba167ac79acbe553da47f;
                 globalManagerAudio.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
                 DFEA26_88606be7993b46d09f6ab289367645fe55633e25 = 95;

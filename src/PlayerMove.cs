@@ -68,12 +68,12 @@ public partial class PlayerMove : UnityEngine.MonoBehaviour
         }
         else if (PlayerTables.statusTexts[playerNum].Length != 0)
         {
-            statsPrefix = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.statusTexts[playerNum].ToString(), "_");
+            statsPrefix = HiddenStringTable.JoinThreeParts(HiddenStringTable.DFEA26_65ed9daacc673efad34a7726071e91af033bfc65f(), PlayerTables.statusTexts[playerNum].ToString(), "_");
             DFEA26_63b2a9d95d448c293635ecdfba7e05b2b321b284 = -25.5f;
         }
         else
         {
-            statsPrefix = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(HiddenStringTable.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f(), playerNum.ToString(), HiddenStringTable.DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4f());
+            statsPrefix = HiddenStringTable.JoinThreeParts(HiddenStringTable.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f(), playerNum.ToString(), HiddenStringTable.DFEA26_5d7b8e29ede2cd2cd747fe59b12f0a30e6f1b2f4f());
             DFEA26_0a3298c5b66dfa8bd9729014d3c5cbf923797c63 = (int)valueB;
         }
 

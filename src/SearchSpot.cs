@@ -233,7 +233,7 @@ public class SearchSpot : MonoBehaviour
         // 0.01 of 3 seconds gives 0.33, which shows as 1.
         float
             percent = ( searchProgress / searchDuration ) * 100;
-        if ( percent > 0 )  prompt = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( HiddenStringTable.DFEA26_eb989bae3e965a36d6798332241aa3595d7cee3ef(), Mathf.Ceil(percent).ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()), "%" );
+        if ( percent > 0 )  prompt = HiddenStringTable.JoinThreeParts( HiddenStringTable.DFEA26_eb989bae3e965a36d6798332241aa3595d7cee3ef(), Mathf.Ceil(percent).ToString(HiddenStringTable.DFEA26_27c523ff0ae513cded5b35bb96411f107e409d04f()), "%" );
         HUDGlobal.ShowPrompt( prompt, 1.35f);
     }
 

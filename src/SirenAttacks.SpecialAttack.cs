@@ -99,7 +99,7 @@ public partial class SirenAttacks : HitboxOwner
                                         SirenAttacks.DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01 = (int) firstValue;
                                     }
                                 }
-                                owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                                owner.attackAnimating = true;
                                 SirenAttacks.DFEA26_cb5c30c506cb4cad12dd6ac481544baaa5b1fd1a = -45f;
                                 // Setting the busy flag here keeps any other run of this attack
                                 // from starting until state 3 or 4 clears it.
@@ -239,7 +239,7 @@ public partial class SirenAttacks : HitboxOwner
                             // stop done at the start of the attack.
                             owner.movementComp.SetMovementEnabled(true, 0);
                         }
-                        owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                        owner.attackAnimating = false;
                         SirenAttacks.DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4 = (int) thirdValue;
                         // Clearing the busy flag last lets the attack start again only after
                         // movement has been fully restored.

@@ -60,7 +60,7 @@ public partial class SirenAttacks : HitboxOwner
 					case 0:
 					default:
 					{
-						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+						owner.vomitRoutineSteps = owner.vomitRoutineSteps + 1;
 						SirenAttacks.DFEA26_06dd5d426a082ad4b49259105c5fcd8edb09ee42 = 23.5f + SirenAttacks.DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01;
 						fadeAlpha = 1f;
 						if (owner.pooledEnemy)
@@ -73,7 +73,7 @@ public partial class SirenAttacks : HitboxOwner
 						// full. Nothing is paused then, so no cleanup is needed.
 						if (owner.attackInProgress || owner.targetValid != expected || owner.playerInZone != expected || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 						{
-							owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+							owner.vomitRoutineSteps = owner.vomitRoutineSteps + 1;
 							SirenAttacks.DFEA26_b004467c3702946fc1ff58f116c655bf9715298d = (int) scratchF;
 							break;
 						}
@@ -91,7 +91,7 @@ public partial class SirenAttacks : HitboxOwner
 							owner.movementComp.SetMovementEnabled(true, 0);
 							owner.movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
 						}
-						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+						owner.attackAnimating = true;
 						SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 61;
 						// Set before the first yield so a second start during the wait stops at
 						// the entry check above.
@@ -158,7 +158,7 @@ public partial class SirenAttacks : HitboxOwner
 							// Radius 4 gives a 10-unit limit.
 							if (!(obstacleDistance <= targetDistance) && !(targetDistance >= owner.theVomitRadius * 2.5f)) owner.vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(owner.vomitHitDamage), 0);
 						}
-						owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+						owner.vomitRoutineSteps = owner.vomitRoutineSteps + 1;
 						SirenAttacks.DFEA26_0fd17021ef042321f443e9f6eee16b3ac910f871 = (int) scratchE;
 						// Ends 0.35 seconds before the clip does. Without the clip, a fixed 1
 						// second is used. A clip shorter than 0.35 seconds gives a negative wait,
@@ -183,7 +183,7 @@ public partial class SirenAttacks : HitboxOwner
 						// when movement resumes.
 						if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
 						if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
-						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+						owner.attackAnimating = false;
 						// Cleared last, so a new attack cannot start until the emitter is off and
 						// movement is back.
 						owner.attackInProgress = false;
@@ -191,7 +191,7 @@ public partial class SirenAttacks : HitboxOwner
 						break;
 					}
 				}
-				owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = owner.DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb + 1;
+				owner.vomitRoutineSteps = owner.vomitRoutineSteps + 1;
 				SirenAttacks.DFEA26_fa52f795e0a238eef53d0ff118b0cee154b003bf = 38;
 				// Marks the generator finished (state 1). Later MoveNext calls return false.
 				YieldDefault(1);
@@ -252,7 +252,7 @@ public partial class SirenAttacks : HitboxOwner
 							fadeAlpha = owner.pooledEnemy.fadeAlpha;
 							SirenAttacks.DFEA26_090e93c43efd3a1566cd0ab4d9eabfd7f3b95dd5 = 36.5f + SirenAttacks.DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64;
 						}
-						owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+						owner.screamRoutineSteps = owner.screamRoutineSteps + 1;
 						SirenAttacks.DFEA26_147ae90bedd48c381f92a6418fb49712a102ea64 = SirenAttacks.DFEA26_9d51f104e4b463e7c429ebdce0a6a1025e8b3da4 - SirenAttacks.DFEA26_0f08bc7f81c14721db9f7cd9d2d6130651cab279;
 						// Unlike the spray attack, this one also stops when the scream clip is
 						// missing, because StartScream crossfades and times its waits on that clip
@@ -265,7 +265,7 @@ public partial class SirenAttacks : HitboxOwner
 						SirenAttacks.DFEA26_e6bd6b8b59586c18c2be37287b38efb36de97626 = (int) scratchA;
 						owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 -= SirenAttacks.DFEA26_fa52f795e0a238eef53d0ff118b0cee154b003bf;
-						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+						owner.attackAnimating = true;
 						SirenAttacks.DFEA26_c8692663cdb7baca3de53a61b26a88b464bd2d01 = (int) scratchB;
 						owner.attackInProgress = true;
 						SirenAttacks.DFEA26_6fffd0b3f16c8f652c49c5f027e6d4243f484b68 = SirenAttacks.DFEA26_0d09f1a916b239466335f8f69de378e642546c09 + SirenAttacks.DFEA26_2d48d122abaed7fc10b6f373bdc3431be313cb50;
@@ -320,13 +320,13 @@ public partial class SirenAttacks : HitboxOwner
 						// Unlike the spray attack, no movement state is saved here, so only the
 						// pause is undone.
 						if (owner.movementComp) owner.movementComp.SetMovementEnabled(true, 0);
-						owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+						owner.attackAnimating = false;
 						owner.attackInProgress = false;
 						SirenAttacks.DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c = (int) scratchE;
 						break;
 					}
 				}
-				owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+				owner.screamRoutineSteps = owner.screamRoutineSteps + 1;
 				SirenAttacks.DFEA26_53c2d2043c17a7a90426bc49ef581418a46f4d0c = (int) scratchF;
 				YieldDefault(1);
 				return false;
@@ -337,7 +337,7 @@ public partial class SirenAttacks : HitboxOwner
 				if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 				owner.animationMesh.CrossFade(EnemyManager.screamAnim);
 				if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
-				owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+				owner.screamRoutineSteps = owner.screamRoutineSteps + 1;
 				SirenAttacks.DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163 = 77;
 				if (owner.isFrostbiteSiren)
 				{

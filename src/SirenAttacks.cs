@@ -96,9 +96,9 @@ public partial class SirenAttacks : HitboxOwner
 
 	private int stateValue08;
 
-	private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb;
+	private int vomitRoutineSteps;
 
-	private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+	private int screamRoutineSteps;
 
 	private int stateValue11;
 
@@ -178,7 +178,7 @@ public partial class SirenAttacks : HitboxOwner
 	public bool targetValid;
 
 	[System.NonSerialized]
-	public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
+	public bool swingBegun;
 
 	[System.NonSerialized]
 	public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9;
@@ -197,7 +197,7 @@ public partial class SirenAttacks : HitboxOwner
 	public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
 
 	[System.NonSerialized]
-	public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+	public bool attackAnimating;
 
 	[System.NonSerialized]
 	public bool attackInProgress;
@@ -362,7 +362,7 @@ public partial class SirenAttacks : HitboxOwner
 		if (!other.isTrigger && other.gameObject.name == targetPlayer.name && other.tag == HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f())
 		{
 			targetNameKey = MaskedValueStore.MaskValue(targetPlayer.name);
-			DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+			swingBegun = false;
 		}
 	}
 

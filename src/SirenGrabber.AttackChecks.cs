@@ -50,17 +50,17 @@ public partial class SirenGrabber : HitboxOwner
             {
                 // AttackRoutine must raise this counter before its first yield, because
                 // StartCoroutine runs up to that point before the check below.
-                DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = 0;
+                attackRoutineSteps = 0;
                 scratch6 = (15 + scratch7);
                 if (!IsBlockedAhead(attackRadius))
                 {
                     StartCoroutine_Auto(new ki(b).GetEnumerator());
                     scratch8 = 5f;
                 }
-                if (DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b < 1)
+                if (attackRoutineSteps < 1)
                     IntegrityGuard.Trip();
             }
-            if (DFEA26_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
+            if (attackAnimating && attackFollowsPlayer)
             {
                 Quaternion a = Quaternion.LookRotation(targetPlayer.transform.position - transform.position);
                 // Slerp by deltaTime times speed gives frame-rate-scaled easing, and
@@ -115,11 +115,11 @@ public partial class SirenGrabber : HitboxOwner
             {
                 if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == b && targetPlayer && targetPlayer.activeSelf && !PlayerTables.blockingPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
-                    DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 = 0;
+                    screamRoutineSteps = 0;
                     scratch15 = scratch12 - scratch16;
                     StartCoroutine_Auto(a.TauntClose());
                     scratch17 = (int)c;
-                    if (DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8 < 1)
+                    if (screamRoutineSteps < 1)
                         IntegrityGuard.Trip();
                 }
             }
@@ -150,11 +150,11 @@ public partial class SirenGrabber : HitboxOwner
                 }
                 if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(SaveData.GetInt(vomitUnlockKey) <= 0) && !(vomitCooldown > 0) && vomitEmitter && lookNozzle && DFEA26_c0b7dd39463452b91418626c09e53b024e2d0b66 && !DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && targetValid == c && targetPlayer.activeSelf && targetPlayer && !PlayerTables.blockingPlayers[targetPlayerNum] && !PlayerTables.deadPlayers[targetPlayerNum] && !DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
                 {
-                    DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
+                    vomitRoutineSteps = 0;
                     scratch21 = (int)(38.75f - scratch7);
                     if (!IsBlockedAhead(theVomitRadius))
                         StartCoroutine_Auto(b.TheVomitAttack());
-                    if (DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb < 1)
+                    if (vomitRoutineSteps < 1)
                         IntegrityGuard.Trip();
                 }
             }

@@ -50,7 +50,7 @@ public partial class SirenGrabber : HitboxOwner
 			{
 				targetNameKey = MaskedValueStore.MaskValue(((UnityEngine.Object)(this.targetPlayer)).name);
 				DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = -4.25f;
-				DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
+				swingBegun = false;
 				DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = 35+DFEA26_fb5f9563a5c4d6795754075c2a40085960f8b0a7;
 			}
 			

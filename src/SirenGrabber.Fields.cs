@@ -59,13 +59,13 @@ public partial class SirenGrabber : HitboxOwner
     private int DFEA26_a3c381e3ef6af06b1a1884f247bc96ad5ccf9771;
 
     private int DFEA26_4a2b0ee1506da80b759ec6f7fdb5a28d1492c0c5 = 0;
-    private int DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b;
+    private int attackRoutineSteps;
 
     private int DFEA26_0f76ba35afbbe67e5ffdfc5e879780a550de1ff8;
     private int DFEA26_cd1c3d22975744730e41bc44748ba501c790967f;
 
-    private int DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb = 0;
-    private int DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8;
+    private int vomitRoutineSteps = 0;
+    private int screamRoutineSteps;
 
     private int DFEA26_57ee8aa2fbb48eeebcc6052830be01e8be98dbca = 0;
     private int DFEA26_52162eeed19e2e3493c8cfd7b188cf6f0e31ac52;
@@ -141,7 +141,7 @@ public partial class SirenGrabber : HitboxOwner
     [System.NonSerialized]
     public bool targetValid;
     [System.NonSerialized]
-    public bool DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3;
+    public bool swingBegun;
     [System.NonSerialized]
     public bool DFEA26_36b7de3584f0ccec787243eaa250a46beacc03d9;
     [System.NonSerialized]
@@ -151,7 +151,7 @@ public partial class SirenGrabber : HitboxOwner
     [System.NonSerialized]
     public bool DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a;
     [System.NonSerialized]
-    public bool DFEA26_381112a6fc07346839e9cb04de249c2814291106;
+    public bool attackAnimating;
     [System.NonSerialized]
     public bool attackInProgress;
 
@@ -200,7 +200,7 @@ public partial class SirenGrabber : HitboxOwner
     /// player's body gets its mass of 20 back (player 0 only while the shared flag is off), and it
     /// is no longer grabbed.
     /// </summary>
-    public virtual void DFEA26_908f03c628d632c73b9f89d06115d05ea079eca0()
+    public virtual void ReleaseGrabbedPlayer()
     {
         if ((bool)(UnityEngine.Object)grabbedPlayer)
         {

@@ -126,14 +126,14 @@ public partial class SirenGrabber : HitboxOwner
                 // buj counts steps in this run of the attack. EndAttack reads it at the very end,
                 // so it must start at zero here.
                 buj = 0;
-                bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+                bvg.attackRoutineSteps = bvg.attackRoutineSteps + 1;
                 global::SirenGrabber.DFEA26_65402f0ea1b4e98654a5a6a854d9d91bccbc1036 = 59 - global::SirenGrabber.DFEA26_6db6aa481c8b78b041a538555ade7e6afd952224;
                 // This guard allows only one attack at a time per enemy. If one is already
                 // running, or the damage value is not positive, the coroutine ends before the busy
                 // flag is set.
                 if (bvg.attackInProgress || !(global::MaskedValueStore.UnmaskValue(bvg.attackDamage) > 0))
                 {
-                    bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+                    bvg.attackRoutineSteps = bvg.attackRoutineSteps + 4;
                     return false;
                 }
                 // The busy flag is set before any wait. A second attack started while this one is
@@ -142,9 +142,9 @@ public partial class SirenGrabber : HitboxOwner
                 global::SirenGrabber.DFEA26_39febaed99d6e19f1f410cfe519942fa3a158a37 = global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c + global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5;
                 // On the first attack of this enemy, the swing is held back for 0.25 s. Later
                 // attacks go straight into the swing.
-                if (!bvg.DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3)
+                if (!bvg.swingBegun)
                 {
-                    bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+                    bvg.attackRoutineSteps = bvg.attackRoutineSteps + 4;
                     return Yield(2, new WaitForSeconds(0.25f));
                 }
                 return BeginSwing();
@@ -158,14 +158,14 @@ public partial class SirenGrabber : HitboxOwner
                 if ((UnityEngine.Object)bvg.targetPlayer != (UnityEngine.Object)null && bvg.targetNameKey != MaskedValueStore.MaskValue(bvg.targetPlayer.name))
                 {
                     bvg.attackInProgress = false;
-                    bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+                    bvg.attackRoutineSteps = bvg.attackRoutineSteps + 4;
                     return false;
                 }
                 // This flag is set once the enemy has really begun a swing. From then on the 0.25
                 // s first-attack delay is skipped.
-                bvg.DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
+                bvg.swingBegun = true;
                 if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.pooledEnemy.GetEnemy().GetEffects())) bvg.pooledEnemy.GetEnemy().GetEffects().PlaySwingCue();
-                bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+                bvg.attackAnimating = true;
                 global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c - global::SirenGrabber.DFEA26_c57a75db09c667a4c8e105d3ac28fd824fd02e6a);
                 // buk holds the name of the attack clip. It starts empty and stays empty if none
                 // of the picks below succeeds.
@@ -230,7 +230,7 @@ public partial class SirenGrabber : HitboxOwner
                     bun = bvg.pooledEnemy.fadeAlpha;
                     global::SirenGrabber.DFEA26_924260ce339d0ceedf12d89df1b0f33aad575015 = -31;
                 }
-                bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+                bvg.attackRoutineSteps = bvg.attackRoutineSteps + 1;
                 global::SirenGrabber.DFEA26_23016813c789a8bc91b558ac76755925dd6f9913 = 65.25f + global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6;
                 // When wDbg is set, there is no movement change and no timing wait. The hit is
                 // applied right away.
@@ -370,7 +370,7 @@ public partial class SirenGrabber : HitboxOwner
 
             private bool ApplyHit()
             {
-                bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+                bvg.attackRoutineSteps = bvg.attackRoutineSteps + 1;
                 global::SirenGrabber.DFEA26_23016813c789a8bc91b558ac76755925dd6f9913 = global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5 + global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315;
                 // buy records whether the multi-tick path was taken. Recover uses it to choose the
                 // remaining wait.
@@ -496,9 +496,9 @@ public partial class SirenGrabber : HitboxOwner
             /// </summary>
             private bool Recover()
             {
-                bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+                bvg.attackRoutineSteps = bvg.attackRoutineSteps + 1;
                 global::SirenGrabber.DFEA26_40ead251daee1605ba3f219bdef7faa7cca21355 = (int)(58.25f - global::SirenGrabber.DFEA26_23016813c789a8bc91b558ac76755925dd6f9913);
-                bvg.DFEA26_908f03c628d632c73b9f89d06115d05ea079eca0();
+                bvg.ReleaseGrabbedPlayer();
                 global::SirenGrabber.DFEA26_0974d7163ad0ff70f23afa9ba3274fa051444982 = global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 + global::SirenGrabber.DFEA26_82f001d97652bd4a102a91781b016da8ac2382f5;
                 // The body mass is restored only when both components exist. Otherwise the 99999
                 // set by a grab remains.
@@ -545,7 +545,7 @@ public partial class SirenGrabber : HitboxOwner
                 // same attackWhileMoving condition that changed it.
                 if ((bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.SetMovementEnabled(true, 0);
                 if (bvg.attackWhileMoving && (bool)((UnityEngine.Object)bvg.movementComp)) bvg.movementComp.state = buo;
-                bvg.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+                bvg.attackAnimating = false;
                 global::SirenGrabber.DFEA26_65a2db289ea80ddb3ca1be65a051a9674af321c6 = (int)(12 - global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c);
                 // Clearing the busy flag lets the next attack pass the guard at the start.
                 bvg.attackInProgress = false;
@@ -553,7 +553,7 @@ public partial class SirenGrabber : HitboxOwner
                 // This runs only when fewer than three steps were counted in buj. The early-exit
                 // paths add 3, so they never reach this call.
                 if (buj < 3) ErrorHandler.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
-                bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b = bvg.DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+                bvg.attackRoutineSteps = bvg.attackRoutineSteps + 1;
                 global::SirenGrabber.DFEA26_ffbe36ad039e1413ae6332ffcca28b9aa2e1e2a2 = (int)(global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f - global::SirenGrabber.DFEA26_e38d54db4fd604997e92fa0509c733d743dfe315);
                 // Setting state 1 makes any further MoveNext return false at once, so the
                 // coroutine cannot run again.

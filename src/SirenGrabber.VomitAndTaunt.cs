@@ -13,7 +13,7 @@ public partial class SirenGrabber : HitboxOwner
         float tempB = 135.25f;
         float tempC = 141.0f;
         float tempD = 98.75f;
-        DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+        vomitRoutineSteps++;
         valueA = 60.75f;
         float num = 1.0f;
         if (pooledEnemy) {
@@ -32,7 +32,7 @@ public partial class SirenGrabber : HitboxOwner
                 movementComp.SetMovementEnabled(true, 0);
                 movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
             }
-            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+            attackAnimating = true;
             valueC = 25.75f + counterB;
             attackInProgress = true;
             counterB = 61;
@@ -80,7 +80,7 @@ public partial class SirenGrabber : HitboxOwner
                 // front of any wall.
                 if (!(distanceFromPlayerToAOE <= distanceFromPlayerToNozzle) && !(distanceFromPlayerToNozzle >= theVomitRadius * 2.5f)) vomitHitBox.BeginWounding(MaskedValueStore.UnmaskValue(vomitHitDamage), 0);
             }
-            DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+            vomitRoutineSteps++;
             valueC = 68;
             // Waits until 0.35 s before the clip ends, so damage stops and movement resumes
             // slightly before the animation finishes.
@@ -97,14 +97,14 @@ public partial class SirenGrabber : HitboxOwner
             counterF = (int)tempC;
             if (attackWhileMoving && movementComp) movementComp.state = stateBefore;
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
-            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+            attackAnimating = false;
             attackInProgress = false;
             counterF = (int)tempD;
         } else {
-            DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+            vomitRoutineSteps++;
             valueH = 132.5f;
         }
-        DFEA26_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
+        vomitRoutineSteps++;
         counterI = (int)(valueF - valueI);
     }
     private static void ShuffleValues(object first, object second, object third, object fourth, object fifth)
@@ -141,7 +141,7 @@ public partial class SirenGrabber : HitboxOwner
     private System.Collections.IEnumerator TauntClose()
     {
         bool expected = true;
-        DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
+        screamRoutineSteps++;
         counterH = (int)(valueK + counterH);
         float tempA = -37.75f;
         float tempB = 81.75f;
@@ -159,7 +159,7 @@ public partial class SirenGrabber : HitboxOwner
             counterD = (int)(83.75f + counterH);
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             counterM = (int)tempA;
-            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
+            attackAnimating = true;
             counterJ = (int)(valueJ - valueE);
             attackInProgress = true;
             valueF = 91.5f;
@@ -175,7 +175,7 @@ public partial class SirenGrabber : HitboxOwner
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.screamAnim);
             if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
-            DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
+            screamRoutineSteps++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {
                 snowScreamStart.SetActive(false);
@@ -214,11 +214,11 @@ public partial class SirenGrabber : HitboxOwner
             yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.3f);
             counterI = (int)(valueE - valueM);
             if (movementComp) movementComp.SetMovementEnabled(true, 0);
-            DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+            attackAnimating = false;
             attackInProgress = false;
             valueG = counterG + valueL;
         }
-        DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
+        screamRoutineSteps++;
         valueL = 20.75f;
     }
     private static void MixValues(object first, object second, object third, object fourth, object fifth)

@@ -31,7 +31,7 @@ public partial class WeaponBase : WeaponController
         float chainRange = MaskedValueStore.UnmaskValue(wTeslaChainRange);
         // The delay is shortened by the parsed fraction. For example, a delay of 0.5 with a value
         // of 0.2 gives 0.4 seconds.
-        float chainDelay = MaskedValueStore.UnmaskValue(wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
+        float chainDelay = MaskedValueStore.UnmaskValue(wTeslaChainDelay) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
         float chainForceMulti = MaskedValueStore.UnmaskValue(wTeslaChainForceMulti);
         float baseRange = RuntimeServices.UnboxSingle(range);
         // The attribute replaces only the range of the first raycast. The original range stays in

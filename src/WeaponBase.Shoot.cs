@@ -89,7 +89,7 @@ public partial class WeaponBase : WeaponController
 			if (DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 && wHasAltFire == 1 && DFEA26_8254667e6ba7ce5ee1fd1c0b1143270e175f5882 == HiddenStringTable.DFEA26_9039a772ebed275e74c720f08c736073779a221ef() && wAltFireAttributes.ContainsKey(HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()))
 			{
 				// Perk strength shortens the interval; for example, 0.5 × (1 − 0.2) = 0.4 seconds.
-				fixedInterval = UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
+				fixedInterval = UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
 				if (wSelectiveFireType == HiddenStringTable.DFEA26_01e3a86d7b87ef5216c3c9491b26582b6a9826f6f() && !(wShotTime >= fixedInterval / Time.fixedDeltaTime * wSelectiveFireAmount))
 				{
 					fixedInterval = wShotTime / 60 / wSelectiveFireAmount;

@@ -208,7 +208,7 @@ public partial class WeaponBase : WeaponController {
                 // The alt rate is the attribute value scaled by (1 - r), where r is the parsed
                 // modifier. Example: 0.2 with r = 0.25 gives 0.15 seconds. An r of 1 or more makes
                 // the wait zero or negative.
-                fireRate = UnityScript.Lang.UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
+                fireRate = UnityScript.Lang.UnityBuiltins.parseFloat(wAltFireAttributes[HiddenStringTable.DFEA26_ceb943649a35ddc3e72c6096941a79352fa9229ff()]) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()))));
                 
                 DFEA26_c613ceda4686400e4311d1c676b7af3dcae2c607 = (int) (DFEA26_1e7d935c11f51692bea9aff5797cc6a92198235f + DFEA26_870a8ad5dad8d65c9a480906d0ad62cf7ac6755b);
                 

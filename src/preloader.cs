@@ -83,7 +83,7 @@ public class Preloader : MonoBehaviour
 		if (!startedLoading)
 		{
 			startedLoading = true;
-			string tpath = HiddenStringTable.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(server, HiddenStringTable.DFEA26_1c8e306949a06b5f702798048497e21555519a3af(), version.ToString());
+			string tpath = HiddenStringTable.JoinThreeParts(server, HiddenStringTable.DFEA26_1c8e306949a06b5f702798048497e21555519a3af(), version.ToString());
 			if (!Caching.IsVersionCached(tpath, version))
 			{
 				Caching.CleanCache();

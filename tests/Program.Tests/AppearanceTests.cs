@@ -43,15 +43,15 @@ public class AppearanceTests {
 
     // The player's saved outfit value under the avatar's stats prefix.
     static void Save(string key, string value) {
-        Store.SetAndCommit(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0("MainPlayerStats_", key), value);
+        Store.SetAndCommit(Table.JoinTwoParts("MainPlayerStats_", key), value);
     }
 
     static string PartKey(string name) {
-        return Table.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(Gender, "_", name);
+        return Table.JoinThreeParts(Gender, "_", name);
     }
 
     static string BaseKey() {
-        return Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Gender, Table.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
+        return Table.JoinTwoParts(Gender, Table.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
     }
 
     static Avatar Enable(GameObject avatarObject) {
@@ -211,7 +211,7 @@ public class AppearanceTests {
         var avatarObject = new GameObject("avatar");
         Avatar avatar = Enable(Parts(avatarObject, Part(Gender + Table.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "hat", hat)).gameObject);
         var red = new Material((Shader)null) { name = "red" };
-        manifest.objectVars[Table.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245("hat", "_", "red")] = red;
+        manifest.objectVars[Table.JoinThreeParts("hat", "_", "red")] = red;
 
         avatar.Hide(0, 0);
         avatar.ShowPart("hat_red");

@@ -159,7 +159,7 @@ public class DamageTests
 			ragdoll.bones.Add(bone.AddComponent<Rigidbody>());
 		}
 		prefab.SetActive(true);
-		string key = HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(character.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf());
+		string key = HiddenStringTable.JoinTwoParts(character.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf());
 		cache.cached_globalPlayerManifest.objectVars[key] = prefab.transform;
 		return prefab;
 	}
@@ -206,7 +206,7 @@ public class DamageTests
 	{
 		GlobalObjectCache cache = Scene();
 		string male = HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
-		cache.cached_globalPlayerManifest.objectVars[HiddenStringTable.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(male, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
+		cache.cached_globalPlayerManifest.objectVars[HiddenStringTable.JoinTwoParts(male, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
 		// A character as its prefab holds it: body, collider, the male model, and its voice object.
 		Transform Body(GameObject body, out GameObject voice)
 		{

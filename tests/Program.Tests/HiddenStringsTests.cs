@@ -60,7 +60,7 @@ public class HiddenStringsTests {
         health.gender = Table.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
         health.playerNum = 30;
         // The manifest holds the gender's ragdoll under the name the hashed death asks for.
-        assets.objectVars[Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(health.gender, Table.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
+        assets.objectVars[Table.JoinTwoParts(health.gender, Table.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
         body.SetActive(true);
 
         health.Die(Table.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());

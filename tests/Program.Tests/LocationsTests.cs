@@ -153,7 +153,7 @@ public class LocationsTests
 		Store.SetAndCommit(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
 		// The player's saved count of boxes in a level, which the first step of a search compares with.
 		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-		Store.SetAndCommit(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
+		Store.SetAndCommit(Table.JoinTwoParts(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
 		SearchBox box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;

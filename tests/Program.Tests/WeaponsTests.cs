@@ -159,7 +159,7 @@ public class WeaponsTests
 		weapon.wUniqueAttributes[Table.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()] = Table.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
 		weapon.wUniqueAttributes[Table.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()] = "0,0,1";
 		// The chain's perk strength, as the player's store holds it.
-		Store.SetAndCommit(Table.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(weapon.statsPrefix, Table.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
+		Store.SetAndCommit(Table.JoinTwoParts(weapon.statsPrefix, Table.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(30);
