@@ -278,7 +278,7 @@ public partial class LoadingWorldManager : LoadingObject {
 		// The cell's follow-up over its event boxes, each step under its flag: the first clears the
 		// boxes left in the scene (AreaSetup's clear, DestroySearchSpots), the second builds this manager's
 		// event-box pool anew (ia, which turns the stored count on, then raises the random-events
-		// flag), the third tops the listed boxes up to the stored count once that flag is up (4695ce…).
+		// flag), the third tops the listed boxes up to the stored count once that flag is up (ActivateEventObjects).
 		internal sealed class ie : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			readonly System.Collections.Generic.IEnumerator<WaitForSeconds> steps;

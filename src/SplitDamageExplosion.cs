@@ -49,7 +49,7 @@ public partial class SplitDamageExplosion : ExplosionBase {
 	
 	/// <summary>
 	/// Reduces the seed into the table's index range by subtracting the table length repeatedly, up
-	/// to 1000 times. The field 560579669… is the table and 24b15046… is the cursor. Example: with
+	/// to 1000 times. The field drawTable is the table and drawCursor is the cursor. Example: with
 	/// 100 entries, seed 250 becomes 150 and then 50. A seed of 1000 or more table lengths stays
 	/// out of range.
 	/// </summary>
