@@ -3,18 +3,12 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
-using Table = HiddenStringTable;
-using Store = MaskedValueStore;
-using Avatar = PlayerAvatar;
-using ModelParts = PlayerModelParts;
-using TextureRenderer = AvatarTextureRenderer;
-using Colours = AppearanceData;
 
 public class AppearanceTests {
     GlobalPlayerManifest manifest;
     AddDetail detail;
     // The player's gender as the avatar names its model parts.
-    static readonly string Gender = Table.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
+    static readonly string Gender = HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
 
     // The scene's object cache and manifests, with every shader slot of the player materials unset.
     public AppearanceTests() {
@@ -29,8 +23,8 @@ public class AppearanceTests {
         GlobalPlayerManifest.shader_detailTransparent = GlobalPlayerManifest.shader_detailDyeTransparent = null;
         GlobalPlayerManifest.shader_plainTransparent = GlobalPlayerManifest.shader_dyeTransparent = null;
         GlobalPlayerManifest.shader_nearBlackDye = null;
-        Colours.DFEA26_adb1100bf851868833af67b470185964ec2487fb = null;
-        TextureRenderer.instance = null;
+        AppearanceData.DFEA26_adb1100bf851868833af67b470185964ec2487fb = null;
+        AvatarTextureRenderer.instance = null;
     }
 
     // A model part: an object with a renderer and its own material.
@@ -43,28 +37,28 @@ public class AppearanceTests {
 
     // The player's saved outfit value under the avatar's stats prefix.
     static void Save(string key, string value) {
-        Store.SetAndCommit(Table.JoinTwoParts("MainPlayerStats_", key), value);
+        MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts("MainPlayerStats_", key), value);
     }
 
     static string PartKey(string name) {
-        return Table.JoinThreeParts(Gender, "_", name);
+        return HiddenStringTable.JoinThreeParts(Gender, "_", name);
     }
 
     static string BaseKey() {
-        return Table.JoinTwoParts(Gender, Table.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
+        return HiddenStringTable.JoinTwoParts(Gender, HiddenStringTable.DFEA26_fdd063a8f4987bff8f07fd67a8dabce5bc797826f());
     }
 
-    static Avatar Enable(GameObject avatarObject) {
-        var avatar = avatarObject.AddComponent<Avatar>();
+    static PlayerAvatar Enable(GameObject avatarObject) {
+        var avatar = avatarObject.AddComponent<PlayerAvatar>();
         avatarObject.SetActive(true);
         return avatar;
     }
 
     // An avatar as its prefab holds it: its model parts, the base body and the given parts
     // registered by name, with the avatar component beside them. It is built when it is enabled.
-    static ModelParts Parts(GameObject avatarObject, params KeyValuePair<string, GameObject>[] parts) {
+    static PlayerModelParts Parts(GameObject avatarObject, params KeyValuePair<string, GameObject>[] parts) {
         avatarObject.SetActive(false);
-        var registry = avatarObject.AddComponent<ModelParts>();
+        var registry = avatarObject.AddComponent<PlayerModelParts>();
         registry.objectVars[BaseKey()] = Model("body");
         foreach (var part in parts) registry.objectVars[part.Key] = part.Value;
         return registry;
@@ -75,23 +69,23 @@ public class AppearanceTests {
     }
 
     // The avatar texture renderer as the boot script sets it up, with the HUD's blank quad.
-    static TextureRenderer StartTextureRenderer() {
+    static AvatarTextureRenderer StartTextureRenderer() {
         var hud = new GameObject("hud");
         hud.SetActive(false);
         GlobalObjectCache.instance.cached_hud = hud.AddComponent<HUD>();
         GlobalObjectCache.instance.cached_hud.textureQuad = Model("quad", true);
-        TextureRenderer.SetupPreviewCamera();
-        return new GameObject("renderer").AddComponent<TextureRenderer>();
+        AvatarTextureRenderer.SetupPreviewCamera();
+        return new GameObject("renderer").AddComponent<AvatarTextureRenderer>();
     }
 
     [Fact]
     public void AvatarShowsTheSavedHairAndBodyAndHidesOtherParts() {
         StartTextureRenderer();
-        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "Short");
+        Save(HiddenStringTable.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "Short");
         GameObject hair = Model("hair"), old = Model("old", true);
         var avatarObject = new GameObject("avatar");
-        ModelParts parts = Parts(avatarObject, Part(PartKey("short"), hair), Part(Gender + Table.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "old", old));
-        Avatar avatar = Enable(avatarObject);
+        PlayerModelParts parts = Parts(avatarObject, Part(PartKey("short"), hair), Part(Gender + HiddenStringTable.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "old", old));
+        PlayerAvatar avatar = Enable(avatarObject);
 
         Assert.True(hair.activeSelf);
         Assert.True(parts.objectVars[BaseKey()].activeSelf);
@@ -104,23 +98,23 @@ public class AppearanceTests {
 
     [Fact]
     public void ChangedOutfitIsRenderedIntoTheBodyTextureOnceAndReplayedAfter() {
-        string coatSlot = Table.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf();
-        Save(Table.DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef(), "Coat_Red");
+        string coatSlot = HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf();
+        Save(HiddenStringTable.DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef(), "Coat_Red");
         var coat = new Material((Shader)null);
         manifest.combinedItems.Add("coat");
         manifest.objectVars[Gender + "_" + coatSlot + "_coat"] = coat;
         StartTextureRenderer();
         var avatarObject = new GameObject("avatar");
-        ModelParts parts = Parts(avatarObject);
-        Avatar avatar = Enable(avatarObject);
+        PlayerModelParts parts = Parts(avatarObject);
+        PlayerAvatar avatar = Enable(avatarObject);
 
         Assert.True(avatar.IsAvatarBusy());
         Assert.Same(coat, Assert.Single(avatar.materialsToCombineCoats).Key);
         EngineLoop.Step(2);
         Texture body = parts.objectVars[BaseKey()].GetComponent<Renderer>().material.mainTexture;
-        Assert.Equal(Table.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), body.name);
-        Assert.NotNull(TextureRenderer.quad);
-        Assert.Single(TextureRenderer.quad.GetComponent<Renderer>().sharedMaterials);
+        Assert.Equal(HiddenStringTable.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), body.name);
+        Assert.NotNull(AvatarTextureRenderer.quad);
+        Assert.Single(AvatarTextureRenderer.quad.GetComponent<Renderer>().sharedMaterials);
         Assert.False(avatar.IsAvatarBusy());
 
         // Enabled again with the same outfit: the coat is replayed from the slot's cache and no
@@ -135,8 +129,8 @@ public class AppearanceTests {
     public void PaletteColourTintsADyeModelWithItsOpacityAboveTheBase() {
         var dye = Shader.Find("dye");
         GlobalPlayerManifest.shader_dye = dye;
-        string hatSlot = Table.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af();
-        Save(Table.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "cap_red");
+        string hatSlot = HiddenStringTable.DFEA26_5a56dbead5bb3a969d13bd4212dc6f0e9592cd8af();
+        Save(HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "cap_red");
         manifest.predefinedColours[PlayerManifestHelper.ColourKey(PlayerManifestHelper.CurrentColourSet(), "red")] = "255^0^51^0.8";
         var cap = new Material(dye);
         manifest.objectVars[Gender + "_" + hatSlot + "_cap"] = cap;
@@ -146,22 +140,22 @@ public class AppearanceTests {
 
         Material worn = model.GetComponent<Renderer>().material;
         Assert.Same(dye, worn.shader);
-        Color tint = worn.GetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
+        Color tint = worn.GetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf());
         Assert.Equal(1f, tint.r, 4);
         Assert.Equal(0f, tint.g, 4);
         Assert.Equal(0.2f, tint.b, 4);
-        Assert.Equal(0.8f, worn.GetFloat(Table.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()), 4);
+        Assert.Equal(0.8f, worn.GetFloat(HiddenStringTable.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()), 4);
     }
 
     [Fact]
     public void HairIsLeftOffUnderAHeadCoveringHat() {
-        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
-        Save(Table.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "helmet");
+        Save(HiddenStringTable.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
+        Save(HiddenStringTable.DFEA26_7854ba10ec945195215d89f96aa336afe64ea65df(), "helmet");
         manifest.headCoveringItems.Add("helmet");
-        Colours.DFEA26_adb1100bf851868833af67b470185964ec2487fb = new Dictionary<string, string> { { "helmet", "helmet" } };
+        AppearanceData.DFEA26_adb1100bf851868833af67b470185964ec2487fb = new Dictionary<string, string> { { "helmet", "helmet" } };
         GameObject hair = Model("hair"), helmet = Model("helmet");
         var avatarObject = new GameObject("avatar");
-        Avatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair), Part(PartKey("helmet"), helmet)).gameObject);
+        PlayerAvatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair), Part(PartKey("helmet"), helmet)).gameObject);
 
         Assert.False(hair.activeSelf);
         Assert.True(helmet.activeSelf);
@@ -170,10 +164,10 @@ public class AppearanceTests {
     [Fact]
     public void FadeOutCannotBeStoppedAndRemovesTheAvatar() {
         StartTextureRenderer();
-        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
+        Save(HiddenStringTable.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
         GameObject hair = Model("hair");
         var avatarObject = new GameObject("avatar");
-        Avatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair)).gameObject);
+        PlayerAvatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair)).gameObject);
 
         avatar.FadeOut(0, 0);
         EngineLoop.Step(50);
@@ -185,10 +179,10 @@ public class AppearanceTests {
 
     [Fact]
     public void HiddenAvatarFadesInToFullAndTranslucentStopsAtSixTenths() {
-        Save(Table.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
+        Save(HiddenStringTable.DFEA26_5d1e659b90004dd456337b0b721d6d9996c803cdf(), "short");
         GameObject hair = Model("hair");
         var avatarObject = new GameObject("avatar");
-        Avatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair)).gameObject);
+        PlayerAvatar avatar = Enable(Parts(avatarObject, Part(PartKey("short"), hair)).gameObject);
         Material worn = hair.GetComponent<Renderer>().material;
 
         avatar.Hide(0, 0);
@@ -209,9 +203,9 @@ public class AppearanceTests {
     public void ShowPartPutsTheVariantMaterialOnAtTheFadeAlpha() {
         GameObject hat = Model("hat");
         var avatarObject = new GameObject("avatar");
-        Avatar avatar = Enable(Parts(avatarObject, Part(Gender + Table.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "hat", hat)).gameObject);
+        PlayerAvatar avatar = Enable(Parts(avatarObject, Part(Gender + HiddenStringTable.DFEA26_1d594ebe3f2b849af0222ddb3df96f4bf8af779af() + "hat", hat)).gameObject);
         var red = new Material((Shader)null) { name = "red" };
-        manifest.objectVars[Table.JoinThreeParts("hat", "_", "red")] = red;
+        manifest.objectVars[HiddenStringTable.JoinThreeParts("hat", "_", "red")] = red;
 
         avatar.Hide(0, 0);
         avatar.ShowPart("hat_red");
@@ -225,7 +219,7 @@ public class AppearanceTests {
     [Fact]
     public void SkinMaterialPrefersTheGenderedNameAndFallsBackToThePlainOne() {
         var avatarObject = new GameObject("avatar");
-        Avatar avatar = Enable(Parts(avatarObject).gameObject);
+        PlayerAvatar avatar = Enable(Parts(avatarObject).gameObject);
         var plain = new Material((Shader)null);
         var gendered = new Material((Shader)null);
         manifest.objectVars["skin_pale"] = plain;
@@ -240,7 +234,7 @@ public class AppearanceTests {
 
     [Fact]
     public void ModelPartsAreFoundByTheNameTheyAreRegisteredUnder() {
-        var registry = new GameObject("parts").AddComponent<ModelParts>();
+        var registry = new GameObject("parts").AddComponent<PlayerModelParts>();
         GameObject helmet = Model("helmet");
         registry.female_HeavyHelmetMain = helmet;
         Assert.Null(registry.GetObjectVar("female_HeavyHelmetMain"));
@@ -252,9 +246,9 @@ public class AppearanceTests {
 
     [Fact]
     public void PreviewRendersTintedCopiesAndYieldsTheTexture() {
-        TextureRenderer renderer = StartTextureRenderer();
+        AvatarTextureRenderer renderer = StartTextureRenderer();
         var textured = new Material((Shader)null);
-        textured.SetTexture(Table.DFEA26_cdeed7aa36387e2dda7bb522be50cf12693f93ecf(), new Texture2D(1, 1));
+        textured.SetTexture(HiddenStringTable.DFEA26_cdeed7aa36387e2dda7bb522be50cf12693f93ecf(), new Texture2D(1, 1));
         var settings = new List<KeyValuePair<Material, float[]>> {
             new KeyValuePair<Material, float[]>(textured, new float[] { 0, 255, 0, 0 }),
             new KeyValuePair<Material, float[]>(new Material((Shader)null), null),
@@ -262,29 +256,29 @@ public class AppearanceTests {
         System.Collections.IEnumerator preview = renderer.RenderPreview(settings);
         object last = null;
         while (preview.MoveNext()) last = preview.Current;
-        Assert.Equal(Table.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), ((Texture2D)last).name);
-        Material[] drawn = TextureRenderer.quad.GetComponent<Renderer>().sharedMaterials;
-        Assert.Equal(Colours.GetEnhancedColor(0, 255, 0), drawn[0].GetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf()));
-        Assert.Equal(GlobalPlayerManifest.DefaultAlpha, drawn[0].GetFloat(Table.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
-        Assert.Equal(0f, drawn[1].GetFloat(Table.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
+        Assert.Equal(HiddenStringTable.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), ((Texture2D)last).name);
+        Material[] drawn = AvatarTextureRenderer.quad.GetComponent<Renderer>().sharedMaterials;
+        Assert.Equal(AppearanceData.GetEnhancedColor(0, 255, 0), drawn[0].GetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf()));
+        Assert.Equal(GlobalPlayerManifest.DefaultAlpha, drawn[0].GetFloat(HiddenStringTable.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
+        Assert.Equal(0f, drawn[1].GetFloat(HiddenStringTable.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
     }
 
     [Fact]
     public void PaletteTextGivesFourChannelsOrNothing() {
-        Assert.Equal(new float[] { 255, 128, 0, 0 }, Colours.ParseFloats("255^128^0"));
-        Assert.Equal(new float[] { 1, 2, 3, 0.5f }, Colours.ParseFloats("1^2^3^0.5"));
-        Assert.Null(Colours.ParseFloats("1^2"));
-        Assert.Null(Colours.ParseFloats("1^2^3^4^"));
-        Assert.Null(Colours.ParseFloats(null));
+        Assert.Equal(new float[] { 255, 128, 0, 0 }, AppearanceData.ParseFloats("255^128^0"));
+        Assert.Equal(new float[] { 1, 2, 3, 0.5f }, AppearanceData.ParseFloats("1^2^3^0.5"));
+        Assert.Null(AppearanceData.ParseFloats("1^2"));
+        Assert.Null(AppearanceData.ParseFloats("1^2^3^4^"));
+        Assert.Null(AppearanceData.ParseFloats(null));
     }
 
     [Fact]
     public void RgbIsShiftedThroughHslAndEnhancedForContrast() {
-        Color green = Colours.ConvertRgbColor(0, 255, 0);
+        Color green = AppearanceData.ConvertRgbColor(0, 255, 0);
         Assert.Equal(0.110f, green.r, 3);
         Assert.Equal(0.9f, green.g, 3);
         Assert.Equal(0f, green.b, 3);
-        Color enhanced = Colours.GetEnhancedColor(0, 255, 0);
+        Color enhanced = AppearanceData.GetEnhancedColor(0, 255, 0);
         Assert.Equal(1f, enhanced.g);
         Assert.Equal(0f, enhanced.b);
     }
@@ -304,7 +298,7 @@ public class AppearanceTests {
         GlobalPlayerManifest.shader_dye = dye;
         GlobalPlayerManifest.shader_plainTransparent = trans;
         GlobalPlayerManifest.shader_dyeTransparent = transDye;
-        var marked = Shader.Find("x" + Table.DFEA26_3e0b79a0dea00559321c079ac8b0c078d6fbb7b9f());
+        var marked = Shader.Find("x" + HiddenStringTable.DFEA26_3e0b79a0dea00559321c079ac8b0c078d6fbb7b9f());
         Assert.Same(marked, GlobalPlayerManifest.PickOpaqueShader(new Material(marked)));
         Assert.Same(dye, GlobalPlayerManifest.PickOpaqueShader(new Material(transDye)));
         Assert.Same(main, GlobalPlayerManifest.PickOpaqueShader(new Material(trans)));
@@ -317,7 +311,7 @@ public class AppearanceTests {
     public void DyeTakesTheParentColourAtFullBrightnessAndNearBlackGetsItsShader() {
         var nearBlack = Shader.Find("nearBlack");
         GlobalPlayerManifest.shader_nearBlackDye = nearBlack;
-        string colour = Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf();
+        string colour = HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf();
         GameObject parent = Model("jar", true);
         parent.GetComponent<Renderer>().material.SetColor(colour, new Color(0.2f, 0.4f, 0.1f));
         GameObject dyed = Model("dyed", true);
@@ -339,7 +333,7 @@ public class AppearanceTests {
     [Fact]
     public void TrailTakesTheJarHueAtFullBrightness() {
         GameObject jar = Model("jar", true);
-        jar.GetComponent<Renderer>().material.SetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), new Color(0.2f, 0.4f, 0.1f, 0.5f));
+        jar.GetComponent<Renderer>().material.SetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), new Color(0.2f, 0.4f, 0.1f, 0.5f));
         var trailObject = new GameObject("trail");
         trailObject.SetActive(false);
         ParticleSystem particles = trailObject.AddComponent<ParticleSystem>();
@@ -401,7 +395,7 @@ public class AppearanceTests {
     [Fact]
     public void MagazineLightTakesTheDyeColour() {
         GameObject parent = Model("parent", true);
-        parent.GetComponent<Renderer>().material.SetColor(Table.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), Color.cyan);
+        parent.GetComponent<Renderer>().material.SetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf(), Color.cyan);
         var magazine = new GameObject("magazine");
         magazine.SetActive(false);
         Light light = magazine.AddComponent<Light>();

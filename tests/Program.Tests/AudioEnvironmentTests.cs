@@ -2,14 +2,6 @@
 // and the code do, steps the engine stand-in's frames and checks what the job leaves behind.
 using UnityEngine;
 using Xunit;
-using Weather = WeatherManager;
-using Tiers = GraphicsQuality;
-using Table = HiddenStringTable;
-using Pools = PoolManager;
-using DamageNumber = FloatingDamageNumber;
-using World = LoadingWorldManager;
-using Store = MaskedValueStore;
-using MapState = WorldMap;
 
 public class AudioEnvironmentTests {
     // A sound layer as the scene's fader prefab holds it: a source with a clip and its fader.
@@ -88,16 +80,16 @@ public class AudioEnvironmentTests {
         // Winter, in the save slot that the start opened.
         SecurePrefs.Set(StringTable.SeasonPrefKey(), StringTable.WinterSeason(), true);
         SeasonalTextureSwitcher seasons = GlobalObjectCache.instance.cached_seasonalMaterialEdits;
-        GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.LoadCell(1000, 1000));
+        GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(WorldMap.LoadCell(1000, 1000));
         EngineLoop.Step(10);
         Assert.Same(seasons.winterTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
         // Indoors the cell takes the plain textures whatever the season.
-        MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+        WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
         try {
-            GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(MapState.LoadCell(1000, 1000));
+            GlobalObjectCache.instance.cached_mainLoop.StartCoroutine(WorldMap.LoadCell(1000, 1000));
             EngineLoop.Step(10);
         } finally {
-            MapState.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
             CloseSlot();
         }
         Assert.Same(seasons.defaultTextures[0], seasons.materials[0].GetTexture(StringTable.TexturePropertyName()));
@@ -175,7 +167,7 @@ public class AudioEnvironmentTests {
         cache.cached_sunLight = cache.cached_sun.AddComponent<Light>();
         var loading = new GameObject("loading");
         loading.SetActive(false);
-        cache.cached_loadingObject = loading.AddComponent<World>();
+        cache.cached_loadingObject = loading.AddComponent<LoadingWorldManager>();
         return cache;
     }
 
@@ -234,7 +226,7 @@ public class AudioEnvironmentTests {
         EngineLoop.Platform = RuntimePlatform.WindowsEditor;
         FreshGame();
         Main.filesUrlSet = false;
-        WebStandIn.WebServer files = HostProgram.WebServer("127.0.0.1", Table.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
+        WebStandIn.WebServer files = HostProgram.WebServer("127.0.0.1", HiddenStringTable.DFEA26_4eb602578f48d4772bbcc79dd04cda98927fa3adf());
         try {
             EngineLoop.Levels[HostProgram.Scene] = () => { HostProgram.BuildStart(); Page page = new GameObject("Page").AddComponent<Page>(); page.server = new[] { "127.0.0.1", "9" }; page.files = files.Address; };
             Application.LoadLevel(HostProgram.Scene);
@@ -291,31 +283,31 @@ public class AudioEnvironmentTests {
         FreshGame();
         GlobalObjectCache cache = SceneCache();
         MusicAI music = Music(cache);
-        var loading = (World)cache.cached_loadingObject;
+        var loading = (LoadingWorldManager)cache.cached_loadingObject;
         loading.morningAmbient = new AudioClip { name = "morning" };
         loading.rainAmbient = new AudioClip { name = "rain" };
-        new GameObject("weather").AddComponent<Weather>();
-        Weather.SetConditions(Table.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf(), Table.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+        new GameObject("weather").AddComponent<WeatherManager>();
+        WeatherManager.SetConditions(HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
         // Rain's sound wins over the morning's; the morning sun is cut by 0.2 in the rain.
         Assert.Same(loading.rainAmbient, cache.cached_mainCameraAudioSource.clip);
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
-        Assert.Equal(0.7f, Weather.targetSunIntensity, 3);
-        Assert.Equal(0.008f, Weather.targetFogDensity, 4);
+        Assert.Equal(0.7f, WeatherManager.targetSunIntensity, 3);
+        Assert.Equal(0.008f, WeatherManager.targetFogDensity, 4);
         EngineLoop.Step(2);
         Assert.Equal(0.7f, cache.cached_sunLight.intensity, 3);
         Assert.Equal(0.008f, RenderSettings.fogDensity, 4);
         Assert.NotNull(Layer(music, "low"));
-        Assert.False(Weather.isTransitioning);
+        Assert.False(WeatherManager.isTransitioning);
         CloseSlot();
     }
 
     // The tier and the weather a fresh game starts with, before it is in game (all keep their state in statics).
     static void FreshGame() {
-        Tiers.currentTier = 3;
-        Weather.currentWeather = Weather.currentTimeOfDay = "-1";
-        Weather.appliedWeather = string.Empty;
-        Weather.sun = null;
-        Weather.musicAI = Weather.loadingObject = null;
+        GraphicsQuality.currentTier = 3;
+        WeatherManager.currentWeather = WeatherManager.currentTimeOfDay = "-1";
+        WeatherManager.appliedWeather = string.Empty;
+        WeatherManager.sun = null;
+        WeatherManager.musicAI = WeatherManager.loadingObject = null;
         GlobalState.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
     }
 
@@ -326,12 +318,12 @@ public class AudioEnvironmentTests {
         GlobalObjectCache cache = SceneCache();
         Music(cache);
         Light lamp = new GameObject("lamp").AddComponent<Light>();
-        SecurePrefs.SetGlobal(Table.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), 1);
+        SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), 1);
         FreshGame();
-        new GameObject("tiers").AddComponent<Tiers>();
+        new GameObject("tiers").AddComponent<GraphicsQuality>();
         EngineLoop.Step(1);
         // Tier 1 is the engine's Fast level: no shadows, and every light but the sun goes off.
-        Assert.Equal(1, Tiers.currentTier);
+        Assert.Equal(1, GraphicsQuality.currentTier);
         Assert.Equal((int)QualityLevel.Fast, QualitySettings.GetQualityLevel());
         Assert.Equal(LightShadows.None, cache.cached_sunLight.shadows);
         Assert.False(lamp.enabled);
@@ -346,17 +338,17 @@ public class AudioEnvironmentTests {
         FreshGame();
         GlobalObjectCache cache = SceneCache();
         Music(cache);
-        var loading = (World)cache.cached_loadingObject;
+        var loading = (LoadingWorldManager)cache.cached_loadingObject;
         loading.nightAmbient = new AudioClip { name = "night" };
         loading.interiorRainAmbient = new AudioClip { name = "rain indoors" };
         WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
         try {
-            Weather.SetConditions(Table.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), Table.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+            WeatherManager.SetConditions(HiddenStringTable.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
         } finally {
             WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
             CloseSlot();
         }
-        Assert.Equal(new[] { 0.05f, 0.05f, 0.2f }, new[] { Weather.targetAmbientR, Weather.targetAmbientG, Weather.targetAmbientB });
+        Assert.Equal(new[] { 0.05f, 0.05f, 0.2f }, new[] { WeatherManager.targetAmbientR, WeatherManager.targetAmbientG, WeatherManager.targetAmbientB });
         Assert.Same(loading.interiorRainAmbient, cache.cached_mainCameraAudioSource.clip);
     }
 
@@ -365,17 +357,17 @@ public class AudioEnvironmentTests {
         EngineLoop.Reset();
         SceneCache();
         GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
-        Tiers.autoAdjust = true;
-        Tiers.SetTier(3, true);
+        GraphicsQuality.autoAdjust = true;
+        GraphicsQuality.SetTier(3, true);
         // The first window is 10 seconds: 12 fps drops the tier by one step.
-        for (int i = 0; i < 20; i++) Tiers.AddFrameRateSample(12, 0.5f);
-        Assert.Equal(2, Tiers.currentTier);
-        Assert.Equal(2, SecurePrefs.GetGlobalInt(Table.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff()));
+        for (int i = 0; i < 20; i++) GraphicsQuality.AddFrameRateSample(12, 0.5f);
+        Assert.Equal(2, GraphicsQuality.currentTier);
+        Assert.Equal(2, SecurePrefs.GetGlobalInt(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff()));
         // Between 15 and 20 fps only tiers 3 and 4 drop; over 45 fps the tier rises.
-        for (int i = 0; i < 30; i++) Tiers.AddFrameRateSample(18, 0.5f);
-        Assert.Equal(2, Tiers.currentTier);
-        for (int i = 0; i < 30; i++) Tiers.AddFrameRateSample(60, 0.5f);
-        Assert.Equal(3, Tiers.currentTier);
+        for (int i = 0; i < 30; i++) GraphicsQuality.AddFrameRateSample(18, 0.5f);
+        Assert.Equal(2, GraphicsQuality.currentTier);
+        for (int i = 0; i < 30; i++) GraphicsQuality.AddFrameRateSample(60, 0.5f);
+        Assert.Equal(3, GraphicsQuality.currentTier);
         Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_sunLight.shadows);
         GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
     }
@@ -388,7 +380,7 @@ public class AudioEnvironmentTests {
         GlobalState.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
         // The start's display feeds the 50 frames a second that the engine stand-in runs; the window closes with their average.
         EngineLoop.Step(50 * 16);
-        Assert.Equal(50f, Tiers.averageFrameRate, 1);
+        Assert.Equal(50f, GraphicsQuality.averageFrameRate, 1);
     }
 
     // The scene's effect manager on the effect manifest, with the prefabs of its pools; its Start
@@ -449,14 +441,14 @@ public class AudioEnvironmentTests {
         EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
         Application.LoadLevel(HostProgram.Scene);
         EngineLoop.Step(2);
-        Pools pools = Pools.instance;
+        PoolManager pools = PoolManager.instance;
         ParticleManager.ShowDamageNumber(1, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
         Assert.Empty(pools.damageNumberPool);
         ParticleManager.ShowDamageNumber(0, new Vector3(5, 5, 0), 30, Vector3.forward, 0);
-        DamageNumber number = Assert.Single(pools.damageNumberPool).GetComponent<DamageNumber>();
+        FloatingDamageNumber number = Assert.Single(pools.damageNumberPool).GetComponent<FloatingDamageNumber>();
         Assert.True(number.gameObject.activeSelf);
         EngineLoop.Step(1);
         // Written in the number format (hidden text).
-        Assert.Contains(30f.ToString(Table.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df()), EngineLoop.Labels);
+        Assert.Contains(30f.ToString(HiddenStringTable.DFEA26_26f0e7c83e0ac749c379ad62cf6600ec5665755df()), EngineLoop.Labels);
     }
 }

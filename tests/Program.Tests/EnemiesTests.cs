@@ -3,33 +3,26 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
-using Spawns = EnemyManager;
-using Table = HiddenStringTable;
-using Manifest = EnemyManifest;
-using GorePiece = PooledGorePiece;
-using EnemyStats = Monster;
-using Barricade = BuildingEntrance;
-using EnemyHandler = PooledEnemy;
 
 public class EnemiesTests {
     // The scene's enemy manifest with blank gore pieces; its Start builds the pools.
-    static Manifest StartEnemyPools() {
+    static EnemyManifest StartEnemyPools() {
         EngineLoop.Reset();
-        var manifest = new GameObject("enemy manifest").AddComponent<Manifest>();
+        var manifest = new GameObject("enemy manifest").AddComponent<EnemyManifest>();
         manifest.goreArm = GorePrefab();
         manifest.goreLeg = GorePrefab();
         manifest.goreTorso = GorePrefab();
         manifest.goreHead = GorePrefab();
-        Spawns.playerManifest = manifest;
+        EnemyManager.playerManifest = manifest;
         spawn_globalEnemies.global_enemyManifest_cache = manifest;
         EngineLoop.Step(1);
-        Spawns.ClearEnemySlots(0, 500);
+        EnemyManager.ClearEnemySlots(0, 500);
         return manifest;
     }
 
     static GameObject GorePrefab() {
         var piece = new GameObject("gore");
-        piece.AddComponent<GorePiece>();
+        piece.AddComponent<PooledGorePiece>();
         return piece;
     }
 
@@ -42,31 +35,31 @@ public class EnemiesTests {
 
     static List<int> SlotsInUse() {
         var slots = new List<int>();
-        for (int i = 0; i < Spawns.recordInUse.Length; i++)
-            if (Spawns.recordInUse[i]) slots.Add(i);
+        for (int i = 0; i < EnemyManager.recordInUse.Length; i++)
+            if (EnemyManager.recordInUse[i]) slots.Add(i);
         return slots;
     }
 
     [Fact]
     public void EnemySpawnsFromThePoolAtItsPositionWithStateAndHp() {
         StartEnemyPools();
-        Spawns.SpawnNewEnemy(7, new Vector3(5, 9, 8), Quaternion.identity, "hunting", 0, false, 12.9f, false, true, 40);
+        EnemyManager.SpawnNewEnemy(7, new Vector3(5, 9, 8), Quaternion.identity, "hunting", 0, false, 12.9f, false, true, 40);
 
         int slot = Assert.Single(SlotsInUse());
-        GameObject enemy = Spawns.recordObjects[slot];
+        GameObject enemy = EnemyManager.recordObjects[slot];
         Assert.True(enemy.activeSelf);
         Assert.Equal(new Vector3(5, 0.3f, 8), enemy.transform.position);
-        Assert.Equal(Table.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), enemy.tag);
-        Assert.Equal("hunting", Spawns.recordState[slot]);
-        Assert.Equal(40, Spawns.recordHp[slot]);
-        Assert.Equal(7, Spawns.recordEnemyId[slot]);
-        Assert.Equal(12, Spawns.recordSongInstance[slot]);
-        Assert.True(Spawns.recordHasKey[slot]);
+        Assert.Equal(HiddenStringTable.DFEA26_50c8af8b93c8f4420a6c9182637f2e02efd10eacf(), enemy.tag);
+        Assert.Equal("hunting", EnemyManager.recordState[slot]);
+        Assert.Equal(40, EnemyManager.recordHp[slot]);
+        Assert.Equal(7, EnemyManager.recordEnemyId[slot]);
+        Assert.Equal(12, EnemyManager.recordSongInstance[slot]);
+        Assert.True(EnemyManager.recordHasKey[slot]);
 
         // A gore piece comes from its pool switched on, and the next request gets another one.
-        string arm = Table.DFEA26_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f();
-        GorePiece first = Spawns.GetGorePiece(arm);
-        GorePiece second = Spawns.GetGorePiece(arm);
+        string arm = HiddenStringTable.DFEA26_28f6b78fa9078b479a369827f2e97fc2b56ee1f5f();
+        PooledGorePiece first = EnemyManager.GetGorePiece(arm);
+        PooledGorePiece second = EnemyManager.GetGorePiece(arm);
         Assert.True(first.gameObject.activeSelf);
         Assert.NotSame(first, second);
     }
@@ -92,14 +85,14 @@ public class EnemiesTests {
         // goes back to its pool, twice.
         for (int round = 0; round < 2; round++) {
             player.transform.position = new Vector3(300, 0, 300);
-            Spawns.SpawnAnEnemy(player, 5f, 0);
-            GameObject enemy = Spawns.livingObjects[0];
-            Assert.Same(Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0][0], enemy);
+            EnemyManager.SpawnAnEnemy(player, 5f, 0);
+            GameObject enemy = EnemyManager.livingObjects[0];
+            Assert.Same(EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0][0], enemy);
             Assert.True(enemy.activeSelf);
             Assert.InRange(Vector3.Distance(new Vector3(300, 0.3f, 300), enemy.transform.position), 0f, 7.1f);
-            Assert.Same(enemy, Spawns.handlersByInstanceId[enemy.GetInstanceID()].gameObject);
+            Assert.Same(enemy, EnemyManager.handlersByInstanceId[enemy.GetInstanceID()].gameObject);
             var movement = enemy.GetComponent<EnemyMovement>();
-            Assert.Same(movement, Spawns.livingLocomotion[0]);
+            Assert.Same(movement, EnemyManager.livingLocomotion[0]);
             Assert.Equal(spawnEngine.cache_allive(), movement.state);
 
             // The player steps aside, so that the hit from straight above finds the enemy even where it spawned within
@@ -109,57 +102,57 @@ public class EnemiesTests {
             Assert.True(Physics.Raycast(enemy.transform.position + Vector3.up * 9, -Vector3.up, out hit, 9f));
             PenetrationHitHandler.ApplyPenetrationHit(hit, 0, 100000f, 1, -enemy.transform.forward, Vector3.zero, 0f, 1, 1f, weapons, new Dictionary<string, string>());
             Assert.False(enemy.activeSelf);
-            Assert.True(Spawns.livingObjects[0] is null);
-            Assert.False(Spawns.handlersByInstanceId.ContainsKey(enemy.GetInstanceID()));
+            Assert.True(EnemyManager.livingObjects[0] is null);
+            Assert.False(EnemyManager.handlersByInstanceId.ContainsKey(enemy.GetInstanceID()));
         }
     }
 
     [Fact]
     public void AKillInACustomStoryQueuesASpawnThatTheHalfSecondTickBringsNearThePlayer() {
         GameObject player = StartScene();
-        Spawns.SpawnAnEnemy(player, 5f, 0);
-        GameObject killed = Spawns.livingObjects[0];
+        EnemyManager.SpawnAnEnemy(player, 5f, 0);
+        GameObject killed = EnemyManager.livingObjects[0];
         CustomStoryHandler.instance.spawningCustomStory = true;
-        Spawns.rushSize = 5;
+        EnemyManager.rushSize = 5;
 
-        EnemyStats stats = killed.GetComponent<EnemyStats>();
+        Monster stats = killed.GetComponent<Monster>();
         stats.TakeHit(ValueGuard.Read(stats.currentHealth) + 1f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, new Dictionary<string, string>());
         Assert.False(killed.activeSelf);
         Assert.True(CustomStoryHandler.instance.IsSpawnQueued());
 
-        Spawns.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+        EnemyManager.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
 
         Assert.False(CustomStoryHandler.instance.IsSpawnQueued());
-        GameObject spawned = Spawns.livingObjects[0];
+        GameObject spawned = EnemyManager.livingObjects[0];
         Assert.True(spawned.activeSelf);
         Assert.InRange(Mathf.Abs(spawned.transform.position.x - 300), 0f, 30f);
         Assert.InRange(Mathf.Abs(spawned.transform.position.z - 300), 0f, 30f);
-        Assert.Equal(1, Spawns.livingEnemyCount);
+        Assert.Equal(1, EnemyManager.livingEnemyCount);
     }
 
     [Fact]
     public void FullPoolLetsAWaveEnemyTakeOverANonWaveSlotWithoutItsKey() {
         StartEnemyPools();
-        int size = Spawns.recordObjects.Length;
+        int size = EnemyManager.recordObjects.Length;
         for (int i = 0; i < size; i++)
-            Spawns.SpawnNewEnemy(1, Vector3.zero, Quaternion.identity, "idle", 0, i > 0, 0, false, false);
+            EnemyManager.SpawnNewEnemy(1, Vector3.zero, Quaternion.identity, "idle", 0, i > 0, 0, false, false);
         // Every slot is taken; slot 0 is the only one not held by a wave enemy.
-        Spawns.SpawnNewEnemy(2, new Vector3(3, 0, 3), Quaternion.identity, "idle", 0, true, 0, false, true);
-        Assert.Equal(2, Spawns.recordEnemyId[0]);
-        Assert.False(Spawns.recordHasKey[0]);
+        EnemyManager.SpawnNewEnemy(2, new Vector3(3, 0, 3), Quaternion.identity, "idle", 0, true, 0, false, true);
+        Assert.Equal(2, EnemyManager.recordEnemyId[0]);
+        Assert.False(EnemyManager.recordHasKey[0]);
         // A plain spawn finds no slot it may take and spawns nothing.
-        Spawns.SpawnNewEnemy(3, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
-        Assert.DoesNotContain(3, Spawns.recordEnemyId);
+        EnemyManager.SpawnNewEnemy(3, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
+        Assert.DoesNotContain(3, EnemyManager.recordEnemyId);
     }
 
     [Fact]
     public void TypeCodesFollowTheRangeRuleWithTheListedExceptions() {
-        Assert.False(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(34, true));
-        Assert.True(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(58, true));
-        Assert.False(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(59, true));
-        Assert.True(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(60, true));
-        Assert.True(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(72, true));
-        Assert.False(Spawns.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(110, true));
+        Assert.False(EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(34, true));
+        Assert.True(EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(58, true));
+        Assert.False(EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(59, true));
+        Assert.True(EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(60, true));
+        Assert.True(EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(72, true));
+        Assert.False(EnemyManager.DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(110, true));
     }
 
     [Fact]
@@ -178,30 +171,30 @@ public class EnemiesTests {
         Assert.Equal(17, spawned.Count);
         Assert.Equal(17, Game_Controller.rushSize);
         foreach (int slot in spawned) {
-            Vector3 p = Spawns.recordObjects[slot].transform.position;
+            Vector3 p = EnemyManager.recordObjects[slot].transform.position;
             Assert.True(Mathf.Abs(p.x - 100) > 18 || Mathf.Abs(p.z - 100) > 18);
-            Assert.Equal(spawnEngine.cache_allive(), Spawns.recordState[slot]);
+            Assert.Equal(spawnEngine.cache_allive(), EnemyManager.recordState[slot]);
         }
 
         // A boss is kept; every other live enemy fades out of the scene.
-        Spawns.recordIsBoss[spawned[0]] = true;
+        EnemyManager.recordIsBoss[spawned[0]] = true;
         Game_Controller.Check_immediate_radius_fromPlayer(player, 10f, 0);
-        Assert.Equal(spawnEngine.cache_allive(), Spawns.recordState[spawned[0]]);
-        Assert.Equal(spawnEngine.cache_fading(), Spawns.recordState[spawned[1]]);
-        Assert.False(Spawns.recordObjects[spawned[1]].activeSelf);
+        Assert.Equal(spawnEngine.cache_allive(), EnemyManager.recordState[spawned[0]]);
+        Assert.Equal(spawnEngine.cache_fading(), EnemyManager.recordState[spawned[1]]);
+        Assert.False(EnemyManager.recordObjects[spawned[1]].activeSelf);
     }
 
     [Fact]
     public void BarricadesTakeDamageAndTheWaveHoldsOnlyWhileAllStand() {
         EngineLoop.Reset();
-        var barricade = new GameObject("barricade").AddComponent<Barricade>();
+        var barricade = new GameObject("barricade").AddComponent<BuildingEntrance>();
         barricade.isBarricaded = true;
         WaveManager.barricades = new[] { barricade.gameObject };
         WaveManager.barricadeDamage.Clear();
         var slot = new GameObject("spawn slot");
         Spawner.slotObjects[0] = slot;
         Spawner.slotActive[0] = true;
-        Spawns.rushSize = 5;
+        EnemyManager.rushSize = 5;
 
         WaveManager.ReceiveDamage(600, false, 0, 0, "zombie");
         Assert.True(barricade.isBarricaded);
@@ -210,13 +203,13 @@ public class EnemiesTests {
 
         // A barricade is down, so nothing of the wave is cleared.
         WaveManager.CheckWave();
-        Assert.Equal(5, Spawns.rushSize);
+        Assert.Equal(5, EnemyManager.rushSize);
         Assert.True(slot.activeSelf);
 
         barricade.isBarricaded = true;
         // The wave's end clears the enemy rush, which the reinforcement checks and the state packet read.
         WaveManager.CheckWave();
-        Assert.Equal(0, Spawns.rushSize);
+        Assert.Equal(0, EnemyManager.rushSize);
         Assert.False(slot.activeSelf);
         Assert.False(Spawner.slotActive[0]);
     }
@@ -246,12 +239,12 @@ public class EnemiesTests {
         var body = new GameObject("body");
         body.transform.parent = enemy.transform;
         body.AddComponent<MeshRenderer>();
-        enemy.AddComponent<EnemyStats>().renderBody = body;
+        enemy.AddComponent<Monster>().renderBody = body;
         enemy.AddComponent<EnemyAttack>().lookNozzle = nozzle;
         enemy.AddComponent<EnemyMovement>().mathObject = new GameObject("math");
         enemy.AddComponent<EnemySpawnController>().fadeDirection = 0;
         enemy.AddComponent<ReliableCivilianAudio>();
-        enemy.AddComponent<EnemyHandler>();
+        enemy.AddComponent<PooledEnemy>();
         enemy.AddComponent<Enemy>();
         enemy.SetActive(true);
         return enemy;
@@ -379,7 +372,7 @@ public class EnemiesTests {
         // boot script sets them (a later hit time gates the count), and the store's mark that turns player
         // 0's death into a restart (the start scene sets it) cleared.
         MaskedValueStore.ResetCombatStats();
-        MaskedValueStore.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+        MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
         float dealt = SecureValue.Decode(SecureValue.damageDealt);
         PlayerTables.playerObjects[0] = player;
         movement.targetPlayer = player;
@@ -485,7 +478,7 @@ public class EnemiesTests {
         PlayerPrefs.SetInt(StatKeys.Primary, 1);
         PlayerPrefs.SetInt("boss vomit", 1);
         var boss = new GameObject("boss");
-        boss.AddComponent<EnemyStats>().HeadBone = new GameObject("head").transform;
+        boss.AddComponent<Monster>().HeadBone = new GameObject("head").transform;
         var controller = boss.AddComponent<BossController_FireWave>();
         controller.mouth = new GameObject("mouth").transform;
         controller.vomitPrefab = new GameObject("vomit");
@@ -546,7 +539,7 @@ public class EnemiesTests {
         var goliath = new GameObject("goliath");
         goliath.SetActive(false);
         goliath.AddComponent<Rigidbody>();
-        goliath.AddComponent<EnemyStats>();
+        goliath.AddComponent<Monster>();
         goliath.AddComponent<EnemyLocomotion>();
         var sacs = goliath.AddComponent<GoliathSac>();
         sacs.goliathLeaperSac1 = new GameObject("sac1").transform;
@@ -579,7 +572,7 @@ public class EnemiesTests {
     public void EnemyHitTakesItsHealthAndTheKillingHitDiesOnce() {
         EngineLoop.Reset();
         GameObject enemy = EnemyBody(new Vector3(4, 0, 2));
-        var stats = enemy.GetComponent<EnemyStats>();
+        var stats = enemy.GetComponent<Monster>();
         stats.animationMesh = enemy.GetComponent<Animation>();
         stats.currentHealth = ValueGuard.Protect(30f);
         enemy.GetComponent<EnemyMovement>().connectionId = 9;
@@ -595,8 +588,8 @@ public class EnemiesTests {
         cry.clip = new AudioClip();
         cry.pitch = 1.2f;
         new GameObject("story").AddComponent<CustomStoryHandler>();
-        Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
-        Spawns.rushSize = 4;
+        EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c[0] = new[] { enemy };
+        EnemyManager.rushSize = 4;
         var none = new Dictionary<string, string>();
         try {
             // The hit's last value is its stagger (the projectile's stagger power), which takes no health.
@@ -607,7 +600,7 @@ public class EnemiesTests {
             stats.TakeHit(20f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
             Assert.True(stats.hasDied);
             Assert.False(enemy.activeSelf);
-            Assert.Equal(3, Spawns.rushSize);
+            Assert.Equal(3, EnemyManager.rushSize);
             Transform body = GameObject.Find(GameStrings.RagdollName()).transform;
             Assert.Equal(new Vector3(4, 0, 2), body.position);
             AudioSource voice = body.GetComponent<AudioSource>();
@@ -618,31 +611,31 @@ public class EnemiesTests {
             // A dead enemy takes no further hit and dies only once.
             stats.TakeHit(5f, Vector3.zero, 0f, 0, false, 1, 1f, true, false, string.Empty, 0f, 0f, none);
             Assert.Equal(0f, ValueGuard.Read(stats.currentHealth), 3);
-            Assert.Equal(3, Spawns.rushSize);
+            Assert.Equal(3, EnemyManager.rushSize);
         } finally {
-            Spawns.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
+            EnemyManager.DFEA26_8a380bf7e87ed6e40fb6697fdeafbe258120c83c.Remove(0);
         }
     }
 
     [Fact]
     public void TheHalfSecondTickKeepsOnlyLivingEnemiesAndLeavingTheAreaClearsThemAll() {
         StartEnemyPools();
-        Spawns.ClearLivingEnemies();
+        EnemyManager.ClearLivingEnemies();
         var living = new GameObject("living");
         var gone = new GameObject("gone");
         gone.SetActive(false);
-        Spawns.livingObjects[3] = living;
-        Spawns.livingObjects[5] = gone;
+        EnemyManager.livingObjects[3] = living;
+        EnemyManager.livingObjects[5] = gone;
 
-        Spawns.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
-        Assert.Equal(1, Spawns.livingEnemyCount);
-        Assert.True(Spawns.livingObjects[5] is null);
+        EnemyManager.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
+        Assert.Equal(1, EnemyManager.livingEnemyCount);
+        Assert.True(EnemyManager.livingObjects[5] is null);
 
-        Spawns.SpawnNewEnemy(7, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
-        Spawns.ClearEnemiesOnLeave(true);
+        EnemyManager.SpawnNewEnemy(7, Vector3.zero, Quaternion.identity, "idle", 0, false, 0, false, false);
+        EnemyManager.ClearEnemiesOnLeave(true);
         Assert.False(living.activeSelf);
         Assert.Empty(SlotsInUse());
-        Assert.Equal(0, Spawns.livingEnemyCount);
+        Assert.Equal(0, EnemyManager.livingEnemyCount);
     }
 
     [Fact]
@@ -652,17 +645,17 @@ public class EnemiesTests {
         var link = new GameObject("server link").AddComponent<SFSMultiplayer>();
         link.accountName = "17";
         GlobalObjectCache.instance.cached_sfsMultiplayer = link;
-        string owner = Table.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f();
-        Spawns.WriteTableField(4, owner, "31");
-        Spawns.WriteTableField(9, owner, "31");
-        Spawns.RefreshTableIds();
-        Assert.Contains(4, Spawns.sharedIdSlots);
-        Assert.Contains(9, Spawns.sharedIdSlots);
+        string owner = HiddenStringTable.DFEA26_68815a96c2c935c7c06822af82a51c5b0d466606f();
+        EnemyManager.WriteTableField(4, owner, "31");
+        EnemyManager.WriteTableField(9, owner, "31");
+        EnemyManager.RefreshTableIds();
+        Assert.Contains(4, EnemyManager.sharedIdSlots);
+        Assert.Contains(9, EnemyManager.sharedIdSlots);
 
-        Spawns.ConvertAllToLocal();
+        EnemyManager.ConvertAllToLocal();
 
-        Assert.Equal("17", Spawns.ReadTableText(4, owner));
-        Assert.Equal("17", Spawns.ReadTableText(9, owner));
-        Assert.Empty(Spawns.sharedTableIds);
+        Assert.Equal("17", EnemyManager.ReadTableText(4, owner));
+        Assert.Equal("17", EnemyManager.ReadTableText(9, owner));
+        Assert.Empty(EnemyManager.sharedTableIds);
     }
 }

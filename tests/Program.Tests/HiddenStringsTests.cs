@@ -2,7 +2,6 @@
 // an opaque key (fragment i of a table is "{i}"), the same on every call.
 using UnityEngine;
 using Xunit;
-using Table = HiddenStringTable;
 
 public class HiddenStringsTests {
     [Fact]
@@ -12,7 +11,7 @@ public class HiddenStringsTests {
         weapon.AddComponent<BoxCollider>().isTrigger = true;
         weapon.AddComponent<Rigidbody>().isKinematic = true;
         weapon.AddComponent<NoDecals>();
-        GameObject mark = Mark(Table.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f());
+        GameObject mark = Mark(HiddenStringTable.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f());
         GameObject other = Mark("Untagged");
         EngineLoop.Step(2);
         Assert.True(mark == null);
@@ -57,13 +56,13 @@ public class HiddenStringsTests {
         TargetHealth health = body.AddComponent<TargetHealth>();
         health.soundObject = new GameObject("voice");
         health.soundObject.AddComponent<AudioSource>();
-        health.gender = Table.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
+        health.gender = HiddenStringTable.DFEA26_32c0cdf70051c42d607a2706c1cfa3790dd0e806f();
         health.playerNum = 30;
         // The manifest holds the gender's ragdoll under the name the hashed death asks for.
-        assets.objectVars[Table.JoinTwoParts(health.gender, Table.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
+        assets.objectVars[HiddenStringTable.JoinTwoParts(health.gender, HiddenStringTable.DFEA26_106a2410f8449dcefc9a1894ae8e82d1510e596bf())] = new GameObject("ragdoll").transform;
         body.SetActive(true);
 
-        health.Die(Table.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
+        health.Die(HiddenStringTable.DFEA26_417214a560bda0d0a9dea5bc574f65fdfc9d3f3bf());
         Assert.False(model.mainMale.gameObject.activeSelf);
         Assert.False(weapon.enabled);
         PlayerTables.deadPlayers[30] = false;

@@ -1,10 +1,5 @@
 using UnityEngine;
 using Xunit;
-using Global = GlobalState;
-using Store = MaskedValueStore;
-using Table = HiddenStringTable;
-using SearchBox = SearchSpot;
-using EntranceZone = BuildingEntrance;
 
 // Part P9: locations, buildings, barricades, loot, events and travel.
 public class LocationsTests
@@ -131,7 +126,7 @@ public class LocationsTests
 		Assert.True(clearProbe == null);
 	}
 
-	static SearchBox Box(Vector3 position)
+	static SearchSpot Box(Vector3 position)
 	{
 		GameObject crate = new GameObject("crate");
 		GameObject spot = new GameObject("spot");
@@ -139,7 +134,7 @@ public class LocationsTests
 		spot.transform.position = position;
 		spot.AddComponent<Rigidbody>().isKinematic = true;
 		spot.AddComponent<BoxCollider>().isTrigger = true;
-		return spot.AddComponent<SearchBox>();
+		return spot.AddComponent<SearchSpot>();
 	}
 
 	[Fact]
@@ -147,14 +142,14 @@ public class LocationsTests
 	{
 		// The start's player, in the map: the game start has ended the boot's waiting state.
 		PlayerControlTests.ScenePlayer().transform.position = Vector3.zero;
-		Global.touchingSearchSpots.Clear();
-		Global.touchingSearchSpotList.Clear();
-		Global.searchedObjects.Clear();
-		Store.SetAndCommit(Table.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
+		GlobalState.touchingSearchSpots.Clear();
+		GlobalState.touchingSearchSpotList.Clear();
+		GlobalState.searchedObjects.Clear();
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_58034720309de0824d620dd76ac311a5dc224620f(), 1);
 		// The player's saved count of boxes in a level, which the first step of a search compares with.
-		string Part(string field) => (string)typeof(Global).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-		Store.SetAndCommit(Table.JoinTwoParts(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
-		SearchBox box = Box(Vector3.zero);
+		string Part(string field) => (string)typeof(GlobalState).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts(Part("DFEA26_768b07bc5374f98dc95d3b233f7d513b1f124323"), Part("DFEA26_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53")), 0);
+		SearchSpot box = Box(Vector3.zero);
 		box.searchEnabled = true;
 		box.isUnlocked = true;
 		// As the level's box placement does: its id comes from its place.
@@ -166,18 +161,18 @@ public class LocationsTests
 		Assert.True(box.IsActiveTarget());
 		Assert.Equal(0f, box.searchProgress);
 
-		EngineLoop.SetButton(Table.DFEA26_35f039f8889723e14510166de916481d1e72622af(), true);
+		EngineLoop.SetButton(HiddenStringTable.DFEA26_35f039f8889723e14510166de916481d1e72622af(), true);
 		EngineLoop.Step(200);
 
 		Assert.True(box == null);
-		Assert.Equal(true, Global.searchedObjects[id]);
+		Assert.Equal(true, GlobalState.searchedObjects[id]);
 	}
 
 	[Fact]
 	public void StandingBarricadesStopTheRushAndHideIdleSlotsButOneDownChangesNothing()
 	{
 		GameObject barricade = new GameObject("barricade");
-		EntranceZone zone = barricade.AddComponent<EntranceZone>();
+		BuildingEntrance zone = barricade.AddComponent<BuildingEntrance>();
 		WaveManager.barricades = new GameObject[] { barricade };
 		WaveManager.pendingEvents = 0;
 		WaveManager.levelPhase = 1;
@@ -237,8 +232,8 @@ public class LocationsTests
 		exit.SetBarricade(false, 0);
 		handleKeys.barricadesList = new[] { exitObject };
 		// The session logs it barricaded, under the key its readers build, and saves the log.
-		GameplayHelpers.barricadeLog[Table.JoinSevenParts(Crypto.encode(Table.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
-			Crypto.encode(Table.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(Table.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
+		GameplayHelpers.barricadeLog[HiddenStringTable.JoinSevenParts(Crypto.encode(HiddenStringTable.DFEA26_c7a9730fa205aad0449fafd7f7722871659d86f1f()), "_",
+			Crypto.encode(HiddenStringTable.DFEA26_addc1a1d83747dce5e1fdd0fdfaa6523bb753faaf()), "_", Crypto.encode(HiddenStringTable.DFEA26_33abdee8e4d86ccfc70e503d226e5c0d7d5bfc2df()), "_", "3")] = 1;
 		GameplayHelpers.TrimAndSaveBarricadeLog();
 		GameplayHelpers.barricadeLog.Clear();
 
@@ -275,7 +270,7 @@ public class LocationsTests
 		interiors.SetUpBuildingInteriors();
 
 		Assert.False(shop.isDeactivated);
-		EntranceZone door = shop.entranceBoxes[0].GetComponent<EntranceZone>();
+		BuildingEntrance door = shop.entranceBoxes[0].GetComponent<BuildingEntrance>();
 		Assert.Equal(("shop", 3), (door.buildingType, door.buildingID));
 		Assert.True(bank.isDeactivated);
 		Assert.True(house.isDeactivated);
@@ -303,7 +298,7 @@ public class LocationsTests
 		Assert.False(door.activeSelf);
 		Assert.True(PlayerState.isInputLocked);
 		// Leaving resets the door's stored outpost.
-		Assert.Equal(0, Store.UnmaskValue(GameState.currentOutpostPacked));
+		Assert.Equal(0, MaskedValueStore.UnmaskValue(GameState.currentOutpostPacked));
 	}
 
 	[Fact]
@@ -321,7 +316,7 @@ public class LocationsTests
 		stairObject.transform.eulerAngles = new Vector3(0, 90, 0);
 		EngineLoop.Step(1);
 
-		Global.GoToStairCube(3);
+		GlobalState.GoToStairCube(3);
 		EngineLoop.Step(3);
 
 		// Up to half the range of 1 along its side (its right is -z), at 0.1 above its height bonus, facing its way.

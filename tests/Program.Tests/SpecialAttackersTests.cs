@@ -3,9 +3,6 @@
 using UnityEngine;
 using Xunit;
 using static DamageTests;
-using ScreamingSiren = SirenAttacks;
-using FrostSiren = FrostbiteSiren;
-using SirenClips = EnemyManager;
 
 public class SpecialAttackersTests
 {
@@ -68,8 +65,8 @@ public class SpecialAttackersTests
 	// nozzle with its emitter on its front, and the trigger box ahead that its sprays wound through.
 	static GameObject SprayingBody(out ParticleEmitter nozzle, out VomitBox box)
 	{
-		var body = EnemyBody(SirenClips.screamAnim, 0.1f);
-		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, SirenClips.vomitAnim);
+		var body = EnemyBody(EnemyManager.screamAnim, 0.1f);
+		body.GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, EnemyManager.vomitAnim);
 		nozzle = new GameObject("nozzle").AddComponent<ParticleEmitter>();
 		nozzle.transform.parent = body.transform;
 		var zone = new GameObject("hit box");
@@ -89,8 +86,8 @@ public class SpecialAttackersTests
 	public void SirenScreamsAtItsTargetAndStandsStillForTheClip()
 	{
 		var player = new GameObject("player");
-		var body = EnemyBody(SirenClips.screamAnim, 2f);
-		var siren = body.AddComponent<ScreamingSiren>();
+		var body = EnemyBody(EnemyManager.screamAnim, 2f);
+		var siren = body.AddComponent<SirenAttacks>();
 		body.SetActive(true);
 		siren.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
@@ -101,7 +98,7 @@ public class SpecialAttackersTests
 		Assert.True(controller.movementEnabled);
 		EngineLoop.Step(20);
 		Assert.False(controller.movementEnabled);
-		Assert.True(body.GetComponent<Animation>().IsPlaying(SirenClips.screamAnim));
+		Assert.True(body.GetComponent<Animation>().IsPlaying(EnemyManager.screamAnim));
 		// 70% of the clip, the summons, then the last 30%: two seconds in all.
 		EngineLoop.Step(100);
 		Assert.True(controller.movementEnabled);
@@ -114,7 +111,7 @@ public class SpecialAttackersTests
 		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		var body = SprayingBody(out var nozzle, out var box);
-		var siren = body.AddComponent<ScreamingSiren>();
+		var siren = body.AddComponent<SirenAttacks>();
 		siren.vEm = nozzle;
 		siren.vBx = box;
 		siren.lookNozzle = nozzle.gameObject;
@@ -150,9 +147,9 @@ public class SpecialAttackersTests
 		effects.screamExplosion = blast;
 		ParticleManager.effectManifest = effects;
 		var player = new GameObject("player");
-		var body = EnemyBody(SirenClips.screamAnim, 2f);
+		var body = EnemyBody(EnemyManager.screamAnim, 2f);
 		body.GetComponent<Monster>().explodeDamage = ValueGuard.Protect(10f);
-		var siren = body.AddComponent<FrostSiren>();
+		var siren = body.AddComponent<FrostbiteSiren>();
 		siren.isFrostbiteSiren = true;
 		siren.snowScreamStart = new GameObject("snow start");
 		siren.snowScreamCurrent = new GameObject("snow current");
@@ -177,7 +174,7 @@ public class SpecialAttackersTests
 	public void FrostSirenResetHidesItsSnowAndScreamsLessOften()
 	{
 		SceneCache();
-		var siren = new GameObject("siren").AddComponent<FrostSiren>();
+		var siren = new GameObject("siren").AddComponent<FrostbiteSiren>();
 		siren.isFrostbiteSiren = true;
 		siren.snowScreamStart = new GameObject("snow start");
 		siren.snowScreamCurrent = new GameObject("snow current");
@@ -200,7 +197,7 @@ public class SpecialAttackersTests
 	// The grab-and-swing enemy, its contact zone around its front, its reach and its masked damage.
 	static SirenGrabber Swinger(GameObject player, bool frost)
 	{
-		var body = EnemyBody(SirenClips.doubleAttackAnim, 1f);
+		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
 		var zone = body.AddComponent<BoxCollider>();
 		zone.isTrigger = true;
 		zone.size = new Vector3(2, 2, 4);
@@ -298,13 +295,13 @@ public class SpecialAttackersTests
 	public void CreatureScreamsAtItsTargetAndGrowsTheRush()
 	{
 		var player = PlayerAhead();
-		var body = EnemyBody(SirenClips.screamAnim, 1f);
+		var body = EnemyBody(EnemyManager.screamAnim, 1f);
 		var creature = body.AddComponent<MirrorCreature>();
 		body.SetActive(true);
 		creature.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
 		controller.targetPlayer = player;
-		SirenClips.rushSize = 0;
+		EnemyManager.rushSize = 0;
 
 		// The first pass (0.35 s) makes the target valid, the second (0.7 s) screams.
 		EngineLoop.Step(40);
@@ -312,7 +309,7 @@ public class SpecialAttackersTests
 		// 70% of the clip, the call, then the last 30%.
 		EngineLoop.Step(60);
 		Assert.True(controller.movementEnabled);
-		Assert.Equal(3, SirenClips.rushSize);
+		Assert.Equal(3, EnemyManager.rushSize);
 		Assert.False(EngineLoop.Quit);
 	}
 
@@ -320,20 +317,20 @@ public class SpecialAttackersTests
 	public void ScreamingBabyScreamsAtItsTargetFromItsWatchAndGrowsTheRush()
 	{
 		var player = PlayerAhead();
-		var body = EnemyBody(SirenClips.screamAnim, 1f);
+		var body = EnemyBody(EnemyManager.screamAnim, 1f);
 		var baby = body.AddComponent<BabyScreaming>();
 		body.SetActive(true);
 		baby.screamRatio = 1000;
 		var controller = body.GetComponent<EnemyLocomotion>();
 		controller.targetPlayer = player;
-		SirenClips.rushSize = 0;
+		EnemyManager.rushSize = 0;
 
 		// The first watch tick (0.35 s) makes the target valid, the second (0.7 s) screams.
 		EngineLoop.Step(40);
 		Assert.False(controller.movementEnabled);
 		EngineLoop.Step(60);
 		Assert.True(controller.movementEnabled);
-		Assert.Equal(3, SirenClips.rushSize);
+		Assert.Equal(3, EnemyManager.rushSize);
 	}
 
 	[Fact]

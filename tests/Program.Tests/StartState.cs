@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Spawns = EnemyManager;
-using Store = MaskedValueStore;
 
 // After each test, the statics of the program's classes that tests were found to leave behind go
 // back to the values they hold when the program starts: the engine stand-in's reset clears only its
@@ -18,7 +16,7 @@ public class StartState : Xunit.Sdk.BeforeAfterTestAttribute
 	// down, the first back-end batch), the HUD's and menu's marks (the waiting state that the boot
 	// script's set-up begins among them), a run's finished mark, the back-end's last request times,
 	// the fatal error that ended a game, and the graphics tiers' frame-rate window.
-	static readonly Type[] Kept = { typeof(Spawns), typeof(Store), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
+	static readonly Type[] Kept = { typeof(EnemyManager), typeof(MaskedValueStore), typeof(SecureValueStore), typeof(PauseState), typeof(GameManager),
 		typeof(GameState), typeof(GlobalState), typeof(HUD), typeof(HUDGlobal), typeof(MPMenu), typeof(WorldState), typeof(RunData),
 		typeof(BackendClient), typeof(GameGlobals), typeof(ErrorHandler),
 		typeof(GraphicsQuality) };

@@ -1,8 +1,5 @@
 using UnityEngine;
 using Xunit;
-using Store = MaskedValueStore;
-using Table = HiddenStringTable;
-using EnemyHealth = Monster;
 
 // Part P4: weapons, firing and hit resolution.
 public class WeaponsTests
@@ -14,17 +11,17 @@ public class WeaponsTests
 		EnemiesTests.SceneCache().cached_mainCamera = new GameObject("camera").AddComponent<Camera>();
 	}
 
-	static EnemyHealth Enemy(Vector3 position)
+	static Monster Enemy(Vector3 position)
 	{
 		GameObject enemy = new GameObject("enemy");
-		enemy.tag = Table.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
+		enemy.tag = HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df();
 		enemy.layer = 12;
 		enemy.transform.position = position;
 		enemy.AddComponent<BoxCollider>();
 		enemy.AddComponent<EnemyLocomotion>();
 		enemy.AddComponent<EnemyInfo>();
-		EnemyHealth health = enemy.AddComponent<EnemyHealth>();
-		health.currentHealth = Store.Encode(100f);
+		Monster health = enemy.AddComponent<Monster>();
+		health.currentHealth = MaskedValueStore.Encode(100f);
 		return health;
 	}
 
@@ -42,23 +39,23 @@ public class WeaponsTests
 		weapon.holderObject = nozzle;
 		weapon.animationMesh = player.AddComponent<Animation>();
 		weapon.gNozzAudioSource = player.AddComponent<AudioSource>();
-		weapon.wMeleeWeapon = Store.Encode(0);
-		weapon.wDB = Store.Encode(1f);
-		weapon.wCDB = Store.Encode(1f);
-		weapon.slotAmmo[0] = Store.Encode(10);
+		weapon.wMeleeWeapon = MaskedValueStore.Encode(0);
+		weapon.wDB = MaskedValueStore.Encode(1f);
+		weapon.wCDB = MaskedValueStore.Encode(1f);
+		weapon.slotAmmo[0] = MaskedValueStore.Encode(10);
 		return weapon;
 	}
 
 	// Player 0 in versus mode, hostile to the others, with no damage taken yet and no spare life.
 	static void Rival(Vector3 position, int layer)
 	{
-		Store.SetAndCommit(Table.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
-		Store.friendlyDamageSum = Store.Encode(0f);
-		Store.friendlyHitStamp = Store.Encode(-1f);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
+		MaskedValueStore.friendlyDamageSum = MaskedValueStore.Encode(0f);
+		MaskedValueStore.friendlyHitStamp = MaskedValueStore.Encode(-1f);
 		PlayerTables.blockingPlayers[0] = false;
 		GameObject rival = new GameObject("rival");
 		rival.SetActive(false);
-		rival.tag = Table.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
+		rival.tag = HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f();
 		rival.layer = layer;
 		rival.transform.position = position;
 		rival.AddComponent<BoxCollider>();
@@ -70,25 +67,25 @@ public class WeaponsTests
 		rival.SetActive(true);
 	}
 
-	static float Health(EnemyHealth enemy)
+	static float Health(Monster enemy)
 	{
-		return Store.Decode(enemy.currentHealth);
+		return MaskedValueStore.Decode(enemy.currentHealth);
 	}
 
 	static int Ammo(WeaponBase weapon)
 	{
-		return Store.Decode(weapon.slotAmmo[0]);
+		return MaskedValueStore.Decode(weapon.slotAmmo[0]);
 	}
 
 	[Fact]
 	public void TriggerPullFiresTheWholeBurstAtTheEnemy()
 	{
-		EnemyHealth enemy = Enemy(new Vector3(0, 1, 5));
+		Monster enemy = Enemy(new Vector3(0, 1, 5));
 		Weapon weapon = Armed<Weapon>();
-		weapon.weaponLevel = Store.Encode(10);
+		weapon.weaponLevel = MaskedValueStore.Encode(10);
 		weapon.wSelectiveFireType = SecureData.Write(StringTable.BurstFireType());
-		weapon.wSelectiveFireAmount = Store.Encode(3f);
-		weapon.wSelectiveFireDuration = Store.Encode(0.05f);
+		weapon.wSelectiveFireAmount = MaskedValueStore.Encode(3f);
+		weapon.wSelectiveFireDuration = MaskedValueStore.Encode(0.05f);
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(30);
@@ -118,11 +115,11 @@ public class WeaponsTests
 	[Fact]
 	public void VolleyCutsThroughTargetsNearestFirstWithAFallingShare()
 	{
-		EnemyHealth near = Enemy(new Vector3(0, 1, 4));
-		EnemyHealth far = Enemy(new Vector3(0, 1, 8));
+		Monster near = Enemy(new Vector3(0, 1, 4));
+		Monster far = Enemy(new Vector3(0, 1, 8));
 		playerWeapons weapon = Armed<playerWeapons>();
-		weapon.wDamage = Store.Encode(10f);
-		weapon.wShotsFired = Store.Encode(2);
+		weapon.wDamage = MaskedValueStore.Encode(10f);
+		weapon.wShotsFired = MaskedValueStore.Encode(2);
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
@@ -146,20 +143,20 @@ public class WeaponsTests
 		spark.AddComponent<ParticleSystem>();
 		pool.lightningHitPrefab = spark;
 
-		EnemyHealth first = Enemy(new Vector3(0, 1, 5));
-		EnemyHealth second = Enemy(new Vector3(2, 1, 6));
-		EnemyHealth walled = Enemy(new Vector3(-2, 1, 6));
+		Monster first = Enemy(new Vector3(0, 1, 5));
+		Monster second = Enemy(new Vector3(2, 1, 6));
+		Monster walled = Enemy(new Vector3(-2, 1, 6));
 		GameObject wall = new GameObject("wall");
 		wall.transform.position = new Vector3(-1, 1, 5.5f);
 		wall.AddComponent<BoxCollider>();
 		Weapon weapon = Armed<Weapon>();
-		weapon.weaponLevel = Store.Encode(10);
-		weapon.weaponHitAmount = Store.Encode(3f);
-		weapon.wUniqueAttributes[Table.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()] = Table.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
-		weapon.wUniqueAttributes[Table.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()] = Table.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
-		weapon.wUniqueAttributes[Table.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()] = "0,0,1";
+		weapon.weaponLevel = MaskedValueStore.Encode(10);
+		weapon.weaponHitAmount = MaskedValueStore.Encode(3f);
+		weapon.wUniqueAttributes[HiddenStringTable.DFEA26_eade61494e612d3d4ec43bf7f80a6cbf6bab7cf2f()] = HiddenStringTable.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
+		weapon.wUniqueAttributes[HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()] = HiddenStringTable.DFEA26_bf18f40d2e16cc6ac5df6e07c2299a9bfe976fa7f();
+		weapon.wUniqueAttributes[HiddenStringTable.DFEA26_77161e67a443e2a36026a8eaa9e0416e4cefb98ff()] = "0,0,1";
 		// The chain's perk strength, as the player's store holds it.
-		Store.SetAndCommit(Table.JoinTwoParts(weapon.statsPrefix, Table.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
+		MaskedValueStore.SetAndCommit(HiddenStringTable.JoinTwoParts(weapon.statsPrefix, HiddenStringTable.DFEA26_3707436f72dafbd5762506b79004e7e5931842d2f()), "0");
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(30);
@@ -174,16 +171,16 @@ public class WeaponsTests
 	[Fact]
 	public void MeleeSwingHitsTheTargetsInItsZoneButNotBehindAWall()
 	{
-		EnemyHealth front = Enemy(new Vector3(0, 1, 1.5f));
-		EnemyHealth side = Enemy(new Vector3(0.8f, 1, 1.8f));
-		EnemyHealth walled = Enemy(new Vector3(-0.8f, 1, 1.8f));
+		Monster front = Enemy(new Vector3(0, 1, 1.5f));
+		Monster side = Enemy(new Vector3(0.8f, 1, 1.8f));
+		Monster walled = Enemy(new Vector3(-0.8f, 1, 1.8f));
 		GameObject wall = new GameObject("wall");
 		wall.transform.position = new Vector3(-0.55f, 1.2f, 0.9f);
 		wall.transform.localScale = new Vector3(0.3f, 1, 0.2f);
 		wall.AddComponent<BoxCollider>();
 		Weapon weapon = Armed<Weapon>();
-		weapon.wMeleeWeapon = Store.Encode(1);
-		weapon.weaponLevel = Store.Encode(40);
+		weapon.wMeleeWeapon = MaskedValueStore.Encode(1);
+		weapon.weaponLevel = MaskedValueStore.Encode(40);
 		GameObject box = new GameObject("swing");
 		box.transform.parent = weapon.gNozz.transform;
 		box.transform.localPosition = new Vector3(0, 0, 1);
@@ -228,7 +225,7 @@ public class WeaponsTests
 		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
 		Application.LoadLevel(HostProgram.Scene);
 		EngineLoop.Step(2);
-		GlobalObjectCache.instance.cached_player0.GetComponent<WeaponBase>().wMeleeWeapon = Store.Encode(0);
+		GlobalObjectCache.instance.cached_player0.GetComponent<WeaponBase>().wMeleeWeapon = MaskedValueStore.Encode(0);
 
 		HUDManager.instance.playerWeaponUI.UpdateAmmoUI(12, 30, 0);
 		EngineLoop.Step(2);
@@ -247,8 +244,8 @@ public class WeaponsTests
 		tool.gNozzAudioSource = item.AddComponent<AudioSource>();
 		tool.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
 		AudioClip saw = new AudioClip();
-		tool.globalManifest.objectVars[Table.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + StringTable.ChainsawSoundPath()] = saw;
-		tool.wChainsaw = Store.Encode(1);
+		tool.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + StringTable.ChainsawSoundPath()] = saw;
+		tool.wChainsaw = MaskedValueStore.Encode(1);
 		item.SetActive(true);
 		EngineLoop.Step(1);
 
@@ -264,7 +261,7 @@ public class WeaponsTests
 	public void ProjectileFliesToTheEnemyAndHitsIt()
 	{
 		new GameObject("registry").AddComponent<EnemyRegistry>();
-		EnemyHealth enemy = Enemy(new Vector3(0, 1, 3));
+		Monster enemy = Enemy(new Vector3(0, 1, 3));
 		enemy.gameObject.tag = GameStrings.EnemyTag();
 		enemy.gameObject.AddComponent<Enemy>();
 		enemy.gameObject.AddComponent<EnemyRegistration>();
@@ -287,7 +284,7 @@ public class WeaponsTests
 	{
 		// The shooter is an enemy: its health, effects and pool handler beside its components.
 		GameObject shooter = new GameObject("turret");
-		shooter.AddComponent<EnemyHealth>();
+		shooter.AddComponent<Monster>();
 		shooter.AddComponent<EnemySoundCues>();
 		shooter.AddComponent<PooledEnemy>();
 		shooter.AddComponent<Enemy>();
@@ -320,23 +317,23 @@ public class WeaponsTests
 		weapon.globalManifest = player.AddComponent<GlobalPlayerManifest>();
 		weapon.ammoCounter = player.AddComponent<DFHUDWeaponScript>();
 		player.AddComponent<DerpFirstPersonController>();
-		weapon.wAmmoType = Store.Encode("rifle");
-		weapon.wMeleeWeapon = Store.Encode(0);
-		weapon.wMaxMags = Store.Encode(3);
-		weapon.magCount[0] = Store.Encode(2);
+		weapon.wAmmoType = MaskedValueStore.Encode("rifle");
+		weapon.wMeleeWeapon = MaskedValueStore.Encode(0);
+		weapon.wMaxMags = MaskedValueStore.Encode(3);
+		weapon.magCount[0] = MaskedValueStore.Encode(2);
 		string spares = GameStrings.Join(GameStrings.AmmoKeyPrefix(), "rifle");
 		SecureStore.SetValue(spares, 5);
 		WeaponController controller = weapon;
 
 		controller.Reload();
-		Assert.Equal(3, Store.Decode(weapon.magCount[0]));
+		Assert.Equal(3, MaskedValueStore.Decode(weapon.magCount[0]));
 		Assert.Equal("4", SecureStore.GetString(spares));
 		Assert.False(weapon.weaponIsReloading);
 
 		// An empty slot does not reload.
-		weapon.magCount[0] = Store.Encode(0);
+		weapon.magCount[0] = MaskedValueStore.Encode(0);
 		controller.Reload();
-		Assert.Equal(0, Store.Decode(weapon.magCount[0]));
+		Assert.Equal(0, MaskedValueStore.Decode(weapon.magCount[0]));
 		Assert.Equal("4", SecureStore.GetString(spares));
 	}
 
@@ -379,10 +376,10 @@ public class WeaponsTests
 		playerWeapons weapon = Armed<playerWeapons>();
 		weapon.gameObject.AddComponent<PlayerCharacter>();
 		weapon.isPlayerWeapon = true;
-		weapon.wExplosive = Store.Encode(120);
-		weapon.wHasAltFire = Store.Encode(1);
-		weapon.wShotSize = Store.Encode(40);
-		weapon.wDamage = Store.Encode(10f);
+		weapon.wExplosive = MaskedValueStore.Encode(120);
+		weapon.wHasAltFire = MaskedValueStore.Encode(1);
+		weapon.wShotSize = MaskedValueStore.Encode(40);
+		weapon.wDamage = MaskedValueStore.Encode(10f);
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(1);
@@ -401,49 +398,49 @@ public class WeaponsTests
 		Rival(new Vector3(0, 1, 5), 15);
 		playerWeapons weapon = Armed<playerWeapons>();
 		weapon.playerNum = 1;
-		weapon.wDamage = Store.Encode(10f);
+		weapon.wDamage = MaskedValueStore.Encode(10f);
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
-		Assert.Equal(0f, Store.Decode(Store.friendlyDamageSum));
+		Assert.Equal(0f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
 
 		weapon.pvpStatus = 2;
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
-		Assert.Equal(5f, Store.Decode(Store.friendlyDamageSum));
+		Assert.Equal(5f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
 	}
 
 	[Fact]
 	public void SweepingShotHitsAnEnemyAndAnObjectThenInVersusModeAPlayer()
 	{
-		EnemyHealth enemy = Enemy(new Vector3(0, 0.5f, 3));
+		Monster enemy = Enemy(new Vector3(0, 0.5f, 3));
 		GameObject crate = new GameObject("crate");
 		crate.layer = 17;
 		crate.transform.position = new Vector3(0, 0.5f, 5);
 		crate.AddComponent<BoxCollider>();
 		crate.AddComponent<HitTarget>();
-		Rival(new Vector3(0, 0.5f, 7), LayerMask.NameToLayer(Table.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f()));
+		Rival(new Vector3(0, 0.5f, 7), LayerMask.NameToLayer(HiddenStringTable.DFEA26_37320643c6bf845a71a8d397e4c0502d05bd02a6f()));
 		// A weapon with a hit box sweeps up to three targets; its holder is remote player 1.
 		Weapon weapon = Armed<Weapon>();
 		weapon.gameObject.AddComponent<PlayerCharacter>();
 		weapon.playerNum = 1;
-		weapon.weaponLevel = Store.Encode(10);
-		weapon.weaponHitAmount = Store.Encode(3f);
-		weapon.wUniqueAttributes[Table.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()] = "0.5";
+		weapon.weaponLevel = MaskedValueStore.Encode(10);
+		weapon.weaponHitAmount = MaskedValueStore.Encode(3f);
+		weapon.wUniqueAttributes[HiddenStringTable.DFEA26_27e8704aec8628dd55cea8b09962e7db1a6e09c5f()] = "0.5";
 		// A quarter of its damage is elemental, which the object takes on top.
 		weapon.wElementalType = SecureData.Write(WeaponConstants.SpecialElementType());
-		weapon.wElementalAmount = Store.Encode(25f);
+		weapon.wElementalAmount = MaskedValueStore.Encode(25f);
 
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
-		Assert.Equal(0f, Store.Decode(Store.friendlyDamageSum));
+		Assert.Equal(0f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
 
 		weapon.pvpStatus = 2;
 		weapon.StartFiring(GameText.ActionId(), 0);
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
-		Assert.Equal(5f, Store.Decode(Store.friendlyDamageSum));
+		Assert.Equal(5f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
 	}
 
 	[Fact]
@@ -461,7 +458,7 @@ public class WeaponsTests
 		GameObject wall = new GameObject("wall mark");
 		GameObject mark = new GameObject("mark");
 		mark.transform.parent = wall.transform;
-		mark.tag = Table.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f();
+		mark.tag = HiddenStringTable.DFEA26_99274ea4febc9f92a47b8b53deceeec34e489a30f();
 		mark.AddComponent<BoxCollider>();
 		GameObject own = new GameObject("own mark");
 		own.transform.parent = barrel.transform;

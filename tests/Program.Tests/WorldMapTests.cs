@@ -1,9 +1,6 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using Map = WorldMap;
-using Table = HiddenStringTable;
-using Loader = LoadingWorldManager;
 
 // Part P8: world map and tile streaming.
 public class WorldMapTests
@@ -11,12 +8,12 @@ public class WorldMapTests
 	public WorldMapTests()
 	{
 		EngineLoop.Reset();
-		System.Array.Clear(Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa, 0, Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa.Length);
-		Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 0;
+		System.Array.Clear(WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa, 0, WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa.Length);
+		WorldMap.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa = 0;
 	}
 
 	// The game scene as the start builds it; the loading object is the world manager.
-	static Loader Start()
+	static LoadingWorldManager Start()
 	{
 		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
 		Application.LoadLevel(HostProgram.Scene);
@@ -33,12 +30,12 @@ public class WorldMapTests
 	// Cell (5, 10) as the map state holds it: its ground and one block shared by its four quarters.
 	static string Cell()
 	{
-		string block = Table.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df();
-		Map.cellSceneNames[5, 10] = "CellGround";
+		string block = HiddenStringTable.DFEA26_747ec0990a2fdbdd7549b39e63dc15bb9ed8672df();
+		WorldMap.cellSceneNames[5, 10] = "CellGround";
 		for (int tx = 0; tx <= 1; tx++)
 			for (int ty = 0; ty <= 1; ty++)
-				Map.cellBlockNames[5, 10, tx, ty] = block;
-		Level(block, Table.DFEA26_2d384f8c88e30da6cf55170e7acd2dd7c30a81c7f(), Vector3.zero);
+				WorldMap.cellBlockNames[5, 10, tx, ty] = block;
+		Level(block, HiddenStringTable.DFEA26_2d384f8c88e30da6cf55170e7acd2dd7c30a81c7f(), Vector3.zero);
 		return block;
 	}
 
@@ -50,44 +47,44 @@ public class WorldMapTests
 	[Fact]
 	public void TileIsBuiltAtItsGridCellTurnedWithItsBlocksPlacedAndMerged()
 	{
-		Loader loading = Start();
+		LoadingWorldManager loading = Start();
 		string block = Cell();
-		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+		Level("Tile", HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 
 		loading.LoadTile(5, 10, "Tile", 90);
 		EngineLoop.Step(10);
 
 		// The base level, the cell's ground and the block shared by all four quarters, once.
 		Assert.Equal(new[] { "Tile", "CellGround", block }, EngineLoop.LoadedLevels.Skip(1).Take(3));
-		Assert.Equal(90f, GameObject.Find(Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
-		GameObject placed = GameObject.Find(Table.DFEA26_504306e01cb89c31686568f433d734a163f1c699f());
-		Assert.Equal(Table.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), placed.tag);
+		Assert.Equal(90f, GameObject.Find(HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
+		GameObject placed = GameObject.Find(HiddenStringTable.DFEA26_504306e01cb89c31686568f433d734a163f1c699f());
+		Assert.Equal(HiddenStringTable.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), placed.tag);
 		// Placed at the first quarter's corner (-24.5, 0.03, 21.36634), then, as the first quarter shares it
 		// with the quarter along z too, turned 270 degrees about the tile's pivot (100.6, 0, 100.1).
 		Assert.True(Vector3.Distance(new Vector3(179.33366f, 0.03f, -25f), placed.transform.position) < 0.01f);
 		Assert.Equal(270f, placed.transform.eulerAngles.y, 2);
-		Assert.NotNull(GameObject.Find(Table.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f()).GetComponent<CombineChildren>());
+		Assert.NotNull(GameObject.Find(HiddenStringTable.DFEA26_92bd1fa48dbf5760be194b876b3be86a16503db6f()).GetComponent<CombineChildren>());
 	}
 
 	[Fact]
 	public void ABuiltTilesFollowUpPlacesTheStoredCountOfEventBoxesFromTheSeasonalPool()
 	{
-		Loader loading = Start();
+		LoadingWorldManager loading = Start();
 		Cell();
-		Level("Tile", Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+		Level("Tile", HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 		// The stored season (one of the manifest's, whose box the start gives) and count, and the boxes switched on.
-		MaskedValueStore.SetAndCommit(Table.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
-		MaskedValueStore.SetAndCommit(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
-		Map.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_c38bc227e577014155e80a61e46083ae130a6caef(), StringTable.Easter26Key());
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 3);
+		WorldMap.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = true;
 
 		loading.LoadTile(5, 10, "Tile", 90);
 		EngineLoop.Step(60);
 
 		Assert.Equal(3, loading.activeEventBoxes.Count);
 		Assert.True(loading.activeEventBoxes.TrueForAll(box => box.activeSelf && box.GetComponentInChildren<SearchSpot>().eventBox));
-		Assert.True(Map.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
+		Assert.True(WorldMap.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
 		// The top-up turns on the pool's hidden boxes up to a raised count, and none once it is reached.
-		MaskedValueStore.SetAndCommit(Table.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
+		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_0329430d6d869f7b85da2658931bd978c4769484f(), 5);
 		Assert.Equal(2, loading.ActivateEventObjects());
 		Assert.Equal(0, loading.ActivateEventObjects());
 		Assert.Equal(5, loading.activeEventBoxes.Count);
@@ -96,33 +93,33 @@ public class WorldMapTests
 	[Fact]
 	public void CellLoaderBuildsTheTileItsNeighboursCallFor()
 	{
-		Loader loading = Start();
+		LoadingWorldManager loading = Start();
 		// Cell (5, 10) opens east, west and south: the three-way piece, turned 90 degrees.
-		int[,] grid = Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+		int[,] grid = WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
 		grid[6, 10] = grid[4, 10] = grid[5, 11] = 1;
 		Cell();
-		string tile = Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df() + "3";
-		Level(tile, Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+		string tile = HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df() + "3";
+		Level(tile, HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
 
-		loading.StartCoroutine(Map.LoadCell(1004, 990));
+		loading.StartCoroutine(WorldMap.LoadCell(1004, 990));
 		EngineLoop.Step(10);
 
 		Assert.Contains(tile, EngineLoop.LoadedLevels);
-		Assert.Equal(90f, GameObject.Find(Table.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
+		Assert.Equal(90f, GameObject.Find(HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()).transform.eulerAngles.y, 2);
 	}
 
 	[Fact]
 	public void MapLevelLoadsAtItsCellWithItsRootNamedTaggedAndTurned()
 	{
-		Loader loading = Start();
-		Level("Level", Table.DFEA26_baa3432419ef0992a2a7ae42d030f5b2855aed4af(), new Vector3(100.6f, 0, 0));
+		LoadingWorldManager loading = Start();
+		Level("Level", HiddenStringTable.DFEA26_baa3432419ef0992a2a7ae42d030f5b2855aed4af(), new Vector3(100.6f, 0, 0));
 		loading.madeMinimapTexture = true;
 
 		loading.LoadMapLevel(5, 10, "Level", 180);
 		EngineLoop.Step(5);
 
-		GameObject root = GameObject.Find(Table.DFEA26_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f());
-		Assert.Equal(Table.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), root.tag);
+		GameObject root = GameObject.Find(HiddenStringTable.DFEA26_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f());
+		Assert.Equal(HiddenStringTable.DFEA26_e324a0f848a89c387abd726771601e89a124f847f(), root.tag);
 		Assert.Equal(180f, root.transform.eulerAngles.y, 2);
 		Assert.False(loading.madeMinimapTexture);
 	}
@@ -130,18 +127,18 @@ public class WorldMapTests
 	[Fact]
 	public void TravelWithNoStoredCellLoadsTheStartLevel()
 	{
-		Loader loading = Start();
+		LoadingWorldManager loading = Start();
 
 		loading.TeleportPlayer(false, 40f, 60f, 90, false);
 		EngineLoop.Step(3);
 
-		Assert.Equal(Table.DFEA26_571b35ac5dd2d7ada22effadc73b90974f85bf3af(), EngineLoop.LoadedLevels.Last());
+		Assert.Equal(HiddenStringTable.DFEA26_571b35ac5dd2d7ada22effadc73b90974f85bf3af(), EngineLoop.LoadedLevels.Last());
 	}
 
 	[Fact]
 	public void MapIsFilledWithMiscObjectsScaledByItsDistanceFromTheStart()
 	{
-		Loader loading = Start();
+		LoadingWorldManager loading = Start();
 
 		// Misc only: 250 + 5 x 30 (cell (5, 10) is 15 from the start, raised to the floor of 30).
 		loading.StartCoroutine(loading.PopulateCell(5, 10, false, true, false, false, 0));
@@ -154,21 +151,21 @@ public class WorldMapTests
 	[Fact]
 	public void RandomLayoutOpensItsMarkedCellsAndReplaysFromTheSameSeed()
 	{
-		int[,] grid = Map.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
+		int[,] grid = WorldMap.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa;
 		JsRandomRange.SetSeed(0);
-		Map.GenerateRandomMap();
+		WorldMap.GenerateRandomMap();
 
-		Assert.Equal(1, grid[Map.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1, Map.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c]);
-		Assert.Equal(1, grid[Map.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54, Map.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8]);
-		Assert.Equal(1, grid[Map.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444, Map.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534]);
-		Assert.InRange(Map.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d, 50, 55);
-		Assert.Equal(1, grid[Map.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d, Map.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a]);
+		Assert.Equal(1, grid[WorldMap.DFEA26_85b673037e420fb42ae14e620a6ea21731b57ba1, WorldMap.DFEA26_310b0d61e6f1b7f94ab74a0514f6eaaccb7bf76c]);
+		Assert.Equal(1, grid[WorldMap.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54, WorldMap.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8]);
+		Assert.Equal(1, grid[WorldMap.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444, WorldMap.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534]);
+		Assert.InRange(WorldMap.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d, 50, 55);
+		Assert.Equal(1, grid[WorldMap.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d, WorldMap.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a]);
 		Assert.Equal(new[] { 1, 1, 0, 0 }, new[] { grid[1, 20], grid[58, 39], grid[58, 38], grid[40, 1] });
 		int[,] first = (int[,])grid.Clone();
 
 		System.Array.Clear(grid, 0, grid.Length);
 		JsRandomRange.SetSeed(0);
-		Map.GenerateRandomMap();
+		WorldMap.GenerateRandomMap();
 		Assert.Equal(first, grid);
 	}
 
@@ -181,14 +178,14 @@ public class WorldMapTests
 		solid.transform.position = new Vector3(100, 0, 100);
 		solid.AddComponent<BoxCollider>().size = new Vector3(10, 10, 10);
 
-		GameObject onSolid = Map.PlaceObject(prefab, 0, true, 100f, 100f, 0.5f);
-		GameObject inTheOpen = Map.PlaceObject(prefab, 0, true, 150f, 150f, 0.5f);
-		Assert.Equal(2, Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+		GameObject onSolid = WorldMap.PlaceObject(prefab, 0, true, 100f, 100f, 0.5f);
+		GameObject inTheOpen = WorldMap.PlaceObject(prefab, 0, true, 150f, 150f, 0.5f);
+		Assert.Equal(2, WorldMap.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
 		EngineLoop.Step(5);
 
 		Assert.True(onSolid == null);
 		Assert.True(inTheOpen != null);
-		Assert.Equal(1, Map.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
+		Assert.Equal(1, WorldMap.DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa);
 	}
 
 	[Fact]
