@@ -1,611 +1,691 @@
-using System.Linq;
 using UnityEngine;
 
-public partial class HiddenStringTable : MonoBehaviour
+public partial class HiddenStringTable : MonoBehaviour 
 {
-    public static string DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff = string.Empty;
-    public static string DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 = string.Empty;
-    public static string DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d = string.Empty;
-    public static string DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 = string.Empty;
-    public static string DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c = string.Empty;
-    public static string DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 = string.Empty;
-    public static string DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 = string.Empty;
-    public static string DFEA26_3c75209a814c7309231062509125a90814aa066e = string.Empty;
-    public static string DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 = string.Empty;
-    public static string DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f = string.Empty;
-    public static string DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 = string.Empty;
-    public static string DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 = string.Empty;
-    public static string DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 = string.Empty;
-    public static string DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 = string.Empty;
-    public static string DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 = string.Empty;
-    public static string DFEA26_4611161266140528d0f8c194bc60f19baaff60ff = string.Empty;
-    public static string DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 = string.Empty;
-    public static string DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 = string.Empty;
-    public static string DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 = string.Empty;
-    public static string DFEA26_15f5f60a6604303af936292862e5174ced7f663c = string.Empty;
-    public static string DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb = string.Empty;
-    public static string DFEA26_11b93dde69371c9c827113350750e2924b5d2556 = string.Empty;
-    public static string DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 = string.Empty;
-    public static string DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e = string.Empty;
-    public static string DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd = string.Empty;
-    public static string DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 = string.Empty;
-    public static string DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 = string.Empty;
-    /// <summary>
-    /// Builds its text on first request and caches it in the matching static field. The method name
-    /// is that field's name plus a trailing f, so renaming one without the other breaks the
-    /// pairing. Every accessor below follows the same pattern.
-    /// </summary>
-    public static string DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6fff()
-    {
-        // An empty string means the value has not been built yet. If the joined fragments
-        // themselves come out empty, the cache never fills and the join runs again on every call.
-        if (DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff == string.Empty)
-        {
-            // The fragment order matters because string.Join concatenates in array order with no
-            // separator. For example, pieces "ab", "c" and "d" give "abcd", while a reordered list
-            // gives a different text.
-            DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3955],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24866],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18769]
-            });
-        }
-        // Later calls return the stored reference without reading the fragment list again. Any
-        // change made to the list after the first call does not show up here.
-        return DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff;
-    }
+	public static string DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd = string.Empty;
+	public static string DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2 = string.Empty;
+	public static string DFEA26_354a8c41d366279fbab3489bf3347c9376df9114 = string.Empty;
+	public static string DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0 = string.Empty;
+	public static string DFEA26_b44c4750907cf08e145482f54833daead329a544 = string.Empty;
+	public static string DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e = string.Empty;
+	public static string DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b = string.Empty;
+	public static string DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00 = string.Empty;
+	public static string DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730 = string.Empty;
+	public static string DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906 = string.Empty;
+	public static string DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0 = string.Empty;
+	public static string DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750 = string.Empty;
+	public static string DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae = string.Empty;
+	public static string DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95 = string.Empty;
+	public static string DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735 = string.Empty;
+	public static string DFEA26_86960550678d22b78be74cfb703d950d0f730be0 = string.Empty;
+	public static string DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647 = string.Empty;
+	public static string DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8 = string.Empty;
+	public static string DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad = string.Empty;
+	public static string DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4 = string.Empty;
+	public static string DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99 = string.Empty;
+	public static string DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735 = string.Empty;
+	public static string DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f = string.Empty;
+	public static string DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03 = string.Empty;
+	public static string DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918 = string.Empty;
+	public static string DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe = string.Empty;
+	public static string DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4 = string.Empty;
+	/// <summary>
+	/// Returns the kept value if one exists. Otherwise it builds the value from one table fragment,
+	/// keeps it, and returns it. The field is shared by every caller because it is static.
+	/// </summary>
+	public static string DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf ()
+	{
+		string  result;
+		// Only string.Empty counts as "not built yet". A null field passes this test, so null is
+		// returned as the value and is never rebuilt. If the built value is itself empty, the
+		// value is rebuilt on every call.
+		if( DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd!= string.Empty) {
+			result = DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd;
+		} else {
+			// With a single fragment, the join returns that fragment's text. The separator is
+			// string.Empty, so nothing is added around it.
+			DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32990],
+			});
+			// Read the result back from the field rather than from a local. This keeps the first
+			// call and later calls returning the same kept value.
+			result = DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// A single fragment still goes through Join, so an empty fragment leaves this value unbuilt,
-    /// just as in the multi-piece accessors.
-    /// </summary>
-    public static string DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64f()
-    {
-        // This test relies on the same empty-means-unbuilt rule, and a null field again returns
-        // null.
-        if (DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 == string.Empty)
-        {
-            DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19724]
-            });
-        }
-        return DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64;
-    }
+	/// <summary>
+	/// Same pattern as the method above, with three fragments.
+	/// </summary>
+	public static string DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2f ()
+	{
+		string  result;
+		if( DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2!= string.Empty) {
+			result = DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2;
+		} else {
+			// The fragments are joined in the order listed, with no separator. Reordering the
+			// entries changes the text produced. For example, fragments "ab", "c" and "d" give
+			// "abcd". string.Join treats a null element as empty, so a null fragment shortens the
+			// result instead of failing.
+			DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29306],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14369],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17742],
+			});
+			result = DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Nine fragments are joined in the listed order. Swapping any two changes the result unless
-    /// both hold the same text.
-    /// </summary>
-    public static string DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0df()
-    {
-        // Nothing is stored until all nine lookups succeed, so a bad index never leaves a partial
-        // value cached.
-        if (DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d == string.Empty)
-        {
-            DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1727],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4035],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30040],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21363],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18981],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6486],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12835],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21174],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4405]
-            });
-        }
-        return DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d;
-    }
+	/// <summary>
+	/// Same pattern, with eight fragments joined in the listed order.
+	/// </summary>
+	public static string DFEA26_354a8c41d366279fbab3489bf3347c9376df9114f ()
+	{
+		string  result;
+		if( DFEA26_354a8c41d366279fbab3489bf3347c9376df9114!= string.Empty) {
+			result = DFEA26_354a8c41d366279fbab3489bf3347c9376df9114;
+		} else {
+			// The indexes are positions in the shared table. The table must be at least as long as
+			// the largest index used here, 34692, plus one.
+			DFEA26_354a8c41d366279fbab3489bf3347c9376df9114 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7326],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27267],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24786],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5764],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34692],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23590],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14131],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10253],
+			});
+			result = DFEA26_354a8c41d366279fbab3489bf3347c9376df9114;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Four fragments are joined in order. For example, "w", "x", "y" and "z" would give "wxyz".
-    /// </summary>
-    public static string DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265f()
-    {
-        if (DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 == string.Empty)
-        {
-            DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3831],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32037],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7149],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25927]
-            });
-        }
-        return DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265;
-    }
+	/// <summary>
+	/// Same pattern, with nine fragments.
+	/// </summary>
+	public static string DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0f ()
+	{
+		string  result;
+		if( DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0!= string.Empty) {
+			result = DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0;
+		} else {
+			// There is no lock around the check and store. If two callers arrive before the field
+			// is filled, both may build and store the value. Both get the same text as long as the
+			// table does not change between the builds.
+			DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5378],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22807],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16036],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10758],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16195],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12723],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9101],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30943],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4034],
+			});
+			result = DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Four fragments are joined in order. Only the index values differ from the accessor above.
-    /// </summary>
-    public static string DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8cf()
-    {
-        if (DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c == string.Empty)
-        {
-            DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13732],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[492],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20484],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28479]
-            });
-        }
-        return DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c;
-    }
+	/// <summary>
+	/// Same pattern, with two fragments.
+	/// </summary>
+	public static string DFEA26_b44c4750907cf08e145482f54833daead329a544f ()
+	{
+		string  result;
+		if( DFEA26_b44c4750907cf08e145482f54833daead329a544!= string.Empty) {
+			result = DFEA26_b44c4750907cf08e145482f54833daead329a544;
+		} else {
+			DFEA26_b44c4750907cf08e145482f54833daead329a544 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22946],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16814],
+			});
+			result = DFEA26_b44c4750907cf08e145482f54833daead329a544;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Seven fragments are joined in order and then cached, as in the first accessor.
-    /// </summary>
-    public static string DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4f()
-    {
-        if (DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 == string.Empty)
-        {
-            DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14593],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11344],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9157],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32707],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8200],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29924],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2947]
-            });
-        }
-        return DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4;
-    }
+	/// <summary>
+	/// Same pattern, with nine fragments. Some indexes are small, 77 and 293, so the table is used
+	/// from near its start.
+	/// </summary>
+	public static string DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1ef ()
+	{
+		string  result;
+		if( DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e!= string.Empty) {
+			result = DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e;
+		} else {
+			DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31268],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26573],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[857],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[77],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16115],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20723],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[293],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15942],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6366],
+			});
+			result = DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Eight fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6f()
-    {
-        if (DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 == string.Empty)
-        {
-            DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33193],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3563],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34153],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7607],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5567],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2282],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7921],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[643]
-            });
-        }
-        return DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6;
-    }
+	/// <summary>
+	/// Same pattern, with nine fragments.
+	/// </summary>
+	public static string DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8bf ()
+	{
+		string  result;
+		if( DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b!= string.Empty) {
+			result = DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b;
+		} else {
+			DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12448],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33036],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17103],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23072],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19260],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26656],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1435],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4522],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17391],
+			});
+			result = DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Seven fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_3c75209a814c7309231062509125a90814aa066ef()
-    {
-        if (DFEA26_3c75209a814c7309231062509125a90814aa066e == string.Empty)
-        {
-            DFEA26_3c75209a814c7309231062509125a90814aa066e = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11134],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34901],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7570],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27348],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10225],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29615],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14729]
-            });
-        }
-        return DFEA26_3c75209a814c7309231062509125a90814aa066e;
-    }
+	/// <summary>
+	/// Same pattern, with ten fragments.
+	/// </summary>
+	public static string DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00f ()
+	{
+		string  result;
+		if( DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00!= string.Empty) {
+			result = DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00;
+		} else {
+			DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7533],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25007],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8153],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19877],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2788],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8593],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32355],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4980],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4018],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19564],
+			});
+			result = DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Six fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5f()
-    {
-        if (DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 == string.Empty)
-        {
-            DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31394],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29815],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30648],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1499],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2388],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27503]
-            });
-        }
-        return DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5;
-    }
+	/// <summary>
+	/// Same pattern, with four fragments.
+	/// </summary>
+	public static string DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730f ()
+	{
+		string  result;
+		if( DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730!= string.Empty) {
+			result = DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730;
+		} else {
+			DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3392],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[114],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33461],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28649],
+			});
+			result = DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Six fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217ff()
-    {
-        if (DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f == string.Empty)
-        {
-            DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32817],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22857],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24391],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30315],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2049],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18007]
-            });
-        }
-        return DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f;
-    }
+	/// <summary>
+	/// Same pattern, with five fragments.
+	/// </summary>
+	public static string DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906f ()
+	{
+		string  result;
+		if( DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906!= string.Empty) {
+			result = DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906;
+		} else {
+			DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24380],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16515],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23383],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1411],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22817],
+			});
+			result = DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Two fragments are joined. For example, "p" followed by "q" gives "pq", never "qp".
-    /// </summary>
-    public static string DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878f()
-    {
-        if (DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 == string.Empty)
-        {
-            DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6147],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14512]
-            });
-        }
-        return DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878;
-    }
+	/// <summary>
+	/// Same pattern, with eight fragments.
+	/// </summary>
+	public static string DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0f ()
+	{
+		string  result;
+		if( DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0!= string.Empty) {
+			result = DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0;
+		} else {
+			DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32294],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19470],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19371],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[272],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20956],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28704],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21367],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8101],
+			});
+			result = DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Nine fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6f()
-    {
-        if (DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 == string.Empty)
-        {
-            DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29072],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12913],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16006],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15152],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31717],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13803],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14880],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24452],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10688]
-            });
-        }
-        return DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6;
-    }
+	/// <summary>
+	/// Same pattern, with ten fragments.
+	/// </summary>
+	public static string DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750f ()
+	{
+		string  result;
+		if( DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750!= string.Empty) {
+			result = DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750;
+		} else {
+			DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3766],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25371],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30958],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9844],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13409],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12105],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7090],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30822],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28910],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19445],
+			});
+			result = DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Twelve fragments are joined in order. Each piece adds its full length to the result, since
-    /// no separator is inserted.
-    /// </summary>
-    public static string DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7f()
-    {
-        if (DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 == string.Empty)
-        {
-            DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6195],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15871],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26766],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22048],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13876],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7911],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6179],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30782],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9239],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4681],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12738],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21200]
-            });
-        }
-        return DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7;
-    }
+	/// <summary>
+	/// Same pattern, with ten fragments.
+	/// </summary>
+	public static string DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9daef ()
+	{
+		string  result;
+		if( DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae!= string.Empty) {
+			result = DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae;
+		} else {
+			DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31334],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1262],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30249],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25710],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15568],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25922],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2762],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6964],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8484],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10248],
+			});
+			result = DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Sixteen fragments make this the longest join in the group. Its length is exactly the sum of
-    /// the sixteen fragment lengths.
-    /// </summary>
-    public static string DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87f()
-    {
-        if (DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 == string.Empty)
-        {
-            DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4023],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20164],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21744],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26974],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14992],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26151],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6185],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24466],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8980],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13679],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27592],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24611],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19406],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26105],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22290],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8458]
-            });
-        }
-        return DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87;
-    }
+	/// <summary>
+	/// Same pattern, with thirteen fragments. The built value is kept, so later calls skip the
+	/// thirteen-part join.
+	/// </summary>
+	public static string DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95f ()
+	{
+		string  result;
+		if( DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95!= string.Empty) {
+			result = DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95;
+		} else {
+			DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16994],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31965],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15182],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4490],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6636],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26908],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2154],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7428],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5135],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12979],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33900],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29392],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33661],
+			});
+			result = DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Thirteen fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761f()
-    {
-        if (DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 == string.Empty)
-        {
-            DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23505],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19310],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12254],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[873],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5118],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21594],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31747],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6038],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33737],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11240],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32154],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5640],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22441]
-            });
-        }
-        return DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761;
-    }
+	/// <summary>
+	/// Same pattern, with two fragments.
+	/// </summary>
+	public static string DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735f ()
+	{
+		string  result;
+		if( DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735!= string.Empty) {
+			result = DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735;
+		} else {
+			DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9825],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33653],
+			});
+			result = DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// This accessor has a single fragment, so the cached value holds that fragment's text
-    /// unchanged.
-    /// </summary>
-    public static string DFEA26_4611161266140528d0f8c194bc60f19baaff60fff()
-    {
-        if (DFEA26_4611161266140528d0f8c194bc60f19baaff60ff == string.Empty)
-        {
-            DFEA26_4611161266140528d0f8c194bc60f19baaff60ff = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27723]
-            });
-        }
-        return DFEA26_4611161266140528d0f8c194bc60f19baaff60ff;
-    }
+	/// <summary>
+	/// Same pattern, with a single fragment. The kept value equals that one table entry.
+	/// </summary>
+	public static string DFEA26_86960550678d22b78be74cfb703d950d0f730be0f ()
+	{
+		string  result;
+		if( DFEA26_86960550678d22b78be74cfb703d950d0f730be0!= string.Empty) {
+			result = DFEA26_86960550678d22b78be74cfb703d950d0f730be0;
+		} else {
+			DFEA26_86960550678d22b78be74cfb703d950d0f730be0 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30893],
+			});
+			result = DFEA26_86960550678d22b78be74cfb703d950d0f730be0;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Four fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8f()
-    {
-        if (DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 == string.Empty)
-        {
-            DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34702],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12506],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31450],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31889]
-            });
-        }
-        return DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8;
-    }
+	/// <summary>
+	/// Same pattern, with eight fragments. The last index, 18, is near the table's start.
+	/// </summary>
+	public static string DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647f ()
+	{
+		string  result;
+		if( DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647!= string.Empty) {
+			result = DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647;
+		} else {
+			DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10736],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18506],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25356],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19905],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32088],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14095],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21312],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18],
+			});
+			result = DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Nine fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50f()
-    {
-        if (DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 == string.Empty)
-        {
-            DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5695],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27410],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15332],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6918],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32882],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18178],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23010],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7148],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4778]
-            });
-        }
-        return DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50;
-    }
+	/// <summary>
+	/// Same pattern, with seven fragments.
+	/// </summary>
+	public static string DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8f ()
+	{
+		string  result;
+		if( DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8!= string.Empty) {
+			result = DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8;
+		} else {
+			DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27340],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7412],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27604],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11890],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30453],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27667],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33513],
+			});
+			result = DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Six fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7f()
-    {
-        if (DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 == string.Empty)
-        {
-            DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2834],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30155],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24064],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22081],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19286],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31645]
-            });
-        }
-        return DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7;
-    }
+	/// <summary>
+	/// Same pattern, with thirteen fragments. The index 34489 is close to the largest used in this
+	/// class.
+	/// </summary>
+	public static string DFEA26_1c826869d35f5b40814e151cc5ec8867c08229adf ()
+	{
+		string  result;
+		if( DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad!= string.Empty) {
+			result = DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad;
+		} else {
+			DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3731],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19226],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7315],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15769],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2095],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6697],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8471],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17910],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13284],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4700],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1721],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34489],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20985],
+			});
+			result = DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Four fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_15f5f60a6604303af936292862e5174ced7f663cf()
-    {
-        if (DFEA26_15f5f60a6604303af936292862e5174ced7f663c == string.Empty)
-        {
-            DFEA26_15f5f60a6604303af936292862e5174ced7f663c = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5384],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16529],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7716],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12402]
-            });
-        }
-        return DFEA26_15f5f60a6604303af936292862e5174ced7f663c;
-    }
+	/// <summary>
+	/// Same pattern, with seven fragments.
+	/// </summary>
+	public static string DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4f ()
+	{
+		string  result;
+		if( DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4!= string.Empty) {
+			result = DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4;
+		} else {
+			DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25046],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20444],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23549],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31657],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5958],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5504],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20154],
+			});
+			result = DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Eight fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9ebf()
-    {
-        if (DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb == string.Empty)
-        {
-            DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16250],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8206],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31333],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23605],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24579],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29065],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13063],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11143]
-            });
-        }
-        return DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb;
-    }
+	/// <summary>
+	/// Same pattern, with eleven fragments.
+	/// </summary>
+	public static string DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99f ()
+	{
+		string  result;
+		if( DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99!= string.Empty) {
+			result = DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99;
+		} else {
+			DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18772],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21725],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27605],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26119],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[373],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5579],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28237],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17326],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17175],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8040],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21507],
+			});
+			result = DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Six fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_11b93dde69371c9c827113350750e2924b5d2556f()
-    {
-        if (DFEA26_11b93dde69371c9c827113350750e2924b5d2556 == string.Empty)
-        {
-            DFEA26_11b93dde69371c9c827113350750e2924b5d2556 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22700],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1742],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27305],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22065],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31758],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3322]
-            });
-        }
-        return DFEA26_11b93dde69371c9c827113350750e2924b5d2556;
-    }
+	/// <summary>
+	/// Same pattern, with four fragments.
+	/// </summary>
+	public static string DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735f ()
+	{
+		string  result;
+		if( DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735!= string.Empty) {
+			result = DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735;
+		} else {
+			DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8209],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2812],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25074],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1993],
+			});
+			result = DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Fourteen fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8f()
-    {
-        if (DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 == string.Empty)
-        {
-            DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16607],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[800],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12817],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24348],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32745],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15994],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27318],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7967],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7100],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8927],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27355],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19699],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33143],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14418]
-            });
-        }
-        return DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8;
-    }
+	/// <summary>
+	/// Same pattern, with twelve fragments.
+	/// </summary>
+	public static string DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6ff ()
+	{
+		string  result;
+		if( DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f!= string.Empty) {
+			result = DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f;
+		} else {
+			DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25839],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31603],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14481],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9030],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8556],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12529],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2184],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22845],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27510],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18280],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24592],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10719],
+			});
+			result = DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Five fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907ef()
-    {
-        if (DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e == string.Empty)
-        {
-            DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1361],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33423],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4254],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18783],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33868]
-            });
-        }
-        return DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e;
-    }
+	/// <summary>
+	/// Same pattern, with three fragments.
+	/// </summary>
+	public static string DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03f ()
+	{
+		string  result;
+		if( DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03!= string.Empty) {
+			result = DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03;
+		} else {
+			DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13200],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15215],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17735],
+			});
+			result = DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Five fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bdf()
-    {
-        if (DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd == string.Empty)
-        {
-            DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12637],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26857],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31117],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16335],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30875]
-            });
-        }
-        return DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd;
-    }
+	/// <summary>
+	/// Same pattern, with seven fragments.
+	/// </summary>
+	public static string DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918f ()
+	{
+		string  result;
+		if( DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918!= string.Empty) {
+			result = DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918;
+		} else {
+			DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22937],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19583],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12076],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2840],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23636],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24554],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18855],
+			});
+			result = DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Eleven fragments are joined in order and then cached.
-    /// </summary>
-    public static string DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25f()
-    {
-        if (DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 == string.Empty)
-        {
-            DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24288],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16129],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24783],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17132],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14890],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20378],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15691],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23629],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20706],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10764],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16329]
-            });
-        }
-        return DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25;
-    }
+	/// <summary>
+	/// Same pattern, with two fragments.
+	/// </summary>
+	public static string DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fef ()
+	{
+		string  result;
+		if( DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe!= string.Empty) {
+			result = DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe;
+		} else {
+			DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31864],
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34094],
+			});
+			result = DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe;
+		}
+		return result;
+	}
 
-    /// <summary>
-    /// Two fragments are joined in order and then cached. Every accessor shares one fragment list,
-    /// so editing any entry in it affects each accessor that uses that index.
-    /// </summary>
-    public static string DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3f()
-    {
-        if (DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 == string.Empty)
-        {
-            DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 = string.Join(string.Empty, new string[]
-            {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28232],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6340]
-            });
-        }
-        return DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3;
-    }
+	/// <summary>
+	/// Same pattern, with a single fragment. The kept value equals that one table entry.
+	/// </summary>
+	public static string DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4f ()
+	{
+		string  result;
+		if( DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4!= string.Empty) {
+			result = DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4;
+		} else {
+			// The table is read only when this field is empty. A later change to entry 12038 does
+			// not reach a value that has already been kept.
+			DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4 = string.Join (string.Empty, new string[]
+			{
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12038],
+			});
+			result = DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4;
+		}
+		return result;
+	}
 }

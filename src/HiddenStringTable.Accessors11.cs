@@ -1,691 +1,602 @@
 using UnityEngine;
 
-public partial class HiddenStringTable : MonoBehaviour 
+public partial class HiddenStringTable : MonoBehaviour
 {
-	public static string DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd = string.Empty;
-	public static string DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2 = string.Empty;
-	public static string DFEA26_354a8c41d366279fbab3489bf3347c9376df9114 = string.Empty;
-	public static string DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0 = string.Empty;
-	public static string DFEA26_b44c4750907cf08e145482f54833daead329a544 = string.Empty;
-	public static string DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e = string.Empty;
-	public static string DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b = string.Empty;
-	public static string DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00 = string.Empty;
-	public static string DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730 = string.Empty;
-	public static string DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906 = string.Empty;
-	public static string DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0 = string.Empty;
-	public static string DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750 = string.Empty;
-	public static string DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae = string.Empty;
-	public static string DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95 = string.Empty;
-	public static string DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735 = string.Empty;
-	public static string DFEA26_86960550678d22b78be74cfb703d950d0f730be0 = string.Empty;
-	public static string DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647 = string.Empty;
-	public static string DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8 = string.Empty;
-	public static string DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad = string.Empty;
-	public static string DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4 = string.Empty;
-	public static string DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99 = string.Empty;
-	public static string DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735 = string.Empty;
-	public static string DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f = string.Empty;
-	public static string DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03 = string.Empty;
-	public static string DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918 = string.Empty;
-	public static string DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe = string.Empty;
-	public static string DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4 = string.Empty;
-	/// <summary>
-	/// Returns the kept value if one exists. Otherwise it builds the value from one table fragment,
-	/// keeps it, and returns it. The field is shared by every caller because it is static.
-	/// </summary>
-	public static string DFEA26_9c0ed61cb60974db3721ab87885daaee33c650ddf ()
-	{
-		string  result;
-		// Only string.Empty counts as "not built yet". A null field passes this test, so null is
-		// returned as the value and is never rebuilt. If the built value is itself empty, the
-		// value is rebuilt on every call.
-		if( DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd!= string.Empty) {
-			result = DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd;
-		} else {
-			// With a single fragment, the join returns that fragment's text. The separator is
-			// string.Empty, so nothing is added around it.
-			DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32990],
-			});
-			// Read the result back from the field rather than from a local. This keeps the first
-			// call and later calls returning the same kept value.
-			result = DFEA26_9c0ed61cb60974db3721ab87885daaee33c650dd;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern as the method above, with three fragments.
-	/// </summary>
-	public static string DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2f ()
-	{
-		string  result;
-		if( DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2!= string.Empty) {
-			result = DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2;
-		} else {
-			// The fragments are joined in the order listed, with no separator. Reordering the
-			// entries changes the text produced. For example, fragments "ab", "c" and "d" give
-			// "abcd". string.Join treats a null element as empty, so a null fragment shortens the
-			// result instead of failing.
-			DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29306],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14369],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17742],
-			});
-			result = DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with eight fragments joined in the listed order.
-	/// </summary>
-	public static string DFEA26_354a8c41d366279fbab3489bf3347c9376df9114f ()
-	{
-		string  result;
-		if( DFEA26_354a8c41d366279fbab3489bf3347c9376df9114!= string.Empty) {
-			result = DFEA26_354a8c41d366279fbab3489bf3347c9376df9114;
-		} else {
-			// The indexes are positions in the shared table. The table must be at least as long as
-			// the largest index used here, 34692, plus one.
-			DFEA26_354a8c41d366279fbab3489bf3347c9376df9114 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7326],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27267],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24786],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5764],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34692],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23590],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14131],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10253],
-			});
-			result = DFEA26_354a8c41d366279fbab3489bf3347c9376df9114;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with nine fragments.
-	/// </summary>
-	public static string DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0f ()
-	{
-		string  result;
-		if( DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0!= string.Empty) {
-			result = DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0;
-		} else {
-			// There is no lock around the check and store. If two callers arrive before the field
-			// is filled, both may build and store the value. Both get the same text as long as the
-			// table does not change between the builds.
-			DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5378],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22807],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16036],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10758],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16195],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12723],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9101],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30943],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4034],
-			});
-			result = DFEA26_24bcb7abfef81690ed88035bffbc351527acceb0;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with two fragments.
-	/// </summary>
-	public static string DFEA26_b44c4750907cf08e145482f54833daead329a544f ()
-	{
-		string  result;
-		if( DFEA26_b44c4750907cf08e145482f54833daead329a544!= string.Empty) {
-			result = DFEA26_b44c4750907cf08e145482f54833daead329a544;
-		} else {
-			DFEA26_b44c4750907cf08e145482f54833daead329a544 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22946],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16814],
-			});
-			result = DFEA26_b44c4750907cf08e145482f54833daead329a544;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with nine fragments. Some indexes are small, 77 and 293, so the table is used
-	/// from near its start.
-	/// </summary>
-	public static string DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1ef ()
-	{
-		string  result;
-		if( DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e!= string.Empty) {
-			result = DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e;
-		} else {
-			DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31268],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26573],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[857],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[77],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16115],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20723],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[293],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15942],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6366],
-			});
-			result = DFEA26_9279ea1f7842cec068b6da0b6a85f077c3ff6c1e;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with nine fragments.
-	/// </summary>
-	public static string DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8bf ()
-	{
-		string  result;
-		if( DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b!= string.Empty) {
-			result = DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b;
-		} else {
-			DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12448],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33036],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17103],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23072],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19260],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26656],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1435],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4522],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17391],
-			});
-			result = DFEA26_a17bd855ea4322bd6ba92cc0ed9d2d9d8b8c0c8b;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with ten fragments.
-	/// </summary>
-	public static string DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00f ()
-	{
-		string  result;
-		if( DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00!= string.Empty) {
-			result = DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00;
-		} else {
-			DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7533],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25007],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8153],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19877],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2788],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8593],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32355],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4980],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4018],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19564],
-			});
-			result = DFEA26_62799b7173a097dfe6a46f116c3222dc5288fc00;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with four fragments.
-	/// </summary>
-	public static string DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730f ()
-	{
-		string  result;
-		if( DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730!= string.Empty) {
-			result = DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730;
-		} else {
-			DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3392],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[114],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33461],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28649],
-			});
-			result = DFEA26_fb00f8a37725f004a1f48a21347b2383c6e69730;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with five fragments.
-	/// </summary>
-	public static string DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906f ()
-	{
-		string  result;
-		if( DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906!= string.Empty) {
-			result = DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906;
-		} else {
-			DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24380],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16515],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23383],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1411],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22817],
-			});
-			result = DFEA26_11a8f30ceb1acfbc8084a23461a97c2e79dfc906;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with eight fragments.
-	/// </summary>
-	public static string DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0f ()
-	{
-		string  result;
-		if( DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0!= string.Empty) {
-			result = DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0;
-		} else {
-			DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32294],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19470],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19371],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[272],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20956],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28704],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21367],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8101],
-			});
-			result = DFEA26_a001f0e0c78c487762401554ff6d1d5e5e9d45f0;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with ten fragments.
-	/// </summary>
-	public static string DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750f ()
-	{
-		string  result;
-		if( DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750!= string.Empty) {
-			result = DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750;
-		} else {
-			DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3766],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25371],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30958],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9844],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13409],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12105],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7090],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30822],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28910],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19445],
-			});
-			result = DFEA26_e28c23b8a51713fd3fb6943011e7c7391db5c750;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with ten fragments.
-	/// </summary>
-	public static string DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9daef ()
-	{
-		string  result;
-		if( DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae!= string.Empty) {
-			result = DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae;
-		} else {
-			DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31334],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1262],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30249],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25710],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15568],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25922],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2762],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6964],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8484],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10248],
-			});
-			result = DFEA26_5cb4696e3c36bd1b3a2a1b4c4e5ae564ba5c9dae;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with thirteen fragments. The built value is kept, so later calls skip the
-	/// thirteen-part join.
-	/// </summary>
-	public static string DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95f ()
-	{
-		string  result;
-		if( DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95!= string.Empty) {
-			result = DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95;
-		} else {
-			DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16994],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31965],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15182],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4490],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6636],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26908],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2154],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7428],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5135],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12979],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33900],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29392],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33661],
-			});
-			result = DFEA26_570595f4f2ca1e1c45c0c00da4687dfd55d32b95;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with two fragments.
-	/// </summary>
-	public static string DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735f ()
-	{
-		string  result;
-		if( DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735!= string.Empty) {
-			result = DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735;
-		} else {
-			DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9825],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33653],
-			});
-			result = DFEA26_837b41eff6c59f3f9a0c3f0c071cf8f3b4899735;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with a single fragment. The kept value equals that one table entry.
-	/// </summary>
-	public static string DFEA26_86960550678d22b78be74cfb703d950d0f730be0f ()
-	{
-		string  result;
-		if( DFEA26_86960550678d22b78be74cfb703d950d0f730be0!= string.Empty) {
-			result = DFEA26_86960550678d22b78be74cfb703d950d0f730be0;
-		} else {
-			DFEA26_86960550678d22b78be74cfb703d950d0f730be0 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30893],
-			});
-			result = DFEA26_86960550678d22b78be74cfb703d950d0f730be0;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with eight fragments. The last index, 18, is near the table's start.
-	/// </summary>
-	public static string DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647f ()
-	{
-		string  result;
-		if( DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647!= string.Empty) {
-			result = DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647;
-		} else {
-			DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10736],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18506],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25356],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19905],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32088],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14095],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21312],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18],
-			});
-			result = DFEA26_a7ac2d45919328bb9f0813df51275517cf20b647;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with seven fragments.
-	/// </summary>
-	public static string DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8f ()
-	{
-		string  result;
-		if( DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8!= string.Empty) {
-			result = DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8;
-		} else {
-			DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27340],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7412],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27604],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11890],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30453],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27667],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33513],
-			});
-			result = DFEA26_d30fce4768a6cc92d0d4102d583c46c658c0b0f8;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with thirteen fragments. The index 34489 is close to the largest used in this
-	/// class.
-	/// </summary>
-	public static string DFEA26_1c826869d35f5b40814e151cc5ec8867c08229adf ()
-	{
-		string  result;
-		if( DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad!= string.Empty) {
-			result = DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad;
-		} else {
-			DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3731],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19226],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7315],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15769],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2095],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6697],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8471],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17910],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13284],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4700],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1721],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34489],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20985],
-			});
-			result = DFEA26_1c826869d35f5b40814e151cc5ec8867c08229ad;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with seven fragments.
-	/// </summary>
-	public static string DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4f ()
-	{
-		string  result;
-		if( DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4!= string.Empty) {
-			result = DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4;
-		} else {
-			DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25046],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20444],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23549],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31657],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5958],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5504],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20154],
-			});
-			result = DFEA26_f2a81dfc70408deecdbc122d9f1ed72648f462f4;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with eleven fragments.
-	/// </summary>
-	public static string DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99f ()
-	{
-		string  result;
-		if( DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99!= string.Empty) {
-			result = DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99;
-		} else {
-			DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18772],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21725],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27605],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26119],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[373],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5579],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28237],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17326],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17175],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8040],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21507],
-			});
-			result = DFEA26_063a5c9517643e5d1f4db86bba360180a16fba99;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with four fragments.
-	/// </summary>
-	public static string DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735f ()
-	{
-		string  result;
-		if( DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735!= string.Empty) {
-			result = DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735;
-		} else {
-			DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8209],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2812],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25074],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1993],
-			});
-			result = DFEA26_6798fabb567eefbd2304bc20aec4d83a4fea9735;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with twelve fragments.
-	/// </summary>
-	public static string DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6ff ()
-	{
-		string  result;
-		if( DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f!= string.Empty) {
-			result = DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f;
-		} else {
-			DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25839],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31603],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14481],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9030],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8556],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12529],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2184],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22845],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27510],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18280],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24592],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10719],
-			});
-			result = DFEA26_f74023cd334229ffab9c0915488cd40fd1d5ba6f;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with three fragments.
-	/// </summary>
-	public static string DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03f ()
-	{
-		string  result;
-		if( DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03!= string.Empty) {
-			result = DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03;
-		} else {
-			DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13200],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15215],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17735],
-			});
-			result = DFEA26_712ce393ff7f2d9c1e3cb52c9043ae0620b87e03;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with seven fragments.
-	/// </summary>
-	public static string DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918f ()
-	{
-		string  result;
-		if( DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918!= string.Empty) {
-			result = DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918;
-		} else {
-			DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22937],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19583],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12076],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2840],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23636],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24554],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18855],
-			});
-			result = DFEA26_68aead2eece6b5bb746e5a1e965a403a0915f918;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with two fragments.
-	/// </summary>
-	public static string DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fef ()
-	{
-		string  result;
-		if( DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe!= string.Empty) {
-			result = DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe;
-		} else {
-			DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31864],
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34094],
-			});
-			result = DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fe;
-		}
-		return result;
-	}
-
-	/// <summary>
-	/// Same pattern, with a single fragment. The kept value equals that one table entry.
-	/// </summary>
-	public static string DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4f ()
-	{
-		string  result;
-		if( DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4!= string.Empty) {
-			result = DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4;
-		} else {
-			// The table is read only when this field is empty. A later change to entry 12038 does
-			// not reach a value that has already been kept.
-			DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4 = string.Join (string.Empty, new string[]
-			{
-				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12038],
-			});
-			result = DFEA26_0b3a636314c766ce4c792870a5455d16fe2a40a4;
-		}
-		return result;
-	}
+    public static string DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca = string.Empty;
+    public static string DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 = string.Empty;
+    public static string DFEA26_f47447762e216e098be4089daf8091a84d80cf09 = string.Empty;
+    public static string DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb = string.Empty;
+    public static string DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 = string.Empty;
+    public static string DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 = string.Empty;
+    public static string DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 = string.Empty;
+    public static string DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 = string.Empty;
+    public static string DFEA26_fc9a35db5357f393f3a60511219984f740007372 = string.Empty;
+    public static string DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a = string.Empty;
+    public static string DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df = string.Empty;
+    public static string DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d = string.Empty;
+    public static string DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 = string.Empty;
+    public static string DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 = string.Empty;
+    public static string DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 = string.Empty;
+    public static string DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e = string.Empty;
+    public static string DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 = string.Empty;
+    public static string DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 = string.Empty;
+    public static string DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb = string.Empty;
+    public static string DFEA26_0344b049e439859153ca175640bb162e2263ec72 = string.Empty;
+    public static string DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a = string.Empty;
+    public static string DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 = string.Empty;
+    public static string DFEA26_e5afe397d55bae180af255c5456cff4d1838233d = string.Empty;
+    public static string DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 = string.Empty;
+    public static string DFEA26_32d8f3372e706337399846f313d39a292ef811d1 = string.Empty;
+    public static string DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 = string.Empty;
+    /// <summary>
+    /// Returns the value kept in its backing field and builds it only if the field still equals
+    /// string.Empty. Every method below follows the same pattern, each with its own backing field
+    /// and its own list of table indexes.
+    /// </summary>
+    public static string DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7caf()
+    {
+        // The backing field counts as unfilled only while it equals string.Empty. If the fragments
+        // join to an empty string, nothing is kept, and every call rebuilds the value from the
+        // table.
+        if (DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca != string.Empty)
+        {
+            return DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca;
+        }
+        // The order of the indexes is the order of the text. string.Join with an empty separator
+        // puts the fragments end to end, so swapping two entries changes the result. A null entry
+        // adds nothing.
+        DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32619],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7056],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6003],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31010],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21751],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18421],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17099],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[170],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13225],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14888],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21153],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10942],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8051],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13590],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24609],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2623],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26404],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18658],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25009],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29471],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11064],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12435],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33674],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4507],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8019],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5109],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10803],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33525],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22444],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34223],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4116],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21825],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3195],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9563],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29340],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27224]
+        });
+        // The field is assigned before it is returned, so later calls take the early return and do
+        // not read the table again.
+        return DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca;
+    }
+    /// <summary>
+    /// Same pattern as above, joining eight fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677f()
+    {
+        // The field is rebuilt only while it equals string.Empty. A change to the table after the
+        // first call does not reach the kept value.
+        if (DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 != string.Empty)
+        {
+            return DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677;
+        }
+        DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6333],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33179],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24755],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26748],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30858],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19988],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24675],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27951]
+        });
+        return DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677;
+    }
+    /// <summary>
+    /// Same pattern, joining ten fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_f47447762e216e098be4089daf8091a84d80cf09f()
+    {
+        if (DFEA26_f47447762e216e098be4089daf8091a84d80cf09 != string.Empty)
+        {
+            return DFEA26_f47447762e216e098be4089daf8091a84d80cf09;
+        }
+        DFEA26_f47447762e216e098be4089daf8091a84d80cf09 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27353],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10531],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27735],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24789],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31422],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24146],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10191],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14569],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17159],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11607]
+        });
+        return DFEA26_f47447762e216e098be4089daf8091a84d80cf09;
+    }
+    /// <summary>
+    /// Same pattern, joining twelve fragments. This list reaches index 34858, so the table needs at
+    /// least 34859 entries.
+    /// </summary>
+    public static string DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaebf()
+    {
+        if (DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb != string.Empty)
+        {
+            return DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb;
+        }
+        DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23280],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33605],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29766],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25880],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29809],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15964],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11785],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19114],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17798],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34858],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28875],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29148]
+        });
+        return DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb;
+    }
+    /// <summary>
+    /// Same pattern, joining five fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37f()
+    {
+        if (DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 != string.Empty)
+        {
+            return DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37;
+        }
+        DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4051],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10533],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21591],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7677],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5261]
+        });
+        return DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37;
+    }
+    /// <summary>
+    /// Same pattern, joining nine fragments. This list reaches index 34918, the highest index used
+    /// in this class, so the table needs at least 34919 entries for every method here to work.
+    /// </summary>
+    public static string DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09f()
+    {
+        if (DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 != string.Empty)
+        {
+            return DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09;
+        }
+        DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6394],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34918],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4663],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15512],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30021],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30402],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6357],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15977],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30181]
+        });
+        return DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09;
+    }
+    /// <summary>
+    /// Same pattern, joining four fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2f()
+    {
+        if (DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 != string.Empty)
+        {
+            return DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2;
+        }
+        DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15241],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14072],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29303],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25876]
+        });
+        return DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2;
+    }
+    /// <summary>
+    /// Same pattern, joining four fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710f()
+    {
+        if (DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 != string.Empty)
+        {
+            return DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710;
+        }
+        DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15101],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23729],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20816],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23531]
+        });
+        return DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710;
+    }
+    /// <summary>
+    /// Same pattern, joining seven fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_fc9a35db5357f393f3a60511219984f740007372f()
+    {
+        if (DFEA26_fc9a35db5357f393f3a60511219984f740007372 != string.Empty)
+        {
+            return DFEA26_fc9a35db5357f393f3a60511219984f740007372;
+        }
+        DFEA26_fc9a35db5357f393f3a60511219984f740007372 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33134],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4094],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26662],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19273],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33499],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14828],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23556]
+        });
+        return DFEA26_fc9a35db5357f393f3a60511219984f740007372;
+    }
+    /// <summary>
+    /// Same pattern, joining three fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15af()
+    {
+        if (DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a != string.Empty)
+        {
+            return DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a;
+        }
+        DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4062],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13106],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11648]
+        });
+        return DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a;
+    }
+    /// <summary>
+    /// Same pattern, joining nine fragments. This list reaches index 34832.
+    /// </summary>
+    public static string DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2dff()
+    {
+        if (DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df != string.Empty)
+        {
+            return DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df;
+        }
+        DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6543],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28027],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10319],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16334],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16222],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15753],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32922],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34832],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18230]
+        });
+        return DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df;
+    }
+    /// <summary>
+    /// Same pattern, joining three fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()
+    {
+        if (DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d != string.Empty)
+        {
+            return DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d;
+        }
+        DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9064],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23330],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9056]
+        });
+        return DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d;
+    }
+    /// <summary>
+    /// Only one fragment is joined here, so the kept value has the same text as table entry 5129.
+    /// It is still kept in the field and returned from there on later calls.
+    /// </summary>
+    public static string DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8f()
+    {
+        if (DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 != string.Empty)
+        {
+            return DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8;
+        }
+        // Keeping the join call for a single entry matches the other methods. A null entry becomes
+        // an empty result here, and the next call rebuilds it.
+        DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5129]
+        });
+        return DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8;
+    }
+    /// <summary>
+    /// Same pattern, joining six fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903f()
+    {
+        if (DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 != string.Empty)
+        {
+            return DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903;
+        }
+        DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28742],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30196],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25155],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19108],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16874],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24321]
+        });
+        return DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903;
+    }
+    /// <summary>
+    /// Same pattern, joining three fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5f()
+    {
+        if (DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 != string.Empty)
+        {
+            return DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5;
+        }
+        DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1788],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16472],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9590]
+        });
+        return DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5;
+    }
+    /// <summary>
+    /// Same pattern, joining eleven fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef()
+    {
+        if (DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e != string.Empty)
+        {
+            return DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e;
+        }
+        DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27736],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15782],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11364],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33361],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16147],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14200],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31161],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5954],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9972],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21269],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10274]
+        });
+        return DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e;
+    }
+    /// <summary>
+    /// Only one fragment is joined here, so the kept value has the same text as table entry 27203.
+    /// </summary>
+    public static string DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7f()
+    {
+        if (DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 != string.Empty)
+        {
+            return DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7;
+        }
+        DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27203]
+        });
+        return DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7;
+    }
+    /// <summary>
+    /// Same pattern, joining eight fragments. This list reaches index 34842.
+    /// </summary>
+    public static string DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6f()
+    {
+        if (DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 != string.Empty)
+        {
+            return DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6;
+        }
+        DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7340],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17041],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7708],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26818],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4031],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17921],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34842],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21332]
+        });
+        return DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6;
+    }
+    /// <summary>
+    /// Same pattern, joining nine fragments. This list reaches index 34276.
+    /// </summary>
+    public static string DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aebf()
+    {
+        if (DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb != string.Empty)
+        {
+            return DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb;
+        }
+        DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11331],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27545],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21676],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23199],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27742],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4532],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33405],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[741],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34276]
+        });
+        return DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb;
+    }
+    /// <summary>
+    /// Same pattern, joining eight fragments. This list reaches index 34323.
+    /// </summary>
+    public static string DFEA26_0344b049e439859153ca175640bb162e2263ec72f()
+    {
+        if (DFEA26_0344b049e439859153ca175640bb162e2263ec72 != string.Empty)
+        {
+            return DFEA26_0344b049e439859153ca175640bb162e2263ec72;
+        }
+        DFEA26_0344b049e439859153ca175640bb162e2263ec72 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26549],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21900],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21113],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34295],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34323],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7363],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16938],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30588]
+        });
+        return DFEA26_0344b049e439859153ca175640bb162e2263ec72;
+    }
+    /// <summary>
+    /// Same pattern, joining eight fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594af()
+    {
+        if (DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a != string.Empty)
+        {
+            return DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a;
+        }
+        DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1964],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22867],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9164],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17743],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30111],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24676],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10293],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32575]
+        });
+        return DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a;
+    }
+    /// <summary>
+    /// Same pattern, joining two fragments. The first index comes first in the result.
+    /// </summary>
+    public static string DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727f()
+    {
+        if (DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 != string.Empty)
+        {
+            return DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727;
+        }
+        DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10674],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18159]
+        });
+        return DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727;
+    }
+    /// <summary>
+    /// Same pattern, joining three fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_e5afe397d55bae180af255c5456cff4d1838233df()
+    {
+        if (DFEA26_e5afe397d55bae180af255c5456cff4d1838233d != string.Empty)
+        {
+            return DFEA26_e5afe397d55bae180af255c5456cff4d1838233d;
+        }
+        DFEA26_e5afe397d55bae180af255c5456cff4d1838233d = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6967],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20657],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2683]
+        });
+        return DFEA26_e5afe397d55bae180af255c5456cff4d1838233d;
+    }
+    /// <summary>
+    /// Same pattern, joining three fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0f()
+    {
+        if (DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 != string.Empty)
+        {
+            return DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0;
+        }
+        DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5280],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16414],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17055]
+        });
+        return DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0;
+    }
+    /// <summary>
+    /// Same pattern, joining eleven fragments. This list includes index 15, one of the lowest used
+    /// in this class, and reaches index 34541.
+    /// </summary>
+    public static string DFEA26_32d8f3372e706337399846f313d39a292ef811d1f()
+    {
+        if (DFEA26_32d8f3372e706337399846f313d39a292ef811d1 != string.Empty)
+        {
+            return DFEA26_32d8f3372e706337399846f313d39a292ef811d1;
+        }
+        DFEA26_32d8f3372e706337399846f313d39a292ef811d1 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4996],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26259],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26373],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26040],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20057],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28165],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4065],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17501],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7311],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34541]
+        });
+        return DFEA26_32d8f3372e706337399846f313d39a292ef811d1;
+    }
+    /// <summary>
+    /// Same pattern, joining five fragments in the order listed.
+    /// </summary>
+    public static string DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886f()
+    {
+        if (DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 != string.Empty)
+        {
+            return DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886;
+        }
+        DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22391],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12432],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17270],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19840],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22866]
+        });
+        return DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886;
+    }
 }

@@ -1,602 +1,757 @@
+using Boo.Lang.Runtime;
+using Boo.Lang;
 using UnityEngine;
-
+using UnityScript.Lang;
 public partial class HiddenStringTable : MonoBehaviour
 {
-    public static string DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca = string.Empty;
-    public static string DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 = string.Empty;
-    public static string DFEA26_f47447762e216e098be4089daf8091a84d80cf09 = string.Empty;
-    public static string DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb = string.Empty;
-    public static string DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 = string.Empty;
-    public static string DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 = string.Empty;
-    public static string DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 = string.Empty;
-    public static string DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 = string.Empty;
-    public static string DFEA26_fc9a35db5357f393f3a60511219984f740007372 = string.Empty;
-    public static string DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a = string.Empty;
-    public static string DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df = string.Empty;
-    public static string DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d = string.Empty;
-    public static string DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 = string.Empty;
-    public static string DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 = string.Empty;
-    public static string DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 = string.Empty;
-    public static string DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e = string.Empty;
-    public static string DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 = string.Empty;
-    public static string DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 = string.Empty;
-    public static string DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb = string.Empty;
-    public static string DFEA26_0344b049e439859153ca175640bb162e2263ec72 = string.Empty;
-    public static string DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a = string.Empty;
-    public static string DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 = string.Empty;
-    public static string DFEA26_e5afe397d55bae180af255c5456cff4d1838233d = string.Empty;
-    public static string DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 = string.Empty;
-    public static string DFEA26_32d8f3372e706337399846f313d39a292ef811d1 = string.Empty;
-    public static string DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 = string.Empty;
+    public static string DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f = string.Empty;
+    public static string DFEA26_32b39fa0172b0505059064b2dab172f751f683ed = string.Empty;
+    public static string DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 = string.Empty;
+    public static string DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 = string.Empty;
+    public static string DFEA26_883aae7806f801e207514681578d4f0458e7c674 = string.Empty;
+    public static string DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f = string.Empty;
+    public static string DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d = string.Empty;
+    public static string DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd = string.Empty;
+    public static string DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf = string.Empty;
+    public static string DFEA26_285c68f50f40d754693723c0d279322d8f495051 = string.Empty;
+    public static string DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee = string.Empty;
+    public static string DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 = string.Empty;
+    public static string DFEA26_3b39349d71be4b0500176cce2307396041ef2380 = string.Empty;
+    public static string DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a = string.Empty;
+    public static string DFEA26_1ccffc222392c78836649e557d088c6e05df0fde = string.Empty;
+    public static string DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 = string.Empty;
+    public static string DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c = string.Empty;
+    public static string DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 = string.Empty;
+    public static string DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 = string.Empty;
+    public static string DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 = string.Empty;
+    public static string DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 = string.Empty;
+    public static string DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 = string.Empty;
+    public static string DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd = string.Empty;
+    public static string DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf = string.Empty;
+    public static string DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 = string.Empty;
+    public static string DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 = string.Empty;
     /// <summary>
-    /// Returns the value kept in its backing field and builds it only if the field still equals
-    /// string.Empty. Every method below follows the same pattern, each with its own backing field
-    /// and its own list of table indexes.
+    /// Returns the cached text, building it on the first call by joining table entries in the
+    /// listed order. The field itself is the cache, and an empty value means "not built yet".
     /// </summary>
-    public static string DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7caf()
+    public static string DFEA26_1108e86af450cd6805b4a237e8be60147bb6692ff()
     {
-        // The backing field counts as unfilled only while it equals string.Empty. If the fragments
-        // join to an empty string, nothing is kept, and every call rebuilds the value from the
-        // table.
-        if (DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca != string.Empty)
+        string value;
+        // The check is against string.Empty, not null. A null field passes this test and is handed
+        // back as null without ever being built, so the field must start out as the empty string
+        // for the first call to build it.
+        if (DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f != string.Empty)
         {
-            return DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca;
+            // Every call after the first returns this same stored instance rather than a new
+            // string.
+            value = DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f;
         }
-        // The order of the indexes is the order of the text. string.Join with an empty separator
-        // puts the fragments end to end, so swapping two entries changes the result. A null entry
-        // adds nothing.
-        DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32619],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7056],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6003],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31010],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21751],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18421],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17099],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[170],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13225],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14888],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21153],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10942],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8051],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13590],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24609],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2623],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26404],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18658],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25009],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29471],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11064],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12435],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33674],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4507],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8019],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5109],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10803],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33525],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22444],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34223],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4116],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21825],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3195],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9563],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29340],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27224]
-        });
-        // The field is assigned before it is returned, so later calls take the early return and do
-        // not read the table again.
-        return DFEA26_8e34385e4eda0106ef920e9223bc03c6ea16d7ca;
+            // The separator is empty, so the pieces are glued end to end and the array order is
+            // the text order; swapping two indexes changes the result. A null entry in the table
+            // counts as an empty piece. An index past the end of the table throws before the
+            // assignment, so the field stays empty and the next call tries again.
+            DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19296],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10386],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12718],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24178],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33436],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1114],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11204],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7125],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25648],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33973],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32209]
+            });
+            // The value is read back from the field rather than from the Join result, so both
+            // branches return whatever the field holds.
+            value = DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern as above, joining eight fragments in the order listed.
+    /// Same build-once pattern as the accessor above, using five table entries.
     /// </summary>
-    public static string DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677f()
+    public static string DFEA26_32b39fa0172b0505059064b2dab172f751f683edf()
     {
-        // The field is rebuilt only while it equals string.Empty. A change to the table after the
-        // first call does not reach the kept value.
-        if (DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 != string.Empty)
+        string value;
+        // If all five entries are empty, the joined result is also empty. The field then still
+        // looks unbuilt, and the join repeats on every call.
+        if (DFEA26_32b39fa0172b0505059064b2dab172f751f683ed != string.Empty)
         {
-            return DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677;
+            value = DFEA26_32b39fa0172b0505059064b2dab172f751f683ed;
         }
-        DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6333],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33179],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24755],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26748],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30858],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19988],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24675],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27951]
-        });
-        return DFEA26_6ec777cf067b74292c6330b04232f6b2a8fcd677;
+            // There is no lock around the check and the assignment. Two callers arriving together
+            // may both build the text, and the later assignment replaces the earlier one with an
+            // equal string.
+            DFEA26_32b39fa0172b0505059064b2dab172f751f683ed = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17631],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18302],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19658],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23154],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26146]
+            });
+            value = DFEA26_32b39fa0172b0505059064b2dab172f751f683ed;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining ten fragments in the order listed.
+    /// Build-once accessor over eleven table entries, joined in the listed order.
     /// </summary>
-    public static string DFEA26_f47447762e216e098be4089daf8091a84d80cf09f()
+    public static string DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476f()
     {
-        if (DFEA26_f47447762e216e098be4089daf8091a84d80cf09 != string.Empty)
+        string value;
+        if (DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 != string.Empty)
         {
-            return DFEA26_f47447762e216e098be4089daf8091a84d80cf09;
+            value = DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476;
         }
-        DFEA26_f47447762e216e098be4089daf8091a84d80cf09 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27353],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10531],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27735],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24789],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31422],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24146],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10191],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14569],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17159],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11607]
-        });
-        return DFEA26_f47447762e216e098be4089daf8091a84d80cf09;
+            // Indexes may appear in any order and need not be distinct; each entry is read once
+            // per build, at the position where it is listed.
+            DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8570],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20938],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12739],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2873],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29378],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1199],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8455],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15132],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31166],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12620],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13717]
+            });
+            value = DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining twelve fragments. This list reaches index 34858, so the table needs at
-    /// least 34859 entries.
+    /// Build-once accessor over five table entries.
     /// </summary>
-    public static string DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaebf()
+    public static string DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5f()
     {
-        if (DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb != string.Empty)
+        string value;
+        if (DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 != string.Empty)
         {
-            return DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb;
+            value = DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5;
         }
-        DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23280],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33605],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29766],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25880],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29809],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15964],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11785],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19114],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17798],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34858],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28875],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29148]
-        });
-        return DFEA26_8db2c4ccbcbc7331864946ce737d8fe31ba7aaeb;
+            // The table is read only on this branch, so once the text is cached, later changes to
+            // the table are not seen by this accessor.
+            DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13715],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28651],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15719],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27945],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6202]
+            });
+            value = DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining five fragments in the order listed.
+    /// Build-once accessor over fourteen table entries, the longest list in this file.
     /// </summary>
-    public static string DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37f()
+    public static string DFEA26_883aae7806f801e207514681578d4f0458e7c674f()
     {
-        if (DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 != string.Empty)
+        string value;
+        if (DFEA26_883aae7806f801e207514681578d4f0458e7c674 != string.Empty)
         {
-            return DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37;
+            value = DFEA26_883aae7806f801e207514681578d4f0458e7c674;
         }
-        DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4051],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10533],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21591],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7677],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5261]
-        });
-        return DFEA26_5d70763dfe89dce07fc508da1e43eb96f2a86d37;
+            // The result's length is the sum of the fourteen entry lengths. For example, fourteen
+            // single-character entries give a fourteen-character string.
+            DFEA26_883aae7806f801e207514681578d4f0458e7c674 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17694],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17059],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14263],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26149],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18128],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2646],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26219],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23452],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31622],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9693],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23749],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17058],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28387],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23057]
+            });
+            value = DFEA26_883aae7806f801e207514681578d4f0458e7c674;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining nine fragments. This list reaches index 34918, the highest index used
-    /// in this class, so the table needs at least 34919 entries for every method here to work.
+    /// Build-once accessor over six table entries.
     /// </summary>
-    public static string DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09f()
+    public static string DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676ff()
     {
-        if (DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 != string.Empty)
+        string value;
+        if (DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f != string.Empty)
         {
-            return DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09;
+            value = DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f;
         }
-        DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6394],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34918],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4663],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15512],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30021],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30402],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6357],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15977],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30181]
-        });
-        return DFEA26_5fcf34cdd86831812c1decf3946ed6794d7e2d09;
+            // If any one of these six entries is itself empty, it adds nothing, and the remaining
+            // pieces close up with no gap.
+            DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8291],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33890],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12179],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9149],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7009],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32421]
+            });
+            value = DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining four fragments in the order listed.
+    /// Build-once accessor over three table entries.
     /// </summary>
-    public static string DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2f()
+    public static string DFEA26_de282dd036bf339ca8771278931e81bb8f8f886df()
     {
-        if (DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 != string.Empty)
+        string value;
+        // The comparison is by string value, so a cached text that merely equals the empty string
+        // is treated as not built.
+        if (DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d != string.Empty)
         {
-            return DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2;
+            value = DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d;
         }
-        DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15241],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14072],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29303],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25876]
-        });
-        return DFEA26_02550c0a0f0fd9e617dc24016cefbf3802c864e2;
+            DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11385],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11450],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15315]
+            });
+            value = DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining four fragments in the order listed.
+    /// Build-once accessor over a single table entry.
     /// </summary>
-    public static string DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710f()
+    public static string DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fdf()
     {
-        if (DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 != string.Empty)
+        string value;
+        if (DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd != string.Empty)
         {
-            return DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710;
+            value = DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd;
         }
-        DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15101],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23729],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20816],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23531]
-        });
-        return DFEA26_2a95a541377a4e04f07358605c2dfc8ae599b710;
+            // Joining a one-element array gives that entry's text, so the cache holds an equal
+            // string. If the entry is empty, the field stays empty and this branch runs again on
+            // every call.
+            DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10921]
+            });
+            value = DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining seven fragments in the order listed.
+    /// Build-once accessor over seven table entries.
     /// </summary>
-    public static string DFEA26_fc9a35db5357f393f3a60511219984f740007372f()
+    public static string DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcff()
     {
-        if (DFEA26_fc9a35db5357f393f3a60511219984f740007372 != string.Empty)
+        string value;
+        if (DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf != string.Empty)
         {
-            return DFEA26_fc9a35db5357f393f3a60511219984f740007372;
+            value = DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf;
         }
-        DFEA26_fc9a35db5357f393f3a60511219984f740007372 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33134],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4094],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26662],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19273],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33499],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14828],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23556]
-        });
-        return DFEA26_fc9a35db5357f393f3a60511219984f740007372;
+            // Join allocates a new string on this first build only; later calls return the stored
+            // result without touching the table.
+            DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1517],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1083],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32309],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27833],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15134],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9530],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8764]
+            });
+            value = DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining three fragments in the order listed.
+    /// Build-once accessor over seven table entries.
     /// </summary>
-    public static string DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15af()
+    public static string DFEA26_285c68f50f40d754693723c0d279322d8f495051f()
     {
-        if (DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a != string.Empty)
+        string value;
+        if (DFEA26_285c68f50f40d754693723c0d279322d8f495051 != string.Empty)
         {
-            return DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a;
+            value = DFEA26_285c68f50f40d754693723c0d279322d8f495051;
         }
-        DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4062],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13106],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11648]
-        });
-        return DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15a;
+            // Two accessors that list the same indexes in the same order produce equal text but
+            // keep separate cached copies, one in each field.
+            DFEA26_285c68f50f40d754693723c0d279322d8f495051 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21065],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13411],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30570],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30605],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18483],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11707],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9359]
+            });
+            value = DFEA26_285c68f50f40d754693723c0d279322d8f495051;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining nine fragments. This list reaches index 34832.
+    /// Build-once accessor over seven table entries.
     /// </summary>
-    public static string DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2dff()
+    public static string DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117eef()
     {
-        if (DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df != string.Empty)
+        string value;
+        if (DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee != string.Empty)
         {
-            return DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df;
+            value = DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee;
         }
-        DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6543],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28027],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10319],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16334],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16222],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15753],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32922],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34832],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18230]
-        });
-        return DFEA26_6e416e724ea84ced0a0e4732d432bb3059f3b2df;
+            // The highest index used in this file is read here, so the table must hold at least
+            // that many plus one entries for this accessor to build.
+            DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29374],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26956],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29997],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7447],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25847],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34895],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12459]
+            });
+            value = DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining three fragments in the order listed.
+    /// Build-once accessor over three table entries.
     /// </summary>
-    public static string DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df()
+    public static string DFEA26_a99078737e164615fbeaabceb978a7926cb61a61f()
     {
-        if (DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d != string.Empty)
+        string value;
+        if (DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 != string.Empty)
         {
-            return DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d;
+            value = DFEA26_a99078737e164615fbeaabceb978a7926cb61a61;
         }
-        DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9064],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23330],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9056]
-        });
-        return DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9d;
+            // The entries are joined as they stand; no trimming or case change is applied to the
+            // result.
+            DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28099],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21788],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17226]
+            });
+            value = DFEA26_a99078737e164615fbeaabceb978a7926cb61a61;
+        }
+        return value;
     }
     /// <summary>
-    /// Only one fragment is joined here, so the kept value has the same text as table entry 5129.
-    /// It is still kept in the field and returned from there on later calls.
+    /// Build-once accessor over three table entries.
     /// </summary>
-    public static string DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8f()
+    public static string DFEA26_3b39349d71be4b0500176cce2307396041ef2380f()
     {
-        if (DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 != string.Empty)
+        string value;
+        if (DFEA26_3b39349d71be4b0500176cce2307396041ef2380 != string.Empty)
         {
-            return DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8;
+            value = DFEA26_3b39349d71be4b0500176cce2307396041ef2380;
         }
-        // Keeping the join call for a single entry matches the other methods. A null entry becomes
-        // an empty result here, and the next call rebuilds it.
-        DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5129]
-        });
-        return DFEA26_c7e5934324a937947ad83b6ca967d4ba80fabbe8;
+            // The outcome depends only on the table contents at build time, so the cached text
+            // stays fixed for the rest of the run.
+            DFEA26_3b39349d71be4b0500176cce2307396041ef2380 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3450],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10164],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28542]
+            });
+            value = DFEA26_3b39349d71be4b0500176cce2307396041ef2380;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining six fragments in the order listed.
+    /// Build-once accessor over ten table entries.
     /// </summary>
-    public static string DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903f()
+    public static string DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9af()
     {
-        if (DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 != string.Empty)
+        string value;
+        if (DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a != string.Empty)
         {
-            return DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903;
+            value = DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a;
         }
-        DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28742],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30196],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25155],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19108],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16874],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24321]
-        });
-        return DFEA26_18b25564d21bea58a9bb17b4071caddf264f9903;
+            // The ten pieces are read in the order written, from the first listed entry to the
+            // last.
+            DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29140],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33741],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23184],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11127],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12380],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3739],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26486],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22272],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19696],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32173]
+            });
+            value = DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining three fragments in the order listed.
+    /// Build-once accessor over thirteen table entries.
     /// </summary>
-    public static string DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5f()
+    public static string DFEA26_1ccffc222392c78836649e557d088c6e05df0fdef()
     {
-        if (DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 != string.Empty)
+        string value;
+        if (DFEA26_1ccffc222392c78836649e557d088c6e05df0fde != string.Empty)
         {
-            return DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5;
+            value = DFEA26_1ccffc222392c78836649e557d088c6e05df0fde;
         }
-        DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1788],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16472],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9590]
-        });
-        return DFEA26_87956eae703f66289256e377763d4d8a8b2fe9d5;
+            // A failure partway through the list discards the partial result, because the field is
+            // assigned only after Join returns.
+            DFEA26_1ccffc222392c78836649e557d088c6e05df0fde = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27467],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28934],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14823],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20056],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34683],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8888],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15557],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23637],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31859],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28429],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20611],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13639],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21605]
+            });
+            value = DFEA26_1ccffc222392c78836649e557d088c6e05df0fde;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining eleven fragments in the order listed.
+    /// Build-once accessor over seven table entries.
     /// </summary>
-    public static string DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef()
+    public static string DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8f()
     {
-        if (DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e != string.Empty)
+        string value;
+        if (DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 != string.Empty)
         {
-            return DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e;
+            value = DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8;
         }
-        DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27736],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15782],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11364],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33361],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16147],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14200],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31161],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5954],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9972],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21269],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10274]
-        });
-        return DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8e;
+            // Small indexes such as those near the start of the table need no special handling;
+            // any index from zero up to the table's last position is accepted.
+            DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20054],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12518],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14178],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26506],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23671],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[501],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1759]
+            });
+            value = DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8;
+        }
+        return value;
     }
     /// <summary>
-    /// Only one fragment is joined here, so the kept value has the same text as table entry 27203.
+    /// Build-once accessor over nine table entries.
     /// </summary>
-    public static string DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7f()
+    public static string DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6cf()
     {
-        if (DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 != string.Empty)
+        string value;
+        if (DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c != string.Empty)
         {
-            return DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7;
+            value = DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c;
         }
-        DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27203]
-        });
-        return DFEA26_2e747b6eac9a0a80aa32308aceeee81cb53904c7;
+            // The result's length is the sum of the nine entry lengths. For example, nine
+            // two-character entries give eighteen characters.
+            DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16300],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30400],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21713],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34045],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4146],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22323],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14433],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34777],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31380]
+            });
+            value = DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining eight fragments. This list reaches index 34842.
+    /// Build-once accessor over four table entries.
     /// </summary>
-    public static string DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6f()
+    public static string DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07f()
     {
-        if (DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 != string.Empty)
+        string value;
+        if (DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 != string.Empty)
         {
-            return DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6;
+            value = DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07;
         }
-        DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7340],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17041],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7708],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26818],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4031],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17921],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34842],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21332]
-        });
-        return DFEA26_bf0aa8c62384f4188b46f49137c3043e5cc07dd6;
+            // The only state this method changes is its own cache field; other accessors keep
+            // their own fields.
+            DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2159],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12703],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7678],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14434]
+            });
+            value = DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining nine fragments. This list reaches index 34276.
+    /// Build-once accessor over four table entries.
     /// </summary>
-    public static string DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aebf()
+    public static string DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1f()
     {
-        if (DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb != string.Empty)
+        string value;
+        if (DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 != string.Empty)
         {
-            return DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb;
+            value = DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1;
         }
-        DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11331],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27545],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21676],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23199],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27742],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4532],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33405],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[741],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34276]
-        });
-        return DFEA26_b2b864c50d696d7149c866d12a185ee99f5c4aeb;
+            // Any assignment of a non-empty value to this field from elsewhere is returned as is,
+            // and the table is not read.
+            DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19247],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26081],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1953],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10298]
+            });
+            value = DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining eight fragments. This list reaches index 34323.
+    /// Build-once accessor over six table entries.
     /// </summary>
-    public static string DFEA26_0344b049e439859153ca175640bb162e2263ec72f()
+    public static string DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5f()
     {
-        if (DFEA26_0344b049e439859153ca175640bb162e2263ec72 != string.Empty)
+        string value;
+        if (DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 != string.Empty)
         {
-            return DFEA26_0344b049e439859153ca175640bb162e2263ec72;
+            value = DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5;
         }
-        DFEA26_0344b049e439859153ca175640bb162e2263ec72 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26549],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21900],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21113],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34295],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34323],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7363],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16938],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30588]
-        });
-        return DFEA26_0344b049e439859153ca175640bb162e2263ec72;
+            // Reordering these six indexes changes the cached text, since pieces are placed end to
+            // end with no separator.
+            DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3032],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2550],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22938],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22044],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6556],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8684]
+            });
+            value = DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining eight fragments in the order listed.
+    /// Build-once accessor over one table entry.
     /// </summary>
-    public static string DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594af()
+    public static string DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f()
     {
-        if (DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a != string.Empty)
+        string value;
+        if (DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 != string.Empty)
         {
-            return DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a;
+            value = DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463;
         }
-        DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1964],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22867],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9164],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17743],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30111],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24676],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10293],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32575]
-        });
-        return DFEA26_9a8f0d6cdb6b12aaf275068a470761f82ba3594a;
+            // With a single piece, the result is that entry's text, so its emptiness decides
+            // whether the cache ever holds anything.
+            DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24207]
+            });
+            value = DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining two fragments. The first index comes first in the result.
+    /// Build-once accessor over fifteen table entries.
     /// </summary>
-    public static string DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727f()
+    public static string DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347f()
     {
-        if (DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 != string.Empty)
+        string value;
+        if (DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 != string.Empty)
         {
-            return DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727;
+            value = DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347;
         }
-        DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10674],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18159]
-        });
-        return DFEA26_790fa8147ad71e50664a0342752f06fe0eab2727;
+            // The fifteen reads happen in array order during construction, before Join runs. An
+            // out-of-range index anywhere in the list stops the build and leaves the field empty.
+            DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30848],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16005],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29781],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6990],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33422],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14151],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15830],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[58],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[635],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18324],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14414],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29042],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20888],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2166],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23862]
+            });
+            value = DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining three fragments in the order listed.
+    /// Build-once accessor over seven table entries.
     /// </summary>
-    public static string DFEA26_e5afe397d55bae180af255c5456cff4d1838233df()
+    public static string DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bdf()
     {
-        if (DFEA26_e5afe397d55bae180af255c5456cff4d1838233d != string.Empty)
+        string value;
+        if (DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd != string.Empty)
         {
-            return DFEA26_e5afe397d55bae180af255c5456cff4d1838233d;
+            value = DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd;
         }
-        DFEA26_e5afe397d55bae180af255c5456cff4d1838233d = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6967],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20657],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2683]
-        });
-        return DFEA26_e5afe397d55bae180af255c5456cff4d1838233d;
+            // The lowest index in this list must still lie within the table; a negative index
+            // would throw, but none is listed.
+            DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20401],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12839],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12391],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21739],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3918],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22617],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[237]
+            });
+            value = DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining three fragments in the order listed.
+    /// Build-once accessor over eleven table entries.
     /// </summary>
-    public static string DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0f()
+    public static string DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaff()
     {
-        if (DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 != string.Empty)
+        string value;
+        if (DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf != string.Empty)
         {
-            return DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0;
+            value = DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf;
         }
-        DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5280],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16414],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17055]
-        });
-        return DFEA26_ffbabfade8ce7cf027c106be16364b3aa47e05c0;
+            // The caller gets the cached instance, and because strings are immutable, no caller
+            // can change the stored text through it.
+            DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34072],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2816],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22696],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11581],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4362],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17773],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6302],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18064],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2829],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27841],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9141]
+            });
+            value = DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining eleven fragments. This list includes index 15, one of the lowest used
-    /// in this class, and reaches index 34541.
+    /// Build-once accessor over ten table entries.
     /// </summary>
-    public static string DFEA26_32d8f3372e706337399846f313d39a292ef811d1f()
+    public static string DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995f()
     {
-        if (DFEA26_32d8f3372e706337399846f313d39a292ef811d1 != string.Empty)
+        string value;
+        if (DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 != string.Empty)
         {
-            return DFEA26_32d8f3372e706337399846f313d39a292ef811d1;
+            value = DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995;
         }
-        DFEA26_32d8f3372e706337399846f313d39a292ef811d1 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4996],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26259],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26373],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26040],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20057],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28165],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4065],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17501],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7311],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34541]
-        });
-        return DFEA26_32d8f3372e706337399846f313d39a292ef811d1;
+            // The ten pieces are joined with no separator, so the piece boundaries cannot be
+            // recovered from the result.
+            DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9894],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6938],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17710],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5065],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11233],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12256],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28374],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13538],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11533],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31444]
+            });
+            value = DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995;
+        }
+        return value;
     }
     /// <summary>
-    /// Same pattern, joining five fragments in the order listed.
+    /// Build-once accessor over ten table entries.
     /// </summary>
-    public static string DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886f()
+    public static string DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2f()
     {
-        if (DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 != string.Empty)
+        string value;
+        if (DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 != string.Empty)
         {
-            return DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886;
+            value = DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2;
         }
-        DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886 = string.Join(string.Empty, new string[]
+        else
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22391],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12432],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17270],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19840],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22866]
-        });
-        return DFEA26_69ddfff43fee5a399fddff11ae129b2d65650886;
+            // The table is read only on this first build; afterwards the cached field alone
+            // decides what is returned.
+            DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 = string.Join(string.Empty, new string[] {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19949],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8878],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11936],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28897],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2513],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11898],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6830],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33005],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13660],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25913]
+            });
+            value = DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2;
+        }
+        return value;
     }
 }

@@ -1,757 +1,629 @@
-using Boo.Lang.Runtime;
-using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
-public partial class HiddenStringTable : MonoBehaviour
+
+// ReSharper disable once CheckNamespace
+public partial class HiddenStringTable:MonoBehaviour
 {
-    public static string DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f = string.Empty;
-    public static string DFEA26_32b39fa0172b0505059064b2dab172f751f683ed = string.Empty;
-    public static string DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 = string.Empty;
-    public static string DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 = string.Empty;
-    public static string DFEA26_883aae7806f801e207514681578d4f0458e7c674 = string.Empty;
-    public static string DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f = string.Empty;
-    public static string DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d = string.Empty;
-    public static string DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd = string.Empty;
-    public static string DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf = string.Empty;
-    public static string DFEA26_285c68f50f40d754693723c0d279322d8f495051 = string.Empty;
-    public static string DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee = string.Empty;
-    public static string DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 = string.Empty;
-    public static string DFEA26_3b39349d71be4b0500176cce2307396041ef2380 = string.Empty;
-    public static string DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a = string.Empty;
-    public static string DFEA26_1ccffc222392c78836649e557d088c6e05df0fde = string.Empty;
-    public static string DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 = string.Empty;
-    public static string DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c = string.Empty;
-    public static string DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 = string.Empty;
-    public static string DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 = string.Empty;
-    public static string DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 = string.Empty;
-    public static string DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 = string.Empty;
-    public static string DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 = string.Empty;
-    public static string DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd = string.Empty;
-    public static string DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf = string.Empty;
-    public static string DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 = string.Empty;
-    public static string DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 = string.Empty;
-    /// <summary>
-    /// Returns the cached text, building it on the first call by joining table entries in the
-    /// listed order. The field itself is the cache, and an empty value means "not built yet".
-    /// </summary>
-    public static string DFEA26_1108e86af450cd6805b4a237e8be60147bb6692ff()
-    {
-        string value;
-        // The check is against string.Empty, not null. A null field passes this test and is handed
-        // back as null without ever being built, so the field must start out as the empty string
-        // for the first call to build it.
-        if (DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f != string.Empty)
-        {
-            // Every call after the first returns this same stored instance rather than a new
-            // string.
-            value = DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f;
-        }
-        else
-        {
-            // The separator is empty, so the pieces are glued end to end and the array order is
-            // the text order; swapping two indexes changes the result. A null entry in the table
-            // counts as an empty piece. An index past the end of the table throws before the
-            // assignment, so the field stays empty and the next call tries again.
-            DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19296],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10386],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12718],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24178],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33436],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1114],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11204],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7125],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25648],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33973],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32209]
-            });
-            // The value is read back from the field rather than from the Join result, so both
-            // branches return whatever the field holds.
-            value = DFEA26_1108e86af450cd6805b4a237e8be60147bb6692f;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Same build-once pattern as the accessor above, using five table entries.
-    /// </summary>
-    public static string DFEA26_32b39fa0172b0505059064b2dab172f751f683edf()
-    {
-        string value;
-        // If all five entries are empty, the joined result is also empty. The field then still
-        // looks unbuilt, and the join repeats on every call.
-        if (DFEA26_32b39fa0172b0505059064b2dab172f751f683ed != string.Empty)
-        {
-            value = DFEA26_32b39fa0172b0505059064b2dab172f751f683ed;
-        }
-        else
-        {
-            // There is no lock around the check and the assignment. Two callers arriving together
-            // may both build the text, and the later assignment replaces the earlier one with an
-            // equal string.
-            DFEA26_32b39fa0172b0505059064b2dab172f751f683ed = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17631],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18302],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19658],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23154],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26146]
-            });
-            value = DFEA26_32b39fa0172b0505059064b2dab172f751f683ed;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over eleven table entries, joined in the listed order.
-    /// </summary>
-    public static string DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476f()
-    {
-        string value;
-        if (DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 != string.Empty)
-        {
-            value = DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476;
-        }
-        else
-        {
-            // Indexes may appear in any order and need not be distinct; each entry is read once
-            // per build, at the position where it is listed.
-            DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8570],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20938],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12739],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2873],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29378],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1199],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8455],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15132],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31166],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12620],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13717]
-            });
-            value = DFEA26_809b5a10b86725a9d00cba7e0d27937dc7a0a476;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over five table entries.
-    /// </summary>
-    public static string DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5f()
-    {
-        string value;
-        if (DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 != string.Empty)
-        {
-            value = DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5;
-        }
-        else
-        {
-            // The table is read only on this branch, so once the text is cached, later changes to
-            // the table are not seen by this accessor.
-            DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13715],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28651],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15719],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27945],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6202]
-            });
-            value = DFEA26_3fe1e5e1d3ffcc7f277fe74a4e531f8490577db5;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over fourteen table entries, the longest list in this file.
-    /// </summary>
-    public static string DFEA26_883aae7806f801e207514681578d4f0458e7c674f()
-    {
-        string value;
-        if (DFEA26_883aae7806f801e207514681578d4f0458e7c674 != string.Empty)
-        {
-            value = DFEA26_883aae7806f801e207514681578d4f0458e7c674;
-        }
-        else
-        {
-            // The result's length is the sum of the fourteen entry lengths. For example, fourteen
-            // single-character entries give a fourteen-character string.
-            DFEA26_883aae7806f801e207514681578d4f0458e7c674 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17694],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17059],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14263],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26149],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18128],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2646],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26219],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23452],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31622],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9693],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23749],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17058],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28387],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23057]
-            });
-            value = DFEA26_883aae7806f801e207514681578d4f0458e7c674;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over six table entries.
-    /// </summary>
-    public static string DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676ff()
-    {
-        string value;
-        if (DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f != string.Empty)
-        {
-            value = DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f;
-        }
-        else
-        {
-            // If any one of these six entries is itself empty, it adds nothing, and the remaining
-            // pieces close up with no gap.
-            DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8291],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33890],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12179],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9149],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7009],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32421]
-            });
-            value = DFEA26_cf8ef5d6d260c17007cfb43867d5cda7d2e0676f;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over three table entries.
-    /// </summary>
-    public static string DFEA26_de282dd036bf339ca8771278931e81bb8f8f886df()
-    {
-        string value;
-        // The comparison is by string value, so a cached text that merely equals the empty string
-        // is treated as not built.
-        if (DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d != string.Empty)
-        {
-            value = DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d;
-        }
-        else
-        {
-            DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11385],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11450],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15315]
-            });
-            value = DFEA26_de282dd036bf339ca8771278931e81bb8f8f886d;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over a single table entry.
-    /// </summary>
-    public static string DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fdf()
-    {
-        string value;
-        if (DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd != string.Empty)
-        {
-            value = DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd;
-        }
-        else
-        {
-            // Joining a one-element array gives that entry's text, so the cache holds an equal
-            // string. If the entry is empty, the field stays empty and this branch runs again on
-            // every call.
-            DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10921]
-            });
-            value = DFEA26_7bb68cb5fdcd21ecfe83b31f2399e79cd022c5fd;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over seven table entries.
-    /// </summary>
-    public static string DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcff()
-    {
-        string value;
-        if (DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf != string.Empty)
-        {
-            value = DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf;
-        }
-        else
-        {
-            // Join allocates a new string on this first build only; later calls return the stored
-            // result without touching the table.
-            DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1517],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1083],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32309],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27833],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15134],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9530],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8764]
-            });
-            value = DFEA26_5ee54958c3143d18bf66b96fb1fb875f758fdbcf;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over seven table entries.
-    /// </summary>
-    public static string DFEA26_285c68f50f40d754693723c0d279322d8f495051f()
-    {
-        string value;
-        if (DFEA26_285c68f50f40d754693723c0d279322d8f495051 != string.Empty)
-        {
-            value = DFEA26_285c68f50f40d754693723c0d279322d8f495051;
-        }
-        else
-        {
-            // Two accessors that list the same indexes in the same order produce equal text but
-            // keep separate cached copies, one in each field.
-            DFEA26_285c68f50f40d754693723c0d279322d8f495051 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21065],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13411],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30570],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30605],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18483],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11707],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9359]
-            });
-            value = DFEA26_285c68f50f40d754693723c0d279322d8f495051;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over seven table entries.
-    /// </summary>
-    public static string DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117eef()
-    {
-        string value;
-        if (DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee != string.Empty)
-        {
-            value = DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee;
-        }
-        else
-        {
-            // The highest index used in this file is read here, so the table must hold at least
-            // that many plus one entries for this accessor to build.
-            DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29374],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26956],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29997],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7447],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25847],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34895],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12459]
-            });
-            value = DFEA26_d8b8e7dc560bceacb104e8572cbf324462b117ee;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over three table entries.
-    /// </summary>
-    public static string DFEA26_a99078737e164615fbeaabceb978a7926cb61a61f()
-    {
-        string value;
-        if (DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 != string.Empty)
-        {
-            value = DFEA26_a99078737e164615fbeaabceb978a7926cb61a61;
-        }
-        else
-        {
-            // The entries are joined as they stand; no trimming or case change is applied to the
-            // result.
-            DFEA26_a99078737e164615fbeaabceb978a7926cb61a61 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28099],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21788],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17226]
-            });
-            value = DFEA26_a99078737e164615fbeaabceb978a7926cb61a61;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over three table entries.
-    /// </summary>
-    public static string DFEA26_3b39349d71be4b0500176cce2307396041ef2380f()
-    {
-        string value;
-        if (DFEA26_3b39349d71be4b0500176cce2307396041ef2380 != string.Empty)
-        {
-            value = DFEA26_3b39349d71be4b0500176cce2307396041ef2380;
-        }
-        else
-        {
-            // The outcome depends only on the table contents at build time, so the cached text
-            // stays fixed for the rest of the run.
-            DFEA26_3b39349d71be4b0500176cce2307396041ef2380 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3450],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10164],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28542]
-            });
-            value = DFEA26_3b39349d71be4b0500176cce2307396041ef2380;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over ten table entries.
-    /// </summary>
-    public static string DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9af()
-    {
-        string value;
-        if (DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a != string.Empty)
-        {
-            value = DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a;
-        }
-        else
-        {
-            // The ten pieces are read in the order written, from the first listed entry to the
-            // last.
-            DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29140],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33741],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23184],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11127],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12380],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3739],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26486],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22272],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19696],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32173]
-            });
-            value = DFEA26_450bbf760343d8aa3ed8841fbacba97f2a626f9a;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over thirteen table entries.
-    /// </summary>
-    public static string DFEA26_1ccffc222392c78836649e557d088c6e05df0fdef()
-    {
-        string value;
-        if (DFEA26_1ccffc222392c78836649e557d088c6e05df0fde != string.Empty)
-        {
-            value = DFEA26_1ccffc222392c78836649e557d088c6e05df0fde;
-        }
-        else
-        {
-            // A failure partway through the list discards the partial result, because the field is
-            // assigned only after Join returns.
-            DFEA26_1ccffc222392c78836649e557d088c6e05df0fde = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27467],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28934],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14823],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20056],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34683],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8888],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15557],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23637],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31859],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28429],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20611],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13639],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21605]
-            });
-            value = DFEA26_1ccffc222392c78836649e557d088c6e05df0fde;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over seven table entries.
-    /// </summary>
-    public static string DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8f()
-    {
-        string value;
-        if (DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 != string.Empty)
-        {
-            value = DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8;
-        }
-        else
-        {
-            // Small indexes such as those near the start of the table need no special handling;
-            // any index from zero up to the table's last position is accepted.
-            DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20054],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12518],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14178],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26506],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23671],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[501],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1759]
-            });
-            value = DFEA26_7b616274e4261b95d24ca46bf05dbd31223a7ba8;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over nine table entries.
-    /// </summary>
-    public static string DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6cf()
-    {
-        string value;
-        if (DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c != string.Empty)
-        {
-            value = DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c;
-        }
-        else
-        {
-            // The result's length is the sum of the nine entry lengths. For example, nine
-            // two-character entries give eighteen characters.
-            DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16300],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30400],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21713],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34045],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4146],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22323],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14433],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34777],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31380]
-            });
-            value = DFEA26_e8a144928f5bbfc6d93771e60b660421bebccc6c;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over four table entries.
-    /// </summary>
-    public static string DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07f()
-    {
-        string value;
-        if (DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 != string.Empty)
-        {
-            value = DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07;
-        }
-        else
-        {
-            // The only state this method changes is its own cache field; other accessors keep
-            // their own fields.
-            DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2159],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12703],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7678],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14434]
-            });
-            value = DFEA26_974ad2c84fe08ec6c96a14b26f600913fce9cf07;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over four table entries.
-    /// </summary>
-    public static string DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1f()
-    {
-        string value;
-        if (DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 != string.Empty)
-        {
-            value = DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1;
-        }
-        else
-        {
-            // Any assignment of a non-empty value to this field from elsewhere is returned as is,
-            // and the table is not read.
-            DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19247],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26081],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1953],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10298]
-            });
-            value = DFEA26_4625970c89cb837908de092b1e8a6746831aa7e1;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over six table entries.
-    /// </summary>
-    public static string DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5f()
-    {
-        string value;
-        if (DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 != string.Empty)
-        {
-            value = DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5;
-        }
-        else
-        {
-            // Reordering these six indexes changes the cached text, since pieces are placed end to
-            // end with no separator.
-            DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3032],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2550],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22938],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22044],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6556],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8684]
-            });
-            value = DFEA26_7704bf03af722cfce9105e048f0f83eb7fbf42e5;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over one table entry.
-    /// </summary>
-    public static string DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f()
-    {
-        string value;
-        if (DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 != string.Empty)
-        {
-            value = DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463;
-        }
-        else
-        {
-            // With a single piece, the result is that entry's text, so its emptiness decides
-            // whether the cache ever holds anything.
-            DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24207]
-            });
-            value = DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over fifteen table entries.
-    /// </summary>
-    public static string DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347f()
-    {
-        string value;
-        if (DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 != string.Empty)
-        {
-            value = DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347;
-        }
-        else
-        {
-            // The fifteen reads happen in array order during construction, before Join runs. An
-            // out-of-range index anywhere in the list stops the build and leaves the field empty.
-            DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30848],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16005],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29781],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6990],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33422],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14151],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15830],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[58],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[635],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18324],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14414],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29042],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20888],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2166],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23862]
-            });
-            value = DFEA26_4444944e890f3ee91e99063ae079fe0e1e64d347;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over seven table entries.
-    /// </summary>
-    public static string DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bdf()
-    {
-        string value;
-        if (DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd != string.Empty)
-        {
-            value = DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd;
-        }
-        else
-        {
-            // The lowest index in this list must still lie within the table; a negative index
-            // would throw, but none is listed.
-            DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20401],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12839],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12391],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21739],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3918],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22617],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[237]
-            });
-            value = DFEA26_e9b64dd324153bd4dc67479296426f9489b2e6bd;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over eleven table entries.
-    /// </summary>
-    public static string DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaff()
-    {
-        string value;
-        if (DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf != string.Empty)
-        {
-            value = DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf;
-        }
-        else
-        {
-            // The caller gets the cached instance, and because strings are immutable, no caller
-            // can change the stored text through it.
-            DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34072],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2816],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22696],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11581],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4362],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17773],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6302],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18064],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2829],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27841],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9141]
-            });
-            value = DFEA26_c6af03f7995cc7b0c175a6577c2b40afa107efaf;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over ten table entries.
-    /// </summary>
-    public static string DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995f()
-    {
-        string value;
-        if (DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 != string.Empty)
-        {
-            value = DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995;
-        }
-        else
-        {
-            // The ten pieces are joined with no separator, so the piece boundaries cannot be
-            // recovered from the result.
-            DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9894],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6938],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17710],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5065],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11233],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12256],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28374],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13538],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11533],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31444]
-            });
-            value = DFEA26_365024dde6dd1ff830abbc1f40e86ec9ab6f9995;
-        }
-        return value;
-    }
-    /// <summary>
-    /// Build-once accessor over ten table entries.
-    /// </summary>
-    public static string DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2f()
-    {
-        string value;
-        if (DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 != string.Empty)
-        {
-            value = DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2;
-        }
-        else
-        {
-            // The table is read only on this first build; afterwards the cached field alone
-            // decides what is returned.
-            DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2 = string.Join(string.Empty, new string[] {
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19949],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8878],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11936],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28897],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2513],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11898],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6830],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33005],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13660],
-                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25913]
-            });
-            value = DFEA26_c3591e9108f302134006733b072b35e29f0d9cf2;
-        }
-        return value;
-    }
+	public static string DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d = string.Empty;
+	public static string DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 = string.Empty;
+	public static string DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f = string.Empty;
+	public static string DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 = string.Empty;
+	public static string DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d = string.Empty;
+	public static string DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 = string.Empty;
+	public static string DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e = string.Empty;
+	public static string DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c = string.Empty;
+	public static string DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 = string.Empty;
+	public static string DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 = string.Empty;
+	public static string DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 = string.Empty;
+	public static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 = string.Empty;
+	public static string DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 = string.Empty;
+	public static string DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 = string.Empty;
+	public static string DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef = string.Empty;
+	public static string DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 = string.Empty;
+	public static string DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 = string.Empty;
+	public static string DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 = string.Empty;
+	public static string DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 = string.Empty;
+	public static string DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 = string.Empty;
+	public static string DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 = string.Empty;
+	public static string DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd = string.Empty;
+	public static string DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 = string.Empty;
+	public static string DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 = string.Empty;
+	public static string DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 = string.Empty;
+	public static string DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 = string.Empty;
+	public static string DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 = string.Empty;
+	public static string DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 = string.Empty;
+	/// <summary>
+	/// Each accessor here follows one pattern: return the cached field if it already holds text,
+	/// otherwise build the value from fragment-table pieces, store it, and return it. The field is
+	/// the only cache, so later edits to the fragment table do not reach a value that has already
+	/// been built.
+	/// </summary>
+	public static string DFEA26_176d3f44108ad495134d1003b8b6ba22b830844df()
+	{
+		// The "not yet built" marker is string.Empty. If the joined pieces come out empty, the
+		// check fails on every call and the value is rebuilt each time. If the field holds null,
+		// null differs from string.Empty, so this branch returns null and the value is never
+		// built.
+		if (DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d != string.Empty)
+		{
+			return DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d;
+		}
+		// Pieces are joined in the listed order with no separator. For example, pieces "ab", "c"
+		// and "de" give "abcde". Reordering, adding or removing an index changes the returned
+		// text. Every index must be within the fragment table's bounds, or the lookup throws and
+		// the field stays unbuilt.
+		DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31748],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10567],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28624],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2138],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3390],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9544],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16747],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16504]
+		});
+	    // Returning the field after assigning it keeps the first call's result the same as every
+	    // later call's.
+	    return DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with six pieces.
+	/// </summary>
+	public static string DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190f()
+	{
+		// Nothing locks this check. Two threads calling this at once can both find the field
+		// unbuilt and both run the join. Both then store the same text, provided the fragment
+		// table does not change between the two calls.
+		if (DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 != string.Empty)
+		{
+			return DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190;
+		}
+		// The listed order of the six indices sets the order of the pieces in the result.
+		DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17439],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19155],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8473],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23482],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16935],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15384]
+		});
+	    return DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eight pieces.
+	/// </summary>
+	public static string DFEA26_97d01e4d55d37261b41e2655e89aa71de051295ff()
+	{
+		if (DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f != string.Empty)
+		{
+			return DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f;
+		}
+		// Indices 30117 and 30101 sit close together but are separate entries. Each contributes
+		// its own piece in the listed position.
+		DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23187],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30117],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30101],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15862],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26052],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15749],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22521],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3131]
+		});
+        return DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eight pieces.
+	/// </summary>
+	public static string DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6f()
+	{
+		if (DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 != string.Empty)
+		{
+			return DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6;
+		}
+		DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18609],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16344],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29539],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9988],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13733],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4680],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29429],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7953]
+		});
+	    return DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with six pieces.
+	/// </summary>
+	public static string DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27df()
+	{
+		if (DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d != string.Empty)
+		{
+			return DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d;
+		}
+		DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6224],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13210],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17666],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13340],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23344],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15913]
+		});
+	    return DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eight pieces. The index 33716
+	/// requires the fragment table to hold at least 33717 entries.
+	/// </summary>
+	public static string DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97f()
+	{
+		if (DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 != string.Empty)
+		{
+			return DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97;
+		}
+		DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20542],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33716],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5495],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21403],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9481],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3240],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16125],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23476]
+		});
+	    return DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with three pieces.
+	/// </summary>
+	public static string DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6ef()
+	{
+		if (DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e != string.Empty)
+		{
+			return DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e;
+		}
+		DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9456],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22366],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27814]
+		});
+	    return DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eleven pieces. Every one of the
+	/// eleven indices must resolve before anything is stored. One failed lookup leaves the field
+	/// unbuilt, so the next call tries again.
+	/// </summary>
+	public static string DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142cf()
+	{
+		if (DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c != string.Empty)
+		{
+			return DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c;
+		}
+		DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15358],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20257],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1290],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7442],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28447],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19254],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31377],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[338],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21675],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13839],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17826]
+		});
+	    return DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with five pieces. The index 34053
+	/// requires the fragment table to hold at least 34054 entries.
+	/// </summary>
+	public static string DFEA26_a805ec0e2e625b484296342417e796951d3bfa05f()
+	{
+		if (DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 != string.Empty)
+		{
+			return DFEA26_a805ec0e2e625b484296342417e796951d3bfa05;
+		}
+		DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[249],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34053],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21405],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12714],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20749]
+		});
+	    return DFEA26_a805ec0e2e625b484296342417e796951d3bfa05;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with three pieces.
+	/// </summary>
+	public static string DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876f()
+	{
+		if (DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 != string.Empty)
+		{
+			return DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876;
+		}
+		DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2624],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3374],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14561]
+		});
+	    return DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with four pieces. The index 34348
+	/// requires at least 34349 entries in the fragment table.
+	/// </summary>
+	public static string DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2f()
+	{
+		if (DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 != string.Empty)
+		{
+			return DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2;
+		}
+		DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18294],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34348],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23723],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30827]
+		});
+	    return DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with four pieces.
+	/// </summary>
+	public static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5f()
+	{
+		if (DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 != string.Empty)
+		{
+			return DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5;
+		}
+		DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26708],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16586],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31988],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5516]
+		});
+	    return DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with three pieces.
+	/// </summary>
+	public static string DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6f()
+	{
+		if (DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 != string.Empty)
+		{
+			return DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6;
+		}
+		DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27010],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18123],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33062]
+		});
+	    return DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with three pieces.
+	/// </summary>
+	public static string DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7f()
+	{
+		if (DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 != string.Empty)
+		{
+			return DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7;
+		}
+		DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11684],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5863],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2358]
+		});
+	    return DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with ten pieces.
+	/// </summary>
+	public static string DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33eff()
+	{
+		if (DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef != string.Empty)
+		{
+			return DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef;
+		}
+		DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16350],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25809],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21330],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16361],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13659],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2288],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15780],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30646],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32328],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31076]
+		});
+	    return DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with six pieces.
+	/// </summary>
+	public static string DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5f()
+	{
+		if (DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 != string.Empty)
+		{
+			return DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5;
+		}
+		DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31400],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4431],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21548],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5406],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24414],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25080]
+		});
+	    return DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with one piece.
+	/// </summary>
+	public static string DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8f()
+	{
+		if (DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 != string.Empty)
+		{
+			return DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8;
+		}
+		// With a single piece, the join returns that piece's text unchanged, so the cached value
+		// equals fragment 3319. If that fragment is empty, the value is rebuilt on every call.
+		DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3319]
+		});
+	    return DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eight pieces.
+	/// </summary>
+	public static string DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f()
+	{
+		if (DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 != string.Empty)
+		{
+			return DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4;
+		}
+		// Indices 33343 and 33344 are adjacent entries, both used here in that order.
+		DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5052],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33343],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33344],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20776],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22464],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30184],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23349],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29725]
+		});
+	    return DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eleven pieces.
+	/// </summary>
+	public static string DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6f()
+	{
+		if (DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 != string.Empty)
+		{
+			return DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6;
+		}
+		DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24108],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4221],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1597],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17616],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33459],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11275],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15348],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13589],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25946],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7153],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1968]
+		});
+	    return DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with five pieces.
+	/// </summary>
+	public static string DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06f()
+	{
+		if (DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 != string.Empty)
+		{
+			return DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06;
+		}
+		DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22221],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9307],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25508],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2033],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21886]
+		});
+	    return DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with ten pieces.
+	/// </summary>
+	public static string DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152f()
+	{
+		if (DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 != string.Empty)
+		{
+			return DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152;
+		}
+		DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1132],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5083],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25402],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27056],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33524],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11384],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16593],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17040],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11870],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32689]
+		});
+	    return DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with eight pieces.
+	/// </summary>
+	public static string DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04ddf()
+	{
+		if (DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd != string.Empty)
+		{
+			return DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd;
+		}
+		DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24385],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29678],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20797],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5600],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18351],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16254],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9187],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20451]
+		});
+	    return DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with seven pieces.
+	/// </summary>
+	public static string DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8f()
+	{
+		if (DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 != string.Empty)
+		{
+			return DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8;
+		}
+		// Index 21631 comes before 21627 here. The listed order, not the numeric order, decides
+		// where each piece lands.
+		DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21631],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21627],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7496],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13707],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18592],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19332],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13407]
+		});
+	    return DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with three pieces.
+	/// </summary>
+	public static string DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51f()
+	{
+		if (DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 != string.Empty)
+		{
+			return DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51;
+		}
+		DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29466],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29636],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21528]
+		});
+	    return DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with three pieces.
+	/// </summary>
+	public static string DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5f()
+	{
+		if (DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 != string.Empty)
+		{
+			return DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5;
+		}
+		DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[761],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8045],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2065]
+		});
+	    return DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with four pieces.
+	/// </summary>
+	public static string DFEA26_d69e33be21e323b2604499936b9a609af95d41a4f()
+	{
+		if (DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 != string.Empty)
+		{
+			return DFEA26_d69e33be21e323b2604499936b9a609af95d41a4;
+		}
+		DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15731],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10342],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27015],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16969]
+		});
+	    return DFEA26_d69e33be21e323b2604499936b9a609af95d41a4;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with six pieces. The index 34511 is the
+	/// highest used in this file, so the fragment table needs at least 34512 entries for every
+	/// accessor here to build.
+	/// </summary>
+	public static string DFEA26_fe57825f32551319ad9608739836bc613d45c4c1f()
+	{
+		if (DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 != string.Empty)
+		{
+			return DFEA26_fe57825f32551319ad9608739836bc613d45c4c1;
+		}
+		DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6907],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11171],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9363],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34511],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12271],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30786]
+		});
+	    return DFEA26_fe57825f32551319ad9608739836bc613d45c4c1;
+	}
+	/// <summary>
+	/// This accessor uses the same cache-or-build pattern, with nine pieces.
+	/// </summary>
+	public static string DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71f()
+	{
+		if (DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 != string.Empty)
+		{
+			return DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71;
+		}
+		// The cache field is written only after all nine lookups and the join succeed.
+		DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 = string.Join(string.Empty, new[]
+		{
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19335],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16853],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1446],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10206],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25673],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21661],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11758],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13133],
+			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14861]
+		});
+	    return DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71;
+	}
 }

@@ -1,629 +1,436 @@
 using UnityEngine;
+using System;
 
-// ReSharper disable once CheckNamespace
-public partial class HiddenStringTable:MonoBehaviour
+public partial class HiddenStringTable : MonoBehaviour
 {
-	public static string DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d = string.Empty;
-	public static string DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 = string.Empty;
-	public static string DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f = string.Empty;
-	public static string DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 = string.Empty;
-	public static string DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d = string.Empty;
-	public static string DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 = string.Empty;
-	public static string DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e = string.Empty;
-	public static string DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c = string.Empty;
-	public static string DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 = string.Empty;
-	public static string DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 = string.Empty;
-	public static string DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 = string.Empty;
-	public static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 = string.Empty;
-	public static string DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 = string.Empty;
-	public static string DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 = string.Empty;
-	public static string DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef = string.Empty;
-	public static string DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 = string.Empty;
-	public static string DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 = string.Empty;
-	public static string DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 = string.Empty;
-	public static string DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 = string.Empty;
-	public static string DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 = string.Empty;
-	public static string DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 = string.Empty;
-	public static string DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd = string.Empty;
-	public static string DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 = string.Empty;
-	public static string DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 = string.Empty;
-	public static string DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 = string.Empty;
-	public static string DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 = string.Empty;
-	public static string DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 = string.Empty;
-	public static string DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 = string.Empty;
-	/// <summary>
-	/// Each accessor here follows one pattern: return the cached field if it already holds text,
-	/// otherwise build the value from fragment-table pieces, store it, and return it. The field is
-	/// the only cache, so later edits to the fragment table do not reach a value that has already
-	/// been built.
-	/// </summary>
-	public static string DFEA26_176d3f44108ad495134d1003b8b6ba22b830844df()
-	{
-		// The "not yet built" marker is string.Empty. If the joined pieces come out empty, the
-		// check fails on every call and the value is rebuilt each time. If the field holds null,
-		// null differs from string.Empty, so this branch returns null and the value is never
-		// built.
-		if (DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d != string.Empty)
-		{
-			return DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d;
-		}
-		// Pieces are joined in the listed order with no separator. For example, pieces "ab", "c"
-		// and "de" give "abcde". Reordering, adding or removing an index changes the returned
-		// text. Every index must be within the fragment table's bounds, or the lookup throws and
-		// the field stays unbuilt.
-		DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31748],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10567],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28624],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2138],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3390],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9544],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16747],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16504]
-		});
-	    // Returning the field after assigning it keeps the first call's result the same as every
-	    // later call's.
-	    return DFEA26_176d3f44108ad495134d1003b8b6ba22b830844d;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with six pieces.
-	/// </summary>
-	public static string DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190f()
-	{
-		// Nothing locks this check. Two threads calling this at once can both find the field
-		// unbuilt and both run the join. Both then store the same text, provided the fragment
-		// table does not change between the two calls.
-		if (DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 != string.Empty)
-		{
-			return DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190;
-		}
-		// The listed order of the six indices sets the order of the pieces in the result.
-		DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17439],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19155],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8473],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23482],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16935],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15384]
-		});
-	    return DFEA26_9aa6bbdb119444d5550767c238510c7de8e10190;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eight pieces.
-	/// </summary>
-	public static string DFEA26_97d01e4d55d37261b41e2655e89aa71de051295ff()
-	{
-		if (DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f != string.Empty)
-		{
-			return DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f;
-		}
-		// Indices 30117 and 30101 sit close together but are separate entries. Each contributes
-		// its own piece in the listed position.
-		DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23187],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30117],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30101],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15862],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26052],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15749],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22521],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3131]
-		});
-        return DFEA26_97d01e4d55d37261b41e2655e89aa71de051295f;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eight pieces.
-	/// </summary>
-	public static string DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6f()
-	{
-		if (DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 != string.Empty)
-		{
-			return DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6;
-		}
-		DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18609],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16344],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29539],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9988],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13733],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4680],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29429],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7953]
-		});
-	    return DFEA26_2fce0b350df932458d67d77f88e4ede53d8fdaa6;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with six pieces.
-	/// </summary>
-	public static string DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27df()
-	{
-		if (DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d != string.Empty)
-		{
-			return DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d;
-		}
-		DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6224],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13210],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17666],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13340],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23344],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15913]
-		});
-	    return DFEA26_6c8368ed3be8e66080687c02a212b8b2ff9bd27d;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eight pieces. The index 33716
-	/// requires the fragment table to hold at least 33717 entries.
-	/// </summary>
-	public static string DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97f()
-	{
-		if (DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 != string.Empty)
-		{
-			return DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97;
-		}
-		DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20542],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33716],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5495],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21403],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9481],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3240],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16125],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23476]
-		});
-	    return DFEA26_ad519a1a6987334490e3be9cf0dd07c338c74e97;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with three pieces.
-	/// </summary>
-	public static string DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6ef()
-	{
-		if (DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e != string.Empty)
-		{
-			return DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e;
-		}
-		DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9456],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22366],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27814]
-		});
-	    return DFEA26_6438b27a2ef9de2b9fc3fc1bfaf8bfd482031c6e;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eleven pieces. Every one of the
-	/// eleven indices must resolve before anything is stored. One failed lookup leaves the field
-	/// unbuilt, so the next call tries again.
-	/// </summary>
-	public static string DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142cf()
-	{
-		if (DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c != string.Empty)
-		{
-			return DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c;
-		}
-		DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15358],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20257],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1290],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7442],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28447],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19254],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31377],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[338],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21675],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13839],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17826]
-		});
-	    return DFEA26_ae6fd3b54a7f5ce0351863c4ce9eac6c5e48142c;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with five pieces. The index 34053
-	/// requires the fragment table to hold at least 34054 entries.
-	/// </summary>
-	public static string DFEA26_a805ec0e2e625b484296342417e796951d3bfa05f()
-	{
-		if (DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 != string.Empty)
-		{
-			return DFEA26_a805ec0e2e625b484296342417e796951d3bfa05;
-		}
-		DFEA26_a805ec0e2e625b484296342417e796951d3bfa05 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[249],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34053],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21405],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12714],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20749]
-		});
-	    return DFEA26_a805ec0e2e625b484296342417e796951d3bfa05;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with three pieces.
-	/// </summary>
-	public static string DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876f()
-	{
-		if (DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 != string.Empty)
-		{
-			return DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876;
-		}
-		DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2624],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3374],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14561]
-		});
-	    return DFEA26_dfbe1f33aca7a6791f5f7477dd7cf0b125307876;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with four pieces. The index 34348
-	/// requires at least 34349 entries in the fragment table.
-	/// </summary>
-	public static string DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2f()
-	{
-		if (DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 != string.Empty)
-		{
-			return DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2;
-		}
-		DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18294],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34348],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23723],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30827]
-		});
-	    return DFEA26_4160f32ca552f2c982d02cfaaf4076cbed7a42e2;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with four pieces.
-	/// </summary>
-	public static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5f()
-	{
-		if (DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 != string.Empty)
-		{
-			return DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5;
-		}
-		DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26708],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16586],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31988],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5516]
-		});
-	    return DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with three pieces.
-	/// </summary>
-	public static string DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6f()
-	{
-		if (DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 != string.Empty)
-		{
-			return DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6;
-		}
-		DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27010],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18123],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33062]
-		});
-	    return DFEA26_d0ab879e7cca1b149d575735b549a8e666b741f6;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with three pieces.
-	/// </summary>
-	public static string DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7f()
-	{
-		if (DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 != string.Empty)
-		{
-			return DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7;
-		}
-		DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11684],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5863],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2358]
-		});
-	    return DFEA26_f8848054a082da80a029e01eb3432cd7ff849fc7;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with ten pieces.
-	/// </summary>
-	public static string DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33eff()
-	{
-		if (DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef != string.Empty)
-		{
-			return DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef;
-		}
-		DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16350],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25809],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21330],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16361],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13659],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2288],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15780],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30646],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32328],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31076]
-		});
-	    return DFEA26_2ff1ff65f552b03ba04e5460000790293f8c33ef;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with six pieces.
-	/// </summary>
-	public static string DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5f()
-	{
-		if (DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 != string.Empty)
-		{
-			return DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5;
-		}
-		DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31400],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4431],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21548],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5406],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24414],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25080]
-		});
-	    return DFEA26_3a4618ff5fc9a5fd08e118cca44e36abe68d72b5;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with one piece.
-	/// </summary>
-	public static string DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8f()
-	{
-		if (DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 != string.Empty)
-		{
-			return DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8;
-		}
-		// With a single piece, the join returns that piece's text unchanged, so the cached value
-		// equals fragment 3319. If that fragment is empty, the value is rebuilt on every call.
-		DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3319]
-		});
-	    return DFEA26_d22e1805e46e73070eb5ba6f1e1c8e86ef6502f8;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eight pieces.
-	/// </summary>
-	public static string DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4f()
-	{
-		if (DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 != string.Empty)
-		{
-			return DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4;
-		}
-		// Indices 33343 and 33344 are adjacent entries, both used here in that order.
-		DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5052],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33343],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33344],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20776],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22464],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30184],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23349],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29725]
-		});
-	    return DFEA26_c5ae07d4b51846b9e8c4bf3fd33d2155cb133ad4;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eleven pieces.
-	/// </summary>
-	public static string DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6f()
-	{
-		if (DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 != string.Empty)
-		{
-			return DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6;
-		}
-		DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24108],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4221],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1597],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17616],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33459],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11275],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15348],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13589],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25946],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7153],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1968]
-		});
-	    return DFEA26_6a9493a7fb89543421d2ef2c7f895761a23847c6;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with five pieces.
-	/// </summary>
-	public static string DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06f()
-	{
-		if (DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 != string.Empty)
-		{
-			return DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06;
-		}
-		DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22221],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9307],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25508],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2033],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21886]
-		});
-	    return DFEA26_39bb83ae7f8404af8b27ec75683a25f9da344d06;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with ten pieces.
-	/// </summary>
-	public static string DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152f()
-	{
-		if (DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 != string.Empty)
-		{
-			return DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152;
-		}
-		DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1132],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5083],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25402],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27056],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33524],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11384],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16593],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17040],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11870],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32689]
-		});
-	    return DFEA26_825127a2735b7975efb78c1e1f4121d7397d8152;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with eight pieces.
-	/// </summary>
-	public static string DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04ddf()
-	{
-		if (DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd != string.Empty)
-		{
-			return DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd;
-		}
-		DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24385],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29678],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20797],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5600],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18351],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16254],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9187],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20451]
-		});
-	    return DFEA26_7a0fc01b147fabecc9595f586a4aeb791d5b04dd;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with seven pieces.
-	/// </summary>
-	public static string DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8f()
-	{
-		if (DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 != string.Empty)
-		{
-			return DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8;
-		}
-		// Index 21631 comes before 21627 here. The listed order, not the numeric order, decides
-		// where each piece lands.
-		DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21631],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21627],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7496],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13707],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18592],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19332],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13407]
-		});
-	    return DFEA26_e0f3bf8c8092db799d1f0eb34b1f77ee699cfff8;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with three pieces.
-	/// </summary>
-	public static string DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51f()
-	{
-		if (DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 != string.Empty)
-		{
-			return DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51;
-		}
-		DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29466],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29636],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21528]
-		});
-	    return DFEA26_7b067b38efc6f817175d1b29086d05b14fb10f51;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with three pieces.
-	/// </summary>
-	public static string DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5f()
-	{
-		if (DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 != string.Empty)
-		{
-			return DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5;
-		}
-		DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[761],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8045],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2065]
-		});
-	    return DFEA26_d52fbd91c739dd99f4266c65008b5eb01a6aa0a5;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with four pieces.
-	/// </summary>
-	public static string DFEA26_d69e33be21e323b2604499936b9a609af95d41a4f()
-	{
-		if (DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 != string.Empty)
-		{
-			return DFEA26_d69e33be21e323b2604499936b9a609af95d41a4;
-		}
-		DFEA26_d69e33be21e323b2604499936b9a609af95d41a4 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15731],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10342],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27015],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16969]
-		});
-	    return DFEA26_d69e33be21e323b2604499936b9a609af95d41a4;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with six pieces. The index 34511 is the
-	/// highest used in this file, so the fragment table needs at least 34512 entries for every
-	/// accessor here to build.
-	/// </summary>
-	public static string DFEA26_fe57825f32551319ad9608739836bc613d45c4c1f()
-	{
-		if (DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 != string.Empty)
-		{
-			return DFEA26_fe57825f32551319ad9608739836bc613d45c4c1;
-		}
-		DFEA26_fe57825f32551319ad9608739836bc613d45c4c1 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6907],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11171],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9363],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34511],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12271],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30786]
-		});
-	    return DFEA26_fe57825f32551319ad9608739836bc613d45c4c1;
-	}
-	/// <summary>
-	/// This accessor uses the same cache-or-build pattern, with nine pieces.
-	/// </summary>
-	public static string DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71f()
-	{
-		if (DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 != string.Empty)
-		{
-			return DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71;
-		}
-		// The cache field is written only after all nine lookups and the join succeed.
-		DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71 = string.Join(string.Empty, new[]
-		{
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19335],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16853],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1446],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10206],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25673],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21661],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11758],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13133],
-			DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14861]
-		});
-	    return DFEA26_77baee82507bd23c3a880b7ea974490f3260dd71;
-	}
+    public static string DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 = string.Empty;
+    public static string DFEA26_d73b95d3f6645675e9859274ef900755672df55b = string.Empty;
+    public static string DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c = string.Empty;
+    public static string DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 = string.Empty;
+    public static string DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 = string.Empty;
+    public static string DFEA26_05b14351a757a53d2c80543c789249bb29b79082 = string.Empty;
+    public static string DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc = string.Empty;
+    public static string DFEA26_468403ce4bf52272d4cde121078efd8376153d72 = string.Empty;
+    public static string DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb = string.Empty;
+    public static string DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 = string.Empty;
+    public static string DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 = string.Empty;
+    public static string DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 = string.Empty;
+    public static string DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 = string.Empty;
+    public static string DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f = string.Empty;
+    public static string DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 = string.Empty;
+    public static string DFEA26_b340f4a29a041a5c082adcf696069988061a2301 = string.Empty;
+    public static string DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 = string.Empty;
+    public static string DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb = string.Empty;
+    public static string DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf = string.Empty;
+    public static string DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 = string.Empty;
+    public static string DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 = string.Empty;
+    public static string DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 = string.Empty;
+    public static string DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 = string.Empty;
+    public static string DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f = string.Empty;
+    public static string DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 = string.Empty;
+    public static string DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 = string.Empty;
+    public static string DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef = string.Empty;
+    /// <summary>
+    /// Each accessor below follows one pattern: the method name is its cache field's name with a
+    /// trailing "f". It builds the value once from the shared table and then returns the stored
+    /// string.
+    /// </summary>
+    public static String DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9f()
+    {
+        // The cache counts as filled whenever the field differs from the empty string. If the
+        // joined fragments come out empty, nothing is kept and the value is rebuilt from the table
+        // on every call.
+        return (DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 != "") ? DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 : DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14885],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6969],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34780],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27082],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33224],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32395],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7092],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30035],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13100]
+        });
+    }
+    
+    public static String DFEA26_d73b95d3f6645675e9859274ef900755672df55bf()
+    {
+        // Seven fragments are joined in listed order, and the result is kept in the matching field
+        // after the first non-empty build.
+        return (DFEA26_d73b95d3f6645675e9859274ef900755672df55b != "") ? DFEA26_d73b95d3f6645675e9859274ef900755672df55b : DFEA26_d73b95d3f6645675e9859274ef900755672df55b = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19509],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12204],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20090],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32283],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20178],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20586],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30085]
+        });
+    }
+    
+    public static String DFEA26_3450f358939a08c0bdf2670ad18606b307981e8cf()
+    {
+        // Five fragments are joined and cached under the same rule: an empty result is not treated
+        // as cached.
+        return (DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c != "") ? DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c : DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8044],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19064],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29312],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20411],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1800]
+        });
+    }
+    
+    public static String DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49f()
+    {
+        // Ten fragments are joined in listed order, so swapping any two entries changes the text.
+        return (DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 != "") ? DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 : DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7368],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[199],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3465],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34778],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32914],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13873],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11131],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24848],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25454],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2241]
+        });
+    }
+    
+    public static String DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860f()
+    {
+        // Seven fragments are joined and cached on the first non-empty result.
+        return (DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 != "") ? DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 : DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1963],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19392],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17093],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29689],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22005],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25238],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4690]
+        });
+    }
+    
+    public static String DFEA26_05b14351a757a53d2c80543c789249bb29b79082f()
+    {
+        // Seven fragments are joined and cached on the first non-empty result.
+        return (DFEA26_05b14351a757a53d2c80543c789249bb29b79082 != "") ? DFEA26_05b14351a757a53d2c80543c789249bb29b79082 : DFEA26_05b14351a757a53d2c80543c789249bb29b79082 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22683],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26301],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7579],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11509],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21128],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11545],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24061]
+        });
+    }
+    
+    public static String DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebcf()
+    {
+        // Five fragments are joined and cached on the first non-empty result.
+        return (DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc != "") ? DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc : DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6945],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32394],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9478],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9901],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10638]
+        });
+    }
+    
+    public static String DFEA26_468403ce4bf52272d4cde121078efd8376153d72f()
+    {
+        // Four fragments are joined and cached on the first non-empty result.
+        return (DFEA26_468403ce4bf52272d4cde121078efd8376153d72 != "") ? DFEA26_468403ce4bf52272d4cde121078efd8376153d72 : DFEA26_468403ce4bf52272d4cde121078efd8376153d72 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22247],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23517],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1481],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18261]
+        });
+    }
+    
+    public static String DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf()
+    {
+        // Two fragments are joined. With an empty separator, the result is the first fragment
+        // followed directly by the second.
+        return (DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb != "") ? DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb : DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20627],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30772]
+        });
+    }
+    
+    public static String DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63f()
+    {
+        // Eleven fragments are joined in listed order and cached on the first non-empty result.
+        return (DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 != "") ? DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 : DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28770],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16984],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25881],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15784],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15144],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16347],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13292],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24243],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30681],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30234],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32894]
+        });
+    }
+    
+    public static String DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7f()
+    {
+        // Ten fragments are joined in listed order and cached on the first non-empty result.
+        return (DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 != "") ? DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 : DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28463],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31544],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1991],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10115],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22004],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31474],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20078],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28543],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9543],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18459]
+        });
+    }
+    
+    public static String DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4f()
+    {
+        // Seven fragments are joined and cached on the first non-empty result.
+        return (DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 != "") ? DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 : DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34568],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32777],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17700],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29158],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15431],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25281],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18573]
+        });
+    }
+    
+    /// <summary>
+    /// A join over a single fragment yields that fragment's text unchanged. The method still goes
+    /// through the same empty-string cache check.
+    /// </summary>
+    public static String DFEA26_bd656517bb982b5015af0732334aa26303bb71a4f()
+    {
+        return (DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 != "") ? DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 : DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26873]
+        });
+    }
+    
+    public static String DFEA26_0caeca8c006aa254969aa17f736dafab307ade9ff()
+    {
+        // Twelve fragments are joined in listed order and cached on the first non-empty result.
+        return (DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f != "") ? DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f : DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1584],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18024],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8615],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30289],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4841],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25630],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31043],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10644],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7057],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7748],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26002],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34162]
+        });
+    }
+    
+    public static String DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0f()
+    {
+        // Eight fragments are joined and cached on the first non-empty result.
+        return (DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 != "") ? DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 : DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25817],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27228],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22112],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10404],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34322],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5036],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22505],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14165]
+        });
+    }
+    
+    public static String DFEA26_b340f4a29a041a5c082adcf696069988061a2301f()
+    {
+        // Twelve fragments are joined in listed order and cached on the first non-empty result.
+        return (DFEA26_b340f4a29a041a5c082adcf696069988061a2301 != "") ? DFEA26_b340f4a29a041a5c082adcf696069988061a2301 : DFEA26_b340f4a29a041a5c082adcf696069988061a2301 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31454],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19013],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20221],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19270],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5169],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16727],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11332],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27522],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31151],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32856],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13744],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2429]
+        });
+    }
+    
+    public static String DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520f()
+    {
+        // Seven fragments are joined and cached on the first non-empty result.
+        return (DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 != "") ? DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 : DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[700],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5869],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12184],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16421],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2352],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12605],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19792]
+        });
+    }
+    
+    public static String DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adbf()
+    {
+        // Four fragments are joined and cached on the first non-empty result.
+        return (DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb != "") ? DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb : DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20850],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28147],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15350],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16119]
+        });
+    }
+    
+    public static String DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdff()
+    {
+        // Eleven fragments are joined in listed order and cached on the first non-empty result.
+        return (DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf != "") ? DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf : DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9206],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22870],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2444],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33631],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11365],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15036],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1239],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2851],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16061],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17562],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6159]
+        });
+    }
+    
+    public static String DFEA26_12bf2add4ccacf06411c56f65255b444119768b1f()
+    {
+        // Five fragments are joined and cached on the first non-empty result.
+        return (DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 != "") ? DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 : DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8438],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34393],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5523],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19405],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18851]
+        });
+    }
+    
+    public static String DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8f()
+    {
+        // Five fragments are joined and cached on the first non-empty result.
+        return (DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 != "") ? DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 : DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22362],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28371],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23000],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25759],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6293]
+        });
+    }
+    
+    public static String DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7f()
+    {
+        // Three fragments are joined and cached on the first non-empty result.
+        return (DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 != "") ? DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 : DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32460],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11880],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[788]
+        });
+    }
+    
+    public static String DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4f()
+    {
+        // Two fragments are joined back to back with no separator and cached on the first
+        // non-empty result.
+        return (DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 != "") ? DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 : DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18757],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19113]
+        });
+    }
+    
+    public static String DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1ff()
+    {
+        // Three fragments are joined and cached on the first non-empty result.
+        return (DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f != "") ? DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f : DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[667],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[845],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29040]
+        });
+    }
+    
+    public static String DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6f()
+    {
+        // Six fragments are joined and cached on the first non-empty result.
+        return (DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 != "") ? DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 : DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1158],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2738],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25248],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23876],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4962],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28032]
+        });
+    }
+    
+    public static String DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076f()
+    {
+        // Eight fragments are joined in listed order and cached on the first non-empty result.
+        return (DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 != "") ? DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 : DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34467],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4881],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24729],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30517],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4638],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26774],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12704],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31690]
+        });
+    }
+    
+    public static String DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641eff()
+    {
+        // Two fragments are joined back to back with no separator and cached on the first
+        // non-empty result.
+        return (DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef != "") ? DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef : DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef = string.Join("", new String[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20311],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21722]
+        });
+    }
 }

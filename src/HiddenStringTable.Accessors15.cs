@@ -1,436 +1,481 @@
 using UnityEngine;
-using System;
 
 public partial class HiddenStringTable : MonoBehaviour
 {
-    public static string DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 = string.Empty;
-    public static string DFEA26_d73b95d3f6645675e9859274ef900755672df55b = string.Empty;
-    public static string DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c = string.Empty;
-    public static string DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 = string.Empty;
-    public static string DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 = string.Empty;
-    public static string DFEA26_05b14351a757a53d2c80543c789249bb29b79082 = string.Empty;
-    public static string DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc = string.Empty;
-    public static string DFEA26_468403ce4bf52272d4cde121078efd8376153d72 = string.Empty;
-    public static string DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb = string.Empty;
-    public static string DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 = string.Empty;
-    public static string DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 = string.Empty;
-    public static string DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 = string.Empty;
-    public static string DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 = string.Empty;
-    public static string DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f = string.Empty;
-    public static string DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 = string.Empty;
-    public static string DFEA26_b340f4a29a041a5c082adcf696069988061a2301 = string.Empty;
-    public static string DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 = string.Empty;
-    public static string DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb = string.Empty;
-    public static string DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf = string.Empty;
-    public static string DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 = string.Empty;
-    public static string DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 = string.Empty;
-    public static string DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 = string.Empty;
-    public static string DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 = string.Empty;
-    public static string DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f = string.Empty;
-    public static string DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 = string.Empty;
-    public static string DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 = string.Empty;
-    public static string DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef = string.Empty;
+    public static string DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632 = string.Empty;
+    public static string DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53 = string.Empty;
+    public static string DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3 = string.Empty;
+    public static string DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464 = string.Empty;
+    public static string DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c = string.Empty;
+    public static string DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6 = string.Empty;
+    public static string DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461 = string.Empty;
+    public static string DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062 = string.Empty;
+    public static string DFEA26_65f9d297c5babffd7c468a0a981133825e90d241 = string.Empty;
+    public static string DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0 = string.Empty;
+    public static string DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda = string.Empty;
+    public static string DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9 = string.Empty;
+    public static string DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f = string.Empty;
+    public static string DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84 = string.Empty;
+    public static string DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89 = string.Empty;
+    public static string DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b = string.Empty;
+    public static string DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193 = string.Empty;
+    public static string DFEA26_b8be156967fcb47bfe42b46914deb17a84309953 = string.Empty;
+    public static string DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9 = string.Empty;
+    public static string DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644 = string.Empty;
+    public static string DFEA26_6c12330861862cfdce09368c52f71f2385679765 = string.Empty;
+    public static string DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8 = string.Empty;
+    public static string DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0 = string.Empty;
+    public static string DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332 = string.Empty;
+    public static string DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496 = string.Empty;
+    public static string DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa = string.Empty;
+    public static string DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953 = string.Empty;
     /// <summary>
-    /// Each accessor below follows one pattern: the method name is its cache field's name with a
-    /// trailing "f". It builds the value once from the shared table and then returns the stored
-    /// string.
+    /// Returns one message joined from six table fragments, in the listed order. The message is
+    /// built on the first call and kept in the field of the same name without the trailing f.
     /// </summary>
-    public static String DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9f()
+    public static string DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632f()
     {
-        // The cache counts as filled whenever the field differs from the empty string. If the
-        // joined fragments come out empty, nothing is kept and the value is rebuilt from the table
-        // on every call.
-        return (DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 != "") ? DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 : DFEA26_1743d4317325f833c4f17585466ccda5c787c9f9 = string.Join("", new String[]
+        // The cached field is the only thing deciding whether to rebuild. Any value other than
+        // string.Empty is returned as it stands, so the field must start out as string.Empty for
+        // the first call to build the message. If the joined result is itself empty, the field
+        // stays at string.Empty and the message is rebuilt on every call.
+        return (DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632) != (string.Empty) ? (DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632) : (DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14885],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6969],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34780],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27082],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33224],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32395],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7092],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30035],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13100]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15292],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14716],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6819],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21571],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25519],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25800]
         });
     }
-    
-    public static String DFEA26_d73b95d3f6645675e9859274ef900755672df55bf()
-    {
-        // Seven fragments are joined in listed order, and the result is kept in the matching field
-        // after the first non-empty build.
-        return (DFEA26_d73b95d3f6645675e9859274ef900755672df55b != "") ? DFEA26_d73b95d3f6645675e9859274ef900755672df55b : DFEA26_d73b95d3f6645675e9859274ef900755672df55b = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19509],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12204],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20090],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32283],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20178],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20586],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30085]
-        });
-    }
-    
-    public static String DFEA26_3450f358939a08c0bdf2670ad18606b307981e8cf()
-    {
-        // Five fragments are joined and cached under the same rule: an empty result is not treated
-        // as cached.
-        return (DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c != "") ? DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c : DFEA26_3450f358939a08c0bdf2670ad18606b307981e8c = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8044],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19064],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29312],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20411],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1800]
-        });
-    }
-    
-    public static String DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49f()
-    {
-        // Ten fragments are joined in listed order, so swapping any two entries changes the text.
-        return (DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 != "") ? DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 : DFEA26_b6acd2b57d584092d036a10c8258139c50c29b49 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7368],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[199],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3465],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34778],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32914],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13873],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11131],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24848],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25454],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2241]
-        });
-    }
-    
-    public static String DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860f()
-    {
-        // Seven fragments are joined and cached on the first non-empty result.
-        return (DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 != "") ? DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 : DFEA26_81a7fe4a45d8b521f92a4318ae7b9131860ac860 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1963],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19392],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17093],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29689],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22005],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25238],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4690]
-        });
-    }
-    
-    public static String DFEA26_05b14351a757a53d2c80543c789249bb29b79082f()
-    {
-        // Seven fragments are joined and cached on the first non-empty result.
-        return (DFEA26_05b14351a757a53d2c80543c789249bb29b79082 != "") ? DFEA26_05b14351a757a53d2c80543c789249bb29b79082 : DFEA26_05b14351a757a53d2c80543c789249bb29b79082 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22683],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26301],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7579],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11509],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21128],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11545],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24061]
-        });
-    }
-    
-    public static String DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebcf()
-    {
-        // Five fragments are joined and cached on the first non-empty result.
-        return (DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc != "") ? DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc : DFEA26_80b61f23e5e6ca175bc498108d4c1c9dde666ebc = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6945],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32394],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9478],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9901],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10638]
-        });
-    }
-    
-    public static String DFEA26_468403ce4bf52272d4cde121078efd8376153d72f()
-    {
-        // Four fragments are joined and cached on the first non-empty result.
-        return (DFEA26_468403ce4bf52272d4cde121078efd8376153d72 != "") ? DFEA26_468403ce4bf52272d4cde121078efd8376153d72 : DFEA26_468403ce4bf52272d4cde121078efd8376153d72 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22247],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23517],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1481],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18261]
-        });
-    }
-    
-    public static String DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbbf()
-    {
-        // Two fragments are joined. With an empty separator, the result is the first fragment
-        // followed directly by the second.
-        return (DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb != "") ? DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb : DFEA26_16733e0e61f1daff713a0720ce70afc13c538cbb = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20627],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30772]
-        });
-    }
-    
-    public static String DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63f()
-    {
-        // Eleven fragments are joined in listed order and cached on the first non-empty result.
-        return (DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 != "") ? DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 : DFEA26_c67f261b0e679c8b80a3a92c89ab8885970bfd63 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28770],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16984],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25881],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15784],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15144],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16347],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13292],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24243],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30681],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30234],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32894]
-        });
-    }
-    
-    public static String DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7f()
-    {
-        // Ten fragments are joined in listed order and cached on the first non-empty result.
-        return (DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 != "") ? DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 : DFEA26_0ea7d6bbd34858cae78fc279795e90fb3cadd5e7 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28463],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31544],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1991],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10115],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22004],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31474],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20078],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28543],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9543],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18459]
-        });
-    }
-    
-    public static String DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4f()
-    {
-        // Seven fragments are joined and cached on the first non-empty result.
-        return (DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 != "") ? DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 : DFEA26_e02cfc6d6d80aa5d8e5ad11ee423b54e5bae3da4 = string.Join("", new String[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34568],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32777],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17700],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29158],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15431],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25281],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18573]
-        });
-    }
-    
+
     /// <summary>
-    /// A join over a single fragment yields that fragment's text unchanged. The method still goes
-    /// through the same empty-string cache check.
+    /// Returns a two-fragment message, cached in its matching field after the first build.
     /// </summary>
-    public static String DFEA26_bd656517bb982b5015af0732334aa26303bb71a4f()
+    public static string DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53f()
     {
-        return (DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 != "") ? DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 : DFEA26_bd656517bb982b5015af0732334aa26303bb71a4 = string.Join("", new String[]
+        // A stored non-empty value is returned as is. Changing the indices below has no effect
+        // until the field is back to string.Empty.
+        return (DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53) != (string.Empty) ? (DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53) : (DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26873]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9800],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33129]
         });
     }
-    
-    public static String DFEA26_0caeca8c006aa254969aa17f736dafab307ade9ff()
+
+    /// <summary>
+    /// Returns a five-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3f()
     {
-        // Twelve fragments are joined in listed order and cached on the first non-empty result.
-        return (DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f != "") ? DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f : DFEA26_0caeca8c006aa254969aa17f736dafab307ade9f = string.Join("", new String[]
+        return (DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3) != (string.Empty) ? (DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3) : (DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1584],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18024],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8615],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30289],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4841],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25630],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31043],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10644],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7057],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7748],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26002],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34162]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6879],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16744],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33241],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22307],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26474]
         });
     }
-    
-    public static String DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0f()
+
+    /// <summary>
+    /// Returns a five-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464f()
     {
-        // Eight fragments are joined and cached on the first non-empty result.
-        return (DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 != "") ? DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 : DFEA26_473ee43532e79e70d4a3b1e40e09100b990b20c0 = string.Join("", new String[]
+        return (DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464) != (string.Empty) ? (DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464) : (DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25817],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27228],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22112],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10404],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34322],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5036],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22505],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14165]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25070],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17857],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8998],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24897],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21658]
         });
     }
-    
-    public static String DFEA26_b340f4a29a041a5c082adcf696069988061a2301f()
+
+    /// <summary>
+    /// Returns a ten-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf()
     {
-        // Twelve fragments are joined in listed order and cached on the first non-empty result.
-        return (DFEA26_b340f4a29a041a5c082adcf696069988061a2301 != "") ? DFEA26_b340f4a29a041a5c082adcf696069988061a2301 : DFEA26_b340f4a29a041a5c082adcf696069988061a2301 = string.Join("", new String[]
+        // Every index listed below must fall inside the shared table. An index past its end throws
+        // on the first build, and nothing is cached.
+        return (DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c) != (string.Empty) ? (DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c) : (DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31454],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19013],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20221],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19270],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5169],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16727],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11332],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27522],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31151],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32856],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13744],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2429]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[886],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23711],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29648],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21664],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15283],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20496],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17788],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3568],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1045],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10956]
         });
     }
-    
-    public static String DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520f()
+
+    /// <summary>
+    /// Returns a two-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6f()
     {
-        // Seven fragments are joined and cached on the first non-empty result.
-        return (DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 != "") ? DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 : DFEA26_1bf8cec692e605727f891df1e3a3e59eb7f90520 = string.Join("", new String[]
+        return (DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6) != (string.Empty) ? (DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6) : (DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[700],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5869],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12184],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16421],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2352],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12605],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19792]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3680],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23960]
         });
     }
-    
-    public static String DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adbf()
+
+    /// <summary>
+    /// Returns a five-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461f()
     {
-        // Four fragments are joined and cached on the first non-empty result.
-        return (DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb != "") ? DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb : DFEA26_70c406dc437ffa79c47d1c0803b78a7472bc7adb = string.Join("", new String[]
+        return (DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461) != (string.Empty) ? (DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461) : (DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20850],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28147],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15350],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16119]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30774],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27994],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[206],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27079],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20294]
         });
     }
-    
-    public static String DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdff()
+
+    /// <summary>
+    /// Returns a three-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062f()
     {
-        // Eleven fragments are joined in listed order and cached on the first non-empty result.
-        return (DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf != "") ? DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf : DFEA26_725e426bfbf41f9987fbf4c38b3d72c359e7dbdf = string.Join("", new String[]
+        return (DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062) != (string.Empty) ? (DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062) : (DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9206],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22870],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2444],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33631],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11365],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15036],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1239],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2851],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16061],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17562],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6159]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28785],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11183],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31252]
         });
     }
-    
-    public static String DFEA26_12bf2add4ccacf06411c56f65255b444119768b1f()
+
+    /// <summary>
+    /// Returns a seven-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_65f9d297c5babffd7c468a0a981133825e90d241f()
     {
-        // Five fragments are joined and cached on the first non-empty result.
-        return (DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 != "") ? DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 : DFEA26_12bf2add4ccacf06411c56f65255b444119768b1 = string.Join("", new String[]
+        return (DFEA26_65f9d297c5babffd7c468a0a981133825e90d241) != (string.Empty) ? (DFEA26_65f9d297c5babffd7c468a0a981133825e90d241) : (DFEA26_65f9d297c5babffd7c468a0a981133825e90d241) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8438],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34393],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5523],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19405],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18851]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20828],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20992],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[723],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2736],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13598],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9132],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32572]
         });
     }
-    
-    public static String DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8f()
+
+    /// <summary>
+    /// Returns a three-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0f()
     {
-        // Five fragments are joined and cached on the first non-empty result.
-        return (DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 != "") ? DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 : DFEA26_8d67bf3402dc2d83c4bf0dcda4d5f8c4c27b30c8 = string.Join("", new String[]
+        return (DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0) != (string.Empty) ? (DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0) : (DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22362],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28371],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23000],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25759],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6293]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28146],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15051],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14973]
         });
     }
-    
-    public static String DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7f()
+
+    /// <summary>
+    /// Returns a six-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133edaf()
     {
-        // Three fragments are joined and cached on the first non-empty result.
-        return (DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 != "") ? DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 : DFEA26_88639ad43a5b8e767a02ff72a0e42c11c3c02cc7 = string.Join("", new String[]
+        return (DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda) != (string.Empty) ? (DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda) : (DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32460],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11880],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[788]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12326],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22657],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18249],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[409],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21094],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13258]
         });
     }
-    
-    public static String DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4f()
+
+    /// <summary>
+    /// Returns a five-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9f()
     {
-        // Two fragments are joined back to back with no separator and cached on the first
-        // non-empty result.
-        return (DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 != "") ? DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 : DFEA26_1971fe93d40f910716c2723ceb0f88105b6e91b4 = string.Join("", new String[]
+        return (DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9) != (string.Empty) ? (DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9) : (DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18757],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19113]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18232],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4487],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21022],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2582],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19290]
         });
     }
-    
-    public static String DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1ff()
+
+    /// <summary>
+    /// Returns a nine-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03ff()
     {
-        // Three fragments are joined and cached on the first non-empty result.
-        return (DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f != "") ? DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f : DFEA26_78ab6e1f893e838fddcc2f76149f39049f72fb1f = string.Join("", new String[]
+        return (DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f) != (string.Empty) ? (DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f) : (DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[667],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[845],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29040]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29474],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2756],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22651],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12831],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27213],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14862],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31100],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29023],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10297]
         });
     }
-    
-    public static String DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6f()
+
+    /// <summary>
+    /// Returns a ten-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84f()
     {
-        // Six fragments are joined and cached on the first non-empty result.
-        return (DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 != "") ? DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 : DFEA26_0df896e5eb0595dab810926a6debe8308c5af2e6 = string.Join("", new String[]
+        return (DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84) != (string.Empty) ? (DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84) : (DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1158],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2738],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25248],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23876],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4962],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28032]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12967],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13724],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14988],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13218],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19916],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5433],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12057],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1025],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19754],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33554]
         });
     }
-    
-    public static String DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076f()
+
+    /// <summary>
+    /// Returns a seven-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89f()
     {
-        // Eight fragments are joined in listed order and cached on the first non-empty result.
-        return (DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 != "") ? DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 : DFEA26_7fa43f7b07a37519b6a29d36e15287a4a844c076 = string.Join("", new String[]
+        return (DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89) != (string.Empty) ? (DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89) : (DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34467],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4881],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24729],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30517],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4638],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26774],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12704],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31690]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31579],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29206],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8683],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30695],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29432],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26906],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15692]
         });
     }
-    
-    public static String DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641eff()
+
+    /// <summary>
+    /// Returns a three-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7bf()
     {
-        // Two fragments are joined back to back with no separator and cached on the first
-        // non-empty result.
-        return (DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef != "") ? DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef : DFEA26_bc27481ee3fb9bf77f7bf32085c7c8c3f43641ef = string.Join("", new String[]
+        return (DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b) != (string.Empty) ? (DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b) : (DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b) = string.Join(string.Empty, new string[]
         {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20311],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21722]
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10139],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10492],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30888]
+        });
+    }
+
+    /// <summary>
+    /// Returns a thirteen-fragment message, the longest here alongside the one below, cached after
+    /// the first build.
+    /// </summary>
+    public static string DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193f()
+    {
+        return (DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193) != (string.Empty) ? (DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193) : (DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1763],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25339],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1112],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6619],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10428],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25567],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1821],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22522],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30187],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3264],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19732],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13750],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11624]
+        });
+    }
+
+    /// <summary>
+    /// Returns a six-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_b8be156967fcb47bfe42b46914deb17a84309953f()
+    {
+        return (DFEA26_b8be156967fcb47bfe42b46914deb17a84309953) != (string.Empty) ? (DFEA26_b8be156967fcb47bfe42b46914deb17a84309953) : (DFEA26_b8be156967fcb47bfe42b46914deb17a84309953) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31592],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13265],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20111],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4241],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12199],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22122]
+        });
+    }
+
+    /// <summary>
+    /// Returns a six-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9f()
+    {
+        return (DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9) != (string.Empty) ? (DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9) : (DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23221],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28746],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27455],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23224],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1314],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23504]
+        });
+    }
+
+    /// <summary>
+    /// Returns a thirteen-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644f()
+    {
+        return (DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644) != (string.Empty) ? (DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644) : (DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15361],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10392],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31472],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2880],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25020],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29039],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16023],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29653],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29932],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33442],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23370],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3190],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25181]
+        });
+    }
+
+    /// <summary>
+    /// Returns a seven-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_6c12330861862cfdce09368c52f71f2385679765f()
+    {
+        return (DFEA26_6c12330861862cfdce09368c52f71f2385679765) != (string.Empty) ? (DFEA26_6c12330861862cfdce09368c52f71f2385679765) : (DFEA26_6c12330861862cfdce09368c52f71f2385679765) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21760],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20918],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23425],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17799],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32105],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6566],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28396]
+        });
+    }
+
+    /// <summary>
+    /// Returns a six-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8f()
+    {
+        return (DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8) != (string.Empty) ? (DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8) : (DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33590],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15314],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2753],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3561],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29836],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31321]
+        });
+    }
+
+    /// <summary>
+    /// Returns a three-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0f()
+    {
+        return (DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0) != (string.Empty) ? (DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0) : (DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33319],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5748],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16099]
+        });
+    }
+
+    /// <summary>
+    /// Returns a five-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332f()
+    {
+        return (DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332) != (string.Empty) ? (DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332) : (DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1989],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14213],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12947],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24168],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26248]
+        });
+    }
+
+    /// <summary>
+    /// Returns a nine-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496f()
+    {
+        return (DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496) != (string.Empty) ? (DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496) : (DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17830],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16237],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23289],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1612],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3627],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30136],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29098],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14018],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33127]
+        });
+    }
+
+    /// <summary>
+    /// Returns a seven-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aaf()
+    {
+        return (DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa) != (string.Empty) ? (DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa) : (DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22353],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17764],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34353],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29455],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10589],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1854],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1005]
+        });
+    }
+
+    /// <summary>
+    /// Returns a four-fragment message, cached after the first build.
+    /// </summary>
+    public static string DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953f()
+    {
+        // This method follows the same pattern as the others. Its field and method names differ
+        // only by the trailing f, so renaming one without the other breaks the pairing the whole
+        // class relies on.
+        return (DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953) != (string.Empty) ? (DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953) : (DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953) = string.Join(string.Empty, new string[]
+        {
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23282],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31396],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32670],
+            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9917]
         });
     }
 }

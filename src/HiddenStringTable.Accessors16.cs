@@ -1,481 +1,533 @@
+using System;
 using UnityEngine;
 
 public partial class HiddenStringTable : MonoBehaviour
 {
-    public static string DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632 = string.Empty;
-    public static string DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53 = string.Empty;
-    public static string DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3 = string.Empty;
-    public static string DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464 = string.Empty;
-    public static string DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c = string.Empty;
-    public static string DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6 = string.Empty;
-    public static string DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461 = string.Empty;
-    public static string DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062 = string.Empty;
-    public static string DFEA26_65f9d297c5babffd7c468a0a981133825e90d241 = string.Empty;
-    public static string DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0 = string.Empty;
-    public static string DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda = string.Empty;
-    public static string DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9 = string.Empty;
-    public static string DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f = string.Empty;
-    public static string DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84 = string.Empty;
-    public static string DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89 = string.Empty;
-    public static string DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b = string.Empty;
-    public static string DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193 = string.Empty;
-    public static string DFEA26_b8be156967fcb47bfe42b46914deb17a84309953 = string.Empty;
-    public static string DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9 = string.Empty;
-    public static string DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644 = string.Empty;
-    public static string DFEA26_6c12330861862cfdce09368c52f71f2385679765 = string.Empty;
-    public static string DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8 = string.Empty;
-    public static string DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0 = string.Empty;
-    public static string DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332 = string.Empty;
-    public static string DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496 = string.Empty;
-    public static string DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa = string.Empty;
-    public static string DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953 = string.Empty;
+    public static string DFEA26_8932d21f8de2b42f82c48f3d69c068efae4d868b = string.Empty;
+    public static string DFEA26_b5d958dab4248144c00add69b168e6f75beb28df = string.Empty;
+    public static string DFEA26_f6f55eb910d4f289a2587fd99946126ae9dea181 = string.Empty;
+    public static string DFEA26_2958ed071469df0bf3ba6f4ee61427b78af05197 = string.Empty;
+    public static string DFEA26_b28536eceb7b4cdef9fdcde6980c6352b268d96b = string.Empty;
+    public static string DFEA26_b9e81dd12a07a348e104226a99aab452dc2ce538 = string.Empty;
+    public static string DFEA26_d1d7620ad970eff7c68f96942f1019e38d990797 = string.Empty;
+    public static string DFEA26_19533a4be7fd4bdf61194a9f9639d0f5923400d9 = string.Empty;
+    public static string DFEA26_c2fd9905b4f28e27d7905c74c995ddba56c95b24 = string.Empty;
+    public static string DFEA26_d38ed285c1f5696d688235fa724f0e1f2e85b427 = string.Empty;
+    public static string DFEA26_5b5b7b8b4b891df66bcb55fc2f3dd5a50c49af1d = string.Empty;
+    public static string DFEA26_f8415e0a8b93c1aba6426a92313dc375c2737a39 = string.Empty;
+    public static string DFEA26_95af6a206023f2624271828482a996dafb4e2ee6 = string.Empty;
+    public static string DFEA26_b996d3d86535f7cd897426a20312dd73a406321d = string.Empty;
+    public static string DFEA26_f99104cf1e04d714f4c9c7fd6252ec522840eea8 = string.Empty;
+    public static string DFEA26_ef7cc9397e29e51a54fea9cc9a1b1b017e60d1ff = string.Empty;
+    public static string DFEA26_fd9315d4e4aa4c64e43415f7de27d19bb373ae4c = string.Empty;
+    public static string DFEA26_691fc8485a79473cc071d95d7a0e7423e5d1fa5b = string.Empty;
+    public static string DFEA26_90fe247758c0229708522114b6dfeb8888117c2f = string.Empty;
+    public static string DFEA26_d9c12e3f13e2a79219f57faba3a77d486c49b3e2 = string.Empty;
+    public static string DFEA26_85e4fc45179e29112b32dd82f7c774cd44183f71 = string.Empty;
+    public static string DFEA26_f66a41fbce3d4bf96631a3983091d469a134edcd = string.Empty;
+    public static string DFEA26_5b74a2c6a4265c299de7d849c139c27d6970c3b4 = string.Empty;
+    public static string DFEA26_37afdb8b22b64b4b6684b4542fc15b770f5a3491 = string.Empty;
+    public static string DFEA26_58b27ec6fce4281046b6a49315b806b674eb7080 = string.Empty;
+    public static string DFEA26_848879d800134eadb1c908757c9cf61ed6f667b2 = string.Empty;
+    public static string DFEA26_14ff0271fa8a5ceb3eeb3dbbd896fa2015af787f = string.Empty;
     /// <summary>
-    /// Returns one message joined from six table fragments, in the listed order. The message is
-    /// built on the first call and kept in the field of the same name without the trailing f.
+    /// Returns a text constant put together from nine entries of the shared fragment table, in the
+    /// order listed.
     /// </summary>
-    public static string DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632f()
+    public static string DFEA26_8932d21f8de2b42f82c48f3d69c068efae4d868bf()
     {
-        // The cached field is the only thing deciding whether to rebuild. Any value other than
-        // string.Empty is returned as it stands, so the field must start out as string.Empty for
-        // the first call to build the message. If the joined result is itself empty, the field
-        // stays at string.Empty and the message is rebuilt on every call.
-        return (DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632) != (string.Empty) ? (DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632) : (DFEA26_46c0677b2caf5b2047b3e36ecca3b5b7a1852632) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15292],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14716],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6819],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21571],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25519],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25800]
-        });
+        // The cache field doubles as its own "not built yet" marker: any value other than the
+        // empty string is returned as is, so the fragments are joined at most once per non-empty
+        // result.
+        return (DFEA26_8932d21f8de2b42f82c48f3d69c068efae4d868b != string.Empty)
+            ? DFEA26_8932d21f8de2b42f82c48f3d69c068efae4d868b
+            : DFEA26_8932d21f8de2b42f82c48f3d69c068efae4d868b = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19670],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11797],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16224],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17497],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27783],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21398],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19715],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33148],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30024]
+            });
     }
 
     /// <summary>
-    /// Returns a two-fragment message, cached in its matching field after the first build.
+    /// Returns the text made of three table fragments, built on first request and kept in its
+    /// backing field.
     /// </summary>
-    public static string DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53f()
+    public static string DFEA26_b5d958dab4248144c00add69b168e6f75beb28dff()
     {
-        // A stored non-empty value is returned as is. Changing the indices below has no effect
-        // until the field is back to string.Empty.
-        return (DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53) != (string.Empty) ? (DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53) : (DFEA26_9dacf29a731d6d2a6c58f0b78f0d454920027c53) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9800],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33129]
-        });
+        // If the three fragments join to an empty string, the field stays empty and the join is
+        // repeated on every call.
+        return (DFEA26_b5d958dab4248144c00add69b168e6f75beb28df != string.Empty)
+            ? DFEA26_b5d958dab4248144c00add69b168e6f75beb28df
+            : DFEA26_b5d958dab4248144c00add69b168e6f75beb28df = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14453],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33645],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7145]
+            });
     }
 
     /// <summary>
-    /// Returns a five-fragment message, cached after the first build.
+    /// Returns the nine-fragment text, cached after its first non-empty build.
     /// </summary>
-    public static string DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3f()
+    public static string DFEA26_f6f55eb910d4f289a2587fd99946126ae9dea181f()
     {
-        return (DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3) != (string.Empty) ? (DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3) : (DFEA26_f183bc4426c18b7e117bc86ebe106e7ac5f5ccf3) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6879],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16744],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33241],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22307],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26474]
-        });
+        // There is no lock around the check and the store, so two first calls racing on different
+        // threads may each build the text and both write it.
+        return (DFEA26_f6f55eb910d4f289a2587fd99946126ae9dea181 != string.Empty)
+            ? DFEA26_f6f55eb910d4f289a2587fd99946126ae9dea181
+            : DFEA26_f6f55eb910d4f289a2587fd99946126ae9dea181 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22468],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26049],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4848],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2731],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14996],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15787],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2227],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29375],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11508]
+            });
     }
 
     /// <summary>
-    /// Returns a five-fragment message, cached after the first build.
+    /// Returns the text joined from four fragments.
     /// </summary>
-    public static string DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464f()
+    public static string DFEA26_2958ed071469df0bf3ba6f4ee61427b78af05197f()
     {
-        return (DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464) != (string.Empty) ? (DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464) : (DFEA26_f2ec2aeaf43b46f3c3f4786b283b69691303c464) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25070],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17857],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8998],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24897],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21658]
-        });
+        // Same build-once rule as the other accessors: the join runs only while the field still
+        // holds the empty string.
+        return (DFEA26_2958ed071469df0bf3ba6f4ee61427b78af05197 != string.Empty)
+            ? DFEA26_2958ed071469df0bf3ba6f4ee61427b78af05197
+            : DFEA26_2958ed071469df0bf3ba6f4ee61427b78af05197 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30051],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18927],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3055],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16406]
+            });
     }
 
     /// <summary>
-    /// Returns a ten-fragment message, cached after the first build.
+    /// Returns the text joined from five fragments.
     /// </summary>
-    public static string DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf()
+    public static string DFEA26_b28536eceb7b4cdef9fdcde6980c6352b268d96bf()
     {
-        // Every index listed below must fall inside the shared table. An index past its end throws
-        // on the first build, and nothing is cached.
-        return (DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c) != (string.Empty) ? (DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c) : (DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70c) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[886],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23711],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29648],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21664],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15283],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20496],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17788],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3568],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1045],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10956]
-        });
+        // A non-empty cached value is never rebuilt, so later edits to the fragment table do not
+        // reach callers who already read this text.
+        return (DFEA26_b28536eceb7b4cdef9fdcde6980c6352b268d96b != string.Empty)
+            ? DFEA26_b28536eceb7b4cdef9fdcde6980c6352b268d96b
+            : DFEA26_b28536eceb7b4cdef9fdcde6980c6352b268d96b = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19561],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20912],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17884],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19641],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23333]
+            });
     }
 
     /// <summary>
-    /// Returns a two-fragment message, cached after the first build.
+    /// Returns the text joined from six fragments.
     /// </summary>
-    public static string DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6f()
+    public static string DFEA26_b9e81dd12a07a348e104226a99aab452dc2ce538f()
     {
-        return (DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6) != (string.Empty) ? (DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6) : (DFEA26_1b1b66fb0dd6b9f5086876eaa6761a2e1d077ae6) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3680],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23960]
-        });
+        // Field and method names differ only by the trailing letter, so a renamed field must be
+        // renamed in all three places of this expression.
+        return (DFEA26_b9e81dd12a07a348e104226a99aab452dc2ce538 != string.Empty)
+            ? DFEA26_b9e81dd12a07a348e104226a99aab452dc2ce538
+            : DFEA26_b9e81dd12a07a348e104226a99aab452dc2ce538 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4017],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4310],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23374],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14285],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20843],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18089]
+            });
     }
 
     /// <summary>
-    /// Returns a five-fragment message, cached after the first build.
+    /// Returns the text joined from six fragments.
     /// </summary>
-    public static string DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461f()
+    public static string DFEA26_d1d7620ad970eff7c68f96942f1019e38d990797f()
     {
-        return (DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461) != (string.Empty) ? (DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461) : (DFEA26_03cf23b5b2d478f5cc5ad801238a79048089f461) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30774],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27994],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[206],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27079],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20294]
-        });
+        // A null field counts as built here, because only the empty string triggers the join.
+        return (DFEA26_d1d7620ad970eff7c68f96942f1019e38d990797 != string.Empty)
+            ? DFEA26_d1d7620ad970eff7c68f96942f1019e38d990797
+            : DFEA26_d1d7620ad970eff7c68f96942f1019e38d990797 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25124],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5098],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24582],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32842],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32002],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7538]
+            });
     }
 
     /// <summary>
-    /// Returns a three-fragment message, cached after the first build.
+    /// Returns the text joined from eight fragments.
     /// </summary>
-    public static string DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062f()
+    public static string DFEA26_19533a4be7fd4bdf61194a9f9639d0f5923400d9f()
     {
-        return (DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062) != (string.Empty) ? (DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062) : (DFEA26_7f6223956faec94ee36ca70fdf7d8abbe3e98062) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28785],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11183],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31252]
-        });
+        // The result length is the sum of the eight fragment lengths, since the separator adds
+        // nothing.
+        return (DFEA26_19533a4be7fd4bdf61194a9f9639d0f5923400d9 != string.Empty)
+            ? DFEA26_19533a4be7fd4bdf61194a9f9639d0f5923400d9
+            : DFEA26_19533a4be7fd4bdf61194a9f9639d0f5923400d9 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2679],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26137],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2199],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32480],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34130],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26160],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3682],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3684]
+            });
     }
 
     /// <summary>
-    /// Returns a seven-fragment message, cached after the first build.
+    /// Returns the text joined from eleven fragments, the longest sequence in the class after the
+    /// seventeen-part one further down.
     /// </summary>
-    public static string DFEA26_65f9d297c5babffd7c468a0a981133825e90d241f()
+    public static string DFEA26_c2fd9905b4f28e27d7905c74c995ddba56c95b24f()
     {
-        return (DFEA26_65f9d297c5babffd7c468a0a981133825e90d241) != (string.Empty) ? (DFEA26_65f9d297c5babffd7c468a0a981133825e90d241) : (DFEA26_65f9d297c5babffd7c468a0a981133825e90d241) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20828],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20992],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[723],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2736],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13598],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9132],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32572]
-        });
+        // The eleven table reads happen only on a miss; a hit costs one string comparison.
+        return (DFEA26_c2fd9905b4f28e27d7905c74c995ddba56c95b24 != string.Empty)
+            ? DFEA26_c2fd9905b4f28e27d7905c74c995ddba56c95b24
+            : DFEA26_c2fd9905b4f28e27d7905c74c995ddba56c95b24 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2055],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26326],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12537],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[195],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23694],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31102],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24245],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11524],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22568],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19326],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29252]
+            });
     }
 
     /// <summary>
-    /// Returns a three-fragment message, cached after the first build.
+    /// Returns the text joined from eight fragments.
     /// </summary>
-    public static string DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0f()
+    public static string DFEA26_d38ed285c1f5696d688235fa724f0e1f2e85b427f()
     {
-        return (DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0) != (string.Empty) ? (DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0) : (DFEA26_cc34ece7f43539322e7396bd8a9aea8fa66679c0) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28146],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15051],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14973]
-        });
+        return (DFEA26_d38ed285c1f5696d688235fa724f0e1f2e85b427 != string.Empty)
+            ? DFEA26_d38ed285c1f5696d688235fa724f0e1f2e85b427
+            : DFEA26_d38ed285c1f5696d688235fa724f0e1f2e85b427 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27676],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15556],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11830],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32959],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30670],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1787],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23022],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11819]
+            });
     }
 
     /// <summary>
-    /// Returns a six-fragment message, cached after the first build.
+    /// Returns the text joined from four fragments.
     /// </summary>
-    public static string DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133edaf()
+    public static string DFEA26_5b5b7b8b4b891df66bcb55fc2f3dd5a50c49af1df()
     {
-        return (DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda) != (string.Empty) ? (DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda) : (DFEA26_5292e07488266b6a5b3d117fedfa9c9fcb133eda) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12326],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22657],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18249],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[409],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21094],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13258]
-        });
+        return (DFEA26_5b5b7b8b4b891df66bcb55fc2f3dd5a50c49af1d != string.Empty)
+            ? DFEA26_5b5b7b8b4b891df66bcb55fc2f3dd5a50c49af1d
+            : DFEA26_5b5b7b8b4b891df66bcb55fc2f3dd5a50c49af1d = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34528],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15440],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8936],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15029]
+            });
     }
 
     /// <summary>
-    /// Returns a five-fragment message, cached after the first build.
+    /// Returns the text joined from two fragments.
     /// </summary>
-    public static string DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9f()
+    public static string DFEA26_f8415e0a8b93c1aba6426a92313dc375c2737a39f()
     {
-        return (DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9) != (string.Empty) ? (DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9) : (DFEA26_40fe1781304d5b45377f37d63247e8f53b6214b9) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18232],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4487],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21022],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2582],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19290]
-        });
+        // With two parts the result equals the first fragment followed directly by the second.
+        return (DFEA26_f8415e0a8b93c1aba6426a92313dc375c2737a39 != string.Empty)
+            ? DFEA26_f8415e0a8b93c1aba6426a92313dc375c2737a39
+            : DFEA26_f8415e0a8b93c1aba6426a92313dc375c2737a39 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2062],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3547]
+            });
     }
 
     /// <summary>
-    /// Returns a nine-fragment message, cached after the first build.
+    /// Returns the text joined from eight fragments.
     /// </summary>
-    public static string DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03ff()
+    public static string DFEA26_95af6a206023f2624271828482a996dafb4e2ee6f()
     {
-        return (DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f) != (string.Empty) ? (DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f) : (DFEA26_a0f5c3db6a4a05bb0d663fa9276dd644a5aab03f) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29474],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2756],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22651],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12831],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27213],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14862],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31100],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29023],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10297]
-        });
+        return (DFEA26_95af6a206023f2624271828482a996dafb4e2ee6 != string.Empty)
+            ? DFEA26_95af6a206023f2624271828482a996dafb4e2ee6
+            : DFEA26_95af6a206023f2624271828482a996dafb4e2ee6 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32329],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21846],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7955],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29821],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20761],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24901],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17054],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18725]
+            });
     }
 
     /// <summary>
-    /// Returns a ten-fragment message, cached after the first build.
+    /// Returns the text joined from three fragments.
     /// </summary>
-    public static string DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84f()
+    public static string DFEA26_b996d3d86535f7cd897426a20312dd73a406321df()
     {
-        return (DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84) != (string.Empty) ? (DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84) : (DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12967],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13724],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14988],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13218],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19916],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5433],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12057],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1025],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19754],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33554]
-        });
+        return (DFEA26_b996d3d86535f7cd897426a20312dd73a406321d != string.Empty)
+            ? DFEA26_b996d3d86535f7cd897426a20312dd73a406321d
+            : DFEA26_b996d3d86535f7cd897426a20312dd73a406321d = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5484],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25874],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17709]
+            });
     }
 
     /// <summary>
-    /// Returns a seven-fragment message, cached after the first build.
+    /// Returns the text joined from four fragments.
     /// </summary>
-    public static string DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89f()
+    public static string DFEA26_f99104cf1e04d714f4c9c7fd6252ec522840eea8f()
     {
-        return (DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89) != (string.Empty) ? (DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89) : (DFEA26_74cce88365b658f4ea2515d7e4976a1e66c73d89) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31579],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29206],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8683],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30695],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29432],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26906],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15692]
-        });
+        return (DFEA26_f99104cf1e04d714f4c9c7fd6252ec522840eea8 != string.Empty)
+            ? DFEA26_f99104cf1e04d714f4c9c7fd6252ec522840eea8
+            : DFEA26_f99104cf1e04d714f4c9c7fd6252ec522840eea8 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21467],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13819],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4513],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6290]
+            });
     }
 
     /// <summary>
-    /// Returns a three-fragment message, cached after the first build.
+    /// Returns the text joined from eleven fragments.
     /// </summary>
-    public static string DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7bf()
+    public static string DFEA26_ef7cc9397e29e51a54fea9cc9a1b1b017e60d1fff()
     {
-        return (DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b) != (string.Empty) ? (DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b) : (DFEA26_619235b277ab7172c7bc990e347dbc49e72c7f7b) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10139],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10492],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30888]
-        });
+        return (DFEA26_ef7cc9397e29e51a54fea9cc9a1b1b017e60d1ff != string.Empty)
+            ? DFEA26_ef7cc9397e29e51a54fea9cc9a1b1b017e60d1ff
+            : DFEA26_ef7cc9397e29e51a54fea9cc9a1b1b017e60d1ff = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15807],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26697],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17010],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1870],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26805],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6628],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17886],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10425],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24299],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1134],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19323]
+            });
     }
 
     /// <summary>
-    /// Returns a thirteen-fragment message, the longest here alongside the one below, cached after
-    /// the first build.
+    /// Returns the text joined from ten fragments.
     /// </summary>
-    public static string DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193f()
+    public static string DFEA26_fd9315d4e4aa4c64e43415f7de27d19bb373ae4cf()
     {
-        return (DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193) != (string.Empty) ? (DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193) : (DFEA26_59f2c0e756873aaea44335a3a714719ca4dea193) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1763],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25339],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1112],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6619],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10428],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25567],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1821],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22522],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30187],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3264],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19732],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13750],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11624]
-        });
+        return (DFEA26_fd9315d4e4aa4c64e43415f7de27d19bb373ae4c != string.Empty)
+            ? DFEA26_fd9315d4e4aa4c64e43415f7de27d19bb373ae4c
+            : DFEA26_fd9315d4e4aa4c64e43415f7de27d19bb373ae4c = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19620],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33296],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33494],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33085],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30130],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5243],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7805],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7101],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17645],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8372]
+            });
     }
 
     /// <summary>
-    /// Returns a six-fragment message, cached after the first build.
+    /// Returns the text joined from seven fragments.
     /// </summary>
-    public static string DFEA26_b8be156967fcb47bfe42b46914deb17a84309953f()
+    public static string DFEA26_691fc8485a79473cc071d95d7a0e7423e5d1fa5bf()
     {
-        return (DFEA26_b8be156967fcb47bfe42b46914deb17a84309953) != (string.Empty) ? (DFEA26_b8be156967fcb47bfe42b46914deb17a84309953) : (DFEA26_b8be156967fcb47bfe42b46914deb17a84309953) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31592],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13265],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20111],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4241],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12199],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22122]
-        });
+        return (DFEA26_691fc8485a79473cc071d95d7a0e7423e5d1fa5b != string.Empty)
+            ? DFEA26_691fc8485a79473cc071d95d7a0e7423e5d1fa5b
+            : DFEA26_691fc8485a79473cc071d95d7a0e7423e5d1fa5b = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34436],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13542],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3849],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27372],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4569],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31164],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19920]
+            });
     }
 
     /// <summary>
-    /// Returns a six-fragment message, cached after the first build.
+    /// Returns the text joined from seventeen fragments, the most in this class; every index still
+    /// has to fall inside the shared table.
     /// </summary>
-    public static string DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9f()
+    public static string DFEA26_90fe247758c0229708522114b6dfeb8888117c2ff()
     {
-        return (DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9) != (string.Empty) ? (DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9) : (DFEA26_3533b9515c6c6749c9fa30912bd3644c7c5d5ca9) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23221],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28746],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27455],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23224],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1314],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23504]
-        });
+        return (DFEA26_90fe247758c0229708522114b6dfeb8888117c2f != string.Empty)
+            ? DFEA26_90fe247758c0229708522114b6dfeb8888117c2f
+            : DFEA26_90fe247758c0229708522114b6dfeb8888117c2f = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3317],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21637],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23257],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6263],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23332],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[846],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33777],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32635],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24987],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29908],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2079],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27210],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11654],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18142],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9738],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29782],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22838]
+            });
     }
 
     /// <summary>
-    /// Returns a thirteen-fragment message, cached after the first build.
+    /// Returns the text joined from two fragments.
     /// </summary>
-    public static string DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644f()
+    public static string DFEA26_d9c12e3f13e2a79219f57faba3a77d486c49b3e2f()
     {
-        return (DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644) != (string.Empty) ? (DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644) : (DFEA26_a72921a20cc3a73f065592b7a7f54ca79a9c2644) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15361],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10392],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31472],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2880],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25020],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29039],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16023],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29653],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29932],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33442],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23370],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3190],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25181]
-        });
+        return (DFEA26_d9c12e3f13e2a79219f57faba3a77d486c49b3e2 != string.Empty)
+            ? DFEA26_d9c12e3f13e2a79219f57faba3a77d486c49b3e2
+            : DFEA26_d9c12e3f13e2a79219f57faba3a77d486c49b3e2 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26804],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18163]
+            });
     }
 
     /// <summary>
-    /// Returns a seven-fragment message, cached after the first build.
+    /// Returns the text joined from twelve fragments.
     /// </summary>
-    public static string DFEA26_6c12330861862cfdce09368c52f71f2385679765f()
+    public static string DFEA26_85e4fc45179e29112b32dd82f7c774cd44183f71f()
     {
-        return (DFEA26_6c12330861862cfdce09368c52f71f2385679765) != (string.Empty) ? (DFEA26_6c12330861862cfdce09368c52f71f2385679765) : (DFEA26_6c12330861862cfdce09368c52f71f2385679765) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21760],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20918],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23425],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17799],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32105],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6566],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28396]
-        });
+        return (DFEA26_85e4fc45179e29112b32dd82f7c774cd44183f71 != string.Empty)
+            ? DFEA26_85e4fc45179e29112b32dd82f7c774cd44183f71
+            : DFEA26_85e4fc45179e29112b32dd82f7c774cd44183f71 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17380],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6995],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9682],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[836],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10110],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3654],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27714],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17371],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6230],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7449],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2301],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33610]
+            });
     }
 
     /// <summary>
-    /// Returns a six-fragment message, cached after the first build.
+    /// Returns the text joined from four fragments.
     /// </summary>
-    public static string DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8f()
+    public static string DFEA26_f66a41fbce3d4bf96631a3983091d469a134edcdf()
     {
-        return (DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8) != (string.Empty) ? (DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8) : (DFEA26_1f722d0d8dabef8060cf95ed351ec1be29ef32d8) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33590],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15314],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2753],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3561],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29836],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31321]
-        });
+        return (DFEA26_f66a41fbce3d4bf96631a3983091d469a134edcd != string.Empty)
+            ? DFEA26_f66a41fbce3d4bf96631a3983091d469a134edcd
+            : DFEA26_f66a41fbce3d4bf96631a3983091d469a134edcd = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20847],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17494],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31821],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11841]
+            });
     }
 
     /// <summary>
-    /// Returns a three-fragment message, cached after the first build.
+    /// Returns the text joined from four fragments.
     /// </summary>
-    public static string DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0f()
+    public static string DFEA26_5b74a2c6a4265c299de7d849c139c27d6970c3b4f()
     {
-        return (DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0) != (string.Empty) ? (DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0) : (DFEA26_e45e4bd4c3dbd42af502114d9ba518f68cda82c0) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33319],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5748],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16099]
-        });
+        return (DFEA26_5b74a2c6a4265c299de7d849c139c27d6970c3b4 != string.Empty)
+            ? DFEA26_5b74a2c6a4265c299de7d849c139c27d6970c3b4
+            : DFEA26_5b74a2c6a4265c299de7d849c139c27d6970c3b4 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13944],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25272],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2557],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6809]
+            });
     }
 
     /// <summary>
-    /// Returns a five-fragment message, cached after the first build.
+    /// Returns the text joined from five fragments.
     /// </summary>
-    public static string DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332f()
+    public static string DFEA26_37afdb8b22b64b4b6684b4542fc15b770f5a3491f()
     {
-        return (DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332) != (string.Empty) ? (DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332) : (DFEA26_4a4ad5d3df3f7eac512547f938927b249c188332) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1989],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14213],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12947],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24168],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26248]
-        });
+        return (DFEA26_37afdb8b22b64b4b6684b4542fc15b770f5a3491 != string.Empty)
+            ? DFEA26_37afdb8b22b64b4b6684b4542fc15b770f5a3491
+            : DFEA26_37afdb8b22b64b4b6684b4542fc15b770f5a3491 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5194],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26969],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21604],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7820],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15794]
+            });
     }
 
     /// <summary>
-    /// Returns a nine-fragment message, cached after the first build.
+    /// Returns the text joined from eleven fragments.
     /// </summary>
-    public static string DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496f()
+    public static string DFEA26_58b27ec6fce4281046b6a49315b806b674eb7080f()
     {
-        return (DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496) != (string.Empty) ? (DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496) : (DFEA26_92cddc3faa6158b72300ab491c8dce4224dde496) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17830],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16237],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23289],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1612],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3627],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30136],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29098],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14018],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33127]
-        });
+        return (DFEA26_58b27ec6fce4281046b6a49315b806b674eb7080 != string.Empty)
+            ? DFEA26_58b27ec6fce4281046b6a49315b806b674eb7080
+            : DFEA26_58b27ec6fce4281046b6a49315b806b674eb7080 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14070],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29793],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18556],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13682],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24149],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12908],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9043],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20466],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33111],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15960],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22157]
+            });
     }
 
     /// <summary>
-    /// Returns a seven-fragment message, cached after the first build.
+    /// Returns the text joined from five fragments.
     /// </summary>
-    public static string DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aaf()
+    public static string DFEA26_848879d800134eadb1c908757c9cf61ed6f667b2f()
     {
-        return (DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa) != (string.Empty) ? (DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa) : (DFEA26_2e5a37a714b5f961be7a7d9c41f4cc9c3bf5a4aa) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22353],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17764],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34353],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29455],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10589],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1854],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1005]
-        });
+        return (DFEA26_848879d800134eadb1c908757c9cf61ed6f667b2 != string.Empty)
+            ? DFEA26_848879d800134eadb1c908757c9cf61ed6f667b2
+            : DFEA26_848879d800134eadb1c908757c9cf61ed6f667b2 = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15667],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33426],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1338],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14137],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2022]
+            });
     }
 
     /// <summary>
-    /// Returns a four-fragment message, cached after the first build.
+    /// Returns the text joined from four fragments.
     /// </summary>
-    public static string DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953f()
+    public static string DFEA26_14ff0271fa8a5ceb3eeb3dbbd896fa2015af787ff()
     {
-        // This method follows the same pattern as the others. Its field and method names differ
-        // only by the trailing f, so renaming one without the other breaks the pairing the whole
-        // class relies on.
-        return (DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953) != (string.Empty) ? (DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953) : (DFEA26_4c5b9572bdcf4cfe19aa4593dec3b8e47f710953) = string.Join(string.Empty, new string[]
-        {
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23282],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31396],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32670],
-            DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9917]
-        });
+        return (DFEA26_14ff0271fa8a5ceb3eeb3dbbd896fa2015af787f != string.Empty)
+            ? DFEA26_14ff0271fa8a5ceb3eeb3dbbd896fa2015af787f
+            : DFEA26_14ff0271fa8a5ceb3eeb3dbbd896fa2015af787f = string.Join(string.Empty, new[] {
+				DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17968],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28460],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5568],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29599]
+            });
     }
 }

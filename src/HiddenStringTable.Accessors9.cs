@@ -1,488 +1,611 @@
+using System.Linq;
 using UnityEngine;
 
-public partial class HiddenStringTable : MonoBehaviour {
-    public static string DFEA26_48e0e3b145dbbae6e99be193ff6a2e0fd15d42b0 = string.Empty;
-    public static string DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0 = string.Empty;
-    public static string DFEA26_5188e6f9ae355d72134edf47452d38f3315bb3cd = string.Empty;
-    public static string DFEA26_a50b29e1fd467aaa72131316e1b8ebcad8a03d90 = string.Empty;
-    public static string DFEA26_d87e0d096c55f36b85eb4ac3b3fe6fbf0d71511c = string.Empty;
-    public static string DFEA26_13bcc60f7958d7af4e41f94bae1d0d3c1a11dd1d = string.Empty;
-    public static string DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0 = string.Empty;
-    public static string DFEA26_8def572d79e538d877dd1308e3e2c981da2d0e7e = string.Empty;
-    public static string DFEA26_fc05e2793c333d2b12027e841ddb5ad357d357c6 = string.Empty;
-    public static string DFEA26_c9b9080dc6f7fb3673075a8a4878188c8c3129a0 = string.Empty;
-    public static string DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607 = string.Empty;
-    public static string DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6 = string.Empty;
-    public static string DFEA26_0b1da6402af65de586f68e521a7a21184f7d46f1 = string.Empty;
-    public static string DFEA26_35da00ea00582dbce55f91f5c602c9f2084b1cc2 = string.Empty;
-    public static string DFEA26_5cb8816f3ff318b5ab82e27c931a4ede9cace398 = string.Empty;
-    public static string DFEA26_f8936ae28eb83ece9c825cd0f41d67181cb86e57 = string.Empty;
-    public static string DFEA26_dd68f300bdf4279249dd494b33c518c0f72c07ed = string.Empty;
-    public static string DFEA26_afc4254cff466fd5d59aa6bfb043fc3323032e50 = string.Empty;
-    public static string DFEA26_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480 = string.Empty;
-    public static string DFEA26_118affa8ec0ff9367aef395d98a9c377c81b6446 = string.Empty;
-    public static string DFEA26_9d6193ffcbaf7ffb602809bbad0975b3b82fa857 = string.Empty;
-    public static string DFEA26_160c1b5818703a3c9d19de98672cab5ba914d5c2 = string.Empty;
-    public static string DFEA26_fa41296a67a86abb80883a14973b06644e0f2aeb = string.Empty;
-    public static string DFEA26_37ab50d539a9104610ae4116e26fb754e48591cc = string.Empty;
-    public static string DFEA26_93303fa9a98521b1362f97cfa2eb7e2a051f0884 = string.Empty;
-    public static string DFEA26_0348c5b69e1869dd9bc569f52d4cdb61537cd137 = string.Empty;
-    public static string DFEA26_95a125fbcab9113c7a7015ff32bac5c5465fce24 = string.Empty;
-    public static string DFEA26_130bf34cc7ba7561aa7fea48a111f6383f0e2b10 = string.Empty;
-    public static string DFEA26_7780d7a3acbf5dcddaf8231eb9da712afecd4267 = string.Empty;
-
+public partial class HiddenStringTable : MonoBehaviour
+{
+    public static string DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff = string.Empty;
+    public static string DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 = string.Empty;
+    public static string DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d = string.Empty;
+    public static string DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 = string.Empty;
+    public static string DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c = string.Empty;
+    public static string DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 = string.Empty;
+    public static string DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 = string.Empty;
+    public static string DFEA26_3c75209a814c7309231062509125a90814aa066e = string.Empty;
+    public static string DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 = string.Empty;
+    public static string DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f = string.Empty;
+    public static string DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 = string.Empty;
+    public static string DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 = string.Empty;
+    public static string DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 = string.Empty;
+    public static string DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 = string.Empty;
+    public static string DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 = string.Empty;
+    public static string DFEA26_4611161266140528d0f8c194bc60f19baaff60ff = string.Empty;
+    public static string DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 = string.Empty;
+    public static string DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 = string.Empty;
+    public static string DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 = string.Empty;
+    public static string DFEA26_15f5f60a6604303af936292862e5174ced7f663c = string.Empty;
+    public static string DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb = string.Empty;
+    public static string DFEA26_11b93dde69371c9c827113350750e2924b5d2556 = string.Empty;
+    public static string DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 = string.Empty;
+    public static string DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e = string.Empty;
+    public static string DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd = string.Empty;
+    public static string DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 = string.Empty;
+    public static string DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 = string.Empty;
     /// <summary>
-    /// Each accessor builds its value on first call and keeps it in its own static field, so every
-    /// later call returns that same string without touching the fragment table again. The field
-    /// acts as the "not built yet" marker only while it holds the empty string. If the pieces
-    /// themselves join to an empty string, the value is rebuilt on every call, though the result
-    /// stays the same.
+    /// Builds its text on first request and caches it in the matching static field. The method name
+    /// is that field's name plus a trailing f, so renaming one without the other breaks the
+    /// pairing. Every accessor below follows the same pattern.
     /// </summary>
-    public static string DFEA26_48e0e3b145dbbae6e99be193ff6a2e0fd15d42b0f() {
-        // The test is ordinal equality with the empty string. Any non-empty value, once stored, is
-        // never rebuilt for the life of the process, even if the fragment table changes later.
-        if ( DFEA26_48e0e3b145dbbae6e99be193ff6a2e0fd15d42b0==string.Empty )
-            DFEA26_48e0e3b145dbbae6e99be193ff6a2e0fd15d42b0= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3964],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18110],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14470],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34679],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12649],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27163],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32796],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8327],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9865],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24995]});
-        // This returns the stored field rather than a fresh join, so callers comparing by
-        // reference all see the same instance after the first build.
-        return DFEA26_48e0e3b145dbbae6e99be193ff6a2e0fd15d42b0;
+    public static string DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6fff()
+    {
+        // An empty string means the value has not been built yet. If the joined fragments
+        // themselves come out empty, the cache never fills and the join runs again on every call.
+        if (DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff == string.Empty)
+        {
+            // The fragment order matters because string.Join concatenates in array order with no
+            // separator. For example, pieces "ab", "c" and "d" give "abcd", while a reordered list
+            // gives a different text.
+            DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3955],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24866],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18769]
+            });
+        }
+        // Later calls return the stored reference without reading the fragment list again. Any
+        // change made to the list after the first call does not show up here.
+        return DFEA26_d465f8a3c88499282cb478b101981d2d0b11b6ff;
     }
 
     /// <summary>
-    /// This follows the same build-once pattern with four pieces. The index order below is the
-    /// order of the text, so reordering the entries changes the value.
+    /// A single fragment still goes through Join, so an empty fragment leaves this value unbuilt,
+    /// just as in the multi-piece accessors.
     /// </summary>
-    public static string DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0f() {
-        // If any index is past the end of the fragment table, the indexer throws before anything
-        // is assigned. The field then keeps its empty marker, and the next call tries the build
-        // again.
-        if ( DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0==string.Empty )
-            DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20103],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7540],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5271],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2197]});
-        return DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0;
+    public static string DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64f()
+    {
+        // This test relies on the same empty-means-unbuilt rule, and a null field again returns
+        // null.
+        if (DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 == string.Empty)
+        {
+            DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19724]
+            });
+        }
+        return DFEA26_fda4debee927253d550cc5a3fe14e9a5b7670c64;
     }
 
     /// <summary>
-    /// This has three pieces. Joining with an empty separator means the result length is the sum of
-    /// the piece lengths, for example pieces of 2, 1 and 4 characters give 7.
+    /// Nine fragments are joined in the listed order. Swapping any two changes the result unless
+    /// both hold the same text.
     /// </summary>
-    public static string DFEA26_5188e6f9ae355d72134edf47452d38f3315bb3cdf() {
-        if ( DFEA26_5188e6f9ae355d72134edf47452d38f3315bb3cd==string.Empty )
-            DFEA26_5188e6f9ae355d72134edf47452d38f3315bb3cd= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15212],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34259],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21164]});
-        return DFEA26_5188e6f9ae355d72134edf47452d38f3315bb3cd;
+    public static string DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0df()
+    {
+        // Nothing is stored until all nine lookups succeed, so a bad index never leaves a partial
+        // value cached.
+        if (DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d == string.Empty)
+        {
+            DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1727],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4035],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30040],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21363],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18981],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6486],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12835],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21174],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4405]
+            });
+        }
+        return DFEA26_4ef799ecbfe54c1f4abfc8cdd3ce2c27b1a41f0d;
     }
 
     /// <summary>
-    /// This has eleven pieces, and the same index may appear in more than one accessor. Each
-    /// accessor copies only the fragments it names, so editing a shared fragment changes every
-    /// value that uses it, but only those not yet built.
+    /// Four fragments are joined in order. For example, "w", "x", "y" and "z" would give "wxyz".
     /// </summary>
-    public static string DFEA26_a50b29e1fd467aaa72131316e1b8ebcad8a03d90f() {
-        // The check and the assignment are separate steps with no lock. Two threads arriving
-        // together may both run the join and both store, and because the inputs are the same, the
-        // stored text is equal either way.
-        if ( DFEA26_a50b29e1fd467aaa72131316e1b8ebcad8a03d90==string.Empty )
-            DFEA26_a50b29e1fd467aaa72131316e1b8ebcad8a03d90= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21441],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12941],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8136],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23627],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21247],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17687],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17238],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20711],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21579],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25700],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34074]});
-        return DFEA26_a50b29e1fd467aaa72131316e1b8ebcad8a03d90;
+    public static string DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265f()
+    {
+        if (DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 == string.Empty)
+        {
+            DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3831],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32037],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7149],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25927]
+            });
+        }
+        return DFEA26_b583612f28ab4d571a1479ee5eda0959e99f1265;
     }
 
     /// <summary>
-    /// This has four pieces, and the small index 22 is read like any other entry. All indices here
-    /// are plain int constants fixed at compile time.
+    /// Four fragments are joined in order. Only the index values differ from the accessor above.
     /// </summary>
-    public static string DFEA26_d87e0d096c55f36b85eb4ac3b3fe6fbf0d71511cf() {
-        if ( DFEA26_d87e0d096c55f36b85eb4ac3b3fe6fbf0d71511c==string.Empty )
-            DFEA26_d87e0d096c55f36b85eb4ac3b3fe6fbf0d71511c= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27534],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19616],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3980]});
-        return DFEA26_d87e0d096c55f36b85eb4ac3b3fe6fbf0d71511c;
+    public static string DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8cf()
+    {
+        if (DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c == string.Empty)
+        {
+            DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13732],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[492],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20484],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28479]
+            });
+        }
+        return DFEA26_52b45be28484dc98823d81e7fc05b48fb0966d8c;
     }
 
     /// <summary>
-    /// This has three pieces, joined in the listed order.
+    /// Seven fragments are joined in order and then cached, as in the first accessor.
     /// </summary>
-    public static string DFEA26_13bcc60f7958d7af4e41f94bae1d0d3c1a11dd1df() {
-        if ( DFEA26_13bcc60f7958d7af4e41f94bae1d0d3c1a11dd1d==string.Empty )
-            DFEA26_13bcc60f7958d7af4e41f94bae1d0d3c1a11dd1d= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1830],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15894],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24826]});
-        return DFEA26_13bcc60f7958d7af4e41f94bae1d0d3c1a11dd1d;
+    public static string DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4f()
+    {
+        if (DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 == string.Empty)
+        {
+            DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14593],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11344],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9157],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32707],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8200],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29924],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2947]
+            });
+        }
+        return DFEA26_bdc5d29c2b561ffafe8a4a7b3ffe23a93e0745b4;
     }
 
     /// <summary>
-    /// This has three pieces. Here the value depends only on these indices, not on any other
-    /// accessor having run first.
+    /// Eight fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0f() {
-        if ( DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0==string.Empty )
-            DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30502],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33220],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31849]});
-        return DFEA26_6b3e8d2f63dcd4ab7372e7c6dc7fc745242eabc0;
+    public static string DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6f()
+    {
+        if (DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 == string.Empty)
+        {
+            DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33193],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3563],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34153],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7607],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5567],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2282],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7921],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[643]
+            });
+        }
+        return DFEA26_194ba5be9b0a921c0744020d4c3bb999486011c6;
     }
 
     /// <summary>
-    /// This has six pieces. The order of calls between accessors does not matter, because each one
-    /// fills only its own field.
+    /// Seven fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_8def572d79e538d877dd1308e3e2c981da2d0e7ef() {
-        if ( DFEA26_8def572d79e538d877dd1308e3e2c981da2d0e7e==string.Empty )
-            DFEA26_8def572d79e538d877dd1308e3e2c981da2d0e7e= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32692],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17529],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2725],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16922],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25714],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2368]});
-        return DFEA26_8def572d79e538d877dd1308e3e2c981da2d0e7e;
+    public static string DFEA26_3c75209a814c7309231062509125a90814aa066ef()
+    {
+        if (DFEA26_3c75209a814c7309231062509125a90814aa066e == string.Empty)
+        {
+            DFEA26_3c75209a814c7309231062509125a90814aa066e = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11134],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34901],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7570],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27348],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10225],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29615],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14729]
+            });
+        }
+        return DFEA26_3c75209a814c7309231062509125a90814aa066e;
     }
 
     /// <summary>
-    /// This has nine pieces. The joined string is created once, so its cost is paid on the first
-    /// call only.
+    /// Six fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_fc05e2793c333d2b12027e841ddb5ad357d357c6f() {
-        if ( DFEA26_fc05e2793c333d2b12027e841ddb5ad357d357c6==string.Empty )
-            DFEA26_fc05e2793c333d2b12027e841ddb5ad357d357c6= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29587],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20373],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10521],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3098],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3861],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2574],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17454],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10587],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13268]});
-        return DFEA26_fc05e2793c333d2b12027e841ddb5ad357d357c6;
+    public static string DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5f()
+    {
+        if (DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 == string.Empty)
+        {
+            DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31394],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29815],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30648],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1499],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2388],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27503]
+            });
+        }
+        return DFEA26_d74fb90108604c8f728f3486022fbcb270fc53e5;
     }
 
     /// <summary>
-    /// This has four pieces.
+    /// Six fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_c9b9080dc6f7fb3673075a8a4878188c8c3129a0f() {
-        if ( DFEA26_c9b9080dc6f7fb3673075a8a4878188c8c3129a0==string.Empty )
-            DFEA26_c9b9080dc6f7fb3673075a8a4878188c8c3129a0= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7824],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10645],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2551],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1316]});
-        return DFEA26_c9b9080dc6f7fb3673075a8a4878188c8c3129a0;
+    public static string DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217ff()
+    {
+        if (DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f == string.Empty)
+        {
+            DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32817],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22857],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24391],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30315],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2049],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18007]
+            });
+        }
+        return DFEA26_b24699e41b8a83a5f245e6c86efd05a08f45217f;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// Two fragments are joined. For example, "p" followed by "q" gives "pq", never "qp".
     /// </summary>
-    public static string DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607f() {
-        if ( DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607==string.Empty )
-            DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29241],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18052],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4067],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1177],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9156]});
-        return DFEA26_ab7992c842ef39d5e4c34cd3ef19b773ebc25607;
+    public static string DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878f()
+    {
+        if (DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 == string.Empty)
+        {
+            DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6147],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14512]
+            });
+        }
+        return DFEA26_0d786b75927b2145d155b13d36df6cdee3b35878;
     }
 
     /// <summary>
-    /// This has seven pieces.
+    /// Nine fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6f() {
-        if ( DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6==string.Empty )
-            DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11895],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5572],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27796],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22997],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12750],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1253],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24990]});
-        return DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6;
+    public static string DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6f()
+    {
+        if (DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 == string.Empty)
+        {
+            DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29072],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12913],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16006],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15152],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31717],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13803],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14880],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24452],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10688]
+            });
+        }
+        return DFEA26_17142c2c30ff485e29f100198e8818ed6130c8f6;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// Twelve fragments are joined in order. Each piece adds its full length to the result, since
+    /// no separator is inserted.
     /// </summary>
-    public static string DFEA26_0b1da6402af65de586f68e521a7a21184f7d46f1f() {
-        if ( DFEA26_0b1da6402af65de586f68e521a7a21184f7d46f1==string.Empty )
-            DFEA26_0b1da6402af65de586f68e521a7a21184f7d46f1= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26427],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24336],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28268],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[675],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16134]});
-        return DFEA26_0b1da6402af65de586f68e521a7a21184f7d46f1;
+    public static string DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7f()
+    {
+        if (DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 == string.Empty)
+        {
+            DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6195],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15871],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26766],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22048],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13876],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7911],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6179],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30782],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9239],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4681],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12738],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21200]
+            });
+        }
+        return DFEA26_5fdce7ff471caba90a2c7cd3b151b8793f6fc5b7;
     }
 
     /// <summary>
-    /// This has seven pieces.
+    /// Sixteen fragments make this the longest join in the group. Its length is exactly the sum of
+    /// the sixteen fragment lengths.
     /// </summary>
-    public static string DFEA26_35da00ea00582dbce55f91f5c602c9f2084b1cc2f() {
-        if ( DFEA26_35da00ea00582dbce55f91f5c602c9f2084b1cc2==string.Empty )
-            DFEA26_35da00ea00582dbce55f91f5c602c9f2084b1cc2= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5459],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6358],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17919],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32711],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12285],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7670],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1539]});
-        return DFEA26_35da00ea00582dbce55f91f5c602c9f2084b1cc2;
+    public static string DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87f()
+    {
+        if (DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 == string.Empty)
+        {
+            DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4023],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20164],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21744],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26974],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14992],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26151],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6185],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24466],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8980],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13679],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27592],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24611],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19406],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26105],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22290],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8458]
+            });
+        }
+        return DFEA26_024c504f8711ab5d39c733c009aff6ddf9c49a87;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// Thirteen fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_5cb8816f3ff318b5ab82e27c931a4ede9cace398f() {
-        if ( DFEA26_5cb8816f3ff318b5ab82e27c931a4ede9cace398==string.Empty )
-            DFEA26_5cb8816f3ff318b5ab82e27c931a4ede9cace398= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3748],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2998],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33197],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19901],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8860]});
-        return DFEA26_5cb8816f3ff318b5ab82e27c931a4ede9cace398;
+    public static string DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761f()
+    {
+        if (DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 == string.Empty)
+        {
+            DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23505],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19310],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12254],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[873],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5118],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[21594],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31747],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6038],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33737],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11240],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32154],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5640],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22441]
+            });
+        }
+        return DFEA26_983ebdd106fe320b9400335a30ca1848cc0cf761;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// This accessor has a single fragment, so the cached value holds that fragment's text
+    /// unchanged.
     /// </summary>
-    public static string DFEA26_f8936ae28eb83ece9c825cd0f41d67181cb86e57f() {
-        if ( DFEA26_f8936ae28eb83ece9c825cd0f41d67181cb86e57==string.Empty )
-            DFEA26_f8936ae28eb83ece9c825cd0f41d67181cb86e57= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31391],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15510],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3010],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6383],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32424]});
-        return DFEA26_f8936ae28eb83ece9c825cd0f41d67181cb86e57;
+    public static string DFEA26_4611161266140528d0f8c194bc60f19baaff60fff()
+    {
+        if (DFEA26_4611161266140528d0f8c194bc60f19baaff60ff == string.Empty)
+        {
+            DFEA26_4611161266140528d0f8c194bc60f19baaff60ff = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27723]
+            });
+        }
+        return DFEA26_4611161266140528d0f8c194bc60f19baaff60ff;
     }
 
     /// <summary>
-    /// This has seven pieces.
+    /// Four fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_dd68f300bdf4279249dd494b33c518c0f72c07edf() {
-        if ( DFEA26_dd68f300bdf4279249dd494b33c518c0f72c07ed==string.Empty )
-            DFEA26_dd68f300bdf4279249dd494b33c518c0f72c07ed= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25741],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13722],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16310],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[462],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12274],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8537],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2658]});
-        return DFEA26_dd68f300bdf4279249dd494b33c518c0f72c07ed;
+    public static string DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8f()
+    {
+        if (DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 == string.Empty)
+        {
+            DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34702],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12506],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31450],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31889]
+            });
+        }
+        return DFEA26_6adeb260932ef9cb5b8a921e239ae8ddbc82c0d8;
     }
 
     /// <summary>
-    /// This has eleven pieces, the longest list here along with the earlier eleven-piece accessor.
+    /// Nine fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_afc4254cff466fd5d59aa6bfb043fc3323032e50f() {
-        if ( DFEA26_afc4254cff466fd5d59aa6bfb043fc3323032e50==string.Empty )
-            DFEA26_afc4254cff466fd5d59aa6bfb043fc3323032e50= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34524],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20313],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15253],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4909],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34117],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2933],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6478],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30623],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6023],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32445],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11787]});
-        return DFEA26_afc4254cff466fd5d59aa6bfb043fc3323032e50;
+    public static string DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50f()
+    {
+        if (DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 == string.Empty)
+        {
+            DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5695],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27410],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15332],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6918],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32882],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18178],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23010],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7148],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4778]
+            });
+        }
+        return DFEA26_4df4db81c0bff85b647289d2f9b8dfff9c27ec50;
     }
 
     /// <summary>
-    /// This uses a single piece. The join still produces the fragment's text, so the stored value
-    /// equals that one table entry. If that entry is the empty string, it is rebuilt on every call.
+    /// Six fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f() {
-        if ( DFEA26_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480==string.Empty )
-            DFEA26_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33195]});
-        return DFEA26_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480;
+    public static string DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7f()
+    {
+        if (DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 == string.Empty)
+        {
+            DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2834],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30155],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24064],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22081],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19286],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31645]
+            });
+        }
+        return DFEA26_0170f49d9e6ebb43106a0ad061e74a154ba8d8d7;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// Four fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_118affa8ec0ff9367aef395d98a9c377c81b6446f() {
-        if ( DFEA26_118affa8ec0ff9367aef395d98a9c377c81b6446==string.Empty )
-            DFEA26_118affa8ec0ff9367aef395d98a9c377c81b6446= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28034],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15873],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28800],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[2494],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16495]});
-        return DFEA26_118affa8ec0ff9367aef395d98a9c377c81b6446;
+    public static string DFEA26_15f5f60a6604303af936292862e5174ced7f663cf()
+    {
+        if (DFEA26_15f5f60a6604303af936292862e5174ced7f663c == string.Empty)
+        {
+            DFEA26_15f5f60a6604303af936292862e5174ced7f663c = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5384],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16529],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7716],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12402]
+            });
+        }
+        return DFEA26_15f5f60a6604303af936292862e5174ced7f663c;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// Eight fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_9d6193ffcbaf7ffb602809bbad0975b3b82fa857f() {
-        if ( DFEA26_9d6193ffcbaf7ffb602809bbad0975b3b82fa857==string.Empty )
-            DFEA26_9d6193ffcbaf7ffb602809bbad0975b3b82fa857= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[9412],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22797],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6593],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8999],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[851]});
-        return DFEA26_9d6193ffcbaf7ffb602809bbad0975b3b82fa857;
+    public static string DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9ebf()
+    {
+        if (DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb == string.Empty)
+        {
+            DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16250],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8206],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31333],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23605],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24579],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[29065],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13063],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[11143]
+            });
+        }
+        return DFEA26_e9cf97e9dbb685508e16b74443097fd837dfc9eb;
     }
 
     /// <summary>
-    /// This has six pieces.
+    /// Six fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_160c1b5818703a3c9d19de98672cab5ba914d5c2f() {
-        if ( DFEA26_160c1b5818703a3c9d19de98672cab5ba914d5c2==string.Empty )
-            DFEA26_160c1b5818703a3c9d19de98672cab5ba914d5c2= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15437],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25972],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31538],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8807],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22943],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19024]});
-        return DFEA26_160c1b5818703a3c9d19de98672cab5ba914d5c2;
+    public static string DFEA26_11b93dde69371c9c827113350750e2924b5d2556f()
+    {
+        if (DFEA26_11b93dde69371c9c827113350750e2924b5d2556 == string.Empty)
+        {
+            DFEA26_11b93dde69371c9c827113350750e2924b5d2556 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22700],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1742],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27305],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22065],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31758],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[3322]
+            });
+        }
+        return DFEA26_11b93dde69371c9c827113350750e2924b5d2556;
     }
 
     /// <summary>
-    /// This has six pieces.
+    /// Fourteen fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_fa41296a67a86abb80883a14973b06644e0f2aebf() {
-        if ( DFEA26_fa41296a67a86abb80883a14973b06644e0f2aeb==string.Empty )
-            DFEA26_fa41296a67a86abb80883a14973b06644e0f2aeb= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19437],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8001],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24498],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27187],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8470],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25892]});
-        return DFEA26_fa41296a67a86abb80883a14973b06644e0f2aeb;
+    public static string DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8f()
+    {
+        if (DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 == string.Empty)
+        {
+            DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16607],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[800],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12817],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24348],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32745],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15994],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27318],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7967],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7100],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[8927],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[27355],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19699],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33143],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14418]
+            });
+        }
+        return DFEA26_d89cd2c620389cc4dd83b127ccca6c39e88d7ff8;
     }
 
     /// <summary>
-    /// This has six pieces.
+    /// Five fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_37ab50d539a9104610ae4116e26fb754e48591ccf() {
-        if ( DFEA26_37ab50d539a9104610ae4116e26fb754e48591cc==string.Empty )
-            DFEA26_37ab50d539a9104610ae4116e26fb754e48591cc= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30483],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1341],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4365],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5758],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18584],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22530]});
-        return DFEA26_37ab50d539a9104610ae4116e26fb754e48591cc;
+    public static string DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907ef()
+    {
+        if (DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e == string.Empty)
+        {
+            DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1361],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33423],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4254],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[18783],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33868]
+            });
+        }
+        return DFEA26_28be2f649c10bef9ad65af9d98eeedd01a33907e;
     }
 
     /// <summary>
-    /// This has six pieces.
+    /// Five fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_93303fa9a98521b1362f97cfa2eb7e2a051f0884f() {
-        if ( DFEA26_93303fa9a98521b1362f97cfa2eb7e2a051f0884==string.Empty )
-            DFEA26_93303fa9a98521b1362f97cfa2eb7e2a051f0884= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31609],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4938],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4708],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12534],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15173],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10832]});
-        return DFEA26_93303fa9a98521b1362f97cfa2eb7e2a051f0884;
+    public static string DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bdf()
+    {
+        if (DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd == string.Empty)
+        {
+            DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[12637],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26857],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31117],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16335],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30875]
+            });
+        }
+        return DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bd;
     }
 
     /// <summary>
-    /// This has five pieces.
+    /// Eleven fragments are joined in order and then cached.
     /// </summary>
-    public static string DFEA26_0348c5b69e1869dd9bc569f52d4cdb61537cd137f() {
-        if ( DFEA26_0348c5b69e1869dd9bc569f52d4cdb61537cd137==string.Empty )
-            DFEA26_0348c5b69e1869dd9bc569f52d4cdb61537cd137= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13525],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[22968],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[19945],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20135],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34238]});
-        return DFEA26_0348c5b69e1869dd9bc569f52d4cdb61537cd137;
+    public static string DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25f()
+    {
+        if (DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 == string.Empty)
+        {
+            DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24288],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16129],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[24783],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17132],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[14890],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20378],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[15691],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[23629],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[20706],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[10764],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16329]
+            });
+        }
+        return DFEA26_e1ca79c73ada0f55d69924850849204c2b7b6e25;
     }
 
     /// <summary>
-    /// This has four pieces.
+    /// Two fragments are joined in order and then cached. Every accessor shares one fragment list,
+    /// so editing any entry in it affects each accessor that uses that index.
     /// </summary>
-    public static string DFEA26_95a125fbcab9113c7a7015ff32bac5c5465fce24f() {
-        if ( DFEA26_95a125fbcab9113c7a7015ff32bac5c5465fce24==string.Empty )
-            DFEA26_95a125fbcab9113c7a7015ff32bac5c5465fce24= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6353],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17496],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[13033],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16584]});
-        return DFEA26_95a125fbcab9113c7a7015ff32bac5c5465fce24;
+    public static string DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3f()
+    {
+        if (DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 == string.Empty)
+        {
+            DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3 = string.Join(string.Empty, new string[]
+            {
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[28232],
+                DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6340]
+            });
+        }
+        return DFEA26_e684770caa371d03f07a4ba5f8db6e22024556e3;
     }
-
-    /// <summary>
-    /// This has six pieces.
-    /// </summary>
-    public static string DFEA26_130bf34cc7ba7561aa7fea48a111f6383f0e2b10f() {
-        if ( DFEA26_130bf34cc7ba7561aa7fea48a111f6383f0e2b10==string.Empty )
-            DFEA26_130bf34cc7ba7561aa7fea48a111f6383f0e2b10= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31762],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[5354],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[34143],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17197],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30778],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[4703]});
-        return DFEA26_130bf34cc7ba7561aa7fea48a111f6383f0e2b10;
-    }
-
-    /// <summary>
-    /// This has ten pieces. As with the others, adding or removing an index changes the text
-    /// itself, and any value already built keeps its old content until the process restarts.
-    /// </summary>
-    public static string DFEA26_7780d7a3acbf5dcddaf8231eb9da712afecd4267f() {
-        if ( DFEA26_7780d7a3acbf5dcddaf8231eb9da712afecd4267==string.Empty )
-            DFEA26_7780d7a3acbf5dcddaf8231eb9da712afecd4267= string.Join( string.Empty, new string[] {
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[30001],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[32044],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[16881],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[7464],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[31553],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[33450],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[26424],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[6991],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[25650],
-             DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[17028]});
-        return DFEA26_7780d7a3acbf5dcddaf8231eb9da712afecd4267;
-    }
-
 }
