@@ -96,7 +96,7 @@ public partial class CharacterHealth : MonoBehaviour {
         // Only a dead character is checked; a living one never reports a mismatch.
         if (isDead && !RuntimeServices.EqualityOperator((object)deathChecksum, self.Encode((object)UnityScript.Lang.UnityBuiltins.parseInt(MaskedValueStore.ReadValue(Keys.DeathCode()))))) mismatch = 1;
         if (mismatch > 0) {
-            ErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d PlayerHandlerScript ", (object)mismatch), string.Empty);
+            ErrorHandler.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
             ErrorHandler.Fatal(Keys.TamperMessage());
         }
     }

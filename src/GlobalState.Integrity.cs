@@ -31,7 +31,7 @@ public partial class GlobalState : MonoBehaviour
 		{
 			// The index of the failing check is appended to the error text so a report shows which
 			// pair failed.
-			ErrorHandler.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d GlobalState " + failedCheck, string.Empty);
+			ErrorHandler.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e " + failedCheck, string.Empty);
 			DFEA26_b3fdab530ee0ebe0115500176f6efdbe31026e5f = (int)marker;
 			ErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
 			DFEA26_7c117fb5b437e8afda29dc1eec8088367e158cda = (int)(DFEA26_1e35c651be6959328c3a2d3ee7f556f7265e3773 + DFEA26_85b06ea053aaeeea50b77f8d687297c663dcb40b);

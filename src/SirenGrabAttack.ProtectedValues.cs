@@ -165,7 +165,7 @@ public partial class SirenGrabAttack : MonoBehaviour {
         if ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) < addedFrostTimeCheck - 0.1f || ! ( self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(MaskedValueStore.UnmaskValue(addedFrostTime)) <= addedFrostTimeCheck + 0.1f) ) mismatch = 4;
         if (mismatch > 0) {
             // The report carries only the index of the mismatching pair.
-            ErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d SirenAttacks ", (object) mismatch), string.Empty);
+            ErrorHandler.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ", (object) mismatch), string.Empty);
             DFEA26_f69bea45c1135275bcbf998c2113e26fb620db0d = DFEA26_c98fd792fd3ba0d18cf9adfc3e51e6cff792b1f6 + DFEA26_f69bea45c1135275bcbf998c2113e26fb620db0d;
             ErrorHandler.Fatal(HiddenStringTable.DFEA26_7a8a6c0ce690b84b809d54c94d82bfd41af89463f());
             DFEA26_08e8dbc2b6b841a2e86af3d485a4427e64542c2c = ((int) (DFEA26_1131b31961a8526f91319ffeeb1405842c710688 + DFEA26_cd5f7f5472555ed25fb4139dbbef518e9fed82b5));

@@ -98,7 +98,7 @@ public partial class TargetHealth : MonoBehaviour {
 		// No check runs until a checksum has been stored at death.
 		if (killCountStored && killCountChecksum != System.Convert.ToInt32(Checksum((object)UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameStrings.KillsKey()))))) mismatch = 1;
 		if (mismatch > 0) {
-			ErrorHandler.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d PlayerHandlerScript " + mismatch, string.Empty);
+			ErrorHandler.Err("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 " + mismatch, string.Empty);
 			ErrorHandler.Fatal(GameStrings.TamperReason());
 		}
 	}

@@ -169,7 +169,7 @@ public partial class HubsTests
 			GlobalState.DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e();
 
 			Assert.True(EngineLoop.Quit);
-			Assert.Contains(EngineLoop.Log, line => line.EndsWith("GlobalState 14"));
+			Assert.Contains(EngineLoop.Log, line => line.EndsWith("DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e 14"));
 		}
 		finally
 		{
