@@ -65,8 +65,12 @@ public partial class ActiveObject : MonoBehaviour
                 // Distance is measured on x and z only (Manhattan), so height differences are
                 // ignored.
                 float dist = Mathf.Abs(hitTage[i].transform.position.x - transform.root.position.x) + Mathf.Abs(hitTage[i].transform.position.z - transform.root.position.z);
-                if (dist >= maxDist) continue;
-                closestTarget = i;
+                if (dist >= 1000) continue;
+                if (dist < maxDist)
+                {
+                    maxDist = dist;
+                    closestTarget = i;
+                }
                 // Only the first multipleTargetsMax slots of hitTage can join the multi-target
                 // list, whatever their distance.
                 if (i < multipleTargetsMax)
@@ -147,7 +151,7 @@ public partial class ActiveObject : MonoBehaviour
                     // Both ends are flattened to height 1.2 so the blocking ray runs level,
                     // whatever the heights of the weapon and the target.
                     Vector3 target = new Vector3(swe.x, 1.2f, swe.z);
-                    Vector3 weaponPos = pWeapon.transform.position;
+                    Vector3 weaponPos = pWeapon ? pWeapon.transform.position : transform.position;
                     Vector3 origin = new Vector3(weaponPos.x, 1.2f, weaponPos.z);
                     Vector3 diff = target - origin;
                     float currentDistance = diff.magnitude;
@@ -155,7 +159,7 @@ public partial class ActiveObject : MonoBehaviour
 
                     // The ray starts 0.4 units behind the weapon and runs 0.1 past the target, so
                     // a wall touching either end still counts as blocking.
-                    if (Physics.Raycast(origin - (pWeapon.transform.TransformDirection(Vector3.forward) * 0.4f), diff.normalized, out hit, currentDistance + 0.1f, layerMask))
+                    if (Physics.Raycast(origin - ((pWeapon ? pWeapon.transform : transform).TransformDirection(Vector3.forward) * 0.4f), diff.normalized, out hit, currentDistance + 0.1f, layerMask))
                     {
                         if (!hit.collider.isTrigger && !hit.collider.CompareTag(Constants.getProjectileTag()) && !hit.collider.CompareTag(Constants.getShieldTag()))
                         {
@@ -172,7 +176,7 @@ public partial class ActiveObject : MonoBehaviour
                         attackType = 0;
                     }
 
-                    if (!directHitFlags[i])
+                    if (!directHitFlags[hitTage.IndexOf(multipleTargets[i])])
                     {
                         if (attackType == 1 && playerNum == 0)
                         {

@@ -141,11 +141,15 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 // not 5.
                 float distance = UnityEngine.Mathf.Abs(hitCandidates[index].transform.position.x - this.transform.root.position.x) + UnityEngine.Mathf.Abs(hitCandidates[index].transform.position.z - this.transform.root.position.z);
                 DFEA26_a0d59788b54cecc080ae594c2ef43376126accb7 = (int)(95f - DFEA26_41c50ff46500de29dd724796f7c95ec81c84e66c);
-                if (!(distance >= maxDistance))
+                if (!(distance >= 1000f))
                 {
-                    // targetIndex ends as the last live candidate under maxDistance, not the
-                    // nearest one. Only that entry is checked for the marked flag.
-                    targetIndex = index;
+                    // targetIndex ends as the nearest live candidate. Only that entry is checked
+                    // for the marked flag.
+                    if (distance < maxDistance)
+                    {
+                        maxDistance = distance;
+                        targetIndex = index;
+                    }
                     DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf = (int)(DFEA26_a4b4f3206f65211695c9e6c6f97a04fe6d3d88f2 + DFEA26_272febe62ea30a536434be773b5e30671d7cc59a);
                     // The cap is checked against the candidate's position in the source list, not
                     // against how many have been collected. Live candidates that sit past slot
@@ -222,22 +226,23 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                 hitFlag = DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53;
                 int obstacleMask = 1690624;
                 obstacleMask = ~obstacleMask;
+                UnityEngine.Transform weaponTransform = (bool)pWeapon ? pWeapon.transform : this.transform;
                 for (int current = 0; current < targets.Count; current++)
                 {
                     UnityEngine.Vector3 targetPosition = targets[current].transform.position;
                     // Both ends of the obstacle ray are flattened to a height of 1.2, so the floor
                     // and the targets' vertical offsets do not affect the test.
                     UnityEngine.Vector3 targetPoint = new UnityEngine.Vector3(targetPosition.x, 1.2f, targetPosition.z);
-                    UnityEngine.Vector3 weaponPoint = new UnityEngine.Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+                    UnityEngine.Vector3 weaponPoint = new UnityEngine.Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
                     UnityEngine.Vector3 direction = targetPoint - weaponPoint;
                     float targetDistance = direction.magnitude;
                     UnityEngine.RaycastHit obstacleHit = new UnityEngine.RaycastHit();
-                    UnityEngine.Vector3 rayOrigin = new UnityEngine.Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+                    UnityEngine.Vector3 rayOrigin = new UnityEngine.Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
                     // The ray starts 0.4 behind the weapon along its forward axis and runs 0.1
                     // past the target. Geometry right at the blade or touching the target is still
                     // caught. A blocked target is skipped, but the targets after it are still
                     // tried.
-                    if (UnityEngine.Physics.Raycast(rayOrigin - pWeapon.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1)) * 0.4f, direction.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !obstacleHit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
+                    if (UnityEngine.Physics.Raycast(rayOrigin - weaponTransform.TransformDirection(new UnityEngine.Vector3(0, 0, 1)) * 0.4f, direction.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !obstacleHit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                     {continue;}
                     // Every target after the first in the list takes one eighth of the damage. The
                     // hit-type field is also zeroed, and this persists on the object after the
@@ -250,10 +255,8 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
                         DFEA26_81ec7c60697f9a003619160067318aeef030db8e = 52.75f;
                     }
-                    // The flag list is indexed by the loop position inside targets, not by the
-                    // candidate's source index. The two line up only while no earlier candidate
-                    // was filtered out.
-                    if (!targetMarked[current])
+                    // The flag list is indexed by the candidate's source index.
+                    if (!targetMarked[hitCandidates.IndexOf(targets[current])])
                     {
                         // Player 0 landing a type-1 hit increments an accumulated counter held in
                         // the encoded form used by that class.

@@ -48,11 +48,14 @@ public partial class MeleeSwingZone : MonoBehaviour
                 // counts as 7.
                 distance = Mathf.Abs(hitCandidates[index].transform.position.x - transform.root.position.x) + Mathf.Abs(hitCandidates[index].transform.position.z - transform.root.position.z);
                 DFEA26_a71bc714fb0164afc5d4870ae20151522bfd647e = -70.5f;
-                if (!(distance >= maxDistance))
+                if (!(distance >= 1000f))
                 {
-                    // targetIndex ends as the last in-range index, not the nearest one. Later
-                    // entries overwrite earlier ones.
-                    targetIndex = index;
+                    // targetIndex ends as the nearest in-range index.
+                    if (distance < maxDistance)
+                    {
+                        maxDistance = distance;
+                        targetIndex = index;
+                    }
                     DFEA26_0ca81426c7cda041a28992504ee006b964b08e8b = 10 + DFEA26_37ea4260e0290dd647bc8f450b3f6fa1e766bd0b;
                     // The cap compares the list index, not the number of targets collected. An
                     // in-range target at index maxTargets or beyond is never added, even if
@@ -179,9 +182,8 @@ public partial class MeleeSwingZone : MonoBehaviour
                         DFEA26_d496000dcebb89e81c5b4ba9777a79fb1c7101e6 = 32.5f;
                     }
                     // Targets whose flag is set are skipped on this path. The flag is looked up by
-                    // the position in targets, which lines up with the original index only while
-                    // no earlier entry was dropped.
-                    if (!targetMarked[targetNumber])
+                    // the target's index in hitCandidates.
+                    if (!targetMarked[hitCandidates.IndexOf(targets[targetNumber])])
                     {
                         // This counter is bumped only for the local player while the shared field
                         // equals 1.
