@@ -50,6 +50,7 @@ public class ColorPicker : MonoBehaviour {
         brightnessTexture.Apply();
         previewTexture = new Texture2D(1, 1);
         previewTexture.SetPixel(0, 0, setColor);
+        pickedColor = setColor;
         previewBackTexture = new Texture2D(1, 1);
     }
     private void OnGUI() {
