@@ -76,10 +76,11 @@ public class SecurePrefs {
         DateTime savedAt;
         // Keeps at most ten slots, evicting the one with the earliest saved time each pass. The
         // strict comparison means that on equal times the lower index is evicted.
+        // A slot never saved counts as the earliest.
         while (slots.Count > 10) {
             oldestIndex = -1;
             for (int i = 0; i < slots.Count; i++) {
-                savedAt = Convert.ToDateTime(GetString(SaveKeys.SavedAtKey(), true));
+                savedAt = Convert.ToDateTime(PlayerPrefs.GetString(SaveKeys.Combine(SaveKeys.Combine(slots[i], "$"), SaveKeys.SavedAtKey()), DateTime.MinValue.ToString()));
                 if (oldestIndex == -1) {
                     oldestIndex = i;
                     oldest = savedAt;
