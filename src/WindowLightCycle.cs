@@ -140,7 +140,9 @@ public class WindowLightCycle : MonoBehaviour
 
             this.windowLight.intensity = Mathf.Lerp(this.windowLight.intensity, this.windowLightIntensity, time);
 
-            this.windowLight.range = Mathf.Lerp(this.windowLight.range, this.windowLightRange, time);
+            float nextRange = Mathf.Lerp(this.windowLight.range, this.windowLightRange, time);
+
+            this.windowLight.range = nextRange == this.windowLight.range ? this.windowLightRange : nextRange;
 
             float distanceColor = Vector4.Distance(this.windowLight.color, this.windowLightColor);
 
