@@ -147,11 +147,12 @@ public class SeekingProjectile : MonoBehaviour
                 if ((Physics.Raycast(transform.position, (toPoint - fromPoint).normalized, distance, seekerSteerMask) == false && distance < closestDistance)) {
                     closestDistance = distance;
                     steerTarget = col.transform;
-                    // Every closer candidate found during the loop is recorded, not just the final
-                    // pick, so each is excluded from later searches.
-                    steeredEnemies.Add(steerTarget);
                 }
             }
+        }
+        // Only the final pick is recorded, so it alone is excluded from later searches.
+        if ((steerTarget != null)) {
+            steeredEnemies.Add(steerTarget);
         }
     }
 
