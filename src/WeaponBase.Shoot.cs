@@ -60,6 +60,7 @@ public partial class WeaponBase : WeaponController
 				}
 			}
 			var currentYRotation = gNozz.transform.rotation.eulerAngles.y;
+			var baseRotation = gNozz.transform.rotation;
 			if (burstShotCount > 1) TakeRoundFromMagazine(SelectedSlot);
 			ShootBullet(direction, shotDamage, force, forceUp, range, armorPenetration, layerMask, false);
 			for (var shot = 2; shot <= wShotsFired; shot++)
@@ -77,6 +78,7 @@ public partial class WeaponBase : WeaponController
 				direction = gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
 				ShootBullet(direction, shotDamage, force, forceUp, range, armorPenetration, layerMask, true);
 			}
+			gNozz.transform.rotation = baseRotation;
 			// The burst ends once wSelectiveFireAmount rounds have fired.
 			if (!(burstShotCount < wSelectiveFireAmount))
 			{

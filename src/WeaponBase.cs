@@ -122,6 +122,7 @@ public partial class WeaponBase : WeaponController {
             // The nozzle yaw is captured before the scatter loop rotates the nozzle. Each extra
             // pellet restores this yaw first, so the offsets do not add up from pellet to pellet.
             float baseYaw = gNozz.transform.rotation.eulerAngles.y;
+            UnityEngine.Quaternion baseRotation = gNozz.transform.rotation;
 
             // This call is skipped on the first pass, matching the flash and sound gating above.
             if (burstShotCount > 1)
@@ -181,6 +182,8 @@ public partial class WeaponBase : WeaponController {
                 
                 DFEA26_0fd207f05bba8ceb43e2826c6f0ed658afd2206e = DFEA26_d7dc2034bc796d048854fd6fea18d5d172067339 - DFEA26_cc963cc8e996aeff15c7660d7ef5fbce8cafe65d;
             }
+            if (i > 2)
+                gNozz.transform.rotation = baseRotation;
 
             // Once the counter reaches the selective fire amount, the burst is complete. The
             // counter and fired flag are cleared and the routine ends without waiting.
