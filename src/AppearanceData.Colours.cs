@@ -293,6 +293,10 @@ public partial class AppearanceData
         float seed = 86.75f;
         float seed2 = -72f;
         hVal -= 7.357f;
+        if (hVal < 0f)
+        {
+            hVal += 360f;
+        }
         DFEA26_a3018c14fb33c34817b9d23dfe34ff28e5e8c843 = DFEA26_082403bcf6abd2455e151f4eb3321e4fa771c3e0 + DFEA26_a3018c14fb33c34817b9d23dfe34ff28e5e8c843;
         lVal *= 0.9f;
         DFEA26_5987967d6895668d6819c387b58346e5c0c0aabd = (int)(69f + DFEA26_60584dd38def9da35af0b8733ed28e8bbdb79dcb);
