@@ -43,12 +43,12 @@ public class CloakFader : MonoBehaviour {
 
     private void FadeAlpha() {
         var alpha = cloakMaterial.color.a;
-        // Alpha steps by fadeSpeed per second without clamping, so it can overshoot the target by
-        // up to one frame's step and then settle by stepping back.
+        // Alpha steps by fadeSpeed per second, clamped at the target so it settles there without
+        // overshooting.
         if (!(alpha <= targetAlpha))
-            alpha -= Time.deltaTime * fadeSpeed;
+            alpha = Mathf.Max(alpha - Time.deltaTime * fadeSpeed, targetAlpha);
         else if (!(alpha >= targetAlpha))
-            alpha += Time.deltaTime * fadeSpeed;
+            alpha = Mathf.Min(alpha + Time.deltaTime * fadeSpeed, targetAlpha);
         Color color = cloakMaterial.color;
         color.a = alpha;
         cloakMaterial.color = color;
