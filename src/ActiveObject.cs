@@ -71,9 +71,9 @@ public partial class ActiveObject : MonoBehaviour
                     maxDist = dist;
                     closestTarget = i;
                 }
-                // Only the first multipleTargetsMax slots of hitTage can join the multi-target
-                // list, whatever their distance.
-                if (i < multipleTargetsMax)
+                // Up to multipleTargetsMax live targets in reach join the multi-target list,
+                // whatever their slot in hitTage.
+                if (multipleTargets.Count < multipleTargetsMax)
                 {
                     multipleTargets.Add(hitTage[i]);
                 }

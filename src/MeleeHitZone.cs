@@ -151,11 +151,9 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                         targetIndex = index;
                     }
                     DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf = (int)(DFEA26_a4b4f3206f65211695c9e6c6f97a04fe6d3d88f2 + DFEA26_272febe62ea30a536434be773b5e30671d7cc59a);
-                    // The cap is checked against the candidate's position in the source list, not
-                    // against how many have been collected. Live candidates that sit past slot
-                    // maxTargets are never added, even when earlier slots were dead or out of
-                    // range.
-                    if (index < maxTargets)
+                    // The cap is checked against how many candidates have been collected, so dead
+                    // or out-of-range slots do not use up room for live candidates further on.
+                    if (targets.Count < maxTargets)
                     {
                         targets.Add(hitCandidates[index]);
                         DFEA26_272febe62ea30a536434be773b5e30671d7cc59a = 99 + DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf;

@@ -57,10 +57,9 @@ public partial class MeleeSwingZone : MonoBehaviour
                         targetIndex = index;
                     }
                     DFEA26_0ca81426c7cda041a28992504ee006b964b08e8b = 10 + DFEA26_37ea4260e0290dd647bc8f450b3f6fa1e766bd0b;
-                    // The cap compares the list index, not the number of targets collected. An
-                    // in-range target at index maxTargets or beyond is never added, even if
-                    // earlier slots were out of range or destroyed.
-                    if (index < maxTargets)
+                    // The cap compares the number of targets collected, so out-of-range or
+                    // destroyed slots do not use up room for in-range targets further on.
+                    if (targets.Count < maxTargets)
                     {
                         targets.Add(hitCandidates[index]);
                         DFEA26_0b95536bfd36f5f88e17fe446ffb02fe04040bf1 = (int)(filler1);
