@@ -29,9 +29,9 @@ public class OrbitCamera : MonoBehaviour {
 
     public void LateUpdate() {
         transform.position = Vector3.Lerp(transform.position, player.position + offset, followSpeed * Time.deltaTime);
-        // The rebuilt offset takes effect only on the next frame's follow, and it drops the
-        // starting height, so after the first frame the camera sits level with the player.
-        offset = Quaternion.AngleAxis(currentRotation, Vector3.up) * new Vector3(0, 0, currentZoom);
+        // The rebuilt offset takes effect only on the next frame's follow, and it keeps the
+        // starting height, so the camera stays raised above the player.
+        offset = Quaternion.AngleAxis(currentRotation, Vector3.up) * new Vector3(0, offset.y, currentZoom);
         transform.LookAt(player.position);
     }
 }

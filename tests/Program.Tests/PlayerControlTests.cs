@@ -69,7 +69,7 @@ public class PlayerControlTests
 		EngineLoop.SetAxis(HiddenStringTable.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), -1);
 		EngineLoop.Step(300);
 		Assert.Equal(-15f, camera.transform.position.z, 2);
-		Assert.Equal(0f, camera.transform.position.y, 2);
+		Assert.Equal(10f, camera.transform.position.y, 2);
 
 		EngineLoop.SetAxis(HiddenStringTable.DFEA26_796979bcf46b390ee45e114c8afe397aa933728ef(), 0);
 		EngineLoop.SetMouseButton(1, true);
