@@ -23,8 +23,9 @@ public partial class MeleeSwingZone : MonoBehaviour
 			self.ResolveSwing();
 			DFEA26_bb3a17f0d071b180fbd5a54515b08d7bf9a81d94 = (int)(DFEA26_62fdc29a97efc1501a8c61818212a3256f6f2fa9 + DFEA26_d496000dcebb89e81c5b4ba9777a79fb1c7101e6);
 		}
-		// ApplyScale runs before the chainsaw argument is stored below, so the size check inside
-		// it sees the value left from the previous Setup call, not this one.
+		// The chainsaw argument is stored before ApplyScale, so the size check inside it sees the
+		// value passed to this Setup call.
+		chainsawMode = RuntimeServices.UnboxInt32(chainsaw);
 		self.ApplyScale();
 		DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 = DFEA26_b5d26aceeb118d00d09a34fa5b9ec951a41521e9 - DFEA26_6231a6c00b8be3cbe5f4bbb8b2df660a686b2ed7;
 		// Each boxed argument is unboxed to its exact type, so a value of the wrong runtime type
@@ -56,7 +57,6 @@ public partial class MeleeSwingZone : MonoBehaviour
 		DFEA26_c9baee1d1b4447ce6ddadac5aa55db553a0a73a5 = 84;
 		targetMarked = new List<bool>();
 		DFEA26_d46b1bbfbc9d2e0a8ecec6e9caecb12d5ff09124 = 146.75f;
-		chainsawMode = RuntimeServices.UnboxInt32(chainsaw);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = DFEA26_6231a6c00b8be3cbe5f4bbb8b2df660a686b2ed7 - DFEA26_0ca81426c7cda041a28992504ee006b964b08e8b;
 		holderFacesEnemy = RuntimeServices.UnboxBoolean(secondFlag);
 		DFEA26_ebac649d498aad1b925e59c8efa52dec7f64b9e7 = 96.75f;
