@@ -118,19 +118,20 @@ public partial class ExplosionBase : MonoBehaviour
 							{
 								ctm = ctw.hitCandidates[ctj].transform.position.x - ctw.transform.position.x;
 								ctn = ctw.hitCandidates[ctj].transform.position.z - ctw.transform.position.z;
-								// The horizontal offset is taken in x/z only. Whichever component
-								// has the larger magnitude is replaced by 1, and the other is
-								// divided by the absolute value of 1.
+								// The horizontal offset is taken in x/z only. Both components are
+								// divided by the larger magnitude, so that component becomes 1 or
+								// -1 and the sign is kept.
 								if (!(Mathf.Abs(ctm) <= Mathf.Abs(ctn)))
 								{
-									ctm = 1f;
 									ctn /= Mathf.Abs(ctm);
+									ctm = Mathf.Sign(ctm);
 									ExplosionBase.DFEA26_f748bd08602f7ad834c5083799d9db491ec3c84c = ExplosionBase.DFEA26_856a378d368e0f0c21abc22beca775aab20d42ef + ExplosionBase.DFEA26_c9aaf2716640e7cd36477a4abc67b6a1bd8d6269;
 								}
 								else
 								{
-									ctn = 1f;
-									ctm /= Mathf.Abs(ctn);
+									if (ctn != 0f)
+										ctm /= Mathf.Abs(ctn);
+									ctn = Mathf.Sign(ctn);
 									ExplosionBase.DFEA26_ea38a1ad7dba69a74994c7bd1e9940c3bbb629e9 = (int)scratchB;
 								}
 								ctk = new Vector3(ctm, 0, ctn);
