@@ -127,14 +127,15 @@ public partial class SplitDamageBlast : ExplosionBase
 							this.bre = explosion.hitCandidates[this.bra].transform.position.z - explosion.transform.position.z;
 							if (!(Mathf.Abs(this.brd) <= Mathf.Abs(this.bre)))
 							{
-								this.brd = 1f;
 								this.bre /= Mathf.Abs(this.brd);
+								this.brd = Mathf.Sign(this.brd);
 								SplitDamageBlast.DFEA26_705ba7b0a201ea00633e281e08eb9e3fa3e4f86d = -14;
 							}
 							else
 							{
-								this.bre = 1f;
-								this.brd /= Mathf.Abs(this.bre);
+								if (this.bre != 0f)
+									this.brd /= Mathf.Abs(this.bre);
+								this.bre = Mathf.Sign(this.bre);
 								SplitDamageBlast.DFEA26_5fa8551d301085c12ce55349b92496617e329e59 = (int)(SplitDamageBlast.DFEA26_65c1a2388fb31280a3e2763ce1f3386d3a8fb1e5 - SplitDamageBlast.DFEA26_2decf2478bfc97eb287b0e71c5486497ef76f5ad);
 							}
 							this.brb = new Vector3(this.brd, 0f, this.bre);
