@@ -143,11 +143,8 @@ public partial class LoadingWorldManager : LoadingObject
 						// A rotation of 0 skips the turn entirely; any other value is unboxed as a
 						// float of degrees and spins the root about the vertical axis through a
 						// fixed pivot point on the map.
-						if (!RuntimeServices.EqualityOperator(rotation, 0))
+						if (!RuntimeServices.EqualityOperator(rotation, 0) && levelRoot != null)
 						{
-							// levelRoot is dereferenced here even when the Find above returned
-							// null, so a nonzero rotation needs the root object to exist under the
-							// searched name.
 							levelRoot.transform.RotateAround(new UnityEngine.Vector3(100.6F, 0F, 100.1F), UnityEngine.Vector3.up, RuntimeServices.UnboxSingle(rotation));
 						}
 						if (!WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)

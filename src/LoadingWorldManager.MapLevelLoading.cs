@@ -144,9 +144,8 @@ public partial class LoadingWorldManager : LoadingObject {
 		}
 		
 		// A rotation equal to 0 leaves the level as loaded. Any other value turns it by that many
-		// degrees about the vertical axis through (100.6, 0, 100.1). levelRoot is not checked for
-		// null here, so a nonzero rotation with a missing root dereferences null.
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotation, 0 ))
+		// degrees about the vertical axis through (100.6, 0, 100.1); a missing root is not turned.
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator( rotation, 0 ) && levelRoot != null)
 			levelRoot.transform.RotateAround(new UnityEngine.Vector3(100.6f, 0f, 100.1f)
 			, UnityEngine.Vector3.up, 
 						Boo.Lang.Runtime.RuntimeServices.UnboxSingle( rotation ));

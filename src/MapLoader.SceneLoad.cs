@@ -141,7 +141,7 @@ public partial class MapLoader : LoadingWorldManager {
      this.loadedRoot.tag = HiddenStringTable.DFEA26_e324a0f848a89c387abd726771601e89a124f847f();
      DFEA26_fa1328938d23e634324de50c7f1e0599d871447e = 51;
     }
-    if (!RuntimeServices.EqualityOperator(this.rotation, 0)) {
+    if (!RuntimeServices.EqualityOperator(this.rotation, 0) && this.loadedRoot != null) {
      // Rotates the whole loaded map about the vertical axis through the map point (100.6, 0,
      // 100.1), by the boxed rotation value in degrees. A rotation of 0 skips this step, so an
      // unrotated map keeps its authored layout.

@@ -125,6 +125,19 @@ public class WorldMapTests
 	}
 
 	[Fact]
+	public void TurnedMapLevelWithoutARootStillRebuildsTheMinimap()
+	{
+		LoadingWorldManager loading = Start();
+		Level("Level", "other", Vector3.zero);
+		loading.madeMinimapTexture = true;
+
+		loading.LoadMapLevel(5, 10, "Level", 180);
+		EngineLoop.Step(5);
+
+		Assert.False(loading.madeMinimapTexture);
+	}
+
+	[Fact]
 	public void TravelWithNoStoredCellLoadsTheStartLevel()
 	{
 		LoadingWorldManager loading = Start();
