@@ -31,6 +31,8 @@ public class DFHUDWeaponScript : MonoBehaviour
     [System.NonSerialized]
     public int weaponIsMelee;
 
+    private Sprite createdWeaponSprite;
+
     [System.NonSerialized]
     public int reloadState;
     // Start is called before the first frame update
@@ -56,6 +58,20 @@ public class DFHUDWeaponScript : MonoBehaviour
         totalWeaponAmmunitionCount = totalAmmo;
 
         weaponIsMelee = meleeWeapon;
+    }
+
+    private void SetWeaponSprite(Texture2D tex)
+    {
+        if (createdWeaponSprite != null && weaponImage.sprite == createdWeaponSprite && createdWeaponSprite.texture == tex)
+        {
+            return;
+        }
+        if (createdWeaponSprite != null)
+        {
+            Destroy(createdWeaponSprite);
+        }
+        createdWeaponSprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
+        weaponImage.sprite = createdWeaponSprite;
     }
 
     /// <summary>
@@ -108,24 +124,25 @@ public class DFHUDWeaponScript : MonoBehaviour
 
             if (playerWeaponScriptUI)
             {
-                // A new sprite is built from the matching texture every frame. A selection outside
-                // 0 to 3 leaves the current sprite in place.
+                // A new sprite is built from the matching texture only when it differs from the
+                // shown one, and the one it replaces is destroyed. A selection outside 0 to 3
+                // leaves the current sprite in place.
                 switch (playerWeaponScriptUI.SelectedSlot)
                 {
                     case 0:
-                        weaponImage.sprite = Sprite.Create(weaponImage0, new Rect(0, 0, weaponImage0.width, weaponImage0.height), new Vector2(0, 0));
+                        SetWeaponSprite(weaponImage0);
                         break;
 
                     case 1:
-                        weaponImage.sprite = Sprite.Create(weaponImage1, new Rect(0, 0, weaponImage1.width, weaponImage1.height), new Vector2(0, 0));
+                        SetWeaponSprite(weaponImage1);
                         break;
 
                     case 2:
-                        weaponImage.sprite = Sprite.Create(weaponImage2, new Rect(0, 0, weaponImage2.width, weaponImage2.height), new Vector2(0, 0));
+                        SetWeaponSprite(weaponImage2);
                         break;
 
                     case 3:
-                        weaponImage.sprite = Sprite.Create(weaponImage3, new Rect(0, 0, weaponImage3.width, weaponImage3.height), new Vector2(0, 0));
+                        SetWeaponSprite(weaponImage3);
                         break;
                 }
 
