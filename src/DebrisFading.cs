@@ -37,11 +37,11 @@ public class DebrisFading : MonoBehaviour
         
         if (enableMaterialAlphaFade && cachedMaterial != null)
         {
-            float fadeStartTime = totalLifetimeSeconds - fadeStartSecondsBeforeDisable;
+            float fadeStartTime = fadeStartSecondsBeforeDisable;
             
             if (currentLifetime <= fadeStartTime)
             {
-                // With the defaults (10, 3, 2), fading runs from 7 down to 5 seconds of remaining
+                // With the defaults (10, 3, 2), fading runs from 3 down to 1 seconds of remaining
                 // lifetime. InverseLerp clamps to 0..1, so alpha stays at 0 afterwards.
                 float fadeProgress = Mathf.InverseLerp(fadeStartTime, fadeStartTime - fadeDurationSeconds, currentLifetime);
                 Color currentColor = cachedMaterial.color;
