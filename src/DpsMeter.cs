@@ -73,9 +73,9 @@ public class DpsMeter : MonoBehaviour
 
     private void UpdateAverages()
     {
-        // Scaled by unscaled time, unlike the one-second timer, so the three-second window keeps
-        // running while Time.timeScale is zero or changed.
-        intervalTimer += Time.unscaledDeltaTime;
+        // Scaled time, like the one-second timer, so the three-second window pauses and stretches
+        // with Time.timeScale.
+        intervalTimer += Time.deltaTime;
         if ((intervalTimer >= 3f))
         {
             // If no one-second sample landed in the window, the timer and damage total are kept
