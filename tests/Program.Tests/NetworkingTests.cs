@@ -222,6 +222,28 @@ public partial class NetworkingTests
 		Assert.InRange(copy.transform.position.z, ownerPosition.z - 0.2f, ownerPosition.z + 0.2f);
 	}
 
+	[Fact]
+	public void InTheSlowModeACopyHeadsForItsOwnersMarkerAtFullScale()
+	{
+		GameSettings.gameMode = SyncKeys.SlowMode();
+		try
+		{
+			// The owner sends x 25, z -8 at the slow mode's scale of 5.
+			NetworkStore.SetValue(9, GameStrings.OwnerNameKey(), "other");
+			NetworkStore.SetValue(9, SyncKeys.StateKey(), StateNames.Walk());
+			NetworkStore.SetValue(9, SyncKeys.TargetKey(), "125_-40");
+			EnemyMovement copy = NetworkedEnemy(9, Vector3.zero);
+			EngineLoop.Step(2);
+
+			Assert.Equal(25f, copy.target.transform.position.x, 2);
+			Assert.Equal(-8f, copy.target.transform.position.z, 2);
+		}
+		finally
+		{
+			GameSettings.gameMode = string.Empty;
+		}
+	}
+
 	/// <summary>
 	/// The scene's player takes slot 0; another user in the room sends its profile as the game's own
 	/// sync does, standing at x 12.5, z 30: it gets the next slot, an avatar named after it that goes
