@@ -314,7 +314,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						hitAgain = true;
 						yield return new WaitForSeconds(attackTime * 0.3f);
 						noise03 = (40 - noise30);
-						if( ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
+						if( targetPlayer && ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
 						{
 							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise40 = (int)(22 - noise41);
@@ -323,7 +323,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						}
 						yield return new WaitForSeconds(attackTime * 0.03f);
 						noise06 = (int)decoyN;
-						if( ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
+						if( targetPlayer && ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
 						{
 							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise37 = (noise06 + noise06);
@@ -332,7 +332,7 @@ public partial class EnemyAttack : MonoBehaviour {
 						}
 						yield return new WaitForSeconds(attackTime * 0.24f);
 						noise20 = (int)(76.5f + noise30);
-						if( ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
+						if( targetPlayer && ( targetKey == SecureValue.Encode(targetPlayer.name) ) && ( targetLocked == aim ) && gameObject.activeSelf && !( fade < 1f ) )
 						{
 							hitPlayer.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 							noise20 = -5;

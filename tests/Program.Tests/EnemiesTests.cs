@@ -384,6 +384,35 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void FrostEnemyWhoseTargetLeavesBetweenItsFollowUpHitsWalksAgain() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero);
+        var movement = enemy.GetComponent<EnemyMovement>();
+        var attack = enemy.GetComponent<EnemyAttack>();
+        attack.isFrostbiteSiren = true;
+        attack.attackDamage = ValueGuard.Protect(12f);
+        attack.attackRange = 2f;
+        var player = new GameObject("player");
+        player.AddComponent<Rigidbody>();
+        // Player 0 with its motor, protected so the blows do not kill it.
+        var handler = player.AddComponent<PlayerHandler>();
+        handler.playerNum = 0;
+        handler.deathSequenceRan = true;
+        player.AddComponent<PlayerMotor>();
+        player.transform.position = new Vector3(0, 0, 1);
+        MaskedValueStore.ResetCombatStats();
+        PlayerTables.playerObjects[0] = player;
+        movement.targetPlayer = player;
+        movement.playerNum = 0;
+        // The first blow lands at about 0.63 s; the target leaves before the follow-ups.
+        EngineLoop.Step(40);
+        movement.targetPlayer = null;
+        EngineLoop.Step(60);
+
+        Assert.True(Moves(movement));
+    }
+
+    [Fact]
     public void TheFourBossesStrikeThePlayerTheirMovementTracks() {
         EngineLoop.Reset();
         var bosses = new[] { typeof(boss_bruiser), typeof(DevilFishAgent), typeof(Diagonal), typeof(Female_Robot_Enemy_Class_v01) };
