@@ -286,9 +286,9 @@ public partial class EnemyState_Stunned : MonoBehaviour
 
 						bloodSplatterTimer = waterPoolLevel + sameStateMinStay;
 
-						// The stored hash is of the float health while the stored value is
-						// truncated to int, so both sides must use the same health.
-						EnemyRecords.SetHash(movementComp.enemyId, EnemyKeys.HealthKey(), (int)selfReference.HashValue(health));
+						// The stored hash is of the same int-truncated health as the stored
+						// value, so both sides must use the same health.
+						EnemyRecords.SetHash(movementComp.enemyId, EnemyKeys.HealthKey(), (int)selfReference.HashValue((int)health));
 
 						bloodSplatterTimer = createBloodPoolTimer + comsLogLevel;
 					}
