@@ -83,17 +83,18 @@ public partial class ExplosionScript : MonoBehaviour {
                 {
                     float dx = target.transform.position.x - transform.position.x;
                     float dz = target.transform.position.z - transform.position.z;
-                    // The larger horizontal axis is set to 1, so the push points away from the
-                    // blast along that axis.
+                    // The larger horizontal axis is set to its sign (+1 or -1), so the push points
+                    // away from the blast along that axis.
                     if (Mathf.Abs(dx) > Mathf.Abs(dz))
                     {
-                        dx = 1f;
                         dz = dz / Mathf.Abs(dx);
+                        dx = Mathf.Sign(dx);
                     }
                     else
                     {
-                        dz = 1f;
-                        dx = dx / Mathf.Abs(dz);
+                        if (dz != 0f)
+                            dx = dx / Mathf.Abs(dz);
+                        dz = Mathf.Sign(dz);
                     }
                     direction = new Vector3(dx, 0, dz);
                     force = explosionDamage / 4f;

@@ -272,7 +272,7 @@ public class DamageTests
 		prefab.AddComponent<ExplosionScript>();
 		cache.cached_globalEffectManifest.grenadeExplosion = prefab;
 		Monster near = Enemy(new Vector3(2, 0, 0), 100);
-		Monster next = Enemy(new Vector3(0, 0, 2), 100);
+		Monster next = Enemy(new Vector3(0, 0, -2), 100);
 		Monster far = Enemy(new Vector3(20, 0, 0), 100);
 
 		ParticleManager.SpawnGrenadeExplosion(Vector3.zero, 0.5f, 10f, 1, 3f, 0, 0, 0, 0f, false, 1, null, false, string.Empty, 0f, 0f, new System.Collections.Generic.Dictionary<string, string>(), false, Vector3.zero, MaskedValueStore.MaskValue(1f));
@@ -284,6 +284,8 @@ public class DamageTests
 		// Two hit: 10 x 5 at 0.4 each.
 		Assert.Equal(80f, Health(near), 3);
 		Assert.Equal(80f, Health(next), 3);
+		// Each is pushed away from the blast, the one on the -z side too.
+		Assert.True(next.GetComponent<Rigidbody>().velocity.z < 0);
 		Assert.Equal(100f, Health(far));
 		Assert.Equal(1, blast.GetComponent<Detonator>().explosions);
 		Assert.True(blast.GetComponent<AudioSource>().isPlaying);
