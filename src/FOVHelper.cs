@@ -61,8 +61,11 @@ public class FOVHelper : MonoBehaviour {
 	void  Update () {
 		if(objectToFollow != null) {
 			if(createCenterFill) {
-				// Update assumes SetupCircle has created the capsule; turning createCenterFill on
-				// after Start leaves it null here.
+				// SetupCircle creates the capsule here if createCenterFill was turned on
+				// after Start.
+				if(centerFillCapsule == null) {
+					SetupCircle();
+					}
 				if(!centerFillCapsule.gameObject.activeSelf) {
 					centerFillCapsule.gameObject.SetActive(true);
 					}
@@ -74,7 +77,7 @@ public class FOVHelper : MonoBehaviour {
 				}
 			lineRenderer.SetColors(lineStartColor, lineEndColor);
 			}
-		else if(createCenterFill && centerFillCapsule.gameObject.activeSelf) {
+		else if(createCenterFill && centerFillCapsule != null && centerFillCapsule.gameObject.activeSelf) {
 			centerFillCapsule.gameObject.SetActive(false);
 			}
 		// The ring destroys itself once its owner has been destroyed.
