@@ -59,7 +59,7 @@ public class FPSDisplay : MonoBehaviour
 			timeLeft -= Time.deltaTime;
 			// Averages instantaneous rates rather than frames over time. Time.timeScale scales the
 			// reading, so a paused game (timeScale 0) adds zero-rate samples.
-			frameRateSum += Time.timeScale / Time.deltaTime;
+			frameRateSum += (Time.deltaTime > 0f) ? (Time.timeScale / Time.deltaTime) : 0f;
 			frameCount++;
 			// Written as !(timeLeft > 0f) so that zero and NaN also trigger a flush. With 0.5f
 			// this runs roughly twice a second.
