@@ -58,7 +58,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 		if (flag)
 		{
 			// Fade direction is 1, -1 or 0; at rate 1.9 a full fade takes about 0.53 seconds.
-			this.fadeAlpha += Time.deltaTime * this.fadeDirection * 1.9f;
+			if (Event.current.type == EventType.Repaint) this.fadeAlpha += Time.deltaTime * this.fadeDirection * 1.9f;
 			// A finished fade-in to clear restores movement, releases mini-game input and marks
 			// the game not started.
 			bool flag2 = this.fadeDirection == -1 && this.fadeAlpha <= 0f;
@@ -125,7 +125,7 @@ public partial class DerpFirstPersonController : MonoBehaviour
 			{
 				num = 1f;
 			}
-			this.messageTimer -= Time.deltaTime;
+			if (Event.current.type == EventType.Repaint) this.messageTimer -= Time.deltaTime;
 			Color color = GUI.color;
 			color.a = num;
 			GUI.color = color;

@@ -157,9 +157,12 @@ public class HUD : MonoBehaviour
         hudGlobal.screenCenterY = Screen.height / 2;
         
         // The bound of 30 assumes the message timestamp array holds at least 30 entries; all ages
-        // drop by the frame time before expired messages are removed.
-        for (int i = 0; i < 30; i++) {
-            hudGlobal.hudMessageTimeStamp[i] = hudGlobal.hudMessageTimeStamp[i] - Time.deltaTime;
+        // drop by the frame time once a frame, on the repaint pass, before expired messages are
+        // removed.
+        if (Event.current.type == EventType.Repaint) {
+            for (int i = 0; i < 30; i++) {
+                hudGlobal.hudMessageTimeStamp[i] = hudGlobal.hudMessageTimeStamp[i] - Time.deltaTime;
+            }
         }
         hudGlobal.checkForMessageRemove();
         

@@ -494,7 +494,7 @@ public partial class HUDGlobal : MonoBehaviour
 	static void DrawPrompt()
 	{
 		if (promptTime <= 0 || promptText.Length == 0) return;
-		promptTime -= Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) promptTime -= Time.deltaTime;
 		TextAnchor alignment = GUI.skin.label.alignment;
 		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 		meshBanner.DrawOutline(new Rect(0, Screen.height - 130, Screen.width, 50), promptText, Color.black, Color.white, 2);
@@ -524,7 +524,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// </summary>
 	static void DrawScreenFade()
 	{
-		screenFade = Mathf.MoveTowards(screenFade, screenFadeTarget, Time.deltaTime * 2f);
+		if (Event.current.type == EventType.Repaint) screenFade = Mathf.MoveTowards(screenFade, screenFadeTarget, Time.deltaTime * 2f);
 		if (screenFade <= 0f) return;
 		Color previous = GUI.color;
 		GUI.color = new Color(0f, 0f, 0f, screenFade);
@@ -635,7 +635,7 @@ public partial class HUDGlobal : MonoBehaviour
 	/// </summary>
 	public static void DrawHud()
 	{
-		for (int i = 0; i < speechTimers.Length; i++) speechTimers[i] -= Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) for (int i = 0; i < speechTimers.Length; i++) speechTimers[i] -= Time.deltaTime;
 		if (hideHud) return;
 		DrawWorldLabels();
 		DrawStatusLines(10f, 180f, false);

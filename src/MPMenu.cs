@@ -768,7 +768,7 @@ public partial class MPMenu : HUDGlobal
 	/// </summary>
 	public static void DrawFade()
 	{
-		fadeAlpha -= UnityEngine.Time.deltaTime * 2f;
+		if (UnityEngine.Event.current.type == UnityEngine.EventType.Repaint) fadeAlpha -= UnityEngine.Time.deltaTime * 2f;
 		if (fadeAlpha <= 0f)
 		{
 			fadeAlpha = 0f;
