@@ -320,7 +320,7 @@ public partial class LevelSetup : MonoBehaviour
                         // settings are positive; otherwise the raw monster count is used.
                         if (rareSpawnsLeft > 0 && SpawnSettings.maximumWaves > 0)
                         {
-                            rareSpawnsLeft = (int)(Mathf.Round((float)(SpawnSettings.numberOfSpawnMonsters / SpawnSettings.maximumWaves * SpawnSettings.wavesNow)) + 1);
+                            rareSpawnsLeft = (int)(Mathf.Round((float)SpawnSettings.numberOfSpawnMonsters / SpawnSettings.maximumWaves * SpawnSettings.wavesNow) + 1);
                             LevelSetup.dBehind = (int)waveBehindValue;
                         }
                         reserveCards = new List<SearchSpot>();
