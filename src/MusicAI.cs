@@ -620,6 +620,8 @@ public class MusicAI
 			}
 		}
 		
+		isLoading = false;
+		
 		if (!fail)
         {
 			nextLowClip = cachedLowClips [trackIndex];

@@ -216,6 +216,25 @@ public class AudioEnvironmentTests {
         CloseSlot();
     }
 
+    [Fact]
+    public void AfterATrackDownloadFailsTheNextTrackStillLoadsAndPlays() {
+        EngineLoop.Reset();
+        MusicAI music = Music(SceneCache());
+        music.lowTracks = music.midTracks = music.highTracks = new[] { "t", "u" };
+        string files = Main.filesUrl;
+        Main.filesUrl = "http://127.0.0.1:1/";
+        try {
+            // No server answers, so the three layers of track 1 fail.
+            System.Collections.IEnumerator failed = music.LoadTrack(1);
+            while (failed.MoveNext()) while (!((WWW)failed.Current).isDone) System.Threading.Thread.Sleep(2);
+            music.StartCoroutine(music.LoadTrack(0));
+            EngineLoop.Step(150);
+            Assert.NotNull(Layer(music, "low"));
+        } finally {
+            Main.filesUrl = files;
+        }
+    }
+
     /// <summary>
     /// From the start, the music loads a track's three layers from the page's files address (the web server's
     /// stand-in) and plays it.
