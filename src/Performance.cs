@@ -245,13 +245,12 @@ public partial class Performance
 			// Skips 6 characters past the add key and keeps text up to the next underscore.
 			add = eventIni.Substring(eventIni.IndexOf(Globals._up()) + 6).Split(new char[] { '_' })[0];
 			slurY = (int)(markerX - outHeadHeight);
-			// Lengths 1, 2-3 and 4+ are formatted differently; for length 2, Substring(2, 1) needs
-			// a third character.
+			// Lengths 1, 2-3 and 4+ are formatted differently; length 2 has no third part.
 			if (add.Length < 2)
 				add = Globals.concat("+", add, Globals._addClose());
 			else if (add.Length < 4)
 			{
-				add = Globals.concat(add.Substring(0, 1), "/", add.Substring(1, 1), "/", add.Substring(2, 1));
+				add = add.Length == 2 ? Globals.concat(add.Substring(0, 1), "/", add.Substring(1, 1)) : Globals.concat(add.Substring(0, 1), "/", add.Substring(1, 1), "/", add.Substring(2, 1));
 				tieWidth = 86.75f;
 			}
 			else
@@ -274,16 +273,14 @@ public partial class Performance
 			if (insert)
 				mark = Globals._markInsert();
 		}
-		if (!string.IsNullOrEmpty(add))
-			label = Globals.concat(add, " ", label);
-
 		string missKey = renderMissingRight(eventIni);
-		// This check runs after the add text is prepended, so it only matches when no add text was
-		// added.
+		// This check runs before the add text is prepended.
 		if (label == Globals._nullStr())
 			return string.Empty;
 		else
 		{
+			if (!string.IsNullOrEmpty(add))
+				label = Globals.concat(add, " ", label);
 			if (!string.IsNullOrEmpty(mark))
 				label = Globals.concat(Globals._markOpen(), mark, ">", label.Trim(), Globals._markClose());
 			// The missing-part key goes in front of the already marked label.
