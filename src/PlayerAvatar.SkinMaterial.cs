@@ -8,7 +8,7 @@ public partial class PlayerAvatar : MonoBehaviour
     {
         Material chosen_material = null;
         // Look for exact match first
-        if (globalManifest.AssetExists(traits) || globalManifest.AssetExists(skin))
+        if (!string.IsNullOrEmpty(traits))
         {
             // Keys are joined with underscores, most specific first, so a male knight with skin
             // pale and traits scarred asks for "male_knight_pale_scarred" before
@@ -20,7 +20,8 @@ public partial class PlayerAvatar : MonoBehaviour
             if (!chosen_material)
                 chosen_material = globalManifest.GetMaterial(pc_type + "_" + skin + "_" + traits);
         }
-        else
+        // Without a traits-specific material (a palette tint names none), the plain name is used.
+        if (!chosen_material)
         {
             chosen_material = globalManifest.GetMaterial(gender + "_" + pc_type + "_" + skin);
             if (!chosen_material)

@@ -233,6 +233,18 @@ public class AppearanceTests {
     }
 
     [Fact]
+    public void SkinMaterialTakesTheTraitsNameWhereOneIsListedAndThePlainOneWithoutTraits() {
+        PlayerAvatar avatar = Enable(Parts(new GameObject("avatar")).gameObject);
+        var plain = new Material((Shader)null);
+        var scarred = new Material((Shader)null);
+        manifest.objectVars["skin_pale"] = manifest.objectVars["pale"] = plain;
+        manifest.objectVars["skin_pale_scarred"] = scarred;
+        Assert.Same(plain, avatar.SelectMaterial("skin", "pale", ""));
+        manifest.objectVars.Remove("pale");
+        Assert.Same(scarred, avatar.SelectMaterial("skin", "pale", "scarred"));
+    }
+
+    [Fact]
     public void ModelPartsAreFoundByTheNameTheyAreRegisteredUnder() {
         var registry = new GameObject("parts").AddComponent<PlayerModelParts>();
         GameObject helmet = Model("helmet");
