@@ -96,10 +96,10 @@ public partial class BackendClient
             bool noProgressAfter = false;
             if (slot == -1 || slot == 0)
             {
-                // An empty first pair of stats, a corrupted flag or no tutorial progress stops the
-                // load with a version error. The slot is then never registered and the session is
-                // not ended.
-                if ((int)Convert.ToInt64(GameSave.Get(SaveKeys.Stat1())) == 0 && (int)Convert.ToInt64(GameSave.Get(SaveKeys.Stat2())) == 0 || (Convert.ToInt64(GameSave.Get(SaveKeys.CorruptedFlag())) == 1L || Convert.ToInt64(GameSave.Get(SaveKeys.TutorialProgress())) <= 0L))
+                // An empty first pair of stats, a corrupted flag or no tutorial progress that was
+                // also absent before this save stops the load with a version error. The slot is
+                // then never registered and the session is not ended.
+                if ((int)Convert.ToInt64(GameSave.Get(SaveKeys.Stat1())) == 0 && (int)Convert.ToInt64(GameSave.Get(SaveKeys.Stat2())) == 0 || (Convert.ToInt64(GameSave.Get(SaveKeys.CorruptedFlag())) == 1L || (Convert.ToInt64(GameSave.Get(SaveKeys.TutorialProgress())) <= 0L && noProgressBefore)))
                 {
                     notifier.StartCoroutine(notifier.ShowError(SaveKeys.VersionErrorStart() + BuildInfo.version + SaveKeys.VersionErrorEnd()));
                     return;
