@@ -160,6 +160,14 @@ public partial class EnemyAttack : MonoBehaviour {
 				speedMultiplier = 0.5f;
 				noise27 = 2;
 			}
+			if( animationMesh[anim] == null )
+			{
+				if( movementComp != null ) movementComp.SetMovementEnabled(true, 0);
+				if( ( attackWhileMoving && ( movementComp != null ) ) ) movementComp.state = savedState;
+				inAttack = false;
+				isAttacking = false;
+				yield break;
+			}
 			// Example: length 2 and speed 1 give 2 / 2 / 1 + 0.025 = 1.025 s. The frost variant
 			// uses the full length, 2.025 s.
 			attackTime = (animationMesh[anim].length / 2 / animationMesh[anim].speed + 0.025f);

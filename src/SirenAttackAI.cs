@@ -162,6 +162,20 @@ public partial class SirenAttackAI : MonoBehaviour
 				attackSpeedScale = 0.5f;
 			}
 			AnimationState state = animationMesh[anim];
+			if (state == null)
+			{
+				if (movementComp)
+				{
+					movementComp.SetMovementEnabled(true, 0);
+				}
+				if (attackWhileMoving && movementComp)
+				{
+					movementComp.state = previousState;
+				}
+				isAttacking = false;
+				attackLock = false;
+				yield break;
+			}
 			// Default strike lands at mid-animation; e.g. length 1.2 at speed 1 gives 0.625 s.
 			// Frostbite waits a full length.
 			attackTime = state.length / 2 / state.speed + 0.025f;
@@ -189,9 +203,8 @@ public partial class SirenAttackAI : MonoBehaviour
 					if (lookNozzle && targetPlayer)
 					{
 						Vector3 nozzlePos = lookNozzle.transform.position;
-						// Reach is a Manhattan distance on x and z; the z term uses this enemy's
-						// position, not the player's.
-						playerReach = Mathf.Abs(targetPlayer.transform.position.x - nozzlePos.x) + Mathf.Abs(transform.position.z - nozzlePos.z);
+						// Reach is a Manhattan distance on x and z from the nozzle to the player.
+						playerReach = Mathf.Abs(targetPlayer.transform.position.x - nozzlePos.x) + Mathf.Abs(targetPlayer.transform.position.z - nozzlePos.z);
 						Vector3 forward = lookNozzle.transform.TransformDirection(Vector3.forward);
 						RaycastHit wallHit;
 						// Inverted mask: the ray tests every layer except those bits, so a wall
@@ -244,7 +257,7 @@ public partial class SirenAttackAI : MonoBehaviour
 			if (lookNozzle && targetPlayer)
 			{
 				Vector3 origin = lookNozzle.transform.position;
-				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - origin.x) + Mathf.Abs(transform.position.z - origin.z);
+				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - origin.x) + Mathf.Abs(targetPlayer.transform.position.z - origin.z);
 				Vector3 direction = lookNozzle.transform.TransformDirection(Vector3.forward);
 				RaycastHit hit;
 				int layerMask = ~1793024;
@@ -304,7 +317,7 @@ public partial class SirenAttackAI : MonoBehaviour
 						yield return new WaitForSeconds(attackTime * delay);
 						// Each follow-up hit re-checks target identity, canHit, active state and
 						// full visibility, because the enemy may have changed during the wait.
-						if (targetName == SecureValue.Set(targetPlayer.name) && canHit && gameObject.activeSelf && !(visibility < 1f))
+						if (targetPlayer && targetName == SecureValue.Set(targetPlayer.name) && canHit && gameObject.activeSelf && !(visibility < 1f))
 						{
 							player.TakeHit(SecureValue.Get(damage), 1, true, 0, -1, false);
 						}
