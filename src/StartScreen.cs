@@ -482,6 +482,11 @@ public partial class StartScreen : MonoBehaviour {
 				int nameIndex = 0;
 				int groupIndex = 0;
 				int spawnCount = 0;
+				spawnNames = new string[spawnNames.Length];
+				spawnGroups = new string[spawnGroups.Length];
+				spawnLabels = new string[spawnLabels.Length];
+				spawnExtras = new string[spawnExtras.Length];
+				spawnPaths = new string[spawnPaths.Length];
 				string[] labels = null;
 				string labelsText = SaveData.GetString(Keys.Join(Keys.EventPrefix(), slot.ToString(), Keys.SpawnLabelsSuffix()));
 				if (!string.IsNullOrEmpty(labelsText) && labelsText != Keys.None() && labelsText.Length > 0)
@@ -506,7 +511,7 @@ public partial class StartScreen : MonoBehaviour {
 					{
 						skip = true;
 					}
-					if (areas[areaIndex] == location || areas[areaIndex] == landmark || wildcardLocations)
+					if (LocationUtil.Normalize(areas[areaIndex]) == location || LocationUtil.Normalize(areas[areaIndex]) == landmark || wildcardLocations)
 					{
 						// In spawn mode 0, skipped spawns are still listed, but without a label.
 						if (!skip || spawnMode == 0)
