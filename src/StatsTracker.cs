@@ -117,9 +117,9 @@ public class StatsTracker : MonoBehaviour
                 this.eventCounts[str2] = ObscuredValues.Encode(ObscuredValues.Decode(this.eventCounts[str2]) - ObscuredValues.Decode(this.reportedEventCounts[str2]));
             }
         }
-        // Event counts are dropped entirely at commit, unlike kills and items, which keep whatever
-        // was recorded after the report was built.
-        this.eventCounts.Clear();
+        // Event counts, like kills and items, keep whatever was recorded after the report was
+        // built.
+        this.reportedEventCounts.Clear();
         this.reportedEnemyKills.Clear();
         this.reportedItemCounts.Clear();
     }
@@ -133,6 +133,7 @@ public class StatsTracker : MonoBehaviour
         // commit, the entry is left at 2.
         this.reportedEnemyKills = new Dictionary<int, int>(this.enemyKills);
         this.reportedItemCounts = new Dictionary<string, int>(this.itemCounts);
+        this.reportedEventCounts = new Dictionary<string, int>(this.eventCounts);
         foreach (int index in this.enemyKills.Keys)
         {
             int enemyId = ObscuredValues.Decode(index);

@@ -72,10 +72,11 @@ public partial class HubsTests
 		Assert.Contains(Strings.Join(Strings.ItemPrefix(), "axe", ":", "1", "^"), report + "^");
 		Assert.Contains(Strings.Join(Strings.EventPrefix(), "opened", ":", "2", "^"), report + "^");
 
-		// A kill after the report was built stays for the next one; events are dropped at commit.
+		// A kill or event after the report was built stays for the next one.
 		tracker.RecordEnemyKill(1);
+		tracker.RecordEvent("opened");
 		tracker.CommitReportedStats();
-		Assert.Equal(Strings.Join(Strings.EnemyPrefix(), "walker", ":", "1", string.Empty), tracker.BuildReport());
+		Assert.Equal(Strings.Join(Strings.EnemyPrefix(), "walker", ":", "1", "^") + Strings.Join(Strings.EventPrefix(), "opened", ":", "1", string.Empty), tracker.BuildReport());
 	}
 
 	[Fact]
