@@ -50,9 +50,8 @@ public partial class PlayerCharacter : MonoBehaviour
 				// This keeps preset choices reproducible for the same loadout seed, and each slot
 				// draws from its own seed.
 				SeededRandom.SetSeed( randomSeed );
-				// The upper bound is options.Length - 1, so with the int overload of Range the
-				// last comma-separated option is never picked. For example, "a,b,c" gives 0 or 1.
-				// A two-option list always picks the first.
+				// The upper bound is options.Length - 1, which SeededRandom.Range includes, so any
+				// comma-separated option can be picked. For example, "a,b,c" gives 0, 1 or 2.
 				loadout.presetChoices[slotIndex] = SeededRandom.Range( 0, options.Length - 1 );
 				item = (string)options[loadout.presetChoices[slotIndex]];
 				randomSeed++;

@@ -102,8 +102,8 @@ public partial class SplitDamageExplosion : ExplosionBase
 										else
 										{
 											// Guards division by zero when the target sits exactly
-											// on the explosion; the direction then stays zero on
-											// both axes.
+											// on the explosion; the direction then points along
+											// +z.
 											if ( btu != 0 )
 												btt /= Mathf.Abs(btu);
 											btu = Mathf.Sign(btu);
