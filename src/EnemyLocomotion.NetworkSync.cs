@@ -122,10 +122,9 @@ public partial class EnemyLocomotion : UnityEngine.MonoBehaviour
                         // Coordinates are sent multiplied by 10, or by 5 in the slow mode. For
                         // example, "125_-40" puts the marker at x 12.5, z -4.0 at scale 10. Only x
                         // and z are set, so the marker keeps its own height.
-                        float decodeScale;
-                        decodeScale = ((float)(0.1f));
+                        float decodeScale = 0.1f;
                         if (GameSettings.gameMode == SyncKeys.SlowMode())
-                            decodeScale = ((float)(0.2f));
+                            decodeScale = 0.2f;
                         markerX = ((float)(UnityScript.Lang.UnityBuiltins.parseFloat(((string)(xText))) * decodeScale));
                         markerZ = ((float)(UnityScript.Lang.UnityBuiltins.parseFloat(((string)(zText))) * decodeScale));
                         markerTransform = ((UnityEngine.Transform)(this.targetMarker.transform));

@@ -80,7 +80,7 @@ public class SecurePrefs {
         while (slots.Count > 10) {
             oldestIndex = -1;
             for (int i = 0; i < slots.Count; i++) {
-                savedAt = Convert.ToDateTime(PlayerPrefs.GetString(SaveKeys.Combine(SaveKeys.Combine(slots[i], "$"), SaveKeys.SavedAtKey()), DateTime.MinValue.ToString()));
+                savedAt = Convert.ToDateTime(PlayerPrefs.GetString(GetCachedKey(SaveKeys.Combine(slots[i], "$"), SaveKeys.SavedAtKey()), DateTime.MinValue.ToString()));
                 if (oldestIndex == -1) {
                     oldestIndex = i;
                     oldest = savedAt;
