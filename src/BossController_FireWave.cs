@@ -165,18 +165,17 @@ public partial class BossController_FireWave : MonoBehaviour
                 !PlayerTables.deadPlayers[playerNumberForTargetingAttack] &&
                 !isAttacking)
             {
-                // This is cleared before the coroutine starts. If the attack is not launched,
-                // including when IsObstructed returns true, it stays 0 and IntegrityGuard trips.
+                // This is cleared before the coroutine starts. If the started attack does not
+                // reach its first step, it stays 0 and IntegrityGuard trips.
                 vomitStartGuard = 0;
                 valueAC = (int) (valueAD - valueAE);
                 if (!IsObstructed(theVomitRadius))
                 {
                     StartCoroutine(self.VomitAttack());
-                }
-
-                if (vomitStartGuard < 1)
-                {
-                    IntegrityGuard.Trip();
+                    if (vomitStartGuard < 1)
+                    {
+                        IntegrityGuard.Trip();
+                    }
                 }
             }
         }

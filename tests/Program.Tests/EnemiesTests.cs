@@ -529,6 +529,31 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void FireWaveBossHoldsItsVomitWhileAWallStandsBeforeItsMouth() {
+        EngineLoop.Reset();
+        PlayerPrefs.SetInt(StatKeys.Primary, 1);
+        PlayerPrefs.SetInt("boss vomit", 1);
+        var boss = new GameObject("boss");
+        boss.AddComponent<Monster>().HeadBone = new GameObject("head").transform;
+        var controller = boss.AddComponent<BossController_FireWave>();
+        controller.mouth = new GameObject("mouth").transform;
+        controller.vomitPrefab = new GameObject("vomit");
+        controller.vomitStatKey = "boss vomit";
+        controller.targetPlayer = new GameObject("player");
+        controller.playerNumberForTargetingAttack = 1;
+        var wall = new GameObject("wall");
+        wall.transform.position = new Vector3(0, 0, 0.6f);
+        wall.AddComponent<BoxCollider>().size = new Vector3(2, 2, 0.2f);
+        EngineLoop.Step(1);
+
+        controller.StartAttackLoop();
+        EngineLoop.Step(60);
+        Assert.Equal(0, controller.mouth.childCount);
+        Assert.False(controller.isAttacking);
+        Assert.False(EngineLoop.Quit);
+    }
+
+    [Fact]
     public void SlitherLeapsOntoItsTargetThenLeeches() {
         EngineLoop.Reset();
         var slither = new GameObject("slither").AddComponent<Slither>();
