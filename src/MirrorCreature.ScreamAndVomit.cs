@@ -122,10 +122,10 @@ public partial class MirrorCreature : HitboxOwner
 						if (!IsVomitBlocked(theVomitRadius))
 						{
 							StartCoroutine_Auto(new VomitRoutine(self).GetEnumerator());
-						}
-						if (vomitRoutineSteps < 1)
-						{
-							TamperGuard.Trip();
+							if (vomitRoutineSteps < 1)
+							{
+								TamperGuard.Trip();
+							}
 						}
 					}
 				}

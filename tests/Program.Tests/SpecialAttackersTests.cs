@@ -363,6 +363,37 @@ public class SpecialAttackersTests
 		Assert.False(EngineLoop.Quit);
 	}
 
+	// A wall between the enemy and the player in its hit box.
+	static void WallAhead()
+	{
+		var wall = new GameObject("wall");
+		wall.transform.position = new Vector3(0, 0, 0.8f);
+		wall.AddComponent<BoxCollider>().size = new Vector3(2, 2, 0.2f);
+	}
+
+	[Fact]
+	public void CreatureHoldsItsSprayWhileAWallStandsAhead()
+	{
+		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
+		SecurePrefs.SetGlobal("sprays", 1);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		var creature = body.AddComponent<MirrorCreature>();
+		creature.vEm = nozzle;
+		creature.vBx = box;
+		creature.lookNozzle = nozzle.gameObject;
+		creature.vRad = 4f;
+		creature.vomitSettingKey = "sprays";
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		WallAhead();
+
+		EngineLoop.Step(100);
+		Assert.False(creature.vEm.emit);
+		Assert.False(EngineLoop.Quit);
+	}
+
 	[Fact]
 	public void ReadableSprayerHitsThePlayerInItsHitBox()
 	{
