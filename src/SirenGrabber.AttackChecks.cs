@@ -56,9 +56,9 @@ public partial class SirenGrabber : HitboxOwner
                 {
                     StartCoroutine_Auto(new ki(b).GetEnumerator());
                     scratch8 = 5f;
+                    if (attackRoutineSteps < 1)
+                        IntegrityGuard.Trip();
                 }
-                if (attackRoutineSteps < 1)
-                    IntegrityGuard.Trip();
             }
             if (attackAnimating && attackFollowsPlayer)
             {
@@ -153,9 +153,11 @@ public partial class SirenGrabber : HitboxOwner
                     vomitRoutineSteps = 0;
                     scratch21 = (int)(38.75f - scratch7);
                     if (!IsBlockedAhead(theVomitRadius))
+                    {
                         StartCoroutine_Auto(b.TheVomitAttack());
-                    if (vomitRoutineSteps < 1)
-                        IntegrityGuard.Trip();
+                        if (vomitRoutineSteps < 1)
+                            IntegrityGuard.Trip();
+                    }
                 }
             }
         }

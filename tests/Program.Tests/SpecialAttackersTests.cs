@@ -292,6 +292,31 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SwingerHoldsItsSprayWhileAWallStandsAhead()
+	{
+		SecurePrefs.OpenSlot("p6");
+		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
+		SecurePrefs.Set("sprays", 1, false);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.vEm = nozzle;
+		swinger.vBx = box;
+		swinger.lookNozzle = nozzle.gameObject;
+		swinger.vRad = 4f;
+		swinger.vomitUnlockKey = "sprays";
+		body.SetActive(true);
+		swinger.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		WallAhead();
+
+		EngineLoop.Step(100);
+		Assert.False(swinger.vEm.emit);
+		Assert.False(EngineLoop.Quit);
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
 	public void CreatureScreamsAtItsTargetAndGrowsTheRush()
 	{
 		var player = PlayerAhead();
