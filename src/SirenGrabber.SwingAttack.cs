@@ -245,7 +245,7 @@ public partial class SirenGrabber : HitboxOwner
                 // The movement state is saved here, before the attack changes it. EndAttack writes
                 // it back only when attackWhileMoving is set, the same condition that changes it
                 // here.
-                buo = bvg.movementComp.state;
+                if ((bool)((UnityEngine.Object)bvg.movementComp)) buo = bvg.movementComp.state;
                 if (bvg.attackWhileMoving && (bool)((UnityEngine.Object)bvg.movementComp))
                 {
                     bvg.movementComp.SetMovementEnabled(true, 0);

@@ -259,6 +259,28 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SwingerWithoutAControllerHitsTheTargetItWasGiven()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var zone = body.AddComponent<BoxCollider>();
+		zone.isTrigger = true;
+		zone.size = new Vector3(2, 2, 4);
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.lookNozzle = body;
+		swinger.aRad = 2f;
+		swinger.targetPlayer = player;
+		body.SetActive(true);
+		swinger.attackDamage = ValueGuard.Protect(5f);
+
+		// With no controller the target set on the swinger stays; the swing lands as with one.
+		EngineLoop.Step(80);
+		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
+	}
+
+	[Fact]
 	public void HarpoonStunBreaksOffTheSwingersSprayAndItChasesAgain()
 	{
 		MaskedValueStore.ResetCombatStats();
