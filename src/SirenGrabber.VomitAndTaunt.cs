@@ -27,7 +27,7 @@ public partial class SirenGrabber : HitboxOwner
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             // The state is saved here so it can be restored after the attack when attacking while
             // moving overrode it.
-            string stateBefore = movementComp.state;
+            string stateBefore = movementComp ? movementComp.state : null;
             if (attackWhileMoving && movementComp) {
                 movementComp.SetMovementEnabled(true, 0);
                 movementComp.state = HiddenStringTable.DFEA26_abfb7e6c27fe567e3147ef85f564361e49006581f();
@@ -262,7 +262,7 @@ public partial class SirenGrabber : HitboxOwner
             counterC = (int)tempValue;
             // Restores the target held before the stun, so the movement target set by the attack
             // is discarded.
-            movementComp.target = monsterScript.targetBeforeStun;
+            if (movementComp) movementComp.target = monsterScript.targetBeforeStun;
             counterM = counterG + counterD;
         }
     }

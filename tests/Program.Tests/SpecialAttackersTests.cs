@@ -314,6 +314,43 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SwingerWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		SecurePrefs.OpenSlot("p6");
+		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
+		SecurePrefs.Set("sprays", 1, false);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.vEm = nozzle;
+		swinger.vBx = box;
+		swinger.lookNozzle = nozzle.gameObject;
+		swinger.vRad = 4f;
+		swinger.vomitUnlockKey = "sprays";
+		swinger.vomitHitDamage = ValueGuard.Protect(3f);
+		swinger.targetPlayer = player;
+		body.SetActive(true);
+		swinger.screamRatio = 1000;
+
+		// With no controller the target set on the swinger stays: it sprays and hits 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(swinger.vEm.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(3f, DamageTaken());
+		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
+		// runs to its end.
+		EngineLoop.Step(600);
+		Assert.True(swinger.vEm.emit);
+		body.GetComponent<Monster>().hasDied = true;
+		EngineLoop.Step(80);
+		Assert.False(swinger.vEm.emit);
+		Assert.False(swinger.attackAnimating);
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
 	public void SwingerHoldsItsSprayWhileAWallStandsAhead()
 	{
 		SecurePrefs.OpenSlot("p6");
