@@ -95,9 +95,9 @@ public partial class MirrorCreature : HitboxOwner
                 }
                 owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
                 // Movement is stopped before its state is saved, so previousState is read after
-                // the stop call. The read itself is not guarded by the null check above.
+                // the stop call. Both need a movement component.
                 if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
-                previousState = owner.movementComp.state;
+                if (owner.movementComp) previousState = owner.movementComp.state;
                 // With attackWhileMoving, movement is turned straight back on under a different
                 // state. Recover restores previousState only under the same condition.
                 if (owner.attackWhileMoving && owner.movementComp) {

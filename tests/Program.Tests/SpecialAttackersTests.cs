@@ -479,6 +479,41 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void CreatureWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
+		SecurePrefs.SetGlobal("sprays", 1);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var creature = body.AddComponent<MirrorCreature>();
+		creature.vEm = nozzle;
+		creature.vBx = box;
+		creature.lookNozzle = nozzle.gameObject;
+		creature.vRad = 4f;
+		creature.vomitSettingKey = "sprays";
+		creature.vomitHitDamage = ValueGuard.Protect(3f);
+		creature.targetPlayer = player;
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+
+		// With no controller the target set on the creature stays: it sprays and hits 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(creature.vEm.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(3f, DamageTaken());
+		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
+		// runs to its end.
+		EngineLoop.Step(600);
+		Assert.True(creature.vEm.emit);
+		body.GetComponent<Monster>().hasDied = true;
+		EngineLoop.Step(80);
+		Assert.False(creature.vEm.emit);
+		Assert.False(creature.attackAnimating);
+	}
+
+	[Fact]
 	public void ReadableSprayerHitsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
