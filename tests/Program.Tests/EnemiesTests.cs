@@ -185,6 +185,30 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void ARadiusClearFadesTheLiveEnemiesWithinTheRadiusOfThePlayer() {
+        StartEnemyPools();
+        var player = new GameObject("player");
+        player.transform.position = new Vector3(100, 0, 100);
+        new GameObject("game controller").AddComponent<Game_Controller>();
+        // Two live enemies in the living slots with their faders: one 5 from the player, one 30.
+        for (int slot = 0; slot < 2; slot++) {
+            var enemy = new GameObject("enemy");
+            enemy.transform.position = new Vector3(105 + 25 * slot, 0, 100);
+            EnemyManager.livingObjects[slot] = enemy;
+            EnemyManager.livingLocomotion[slot] = enemy.AddComponent<EnemyLocomotion>();
+            EnemyManager.livingLocomotion[slot].state = spawnEngine.cache_allive();
+            Game_Controller.enemyLerps[slot] = enemy.AddComponent<EnemySpawnController>();
+            Game_Controller.enemyLerps[slot].fadeDirection = 0;
+        }
+
+        Game_Controller.Check_immediate_radius_fromPlayer(player, 10f, 0);
+
+        Assert.Equal(-1, Game_Controller.enemyLerps[0].fadeDirection);
+        Assert.Equal(0, Game_Controller.enemyLerps[1].fadeDirection);
+        Game_Controller.enemyLerps[0] = Game_Controller.enemyLerps[1] = null;
+    }
+
+    [Fact]
     public void BarricadesTakeDamageAndTheWaveHoldsOnlyWhileAllStand() {
         EngineLoop.Reset();
         var barricade = new GameObject("barricade").AddComponent<BuildingEntrance>();
