@@ -8,12 +8,12 @@ using static ReplayRandom;
 public partial class ExplosionBase : MonoBehaviour
 {
 	/// <summary>
-	/// Sets the table position to seed, then folds it back by whole table lengths, up to 1000
-	/// times, so a seed up to 1000 table lengths past the end lands inside the table.
+	/// Sets the table position to the seed wrapped into a non-empty table, however large or
+	/// negative it is.
 	/// </summary>
 	public static void Seed(int seed)
 	{
-		drawCursor = seed;
+		drawCursor = drawTable.Length > 0 ? (seed % drawTable.Length + drawTable.Length) % drawTable.Length : seed;
 		DFEA26_e2ce985475cce64c1bc6d8fc2f599f95bbe9d556 = 17f;
 		for (int i = 1; i <= 1000; i++)
 		{

@@ -235,11 +235,10 @@ public partial class FrostbiteSiren
 
     public static void SeedWithValue(int seed)
     {
-        drawCursor = seed;
+        drawCursor = (seed % drawTable.Length + drawTable.Length) % drawTable.Length;
         DFEA26_09018ba8b30ab162e626c57a85ec875eb2f338ac = DFEA26_d9aacbe67574a6ae11fa21afddb2b6bc195c1263 - DFEA26_764dac26c98025c61fa30b44c5d5a78a21c7d936;
-        // Reduces the seed into table range by repeated subtraction, capped at 1000 passes; a seed
-        // larger than 1000 table lengths is left out of range after the loop. A negative seed is
-        // never raised, since the test only catches values at or above the length.
+        // The seed is already wrapped into the table above, whatever its size or sign, so the
+        // repeated subtraction below finds it in range.
         for (int attempt = 1; attempt <= 1000; attempt++) if (drawCursor >= UnityScript.Lang.Extensions.get_length((System.Array) drawTable)) drawCursor -= ((System.Array)drawTable).Length; else
         {
             break;

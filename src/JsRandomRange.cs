@@ -9,9 +9,8 @@ public partial class JsRandomRange : MonoBehaviour {
 	//seed the random generator
 	public static void SetSeed(int seed)
 	{
-		// Subtracts the table length until the seed lands inside the table, stopping after at most
-		// 1000 passes.
-		drawCursor = seed;
+		// Wraps the seed into the table, however large or negative it is.
+		drawCursor = (seed % drawTable.Length + drawTable.Length) % drawTable.Length;
 		for (int i = 1; i <= 1000; i++)
 		{
 			if (drawCursor >= drawTable.Length)

@@ -327,14 +327,13 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
     }
 
     /// <summary>
-    /// Reduces the seed modulo the array length by repeated subtraction, capped at 1000 passes. A
-    /// seed more than 1000 lengths too large stays out of range. A negative seed is returned
-    /// unchanged.
+    /// Reduces the seed modulo the array length, so a seed however large or negative lands in
+    /// range.
     /// </summary>
     public static void SeedWithValue(int seed)
     {
         float seedValue = 81.75f;
-        drawCursor = seed;
+        drawCursor = (seed % drawTable.Length + drawTable.Length) % drawTable.Length;
         DFEA26_272febe62ea30a536434be773b5e30671d7cc59a = (int)(seedValue);
         for (int attempt = 1; attempt <= 1000; attempt++)
             if (drawCursor >= UnityScript.Lang.Extensions.get_length((System.Array)drawTable))

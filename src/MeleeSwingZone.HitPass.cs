@@ -275,12 +275,11 @@ public partial class MeleeSwingZone : MonoBehaviour
         }
     }
     /// <summary>
-    /// Sets the table cursor and wraps it into range by repeated subtraction. This stops after 1000
-    /// subtractions, so a very large seed can leave the cursor out of range.
+    /// Sets the table cursor and wraps it into range, however large or negative the seed is.
     /// </summary>
     public static void SeedWithValue(int seed)
     {
-        drawCursor = seed;
+        drawCursor = (seed % drawTable.Length + drawTable.Length) % drawTable.Length;
         DFEA26_9179079ce3eb80203402f6b33c40a0a8ceb4b831 = 179;
         for (int attempt = 1; attempt <= 1000; attempt++)
             if (drawCursor >= drawTable.Length)

@@ -114,7 +114,7 @@ public partial class SecondAttackZone : UnityEngine.MonoBehaviour
 	
 	public static void SeedWithValue(int seed)
 	{
-		drawCursor=(int)(seed);
+		drawCursor=drawTable.Length>0?(seed%drawTable.Length+drawTable.Length)%drawTable.Length:seed;
 		DFEA26_52572ac8a8ebe8c2071357585d9b4be9540b6f56=(int)(2);
 		// Subtracts the table length from the seed until it lands inside the table, stopping after
 		// 1000 subtractions.

@@ -181,10 +181,10 @@ public partial class SirenDamageRing : MonoBehaviour
     /// </summary>
     public static void SeedWithValue(int seed)
     {
-        drawCursor = seed; // Just make sure seed is correctly set
+        drawCursor = drawTable.Length > 0 ? (seed % drawTable.Length + drawTable.Length) % drawTable.Length : seed; // Just make sure seed is correctly set
         DFEA26_616ccf371b194a9bff6793cbd1f2a67aab661710 = (int) (46.75f - DFEA26_62d809ddfdfb83c9d9062d1ac66f101aef41f8bf);
-        // The loop stops early once the cursor is below the length; a seed more than 1000 lengths
-        // too large stays out of range for the next pick. A negative seed is left as is.
+        // The loop stops early once the cursor is below the length; the wrap above has already
+        // brought any seed, large or negative, into a non-empty table.
         for (int i = 1; i <= 1000; i++)
             if (drawCursor >= drawTable.Length)
                 drawCursor -= drawTable.Length;

@@ -88,11 +88,10 @@ public partial class SirenGrabber : HitboxOwner
 	public static  void SeedWithValue ( System.Int32 seed )
 	{
 		System.Single initialValue = -41.25f;
-		drawCursor = seed;
+		drawCursor = (seed % drawTable.Length + drawTable.Length) % drawTable.Length;
 		DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = ((System.Int32)initialValue);
-		// Takes whole table lengths off the seed until it fits inside the table. A seed of 25 on a
-		// table of 10 entries ends at 5. The loop stops after 1000 passes, so a very large seed
-		// can still be left past the end.
+		// The seed is wrapped into the table above, however large or negative. A seed of 25 on a
+		// table of 10 entries ends at 5, so the loop below finds it in range.
 		for ( System.Int32 attempt = ((System.Int32)1); attempt <= 1000; attempt++ )
 		{
 			if ( drawCursor >= ((System.Array)(drawTable)).Length )

@@ -48,13 +48,12 @@ public partial class SplitDamageExplosion : ExplosionBase {
 	}
 	
 	/// <summary>
-	/// Reduces the seed into the table's index range by subtracting the table length repeatedly, up
-	/// to 1000 times. The field drawTable is the table and drawCursor is the cursor. Example: with
-	/// 100 entries, seed 250 becomes 150 and then 50. A seed of 1000 or more table lengths stays
-	/// out of range.
+	/// Wraps the seed into a non-empty table's index range, however large or negative it is. The
+	/// field drawTable is the table and drawCursor is the cursor. Example: with 100 entries, seed
+	/// 250 becomes 50 and seed -1 becomes 99.
 	/// </summary>
 	public static void SetSeed(int seed) {
-		drawCursor = seed;
+		drawCursor = drawTable.Length > 0 ? (seed % drawTable.Length + drawTable.Length) % drawTable.Length : seed;
 		DFEA26_8470db8c164a5fde22d719667576f7275a1bb612 = (float)21;
 		for (int i = 1; i <= 1000; i++) {
 			if ((((int) drawCursor)) >= ((int) (drawTable.Length))) {

@@ -43,7 +43,7 @@ public partial class TableRandom : MonoBehaviour {
 	}
 	public static void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5() {}
 	public static void SeedWithValue(int seed) {
-		drawCursor = seed;
+		drawCursor = (seed % drawTable.Length + drawTable.Length) % drawTable.Length;
 		DFEA26_3f8ce08f417e4f59f510477323de5672e8af6093 = 151;
 		// Brings the seed into the table's bounds by taking off one table length per pass, capped
 		// at 1000 passes. A seed of 25 with a 10-entry table settles on 5.

@@ -15,11 +15,11 @@ public partial class VomitBox : MonoBehaviour {
     public static void Noop() {
     }
     /// <summary>
-    /// Wraps the seed into the table by subtracting its length at most 1000 times, so a seed above
-    /// 1000 table lengths stays out of range.
+    /// Wraps the seed into the table, however large or negative it is; an empty table leaves it
+    /// as given.
     /// </summary>
     public static void SetSeed(int seed) {
-        drawCursor = seed;
+        drawCursor = drawTable.Length > 0 ? (seed % drawTable.Length + drawTable.Length) % drawTable.Length : seed;
         DFEA26_92bcea7b1ab873e110605c7864fe7238dd062c81 = (int)(70f - DFEA26_f917958ba2b0b8b81dc8168de61a837c8b9cc47f);
         for (int attempt = 1; attempt <= 1000; attempt++) if (drawCursor >= drawTable.Length) drawCursor -= drawTable.Length; else {
             break;

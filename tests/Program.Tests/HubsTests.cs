@@ -86,6 +86,17 @@ public partial class HubsTests
 
 		Assert.Equal(first, again);
 		Assert.All(first, value => Assert.InRange(value, 1, 100));
+
+		// A negative seed or one of many table lengths (a clock's, say) wraps into the table too.
+		int length = ReplayRandom.drawTable.Length;
+		JsRandomRange.SetSeed(-3);
+		int[] negative = { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) };
+		TableRandom.SeedWithValue(int.MaxValue);
+		int[] large = { TableRandom.SeededRange(1, 100), TableRandom.SeededRange(1, 100) };
+		JsRandomRange.SetSeed(length - 3);
+		Assert.Equal(new[] { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) }, negative);
+		JsRandomRange.SetSeed(int.MaxValue % length);
+		Assert.Equal(new[] { JsRandomRange.Range(1, 100), JsRandomRange.Range(1, 100) }, large);
 	}
 
 	[Fact]
