@@ -11,9 +11,7 @@ public partial class WeaponBase : WeaponController {
     public virtual void SpawnHitImpact(Vector3 hitPosition, Vector3 hitNormal) {
         var weapon = this;
         string effectType = HiddenStringTable.DFEA26_33cd7dc5c71e8fde2aee64c2a9241519937d2e35f();
-        // Impacts are spawned only for weapons that define this attribute. Without it, no effect
-        // is placed at all.
-        if (!wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f())) return;
+        // Weapons without this attribute keep the default effect type and take the default pool.
         if (wUniqueAttributes.ContainsKey(HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f())) effectType = wUniqueAttributes[HiddenStringTable.DFEA26_ccfe79b417168ee0b842cfee306006938db244d3f()];
         Color primaryColor = weapon.GetTracerColor();
         // An attribute value overrides the weapon's base primary colour. The current colour is

@@ -413,6 +413,9 @@ public class WeaponsTests
 	[Fact]
 	public void SweepingShotHitsAnEnemyAndAnObjectThenInVersusModeAPlayer()
 	{
+		// The scene's effect pools, with the hit effect that weapons without an effect type place.
+		PoolManager pool = new GameObject("pools").AddComponent<PoolManager>();
+		pool.defaultHitPrefab = new GameObject("hit");
 		Monster enemy = Enemy(new Vector3(0, 0.5f, 3));
 		GameObject crate = new GameObject("crate");
 		crate.layer = 17;
@@ -435,6 +438,9 @@ public class WeaponsTests
 		EngineLoop.Step(2);
 		Assert.Equal(90f, Health(enemy), 3);
 		Assert.Equal(0f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
+		// A hit effect is placed where the sweep met the enemy and where it met the object.
+		Assert.Equal(2, pool.defaultHitPool.Count);
+		Assert.All(pool.defaultHitPool, hit => Assert.True(hit.activeSelf));
 
 		weapon.pvpStatus = 2;
 		weapon.StartFiring(GameText.ActionId(), 0);
