@@ -75,9 +75,9 @@ public class FPSInputController : MonoBehaviour {
 		// Only a caller passing the same value as GameText.ActionId() can cancel; any other value
 		// is ignored without effect.
 		if(!object.Equals(password, GameText.ActionId()))return;
-		// Nothing in this class clears this flag, so once set it cancels every countdown started
-		// afterwards at its first check.
-		externalCancel=true;
+		// Each countdown clears this flag as it starts and when it acts on it, so only the running
+		// countdown is cancelled.
+		countdownCancelled=true;
 	}
 	
 	void Awake (){

@@ -226,6 +226,27 @@ public class PlayerControlTests
 	}
 
 	[Fact]
+	public void TheCancelCallStopsTheRunningCountdownOnly()
+	{
+		GameObject player = ScenePlayer();
+		EngineLoop.SetButton(GameText.RespawnButton(), true);
+		EngineLoop.Step(2);
+		EngineLoop.SetButton(GameText.RespawnButton(), false);
+		player.GetComponent<FPSInputController>().CancelCountdown(GameText.ActionId());
+		EngineLoop.Step(60);
+		Assert.Equal(GameText.RespawnCancelledMessage(), Prompt());
+		Assert.Equal(0, GameState.countdownActive);
+
+		// The next countdown runs its full course.
+		EngineLoop.SetButton(GameText.RespawnButton(), true);
+		EngineLoop.Step(2);
+		EngineLoop.SetButton(GameText.RespawnButton(), false);
+		EngineLoop.Step(60);
+		Assert.Equal(GameText.RespawnCountdownMessage() + 4 + GameText.SecondsSuffix(), Prompt());
+		Assert.Equal(1, GameState.countdownActive);
+	}
+
+	[Fact]
 	public void NoCountdownStartsInCombatFromStageThree()
 	{
 		ScenePlayer();
