@@ -114,7 +114,7 @@ public class MainCamera : UnityEngine.MonoBehaviour {
     }
 
     public virtual System.Collections.IEnumerator StartThunder() {
-        if (PlayerMotor.state != Strings.Forwards() || PlayerMotor.state != Strings.Backwards() || Player.isWalking == 0 || PlayerState.dead) {
+        if (PlayerMotor.state != Strings.Forwards() && PlayerMotor.state != Strings.Backwards() || Player.isWalking == 0 || PlayerState.dead) {
             yield break;
         }
         // Resetting the timer here is what stops Update from starting another flash on the next

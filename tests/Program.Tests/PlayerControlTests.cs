@@ -534,6 +534,28 @@ public class PlayerControlTests
 		Assert.True(follow.enviromentSound.GetComponent<AudioSource>().isPlaying);
 	}
 
+	[Fact]
+	public void OutdoorsOnTheMapTheThunderFlashesAndSoundsWhileThePlayerWalks()
+	{
+		MainCamera follow = FollowCamera(new GameObject("player"));
+		follow.sound_thunder1 = new AudioClip();
+		follow.sound_thunder2 = new AudioClip();
+		follow.nextThunder = 0.1f;
+		GameManager.MapManaged = 1;
+		GameManager.isInMap = 1;
+		PlayerMotor.state = Strings.Forwards();
+		Player.isWalking = 1;
+		EngineLoop.Step(10);
+		AudioSource sound = follow.enviromentSound.GetComponent<AudioSource>();
+		Assert.True(sound.clip == follow.sound_thunder1 || sound.clip == follow.sound_thunder2);
+		Assert.True(sound.isPlaying);
+		Assert.True(follow.enviromentSound.GetComponent<Light>().enabled);
+		// The wait for the next flash starts again.
+		Assert.True(follow.thunderTime < 1f && follow.nextThunder >= 10f);
+		PlayerMotor.state = string.Empty;
+		Player.isWalking = 0;
+	}
+
 	// An enemy in the enemy manifest's slot, as the manifest keeps it: body and its locomotion.
 	static EnemyLocomotion ManifestEnemy(int slot, Vector3 position, string state)
 	{
