@@ -39,6 +39,11 @@ public partial class HUDGlobal : MonoBehaviour
     /// </summary>
     public static bool ButtonRow(Vector3 size, string buttonText)
     {
+        Vector2 textSize = GUI.skin.label.CalcSize(new GUIContent(buttonText));
+        // The height is measured with the label style, not the button style, and is only ever
+        // raised. For example, size.y 20 with a caption 24 high gives a 24-high row. Size is a
+        // struct copy, so the caller's value is never changed.
+        if (!(textSize.y <= size.y)) size.y = textSize.y;
         // Every Begin call below must be matched by its End call in the same order on every frame.
         // IMGUI's layout and repaint passes must see identical groups, or Unity raises a layout
         // mismatch error.
@@ -50,11 +55,6 @@ public partial class HUDGlobal : MonoBehaviour
         // centres the button in the row.
         GUILayout.FlexibleSpace();
         DFEA26_c306767edced845bcff4d6fd16ddc0963cdbb708 = DFEA26_c1e838572f63600db27b68f3de0a90403986de99 - DFEA26_8126847c93aa04f59987968808771867393d153b;
-        Vector2 textSize = GUI.skin.label.CalcSize(new GUIContent(buttonText));
-        // The height is measured with the label style, not the button style, and is only ever
-        // raised. For example, size.y 20 with a caption 24 high gives a 24-high row. Size is a
-        // struct copy, so the caller's value is never changed.
-        if (!(textSize.y <= size.y)) size.y = textSize.y;
         bool pressed = GUILayout.Button(buttonText, GUILayout.Height(size.y), GUILayout.Width(size.x), GUILayout.MaxWidth(size.x / 2));
         GUILayout.FlexibleSpace();
         DFEA26_a4bf2825581bc76d0f8734582252477448bd1c76 = (int)(DFEA26_71277f2718432973ad26e41bd870b77be91a1c73 - DFEA26_8960f8f38b81031c7403607c5e6f772b08dad075);
