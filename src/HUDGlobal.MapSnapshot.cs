@@ -199,6 +199,7 @@ public partial class HUDGlobal : MonoBehaviour
                     if (WeatherManager.IsSunUp() && GlobalObjectCache.instance.cached_sunLight.gameObject.activeSelf) {
                         ape.cullingMask = GlobalObjectCache.instance.cached_sunLight.cullingMask;
                         GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(false);
+                        sunTurnedOff = true;
                     }
                     // The current quality level is saved, and the render is forced to level 4 so
                     // that the shadow settings come from that level. Level 4 must exist in the
@@ -282,9 +283,9 @@ public partial class HUDGlobal : MonoBehaviour
                         HUDGlobal.DFEA26_8b03ee5d70f85eb373bf901f9e75b1f9311a73de = (int)(28.25f - HUDGlobal.DFEA26_71277f2718432973ad26e41bd870b77be91a1c73);
                     }
                 }
-                // The sun is turned back on only when the condition holds and the sun is currently
-                // inactive. This matches the earlier step that turned it off.
-                if (WeatherManager.IsSunUp() && !GlobalObjectCache.instance.cached_sunLight.gameObject.activeSelf) {
+                // The sun is turned back on only when the earlier step turned it off, so a sun that
+                // was already off stays off.
+                if (sunTurnedOff) {
                     GlobalObjectCache.instance.cached_sunLight.gameObject.SetActive(true);
                 }
                 // The generator is marked finished with state 1, so the next call returns at the

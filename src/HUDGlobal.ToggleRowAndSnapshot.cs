@@ -141,6 +141,8 @@ public partial class HUDGlobal : MonoBehaviour
 			internal Quaternion aqb;
 
 			internal Vector3 aqc;
+
+			internal bool sunTurnedOff;
 		}
 	}
 }

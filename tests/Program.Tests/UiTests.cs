@@ -103,6 +103,19 @@ public class UiTests {
         Assert.NotNull(snapshot);
         Assert.Same(snapshot, D95.minimapObject.GetComponent<Renderer>().material.mainTexture);
         Assert.Equal(cameras, Object.FindObjectsOfType(typeof(Camera)).Length);
+        // By day the sun is off for the render and back on after it; a sun that was off stays off.
+        string timeOfDay = WeatherManager.currentTimeOfDay;
+        WeatherManager.currentTimeOfDay = HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf();
+        GameObject sun = GlobalObjectCache.instance.cached_sunLight.gameObject;
+        D95.RetakeMapSnapshot();
+        Assert.False(sun.activeSelf);
+        EngineLoop.Step(2);
+        Assert.True(sun.activeSelf);
+        sun.SetActive(false);
+        D95.RetakeMapSnapshot();
+        EngineLoop.Step(2);
+        WeatherManager.currentTimeOfDay = timeOfDay;
+        Assert.False(sun.activeSelf);
     }
 
     [Fact]
