@@ -23,7 +23,9 @@ public partial class HUDGlobal : UnityEngine.MonoBehaviour
             }
             // Retry can also fire from an input button. GetButtonDown ignores GUI.enabled, which
             // is why the flag is checked again inside.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((UnityEngine.Screen.width / (2)) - (150) + (35), (UnityEngine.Screen.height / (2)) - (100) + (140), (100), (40)), HiddenStringTable.DFEA26_67135d73c683989d5e17d9bc757cf834cb0fc7a7f()) || UnityEngine.Input.GetButtonDown(HiddenStringTable.DFEA26_a80083cfe620f624df1c1c9a4434880e7272a5c4f()))
+            // The input button stays down for the whole frame, so it is read on the repaint pass
+            // only, once per press.
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect((UnityEngine.Screen.width / (2)) - (150) + (35), (UnityEngine.Screen.height / (2)) - (100) + (140), (100), (40)), HiddenStringTable.DFEA26_67135d73c683989d5e17d9bc757cf834cb0fc7a7f()) || UnityEngine.Event.current.type == UnityEngine.EventType.Repaint && UnityEngine.Input.GetButtonDown(HiddenStringTable.DFEA26_a80083cfe620f624df1c1c9a4434880e7272a5c4f()))
             {
                 // Only acts while the flag is still 0. Once cancel has set it to 1, neither the
                 // button nor the key can retry again.

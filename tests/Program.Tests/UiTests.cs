@@ -63,6 +63,19 @@ public class UiTests {
     }
 
     [Fact]
+    public void BlockedPopupRetriesOncePerPressOfTheRetryButton() {
+        StartScene();
+        GlobalState.ShowSharePrompt();
+        D95.DFEA26_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;
+        EngineLoop.SetButton(HiddenStringTable.DFEA26_a80083cfe620f624df1c1c9a4434880e7272a5c4f(), true);
+        EngineLoop.Step(1);
+        // A second OnGUI pass in the same frame sees the button still down.
+        Event.current.type = EventType.MouseDown;
+        D95.DrawBlockedPopup();
+        Assert.Single(EngineLoop.Log, line => line.StartsWith("OpenURL: "));
+    }
+
+    [Fact]
     public void OutlinedTextIsDrawnWithFourOutlineCopiesUnlessOutlinesAreOff() {
         meshBanner.DrawOutline(new Rect(0, 0, 100, 20), "banner", Color.black, Color.white, 2f);
         Assert.Equal(5, EngineLoop.Labels.Count(l => l == "banner"));
