@@ -231,8 +231,9 @@ public class GraphicsQuality : MonoBehaviour
 
 	/// <summary>
 	/// Sets the tier and the per-tier flags. Lights are reapplied and the tier is saved only when
-	/// the clamped tier differs from the current one. Pass isRuntimeChange false at start-up, which
-	/// also sets the engine quality level, and true for frame-rate driven changes.
+	/// the clamped tier differs from the current one, or on the start-up path. Pass isRuntimeChange
+	/// false at start-up, which also sets the engine quality level, and true for frame-rate driven
+	/// changes.
 	/// </summary>
 	public static void SetTier(int level, bool isRuntimeChange)
 	{
@@ -406,7 +407,8 @@ public class GraphicsQuality : MonoBehaviour
 		}
 		// Lights are applied before the tier is saved. The second saved value is the
 		// automatic-adjustment flag, which is read back at start-up.
-		if (levelChanged)
+		// At start-up they are applied even when the saved tier equals the current one.
+		if (levelChanged || !isRuntimeChange)
 		{
 			ApplyLights(isRuntimeChange);
 			SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), currentTier);

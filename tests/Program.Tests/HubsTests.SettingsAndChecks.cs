@@ -39,6 +39,23 @@ public partial class HubsTests
 	}
 
 	[Fact]
+	public void ASavedGraphicsTierOfThreeIsAppliedWhenTheSceneStarts()
+	{
+		// A returning player's prefs: saved by this version, with tier 3.
+		PlayerPrefs.SetString(SaveKeys.VersionKey(), SaveKeys.Version());
+		SecurePrefs.SetGlobal(HiddenStringTable.DFEA26_c32c29efcb5ac7547daafcce4ed1e7e30a1f6a4ff(), 3);
+		QualitySettings.SetQualityLevel((int)QualityLevel.Fastest);
+		EngineLoop.Levels[HostProgram.Scene] = HostProgram.BuildStart;
+		Application.LoadLevel(HostProgram.Scene);
+		EngineLoop.Step(2);
+
+		// Tier 3 is the engine's Good level, with sun shadows.
+		Assert.Equal(3, GraphicsQuality.currentTier);
+		Assert.Equal((int)QualityLevel.Good, QualitySettings.GetQualityLevel());
+		Assert.Equal(LightShadows.Hard, GlobalObjectCache.instance.cached_sunLight.shadows);
+	}
+
+	[Fact]
 	public void TheRestartFlagOfTheMainSlotDisconnectsAndLoadsTheMenu()
 	{
 		GlobalObjectCache cache = NewCache();
