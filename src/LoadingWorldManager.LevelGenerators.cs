@@ -87,8 +87,7 @@ public partial class LoadingWorldManager : LoadingObject
 					{
 						LoadingWorldManager.DFEA26_f0d7893506cf893dcb284c5cf82735fb82f7d9df = (int)(LoadingWorldManager.DFEA26_dc509c549868e05fe12f25eec0573f172af8da9b + LoadingWorldManager.DFEA26_987c3e4658a3d3f067a41ecf3399c58d7e518767);
 						// The markers are only moved when no level load is still pending; if
-						// loading is still in progress they are left where they are and state 3
-						// waits instead.
+						// loading is still in progress this state runs again on the next frame.
 						if (!UnityEngine.Application.isLoadingLevel)
 						{
 							firstMarker = UnityEngine.GameObject.Find(HiddenStringTable.DFEA26_97938d2b30714292e2b6f08d1abfcd217c32ef0df());
@@ -117,6 +116,10 @@ public partial class LoadingWorldManager : LoadingObject
 								fourthMarker.transform.position = new UnityEngine.Vector3(136.4F, 0.03F, 61F);
 								LoadingWorldManager.DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c = -55;
 							}
+						}
+						else
+						{
+							return YieldDefault(2);
 						}
 						levelRoot = null;
 						return YieldDefault(3);

@@ -46,9 +46,8 @@ public partial class LoadingWorldManager : LoadingObject {
 			
 			DFEA26_c92c17bd54047fff34db71033fea8b68f89b43ed = (int)loadedValue;
 			
-			// This loop body runs only once, one frame after the loads start: it breaks whether or
-			// not loading has finished. If Unity is still loading, the sections are left where
-			// they were loaded.
+			// This loop waits one frame at a time until no level is loading, then places the
+			// sections.
 			while (true) {
 				
 				yield return null;
@@ -105,9 +104,9 @@ public partial class LoadingWorldManager : LoadingObject {
 						bottomRightPart.transform.position = new UnityEngine.Vector3(136.4f, 0.03f, 61f);
 						DFEA26_623a6ae058de2f339ce6d01e4c8691963013357c = -55;
 					}
+					
+					break;
 				}
-				
-				break;
 			}
 		}
 		

@@ -78,8 +78,7 @@ public partial class MapInstantiator : LoadingWorldManager
 			SceneManager.LoadScene(HiddenStringTable.DFEA26_0c44ba42ebe7c3ef5efffa54b38175e1f7f8903af(), LoadSceneMode.Additive);
 			SceneManager.LoadScene(HiddenStringTable.DFEA26_d3599d3c4cbd350ff5578fb5d0c395a7486a8af7f(), LoadSceneMode.Additive);
 			SceneManager.LoadScene(HiddenStringTable.DFEA26_e760e0d19062ad17713ddd37d72eb0b51b828335f(), LoadSceneMode.Additive);
-			// Runs at most one body pass because of the unconditional break. If loading is still
-			// in progress after one frame, the pieces are not moved.
+			// Waits frame by frame until loading has finished, then moves the pieces.
 			while (true)
 			{
 				yield return null;
@@ -93,8 +92,8 @@ public partial class MapInstantiator : LoadingWorldManager
 					if (divineInsight) {divineInsight.transform.position=new Vector3(67.4f,0.03f,63.7f);}
 					GameObject studyBuddy = GameObject.Find(HiddenStringTable.DFEA26_9da03b52331ef3619535aff3d583d0e82e55dcc5f());
 					if (studyBuddy) {studyBuddy.transform.position=new Vector3(136.4f,0.03f,61f);}
+					break;
 				}
-				break;
 			}
 		}
 		GameObject freeFormBuilding = null;

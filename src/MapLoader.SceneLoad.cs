@@ -55,6 +55,9 @@ public partial class MapLoader : LoadingWorldManager {
     case 1:
      return false;
     case 2:
+     if (Application.isLoadingLevel) {
+      return this.YieldDefault(2);
+     }
      this.PlaceLandmarks();
      return this.WaitForLevel();
     case 3:

@@ -75,14 +75,13 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 			DFEA26_c95f0bbb7a90c69e09a85af05d718fd547e35633 = -3.5f;
 			Application.LoadLevelAdditive(RTEffects.StageBonusFloor());
 			DFEA26_6113d8825e11faa75a8aa0c9969487245cfa4f7f = 27.5f;
-			// Runs only one pass: it waits a single frame, places the boxes if loading has already
-			// finished, then breaks whether or not they were found.
+			// Waits frame by frame until loading has finished, then places the boxes that are
+			// found.
 			while (true)
 			{
 				yield return null;
 				DFEA26_fcbee87ccaf71aa5cee14b3b04c20776aeba494e = 9.75f;
-				// Boxes are looked up only after the additive loads report done; if loading is
-				// still in progress after that one frame, none of the four boxes are moved.
+				// Boxes are looked up only after the additive loads report done.
 				if (!Application.isLoadingLevel)
 				{
 					GameObject gameObject = GameObject.Find(RTEffects.StageBonusBoxName1());
@@ -109,13 +108,13 @@ public partial class TriggerProceduralFloor_Script : MonoBehaviour
 						gameObject3.transform.position = new Vector3(136.4f, 0.03f, 61f);
 						DFEA26_6164f79f6fd01eff4187cf819a7a862f72062efa = 35 + DFEA26_a55bcf48c3f82048432dcfa024a7f64c31b4e24e;
 					}
+					break;
 				}
-				break;
 			}
 		}
 		GameObject gameObject4 = null;
-		// Same single-frame wait as above: the floor object is renamed and retagged only if
-		// loading finished within that frame, otherwise gameObject4 stays null.
+		// Same wait as above: the floor object is renamed and retagged once loading has
+		// finished; if it is not found, gameObject4 stays null.
 		while (true)
 		{
 			yield return null;

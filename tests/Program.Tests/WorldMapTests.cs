@@ -137,6 +137,40 @@ public class WorldMapTests
 		Assert.False(loading.madeMinimapTexture);
 	}
 
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void SectionedMapLevelPlacesItsFourSectionsOnceTheyHaveLoaded(bool asInterior)
+	{
+		LoadingWorldManager loading = Start();
+		// A tile built beside it keeps a load running on the frame after the sections were asked for.
+		Cell();
+		Level("Tile", HiddenStringTable.DFEA26_cb082a24108c2f290d4f91e0c4a12f61d3b93d9df(), new Vector3(100.6f, 0, 0));
+		Level(HiddenStringTable.DFEA26_f05b896a75a90cfba820ca55299094526d3e9575f(), HiddenStringTable.DFEA26_97938d2b30714292e2b6f08d1abfcd217c32ef0df(), Vector3.zero);
+		Level(HiddenStringTable.DFEA26_0c44ba42ebe7c3ef5efffa54b38175e1f7f8903af(), HiddenStringTable.DFEA26_18cf915700ba12cbb99af7f6ab5d9d71e8a2b76ef(), Vector3.zero);
+		Level(HiddenStringTable.DFEA26_d3599d3c4cbd350ff5578fb5d0c395a7486a8af7f(), HiddenStringTable.DFEA26_896ad85baa6902e3bef646e13e94e62e96066fdaf(), Vector3.zero);
+		Level(HiddenStringTable.DFEA26_e760e0d19062ad17713ddd37d72eb0b51b828335f(), HiddenStringTable.DFEA26_9da03b52331ef3619535aff3d583d0e82e55dcc5f(), Vector3.zero);
+		WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 = true;
+		try
+		{
+			loading.LoadTile(5, 10, "Tile", 0);
+			if (asInterior)
+				new GameObject("interiors").AddComponent<MapInstantiator>().LoadInterior(5, 10, HiddenStringTable.DFEA26_bebd3e3132e4674c26e8d774884e8b60f13ebdd6f(), 0);
+			else
+				loading.LoadMapLevel(5, 10, HiddenStringTable.DFEA26_bebd3e3132e4674c26e8d774884e8b60f13ebdd6f(), 0);
+			EngineLoop.Step(5);
+		}
+		finally
+		{
+			WorldMap.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+		}
+
+		Assert.Equal(new Vector3(67.4f, 0.03f, 135.4f), GameObject.Find(HiddenStringTable.DFEA26_97938d2b30714292e2b6f08d1abfcd217c32ef0df()).transform.position);
+		Assert.Equal(new Vector3(139.4f, 0.03f, 135.7f), GameObject.Find(HiddenStringTable.DFEA26_18cf915700ba12cbb99af7f6ab5d9d71e8a2b76ef()).transform.position);
+		Assert.Equal(new Vector3(67.4f, 0.03f, 63.7f), GameObject.Find(HiddenStringTable.DFEA26_896ad85baa6902e3bef646e13e94e62e96066fdaf()).transform.position);
+		Assert.Equal(new Vector3(136.4f, 0.03f, 61f), GameObject.Find(HiddenStringTable.DFEA26_9da03b52331ef3619535aff3d583d0e82e55dcc5f()).transform.position);
+	}
+
 	[Fact]
 	public void TravelWithNoStoredCellLoadsTheStartLevel()
 	{
