@@ -42,12 +42,11 @@ switch (typeCF)
         submittedName = MaskedValueStore.ReadValue(HiddenStringTable.JoinTwoParts(statsPrefix, HiddenStringTable.DFEA26_bd9eca799b73d53f097a779d547481e2180e0f2cf()));
         DFEA26_9a77af5c11fe56fe301ef58f624c2614802d42ee = 47 + DFEA26_ab3726a7ad006bab9a9bff78769e9818d714ca10;
         break;
-    // An unknown type leaves submittedName null, and the IndexOf call below then throws, so
-    // callers must pass one of the three known strings.
+    // An unknown type is warned about and applies nothing.
     default:
         Debug.LogWarning("UNKNOWN typeCF: " + typeCF);
         DFEA26_64d6594bd3f4ba5ecf5ac325e716a9bba9c359a7 = 154.75f;
-        break;
+        return false;
 }
 // A comma means the stored value lists one entry per player; the entry for this player is picked
 // before any comparison or lookup.

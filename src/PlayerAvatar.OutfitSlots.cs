@@ -46,6 +46,7 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
         {
             UnityEngine.Debug.LogWarning((System.Object)Boo.Lang.Runtime.RuntimeServices.op_Addition(HiddenStringTable.DFEA26_e3ea8a241d537d61c8a3a95f0a5a59bc3873fd5ff(), slot));
             DFEA26_2b9501201c13634eddfee142d9bcea7d674b9df8 = (int)-94;
+            return;
         }
         // An id containing a comma is reduced by a helper first. IndexOf returns -1 when the comma
         // is absent, hence the > -1 test.

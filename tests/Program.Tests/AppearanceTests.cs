@@ -126,6 +126,22 @@ public class AppearanceTests {
     }
 
     [Fact]
+    public void AnUnknownOutfitSlotOrPartIsWarnedAboutAndLeavesTheAvatarAsItWas() {
+        var coat = new Material((Shader)null);
+        Save(HiddenStringTable.DFEA26_00aa66d17255cc5e24138d32e51267f73309fb8ef(), "Coat_Red");
+        manifest.combinedItems.Add("coat");
+        manifest.objectVars[Gender + "_" + HiddenStringTable.DFEA26_c46226d04e05b2198ebc68237f5d841f38a07c1bf() + "_coat"] = coat;
+        PlayerAvatar avatar = Enable(Parts(new GameObject("avatar")).gameObject);
+
+        avatar.ApplyOutfitSlot("cape");
+        Assert.False(avatar.ApplyAvatarPart("USERTATTOO"));
+
+        Assert.Contains(EngineLoop.Log, line => line.StartsWith("Warning: ") && line.EndsWith("cape"));
+        Assert.Contains("Warning: UNKNOWN typeCF: USERTATTOO", EngineLoop.Log);
+        Assert.Same(coat, Assert.Single(avatar.materialsToCombineCoats).Key);
+    }
+
+    [Fact]
     public void PaletteColourTintsADyeModelWithItsOpacityAboveTheBase() {
         var dye = Shader.Find("dye");
         GlobalPlayerManifest.shader_dye = dye;
