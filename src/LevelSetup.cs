@@ -139,10 +139,12 @@ public partial class LevelSetup : MonoBehaviour
                 {
                     case 0:
                     default:
-                        // levelX and levelY are only reloaded from Prefs further down, so this
-                        // uses the values they already held. The distance is clamped to 1..70, so
-                        // levelX 5 and levelY 30 give 5 + 10 = 15.
-                        HordeManager.numberOfJoinablePlayers = Mathf.Abs(levelX) + Mathf.Abs(levelY - 20);
+                        levelX = UnityBuiltins.parseInt(Prefs.GetString(Keys.GoToLevelX()));
+                        levelY = UnityBuiltins.parseInt(Prefs.GetString(Keys.GoToLevelY()));
+                        // The distance is taken on the level grid, whose cells are the stored
+                        // coordinates less 999 on X and 980 on Y, and clamped to 1..70, so
+                        // levelX 1004 and levelY 1010 (cell 5, 30) give 5 + 10 = 15.
+                        HordeManager.numberOfJoinablePlayers = Mathf.Abs(levelX - 999) + Mathf.Abs(levelY - 980 - 20);
                         LevelSetup.cHeight = LevelSetup.cPosition - LevelSetup.cHeight;
                         if (HordeManager.numberOfJoinablePlayers > 70) HordeManager.numberOfJoinablePlayers = 70;
                         if (HordeManager.numberOfJoinablePlayers < 1) HordeManager.numberOfJoinablePlayers = 1;
@@ -153,9 +155,7 @@ public partial class LevelSetup : MonoBehaviour
                             HordeManager.numberOfJoinablePlayers = 70;
                             LevelSetup.cY = 20.75f + LevelSetup.dungeonMazeSize;
                         }
-                        levelX = UnityBuiltins.parseInt(Prefs.GetString(Keys.GoToLevelX()));
                         LevelSetup.monsterStartX = (int)monsterStartXValue;
-                        levelY = UnityBuiltins.parseInt(Prefs.GetString(Keys.GoToLevelY()));
                         LevelSetup.xDelta = 112.75f;
                         spawnMonsters = true;
                         LevelFlags.shinyLevel = false;

@@ -244,6 +244,20 @@ public class LocationsTests
 	}
 
 	[Fact]
+	public void LevelSetupSizesTheHordeByTheStoredLevelsDistanceFromTheStart()
+	{
+		// The game as the start runs it, its save slot holding the level to go to: cell (5, 10), 15 from the start.
+		Player(Vector3.zero);
+		SecurePrefs.Set(Keys.GoToLevelX(), "1004", false);
+		SecurePrefs.Set(Keys.GoToLevelY(), "990", false);
+		LevelSetup setup = new GameObject("level").AddComponent<LevelSetup>();
+
+		setup.StartCoroutine(setup.Setup(false, false, false));
+
+		Assert.Equal(15, HordeManager.numberOfJoinablePlayers);
+	}
+
+	[Fact]
 	public void InteriorsOpenOnlyCompletedBuildingsWithAnOddPositionKey()
 	{
 		GameObject loader = new GameObject("loading");
