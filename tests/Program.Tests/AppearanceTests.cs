@@ -306,6 +306,11 @@ public class AppearanceTests {
         Assert.Equal(0.110f, green.r, 3);
         Assert.Equal(0.9f, green.g, 3);
         Assert.Equal(0f, green.b, 3);
+        // Red's hue wraps below 0 to 352.643, which puts a little blue in it.
+        Color red = AppearanceData.ConvertRgbColor(255, 0, 0);
+        Assert.Equal(0.9f, red.r, 3);
+        Assert.Equal(0f, red.g, 3);
+        Assert.Equal(0.110f, red.b, 3);
         Color enhanced = AppearanceData.GetEnhancedColor(0, 255, 0);
         Assert.Equal(1f, enhanced.g);
         Assert.Equal(0f, enhanced.b);
