@@ -240,7 +240,10 @@ public static class HostProgram {
             Set(enemies, "enemySearchBox", Prefab("enemySearchBox", typeof(BoxCollider), Code.GetType("SearchSpot")));
         }
         Component pools = Find("PoolManager", "PoolManager");
-        if (pools != null) Set(pools, "damageNumberPrefab", Prefab("damageNumberPrefab", Code.GetType("FloatingDamageNumber")));
+        if (pools != null) {
+            Set(pools, "damageNumberPrefab", Prefab("damageNumberPrefab", Code.GetType("FloatingDamageNumber")));
+            Set(pools, "defaultHitPrefab", Prefab("defaultHitPrefab"));
+        }
         Component effects = Find("ObjectNames.GlobalEffectManifest", "GlobalEffectManifest");
         if (effects == null) return;
         Set(effects, "bloodEffectEmitter", Prefab("bloodEffectEmitter", typeof(ParticleEmitter), Code.GetType("BloodEmitter")));
