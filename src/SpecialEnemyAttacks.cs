@@ -22,7 +22,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 movementComp.SetMovementEnabled(false, 0);
             // Saved so the movement state can be restored once the attack ends when attacking
             // while moving.
-            string previousState = movementComp.state;
+            string previousState = movementComp ? movementComp.state : null;
             if (attackWhileMoving && movementComp)
             {
                 movementComp.SetMovementEnabled(true, 0);
@@ -174,7 +174,8 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                 animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
             }
             enemyController.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
-            movementComp.target = enemyController.targetBeforeStun;
+            if (movementComp)
+                movementComp.target = enemyController.targetBeforeStun;
         }
     }
     /// <summary>

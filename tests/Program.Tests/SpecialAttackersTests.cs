@@ -537,6 +537,37 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void ReadableSprayerWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
+		sprayer.vEm = nozzle;
+		sprayer.vBx = box;
+		sprayer.lookNozzle = nozzle.gameObject;
+		sprayer.vRad = 4f;
+		sprayer.targetPlayer = player;
+		body.SetActive(true);
+		sprayer.vomitDamage = ValueGuard.Protect(2f);
+
+		// With no controller the target set on the sprayer stays: it sprays and hits 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
+		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
+		// runs to its end.
+		EngineLoop.Step(600);
+		Assert.True(nozzle.emit);
+		body.GetComponent<Monster>().hasDied = true;
+		EngineLoop.Step(80);
+		Assert.False(nozzle.emit);
+		Assert.False(sprayer.isBusy);
+	}
+
+	[Fact]
 	public void NurseSquirtsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
