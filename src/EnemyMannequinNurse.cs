@@ -33,7 +33,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			// The movement state is saved before it is overridden so it can be restored after the
 			// spray when attacking while moving.
-			string newMovementState = movementComp.state;
+			string newMovementState = (bool)movementComp ? movementComp.state : null;
 			if (attackWhileMoving && (bool)movementComp)
 			{
 				movementComp.SetMovementEnabled(true, 0);
@@ -339,9 +339,10 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			}
 			vomitAttackTrigger.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
 			vomitState = (int)reset;
-			// This line dereferences movementComp without a check, unlike the other uses in this
-			// file.
-			movementComp.target = vomitAttackTrigger.targetBeforeStun;
+			// Checked like the other uses in this file: only a nurse with a movement component has a
+			// target to put back.
+			if ((bool)movementComp)
+				movementComp.target = vomitAttackTrigger.targetBeforeStun;
 			attackAudibilityAmount = 153f;
 		}
 	}

@@ -591,6 +591,34 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void NurseWithoutAControllerSquirtsTheTargetItWasGivenAndAStunEndsTheSquirt()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var nurse = body.AddComponent<EnemyMannequinNurse>();
+		nurse.vEm = nozzle;
+		nurse.vBx = box;
+		nurse.lookNozzle = nozzle.gameObject;
+		nurse.vRad = 4f;
+		nurse.targetPlayer = player;
+		body.SetActive(true);
+		nurse.nurseSquirtSound = ValueGuard.Protect(2f);
+
+		// With no controller the target set on the nurse stays: it squirts and hits 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
+		// A stun before the squirt's last check breaks it off, and the squirt still runs to its end.
+		body.GetComponent<Monster>().hasDied = true;
+		EngineLoop.Step(35);
+		Assert.False(nozzle.emit);
+		Assert.False(nurse.isAttacking);
+	}
+
+	[Fact]
 	public void MonsterSetUpAndResetPassTheirStepCounts()
 	{
 		SceneCache();
