@@ -141,7 +141,7 @@ public partial class SirenAttackAI : MonoBehaviour
 				movementComp.SetMovementEnabled(false, 0);
 			}
 			// Saved so the state can be restored after a moving attack.
-			previousState = movementComp.state;
+			if (movementComp) previousState = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
 				movementComp.SetMovementEnabled(true, 0);
