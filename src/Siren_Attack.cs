@@ -90,7 +90,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			iHPcheck = 0;
 			if (movementComp) movementComp.SetMovementEnabled (false,0);
 			// Saves the movement state so it can be restored after the attack finishes.
-			string aTemp = movementComp.state;
+			string aTemp = movementComp ? movementComp.state : null;
 			if (attackWhileMoving && movementComp)
 			{
 				movementComp.SetMovementEnabled (true,0);
