@@ -114,7 +114,7 @@ public partial class ForestSiren : MonoBehaviour
 
 			// Read before the attack may switch the state, so it can be put back when the attack
 			// ends.
-			string oldState = movementComp.state;
+			string oldState = movementComp ? movementComp.state : null;
 
 			if (attackWhileMoving && movementComp) {
 				movementComp.SetMovementEnabled (true, 0);
