@@ -84,7 +84,7 @@ public partial class FrostbiteSiren
             DFEA26_78811d54d74bb16d9a22a03bf15f691b4b7ddd40 = DFEA26_dce347d1e25fa27d7b8a81fea46147abe573ecfe - DFEA26_b3f5c1d23143f305330e7b38d2617baa6f0542c5;
             // Movement resumes toward the target saved when the stun began, so that field must be
             // set by the time this runs.
-            movementComp.target = monsterScript.targetBeforeStun;
+            if ((bool)movementComp) movementComp.target = monsterScript.targetBeforeStun;
             DFEA26_aabf3a63b57062d16d149ae3a87fe6d5f4e2c33b = (int)(22.5f + DFEA26_dce347d1e25fa27d7b8a81fea46147abe573ecfe);
         }
     }

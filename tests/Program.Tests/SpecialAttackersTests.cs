@@ -171,6 +171,38 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void FrostSirenWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var siren = body.AddComponent<FrostbiteSiren>();
+		siren.vEm = nozzle;
+		siren.vBx = box;
+		siren.lookNozzle = nozzle.gameObject;
+		siren.vRad = 4f;
+		siren.vomitHitDamage = ValueGuard.Protect(4f);
+		siren.targetPlayer = player;
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+
+		// With no controller the target set on the siren stays: it sprays and hits 0.9 s in.
+		EngineLoop.Step(60);
+		Assert.True(siren.vEm.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(4f, DamageTaken());
+		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
+		// runs to its end.
+		EngineLoop.Step(600);
+		Assert.True(siren.vEm.emit);
+		body.GetComponent<Monster>().hasDied = true;
+		EngineLoop.Step(80);
+		Assert.False(siren.vEm.emit);
+		Assert.False(siren.attackAnimating);
+	}
+
+	[Fact]
 	public void FrostSirenResetHidesItsSnowAndScreamsLessOften()
 	{
 		SceneCache();
