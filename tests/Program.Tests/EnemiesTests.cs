@@ -525,8 +525,8 @@ public class EnemiesTests {
         Assert.Equal(new Vector3(0.01f, 0.01f, 0.01f), part.transform.localScale);
     }
 
-    [Fact]
-    public void FireWaveBossVomitsAtItsLockedTargetAndWaitsOutTheCooldown() {
+    // A fire-wave boss with its vomit turned on, locked on player 1.
+    static BossController_FireWave FireWaveBoss() {
         EngineLoop.Reset();
         PlayerPrefs.SetInt(StatKeys.Primary, 1);
         PlayerPrefs.SetInt("boss vomit", 1);
@@ -536,10 +536,15 @@ public class EnemiesTests {
         controller.mouth = new GameObject("mouth").transform;
         controller.vomitPrefab = new GameObject("vomit");
         controller.vomitStatKey = "boss vomit";
-        controller.vomitDuration = 0.2f;
-        var player = new GameObject("player");
-        controller.targetPlayer = player;
+        controller.targetPlayer = new GameObject("player");
         controller.playerNumberForTargetingAttack = 1;
+        return controller;
+    }
+
+    [Fact]
+    public void FireWaveBossVomitsAtItsLockedTargetAndWaitsOutTheCooldown() {
+        var controller = FireWaveBoss();
+        controller.vomitDuration = 0.2f;
         EngineLoop.Step(1);
 
         controller.StartAttackLoop();
@@ -554,17 +559,7 @@ public class EnemiesTests {
 
     [Fact]
     public void FireWaveBossHoldsItsVomitWhileAWallStandsBeforeItsMouth() {
-        EngineLoop.Reset();
-        PlayerPrefs.SetInt(StatKeys.Primary, 1);
-        PlayerPrefs.SetInt("boss vomit", 1);
-        var boss = new GameObject("boss");
-        boss.AddComponent<Monster>().HeadBone = new GameObject("head").transform;
-        var controller = boss.AddComponent<BossController_FireWave>();
-        controller.mouth = new GameObject("mouth").transform;
-        controller.vomitPrefab = new GameObject("vomit");
-        controller.vomitStatKey = "boss vomit";
-        controller.targetPlayer = new GameObject("player");
-        controller.playerNumberForTargetingAttack = 1;
+        var controller = FireWaveBoss();
         var wall = new GameObject("wall");
         wall.transform.position = new Vector3(0, 0, 0.6f);
         wall.AddComponent<BoxCollider>().size = new Vector3(2, 2, 0.2f);

@@ -170,6 +170,21 @@ public class SpecialAttackersTests
 		Assert.Equal(5, Object.FindObjectsOfType<Detonator>().Length - 1);
 	}
 
+	// With no controller the target set on the enemy stays: it sprays and hits 0.9 s in. A stun on
+	// the next spray (after the 10 s cool-down) breaks it off, and the spray still runs to its end.
+	static void SpraysItsTargetThenAStunEndsTheSpray(GameObject body, ParticleEmitter nozzle, float damage)
+	{
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(damage, DamageTaken());
+		EngineLoop.Step(600);
+		Assert.True(nozzle.emit);
+		body.GetComponent<Monster>().hasDied = true;
+		EngineLoop.Step(80);
+		Assert.False(nozzle.emit);
+	}
+
 	[Fact]
 	public void FrostSirenWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
 	{
@@ -187,18 +202,7 @@ public class SpecialAttackersTests
 		body.SetActive(true);
 		siren.screamRatio = 1000;
 
-		// With no controller the target set on the siren stays: it sprays and hits 0.9 s in.
-		EngineLoop.Step(60);
-		Assert.True(siren.vEm.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(4f, DamageTaken());
-		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
-		// runs to its end.
-		EngineLoop.Step(600);
-		Assert.True(siren.vEm.emit);
-		body.GetComponent<Monster>().hasDied = true;
-		EngineLoop.Step(80);
-		Assert.False(siren.vEm.emit);
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 4f);
 		Assert.False(siren.attackAnimating);
 	}
 
@@ -366,18 +370,7 @@ public class SpecialAttackersTests
 		body.SetActive(true);
 		swinger.screamRatio = 1000;
 
-		// With no controller the target set on the swinger stays: it sprays and hits 0.9 s in.
-		EngineLoop.Step(60);
-		Assert.True(swinger.vEm.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(3f, DamageTaken());
-		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
-		// runs to its end.
-		EngineLoop.Step(600);
-		Assert.True(swinger.vEm.emit);
-		body.GetComponent<Monster>().hasDied = true;
-		EngineLoop.Step(80);
-		Assert.False(swinger.vEm.emit);
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
 		Assert.False(swinger.attackAnimating);
 		SecurePrefs.OpenSlot(SaveKeys.Empty());
 	}
@@ -530,18 +523,7 @@ public class SpecialAttackersTests
 		body.SetActive(true);
 		creature.screamRatio = 1000;
 
-		// With no controller the target set on the creature stays: it sprays and hits 0.9 s in.
-		EngineLoop.Step(60);
-		Assert.True(creature.vEm.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(3f, DamageTaken());
-		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
-		// runs to its end.
-		EngineLoop.Step(600);
-		Assert.True(creature.vEm.emit);
-		body.GetComponent<Monster>().hasDied = true;
-		EngineLoop.Step(80);
-		Assert.False(creature.vEm.emit);
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
 		Assert.False(creature.attackAnimating);
 	}
 
@@ -584,18 +566,7 @@ public class SpecialAttackersTests
 		body.SetActive(true);
 		sprayer.vomitDamage = ValueGuard.Protect(2f);
 
-		// With no controller the target set on the sprayer stays: it sprays and hits 0.9 s in.
-		EngineLoop.Step(60);
-		Assert.True(nozzle.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(2f, DamageTaken());
-		// A stun on the next spray (after the 10 s cool-down) breaks it off, and the spray still
-		// runs to its end.
-		EngineLoop.Step(600);
-		Assert.True(nozzle.emit);
-		body.GetComponent<Monster>().hasDied = true;
-		EngineLoop.Step(80);
-		Assert.False(nozzle.emit);
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 2f);
 		Assert.False(sprayer.isBusy);
 	}
 
