@@ -193,10 +193,11 @@ public partial class InteractiveObject : WeaponController
             weaponAnimator.SetBool(StringTable.AnimFireKey(), true);
             LOOK_AudioStep = LOOK_MaximumTime + LOOK_ToLength;
         }
-        // The chainsaw loop is set up only when the clip differs from the default chainsaw clip.
+        // The chainsaw loop is set up only when the clip differs from the chainsaw clip it assigns
+        // (the weapon's own chainsaw sound when it has one).
         // This keeps repeated StartFiring calls from restarting the sound while it is already
         // assigned.
-        if(MaskedValueStore.UnmaskValue(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(StringTable.ChainsawSoundPath()))
+        if(MaskedValueStore.UnmaskValue(wChainsaw)!=0 && gNozzAudioSource.clip!=globalManifest.GetAudioClip(wUniqueAttributes.ContainsKey(StringTable.ChainsawSoundKey()) ? wUniqueAttributes[StringTable.ChainsawSoundKey()] : StringTable.ChainsawSoundPath()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             LOOK_AudioDelay = -7;

@@ -16,9 +16,9 @@ public partial class WeaponRL : WeaponController
         }
 
         // The clip comparison stops a caller that sets the mode every tick from restarting the
-        // chainsaw loop. When GunSound2 replaces the clip, the comparison never matches, so that
-        // sound restarts on every call.
-        if (MaskedValueStore.UnmaskValue(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip("Props/Weapons/RL/RunLM3ChainsawRevEnd"))
+        // chainsaw loop. It compares with the clip the branch assigns, GunSound2 when the weapon
+        // has one.
+        if (MaskedValueStore.UnmaskValue(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(wUniqueAttributes.ContainsKey("GunSound2") ? wUniqueAttributes["GunSound2"] : "Props/Weapons/RL/RunLM3ChainsawRevEnd"))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;

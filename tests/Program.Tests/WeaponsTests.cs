@@ -258,6 +258,55 @@ public class WeaponsTests
 	}
 
 	[Fact]
+	public void AnInteractiveChainsawWithItsOwnSoundKeepsItsLoopWhenStartedAgain()
+	{
+		GameObject item = new GameObject("item");
+		item.SetActive(false);
+		item.AddComponent<InteractiveDoodad>().animationMesh = item.AddComponent<Animation>();
+		InteractiveObject tool = item.AddComponent<InteractiveObject>();
+		tool.gNozzAudioSource = item.AddComponent<AudioSource>();
+		tool.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+		AudioClip own = new AudioClip();
+		tool.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + StringTable.ChainsawSoundPath()] = new AudioClip();
+		tool.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "own saw"] = own;
+		tool.wUniqueAttributes[StringTable.ChainsawSoundKey()] = "own saw";
+		tool.wChainsaw = MaskedValueStore.Encode(1);
+		item.SetActive(true);
+		EngineLoop.Step(1);
+
+		tool.StartFiring(GameText.ActionId(), 0);
+		tool.gNozzAudioSource.time = 1.5f;
+		tool.StartFiring(GameText.ActionId(), 0);
+
+		Assert.Same(own, tool.gNozzAudioSource.clip);
+		Assert.True(tool.gNozzAudioSource.loop && tool.gNozzAudioSource.isPlaying);
+		Assert.Equal(1.5f, tool.gNozzAudioSource.time);
+	}
+
+	[Fact]
+	public void AChainsawWithItsOwnSoundKeepsItsLoopWhileTheFiringModeIsSetEachStep()
+	{
+		GameObject holder = new GameObject("rl");
+		WeaponRL weapon = holder.AddComponent<WeaponRL>();
+		weapon.gNozzAudioSource = holder.AddComponent<AudioSource>();
+		weapon.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+		AudioClip own = new AudioClip();
+		weapon.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "Props/Weapons/RL/RunLM3ChainsawRevEnd"] = new AudioClip();
+		weapon.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "own saw"] = own;
+		weapon.wUniqueAttributes["GunSound2"] = "own saw";
+		weapon.wChainsaw = MaskedValueStore.Encode(1);
+
+		weapon.setFiringMode(RNG.hash(), 0);
+		weapon.gNozzAudioSource.time = 1.5f;
+		EngineLoop.Step(1);
+		weapon.setFiringMode(RNG.hash(), 0);
+
+		Assert.Same(own, weapon.gNozzAudioSource.clip);
+		Assert.True(weapon.gNozzAudioSource.loop && weapon.gNozzAudioSource.isPlaying);
+		Assert.Equal(1.5f, weapon.gNozzAudioSource.time);
+	}
+
+	[Fact]
 	public void ProjectileFliesToTheEnemyAndHitsIt()
 	{
 		new GameObject("registry").AddComponent<EnemyRegistry>();
