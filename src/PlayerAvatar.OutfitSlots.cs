@@ -221,9 +221,9 @@ public partial class PlayerAvatar : UnityEngine.MonoBehaviour
                     System.Int32 j = default(System.Int32);
                     for (j = 0; j < ((int)(materialsToCombineArmours).Count); j++) materialsToCombine.Add(materialsToCombineArmours[j]);
                 }
-                // Unlike the other slots, the armour model is looked up by the raw item id, not
-                // the normalised lower-case name.
-                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemId));
+                // As in the other slots, the armour model is looked up by the normalised lower-case
+                // name it was loaded by.
+                UnityEngine.GameObject cachedObject = playerManifest.GetObjectVar(HiddenStringTable.JoinThreeParts(gender, "_", itemName));
                 if ((((UnityEngine.Object)cachedObject) != ((UnityEngine.Object)null))) cachedObject.SetActive(true);
                 return;
             }

@@ -142,6 +142,20 @@ public class AppearanceTests {
     }
 
     [Fact]
+    public void TheSameArmourAppliedAgainShowsItsModelAgain() {
+        string armourSlot = HiddenStringTable.DFEA26_c9ea61ad3e9daefe1539e285ccec63744cf56d0df();
+        Save(HiddenStringTable.DFEA26_03c7220bb6c23461dbecce88274860c15b444f2ef(), "Plate_Red");
+        GameObject plate = Model("plate");
+        PlayerAvatar avatar = Enable(Parts(new GameObject("avatar"), Part(PartKey("plate"), plate)).gameObject);
+        Assert.True(plate.activeSelf);
+
+        // Hidden as a rebuild hides every part, then the same armour and colour from the slot's cache.
+        plate.SetActive(false);
+        avatar.ApplyOutfitSlot(armourSlot);
+        Assert.True(plate.activeSelf);
+    }
+
+    [Fact]
     public void PaletteColourTintsADyeModelWithItsOpacityAboveTheBase() {
         var dye = Shader.Find("dye");
         GlobalPlayerManifest.shader_dye = dye;
