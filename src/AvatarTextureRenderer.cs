@@ -107,6 +107,8 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         preview.ReadPixels(new UnityEngine.Rect(0f, 0f, 256f, 256f), 0, 0);
         preview.Apply();
         UnityEngine.RenderTexture.active = previousActive;
+        // The per-call render texture has been read into the preview, so it is destroyed.
+        UnityEngine.Object.Destroy(renderTexture);
         preview.name = HiddenStringTable.DFEA26_3625157e900426b826405859092cab804e1eb9cdf();
         // The texture is yielded as the last value of the enumerator, so a caller stepping it
         // manually reads Current after the final MoveNext.
@@ -192,6 +194,7 @@ public class AvatarTextureRenderer : UnityEngine.MonoBehaviour
         preview.ReadPixels(new UnityEngine.Rect(0f, 0f, 256f, 256f), 0, 0);
         preview.Apply();
         UnityEngine.RenderTexture.active = previousActive;
+        UnityEngine.Object.Destroy(renderTexture);
         preview.name = HiddenStringTable.DFEA26_3625157e900426b826405859092cab804e1eb9cdf();
         // Without a target the rendered preview is simply discarded.
         if (target)

@@ -113,6 +113,9 @@ public class AppearanceTests {
         EngineLoop.Step(2);
         Texture body = parts.objectVars[BaseKey()].GetComponent<Renderer>().material.mainTexture;
         Assert.Equal(HiddenStringTable.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), body.name);
+        // The render texture made for it is gone; the body keeps the texture read from it.
+        Assert.True(AvatarTextureRenderer.renderCamera.targetTexture == null);
+        Assert.True(body != null);
         Assert.NotNull(AvatarTextureRenderer.quad);
         Assert.Single(AvatarTextureRenderer.quad.GetComponent<Renderer>().sharedMaterials);
         Assert.False(avatar.IsAvatarBusy());
@@ -299,6 +302,10 @@ public class AppearanceTests {
         object last = null;
         while (preview.MoveNext()) last = preview.Current;
         Assert.Equal(HiddenStringTable.DFEA26_3625157e900426b826405859092cab804e1eb9cdf(), ((Texture2D)last).name);
+        // The render texture made for the preview goes at the frame's end; the yielded texture stays.
+        EngineLoop.Step(1);
+        Assert.True(AvatarTextureRenderer.renderCamera.targetTexture == null);
+        Assert.True((Texture2D)last != null);
         Material[] drawn = AvatarTextureRenderer.quad.GetComponent<Renderer>().sharedMaterials;
         Assert.Equal(AppearanceData.GetEnhancedColor(0, 255, 0), drawn[0].GetColor(HiddenStringTable.DFEA26_d81d7cb5afbac34ccf1841877f7fb3fe54a1db0bf()));
         Assert.Equal(GlobalPlayerManifest.DefaultAlpha, drawn[0].GetFloat(HiddenStringTable.DFEA26_b37440a095bbcb9b59fe22ce8776f02a95e19bb5f()));
