@@ -88,8 +88,7 @@ public class player_marker_script : MonoBehaviour
 			&& PlayerTables.playerHandlers[playerNum].playerId != StringTable.NoPlayerId()
 			&& Globals.targetPlayerId.Length > 0
 			&& Globals.targetPlayerId != StringTable.NoPlayerId()
-			&& PlayerTables.playerHandlers[playerNum].playerId == Globals.targetPlayerId
-			&& currentColor != banditScript.playerColour)
+			&& PlayerTables.playerHandlers[playerNum].playerId == Globals.targetPlayerId)
 		{
 			RuntimeServices.SetProperty(markerMaterial, "color", Globals.Colour_status_cyan);
 		}

@@ -156,6 +156,31 @@ public class UiTests {
         Assert.True(ui.enlargedMinimap);
     }
 
+    // A minimap marker of the player in that slot, with the given id and, if asked, a bandit script.
+    static Material MarkerOf(int slot, string id, bool bandit) {
+        PlayerTables.playerObjects[slot] = new GameObject(id);
+        PlayerTables.playerHandlers[slot] = PlayerTables.playerObjects[slot].AddComponent<PlayerHandler>();
+        PlayerTables.playerHandlers[slot].playerId = id;
+        if (bandit) PlayerTables.playerObjects[slot].AddComponent<PlayerBandit>().playerColour = 2;
+        var marker = new GameObject("marker");
+        Material material = marker.AddComponent<MeshRenderer>().material;
+        marker.AddComponent<player_marker_script>().Init(slot);
+        return material;
+    }
+
+    [Fact]
+    public void TheTargetPlayersMarkerTurnsCyanWithOrWithoutABanditScript() {
+        StartScene();
+        Material plain = MarkerOf(1, "8", false), bandit = MarkerOf(2, "9", true);
+        Globals.targetPlayerId = "8";
+        EngineLoop.Step(1);
+        Assert.Equal(Globals.Colour_status_cyan, plain.color);
+        Assert.Equal(Globals.Colour_status_orange, bandit.color);
+        Globals.targetPlayerId = "9";
+        EngineLoop.Step(1);
+        Assert.Equal(Globals.Colour_status_cyan, bandit.color);
+    }
+
     static void StoreHealthAndFood(string health, string food) {
         MaskedValueStore.SetValue(GameStrings.HealthCurrentKey(), health);
         MaskedValueStore.SetValue(GameStrings.HealthMaxKey(), "120");
