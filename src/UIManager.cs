@@ -119,7 +119,8 @@ public class UIManager : MonoBehaviour
 		{
 			safeClickCounterTimer += Time.deltaTime;
 
-			if (safeClickCounterTimer >= 0)
+			// Taps are handled 0.3 s after the first, so a second tap within that time counts.
+			if (safeClickCounterTimer >= 0.3f)
 			{
 				if (safeClickCounter >= 2 && WorldGeneration.isCreepWorld)
 				{

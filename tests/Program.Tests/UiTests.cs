@@ -395,6 +395,31 @@ public class UiTests {
     }
 
     [Fact]
+    public void TwoQuickMapKeyTapsInACreepWorldCountDownToTheAfkMap() {
+        StartScene();
+        UIManager ui = UIManager.instance;
+        WorldGeneration.isCreepWorld = true;
+        try {
+            for (int tap = 0; tap < 2; tap++) {
+                EngineLoop.SetButton(Globals.MINI_MAP_TOGGLE_MAP_KEY, true);
+                EngineLoop.Step(1);
+                EngineLoop.SetButton(Globals.MINI_MAP_TOGGLE_MAP_KEY, false);
+                EngineLoop.Step(1);
+            }
+            EngineLoop.Step(20);
+            Assert.True(ui.enlargeMinimapAFKVersion);
+            Assert.False(ui.enlargedMinimap);
+            // The countdown runs 5 s, then opens the AFK map.
+            EngineLoop.Step(300);
+            Assert.True(ui.enlargedMinimap);
+            Assert.True(D95.afkMode);
+        } finally {
+            WorldGeneration.isCreepWorld = false;
+            D95.afkMode = false;
+        }
+    }
+
+    [Fact]
     public void EndMenuOpensOnceAndIsDrawnByTheHud() {
         StartScene();
         Armor.OpenMenu();
