@@ -362,16 +362,24 @@ public class AudioEnvironmentTests {
         loading.interiorRainAmbient = new AudioClip { name = "rain indoors" };
         WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
         float[] morning;
+        float[] afternoon, evening;
         try {
             // In the morning the interior ambient is an even dark grey.
             WeatherManager.SetConditions(HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
             morning = new[] { WeatherManager.targetAmbientR, WeatherManager.targetAmbientG, WeatherManager.targetAmbientB };
+            // In the afternoon it is a lighter grey, in the evening the morning's grey again.
+            WeatherManager.SetConditions(HiddenStringTable.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+            afternoon = new[] { WeatherManager.targetAmbientR, WeatherManager.targetAmbientG, WeatherManager.targetAmbientB };
+            WeatherManager.SetConditions(HiddenStringTable.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+            evening = new[] { WeatherManager.targetAmbientR, WeatherManager.targetAmbientG, WeatherManager.targetAmbientB };
             WeatherManager.SetConditions(HiddenStringTable.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
         } finally {
             WorldMap.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
             CloseSlot();
         }
         Assert.Equal(new[] { 0.1f, 0.1f, 0.1f }, morning);
+        Assert.Equal(new[] { 0.15f, 0.15f, 0.15f }, afternoon);
+        Assert.Equal(new[] { 0.1f, 0.1f, 0.1f }, evening);
         Assert.Equal(new[] { 0.05f, 0.05f, 0.2f }, new[] { WeatherManager.targetAmbientR, WeatherManager.targetAmbientG, WeatherManager.targetAmbientB });
         Assert.Same(loading.interiorRainAmbient, cache.cached_mainCameraAudioSource.clip);
     }
