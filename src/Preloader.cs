@@ -147,7 +147,11 @@ public class Preloader : MonoBehaviour
 				num2 = 0f;
 			}
 			GUI.color = new Color(1f, 0f, 0f, 1f);
-			statusText = RuntimeServices.op_Addition(RuntimeServices.op_Addition("Loading Game Data\n", Mathf.RoundToInt(num2 * 100f).ToString()), "%");
+			// A download that ended without the game loading has left its error in statusText.
+			if (mainLoaded || !www.isDone)
+			{
+				statusText = RuntimeServices.op_Addition(RuntimeServices.op_Addition("Loading Game Data\n", Mathf.RoundToInt(num2 * 100f).ToString()), "%");
+			}
 			GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600f, 200f), statusText);
 		}
 	}

@@ -32,6 +32,21 @@ public partial class NetworkingTests
 	}
 
 	[Fact]
+	public void PreloaderShowsTheDownloadErrorInPlaceOfThePercentage()
+	{
+		Preloader preloader = new GameObject("Preloader").AddComponent<Preloader>();
+		preloader.logoImage = new Texture2D(64, 32);
+		preloader.SendUrl("http://127.0.0.1:1/");
+		// Begun behind the licence check, as the loader is once that check passes; nothing listens there.
+		preloader.StartCoroutine(preloader.LoadBundle());
+		StepUntil(() => EngineLoop.Labels.Count > 0 && !EngineLoop.Labels.Last().StartsWith("Loading"));
+
+		// The label drawn is the download's error.
+		Assert.Single(EngineLoop.Labels, label => label.Length > 0 && !label.StartsWith("Loading"));
+		Assert.Empty(EngineLoop.LoadedLevels);
+	}
+
+	[Fact]
 	public void ConnectionErrorSceneShowsTheTextTheGameSetForIt()
 	{
 		CE.customSceneText = "Lost the server";
