@@ -383,10 +383,11 @@ public partial class BabyScreaming : HitboxOwner
                                     self.monsterScript.explodeDamage), 4f, true,
                             self.pooledEnemy);
 
-                    // The loop waits after every pulse, including the last one, so the 30% tail
-                    // wait below comes on top of it.
+                    // The loop waits before every pulse, so the 30% tail wait below follows the
+                    // last one.
                     for (int pulse = 0; pulse < 4; pulse++)
                     {
+                        yield return new UnityEngine.WaitForSeconds(pulseInterval);
                         if (MaskedValueStore.UnmaskValue(
                                 self.monsterScript.explodeDamage) > 0)
                             ParticleManager.SpawnScreamExplosion(
@@ -394,7 +395,6 @@ public partial class BabyScreaming : HitboxOwner
                                     .UnmaskValue(
                                         self.monsterScript.explodeDamage), 4f, true,
                                 self.pooledEnemy);
-                        yield return new UnityEngine.WaitForSeconds(pulseInterval);
                     }
                 }
                 else

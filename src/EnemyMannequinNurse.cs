@@ -246,11 +246,11 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				}
 				for (int i = 0; i < 4; i++)
 				{
+					yield return new WaitForSeconds(num2);
 					if (MaskedValueStore.UnmaskValue(vomitAttackTrigger.explodeDamage) > 0)
 					{
 						ParticleManager.SpawnScreamExplosion(base.transform.position, 0, MaskedValueStore.UnmaskValue(vomitAttackTrigger.explodeDamage), 4f, true, player);
 					}
-					yield return new WaitForSeconds(num2);
 				}
 			}
 			else

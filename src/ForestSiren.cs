@@ -312,10 +312,10 @@ public partial class ForestSiren : MonoBehaviour
 				int i = 0;
 				// With the blast above, this makes five blasts in all.
 				for (i = 0; i < 4; i++) {
+					yield return new WaitForSeconds (rate);
 					if (!(SecureValue.Get (screamSettings.explodeDamage) <= 0)) {
 						ParticleManager.SpawnScreamExplosion (transform.position, 0, SecureValue.Get (screamSettings.explodeDamage), 4f, true, followComp);
 					}
-					yield return new WaitForSeconds (rate);
 				}
 			} else {
 				yield return new WaitForSeconds (animationMesh [EnemyManager.screamAnim].length * 0.7f);

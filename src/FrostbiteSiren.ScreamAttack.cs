@@ -56,6 +56,7 @@ public partial class FrostbiteSiren
                         bqn = 0;
                         return NextPulse();
                     case 5:
+                        DealDamage();
                         ++bqn;
                         return NextPulse();
                     case 6:
@@ -154,11 +155,10 @@ public partial class FrostbiteSiren
 
             private bool NextPulse()
             {
-                // State 4 deals one pulse and NextPulse adds another for counts 0 to 3, so a frost
-                // scream deals 5 pulses in all. The last four are each followed by a wait of bqm.
+                // State 4 deals one pulse and state 5 another after each wait of bqm for counts 0
+                // to 3, so a frost scream deals 5 pulses in all, bqm apart.
                 if (bqn < 4)
                 {
-                    DealDamage();
                     return Yield(5, new WaitForSeconds(bqm));
                 }
                 return EndScream();

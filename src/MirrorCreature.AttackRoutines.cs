@@ -266,6 +266,7 @@ public partial class MirrorCreature : HitboxOwner
                         btd = 0;
                         return NextPulse();
                     case 5:
+                        DealDamage();
                         ++btd;
                         return NextPulse();
                     case 6:
@@ -328,7 +329,6 @@ public partial class MirrorCreature : HitboxOwner
             {
                 if (btd < 4)
                 {
-                    DealDamage();
                     return Yield(5, new WaitForSeconds(btc));
                 }
                 return EndScream();

@@ -306,6 +306,7 @@ public partial class SirenAttacks : HitboxOwner
 					}
 					case 5:
 					{
+						if (MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage), 4f, true, owner.pooledEnemy);
 						pulseIndex++;
 						return NextPulse();
 					}
@@ -357,11 +358,10 @@ public partial class SirenAttacks : HitboxOwner
 
 			private bool NextPulse()
 			{
-				// Four pulses, for pulseIndex 0 to 3. Each waits pulseDelay before the next step,
-				// and the summon follows the last wait.
+				// Four pulses, for pulseIndex 0 to 3. Each waits pulseDelay and is dealt in state 5,
+				// and the summon follows the last one.
 				if (pulseIndex < 4)
 				{
-					if (MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion(owner.transform.position, 0, MaskedValueStore.UnmaskValue(owner.monsterScript.explodeDamage), 4f, true, owner.pooledEnemy);
 					return Yield(5, new WaitForSeconds(pulseDelay));
 				}
 				return Summon();

@@ -190,8 +190,8 @@ public partial class SirenGrabber : HitboxOwner
                 // total. Blasts are skipped when the scaled damage is zero or less.
                 if (!(MaskedValueStore.UnmaskValue(monsterScript.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(monsterScript.explodeDamage), 4.0f, true, pooledEnemy);
                 for (int i = 0; i < 4; ++i) {
-                    if (!(MaskedValueStore.UnmaskValue(monsterScript.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(monsterScript.explodeDamage), 4.0f, true, pooledEnemy);
                     yield return new WaitForSeconds(frostbiteSnowScreamExplodeOffset);
+                    if (!(MaskedValueStore.UnmaskValue(monsterScript.explodeDamage) <= 0)) ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(monsterScript.explodeDamage), 4.0f, true, pooledEnemy);
                 }
             } else {
                 yield return new WaitForSeconds(animationMesh[EnemyManager.screamAnim].length * 0.7f);

@@ -230,8 +230,8 @@ public partial class Siren_Attack : MonoBehaviour {
 				int smash = 0;
 				while (smash < 4)
 				{
-					if (SecureValue.Get (smashDamage.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion (transform.position,0,SecureValue.Get (smashDamage.explodeDamage),4f,true, fader);
 					yield return new WaitForSeconds(timeOfCoolDown);
+					if (SecureValue.Get (smashDamage.explodeDamage) > 0) ParticleManager.SpawnScreamExplosion (transform.position,0,SecureValue.Get (smashDamage.explodeDamage),4f,true, fader);
 					smash++;
 				}
 			}else{

@@ -135,9 +135,9 @@ public partial class SpecialEnemyAttacks : HitboxOwner
                     ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(enemyController.explodeDamage), 4f, requiredState, enemyBase);
                 for (int pulse = 0; pulse < 4; pulse++)
                 {
+                    yield return new WaitForSeconds(pulseDelay);
                     if (MaskedValueStore.UnmaskValue(enemyController.explodeDamage) > 0)
                         ParticleManager.SpawnScreamExplosion(transform.position, 0, MaskedValueStore.UnmaskValue(enemyController.explodeDamage), 4f, requiredState, enemyBase);
-                    yield return new WaitForSeconds(pulseDelay);
                 }
             }
             else

@@ -136,8 +136,9 @@ public class SpecialAttackersTests
 		Assert.False(EngineLoop.Quit);
 	}
 
-	[Fact]
-	public void FrostSirenWindsUpThenPulsesFiveBlastsThroughItsScream()
+	// A frost screamer's body: the scream blast that the effects manifest spawns, a 2 s scream clip,
+	// 10 explode damage and its two snow effects, off.
+	static GameObject FrostScreamBody(out GameObject snowStart, out GameObject snowCurrent)
 	{
 		SceneCache();
 		var blast = new GameObject("scream blast");
@@ -146,28 +147,118 @@ public class SpecialAttackersTests
 		var effects = new GameObject("effects").AddComponent<GlobalEffectManifest>();
 		effects.screamExplosion = blast;
 		ParticleManager.effectManifest = effects;
-		var player = new GameObject("player");
 		var body = EnemyBody(EnemyManager.screamAnim, 2f);
 		body.GetComponent<Monster>().explodeDamage = ValueGuard.Protect(10f);
+		snowStart = new GameObject("snow start");
+		snowCurrent = new GameObject("snow current");
+		snowStart.SetActive(false);
+		snowCurrent.SetActive(false);
+		return body;
+	}
+
+	// Given its target, the screamer winds up for two seconds, then screams: one blast at 0.15 s
+	// and four more 0.6 s apart.
+	static void WindsUpThenPulsesFiveBlasts(GameObject body, GameObject target, GameObject snowStart, GameObject snowCurrent)
+	{
+		body.GetComponent<EnemyLocomotion>().targetPlayer = target;
+		EngineLoop.Step(40);
+		Assert.True(snowStart.activeSelf);
+		EngineLoop.Step(110);
+		Assert.False(snowStart.activeSelf);
+		Assert.True(snowCurrent.activeSelf);
+		Assert.Equal(1, Object.FindObjectsOfType<Detonator>().Length - 1);
+		EngineLoop.Step(130);
+		Assert.False(snowCurrent.activeSelf);
+		Assert.Equal(5, Object.FindObjectsOfType<Detonator>().Length - 1);
+	}
+
+	[Fact]
+	public void FrostSirenWindsUpThenPulsesFiveBlastsThroughItsScream()
+	{
+		var body = FrostScreamBody(out var start, out var current);
 		var siren = body.AddComponent<FrostbiteSiren>();
 		siren.isFrostbiteSiren = true;
-		siren.snowScreamStart = new GameObject("snow start");
-		siren.snowScreamCurrent = new GameObject("snow current");
-		siren.snowScreamStart.SetActive(false);
-		siren.snowScreamCurrent.SetActive(false);
+		siren.snowScreamStart = start;
+		siren.snowScreamCurrent = current;
 		body.SetActive(true);
 		siren.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
+	}
 
-		EngineLoop.Step(40);
-		Assert.True(siren.snowScreamStart.activeSelf);
-		// Two seconds of wind-up, then the scream: two blasts at 0.15 s and three more 0.6 s apart.
-		EngineLoop.Step(110);
-		Assert.False(siren.snowScreamStart.activeSelf);
-		Assert.True(siren.snowScreamCurrent.activeSelf);
-		EngineLoop.Step(130);
-		Assert.False(siren.snowScreamCurrent.activeSelf);
-		Assert.Equal(5, Object.FindObjectsOfType<Detonator>().Length - 1);
+	[Fact]
+	public void SirenOfTheFrostKindPulsesItsFiveBlastsApart()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var siren = body.AddComponent<SirenAttacks>();
+		siren.isFrostbiteSiren = true;
+		siren.snowScreamStart = start;
+		siren.snowScreamCurrent = current;
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
+	}
+
+	[Fact]
+	public void FrostSwingerPulsesItsFiveBlastsApart()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.isFrostbiteSiren = true;
+		swinger.snowScreamStart = start;
+		swinger.snowScreamCurrent = current;
+		body.SetActive(true);
+		swinger.screamRatio = 1000;
+		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
+	}
+
+	[Fact]
+	public void FrostCreaturePulsesItsFiveBlastsApart()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var creature = body.AddComponent<MirrorCreature>();
+		creature.isFrostbiteSiren = true;
+		creature.snowScreamStart = start;
+		creature.snowScreamCurrent = current;
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
+	}
+
+	[Fact]
+	public void FrostScreamingBabyPulsesItsFiveBlastsApart()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var baby = body.AddComponent<BabyScreaming>();
+		baby.isFrostbiteSiren = true;
+		baby.snowScreamStart = start;
+		baby.snowScreamCurrent = current;
+		body.SetActive(true);
+		baby.screamRatio = 1000;
+		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
+	}
+
+	[Fact]
+	public void FrostNursePulsesItsFiveBlastsApart()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var nurse = body.AddComponent<EnemyMannequinNurse>();
+		nurse.isFrostbiteSiren = true;
+		nurse.snowScreamStart = start;
+		nurse.snowScreamCurrent = current;
+		body.SetActive(true);
+		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
+	}
+
+	[Fact]
+	public void FrostReadableSprayerPulsesItsFiveBlastsApart()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
+		sprayer.isFrostbiteSiren = true;
+		sprayer.snowScreamStart = start;
+		sprayer.snowScreamCurrent = current;
+		body.SetActive(true);
+		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
 	}
 
 	// With no controller the target set on the enemy stays: it sprays and hits 0.9 s in. A stun on
