@@ -49,7 +49,7 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_c09dc91c9e2f6d633e71ce2311736c121234b688 = -61;
                         // If any condition has failed since the previous tick, the damage is
                         // skipped but the wait still runs. The swing keeps its timing either way.
-                        if (bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_c7ca3c539fcc85c6ee1e3a6a0fba521df872fe18 = (int)RepeatMarker;
@@ -62,7 +62,7 @@ public partial class SirenGrabber : HitboxOwner
                     case 7:
                         global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(18.25f - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);
                         // This is the third tick, with the same re-check as state 6.
-                        if (bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa = 105.75f;
@@ -76,7 +76,7 @@ public partial class SirenGrabber : HitboxOwner
                         global::SirenGrabber.DFEA26_23df1ebb58e08200d17a973fd2ff1e9d3f8f1063 = global::SirenGrabber.DFEA26_22b24988457d302fb0c8df0df4935ce754721afa + global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f;
                         // This is the fourth and last tick. After it, FinishHit and the recovery
                         // run.
-                        if (bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
+                        if ((bool)(UnityEngine.Object)bvg.targetPlayer && bvg.targetNameKey == MaskedValueStore.MaskValue(bvg.targetPlayer.name) && bvg.targetValid == ExpectedFlag && ((UnityEngine.Component)bvg).gameObject.activeSelf && !(bun < 1f))
                         {
                             bve.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
                             global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f = (int)(global::SirenGrabber.DFEA26_d307428abeec8a0eb5030ae854dd1d9543ca09d4 - global::SirenGrabber.DFEA26_15ede6e7e6572d008820dc555ed2f637087caf1f);

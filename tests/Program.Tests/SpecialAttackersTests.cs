@@ -374,6 +374,23 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void FrostSwingerWhoseTargetIsClearedBetweenTicksRecoversAndMovesAgain()
+	{
+		var player = PlayerAhead();
+		var swinger = Swinger(player, true);
+		var controller = swinger.GetComponent<EnemyLocomotion>();
+
+		// The first tick lands about 1 s in; the target is cleared before the second.
+		EngineLoop.Step(55);
+		Assert.False(controller.movementEnabled);
+		controller.targetPlayer = null;
+		EngineLoop.Step(60);
+		Assert.True(controller.movementEnabled);
+		Assert.False(swinger.attackInProgress);
+		Assert.False(EngineLoop.Quit);
+	}
+
+	[Fact]
 	public void SwingerOutOfReachDoesNotHit()
 	{
 		MaskedValueStore.ResetCombatStats();
