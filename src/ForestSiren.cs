@@ -129,7 +129,7 @@ public partial class ForestSiren : MonoBehaviour
 			if (animationMesh [EnemyManager.vomitAnim]) animationMesh.CrossFade (EnemyManager.vomitAnim);
 
 
-			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlaySprayCue ();
+			if (followComp && followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlaySprayCue ();
 
 			vomitEmitter.gameObject.SetActive (true);
 			reverseRushSpeed = (int)emitValue;
@@ -290,7 +290,7 @@ public partial class ForestSiren : MonoBehaviour
 
 			if (movementComp) movementComp.SetMovementEnabled (false, 0);
 			animationMesh.CrossFade (EnemyManager.screamAnim);
-			if (followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlayScreamCue ();
+			if (followComp && followComp.GetEnemy ().GetEffects ()) followComp.GetEnemy ().GetEffects ().PlayScreamCue ();
 			redundantTimer++;
 			screamPhase = (int)(remainingDuration - chargeBase);
 

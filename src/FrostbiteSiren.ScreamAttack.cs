@@ -119,7 +119,7 @@ public partial class FrostbiteSiren
                     bqo.movementComp.SetMovementEnabled(false, 0);
                 }
                 bqo.animationMesh.CrossFade(EnemyManager.screamAnim);
-                if (bqo.pooledEnemy.GetEnemy().GetEffects())
+                if (bqo.pooledEnemy && bqo.pooledEnemy.GetEnemy().GetEffects())
                 {
                     bqo.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
                 }

@@ -173,9 +173,8 @@ public partial class FrostbiteSiren
                         self.attackInProgress = true;
                         turretAnimTime = 32 + stepReloadTime;
                         if ((bool)self.animationMesh[EnemyManager.vomitAnim]) self.animationMesh.CrossFade(EnemyManager.vomitAnim);
-                        // The handler is used here without a presence check, unlike the fade test
-                        // above.
-                        if ((bool)self.pooledEnemy.GetEnemy().GetEffects()) self.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
+                        // As in the fade test above, the cue needs the handler.
+                        if ((bool)self.pooledEnemy && (bool)self.pooledEnemy.GetEnemy().GetEffects()) self.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                         self.vomitEmitter.gameObject.SetActive(true);
                         vomitDamageFinish = (int)(stepReloadTime - turretAnimTime);
                         self.vomitEmitter.emit = true;

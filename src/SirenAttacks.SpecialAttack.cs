@@ -112,7 +112,7 @@ public partial class SirenAttacks : HitboxOwner
                                     owner.animationMesh.CrossFade(EnemyManager.vomitAnim);
                                     SirenAttacks.DFEA26_7b734f8ea58d8712697954fed6c13a7a293a1fc4 = 52.5f + SirenAttacks.DFEA26_d44c5886ef1c900c32dc7f3a12eadbce1c5706aa;
                                 }
-                                if (owner.pooledEnemy.GetEnemy().GetEffects())
+                                if (owner.pooledEnemy && owner.pooledEnemy.GetEnemy().GetEffects())
                                 {
                                     owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                                     SirenAttacks.DFEA26_0d09f1a916b239466335f8f69de378e642546c09 = -12.25f;

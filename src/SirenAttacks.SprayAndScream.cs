@@ -100,7 +100,7 @@ public partial class SirenAttacks : HitboxOwner
 						// The indexer is null when the clip is missing, so the crossfade only runs
 						// when the clip exists.
 						if (owner.animationMesh[EnemyManager.vomitAnim]) owner.animationMesh.CrossFade(EnemyManager.vomitAnim);
-						if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
+						if (owner.pooledEnemy && owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
 						owner.vomitEmitter.gameObject.SetActive(true);
 						SirenAttacks.DFEA26_d1899183e85464075113e8924e84b7ace6357055 = (int) scratchA;
 						owner.vomitEmitter.emit = true;
@@ -337,7 +337,7 @@ public partial class SirenAttacks : HitboxOwner
 			{
 				if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 				owner.animationMesh.CrossFade(EnemyManager.screamAnim);
-				if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
+				if (owner.pooledEnemy && owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
 				owner.screamRoutineSteps = owner.screamRoutineSteps + 1;
 				SirenAttacks.DFEA26_78bb76014434ee11969c0ea0b1b3966c860b2163 = 77;
 				if (owner.isFrostbiteSiren)

@@ -101,7 +101,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			killOnce = true;
 			iChargemp = (int)100.25f;
 			if (animationMesh [EnemyManager.vomitAnim]) animationMesh.CrossFade (EnemyManager.vomitAnim);
-			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlaySprayCue ();
+			if (fader && fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlaySprayCue ();
 			convTalkObject.gameObject.SetActive (true);
 			cLimit = (int)(90.25f + cooldownValA);
 			convTalkObject.emit = true;
@@ -212,7 +212,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			}
 			if (movementComp) movementComp.SetMovementEnabled (false,0);
 			animationMesh.CrossFade (EnemyManager.screamAnim);
-			if (fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlayScreamCue ();
+			if (fader && fader.GetEnemy().GetEffects()) fader.GetEnemy().GetEffects().PlayScreamCue ();
 			sirenIndex = sirenIndex + 1;
 			talkSeriesSize = (int)45.25f;
 			if (isFrostbiteSiren)

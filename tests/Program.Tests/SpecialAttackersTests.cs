@@ -238,6 +238,46 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void FrostSirenWithoutAHandlerScreamsAsItsFadeCheckAllows()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var siren = body.AddComponent<FrostbiteSiren>();
+		siren.isFrostbiteSiren = true;
+		siren.snowScreamStart = start;
+		siren.snowScreamCurrent = current;
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
+	}
+
+	[Fact]
+	public void SirenWithoutAHandlerSpraysThePlayerAsItsFadeCheckAllows()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var siren = body.AddComponent<SirenAttacks>();
+		siren.vEm = nozzle;
+		siren.vBx = box;
+		siren.lookNozzle = nozzle.gameObject;
+		siren.vRad = 4f;
+		siren.vomitHitDamage = ValueGuard.Protect(4f);
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		var controller = body.GetComponent<EnemyLocomotion>();
+		controller.targetPlayer = player;
+
+		// The scream at 0.7 s, then the spray at 1.05 s: its hit 0.9 s in, its end before the clip's.
+		EngineLoop.Step(100);
+		Assert.Equal(4f, DamageTaken());
+		EngineLoop.Step(40);
+		Assert.False(nozzle.emit);
+		Assert.True(controller.movementEnabled);
+	}
+
+	[Fact]
 	public void FrostNursePulsesItsFiveBlastsApart()
 	{
 		var body = FrostScreamBody(out var start, out var current);
