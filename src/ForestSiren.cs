@@ -410,7 +410,7 @@ public partial class ForestSiren : MonoBehaviour
 			playerStatus.StopWounding (0, 0);
 			vomitEmitter.emit = false;
 			isAttacking = false;
-			movementComp.target = screamSettings.targetBeforeStun;
+			if (movementComp) movementComp.target = screamSettings.targetBeforeStun;
 		}
 	}
 }

@@ -78,12 +78,12 @@ public partial class SirenAttacks : HitboxOwner
 							break;
 						}
 						owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-						// Movement is halted before previousState is read. That read dereferences
-						// movementComp with no null check, so a monster without one throws here.
+						// Movement is halted before previousState is read; a monster without a
+						// movementComp has neither.
 						if (owner.movementComp) owner.movementComp.SetMovementEnabled(false, 0);
 						// Saved so the closing step can restore the state that was swapped out for
 						// attackWhileMoving.
-						previousState = owner.movementComp.state;
+						if (owner.movementComp) previousState = owner.movementComp.state;
 						// With attackWhileMoving, movement is turned straight back on under a
 						// different state, so the monster keeps moving while it sprays.
 						if (owner.attackWhileMoving && owner.movementComp)

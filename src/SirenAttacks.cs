@@ -318,7 +318,7 @@ public partial class SirenAttacks : HitboxOwner
 			if ((bool)animationMesh[HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df()])
 				animationMesh.Play(HiddenStringTable.DFEA26_13fce8103f04365f8c117e7037e4e94ae2c0f22df());
 			monsterScript.lastKnownMovementState = HiddenStringTable.DFEA26_50835ab3bb3f3c8b4c42e1e3cfcddaa4aecc34f7f();
-			movementComp.target = monsterScript.targetBeforeStun;
+			if ((bool)movementComp) movementComp.target = monsterScript.targetBeforeStun;
 		}
 	}
 

@@ -277,7 +277,7 @@ public partial class Siren_Attack : MonoBehaviour {
 			sirenAnimation.StopWounding (0,0);
 			convTalkObject.emit = false;
 			killOnce = false;
-			movementComp.target = smashDamage.targetBeforeStun;
+			if (movementComp) movementComp.target = smashDamage.targetBeforeStun;
 		}
 	}
 }

@@ -338,6 +338,27 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SirenWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var siren = body.AddComponent<SirenAttacks>();
+		siren.vEm = nozzle;
+		siren.vBx = box;
+		siren.lookNozzle = nozzle.gameObject;
+		siren.vRad = 4f;
+		siren.vomitHitDamage = ValueGuard.Protect(4f);
+		siren.targetPlayer = player;
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 4f);
+		Assert.False(siren.attackAnimating);
+	}
+
+	[Fact]
 	public void FrostSirenResetHidesItsSnowAndScreamsLessOften()
 	{
 		SceneCache();
