@@ -65,7 +65,7 @@ public partial class SirenGrabber : HitboxOwner
                 Quaternion a = Quaternion.LookRotation(targetPlayer.transform.position - transform.position);
                 // Slerp by deltaTime times speed gives frame-rate-scaled easing, and
                 // cryoSpeedMulti slows the turn.
-                transform.rotation = Quaternion.Slerp(transform.rotation, a, Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
+                transform.rotation = Quaternion.Slerp(transform.rotation, a, Time.deltaTime * (attackFollowSpeed * ((bool)movementComp ? movementComp.cryoSpeedMulti : 1f)));
             }
         }
         attackCheckCounter = (attackCheckCounter + 1);

@@ -486,6 +486,31 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SwingerWithoutAControllerTurnsAfterItsTargetThroughItsSwing()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		player.transform.position = new Vector3(1, 0, 1.5f);
+		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
+		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
+		var zone = body.AddComponent<BoxCollider>();
+		zone.isTrigger = true;
+		zone.size = new Vector3(2, 2, 4);
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.lookNozzle = body;
+		swinger.aRad = 2f;
+		swinger.attackFollowsPlayer = true;
+		swinger.targetPlayer = player;
+		body.SetActive(true);
+		swinger.attackDamage = ValueGuard.Protect(5f);
+
+		// The swing starts at 0.6 s; while it runs the swinger turns toward the player.
+		EngineLoop.Step(80);
+		Assert.NotEqual(Quaternion.identity, body.transform.rotation);
+		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception"));
+	}
+
+	[Fact]
 	public void HarpoonStunBreaksOffTheSwingersSprayAndItChasesAgain()
 	{
 		MaskedValueStore.ResetCombatStats();
