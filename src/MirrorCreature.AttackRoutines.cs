@@ -113,7 +113,7 @@ public partial class MirrorCreature : HitboxOwner
                 // CrossFade is only called when the mesh has that clip. CheckAndHit repeats the
                 // check to choose its wait.
                 if (owner.animationMesh[EnemyManager.vomitAnim]) owner.animationMesh.CrossFade(EnemyManager.vomitAnim);
-                if (owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
+                if (owner.pooledEnemy && owner.pooledEnemy.GetEnemy().GetEffects()) owner.pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
                 ((Component)owner.vomitEmitter).gameObject.SetActive(true);
                 DFEA26_69d0a364e680d60b1c301a6b43e9a5fb231cc2bb = (int)_counter;
                 owner.vomitEmitter.emit = true;
@@ -305,7 +305,7 @@ public partial class MirrorCreature : HitboxOwner
                 if ((bool)bte.movementComp)
                     bte.movementComp.SetMovementEnabled(false, 0);
                 bte.animationMesh.CrossFade(EnemyManager.screamAnim);
-                if ((bool)bte.pooledEnemy.GetEnemy().GetEffects())
+                if ((bool)bte.pooledEnemy && (bool)bte.pooledEnemy.GetEnemy().GetEffects())
                     bte.pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
                 ++bte.screamRoutineSteps;
                 if (bte.isFrostbiteSiren)

@@ -722,6 +722,31 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void CreatureWithoutAHandlerScreamsThenSpraysItsTargetAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
+		SecurePrefs.SetGlobal("sprays", 1);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var creature = body.AddComponent<MirrorCreature>();
+		creature.vEm = nozzle;
+		creature.vBx = box;
+		creature.lookNozzle = nozzle.gameObject;
+		creature.vRad = 4f;
+		creature.vomitSettingKey = "sprays";
+		creature.vomitHitDamage = ValueGuard.Protect(3f);
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// With no handler the enemy counts as faded in: its scream and sprays run to their ends.
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
+		Assert.False(creature.attackAnimating);
+	}
+
+	[Fact]
 	public void ReadableSprayerHitsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
