@@ -49,7 +49,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 			{
 				animationMesh.CrossFade(EnemyManager.vomitAnim);
 			}
-			if ((bool)player.GetEnemy().GetEffects())
+			if ((bool)player && (bool)player.GetEnemy().GetEffects())
 			{
 				player.GetEnemy().GetEffects().PlaySprayCue();
 			}
@@ -222,7 +222,7 @@ public partial class EnemyMannequinNurse : HitboxOwner
 				movementComp.SetMovementEnabled(false, 0);
 			}
 			animationMesh.CrossFade(EnemyManager.screamAnim);
-			if ((bool)player.GetEnemy().GetEffects())
+			if ((bool)player && (bool)player.GetEnemy().GetEffects())
 			{
 				player.GetEnemy().GetEffects().PlayScreamCue();
 			}

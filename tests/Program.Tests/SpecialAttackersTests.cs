@@ -813,6 +813,29 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void NurseWithoutAHandlerScreamsThenSquirtsThePlayerInItsHitBox()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var nurse = body.AddComponent<EnemyMannequinNurse>();
+		nurse.vEm = nozzle;
+		nurse.vBx = box;
+		nurse.lookNozzle = nozzle.gameObject;
+		nurse.vRad = 4f;
+		body.SetActive(true);
+		nurse.nurseSquirtSound = ValueGuard.Protect(2f);
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// With no handler the nurse counts as faded in: its scream ends, then it squirts.
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
+	}
+
+	[Fact]
 	public void NurseWithoutAControllerSquirtsTheTargetItWasGivenAndAStunEndsTheSquirt()
 	{
 		MaskedValueStore.ResetCombatStats();
