@@ -164,7 +164,7 @@ public partial class SirenGrabber : HitboxOwner
                 // This flag is set once the enemy has really begun a swing. From then on the 0.25
                 // s first-attack delay is skipped.
                 bvg.swingBegun = true;
-                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.pooledEnemy.GetEnemy().GetEffects())) bvg.pooledEnemy.GetEnemy().GetEffects().PlaySwingCue();
+                if (!bvg.wDbg && (bool)((UnityEngine.Object)bvg.pooledEnemy) && (bool)((UnityEngine.Object)bvg.pooledEnemy.GetEnemy().GetEffects())) bvg.pooledEnemy.GetEnemy().GetEffects().PlaySwingCue();
                 bvg.attackAnimating = true;
                 global::SirenGrabber.DFEA26_db3b9dd5b7c0fcf0117f44097d5d77f927724664 = (int)(global::SirenGrabber.DFEA26_2783f241d26b806100925cdcfb275b2b63fc8b9c - global::SirenGrabber.DFEA26_c57a75db09c667a4c8e105d3ac28fd824fd02e6a);
                 // buk holds the name of the attack clip. It starts empty and stays empty if none

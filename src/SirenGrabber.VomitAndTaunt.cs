@@ -37,7 +37,7 @@ public partial class SirenGrabber : HitboxOwner
             attackInProgress = true;
             counterB = 61;
             if (animationMesh[EnemyManager.vomitAnim]) animationMesh.CrossFade(EnemyManager.vomitAnim);
-            if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
+            if (pooledEnemy && pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlaySprayCue();
             vomitEmitter.gameObject.SetActive(true);
             valueD = counterC + counterD;
             vomitEmitter.emit = true;
@@ -174,7 +174,7 @@ public partial class SirenGrabber : HitboxOwner
             }
             if (movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.screamAnim);
-            if (pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
+            if (pooledEnemy && pooledEnemy.GetEnemy().GetEffects()) pooledEnemy.GetEnemy().GetEffects().PlayScreamCue();
             screamRoutineSteps++;
             counterK = (int)(counterE + valueD);
             if (isFrostbiteSiren) {

@@ -416,6 +416,28 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void SwingerWithoutAHandlerHitsThePlayerInItsZone()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var zone = body.AddComponent<BoxCollider>();
+		zone.isTrigger = true;
+		zone.size = new Vector3(2, 2, 4);
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.lookNozzle = body;
+		swinger.aRad = 2f;
+		body.SetActive(true);
+		swinger.attackDamage = ValueGuard.Protect(5f);
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// With no handler the swinger counts as faded in; the swing lands as with one.
+		EngineLoop.Step(80);
+		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
+	}
+
+	[Fact]
 	public void FrostSwingerHoldsThePlayerThroughItsSwingThenLetsGo()
 	{
 		var player = PlayerAhead();
@@ -563,6 +585,32 @@ public class SpecialAttackersTests
 		swinger.targetPlayer = player;
 		body.SetActive(true);
 		swinger.screamRatio = 1000;
+
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
+		Assert.False(swinger.attackAnimating);
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
+	public void SwingerWithoutAHandlerScreamsThenSpraysItsTargetAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		SecurePrefs.OpenSlot("p6");
+		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
+		SecurePrefs.Set("sprays", 1, false);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var swinger = body.AddComponent<SirenGrabber>();
+		swinger.vEm = nozzle;
+		swinger.vBx = box;
+		swinger.lookNozzle = nozzle.gameObject;
+		swinger.vRad = 4f;
+		swinger.vomitUnlockKey = "sprays";
+		swinger.vomitHitDamage = ValueGuard.Protect(3f);
+		body.SetActive(true);
+		swinger.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
 
 		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
 		Assert.False(swinger.attackAnimating);
