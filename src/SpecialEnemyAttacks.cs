@@ -32,7 +32,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             isAttacking = true;
             if (animationMesh[EnemyManager.vomitAnim])
                 animationMesh.CrossFade(EnemyManager.vomitAnim);
-            if (enemyBase.GetEnemy().GetEffects())
+            if (enemyBase && enemyBase.GetEnemy().GetEffects())
                 enemyBase.GetEnemy().GetEffects().PlaySprayCue();
             vomitEmitter.gameObject.SetActive(true);
             vomitEmitter.emit = requiredState;
@@ -119,7 +119,7 @@ public partial class SpecialEnemyAttacks : HitboxOwner
             if (movementComp)
                 movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(EnemyManager.screamAnim);
-            if (enemyBase.GetEnemy().GetEffects())
+            if (enemyBase && enemyBase.GetEnemy().GetEffects())
                 enemyBase.GetEnemy().GetEffects().PlayScreamCue();
             if (isFrostbiteSiren)
             {

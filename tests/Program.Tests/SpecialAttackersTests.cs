@@ -818,6 +818,29 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void ReadableSprayerWithoutAHandlerScreamsThenHitsThePlayerInItsHitBox()
+	{
+		MaskedValueStore.ResetCombatStats();
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
+		sprayer.vEm = nozzle;
+		sprayer.vBx = box;
+		sprayer.lookNozzle = nozzle.gameObject;
+		sprayer.vRad = 4f;
+		body.SetActive(true);
+		sprayer.vomitDamage = ValueGuard.Protect(2f);
+		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+
+		// With no handler the sprayer counts as faded in: its scream ends, then it sprays.
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
+	}
+
+	[Fact]
 	public void ReadableSprayerWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
 	{
 		MaskedValueStore.ResetCombatStats();
