@@ -94,7 +94,7 @@ public partial class BabyScreaming : HitboxOwner
                         EnemyManager.vomitAnim);
                 }
 
-                if ((bool) ((UnityEngine.Object)
+                if ((bool) ((UnityEngine.Object)self.pooledEnemy) && (bool) ((UnityEngine.Object)
                         self.pooledEnemy.GetEnemy()
                             .GetEffects()))
                 {
@@ -342,7 +342,7 @@ public partial class BabyScreaming : HitboxOwner
                 self.animationMesh.CrossFade(
                     EnemyManager.screamAnim);
 
-                if ((bool) ((UnityEngine.Object)
+                if ((bool) ((UnityEngine.Object)self.pooledEnemy) && (bool) ((UnityEngine.Object)
                         self.pooledEnemy.GetEnemy()
                             .GetEffects()))
                 {

@@ -685,6 +685,32 @@ public class SpecialAttackersTests
 	}
 
 	[Fact]
+	public void ScreamingBabyWithoutAHandlerScreamsThenSpraysItsTargetAndAStunEndsTheSpray()
+	{
+		MaskedValueStore.ResetCombatStats();
+		SecurePrefs.OpenSlot("p6");
+		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
+		SecurePrefs.Set("sprays", 1, false);
+		var player = PlayerAhead();
+		var body = SprayingBody(out var nozzle, out var box);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var baby = body.AddComponent<BabyScreaming>();
+		baby.vEm = nozzle;
+		baby.vBx = box;
+		baby.lookNozzle = nozzle.gameObject;
+		baby.vRad = 4f;
+		baby.vomitItemKey = "sprays";
+		baby.vomitHitDamage = ValueGuard.Protect(3f);
+		body.SetActive(true);
+		baby.screamRatio = 1000;
+		body.GetComponent<EnemyLocomotion>().targetPlayer = body.GetComponent<EnemyLocomotion>().target = player;
+
+		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
+		Assert.False(baby.attackAnimating);
+		SecurePrefs.OpenSlot(SaveKeys.Empty());
+	}
+
+	[Fact]
 	public void CreatureSpraysThePlayerInItsHitBoxOnceSpraysAreOn()
 	{
 		MaskedValueStore.ResetCombatStats();
