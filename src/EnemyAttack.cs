@@ -70,7 +70,7 @@ public partial class EnemyAttack : MonoBehaviour {
 			yield break;
 		}
 		hasWarmedUp = true;
-		if( !wDbg && ( gameManager.GetEnemy().GetEffects() != null ) ) gameManager.GetEnemy().GetEffects().PlaySwingCue();
+		if( !wDbg && ( gameManager != null ) && ( gameManager.GetEnemy().GetEffects() != null ) ) gameManager.GetEnemy().GetEffects().PlaySwingCue();
 		inAttack = true;
 		noise08 = (int)(noise09 - noise10);
 		string anim = string.Empty;

@@ -251,7 +251,7 @@ public class EnemiesTests {
     // An enemy as its prefab carries it: body, animation, the component container, fader,
     // footsteps, attack and movement (with the turning helper), and the look nozzle child the
     // movement code finds by name. Like a prefab, its parts wake once all are on it.
-    static GameObject EnemyBody(Vector3 position) {
+    static GameObject EnemyBody(Vector3 position, bool handler = true) {
         SceneCache();
         var enemy = new GameObject("enemy");
         enemy.SetActive(false);
@@ -268,7 +268,7 @@ public class EnemiesTests {
         enemy.AddComponent<EnemyMovement>().mathObject = new GameObject("math");
         enemy.AddComponent<EnemySpawnController>().fadeDirection = 0;
         enemy.AddComponent<ReliableCivilianAudio>();
-        enemy.AddComponent<PooledEnemy>();
+        if (handler) enemy.AddComponent<PooledEnemy>();
         enemy.AddComponent<Enemy>();
         enemy.SetActive(true);
         return enemy;
@@ -402,6 +402,31 @@ public class EnemiesTests {
         movement.targetPlayer = player;
         movement.playerNum = 0;
 
+        EngineLoop.Step(60);
+
+        Assert.Equal(dealt + 12f, SecureValue.Decode(SecureValue.damageDealt));
+    }
+
+    [Fact]
+    public void EnemyWithoutAHandlerStrikesThePlayerItTracksOnceInReach() {
+        EngineLoop.Reset();
+        GameObject enemy = EnemyBody(Vector3.zero, false);
+        var movement = enemy.GetComponent<EnemyMovement>();
+        var attack = enemy.GetComponent<EnemyAttack>();
+        attack.attackDamage = ValueGuard.Protect(12f);
+        attack.attackRange = 2f;
+        var player = new GameObject("player");
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<PlayerHandler>().playerNum = 0;
+        player.transform.position = new Vector3(0, 0, 1);
+        MaskedValueStore.ResetCombatStats();
+        MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
+        float dealt = SecureValue.Decode(SecureValue.damageDealt);
+        PlayerTables.playerObjects[0] = player;
+        movement.targetPlayer = player;
+        movement.playerNum = 0;
+
+        // With no handler the enemy counts as faded in: its swing lands as with one.
         EngineLoop.Step(60);
 
         Assert.Equal(dealt + 12f, SecureValue.Decode(SecureValue.damageDealt));
