@@ -143,6 +143,7 @@ public partial class ActiveObject : MonoBehaviour
             else if (multipleTargets.Count > 0)
             {
                 float strengthMod2 = 1.0f;
+                int hitType = attackType;
                 int layerMask = ~(1 << 10 | 1 << 11 | 1 << 14 | 1 << 15 | 1 << 16 | 1 << 19 | 1 << 20);
 
                 for (int i = 0; i < multipleTargets.Count; i++)
@@ -171,18 +172,18 @@ public partial class ActiveObject : MonoBehaviour
                     if (i > 0)
                     {
                         strengthMod2 = 0.125f;
-                        // attackType is a field, so after the first target it stays 0 for the rest
-                        // of this loop and for later calls.
-                        attackType = 0;
+                        // Later targets of this strike take type 0; the attackType field keeps its
+                        // value for later strikes.
+                        hitType = 0;
                     }
 
                     if (!directHitFlags[hitTage.IndexOf(multipleTargets[i])])
                     {
-                        if (attackType == 1 && playerNum == 0)
+                        if (hitType == 1 && playerNum == 0)
                         {
                             SecureStats.playerMeleeHits = SecureStats.Encode(SecureStats.Decode(SecureStats.playerMeleeHits) + 1);
                         }
-                        multipleTargets[i].GetComponent<Monster>().TakeHit(power * strengthMod2, damageSource, (float)willGrantExp, attackType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
+                        multipleTargets[i].GetComponent<Monster>().TakeHit(power * strengthMod2, damageSource, (float)willGrantExp, hitType, attackVariant, 1, ownerID, true, true, string.Empty, 0.0f, 0.0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(multipleTargets[i].transform.position), hitContext);
 
                         if (playerNum == 0)
                         {

@@ -131,6 +131,7 @@ public partial class CharacterAttributes : MonoBehaviour
 			else if (lifeList.Count > 0)
 			{
 				float divideDamage = 1;
+				int blockType = modifierToPerformBlock;
 				int layerMask = 1690624;
 				layerMask = ~layerMask;
 
@@ -152,27 +153,27 @@ public partial class CharacterAttributes : MonoBehaviour
 						continue;
 
 					// The first listed ally takes full damage. Every later ally takes one eighth,
-					// e.g. 40 damage gives 5. modifierToPerformBlock is also reset to 0 for the
-					// rest of the loop.
+					// e.g. 40 damage gives 5, and takes type 0; modifierToPerformBlock keeps its
+					// value for later calls.
 					if (j > 0)
 					{
 						divideDamage = 0.125f;
 						angleCalcTemp = (int)newHostileMaxAngle;
-						modifierToPerformBlock = 0;
+						blockType = 0;
 						noticeCounter = rotationOffset + custSeed;
 					}
 
 					if (!sortedArray[j])
 					{
-						// allyBlockCount can grow only on the first ally, since later allies see
-						// modifierToPerformBlock reset to 0.
-						if (modifierToPerformBlock == 1 && playerNum == 0)
+						// allyBlockCount can grow only on the first ally, since later allies take
+						// type 0.
+						if (blockType == 1 && playerNum == 0)
 						{
 							MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 							rotationOffset = (int)(sortedArrayShort - levelOffset);
 						}
 
-						lifeList[j].GetComponent<Monster>().TakeHit(damage * divideDamage, damageTaken, (float)willGrantExp, modifierToPerformBlock, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
+						lifeList[j].GetComponent<Monster>().TakeHit(damage * divideDamage, damageTaken, (float)willGrantExp, blockType, expTruelyAwarded, 1, expGained, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(lifeList[j].transform.position), damageContext);
 						rotationTemp = (int)(expLevelTemp - guardBonus);
 
 						if (playerNum == 0)

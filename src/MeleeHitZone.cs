@@ -242,15 +242,15 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                     // tried.
                     if (UnityEngine.Physics.Raycast(rayOrigin - weaponTransform.TransformDirection(new UnityEngine.Vector3(0, 0, 1)) * 0.4f, direction.normalized, out obstacleHit, targetDistance + 0.1f, obstacleMask) && !obstacleHit.collider.isTrigger && !obstacleHit.collider.CompareTag(HiddenStringTable.DFEA26_c774b624667c04ec37a89421b88b97afbecca36df()) && !obstacleHit.collider.CompareTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f()))
                     {continue;}
-                    // Every target after the first in the list takes one eighth of the damage. The
-                    // hit-type field is also zeroed, and this persists on the object after the
-                    // swing. Because index 0 can be skipped when blocked, a lone unblocked target
-                    // at index 1 still gets only 0.125.
+                    // Every target after the first in the list takes one eighth of the damage and
+                    // hit type 0; the hit-type field keeps its value for later swings. Because
+                    // index 0 can be skipped when blocked, a lone unblocked target at index 1
+                    // still gets only 0.125.
                     if (current > 0)
                     {
                         damageFactor = 0.125f;
                         DFEA26_74a2e190cf230563ea6eeb986ec6406fb2487c6d = DFEA26_bc53bbcaa8903aae695ba57d616fc773fccce6cf + DFEA26_1cd53d7158b1d644d35e3045ae5c212571cfa24a;
-                        DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
+                        hitFlag = 0;
                         DFEA26_81ec7c60697f9a003619160067318aeef030db8e = 52.75f;
                     }
                     // The flag list is indexed by the candidate's source index.
@@ -258,12 +258,12 @@ public partial class MeleeHitZone : UnityEngine.MonoBehaviour
                     {
                         // Player 0 landing a type-1 hit increments an accumulated counter held in
                         // the encoded form used by that class.
-                        if (DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0)
+                        if (hitFlag == 1 && playerNum == 0)
                         {
                             MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = MaskedValueStore.MaskValue(MaskedValueStore.UnmaskValue(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
                             DFEA26_6ca79dc882c3a9dd2494ac8c51b1452994e3e0c5 = 99f - DFEA26_81ec7c60697f9a003619160067318aeef030db8e;
                         }
-                        ((Monster)targets[current].GetComponent(typeof(Monster))).TakeHit(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+                        ((Monster)targets[current].GetComponent(typeof(Monster))).TakeHit(swingDamage * damageFactor, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, hitFlag, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, GlobalObjectCache.instance.cached_mainCamera.WorldToScreenPoint(targets[current].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_9055f650d2294606356507a56173e4fda4fd48d0 = -33.75f;
                         if (playerNum == 0)
                         {

@@ -200,6 +200,55 @@ public class WeaponsTests
 	}
 
 	[Fact]
+	public void MultiTargetStrikeKeepsItsHitTypeForTheNextStrike()
+	{
+		Monster first = Enemy(new Vector3(0, 0, 1));
+		Monster second = Enemy(new Vector3(0, 0, 2));
+		ActiveObject strike = new GameObject("strike").AddComponent<ActiveObject>();
+		strike.attackType = 1;
+		strike.power = 8f;
+		float meleeHits = SecureStats.Decode(SecureStats.playerMeleeHits);
+
+		// Two strikes at the same two targets: each counts one type-1 hit, on its first target.
+		for (int n = 0; n < 2; n++)
+		{
+			strike.hitTage = new System.Collections.Generic.List<GameObject> { first.gameObject, second.gameObject };
+			strike.directHitFlags = new System.Collections.Generic.List<bool> { false, false };
+			strike.gameObject.SetActive(true);
+			strike.SendMessage("DoAttack");
+		}
+
+		Assert.Equal(meleeHits + 2, SecureStats.Decode(SecureStats.playerMeleeHits));
+		Assert.Equal(84f, Health(first), 3);
+		Assert.Equal(98f, Health(second), 3);
+	}
+
+	[Fact]
+	public void TwinMultiTargetStrikeKeepsItsHitTypeForTheNextStrike()
+	{
+		Monster first = Enemy(new Vector3(0, 0, 1));
+		Monster second = Enemy(new Vector3(0, 0, 2));
+		CharacterAttributes strike = new GameObject("strike").AddComponent<CharacterAttributes>();
+		strike.modifierToPerformBlock = 1;
+		strike.damage = 8f;
+		strike.pWeapon = new GameObject("weapon").AddComponent<WeaponController>();
+		MaskedValueStore.ResetCombatStats();
+
+		// Two strikes at the same two targets: each counts one type-1 hit, on its first target.
+		for (int n = 0; n < 2; n++)
+		{
+			strike.partyMembers = new System.Collections.Generic.List<GameObject> { first.gameObject, second.gameObject };
+			strike.sortedArray = new System.Collections.Generic.List<bool> { false, false };
+			strike.gameObject.SetActive(true);
+			strike.SendMessage("ShareDamageWithAllies");
+		}
+
+		Assert.Equal(2, MaskedValueStore.Decode(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413));
+		Assert.Equal(84f, Health(first), 3);
+		Assert.Equal(98f, Health(second), 3);
+	}
+
+	[Fact]
 	public void ShieldTakesHitsBreaksOnABigOneAndComesBack()
 	{
 		GameObject rider = new GameObject("rider");
