@@ -1,6 +1,6 @@
 // Not engine API: the engine stand-in's frame loop, driven by host/ and by the tests.
 //
-//   EngineLoop.Reset()            clears the scene, clock, input, recorded levels/labels/log, PlayerPrefs in memory
+//   EngineLoop.Reset()            clears the scene, clock, input, recorded levels/labels/log, PlayerPrefs in memory; reseeds Random
 //   EngineLoop.Step(frames)       runs that many frames
 //   EngineLoop.Run(maxFrames)     runs frames until Application.Quit (or maxFrames); returns the frames run
 //   EngineLoop.Quit               true once Application.Quit was called
@@ -45,7 +45,7 @@ namespace UnityEngine {
             objects.Clear(); destroyQueue.Clear(); coroutines.Clear(); pendingLevels.Clear();
             clicks.Clear(); typed.Clear(); Levels.Clear(); LoadedLevels.Clear(); Log.Clear(); Labels.Clear();
             Quit = false; Platform = RuntimePlatform.WindowsPlayer; building = null;
-            Time.Reset(); Input.Reset(); PlayerPrefs.Reset(); Physics.Reset(); Application.Reset(); GUI.Reset();
+            Time.Reset(); Input.Reset(); PlayerPrefs.Reset(); Physics.Reset(); Application.Reset(); GUI.Reset(); UnityEngine.Random.Reset();
             Screen.SetResolution(1024, 768, false);
         }
 

@@ -344,6 +344,7 @@ namespace UnityEngine {
 
     public static class Random {
         static System.Random rng = new System.Random();
+        internal static void Reset() { rng = new System.Random(1); }
         public static float value { get { return (float)rng.NextDouble(); } }
         public static int Range(int min, int max) { return min >= max ? min : rng.Next(min, max); }
         public static float Range(float min, float max) { return min + (max - min) * (rng.Next(0x1000001) / (float)0x1000000); }
