@@ -47,14 +47,18 @@ public partial class CharacterAttributes : MonoBehaviour
 				float tempDist = Mathf.Abs(partyMembers[i].transform.position.x - transform.root.position.x) + Mathf.Abs(partyMembers[i].transform.position.z - transform.root.position.z);
 				rotationTemp = (int)exp2;
 
-				if (tempDist < protectionRange)
+				if (tempDist < 1000f)
 				{
-					// index ends as the last member in range, not the nearest one. Only members
-					// whose position is below allowedToAid are gathered into lifeList.
-					index = i;
+					// index ends as the nearest member in range. Up to allowedToAid members in
+					// range are gathered into lifeList, whatever their slot in partyMembers.
+					if (tempDist < protectionRange)
+					{
+						protectionRange = tempDist;
+						index = i;
+					}
 					hostileAngle = 120;
 
-					if (i < allowedToAid)
+					if (lifeList.Count < allowedToAid)
 					{
 						lifeList.Add(partyMembers[i]);
 						guardBonus = 74 + blockBonus;
@@ -81,8 +85,8 @@ public partial class CharacterAttributes : MonoBehaviour
 					return;
 			}
 
-			// sortedArray is indexed with a partyMembers index here, but with a lifeList index
-			// below. The two lists must line up for these lookups to match.
+			// sortedArray is indexed with a partyMembers index, here and below (each ally's slot
+			// in partyMembers).
 			if (sortedArray[index] == reverseSorting)
 			{
 				PlayerHandler TargetScript = partyMembers[index].GetComponent<PlayerHandler>();
@@ -134,6 +138,7 @@ public partial class CharacterAttributes : MonoBehaviour
 				int blockType = modifierToPerformBlock;
 				int layerMask = 1690624;
 				layerMask = ~layerMask;
+				Transform weaponTransform = pWeapon ? pWeapon.transform : transform;
 
 				// Each ally's line of sight is tested at a fixed height of 1.2, starting 0.4 units
 				// behind the weapon. The ray is cast 0.1 past the ally, so colliders just behind
@@ -142,14 +147,14 @@ public partial class CharacterAttributes : MonoBehaviour
 				{
 					Vector3 otherPos = lifeList[j].transform.position;
 					Vector3 targetPos = new Vector3(otherPos.x, 1.2f, otherPos.z);
-					Vector3 currentPos = new Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+					Vector3 currentPos = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
 					Vector3 distPoint = targetPos - currentPos;
 					float distance2 = distPoint.magnitude;
 
 					RaycastHit hit2;
-					Vector3 currentPosRaycast = new Vector3(pWeapon.transform.position.x, 1.2f, pWeapon.transform.position.z);
+					Vector3 currentPosRaycast = new Vector3(weaponTransform.position.x, 1.2f, weaponTransform.position.z);
 
-					if (Physics.Raycast(currentPosRaycast - (pWeapon.transform.TransformDirection(new Vector3(0, 0, 1)) * 0.4f),  distPoint.normalized, out hit2, distance2 + 0.1f, layerMask) && !hit2.collider.isTrigger && !hit2.collider.CompareTag(SecureStrings.IgnoredTagFirst()) && !hit2.collider.CompareTag(SecureStrings.IgnoredTagSecond()))
+					if (Physics.Raycast(currentPosRaycast - (weaponTransform.TransformDirection(new Vector3(0, 0, 1)) * 0.4f),  distPoint.normalized, out hit2, distance2 + 0.1f, layerMask) && !hit2.collider.isTrigger && !hit2.collider.CompareTag(SecureStrings.IgnoredTagFirst()) && !hit2.collider.CompareTag(SecureStrings.IgnoredTagSecond()))
 						continue;
 
 					// The first listed ally takes full damage. Every later ally takes one eighth,
@@ -163,7 +168,7 @@ public partial class CharacterAttributes : MonoBehaviour
 						noticeCounter = rotationOffset + custSeed;
 					}
 
-					if (!sortedArray[j])
+					if (!sortedArray[partyMembers.IndexOf(lifeList[j])])
 					{
 						// allyBlockCount can grow only on the first ally, since later allies take
 						// type 0.

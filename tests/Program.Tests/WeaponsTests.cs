@@ -47,7 +47,7 @@ public class WeaponsTests
 	}
 
 	// Player 0 in versus mode, hostile to the others, with no damage taken yet and no spare life.
-	static void Rival(Vector3 position, int layer)
+	static PlayerHandler Rival(Vector3 position, int layer)
 	{
 		MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), "0");
 		MaskedValueStore.friendlyDamageSum = MaskedValueStore.Encode(0f);
@@ -65,6 +65,7 @@ public class WeaponsTests
 		handler.playerNum = 0;
 		handler.pvpStatus = 2;
 		rival.SetActive(true);
+		return handler;
 	}
 
 	static float Health(Monster enemy)
@@ -246,6 +247,44 @@ public class WeaponsTests
 		Assert.Equal(2, MaskedValueStore.Decode(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413));
 		Assert.Equal(84f, Health(first), 3);
 		Assert.Equal(98f, Health(second), 3);
+	}
+
+	// One strike of the twin (8 damage, by remote player 1) at the given members, a missing one
+	// as null; each member's flag says whether it is a player.
+	static void TwinStrike(WeaponController weapon, params GameObject[] members)
+	{
+		CharacterAttributes strike = new GameObject("strike").AddComponent<CharacterAttributes>();
+		strike.damage = 8f;
+		strike.playerNum = 1;
+		strike.pWeapon = weapon;
+		strike.partyMembers = new System.Collections.Generic.List<GameObject>(members);
+		foreach (GameObject member in members) strike.sortedArray.Add(member && member.GetComponent<PlayerHandler>());
+		strike.SendMessage("ShareDamageWithAllies");
+	}
+
+	[Fact]
+	public void TwinStrikeHitsTheNearestMemberAPlayerAtHalfDamage()
+	{
+		PlayerHandler player = Rival(new Vector3(0, 0, 1), 15);
+		Monster enemy = Enemy(new Vector3(0, 0, 2));
+		TwinStrike(new GameObject("weapon").AddComponent<WeaponController>(), player.gameObject, enemy.gameObject);
+
+		Assert.Equal(4f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
+		Assert.Equal(100f, Health(enemy), 3);
+	}
+
+	[Fact]
+	public void TwinStrikeWithoutAWeaponHitsItsThreeLiveMembersButNotAPlayerAmongThem()
+	{
+		PlayerHandler player = Rival(new Vector3(0, 0, 2), 15);
+		Monster first = Enemy(new Vector3(0, 0, 1));
+		Monster second = Enemy(new Vector3(0, 0, 3));
+		// The first slot's member is gone; the player among the three others is not struck as an enemy.
+		TwinStrike(null, null, first.gameObject, player.gameObject, second.gameObject);
+
+		Assert.Equal(92f, Health(first), 3);
+		Assert.Equal(99f, Health(second), 3);
+		Assert.Equal(0f, MaskedValueStore.Decode(MaskedValueStore.friendlyDamageSum));
 	}
 
 	[Fact]
