@@ -165,7 +165,8 @@ public partial class BloodExplosion : UnityEngine.MonoBehaviour
                         DFEA26_0e32e4c06809d53f4370ff330cdbd04907aaaf0e = 89.25f;
                     }
                     // Extra values are applied only when the looked-up value is above zero.
-                    if (!(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostAmount()) <= 0))
+                    // A blast with no enemy handler, or whose enemy has no box provider, adds none.
+                    if (explosionEnemyHandlerComponent != null && explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider() != null && !(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostAmount()) <= 0))
                     {
                         player.GetMotor().AddFrostAmount(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostAmount()), 0f);
                         player.GetMotor().AddFrostTime(MaskedValueStore.UnmaskValue(explosionEnemyHandlerComponent.GetEnemy().GetBoxProvider().GetAddedFrostTime()), 1f);

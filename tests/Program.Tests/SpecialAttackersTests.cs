@@ -251,6 +251,44 @@ public class SpecialAttackersTests
 		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
 	}
 
+	// The screamer's five blasts (their prefab with its trigger sphere) at player 0 in range: the
+	// first counts its 10 and lands its hit, whose protection makes the later ones count nothing.
+	static void BlastsPlayer0InRange(GameObject body, GameObject snowStart, GameObject snowCurrent)
+	{
+		MaskedValueStore.ResetCombatStats();
+		((GlobalEffectManifest)ParticleManager.effectManifest).screamExplosion.AddComponent<SphereCollider>().isTrigger = true;
+		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), snowStart, snowCurrent);
+		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception: "));
+		Assert.Equal(10f, DamageTaken());
+	}
+
+	[Fact]
+	public void FrostSirenWithoutAHandlerBlastsPlayer0InItsRange()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
+		var siren = body.AddComponent<FrostbiteSiren>();
+		siren.isFrostbiteSiren = true;
+		siren.snowScreamStart = start;
+		siren.snowScreamCurrent = current;
+		body.SetActive(true);
+		siren.screamRatio = 1000;
+		BlastsPlayer0InRange(body, start, current);
+	}
+
+	[Fact]
+	public void FrostCreatureBlastsPlayer0InItsRange()
+	{
+		var body = FrostScreamBody(out var start, out var current);
+		var creature = body.AddComponent<MirrorCreature>();
+		creature.isFrostbiteSiren = true;
+		creature.snowScreamStart = start;
+		creature.snowScreamCurrent = current;
+		body.SetActive(true);
+		creature.screamRatio = 1000;
+		BlastsPlayer0InRange(body, start, current);
+	}
+
 	[Fact]
 	public void SirenWithoutAHandlerSpraysThePlayerAsItsFadeCheckAllows()
 	{
