@@ -379,10 +379,10 @@ public class EnemiesTests {
         Assert.Equal(1f, movement.cryoSpeedMulti);
     }
 
-    [Fact]
-    public void EnemyStrikesThePlayerItTracksOnceInReach() {
+    // An enemy, with or without its handler, strikes the player it tracks once in reach: 12 dealt.
+    static void StrikesThePlayerItTracksOnceInReach(bool handler) {
         EngineLoop.Reset();
-        GameObject enemy = EnemyBody(Vector3.zero);
+        GameObject enemy = EnemyBody(Vector3.zero, handler);
         var movement = enemy.GetComponent<EnemyMovement>();
         var attack = enemy.GetComponent<EnemyAttack>();
         attack.attackDamage = ValueGuard.Protect(12f);
@@ -408,28 +408,14 @@ public class EnemiesTests {
     }
 
     [Fact]
+    public void EnemyStrikesThePlayerItTracksOnceInReach() {
+        StrikesThePlayerItTracksOnceInReach(true);
+    }
+
+    [Fact]
     public void EnemyWithoutAHandlerStrikesThePlayerItTracksOnceInReach() {
-        EngineLoop.Reset();
-        GameObject enemy = EnemyBody(Vector3.zero, false);
-        var movement = enemy.GetComponent<EnemyMovement>();
-        var attack = enemy.GetComponent<EnemyAttack>();
-        attack.attackDamage = ValueGuard.Protect(12f);
-        attack.attackRange = 2f;
-        var player = new GameObject("player");
-        player.AddComponent<Rigidbody>();
-        player.AddComponent<PlayerHandler>().playerNum = 0;
-        player.transform.position = new Vector3(0, 0, 1);
-        MaskedValueStore.ResetCombatStats();
-        MaskedValueStore.SetAndCommit(HiddenStringTable.DFEA26_d9006110a9815743ac5c59ad40118a85da8febfcf(), 0);
-        float dealt = SecureValue.Decode(SecureValue.damageDealt);
-        PlayerTables.playerObjects[0] = player;
-        movement.targetPlayer = player;
-        movement.playerNum = 0;
-
         // With no handler the enemy counts as faded in: its swing lands as with one.
-        EngineLoop.Step(60);
-
-        Assert.Equal(dealt + 12f, SecureValue.Decode(SecureValue.damageDealt));
+        StrikesThePlayerItTracksOnceInReach(false);
     }
 
     [Fact]

@@ -79,6 +79,30 @@ public class SpecialAttackersTests
 		return body;
 	}
 
+	// SprayingBody with an attacker of kind T on it aimed at the player: its nozzle, hit box and
+	// reach (4) set (the kinds share these names, not a base class that has them), awake, and
+	// screaming at each chance where it has a scream ratio. The component type given in without
+	// comes off first: the handler, or the controller, and then the target is set on the attacker.
+	static T Sprayer<T>(GameObject player, out ParticleEmitter nozzle, System.Type without = null) where T : Component
+	{
+		var body = SprayingBody(out nozzle, out var box);
+		if (without != null)
+			Object.DestroyImmediate(body.GetComponent(without));
+		dynamic sprayer = body.AddComponent<T>();
+		sprayer.vEm = nozzle;
+		sprayer.vBx = box;
+		sprayer.lookNozzle = nozzle.gameObject;
+		sprayer.vRad = 4f;
+		if (without == typeof(EnemyLocomotion))
+			sprayer.targetPlayer = player;
+		body.SetActive(true);
+		if (typeof(T).GetField("screamRatio") != null)
+			sprayer.screamRatio = 1000;
+		if (without != typeof(EnemyLocomotion))
+			body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		return sprayer;
+	}
+
 	// The damage the hit boxes have dealt to player 0 (the session's masked total).
 	#region Sirens
 
@@ -109,18 +133,9 @@ public class SpecialAttackersTests
 	public void SirenSpraysThePlayerInItsHitBoxAlongAClearRay()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		var siren = body.AddComponent<SirenAttacks>();
-		siren.vEm = nozzle;
-		siren.vBx = box;
-		siren.lookNozzle = nozzle.gameObject;
-		siren.vRad = 4f;
+		var siren = Sprayer<SirenAttacks>(PlayerAhead(), out _);
 		siren.vomitHitDamage = ValueGuard.Protect(4f);
-		body.SetActive(true);
-		siren.screamRatio = 1000;
-		var controller = body.GetComponent<EnemyLocomotion>();
-		controller.targetPlayer = player;
+		var controller = siren.GetComponent<EnemyLocomotion>();
 
 		// The first scream (0.7 s) is over at once; the third watch pass (1.05 s) sprays: the hit
 		// comes 0.9 s in, and the spray ends 0.35 s before the clip does.
@@ -136,9 +151,10 @@ public class SpecialAttackersTests
 		Assert.False(EngineLoop.Quit);
 	}
 
-	// A frost screamer's body: the scream blast that the effects manifest spawns, a 2 s scream clip,
-	// 10 explode damage and its two snow effects, off.
-	static GameObject FrostScreamBody(out GameObject snowStart, out GameObject snowCurrent)
+	// A frost screamer of kind T as its prefab carries it, awake: the scream blast that the effects
+	// manifest spawns, a 2 s scream clip, 10 explode damage and its two snow effects, off; screaming
+	// at each chance where it has a scream ratio. The component type given in without comes off first.
+	static GameObject FrostScreamer<T>(out GameObject snowStart, out GameObject snowCurrent, System.Type without = null) where T : Component
 	{
 		SceneCache();
 		var blast = new GameObject("scream blast");
@@ -153,6 +169,15 @@ public class SpecialAttackersTests
 		snowCurrent = new GameObject("snow current");
 		snowStart.SetActive(false);
 		snowCurrent.SetActive(false);
+		if (without != null)
+			Object.DestroyImmediate(body.GetComponent(without));
+		dynamic screamer = body.AddComponent<T>();
+		screamer.isFrostbiteSiren = true;
+		screamer.snowScreamStart = snowStart;
+		screamer.snowScreamCurrent = snowCurrent;
+		body.SetActive(true);
+		if (typeof(T).GetField("screamRatio") != null)
+			screamer.screamRatio = 1000;
 		return body;
 	}
 
@@ -175,79 +200,42 @@ public class SpecialAttackersTests
 	[Fact]
 	public void FrostSirenWindsUpThenPulsesFiveBlastsThroughItsScream()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var siren = body.AddComponent<FrostbiteSiren>();
-		siren.isFrostbiteSiren = true;
-		siren.snowScreamStart = start;
-		siren.snowScreamCurrent = current;
-		body.SetActive(true);
-		siren.screamRatio = 1000;
+		var body = FrostScreamer<FrostbiteSiren>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
 	}
 
 	[Fact]
 	public void SirenOfTheFrostKindPulsesItsFiveBlastsApart()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var siren = body.AddComponent<SirenAttacks>();
-		siren.isFrostbiteSiren = true;
-		siren.snowScreamStart = start;
-		siren.snowScreamCurrent = current;
-		body.SetActive(true);
-		siren.screamRatio = 1000;
+		var body = FrostScreamer<SirenAttacks>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
 	}
 
 	[Fact]
 	public void FrostSwingerPulsesItsFiveBlastsApart()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.isFrostbiteSiren = true;
-		swinger.snowScreamStart = start;
-		swinger.snowScreamCurrent = current;
-		body.SetActive(true);
-		swinger.screamRatio = 1000;
+		var body = FrostScreamer<SirenGrabber>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
 	}
 
 	[Fact]
 	public void FrostCreaturePulsesItsFiveBlastsApart()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var creature = body.AddComponent<MirrorCreature>();
-		creature.isFrostbiteSiren = true;
-		creature.snowScreamStart = start;
-		creature.snowScreamCurrent = current;
-		body.SetActive(true);
-		creature.screamRatio = 1000;
+		var body = FrostScreamer<MirrorCreature>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
 	}
 
 	[Fact]
 	public void FrostScreamingBabyPulsesItsFiveBlastsApart()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var baby = body.AddComponent<BabyScreaming>();
-		baby.isFrostbiteSiren = true;
-		baby.snowScreamStart = start;
-		baby.snowScreamCurrent = current;
-		body.SetActive(true);
-		baby.screamRatio = 1000;
+		var body = FrostScreamer<BabyScreaming>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
 	}
 
 	[Fact]
 	public void FrostSirenWithoutAHandlerScreamsAsItsFadeCheckAllows()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var siren = body.AddComponent<FrostbiteSiren>();
-		siren.isFrostbiteSiren = true;
-		siren.snowScreamStart = start;
-		siren.snowScreamCurrent = current;
-		body.SetActive(true);
-		siren.screamRatio = 1000;
+		var body = FrostScreamer<FrostbiteSiren>(out var start, out var current, typeof(PooledEnemy));
 		WindsUpThenPulsesFiveBlasts(body, new GameObject("player"), start, current);
 	}
 
@@ -265,27 +253,14 @@ public class SpecialAttackersTests
 	[Fact]
 	public void FrostSirenWithoutAHandlerBlastsPlayer0InItsRange()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var siren = body.AddComponent<FrostbiteSiren>();
-		siren.isFrostbiteSiren = true;
-		siren.snowScreamStart = start;
-		siren.snowScreamCurrent = current;
-		body.SetActive(true);
-		siren.screamRatio = 1000;
+		var body = FrostScreamer<FrostbiteSiren>(out var start, out var current, typeof(PooledEnemy));
 		BlastsPlayer0InRange(body, start, current);
 	}
 
 	[Fact]
 	public void FrostCreatureBlastsPlayer0InItsRange()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var creature = body.AddComponent<MirrorCreature>();
-		creature.isFrostbiteSiren = true;
-		creature.snowScreamStart = start;
-		creature.snowScreamCurrent = current;
-		body.SetActive(true);
-		creature.screamRatio = 1000;
+		var body = FrostScreamer<MirrorCreature>(out var start, out var current);
 		BlastsPlayer0InRange(body, start, current);
 	}
 
@@ -293,49 +268,28 @@ public class SpecialAttackersTests
 	public void SirenWithoutAHandlerSpraysThePlayerAsItsFadeCheckAllows()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var siren = body.AddComponent<SirenAttacks>();
-		siren.vEm = nozzle;
-		siren.vBx = box;
-		siren.lookNozzle = nozzle.gameObject;
-		siren.vRad = 4f;
+		var siren = Sprayer<SirenAttacks>(PlayerAhead(), out var nozzle, typeof(PooledEnemy));
 		siren.vomitHitDamage = ValueGuard.Protect(4f);
-		body.SetActive(true);
-		siren.screamRatio = 1000;
-		var controller = body.GetComponent<EnemyLocomotion>();
-		controller.targetPlayer = player;
 
 		// The scream at 0.7 s, then the spray at 1.05 s: its hit 0.9 s in, its end before the clip's.
 		EngineLoop.Step(100);
 		Assert.Equal(4f, DamageTaken());
 		EngineLoop.Step(40);
 		Assert.False(nozzle.emit);
-		Assert.True(controller.movementEnabled);
+		Assert.True(siren.GetComponent<EnemyLocomotion>().movementEnabled);
 	}
 
 	[Fact]
 	public void FrostNursePulsesItsFiveBlastsApart()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var nurse = body.AddComponent<EnemyMannequinNurse>();
-		nurse.isFrostbiteSiren = true;
-		nurse.snowScreamStart = start;
-		nurse.snowScreamCurrent = current;
-		body.SetActive(true);
+		var body = FrostScreamer<EnemyMannequinNurse>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
 	}
 
 	[Fact]
 	public void FrostReadableSprayerPulsesItsFiveBlastsApart()
 	{
-		var body = FrostScreamBody(out var start, out var current);
-		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
-		sprayer.isFrostbiteSiren = true;
-		sprayer.snowScreamStart = start;
-		sprayer.snowScreamCurrent = current;
-		body.SetActive(true);
+		var body = FrostScreamer<SpecialEnemyAttacks>(out var start, out var current);
 		WindsUpThenPulsesFiveBlasts(body, PlayerAhead(), start, current);
 	}
 
@@ -354,46 +308,30 @@ public class SpecialAttackersTests
 		Assert.False(nozzle.emit);
 	}
 
+	// An attacker of kind T without the given component (see Sprayer), its sprays doing the damage
+	// and armed further where a test says, sprays its target and a stun ends the spray (as above);
+	// then it animates no attack.
+	static void SprayerSpraysItsTargetThenAStunEndsTheSpray<T>(System.Type without, float damage, System.Action<T> arm = null) where T : Component
+	{
+		MaskedValueStore.ResetCombatStats();
+		T sprayer = Sprayer<T>(PlayerAhead(), out var nozzle, without);
+		((dynamic)sprayer).vomitHitDamage = ValueGuard.Protect(damage);
+		arm?.Invoke(sprayer);
+
+		SpraysItsTargetThenAStunEndsTheSpray(sprayer.gameObject, nozzle, damage);
+		Assert.False(((dynamic)sprayer).attackAnimating);
+	}
+
 	[Fact]
 	public void FrostSirenWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
-		var siren = body.AddComponent<FrostbiteSiren>();
-		siren.vEm = nozzle;
-		siren.vBx = box;
-		siren.lookNozzle = nozzle.gameObject;
-		siren.vRad = 4f;
-		siren.vomitHitDamage = ValueGuard.Protect(4f);
-		siren.targetPlayer = player;
-		body.SetActive(true);
-		siren.screamRatio = 1000;
-
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 4f);
-		Assert.False(siren.attackAnimating);
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<FrostbiteSiren>(typeof(EnemyLocomotion), 4f);
 	}
 
 	[Fact]
 	public void SirenWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
-		var siren = body.AddComponent<SirenAttacks>();
-		siren.vEm = nozzle;
-		siren.vBx = box;
-		siren.lookNozzle = nozzle.gameObject;
-		siren.vRad = 4f;
-		siren.vomitHitDamage = ValueGuard.Protect(4f);
-		siren.targetPlayer = player;
-		body.SetActive(true);
-		siren.screamRatio = 1000;
-
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 4f);
-		Assert.False(siren.attackAnimating);
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<SirenAttacks>(typeof(EnemyLocomotion), 4f);
 	}
 
 	[Fact]
@@ -421,9 +359,13 @@ public class SpecialAttackersTests
 	#region Vomit, grab and creatures
 
 	// The grab-and-swing enemy, its contact zone around its front, its reach and its masked damage.
-	static SirenGrabber Swinger(GameObject player, bool frost)
+	// The component type given in without comes off first: the handler, or the controller, and then
+	// the target is set on the swinger.
+	static SirenGrabber Swinger(GameObject player, bool frost, System.Type without = null)
 	{
 		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
+		if (without != null)
+			Object.DestroyImmediate(body.GetComponent(without));
 		var zone = body.AddComponent<BoxCollider>();
 		zone.isTrigger = true;
 		zone.size = new Vector3(2, 2, 4);
@@ -431,9 +373,12 @@ public class SpecialAttackersTests
 		swinger.lookNozzle = body;
 		swinger.aRad = 2f;
 		swinger.isFrostbiteSiren = frost;
+		if (without == typeof(EnemyLocomotion))
+			swinger.targetPlayer = player;
 		body.SetActive(true);
 		swinger.attackDamage = ValueGuard.Protect(5f);
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		if (without != typeof(EnemyLocomotion))
+			body.GetComponent<EnemyLocomotion>().targetPlayer = player;
 		return swinger;
 	}
 
@@ -453,26 +398,21 @@ public class SpecialAttackersTests
 		Assert.False(EngineLoop.Quit);
 	}
 
+	// A swinger without the given component (see Swinger) lands its swing on the player as with it.
+	static void SwingerWithoutLandsItsSwing(System.Type without)
+	{
+		MaskedValueStore.ResetCombatStats();
+		Swinger(PlayerAhead(), false, without);
+
+		EngineLoop.Step(80);
+		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
+	}
+
 	[Fact]
 	public void SwingerWithoutAHandlerHitsThePlayerInItsZone()
 	{
-		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var zone = body.AddComponent<BoxCollider>();
-		zone.isTrigger = true;
-		zone.size = new Vector3(2, 2, 4);
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.lookNozzle = body;
-		swinger.aRad = 2f;
-		body.SetActive(true);
-		swinger.attackDamage = ValueGuard.Protect(5f);
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
-
 		// With no handler the swinger counts as faded in; the swing lands as with one.
-		EngineLoop.Step(80);
-		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
+		SwingerWithoutLandsItsSwing(typeof(PooledEnemy));
 	}
 
 	[Fact]
@@ -526,23 +466,8 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerWithoutAControllerHitsTheTargetItWasGiven()
 	{
-		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
-		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
-		var zone = body.AddComponent<BoxCollider>();
-		zone.isTrigger = true;
-		zone.size = new Vector3(2, 2, 4);
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.lookNozzle = body;
-		swinger.aRad = 2f;
-		swinger.targetPlayer = player;
-		body.SetActive(true);
-		swinger.attackDamage = ValueGuard.Protect(5f);
-
 		// With no controller the target set on the swinger stays; the swing lands as with one.
-		EngineLoop.Step(80);
-		Assert.Equal(5f, ValueGuard.Unmask(MaskedValueStore.friendlyDamageSum));
+		SwingerWithoutLandsItsSwing(typeof(EnemyLocomotion));
 	}
 
 	[Fact]
@@ -551,23 +476,21 @@ public class SpecialAttackersTests
 		MaskedValueStore.ResetCombatStats();
 		var player = PlayerAhead();
 		player.transform.position = new Vector3(1, 0, 1.5f);
-		var body = EnemyBody(EnemyManager.doubleAttackAnim, 1f);
-		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
-		var zone = body.AddComponent<BoxCollider>();
-		zone.isTrigger = true;
-		zone.size = new Vector3(2, 2, 4);
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.lookNozzle = body;
-		swinger.aRad = 2f;
+		var swinger = Swinger(player, false, typeof(EnemyLocomotion));
 		swinger.attackFollowsPlayer = true;
-		swinger.targetPlayer = player;
-		body.SetActive(true);
-		swinger.attackDamage = ValueGuard.Protect(5f);
 
 		// The swing starts at 0.6 s; while it runs the swinger turns toward the player.
 		EngineLoop.Step(80);
-		Assert.NotEqual(Quaternion.identity, body.transform.rotation);
+		Assert.NotEqual(Quaternion.identity, swinger.transform.rotation);
 		Assert.DoesNotContain(EngineLoop.Log, line => line.StartsWith("Exception"));
+	}
+
+	// Sprays switched on under the key "sprays" in the save slot that the swinger and the baby read.
+	static void SpraysOnInTheSlot()
+	{
+		SecurePrefs.OpenSlot("p6");
+		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
+		SecurePrefs.Set("sprays", 1, false);
 	}
 
 	[Fact]
@@ -606,52 +529,16 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
-		SecurePrefs.OpenSlot("p6");
-		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
-		SecurePrefs.Set("sprays", 1, false);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.vEm = nozzle;
-		swinger.vBx = box;
-		swinger.lookNozzle = nozzle.gameObject;
-		swinger.vRad = 4f;
-		swinger.vomitUnlockKey = "sprays";
-		swinger.vomitHitDamage = ValueGuard.Protect(3f);
-		swinger.targetPlayer = player;
-		body.SetActive(true);
-		swinger.screamRatio = 1000;
-
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
-		Assert.False(swinger.attackAnimating);
+		SpraysOnInTheSlot();
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<SirenGrabber>(typeof(EnemyLocomotion), 3f, swinger => swinger.vomitUnlockKey = "sprays");
 		SecurePrefs.OpenSlot(SaveKeys.Empty());
 	}
 
 	[Fact]
 	public void SwingerWithoutAHandlerScreamsThenSpraysItsTargetAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
-		SecurePrefs.OpenSlot("p6");
-		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
-		SecurePrefs.Set("sprays", 1, false);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.vEm = nozzle;
-		swinger.vBx = box;
-		swinger.lookNozzle = nozzle.gameObject;
-		swinger.vRad = 4f;
-		swinger.vomitUnlockKey = "sprays";
-		swinger.vomitHitDamage = ValueGuard.Protect(3f);
-		body.SetActive(true);
-		swinger.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
-
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
-		Assert.False(swinger.attackAnimating);
+		SpraysOnInTheSlot();
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<SirenGrabber>(typeof(PooledEnemy), 3f, swinger => swinger.vomitUnlockKey = "sprays");
 		SecurePrefs.OpenSlot(SaveKeys.Empty());
 	}
 
@@ -725,26 +612,13 @@ public class SpecialAttackersTests
 	[Fact]
 	public void ScreamingBabyWithoutAHandlerScreamsThenSpraysItsTargetAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
-		SecurePrefs.OpenSlot("p6");
-		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
-		SecurePrefs.Set("sprays", 1, false);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var baby = body.AddComponent<BabyScreaming>();
-		baby.vEm = nozzle;
-		baby.vBx = box;
-		baby.lookNozzle = nozzle.gameObject;
-		baby.vRad = 4f;
-		baby.vomitItemKey = "sprays";
-		baby.vomitHitDamage = ValueGuard.Protect(3f);
-		body.SetActive(true);
-		baby.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = body.GetComponent<EnemyLocomotion>().target = player;
-
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
-		Assert.False(baby.attackAnimating);
+		SpraysOnInTheSlot();
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<BabyScreaming>(typeof(PooledEnemy), 3f, baby =>
+		{
+			baby.vomitItemKey = "sprays";
+			var controller = baby.GetComponent<EnemyLocomotion>();
+			controller.target = controller.targetPlayer;
+		});
 		SecurePrefs.OpenSlot(SaveKeys.Empty());
 	}
 
@@ -812,96 +686,46 @@ public class SpecialAttackersTests
 	[Fact]
 	public void CreatureWithoutAControllerSpraysTheTargetItWasGivenAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
 		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
 		SecurePrefs.SetGlobal("sprays", 1);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<EnemyLocomotion>());
-		var creature = body.AddComponent<MirrorCreature>();
-		creature.vEm = nozzle;
-		creature.vBx = box;
-		creature.lookNozzle = nozzle.gameObject;
-		creature.vRad = 4f;
-		creature.vomitSettingKey = "sprays";
-		creature.vomitHitDamage = ValueGuard.Protect(3f);
-		creature.targetPlayer = player;
-		body.SetActive(true);
-		creature.screamRatio = 1000;
-
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
-		Assert.False(creature.attackAnimating);
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<MirrorCreature>(typeof(EnemyLocomotion), 3f, creature => creature.vomitSettingKey = "sprays");
 	}
 
 	[Fact]
 	public void CreatureWithoutAHandlerScreamsThenSpraysItsTargetAndAStunEndsTheSpray()
 	{
-		MaskedValueStore.ResetCombatStats();
 		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
 		SecurePrefs.SetGlobal("sprays", 1);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var creature = body.AddComponent<MirrorCreature>();
-		creature.vEm = nozzle;
-		creature.vBx = box;
-		creature.lookNozzle = nozzle.gameObject;
-		creature.vRad = 4f;
-		creature.vomitSettingKey = "sprays";
-		creature.vomitHitDamage = ValueGuard.Protect(3f);
-		body.SetActive(true);
-		creature.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
-
 		// With no handler the enemy counts as faded in: its scream and sprays run to their ends.
-		SpraysItsTargetThenAStunEndsTheSpray(body, nozzle, 3f);
-		Assert.False(creature.attackAnimating);
+		SprayerSpraysItsTargetThenAStunEndsTheSpray<MirrorCreature>(typeof(PooledEnemy), 3f, creature => creature.vomitSettingKey = "sprays");
+	}
+
+	// The first scream (0.7 s) is over at once, the third watch pass (1.05 s) sprays (or squirts):
+	// its hit, 2 on the player in the hit box, comes 0.9 s in.
+	static void SpraysThePlayerInItsHitBox(ParticleEmitter nozzle)
+	{
+		EngineLoop.Step(60);
+		Assert.True(nozzle.emit);
+		EngineLoop.Step(40);
+		Assert.Equal(2f, DamageTaken());
 	}
 
 	[Fact]
 	public void ReadableSprayerHitsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
-		sprayer.vEm = nozzle;
-		sprayer.vBx = box;
-		sprayer.lookNozzle = nozzle.gameObject;
-		sprayer.vRad = 4f;
-		body.SetActive(true);
-		sprayer.vomitDamage = ValueGuard.Protect(2f);
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
-
-		// The first scream (0.7 s) is over at once, the third watch pass (1.05 s) sprays; the hit
-		// comes 0.9 s in.
-		EngineLoop.Step(60);
-		Assert.True(nozzle.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(2f, DamageTaken());
+		Sprayer<SpecialEnemyAttacks>(PlayerAhead(), out var nozzle).vomitDamage = ValueGuard.Protect(2f);
+		SpraysThePlayerInItsHitBox(nozzle);
 	}
 
 	[Fact]
 	public void ReadableSprayerWithoutAHandlerScreamsThenHitsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var sprayer = body.AddComponent<SpecialEnemyAttacks>();
-		sprayer.vEm = nozzle;
-		sprayer.vBx = box;
-		sprayer.lookNozzle = nozzle.gameObject;
-		sprayer.vRad = 4f;
-		body.SetActive(true);
-		sprayer.vomitDamage = ValueGuard.Protect(2f);
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		Sprayer<SpecialEnemyAttacks>(PlayerAhead(), out var nozzle, typeof(PooledEnemy)).vomitDamage = ValueGuard.Protect(2f);
 
 		// With no handler the sprayer counts as faded in: its scream ends, then it sprays.
-		EngineLoop.Step(60);
-		Assert.True(nozzle.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(2f, DamageTaken());
+		SpraysThePlayerInItsHitBox(nozzle);
 	}
 
 	[Fact]
@@ -928,46 +752,18 @@ public class SpecialAttackersTests
 	public void NurseSquirtsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		var nurse = body.AddComponent<EnemyMannequinNurse>();
-		nurse.vEm = nozzle;
-		nurse.vBx = box;
-		nurse.lookNozzle = nozzle.gameObject;
-		nurse.vRad = 4f;
-		body.SetActive(true);
-		nurse.nurseSquirtSound = ValueGuard.Protect(2f);
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
-
-		// The first scream (0.7 s) is over at once, the third watch pass (1.05 s) squirts; the hit
-		// comes 0.9 s in.
-		EngineLoop.Step(60);
-		Assert.True(nozzle.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(2f, DamageTaken());
+		Sprayer<EnemyMannequinNurse>(PlayerAhead(), out var nozzle).nurseSquirtSound = ValueGuard.Protect(2f);
+		SpraysThePlayerInItsHitBox(nozzle);
 	}
 
 	[Fact]
 	public void NurseWithoutAHandlerScreamsThenSquirtsThePlayerInItsHitBox()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		Object.DestroyImmediate(body.GetComponent<PooledEnemy>());
-		var nurse = body.AddComponent<EnemyMannequinNurse>();
-		nurse.vEm = nozzle;
-		nurse.vBx = box;
-		nurse.lookNozzle = nozzle.gameObject;
-		nurse.vRad = 4f;
-		body.SetActive(true);
-		nurse.nurseSquirtSound = ValueGuard.Protect(2f);
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
+		Sprayer<EnemyMannequinNurse>(PlayerAhead(), out var nozzle, typeof(PooledEnemy)).nurseSquirtSound = ValueGuard.Protect(2f);
 
 		// With no handler the nurse counts as faded in: its scream ends, then it squirts.
-		EngineLoop.Step(60);
-		Assert.True(nozzle.emit);
-		EngineLoop.Step(40);
-		Assert.Equal(2f, DamageTaken());
+		SpraysThePlayerInItsHitBox(nozzle);
 	}
 
 	[Fact]

@@ -200,53 +200,45 @@ public class WeaponsTests
 		Assert.False(box.activeSelf);
 	}
 
-	[Fact]
-	public void MultiTargetStrikeKeepsItsHitTypeForTheNextStrike()
+	// Two strikes at the same two targets (1 and 2 ahead), each given them afresh with no direct hit
+	// and sent its attack: each counts one type-1 hit, on its first target.
+	static void StrikesTwiceAtTwoTargets(Component strike, string attack, System.Action<System.Collections.Generic.List<GameObject>, System.Collections.Generic.List<bool>> give)
 	{
 		Monster first = Enemy(new Vector3(0, 0, 1));
 		Monster second = Enemy(new Vector3(0, 0, 2));
-		ActiveObject strike = new GameObject("strike").AddComponent<ActiveObject>();
-		strike.attackType = 1;
-		strike.power = 8f;
-		float meleeHits = SecureStats.Decode(SecureStats.playerMeleeHits);
-
-		// Two strikes at the same two targets: each counts one type-1 hit, on its first target.
 		for (int n = 0; n < 2; n++)
 		{
-			strike.hitTage = new System.Collections.Generic.List<GameObject> { first.gameObject, second.gameObject };
-			strike.directHitFlags = new System.Collections.Generic.List<bool> { false, false };
+			give(new System.Collections.Generic.List<GameObject> { first.gameObject, second.gameObject }, new System.Collections.Generic.List<bool> { false, false });
 			strike.gameObject.SetActive(true);
-			strike.SendMessage("DoAttack");
+			strike.SendMessage(attack);
 		}
-
-		Assert.Equal(meleeHits + 2, SecureStats.Decode(SecureStats.playerMeleeHits));
 		Assert.Equal(84f, Health(first), 3);
 		Assert.Equal(98f, Health(second), 3);
 	}
 
 	[Fact]
+	public void MultiTargetStrikeKeepsItsHitTypeForTheNextStrike()
+	{
+		ActiveObject strike = new GameObject("strike").AddComponent<ActiveObject>();
+		strike.attackType = 1;
+		strike.power = 8f;
+		float meleeHits = SecureStats.Decode(SecureStats.playerMeleeHits);
+
+		StrikesTwiceAtTwoTargets(strike, "DoAttack", (targets, flags) => { strike.hitTage = targets; strike.directHitFlags = flags; });
+		Assert.Equal(meleeHits + 2, SecureStats.Decode(SecureStats.playerMeleeHits));
+	}
+
+	[Fact]
 	public void TwinMultiTargetStrikeKeepsItsHitTypeForTheNextStrike()
 	{
-		Monster first = Enemy(new Vector3(0, 0, 1));
-		Monster second = Enemy(new Vector3(0, 0, 2));
 		CharacterAttributes strike = new GameObject("strike").AddComponent<CharacterAttributes>();
 		strike.modifierToPerformBlock = 1;
 		strike.damage = 8f;
 		strike.pWeapon = new GameObject("weapon").AddComponent<WeaponController>();
 		MaskedValueStore.ResetCombatStats();
 
-		// Two strikes at the same two targets: each counts one type-1 hit, on its first target.
-		for (int n = 0; n < 2; n++)
-		{
-			strike.partyMembers = new System.Collections.Generic.List<GameObject> { first.gameObject, second.gameObject };
-			strike.sortedArray = new System.Collections.Generic.List<bool> { false, false };
-			strike.gameObject.SetActive(true);
-			strike.SendMessage("ShareDamageWithAllies");
-		}
-
+		StrikesTwiceAtTwoTargets(strike, "ShareDamageWithAllies", (members, flags) => { strike.partyMembers = members; strike.sortedArray = flags; });
 		Assert.Equal(2, MaskedValueStore.Decode(MaskedValueStore.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413));
-		Assert.Equal(84f, Health(first), 3);
-		Assert.Equal(98f, Health(second), 3);
 	}
 
 	// One strike of the twin (8 damage, by remote player 1) at the given members, a missing one
@@ -321,21 +313,45 @@ public class WeaponsTests
 		Assert.Equal("12  /  18", HUDManager.instance.playerWeaponUI.weaponAmmoCountText.text);
 	}
 
-	[Fact]
-	public void AnInteractiveChainsawFiresWithTheKeyAndLoopsItsSound()
+	// The item as the scene holds it, started: its doodad's animation, nozzle sound and the
+	// manifest's chainsaw clip.
+	static InteractiveObject InteractiveChainsaw(AudioClip saw)
 	{
-		// The item as the scene holds it: its doodad's animation, nozzle sound and the manifest's clip.
 		GameObject item = new GameObject("item");
 		item.SetActive(false);
 		item.AddComponent<InteractiveDoodad>().animationMesh = item.AddComponent<Animation>();
 		InteractiveObject tool = item.AddComponent<InteractiveObject>();
 		tool.gNozzAudioSource = item.AddComponent<AudioSource>();
 		tool.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
-		AudioClip saw = new AudioClip();
 		tool.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + StringTable.ChainsawSoundPath()] = saw;
 		tool.wChainsaw = MaskedValueStore.Encode(1);
 		item.SetActive(true);
 		EngineLoop.Step(1);
+		return tool;
+	}
+
+	// The weapon's own chainsaw sound: a clip in its manifest, named in its attributes under the key.
+	static AudioClip OwnSaw(WeaponController weapon, string key)
+	{
+		AudioClip own = new AudioClip();
+		weapon.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "own saw"] = own;
+		weapon.wUniqueAttributes[key] = "own saw";
+		return own;
+	}
+
+	// The own sound still loops on from where it was (1.5 s), not started again.
+	static void KeepsItsOwnLoop(WeaponController weapon, AudioClip own)
+	{
+		Assert.Same(own, weapon.gNozzAudioSource.clip);
+		Assert.True(weapon.gNozzAudioSource.loop && weapon.gNozzAudioSource.isPlaying);
+		Assert.Equal(1.5f, weapon.gNozzAudioSource.time);
+	}
+
+	[Fact]
+	public void AnInteractiveChainsawFiresWithTheKeyAndLoopsItsSound()
+	{
+		AudioClip saw = new AudioClip();
+		InteractiveObject tool = InteractiveChainsaw(saw);
 
 		tool.StartFiring("wrong", 0);
 		Assert.False(tool.isFiring);
@@ -348,27 +364,14 @@ public class WeaponsTests
 	[Fact]
 	public void AnInteractiveChainsawWithItsOwnSoundKeepsItsLoopWhenStartedAgain()
 	{
-		GameObject item = new GameObject("item");
-		item.SetActive(false);
-		item.AddComponent<InteractiveDoodad>().animationMesh = item.AddComponent<Animation>();
-		InteractiveObject tool = item.AddComponent<InteractiveObject>();
-		tool.gNozzAudioSource = item.AddComponent<AudioSource>();
-		tool.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
-		AudioClip own = new AudioClip();
-		tool.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + StringTable.ChainsawSoundPath()] = new AudioClip();
-		tool.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "own saw"] = own;
-		tool.wUniqueAttributes[StringTable.ChainsawSoundKey()] = "own saw";
-		tool.wChainsaw = MaskedValueStore.Encode(1);
-		item.SetActive(true);
-		EngineLoop.Step(1);
+		InteractiveObject tool = InteractiveChainsaw(new AudioClip());
+		AudioClip own = OwnSaw(tool, StringTable.ChainsawSoundKey());
 
 		tool.StartFiring(GameText.ActionId(), 0);
 		tool.gNozzAudioSource.time = 1.5f;
 		tool.StartFiring(GameText.ActionId(), 0);
 
-		Assert.Same(own, tool.gNozzAudioSource.clip);
-		Assert.True(tool.gNozzAudioSource.loop && tool.gNozzAudioSource.isPlaying);
-		Assert.Equal(1.5f, tool.gNozzAudioSource.time);
+		KeepsItsOwnLoop(tool, own);
 	}
 
 	[Fact]
@@ -378,10 +381,8 @@ public class WeaponsTests
 		WeaponRL weapon = holder.AddComponent<WeaponRL>();
 		weapon.gNozzAudioSource = holder.AddComponent<AudioSource>();
 		weapon.globalManifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
-		AudioClip own = new AudioClip();
 		weapon.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "Props/Weapons/RL/RunLM3ChainsawRevEnd"] = new AudioClip();
-		weapon.globalManifest.objectVars[HiddenStringTable.DFEA26_d46eb9332e7aecdf41c1c324de1409afe7d69cb8f() + "own saw"] = own;
-		weapon.wUniqueAttributes["GunSound2"] = "own saw";
+		AudioClip own = OwnSaw(weapon, "GunSound2");
 		weapon.wChainsaw = MaskedValueStore.Encode(1);
 
 		weapon.setFiringMode(RNG.hash(), 0);
@@ -389,9 +390,7 @@ public class WeaponsTests
 		EngineLoop.Step(1);
 		weapon.setFiringMode(RNG.hash(), 0);
 
-		Assert.Same(own, weapon.gNozzAudioSource.clip);
-		Assert.True(weapon.gNozzAudioSource.loop && weapon.gNozzAudioSource.isPlaying);
-		Assert.Equal(1.5f, weapon.gNozzAudioSource.time);
+		KeepsItsOwnLoop(weapon, own);
 	}
 
 	[Fact]
