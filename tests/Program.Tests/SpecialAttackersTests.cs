@@ -80,8 +80,8 @@ public class SpecialAttackersTests
 	}
 
 	// SprayingBody with an attacker of kind T on it aimed at the player: its nozzle, hit box and
-	// reach (4) set (the kinds share these names, not a base class that has them), awake, and
-	// screaming at each chance where it has a scream ratio. The component type given in without
+	// reach (4) set (the kinds share these names, not a base class that has them), awake, and with
+	// a scream ratio of 1000 where it has one, so only its first scream comes. The component type given in without
 	// comes off first: the handler, or the controller, and then the target is set on the attacker.
 	static T Sprayer<T>(GameObject player, out ParticleEmitter nozzle, System.Type without = null) where T : Component
 	{
@@ -103,7 +103,6 @@ public class SpecialAttackersTests
 		return sprayer;
 	}
 
-	// The damage the hit boxes have dealt to player 0 (the session's masked total).
 	#region Sirens
 
 	[Fact]
