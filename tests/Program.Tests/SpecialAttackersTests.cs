@@ -544,20 +544,9 @@ public class SpecialAttackersTests
 	[Fact]
 	public void SwingerHoldsItsSprayWhileAWallStandsAhead()
 	{
-		SecurePrefs.OpenSlot("p6");
-		SecurePrefs.Set(PrefKeys.vomitTarget, 1, false);
-		SecurePrefs.Set("sprays", 1, false);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		var swinger = body.AddComponent<SirenGrabber>();
-		swinger.vEm = nozzle;
-		swinger.vBx = box;
-		swinger.lookNozzle = nozzle.gameObject;
-		swinger.vRad = 4f;
+		SpraysOnInTheSlot();
+		var swinger = Sprayer<SirenGrabber>(PlayerAhead(), out _);
 		swinger.vomitUnlockKey = "sprays";
-		body.SetActive(true);
-		swinger.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
 		WallAhead();
 
 		EngineLoop.Step(100);
@@ -625,18 +614,9 @@ public class SpecialAttackersTests
 	public void CreatureSpraysThePlayerInItsHitBoxOnceSpraysAreOn()
 	{
 		MaskedValueStore.ResetCombatStats();
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		var creature = body.AddComponent<MirrorCreature>();
-		creature.vEm = nozzle;
-		creature.vBx = box;
-		creature.lookNozzle = nozzle.gameObject;
-		creature.vRad = 4f;
+		var creature = Sprayer<MirrorCreature>(PlayerAhead(), out _);
 		creature.vomitSettingKey = "sprays";
 		creature.vomitHitDamage = ValueGuard.Protect(3f);
-		body.SetActive(true);
-		creature.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
 
 		// With sprays off in the settings the creature only watches.
 		EngineLoop.Step(80);
@@ -664,17 +644,8 @@ public class SpecialAttackersTests
 	{
 		SecurePrefs.SetGlobal(PrefKeys.vomitTarget, 1);
 		SecurePrefs.SetGlobal("sprays", 1);
-		var player = PlayerAhead();
-		var body = SprayingBody(out var nozzle, out var box);
-		var creature = body.AddComponent<MirrorCreature>();
-		creature.vEm = nozzle;
-		creature.vBx = box;
-		creature.lookNozzle = nozzle.gameObject;
-		creature.vRad = 4f;
+		var creature = Sprayer<MirrorCreature>(PlayerAhead(), out _);
 		creature.vomitSettingKey = "sprays";
-		body.SetActive(true);
-		creature.screamRatio = 1000;
-		body.GetComponent<EnemyLocomotion>().targetPlayer = player;
 		WallAhead();
 
 		EngineLoop.Step(100);
