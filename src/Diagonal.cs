@@ -389,9 +389,9 @@ public partial class Diagonal : MonoBehaviour
                 {
                     this.StartCoroutine_Auto(b.AttackRoutine());
                     scratch21 = (int)(scratch02 - scratch25);
+                    if (attackCheckCount < 1)
+                        IntegrityGuard.ReportTamper();
                 }
-                if (attackCheckCount < 1)
-                    IntegrityGuard.ReportTamper();
             }
             // While an attack is active, the enemy turns toward the player at a rate scaled by
             // attackFollowSpeed, the cryo multiplier and deltaTime. This line reads movementComp

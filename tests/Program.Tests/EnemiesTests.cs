@@ -481,6 +481,33 @@ public class EnemiesTests {
         for (int i = 1; i <= 4; i++) PlayerTables.playerObjects[i] = null;
     }
 
+    [Theory]
+    [InlineData(typeof(Diagonal))]
+    public void BossHoldsItsStrikeWhileAWallStandsAheadOfIt(System.Type boss) {
+        EngineLoop.Reset();
+        GameObject body = EnemyBody(Vector3.zero);
+        body.AddComponent(boss);
+        new GameObject("wall").AddComponent<BoxCollider>().transform.position = new Vector3(0, 0, 2);
+        // Player 1 beside it, in reach, protected so a blow would not kill it.
+        var player = new GameObject("player 1");
+        player.transform.position = new Vector3(1.5f, 0, 0);
+        var handler = player.AddComponent<PlayerHandler>();
+        handler.playerNum = 1;
+        handler.deathSequenceRan = true;
+        PlayerTables.playerObjects[1] = player;
+        EngineLoop.Step(1);
+        body.GetComponent<EnemySpawnController>().BeginFadeIn();
+        var movement = body.GetComponent<EnemyMovement>();
+        movement.targetPlayer = player;
+        movement.playerNum = 1;
+
+        EngineLoop.Step(100);
+
+        Assert.False(EngineLoop.Quit);
+        Assert.Equal(0, handler.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        PlayerTables.playerObjects[1] = null;
+    }
+
     [Fact]
     public void AttackBehaviorStepsThroughEnterUpdateAndExit() {
         EngineLoop.Reset();
