@@ -400,12 +400,12 @@ public partial class DevilFishAgent : MonoBehaviour
 				{
 					StartCoroutine_Auto(self.AttackRoutine());
 					noise23 = 164;
-				}
-				// attackStepCounter was cleared above. The work in this branch must raise it to at
-				// least 1, or the game quits.
-				if (attackStepCounter < 1)
-				{
-					IntegrityGuard.Abort();
+					// attackStepCounter was cleared above. The work in this branch must raise it to at
+					// least 1, or the game quits.
+					if (attackStepCounter < 1)
+					{
+						IntegrityGuard.Abort();
+					}
 				}
 			}
 			if (attackInProgress && attackFollowsPlayer)

@@ -482,6 +482,7 @@ public class EnemiesTests {
     }
 
     [Theory]
+    [InlineData(typeof(DevilFishAgent))]
     [InlineData(typeof(Diagonal))]
     public void BossHoldsItsStrikeWhileAWallStandsAheadOfIt(System.Type boss) {
         EngineLoop.Reset();
