@@ -98,6 +98,9 @@ public class WeatherManager : MonoBehaviour
 		{
 			currentWeather = (string)weather;
 		}
+		// The time of day is recorded before it is applied, as the weather is, because
+		// ApplyEnvironment, ApplyWeather and the HUD icons below read it.
+		currentTimeOfDay = (string)timeOfDay;
 		// ambientClip is cleared so that only a clip chosen by this call's time, environment or
 		// weather gets played. If none picks one, PlayAmbientClip stops the current sound.
 		ambientClip = null;
@@ -145,9 +148,8 @@ public class WeatherManager : MonoBehaviour
 		// UpdateTransition moves only gradually.
 		ApplyAmbientLight();
 		HUDGlobal.RefreshTimeAndWeatherIcons();
-		// These fields are recorded only after everything has been applied, so the early-return
+		// The other fields are recorded only after everything has been applied, so the early-return
 		// check compares against what was actually used.
-		currentTimeOfDay = (string)timeOfDay;
 		lastResetFlag = RuntimeServices.UnboxBoolean(resetLighting);
 		appliedWeather = currentWeather;
 		lastEnvironment = WorldMap.DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
@@ -580,9 +582,9 @@ public class WeatherManager : MonoBehaviour
 			timeSunIntensity = 0f;
 			if (currentTimeOfDay == HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf() || currentTimeOfDay == HiddenStringTable.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
 			{
-				// This writes targetSunIntensity directly, but ApplyWeather later overwrites it
-				// from timeSunIntensity, which was set to 0 above.
-				targetSunIntensity = 0.15f;
+				// Morning and evening keep a dim sun, which ApplyWeather copies into
+				// targetSunIntensity.
+				timeSunIntensity = 0.15f;
 			}
 			else if (currentTimeOfDay == HiddenStringTable.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf())
 			{

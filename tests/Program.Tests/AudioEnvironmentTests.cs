@@ -305,8 +305,10 @@ public class AudioEnvironmentTests {
         var loading = (LoadingWorldManager)cache.cached_loadingObject;
         loading.morningAmbient = new AudioClip { name = "morning" };
         loading.rainAmbient = new AudioClip { name = "rain" };
+        cache.cached_hud.morningDayTimeIcon = Texture("morning");
         new GameObject("weather").AddComponent<WeatherManager>();
         WeatherManager.SetConditions(HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+        Assert.Same(cache.cached_hud.morningDayTimeIcon, HUDGlobal.DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482);
         // Rain's sound wins over the morning's; the morning sun is cut by 0.2 in the rain.
         Assert.Same(loading.rainAmbient, cache.cached_mainCameraAudioSource.clip);
         Assert.True(cache.cached_mainCameraAudioSource.isPlaying);
@@ -317,7 +319,32 @@ public class AudioEnvironmentTests {
         Assert.Equal(0.008f, RenderSettings.fogDensity, 4);
         Assert.NotNull(Layer(music, "low"));
         Assert.False(WeatherManager.isTransitioning);
+        // At night the rain thickens the fog by 0.007 / 2.5 only.
+        WeatherManager.SetConditions(HiddenStringTable.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), HiddenStringTable.DFEA26_e547faf76f27cdeae7f732dea2201033e1726446f(), false);
+        Assert.Equal(0.0528f, WeatherManager.targetFogDensity, 4);
         CloseSlot();
+    }
+
+    [Fact]
+    public void InTheDarkAreaTheSunAndFogFollowTheTimeOfDayJustSet() {
+        EngineLoop.Reset();
+        SecurePrefs.OpenSlot("p11");
+        FreshGame();
+        Music(SceneCache());
+        WorldMap.DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = HiddenStringTable.DFEA26_d058e40e20279e9cb42b40b48c47a6e0f216e383f();
+        try {
+            // Under wind the targets are the area's own: an afternoon sun of 0.3, a morning sun of 0.15
+            // and night's thicker fog.
+            WeatherManager.SetConditions(HiddenStringTable.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf(), HiddenStringTable.DFEA26_9fe6f1dc5878b3b2fa367168ec17391eace17541f(), false);
+            Assert.Equal(0.3f, WeatherManager.targetSunIntensity, 3);
+            WeatherManager.SetConditions(HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf(), HiddenStringTable.DFEA26_9fe6f1dc5878b3b2fa367168ec17391eace17541f(), false);
+            Assert.Equal(0.15f, WeatherManager.targetSunIntensity, 3);
+            WeatherManager.SetConditions(HiddenStringTable.DFEA26_99cd3c73c1728fd64ab8ae57bde0fa7a5914f636f(), HiddenStringTable.DFEA26_9fe6f1dc5878b3b2fa367168ec17391eace17541f(), false);
+            Assert.Equal(0.05f, WeatherManager.targetFogDensity, 3);
+        } finally {
+            WorldMap.DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
+            CloseSlot();
+        }
     }
 
     // The tier and the weather a fresh game starts with, before it is in game (all keep their state in statics).
