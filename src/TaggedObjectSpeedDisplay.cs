@@ -33,6 +33,8 @@ speedFactor = 1.04f;
  }
  void UpdateSpeeds () {
   trackedObjects = GameObject.FindGameObjectsWithTag(HiddenStringTable.DFEA26_f9cd5fab95e9297f69dada3d20c01a098afa41f8f());
+  System.Array.Resize(ref speeds, Mathf.Max(speeds.Length, trackedObjects.Length));
+  System.Array.Resize(ref lastPositions, speeds.Length);
   int i = 0;
   for (; i < trackedObjects.Length; i++) {
    // Speed is distance moved since the last sample divided by the sample interval. For example,

@@ -352,6 +352,16 @@ public class UiTests {
     }
 
     [Fact]
+    public void SpeedOverlayLabelsMoreThanThirtyTaggedObjects() {
+        new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+        for (int i = 0; i < 31; i++) new GameObject("p" + i).tag = Tags.PlayerTag();
+        TaggedObjectSpeedDisplay display = new GameObject("speeds").AddComponent<TaggedObjectSpeedDisplay>();
+        typeof(TaggedObjectSpeedDisplay).GetField("showSpeeds", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(display, true);
+        EngineLoop.Step(30);
+        Assert.Contains(EngineLoop.Labels, l => l.StartsWith("p30"));
+    }
+
+    [Fact]
     public void FpsAndPingShowUntilTheirButtonHidesThem() {
         StartScene();
         EngineLoop.Step(30);
