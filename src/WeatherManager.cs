@@ -582,8 +582,9 @@ public class WeatherManager : MonoBehaviour
 			timeSunIntensity = 0f;
 			if (currentTimeOfDay == HiddenStringTable.DFEA26_6e5926493959a6b700b389cead6983f7bdee92cbf() || currentTimeOfDay == HiddenStringTable.DFEA26_b6f77faed79f110aa89183cfd7b6793095b57d01f())
 			{
-				// Morning and evening keep a dim sun, which ApplyWeather copies into
-				// targetSunIntensity.
+				// Morning and evening keep a dim sun. ApplyWeather copies timeSunIntensity into
+				// targetSunIntensity outdoors only, so indoors the target is written directly.
+				targetSunIntensity = 0.15f;
 				timeSunIntensity = 0.15f;
 			}
 			else if (currentTimeOfDay == HiddenStringTable.DFEA26_5c1bbc6141f9e0e3089dbb39506d84211018947cf())
