@@ -447,16 +447,14 @@ public class EnemiesTests {
         Assert.True(Moves(movement));
     }
 
-    [Fact]
-    public void TheFourBossesStrikeThePlayerTheirMovementTracks() {
-        EngineLoop.Reset();
-        var bosses = new[] { typeof(boss_bruiser), typeof(DevilFishAgent), typeof(Diagonal), typeof(Female_Robot_Enemy_Class_v01) };
-        var bodies = new GameObject[4];
-        var players = new PlayerHandler[4];
-        for (int i = 0; i < 4; i++) {
+    // Each boss 10 apart, faded in as a spawn does and tracking player i + 1 beside it (off its path ahead), as the
+    // sync sets it: the body and its number. The players are protected so a blow does not kill them.
+    static PlayerHandler[] BossesBesideTheirPlayers(params System.Type[] bosses) {
+        var bodies = new GameObject[bosses.Length];
+        var players = new PlayerHandler[bosses.Length];
+        for (int i = 0; i < bosses.Length; i++) {
             bodies[i] = EnemyBody(new Vector3(10 * i, 0, 0));
             bodies[i].AddComponent(bosses[i]);
-            // Player i + 1 beside it (off its path ahead), protected so the blow does not kill it.
             var player = new GameObject("player " + (i + 1));
             player.transform.position = new Vector3(10 * i + 1.5f, 0, 0);
             player.AddComponent<BoxCollider>();
@@ -466,13 +464,19 @@ public class EnemiesTests {
             PlayerTables.playerObjects[i + 1] = player;
         }
         EngineLoop.Step(1);
-        for (int i = 0; i < 4; i++) {
-            // Faded in as a spawn does, and tracking its player as the sync sets it: the body and its number.
+        for (int i = 0; i < bosses.Length; i++) {
             bodies[i].GetComponent<EnemySpawnController>().BeginFadeIn();
             var movement = bodies[i].GetComponent<EnemyMovement>();
             movement.targetPlayer = players[i].gameObject;
             movement.playerNum = i + 1;
         }
+        return players;
+    }
+
+    [Fact]
+    public void TheFourBossesStrikeThePlayerTheirMovementTracks() {
+        EngineLoop.Reset();
+        var players = BossesBesideTheirPlayers(typeof(boss_bruiser), typeof(DevilFishAgent), typeof(Diagonal), typeof(Female_Robot_Enemy_Class_v01));
 
         EngineLoop.Step(100);
 
@@ -486,26 +490,13 @@ public class EnemiesTests {
     [InlineData(typeof(Diagonal))]
     public void BossHoldsItsStrikeWhileAWallStandsAheadOfIt(System.Type boss) {
         EngineLoop.Reset();
-        GameObject body = EnemyBody(Vector3.zero);
-        body.AddComponent(boss);
         new GameObject("wall").AddComponent<BoxCollider>().transform.position = new Vector3(0, 0, 2);
-        // Player 1 beside it, in reach, protected so a blow would not kill it.
-        var player = new GameObject("player 1");
-        player.transform.position = new Vector3(1.5f, 0, 0);
-        var handler = player.AddComponent<PlayerHandler>();
-        handler.playerNum = 1;
-        handler.deathSequenceRan = true;
-        PlayerTables.playerObjects[1] = player;
-        EngineLoop.Step(1);
-        body.GetComponent<EnemySpawnController>().BeginFadeIn();
-        var movement = body.GetComponent<EnemyMovement>();
-        movement.targetPlayer = player;
-        movement.playerNum = 1;
+        PlayerHandler player = BossesBesideTheirPlayers(boss)[0];
 
         EngineLoop.Step(100);
 
         Assert.False(EngineLoop.Quit);
-        Assert.Equal(0, handler.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        Assert.Equal(0, player.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
         PlayerTables.playerObjects[1] = null;
     }
 
